@@ -303,9 +303,6 @@ namespace DRATEREX.Tools
         /// </summary>
         Generic = 0x9999,
         TitanLaserWUXGA_2 = 0x0137,
-        InsightMLSHead = 0x1000,
-        InsightMLS4K3D360 = 0x1003,
-        InsightMLSSource = 0x2000,
         CS23Q8500U = 39322,
         CS30QL7000 = 39323,
         Catalina2050Core = 39324,
@@ -890,6 +887,7 @@ namespace DRATEREX.Tools
         IsPower = 0x400000,
         NoHistory = 0x800000,
         Development = 0x1000000,
+        User = UserOrInstaller,
     }
 
     /// <summary>

@@ -307,8 +307,8 @@ namespace PDProxy
         itInterfaceNetworkAdapter = Interface_Network,
         DataStreamIn = Interface_Data_Signal_In,
         DataStreamOut = Interface_Data_Signal_Out,
-        ImgSignalIn = Interface_Image_Signal_In,
-        ImgSignalOut = Interface_Image_Signal_Out,
+        ImgSignalIn = Interface_Light_Signal_In,
+        ImgSignalOut = Interface_Light_Signal_Out,
         NetworkAdapter = Interface_Network
     }
 

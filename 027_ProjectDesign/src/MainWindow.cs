@@ -115,6 +115,8 @@ namespace ProjectDesign
                 Dispatcher.BeginInvoke(new Action(() => _ViewModel.View_Recenter(_Canvas, NodesBound(), 20.0, true)), System.Windows.Threading.DispatcherPriority.Loaded);
             if ((_ViewModel.ForceUpdateUI & ForceUpdateUIFlag.Invalidate_Measure) != 0)
                 _Canvas.InvalidateMeasure();
+            // consumed: reset, so that the next load raises the instruction again
+            _ViewModel.ForceUpdateUI = ForceUpdateUIFlag.None;
         }
     }
 }

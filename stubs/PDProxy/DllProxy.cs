@@ -327,12 +327,13 @@ namespace PDProxy
       return Fill(ref l, PD_SimpleDataList.ElementTyp.Semantic_Typ, t < 0 ? new int[0] : new[] { t });
     }
 
-    /// <summary>output and input must be distinct, matching interfaces of two different items, and (when asked) both still free</summary>
+    /// <summary>output and input (given in either order) must be distinct, matching interfaces of two different items, and (when asked) both still free</summary>
     public bool CanConnectInterfaces(Guid gOut, Guid gIn, bool bTestIfConnected, ref int iErr)
     {
       Item o = ItemOf(gOut), i = ItemOf(gIn);
       iErr = 0;
       if (o == null || i == null || o == i || o.Parent == i.Parent) return false;
+      if (0 == (ItemHlp.GetSignalDirectionFlagFromItemTyp(o.Typ) & SignalDirectionFlag.Out)) { Item t = o; o = i; i = t; }
       if (!ItemHlp.IsSignalTransferInterface(o.Typ) || ConnectTo((int)o.Typ) != (int)i.Typ) return false;
       if (0 == (ItemHlp.GetSignalDirectionFlagFromItemTyp(o.Typ) & SignalDirectionFlag.Out) || 0 == (ItemHlp.GetSignalDirectionFlagFromItemTyp(i.Typ) & SignalDirectionFlag.In)) return false;
       return !bTestIfConnected || (!IsConnected(gOut) && !IsConnected(gIn));
@@ -349,7 +350,8 @@ namespace PDProxy
         case SignalClassTyp.Data: t = ItemTyp.Transfer_Data_Signal; break;
         default: t = ItemTyp.Transfer_Network_Signal; break;
       }
-      Item it = new Item { GUID = Guid.NewGuid(), Typ = t, Out = gOut, In = gIn };
+      bool outFirst = 0 != (ItemHlp.GetSignalDirectionFlagFromItemTyp(ItemOf(gOut).Typ) & SignalDirectionFlag.Out);
+      Item it = new Item { GUID = Guid.NewGuid(), Typ = t, Out = outFirst ? gOut : gIn, In = outFirst ? gIn : gOut };
       _Items.Add(it);
       return Created(ref g, it, ref iErr);
     }

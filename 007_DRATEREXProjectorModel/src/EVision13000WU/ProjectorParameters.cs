@@ -140,9 +140,9 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
 
-            parameterInfo[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGGainRed] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGGainGreen] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.HSGGainBlue] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.AdvColorManagement, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.Save));
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
             // Image Masking
             parameterInfo[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", ParameterFlags.All);
-            parameterInfo[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.TestPattern, typeof(bool), "EB Pattern", ParameterFlags.All);
+            parameterInfo[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.ImageMasking, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", ParameterFlags.All);
 
             // The SetRight blanking values range from 0 to 500 on every edge, while the SetLeft
             // group below uses 390 for top and bottom and 710 for left and right. The two groups
@@ -345,7 +345,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read);
             parameterInfo[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Read);
             parameterInfo[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
-            parameterInfo[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.Read);
+            parameterInfo[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Sensors, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.Read);
             // The SensorsExtended category separates these from the plain Sensors entries when
             // listing by category.
             parameterInfo[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.SensorsExtended, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.Read);

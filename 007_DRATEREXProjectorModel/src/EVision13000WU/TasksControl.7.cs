@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramAutoSourceInput.Indent2 = 0;
       this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 327);
       this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-      this.paramAutoSourceInput.Parameter = ((DRATEREX.Tools.ProjectorCommand)(333));
+      this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
       this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 24);
       this.paramAutoSourceInput.TabIndex = 15;
       this.paramAutoSourceInput.ValueEnum = 0;
@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramNoSignalLightOff.Indent3 = 248;
       this.paramNoSignalLightOff.Location = new System.Drawing.Point(2, 291);
       this.paramNoSignalLightOff.Name = "paramNoSignalLightOff";
-      this.paramNoSignalLightOff.Parameter = ((DRATEREX.Tools.ProjectorCommand)(582));
+      this.paramNoSignalLightOff.Parameter = DRATEREX.Tools.ProjectorCommand.NoSignalLightOff;
       this.paramNoSignalLightOff.Size = new System.Drawing.Size(275, 36);
       this.paramNoSignalLightOff.TabIndex = 49;
       this.paramNoSignalLightOff.ValueEnum = 0;
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramStartupLogo.Indent3 = 248;
       this.paramStartupLogo.Location = new System.Drawing.Point(2, 263);
       this.paramStartupLogo.Name = "paramStartupLogo";
-      this.paramStartupLogo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(329));
+      this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
       this.paramStartupLogo.Size = new System.Drawing.Size(275, 28);
       this.paramStartupLogo.TabIndex = 48;
       this.paramStartupLogo.ValueEnum = 0;
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPicMuteConfig.Indent3 = 0;
       this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 237);
       this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-      this.paramPicMuteConfig.Parameter = ((DRATEREX.Tools.ProjectorCommand)(131));
+      this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
       this.paramPicMuteConfig.Size = new System.Drawing.Size(275, 26);
       this.paramPicMuteConfig.TabIndex = 32;
       this.paramPicMuteConfig.ValueEnum = 0;
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramImageLatency.Indent3 = 248;
       this.paramImageLatency.Location = new System.Drawing.Point(2, 209);
       this.paramImageLatency.Name = "paramImageLatency";
-      this.paramImageLatency.Parameter = ((DRATEREX.Tools.ProjectorCommand)(257));
+      this.paramImageLatency.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
       this.paramImageLatency.Size = new System.Drawing.Size(275, 28);
       this.paramImageLatency.TabIndex = TCGDMY_MINIMUM;
       this.paramImageLatency.ValueEnum = 0;
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramStandbyModeSetup.Indent3 = 248;
       this.paramStandbyModeSetup.Location = new System.Drawing.Point(2, 181);
       this.paramStandbyModeSetup.Name = "paramStandbyModeSetup";
-      this.paramStandbyModeSetup.Parameter = ((DRATEREX.Tools.ProjectorCommand)(558));
+      this.paramStandbyModeSetup.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyMode;
       this.paramStandbyModeSetup.Size = new System.Drawing.Size(275, 28);
       this.paramStandbyModeSetup.TabIndex = 51;
       this.paramStandbyModeSetup.ValueEnum = 0;
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramHighAltitude.Indent3 = 248;
       this.paramHighAltitude.Location = new System.Drawing.Point(2, 153);
       this.paramHighAltitude.Name = "paramHighAltitude";
-      this.paramHighAltitude.Parameter = ((DRATEREX.Tools.ProjectorCommand)(150));
+      this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
       this.paramHighAltitude.Size = new System.Drawing.Size(275, 28);
       this.paramHighAltitude.TabIndex = 31;
       this.paramHighAltitude.ValueEnum = 0;
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramScreenSetting.Indent3 = 248;
       this.paramScreenSetting.Location = new System.Drawing.Point(2, 125);
       this.paramScreenSetting.Name = "paramScreenSetting";
-      this.paramScreenSetting.Parameter = ((DRATEREX.Tools.ProjectorCommand)(447));
+      this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
       this.paramScreenSetting.Size = new System.Drawing.Size(275, 28);
       this.paramScreenSetting.TabIndex = 27;
       this.paramScreenSetting.ValueEnum = 0;
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramBlankScreen.Indent3 = 248;
       this.paramBlankScreen.Location = new System.Drawing.Point(2, 97);
       this.paramBlankScreen.Name = "paramBlankScreen";
-      this.paramBlankScreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(330));
+      this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
       this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
       this.paramBlankScreen.TabIndex = 13;
       this.paramBlankScreen.ValueEnum = 0;
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramTrigger1.Indent3 = 248;
       this.paramTrigger1.Location = new System.Drawing.Point(2, 69);
       this.paramTrigger1.Name = "paramTrigger1";
-      this.paramTrigger1.Parameter = ((DRATEREX.Tools.ProjectorCommand)(331));
+      this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger1;
       this.paramTrigger1.Size = new System.Drawing.Size(275, 28);
       this.paramTrigger1.TabIndex = 10;
       this.paramTrigger1.ValueEnum = 0;
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramSetupOrientation.Indent3 = 248;
       this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
       this.paramSetupOrientation.Name = "paramSetupOrientation";
-      this.paramSetupOrientation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(116));
+      this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
       this.paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
       this.paramSetupOrientation.TabIndex = 0;
       this.paramSetupOrientation.ValueEnum = 0;
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanAmxControl.Indent2 = 0;
       this.paramLanAmxControl.Location = new System.Drawing.Point(2, 236);
       this.paramLanAmxControl.Name = "paramLanAmxControl";
-      this.paramLanAmxControl.Parameter = ((DRATEREX.Tools.ProjectorCommand)(306));
+      this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
       this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
       this.paramLanAmxControl.TabIndex = 7;
       this.paramLanAmxControl.ValueEnum = 0;
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanDHCP.Indent2 = 0;
       this.paramLanDHCP.Location = new System.Drawing.Point(2, 214);
       this.paramLanDHCP.Name = "paramLanDHCP";
-      this.paramLanDHCP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(299));
+      this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
       this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
       this.paramLanDHCP.TabIndex = 2;
       this.paramLanDHCP.ValueEnum = 0;
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanMac.Indent2 = 109;
       this.paramLanMac.Location = new System.Drawing.Point(2, 181);
       this.paramLanMac.Name = "paramLanMac";
-      this.paramLanMac.Parameter = ((DRATEREX.Tools.ProjectorCommand)(305));
+      this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
       this.paramLanMac.ReadOnly = false;
       this.paramLanMac.Size = new System.Drawing.Size(275, 33);
       this.paramLanMac.TabIndex = 11;
@@ -414,7 +414,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanDNS.Indent2 = 109;
       this.paramLanDNS.Location = new System.Drawing.Point(2, 153);
       this.paramLanDNS.Name = "paramLanDNS";
-      this.paramLanDNS.Parameter = ((DRATEREX.Tools.ProjectorCommand)(303));
+      this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
       this.paramLanDNS.ReadOnly = false;
       this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
       this.paramLanDNS.TabIndex = 5;
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanGateway.Indent2 = 109;
       this.paramLanGateway.Location = new System.Drawing.Point(2, 125);
       this.paramLanGateway.Name = "paramLanGateway";
-      this.paramLanGateway.Parameter = ((DRATEREX.Tools.ProjectorCommand)(302));
+      this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
       this.paramLanGateway.ReadOnly = false;
       this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
       this.paramLanGateway.TabIndex = 4;
@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanSubnet.Indent2 = 109;
       this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
       this.paramLanSubnet.Name = "paramLanSubnet";
-      this.paramLanSubnet.Parameter = ((DRATEREX.Tools.ProjectorCommand)(301));
+      this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
       this.paramLanSubnet.ReadOnly = false;
       this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
       this.paramLanSubnet.TabIndex = 1;
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanIP.Indent2 = 109;
       this.paramLanIP.Location = new System.Drawing.Point(2, 69);
       this.paramLanIP.Name = "paramLanIP";
-      this.paramLanIP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(300));
+      this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
       this.paramLanIP.ReadOnly = false;
       this.paramLanIP.Size = new System.Drawing.Size(275, 28);
       this.paramLanIP.TabIndex = 0;
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLanMode.Indent3 = 0;
       this.paramLanMode.Location = new System.Drawing.Point(2, 41);
       this.paramLanMode.Name = "paramLanMode";
-      this.paramLanMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(526));
+      this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.NetworkMode;
       this.paramLanMode.Size = new System.Drawing.Size(275, 28);
       this.paramLanMode.TabIndex = 13;
       this.paramLanMode.ValueEnum = 0;
@@ -547,7 +547,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         0,
         0,
         0});
-      this.param3DSyncDelay.Parameter = ((DRATEREX.Tools.ProjectorCommand)(85));
+      this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
       this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
       this.param3DSyncDelay.TabIndex = 6;
       this.param3DSyncDelay.ValueEnum = 0;
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramSyncRef3D.Indent3 = 248;
       this.paramSyncRef3D.Location = new System.Drawing.Point(2, 190);
       this.paramSyncRef3D.Name = "paramSyncRef3D";
-      this.paramSyncRef3D.Parameter = ((DRATEREX.Tools.ProjectorCommand)(94));
+      this.paramSyncRef3D.Parameter = DRATEREX.Tools.ProjectorCommand.SyncRef3D;
       this.paramSyncRef3D.Size = new System.Drawing.Size(275, 36);
       this.paramSyncRef3D.TabIndex = 7;
       this.paramSyncRef3D.ValueEnum = 0;
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DEyeSwap.Indent3 = 248;
       this.param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
       this.param3DEyeSwap.Name = "param3DEyeSwap";
-      this.param3DEyeSwap.Parameter = ((DRATEREX.Tools.ProjectorCommand)(91));
+      this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
       this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
       this.param3DEyeSwap.TabIndex = 5;
       this.param3DEyeSwap.ValueEnum = 0;
@@ -595,7 +595,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DDarktime.Indent3 = 248;
       this.param3DDarktime.Location = new System.Drawing.Point(2, 138);
       this.param3DDarktime.Name = "param3DDarktime";
-      this.param3DDarktime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(84));
+      this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
       this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
       this.param3DDarktime.TabIndex = 4;
       this.param3DDarktime.ValueEnum = 0;
@@ -608,7 +608,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DDLPLink.Indent2 = 0;
       this.param3DDLPLink.Location = new System.Drawing.Point(2, 116);
       this.param3DDLPLink.Name = "param3DDLPLink";
-      this.param3DDLPLink.Parameter = ((DRATEREX.Tools.ProjectorCommand)(323));
+      this.param3DDLPLink.Parameter = DRATEREX.Tools.ProjectorCommand.DLPlink3D;
       this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
       this.param3DDLPLink.TabIndex = 8;
       this.param3DDLPLink.ValueEnum = 0;
@@ -648,7 +648,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.param3DFormat.Indent3 = 248;
       this.param3DFormat.Location = new System.Drawing.Point(2, 41);
       this.param3DFormat.Name = "param3DFormat";
-      this.param3DFormat.Parameter = ((DRATEREX.Tools.ProjectorCommand)(83));
+      this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
       this.param3DFormat.Size = new System.Drawing.Size(275, 43);
       this.param3DFormat.TabIndex = 2;
       this.param3DFormat.ValueEnum = 0;
@@ -708,7 +708,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPortraitDegree.Indent2 = 109;
       this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
       this.paramPortraitDegree.Name = "paramPortraitDegree";
-      this.paramPortraitDegree.Parameter = ((DRATEREX.Tools.ProjectorCommand)(458));
+      this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.PortraitDegree;
       this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
       this.paramPortraitDegree.TabIndex = 30;
       this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -722,7 +722,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramTiltDegree.Indent2 = 109;
       this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
       this.paramTiltDegree.Name = "paramTiltDegree";
-      this.paramTiltDegree.Parameter = ((DRATEREX.Tools.ProjectorCommand)(457));
+      this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.TiltDegree;
       this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
       this.paramTiltDegree.TabIndex = 29;
       this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramTilt.Indent2 = 109;
       this.paramTilt.Location = new System.Drawing.Point(2, 216);
       this.paramTilt.Name = "paramTilt";
-      this.paramTilt.Parameter = ((DRATEREX.Tools.ProjectorCommand)(459));
+      this.paramTilt.Parameter = DRATEREX.Tools.ProjectorCommand.Tilt;
       this.paramTilt.Size = new System.Drawing.Size(275, 27);
       this.paramTilt.TabIndex = 28;
       this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramLaserPowerInfo.Indent2 = 109;
       this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
       this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-      this.paramLaserPowerInfo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(465));
+      this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
       this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
       this.paramLaserPowerInfo.TabIndex = 26;
       this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramAltitudeInfo.Indent2 = 109;
       this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
       this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-      this.paramAltitudeInfo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(464));
+      this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
       this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
       this.paramAltitudeInfo.TabIndex = 25;
       this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramACVoltage.Indent2 = 109;
       this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
       this.paramACVoltage.Name = "paramACVoltage";
-      this.paramACVoltage.Parameter = ((DRATEREX.Tools.ProjectorCommand)(452));
+      this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
       this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
       this.paramACVoltage.TabIndex = 19;
       this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramAtmosPressure.Indent2 = 109;
       this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
       this.paramAtmosPressure.Name = "paramAtmosPressure";
-      this.paramAtmosPressure.Parameter = ((DRATEREX.Tools.ProjectorCommand)(450));
+      this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
       this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
       this.paramAtmosPressure.TabIndex = 24;
       this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -821,7 +821,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramAtmosAltitude.Indent2 = 109;
       this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
       this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-      this.paramAtmosAltitude.Parameter = ((DRATEREX.Tools.ProjectorCommand)(449));
+      this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
       this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
       this.paramAtmosAltitude.TabIndex = 23;
       this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -901,7 +901,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramVertNoiseReduction.Indent3 = 245;
       this.paramVertNoiseReduction.Location = new System.Drawing.Point(2, 285);
       this.paramVertNoiseReduction.Name = "paramVertNoiseReduction";
-      this.paramVertNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(444));
+      this.paramVertNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.VerticalNoiseReduction;
       this.paramVertNoiseReduction.Size = new System.Drawing.Size(275, 31);
       this.paramVertNoiseReduction.TabIndex = 34;
       this.paramVertNoiseReduction.ValueEnum = 0;
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramHorzNoiseReduction.Indent3 = 245;
       this.paramHorzNoiseReduction.Location = new System.Drawing.Point(2, 259);
       this.paramHorzNoiseReduction.Name = "paramHorzNoiseReduction";
-      this.paramHorzNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(443));
+      this.paramHorzNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.HorizontalNoiseReduction;
       this.paramHorzNoiseReduction.Size = new System.Drawing.Size(275, 26);
       this.paramHorzNoiseReduction.TabIndex = 33;
       this.paramHorzNoiseReduction.ValueEnum = 0;
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramMosquitoNoiseReduction.Indent3 = 245;
       this.paramMosquitoNoiseReduction.Location = new System.Drawing.Point(2, 233);
       this.paramMosquitoNoiseReduction.Name = "paramMosquitoNoiseReduction";
-      this.paramMosquitoNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(442));
+      this.paramMosquitoNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNoiseReduction;
       this.paramMosquitoNoiseReduction.Size = new System.Drawing.Size(275, 26);
       this.paramMosquitoNoiseReduction.TabIndex = 32;
       this.paramMosquitoNoiseReduction.ValueEnum = 0;
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramBlockNoiseReduction.Indent3 = 245;
       this.paramBlockNoiseReduction.Location = new System.Drawing.Point(2, 207);
       this.paramBlockNoiseReduction.Name = "paramBlockNoiseReduction";
-      this.paramBlockNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(441));
+      this.paramBlockNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.BlockNoiseReduction;
       this.paramBlockNoiseReduction.Size = new System.Drawing.Size(275, 26);
       this.paramBlockNoiseReduction.TabIndex = 31;
       this.paramBlockNoiseReduction.ValueEnum = 0;
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramTemporalNoiseReduction.Indent3 = 245;
       this.paramTemporalNoiseReduction.Location = new System.Drawing.Point(2, 181);
       this.paramTemporalNoiseReduction.Name = "paramTemporalNoiseReduction";
-      this.paramTemporalNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(440));
+      this.paramTemporalNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.TemporalNoiseReduction;
       this.paramTemporalNoiseReduction.Size = new System.Drawing.Size(275, 26);
       this.paramTemporalNoiseReduction.TabIndex = 30;
       this.paramTemporalNoiseReduction.ValueEnum = 0;
@@ -1003,7 +1003,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         0,
         0,
         0});
-      this.paramNoiseReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(319));
+      this.paramNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReduction;
       this.paramNoiseReduction.Size = new System.Drawing.Size(275, 51);
       this.paramNoiseReduction.TabIndex = 36;
       this.paramNoiseReduction.ValueEnum = 0;
@@ -1041,7 +1041,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         0,
         0,
         0});
-      this.paramSharpness.Parameter = ((DRATEREX.Tools.ProjectorCommand)(31));
+      this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
       this.paramSharpness.Size = new System.Drawing.Size(275, 51);
       this.paramSharpness.TabIndex = 1;
       this.paramSharpness.ValueEnum = 0;
@@ -1119,7 +1119,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPIPPosition.Indent3 = 245;
       this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
       this.paramPIPPosition.Name = "paramPIPPosition";
-      this.paramPIPPosition.Parameter = ((DRATEREX.Tools.ProjectorCommand)(244));
+      this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
       this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
       this.paramPIPPosition.TabIndex = 3;
       this.paramPIPPosition.ValueEnum = 0;
@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPIPInput.Indent3 = 245;
       this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
       this.paramPIPInput.Name = "paramPIPInput";
-      this.paramPIPInput.Parameter = ((DRATEREX.Tools.ProjectorCommand)(241));
+      this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
       this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
       this.paramPIPInput.TabIndex = 2;
       this.paramPIPInput.ValueEnum = 0;
@@ -1154,7 +1154,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPIPMode.Indent2 = 0;
       this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
       this.paramPIPMode.Name = "paramPIPMode";
-      this.paramPIPMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(242));
+      this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
       this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
       this.paramPIPMode.TabIndex = 1;
       this.paramPIPMode.ValueEnum = 0;
@@ -1277,7 +1277,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramPixelClock.Indent2 = 109;
       this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
       this.paramPixelClock.Name = "paramPixelClock";
-      this.paramPixelClock.Parameter = ((DRATEREX.Tools.ProjectorCommand)(154));
+      this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
     }
   }
 }

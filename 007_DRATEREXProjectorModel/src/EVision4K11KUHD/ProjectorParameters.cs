@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // Read-only entries carry neither SAVE_STATE nor OBTAIN_STATE, so saving or obtaining
             // state skips them.
             results[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Projector, ProjectorCommand.ModelName, typeof(string), "Discovery", ParameterFlags.READ_ONLY);
-            results[ProjectorCommand.INFO_ACTIVE_SOURCE] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.INFO_ACTIVE_SOURCE, typeof(InputEV4K), "Input source", ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(InputEV4K), "Input source", ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.LensType] = new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensType, typeof(LensTypeEV), "Lens type", ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
@@ -88,20 +88,20 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // The TCGD_X1_SEL group and the TCGD_X1_CHART group below it use identical labels and
             // ranges. Only the key and the category separate a selection value from its chart
             // counterpart, so a lookup by label cannot tell them apart.
-            results[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDRX] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDRY] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDGX] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDGY] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDBX] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDBY] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDCX] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDCY] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDMX] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDMY] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDYX] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDYY] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDWX] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserTCGDWY] = new ParameterInfo(CommandCategory.TCGD_X1_SEL, ProjectorCommand.UserTCGDWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
             // Chart counterparts of the entries above. They have the same labels and the same 0 to
             // 999 range, but they are placed under the TCGD_X1_CHART category.
             results[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.TCGD_X1_CHART, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
@@ -140,9 +140,9 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // The _50 gain entries run from 0 to 100 with a default of 50. The _100 gain entries
             // below run from 0 to 200 with a default of 100. Each suffix therefore matches that
             // entry's default.
-            results[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.HSGGainRed] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.HSGGainGreen] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.HSGGainBlue] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 100, 50, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             results[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.DigitalScan] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             // VGA phase has no OBTAIN_STATE, while tracking and sync level in the same category
             // do.
@@ -211,13 +211,13 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // Rotation covers -10 to 10. The separate rotation-angle entry below covers -100 to
             // 100.
             results[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Rotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.PinBarrelRotation] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.PinBarrelRotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             // Pin-barrel correction is asymmetric: -150 to 300 around a default of 0. Clamping
             // code must not assume that the minimum equals minus the maximum.
             results[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -30, 30, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VKeyStone, typeof(int), "V-keystone", -30, 30, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.PinBarrelKeystoneH] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.PinBarrelKeystoneH, typeof(int), "H-Keystone", -30, 30, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.PinBarrelKeystoneV] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.PinBarrelKeystoneV, typeof(int), "V-keystone", -30, 30, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.KeyStoneRotation] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.KeyStoneRotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             // The corner-point X offsets cover -192 to 192, and the Y offsets cover -120 to 120.
             // Each corner keeps its own X and Y key.
@@ -275,10 +275,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // The zone positions start at 0: 0 to 360 for top and bottom and 0 to 534 for left and
             // right. These entries use a different category from the ExclZone blanking entries
             // above, even though their labels are close.
-            results[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.ProjectorExZone, ProjectorCommand.EdgeBlendTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.EdgeBlendBottom] = new ParameterInfo(CommandCategory.ProjectorExZone, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.ProjectorExZone, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.ProjectorExZone, ProjectorCommand.EdgeBlendRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.ProjectorExZone, ProjectorCommand.BlankingTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.ProjectorExZone, ProjectorCommand.BlankingBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.ProjectorExZone, ProjectorCommand.BlankingLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.ProjectorExZone, ProjectorCommand.BlankingRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
 
             results[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.ProjectorSettings, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.ProjectorSettings, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             results[ProjectorCommand.RecallMemory] = new ParameterInfo(CommandCategory.Preset, ProjectorCommand.RecallMemory, typeof(MemoryPreset), "Recall Preset", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.SaveMemory] = new ParameterInfo(CommandCategory.Preset, ProjectorCommand.SaveMemory, typeof(MemoryPreset), "Save Preset", ParameterFlags.SAVE_STATE);
 
-            results[ProjectorCommand.NetDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             // The network address entries are typed as strings with no limits, so this table
             // applies no format check to them.
             results[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             results[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.System, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.READ_ONLY);
             results[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.System, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.READ_ONLY);
             results[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.System, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.READ_ONLY);
-            results[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.System, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.READ_ONLY);
+            results[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.System, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.READ_ONLY);
 
             // All temperature and fan entries are read-only ints with no range, so no clamping
             // applies to them.

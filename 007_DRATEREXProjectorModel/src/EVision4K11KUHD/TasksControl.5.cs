@@ -217,11 +217,11 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 
             // The warp mode is reset only on a hard reset. Every other warp value is reset on
             // every call.
-            if (cboWarpMode.SelectedIndex != (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default && hardReset)
+            if (cboWarpMode.SelectedIndex != (int)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
             {
                 resetND2 = true;
-                cboWarpMode.SelectedIndex = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
-                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
+                cboWarpMode.SelectedIndex = (int)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
             if (paramCustomWarp.Value != (int)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
@@ -312,25 +312,25 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             {
                 resetND2 = true;
                 paramArcTop.Value = 0;
-                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Top].Default;
+                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
             }
             if (paramArcBottom.Value != 0)
             {
                 resetND2 = true;
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Bottom].Default;
+                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
             }
             if (paramArcLeft.Value != 0)
             {
                 resetND2 = true;
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Left].Default;
+                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
             }
             if (paramArcRight.Value != 0)
             {
                 resetND2 = true;
                 paramArcRight.Value = 0;
-                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Right].Default;
+                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
             }
             if (paramKeystoneRotation.Value != paramKeystoneRotation.ParameterInfo.Default)
             {
@@ -454,26 +454,26 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             if (paramArcTop.Value != 0)
             {
                 paramArcTop.Value = 0;
-                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Top].Default;
+                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
                 _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Top);
             }
             if (paramArcBottom.Value != 0)
             {
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Bottom].Default;
+                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
                 _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Bottom);
             }
             if (paramArcLeft.Value != 0)
             {
 
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Left].Default;
+                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
                 _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Left);
             }
             if (paramArcRight.Value != 0)
             {
                 paramArcRight.Value = 0;
-                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Right].Default;
+                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
                 _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Right);
             }
 

@@ -100,18 +100,18 @@ namespace DRATEREX.Projector.Model.EVision7500
             // Centred scale: 0 to 200 with default 100, so the neutral value sits exactly in the
             // middle (100 below to 0, 100 above to 200). The same pattern repeats for the hue,
             // saturation, gain, lift, image and timing entries that follow.
-            parameters.Add(ProjectorCommand.HueRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HueRed, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.HueGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HueGreen, typeof(int), "Green Hue", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.HueBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HueBlue, typeof(int), "Blue Hue", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.HueCyan, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HueCyan, typeof(int), "Cyan Hue", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.HueMagenta, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HueMagenta, typeof(int), "Magenta Hue", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.HueYellow, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HueYellow, typeof(int), "Yellow Hue", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SaturationRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationRed, typeof(int), "Red Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SaturationGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationGreen, typeof(int), "Green Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SaturationBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationBlue, typeof(int), "Blue Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SaturationCyan, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SaturationMagenta, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SaturationYellow, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.SaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGHueRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGHueGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGHueBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGHueCyan, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGHueMagenta, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGHueYellow, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGSaturationRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGSaturationGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGSaturationBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGSaturationCyan, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGSaturationMagenta, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.HSGSaturationYellow, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.HSGGainRed, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.HSGGainGreen, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.HSGGainBlue, new ParameterInfo(CommandCategory.ExtWarping, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.ControlLocked));
@@ -186,7 +186,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             parameters.Add(ProjectorCommand.Format3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.DarkTime3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.Dominance3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.SyncRef3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncRef3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.SynchOffset3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Control));
             parameters.Add(ProjectorCommand.SyncRef3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.DLPlink3D, new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.EdgeBlendStatus, new ParameterInfo(CommandCategory.ExtCalib, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Control));
@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             parameters.Add(ProjectorCommand.Sharpness, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.TemporalNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.TemporalNoiseReduction, typeof(NoiseReduction), "Temporal", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.BlockNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.BlockNoiseReduction, typeof(NoiseReduction), "Block", ParameterFlags.Control));
-            parameters.Add(ProjectorCommand.MosquitoNR, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.MosquitoNR, typeof(NoiseReduction), "Mosquito", ParameterFlags.Control));
+            parameters.Add(ProjectorCommand.MosquitoNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.MosquitoNoiseReduction, typeof(NoiseReduction), "Mosquito", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.HorizontalNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.HorizontalNoiseReduction, typeof(NoiseReduction), "Horizontal", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.VerticalNoiseReduction, new ParameterInfo(CommandCategory.ExtDisplay, ProjectorCommand.VerticalNoiseReduction, typeof(NoiseReduction), "Vertical", ParameterFlags.Control));
             // Top and bottom run from 0 to 360, while left and right run from 0 to 534, so
@@ -253,13 +253,13 @@ namespace DRATEREX.Projector.Model.EVision7500
             parameters.Add(ProjectorCommand.PixelClock, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.General));
             parameters.Add(ProjectorCommand.TotalHours, new ParameterInfo(CommandCategory.StatusMain, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.General));
             parameters.Add(ProjectorCommand.ACVoltage, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.AltitudeInfo, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.AltitudeInfo, typeof(string), "Altitude", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.AtmosphereAltitude, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.General));
             parameters.Add(ProjectorCommand.AtmospherePressure, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.General));
             parameters.Add(ProjectorCommand.TiltDegree, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.General));
             parameters.Add(ProjectorCommand.PortraitDegree, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.General));
             parameters.Add(ProjectorCommand.Tilt, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.General));
             parameters.Add(ProjectorCommand.AltitudeInfo, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.General));
-            parameters.Add(ProjectorCommand.LampPower, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.LampPower, typeof(int), "Laser Power", ParameterFlags.General));
+            parameters.Add(ProjectorCommand.LaserPowerInfo, new ParameterInfo(CommandCategory.StatusCond, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.General));
             parameters.Add(ProjectorCommand.PowerInTemperature, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.General));
             parameters.Add(ProjectorCommand.RadiatorInTemperature, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.RadiatorInTemperature, typeof(int), "Radiator In Temp", ParameterFlags.General));
             parameters.Add(ProjectorCommand.DmdTemperature, new ParameterInfo(CommandCategory.StatusTemp, ProjectorCommand.DmdTemperature, typeof(int), "DMD Temp", ParameterFlags.General));

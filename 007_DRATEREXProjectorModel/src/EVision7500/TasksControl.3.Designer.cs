@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.EVision7500
         	this.paramOSDLanguage.Indent3 = 248;
         	this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
         	this.paramOSDLanguage.Name = "paramOSDLanguage";
-        	this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.Language;
+        	this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
         	this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
         	this.paramOSDLanguage.TabIndex = 4;
         	this.paramOSDLanguage.ValueEnum = 0;

@@ -644,7 +644,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramLaserHours.Location = new Point(2, 150);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = ProjectorCommand.LaserStatus;
+            this.paramLaserHours.Parameter = ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 				0,
 				0
 			});
-            this.paramLaserPower.Parameter = ProjectorCommand.LampPower;
+            this.paramLaserPower.Parameter = ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new Size(275, 48);
             this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = 0;
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = ProjectorCommand.LampMode;
+            this.paramLaserMode.Parameter = ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
             this.paramLaserMode.ValueEnum = 0;

@@ -611,7 +611,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBWidthR.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTH_RIGHT;
+            paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             paramEBWidthR.Size = new System.Drawing.Size( 275, 43 );
             paramEBWidthR.TabIndex = 19;
             paramEBWidthR.ValueEnum = 0;
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBWidthL.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTH_LEFT;
+            paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             paramEBWidthL.Size = new System.Drawing.Size( 275, 43 );
             paramEBWidthL.TabIndex = 18;
             paramEBWidthL.ValueEnum = 0;
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBWidthB.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTH_BOTTOM;
+            paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             paramEBWidthB.Size = new System.Drawing.Size( 275, 43 );
             paramEBWidthB.TabIndex = 17;
             paramEBWidthB.ValueEnum = 0;
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 			0,
 			0} );
             paramEBWidthT.Padding = new System.Windows.Forms.Padding( 0, 8, 0, 0 );
-            paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTH_TOP;
+            paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             paramEBWidthT.Size = new System.Drawing.Size( 275, 43 );
             paramEBWidthT.TabIndex = 16;
             paramEBWidthT.ValueEnum = 0;

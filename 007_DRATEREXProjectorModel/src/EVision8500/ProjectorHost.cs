@@ -1127,7 +1127,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                     case ProjectorCommand.RadiatorInTemperature:
                         _radiatorInTemp = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.DmdTemperature:
+                    case ProjectorCommand.DMDTemp:
                         _dmdTemp = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.LaserBank1Temperature:
@@ -1754,7 +1754,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                 case ProjectorCommand.RadiatorInTemperature:
                     e.Response = new DataPacket(e.Command.Command, _radiatorInTemp, this._mac);
                     break;
-                case ProjectorCommand.DmdTemperature:
+                case ProjectorCommand.DMDTemp:
                     e.Response = new DataPacket(e.Command.Command, _dmdTemp, this._mac);
                     break;
                 case ProjectorCommand.LaserBank1Temperature:
@@ -2235,7 +2235,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
             _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerInTemperature].Default;
             _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RadiatorInTemperature].Default;
-            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DmdTemperature].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
             _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank1Temperature].Default;
             _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank2Temperature].Default;
             _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;

@@ -637,7 +637,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
 			this.paramDmdTemp.MultiLineHeight = 23;
 			this.paramDmdTemp.Name = "paramDmdTemp";
-			this.paramDmdTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.DmdTemperature;
+			this.paramDmdTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.DMDTemp;
 			this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramDmdTemp.TabIndex = 4;
 			this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

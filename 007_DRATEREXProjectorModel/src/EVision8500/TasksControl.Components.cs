@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             0});
-            this.paramClockTimeZone.Parameter = ((DRATEREX.Tools.ProjectorCommand)(511));
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             this.paramClockTimeZone.TabIndex = 25;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramClockTime.Indent2 = ((int)(130));
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(510));
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
             this.paramClockTime.Size = new System.Drawing.Size(275, 27);
             this.paramClockTime.TabIndex = 24;
             this.paramClockTime.ValueEnum = 0;
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramClockDate.Indent2 = ((int)(130));
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = ((DRATEREX.Tools.ProjectorCommand)(509));
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
             this.paramClockDate.Size = new System.Drawing.Size(275, 27);
             this.paramClockDate.TabIndex = 23;
             this.paramClockDate.ValueEnum = 0;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(277));
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = 0;
@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(276));
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = 0;
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(275));
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingB.ValueEnum = 0;
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(274));
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             this.paramBlankingT.ValueEnum = 0;

@@ -104,9 +104,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             table[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGGainRed] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGGainGreen] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.HSGGainBlue] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.PictureAndColorAdvanced, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 200, 100, ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             table[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read);
             table[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Read);
             table[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
-            table[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.Read);
+            table[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.Read);
 
             //Sensors: Temperature
             table[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.SensorTemperature, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.Read);
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             table[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.Read);
 
             //IR
-            table[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.Ir, ProjectorCommand.IRCode, typeof(bool), "IR Enable", ParameterFlags.AllDefaults);
+            table[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.Ir, ProjectorCommand.IREnable, typeof(bool), "IR Enable", ParameterFlags.AllDefaults);
             // Range 0 to 99, default 0.
             table[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.Ir, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.AllDefaults);
 

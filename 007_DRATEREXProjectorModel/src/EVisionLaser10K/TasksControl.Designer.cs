@@ -78,7 +78,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramVertNoiseReduction.Indent3 = 245;
 			this.paramVertNoiseReduction.Location = new System.Drawing.Point(2, 234);
 			this.paramVertNoiseReduction.Name = "paramVertNoiseReduction";
-			this.paramVertNoiseReduction.Parameter = (DRATEREX.Tools.ProjectorCommand)444;
+			this.paramVertNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.VerticalNoiseReduction;
 			this.paramVertNoiseReduction.Size = new System.Drawing.Size(275, 31);
 			this.paramVertNoiseReduction.TabIndex = 34;
 			this.paramVertNoiseReduction.ValueEnum = 0;
@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramHorzNoiseReduction.Indent3 = 245;
 			this.paramHorzNoiseReduction.Location = new System.Drawing.Point(2, 208);
 			this.paramHorzNoiseReduction.Name = "paramHorzNoiseReduction";
-			this.paramHorzNoiseReduction.Parameter = (DRATEREX.Tools.ProjectorCommand)443;
+			this.paramHorzNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.HorizontalNoiseReduction;
 			this.paramHorzNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramHorzNoiseReduction.TabIndex = 33;
 			this.paramHorzNoiseReduction.ValueEnum = 0;
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramMosquitoNoiseReduction.Indent3 = 245;
 			this.paramMosquitoNoiseReduction.Location = new System.Drawing.Point(2, 182);
 			this.paramMosquitoNoiseReduction.Name = "paramMosquitoNoiseReduction";
-			this.paramMosquitoNoiseReduction.Parameter = (DRATEREX.Tools.ProjectorCommand)442;
+			this.paramMosquitoNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNoiseReduction;
 			this.paramMosquitoNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramMosquitoNoiseReduction.TabIndex = 32;
 			this.paramMosquitoNoiseReduction.ValueEnum = 0;
@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramBlockNoiseReduction.Indent3 = 245;
 			this.paramBlockNoiseReduction.Location = new System.Drawing.Point(2, 156);
 			this.paramBlockNoiseReduction.Name = "paramBlockNoiseReduction";
-			this.paramBlockNoiseReduction.Parameter = (DRATEREX.Tools.ProjectorCommand)441;
+			this.paramBlockNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.BlockNoiseReduction;
 			this.paramBlockNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramBlockNoiseReduction.TabIndex = 31;
 			this.paramBlockNoiseReduction.ValueEnum = 0;
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramTemporalNoiseReduction.Indent3 = 245;
 			this.paramTemporalNoiseReduction.Location = new System.Drawing.Point(2, 130);
 			this.paramTemporalNoiseReduction.Name = "paramTemporalNoiseReduction";
-			this.paramTemporalNoiseReduction.Parameter = (DRATEREX.Tools.ProjectorCommand)440;
+			this.paramTemporalNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.TemporalNoiseReduction;
 			this.paramTemporalNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramTemporalNoiseReduction.TabIndex = 30;
 			this.paramTemporalNoiseReduction.ValueEnum = 0;
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramSharpness.Parameter = (DRATEREX.Tools.ProjectorCommand)31;
+			this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
 			this.paramSharpness.Size = new System.Drawing.Size(275, 51);
 			this.paramSharpness.TabIndex = 1;
 			this.paramSharpness.ValueEnum = 0;
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramVGASyncLevel.Parameter = (DRATEREX.Tools.ProjectorCommand)321;
+			this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
 			this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
 			this.paramVGASyncLevel.TabIndex = 21;
 			this.paramVGASyncLevel.ValueEnum = 0;
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramVGATracking.Parameter = (DRATEREX.Tools.ProjectorCommand)320;
+			this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
 			this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
 			this.paramVGATracking.TabIndex = 1;
 			this.paramVGATracking.ValueEnum = 0;
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramVGAPhase.Parameter = (DRATEREX.Tools.ProjectorCommand)239;
+			this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
 			this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
 			this.paramVGAPhase.TabIndex = 0;
 			this.paramVGAPhase.ValueEnum = 0;
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramFanSpeed16_18.Location = new System.Drawing.Point(2, 338);
 			this.paramFanSpeed16_18.MultiLineHeight = 23;
 			this.paramFanSpeed16_18.Name = "paramFanSpeed16_18";
-			this.paramFanSpeed16_18.Parameter = (DRATEREX.Tools.ProjectorCommand)543;
+			this.paramFanSpeed16_18.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed16_18;
 			this.paramFanSpeed16_18.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed16_18.TabIndex = 14;
 			this.paramFanSpeed16_18.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -361,7 +361,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramFanSpeed13_15.Location = new System.Drawing.Point(2, 311);
 			this.paramFanSpeed13_15.MultiLineHeight = 23;
 			this.paramFanSpeed13_15.Name = "paramFanSpeed13_15";
-			this.paramFanSpeed13_15.Parameter = (DRATEREX.Tools.ProjectorCommand)542;
+			this.paramFanSpeed13_15.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed13_15;
 			this.paramFanSpeed13_15.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed13_15.TabIndex = 13;
 			this.paramFanSpeed13_15.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramFanSpeed10_12.Location = new System.Drawing.Point(2, 284);
 			this.paramFanSpeed10_12.MultiLineHeight = 23;
 			this.paramFanSpeed10_12.Name = "paramFanSpeed10_12";
-			this.paramFanSpeed10_12.Parameter = (DRATEREX.Tools.ProjectorCommand)541;
+			this.paramFanSpeed10_12.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed10_12;
 			this.paramFanSpeed10_12.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed10_12.TabIndex = 12;
 			this.paramFanSpeed10_12.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramFanSpeed7_9.Location = new System.Drawing.Point(2, 257);
 			this.paramFanSpeed7_9.MultiLineHeight = 23;
 			this.paramFanSpeed7_9.Name = "paramFanSpeed7_9";
-			this.paramFanSpeed7_9.Parameter = (DRATEREX.Tools.ProjectorCommand)540;
+			this.paramFanSpeed7_9.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed7_9;
 			this.paramFanSpeed7_9.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed7_9.TabIndex = 11;
 			this.paramFanSpeed7_9.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramFanSpeed4_6.Location = new System.Drawing.Point(2, 230);
 			this.paramFanSpeed4_6.MultiLineHeight = 23;
 			this.paramFanSpeed4_6.Name = "paramFanSpeed4_6";
-			this.paramFanSpeed4_6.Parameter = (DRATEREX.Tools.ProjectorCommand)539;
+			this.paramFanSpeed4_6.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed4_6;
 			this.paramFanSpeed4_6.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed4_6.TabIndex = 10;
 			this.paramFanSpeed4_6.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramFanSpeed1_3.Location = new System.Drawing.Point(2, 203);
 			this.paramFanSpeed1_3.MultiLineHeight = 23;
 			this.paramFanSpeed1_3.Name = "paramFanSpeed1_3";
-			this.paramFanSpeed1_3.Parameter = (DRATEREX.Tools.ProjectorCommand)538;
+			this.paramFanSpeed1_3.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed1_3;
 			this.paramFanSpeed1_3.Size = new System.Drawing.Size(275, 27);
 			this.paramFanSpeed1_3.TabIndex = 9;
 			this.paramFanSpeed1_3.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 176);
 			this.paramWaterPumpSpeed.MultiLineHeight = 23;
 			this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-			this.paramWaterPumpSpeed.Parameter = (DRATEREX.Tools.ProjectorCommand)481;
+			this.paramWaterPumpSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
 			this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
 			this.paramWaterPumpSpeed.TabIndex = 8;
 			this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -451,7 +451,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserBank2Temp.MultiLineHeight = 23;
 			this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-			this.paramLaserBank2Temp.Parameter = (DRATEREX.Tools.ProjectorCommand)474;
+			this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank2Temperature;
 			this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
 			this.paramLaserBank2Temp.TabIndex = 6;
 			this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 122);
 			this.paramLaserBank1Temp.MultiLineHeight = 23;
 			this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-			this.paramLaserBank1Temp.Parameter = (DRATEREX.Tools.ProjectorCommand)473;
+			this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank1Temperature;
 			this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
 			this.paramLaserBank1Temp.TabIndex = 5;
 			this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
 			this.paramDmdTemp.MultiLineHeight = 23;
 			this.paramDmdTemp.Name = "paramDmdTemp";
-			this.paramDmdTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)468;
+			this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
 			this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramDmdTemp.TabIndex = 4;
 			this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -496,7 +496,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
 			this.paramRadiatorInTemp.MultiLineHeight = 23;
 			this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-			this.paramRadiatorInTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)467;
+			this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RadiatorInTemperature;
 			this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramRadiatorInTemp.TabIndex = 3;
 			this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -511,7 +511,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
 			this.paramPowerInTemp.MultiLineHeight = 23;
 			this.paramPowerInTemp.Name = "paramPowerInTemp";
-			this.paramPowerInTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)466;
+			this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
 			this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramPowerInTemp.TabIndex = 2;
 			this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
 			this.paramPortraitDegree.MultiLineHeight = 23;
 			this.paramPortraitDegree.Name = "paramPortraitDegree";
-			this.paramPortraitDegree.Parameter = (DRATEREX.Tools.ProjectorCommand)458;
+			this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.PortraitDegree;
 			this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
 			this.paramPortraitDegree.TabIndex = 30;
 			this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -580,7 +580,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
 			this.paramTiltDegree.MultiLineHeight = 23;
 			this.paramTiltDegree.Name = "paramTiltDegree";
-			this.paramTiltDegree.Parameter = (DRATEREX.Tools.ProjectorCommand)457;
+			this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.TiltDegree;
 			this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
 			this.paramTiltDegree.TabIndex = 29;
 			this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -595,7 +595,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramTilt.Location = new System.Drawing.Point(2, 216);
 			this.paramTilt.MultiLineHeight = 23;
 			this.paramTilt.Name = "paramTilt";
-			this.paramTilt.Parameter = (DRATEREX.Tools.ProjectorCommand)459;
+			this.paramTilt.Parameter = DRATEREX.Tools.ProjectorCommand.Tilt;
 			this.paramTilt.Size = new System.Drawing.Size(275, 27);
 			this.paramTilt.TabIndex = 28;
 			this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserPowerInfo.MultiLineHeight = 23;
 			this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-			this.paramLaserPowerInfo.Parameter = (DRATEREX.Tools.ProjectorCommand)465;
+			this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
 			this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserPowerInfo.TabIndex = 26;
 			this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -640,7 +640,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
 			this.paramAltitudeInfo.MultiLineHeight = 23;
 			this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-			this.paramAltitudeInfo.Parameter = (DRATEREX.Tools.ProjectorCommand)464;
+			this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
 			this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
 			this.paramAltitudeInfo.TabIndex = 25;
 			this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
 			this.paramACVoltage.MultiLineHeight = 23;
 			this.paramACVoltage.Name = "paramACVoltage";
-			this.paramACVoltage.Parameter = (DRATEREX.Tools.ProjectorCommand)452;
+			this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
 			this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
 			this.paramACVoltage.TabIndex = 19;
 			this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
 			this.paramAtmosPressure.MultiLineHeight = 23;
 			this.paramAtmosPressure.Name = "paramAtmosPressure";
-			this.paramAtmosPressure.Parameter = (DRATEREX.Tools.ProjectorCommand)450;
+			this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.MultiLineHeight = 23;
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = (DRATEREX.Tools.ProjectorCommand)449;
+			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramVPos.Parameter = (DRATEREX.Tools.ProjectorCommand)60;
+			this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
 			this.paramVPos.Size = new System.Drawing.Size(275, 52);
 			this.paramVPos.TabIndex = 15;
 			this.paramVPos.ValueEnum = 0;
@@ -756,7 +756,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramHPos.Parameter = (DRATEREX.Tools.ProjectorCommand)59;
+			this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
 			this.paramHPos.Size = new System.Drawing.Size(275, 42);
 			this.paramHPos.TabIndex = 13;
 			this.paramHPos.ValueEnum = 0;
@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			this.paramMemoryPreset.Indent3 = 248;
 			this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
 			this.paramMemoryPreset.Name = "paramMemoryPreset";
-			this.paramMemoryPreset.Parameter = (DRATEREX.Tools.ProjectorCommand)335;
+			this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.RecallMemory;
 			this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
 			this.paramMemoryPreset.TabIndex = 2;
 			this.paramMemoryPreset.ValueEnum = 0;
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorWBBlue.Parameter = (DRATEREX.Tools.ProjectorCommand)507;
+			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
 			this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBBlue.TabIndex = 57;
 			this.paramColorWBBlue.ValueEnum = 0;
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorWBGreen.Parameter = (DRATEREX.Tools.ProjectorCommand)506;
+			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
 			this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBGreen.TabIndex = 56;
 			this.paramColorWBGreen.ValueEnum = 0;
@@ -977,7 +977,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorWBRed.Parameter = (DRATEREX.Tools.ProjectorCommand)505;
+			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
 			this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBRed.TabIndex = 55;
 			this.paramColorWBRed.ValueEnum = 0;
@@ -1012,7 +1012,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorYellowGain.Parameter = (DRATEREX.Tools.ProjectorCommand)504;
+			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
 			this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowGain.TabIndex = 57;
 			this.paramColorYellowGain.ValueEnum = 0;
@@ -1031,7 +1031,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorYellowSaturation.Parameter = (DRATEREX.Tools.ProjectorCommand)498;
+			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
 			this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowSaturation.TabIndex = 56;
 			this.paramColorYellowSaturation.ValueEnum = 0;
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorYellowHue.Parameter = (DRATEREX.Tools.ProjectorCommand)492;
+			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -1085,7 +1085,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorMagentaGain.Parameter = (DRATEREX.Tools.ProjectorCommand)503;
+			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorMagentaSaturation.Parameter = (DRATEREX.Tools.ProjectorCommand)497;
+			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -1123,7 +1123,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorMagentaHue.Parameter = (DRATEREX.Tools.ProjectorCommand)491;
+			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorCyanGain.Parameter = (DRATEREX.Tools.ProjectorCommand)502;
+			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -1177,7 +1177,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorCyanSaturation.Parameter = (DRATEREX.Tools.ProjectorCommand)496;
+			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -1196,7 +1196,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0,
         0});
-			this.paramColorCyanHue.Parameter = (DRATEREX.Tools.ProjectorCommand)490;
+			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;

@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.DarkTime3D, projector.DarkTime3D);
                 WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
                 WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.SyncRef3D, projector.SyncRef3D);
-                WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.DLPLink3D, projector.DLPLink3D);
+                WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.DLPlink3D, projector.DLPLink3D);
             }
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Gamma, projector.Gamma);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.SmoothPicture, projector.SmoothPicture);
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             //Keystone Corner
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.HorzKeystone, projector.HorzKeystone);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.VertKeystone, projector.VertKeystone);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.KeystoneRotation, projector.KeystoneRotation);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.KeyStoneRotation, projector.KeystoneRotation);
             //Pin-Barrel 
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.HorzPinBarrel, projector.HorzPinBarrel);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.VertPinBarrel, projector.VertPinBarrel);
@@ -62,24 +62,24 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             // Each corner point is stored as two separate entries, X then Y, because
             // WriteParameter is given plain values; ReadSettings rebuilds the Point from the pair
             // in the same X, Y order.
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4UL_X, projector.Corner4UL.X);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4UL_Y, projector.Corner4UL.Y);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4UR_X, projector.Corner4UR.X);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4UR_Y, projector.Corner4UR.Y);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4LL_X, projector.Corner4LL.X);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4LL_Y, projector.Corner4LL.Y);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4LR_X, projector.Corner4LR.X);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4LR_Y, projector.Corner4LR.Y);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
             //Edge blend
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendTop, projector.EdgeBlendTop);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendBottom);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendLeft);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendRight, projector.EdgeBlendRight);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluTop, projector.EdgeBlendBluTop);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluBottom, projector.EdgeBlendBluBottom);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluLeft, projector.EdgeBlendBluLeft);
-            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluRight, projector.EdgeBlendBluRight);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+            WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluRed, projector.EdgeBlendBluRed);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluGreen, projector.EdgeBlendBluGreen);
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluBlue, projector.EdgeBlendBluBlue);
@@ -130,9 +130,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             // so the enum type here must match the type of the property written for the same
             // command, for example InputEV4K for Input.
             projector.Input = (DRATEREX.Tools.InputEV4K)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.Input, typeof(DRATEREX.Tools.InputEV4K));
-            projector.Orientation = (DRATEREX.Tools.Orientation)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.Orientation, typeof(DRATEREX.Tools.Orientation));
+            projector.Orientation = (Orientation)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.Orientation, typeof(Orientation));
             projector.TestPattern = (DRATEREX.Tools.TestPattern1)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.TestPattern, typeof(DRATEREX.Tools.TestPattern1));
-            projector.LaserMode = (DRATEREX.Tools.LaserMode)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.LaserMode, typeof(DRATEREX.Tools.LaserMode));
+            projector.LaserMode = (LaserMode)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.LaserMode, typeof(LaserMode));
             // Integer settings such as laser power, keystone, edge blend, blanking and zoom are
             // read as plain ints and assigned straight to the projector, so any range limits
             // depend on the projector properties.
@@ -143,19 +143,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             // with the file.
             if (projector.Is3DProjector)
             {
-                projector.DarkTime3D = (DRATEREX.Tools.DarkTime3D)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.DarkTime3D, typeof(DRATEREX.Tools.DarkTime3D));
+                projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.DarkTime3D, typeof(DarkTime3D));
                 projector.SynchOffset3D = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.SynchOffset3D);
                 projector.SyncRef3D = (DRATEREX.Tools.SyncRef3D)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.SyncRef3D, typeof(DRATEREX.Tools.SyncRef3D));
-                projector.DLPLink3D = ReadBoolParameter(reader, DRATEREX.Tools.ProjectorCommand.DLPLink3D);
+                projector.DLPLink3D = ReadBoolParameter(reader, DRATEREX.Tools.ProjectorCommand.DLPlink3D);
             }
-            projector.Gamma = (DRATEREX.Tools.Gamma)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.Gamma, typeof(DRATEREX.Tools.Gamma));
+            projector.Gamma = (Gamma)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.Gamma, typeof(Gamma));
             projector.SmoothPicture = (DRATEREX.Tools.SmoothPicture)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.SmoothPicture, typeof(DRATEREX.Tools.SmoothPicture));
             projector.ActiveWarp = (DRATEREX.Tools.WarpMode1)ReadEnumParameter(reader, DRATEREX.Tools.ProjectorCommand.ActiveWarp, typeof(DRATEREX.Tools.WarpMode1));
 
             //Keystone Corner
             projector.HorzKeystone = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.HorzKeystone);
             projector.VertKeystone = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.VertKeystone);
-            projector.KeystoneRotation = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.KeystoneRotation);
+            projector.KeystoneRotation = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.KeyStoneRotation);
             //Pin-Barrel 
             projector.HorzPinBarrel = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.HorzPinBarrel);
             projector.VertPinBarrel = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.VertPinBarrel);
@@ -168,17 +168,17 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             // so each corner property receives its own copy at assignment and later changes to
             // point do not affect corners already set.
             Point point = Point.Empty;
-            point.X = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4UL_X);
-            point.Y = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4UL_Y);
+            point.X = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4ULX);
+            point.Y = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4ULY);
             projector.Corner4UL = point;
-            point.X = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4UR_X);
-            point.Y = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4UR_Y);
+            point.X = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4URX);
+            point.Y = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4URY);
             projector.Corner4UR = point;
-            point.X = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4LL_X);
-            point.Y = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4LL_Y);
+            point.X = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4LLX);
+            point.Y = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4LLY);
             projector.Corner4LL = point;
-            point.X = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4LR_X);
-            point.Y = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4LR_Y);
+            point.X = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4LRX);
+            point.Y = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.Corner4LRY);
             projector.Corner4LR = point;
 
             //Edge blend
@@ -186,10 +186,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             projector.EdgeBlendBottom = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom);
             projector.EdgeBlendLeft = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft);
             projector.EdgeBlendRight = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendRight);
-            projector.EdgeBlendBluTop = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluTop);
-            projector.EdgeBlendBluBottom = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluBottom);
-            projector.EdgeBlendBluLeft = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluLeft);
-            projector.EdgeBlendBluRight = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluRight);
+            projector.EdgeBlendBluTop = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop);
+            projector.EdgeBlendBluBottom = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom);
+            projector.EdgeBlendBluLeft = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULeft);
+            projector.EdgeBlendBluRight = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURight);
             projector.EdgeBlendBluRed = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluRed);
             projector.EdgeBlendBluGreen = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluGreen);
             projector.EdgeBlendBluBlue = ReadIntParameter(reader, DRATEREX.Tools.ProjectorCommand.EdgeBlendBluBlue);

@@ -81,7 +81,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             LanDNS = "1.1.1.1";
             TotalHours = 56789;
             LaserHours = "1hr 1min 1sec";
-            ErrorStatus = ErrorStatus.NoError;
+            ErrorStatus = ErrorStatus.Imaging;
             // Power starts false, so the Macros category gives null until power is on.
             Power = false;
         }
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
         /// <summary>
         /// Enabling 3D keeps any 3D format already chosen. It picks DualPipe only when 3D is Off,
-        /// so a group enable does not override FramePacking.
+        /// so a group enable does not override FrameSequential.
         /// </summary>
         void IGroupProjector.SetGroup3DEnable(bool enabled)
         {
@@ -112,14 +112,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupTestPattern.Black : TestPattern = TestPattern1.ContrastBlack; break;
-                case GroupTestPattern.CheckerBoard : TestPattern = TestPattern1.CheckboardPattern; break;
+                case GroupTestPattern.Black : TestPattern = TestPattern1.Black; break;
+                case GroupTestPattern.CheckerBoard : TestPattern = TestPattern1.ANSICheckBoard; break;
                 case GroupTestPattern.ColourBar : TestPattern = TestPattern1.ColourBar; break;
-                case GroupTestPattern.GreyHorizontal : TestPattern = TestPattern1.GrayScaleHorizontal; break;
-                case GroupTestPattern.GreyVertical : TestPattern = TestPattern1.GrayScaleVertical; break;
-                case GroupTestPattern.White : TestPattern = TestPattern1.ContrastWhite; break;
+                case GroupTestPattern.GreyHorizontal : TestPattern = TestPattern1.GrayScaleHorz; break;
+                case GroupTestPattern.GreyVertical : TestPattern = TestPattern1.GrayScaleVert; break;
+                case GroupTestPattern.White : TestPattern = TestPattern1.White; break;
                 case GroupTestPattern.Off : TestPattern = TestPattern1.Off; break;
-                case GroupTestPattern.AlignmentGrid : TestPattern = TestPattern1.CrossHatchGrid; break;
+                case GroupTestPattern.AlignmentGrid : TestPattern = TestPattern1.Crosshatch; break;
             }
         }
 
@@ -131,14 +131,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupTestPattern.Black : return (int)TestPattern1.ContrastBlack;
-                case GroupTestPattern.CheckerBoard : return (int)TestPattern1.CheckboardPattern;
+                case GroupTestPattern.Black : return (int)TestPattern1.Black;
+                case GroupTestPattern.CheckerBoard : return (int)TestPattern1.ANSICheckBoard;
                 case GroupTestPattern.ColourBar: return (int)TestPattern1.ColourBar;
-                case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.GrayScaleHorizontal;
-                case GroupTestPattern.GreyVertical: return (int)TestPattern1.GrayScaleVertical;
-                case GroupTestPattern.White: return (int)TestPattern1.ContrastWhite;
+                case GroupTestPattern.GreyHorizontal: return (int)TestPattern1.GrayScaleHorz;
+                case GroupTestPattern.GreyVertical: return (int)TestPattern1.GrayScaleVert;
+                case GroupTestPattern.White: return (int)TestPattern1.White;
                 case GroupTestPattern.Off: return (int)TestPattern1.Off;
-                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.CrossHatchGrid;
+                case GroupTestPattern.AlignmentGrid: return (int)TestPattern1.Crosshatch;
             }
 
             return -1;
@@ -153,8 +153,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 case GroupInput.HDMI1: Input = InputEV4K.HDMI1; break;
                 case GroupInput.HDMI2: Input = InputEV4K.HDMI2; break;
                 case GroupInput.HDBaseT: Input = InputEV4K.HDBaseT; break;
-                case GroupInput.SDI3G: Input = InputEV4K.SDI; break;
-                case GroupInput.DisplayPort1: Input = InputEV4K.DisplayPort1; break;
+                case GroupInput.SDI3G: Input = InputEV4K.ThreeGSDI; break;
+                case GroupInput.DisplayPort1: Input = InputEV4K.DisplayPort; break;
             }
         }
 
@@ -168,8 +168,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 case GroupInput.HDMI1: return (int)InputEV4K.HDMI1;
                 case GroupInput.HDMI2: return (int)InputEV4K.HDMI2;
                 case GroupInput.HDBaseT: return (int)InputEV4K.HDBaseT;
-                case GroupInput.SDI3G: return (int)InputEV4K.SDI;
-                case GroupInput.DisplayPort1: return (int)InputEV4K.DisplayPort1;
+                case GroupInput.SDI3G: return (int)InputEV4K.ThreeGSDI;
+                case GroupInput.DisplayPort1: return (int)InputEV4K.DisplayPort;
             }
 
             return -1;
@@ -181,8 +181,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront : Orientation = Orientation.FrontDesk; break;
-                case GroupOrientation.DesktopRear : Orientation = Orientation.RearDesk; break;
+                case GroupOrientation.DesktopFront : Orientation = Orientation.FrontTableTop; break;
+                case GroupOrientation.DesktopRear : Orientation = Orientation.RearTableTop; break;
                 case GroupOrientation.CeilingFront : Orientation = Orientation.FrontCeiling; break;
                 case GroupOrientation.CeilingRear : Orientation = Orientation.RearCeiling; break;
             }
@@ -192,8 +192,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront : return (int)Orientation.FrontDesk;
-                case GroupOrientation.DesktopRear : return (int)Orientation.RearDesk;
+                case GroupOrientation.DesktopFront : return (int)Orientation.FrontTableTop;
+                case GroupOrientation.DesktopRear : return (int)Orientation.RearTableTop;
                 case GroupOrientation.CeilingFront : return (int)Orientation.FrontCeiling;
                 case GroupOrientation.CeilingRear : return (int)Orientation.RearCeiling;
             }
@@ -239,30 +239,30 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                // Native means ColorTemp.User rather than a fixed Kelvin preset.
+                // Native means ColorTemp.Native rather than a fixed Kelvin preset.
                 case GroupColorTemp.Native :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.User;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.Native;
                     break;
                 case GroupColorTemp.C3200K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T3200;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupColorTemp.C5400K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T5400;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupColorTemp.C6500K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T6500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupColorTemp.C7500K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T7500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupColorTemp.C9300K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T9300;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C9300K;
                     break;
             }
         }
@@ -274,12 +274,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupColorTemp.Native : return (int)ColorTemp.User;
-                case GroupColorTemp.C3200K : return (int)ColorTemp.T3200;
-                case GroupColorTemp.C5400K : return (int)ColorTemp.T5400;
-                case GroupColorTemp.C6500K : return (int)ColorTemp.T6500;
-                case GroupColorTemp.C7500K : return (int)ColorTemp.T7500;
-                case GroupColorTemp.C9300K : return (int)ColorTemp.T9300;
+                case GroupColorTemp.Native : return (int)ColorTemp.Native;
+                case GroupColorTemp.C3200K : return (int)ColorTemp.C3200K;
+                case GroupColorTemp.C5400K : return (int)ColorTemp.C5400K;
+                case GroupColorTemp.C6500K : return (int)ColorTemp.C6500K;
+                case GroupColorTemp.C7500K : return (int)ColorTemp.C7500K;
+                case GroupColorTemp.C9300K : return (int)ColorTemp.C9300K;
             }
 
             return -1;
@@ -295,70 +295,70 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 case GroupGamut.Auto: ColorSpace = ColorSpace.Auto; break;
 
                 case GroupGamut.Native :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.User;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.Native;
                     break;
 
-                // HDTV is the Colour2 maximum at 6500K.
+                // HDTV is the ColorMax maximum at 6500K.
                 case GroupGamut.HDTV:
-                    ColorMode = ColorMode.Colour2;
-                    ColorMax = ColorMax.T6500;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorMax = ColorMax.HDTV;
                     break;
 
                 case GroupGamut.Peak:
-                    ColorMode = ColorMode.Colour2;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.Peak;
                     break;
 
                 case GroupGamut.User1:
-                    ColorMode = ColorMode.Colour2;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.User1;
                     break;
 
                 case GroupGamut.User2:
-                    ColorMode = ColorMode.Colour2;
+                    ColorMode = ColorMode.ColorMax;
                     ColorMax = ColorMax.User2;
                     break;
 
                 // These match the GroupColorTemp mapping, so a group can select a temperature
                 // through either parameter.
                 case DRATEREX.Projector.Groups.GroupGamut.C3200K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T3200;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C3200K;
                     break;
                 case DRATEREX.Projector.Groups.GroupGamut.C5400K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T5400;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C5400K;
                     break;
                 case DRATEREX.Projector.Groups.GroupGamut.C6500K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T6500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C6500K;
                     break;
                 case DRATEREX.Projector.Groups.GroupGamut.C7500K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T7500;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C7500K;
                     break;
                 case DRATEREX.Projector.Groups.GroupGamut.C9300K :
-                    ColorMode = ColorMode.Colour1;
-                    ColorTemp = ColorTemp.T9300;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C9300K;
                     break;
             }
         }
 
         /// <summary>
-        /// Only the Colour1 choices have a value here. Auto, HDTV, Peak, User1 and User2 return -1,
+        /// Only the ColorTemperature choices have a value here. Auto, HDTV, Peak, User1 and User2 return -1,
         /// because their ColorMax and ColorSpace values are not ColorTemp values.
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
             switch (parameter)
             {
-                case DRATEREX.Projector.Groups.GroupGamut.C3200K :    return (int)ColorTemp.T3200;
-                case DRATEREX.Projector.Groups.GroupGamut.C5400K :    return (int)ColorTemp.T5400;
-                case DRATEREX.Projector.Groups.GroupGamut.C6500K :    return (int)ColorTemp.T6500;
-                case DRATEREX.Projector.Groups.GroupGamut.C7500K :    return (int)ColorTemp.T7500;
-                case DRATEREX.Projector.Groups.GroupGamut.C9300K :    return (int)ColorTemp.T9300;
-                case DRATEREX.Projector.Groups.GroupGamut.Native : return (int)ColorTemp.User;
+                case DRATEREX.Projector.Groups.GroupGamut.C3200K :    return (int)ColorTemp.C3200K;
+                case DRATEREX.Projector.Groups.GroupGamut.C5400K :    return (int)ColorTemp.C5400K;
+                case DRATEREX.Projector.Groups.GroupGamut.C6500K :    return (int)ColorTemp.C6500K;
+                case DRATEREX.Projector.Groups.GroupGamut.C7500K :    return (int)ColorTemp.C7500K;
+                case DRATEREX.Projector.Groups.GroupGamut.C9300K :    return (int)ColorTemp.C9300K;
+                case DRATEREX.Projector.Groups.GroupGamut.Native : return (int)ColorTemp.Native;
             }
 
             return -1;
@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             switch (parameter)
             {
                 case GroupFormat3D.DualPipe: Format3D = Format3D4K.DualPipe; break;
-                case GroupFormat3D.Sequential: Format3D = Format3D4K.FramePacking; break;
+                case GroupFormat3D.Sequential: Format3D = Format3D4K.FrameSequential; break;
             }
         }
 
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             switch (parameter)
             {
                 case GroupFormat3D.DualPipe: return (int)Format3D4K.DualPipe;
-                case GroupFormat3D.Sequential: return (int)Format3D4K.FramePacking;
+                case GroupFormat3D.Sequential: return (int)Format3D4K.FrameSequential;
             }
 
             return -1;
@@ -410,9 +410,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650µs; break;
-                case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300µs; break;
-                case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950µs; break;
+                case GroupDarkTime3D.t650µs: DarkTime3D = DarkTime3D.t650us; break;
+                case GroupDarkTime3D.t1300µs: DarkTime3D = DarkTime3D.t1300us; break;
+                case GroupDarkTime3D.t1950µs: DarkTime3D = DarkTime3D.t1950us; break;
             }
         }
 
@@ -420,9 +420,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650µs;
-                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300µs;
-                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950µs;
+                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650us;
+                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300us;
+                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950us;
             }
 
             return -1;
@@ -434,8 +434,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupDominance3D.Left: Dominance3D = Dominance3D.Left; break;
-                case GroupDominance3D.Right: Dominance3D = Dominance3D.Right; break;
+                case GroupDominance3D.Left: Dominance3D = Dominance3D.Normal; break;
+                case GroupDominance3D.Right: Dominance3D = Dominance3D.Reverse; break;
             }
         }
 
@@ -443,8 +443,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (parameter)
             {
-                case GroupDominance3D.Left: return (int)Dominance3D.Left;
-                case GroupDominance3D.Right: return (int)Dominance3D.Right;
+                case GroupDominance3D.Left: return (int)Dominance3D.Normal;
+                case GroupDominance3D.Right: return (int)Dominance3D.Reverse;
             }
 
             return -1;
@@ -476,19 +476,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     {
                         switch (info.Command)
                         {
-                            case ProjectorCommand.P206_CMD_EBMASTER: command = ProjectorCommand.P206_CMD_EBMASTER; match = true; break;
-                            case ProjectorCommand.P207_CMD_EBINTERNAL: command = ProjectorCommand.P207_CMD_EBINTERNAL; match = true; break;
-                            case ProjectorCommand.P214_CMD_EBTOP: command = ProjectorCommand.P214_CMD_EBTOP; match = true; break;
-                            case ProjectorCommand.P215_CMD_EBBOTTOM: command = ProjectorCommand.P215_CMD_EBBOTTOM; match = true; break;
-                            case ProjectorCommand.P216_CMD_EBLEFT: command = ProjectorCommand.P216_CMD_EBLEFT; match = true; break;
-                            case ProjectorCommand.P217_CMD_EBRIGHT: command = ProjectorCommand.P217_CMD_EBRIGHT; match = true; break;
-                            case ProjectorCommand.P218_CMD_EBBLUTOP: command = ProjectorCommand.P218_CMD_EBBLUTOP; match = true; break;
-                            case ProjectorCommand.P221_CMD_EBBLUBOTTON: command = ProjectorCommand.P221_CMD_EBBLUBOTTON; match = true; break;
-                            case ProjectorCommand.P212_CMD_EBBLULEFT: command = ProjectorCommand.P212_CMD_EBBLULEFT; match = true; break;
-                            case ProjectorCommand.P213_CMD_EBBLURIGHT: command = ProjectorCommand.P213_CMD_EBBLURIGHT; match = true; break;
-                            case ProjectorCommand.P209_CMD_EBBLUR: command = ProjectorCommand.P209_CMD_EBBLUR; match = true; break;
-                            case ProjectorCommand.P210_CMD_EBBLUG: command = ProjectorCommand.P210_CMD_EBBLUG; match = true; break;
-                            case ProjectorCommand.P211_CMD_EBBLUB: command = ProjectorCommand.P211_CMD_EBBLUB; match = true; break;
+                            case ProjectorCommand.EdgeBlendStatus: command = ProjectorCommand.EdgeBlendStatus; match = true; break;
+                            case ProjectorCommand.EdgeBlendAlignPattern: command = ProjectorCommand.EdgeBlendAlignPattern; match = true; break;
+                            case ProjectorCommand.EdgeBlendTop: command = ProjectorCommand.EdgeBlendTop; match = true; break;
+                            case ProjectorCommand.EdgeBlendBottom: command = ProjectorCommand.EdgeBlendBottom; match = true; break;
+                            case ProjectorCommand.EdgeBlendLeft: command = ProjectorCommand.EdgeBlendLeft; match = true; break;
+                            case ProjectorCommand.EdgeBlendRight: command = ProjectorCommand.EdgeBlendRight; match = true; break;
+                            case ProjectorCommand.EdgeBlendBLUTop: command = ProjectorCommand.EdgeBlendBLUTop; match = true; break;
+                            case ProjectorCommand.EdgeBlendBLUBottom: command = ProjectorCommand.EdgeBlendBLUBottom; match = true; break;
+                            case ProjectorCommand.EdgeBlendBLULeft: command = ProjectorCommand.EdgeBlendBLULeft; match = true; break;
+                            case ProjectorCommand.EdgeBlendBLURight: command = ProjectorCommand.EdgeBlendBLURight; match = true; break;
+                            case ProjectorCommand.EdgeBlendBLURed: command = ProjectorCommand.EdgeBlendBLURed; match = true; break;
+                            case ProjectorCommand.EdgeBlendBLUGreen: command = ProjectorCommand.EdgeBlendBLUGreen; match = true; break;
+                            case ProjectorCommand.EdgeBlendBLUBlue: command = ProjectorCommand.EdgeBlendBLUBlue; match = true; break;
                             case ProjectorCommand.P208_CMD_EBWARNING: command = ProjectorCommand.P208_CMD_EBWARNING; match = true; break;
 
                             // EBM
@@ -550,8 +550,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// </summary>
         bool IWarpProjector.WarpEnabled { get; set; }
 
-        WarpProcessor IWarpProjector.Processor { get { return WarpProcessor.IP; } }
-        WarpConnectionType IWarpProjector.ConnectionType { get { return WarpConnectionType.Network; } }
+        WarpProcessor IWarpProjector.Processor { get { return WarpProcessor.DPIChips; } }
+        WarpConnectionType IWarpProjector.ConnectionType { get { return WarpConnectionType.TcpIP; } }
         bool IWarpProjector.SupportsOverlay { get { return false; } }
         /// <summary>
         /// The warp connection follows LanIP, so a LAN IP read from the unit through P300 also
@@ -584,306 +584,306 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             switch (packet.Command)
             {
                 // Adjust tab, Input
-                case ProjectorCommand.P1_CMD_INPUTSELECT:           packet.SetValue((int)Input); break;
-                case ProjectorCommand.P11_CMD_TESTPATTERN:          packet.SetValue((int)TestPattern); break;
+                case ProjectorCommand.Input:           packet.SetValue((int)Input); break;
+                case ProjectorCommand.TestPattern:          packet.SetValue((int)TestPattern); break;
 
                 // Adjust tab, Offset
-                case ProjectorCommand.P195_CMD_LENSLOCK:            packet.SetValue01(LensLock); break;
-                case ProjectorCommand.P182_CMD_LENSTYPE:            packet.SetValue((int)LensType); break;
+                case ProjectorCommand.LensLock:            packet.SetValue01(LensLock); break;
+                case ProjectorCommand.LensType:            packet.SetValue((int)LensType); break;
 
                 // Picture tab, Picture Mode
-                case ProjectorCommand.P15_CMD_BRIGHTNESSSETTING:    packet.SetValue(Brightness); break;
-                case ProjectorCommand.P17_CMD_CONTRASTSETTING:      packet.SetValue(Contrast); break;
-                case ProjectorCommand.P18_CMD_GAMMASETTING:         packet.SetValue((int)Gamma); break;
-                case ProjectorCommand.P157_CMD_HDR:                 packet.SetValue((int)Hdr); break;
-                case ProjectorCommand.P28_CMD_HUE:                  packet.SetValue(Hue); break;
-                case ProjectorCommand.P29_CMD_SATURATION:           packet.SetValue(Saturation); break;
-                case ProjectorCommand.P172_CMD_FREEZESTATUS:        packet.SetValue01(Freeze); break;
-                case ProjectorCommand.P315_CMD_PICMODE:             packet.SetValue((int)PictureMode); break;
-                case ProjectorCommand.P317_CMD_DYNAMICBLACK:        packet.SetValue01(DynamicBlack); break;
-                case ProjectorCommand.P550_CMD_SMOOTH_PICTURE:      packet.SetValue((int)SmoothPicture); break;
+                case ProjectorCommand.Brightness:    packet.SetValue(Brightness); break;
+                case ProjectorCommand.Contrast:      packet.SetValue(Contrast); break;
+                case ProjectorCommand.Gamma:         packet.SetValue((int)Gamma); break;
+                case ProjectorCommand.Hdr:                 packet.SetValue((int)Hdr); break;
+                case ProjectorCommand.Hue:                  packet.SetValue(Hue); break;
+                case ProjectorCommand.Saturation:           packet.SetValue(Saturation); break;
+                case ProjectorCommand.Freeze:        packet.SetValue01(Freeze); break;
+                case ProjectorCommand.PictureMode:             packet.SetValue((int)PictureMode); break;
+                case ProjectorCommand.DynamicBlack:        packet.SetValue01(DynamicBlack); break;
+                case ProjectorCommand.SmoothPicture:      packet.SetValue((int)SmoothPicture); break;
 
                 // Colour Tab
-                case ProjectorCommand.P34_CMD_COLORSPACE:           packet.SetValue((int)ColorSpace); break;
+                case ProjectorCommand.ColorSpace:           packet.SetValue((int)ColorSpace); break;
 
                 // White Balance Temperature
-                case ProjectorCommand.P40_CMD_COLORTEMP:            packet.SetValue((int)ColorTemp); break;
+                case ProjectorCommand.ColorTemp:            packet.SetValue((int)ColorTemp); break;
 
                 // Color Mode
-                case ProjectorCommand.P35_CMD_COLOURMODE:           packet.SetValue((int)ColorMode); break;
+                case ProjectorCommand.ColorMode:           packet.SetValue((int)ColorMode); break;
 
                 // Color Maximum
-                case ProjectorCommand.P36_CMD_COLORMAX:             packet.SetValue((int)ColorMax); break;
+                case ProjectorCommand.ColorMax:             packet.SetValue((int)ColorMax); break;
 
                 // Color Offset
-                case ProjectorCommand.P52_CMD_COLOROFFSETR:         packet.SetValue(RedLift); break;
-                case ProjectorCommand.P53_CMD_COLOROFFSETG:         packet.SetValue(GreenLift); break;
-                case ProjectorCommand.P54_CMD_COLOROFFSETB:         packet.SetValue(BlueLift); break;
+                case ProjectorCommand.RedLift:         packet.SetValue(RedLift); break;
+                case ProjectorCommand.GreenLift:         packet.SetValue(GreenLift); break;
+                case ProjectorCommand.BlueLift:         packet.SetValue(BlueLift); break;
 
                 // Color Gain
-                case ProjectorCommand.P55_CMD_COLOURGAINSR:         packet.SetValue(RedGain); break;
-                case ProjectorCommand.P56_CMD_COLOURGAINSG:         packet.SetValue(GreenGain); break;
-                case ProjectorCommand.P57_CMD_COLOURGAINSB:         packet.SetValue(BlueGain); break;
+                case ProjectorCommand.RedGain:         packet.SetValue(RedGain); break;
+                case ProjectorCommand.GreenGain:         packet.SetValue(GreenGain); break;
+                case ProjectorCommand.BlueGain:         packet.SetValue(BlueGain); break;
 
                 // Auto test pattern
-                case ProjectorCommand.P425_CMD_AUTOTESTPATTERN:     packet.SetValue01(AutoTestPattern); break;
+                case ProjectorCommand.AutoTestPattern:     packet.SetValue01(AutoTestPattern); break;
 
                 // Multi Color
-                case ProjectorCommand.P364_CMD_MCGD_R:              packet.SetValueP7(McgdData[0]); break;
-                case ProjectorCommand.P365_CMD_MCGD_G:              packet.SetValueP7(McgdData[1]); break;
-                case ProjectorCommand.P362_CMD_MCGD_B:              packet.SetValueP7(McgdData[2]); break;
-                case ProjectorCommand.P363_CMD_MCGD_C:              packet.SetValueP7(McgdData[3]); break;
-                case ProjectorCommand.P366_CMD_MCGD_M:              packet.SetValueP7(McgdData[4]); break;
-                case ProjectorCommand.P367_CMD_MCGD_Y:              packet.SetValueP7(McgdData[5]); break;
-                case ProjectorCommand.P368_CMD_MCGD_W:              packet.SetValueP7(McgdData[6]); break;
-                case ProjectorCommand.P369_CMD_MCGD_BW:             packet.SetValueP7(McgdData[7]); break;
+                case ProjectorCommand.UserMCGDGX:              packet.SetValueP7(McgdData[0]); break;
+                case ProjectorCommand.UserMCGDGY:              packet.SetValueP7(McgdData[1]); break;
+                case ProjectorCommand.UserMCGDRX:              packet.SetValueP7(McgdData[2]); break;
+                case ProjectorCommand.UserMCGDRY:              packet.SetValueP7(McgdData[3]); break;
+                case ProjectorCommand.UserMCGDBX:              packet.SetValueP7(McgdData[4]); break;
+                case ProjectorCommand.UserMCGDBY:              packet.SetValueP7(McgdData[5]); break;
+                case ProjectorCommand.UserMCGDWX:              packet.SetValueP7(McgdData[6]); break;
+                case ProjectorCommand.UserMCGDWY:             packet.SetValueP7(McgdData[7]); break;
 
                 // Color Gamut TCGD 1
-                case ProjectorCommand.P373_CMD_TCGD_R_UX1:          packet.SetValueP7(Tcgd1Data[0]) ; break;
-                case ProjectorCommand.P374_CMD_TCGD_G_UX2:          packet.SetValueP7(Tcgd1Data[1]) ; break;
-                case ProjectorCommand.P371_CMD_TCGD_B_UY1:          packet.SetValueP7(Tcgd1Data[2]) ; break;
-                case ProjectorCommand.P372_CMD_TCGD_C_UY2:          packet.SetValueP7(Tcgd1Data[3]) ; break;
-                case ProjectorCommand.P375_CMD_TCGD_M_UXEY:         packet.SetValueP7(Tcgd1Data[4]) ; break;
-                case ProjectorCommand.P376_CMD_TCGD_Y_VX1:          packet.SetValueP7(Tcgd1Data[5]) ; break;
-                case ProjectorCommand.P383_CMD_TCGD_R_VX2:          packet.SetValueP7(Tcgd1Data[6]) ; break;
-                case ProjectorCommand.P384_CMD_TCGD_G_VY1:          packet.SetValueP7(Tcgd1Data[7]) ; break;
-                case ProjectorCommand.P379_CMD_TCGD_B_VY2:          packet.SetValueP7(Tcgd1Data[8]) ; break;
-                case ProjectorCommand.P380_CMD_TCGD_C_VXEY:         packet.SetValueP7(Tcgd1Data[9]) ; break;
-                case ProjectorCommand.P381_CMD_TCGD_M_GX1:          packet.SetValueP7(Tcgd1Data[10]) ; break;
-                case ProjectorCommand.P382_CMD_TCGD_Y_GX2:          packet.SetValueP7(Tcgd1Data[11]) ; break;
-                case ProjectorCommand.P377_CMD_TCGD_R_GY1:          packet.SetValueP7(Tcgd1Data[12]) ; break;
-                case ProjectorCommand.P378_CMD_TCGD_G_GY2:          packet.SetValueP7(Tcgd1Data[13]) ; break;
+                case ProjectorCommand.UserTCGDGX:          packet.SetValueP7(Tcgd1Data[0]) ; break;
+                case ProjectorCommand.UserTCGDGY:          packet.SetValueP7(Tcgd1Data[1]) ; break;
+                case ProjectorCommand.UserTCGDRX:          packet.SetValueP7(Tcgd1Data[2]) ; break;
+                case ProjectorCommand.UserTCGDRY:          packet.SetValueP7(Tcgd1Data[3]) ; break;
+                case ProjectorCommand.UserTCGDBX:         packet.SetValueP7(Tcgd1Data[4]) ; break;
+                case ProjectorCommand.UserTCGDBY:          packet.SetValueP7(Tcgd1Data[5]) ; break;
+                case ProjectorCommand.UserTCGDWX:          packet.SetValueP7(Tcgd1Data[6]) ; break;
+                case ProjectorCommand.UserTCGDWY:          packet.SetValueP7(Tcgd1Data[7]) ; break;
+                case ProjectorCommand.UserTCGDMX:          packet.SetValueP7(Tcgd1Data[8]) ; break;
+                case ProjectorCommand.UserTCGDMY:         packet.SetValueP7(Tcgd1Data[9]) ; break;
+                case ProjectorCommand.UserTCGDYX:          packet.SetValueP7(Tcgd1Data[10]) ; break;
+                case ProjectorCommand.UserTCGDYY:          packet.SetValueP7(Tcgd1Data[11]) ; break;
+                case ProjectorCommand.UserTCGDCX:          packet.SetValueP7(Tcgd1Data[12]) ; break;
+                case ProjectorCommand.UserTCGDCY:          packet.SetValueP7(Tcgd1Data[13]) ; break;
 
                 // Color Gamut TCGD 2
-                case ProjectorCommand.P388_CMD_TCGD2_R_UX1:         packet.SetValueP7(Tcgd2Data[0]) ; break;
-                case ProjectorCommand.P389_CMD_TCGD2_G_UX2:         packet.SetValueP7(Tcgd2Data[1]) ; break;
-                case ProjectorCommand.P386_CMD_TCGD2_B_UY1:         packet.SetValueP7(Tcgd2Data[2]) ; break;
-                case ProjectorCommand.P387_CMD_TCGD2_C_UY2:         packet.SetValueP7(Tcgd2Data[3]) ; break;
-                case ProjectorCommand.P390_CMD_TCGD2_M_UXEY:        packet.SetValueP7(Tcgd2Data[4]) ; break;
-                case ProjectorCommand.P391_CMD_TCGD2_Y_VX1:         packet.SetValueP7(Tcgd2Data[5]) ; break;
-                case ProjectorCommand.P398_CMD_TCGD2_R_VX2:         packet.SetValueP7(Tcgd2Data[6]) ; break;
-                case ProjectorCommand.P399_CMD_TCGD2_G_VY1:         packet.SetValueP7(Tcgd2Data[7]) ; break;
-                case ProjectorCommand.P394_CMD_TCGD2_B_VY2:         packet.SetValueP7(Tcgd2Data[8]) ; break;
-                case ProjectorCommand.P395_CMD_TCGD2_C_VXEY:        packet.SetValueP7(Tcgd2Data[9]) ; break;
-                case ProjectorCommand.P396_CMD_TCGD2_M_GX1:         packet.SetValueP7(Tcgd2Data[10]) ; break;
-                case ProjectorCommand.P397_CMD_TCGD2_Y_GX2:         packet.SetValueP7(Tcgd2Data[11]) ; break;
-                case ProjectorCommand.P392_CMD_TCGD2_R_GY1:         packet.SetValueP7(Tcgd2Data[12]) ; break;
-                case ProjectorCommand.P393_CMD_TCGD2_G_GY2:         packet.SetValueP7(Tcgd2Data[13]) ; break;
+                case ProjectorCommand.UserTCGDGX2:         packet.SetValueP7(Tcgd2Data[0]) ; break;
+                case ProjectorCommand.UserTCGDGY2:         packet.SetValueP7(Tcgd2Data[1]) ; break;
+                case ProjectorCommand.UserTCGDRX2:         packet.SetValueP7(Tcgd2Data[2]) ; break;
+                case ProjectorCommand.UserTCGDRY2:         packet.SetValueP7(Tcgd2Data[3]) ; break;
+                case ProjectorCommand.UserTCGDBX2:        packet.SetValueP7(Tcgd2Data[4]) ; break;
+                case ProjectorCommand.UserTCGDBY2:         packet.SetValueP7(Tcgd2Data[5]) ; break;
+                case ProjectorCommand.UserTCGDWX2:         packet.SetValueP7(Tcgd2Data[6]) ; break;
+                case ProjectorCommand.UserTCGDWY2:         packet.SetValueP7(Tcgd2Data[7]) ; break;
+                case ProjectorCommand.UserTCGDMX2:         packet.SetValueP7(Tcgd2Data[8]) ; break;
+                case ProjectorCommand.UserTCGDMY2:        packet.SetValueP7(Tcgd2Data[9]) ; break;
+                case ProjectorCommand.UserTCGDYX2:         packet.SetValueP7(Tcgd2Data[10]) ; break;
+                case ProjectorCommand.UserTCGDYY2:         packet.SetValueP7(Tcgd2Data[11]) ; break;
+                case ProjectorCommand.UserTCGDCX2:         packet.SetValueP7(Tcgd2Data[12]) ; break;
+                case ProjectorCommand.UserTCGDCY2:         packet.SetValueP7(Tcgd2Data[13]) ; break;
 
                 // HSG offset
-                case ProjectorCommand.P487_CMD_HSGHUER_OFFSET       : packet.SetValue(HSGHueRed); break;
-                case ProjectorCommand.P488_CMD_HSGHUEG_OFFSET       : packet.SetValue(HSGHueGreen); break;
-                case ProjectorCommand.P489_CMD_HSGHUEB_OFFSET       : packet.SetValue(HSGHueBlue); break;
-                case ProjectorCommand.P490_CMD_HSGHUEC_OFFSET       : packet.SetValue(HSGHueCyan); break;
-                case ProjectorCommand.P491_CMD_HSGHUEM_OFFSET       : packet.SetValue(HSGHueMagenta); break;
-                case ProjectorCommand.P492_CMD_HSGHUEY_OFFSET       : packet.SetValue(HSGHueYellow); break;
-                case ProjectorCommand.P493_CMD_HSGSATURATIONR_OFFSET: packet.SetValue(HSGSaturationRed); break;
-                case ProjectorCommand.P494_CMD_HSGSATURATIONG_OFFSET: packet.SetValue(HSGSaturationGreen); break;
-                case ProjectorCommand.P495_CMD_HSGSATURATIONB_OFFSET: packet.SetValue(HSGSaturationBlue); break;
-                case ProjectorCommand.P496_CMD_HSGSATURATIONC_OFFSET: packet.SetValue(HSGSaturationCyan); break;
-                case ProjectorCommand.P497_CMD_HSGSATURATIONM_OFFSET: packet.SetValue(HSGSaturationMagenta); break;
-                case ProjectorCommand.P498_CMD_HSGSATURATIONY_OFFSET: packet.SetValue(HSGSaturationYellow); break;
-                case ProjectorCommand.P499_CMD_HSGGAINR_OFFSET      : packet.SetValue(HSGGainRed); break;
-                case ProjectorCommand.P500_CMD_HSGGAING_OFFSET      : packet.SetValue(HSGGainGreen); break;
-                case ProjectorCommand.P501_CMD_HSGGAINB_OFFSET      : packet.SetValue(HSGGainBlue); break;
-                case ProjectorCommand.P502_CMD_HSGGAINC_OFFSET      : packet.SetValue(HSGGainCyan); break;
-                case ProjectorCommand.P503_CMD_HSGGAINM_OFFSET      : packet.SetValue(HSGGainMagenta); break;
-                case ProjectorCommand.P504_CMD_HSGGAINY_OFFSET      : packet.SetValue(HSGGainYellow); break;
-                case ProjectorCommand.P505_CMD_HSGWBR_OFFSET        : packet.SetValue(HSGWhiteBalanceRed); break;
-                case ProjectorCommand.P506_CMD_HSGWBG_OFFSET        : packet.SetValue(HSGWhiteBalanceGreen); break;
-                case ProjectorCommand.P507_CMD_HSGWBB_OFFSET        : packet.SetValue(HSGWhiteBalanceBlue); break;
+                case ProjectorCommand.HSGHueRed       : packet.SetValue(HSGHueRed); break;
+                case ProjectorCommand.HSGHueGreen       : packet.SetValue(HSGHueGreen); break;
+                case ProjectorCommand.HSGHueBlue       : packet.SetValue(HSGHueBlue); break;
+                case ProjectorCommand.HSGHueCyan       : packet.SetValue(HSGHueCyan); break;
+                case ProjectorCommand.HSGHueMagenta       : packet.SetValue(HSGHueMagenta); break;
+                case ProjectorCommand.HSGHueYellow       : packet.SetValue(HSGHueYellow); break;
+                case ProjectorCommand.HSGSaturationRed: packet.SetValue(HSGSaturationRed); break;
+                case ProjectorCommand.HSGSaturationGreen: packet.SetValue(HSGSaturationGreen); break;
+                case ProjectorCommand.HSGSaturationBlue: packet.SetValue(HSGSaturationBlue); break;
+                case ProjectorCommand.HSGSaturationCyan: packet.SetValue(HSGSaturationCyan); break;
+                case ProjectorCommand.HSGSaturationMagenta: packet.SetValue(HSGSaturationMagenta); break;
+                case ProjectorCommand.HSGSaturationYellow: packet.SetValue(HSGSaturationYellow); break;
+                case ProjectorCommand.HSGGainRed      : packet.SetValue(HSGGainRed); break;
+                case ProjectorCommand.HSGGainGreen      : packet.SetValue(HSGGainGreen); break;
+                case ProjectorCommand.HSGGainBlue      : packet.SetValue(HSGGainBlue); break;
+                case ProjectorCommand.HSGGainCyan      : packet.SetValue(HSGGainCyan); break;
+                case ProjectorCommand.HSGGainMagenta      : packet.SetValue(HSGGainMagenta); break;
+                case ProjectorCommand.HSGGainYellow      : packet.SetValue(HSGGainYellow); break;
+                case ProjectorCommand.HSGWhiteBalanceRed        : packet.SetValue(HSGWhiteBalanceRed); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen        : packet.SetValue(HSGWhiteBalanceGreen); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue        : packet.SetValue(HSGWhiteBalanceBlue); break;
 
                 // Size/Position tab, Geometry
-                case ProjectorCommand.P58_CMD_OUTPUTASPECT:         packet.SetValue((int)AspectRatio); break;
-                case ProjectorCommand.P240_CMD_OVERSCENT:           packet.SetValue((int)OverScan); break;
-                case ProjectorCommand.P434_CMD_DIGITALZOOM_RATIO:   packet.SetValue(DigitalZoom); break;
-                case ProjectorCommand.P430_CMD_DIGIZOOM_PAN:        packet.SetValue(DigitalZoomPan); break;
-                case ProjectorCommand.P432_CMD_DIGIZOOM_SCAN:       packet.SetValue(DigitalZoomScan); break;
-                case ProjectorCommand.P437_CMD_WARPMODE:            packet.SetValue((int)ActiveWarp); break;
+                case ProjectorCommand.AspectRatio:         packet.SetValue((int)AspectRatio); break;
+                case ProjectorCommand.Overscan:           packet.SetValue((int)OverScan); break;
+                case ProjectorCommand.DigitalZoom:   packet.SetValue(DigitalZoom); break;
+                case ProjectorCommand.DigitalPan:        packet.SetValue(DigitalZoomPan); break;
+                case ProjectorCommand.DigitalScan:       packet.SetValue(DigitalZoomScan); break;
+                case ProjectorCommand.ActiveWarp:            packet.SetValue((int)ActiveWarp); break;
 
                 // Size/Position tab, Geometry, Keystone
-                case ProjectorCommand.P62_CMD_KEYSTONE_H:           packet.SetValue(HorzKeystone); break;
-                case ProjectorCommand.P63_CMD_KEYSTONE_V:           packet.SetValue(VertKeystone); break;
+                case ProjectorCommand.HKeyStone:           packet.SetValue(HorzKeystone); break;
+                case ProjectorCommand.VKeyStone:           packet.SetValue(VertKeystone); break;
 
                 // Size/Position tab, Geometry, Pin Barrel
-                case ProjectorCommand.P66_CMD_PINBARREL_H:          packet.SetValue(HorzPinBarrel); break;
-                case ProjectorCommand.P67_CMD_PINBARREL_V:          packet.SetValue(VertPinBarrel); break;
+                case ProjectorCommand.HPinBarrel:          packet.SetValue(HorzPinBarrel); break;
+                case ProjectorCommand.VPinBarrel:          packet.SetValue(VertPinBarrel); break;
 
                 // Size/Position tab, Geometry, 4 Corner
-                case ProjectorCommand.P71_CMD_4CORNER_UPPERLEFTX:   packet.SetValue(_4cornerUL.X); break;
-                case ProjectorCommand.P72_CMD_4CORNER_UPPERLEFTY:   packet.SetValue(_4cornerUL.Y); break;
-                case ProjectorCommand.P73_CMD_4CORNER_UPPERRIGHTX:  packet.SetValue(_4cornerUR.X); break;
-                case ProjectorCommand.P74_CMD_4CORNER_UPPERRIGHTY:  packet.SetValue(_4cornerUR.Y); break;
-                case ProjectorCommand.P75_CMD_4CORNER_LOWERLEFTX:   packet.SetValue(_4cornerLL.X); break;
-                case ProjectorCommand.P76_CMD_4CORNER_LOWERLEFTY:   packet.SetValue(_4cornerLL.Y); break;
-                case ProjectorCommand.P77_CMD_4CORNER_LOWERRIGHTX:  packet.SetValue(_4cornerLR.X); break;
-                case ProjectorCommand.P78_CMD_4CORNER_LOWERRIGHTY:  packet.SetValue(_4cornerLR.Y); break;
+                case ProjectorCommand.Corner4ULX:   packet.SetValue(_4cornerUL.X); break;
+                case ProjectorCommand.Corner4ULY:   packet.SetValue(_4cornerUL.Y); break;
+                case ProjectorCommand.Corner4URX:  packet.SetValue(_4cornerUR.X); break;
+                case ProjectorCommand.Corner4URY:  packet.SetValue(_4cornerUR.Y); break;
+                case ProjectorCommand.Corner4LLX:   packet.SetValue(_4cornerLL.X); break;
+                case ProjectorCommand.Corner4LLY:   packet.SetValue(_4cornerLL.Y); break;
+                case ProjectorCommand.Corner4LRX:  packet.SetValue(_4cornerLR.X); break;
+                case ProjectorCommand.Corner4LRY:  packet.SetValue(_4cornerLR.Y); break;
 
                 // Size/Position tab, Geometry, rotation
-                case ProjectorCommand.P79_CMD_ROTATION:             packet.SetValue(Rotation); break;
+                case ProjectorCommand.Rotation:             packet.SetValue(Rotation); break;
 
                 // Size/Offset tab, Geometry, Warp Arc
-                case ProjectorCommand.P528_CMD_WARP_ARC_TOP         : packet.SetValue(ArcTop); break;
-                case ProjectorCommand.P529_CMD_WARP_ARC_BOTTOM      : packet.SetValue(ArcBottom); break;
-                case ProjectorCommand.P530_CMD_WARP_ARC_LEFT        : packet.SetValue(ArcLeft); break;
-                case ProjectorCommand.P531_CMD_WARP_ARC_RIGHT       : packet.SetValue(ArcRight); break;
+                case ProjectorCommand.ArcTop         : packet.SetValue(ArcTop); break;
+                case ProjectorCommand.ArcBottom      : packet.SetValue(ArcBottom); break;
+                case ProjectorCommand.ArcLeft        : packet.SetValue(ArcLeft); break;
+                case ProjectorCommand.ArcRight       : packet.SetValue(ArcRight); break;
 
                 // Size/Position tab, Geometry, KeystonePin Barrel
-                case ProjectorCommand.P64_CMD_KEYPBARREL_ROTATION   : packet.SetValue(KeystoneRotation); break;
-                case ProjectorCommand.P68_CMD_KEYPBARREL_KEYSTONEH  : packet.SetValue(PinBarrelKeystoneH); break;
-                case ProjectorCommand.P69_CMD_KEYPBARREL_KEYSTONEV  : packet.SetValue(PinBarrelKeystoneV); break;
-                case ProjectorCommand.P70_CMD_KEYPBARREL_PBROTATION : packet.SetValue(PinBarrelRotation); break;
+                case ProjectorCommand.KeyStoneRotation   : packet.SetValue(KeystoneRotation); break;
+                case ProjectorCommand.PinBarrelKeystoneH  : packet.SetValue(PinBarrelKeystoneH); break;
+                case ProjectorCommand.PinBarrelKeystoneV  : packet.SetValue(PinBarrelKeystoneV); break;
+                case ProjectorCommand.PinBarrelRotation : packet.SetValue(PinBarrelRotation); break;
 
                 // Size/Position tab, Picture
-                case ProjectorCommand.P31_CMD_SHARPNESS:            packet.SetValue(Sharpness); break;
-                case ProjectorCommand.P446_CMD_NOISEREDUCTION_LEVEL:packet.SetValue((int)NoiseLevel); break;
+                case ProjectorCommand.Sharpness:            packet.SetValue(Sharpness); break;
+                case ProjectorCommand.NoiseReductionLevel:packet.SetValue((int)NoiseLevel); break;
 
                 // Configuration tab, Options, 3D
-                case ProjectorCommand.P83_CMD_3D_FORMAT:            packet.SetValue((int)Format3D); break;
-                case ProjectorCommand.P84_CMD_3DDARKTIME            : packet.SetValue((int)DarkTime3D); break;
-                case ProjectorCommand.P85_CMD_3DSYNCOFFSET:         packet.SetValue(SynchOffset3D); break;
-                case ProjectorCommand.P91_CMD_BIR_DOMINANCE_3D      : packet.SetValue((int)Dominance3D); break;
-                case ProjectorCommand.P94_CMD_SYNC_REFERENCE:       packet.SetValue((int)SyncRef3D); break;
-                case ProjectorCommand.P323_CMD_DLPLINK_TOGGLE:      packet.SetValue01(DLPLink3D); break;
+                case ProjectorCommand.Format3D:            packet.SetValue((int)Format3D); break;
+                case ProjectorCommand.DarkTime3D            : packet.SetValue((int)DarkTime3D); break;
+                case ProjectorCommand.SynchOffset3D:         packet.SetValue(SynchOffset3D); break;
+                case ProjectorCommand.Dominance3D      : packet.SetValue((int)Dominance3D); break;
+                case ProjectorCommand.SyncRef3D:       packet.SetValue((int)SyncRef3D); break;
+                case ProjectorCommand.DLPlink3D:      packet.SetValue01(DLPLink3D); break;
 
                 // Configuration Tab, Options, Laser
-                case ProjectorCommand.P108_CMD_LASER_MODE:          packet.SetValue((int)LaserMode); break;
-                case ProjectorCommand.P107_CMD_LASER_POWER:         packet.SetValue(LaserPower); break;
-                case ProjectorCommand.P568_CMD_CONSTANT_BRIGHTNESS: packet.SetValue01(ConstantBrightness); break;
+                case ProjectorCommand.LaserMode:          packet.SetValue((int)LaserMode); break;
+                case ProjectorCommand.LaserPower:         packet.SetValue(LaserPower); break;
+                case ProjectorCommand.ConstantBrightness: packet.SetValue01(ConstantBrightness); break;
 
                 // Configuration tab, Options
-                case ProjectorCommand.P551_CMD_INSTANT_STARTUP:     packet.SetValue01(InstantStartup); break;
+                case ProjectorCommand.InstantStartup:     packet.SetValue01(InstantStartup); break;
 
                 // Edge Blending
-                case ProjectorCommand.P206_CMD_EBMASTER:            packet.SetValue01(EdgeBlendStatus); break;
-                case ProjectorCommand.P207_CMD_EBINTERNAL:          packet.SetValue01(EdgeBlendAlignPattern); break;
-                case ProjectorCommand.P216_CMD_EBLEFT:              packet.SetValue(EdgeBlendLeft); break;
-                case ProjectorCommand.P214_CMD_EBTOP:               packet.SetValue(EdgeBlendTop); break;
-                case ProjectorCommand.P217_CMD_EBRIGHT:             packet.SetValue(EdgeBlendRight); break;
-                case ProjectorCommand.P215_CMD_EBBOTTOM:            packet.SetValue(EdgeBlendBottom); break;
-                case ProjectorCommand.P218_CMD_EBBLUTOP:            packet.SetValue(EdgeBlendBluTop); break;
-                case ProjectorCommand.P221_CMD_EBBLUBOTTON:         packet.SetValue(EdgeBlendBluBottom); break;
-                case ProjectorCommand.P212_CMD_EBBLULEFT:           packet.SetValue(EdgeBlendBluLeft); break;
-                case ProjectorCommand.P213_CMD_EBBLURIGHT:          packet.SetValue(EdgeBlendBluRight); break;
-                case ProjectorCommand.P209_CMD_EBBLUR:              packet.SetValue(EdgeBlendBluRed); break;
-                case ProjectorCommand.P210_CMD_EBBLUG:              packet.SetValue(EdgeBlendBluGreen); break;
-                case ProjectorCommand.P211_CMD_EBBLUB:              packet.SetValue(EdgeBlendBluBlue); break;
+                case ProjectorCommand.EdgeBlendStatus:            packet.SetValue01(EdgeBlendStatus); break;
+                case ProjectorCommand.EdgeBlendAlignPattern:          packet.SetValue01(EdgeBlendAlignPattern); break;
+                case ProjectorCommand.EdgeBlendLeft:              packet.SetValue(EdgeBlendLeft); break;
+                case ProjectorCommand.EdgeBlendTop:               packet.SetValue(EdgeBlendTop); break;
+                case ProjectorCommand.EdgeBlendRight:             packet.SetValue(EdgeBlendRight); break;
+                case ProjectorCommand.EdgeBlendBottom:            packet.SetValue(EdgeBlendBottom); break;
+                case ProjectorCommand.EdgeBlendBLUTop:            packet.SetValue(EdgeBlendBluTop); break;
+                case ProjectorCommand.EdgeBlendBLUBottom:         packet.SetValue(EdgeBlendBluBottom); break;
+                case ProjectorCommand.EdgeBlendBLULeft:           packet.SetValue(EdgeBlendBluLeft); break;
+                case ProjectorCommand.EdgeBlendBLURight:          packet.SetValue(EdgeBlendBluRight); break;
+                case ProjectorCommand.EdgeBlendBLURed:              packet.SetValue(EdgeBlendBluRed); break;
+                case ProjectorCommand.EdgeBlendBLUGreen:              packet.SetValue(EdgeBlendBluGreen); break;
+                case ProjectorCommand.EdgeBlendBLUBlue:              packet.SetValue(EdgeBlendBluBlue); break;
 
                 // Configuration tab, Picture Mute
                 case ProjectorCommand.P130_CMD_MUTEAUDIO:
                 // Both mute commands report the same flag, so the unit gets the same mute state
                 // for audio and video.
-                case ProjectorCommand.P124_CMD_MUTEVIDEO:           packet.SetValue01(PictureMute); break;
+                case ProjectorCommand.PicMute:           packet.SetValue01(PictureMute); break;
 
                 // Configuration tab, Power
-                case ProjectorCommand.P126_CMD_POWER:               packet.SetValue01(Power); break;
+                case ProjectorCommand.Power:               packet.SetValue01(Power); break;
 
                 // Configuration tab, VGA
-                case ProjectorCommand.P320_CMD_VGA_TRACKING:        packet.SetValue(VGATracking); break;
-                case ProjectorCommand.P321_CMD_VGA_SYNCLEVEL:       packet.SetValue(VGASyncLevel); break;
-                case ProjectorCommand.P239_CMD_VGAPHASE:            packet.SetValue(VGAPhase); break;
+                case ProjectorCommand.VGATracking:        packet.SetValue(VGATracking); break;
+                case ProjectorCommand.VGASyncLevel:       packet.SetValue(VGASyncLevel); break;
+                case ProjectorCommand.VGAPhase:            packet.SetValue(VGAPhase); break;
 
                 // Configuration tab, Blanking
-                case ProjectorCommand.P274_CMD_BLANKING_TOP:        packet.SetValue(BlankingTop); break;
-                case ProjectorCommand.P275_CMD_BLANKING_BOTTOM:     packet.SetValue(BlankingBottom); break;
-                case ProjectorCommand.P276_CMD_BLANKING_LEFT:       packet.SetValue(BlankingLeft); break;
-                case ProjectorCommand.P277_CMD_BLANKING_RIGHT:      packet.SetValue(BlankingRight); break;
+                case ProjectorCommand.BlankingTop:        packet.SetValue(BlankingTop); break;
+                case ProjectorCommand.BlankingBottom:     packet.SetValue(BlankingBottom); break;
+                case ProjectorCommand.BlankingLeft:       packet.SetValue(BlankingLeft); break;
+                case ProjectorCommand.BlankingRight:      packet.SetValue(BlankingRight); break;
 
                 // Configuration tab, Projection
-                case ProjectorCommand.P116_CMD_ORIENTATION:         packet.SetValue((int)Orientation); break;
+                case ProjectorCommand.Orientation:         packet.SetValue((int)Orientation); break;
 
                 // Configuration tab, Signal
-                case ProjectorCommand.P328_CMD_AUTOPOWER:           packet.SetValue01(AutoPowerOn); break;
-                case ProjectorCommand.P327_CMD_AUTO_POWER_OFF:      packet.SetValue01(AutoPowerOff); break;
+                case ProjectorCommand.AutoPowerOn:           packet.SetValue01(AutoPowerOn); break;
+                case ProjectorCommand.AutoPowerOff:      packet.SetValue01(AutoPowerOff); break;
 
                 // Configuration tab, Installation
-                case ProjectorCommand.P325_CMD_ALTITUDE_HIGH:       packet.SetValue((int)HighAltitude); break;
-                case ProjectorCommand.P554_CMD_STANDBY_POWER:       packet.SetValue((int)StandbyPower); break;
-                case ProjectorCommand.P552_CMD_STANDBY_PERIOD:      packet.SetValue((int)StandbyPeriod); break;
-                case ProjectorCommand.P439_CMD_COOLING_CONDITION:   packet.SetValue((int)CoolingCondition); break;
+                case ProjectorCommand.HighAltitude:       packet.SetValue((int)HighAltitude); break;
+                case ProjectorCommand.StandbyPower:       packet.SetValue((int)StandbyPower); break;
+                case ProjectorCommand.StandbyPeriod:      packet.SetValue((int)StandbyPeriod); break;
+                case ProjectorCommand.CoolingCondition:   packet.SetValue((int)CoolingCondition); break;
 
                 // Configuration Tab, Start Up Logo
 
-                case ProjectorCommand.P329_CMD_STARTUPLOGO:         packet.SetValue01(StartupLogo); break;
+                case ProjectorCommand.StartupLogo:         packet.SetValue01(StartupLogo); break;
 
                 // Configuration Tab, Display Settings
-                case ProjectorCommand.P330_CMD_BLANKSCREEN:         packet.SetValue((int)BlankScreen); break;
+                case ProjectorCommand.BlankScreen:         packet.SetValue((int)BlankScreen); break;
 
                 // Configuration Tab, Trigger
 
-                case ProjectorCommand.P331_CMD_TRIGGER_1:           packet.SetValue((int)Trigger1); break;
-                case ProjectorCommand.P332_CMD_TRIGGER_2:           packet.SetValue((int)Trigger2); break;
+                case ProjectorCommand.Trigger1:           packet.SetValue((int)Trigger1); break;
+                case ProjectorCommand.Trigger2:           packet.SetValue((int)Trigger2); break;
 
                 // Configuration Tab, Auto Source
-                case ProjectorCommand.P333_CMD_AUTO_SOURCE:         packet.SetValue01(AutoSource); break;
+                case ProjectorCommand.AutoSource:         packet.SetValue01(AutoSource); break;
 
                 // Configuration Tab, Warp Custom Mode
-                case ProjectorCommand.P340_CMD_WARP_CUSTOM_MODE:    packet.SetValue((int)WarpCustomMode); break;
+                case ProjectorCommand.WarpCustomMode:    packet.SetValue((int)WarpCustomMode); break;
 
                 // Configuration Tab, IR Control
-                case ProjectorCommand.P280_CMD_REMOTE_IR_RECEIVE:   packet.SetValue01(IREnable); break;
-                case ProjectorCommand.P281_CMD_REMOTE_IR_RECEIVER_CODE: packet.SetValue(IRCode); break;
+                case ProjectorCommand.IREnable:   packet.SetValue01(IREnable); break;
+                case ProjectorCommand.IRCode: packet.SetValue(IRCode); break;
 
                 // Configuration Tab, PIP/PBP
-                case ProjectorCommand.P241_CMD_PIP_INPUT:           packet.SetValue((int)PipInput); break;
-                case ProjectorCommand.P242_CMD_PIPMODE:             packet.SetValue01(PipMode); break;
-                case ProjectorCommand.P244_CMD_PIP_POSITION:        packet.SetValue((int)PipPosition); break;
+                case ProjectorCommand.PipInput:           packet.SetValue((int)PipInput); break;
+                case ProjectorCommand.PipMode:             packet.SetValue01(PipMode); break;
+                case ProjectorCommand.PipPosition:        packet.SetValue((int)PipPosition); break;
 
                 // Configuration Tab, OSD Settings
-                case ProjectorCommand.P347_CMD_OSD_LANGUAGE:        packet.SetValue((int)OSDLanguage); break;
-                case ProjectorCommand.P348_CMD_OSD_MENU_POSITION:   packet.SetValue((int)OSDMenuPos); break;
-                case ProjectorCommand.P350_CMD_OSD_TRANSPARENCY:    packet.SetValue((int)OSDTransparency); break;
-                case ProjectorCommand.P351_CMD_OSD_TIMEOUT:         packet.SetValue((int)OSDTimer); break;
-                case ProjectorCommand.P353_CMD_MESSAGE_BOX:         packet.SetValue01(OSDMessageBox); break;
+                case ProjectorCommand.OSDLanguage:        packet.SetValue((int)OSDLanguage); break;
+                case ProjectorCommand.OSDMenuPos:   packet.SetValue((int)OSDMenuPos); break;
+                case ProjectorCommand.OSDTransparency:    packet.SetValue((int)OSDTransparency); break;
+                case ProjectorCommand.OSDTimer:         packet.SetValue((int)OSDTimer); break;
+                case ProjectorCommand.OSDMessageBox:         packet.SetValue01(OSDMessageBox); break;
 
                 // Configuration Tab, Network Settings
-                case ProjectorCommand.P299_CMD_LAN_DHCP:            packet.SetValue01(LanDHCP); break;
-                case ProjectorCommand.P300_CMD_LAN_IP:              packet.SetValue(LanIP); break;
-                case ProjectorCommand.P301_CMD_LAN_SUBNETMASK:      packet.SetValue(LanSubnet); break;
-                case ProjectorCommand.P302_CMD_LAN_GATEWAY:         packet.SetValue(LanGateway); break;
-                case ProjectorCommand.P303_CMD_LAN_DNS:             packet.SetValue(LanDNS); break;
-                case ProjectorCommand.P306_CMD_CONTROL_BY_AMX:      packet.SetValue01(LanAmxControl); break;
-                case ProjectorCommand.P305_CMD_MAC:                 packet.SetValue(MAC); break;
+                case ProjectorCommand.LanDHCP:            packet.SetValue01(LanDHCP); break;
+                case ProjectorCommand.LanIP:              packet.SetValue(LanIP); break;
+                case ProjectorCommand.LanSubnet:      packet.SetValue(LanSubnet); break;
+                case ProjectorCommand.LanGateway:         packet.SetValue(LanGateway); break;
+                case ProjectorCommand.LanDNS:             packet.SetValue(LanDNS); break;
+                case ProjectorCommand.LanAmxControl:      packet.SetValue01(LanAmxControl); break;
+                case ProjectorCommand.LanMac:                 packet.SetValue(MAC); break;
 
                 // Configuration Tab, Memory
-                case ProjectorCommand.P335_CMD_USER_BACKUP_RECALL:  packet.SetValue((int)RecallPreset); break;
-                case ProjectorCommand.P336_CMD_USER_BACKUP_SAVE:    packet.SetValue((int)SavePreset); break;
+                case ProjectorCommand.RecallMemory:  packet.SetValue((int)RecallPreset); break;
+                case ProjectorCommand.SaveMemory:    packet.SetValue((int)SavePreset); break;
 
                 // Configuration Tab, High gain, ambient light rejection
-                case ProjectorCommand.P447_CMD_SCREEN:              packet.SetValue((int)ScreenSetting); break;
+                case ProjectorCommand.ScreenSetting:              packet.SetValue((int)ScreenSetting); break;
 
                 // Configuration - Lamp/Schedule Tab
-                case ProjectorCommand.P509_CMD_USER_SET_DATE        : packet.SetDateValue(Date); break;
-                case ProjectorCommand.P510_CMD_USER_SET_TIME        : packet.SetValue(Time); break;
-                case ProjectorCommand.P511_CMD_TIMEZONE_SERVER_VALUE: packet.SetValue(TimeZone); break;
-                case ProjectorCommand.P512_CMD_DEVICE_POWER_SCHEDULE: packet.SetValue01(SchedulePower); break;
-                case ProjectorCommand.P513_CMD_DEVICE1_ON           : packet.SetDaysValue(Schedule1OnDay); break;
-                case ProjectorCommand.P514_CMD_DEVICE1_ON_TIME      : packet.SetTimeValue(Schedule1OnTime); break;
-                case ProjectorCommand.P515_CMD_DEVICE1_OFF          : packet.SetDaysValue(Schedule1OffDay); break;
-                case ProjectorCommand.P516_CMD_DEVICE1_OFF_TIME     : packet.SetTimeValue(Schedule1OffTime); break;
-                case ProjectorCommand.P517_CMD_DEVICE2_ON           : packet.SetDaysValue(Schedule2OnDay); break;
-                case ProjectorCommand.P518_CMD_DEVICE2_ON_TIME      : packet.SetTimeValue(Schedule2OnTime); break;
-                case ProjectorCommand.P519_CMD_DEVICE2_OFF          : packet.SetDaysValue(Schedule2OffDay); break;
-                case ProjectorCommand.P520_CMD_DEVICE2_OFF_TIME     : packet.SetTimeValue(Schedule2OffTime); break;
+                case ProjectorCommand.Date        : packet.SetDateValue(Date); break;
+                case ProjectorCommand.Time        : packet.SetValue(Time); break;
+                case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
+                case ProjectorCommand.SchedulePower: packet.SetValue01(SchedulePower); break;
+                case ProjectorCommand.Schedule1OnDay           : packet.SetDaysValue(Schedule1OnDay); break;
+                case ProjectorCommand.Schedule1OnTime      : packet.SetTimeValue(Schedule1OnTime); break;
+                case ProjectorCommand.Schedule1OffDay          : packet.SetDaysValue(Schedule1OffDay); break;
+                case ProjectorCommand.Schedule1OffTime     : packet.SetTimeValue(Schedule1OffTime); break;
+                case ProjectorCommand.Schedule2OnDay           : packet.SetDaysValue(Schedule2OnDay); break;
+                case ProjectorCommand.Schedule2OnTime      : packet.SetTimeValue(Schedule2OnTime); break;
+                case ProjectorCommand.Schedule2OffDay          : packet.SetDaysValue(Schedule2OffDay); break;
+                case ProjectorCommand.Schedule2OffTime     : packet.SetTimeValue(Schedule2OffTime); break;
 
                 // Configuration - Advanced
-                case ProjectorCommand.P455_CMD_TROUBLE_SHOOT:       packet.SetValue(ErrorCode); break;
+                case ProjectorCommand.ErrorCode:       packet.SetValue(ErrorCode); break;
 
                 // Status Tab
-                case ProjectorCommand.P137_CMD_PRODUCTVERSION:      packet.SetValue(SoftVersion); break;
-                case ProjectorCommand.P149_CMD_ACTIVESOURCE:        packet.SetValue(ActiveSource); break;
-                case ProjectorCommand.P150_CMD_SIGNAL:              packet.SetValue(Signal); break;
-                case ProjectorCommand.P152_CMD_HZ_FREQUENCY:        packet.SetValue(HRefresh); break;
-                case ProjectorCommand.P153_CMD_VT_FREQUENCY:        packet.SetValue(VRefresh); break;
-                case ProjectorCommand.P154_CMD_PIXEL_FREQUENCY:     packet.SetValue(PixelClock); break;
-                case ProjectorCommand.P453_CMD_LAMPHRS:             packet.SetValue(TotalHours); break;
+                case ProjectorCommand.SoftwareVersion:      packet.SetValue(SoftVersion); break;
+                case ProjectorCommand.ActiveSource:        packet.SetValue(ActiveSource); break;
+                case ProjectorCommand.Signal:              packet.SetValue(Signal); break;
+                case ProjectorCommand.HRefresh:        packet.SetValue(HRefresh); break;
+                case ProjectorCommand.VRefresh:        packet.SetValue(VRefresh); break;
+                case ProjectorCommand.PixelClock:     packet.SetValue(PixelClock); break;
+                case ProjectorCommand.TotalHours:             packet.SetValue(TotalHours); break;
 
                 // Status Tab, Projector Information
-                case ProjectorCommand.P135_CMD_S_NUMBER:            packet.SetValue(ProjectorName); break;
-                case ProjectorCommand.P136_CMD_MODELNAME:           packet.SetValue(Information.SerialNo); break;
+                case ProjectorCommand.Serial:            packet.SetValue(ProjectorName); break;
+                case ProjectorCommand.ModelName:           packet.SetValue(Information.SerialNo); break;
 
                 // Status Tab, Projector Status
-                case ProjectorCommand.P454_CMD_ERRSTATUS:           packet.SetValue((int)ErrorStatus); break;
+                case ProjectorCommand.ErrorStatus:           packet.SetValue((int)ErrorStatus); break;
 
                 // The command has no mapped property. Action commands still count as found,
                 // because they carry no value to report.
@@ -927,332 +927,332 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             switch (dat.Command)
             {
                 // Adjust tab, Input
-                case ProjectorCommand.P1_CMD_INPUTSELECT:           Input = (InputEV4K)dat.GetEnum(typeof(InputEV4K)); break;
-                case ProjectorCommand.P11_CMD_TESTPATTERN:          TestPattern = (TestPattern1)dat.GetEnum(typeof(TestPattern1)); break;
+                case ProjectorCommand.Input:           Input = (InputEV4K)dat.GetEnum(typeof(InputEV4K)); break;
+                case ProjectorCommand.TestPattern:          TestPattern = (TestPattern1)dat.GetEnum(typeof(TestPattern1)); break;
 
                 // Adjust tab, Offset
-                case ProjectorCommand.P195_CMD_LENSLOCK:            LensLock = dat.GetBoolValue(); break;
-                case ProjectorCommand.P182_CMD_LENSTYPE:            LensType = (LensTypeEV)dat.GetEnum(typeof(LensTypeEV)); break;
+                case ProjectorCommand.LensLock:            LensLock = dat.GetBoolValue(); break;
+                case ProjectorCommand.LensType:            LensType = (LensTypeEV)dat.GetEnum(typeof(LensTypeEV)); break;
 
                 // Colour
-                case ProjectorCommand.P34_CMD_COLORSPACE:           ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace)); break;
+                case ProjectorCommand.ColorSpace:           ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace)); break;
 
                 // White Balance Temperature
-                case ProjectorCommand.P40_CMD_COLORTEMP:            ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
+                case ProjectorCommand.ColorTemp:            ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
 
                 // Color Mode
-                case ProjectorCommand.P35_CMD_COLOURMODE:           ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode)); break;
+                case ProjectorCommand.ColorMode:           ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode)); break;
 
                 // Color Maximum
-                case ProjectorCommand.P36_CMD_COLORMAX:             ColorMax = (ColorMax)dat.GetEnum(typeof(ColorMax)); break;
+                case ProjectorCommand.ColorMax:             ColorMax = (ColorMax)dat.GetEnum(typeof(ColorMax)); break;
 
                 // Color Gain
-                case ProjectorCommand.P55_CMD_COLOURGAINSR:         RedGain = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P56_CMD_COLOURGAINSG:         GreenGain = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P57_CMD_COLOURGAINSB:         BlueGain = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P52_CMD_COLOROFFSETR:         RedLift = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P53_CMD_COLOROFFSETG:         GreenLift = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P54_CMD_COLOROFFSETB:         BlueLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.RedGain:         RedGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.GreenGain:         GreenGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlueGain:         BlueGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.RedLift:         RedLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.GreenLift:         GreenLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlueLift:         BlueLift = dat.GetIntegerValue(); break;
 
                 // Adjust tab, Test Pattern
-                case ProjectorCommand.P425_CMD_AUTOTESTPATTERN:     AutoTestPattern = dat.GetBoolValue(); break;
+                case ProjectorCommand.AutoTestPattern:     AutoTestPattern = dat.GetBoolValue(); break;
 
                 // Multi Color Gamut
-                case ProjectorCommand.P364_CMD_MCGD_R:              McgdData[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.P365_CMD_MCGD_G:              McgdData[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.P362_CMD_MCGD_B:              McgdData[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.P363_CMD_MCGD_C:              McgdData[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.P366_CMD_MCGD_M:              McgdData[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.P367_CMD_MCGD_Y:              McgdData[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.P368_CMD_MCGD_W:              McgdData[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.P369_CMD_MCGD_BW:             McgdData[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDGX:              McgdData[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDGY:              McgdData[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDRX:              McgdData[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDRY:              McgdData[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDBX:              McgdData[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDBY:              McgdData[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDWX:              McgdData[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserMCGDWY:             McgdData[7] = dat.GetValueP7(); break;
 
                 // Color Gamut TCGD 1
-                case ProjectorCommand.P373_CMD_TCGD_R_UX1:          Tcgd1Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.P374_CMD_TCGD_G_UX2:          Tcgd1Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.P371_CMD_TCGD_B_UY1:          Tcgd1Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.P372_CMD_TCGD_C_UY2:          Tcgd1Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.P375_CMD_TCGD_M_UXEY:         Tcgd1Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.P376_CMD_TCGD_Y_VX1:          Tcgd1Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.P383_CMD_TCGD_R_VX2:          Tcgd1Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.P384_CMD_TCGD_G_VY1:          Tcgd1Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.P379_CMD_TCGD_B_VY2:          Tcgd1Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.P380_CMD_TCGD_C_VXEY:         Tcgd1Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.P381_CMD_TCGD_M_GX1:          Tcgd1Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.P382_CMD_TCGD_Y_GX2:          Tcgd1Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.P377_CMD_TCGD_R_GY1:          Tcgd1Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.P378_CMD_TCGD_G_GY2:          Tcgd1Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGX:          Tcgd1Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGY:          Tcgd1Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRX:          Tcgd1Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRY:          Tcgd1Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBX:         Tcgd1Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBY:          Tcgd1Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWX:          Tcgd1Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWY:          Tcgd1Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMX:          Tcgd1Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMY:         Tcgd1Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYX:          Tcgd1Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYY:          Tcgd1Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCX:          Tcgd1Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCY:          Tcgd1Data[13] = dat.GetValueP7(); break;
 
                 // Color Gamut TCGD 2
-                case ProjectorCommand.P388_CMD_TCGD2_R_UX1:         Tcgd2Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.P389_CMD_TCGD2_G_UX2:         Tcgd2Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.P386_CMD_TCGD2_B_UY1:         Tcgd2Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.P387_CMD_TCGD2_C_UY2:         Tcgd2Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.P390_CMD_TCGD2_M_UXEY:        Tcgd2Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.P391_CMD_TCGD2_Y_VX1:         Tcgd2Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.P398_CMD_TCGD2_R_VX2:         Tcgd2Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.P399_CMD_TCGD2_G_VY1:         Tcgd2Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.P394_CMD_TCGD2_B_VY2:         Tcgd2Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.P395_CMD_TCGD2_C_VXEY:        Tcgd2Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.P396_CMD_TCGD2_M_GX1:         Tcgd2Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.P397_CMD_TCGD2_Y_GX2:         Tcgd2Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.P392_CMD_TCGD2_R_GY1:         Tcgd2Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.P393_CMD_TCGD2_G_GY2:         Tcgd2Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGX2:         Tcgd2Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDGY2:         Tcgd2Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRX2:         Tcgd2Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDRY2:         Tcgd2Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBX2:        Tcgd2Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDBY2:         Tcgd2Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWX2:         Tcgd2Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDWY2:         Tcgd2Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMX2:         Tcgd2Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDMY2:        Tcgd2Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYX2:         Tcgd2Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDYY2:         Tcgd2Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCX2:         Tcgd2Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.UserTCGDCY2:         Tcgd2Data[13] = dat.GetValueP7(); break;
 
                 // HSG offset
-                case ProjectorCommand.P487_CMD_HSGHUER_OFFSET       : HSGHueRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P488_CMD_HSGHUEG_OFFSET       : HSGHueGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P489_CMD_HSGHUEB_OFFSET       : HSGHueBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P490_CMD_HSGHUEC_OFFSET       : HSGHueCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P491_CMD_HSGHUEM_OFFSET       : HSGHueMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P492_CMD_HSGHUEY_OFFSET       : HSGHueYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P493_CMD_HSGSATURATIONR_OFFSET: HSGSaturationRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P494_CMD_HSGSATURATIONG_OFFSET: HSGSaturationGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P495_CMD_HSGSATURATIONB_OFFSET: HSGSaturationBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P496_CMD_HSGSATURATIONC_OFFSET: HSGSaturationCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P497_CMD_HSGSATURATIONM_OFFSET: HSGSaturationMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P498_CMD_HSGSATURATIONY_OFFSET: HSGSaturationYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P499_CMD_HSGGAINR_OFFSET      : HSGGainRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P500_CMD_HSGGAING_OFFSET      : HSGGainGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P501_CMD_HSGGAINB_OFFSET      : HSGGainBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P502_CMD_HSGGAINC_OFFSET      : HSGGainCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P503_CMD_HSGGAINM_OFFSET      : HSGGainMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P504_CMD_HSGGAINY_OFFSET      : HSGGainYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P505_CMD_HSGWBR_OFFSET        : HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P506_CMD_HSGWBG_OFFSET        : HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P507_CMD_HSGWBB_OFFSET        : HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueRed       : HSGHueRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueGreen       : HSGHueGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueBlue       : HSGHueBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueCyan       : HSGHueCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueMagenta       : HSGHueMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueYellow       : HSGHueYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationRed: HSGSaturationRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationGreen: HSGSaturationGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationBlue: HSGSaturationBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationCyan: HSGSaturationCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationMagenta: HSGSaturationMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationYellow: HSGSaturationYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainRed      : HSGGainRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainGreen      : HSGGainGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainBlue      : HSGGainBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainCyan      : HSGGainCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainMagenta      : HSGGainMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainYellow      : HSGGainYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceRed        : HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen        : HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue        : HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
 
                 // Picture Mode
-                case ProjectorCommand.P15_CMD_BRIGHTNESSSETTING:    Brightness = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P17_CMD_CONTRASTSETTING:      Contrast = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P18_CMD_GAMMASETTING:         Gamma = (Gamma)dat.GetEnum(typeof(Gamma)); break;
-                case ProjectorCommand.P157_CMD_HDR:                 Hdr = (Hdr)dat.GetEnum(typeof(Hdr)); break;
-                case ProjectorCommand.P28_CMD_HUE:                  Hue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P29_CMD_SATURATION:           Saturation = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P172_CMD_FREEZESTATUS:        Freeze = dat.GetBoolValue(); break;
-                case ProjectorCommand.P315_CMD_PICMODE:             PictureMode = (PicMode)dat.GetEnum(typeof(PicMode)); break;
-                case ProjectorCommand.P317_CMD_DYNAMICBLACK:        DynamicBlack = dat.GetBoolValue(); break;
-                case ProjectorCommand.P550_CMD_SMOOTH_PICTURE:      SmoothPicture = (SmoothPicture)dat.GetEnum(typeof(SmoothPicture)); break;
+                case ProjectorCommand.Brightness:    Brightness = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Contrast:      Contrast = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Gamma:         Gamma = (Gamma)dat.GetEnum(typeof(Gamma)); break;
+                case ProjectorCommand.Hdr:                 Hdr = (Hdr)dat.GetEnum(typeof(Hdr)); break;
+                case ProjectorCommand.Hue:                  Hue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Saturation:           Saturation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Freeze:        Freeze = dat.GetBoolValue(); break;
+                case ProjectorCommand.PictureMode:             PictureMode = (PicMode)dat.GetEnum(typeof(PicMode)); break;
+                case ProjectorCommand.DynamicBlack:        DynamicBlack = dat.GetBoolValue(); break;
+                case ProjectorCommand.SmoothPicture:      SmoothPicture = (SmoothPicture)dat.GetEnum(typeof(SmoothPicture)); break;
 
                 // Configuration tab, Options, Laser
-                case ProjectorCommand.P108_CMD_LASER_MODE:          LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
-                case ProjectorCommand.P107_CMD_LASER_POWER:         LaserPower = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserMode:          LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
+                case ProjectorCommand.LaserPower:         LaserPower = dat.GetIntegerValue(); break;
                 // Laser hours are only ever stored from responses.
-                case ProjectorCommand.P112_CMD_LASER_HOUR:          LaserHours = dat.GetStringValue(); break;
-                case ProjectorCommand.P568_CMD_CONSTANT_BRIGHTNESS: ConstantBrightness = dat.GetBoolValue(); break;
+                case ProjectorCommand.LaserHours:          LaserHours = dat.GetStringValue(); break;
+                case ProjectorCommand.ConstantBrightness: ConstantBrightness = dat.GetBoolValue(); break;
 
                 // Configuration tab, Options
-                case ProjectorCommand.P551_CMD_INSTANT_STARTUP:     InstantStartup = dat.GetBoolValue(); break;
+                case ProjectorCommand.InstantStartup:     InstantStartup = dat.GetBoolValue(); break;
 
                 // Size/Position Tab
                 // Geometry
-                case ProjectorCommand.P240_CMD_OVERSCENT:           OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
-                case ProjectorCommand.P58_CMD_OUTPUTASPECT:         AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
-                case ProjectorCommand.P434_CMD_DIGITALZOOM_RATIO:   DigitalZoom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P430_CMD_DIGIZOOM_PAN:        DigitalZoomPan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P432_CMD_DIGIZOOM_SCAN:       DigitalZoomScan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P320_CMD_VGA_TRACKING:        VGATracking = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P321_CMD_VGA_SYNCLEVEL:       VGASyncLevel = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P239_CMD_VGAPHASE:            VGAPhase = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Overscan:           OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
+                case ProjectorCommand.AspectRatio:         AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
+                case ProjectorCommand.DigitalZoom:   DigitalZoom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalPan:        DigitalZoomPan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalScan:       DigitalZoomScan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGATracking:        VGATracking = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGASyncLevel:       VGASyncLevel = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGAPhase:            VGAPhase = dat.GetIntegerValue(); break;
 
                 // Multi Adjust Geometry
-                case ProjectorCommand.P437_CMD_ACTIVE_GEO:          ActiveWarp = (WarpMode1)dat.GetEnum(typeof(WarpMode1)); break;
-                case ProjectorCommand.P62_CMD_KEYSTONE_H:           HorzKeystone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P63_CMD_KEYSTONE_V:           VertKeystone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P66_CMD_PINBARREL_H:          HorzPinBarrel = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P67_CMD_PINBARREL_V:          VertPinBarrel = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P79_CMD_ROTATION:             Rotation = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P71_CMD_4CORNER_UPPERLEFTX:   _4cornerUL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P72_CMD_4CORNER_UPPERLEFTY:   _4cornerUL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P73_CMD_4CORNER_UPPERRIGHTX:  _4cornerUR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P74_CMD_4CORNER_UPPERRIGHTY:  _4cornerUR.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P75_CMD_4CORNER_LOWERLEFTX:   _4cornerLL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P76_CMD_4CORNER_LOWERLEFTY:   _4cornerLL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P77_CMD_4CORNER_LOWERRIGHTX:  _4cornerLR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P78_CMD_4CORNER_LOWERRIGHTY:  _4cornerLR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ActiveWarp:          ActiveWarp = (WarpMode1)dat.GetEnum(typeof(WarpMode1)); break;
+                case ProjectorCommand.HKeyStone:           HorzKeystone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VKeyStone:           VertKeystone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HPinBarrel:          HorzPinBarrel = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VPinBarrel:          VertPinBarrel = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Rotation:             Rotation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULX:   _4cornerUL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULY:   _4cornerUL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URX:  _4cornerUR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URY:  _4cornerUR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLX:   _4cornerLL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLY:   _4cornerLL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRX:  _4cornerLR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRY:  _4cornerLR.Y = dat.GetIntegerValue(); break;
 
                 // Geometry, Warp Arc
-                case ProjectorCommand.P528_CMD_WARP_ARC_TOP         : ArcTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P529_CMD_WARP_ARC_BOTTOM      : ArcBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P530_CMD_WARP_ARC_LEFT        : ArcLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P531_CMD_WARP_ARC_RIGHT       : ArcRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArcTop         : ArcTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArcBottom      : ArcBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArcLeft        : ArcLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArcRight       : ArcRight = dat.GetIntegerValue(); break;
 
                 // Geometry, Pin Barrel
-                case ProjectorCommand.P64_CMD_KEYPBARREL_ROTATION   : KeystoneRotation = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P68_CMD_KEYPBARREL_KEYSTONEH  : PinBarrelKeystoneH = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P69_CMD_KEYPBARREL_KEYSTONEV  : PinBarrelKeystoneV = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P70_CMD_KEYPBARREL_PBROTATION : PinBarrelRotation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.KeyStoneRotation   : KeystoneRotation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PinBarrelKeystoneH  : PinBarrelKeystoneH = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PinBarrelKeystoneV  : PinBarrelKeystoneV = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PinBarrelRotation : PinBarrelRotation = dat.GetIntegerValue(); break;
 
                 // Picture
-                case ProjectorCommand.P31_CMD_SHARPNESS:            Sharpness = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P446_CMD_NOISEREDUCTION_LEVEL:NoiseLevel = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction)); break;
+                case ProjectorCommand.Sharpness:            Sharpness = dat.GetIntegerValue(); break;
+                case ProjectorCommand.NoiseReductionLevel:NoiseLevel = (NoiseReduction)dat.GetEnum(typeof(NoiseReduction)); break;
 
                 // Size/Position Tab, Blanking
-                case ProjectorCommand.P274_CMD_BLANKING_TOP:        BlankingTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P275_CMD_BLANKING_BOTTOM:     BlankingBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P276_CMD_BLANKING_LEFT:       BlankingLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P277_CMD_BLANKING_RIGHT:      BlankingRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingTop:        BlankingTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingBottom:     BlankingBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingLeft:       BlankingLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingRight:      BlankingRight = dat.GetIntegerValue(); break;
 
                 // Edge Blending
-                case ProjectorCommand.P206_CMD_EBMASTER:            EdgeBlendStatus = dat.GetBoolValue(); break;
-                case ProjectorCommand.P207_CMD_EBINTERNAL:          EdgeBlendAlignPattern = dat.GetBoolValue(); break;
-                case ProjectorCommand.P216_CMD_EBLEFT:              EdgeBlendLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P214_CMD_EBTOP:               EdgeBlendTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P217_CMD_EBRIGHT:             EdgeBlendRight = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P215_CMD_EBBOTTOM:            EdgeBlendBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P218_CMD_EBBLUTOP:            EdgeBlendBluTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P221_CMD_EBBLUBOTTON:         EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P212_CMD_EBBLULEFT:           EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P213_CMD_EBBLURIGHT:          EdgeBlendBluRight = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P209_CMD_EBBLUR:              EdgeBlendBluRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P210_CMD_EBBLUG:              EdgeBlendBluGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P211_CMD_EBBLUB:              EdgeBlendBluBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendStatus:            EdgeBlendStatus = dat.GetBoolValue(); break;
+                case ProjectorCommand.EdgeBlendAlignPattern:          EdgeBlendAlignPattern = dat.GetBoolValue(); break;
+                case ProjectorCommand.EdgeBlendLeft:              EdgeBlendLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendTop:               EdgeBlendTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendRight:             EdgeBlendRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBottom:            EdgeBlendBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTop:            EdgeBlendBluTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottom:         EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLULeft:           EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURight:          EdgeBlendBluRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURed:              EdgeBlendBluRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUGreen:              EdgeBlendBluGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBlue:              EdgeBlendBluBlue = dat.GetIntegerValue(); break;
 
                 // Configuration tab, Power
-                case ProjectorCommand.P126_CMD_POWER:               Power = dat.GetBoolValue(); break;
+                case ProjectorCommand.Power:               Power = dat.GetBoolValue(); break;
 
                 // Configuration tab, Options, 3D
-                case ProjectorCommand.P83_CMD_3D_FORMAT:            Format3D = (Format3D4K)dat.GetEnum(typeof(Format3D4K)); break;
-                case ProjectorCommand.P84_CMD_3DDARKTIME            : DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D)); break;
-                case ProjectorCommand.P91_CMD_BIR_DOMINANCE_3D      : Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D)); break;
-                case ProjectorCommand.P85_CMD_3DSYNCOFFSET:         SynchOffset3D = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P94_CMD_SYNC_REFERENCE:       SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D)); break;
-                case ProjectorCommand.P323_CMD_DLPLINK_TOGGLE:      DLPLink3D = dat.GetBoolValue(); break;
+                case ProjectorCommand.Format3D:            Format3D = (Format3D4K)dat.GetEnum(typeof(Format3D4K)); break;
+                case ProjectorCommand.DarkTime3D            : DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D)); break;
+                case ProjectorCommand.Dominance3D      : Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D)); break;
+                case ProjectorCommand.SynchOffset3D:         SynchOffset3D = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SyncRef3D:       SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D)); break;
+                case ProjectorCommand.DLPlink3D:      DLPLink3D = dat.GetBoolValue(); break;
 
                 // Configuration tab, Projection
-                case ProjectorCommand.P116_CMD_ORIENTATION:         Orientation = (Orientation)dat.GetEnum(typeof(Orientation)); break;
+                case ProjectorCommand.Orientation:         Orientation = (Orientation)dat.GetEnum(typeof(Orientation)); break;
 
                 // Configuration tab, Signal
-                case ProjectorCommand.P328_CMD_AUTOPOWER:           AutoPowerOn = dat.GetBoolValue(); break;
-                case ProjectorCommand.P327_CMD_AUTO_POWER_OFF:      AutoPowerOff = dat.GetBoolValue(); break;
+                case ProjectorCommand.AutoPowerOn:           AutoPowerOn = dat.GetBoolValue(); break;
+                case ProjectorCommand.AutoPowerOff:      AutoPowerOff = dat.GetBoolValue(); break;
 
                 // Configuration tab, Installation
-                case ProjectorCommand.P325_CMD_ALTITUDE_HIGH:       HighAltitude = (Altitude2)dat.GetEnum(typeof(Altitude2)); break;
-                case ProjectorCommand.P554_CMD_STANDBY_POWER:       StandbyPower = (StandbyPower)dat.GetEnum(typeof(StandbyPower)); break;
-                case ProjectorCommand.P552_CMD_STANDBY_PERIOD:      StandbyPeriod = (StandbyPeriod)dat.GetEnum(typeof(StandbyPeriod)); break;
-                case ProjectorCommand.P439_CMD_COOLING_CONDITION:   CoolingCondition = (CoolingCondition)dat.GetEnum(typeof(CoolingCondition)); break;
+                case ProjectorCommand.HighAltitude:       HighAltitude = (Altitude2)dat.GetEnum(typeof(Altitude2)); break;
+                case ProjectorCommand.StandbyPower:       StandbyPower = (StandbyPower)dat.GetEnum(typeof(StandbyPower)); break;
+                case ProjectorCommand.StandbyPeriod:      StandbyPeriod = (StandbyPeriod)dat.GetEnum(typeof(StandbyPeriod)); break;
+                case ProjectorCommand.CoolingCondition:   CoolingCondition = (CoolingCondition)dat.GetEnum(typeof(CoolingCondition)); break;
 
                 // Configuration Tab, Start Up Logo
-                case ProjectorCommand.P329_CMD_STARTUPLOGO:         StartupLogo = dat.GetBoolValue(); break;
+                case ProjectorCommand.StartupLogo:         StartupLogo = dat.GetBoolValue(); break;
 
                 // Configuration Tab, Display Settings
-                case ProjectorCommand.P330_CMD_BLANKSCREEN:         BlankScreen = (BlankScreen2)dat.GetEnum(typeof(BlankScreen2)); break;
+                case ProjectorCommand.BlankScreen:         BlankScreen = (BlankScreen2)dat.GetEnum(typeof(BlankScreen2)); break;
 
                 // Configuration Tab, Trigger
-                case ProjectorCommand.P331_CMD_TRIGGER_1:           Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
-                case ProjectorCommand.P332_CMD_TRIGGER_2:           Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
+                case ProjectorCommand.Trigger1:           Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
+                case ProjectorCommand.Trigger2:           Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
 
                 // Configuration Tab, Auto Source
-                case ProjectorCommand.P333_CMD_AUTO_SOURCE:         AutoSource = dat.GetBoolValue(); break;
+                case ProjectorCommand.AutoSource:         AutoSource = dat.GetBoolValue(); break;
 
                 // Configuration Tab, Warp Custom Mode
-                case ProjectorCommand.P340_CMD_WARP_CUSTOM_MODE:    WarpCustomMode = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2)); break;
+                case ProjectorCommand.WarpCustomMode:    WarpCustomMode = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2)); break;
 
                 // Configuration Tab, IR Control
-                case ProjectorCommand.P280_CMD_REMOTE_IR_RECEIVE:   IREnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.P281_CMD_REMOTE_IR_RECEIVER_CODE: IRCode = dat.GetIntegerValue(); break;
+                case ProjectorCommand.IREnable:   IREnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.IRCode: IRCode = dat.GetIntegerValue(); break;
 
                 // Configuration Tab, PIP/PBP
-                case ProjectorCommand.P242_CMD_PIPMODE:             PipMode = dat.GetBoolValue(); break;
-                case ProjectorCommand.P241_CMD_PIP_INPUT:           PipInput = (PipInputEV1)dat.GetEnum(typeof(PipInputEV1)); break;
-                case ProjectorCommand.P244_CMD_PIP_POSITION:        PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition)); break;
+                case ProjectorCommand.PipMode:             PipMode = dat.GetBoolValue(); break;
+                case ProjectorCommand.PipInput:           PipInput = (PipInputEV1)dat.GetEnum(typeof(PipInputEV1)); break;
+                case ProjectorCommand.PipPosition:        PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition)); break;
 
                 // Configuration Tab, OSD Settings
-                case ProjectorCommand.P347_CMD_OSD_LANGUAGE:        OSDLanguage = (OSDLanguageUFT1)dat.GetEnum(typeof(OSDLanguageUFT1)); break;
-                case ProjectorCommand.P348_CMD_OSD_MENU_POSITION:   OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
-                case ProjectorCommand.P350_CMD_OSD_TRANSPARENCY:    OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
-                case ProjectorCommand.P351_CMD_OSD_TIMEOUT:         OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
-                case ProjectorCommand.P353_CMD_MESSAGE_BOX:         OSDMessageBox = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSDLanguage:        OSDLanguage = (OSDLanguageUFT1)dat.GetEnum(typeof(OSDLanguageUFT1)); break;
+                case ProjectorCommand.OSDMenuPos:   OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+                case ProjectorCommand.OSDTransparency:    OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
+                case ProjectorCommand.OSDTimer:         OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
+                case ProjectorCommand.OSDMessageBox:         OSDMessageBox = dat.GetBoolValue(); break;
 
                 // Configuration Tab, Network Settings
-                case ProjectorCommand.P300_CMD_LAN_IP:              LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.P301_CMD_LAN_SUBNETMASK:      LanSubnet = dat.GetStringValue(); break;
-                case ProjectorCommand.P302_CMD_LAN_GATEWAY:         LanGateway = dat.GetStringValue(); break;
-                case ProjectorCommand.P303_CMD_LAN_DNS:             LanDNS = dat.GetStringValue(); break;
-                case ProjectorCommand.P299_CMD_LAN_DHCP:            LanDHCP = dat.GetBoolValue(); break;
-                case ProjectorCommand.P306_CMD_CONTROL_BY_AMX:      LanAmxControl = dat.GetBoolValue(); break;
+                case ProjectorCommand.LanIP:              LanIP = dat.GetStringValue(); break;
+                case ProjectorCommand.LanSubnet:      LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.LanGateway:         LanGateway = dat.GetStringValue(); break;
+                case ProjectorCommand.LanDNS:             LanDNS = dat.GetStringValue(); break;
+                case ProjectorCommand.LanDHCP:            LanDHCP = dat.GetBoolValue(); break;
+                case ProjectorCommand.LanAmxControl:      LanAmxControl = dat.GetBoolValue(); break;
                 // The MAC is not taken from a response. The case still counts as found, so the
                 // command is not reported as unknown.
-                case ProjectorCommand.P305_CMD_MAC:                 break;
+                case ProjectorCommand.LanMac:                 break;
 
                 // Configuration Tab, Memory
-                case ProjectorCommand.P335_CMD_USER_BACKUP_RECALL:  RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
+                case ProjectorCommand.RecallMemory:  RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
 
                 // Configuration Tab, High gain, ambient light rejection
-                case ProjectorCommand.P447_CMD_SCREEN:              ScreenSetting = (ScreenSetting1)dat.GetEnum(typeof(ScreenSetting1)); break;
+                case ProjectorCommand.ScreenSetting:              ScreenSetting = (ScreenSetting1)dat.GetEnum(typeof(ScreenSetting1)); break;
 
                 // Configuration - Lamp/Schedule Tab
-                case ProjectorCommand.P509_CMD_USER_SET_DATE        : Date = dat.GetDateValue() ?? Date; break;
-                case ProjectorCommand.P510_CMD_USER_SET_TIME        : Time = dat.GetTimeValue() ?? Time; break;
-                case ProjectorCommand.P511_CMD_TIMEZONE_SERVER_VALUE: TimeZone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P512_CMD_DEVICE_POWER_SCHEDULE: SchedulePower = dat.GetBoolValue(); break;
+                case ProjectorCommand.Date        : Date = dat.GetDateValue() ?? Date; break;
+                case ProjectorCommand.Time        : Time = dat.GetTimeValue() ?? Time; break;
+                case ProjectorCommand.TimeZone: TimeZone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SchedulePower: SchedulePower = dat.GetBoolValue(); break;
                 // Each schedule field keeps its previous day or time string when the response
                 // gives null, so one bad response does not blank the schedule.
-                case ProjectorCommand.P513_CMD_DEVICE1_ON           : Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay; break;
-                case ProjectorCommand.P514_CMD_DEVICE1_ON_TIME      : Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime; break;
-                case ProjectorCommand.P515_CMD_DEVICE1_OFF          : Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay; break;
-                case ProjectorCommand.P516_CMD_DEVICE1_OFF_TIME     : Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime; break;
-                case ProjectorCommand.P517_CMD_DEVICE2_ON           : Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay; break;
-                case ProjectorCommand.P518_CMD_DEVICE2_ON_TIME      : Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime; break;
-                case ProjectorCommand.P519_CMD_DEVICE2_OFF          : Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay; break;
-                case ProjectorCommand.P520_CMD_DEVICE2_OFF_TIME     : Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
+                case ProjectorCommand.Schedule1OnDay           : Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay; break;
+                case ProjectorCommand.Schedule1OnTime      : Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime; break;
+                case ProjectorCommand.Schedule1OffDay          : Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay; break;
+                case ProjectorCommand.Schedule1OffTime     : Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime; break;
+                case ProjectorCommand.Schedule2OnDay           : Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay; break;
+                case ProjectorCommand.Schedule2OnTime      : Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime; break;
+                case ProjectorCommand.Schedule2OffDay          : Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay; break;
+                case ProjectorCommand.Schedule2OffTime     : Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
 
                 // Configuration - Advanced
-                case ProjectorCommand.P481_CMD_WATER_PUMP_SPEED     : WaterPumpSpeed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P536_CMD_FAN_SPEED_INFO       : FanSpeedInfo = dat.GetStringValue(); break;
-                case ProjectorCommand.P538_CMD_FAN_SPEED_INFO1_3    : FanSpeed1_3 = dat.GetStringValue(); break;
-                case ProjectorCommand.P539_CMD_FAN_SPEED_INFO4_6    : FanSpeed4_6 = dat.GetStringValue(); break;
-                case ProjectorCommand.P540_CMD_FAN_SPEED_INFO7_9    : FanSpeed7_9 = dat.GetStringValue(); break;
-                case ProjectorCommand.P541_CMD_FAN_SPEED_INFO10_12  : FanSpeed10_12 = dat.GetStringValue(); break;
-                case ProjectorCommand.P542_CMD_FAN_SPEED_INFO13_15  : FanSpeed13_15 = dat.GetStringValue(); break;
-                case ProjectorCommand.P543_CMD_FAN_SPEED_INFO16_18  : FanSpeed16_18 = dat.GetStringValue(); break;
+                case ProjectorCommand.WaterPumpSpeed     : WaterPumpSpeed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.FanSpeedInfo       : FanSpeedInfo = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed1_3    : FanSpeed1_3 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed4_6    : FanSpeed4_6 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed7_9    : FanSpeed7_9 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed10_12  : FanSpeed10_12 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed13_15  : FanSpeed13_15 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed16_18  : FanSpeed16_18 = dat.GetStringValue(); break;
 
                 // Status tab
                 // Projector Status
-                case ProjectorCommand.P453_CMD_LAMPHRS:             TotalHours = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P452_CMD_AC_IN_VOLTAGE        : ACVoltage = dat.GetStringValue(); break;
-                case ProjectorCommand.P449_CMD_ALTITUDE_1           : AtmosAltitude = dat.GetStringValue(); break;
-                case ProjectorCommand.P450_CMD_ALTITUDE_2           : AtmosPressure = dat.GetStringValue(); break;
-                case ProjectorCommand.P457_CMD_TILT_DEGREE_INFO     : TiltDegree = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P458_CMD_PORTRAIT_DEGREE_INFO : PortraitDegree = dat.GetIntegerValue(); break;
+                case ProjectorCommand.TotalHours:             TotalHours = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ACVoltage        : ACVoltage = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosphereAltitude           : AtmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmospherePressure           : AtmosPressure = dat.GetStringValue(); break;
+                case ProjectorCommand.TiltDegree     : TiltDegree = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PortraitDegree : PortraitDegree = dat.GetIntegerValue(); break;
                 // Tilt is cast straight from the integer without GetEnum. A number outside the
                 // enum is stored as it is.
-                case ProjectorCommand.P459_CMD_TILT_STATUS          : Tilt = (Tilt)dat.GetIntegerValue(); break;
-                case ProjectorCommand.P464_CMD_ALTITUDE_STATUS      : AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo)); break;
-                case ProjectorCommand.P465_CMD_LASER_POWER_INFO     : LaserPowerInfo = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P466_CMD_PWRIN_TEMP           : PowerInTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P467_CMD_RADIATOR_TEMP        : RadiatorInTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P468_CMD_DMD_TEMP             : DMDTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P473_CMD_LASER_BANK1_TEMP     : LaserBank1Temp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.P474_CMD_LASER_BANK2_TEMP     : LaserBank2Temp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Tilt          : Tilt = (Tilt)dat.GetIntegerValue(); break;
+                case ProjectorCommand.AltitudeInfo      : AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo)); break;
+                case ProjectorCommand.LaserPowerInfo     : LaserPowerInfo = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PowerInTemperature           : PowerInTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.RadiatorInTemperature        : RadiatorInTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DmdTemperature             : DMDTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserBank1Temperature     : LaserBank1Temp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserBank2Temperature     : LaserBank2Temp = dat.GetIntegerValue(); break;
                 // The error status is decoded through GetEnum. Only a LampError status keeps the
                 // last trouble-shoot code. Any other status clears ErrorCode to 0, so a stale code
                 // from an earlier fault is not reported after the fault has gone. P455 refills
                 // ErrorCode only when it is read again.
-                case ProjectorCommand.P454_CMD_ERRSTATUS:   ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
+                case ProjectorCommand.ErrorStatus:   ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
                                                                 // This clear runs on every P454 response, so a read
                                                                 // order of P455 then P454 loses the code unless the
                                                                 // status is LampError. Keep P454 before P455 when
                                                                 // both are queued.
-                                                                if (ErrorStatus != ErrorStatus.LampError) ErrorCode = 0;
+                                                                if (ErrorStatus != ErrorStatus.Error) ErrorCode = 0;
                                                                 break;
-                case ProjectorCommand.P455_CMD_TROUBLE_SHOOT:       ErrorCode = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ErrorCode:       ErrorCode = dat.GetIntegerValue(); break;
 
                 // Signal information
-                case ProjectorCommand.P152_CMD_HZ_FREQUENCY         : HRefresh = dat.GetStringValue(); break;
-                case ProjectorCommand.P153_CMD_VT_FREQUENCY         : VRefresh = dat.GetStringValue(); break;
-                case ProjectorCommand.P154_CMD_PIXEL_FREQUENCY      : PixelClock = dat.GetStringValue(); break;
+                case ProjectorCommand.HRefresh         : HRefresh = dat.GetStringValue(); break;
+                case ProjectorCommand.VRefresh         : VRefresh = dat.GetStringValue(); break;
+                case ProjectorCommand.PixelClock      : PixelClock = dat.GetStringValue(); break;
 
                 // Video mute and audio mute both land on PictureMute, which is Shutter. Whichever
                 // response arrives last wins, and the two are never stored apart.
-                case ProjectorCommand.P124_CMD_MUTEVIDEO:
+                case ProjectorCommand.PicMute:
                 case ProjectorCommand.P130_CMD_MUTEAUDIO:           PictureMute = dat.GetBoolValue(); break;
                 // The product version and the version command both write SoftVersion. Whichever is
                 // parsed last is the value shown.
-                case ProjectorCommand.P137_CMD_PRODUCTVERSION:
-                case ProjectorCommand.P141_CMD_VERSION:             SoftVersion = dat.GetStringValue(); break;
-                case ProjectorCommand.P149_CMD_ACTIVESOURCE:        ActiveSource = dat.GetStringValue(); break;
-                case ProjectorCommand.P150_CMD_SIGNAL:              Signal = dat.GetStringValue(); break;
+                case ProjectorCommand.SoftwareVersion:
+                case ProjectorCommand.SoftVersion:             SoftVersion = dat.GetStringValue(); break;
+                case ProjectorCommand.ActiveSource:        ActiveSource = dat.GetStringValue(); break;
+                case ProjectorCommand.Signal:              Signal = dat.GetStringValue(); break;
 
                 // Action commands are accepted with no state change. Any other unmapped command
                 // returns false and leaves all properties unchanged.
@@ -1286,16 +1286,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             switch (packet.Command)
             {
                 // Power Commands
-                case ProjectorCommand.P127_CMD_POWERON:
+                case ProjectorCommand.PowerOn:
                     // After power on, the simulated status is cleared and the signal string
                     // matches the one set in InitVirtualProjector.
-                    ErrorStatus = ErrorStatus.NoError;
+                    ErrorStatus = ErrorStatus.Imaging;
                     // This is the same signal string as in InitVirtualProjector, so power cycles
                     // of a virtual unit look the same.
                     Signal = "3840x2160@60Hz";
                     break;
 
-                case ProjectorCommand.P128_CMD_POWEROFF:
+                case ProjectorCommand.PowerOff:
                     // After power off, the simulated status goes to Cooling and the signal is
                     // blanked until the next power on.
                     ErrorStatus = ErrorStatus.Cooling;
@@ -1347,9 +1347,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             {
                 if (Power)
                 {
-                    list = new List<ProjectorCommand>() {   ProjectorCommand.P1_CMD_INPUTSELECT,
-                                                            ProjectorCommand.P206_CMD_EBMASTER,
-                                                            ProjectorCommand.P83_CMD_3D_FORMAT
+                    list = new List<ProjectorCommand>() {   ProjectorCommand.Input,
+                                                            ProjectorCommand.EdgeBlendStatus,
+                                                            ProjectorCommand.Format3D
                                                             };
                 }
             }
@@ -1373,12 +1373,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 // The trouble-shoot code is left out of the Trouble category. List.Remove does
                 // nothing if it is not there. ErrorCode is still cleared by P454 when the status
                 // is not LampError.
-                list.Remove(ProjectorCommand.P455_CMD_TROUBLE_SHOOT);
+                list.Remove(ProjectorCommand.ErrorCode);
             }
             else if (category == CommandCategory.Lens)
             {
-                list = new List<ProjectorCommand>() { ProjectorCommand.P195_CMD_LENSLOCK,
-                                                      ProjectorCommand.P182_CMD_LENSTYPE,
+                list = new List<ProjectorCommand>() { ProjectorCommand.LensLock,
+                                                      ProjectorCommand.LensType,
                 };
             }
             else if (category == CommandCategory.TCGD)
@@ -1394,7 +1394,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 list = ProjectorParameters.GetParameters(CommandCategory.Installation);
                 // Standby power is added to the Installation list. List.Add does not check for
                 // duplicates.
-                list.Add(ProjectorCommand.P554_CMD_STANDBY_POWER);
+                list.Add(ProjectorCommand.StandbyPower);
             }
             else
                 list = ProjectorParameters.GetParameters(category);
@@ -1526,30 +1526,30 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
         /// <summary>
         /// Classifies the blend by which of the four edge widths are non-zero. All zero gives Off.
-        /// All four non-zero gives UDLR. One edge, or one opposite pair, gives Single. Any other
-        /// mix gives Multi. For example, Left 200 and Right 200 with Top and Bottom 0 gives Single,
-        /// while Top 100 and Left 100 gives Multi.
+        /// All four non-zero gives FourSide. One edge, or one opposite pair, gives TwoSide. Any other
+        /// mix gives BlackLevel. For example, Left 200 and Right 200 with Top and Bottom 0 gives TwoSide,
+        /// while Top 100 and Left 100 gives BlackLevel.
         /// </summary>
         public DRATEREX.Tools.EdgeBlendMode GetEdgeBlendMode()
         {
             if ((EdgeBlendTop == 0) && (EdgeBlendBottom == 0) && (EdgeBlendLeft == 0) && (EdgeBlendRight == 0))
-                return EdgeBlendMode.Off;
+                return DRATEREX.Tools.EdgeBlendMode.Off;
             else if ((EdgeBlendTop != 0) && (EdgeBlendBottom != 0) && (EdgeBlendLeft != 0) && (EdgeBlendRight != 0))
-                return EdgeBlendMode.UDLR;
+                return DRATEREX.Tools.EdgeBlendMode.FourSide;
             else if (((EdgeBlendTop != 0) && (EdgeBlendBottom == 0) && (EdgeBlendLeft == 0) && (EdgeBlendRight == 0)))
-                return EdgeBlendMode.Single;
+                return DRATEREX.Tools.EdgeBlendMode.TwoSide;
             else if (((EdgeBlendTop == 0) && (EdgeBlendBottom != 0) && (EdgeBlendLeft == 0) && (EdgeBlendRight == 0)))
-                return EdgeBlendMode.Single;
+                return DRATEREX.Tools.EdgeBlendMode.TwoSide;
             else if (((EdgeBlendTop == 0) && (EdgeBlendBottom == 0) && (EdgeBlendLeft != 0) && (EdgeBlendRight == 0)))
-                return EdgeBlendMode.Single;
+                return DRATEREX.Tools.EdgeBlendMode.TwoSide;
             else if (((EdgeBlendTop == 0) && (EdgeBlendBottom == 0) && (EdgeBlendLeft == 0) && (EdgeBlendRight != 0)))
-                return EdgeBlendMode.Single;
+                return DRATEREX.Tools.EdgeBlendMode.TwoSide;
             else if ((EdgeBlendTop != 0) && (EdgeBlendBottom != 0) && (EdgeBlendLeft == 0) && (EdgeBlendRight == 0))
-                return EdgeBlendMode.Single;
+                return DRATEREX.Tools.EdgeBlendMode.TwoSide;
             else if ((EdgeBlendTop == 0) && (EdgeBlendBottom == 0) && (EdgeBlendLeft != 0) && (EdgeBlendRight != 0))
-                return EdgeBlendMode.Single;
+                return DRATEREX.Tools.EdgeBlendMode.TwoSide;
             else
-                return (EdgeBlendMode.Multi);
+                return (DRATEREX.Tools.EdgeBlendMode.BlackLevel);
         }
 
         #endregion
@@ -1821,7 +1821,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// <summary>
         /// The warp data format is always 4K for this model.
         /// </summary>
-        public ResFormat DPWarpType { get { return ResFormat.Format4K; } }
+        public ResFormat DPWarpType { get { return ResFormat.ICHIPS; } }
 
         #endregion
 

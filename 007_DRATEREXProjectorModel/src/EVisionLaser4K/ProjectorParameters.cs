@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             // General (0)
             table[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.General, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
             // Signal (1)
-            table[ProjectorCommand.InputSource] = new ParameterInfo(CommandCategory.Signal, ProjectorCommand.InputSource, typeof(InputEV4K), "Input source", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Signal, ProjectorCommand.Input, typeof(InputEV4K), "Input source", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Signal, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Lens (2)
             table[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensLock, typeof(bool), "Lens lock", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
@@ -56,84 +56,84 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             // ColorMax (5)
             table[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // MCGD (41)
-            table[ProjectorCommand.RXMCGDReferenceColor] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.RXMCGDReferenceColor, typeof(int), "MCGD RX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.RYMCGDReferenceColor] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.RYMCGDReferenceColor, typeof(int), "MCGD RY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GXMCGDReferenceColor] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.GXMCGDReferenceColor, typeof(int), "MCGD GX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GYMCGDReferenceColor] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.GYMCGDReferenceColor, typeof(int), "MCGD GY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BXMCGDReferenceColor] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.BXMCGDReferenceColor, typeof(int), "MCGD BX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BYMCGDReferenceColor] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.BYMCGDReferenceColor, typeof(int), "MCGD BY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WXMCGDReferenceColor] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.WXMCGDReferenceColor, typeof(int), "MCGD WX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WYMCGDReferenceColor] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.WYMCGDReferenceColor, typeof(int), "MCGD WY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserMCGDRX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDRX, typeof(int), "MCGD RX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserMCGDRY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDRY, typeof(int), "MCGD RY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserMCGDGX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDGX, typeof(int), "MCGD GX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserMCGDGY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDGY, typeof(int), "MCGD GY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserMCGDBX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDBX, typeof(int), "MCGD BX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserMCGDBY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDBY, typeof(int), "MCGD BY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserMCGDWX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDWX, typeof(int), "MCGD WX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserMCGDWY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // TCGD (42)
-            table[ProjectorCommand.RXTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.RXTCGDTargetColor, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.RYTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.RYTCGDTargetColor, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GXTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.GXTCGDTargetColor, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GYTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.GYTCGDTargetColor, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BXTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.BXTCGDTargetColor, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BYTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.BYTCGDTargetColor, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.CXTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.CXTCGDTargetColor, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.CYTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.CYTCGDTargetColor, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.MXTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.MXTCGDTargetColor, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.MYTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.MYTCGDTargetColor, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.YXTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.YXTCGDTargetColor, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.YYTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.YYTCGDTargetColor, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WXTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.WXTCGDTargetColor, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WYTCGDTargetColor] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.WYTCGDTargetColor, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDRX] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDRX, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDRY] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDRY, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDGX] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDGX, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDGY] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDGY, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDBX] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDBX, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDBY] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDBY, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDCX] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDCX, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDCY] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDCY, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDMX] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDMX, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDMY] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDMY, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDYX] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDYX, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDYY] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDYY, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDWX] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDWX, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDWY] = new ParameterInfo(CommandCategory.TCGD, ProjectorCommand.UserTCGDWY, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // TCGDCL (43)
-            table[ProjectorCommand.RXTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.RXTCGDTargetColorCl, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.RYTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.RYTCGDTargetColorCl, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GXTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.GXTCGDTargetColorCl, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GYTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.GYTCGDTargetColorCl, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BXTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.BXTCGDTargetColorCl, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BYTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.BYTCGDTargetColorCl, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.CXTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.CXTCGDTargetColorCl, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.CYTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.CYTCGDTargetColorCl, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.MXTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.MXTCGDTargetColorCl, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.MYTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.MYTCGDTargetColorCl, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.YXTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.YXTCGDTargetColorCl, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.YYTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.YYTCGDTargetColorCl, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WXTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.WXTCGDTargetColorCl, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WYTCGDTargetColorCl] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.WYTCGDTargetColorCl, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.TCGDCL, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // ColorMgmt (7)
             table[ProjectorCommand.AutoTestPattern] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.AutoTestPattern, typeof(bool), "Auto Test Pattern", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // The colour-management sliders use 0 to 200 with default 100, so the default sits at
             // the midpoint of the range.
-            table[ProjectorCommand.RedHue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.RedHue, typeof(int), "Red Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GreenHue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.GreenHue, typeof(int), "Green Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BlueHue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.BlueHue, typeof(int), "Blue Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.CyanHue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.CyanHue, typeof(int), "Cyan Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.MagentaHue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.MagentaHue, typeof(int), "Magenta Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.YellowHue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.YellowHue, typeof(int), "Yellow Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.RedSaturation] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.RedSaturation, typeof(int), "Red Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GreenSaturation] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.GreenSaturation, typeof(int), "Green Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BlueSaturation] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.BlueSaturation, typeof(int), "Blue Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.CyanSaturation] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.CyanSaturation, typeof(int), "Cyan Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.MagentaSaturation] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.MagentaSaturation, typeof(int), "Magenta Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.YellowSaturation] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.YellowSaturation, typeof(int), "Yellow Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGHueRed] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGHueGreen] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGHueBlue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGHueCyan] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGHueMagenta] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGHueYellow] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGSaturationRed] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGSaturationGreen] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGSaturationBlue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.CyanGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.CyanGain, typeof(int), "Cyan Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.MagentaGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.MagentaGain, typeof(int), "Magenta Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.YellowGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.YellowGain, typeof(int), "Yellow Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.WhiteBalanceRed] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.WhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.WhiteBalanceGreen] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.WhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.WhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.WhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // WhiteBalance (40)
-            table[ProjectorCommand.RedGainWb] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.RedGainWb, typeof(int), "Red gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GreenGainWb] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.GreenGainWb, typeof(int), "Green gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BlueGainWb] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.BlueGainWb, typeof(int), "Blue gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.RedLiftWb] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.RedLiftWb, typeof(int), "Red lift", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GreenLiftWb] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.GreenLiftWb, typeof(int), "Green lift", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BlueLiftWb] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.BlueLiftWb, typeof(int), "Blue lift", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // ImageSetting1 (3)
             table[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.Contrast, typeof(int), "Contrast", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.Gamma, typeof(Gamma), "Gamma", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.HDR] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.HDR, typeof(Hdr), "HDR", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.Hdr] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.Hdr, typeof(Hdr), "HDR", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.FreezeImage] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.FreezeImage, typeof(bool), "Freeze", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.Freeze, typeof(bool), "Freeze", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.PictureMode] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.PictureMode, typeof(PicMode), "Picture mode", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic black", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.SmoothPicture] = new ParameterInfo(CommandCategory.ImageSetting1, ProjectorCommand.SmoothPicture, typeof(SmoothPicture), "Smooth picture", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             // maximum, 100.
             table[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.LaserConfig, ProjectorCommand.LaserPower, typeof(int), "Laser power", 20, 100, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.LaserConfig, ProjectorCommand.LaserHours, typeof(string), "Laser Hours", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.ConstBright] = new ParameterInfo(CommandCategory.LaserConfig, ProjectorCommand.ConstBright, typeof(bool), "Constant brightness", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.ConstantBrightness] = new ParameterInfo(CommandCategory.LaserConfig, ProjectorCommand.ConstantBrightness, typeof(bool), "Constant brightness", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // ImageSetting2 (8)
             table[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.ImageSetting2, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.ImageSetting2, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
@@ -151,76 +151,76 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             // Digital pan and shift are symmetric about a default of 0: pan runs from -1280 to
             // 1280 and shift from -720 to 720.
             table[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageSetting2, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.ImageSetting2, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -720, 720, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.DigitalScan] = new ParameterInfo(CommandCategory.ImageSetting2, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -720, 720, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // Input (24)
             table[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.SyncLevel] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.SyncLevel, typeof(int), "Sync Level", 0, 200, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // Warping (13)
-            table[ProjectorCommand.WarpingCustom] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.WarpingCustom, typeof(WarpCustomMode2), "Warp custom", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.WarpMode] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.WarpMode, typeof(WarpMode1), "Warp mode", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.WarpCustomMode] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.WarpCustomMode, typeof(WarpCustomMode2), "Warp custom", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.ActiveWarp, typeof(WarpMode1), "Warp mode", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Coarse keystone ranges are -470 to 470 (horizontal) and -400 to 400 (vertical). The
             // fine variants further down share their labels but use the narrower ranges of ±60 and
             // ±40.
-            table[ProjectorCommand.HKeystone] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.HKeystone, typeof(int), "H-Keystone", -470, 470, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.VKeystone] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.VKeystone, typeof(int), "V-Keystone", -400, 400, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -470, 470, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Rotation, typeof(int), "Rotation", -10, 10, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.RotationAngle] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.RotationAngle, typeof(int), "Rotation angle", -100, 100, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.PinBarrelRotation] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.PinBarrelRotation, typeof(int), "Rotation angle", -100, 100, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Pin and barrel ranges are not symmetric: they run from -150 up to 300, with default
             // 0.
             table[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // This entry has the same label as HKeystone; only the command and the range (±60)
             // tell them apart.
-            table[ProjectorCommand.HKeystoneFine] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.HKeystoneFine, typeof(int), "H-Keystone", -60, 60, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.VKeystoneFine] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.VKeystoneFine, typeof(int), "V-keystone", -40, 40, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.RotationFine] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.RotationFine, typeof(int), "Rotation", -10, 10, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.PinBarrelKeystoneH] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.PinBarrelKeystoneH, typeof(int), "H-Keystone", -60, 60, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.PinBarrelKeystoneV] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.PinBarrelKeystoneV, typeof(int), "V-keystone", -40, 40, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.KeyStoneRotation] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.KeyStoneRotation, typeof(int), "Rotation", -10, 10, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Corner offsets are ±192 on X and ±120 on Y, with default 0.
-            table[ProjectorCommand.UpLeftX] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.UpLeftX, typeof(int), "Up-Left X", -192, 192, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.UpLeftY] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.UpLeftY, typeof(int), "Up-Left Y", -120, 120, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.UpRightX] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.UpRightX, typeof(int), "Up-Right X", -192, 192, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.UpRightY] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.UpRightY, typeof(int), "Up-Right Y", -120, 120, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.LowerLeftX] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.LowerLeftX, typeof(int), "Lower-Left X", -192, 192, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.LowerLeftY] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.LowerLeftY, typeof(int), "Lower-Left Y", -120, 120, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.LowerRightX] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.LowerRightX, typeof(int), "Lower-Right X", -192, 192, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.LowerRightY] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.LowerRightY, typeof(int), "Lower-Right Y", -120, 120, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.ArcTop] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.ArcBottom] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.Warping, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // 3DSetting (15)
-            table[ProjectorCommand.Format3DConfigure] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.Format3DConfigure, typeof(Format3D4K), "3D format", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.DarkTimeConfigure] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.DarkTimeConfigure, typeof(DarkTime3D), "3D Dark time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.DominanceConfigure] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.DominanceConfigure, typeof(Dominance3D), "3D Dominance", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.SyncOffsetConfigure] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.SyncOffsetConfigure, typeof(int), "3D sync offset", 0, 200, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.SyncRefConfigure] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.SyncRefConfigure, typeof(SyncRef3D), "3D Sync ref", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.DLPLinkStatus] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.DLPLinkStatus, typeof(bool), "3D DLP link", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.Format3D, typeof(Format3D4K), "3D format", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.SyncRef3D] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.DLPlink3D] = new ParameterInfo(CommandCategory._3DSetting, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // EdgeBlending (9)
-            table[ProjectorCommand.EBEnabled] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBEnabled, typeof(bool), "EB Enabled", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.EBPattern] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBPattern, typeof(bool), "EB Pattern", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Blanking here runs from 100 to 500. The default of 199 is not a round figure or the
             // midpoint, so it is kept exactly as given.
-            table[ProjectorCommand.BDTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BDTop, typeof(int), "Top blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.BDBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BDBottom, typeof(int), "Bottom blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.BDLeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BDLeft, typeof(int), "Left blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.BDRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BDRight, typeof(int), "Right blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.EBBrightUniTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBBrightUniTop, typeof(int), "BLU Top", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.EBBrightUniBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBBrightUniBottom, typeof(int), "BLU Bottom", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.EBBrightUniLeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBBrightUniLeft, typeof(int), "BLU Left", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.EBBrightUniRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBBrightUniRight, typeof(int), "BLU Right", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.EBRed] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBRed, typeof(int), "EB Red", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.EBGreen] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBGreen, typeof(int), "EB Green", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.EBBlue] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBBlue, typeof(int), "EB Blue", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BlankingLeft, typeof(int), "Left blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BlankingRight, typeof(int), "Right blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendBLURight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendBLURed] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendBLUGreen] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Sharpness (18)
             table[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 10, 10, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.NoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.NoiseReduction, typeof(NoiseReduction), "Noise reduction level", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // ProjSetting (26)
-            table[ProjectorCommand.TopBlankingConfigure] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.TopBlankingConfigure, typeof(int), "Top Blanking", 0, 360, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.BottomBlankingConfigure] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.BottomBlankingConfigure, typeof(int), "Bottom Blanking", 0, 360, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.LeftBlankingConfigure] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.LeftBlankingConfigure, typeof(int), "Left Blanking", 0, 534, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.RightBlankingConfigure] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.RightBlankingConfigure, typeof(int), "Right Blanking", 0, 534, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.BlankingTop, typeof(int), "Top Blanking", 0, 360, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.BlankingBottom, typeof(int), "Bottom Blanking", 0, 360, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.BlankingLeft, typeof(int), "Left Blanking", 0, 534, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.BlankingRight, typeof(int), "Right Blanking", 0, 534, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // SystemSetting (27)
-            table[ProjectorCommand.ProjectorOrientation] = new ParameterInfo(CommandCategory.SystemSetting, ProjectorCommand.ProjectorOrientation, typeof(Orientation), "Orientation", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.SystemSetting, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.SystemSetting, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.SystemSetting, ProjectorCommand.BlankScreen, typeof(BlankScreen2), "Blank Screen", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.Trigger1] = new ParameterInfo(CommandCategory.SystemSetting, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
@@ -234,31 +234,31 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.InstantStartup] = new ParameterInfo(CommandCategory.SystemSetting, ProjectorCommand.InstantStartup, typeof(bool), "Instant startup", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // OSDSetting (28)
             table[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT1), "OSD Language", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.OSDMenuPosition] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.OSDMessages] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDMessages, typeof(bool), "OSD Messages", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // Memory (29)
-            table[ProjectorCommand.RecallBlock] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallBlock, typeof(MemoryPreset), "Recall Preset", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.RecallMemory] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallMemory, typeof(MemoryPreset), "Recall Preset", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // Saving a preset is write-only. It carries neither ReadOnly nor User, so it does not
             // appear in listings filtered by those bits.
-            table[ProjectorCommand.SaveBlock] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SaveBlock, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
+            table[ProjectorCommand.SaveMemory] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SaveMemory, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
             // NetSetting (22)
-            table[ProjectorCommand.AAMode] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.AAMode, typeof(bool), "DHCP", 0, 1, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.AANetIp] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.AANetIp, typeof(string), "Net IP", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.AANetSubnet] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.AANetSubnet, typeof(string), "Net Subnet", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.AANetGateway] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.AANetGateway, typeof(string), "Net Gateway", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.AANetDns] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.AANetDns, typeof(string), "Net DNS", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", 0, 1, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.LanIP, typeof(string), "Net IP", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.LanDNS, typeof(string), "Net DNS", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // AMX Control uses the same 0 to 1 range, but its default is 1.
-            table[ProjectorCommand.AMXControl] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.AMXControl, typeof(bool), "AMX Control", 0, 1, 1, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.AANetMac] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.AANetMac, typeof(string), "Net MAC", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", 0, 1, 1, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.NetSetting, ProjectorCommand.LanMac, typeof(string), "Net MAC", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // ProjStatus (20)
             table[ProjectorCommand.ShutterState] = new ParameterInfo(CommandCategory.ProjStatus, ProjectorCommand.ShutterState, typeof(bool), "Shutter state", 0, 1, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.PowerStatus] = new ParameterInfo(CommandCategory.ProjStatus, ProjectorCommand.PowerStatus, typeof(bool), "Power status", 0, 1, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.ProjStatus, ProjectorCommand.Power, typeof(bool), "Power status", 0, 1, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Inventory (23)
-            table[ProjectorCommand.InventorySoftwareVersion] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventorySoftwareVersion, typeof(string), "S/W version", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.InventorySerialNumber] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventorySerialNumber, typeof(string), "Serial number", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.InventoryModelName] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.InventoryModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.SoftwareVersion, typeof(string), "S/W version", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.Serial] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
             table[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.ReadOnly);
             table[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.ReadOnly);
             table[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
@@ -267,51 +267,51 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Inventory, ProjectorCommand.TotalHours, typeof(int), "Total Hours", ParameterFlags.ReadOnly);
             // Configuration (34)
             table[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.Altitude] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.Altitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.TiltDegreeSensor] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.TiltDegreeSensor, typeof(int), "Tilt Degree", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.PortraitDegreeSensor] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.PortraitDegreeSensor, typeof(int), "Portrait Degree", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.TiltSensor] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.TiltSensor, typeof(Tilt), "Tilt", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.AltitudeSensor] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.AltitudeSensor, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.LaserPowerSensor] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.LaserPowerSensor, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.TiltDegree] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Configuration, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
             // Temprature (35)
-            table[ProjectorCommand.PowerInTemp] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerInTemp, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.RadInTemp] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.RadInTemp, typeof(int), "Radiator In Temp", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.RadiatorInTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.RadiatorInTemperature, typeof(int), "Radiator In Temp", ParameterFlags.ReadOnly);
             table[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.LaserBank1Temp] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank1Temp, typeof(int), "Laser Bank 1 Temp", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.LaserBank2Temp] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank2Temp, typeof(int), "Laser Bank 2 Temp", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.LaserBank1Temperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank1Temperature, typeof(int), "Laser Bank 1 Temp", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.LaserBank2Temperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank2Temperature, typeof(int), "Laser Bank 2 Temp", ParameterFlags.ReadOnly);
             table[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.FanSpdInfo] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpdInfo, typeof(int), "Fan Speed Info", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.FanSpd13] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpd13, typeof(int), "Fan Speed 1-3", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.FanSpd46] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpd46, typeof(int), "Fan Speed 4-6", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.FanSpd79] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpd79, typeof(int), "Fan Speed 7-9", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.FanSpd1012] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpd1012, typeof(int), "Fan Speed 10-12", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.FanSpd1315] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpd1315, typeof(int), "Fan Speed 13-15", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.FanSpd1618] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpd1618, typeof(int), "Fan Speed 16-18", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.FanSpeedInfo] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpeedInfo, typeof(int), "Fan Speed Info", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.FanSpeed1_3] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpeed1_3, typeof(int), "Fan Speed 1-3", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.FanSpeed4_6] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpeed4_6, typeof(int), "Fan Speed 4-6", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.FanSpeed7_9] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpeed7_9, typeof(int), "Fan Speed 7-9", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.FanSpeed10_12] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpeed10_12, typeof(int), "Fan Speed 10-12", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.FanSpeed13_15] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpeed13_15, typeof(int), "Fan Speed 13-15", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.FanSpeed16_18] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.FanSpeed16_18, typeof(int), "Fan Speed 16-18", ParameterFlags.ReadOnly);
             // Error (36)
             table[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.ErrorMessage] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorMessage, typeof(string), "Error Code", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Error, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.ReadOnly);
             // IRSetting (33)
             table[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.IRSetting, ProjectorCommand.IREnable, typeof(bool), "IR Enable", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.IRSetting, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // PiPSetting (14)
-            table[ProjectorCommand.SourceOnline] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.SourceOnline, typeof(bool), "PIP Mode", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.SourceInput] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.SourceInput, typeof(PipInputEV1), "PIP Input", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.SourcePosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.SourcePosition, typeof(PipPosition), "PIP Position", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.Input, typeof(PipInputEV1), "PIP Input", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Schedule (39)
             table[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.ScheduleSetting] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.ScheduleSetting, typeof(bool), "Schedule Power", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.SchedulePower] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Schedule days and times are stored as strings, so this table does not check their
             // format.
-            table[ProjectorCommand._1OnDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand._1OnDay, typeof(string), "Schedule 1 On Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand._1OnTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand._1OnTime, typeof(string), "Schedule 1 On Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand._1OffDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand._1OffDay, typeof(string), "Schedule 1 Off Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand._1OffTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand._1OffTime, typeof(string), "Schedule 1 Off Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand._2OnDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand._2OnDay, typeof(string), "Schedule 2 On Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand._2OnTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand._2OnTime, typeof(string), "Schedule 2 On Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand._2OffDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand._2OffDay, typeof(string), "Schedule 2 Off Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand._2OffTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand._2OffTime, typeof(string), "Schedule 2 Off Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // RTC (38)
             table[ProjectorCommand.ClockDate] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.ClockDate, typeof(string), "Date", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.ClockTime] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.ClockTime, typeof(string), "Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
@@ -480,15 +480,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         public static bool Is3DParameter(ProjectorCommand parameter) {
             if (((parameter == ProjectorCommand.LeftAddress) 
                         || (parameter == ProjectorCommand.RightAddress) 
-                        || (parameter == ProjectorCommand.Format3DConfigure) 
-                        || (parameter == ProjectorCommand.DarkTimeConfigure) 
-                        || (parameter == ProjectorCommand.SyncOffsetConfigure) 
+                        || (parameter == ProjectorCommand.Format3D) 
+                        || (parameter == ProjectorCommand.DarkTime3D) 
+                        || (parameter == ProjectorCommand.SynchOffset3D) 
                         || (parameter == ProjectorCommand.MAPStartup) 
-                        || (parameter == ProjectorCommand.DominanceConfigure) 
+                        || (parameter == ProjectorCommand.Dominance3D) 
                         || (parameter == ProjectorCommand.Sync3DOutput) 
                         || (parameter == ProjectorCommand.LeftCAD) 
                         || (parameter == ProjectorCommand.RightCAD) 
-                        || (parameter == ProjectorCommand.DLPLinkStatus) 
+                        || (parameter == ProjectorCommand.DLPlink3D) 
                         || (parameter == ProjectorCommand.Need3DSignal))) {
                 return true;
             }
@@ -499,10 +499,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         /// The lamp-1 set: control, status, hours and temperature for lamp Left0 only.
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter) {
-            if ((((parameter == ProjectorCommand.Left0Control) 
-                        || (parameter == ProjectorCommand.Left0Status)) 
-                        || ((parameter == ProjectorCommand.Left0Hours) 
-                        || (parameter == ProjectorCommand.Left0Temp)))) {
+            if ((((parameter == ProjectorCommand.Light1BrightnessSetting) 
+                        || (parameter == ProjectorCommand.Lamp1Status)) 
+                        || ((parameter == ProjectorCommand.Lamp1Hours) 
+                        || (parameter == ProjectorCommand.Lamp1Temperature)))) {
                 return true;
             }
             return false;
@@ -515,13 +515,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         /// </summary>
         public static bool IsDualLampParameter(ProjectorCommand parameter) {
             if (((parameter == ProjectorCommand.LampMode) 
-                        || (parameter == ProjectorCommand.Left0Control) 
-                        || (parameter == ProjectorCommand.Left0Status) 
-                        || (parameter == ProjectorCommand.Right1Status) 
-                        || (parameter == ProjectorCommand.Left0Hours) 
-                        || (parameter == ProjectorCommand.Right1Hours) 
-                        || (parameter == ProjectorCommand.Left0Temp) 
-                        || (parameter == ProjectorCommand.Right1Temp))) {
+                        || (parameter == ProjectorCommand.Light1BrightnessSetting) 
+                        || (parameter == ProjectorCommand.Lamp1Status) 
+                        || (parameter == ProjectorCommand.Lamp2Status) 
+                        || (parameter == ProjectorCommand.Lamp1Hours) 
+                        || (parameter == ProjectorCommand.Lamp2Hours) 
+                        || (parameter == ProjectorCommand.Lamp1Temperature) 
+                        || (parameter == ProjectorCommand.Lamp2Temperature))) {
                 return true;
             }
             return false;
@@ -533,19 +533,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         /// </summary>
         public static bool IsQuadLampParameter(ProjectorCommand parameter) {
             if (((parameter == ProjectorCommand.LampMode) 
-                        || (parameter == ProjectorCommand.Left0Control) 
-                        || (parameter == ProjectorCommand.Left0Status) 
-                        || (parameter == ProjectorCommand.Right1Status) 
-                        || (parameter == ProjectorCommand.Left2Status) 
-                        || (parameter == ProjectorCommand.Right3Status) 
-                        || (parameter == ProjectorCommand.Left0Hours) 
-                        || (parameter == ProjectorCommand.Right1Hours) 
-                        || (parameter == ProjectorCommand.Left2Hours) 
-                        || (parameter == ProjectorCommand.Right3Hours) 
-                        || (parameter == ProjectorCommand.Left0Temp) 
-                        || (parameter == ProjectorCommand.Right1Temp) 
-                        || (parameter == ProjectorCommand.Left2Temp) 
-                        || (parameter == ProjectorCommand.Right3Temp))) {
+                        || (parameter == ProjectorCommand.Light1BrightnessSetting) 
+                        || (parameter == ProjectorCommand.Lamp1Status) 
+                        || (parameter == ProjectorCommand.Lamp2Status) 
+                        || (parameter == ProjectorCommand.Lamp3Status) 
+                        || (parameter == ProjectorCommand.Lamp4Status) 
+                        || (parameter == ProjectorCommand.Lamp1Hours) 
+                        || (parameter == ProjectorCommand.Lamp2Hours) 
+                        || (parameter == ProjectorCommand.Lamp3Hours) 
+                        || (parameter == ProjectorCommand.Lamp4Hours) 
+                        || (parameter == ProjectorCommand.Lamp1Temperature) 
+                        || (parameter == ProjectorCommand.Lamp2Temperature) 
+                        || (parameter == ProjectorCommand.Lamp3Temperature) 
+                        || (parameter == ProjectorCommand.Lamp4Temperature))) {
                 return true;
             }
             return false;

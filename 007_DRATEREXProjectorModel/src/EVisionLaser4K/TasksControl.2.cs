@@ -259,22 +259,22 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// </summary>
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.BEGIN_OPTICS_ZOOM_IN);
+            ExecuteMouseCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.BEGIN_OPTICS_ZOOM_OUT);
+            ExecuteMouseCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.BEGIN_OPTICS_FOCUS_NEAR);
+            ExecuteMouseCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.BEGIN_OPTICS_FOCUS_FAR);
+            ExecuteMouseCommand(ProjectorCommand.FocusFar);
         }
 
         /// <summary>
@@ -282,27 +282,27 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// </summary>
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.NON_VOLATILE_OPTICS_LENS_ZERO, true, false);
+            _projector.BeginSendCommand(ProjectorCommand.LensCenter, true, false);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ADD_OPTICS_LENS_SHIFT_UP);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ADD_OPTICS_LENS_SHIFT_LEFT);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ADD_OPTICS_LENS_SHIFT_RIGHT);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ADD_OPTICS_LENS_SHIFT_DOWN);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         /// <summary>
@@ -350,10 +350,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 List<ProjectorCommand> _commands = new List<ProjectorCommand>();
                 {
                     // DHCP mode is queued first, ahead of the address and mask.
-                    _commands.Add(ProjectorCommand.NETWORK_LAN_DHCP_MODE);
+                    _commands.Add(ProjectorCommand.LanDHCP);
                     _commands.Add(ProjectorCommand.NETWORK_LAN_IP_ADDRESS);
-                    _commands.Add(ProjectorCommand.NETWORK_LAN_SUBNET_MASK);
-                    _commands.Add(ProjectorCommand.NETWORK_LAN_AMX_ENABLE);
+                    _commands.Add(ProjectorCommand.LanSubnet);
+                    _commands.Add(ProjectorCommand.LanAmxControl);
                 }
                 _projector.BeginWriteParameter(_commands.ToArray());
             }
@@ -369,11 +369,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             if (DialogResult.Yes == MessageBox.Show("Are you sure you want to modify the MCGD for this projector?",
                 "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
             {
-                // The colour mode is switched to MCGD and its write is queued before the
+                // The colour mode is switched to ColorMax (MCGD) and its write is queued before the
                 // coordinates. Both writes are asynchronous, so their order of arrival depends on
                 // how the projector queues them.
-                _projector.ColorMode = ColorMode.COLOR_MATCH_MCGD;
-                _projector.BeginWriteParameter(ProjectorCommand.COLORMATCH_COLOR_MODE);
+                _projector.ColorMode = ColorMode.ColorMax;
+                _projector.BeginWriteParameter(ProjectorCommand.ColorMode);
                 _projector.McgdData[0] = (float)nudMCGDGX.Value;
                 _projector.McgdData[1] = (float)nudMCGDGY.Value;
                 _projector.McgdData[2] = (float)nudMCGDRX.Value;
@@ -386,14 +386,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 // (CMD_3), white (CMD_4). The CMD number is not the array index, so keep this
                 // pairing if either side changes.
                 _projector.BeginWriteParameter(
-                    ProjectorCommand.COLORMATCH_USER2_CMD_2_X,
-                    ProjectorCommand.COLORMATCH_USER2_CMD_2_Y,
-                    ProjectorCommand.COLORMATCH_USER2_CMD_1_X,
-                    ProjectorCommand.COLORMATCH_USER2_CMD_1_Y,
-                    ProjectorCommand.COLORMATCH_USER2_CMD_3_X,
-                    ProjectorCommand.COLORMATCH_USER2_CMD_3_Y,
-                    ProjectorCommand.COLORMATCH_USER2_CMD_4_X,
-                    ProjectorCommand.COLORMATCH_USER2_CMD_4_Y);
+                    ProjectorCommand.UserMCGDGX,
+                    ProjectorCommand.UserMCGDGY,
+                    ProjectorCommand.UserMCGDRX,
+                    ProjectorCommand.UserMCGDRY,
+                    ProjectorCommand.UserMCGDBX,
+                    ProjectorCommand.UserMCGDBY,
+                    ProjectorCommand.UserMCGDWX,
+                    ProjectorCommand.UserMCGDWY);
             }
         }
 
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             if (DialogResult.Yes == MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning))
             {
-                ExecuteCommand(ProjectorCommand.COLORMATCH_USER2_FACTORY_DEFAULTS);
+                ExecuteCommand(ProjectorCommand.UserMCGDReset);
                 RefreshTaskPane(this.taskPaneColorMaxMCGD);
             }
         }
@@ -470,20 +470,20 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 // the two lists aligned when reordering.
                 this._projector.BeginWriteParameter(new ProjectorCommand[]
                 {
-                    ProjectorCommand.COLORMATCH_USER3_CMD_2_X,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_2_Y,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_1_X,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_1_Y,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_3_X,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_3_Y,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_7_X,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_7_Y,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_5_X,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_5_Y,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_6_X,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_6_Y,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_4_X,
-                    ProjectorCommand.COLORMATCH_USER3_CMD_4_Y
+                    ProjectorCommand.UserTCGDGX,
+                    ProjectorCommand.UserTCGDGY,
+                    ProjectorCommand.UserTCGDRX,
+                    ProjectorCommand.UserTCGDRY,
+                    ProjectorCommand.UserTCGDBX,
+                    ProjectorCommand.UserTCGDBY,
+                    ProjectorCommand.UserTCGDMX,
+                    ProjectorCommand.UserTCGDMY,
+                    ProjectorCommand.UserTCGDYX,
+                    ProjectorCommand.UserTCGDYY,
+                    ProjectorCommand.UserTCGDCX,
+                    ProjectorCommand.UserTCGDCY,
+                    ProjectorCommand.UserTCGDWX,
+                    ProjectorCommand.UserTCGDWY
                 });
             }
         }
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
             {
-                this.ExecuteCommand(ProjectorCommand.COLORMATCH_USER3_FACTORY_DEFAULTS);
+                this.ExecuteCommand(ProjectorCommand.UserTCGDReset);
                 this.RefreshTaskPane(this.taskPaneColorMaxTCGD1);
             }
         }
@@ -550,26 +550,26 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             // order.
             this._projector.BeginWriteParameter(new ProjectorCommand[]
             {
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_2_X,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_2_Y,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_1_X,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_1_Y,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_3_X,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_3_Y,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_7_X,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_7_Y,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_5_X,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_5_Y,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_6_X,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_6_Y,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_4_X,
-                ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_CMD_4_Y
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2,
+                ProjectorCommand.UserTCGDWX2,
+                ProjectorCommand.UserTCGDWY2
             });
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            this.ExecuteCommand(ProjectorCommand.COLORMATCH_TCGD_RGBMYCW_PREDEFINED_1_FACTORY_DEFAULTS);
+            this.ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
             this.RefreshTaskPane(this.taskPaneColorMaxTCGD2);
         }
         #endregion
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 // use literal seconds.
                 _selectedView.LockInterval = TCGDYX_MINIMUM;
                 _selectedView.TimeStamp = DateTime.Now;
-                _projector.BeginSendCommand(ProjectorCommand.FACTORY_DEFAULT, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                 RefreshTaskPane(this.taskPaneSetup);
             }
         }
@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.RESYNC);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
 
         /// <summary>
@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             _selectedView.LockInterval = 6;
             _selectedView.TimeStamp = DateTime.Now;
             ResetEdgeBlendSettings();
-            UpdateTaskPaneUI(CommandCategory.EDGEBLEND);
+            UpdateTaskPaneUI(CommandCategory.Edgeblend);
             RefreshTaskPane(this.taskPaneEB);
         }
 
@@ -647,32 +647,32 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             // The selected preset is cast to MemoryPreset, so the control's value must be a member
             // of that enum.
             _projector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.PRESET_RECALL_SELECT);
+            _projector.BeginWriteParameter(ProjectorCommand.RecallMemory);
         }
 
         private void buttonSavePreset_Clicked(object sender, EventArgs e)
         {
             _projector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.PRESET_SAVE_SELECT);
+            _projector.BeginWriteParameter(ProjectorCommand.SaveMemory);
         }
         private void buttonLensSave_Click(object sender, EventArgs e)
         {
             // The spinner's decimal value is cast to Int32, which drops any fraction. The
             // spinner's range decides which memory slots can be chosen.
             Int32 _memory = (Int32)this.nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.USER_LENS_SAVE, _memory);
+            _projector.BeginSendCommand(ProjectorCommand.LensSaveShort, _memory);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             Int32 _memory = (Int32)this.nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.USER_LENS_RECALL, _memory, true, false);
+            _projector.BeginSendCommand(ProjectorCommand.LensRecallShort, _memory, true, false);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             Int32 _memory = (Int32)this.nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.USER_LENS_CLEAR, _memory);
+            _projector.BeginSendCommand(ProjectorCommand.LensClear, _memory);
         }
 
         /// <summary>
@@ -681,48 +681,48 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// </summary>
         private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.WARP_DIGITAL_ZOOM_RESET);
+            _projector.BeginSendCommand(ProjectorCommand.ResetDigitalZoomLong);
             this.RefreshTaskPane(this.taskPaneGeometry);
         }
 
         private void buttonResetNoiseReduction_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.IMAGEPROCESSING_DEFAULTS);
+            _projector.BeginSendCommand(ProjectorCommand.ResetNoiseReduction);
             RefreshTaskPane(this.taskPaneVideoFilters);
         }
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.INFRARED_FACTORY_RESET); 
+            _projector.BeginSendCommand(ProjectorCommand.ResetIRCode); 
             RefreshTaskPane(this.taskPaneIR);
         }
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.PIP_SWAP);
+            _projector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.COLORMATCH_MANUAL_TUNE_RESET);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(this.taskPaneManualColorMatching);
         }
 
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EDGE_BLEND_BLUE_EDGE_INCREASE_ALL);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(this.taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EDGE_BLEND_BLUE_EDGE_DECREASE_ALL);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(this.taskPaneEB);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.COLORMATCH_USER1_FACTORY_DEFAULTS);
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(this.taskPaneLiftsAndGains);
         }
         #endregion

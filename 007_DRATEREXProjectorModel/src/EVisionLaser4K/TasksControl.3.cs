@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     switch (ctrl.Parameter)
                     {
                         #region panel Main
-                        case (ProjectorCommand.InputEV4K):
+                        case (ProjectorCommand.Input):
                             // Enum-backed settings read ValueEnum while numeric, bool and string
                             // settings read Value; the cast must match what the control holds or
                             // the case throws and is silently skipped.
@@ -83,88 +83,88 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.ColorMax):
                             _projector.ColorMax = (ColorMax)ctrl.ValueEnum;
                             break;
-                        case (ProjectorCommand.ColorMaxRedGain):
+                        case (ProjectorCommand.RedGain):
                             _projector.RedGain = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.ColorMaxGreenGain):
+                        case (ProjectorCommand.GreenGain):
                             _projector.GreenGain = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.ColorMaxBlueGain):
+                        case (ProjectorCommand.BlueGain):
                             _projector.BlueGain = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.ColorMaxRedLift):
+                        case (ProjectorCommand.RedLift):
                             _projector.RedLift = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.ColorMaxGreenLift):
+                        case (ProjectorCommand.GreenLift):
                             _projector.GreenLift = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.ColorMaxBlueLift):
+                        case (ProjectorCommand.BlueLift):
                             _projector.BlueLift = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.AutoPattern):
+                        case (ProjectorCommand.AutoTestPattern):
                             _projector.AutoTestPattern = (bool)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Hue_Red):
+                        case (ProjectorCommand.HSGHueRed):
                             _projector.HSGHueRed = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Hue_Green):
+                        case (ProjectorCommand.HSGHueGreen):
                             _projector.HSGHueGreen = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Hue_Blue):
+                        case (ProjectorCommand.HSGHueBlue):
                             _projector.HSGHueBlue = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Hue_Cyan):
+                        case (ProjectorCommand.HSGHueCyan):
                             _projector.HSGHueCyan = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Hue_Magenta):
+                        case (ProjectorCommand.HSGHueMagenta):
                             _projector.HSGHueMagenta = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Hue_Yellow):
+                        case (ProjectorCommand.HSGHueYellow):
                             _projector.HSGHueYellow = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Saturation_Red):
+                        case (ProjectorCommand.HSGSaturationRed):
                             _projector.HSGSaturationRed = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Saturation_Green):
+                        case (ProjectorCommand.HSGSaturationGreen):
                             _projector.HSGSaturationGreen = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Saturation_Blue):
+                        case (ProjectorCommand.HSGSaturationBlue):
                             _projector.HSGSaturationBlue = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Saturation_Cyan):
+                        case (ProjectorCommand.HSGSaturationCyan):
                             _projector.HSGSaturationCyan = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Saturation_Magenta):
+                        case (ProjectorCommand.HSGSaturationMagenta):
                             _projector.HSGSaturationMagenta = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Saturation_Yellow):
+                        case (ProjectorCommand.HSGSaturationYellow):
                             _projector.HSGSaturationYellow = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Gain_Red):
+                        case (ProjectorCommand.HSGGainRed):
                             _projector.HSGGainRed = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Gain_Green):
+                        case (ProjectorCommand.HSGGainGreen):
                             _projector.HSGGainGreen = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Gain_Blue):
+                        case (ProjectorCommand.HSGGainBlue):
                             _projector.HSGGainBlue = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Gain_Cyan):
+                        case (ProjectorCommand.HSGGainCyan):
                             _projector.HSGGainCyan = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Gain_Magenta):
+                        case (ProjectorCommand.HSGGainMagenta):
                             _projector.HSGGainMagenta = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_Gain_Yellow):
+                        case (ProjectorCommand.HSGGainYellow):
                             _projector.HSGGainYellow = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_WhiteBalance_Red):
+                        case (ProjectorCommand.HSGWhiteBalanceRed):
                             _projector.HSGWhiteBalanceRed = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_WhiteBalance_Green):
+                        case (ProjectorCommand.HSGWhiteBalanceGreen):
                             _projector.HSGWhiteBalanceGreen = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.HSG_WhiteBalance_Blue):
+                        case (ProjectorCommand.HSGWhiteBalanceBlue):
                             _projector.HSGWhiteBalanceBlue = (int)ctrl.Value;
                             break;
                         #endregion
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.Gamma):
                             _projector.Gamma = (Gamma)ctrl.ValueEnum;
                             break;
-                        case (ProjectorCommand.HDR):
+                        case (ProjectorCommand.Hdr):
                             _projector.Hdr = (Hdr)ctrl.ValueEnum;
                             break;
                         case (ProjectorCommand.Hue):
@@ -219,13 +219,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.Overscan):
                             _projector.OverScan = (Overscan)ctrl.ValueEnum;
                             break;
-                        case (ProjectorCommand.DZoom):
+                        case (ProjectorCommand.DigitalZoom):
                             _projector.DigitalZoom = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.DZoomPan):
+                        case (ProjectorCommand.DigitalPan):
                             _projector.DigitalZoomPan = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.DZoomScan):
+                        case (ProjectorCommand.DigitalScan):
                             _projector.DigitalZoomScan = (int)ctrl.Value;
                             break;
                         case (ProjectorCommand.Sharpness):
@@ -262,24 +262,24 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.VertPinBarrel):
                             _projector.VertPinBarrel = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.Corner4_UL):
-                        case (ProjectorCommand.Corner4_ULX):
+                        case (ProjectorCommand.Corner4ULY):
+                        case (ProjectorCommand.Corner4ULX):
                             // Each corner is sent as one Point built from both the X and Y
                             // controls, so a change to either axis resends the full corner. Only
                             // the listed parameter pair per corner reaches this case; for example
                             // a change raised as Corner4_ULY falls to default and is not written.
                             _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case (ProjectorCommand.Corner4_UR):
-                        case (ProjectorCommand.Corner4_URY):
+                        case (ProjectorCommand.Corner4URX):
+                        case (ProjectorCommand.Corner4URY):
                             _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case (ProjectorCommand.Corner4_LL):
-                        case (ProjectorCommand.Corner4_LLX):
+                        case (ProjectorCommand.Corner4LLY):
+                        case (ProjectorCommand.Corner4LLX):
                             _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case (ProjectorCommand.Corner4_LR):
-                        case (ProjectorCommand.Corner4_LRX):
+                        case (ProjectorCommand.Corner4LRY):
+                        case (ProjectorCommand.Corner4LRX):
                             _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
                         case (ProjectorCommand.ArcTop):
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.ArcRight):
                             _projector.ArcRight = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.KeystoneRotation):
+                        case (ProjectorCommand.KeyStoneRotation):
                             _projector.KeystoneRotation = (int)ctrl.Value;
                             break;
                         case (ProjectorCommand.PinBarrelKeystoneH):
@@ -317,56 +317,56 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.Dominance):
                             _projector.Dominance3D = (Dominance3D)ctrl.Value;
                             break;
-                        case (ProjectorCommand.SynchOffset):
+                        case (ProjectorCommand.SynchOffset3D):
                             _projector.SynchOffset3D = (int)ctrl.Value;
                             break;
                         case (ProjectorCommand.SyncRef):
                             _projector.SyncRef3D = (SyncRef3D)ctrl.Value;
                             break;
-                        case (ProjectorCommand.DLPLink3D):
+                        case (ProjectorCommand.DLPlink3D):
                             _projector.DLPLink3D = (bool)ctrl.Value;
                             break;
                         #endregion
                         #region panel EdgeBlending
-                        case (ProjectorCommand.EdgeBlendState):
+                        case (ProjectorCommand.EdgeBlendStatus):
                             _projector.EdgeBlendStatus = (bool)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendPattern):
+                        case (ProjectorCommand.EdgeBlendAlignPattern):
                             _projector.EdgeBlendAlignPattern = (bool)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendPatternWidthT):
+                        case (ProjectorCommand.EdgeBlendTop):
                             // The width control's EB_WIDTH_OFF value is sent to the projector as
                             // 0; any other width is passed through unchanged.
                             _projector.EdgeBlendTop = (int)ctrl.Value == EB_WIDTH_OFF ? 0 : (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendPatternWidthB):
+                        case (ProjectorCommand.EdgeBlendBottom):
                             _projector.EdgeBlendBottom = (int)ctrl.Value == EB_WIDTH_OFF ? 0 : (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendPatternWidthL):
+                        case (ProjectorCommand.EdgeBlendLeft):
                             _projector.EdgeBlendLeft = (int)ctrl.Value == EB_WIDTH_OFF ? 0 : (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendPatternWidthR):
+                        case (ProjectorCommand.EdgeBlendRight):
                             _projector.EdgeBlendRight = (int)ctrl.Value == EB_WIDTH_OFF ? 0 : (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendWidthT):
+                        case (ProjectorCommand.EdgeBlendBLUTop):
                             _projector.EdgeBlendBluTop = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendWidthB):
+                        case (ProjectorCommand.EdgeBlendBLUBottom):
                             _projector.EdgeBlendBluBottom = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendWidthL):
+                        case (ProjectorCommand.EdgeBlendBLULeft):
                             _projector.EdgeBlendBluLeft = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendWidthR):
+                        case (ProjectorCommand.EdgeBlendBLURight):
                             _projector.EdgeBlendBluRight = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendBrightR):
+                        case (ProjectorCommand.EdgeBlendBLURed):
                             _projector.EdgeBlendBluRed = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendBrightG):
+                        case (ProjectorCommand.EdgeBlendBLUGreen):
                             _projector.EdgeBlendBluGreen = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.EdgeBlendBrightB):
+                        case (ProjectorCommand.EdgeBlendBLUBlue):
                             _projector.EdgeBlendBluBlue = (int)ctrl.Value;
                             break;
                         #endregion
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         #endregion
                         #region panel Setup
                         case (ProjectorCommand.Orientation):
-                           _projector.Orientation = (DRATEREX.Tools.Orientation)ctrl.Value;
+                           _projector.Orientation = (Orientation)ctrl.Value;
                            break;
                         case (ProjectorCommand.StartupLogo):
                             _projector.StartupLogo = (bool)ctrl.Value;
@@ -463,7 +463,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.LanAmxControl):
                             _projector.LanAmxControl = (bool)ctrl.Value;
                             break;
-                        case (ProjectorCommand.LanMAC):
+                        case (ProjectorCommand.LanMac):
                             // MAC address is display-only: the case is matched, so a write for
                             // LanMAC is still queued, but no property is changed.
                             break;
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.IREnable):
                             _projector.IREnable = (bool)ctrl.Value;
                             break;
-                        case (ProjectorCommand.CodeIR):
+                        case (ProjectorCommand.IRCode):
                             _projector.IRCode = (int)ctrl.Value;
                             break;
                         #endregion
@@ -545,7 +545,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.Time):
                             _projector.Time = (string)ctrl.Value;
                             break;
-                        case (ProjectorCommand.Timezone):
+                        case (ProjectorCommand.TimeZone):
                             _projector.TimeZone = (int)ctrl.Value;
                             break;
                         #endregion
@@ -698,27 +698,27 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 {
                     // Each mode enables only its own settings container and resets the warp
                     // settings locally (argument false) before the mode is sent.
-                    case (WarpMode1.cornerstone):
+                    case (WarpMode1.Cornerstone):
                         EnableWarpSettings(expandableContainerCornerstone, true, true);
                         ResetWarpSettings(false);
                         break;
-                    case (WarpMode1.drd):
+                    case (WarpMode1.Rotation):
                         EnableWarpSettings(expandableContainerRotation, true, true);
                         ResetWarpSettings(false);
                         break;
-                    case (WarpMode1.kst):
+                    case (WarpMode1.Keystone):
                         EnableWarpSettings(expandableContainerKeystone, true, true);
                         ResetWarpSettings(false);
                         break;
-                    case (WarpMode1.pin):
+                    case (WarpMode1.Pincushion):
                         EnableWarpSettings(expandableContainerPincushion, true, true);
                         ResetWarpSettings(false);
                         break;
-                    case (WarpMode1.arc):
+                    case (WarpMode1.Arc):
                         EnableWarpSettings(expandableContainerArc, true, true);
                         ResetWarpSettings(false);
                         break;
-                    case (WarpMode1.off):
+                    case (WarpMode1.Off):
                         EnableWarpSettings(null, true, true);
                         ResetWarpSettings(false);
                         break;

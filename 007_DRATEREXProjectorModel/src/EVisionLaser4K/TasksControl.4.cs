@@ -632,8 +632,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             var lsMode = (LaserMode)paramLaserMode.Value;
             var lsConst = paramConstantBrightness.Value;
-            paramLaserPower.Enabled = (lsMode == LaserMode.LaserDimming) && !lsConst;
-            paramConstantBrightness.Enabled = lsMode == LaserMode.LaserDimming;
+            paramLaserPower.Enabled = (lsMode == LaserMode.Custom) && !lsConst;
+            paramConstantBrightness.Enabled = lsMode == LaserMode.Custom;
         }
 
         /// <summary>
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// </summary>
         internal void UpdateColorTaskPaneUI()
         {
-            var is3DSource = (Format3D)param3DFormat.Value != Format3D.NOT_3D;
+            var is3DSource = (Format3D)param3DFormat.Value != Format3D.Off;
             // With a 3D source, all color mode, temperature and sub-pane links are disabled and
             // the mode switch below is skipped.
             if (is3DSource)
@@ -719,20 +719,20 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             var cmode = (ColorMax)paramColorMax.Value;
             switch (cmode)
             {
-                case ColorMax.NoMaximizeNoChange:
-                case ColorMax.NoMaximizeChange:
+                case ColorMax.HDTV:
+                case ColorMax.Peak:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
 
-                case ColorMax.MinColorforTMCGD:
+                case ColorMax.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
 
-                case ColorMax.MaxColorforTMCGD:
+                case ColorMax.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         internal void UpdateSettings3DTaskPaneUI()
         {
             var format3d = (Format3D)param3DFormat.Value;
-            if (format3d == Format3D.NOT_3D)
+            if (format3d == Format3D.Off)
             {
                 param3DDarktime.Enabled = false;
                 param3DEyeSwap.Enabled = false;

@@ -25,19 +25,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.cboWarpMode.SelectedIndex = (int)mode;
             switch (mode)
             {
-                case WarpMode1.KEYSTONE:
+                case WarpMode1.Keystone:
                     EnableWarpSettings(expandableContainerKeystone, true, true);
                     break;
-                case WarpMode1.ROTATION:
+                case WarpMode1.Rotation:
                     EnableWarpSettings(expandableContainerRotation, true, true);
                     break;
-                case WarpMode1.CORNERSTONE:
+                case WarpMode1.Cornerstone:
                     EnableWarpSettings(expandableContainerCornerstone, true, true);
                     break;
-                case WarpMode1.PINCUSHION:
+                case WarpMode1.Pincushion:
                     EnableWarpSettings(expandableContainerPincushion, true, true);
                     break;
-                case WarpMode1.ARC:
+                case WarpMode1.Arc:
                     EnableWarpSettings(expandableContainerArc, true, true);
                     break;
                 default:
@@ -112,11 +112,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         internal void UpdateErrorInformationTaskPaneUI()
         {
             // When the status is not ON, nothing is read and the pane keeps what it showed before.
-            if (_projector.ErrorStatus == ErrorStatus.ON)
+            if (_projector.ErrorStatus == ErrorStatus.Error)
             {
-                AsyncStateData asyncData = new AsyncStateData(CommandCategory.ERROR_STATUS, _selectedView, taskPaneErrorInformation);
+                AsyncStateData asyncData = new AsyncStateData(CommandCategory.Error_Status, _selectedView, taskPaneErrorInformation);
                 _projector.BeginReadParameter
-                    (ProjectorCommand.ERROR_STATUS_JUMP, Projector_ReadParameterAsyncCallback, asyncData);
+                    (ProjectorCommand.ErrorStatus, Projector_ReadParameterAsyncCallback, asyncData);
             }
         }
 
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
             // This check runs after the containers are closed, so a custom warp always wins over
             // the container that was passed in.
-            if (this.paramCustomWarp.Value != (int)WarpCustomMode2.OFF)
+            if (this.paramCustomWarp.Value != (int)WarpCustomMode2.Off)
             {
                 this.cboWarpMode.Enabled = false;
             }
@@ -228,18 +228,18 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             _internalChanging = true;
             // The warp mode itself is reset only on a hard reset. A normal reset keeps the
             // selected mode and clears only its values.
-            if (this.cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default && hardReset)
+            if (this.cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
             {
                 send = true;
-                this.cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default;
-                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.WARP_MODE].Default;
+                this.cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
 
-            if (this.paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE].Default)
+            if (this.paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
                 send = true;
-                this.paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE].Default;
-                _projector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WARP_CUSTOM_MODE].Default;
+                this.paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                _projector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
 
             if (this.paramRotation.Value != this.paramRotation.ParameterInfo.Default)
@@ -339,28 +339,28 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             {
                 send = true;
                 this.paramArcTop.Value = 0;
-                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_TOP].Default;
+                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
             }
 
             if (this.paramArcBottom.Value != 0)
             {
                 send = true;
                 this.paramArcBottom.Value = 0;
-                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_BOTTOM].Default;
+                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
             }
 
             if (this.paramArcLeft.Value != 0)
             {
                 send = true;
                 this.paramArcLeft.Value = 0;
-                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_LEFT].Default;
+                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
             }
 
             if (this.paramArcRight.Value != 0)
             {
                 send = true;
                 this.paramArcRight.Value = 0;
-                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_RIGHT].Default;
+                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
             }
 
             if (this.paramKeystoneRotation.Value != this.paramKeystoneRotation.ParameterInfo.Default)
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             _internalChanging = false;
 
             if (send)
-                this.ExecuteCommand(ProjectorCommand.WARP_RESET);
+                this.ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 _projector.Rotation = (int)this.paramRotation.ParameterInfo.Default;
                 // Each write is started only after the model holds the new value, because
                 // BeginWriteParameter sends what the model holds for that command.
-                _projector.BeginWriteParameter(ProjectorCommand.ROTATION);
+                _projector.BeginWriteParameter(ProjectorCommand.Rotation);
             }
             if (this.paramHorzPinBarrel.Value != this.paramHorzPinBarrel.ParameterInfo.Default || paramVertPinBarrel.Value != this.paramVertPinBarrel.ParameterInfo.Default)
             {
@@ -421,91 +421,91 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 _projector.HorzPinBarrel = (int)this.paramHorzPinBarrel.ParameterInfo.Default;
                 _projector.VertPinBarrel = (int)this.paramVertPinBarrel.ParameterInfo.Default;
                 // Both pincushion commands go in one write, because they are reset as a pair.
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_HPBARREL, ProjectorCommand.WARP_VPBARREL);
+                _projector.BeginWriteParameter(ProjectorCommand.HPinBarrel, ProjectorCommand.VPinBarrel);
             }
             if (this.paramHKeystone.Value != this.paramHKeystone.ParameterInfo.Default)
             {
                 this.paramHKeystone.Value = this.paramHKeystone.ParameterInfo.Default;
                 _projector.HorzKeystone = (int)this.paramHKeystone.ParameterInfo.Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_HKEYSTONE);
+                _projector.BeginWriteParameter(ProjectorCommand.HKeyStone);
             }
             if (this.paramVKeystone.Value != this.paramVKeystone.ParameterInfo.Default)
             {
                 this.paramVKeystone.Value = this.paramVKeystone.ParameterInfo.Default;
                 _projector.VertKeystone = (int)this.paramVKeystone.ParameterInfo.Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_VKEYSTONE);
+                _projector.BeginWriteParameter(ProjectorCommand.VKeyStone);
             }
             if (this.param4CornerULX.Value != 0)
             {
                 this.param4CornerULX.Value = 0;
                 _projector.Corner4UL = new Point(this.param4CornerULX.Value, this.param4CornerULY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CORNER_ULX);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4ULX);
             }
             if (this.param4CornerULY.Value != 0)
             {
                 this.param4CornerULY.Value = 0;
                 _projector.Corner4UL = new Point(this.param4CornerULX.Value, this.param4CornerULY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CORNER_ULY);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4ULY);
             }
             if (this.param4CornerURX.Value != 0)
             {
                 this.param4CornerURX.Value = 0;
                 _projector.Corner4UR = new Point(this.param4CornerURX.Value, this.param4CornerURY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CORNER_URX);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4URX);
             }
             if (this.param4CornerURY.Value != 0)
             {
                 this.param4CornerURY.Value = 0;
                 _projector.Corner4UR = new Point(this.param4CornerURX.Value, this.param4CornerURY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CORNER_URY);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4URY);
             }
             if (this.param4CornerLRX.Value != 0)
             {
                 this.param4CornerLRX.Value = 0;
                 _projector.Corner4LR = new Point(this.param4CornerLRX.Value, this.param4CornerLRY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CORNER_LRX);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LRX);
             }
             if (this.param4CornerLRY.Value != 0)
             {
                 this.param4CornerLRY.Value = 0;
                 _projector.Corner4LR = new Point(this.param4CornerLRX.Value, this.param4CornerLRY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CORNER_LRY);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LRY);
             }
             if (this.param4CornerLLX.Value != 0)
             {
                 this.param4CornerLLX.Value = 0;
                 _projector.Corner4LL = new Point(this.param4CornerLLX.Value, this.param4CornerLLY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CORNER_LLX);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LLX);
             }
             if (this.param4CornerLLY.Value != 0)
             {
                 this.param4CornerLLY.Value = 0;
                 _projector.Corner4LL = new Point(this.param4CornerLLX.Value, this.param4CornerLLY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.CORNER_LLY);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LLY);
             }
             if (this.paramArcTop.Value != 0)
             {
                 this.paramArcTop.Value = 0;
-                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_TOP].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ARC_TOP);
+                _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.ArcTop);
             }
             if (this.paramArcBottom.Value != 0)
             {
                 this.paramArcBottom.Value = 0;
-                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_BOTTOM].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ARC_BOTTOM);
+                _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.ArcBottom);
             }
             if (this.paramArcLeft.Value != 0)
             {
                 this.paramArcLeft.Value = 0;
-                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_LEFT].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ARC_LEFT);
+                _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.ArcLeft);
             }
             if (this.paramArcRight.Value != 0)
             {
                 this.paramArcRight.Value = 0;
-                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.WARP_ARC_RIGHT].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.WARP_ARC_RIGHT);
+                _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
+                _projector.BeginWriteParameter(ProjectorCommand.ArcRight);
             }
 
             _internalChanging = false;
@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramPinBarrelRotation.Value = _projector.PinBarrelRotation;
 
             _internalChanging = false;
-            this.ExecuteCommand(ProjectorCommand.WARP_RESET);
+            this.ExecuteCommand(ProjectorCommand.WarpReset);
             UpdateWarpTaskPaneUI();
         }
 
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramEBBLUGreen.Value = (int)this.paramEBBLUGreen.ParameterInfo.Default;
             this.paramEBBLUBlue.Value = (int)this.paramEBBLUBlue.ParameterInfo.Default;
 
-            this.ExecuteCommand(ProjectorCommand.EDGEBLEND_RESET);
+            this.ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
         /// <summary>
@@ -618,7 +618,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBlankingB.Value = this.paramBlankingB.ParameterInfo.Default;
             this.paramBlankingL.Value = this.paramBlankingL.ParameterInfo.Default;
             this.paramBlankingR.Value = this.paramBlankingR.ParameterInfo.Default;
-            this.ExecuteCommand(ProjectorCommand.INPUT_BLANKING_RESET);
+            this.ExecuteCommand(ProjectorCommand.BlankingReset);
         }
         #endregion UI
 
@@ -678,7 +678,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 paramEBWidthB.Value == EB_WIDTH_OFF &&
                 paramEBWidthL.Value == EB_WIDTH_OFF &&
                 paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.OFF;
+                return EdgeBlendMode.Off;
 
             // Checks are tested in order, so all-off and all-on are settled before the single-edge
             // and paired-edge cases.
@@ -686,45 +686,45 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 paramEBWidthB.Value != EB_WIDTH_OFF &&
                 paramEBWidthL.Value != EB_WIDTH_OFF &&
                 paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.ALL_SIDE;
+                return EdgeBlendMode.FourSide;
 
             if (paramEBWidthT.Value != EB_WIDTH_OFF &&
                 paramEBWidthB.Value == EB_WIDTH_OFF &&
                 paramEBWidthL.Value == EB_WIDTH_OFF &&
                 paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.FrontProjector_Top;
+                return EdgeBlendMode.TwoSide;
 
             if (paramEBWidthT.Value == EB_WIDTH_OFF &&
                 paramEBWidthB.Value != EB_WIDTH_OFF &&
                 paramEBWidthL.Value == EB_WIDTH_OFF &&
                 paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.FrontProjector_Top;
+                return EdgeBlendMode.TwoSide;
 
             if (paramEBWidthT.Value == EB_WIDTH_OFF &&
                 paramEBWidthB.Value == EB_WIDTH_OFF &&
                 paramEBWidthL.Value != EB_WIDTH_OFF &&
                 paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.FrontProjector_Top;
+                return EdgeBlendMode.TwoSide;
 
             if (paramEBWidthT.Value == EB_WIDTH_OFF &&
                 paramEBWidthB.Value == EB_WIDTH_OFF &&
                 paramEBWidthL.Value == EB_WIDTH_OFF &&
                 paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.FrontProjector_Top;
+                return EdgeBlendMode.TwoSide;
 
             if (paramEBWidthT.Value != EB_WIDTH_OFF &&
                 paramEBWidthB.Value != EB_WIDTH_OFF &&
                 paramEBWidthL.Value == EB_WIDTH_OFF &&
                 paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.FrontProjector_Top;
+                return EdgeBlendMode.TwoSide;
 
             if (paramEBWidthT.Value == EB_WIDTH_OFF &&
                 paramEBWidthB.Value == EB_WIDTH_OFF &&
                 paramEBWidthL.Value != EB_WIDTH_OFF &&
                 paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.FrontProjector_Top;
+                return EdgeBlendMode.TwoSide;
 
-            return EdgeBlendMode.USER;
+            return EdgeBlendMode.BlackLevel;
         }
 
         #region Helpers

@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = Tools.ProjectorCommand.InputTestPattern;
+            this.paramTestPattern.Parameter = Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             this.paramTestPattern.ValueEnum = 0;
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = Tools.ProjectorCommand.InputSelection;
+            this.paramInput.Parameter = Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 423);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = Tools.ProjectorCommand.PictureDynamicBlack;
+            this.paramDynamicBlack.Parameter = Tools.ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSmoothPicture.Indent3 = 245;
             this.paramSmoothPicture.Location = new System.Drawing.Point(2, 385);
             this.paramSmoothPicture.Name = "paramSmoothPicture";
-            this.paramSmoothPicture.Parameter = Tools.ProjectorCommand.PictureSmoothPicture;
+            this.paramSmoothPicture.Parameter = Tools.ProjectorCommand.SmoothPicture;
             this.paramSmoothPicture.Size = new System.Drawing.Size(275, 38);
             this.paramSmoothPicture.TabIndex = 14;
             this.paramSmoothPicture.ValueEnum = 0;
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramSaturation.Parameter = Tools.ProjectorCommand.PictureSaturation;
+            this.paramSaturation.Parameter = Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramHue.Parameter = Tools.ProjectorCommand.PictureHue;
+            this.paramHue.Parameter = Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramHdr.Indent3 = 245;
             this.paramHdr.Location = new System.Drawing.Point(2, 159);
             this.paramHdr.Name = "paramHdr";
-            this.paramHdr.Parameter = Tools.ProjectorCommand.PictureHDRMode;
+            this.paramHdr.Parameter = Tools.ProjectorCommand.Hdr;
             this.paramHdr.Size = new System.Drawing.Size(275, 44);
             this.paramHdr.TabIndex = 15;
             this.paramHdr.ValueEnum = 0;
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 131);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = Tools.ProjectorCommand.PictureGamma;
+            this.paramGamma.Parameter = Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 28);
             this.paramGamma.TabIndex = 2;
             this.paramGamma.ValueEnum = 0;
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramContrast.Parameter = Tools.ProjectorCommand.PictureContrast;
+            this.paramContrast.Parameter = Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;

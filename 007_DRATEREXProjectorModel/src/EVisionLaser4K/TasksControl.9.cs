@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramPIPPosition.Indent3 = 245;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = ProjectorCommand.PIPPosition;
+            this.paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPPosition.ValueEnum = 0;
@@ -426,7 +426,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramPIPInput.Indent3 = 245;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = ProjectorCommand.PIPInput;
+            this.paramPIPInput.Parameter = ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
             this.paramPIPInput.ValueEnum = 0;
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramPIPMode.Indent2 = 0;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = ProjectorCommand.PIPMode;
+            this.paramPIPMode.Parameter = ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
             this.paramPIPMode.ValueEnum = 0;
@@ -502,7 +502,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.param3DSyncDelay.Location = new System.Drawing.Point(2, 226);
             this.param3DSyncDelay.Name = "param3DSyncDelay";
             this.param3DSyncDelay.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.param3DSyncDelay.Parameter = ProjectorCommand.Threedimensional_Sync_Delay;
+            this.param3DSyncDelay.Parameter = ProjectorCommand.SynchOffset3D;
             this.param3DSyncDelay.Size = new System.Drawing.Size(275, 43 + 4);
             this.param3DSyncDelay.TabIndex = 6;
             this.param3DSyncDelay.ValueEnum = 0;
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.param3DEmitterOutControl.Indent3 = 248;
             this.param3DEmitterOutControl.Location = new System.Drawing.Point(2, 190);
             this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            this.param3DEmitterOutControl.Parameter = ProjectorCommand.Threedimensional_Sync_Reference;
+            this.param3DEmitterOutControl.Parameter = ProjectorCommand.SyncRef3D;
             this.param3DEmitterOutControl.Size = new System.Drawing.Size(275, 26 + 10);
             this.param3DEmitterOutControl.TabIndex = 7;
             this.param3DEmitterOutControl.ValueEnum = 0;
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.param3DEyeSwap.Indent3 = 248;
             this.param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
             this.param3DEyeSwap.Name = "param3DEyeSwap";
-            this.param3DEyeSwap.Parameter = ProjectorCommand.Threedimensional_EyeSwap;
+            this.param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
             this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
             this.param3DEyeSwap.TabIndex = 5;
             this.param3DEyeSwap.ValueEnum = 0;
@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 138);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = ProjectorCommand.Threedimensional_Dark_time;
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
             this.param3DDarktime.TabIndex = 4;
             this.param3DDarktime.ValueEnum = 0;
@@ -559,7 +559,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.param3DDLPLink.Indent2 = 0;
             this.param3DDLPLink.Location = new System.Drawing.Point(2, 116);
             this.param3DDLPLink.Name = "param3DDLPLink";
-            this.param3DDLPLink.Parameter = ProjectorCommand.Threedimensional_DLP_link;
+            this.param3DDLPLink.Parameter = ProjectorCommand.DLPlink3D;
             this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
             this.param3DDLPLink.TabIndex = 8;
             this.param3DDLPLink.ValueEnum = 0;
@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 41);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = ProjectorCommand.Threedimensional_Format;
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 26 + 17);
             this.param3DFormat.TabIndex = 2;
             this.param3DFormat.ValueEnum = 0;
@@ -684,7 +684,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = ProjectorCommand.Memory_Preset;
+            this.paramMemoryPreset.Parameter = ProjectorCommand.RecallMemory;
             this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
             this.paramMemoryPreset.TabIndex = 2;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -916,7 +916,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 299 + 32 + 2 + 18);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = ProjectorCommand.Instant_Startup;
+            this.paramInstantStartup.Parameter = ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(275, 32);
             this.paramInstantStartup.TabIndex = 33;
             this.paramInstantStartup.ValueEnum = 0;
@@ -930,7 +930,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramStartupLogo.Indent2 = 0;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 325);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = ProjectorCommand.Startup_Logo;
+            this.paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 26);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -944,7 +944,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 299);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = ProjectorCommand.Auto_source_input;
+            this.paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -962,7 +962,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 237 + 28);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = ProjectorCommand.Standby_time;
+            this.paramStandbyPeriod.Parameter = ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(275, 34);
             this.paramStandbyPeriod.TabIndex = 34;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramStandbyPowerSetup.Indent3 = 248;
             this.paramStandbyPowerSetup.Location = new System.Drawing.Point(2, 237);
             this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            this.paramStandbyPowerSetup.Parameter = ProjectorCommand.Standby_power;
+            this.paramStandbyPowerSetup.Parameter = ProjectorCommand.StandbyPower;
             this.paramStandbyPowerSetup.Size = new System.Drawing.Size(275, 28);
             this.paramStandbyPowerSetup.TabIndex = 32;
             this.paramStandbyPowerSetup.ValueEnum = 0;
@@ -990,7 +990,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 209);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ProjectorCommand.High_Altitude_Mode;
+            this.paramHighAltitude.Parameter = ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(275, 28);
             this.paramHighAltitude.TabIndex = 31;
             this.paramHighAltitude.ValueEnum = 0;
@@ -1004,7 +1004,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 181);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = ProjectorCommand.Screen_Type;
+            this.paramScreenSetting.Parameter = ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new System.Drawing.Size(275, 28);
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;
@@ -1018,7 +1018,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramCoolingCondition.Indent3 = 248;
             this.paramCoolingCondition.Location = new System.Drawing.Point(2, 153);
             this.paramCoolingCondition.Name = "paramCoolingCondition";
-            this.paramCoolingCondition.Parameter = ProjectorCommand.LampCooling;
+            this.paramCoolingCondition.Parameter = ProjectorCommand.CoolingCondition;
             this.paramCoolingCondition.Size = new System.Drawing.Size(275, 28);
             this.paramCoolingCondition.TabIndex = 26;
             this.paramCoolingCondition.ValueEnum = 0;
@@ -1033,7 +1033,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = ProjectorCommand.Blank_Screen;
+            this.paramBlankScreen.Parameter = ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
             this.paramBlankScreen.TabIndex = 13;
             this.paramBlankScreen.ValueEnum = 0;
@@ -1134,7 +1134,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramNoiseReductionLevel.Indent3 = 245;
             this.paramNoiseReductionLevel.Location = new System.Drawing.Point(2, 130);
             this.paramNoiseReductionLevel.Name = "paramNoiseReductionLevel";
-            this.paramNoiseReductionLevel.Parameter = ProjectorCommand.Noise_Reduction_Level;
+            this.paramNoiseReductionLevel.Parameter = ProjectorCommand.NoiseReductionLevel;
             this.paramNoiseReductionLevel.Size = new System.Drawing.Size(275, 26);
             this.paramNoiseReductionLevel.TabIndex = 30;
             this.paramNoiseReductionLevel.ValueEnum = 0;

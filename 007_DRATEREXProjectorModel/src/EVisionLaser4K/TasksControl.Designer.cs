@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.LGC530_ArcLeft;
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             this.paramArcLeft.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -47,7 +47,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.LGC529_ArcBottom;
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             this.paramArcBottom.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.LGC528_ArcTop;
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.paramArcTop.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.LGC70_PinBarrelRotation;
+            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelRotation;
             this.paramPinBarrelRotation.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelRotation.TabIndex = 58;
             this.paramPinBarrelRotation.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.LGC69_PinBarrelKeystoneV;
+            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneV;
             this.paramPinBarrelKeystoneV.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneV.TabIndex = 57;
             this.paramPinBarrelKeystoneV.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.LGC68_PinBarrelKeystoneH;
+            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneH;
             this.paramPinBarrelKeystoneH.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneH.TabIndex = 56;
             this.paramPinBarrelKeystoneH.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.LGC67_VertPinBarrel;
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.LGC66_HorzPinBarrel;
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.LGC79_Rotation;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             this.paramRotation.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -266,7 +266,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.LGC78_4CornerLRY;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.LGC77_4CornerLRX;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.LGC76_4CornerLLY;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -329,7 +329,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.LGC75_4CornerLLX;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -349,7 +349,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.LGC74_4CornerURY;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.LGC73_4CornerURX;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.LGC72_4CornerULY;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.LGC71_4CornerULX;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramKeystoneRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.LGC64_KeyStoneRotation;
+            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeyStoneRotation;
             this.paramKeystoneRotation.Size = new System.Drawing.Size(275, 44);
             this.paramKeystoneRotation.TabIndex = 10;
             this.paramKeystoneRotation.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -470,7 +470,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.LGC63_VKeystone;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.LGC62_HKeystone;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 41);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.LGC340_CustomWarp;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
             this.paramCustomWarp.TabIndex = 58;
             this.paramCustomWarp.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.LGC432_DigitalScan;
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -718,7 +718,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.LGC430_DigitalPan;
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalPan;
             this.paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalPan.TabIndex = 15;
             this.paramDigitalPan.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.LGC434_DigitalZoom;
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalZoom.TabIndex = 14;
             this.paramDigitalZoom.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -767,7 +767,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.LGC240_Overscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 35);
             this.paramOverscan.TabIndex = 12;
             this.paramOverscan.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.LGC58_AspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 27);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramPixelClock.Indent2 = 109;
             this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.LGC154_PixelClock;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramVRefresh.Indent2 = 109;
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.LGC153_VRefresh;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramHRefresh.Indent2 = 109;
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.LGC152_HRefresh;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -952,7 +952,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSignalInfo.Indent2 = 109;
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LGC150_SignalInfo;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -998,7 +998,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramTotalHours.Indent2 = 109;
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.LGC453_TotalHours;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramActiveSource.Indent2 = 109;
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.LGC149_ActiveSource;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -1029,7 +1029,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.LGC136_SerialNo;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.LGC135_ModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -1105,7 +1105,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramLaserStatus.Indent2 = 130;
             this.paramLaserStatus.Location = new System.Drawing.Point(2, 204);
             this.paramLaserStatus.Name = "paramLaserStatus";
-            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LGC112_LampHour;
+            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
@@ -1122,7 +1122,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramLaserHours.Indent2 = 130;
             this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LGC112_LampHour;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -1155,7 +1155,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 118);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LGC568_ClosedOpen;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
             this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
             this.paramConstantBrightness.TabIndex = 13;
             this.paramConstantBrightness.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -1176,7 +1176,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LGC107_Power;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(275, 42);
             this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;
@@ -1191,7 +1191,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LGC108_LampMode;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
             this.paramLaserMode.ValueEnum = DRATEREX.Projector.DP_Param.ProjParamValueEnum.DEC;

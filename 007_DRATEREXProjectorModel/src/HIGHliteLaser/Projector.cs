@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                             case ProjectorCommand.EdgeBlendBLUBottom: commandType = ProjectorCommand.EdgeBlendBLUBottom; ok = true; break;
                             case ProjectorCommand.EdgeBlendBLULeft: commandType = ProjectorCommand.EdgeBlendBLULeft; ok = true; break;
                             case ProjectorCommand.EdgeBlendBLURight: commandType = ProjectorCommand.EdgeBlendBLURight; ok = true; break;         
-                            case ProjectorCommand.EdgeBlendAll: commandType = ProjectorCommand.EdgeBlendAll; ok = true; break;
+                            case ProjectorCommand.EdgeBlendBLUAll: commandType = ProjectorCommand.EdgeBlendBLUAll; ok = true; break;
                             case ProjectorCommand.EdgeBlendBLURed: commandType = ProjectorCommand.EdgeBlendBLURed; ok = true; break;
                             case ProjectorCommand.EdgeBlendBLUGreen: commandType = ProjectorCommand.EdgeBlendBLUGreen; ok = true; break;
                             case ProjectorCommand.EdgeBlendBLUBlue: commandType = ProjectorCommand.EdgeBlendBLUBlue; ok = true; break;          
@@ -663,7 +663,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.Contrast: packet.SetValue(_contrast); break;
 				case ProjectorCommand.Gamma: packet.SetValue(_gamma); break;
 				case ProjectorCommand.Hue: packet.SetValue(_hue); break;
-				case ProjectorCommand.COLOR: packet.SetValue(_saturation); break;
+				case ProjectorCommand.Saturation: packet.SetValue(_saturation); break;
 				case ProjectorCommand.AdaptiveContrast: packet.SetValue(Convert.ToInt32(_adaptiveContrast)); break;
 		
 				case ProjectorCommand.ColorSpace: packet.SetValue((int) _colorSpace); break;
@@ -742,7 +742,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(_edgeBlendBluB); break;
 				case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(_edgeBlendBluL); break;
 				case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(_edgeBlendBluR); break;
-				case ProjectorCommand.EdgeBlendAll: packet.SetValue(_edgeBlendBluAll); break;
+				case ProjectorCommand.EdgeBlendBLUAll: packet.SetValue(_edgeBlendBluAll); break;
 				case ProjectorCommand.EdgeBlendBLURed: packet.SetValue(_edgeBlendBluRed); break;
 				case ProjectorCommand.EdgeBlendBLUGreen: packet.SetValue(_edgeBlendBluGreen); break;
 				case ProjectorCommand.EdgeBlendBLUBlue: packet.SetValue(_edgeBlendBluBlue); break;
@@ -750,9 +750,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.Shutter: packet.SetValue(Convert.ToInt32(Shutter)); break;
 				case ProjectorCommand.Power: packet.SetValue(Convert.ToInt32(Power)); break;
 		
-				case ProjectorCommand.Tracking: packet.SetValue(_vgaTracking); break;
+				case ProjectorCommand.VGATracking: packet.SetValue(_vgaTracking); break;
 				case ProjectorCommand.VGASyncLevel: packet.SetValue(_vgaSyncLevel); break;
-				case ProjectorCommand.Phase: packet.SetValue(_vgaPhase); break;
+				case ProjectorCommand.VGAPhase: packet.SetValue(_vgaPhase); break;
 
                 case ProjectorCommand.BlankingTop: packet.SetValue(_blankingT); break;
 				case ProjectorCommand.BlankingBottom: packet.SetValue(_blankingB); break;
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 case ProjectorCommand.WarpDB9Mode: packet.SetValue ( (int)_warpDB9Mode ); break;
                 case ProjectorCommand.WarpChipSelect: packet.SetValue ( (int)_warpChipSelect ); break;
 
-                case ProjectorCommand.RecallPreset: packet.SetValue((int) _recallPreset); break;
+                case ProjectorCommand.RecallMemory: packet.SetValue((int) _recallPreset); break;
 				case ProjectorCommand.SavePreset: packet.SetValue((int) _savePreset); break;
 
 				case ProjectorCommand.OSDMenuPos: packet.SetValue((int) _osdMenuPos); break;
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.Contrast: _contrast = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Gamma: _gamma = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Hue: _hue = dat.GetIntegerValue(); break;
-				case ProjectorCommand.COLOR: _saturation = dat.GetIntegerValue(); break;
+				case ProjectorCommand.Saturation: _saturation = dat.GetIntegerValue(); break;
 				case ProjectorCommand.AdaptiveContrast: _adaptiveContrast = dat.GetBoolValue(); break;
 				
 				case ProjectorCommand.LaserMode: _laserMode = (LaserMode) dat.GetIntegerValue(); break;
@@ -911,9 +911,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.Overscan: _overScan = (Overscan) dat.GetIntegerValue(); break;
 				case ProjectorCommand.AspectRatio: _aspectRatio = (AspectRatio) dat.GetIntegerValue(); break;
                 
-                case ProjectorCommand.Tracking: _vgaTracking = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VGATracking: _vgaTracking = dat.GetIntegerValue(); break;
 				case ProjectorCommand.VGASyncLevel: _vgaSyncLevel = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Phase: _vgaPhase = dat.GetIntegerValue(); break;
+				case ProjectorCommand.VGAPhase: _vgaPhase = dat.GetIntegerValue(); break;
  
                 	
 				case ProjectorCommand.HPosition: _horzPosition = dat.GetIntegerValue(); break;
@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.EdgeBlendBLULeft: _edgeBlendBluL = dat.GetIntegerValue(); break;
 				case ProjectorCommand.EdgeBlendBLURight: _edgeBlendBluR = dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.EdgeBlendAll:
+				case ProjectorCommand.EdgeBlendBLUAll:
                     // This reply comes back as text instead of a plain integer. Only the first
                     // comma-separated item is used, and the number is taken from after its '='.
                     // For example, "all=12,red=3" gives 12.
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				case ProjectorCommand.BlankingLeft: _blankingL = dat.GetIntegerValue(); break; ;
 				case ProjectorCommand.BlankingRight: _blankingR = dat.GetIntegerValue(); break;
 
-				case ProjectorCommand.RecallPreset: _recallPreset = (MemoryPreset) dat.GetIntegerValue(); break;
+				case ProjectorCommand.RecallMemory: _recallPreset = (MemoryPreset) dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.OSDMenuPos: _osdMenuPos = (OSDMenuPosition) dat.GetIntegerValue(); break;
 				case ProjectorCommand.OSDTransparency: _osdTransparency = (OSDTransparency) dat.GetIntegerValue(); break;
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			_brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
 			_contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
 			_hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
-			_saturation = ProjectorParameters.Parameters[ProjectorCommand.COLOR].Default;
+			_saturation = ProjectorParameters.Parameters[ProjectorCommand.Saturation].Default;
             _sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
 			_redLift = ProjectorParameters.Parameters[ProjectorCommand.RedLift].Default;
 			_greenLift = ProjectorParameters.Parameters[ProjectorCommand.GreenLift].Default;
@@ -1153,7 +1153,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			_pinBarrel = ProjectorParameters.Parameters[ProjectorCommand.PinBarrel].Default;
 			_rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
 			
-			_vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.Phase].Default;
+			_vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
 			_laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
 			_edgeBlendT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendTop].Default;
 			_edgeBlendB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBottom].Default;
@@ -1167,13 +1167,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			// value to true.
 			_adaptiveContrast = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AdaptiveContrast].Default);
             _noiseReduction = ProjectorParameters.Parameters [ProjectorCommand.NoiseReduction].Default;
-            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.Tracking].Default;
+            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VGATracking].Default;
             _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGASyncLevel].Default;
        
             _colorSpace = (ColorSpace)ProjectorParameters.Parameters[ProjectorCommand.ColorSpace].Default;
 			_edgeBlendStatus = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendStatus].Default);
 			_edgeBlendAlignPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendAlignPattern].Default);
-			_edgeBlendBluAll = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendAll].Default;
+			_edgeBlendBluAll = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUAll].Default;
 			_edgeBlendBluRed = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLURed].Default;
 			_edgeBlendBluGreen = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUGreen].Default;
 			_edgeBlendBluBlue = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUBlue].Default;
@@ -1187,7 +1187,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			_trigger1 = (Trigger)ProjectorParameters.Parameters[ProjectorCommand.Trigger1].Default;
 			_trigger2 = (Trigger)ProjectorParameters.Parameters[ProjectorCommand.Trigger2].Default;
 			_autoSource =Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoSource].Default);
-			_recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallPreset].Default;
+			_recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallMemory].Default;
 			_activeSource = (Input)ProjectorParameters.Parameters[ProjectorCommand.ActiveSource].Default;
 			_osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorCommand.OSDMenuPos].Default;
 			_osdTransparency = (OSDTransparency)ProjectorParameters.Parameters[ProjectorCommand.OSDTransparency].Default;

@@ -34,9 +34,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.ColorTemp] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour temperature", 0, 5, 1, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.ColorGamut] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorGamut, typeof(ColorGamut), "Colour gamut", 0, 5, 4, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.ColorRedGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorRedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.ColorGreenGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorGreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.ColorBlueGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorBlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", 0, 2, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", 0, 6, 4, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
-			t[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.Readable | ParameterFlags.Writeable);
 
@@ -121,8 +121,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Format3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.Format3D, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 60, 30, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
-			t[ProjectorCommand.EbEnabled] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbEnabled, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EB_Pattern] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EB_Pattern, typeof(bool), "EB Pattern", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
 			// The edge-blending blanking ranges start at 199, unlike the Blanking group further
 			// down, which starts at 0. Left and right run up to 800, while top and bottom run up
@@ -133,14 +133,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 199, 800, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			// The BLU limits mirror the blanking split: top and bottom go up to 4, and left and
 			// right go up to 8.
-			t[ProjectorCommand.EbBluTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbBluTop, typeof(int), "BLU Top", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.Ebblubottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.Ebblubottom, typeof(int), "BLU Bottom", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EbBluLeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbBluLeft, typeof(int), "BLU Left", 0, 8, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EbBluRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbBluRight, typeof(int), "BLU Right", 0, 8, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EBAll] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EBAll, typeof(int), "EB All", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EbRed] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbRed, typeof(int), "EB Red", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EbGreen] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbGreen, typeof(int), "EB Green", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.EbBlue] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EbBlue, typeof(int), "EB Blue", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 4, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 8, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBLURight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 8, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBLUAll] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUAll, typeof(int), "EB All", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBLURed] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBLUGreen] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 32, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 
 			t[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.ImageProcessing, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 200, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.NoiseReduction] = new ParameterInfo(CommandCategory.ImageProcessing, ProjectorCommand.NoiseReduction, typeof(int), "Noise Reduction", 0, 200, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			// for trigger 2.
 			t[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", 0, 7, 1, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
-			t[ProjectorCommand.AutomaticPowerOn] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutomaticPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			t[ProjectorCommand.LanStandby] = new ParameterInfo(CommandCategory.Utility, ProjectorCommand.LanStandby, typeof(bool), "LAN standby", 0, 1, 1, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
@@ -175,18 +175,18 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			t[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", 0, 3, 0, ParameterFlags.Readable | ParameterFlags.Writeable);
 			t[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", 0, 1, 1, ParameterFlags.Readable | ParameterFlags.Writeable);
 
-			t[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", 0, 4, 4, ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.RecallMemory] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallMemory, typeof(MemoryPreset), "Recall Preset", 0, 4, 4, ParameterFlags.Readable | ParameterFlags.Writeable);
 			// Save preset is Writeable only. A query that requires Readable never returns it,
 			// while Recall preset carries both flags.
 			t[ProjectorCommand.SavePreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", 0, 4, 4, ParameterFlags.Writeable);
 
-			t[ProjectorCommand.DHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.DHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
+			t[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Readable | ParameterFlags.Writeable | ParameterFlags.Stored);
 			// The network address entries are strings and are given no range or default, so any
 			// range check has to skip them.
-			t[ProjectorCommand.NetIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetIP, typeof(string), "Net IP", ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.Readable | ParameterFlags.Writeable);
-			t[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Readable | ParameterFlags.Writeable);
+			t[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.Readable | ParameterFlags.Writeable);
 
 			// Shutter and power status are both writeable and stored, unlike LaserStatus, which is
 			// read-only.

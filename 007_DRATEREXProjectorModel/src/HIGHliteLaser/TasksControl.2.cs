@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.TestPattern:
 							_selectedProjector.TestPattern = (TestPattern)ctrl.Value;
 							break;
-						case ProjectorCommand.ColorTemperature:
+						case ProjectorCommand.ColorTemp:
 							_selectedProjector.ColorTemp = (ColorTemp)ctrl.Value;
 							break;
 						case ProjectorCommand.ColorSpace:
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.Corner4LRY:
 							_selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
 							break;
-						case ProjectorCommand.ThreeDFormat:
+						case ProjectorCommand.Format3D:
 							_selectedProjector.Format3D = (Format3D)ctrl.Value;
 							break;
 						case ProjectorCommand.DarkTime3D:
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						case ProjectorCommand.Mode24p3D:
 							_selectedProjector.Mode24p3D = (Display24P3DMode)ctrl.Value;
 							break;
-						case ProjectorCommand.EdgeBlend:
+						case ProjectorCommand.EdgeBlendStatus:
 							_selectedProjector.EdgeBlendStatus = (bool)ctrl.Value;
 							break;
 						case ProjectorCommand.EdgeBlendAlign:

@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramBlueGain.Location = new Point(2, 453);
       paramBlueGain.Name = "paramBlueGain";
       paramBlueGain.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramBlueGain.Parameter = (ProjectorCommand) 57;
+      paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
       paramBlueGain.Size = new Size(275, 57);
       paramBlueGain.TabIndex = 8;
       paramBlueGain.ValueEnum = 0;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramGreenGain.Location = new Point(2, 416);
       paramGreenGain.Name = "paramGreenGain";
       paramGreenGain.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramGreenGain.Parameter = (ProjectorCommand) 56;
+      paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
       paramGreenGain.Size = new Size(275, 37);
       paramGreenGain.TabIndex = 7;
       paramGreenGain.ValueEnum = 0;
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramRedGain.Location = new Point(2, 379);
       paramRedGain.Name = "paramRedGain";
       paramRedGain.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramRedGain.Parameter = (ProjectorCommand) 55;
+      paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
       paramRedGain.Size = new Size(275, 37);
       paramRedGain.TabIndex = 6;
       paramRedGain.ValueEnum = 0;
@@ -344,7 +344,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramBlueLift.Location = new Point(2, 290);
       paramBlueLift.Name = "paramBlueLift";
       paramBlueLift.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramBlueLift.Parameter = (ProjectorCommand) 54;
+      paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
       paramBlueLift.Size = new Size(275, 57);
       paramBlueLift.TabIndex = 5;
       paramBlueLift.ValueEnum = 0;
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramGreenLift.Location = new Point(2, 253);
       paramGreenLift.Name = "paramGreenLift";
       paramGreenLift.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramGreenLift.Parameter = (ProjectorCommand) 53;
+      paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
       paramGreenLift.Size = new Size(275, 37);
       paramGreenLift.TabIndex = 4;
       paramGreenLift.ValueEnum = 0;
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramRedLift.Location = new Point(2, 216);
       paramRedLift.Name = "paramRedLift";
       paramRedLift.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramRedLift.Parameter = (ProjectorCommand) 52;
+      paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
       paramRedLift.Size = new Size(275, 37);
       paramRedLift.TabIndex = 3;
       paramRedLift.ValueEnum = 0;
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramColorGamut.Indent3 = 248;
       paramColorGamut.Location = new Point(2, 105);
       paramColorGamut.Name = "paramColorGamut";
-      paramColorGamut.Parameter = (ProjectorCommand) 41;
+      paramColorGamut.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGamut;
       paramColorGamut.Size = new Size(275, 35);
       paramColorGamut.TabIndex = 2;
       paramColorGamut.ValueEnum = 0;
@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramColorTemp.Indent3 = 248;
       paramColorTemp.Location = new Point(2, 73);
       paramColorTemp.Name = "paramColorTemp";
-      paramColorTemp.Parameter = (ProjectorCommand) 40;
+      paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
       paramColorTemp.Size = new Size(275, 32);
       paramColorTemp.TabIndex = 1;
       paramColorTemp.ValueEnum = 0;
@@ -432,7 +432,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramColorSpace.Indent3 = 248;
       paramColorSpace.Location = new Point(2, 41);
       paramColorSpace.Name = "paramColorSpace";
-      paramColorSpace.Parameter = (ProjectorCommand) 34;
+      paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
       paramColorSpace.Size = new Size(275, 32);
       paramColorSpace.TabIndex = 0;
       paramColorSpace.ValueEnum = 0;
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramBlankingR.Location = new Point(2, 173);
       paramBlankingR.Name = "paramBlankingR";
       paramBlankingR.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramBlankingR.Parameter = (ProjectorCommand) 277;
+      paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
       paramBlankingR.Size = new Size(275, 44);
       paramBlankingR.TabIndex = 4;
       paramBlankingR.ValueEnum = 0;
@@ -503,7 +503,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramBlankingL.Location = new Point(2, 129);
       paramBlankingL.Name = "paramBlankingL";
       paramBlankingL.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramBlankingL.Parameter = (ProjectorCommand) 276;
+      paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
       paramBlankingL.Size = new Size(275, 44);
       paramBlankingL.TabIndex = 3;
       paramBlankingL.ValueEnum = 0;
@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramBlankingB.Location = new Point(2, 85);
       paramBlankingB.Name = "paramBlankingB";
       paramBlankingB.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramBlankingB.Parameter = (ProjectorCommand) 275;
+      paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
       paramBlankingB.Size = new Size(275, 44);
       paramBlankingB.TabIndex = 2;
       paramBlankingB.ValueEnum = 0;
@@ -527,7 +527,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramBlankingT.Location = new Point(2, 41);
       paramBlankingT.Name = "paramBlankingT";
       paramBlankingT.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      paramBlankingT.Parameter = (ProjectorCommand) 274;
+      paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
       paramBlankingT.Size = new Size(275, 44);
       paramBlankingT.TabIndex = 1;
       paramBlankingT.ValueEnum = 0;
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       param3DSyncDelay.Location = new Point(2, 188);
       param3DSyncDelay.Name = "param3DSyncDelay";
       param3DSyncDelay.NUDIncrement = new decimal(new int[4] {1, 0, 0, 0});
-      param3DSyncDelay.Parameter = (ProjectorCommand) 85;
+      param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
       param3DSyncDelay.Size = new Size(275, 47);
       param3DSyncDelay.TabIndex = 6;
       param3DSyncDelay.ValueEnum = 0;
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       param3DEyeSwap.Indent3 = 248;
       param3DEyeSwap.Location = new Point(2, 146);
       param3DEyeSwap.Name = "param3DEyeSwap";
-      param3DEyeSwap.Parameter = (ProjectorCommand) 91;
+      param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
       param3DEyeSwap.Size = new Size(275, 42);
       param3DEyeSwap.TabIndex = 5;
       param3DEyeSwap.ValueEnum = 0;
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       param3DDarktime.Indent3 = 248;
       param3DDarktime.Location = new Point(2, 116);
       param3DDarktime.Name = "param3DDarktime";
-      param3DDarktime.Parameter = (ProjectorCommand) 84;
+      param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
       param3DDarktime.Size = new Size(275, 30);
       param3DDarktime.TabIndex = 4;
       param3DDarktime.ValueEnum = 0;
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       param3DFormat.Indent3 = 248;
       param3DFormat.Location = new Point(2, 41);
       param3DFormat.Name = "param3DFormat";
-      param3DFormat.Parameter = (ProjectorCommand) 83;
+      param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
       param3DFormat.Size = new Size(275, 43);
       param3DFormat.TabIndex = 2;
       param3DFormat.ValueEnum = 0;
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       paramEBStatus.Indent2 = 0;
       paramEBStatus.Location = new Point(2, 46);
       paramEBStatus.Name = "paramEBStatus";
-      paramEBStatus.Parameter = (ProjectorCommand) 206;
+      paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendStatus;
       paramEBStatus.Size = new Size(275, 23);
       paramEBStatus.TabIndex = 59;
       paramEBStatus.ValueEnum = 0;

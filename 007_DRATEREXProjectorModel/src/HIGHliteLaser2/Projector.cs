@@ -1491,7 +1491,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.FactoryReset: break; //// lanReset
 
                 // IR
-                case ProjectorCommand.IRFunction: packet.SetValue01(this._irEnable); break;
+                case ProjectorCommand.IREnable: packet.SetValue01(this._irEnable); break;
                 case ProjectorCommand.IRCode: packet.SetValue(this._irCode); break;
 
                 //// PIP
@@ -1841,7 +1841,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.ErrorCode: this.ErrorCode = dat.GetIntegerValue(); break;
 
                 // Edit IR
-                case ProjectorCommand.IRFunction: this._irEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.IREnable: this._irEnable = dat.GetBoolValue(); break;
                 case ProjectorCommand.IRCode: this._irCode = dat.GetIntegerValue(); break;
 
                 // PIP
@@ -1961,15 +1961,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this._autoPowerOn = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOn].Default); //// saved 
             this._autoPowerOff = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOff].Default);
 
-            this._irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.IRFunction].Default);
+            this._irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.IREnable].Default);
             this._irCode = ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;
 
             this._lensLock = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LensLock].Default);
             this._freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Freeze].Default);
 
             this._digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
-            this._digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomPan].Default;
-            this._digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomScan].Default;
+            this._digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
+            this._digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalScan].Default;
             // This default is looked up under DynamicBlackLevel, while packets use DynamicBlack.
             this._dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.DynamicBlack].Default);
             this._lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanAmxControl].Default);
@@ -1979,30 +1979,30 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this._powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerInTemperature].Default;
             this._dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
 
-            this._hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.HSGHueRed].Default;
-            this._hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGHueGreen].Default;
-            this._hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGHueBlue].Default;
-            this._hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGHueCyan].Default;
-            this._hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGHueMagenta].Default;
-            this._hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGHueYellow].Default;
+            this._hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedHue].Default;
+            this._hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenHue].Default;
+            this._hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueHue].Default;
+            this._hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanHue].Default;
+            this._hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaHue].Default;
+            this._hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowHue].Default;
 
-            this._hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationRed].Default;
-            this._hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationGreen].Default;
-            this._hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationBlue].Default;
-            this._hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationCyan].Default;
-            this._hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationMagenta].Default;
-            this._hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGSaturationYellow].Default;
+            this._hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedSaturation].Default;
+            this._hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenSaturation].Default;
+            this._hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueSaturation].Default;
+            this._hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanSaturation].Default;
+            this._hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaSaturation].Default;
+            this._hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowSaturation].Default;
 
-            this._hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.HSGGainRed].Default;
-            this._hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGGainGreen].Default;
-            this._hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGGainBlue].Default;
-            this._hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.HSGGainCyan].Default;
-            this._hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.HSGGainMagenta].Default;
-            this._hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.HSGGainYellow].Default;
+            this._hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedGain].Default;
+            this._hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenGain].Default;
+            this._hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueGain].Default;
+            this._hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanGain].Default;
+            this._hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaGain].Default;
+            this._hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowGain].Default;
 
-            this._hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceRed].Default;
-            this._hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceGreen].Default;
-            this._hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.HSGWhiteBalanceBlue].Default;
+            this._hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceRed].Default;
+            this._hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceGreen].Default;
+            this._hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceBlue].Default;
 
             // The time zone resets to the table default. Date and time strings do not reset.
             this._timeZone = ProjectorParameters.Parameters[ProjectorCommand.TimeZone].Default;

@@ -63,23 +63,23 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.UserMCGDWY] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
 
             // ColorMax2D
-            parameters[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDRX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
             // The ColorMax2D and ColorMax3D groups reuse the same display names, for example "TCGD
             // RY" in both. Display names are therefore not unique, and lookups must go by command
             // key.
-            parameters[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDRY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDGX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDGY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDBX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDBY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDCX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDCY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDMX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDMY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDYX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDYY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDWX] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.UserTCGDWY] = new ParameterInfo(CommandCategory.ColorMax2D, ProjectorCommand.UserTCGDWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.InstallerOnly);
 
             // ColorMax3D
             parameters[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.ColorMax3D, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
@@ -197,7 +197,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
             // Expandable
             parameters[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", ParameterFlags.Basic);
-            parameters[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.TestPattern, typeof(bool), "EB Pattern", ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", ParameterFlags.Basic);
             // The blanking widths allow 0..500. The BLU values below allow 0..32, and the colour
             // values allow 0..255.
             parameters[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Basic);
@@ -227,8 +227,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.TemporalNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.TemporalNoiseReduction, typeof(NoiseReduction), "Temporal", ParameterFlags.Basic);
             parameters[ProjectorCommand.BlockNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.BlockNoiseReduction, typeof(NoiseReduction), "Block", ParameterFlags.Basic);
             parameters[ProjectorCommand.MosquitoNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.MosquitoNoiseReduction, typeof(NoiseReduction), "Mosquito", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Horizontal] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Horizontal, typeof(NoiseReduction), "Horizontal", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Vertical] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Vertical, typeof(NoiseReduction), "Vertical", ParameterFlags.Basic);
+            parameters[ProjectorCommand.HorizontalNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.HorizontalNoiseReduction, typeof(NoiseReduction), "Horizontal", ParameterFlags.Basic);
+            parameters[ProjectorCommand.VerticalNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.VerticalNoiseReduction, typeof(NoiseReduction), "Vertical", ParameterFlags.Basic);
 
             //Screen Mask
             parameters[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.EdgeBlendTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Basic);

@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramCustomMask.Indent3 = 0;
             this.paramCustomMask.Location = new Point( 2, 71 );
             this.paramCustomMask.Name = "paramCustomMask";
-            this.paramCustomMask.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 559 ) );
+            this.paramCustomMask.Parameter = DRATEREX.Tools.ProjectorCommand.CustomMask;
             this.paramCustomMask.Size = new Size( 275, 26 );
             this.paramCustomMask.TabIndex = 4;
             this.paramCustomMask.ValueEnum = 0;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramStartupLogo.Indent2 = 0;
             this.paramStartupLogo.Location = new Point( 2, 244 );
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 329 ) );
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new Size( 275, 36 );
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new Point( 2, 218 );
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 333 ) );
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new Size( 275, 26 );
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new Point( 2, 183 );
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 335 ) );
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.CoolingCondition;
             this.paramHighAltitude.Size = new Size( 275, 35 );
             this.paramHighAltitude.TabIndex = 31;
             this.paramHighAltitude.ValueEnum = 0;
@@ -338,7 +338,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new Point( 2, 153 );
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 447 ) );
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramScreenSetting.Size = new Size( 275, 30 );
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new Point( 2, 125 );
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 330 ) );
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new Size( 275, 28 );
             this.paramBlankScreen.TabIndex = 13;
             this.paramBlankScreen.ValueEnum = 0;
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramTrigger2.Indent3 = 248;
             this.paramTrigger2.Location = new Point( 2, 97 );
             this.paramTrigger2.Name = "paramTrigger2";
-            this.paramTrigger2.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 332 ) );
+            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger2;
             this.paramTrigger2.Size = new Size( 275, 28 );
             this.paramTrigger2.TabIndex = 1;
             this.paramTrigger2.ValueEnum = 0;
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new Point( 2, 69 );
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 331 ) );
+            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new Size( 275, 28 );
             this.paramTrigger1.TabIndex = 10;
             this.paramTrigger1.ValueEnum = 0;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new Point( 2, 41 );
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 116 ) );
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new Size( 275, 28 );
             this.paramSetupOrientation.TabIndex = 0;
             this.paramSetupOrientation.ValueEnum = 0;
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramInfraredCode.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 281 ) );
+            this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
             this.paramInfraredCode.Size = new Size( 275, 44 );
             this.paramInfraredCode.TabIndex = 2;
             this.paramInfraredCode.ValueEnum = 0;
@@ -538,7 +538,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new Point( 2, 40 );
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 280 ) );
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new Size( 275, 36 );
             this.paramInfraredEnable.TabIndex = 1;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorWBBlue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 507 ) );
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new Size( 275, 44 );
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorWBGreen.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 506 ) );
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new Size( 275, 44 );
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorWBRed.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 505 ) );
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new Size( 275, 44 );
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorYellowGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 504 ) );
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new Size( 275, 44 );
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorYellowSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 498 ) );
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new Size( 275, 44 );
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorYellowHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 492 ) );
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new Size( 275, 44 );
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorMagentaGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 503 ) );
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new Size( 275, 44 );
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorMagentaSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 497 ) );
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new Size( 275, 44 );
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorMagentaHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 491 ) );
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new Size( 275, 44 );
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorCyanGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 502 ) );
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new Size( 275, 44 );
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorCyanSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 496 ) );
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new Size( 275, 44 );
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -889,7 +889,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorCyanHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 490 ) );
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new Size( 275, 44 );
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -924,7 +924,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorBlueGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 501 ) );
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new Size( 275, 44 );
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -943,7 +943,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorBlueSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 495 ) );
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new Size( 275, 44 );
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -962,7 +962,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorBlueHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 489 ) );
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new Size( 275, 44 );
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorGreenGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 500 ) );
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new Size( 275, 44 );
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorGreenSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 494 ) );
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new Size( 275, 44 );
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorGreenHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 488 ) );
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new Size( 275, 44 );
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -1070,7 +1070,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorRedGain.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 499 ) );
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new Size( 275, 44 );
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorRedSaturation.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 493 ) );
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new Size( 275, 44 );
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -1108,7 +1108,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramColorRedHue.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 487 ) );
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new Size( 275, 44 );
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;
@@ -1254,7 +1254,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramDigitalScan.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 432 ) );
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomScan;
             this.paramDigitalScan.Size = new Size( 275, 40 );
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;
@@ -1273,7 +1273,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramDigitalPan.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 430 ) );
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomPan;
             this.paramDigitalPan.Size = new Size( 275, 40 );
             this.paramDigitalPan.TabIndex = 15;
             this.paramDigitalPan.ValueEnum = 0;
@@ -1292,7 +1292,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         0,
         0,
         0} );
-            this.paramDigitalZoom.Parameter = ( ( DRATEREX.Tools.ProjectorCommand ) ( 434 ) );
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
         }
     }
 }

@@ -243,11 +243,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 _selectedProjector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
 
-            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
+            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustom].Default)
             {
                 changed = true;
-                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
-                _selectedProjector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustom].Default;
+                _selectedProjector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustom].Default;
             }
 
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)

@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBStartL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(198));
+			this.paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeftStart;
 			this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
 			this.paramEBStartL.TabIndex = 18;
 			this.paramEBStartL.ValueEnum = 0;
@@ -62,7 +62,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBStartB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(201));
+			this.paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottomStart;
 			this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
 			this.paramEBStartB.TabIndex = 17;
 			this.paramEBStartB.ValueEnum = 0;
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBStartT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(220));
+			this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTopStart;
 			this.paramEBStartT.Size = new System.Drawing.Size(275, 43);
 			this.paramEBStartT.TabIndex = 16;
 			this.paramEBStartT.ValueEnum = 0;
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBBLUAll.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUAll.Parameter = ((DRATEREX.Tools.ProjectorCommand)(208));
+			this.paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUAll;
 			this.paramEBBLUAll.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUAll.TabIndex = 18;
 			this.paramEBBLUAll.ValueEnum = 0;
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUBlue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(211));
+			this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBlue;
 			this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUBlue.TabIndex = 14;
 			this.paramEBBLUBlue.ValueEnum = 0;
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUGreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(210));
+			this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGreen;
 			this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUGreen.TabIndex = 16;
 			this.paramEBBLUGreen.ValueEnum = 0;
@@ -186,7 +186,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLURed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(209));
+			this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURed;
 			this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLURed.TabIndex = 15;
 			this.paramEBBLURed.ValueEnum = 0;
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(213));
+			this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURight;
 			this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUR.TabIndex = 9;
 			this.paramEBBLUR.ValueEnum = 0;
@@ -248,7 +248,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(212));
+			this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULeft;
 			this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUL.TabIndex = 8;
 			this.paramEBBLUL.ValueEnum = 0;
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(221));
+			this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
 			this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUB.TabIndex = 7;
 			this.paramEBBLUB.ValueEnum = 0;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(218));
+			this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
 			this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUT.TabIndex = 6;
 			this.paramEBBLUT.ValueEnum = 0;
@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(217));
+			this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRightWidth;
 			this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthR.TabIndex = 19;
 			this.paramEBWidthR.ValueEnum = 0;
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(216));
+			this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeftWidth;
 			this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthL.TabIndex = 18;
 			this.paramEBWidthL.ValueEnum = 0;
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(215));
+			this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottomWidth;
 			this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthB.TabIndex = 17;
 			this.paramEBWidthB.ValueEnum = 0;
@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(214));
+			this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTopWidth;
 			this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthT.TabIndex = 16;
 			this.paramEBWidthT.ValueEnum = 0;
@@ -428,7 +428,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramEBAlignPattern.Indent2 = 0;
 			this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
 			this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-			this.paramEBAlignPattern.Parameter = ((DRATEREX.Tools.ProjectorCommand)(207));
+			this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendAlignPattern;
 			this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
 			this.paramEBAlignPattern.TabIndex = 2;
 			this.paramEBAlignPattern.ValueEnum = 0;
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramEBStatus.Indent2 = 0;
 			this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
 			this.paramEBStatus.Name = "paramEBStatus";
-			this.paramEBStatus.Parameter = ((DRATEREX.Tools.ProjectorCommand)(206));
+			this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendStatus;
 			this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
 			this.paramEBStatus.TabIndex = 59;
 			this.paramEBStatus.ValueEnum = 0;
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0,
 0});
-			this.paramVertPinBarrel.Parameter = ((DRATEREX.Tools.ProjectorCommand)(67));
+			this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VertPinBarrel;
 			this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
 			this.paramVertPinBarrel.TabIndex = 55;
 			this.paramVertPinBarrel.ValueEnum = 0;
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHorzPinBarrel.Parameter = ((DRATEREX.Tools.ProjectorCommand)(66));
+			this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HorzPinBarrel;
 			this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
 			this.paramHorzPinBarrel.TabIndex = 7;
 			this.paramHorzPinBarrel.ValueEnum = 0;
@@ -684,7 +684,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramRotation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(79));
+			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
 			this.paramRotation.Size = new System.Drawing.Size(275, 44);
 			this.paramRotation.TabIndex = 6;
 			this.paramRotation.ValueEnum = 0;
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLRY.Parameter = ((DRATEREX.Tools.ProjectorCommand)(78));
+			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLRY.TabIndex = 29;
 			this.param4CornerLRY.ValueEnum = 0;
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLRX.Parameter = ((DRATEREX.Tools.ProjectorCommand)(77));
+			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLRX.TabIndex = 28;
 			this.param4CornerLRX.ValueEnum = 0;
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLLY.Parameter = ((DRATEREX.Tools.ProjectorCommand)(76));
+			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLLY.TabIndex = 27;
 			this.param4CornerLLY.ValueEnum = 0;
@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLLX.Parameter = ((DRATEREX.Tools.ProjectorCommand)(75));
+			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLLX.TabIndex = 26;
 			this.param4CornerLLX.ValueEnum = 0;
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerURY.Parameter = ((DRATEREX.Tools.ProjectorCommand)(74));
+			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
 			this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerURY.TabIndex = 25;
 			this.param4CornerURY.ValueEnum = 0;
@@ -831,7 +831,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerURX.Parameter = ((DRATEREX.Tools.ProjectorCommand)(73));
+			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
 			this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerURX.TabIndex = 24;
 			this.param4CornerURX.ValueEnum = 0;
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerULY.Parameter = ((DRATEREX.Tools.ProjectorCommand)(72));
+			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
 			this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerULY.TabIndex = 23;
 			this.param4CornerULY.ValueEnum = 0;
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerULX.Parameter = ((DRATEREX.Tools.ProjectorCommand)(71));
+			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
 			this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerULX.TabIndex = 22;
 			this.param4CornerULX.ValueEnum = 0;
@@ -910,7 +910,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramVKeystone.Parameter = ((DRATEREX.Tools.ProjectorCommand)(63));
+			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VertKeystone;
 			this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramVKeystone.TabIndex = 9;
 			this.paramVKeystone.ValueEnum = 0;
@@ -930,7 +930,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 0,
 0});
 			this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHKeystone.Parameter = ((DRATEREX.Tools.ProjectorCommand)(62));
+			this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HorzKeystone;
 			this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramHKeystone.TabIndex = 8;
 			this.paramHKeystone.ValueEnum = 0;
@@ -944,7 +944,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramCustomWarp.Indent3 = 0;
 			this.paramCustomWarp.Location = new System.Drawing.Point(2, 116);
 			this.paramCustomWarp.Name = "paramCustomWarp";
-			this.paramCustomWarp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(340));
+			this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
 			this.paramCustomWarp.Size = new System.Drawing.Size(275, 46);
 			this.paramCustomWarp.TabIndex = 61;
 			this.paramCustomWarp.ValueEnum = 0;

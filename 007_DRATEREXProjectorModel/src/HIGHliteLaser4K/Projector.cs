@@ -1235,7 +1235,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.Freeze:
                     packet.SetValue(Convert.ToInt32(_freeze));
                     break;
-                case ProjectorCommand.BlackLevelOffset:
+                case ProjectorCommand.DynamicBlack:
                     packet.SetValue(Convert.ToInt32(_dynamicBlack));
                     break;
 
@@ -1301,7 +1301,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     break;
 
                 #region 3D LUT
-                case ProjectorCommand.Zoom:
+                case ProjectorCommand.DigitalZoom:
                     packet.SetValue(_digitalZoom);
                     break;
 
@@ -1459,7 +1459,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.LaserMode:
                     packet.SetValue((int)LaserMode);
                     break;
-                case ProjectorCommand.Power:
+                case ProjectorCommand.LaserPower:
                     packet.SetValue(_laserPower);
                     break;
                 case ProjectorCommand.InstantStartup:
@@ -1479,17 +1479,17 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 #region VGA Input
 
-                // eEXT_VGA_TRACK_ADJ carries tracking, and eEXT_VGA_PHASE_ADJ carries the sync
-                // level, not _vgaPhase. The phase goes out under ePHASE.
-                case ProjectorCommand.Tracking:
+                // VGATracking carries tracking, and VGASyncLevel carries the sync
+                // level, not _vgaPhase. The phase goes out under VGAPhase.
+                case ProjectorCommand.VGATracking:
 
                     packet.SetValue(_vgaTracking);
                     break;
-                case ProjectorCommand.VGAPhase:
+                case ProjectorCommand.VGASyncLevel:
                     packet.SetValue(_vgaSyncLevel);
                     break;
 
-                case ProjectorCommand.Phase:
+                case ProjectorCommand.VGAPhase:
                     packet.SetValue(_vgaPhase);
                     break;
                 #endregion
@@ -1519,7 +1519,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     packet.SetValue((int)Orientation);
                     break;
 
-                case ProjectorCommand.Logo:
+                case ProjectorCommand.StartupLogo:
                     packet.SetValue01(_startupLogo);
                     break;
                 case ProjectorCommand.BlankScreen:
@@ -1531,7 +1531,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.Trigger2:
                     packet.SetValue((int)Trigger2);
                     break;
-                case ProjectorCommand.Source:
+                case ProjectorCommand.AutoSource:
                     packet.SetValue01(_autoSource);
                     break;
 
@@ -2046,7 +2046,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
                 #region 3D LUT
 
-                case ProjectorCommand.Zoom:
+                case ProjectorCommand.DigitalZoom:
                     _digitalZoom = dat.GetIntegerValue();
                     break;
 
@@ -2067,13 +2067,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.AspectRatio:
                     AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio));
                     break;
-                case ProjectorCommand.Tracking:
+                case ProjectorCommand.VGATracking:
                     _vgaTracking = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VGAPhase:
+                case ProjectorCommand.VGASyncLevel:
                     _vgaSyncLevel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Phase:
+                case ProjectorCommand.VGAPhase:
                     _vgaPhase = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.ActiveWarp:
@@ -2212,7 +2212,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.LaserMode:
                     LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode));
                     break;
-                case ProjectorCommand.Power:
+                case ProjectorCommand.LaserPower:
                     _laserPower = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.LaserHours:
@@ -2272,7 +2272,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.Orientation:
                     Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
                     break;
-                case ProjectorCommand.Logo:
+                case ProjectorCommand.StartupLogo:
                     _startupLogo = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.BlankScreen:
@@ -2284,7 +2284,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.Trigger2:
                     Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger));
                     break;
-                case ProjectorCommand.Source:
+                case ProjectorCommand.AutoSource:
                     _autoSource = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.LanPower:
@@ -2614,17 +2614,17 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.HPinBarrel].Default;
             _vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VPinBarrel].Default;
             _rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
-            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.Phase].Default;
+            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
 
-            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.Power].Default;
-            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.Tracking].Default;
-            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
+            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
+            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VGATracking].Default;
+            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGASyncLevel].Default;
 
             // A table default of 0 gives false, and any other value gives true.
             _autoPowerOn = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOn].Default);
             _autoPowerOff = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOff].Default);
-            _startupLogo = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Logo].Default);
-            _autoSource = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Source].Default);
+            _startupLogo = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.StartupLogo].Default);
+            _autoSource = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoSource].Default);
             _irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.IREnable].Default);
             _irCode = ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;
 
@@ -2632,11 +2632,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Freeze].Default);
             _autoTestPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoTestPattern].Default);
 
-            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.Zoom].Default;
+            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
             _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
             _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalScan].Default;
 
-            _dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.BlackLevelOffset].Default);
+            _dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.DynamicBlack].Default);
             _lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanAmxControl].Default);
             _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
             _errorCode = ProjectorParameters.Parameters[ProjectorCommand.ErrorCode].Default;

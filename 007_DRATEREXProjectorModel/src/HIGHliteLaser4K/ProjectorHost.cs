@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                         break;
                     // The light-off timer arrives as an integer and is stored as the LightOffTimer
                     // enum without validation.
-                    case ProjectorCommand.DBLightOffTimer:
+                    case ProjectorCommand.LightOffTimer:
                         _lightOffTimer = (LightOffTimer)e.Command.GetIntegerValue();
                         break;
                     // Changing the laser mode also pushes the power and mute pair to
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.DynamicBlackShort:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_dynamicBlack), _mac);
                     break;
-                case ProjectorCommand.DBLightOffTimer:
+                case ProjectorCommand.LightOffTimer:
                     // Convert.ToInt32 on the enum goes through its IConvertible implementation and
                     // yields the same number as a direct cast.
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_lightOffTimer), _mac);
@@ -2060,7 +2060,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _pinBarrelKeystoneH = ProjectorParameters.Parameters[ProjectorCommand.PinBarrelKeystoneH].Default;
             _pinBarrelKeystoneV = ProjectorParameters.Parameters[ProjectorCommand.PinBarrelKeystoneV].Default;
             _pinBarrelRotation = ProjectorParameters.Parameters[ProjectorCommand.PinBarrelRotation].Default;
-            _lightOffTimer = (LightOffTimer)ProjectorParameters.Parameters[ProjectorCommand.DBLightOffTimer].Default;
+            _lightOffTimer = (LightOffTimer)ProjectorParameters.Parameters[ProjectorCommand.LightOffTimer].Default;
 
             // The null-coalescing fills below only supply a value where the field is still null. A
             // constructor seed or an earlier data packet survives every reset.

@@ -28,10 +28,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // type or label.
             dictionary[ProjectorCommand.Invalid] = new ParameterInfo(ProjectorCommand.Invalid);
             dictionary[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.System, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.Read);
-            dictionary[ProjectorCommand.InputSelect] = new ParameterInfo(CommandCategory.Range, ProjectorCommand.InputSelect, typeof(InputHL4K), "Input source", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Range, ProjectorCommand.Input, typeof(InputHL4K), "Input source", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Range, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.WriteRead);
             // This overload gives limits but no default. Boolean settings use the range 0 to 1.
-            dictionary[ProjectorCommand.LampMode] = new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LampMode, typeof(bool), "Lens lock", 0, 1, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensLock, typeof(bool), "Lens lock", 0, 1, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.ColorMode, typeof(ColorMode), "Colour Mode", ParameterFlags.Write);
             dictionary[ProjectorCommand.ColorTemp] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour Temperature", ParameterFlags.Write);
@@ -46,20 +46,20 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             dictionary[ProjectorCommand.UserMCGDBY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.Write);
             dictionary[ProjectorCommand.UserMCGDWX] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.Write);
             dictionary[ProjectorCommand.UserMCGDWY] = new ParameterInfo(CommandCategory.MCGD, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDRX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDRY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDGX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDGY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDBX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDBY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDCX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDCY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDMX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDMY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDYX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDYY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDWX] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.UserTCGDWY] = new ParameterInfo(CommandCategory.TCGDR1, ProjectorCommand.UserTCGDWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Write);
             // Second TCGD group. Its labels are the same as the first group's, so only the
             // category tells these entries apart.
             dictionary[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.TCGDR2, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Write);
@@ -91,12 +91,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             dictionary[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 500, 250, ParameterFlags.Write);
             dictionary[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 500, 250, ParameterFlags.Write);
             dictionary[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.Cyan_Gain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.Cyan_Gain, typeof(int), "Cyan Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.Magenta_Gain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.Magenta_Gain, typeof(int), "Magenta Gain", 0, 500, 250, ParameterFlags.Write);
-            dictionary[ProjectorCommand.Yellow_Gain] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.Yellow_Gain, typeof(int), "Yellow Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGGainRed] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGGainGreen] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGGainBlue] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 500, 250, ParameterFlags.Write);
+            dictionary[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 500, 250, ParameterFlags.Write);
             dictionary[ProjectorCommand.HSGWhiteBalanceRed] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 500, 250, ParameterFlags.Write);
             dictionary[ProjectorCommand.HSGWhiteBalanceGreen] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 500, 250, ParameterFlags.Write);
             dictionary[ProjectorCommand.HSGWhiteBalanceBlue] = new ParameterInfo(CommandCategory.Adjust, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 500, 250, ParameterFlags.Write);
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             dictionary[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.Cinema, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.Write);
             dictionary[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.Write);
             dictionary[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Contrast, typeof(int), "Contrast", 0, 200, 100, ParameterFlags.Write);
-            dictionary[ProjectorCommand.GAMMA_MODE] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.GAMMA_MODE, typeof(Gamma3), "Gamma", ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Gamma, typeof(Gamma3), "Gamma", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.Write);
             dictionary[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.Write);
             dictionary[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.ImageAdjust, ProjectorCommand.Freeze, typeof(bool), "Freeze", 0, 1, 0, ParameterFlags.WriteRead);
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // Pan and shift are signed and centred on 0. Pan spans -1280 to 1280 and shift spans
             // -720 to 720.
             dictionary[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.Write);
-            dictionary[ProjectorCommand.Digital_shift] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.Write);
+            dictionary[ProjectorCommand.DigitalScan] = new ParameterInfo(CommandCategory.DisplayMode, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.Write);
             dictionary[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.Write);
@@ -138,13 +138,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             dictionary[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -470, 470, 0, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Rotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.PinBarrelRotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.PinBarrelRotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.WriteRead);
             // The pin-barrel range is not symmetric. It runs from -150 to 300.
             dictionary[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -60, 60, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.VKeyStone, typeof(int), "V-keystone", -40, 40, 0, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Rotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.PinBarrelKeystoneH] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.PinBarrelKeystoneH, typeof(int), "H-Keystone", -60, 60, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.PinBarrelKeystoneV] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.PinBarrelKeystoneV, typeof(int), "V-keystone", -40, 40, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.KeyStoneRotation] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.KeyStoneRotation, typeof(int), "Rotation", -10, 10, 0, ParameterFlags.WriteRead);
             // Free-corner X offsets span -192 to 192 and Y offsets span -120 to 120. The same
             // limits apply to all four corners.
             dictionary[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Geometric, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.WriteRead);
@@ -164,8 +164,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // Blanking on the edges starts at 199 and is limited to the range 100 to 500.
             dictionary[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 100, 500, 199, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 100, 500, 199, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left blanking", 100, 500, 199, ParameterFlags.WriteRead);
-            dictionary[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 100, 500, 199, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingLeft, typeof(int), "Left blanking", 100, 500, 199, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingRight, typeof(int), "Right blanking", 100, 500, 199, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.WriteRead);
@@ -192,14 +192,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             dictionary[ProjectorCommand.StandbyPeriod] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.StandbyPeriod, typeof(StandbyPeriod), "Standby period", ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.InstantStartup] = new ParameterInfo(CommandCategory.Function, ProjectorCommand.InstantStartup, typeof(bool), "Instant startup", 0, 1, 1, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT1), "OSD Language", ParameterFlags.Write);
-            dictionary[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Write);
+            dictionary[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Write);
             dictionary[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.Write);
             dictionary[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.Write);
             dictionary[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.Option, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.Write);
-            dictionary[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Write);
+            dictionary[ProjectorCommand.RecallMemory] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallMemory, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Write);
             // Only this entry uses WriteOnly. Recall Preset on the line above uses Write.
             dictionary[ProjectorCommand.SavePreset] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
-            dictionary[ProjectorCommand.DhcpMode] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.DhcpMode, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.WriteRead);
+            dictionary[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.WriteRead);
             dictionary[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Write);
             dictionary[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.Write);
             dictionary[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.Write);
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             dictionary[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read);
             dictionary[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Read);
             dictionary[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Read);
-            dictionary[ProjectorCommand.GetPower] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.GetPower, typeof(int), "Laser Power", ParameterFlags.Read);
+            dictionary[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.Read);
             dictionary[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.Read);
             dictionary[ProjectorCommand.RadiatorInTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.RadiatorInTemperature, typeof(int), "Radiator In Temp", ParameterFlags.Read);
             dictionary[ProjectorCommand.DmdTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DmdTemperature, typeof(int), "DMD Temp", ParameterFlags.Read);

@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // The selected preset is stored on the projector before the write that uses it is
             // queued.
             _projector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.RecallPreset);
+            _projector.BeginWriteParameter(ProjectorCommand.RecallMemory);
         }
 
         /// <summary>

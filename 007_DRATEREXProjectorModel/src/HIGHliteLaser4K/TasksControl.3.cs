@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                         case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguage = (OSDLanguageUFT1)ctl.Value;
                             break;
-                        case ProjectorCommand.OsdMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _projector.OSDMenuPos = (OSDMenuPosition)ctl.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:

@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramContrast.Parameter = ((ProjectorCommand)(17));
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(282, 56);
             this.paramContrast.TabIndex = 1;
             //
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramBrightness.Parameter = ((ProjectorCommand)(EBMASK_ALL));
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(282, 38);
             this.paramBrightness.TabIndex = 0;
             //
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = ((ProjectorCommand)(217));
+            this.paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(282, 50);
             this.paramEBWidthR.TabIndex = 3;
             //
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = ((ProjectorCommand)(216));
+            this.paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthL.TabIndex = 2;
             //
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = ((ProjectorCommand)(215));
+            this.paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthB.TabIndex = 1;
             //
@@ -188,7 +188,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = ((ProjectorCommand)(214));
+            this.paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthT.TabIndex = 0;
             //
@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = ((ProjectorCommand)(234));
+            this.paramEBBLURBRY4.Parameter = ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             //
@@ -274,7 +274,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = ((ProjectorCommand)(233));
+            this.paramEBBLURBRX4.Parameter = ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             //
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = ((ProjectorCommand)(232));
+            this.paramEBBLURBLY3.Parameter = ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             //
@@ -329,7 +329,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = ((ProjectorCommand)(231));
+            this.paramEBBLURBLX3.Parameter = ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             //
@@ -365,7 +365,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = ((ProjectorCommand)(230));
+            this.paramEBBLURTRY2.Parameter = ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             //
@@ -384,7 +384,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = ((ProjectorCommand)(229));
+            this.paramEBBLURTRX2.Parameter = ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             //
@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = ((ProjectorCommand)(228));
+            this.paramEBBLURTLY1.Parameter = ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             //
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = ((ProjectorCommand)(227));
+            this.paramEBBLURTLX1.Parameter = ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             //
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUBR.Parameter = ((ProjectorCommand)(223));
+            this.paramEBBLUBR.Parameter = ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(282, 49);
             this.paramEBBLUBR.TabIndex = 8;
             //
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUBL.Parameter = ((ProjectorCommand)(222));
+            this.paramEBBLUBL.Parameter = ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUBL.TabIndex = 7;
             //
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUB.Parameter = ((ProjectorCommand)(221));
+            this.paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUB.TabIndex = 6;
             //
@@ -580,7 +580,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUMR.Parameter = ((ProjectorCommand)(226));
+            this.paramEBBLUMR.Parameter = ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLUMR.TabIndex = 5;
             //
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUML.Parameter = ((ProjectorCommand)(225));
+            this.paramEBBLUML.Parameter = ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUML.TabIndex = 4;
             //
@@ -618,7 +618,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUUnBlended.Parameter = ((ProjectorCommand)(224));
+            this.paramEBBLUUnBlended.Parameter = ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             //
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUTR.Parameter = ((ProjectorCommand)(220));
+            this.paramEBBLUTR.Parameter = ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLUTR.TabIndex = 2;
             //
@@ -673,7 +673,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUTL.Parameter = ((ProjectorCommand)(219));
+            this.paramEBBLUTL.Parameter = ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUTL.TabIndex = 1;
             //
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBBLUT.Parameter = ((ProjectorCommand)(218));
+            this.paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUT.TabIndex = 0;
             //
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBVPosition.Parameter = ((ProjectorCommand)(263));
+            this.paramEBVPosition.Parameter = ProjectorCommand.ArrayVSet;
             this.paramEBVPosition.Size = new System.Drawing.Size(282, 46);
             this.paramEBVPosition.TabIndex = 6;
             //
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBHPosition.Parameter = ((ProjectorCommand)(262));
+            this.paramEBHPosition.Parameter = ProjectorCommand.ArrayHSet;
             this.paramEBHPosition.Size = new System.Drawing.Size(282, 38);
             this.paramEBHPosition.TabIndex = 5;
             //
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBArrayHeight.Parameter = ((ProjectorCommand)(260));
+            this.paramEBArrayHeight.Parameter = ProjectorCommand.ArrayHeight;
             this.paramEBArrayHeight.Size = new System.Drawing.Size(282, 38);
             this.paramEBArrayHeight.TabIndex = 4;
             //
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBArrayWidth.Parameter = ((ProjectorCommand)(261));
+            this.paramEBArrayWidth.Parameter = ProjectorCommand.ArrayWidth;
             this.paramEBArrayWidth.Size = new System.Drawing.Size(282, 38);
             this.paramEBArrayWidth.TabIndex = 3;
             //
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramEBSegmentation.Indent2 = 0;
             this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
             this.paramEBSegmentation.Name = "paramEBSegmentation";
-            this.paramEBSegmentation.Parameter = ((ProjectorCommand)(259));
+            this.paramEBSegmentation.Parameter = ProjectorCommand.Segmentation;
             this.paramEBSegmentation.Size = new System.Drawing.Size(282, 41);
             this.paramEBSegmentation.TabIndex = 2;
             this.paramEBSegmentation.Visible = false;
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0,
             0,
             0});
-            this.paramEBSCurveLevel.Parameter = ((ProjectorCommand)(258));
+            this.paramEBSCurveLevel.Parameter = ProjectorCommand.SCurvePower;
             this.paramEBSCurveLevel.Size = new System.Drawing.Size(282, 43);
             this.paramEBSCurveLevel.TabIndex = 1;
             //
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
             this.paramEBMode.Name = "paramEBMode";
-            this.paramEBMode.Parameter = ((ProjectorCommand)(236));
+            this.paramEBMode.Parameter = ProjectorCommand.EdgeBlendBlending;
             this.paramEBMode.Size = new System.Drawing.Size(282, 38);
             this.paramEBMode.TabIndex = 0;
             //
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = ((ProjectorCommand)(463));
+            this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(282, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = ((ProjectorCommand)(461));
+            this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(282, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -23,6 +23,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
     public enum SystemConfig { PIP, EdgeBlend }
     public enum VerticalMode { Vertical, Normal }
+    public enum Orientation { DesktopFront, CeilingFront, DesktopRear, CeilingRear }
 
     #endregion
     #region Input Enums

@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         private const int WARP_IP_PORTNO = 30000;
 
         // Properties...
-        public Orientation1 Orientation { get; set; } = Orientation1.DesktopFront;
+        public Orientation Orientation { get; set; } = Orientation.DesktopFront;
         public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
         public int ErrorCode { get; set; } = 0;
         public string ActiveSource { get; private set; } = string.Empty;
@@ -369,16 +369,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    Orientation = Orientation1.DesktopFront;
+                    Orientation = Orientation.DesktopFront;
                     break;
                 case GroupOrientation.DesktopRear:
-                    Orientation = Orientation1.DesktopRear;
+                    Orientation = Orientation.DesktopRear;
                     break;
                 case GroupOrientation.CeilingFront:
-                    Orientation = Orientation1.CeilingFront;
+                    Orientation = Orientation.CeilingFront;
                     break;
                 case GroupOrientation.CeilingRear:
-                    Orientation = Orientation1.CeilingRear;
+                    Orientation = Orientation.CeilingRear;
                     break;
             }
         }
@@ -814,9 +814,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             switch (packet.Command)
             {
                 // All three input commands report the same stored input number.
-                case ProjectorCommand.ActiveSource:
-                case ProjectorCommand.ActiveSource:
-                case ProjectorCommand.ActiveSource:
+                case ProjectorCommand.Input:
+                case ProjectorCommand.Input2D:
+                case ProjectorCommand.Input3D:
                     packet.SetValue(_input);
                     break;
                 case ProjectorCommand.TestPattern:
@@ -825,7 +825,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.Brightness:
                     packet.SetValue(_brightness);
                     break;
-                case ProjectorCommand.CONSTRAST:
+                case ProjectorCommand.Contrast:
                     packet.SetValue(_contrast);
                     break;
                 case ProjectorCommand.Gamma:
@@ -846,76 +846,76 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ColorTemp:
                     packet.SetValue((int)_colorTemp);
                     break;
-                case ProjectorCommand.HORZ_PROJECTION_LENS_SHIFT:
+                case ProjectorCommand.HPosition:
                     packet.SetValue(_horzPosition);
                     break;
-                case ProjectorCommand.VERT_PROJECTION_LENS_SHIFT:
+                case ProjectorCommand.VPosition:
                     packet.SetValue(_vertPosition);
                     break;
-                case ProjectorCommand.SCALER_ENABLE:
+                case ProjectorCommand.ScalerEnabled:
                     packet.SetValue(_scalerEnabled);
                     break;
-                case ProjectorCommand.SCALER_COORDS:
+                case ProjectorCommand.ScalerCoordinates:
                     packet.SetValue(_scalerCoords);
                     break;
-                case ProjectorCommand.BLANKING_COORDS:
+                case ProjectorCommand.BlankingCoordinates:
                     packet.SetValue(_blankingCoords);
                     break;
-                case ProjectorCommand.ENGINE_SELECT:
+                case ProjectorCommand.GeometryEngine:
                     packet.SetValue((int)_geometryEngine);
                     break;
-                case ProjectorCommand.ENGINE_SCALE_HORZ:
+                case ProjectorCommand.HKeyStone:
                     packet.SetValue(_horzKeystone);
                     break;
-                case ProjectorCommand.ENGINE_SCALE_VERT:
+                case ProjectorCommand.VKeyStone:
                     packet.SetValue(_vertKeystone);
                     break;
                 case ProjectorCommand.PinBarrel:
                     packet.SetValue(_pinBarrel);
                     break;
-                case ProjectorCommand.LIFT_RED:
+                case ProjectorCommand.RedLift:
                     packet.SetValue(_redLift);
                     break;
-                case ProjectorCommand.LIFT_GREEN:
+                case ProjectorCommand.GreenLift:
                     packet.SetValue(_greenLift);
                     break;
-                case ProjectorCommand.LIFT_BLUE:
+                case ProjectorCommand.BlueLift:
                     packet.SetValue(_blueLift);
                     break;
-                case ProjectorCommand.GAIN_RED:
+                case ProjectorCommand.RedGain:
                     packet.SetValue(_redGain);
                     break;
-                case ProjectorCommand.GAIN_GREEN:
+                case ProjectorCommand.GreenGain:
                     packet.SetValue(_greenGain);
                     break;
-                case ProjectorCommand.GAIN_BLUE:
+                case ProjectorCommand.BlueGain:
                     packet.SetValue(_blueGain);
                     break;
                 case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)_aspectRatio);
                     break;
-                case ProjectorCommand.CORNER_UL_X:
+                case ProjectorCommand.Corner4ULX:
                     packet.SetValue(_4cornerUL.X);
                     break;
-                case ProjectorCommand.CORNER_UL_Y:
+                case ProjectorCommand.Corner4ULY:
                     packet.SetValue(_4cornerUL.Y);
                     break;
-                case ProjectorCommand.CORNER_UR_X:
+                case ProjectorCommand.Corner4URX:
                     packet.SetValue(_4cornerUR.X);
                     break;
-                case ProjectorCommand.CORNER_UR_Y:
+                case ProjectorCommand.Corner4URY:
                     packet.SetValue(_4cornerUR.Y);
                     break;
-                case ProjectorCommand.CORNER_LL_X:
+                case ProjectorCommand.Corner4LLX:
                     packet.SetValue(_4cornerLL.X);
                     break;
-                case ProjectorCommand.CORNER_LL_Y:
+                case ProjectorCommand.Corner4LLY:
                     packet.SetValue(_4cornerLL.Y);
                     break;
-                case ProjectorCommand.CORNER_LR_X:
+                case ProjectorCommand.Corner4LRX:
                     packet.SetValue(_4cornerLR.X);
                     break;
-                case ProjectorCommand.CORNER_LR_Y:
+                case ProjectorCommand.Corner4LRY:
                     packet.SetValue(_4cornerLR.Y);
                     break;
                 case ProjectorCommand.Rotation:
@@ -933,16 +933,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(parameters[(int)_3dFormat]);
                     }
                     break;
-                case ProjectorCommand.INPUT_3DRATE:
+                case ProjectorCommand.FrameMultiplier3D:
                     packet.SetValue((int)_3dFrameMultiplier);
                     break;
                 case ProjectorCommand.DarkTime3D:
                     packet.SetValue(_3dDarkTime);
                     break;
-                case ProjectorCommand.SYNC_OFFSET_3D:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(_3dSynchOffset);
                     break;
-                case ProjectorCommand.SYNCOUT_ENABLE_3D:
+                case ProjectorCommand.SyncOutEnabled3D:
                     packet.SetValue(_3dSyncOutEnable);
                     break;
                 case ProjectorCommand.SyncOutPolarity3D:
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(parameters[(int)_3dSyncOutPolarity]);
                     }
                     break;
-                case ProjectorCommand.SYNCIN_ENABLE_3D:
+                case ProjectorCommand.SyncInEnabled3D:
                     packet.SetValue(_3dSyncInEnable);
                     break;
                 case ProjectorCommand.SyncInPolarity3D:
@@ -972,14 +972,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     break;
                 case ProjectorCommand.LampMode:
                 // Mode, select and status all report the same stored lamp mode.
-                case ProjectorCommand.LAMP_SELECT:
+                case ProjectorCommand.Lamp2Mode:
                 case ProjectorCommand.LAMP_STATUS:
                     packet.SetValue(_lampMode);
                     break;
                 case ProjectorCommand.LampPower:
                     packet.SetValue(_lampPower);
                     break;
-                case ProjectorCommand.EXCHANGE_ORIENTATION:
+                case ProjectorCommand.Orientation:
                     packet.SetValue((int)Orientation);
                     break;
                 case ProjectorCommand.DviBoostEq:
@@ -1018,7 +1018,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.BlueDmd:
                     packet.SetValue(_blueDMD);
                     break;
-                case ProjectorCommand.TOD:
+                case ProjectorCommand.TODSetting:
                     {
                         String value = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
                                                 _todGlobal, _todRed, _todGreen, _todBlue, _todIR);
@@ -1070,13 +1070,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(value);
                     }
                     break;
-                case ProjectorCommand.GAMUT_SELECT:
+                case ProjectorCommand.Gamut:
                     packet.SetValue((int)_gamutTable);
                     break;
                 case ProjectorCommand.FormatterPattern:
                     packet.SetValue((int)_formatterPattern);
                     break;
-                case ProjectorCommand.FREEZE_FRAME:
+                case ProjectorCommand.Freeze:
                     packet.SetValue(_freeze);
                     break;
                 case ProjectorCommand.EdgeBlendLeft:
@@ -1091,55 +1091,55 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(_edgeBlendB);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_T:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(_edgeBlendBluT);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_TL:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     packet.SetValue(_edgeBlendBluTL);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_TR:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     packet.SetValue(_edgeBlendBluTR);
                     break;
                 case ProjectorCommand.EdgeBlendBLUUnBlended:
                     packet.SetValue(_edgeBlendBluUnblended);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_ML:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     packet.SetValue(_edgeBlendBluML);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_MR:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     packet.SetValue(_edgeBlendBluMR);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_B:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(_edgeBlendBluB);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_BL:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     packet.SetValue(_edgeBlendBluBL);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_BR:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     packet.SetValue(_edgeBlendBluBR);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_TLXY1_X:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     packet.SetValue(_edgeBlendBluReducedTLXY1.X);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_TLXY1_Y:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     packet.SetValue(_edgeBlendBluReducedTLXY1.Y);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_TRXY2_X:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     packet.SetValue(_edgeBlendBluReducedTRXY2.X);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_TRXY2_Y:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     packet.SetValue(_edgeBlendBluReducedTRXY2.Y);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BLXY3_X:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     packet.SetValue(_edgeBlendBluReducedBLXY3.X);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BLXY3_Y:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     packet.SetValue(_edgeBlendBluReducedBLXY3.Y);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BRXY4_X:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.X);
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BRXY4_Y:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.Y);
                     break;
                 case ProjectorCommand.EdgeBlendBlending:
@@ -1160,10 +1160,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ArrayVSet:
                     packet.SetValue(_arrayVSet);
                     break;
-                case ProjectorCommand.OVERSCAN_SAMPLES:
+                case ProjectorCommand.VGASamples:
                     packet.SetValue(_vgaSamples);
                     break;
-                case ProjectorCommand.OVERSCAN_PHASE:
+                case ProjectorCommand.VGAPhase:
                     packet.SetValue(_vgaPhase);
                     break;
                 case ProjectorCommand.Overscan:
@@ -1193,23 +1193,23 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.Detail:
                     packet.SetValue(_detail);
                     break;
-                case ProjectorCommand.LTI_LEVEL:
+                case ProjectorCommand.LumaSharpness:
                     packet.SetValue((int)_ltiLevel);
                     break;
-                case ProjectorCommand.CTI_LEVEL:
+                case ProjectorCommand.ChromaSharpness:
                     packet.SetValue((int)_ctiLevel);
                     break;
-                case ProjectorCommand.TRNR_LEVEL:
+                case ProjectorCommand.RecursiveNR:
                     packet.SetValue((int)_trnrLevel);
                     break;
-                case ProjectorCommand.MNR_LEVEL:
+                case ProjectorCommand.MosquitoNR:
                     packet.SetValue((int)_mnrLevel);
                     break;
-                case ProjectorCommand.CCS_ENABLE:
+                case ProjectorCommand.CCSEnabled:
                     // Sent as 1 or 0 rather than as a boolean.
                     packet.SetValue(_ccsEnabled ? 1 : 0);
                     break;
-                case ProjectorCommand.DISPLAY_MODE:
+                case ProjectorCommand.Latency:
                     packet.SetValue((int)_displayMode);
                     break;
                 case ProjectorCommand.SCurvePower:
@@ -1229,25 +1229,25 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.SizePosAspectLock:
                     packet.SetValue(_sizePosAspectLock);
                     break;
-                case ProjectorCommand.HORZ_SIZE:
+                case ProjectorCommand.HSize:
                     packet.SetValue(_horzSize);
                     break;
-                case ProjectorCommand.VERT_SIZE:
+                case ProjectorCommand.VSize:
                     packet.SetValue(_vertSize);
                     break;
-                case ProjectorCommand.ENABLE_BLANKING:
+                case ProjectorCommand.BlankingEnable:
                     packet.SetValue(_enableBlanking);
                     break;
-                case ProjectorCommand.BLANKING_T:
+                case ProjectorCommand.BlankingTop:
                     packet.SetValue(_blankingT);
                     break;
-                case ProjectorCommand.BLANKING_B:
+                case ProjectorCommand.BlankingBottom:
                     packet.SetValue(_blankingB);
                     break;
-                case ProjectorCommand.BLANKING_L:
+                case ProjectorCommand.BlankingLeft:
                     packet.SetValue(_blankingL);
                     break;
-                case ProjectorCommand.BLANKING_R:
+                case ProjectorCommand.BlankingRight:
                     packet.SetValue(_blankingR);
                     break;
                 case ProjectorCommand.IRAddress:
@@ -1261,7 +1261,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(parameters[(int)_compensationMode]);
                     }
                     break;
-                case ProjectorCommand.COMPENSATION_LEVEL:
+                case ProjectorCommand.Compensation:
                     packet.SetValue(_compensation);
                     break;
                 case ProjectorCommand.Conditioning:
@@ -1275,13 +1275,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         packet.SetValue(parameters[(int)_verticalMode]);
                     }
                     break;
-                case ProjectorCommand.NETWORK_CONTROL_IP:
+                case ProjectorCommand.ControlIP:
                     packet.SetValue(_controlIP);
                     break;
-                case ProjectorCommand.NETWORK_CONTROL_SUBNET:
+                case ProjectorCommand.ControlSubnet:
                     packet.SetValue(_controlSubnet);
                     break;
-                case ProjectorCommand.NETWORK_CONTROL_DHCP:
+                case ProjectorCommand.ControlDHCP:
                     packet.SetValue(_controlDHCP);
                     break;
                 case ProjectorCommand.NETWORK_IP:
@@ -1290,13 +1290,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.NETWORK_SUBNET:
                     packet.SetValue(this.LanSubnet);
                     break;
-                case ProjectorCommand.NETWORK_DHCP:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue(this.LanDHCP);
                     break;
-                case ProjectorCommand.VIDEO_PROCESSOR_SOFTWARE_VERSION:
+                case ProjectorCommand.VideoSoftwareVersion:
                     packet.SetValue(_videoSoftwareVersion);
                     break;
-                case ProjectorCommand.VIDEO_PROCESSOR_BOARD_ID:
+                case ProjectorCommand.VideoBoardId:
                     packet.SetValue(_videoBoardId);
                     break;
                 case ProjectorCommand.ErrorStatus:
@@ -1308,7 +1308,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ProjectorName:
                     packet.SetValue(this.ProjectorName);
                     break;
-                case ProjectorCommand.PROJECTOR_SERIAL_NO:
+                case ProjectorCommand.Serial:
                     packet.SetValue(this.Information.SerialNo);
                     break;
                 default:
@@ -1324,7 +1324,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     if (!this.IsVirtualProjector) // some parameters are only set locally and the default value will not be set
                     {                             // when using the generic set all parameters function when connecting to a projector
                         Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
-                        packet.Command = ProjectorCommand.INVALID_COMMAND;
+                        packet.Command = ProjectorCommand.None;
                     }
                     ret = false;
                     break;
@@ -1347,9 +1347,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             switch (dat.Command)
             {
-                // Only ACTIVE_SOURCE stores the input. INPUT_MANUAL and INPUT_AUTO replies are not
+                // Only an Input reply stores the input. Input2D and Input3D replies are not
                 // stored here.
-                case ProjectorCommand.ActiveSource:
+                case ProjectorCommand.Input:
                     _input = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.TestPattern:
@@ -1358,7 +1358,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.Brightness:
                     _brightness = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CONSTRAST:
+                case ProjectorCommand.Contrast:
                     _contrast = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Gamma:
@@ -1379,76 +1379,76 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ColorTemp:
                     _colorTemp = (ColorTemp)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LIFT_RED:
+                case ProjectorCommand.RedLift:
                     _redLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LIFT_GREEN:
+                case ProjectorCommand.GreenLift:
                     _greenLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LIFT_BLUE:
+                case ProjectorCommand.BlueLift:
                     _blueLift = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.GAIN_RED:
+                case ProjectorCommand.RedGain:
                     _redGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.GAIN_GREEN:
+                case ProjectorCommand.GreenGain:
                     _greenGain = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.GAIN_BLUE:
+                case ProjectorCommand.BlueGain:
                     _blueGain = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.AspectRatio:
                     _aspectRatio = (AspectRatio)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HORZ_PROJECTION_LENS_SHIFT:
+                case ProjectorCommand.HPosition:
                     _horzPosition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VERT_PROJECTION_LENS_SHIFT:
+                case ProjectorCommand.VPosition:
                     _vertPosition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SCALER_ENABLE:
+                case ProjectorCommand.ScalerEnabled:
                     _scalerEnabled = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.SCALER_COORDS:
+                case ProjectorCommand.ScalerCoordinates:
                     _scalerCoords = dat.GetStringValue();
                     break;
-                case ProjectorCommand.BLANKING_COORDS:
+                case ProjectorCommand.BlankingCoordinates:
                     _blankingCoords = dat.GetStringValue();
                     break;
-                case ProjectorCommand.ENGINE_SELECT:
+                case ProjectorCommand.GeometryEngine:
                     _geometryEngine = (GeometryEngine)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ENGINE_SCALE_HORZ:
+                case ProjectorCommand.HKeyStone:
                     _horzKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ENGINE_SCALE_VERT:
+                case ProjectorCommand.VKeyStone:
                     _vertKeystone = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.PinBarrel:
                     _pinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CORNER_UL_X:
+                case ProjectorCommand.Corner4ULX:
                     _4cornerUL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CORNER_UL_Y:
+                case ProjectorCommand.Corner4ULY:
                     _4cornerUL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CORNER_UR_X:
+                case ProjectorCommand.Corner4URX:
                     _4cornerUR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CORNER_UR_Y:
+                case ProjectorCommand.Corner4URY:
                     _4cornerUR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CORNER_LL_X:
+                case ProjectorCommand.Corner4LLX:
                     _4cornerLL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CORNER_LL_Y:
+                case ProjectorCommand.Corner4LLY:
                     _4cornerLL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CORNER_LR_X:
+                case ProjectorCommand.Corner4LRX:
                     _4cornerLR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CORNER_LR_Y:
+                case ProjectorCommand.Corner4LRY:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Rotation:
@@ -1462,22 +1462,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     // uses, which keeps the round trip consistent.
                     _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D));
                     break;
-                case ProjectorCommand.INPUT_3DRATE:
+                case ProjectorCommand.FrameMultiplier3D:
                     _3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.DarkTime3D:
                     _3dDarkTime = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SYNC_OFFSET_3D:
+                case ProjectorCommand.SynchOffset3D:
                     _3dSynchOffset = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.SYNCOUT_ENABLE_3D:
+                case ProjectorCommand.SyncOutEnabled3D:
                     _3dSyncOutEnable = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.SyncOutPolarity3D:
                     _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D));
                     break;
-                case ProjectorCommand.SYNCIN_ENABLE_3D:
+                case ProjectorCommand.SyncInEnabled3D:
                     _3dSyncInEnable = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.SyncInPolarity3D:
@@ -1504,34 +1504,34 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.Lamp4Hours:
                     _lamp4Hours = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAMP1_STRIKES:
+                case ProjectorCommand.Lamp1Starts:
                     _lamp1Strikes = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP2_STRIKES:
+                case ProjectorCommand.Lamp2Starts:
                     _lamp2Strikes = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP3_STRIKES:
+                case ProjectorCommand.Lamp3Starts:
                     _lamp3Strikes = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP4_STRIKES:
+                case ProjectorCommand.Lamp4Starts:
                     _lamp4Strikes = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP1_SERIAL_NO:
+                case ProjectorCommand.Lamp1Serial:
                     _lamp1SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAMP2_SERIAL_NO:
+                case ProjectorCommand.Lamp2Serial:
                     _lamp2SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAMP3_SERIAL_NO:
+                case ProjectorCommand.Lamp3Serial:
                     _lamp3SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LAMP4_SERIAL_NO:
+                case ProjectorCommand.Lamp4Serial:
                     _lamp4SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.EXCHANGE_ORIENTATION:
+                case ProjectorCommand.Orientation:
                     // Orientation is decoded by enum name, while GetCommandValue sends it as an
                     // integer.
-                    Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
+                    Orientation = (Orientation)dat.GetEnum(typeof(Orientation));
                     break;
                 case ProjectorCommand.DviBoostEq:
                     _dviBoostEq = dat.GetBoolValue();
@@ -1560,26 +1560,25 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.Power:
                     this.Power = dat.GetBoolValue();
                     break;
-                // A BOARD_ID reply is stored in the software-version field.
-                case ProjectorCommand.BoardID:
+                case ProjectorCommand.SoftwareVersion:
                     _swVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FPGA_BOARD_ID:
+                case ProjectorCommand.BoardID:
                     _boardID = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FPGA_VERSION:
+                case ProjectorCommand.FirmwareVersion:
                     _fwVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.ROM_VERSION:
+                case ProjectorCommand.FactoryROMVersion:
                     _romVersion = dat.GetStringValue();
                     break;
                 case ProjectorCommand.LensVersion:
                     _lensVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FPGA_BOARD_ID_3D:
+                case ProjectorCommand.BoardID3D:
                     _boardID3d = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FPGA_VERSION_3D:
+                case ProjectorCommand.FirmwareVersion3D:
                     _fwVersion3d = dat.GetStringValue();
                     break;
                 case ProjectorCommand.SequenceVersion:
@@ -1602,27 +1601,24 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         Array.Copy(floats, _cscMatrix, CSC_TABLE_SIZE);
                     }
                     break;
-                case ProjectorCommand.TOD:
-                case ProjectorCommand.TOD_DMD_TEMP1:
-                case ProjectorCommand.TOD_DMD_TEMP2:
-                case ProjectorCommand.TOD_DMD_TEMP3:
-                case ProjectorCommand.TOD_DC2_TEMP1:
-                case ProjectorCommand.TOD_DC2_TEMP2:
-                case ProjectorCommand.TOD_DC2_TEMP3:
-                case ProjectorCommand.TOD_DC3_TEMP1:
-                case ProjectorCommand.TOD_DC3_TEMP2:
-                case ProjectorCommand.TOD_DC3_TEMP3:
-                case ProjectorCommand.TOD_DC1_TEMP1:
-                case ProjectorCommand.TOD_DC1_TEMP2:
-                case ProjectorCommand.TOD_DC1_TEMP3:
-                case ProjectorCommand.TOD_INLET_TEMP1:
-                case ProjectorCommand.TOD_INLET_TEMP2:
-                case ProjectorCommand.TOD_INLET_TEMP3:
-                case ProjectorCommand.TOD_LAMP_TEMP:
-                case ProjectorCommand.TOD_AMBIENT_TEMP:
-                case ProjectorCommand.TOD_WARP_TEMP:
-                case ProjectorCommand.TOD_EXTERNAL_TEMP:
-                case ProjectorCommand.TOD_EXHAUST_TEMP:
+                case ProjectorCommand.TODSetting:
+                case ProjectorCommand.TOD_GLOBAL:
+                case ProjectorCommand.TOD_RED:
+                case ProjectorCommand.TOD_GREEN:
+                case ProjectorCommand.TOD_BLUE:
+                case ProjectorCommand.TOD_IR:
+                case ProjectorCommand.TOD_RED1:
+                case ProjectorCommand.TOD_RED2:
+                case ProjectorCommand.TOD_RED3:
+                case ProjectorCommand.TOD_RED4:
+                case ProjectorCommand.TOD_GREEN1:
+                case ProjectorCommand.TOD_GREEN2:
+                case ProjectorCommand.TOD_GREEN3:
+                case ProjectorCommand.TOD_GREEN4:
+                case ProjectorCommand.TOD_BLUE1:
+                case ProjectorCommand.TOD_BLUE2:
+                case ProjectorCommand.TOD_BLUE3:
+                case ProjectorCommand.TOD_BLUE4:
                     {
                         // Every TOD command in this group fills the same five fields, in the order
                         // global, red, green, blue, IR. The reply needs at least five integers, or
@@ -1681,19 +1677,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         Array.Copy(floats, _tcgd2Data, Math.Min(floats.Length, TCGD_TABLE_SIZE));
                     }
                     break;
-                case ProjectorCommand.GAMUT_SELECT:
+                case ProjectorCommand.Gamut:
                     _gamutTable = (Gamut)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.FormatterPattern:
                     _formatterPattern = (FormatterPattern)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.IDENTIFY:
+                case ProjectorCommand.Indentify:
                     _identify = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.FREEZE_FRAME:
+                case ProjectorCommand.Freeze:
                     _freeze = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.AD_TEMP:
+                case ProjectorCommand.InLetTemp:
                     {
                         string value = dat.GetStringValue();
                         // Only the text before the first '?' is parsed, so "42?" gives 42. If the
@@ -1741,55 +1737,55 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.EdgeBlendBottom:
                     _edgeBlendB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_B:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     _edgeBlendBluB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_BL:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     _edgeBlendBluBL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_BR:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     _edgeBlendBluBR = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.EdgeBlendBLUUnBlended:
                     _edgeBlendBluUnblended = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_ML:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     _edgeBlendBluML = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_MR:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     _edgeBlendBluMR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_T:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     _edgeBlendBluT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_TL:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     _edgeBlendBluTL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_TR:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     _edgeBlendBluTR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_TLXY1_X:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     _edgeBlendBluReducedTLXY1.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_TLXY1_Y:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     _edgeBlendBluReducedTLXY1.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_TRXY2_X:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     _edgeBlendBluReducedTRXY2.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_TRXY2_Y:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     _edgeBlendBluReducedTRXY2.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BLXY3_X:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     _edgeBlendBluReducedBLXY3.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BLXY3_Y:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     _edgeBlendBluReducedBLXY3.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BRXY4_X:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     _edgeBlendBluReducedBRXY4.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EDGE_BLEND_BLU_REDUCED_BRXY4_Y:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     _edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.EdgeBlendBlending:
@@ -1810,10 +1806,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ArrayVSet:
                     _arrayVSet = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.OVERSCAN_SAMPLES:
+                case ProjectorCommand.VGASamples:
                     _vgaSamples = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.OVERSCAN_PHASE:
+                case ProjectorCommand.VGAPhase:
                     _vgaPhase = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Overscan:
@@ -1843,38 +1839,38 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.Detail:
                     _detail = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LTI_LEVEL:
+                case ProjectorCommand.LumaSharpness:
                     _ltiLevel = (LumaSharpness)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CTI_LEVEL:
+                case ProjectorCommand.ChromaSharpness:
                     _ctiLevel = (ChromaSharpness)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.TRNR_LEVEL:
+                case ProjectorCommand.RecursiveNR:
                     _trnrLevel = (RecursiveNR)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.MNR_LEVEL:
+                case ProjectorCommand.MosquitoNR:
                     _mnrLevel = (MosquitoNR)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CCS_ENABLE:
+                case ProjectorCommand.CCSEnabled:
                     // Only the integer 1 enables CCS. Any other value disables it.
                     _ccsEnabled = dat.GetIntegerValue() == 1;
                     break;
-                case ProjectorCommand.DISPLAY_MODE:
+                case ProjectorCommand.Latency:
                     _displayMode = (Latency)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.SCurvePower:
                     _scurvePower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP1:
+                case ProjectorCommand.Lamp1Status:
                     _lamp1Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP2:
+                case ProjectorCommand.Lamp2Status:
                     _lamp2Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP3:
+                case ProjectorCommand.Lamp3Status:
                     _lamp3Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LAMP4:
+                case ProjectorCommand.Lamp4Status:
                     _lamp4Stage = (LampStage)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.SizePosEnable:
@@ -1886,25 +1882,25 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.HORZ_SIZE:
+                case ProjectorCommand.HSize:
                     _horzSize = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VERT_SIZE:
+                case ProjectorCommand.VSize:
                     _vertSize = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ENABLE_BLANKING:
+                case ProjectorCommand.BlankingEnable:
                     _enableBlanking = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.BLANKING_T:
+                case ProjectorCommand.BlankingTop:
                     _blankingT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLANKING_B:
+                case ProjectorCommand.BlankingBottom:
                     _blankingB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLANKING_L:
+                case ProjectorCommand.BlankingLeft:
                     _blankingL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.BLANKING_R:
+                case ProjectorCommand.BlankingRight:
                     _blankingR = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.IRAddress:
@@ -1913,7 +1909,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.CompensationMode:
                     _compensationMode = (CompensationMode)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.COMPENSATION_LEVEL:
+                case ProjectorCommand.Compensation:
                     _compensation = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Conditioning:
@@ -1922,13 +1918,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.VerticalMode:
                     _verticalMode = (VerticalMode)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode));
                     break;
-                case ProjectorCommand.NETWORK_CONTROL_IP:
+                case ProjectorCommand.ControlIP:
                     _controlIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NETWORK_CONTROL_SUBNET:
+                case ProjectorCommand.ControlSubnet:
                     _controlSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NETWORK_CONTROL_DHCP:
+                case ProjectorCommand.ControlDHCP:
                     _controlDHCP = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.NETWORK_IP:
@@ -1937,15 +1933,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.NETWORK_SUBNET:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NETWORK_DHCP:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.VIDEO_PROCESSOR_SOFTWARE_VERSION:
+                case ProjectorCommand.VideoSoftwareVersion:
                     _videoSoftwareVersion = dat.GetStringValue();
                     // Raised after the field is set, so handlers read the new version string.
                     this.VideoSoftwareVersionChanged?.Invoke();
                     break;
-                case ProjectorCommand.VIDEO_PROCESSOR_BOARD_ID:
+                case ProjectorCommand.VideoBoardId:
                     _videoBoardId = dat.GetStringValue();
                     // Raised after the field is set, so handlers read the new board ID.
                     this.VideoBoardIdChanged?.Invoke();
@@ -1982,14 +1978,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             switch (packet.Command)
             {
-                case ProjectorCommand.ErrorStatus:
+                case ProjectorCommand.AlarmOn:
                     // Only START_UP and SHUT_DOWN change state here: START_UP sets an error status
                     // and a signal, and SHUT_DOWN clears both. All other commands just get the
                     // empty reply.
                     this.ErrorStatus = ErrorStatus.Error;
                     this.Signal = "3840x2160@60Hz";
                     break;
-                case ProjectorCommand.ErrorStatus:
+                case ProjectorCommand.AlarmOff:
                     this.ErrorStatus = ErrorStatus.None;
                     this.Signal = string.Empty;
                     break;
@@ -2034,7 +2030,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             _3dFormat = Format3D.Auto;
             _3dDarkTime = 0;
 
-            _geometryEngine = GeometryEngine.Normal;
+            _geometryEngine = GeometryEngine.Off;
             _testPattern = TestPattern.GreyVBars;
             _colorTemp = ColorTemp.C5500K;
             _aspectRatio = AspectRatio.Source;
@@ -2180,22 +2176,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 // This category reads only these three commands. SYSTEM_CONFIG is then removed by
                 // the common list further down.
-                case CommandCategory.ERROR_STATUS:
+                case CommandCategory.SystemInformation:
                     // This involves a number of paramters
                     //
                     parameterSet = new List<ProjectorCommand>(
                         new ProjectorCommand[]
                         {
                             ProjectorCommand.SystemConfig, 
-                            ProjectorCommand.VIDEO_PROCESSOR_SOFTWARE_VERSION, 
-                            ProjectorCommand.VIDEO_PROCESSOR_BOARD_ID
+                            ProjectorCommand.VideoSoftwareVersion, 
+                            ProjectorCommand.VideoBoardId
                         }
                     );
 
                     break;
 
                 // The source category reads only the active source and the formatter pattern.
-                case CommandCategory.SOURCE:
+                case CommandCategory.Source:
                     // This involves a number of paramters
                     //
                     parameterSet = new List<ProjectorCommand>(
@@ -2208,20 +2204,20 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
                     break;
 
-                case CommandCategory.COLOR_MANAGE:
+                case CommandCategory.Color:
                     parameterSet = ProjectorParameters.GetParameters(category);
                     // The gain and lift commands are appended after the list returned by
                     // ProjectorParameters.GetParameters.
-                    parameterSet.Add(ProjectorCommand.GAIN_RED);
-                    parameterSet.Add(ProjectorCommand.GAIN_GREEN);
-                    parameterSet.Add(ProjectorCommand.GAIN_BLUE);
-                    parameterSet.Add(ProjectorCommand.LIFT_RED);
-                    parameterSet.Add(ProjectorCommand.LIFT_GREEN);
-                    parameterSet.Add(ProjectorCommand.LIFT_BLUE);
+                    parameterSet.Add(ProjectorCommand.RedGain);
+                    parameterSet.Add(ProjectorCommand.GreenGain);
+                    parameterSet.Add(ProjectorCommand.BlueGain);
+                    parameterSet.Add(ProjectorCommand.RedLift);
+                    parameterSet.Add(ProjectorCommand.GreenLift);
+                    parameterSet.Add(ProjectorCommand.BlueLift);
 
                     break;
 
-                case CommandCategory.AVANCED:
+                case CommandCategory.DisplayCorrection:
                 case CommandCategory.GEOMETRY:
                 case CommandCategory.EDGE_BLEND:
                     parameterSet = ProjectorParameters.GetParameters(category);
@@ -2234,7 +2230,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
                     break;
 
-                case CommandCategory.SYSTEM:
+                case CommandCategory.Lamps:
                     parameterSet = ProjectorParameters.GetParameters(category);
                     break;
 
@@ -2247,7 +2243,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // These removals run after the switch, so they apply to every category, including the
             // lists built above. List.Remove does nothing when a command is not in the list.
             parameterSet.Remove(ProjectorCommand.VerticalMode);
-            parameterSet.Remove(ProjectorCommand.ENABLE_BLANKING);
+            parameterSet.Remove(ProjectorCommand.BlankingEnable);
             parameterSet.Remove(ProjectorCommand.AspectRatio);
 
             parameterSet.Remove(ProjectorCommand.Overscan);
@@ -2256,21 +2252,21 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             parameterSet.Remove(ProjectorCommand.BlackLevelOffset);
             parameterSet.Remove(ProjectorCommand.Sharpness);
             parameterSet.Remove(ProjectorCommand.Detail);
-            parameterSet.Remove(ProjectorCommand.LTI_LEVEL);
-            parameterSet.Remove(ProjectorCommand.CTI_LEVEL);
+            parameterSet.Remove(ProjectorCommand.LumaSharpness);
+            parameterSet.Remove(ProjectorCommand.ChromaSharpness);
             parameterSet.Remove(ProjectorCommand.PinBarrel);
-            parameterSet.Remove(ProjectorCommand.TRNR_LEVEL);
-            parameterSet.Remove(ProjectorCommand.MNR_LEVEL);
-            parameterSet.Remove(ProjectorCommand.CCS_ENABLE);
-            parameterSet.Remove(ProjectorCommand.GAMUT_SELECT);
+            parameterSet.Remove(ProjectorCommand.RecursiveNR);
+            parameterSet.Remove(ProjectorCommand.MosquitoNR);
+            parameterSet.Remove(ProjectorCommand.CCSEnabled);
+            parameterSet.Remove(ProjectorCommand.Gamut);
             parameterSet.Remove(ProjectorCommand.Segmentation);
             parameterSet.Remove(ProjectorCommand.CompensationMode);
-            parameterSet.Remove(ProjectorCommand.COMPENSATION_LEVEL);
+            parameterSet.Remove(ProjectorCommand.Compensation);
             parameterSet.Remove(ProjectorCommand.Conditioning);
-            parameterSet.Remove(ProjectorCommand.NETWORK_CONTROL_DHCP);
-            parameterSet.Remove(ProjectorCommand.NETWORK_CONTROL_IP);
-            parameterSet.Remove(ProjectorCommand.NETWORK_CONTROL_SUBNET);
-            parameterSet.Remove(ProjectorCommand.DISPLAY_MODE);
+            parameterSet.Remove(ProjectorCommand.ControlDHCP);
+            parameterSet.Remove(ProjectorCommand.ControlIP);
+            parameterSet.Remove(ProjectorCommand.ControlSubnet);
+            parameterSet.Remove(ProjectorCommand.Latency);
             parameterSet.Remove(ProjectorCommand.DviBoostEq);
             parameterSet.Remove(ProjectorCommand.DigitalColorSpace);
             parameterSet.Remove(ProjectorCommand.DigitalRange);
@@ -2279,8 +2275,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             parameterSet.Remove(ProjectorCommand.ComponentSyncType);
             parameterSet.Remove(ProjectorCommand.Stream3GSDI);
             parameterSet.Remove(ProjectorCommand.SystemConfig);
-            parameterSet.Remove(ProjectorCommand.FPGA_BOARD_ID_3D);
-            parameterSet.Remove(ProjectorCommand.FPGA_VERSION_3D);
+            parameterSet.Remove(ProjectorCommand.BoardID3D);
+            parameterSet.Remove(ProjectorCommand.FirmwareVersion3D);
             parameterSet.Remove(ProjectorCommand.TCGD2Data);
             parameterSet.Remove(ProjectorCommand.RedDmd);
             parameterSet.Remove(ProjectorCommand.GreenDmd);
@@ -2341,7 +2337,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     this.GetCommandValue(packet);
                     // Depends on GetCommandValue renaming unknown commands to INVALID_COMMAND.
                     // Without that check, packets with no value would be sent.
-                    if (packet.Command != ProjectorCommand.INVALID_COMMAND)
+                    if (packet.Command != ProjectorCommand.None)
                         packetList.Add(packet);
                 }
             }

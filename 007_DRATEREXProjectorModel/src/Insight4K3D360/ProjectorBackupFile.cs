@@ -41,16 +41,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // general system settings
             this.WriteParameter(writer, ProjectorCommand.SystemConfig, projector.SystemConfig);
             this.WriteParameter(writer, ProjectorCommand.ActiveSource, projector.Input);
-            this.WriteParameter(writer, ProjectorCommand.GAMUT_MODE, projector.GamutTable);
+            this.WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
             this.WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             this.WriteParameter(writer, ProjectorCommand.FormatterPattern, projector.FormatterPattern);
             this.WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
 
             // lamp mode depends on number of lamps
             if (projector.LampCount == 4)
-                this.WriteParameter(writer, ProjectorCommand.SELECT_LAMP_MODE, projector.LampMode);
+                this.WriteParameter(writer, ProjectorCommand.Lamp4Mode, projector.LampMode);
             else
-                this.WriteParameter(writer, ProjectorCommand.SINGLE_LAMP_MODE, projector.LampMode);
+                this.WriteParameter(writer, ProjectorCommand.Lamp2Mode, projector.LampMode);
             // Lamp power is written whatever the lamp count is. Only the lamp mode command depends
             // on the count.
             this.WriteParameter(writer, ProjectorCommand.LampPower, projector.LampPower);
@@ -66,30 +66,30 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 // The six 3D sync parameters are written only when the projector reports 3D.
                 // ReadSettings applies the same condition, so a non-3D projector never reads them.
                 this.WriteParameter(writer, ProjectorCommand.DarkTime, projector.DarkTime3D);
-                this.WriteParameter(writer, ProjectorCommand.SYNC_DELAY, projector.SynchOffset3D);
-                this.WriteParameter(writer, ProjectorCommand.SYNC_OUT_ENABLE, projector.SyncOutEnable3D);
+                this.WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+                this.WriteParameter(writer, ProjectorCommand.SyncOutEnabled3D, projector.SyncOutEnable3D);
                 this.WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
-                this.WriteParameter(writer, ProjectorCommand.SYNC_IN_ENABLE, projector.SyncInEnable3D);
+                this.WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
                 this.WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
             }
 
             // general geometry settings
             this.WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
             this.WriteParameter(writer, ProjectorCommand.SizePosScope, projector.SizePositionScope);
-            this.WriteParameter(writer, ProjectorCommand.HORZ_KEYSTONE, projector.HorzKeystone);
-            this.WriteParameter(writer, ProjectorCommand.VERT_KEYSTONE, projector.VertKeystone);
+            this.WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
+            this.WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
             this.WriteParameter(writer, ProjectorCommand.PinBarrel, projector.PinBarrel);
             this.WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
             // Each corner Point is split into separate X and Y commands. ReadSettings joins them
             // back into a Point in the same UL, UR, LL, LR order.
-            this.WriteParameter(writer, ProjectorCommand.FOURCORNER_UL_X, projector.Corner4UL.X);
-            this.WriteParameter(writer, ProjectorCommand.FOURCORNER_UL_Y, projector.Corner4UL.Y);
-            this.WriteParameter(writer, ProjectorCommand.FOURCORNER_UR_X, projector.Corner4UR.X);
-            this.WriteParameter(writer, ProjectorCommand.FOURCORNER_UR_Y, projector.Corner4UR.Y);
-            this.WriteParameter(writer, ProjectorCommand.FOURCORNER_LL_X, projector.Corner4LL.X);
-            this.WriteParameter(writer, ProjectorCommand.FOURCORNER_LL_Y, projector.Corner4LL.Y);
-            this.WriteParameter(writer, ProjectorCommand.FOURCORNER_LR_X, projector.Corner4LR.X);
-            this.WriteParameter(writer, ProjectorCommand.FOURCORNER_LR_Y, projector.Corner4LR.Y);
+            this.WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            this.WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            this.WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            this.WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            this.WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            this.WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            this.WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            this.WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
 
             // digital interface setup
 
@@ -109,27 +109,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendL);
             this.WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendR);
 
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_T, projector.EdgeBlendBluT);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_TL, projector.EdgeBlendBluTL);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_TR, projector.EdgeBlendBluTR);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_B, projector.EdgeBlendBluB);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_BL, projector.EdgeBlendBluBL);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_BR, projector.EdgeBlendBluBR);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluT);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopLeft, projector.EdgeBlendBluTL);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopRight, projector.EdgeBlendBluTR);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluB);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomLeft, projector.EdgeBlendBluBL);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomRight, projector.EdgeBlendBluBR);
             this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUUnBlended, projector.EdgeBlendBluUnblended);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Middle_L, projector.EdgeBlendBluMiddleL);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Middle_R, projector.EdgeBlendBluMiddleR);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleLeft, projector.EdgeBlendBluMiddleL);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleRight, projector.EdgeBlendBluMiddleR);
 
             // The reduced-area points are stored like the corners: one command for X and one for
             // Y, in TL, TR, BL, BR order.
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_TL_X, projector.EdgeBlendBluReducedTLXY1.X);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_TL_Y, projector.EdgeBlendBluReducedTLXY1.Y);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_TR_X, projector.EdgeBlendBluReducedTRXY2.X);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_TR_Y, projector.EdgeBlendBluReducedTRXY2.Y);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX1, projector.EdgeBlendBluReducedTLXY1.X);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY1, projector.EdgeBlendBluReducedTLXY1.Y);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX2, projector.EdgeBlendBluReducedTRXY2.X);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY2, projector.EdgeBlendBluReducedTRXY2.Y);
 
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_BL_X, projector.EdgeBlendBluReducedBLXY3.X);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_BL_Y, projector.EdgeBlendBluReducedBLXY3.Y);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_BR_X, projector.EdgeBlendBluReducedBRXY4.X);
-            this.WriteParameter(writer, ProjectorCommand.Edge_Blend_Blu_Reduced_BR_Y, projector.EdgeBlendBluReducedBRXY4.Y);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX3, projector.EdgeBlendBluReducedBLXY3.X);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY3, projector.EdgeBlendBluReducedBLXY3.Y);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX4, projector.EdgeBlendBluReducedBRXY4.X);
+            this.WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY4, projector.EdgeBlendBluReducedBRXY4.Y);
 
             this.WriteParameter(writer, ProjectorCommand.EdgeBlendBlending, projector.EdgeBlendBlending);
 
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.WriteParameter(writer, ProjectorCommand.PipVPosition, projector.PipVposition);
 
             // auto latency
-            this.WriteParameter(writer, ProjectorCommand.Auto_Latency, projector.Latency);
+            this.WriteParameter(writer, ProjectorCommand.Latency, projector.Latency);
             this.WriteParameter(writer, ProjectorCommand.VerticalMode, projector.VerticalMode);
 
             // color correction tables
@@ -186,8 +186,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // Input is parsed through the Input3D enum but stored as an int. The enum decides
             // which names are accepted, and the property keeps only the number.
             projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.ActiveSource, typeof(Input3D));
-            projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.GAMUT_MODE, typeof(Gamut));
-            projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
+            projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(Gamut));
+            projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
             projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader, ProjectorCommand.FormatterPattern, typeof(FormatterPattern));
             projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern));
 
@@ -195,9 +195,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // and the enum, Lamp4Mode or Lamp2Mode. The result is stored as an int, so both enums
             // share one LampMode property.
             if (projector.LampCount == 4)
-                projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.SELECT_LAMP_MODE, typeof(Lamp4Mode));
+                projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.Lamp4Mode, typeof(Lamp4Mode));
             else
-                projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.SINGLE_LAMP_MODE, typeof(Lamp2Mode));
+                projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.Lamp2Mode, typeof(Lamp2Mode));
 
             // Lamp power is read in both lamp cases, matching the write.
             projector.LampPower = ReadIntParameter(reader, ProjectorCommand.LampPower);
@@ -212,35 +212,35 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 // Read only for a 3D projector. Otherwise the 3D values already on the projector
                 // stay as they are.
                 projector.DarkTime3D = ReadIntParameter(reader, ProjectorCommand.DarkTime);
-                projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SYNC_DELAY);
-                projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SYNC_OUT_ENABLE);
+                projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+                projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnabled3D);
                 projector.SyncOutPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3D, typeof(SynchPolarity3D));
-                projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SYNC_IN_ENABLE);
+                projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnabled3D);
                 projector.SyncInPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3D, typeof(SynchPolarity3D));
             }
 
             // general geometry settings
             projector.Gamma = ReadIntParameter(reader, ProjectorCommand.Gamma);
             projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
-            projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HORZ_KEYSTONE);
-            projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VERT_KEYSTONE);
+            projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
+            projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
             projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
             projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
             // Point is a struct, so each assignment to a corner property copies p. Reusing one
             // variable for all corners and reduced points cannot make them share values. Each X/Y
             // pair overwrites both fields before the copy is assigned.
             Point p = Point.Empty;
-            p.X = ReadIntParameter(reader, ProjectorCommand.FOURCORNER_UL_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.FOURCORNER_UL_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.FOURCORNER_UR_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.FOURCORNER_UR_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.FOURCORNER_LL_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.FOURCORNER_LL_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.FOURCORNER_LR_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.FOURCORNER_LR_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = p;
 
             // digital interface setup
@@ -262,31 +262,31 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
 
             // edge blending BLU
-            projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_T);
-            projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_TL);
-            projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_TR);
-            projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_B);
-            projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_BL);
-            projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_BR);
+            projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopLeft);
+            projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopRight);
+            projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomLeft);
+            projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomRight);
 
             projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUUnBlended);
-            projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Middle_L);
-            projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Middle_R);
+            projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleLeft);
+            projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleRight);
 
             // Reuses p from the corners. Both fields are read again before each assignment, so no
             // corner value carries over.
-            p.X = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Reduced_TL_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Reduced_TL_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX1);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY1);
             projector.EdgeBlendBluReducedTLXY1 = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Reduced_TR_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Reduced_TR_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX2);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY2);
             projector.EdgeBlendBluReducedTRXY2 = p;
 
-            p.X = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Reduced_BL_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Reduced_BL_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX3);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY3);
             projector.EdgeBlendBluReducedBLXY3 = p;
-            p.X = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Reduced_BR_X);
-            p.Y = ReadIntParameter(reader, ProjectorCommand.Edge_Blend_Blu_Reduced_BR_Y);
+            p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX4);
+            p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY4);
             projector.EdgeBlendBluReducedBRXY4 = p;
 
             // Enum-typed settings are parsed against their own enum type and then cast. The type
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
 
             // auto latency
-            projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.Auto_Latency, typeof(Latency));
+            projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.Latency, typeof(Latency));
             projector.VerticalMode = (VerticalMode)ReadEnumParameter(reader, ProjectorCommand.VerticalMode, typeof(VerticalMode));
 
 

@@ -2095,7 +2095,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
             this._3dFormat = Format3D.Auto;
             this._3dDarkTime = 0;
             // The geometry engine is reset to Off; the corner points are cleared further down.
-            this._geometryEngine = Projector.Warp.GeometryEngine.Off;
+            this._geometryEngine = DRATEREX.Projector.Warp.GeometryEngine.Off;
             this._testPattern = TestPattern.GreyVBars;
             this._colorTemp = ColorTemp.C5500K;
             this._aspectRatio = AspectRatio.Source;

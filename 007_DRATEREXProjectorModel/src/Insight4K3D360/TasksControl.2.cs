@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
         private void buttonAutoVGA_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ScalerAutoSync);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.AutoVGA);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
         private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
@@ -124,27 +124,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
         private void buttonFocusStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonZoomStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonZoomCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensZoomCalibrate);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateZoom);
         }
 
         private void buttonFocusCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensFocusCalibrate);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateFocus);
         }
 
         /// <summary>
@@ -153,32 +153,32 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         /// </summary>
         private void buttonNudgeUp_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensNudgeUp, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeLeft_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensNudgeLeft, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensNudgeRight, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensNudgeDown, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensNudgeSize);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMemoryCentre);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -207,27 +207,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
         private void buttonLensMoveStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensUp_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensLeft_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensRight_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensDown_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.LensMotorStop);
+            _selectedProjector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -241,9 +241,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         /// </summary>
         private void buttonLensCalibrate_Click(object sender, EventArgs e)
         {
-            if (_appSettings.LensCalibrateFocus) _selectedProjector.BeginSendCommand(ProjectorCommand.LensFocusCalibrate);
-            if (_appSettings.LensCalibrateZoom) _selectedProjector.BeginSendCommand(ProjectorCommand.LensZoomCalibrate);
-            if (_appSettings.LensCalibrateCentre) _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentreCalibrate);
+            if (_appSettings.LensCalibrateFocus) _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
+            if (_appSettings.LensCalibrateZoom) _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
+            if (_appSettings.LensCalibrateCentre) _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
 
         /// <summary>
@@ -273,22 +273,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             if (_selectedProjector.ArrayHeight != paramEBArrayHeight.Value)
             {
                 _selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
-                commands.Add(ProjectorCommand.ImageEBArrayHeight);
+                commands.Add(ProjectorCommand.ArrayHeight);
             }
             if (_selectedProjector.ArrayWidth != paramEBArrayWidth.Value)
             {
                 _selectedProjector.ArrayWidth = paramEBArrayWidth.Value;
-                commands.Add(ProjectorCommand.ImageEBArrayWidth);
+                commands.Add(ProjectorCommand.ArrayWidth);
             }
             if (_selectedProjector.ArrayHSet != paramEBHPosition.Value)
             {
                 _selectedProjector.ArrayHSet = paramEBHPosition.Value;
-                commands.Add(ProjectorCommand.ImageEBArrayHPosition);
+                commands.Add(ProjectorCommand.ArrayHSet);
             }
             if (_selectedProjector.ArrayVSet != paramEBVPosition.Value)
             {
                 _selectedProjector.ArrayVSet = paramEBVPosition.Value;
-                commands.Add(ProjectorCommand.ImageEBArrayVPosition);
+                commands.Add(ProjectorCommand.ArrayVSet);
             }
             // Edge blend is switched on, the changed dimensions are written, then blend is
             // switched off again. The write is started with BeginWriteParameter while the toggles
@@ -296,9 +296,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // sent.
             if (commands.Count > 0)
             {
-                _selectedProjector.SendCommand(ProjectorCommand.ImageEBEnable, "on");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "on");
                 _selectedProjector.BeginWriteParameter(commands.ToArray());
-                _selectedProjector.SendCommand(ProjectorCommand.ImageEBEnable, "off");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "off");
             }
         }
 
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             _selectedProjector.CSCMatrix[9] = (float)nudCSy.Value;
             _selectedProjector.CSCMatrix[10] = (float)nudCSCb.Value;
             _selectedProjector.CSCMatrix[11] = (float)nudCSCr.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorCSMatrix);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             _selectedProjector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
             _selectedProjector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
             _selectedProjector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.CalibrationTCGD1);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
         }
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             _selectedProjector.McgdData[5] = (float)nudMCGDBY.Value;
             _selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.CalibrationMCGD);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
 
         /// <summary>
@@ -434,9 +434,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             _selectedView.TimeStamp = DateTime.Now;
             // The visible panel is disabled only when the reset/shutdown category is selected. A
             // reset started from any other category leaves its panel enabled.
-            if (_selectedcategory == CommandCategory.ResetShutdown)
+            if (_selectedcategory == CommandCategory.Diagnostics)
                 panelGroupContainer.SelectedPanel.Enabled = false;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetFactory, true,true);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true,true);
         }
 
         /// <summary>

@@ -36,9 +36,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 {
                     switch (control.Parameter)
                     {
-                        case ProjectorCommand.AutoInput:
-                        case ProjectorCommand.Input1:
-                        case ProjectorCommand.Input2:
+                        case ProjectorCommand.Input:
+                        case ProjectorCommand.Input2D:
+                        case ProjectorCommand.Input3D:
                             this._selectedProjector.Input = (int)control.Value;
                             break;
 
@@ -78,15 +78,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.ColorTemp = (ColorTemp)control.Value;
                             break;
 
-                        case ProjectorCommand.RedBalance:
+                        case ProjectorCommand.RedLift:
                             this._selectedProjector.RedLift = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.GreenBalance:
+                        case ProjectorCommand.GreenLift:
                             this._selectedProjector.GreenLift = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.BlueBalance:
+                        case ProjectorCommand.BlueLift:
                             this._selectedProjector.BlueLift = (int)control.Value;
                             break;
 
@@ -118,11 +118,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.AspectRatio = (AspectRatio)control.Value;
                             break;
 
-                        case ProjectorCommand.HorzPosition:
+                        case ProjectorCommand.HPosition:
                             this._selectedProjector.HorzPosition = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.VertPosition:
+                        case ProjectorCommand.VPosition:
                             this._selectedProjector.VertPosition = (int)control.Value;
                             break;
 
@@ -192,24 +192,24 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         case ProjectorCommand.SynchOffset3D:
                             this._selectedProjector.SynchOffset3D = (int)control.Value;
                             break;
-                        case ProjectorCommand.SyncOutEnable3D:
+                        case ProjectorCommand.SyncOutEnabled3D:
                             this._selectedProjector.SyncOutEnable3D = (bool)control.Value;
                             break;
                         case ProjectorCommand.SyncOutPolarity3D:
                             this._selectedProjector.SyncOutPolarity3D = (SynchPolarity3D)control.Value;
                             break;
-                        case ProjectorCommand.SyncInEnable3D:
+                        case ProjectorCommand.SyncInEnabled3D:
                             this._selectedProjector.SyncInEnable3D = (bool)control.Value;
                             break;
                         case ProjectorCommand.SyncInPolarity3D:
                             this._selectedProjector.SyncInPolarity3D = (SynchPolarity3D)control.Value;
                             break;
-                        case ProjectorCommand.RightEyeFirst3D:
+                        case ProjectorCommand.Dominance3D:
                             this._selectedProjector.Dominance3D = (Dominance3D)control.Value;
                             break;
                         case ProjectorCommand.LampMode:
-                        case ProjectorCommand.LampMode1:
-                        case ProjectorCommand.LampMode2:
+                        case ProjectorCommand.Lamp2Mode:
+                        case ProjectorCommand.Lamp3Mode:
                             // Any non-zero selection is sent as mode 3 and zero stays 0; for
                             // example, a control value of 1 or 2 both become 3.
                             this._selectedProjector.LampMode = (int)control.Value == 0 ? 0 : 3;
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             break;
 
                         case ProjectorCommand.Orientation:
-                            this._selectedProjector.Orientation = (Orientation1)control.Value;
+                            this._selectedProjector.Orientation = (Orientation)control.Value;
                             break;
 
                         case ProjectorCommand.DviBoostEq:
@@ -272,7 +272,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                                 }
                                 break;
                             }
-                        case ProjectorCommand.GamutTable:
+                        case ProjectorCommand.Gamut:
                             // An empty gamut entry is a placeholder selection; it is neither
                             // stored nor written.
                             if ((Gamut)control.Value == Gamut.Empty)
@@ -289,31 +289,31 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.Freeze = (bool)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendL:
+                        case ProjectorCommand.EdgeBlendLeft:
                             this._selectedProjector.EdgeBlendL = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendT:
+                        case ProjectorCommand.EdgeBlendTop:
                             this._selectedProjector.EdgeBlendT = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendR:
+                        case ProjectorCommand.EdgeBlendRight:
                             this._selectedProjector.EdgeBlendR = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendB:
+                        case ProjectorCommand.EdgeBlendBottom:
                             this._selectedProjector.EdgeBlendB = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluB:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             this._selectedProjector.EdgeBlendBluB = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluBL:
+                        case ProjectorCommand.EdgeBlendBLUBottomLeft:
                             this._selectedProjector.EdgeBlendBluBL = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluBR:
+                        case ProjectorCommand.EdgeBlendBLUBottomRight:
                             this._selectedProjector.EdgeBlendBluBR = (int)control.Value;
                             break;
 
@@ -321,45 +321,45 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.EdgeBlendBluUnblended = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluMiddleL:
+                        case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                             this._selectedProjector.EdgeBlendBluMiddleL = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluMiddleR:
+                        case ProjectorCommand.EdgeBlendBLUMiddleRight:
                             this._selectedProjector.EdgeBlendBluMiddleR = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluT:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             this._selectedProjector.EdgeBlendBluT = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluTL:
+                        case ProjectorCommand.EdgeBlendBLUTopLeft:
                             this._selectedProjector.EdgeBlendBluTL = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluTR:
+                        case ProjectorCommand.EdgeBlendBLUTopRight:
                             this._selectedProjector.EdgeBlendBluTR = (int)control.Value;
                             break;
 
                         // Like the four corners, each reduced-area point takes both coordinates
                         // from the controls so one axis change never drops the other.
-                        case ProjectorCommand.EdgeBlendBluReducedTLX1:
-                        case ProjectorCommand.EdgeBlendBluReducedTLY1:
+                        case ProjectorCommand.EdgeBlendBLUX1:
+                        case ProjectorCommand.EdgeBlendBLUY1:
                             this._selectedProjector.EdgeBlendBluReducedTLXY1 = new Point(this.paramEBBLURTLX1.Value, this.paramEBBLURTLY1.Value);
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluReducedTRX2:
-                        case ProjectorCommand.EdgeBlendBluReducedTRY2:
+                        case ProjectorCommand.EdgeBlendBLUX2:
+                        case ProjectorCommand.EdgeBlendBLUY2:
                             this._selectedProjector.EdgeBlendBluReducedTRXY2 = new Point(this.paramEBBLURTRX2.Value, this.paramEBBLURTRY2.Value);
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluReducedBLX3:
-                        case ProjectorCommand.EdgeBlendBluReducedBLY3:
+                        case ProjectorCommand.EdgeBlendBLUX3:
+                        case ProjectorCommand.EdgeBlendBLUY3:
                             this._selectedProjector.EdgeBlendBluReducedBLXY3 = new Point(this.paramEBBLURBLX3.Value, this.paramEBBLURBLY3.Value);
                             break;
 
-                        case ProjectorCommand.EdgeBlendBluReducedBRX4:
-                        case ProjectorCommand.EdgeBlendBluReducedBRY4:
+                        case ProjectorCommand.EdgeBlendBLUX4:
+                        case ProjectorCommand.EdgeBlendBLUY4:
                             this._selectedProjector.EdgeBlendBluReducedBRXY4 = new Point(this.paramEBBLURBRX4.Value, this.paramEBBLURBRY4.Value);
                             break;
 
@@ -411,19 +411,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.Detail = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.LtiLevel:
+                        case ProjectorCommand.LumaSharpness:
                             this._selectedProjector.LtiLevel = (LumaSharpness)control.Value;
                             break;
 
-                        case ProjectorCommand.CtiLevel:
+                        case ProjectorCommand.ChromaSharpness:
                             this._selectedProjector.CtiLevel = (ChromaSharpness)control.Value;
                             break;
 
-                        case ProjectorCommand.TrnrLevel:
+                        case ProjectorCommand.RecursiveNR:
                             this._selectedProjector.TrnrLevel = (RecursiveNR)control.Value;
                             break;
 
-                        case ProjectorCommand.MnrLevel:
+                        case ProjectorCommand.MosquitoNR:
                             this._selectedProjector.MnrLevel = (MosquitoNR)control.Value;
                             break;
 
@@ -454,27 +454,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             }
                             break;
 
-                        case ProjectorCommand.SizePosistionEnable:
+                        case ProjectorCommand.SizePosEnable:
                             this._selectedProjector.SizePosistionEnable = (bool)control.Value;
                             break;
 
-                        case ProjectorCommand.SizePositionScope:
+                        case ProjectorCommand.SizePosScope:
                             this._selectedProjector.SizePositionScope = (SizePosScope)control.Value;
                             break;
 
-                        case ProjectorCommand.SizePositionAspectLock:
+                        case ProjectorCommand.SizePosAspectLock:
                             this._selectedProjector.SizePositionAspectLock = (bool)control.Value;
                             break;
 
-                        case ProjectorCommand.HorzSize:
+                        case ProjectorCommand.HSize:
                             this._selectedProjector.HorzSize = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.VertSize:
+                        case ProjectorCommand.VSize:
                             this._selectedProjector.VertSize = (int)control.Value;
                             break;
 
-                        case ProjectorCommand.EnableBlanking:
+                        case ProjectorCommand.BlankingEnable:
                             this._selectedProjector.EnableBlanking = (bool)control.Value;
                             break;
 
@@ -518,10 +518,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         // After a gamut table is written, the table contents are read back into
                         // the ColorMax pane through the read callback so that pane shows what the
                         // device now holds.
-                        if (control.Parameter == ProjectorCommand.GamutTable)
+                        if (control.Parameter == ProjectorCommand.Gamut)
                         {
-                            AsyncStateData asyncState = new AsyncStateData(CommandCategory.ColorMaxControl, this._selectedView, this.taskPaneColorMax);
-                            this._selectedProjector.BeginReadParameter(ProjectorCommand.GamutTable1, new AsyncCallback(this.Projector_ReadParameterAsyncCallback), asyncState);
+                            AsyncStateData asyncState = new AsyncStateData(CommandCategory.ColorMax, this._selectedView, this.taskPaneColorMax);
+                            this._selectedProjector.BeginReadParameter(ProjectorCommand.Gamut, new AsyncCallback(this.Projector_ReadParameterAsyncCallback), asyncState);
                         }
                     }
                 }
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 ParameterControl control = sender as ParameterControl;
                 this._selectedProjector.TodGlobal = (int)control.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TastesOfDeath);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -630,7 +630,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 ParameterControl control = sender as ParameterControl;
                 this._selectedProjector.TodBlue = (int)control.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TastesOfDeath);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -640,7 +640,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 ParameterControl control = sender as ParameterControl;
                 this._selectedProjector.TodGreen = (int)control.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TastesOfDeath);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 ParameterControl control = sender as ParameterControl;
                 this._selectedProjector.TodRed = (int)control.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TastesOfDeath);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -660,7 +660,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 ParameterControl control = sender as ParameterControl;
                 this._selectedProjector.TodIR = (int)control.Value;
-                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TastesOfDeath);
+                this._selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
             }
         }
 
@@ -749,12 +749,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
         internal void paramWarpMode_ValueChanged(object sender, EventArgs e)
         {
-            this.UpdateTaskPaneUI(CommandCategory.Warping);
+            this.UpdateTaskPaneUI(CommandCategory.Warp);
         }
 
         internal void paramSystemConfig_ValueChanged(object sender, EventArgs e)
         {
-            this.UpdateTaskPaneUI(CommandCategory.ProjectorView);
+            this.UpdateTaskPaneUI(CommandCategory.DeviceSetup);
         }
 
         internal void paramGamut_ValueChanged(object sender, EventArgs e)
@@ -968,7 +968,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     control = this.taskPaneColor;
                     break;
 
-                case CommandCategory.ColorMaxControl:
+                case CommandCategory.ColorMax:
                     control = this.taskPaneColorMax;
                     break;
 
@@ -988,7 +988,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     control = this.taskPaneEB;
                     break;
 
-                case CommandCategory.Warping:
+                case CommandCategory.Warp:
                     control = this.taskPaneWarp;
                     break;
 
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     control = this.taskPaneVideoFilters;
                     break;
 
-                case CommandCategory.InputConfiguration:
+                case CommandCategory.InputConfig:
                     control = this.taskPaneInputConfig;
                     break;
 

@@ -225,24 +225,24 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case CommandCategory.Blanking:
                     if (!_selectedProjector.SupportsBlanking) return false;
                     break;
-                case CommandCategory.FileManagement:
+                case CommandCategory.Settings3D:
                     // The FileManagement group holds the 3D settings, so it is offered only on 3D
                     // projectors.
                     if (!_selectedProjector.Is3DProjector) return false;
                     break;
                 // These groups are always disabled on this model, whatever the projector reports.
                 case CommandCategory.EdgeBlending:
-                case CommandCategory.EdgeBlendingBlanking:
-                case CommandCategory.EdgeBlendingLuminance:
-                case CommandCategory.EdgeBlendingLuminanceReduced:
-                case CommandCategory.GeometryKeystone:
-                case CommandCategory.PictureInPicture:
-                case CommandCategory.EdgeBlendingDimensions:
+                case CommandCategory.EdgeBlendWidth:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
+                case CommandCategory.Warp:
+                case CommandCategory.PIP:
+                case CommandCategory.Lamps:
                 case CommandCategory.VideoFilters:
-                case CommandCategory.InputSignal:
+                case CommandCategory.InputConfig:
                 case CommandCategory.Temperature:
-                case CommandCategory.GeometrySizePosition:
-                case CommandCategory.GeometryPincushion:
+                case CommandCategory.SizePosition:
+                case CommandCategory.Setup:
                     return false;
             }
             // Any category not listed above, including None, is enabled.
@@ -259,7 +259,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             _internalChanging = true;
             switch(category)
             {
-                case CommandCategory.AV:
+                case CommandCategory.Input:
                     // The input list is re-checked on every AV display. It does not grow, because
                     // InitializeInput stops adding entries once they are present.
                     InitializeInput(this.SelectedView);
@@ -343,17 +343,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     }
                     break;
                 case CommandCategory.Lens:
-                    // Lens calibration is turned off for the listed models and for an unknown
-                    // model. Every other model has it enabled.
+                    // Lens calibration is turned off for an unknown model. Every other model has it
+                    // enabled.
                     switch (_selectedProjector.Information.ModelID)
                     {
                         case ModelType.Unknown:
-                        case ModelType.GS4210:
-                        case ModelType.GS4220:
-                        case ModelType.GS4230:
-                        case ModelType.GS4240:
-                        case ModelType.GD5510:
-                        case ModelType.GD5520:
                             buttonLensCalibrate.Enabled = false;
                             break;
                         default:
@@ -361,7 +355,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             break;
                     }
                     break;
-                case CommandCategory.Picture:
+                case CommandCategory.Image:
                     // When brightness or contrast is not enabled on the projector, the control
                     // shows the parameter's table default instead of the device value.
                     if (_selectedProjector.IsBrightnessEnabled)
@@ -377,7 +371,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramSaturation.Value = _selectedProjector.Saturation;
                     paramBlackLevelOffset.Value = (int)_selectedProjector.BlackLevelOffset;
                     break;
-                case CommandCategory.AdvancedPicture:
+                case CommandCategory.Color:
                     paramGamutTable.Value = (int)_selectedProjector.GamutTable;
                     paramRedLift.Value = _selectedProjector.RedLift;
                     paramGreenLift.Value = _selectedProjector.GreenLift;
@@ -407,7 +401,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     nudCSCb.Value = (decimal)Math.Max(Math.Min(_selectedProjector.CSCMatrix[10], 255.0f), 0.0f);
                     nudCSCr.Value = (decimal)Math.Max(Math.Min(_selectedProjector.CSCMatrix[11], 255.0f), 0.0f);
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.ColorMax:
                     // The chromaticity coordinates are clamped to 0 to 1 before display. For
                     // example, 1.2 becomes 1.0.
                     nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[0], 1.0f), 0.0f);
@@ -427,14 +421,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[6], 1.0f), 0.0f);
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], 1.0f), 0.0f);
                     break;
-                case CommandCategory.SideBars:
+                case CommandCategory.TimeOffDay:
                     paramTODGlobal.Value = _selectedProjector.TodGlobal;
                     paramTODRed.Value = _selectedProjector.TodRed;
                     paramTODGreen.Value = _selectedProjector.TodGreen;
                     paramTODBlue.Value = _selectedProjector.TodBlue;
                     paramTODIR.Value = _selectedProjector.TodIR;
                     break;
-                case CommandCategory.GeometryOverscan:
+                case CommandCategory.Geometry:
                     paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
                     paramOverscan.Value = (int)_selectedProjector.OverScan;
                     paramScalerEnabled.Value = _selectedProjector.ScalerEnabled;
@@ -443,7 +437,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case CommandCategory.Blanking:
                     paramBlankingCoords.Value = _selectedProjector.BlankingCoordinates;
                     break;
-                case CommandCategory.GeometrySizePosition:
+                case CommandCategory.SizePosition:
                     paramHPos.Value = _selectedProjector.HorzPosition;
                     paramVPos.Value = _selectedProjector.VertPosition;
                     paramHSize.Value = _selectedProjector.HorzSize;
@@ -461,7 +455,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
                     paramEBVPosition.Value = _selectedProjector.ArrayVSet;
                     break;
-                case CommandCategory.EdgeBlendingBlanking:
+                case CommandCategory.EdgeBlendWidth:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -471,7 +465,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramEBWidthR.Value = _selectedProjector.EdgeBlendR;
                     paramEBWidthB.Value = _selectedProjector.EdgeBlendB;
                     break;
-                case CommandCategory.EdgeBlendingLuminance:
+                case CommandCategory.EdgeBlendBLU:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -486,7 +480,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramEBBLUBL.Value = _selectedProjector.EdgeBlendBluBL;
                     paramEBBLUBR.Value = _selectedProjector.EdgeBlendBluBR;
                     break;
-                case CommandCategory.EdgeBlendingLuminanceReduced:
+                case CommandCategory.EdgeBlendBLUR:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -500,7 +494,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramEBBLURBRX4.Value = _selectedProjector.EdgeBlendBluReducedBRXY4.X;
                     paramEBBLURBRY4.Value = _selectedProjector.EdgeBlendBluReducedBRXY4.Y;
                     break;
-                case CommandCategory.GeometryKeystone:
+                case CommandCategory.Warp:
                     paramHKeyStone.Value = _selectedProjector.HorzKeystone;
                     paramVKeystone.Value = _selectedProjector.VertKeystone;
                     paramRotation.Value = _selectedProjector.Rotation;
@@ -514,7 +508,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     param4CornerLRX.Value = _selectedProjector.Corner4LR.X;
                     param4CornerLRY.Value = _selectedProjector.Corner4LR.Y;
                     break;
-                case CommandCategory.PictureInPicture:
+                case CommandCategory.PIP:
                     paramPIPMode.Value = (int)_selectedProjector.PipMode;
                     paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     paramPIPSize.Value = (int)_selectedProjector.PipSize;
@@ -522,7 +516,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramPIPCustomHPosition.Value = _selectedProjector.PipHposition;
                     paramPIPCustomVPosition.Value = _selectedProjector.PipVposition;
                     break;
-                case CommandCategory.FileManagement:
+                case CommandCategory.Settings3D:
                     param3DEnable.Value = _selectedProjector.Enable3D;
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
                     param3DFrameRate.Value = (int)_selectedProjector.FrameMultiplier3D;
@@ -552,7 +546,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramMpegNR.Value = (int)_selectedProjector.MnrLevel;
                     paramCCS.Value = _selectedProjector.CcsEnabled;
                     break;
-                case CommandCategory.InputSignal:
+                case CommandCategory.InputConfig:
                     paramDigitalColorSpace.Value = (int)_selectedProjector.DigitalColorSpace;
                     paramDigitalRange.Value = (int)_selectedProjector.DigitalRange;
                     paramDVIPort.Value = (int)_selectedProjector.DviPort;
@@ -563,7 +557,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     break;
                 case CommandCategory.Scaler:
                     break;
-                case CommandCategory.Details:
+                case CommandCategory.Network:
                     paramLanIP.Value = _selectedProjector.LanIP;
                     paramLanSubnet.Value = _selectedProjector.LanSubnet;
                     paramLanDHCP.Value = _selectedProjector.LanDHCP;
@@ -571,7 +565,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramControlSubnet.Value = _selectedProjector.ControlSubnet;
                     paramControlDHCP.Value = _selectedProjector.ControlDHCP;
                     break;
-                case CommandCategory.ProductInformation: 
+                case CommandCategory.Information: 
                     paramProjectorModel.Value = _selectedProjector.ModelName;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     paramSoftwareVer.Value = _selectedProjector.SoftwareVersion;
@@ -591,7 +585,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         param3DBoardID.Value = _selectedProjector.BoardID3D;
                     }
                     break;
-                case CommandCategory.Test:
+                case CommandCategory.VGASetup:
                     paramVGAPhase.Value = _selectedProjector.VGAPhase;
                     paramHSamples.Value = _selectedProjector.VGASamples;
                     break;
@@ -601,7 +595,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramInletTemp.Value = String.Format("{0} °C", _selectedProjector.InletTemp);
                     paramDMDTemp.Value = String.Format("{0} °C", _selectedProjector.DmdTemp);
                     break;
-                case CommandCategory.SystemSetup:
+                case CommandCategory.Setup:
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramSetupDisplayMode.Value = (int)_selectedProjector.Latency;
                     paramSystemConfig.Value = (int)_selectedProjector.SystemConfig;
@@ -624,42 +618,42 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         {
             switch (category)
             {
-                case CommandCategory.Picture:
+                case CommandCategory.Image:
                     UpdateImageTaskPaneUI();
                     break;
                 case CommandCategory.Lamp:
                     UpdateLampTaskPaneUI();
                     break;
-                case CommandCategory.GeometryKeystone:
+                case CommandCategory.Warp:
                     UpdateWarpTaskPaneUI();
                     break;
-                case CommandCategory.PictureInPicture:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.GeometrySizePosition:
+                case CommandCategory.SizePosition:
                     UpdateSizePositionTaskPaneUI();
                     break;
                 case CommandCategory.EdgeBlending:
-                case CommandCategory.EdgeBlendingBlanking:
-                case CommandCategory.EdgeBlendingLuminance:
-                case CommandCategory.EdgeBlendingLuminanceReduced:
+                case CommandCategory.EdgeBlendWidth:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
                 case CommandCategory.SystemConfig:
                     UpdateSystemConfigTaskPaneUI();
                     break;
-                case CommandCategory.GeometryOverscan:
+                case CommandCategory.Geometry:
                     UpdateGeometryConfigTaskPaneUI();
                     break;
-                case CommandCategory.AdvancedPicture:
+                case CommandCategory.Color:
                     break;
                 case CommandCategory.Blanking:
                     break;
-                case CommandCategory.AutoKeystone: 
+                case CommandCategory.ColorMaxTCGD1: 
                     break;
-                case CommandCategory.KeystoneMemory: 
+                case CommandCategory.ColorMaxTCGD2: 
                     break;
-                case CommandCategory.FileManagement: 
+                case CommandCategory.Settings3D: 
                     break;
             }
         }

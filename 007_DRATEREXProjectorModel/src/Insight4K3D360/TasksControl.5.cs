@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             switch (engine)
             {
-                case Warp.GeometryEngine.Aspect43:
+                case Warp.GeometryEngine.Rotation:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     break;
                 // Free transform keeps the rotation heading enabled while the rotation parameter
                 // itself is disabled.
-                case Warp.GeometryEngine.FreeTransform:
+                case Warp.GeometryEngine.Keystone:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = true;
                     paramHKeyStone.Enabled = true;
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     break;
                 // Cornerstone is the only engine that enables the eight corner coordinates, and it
                 // disables keystone, rotation and pincushion.
-                case Warp.GeometryEngine.Cornerstone:
+                case Warp.GeometryEngine.Corner4:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     param4CornerLRY.Enabled = true;
                     break;
                 // Split screen enables only the warp map.
-                case Warp.GeometryEngine.SplitScreen:
+                case Warp.GeometryEngine.Warp:
                     paramWarpMap.Enabled = true;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;

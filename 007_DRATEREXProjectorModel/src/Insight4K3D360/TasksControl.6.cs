@@ -31,13 +31,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             taskPane3D.Text = "3D Settings";
             // This pane is tagged with the all-categories value rather than a category of its own.
-            taskPane3D.Tag = CommandCategory.CommandCategoryAll;
+            taskPane3D.Tag = CommandCategory.Settings3D;
             taskPaneGeometry.Text = "Geometry";
             taskPaneGeometry.Tag = CommandCategory.Geometry;
             taskPaneImage.Text = "Image";
             taskPaneImage.Tag = CommandCategory.Image;
             taskPaneInputConfig.Text = "Input Configuration";
-            taskPaneInputConfig.Tag = CommandCategory.InputConfiguration;
+            taskPaneInputConfig.Tag = CommandCategory.InputConfig;
             taskPaneSetup.Text = "Setup";
             taskPaneSetup.Tag = CommandCategory.Setup;
             taskPaneNetworkSetup.Text = "Network";
@@ -47,19 +47,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             taskPaneVideoFilters.Text = "Video Filters";
             taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
             taskPaneWarp.Text = "Warp";
-            taskPaneWarp.Tag = CommandCategory.EBMask_N;
+            taskPaneWarp.Tag = CommandCategory.Warp;
             taskPaneColor.Text = "Color";
             taskPaneColor.Tag = CommandCategory.Color;
             taskPaneEB.Text = "Edge Blend";
             taskPaneEB.Tag = CommandCategory.EdgeBlend;
             taskPaneEBWidth.Text = "Blend Width";
-            taskPaneEBWidth.Tag = CommandCategory.EBMask_K;
+            taskPaneEBWidth.Tag = CommandCategory.EdgeBlendWidth;
             taskPaneEBBLU.Text = "Black Level Uplift";
-            taskPaneEBBLU.Tag = CommandCategory.EBMask_L;
+            taskPaneEBBLU.Tag = CommandCategory.EdgeBlendBLU;
             taskPaneEBBLUR.Text = "Reduce Black Level Uplift";
-            taskPaneEBBLUR.Tag = CommandCategory.EBMask_M;
+            taskPaneEBBLUR.Tag = CommandCategory.EdgeBlendBLUR;
             taskPanePIP.Text = "PIP Settings";
-            taskPanePIP.Tag = CommandCategory.EBMask_O;
+            taskPanePIP.Tag = CommandCategory.PIP;
             taskPaneInput.Text = "Input Source";
             taskPaneInput.Tag = CommandCategory.Input;
             taskPaneInformation.Text = "Information";
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             taskPaneBlanking.Text = "Blanking";
             taskPaneBlanking.Tag = CommandCategory.Blanking;
             taskPaneTOD.Text = "LED - Time of Day";
-            taskPaneTOD.Tag = CommandCategory.LEDScheduler;
+            taskPaneTOD.Tag = CommandCategory.TimeOffDay;
 
             // Delegates run in the order they are attached. Controls that also feed
             // Parameter_ValueChanged further down get their specific handler first, so that

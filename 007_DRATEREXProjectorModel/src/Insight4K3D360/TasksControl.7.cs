@@ -78,7 +78,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.P_LAMP_POWER;
+            this.paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLampPower.Size = new System.Drawing.Size(282, 35);
             this.paramLampPower.TabIndex = 1;
             // 
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0,
             0,
             0});
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.P_3D_DARKTIME;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 47);
             this.param3DDarktime.SmallChange = 50;
             this.param3DDarktime.TabIndex = 4;

@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramTODIR.Indent1 = 12;
 		paramTODIR.Indent2 = 17;
 		paramTODIR.Indent3 = 220;
-		paramTODIR.LargeChange = 50m;
+		paramTODIR.LargeChange = 50;
 		paramTODIR.Location = new Point(2, 189);
 		paramTODIR.Name = "paramTODIR";
 		paramTODIR.NUDIncrement = new decimal(new int[4]
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		});
 		paramTODIR.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODIR.Size = new Size(282, 58);
-		paramTODIR.SmallChange = 10m;
+		paramTODIR.SmallChange = 10;
 		paramTODIR.TabIndex = 12;
 		paramTODBlue.BackColor = Color.Transparent;
 		paramTODBlue.Caption = "Blue";
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramTODBlue.Indent1 = 12;
 		paramTODBlue.Indent2 = 17;
 		paramTODBlue.Indent3 = 220;
-		paramTODBlue.LargeChange = 50m;
+		paramTODBlue.LargeChange = 50;
 		paramTODBlue.Location = new Point(2, 152);
 		paramTODBlue.Name = "paramTODBlue";
 		paramTODBlue.NUDIncrement = new decimal(new int[4]
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		});
 		paramTODBlue.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODBlue.Size = new Size(282, 37);
-		paramTODBlue.SmallChange = 10m;
+		paramTODBlue.SmallChange = 10;
 		paramTODBlue.TabIndex = 11;
 		paramTODGreen.BackColor = Color.Transparent;
 		paramTODGreen.Caption = "Green";
@@ -581,7 +581,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramTODGreen.Indent1 = 12;
 		paramTODGreen.Indent2 = 17;
 		paramTODGreen.Indent3 = 220;
-		paramTODGreen.LargeChange = 50m;
+		paramTODGreen.LargeChange = 50;
 		paramTODGreen.Location = new Point(2, 115);
 		paramTODGreen.Name = "paramTODGreen";
 		paramTODGreen.NUDIncrement = new decimal(new int[4]
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		});
 		paramTODGreen.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODGreen.Size = new Size(282, 37);
-		paramTODGreen.SmallChange = 10m;
+		paramTODGreen.SmallChange = 10;
 		paramTODGreen.TabIndex = 9;
 		paramTODRed.BackColor = Color.Transparent;
 		paramTODRed.Caption = "Red";
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramTODRed.Indent1 = 12;
 		paramTODRed.Indent2 = 17;
 		paramTODRed.Indent3 = 220;
-		paramTODRed.LargeChange = 50m;
+		paramTODRed.LargeChange = 50;
 		paramTODRed.Location = new Point(2, 78);
 		paramTODRed.Name = "paramTODRed";
 		paramTODRed.NUDIncrement = new decimal(new int[4]
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		});
 		paramTODRed.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODRed.Size = new Size(282, 37);
-		paramTODRed.SmallChange = 10m;
+		paramTODRed.SmallChange = 10;
 		paramTODRed.TabIndex = 8;
 		paramTODGlobal.BackColor = Color.Transparent;
 		paramTODGlobal.Caption = "Global";
@@ -621,7 +621,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramTODGlobal.Indent1 = 12;
 		paramTODGlobal.Indent2 = 17;
 		paramTODGlobal.Indent3 = 220;
-		paramTODGlobal.LargeChange = 50m;
+		paramTODGlobal.LargeChange = 50;
 		paramTODGlobal.Location = new Point(2, 41);
 		paramTODGlobal.Name = "paramTODGlobal";
 		paramTODGlobal.NUDIncrement = new decimal(new int[4]
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		});
 		paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
 		paramTODGlobal.Size = new Size(282, 37);
-		paramTODGlobal.SmallChange = 10m;
+		paramTODGlobal.SmallChange = 10;
 		paramTODGlobal.TabIndex = 7;
 		headingTODSettings.BackColor = Color.Transparent;
 		headingTODSettings.Caption = "TOD Active Settings";
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 		paramPicMute.Indent2 = 0;
 		paramPicMute.Location = new Point(2, 212);
 		paramPicMute.Name = "paramPicMute";
-		paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_MUTE;
+		paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PicMute;
 		paramPicMute.Size = new Size(282, 42);
 		paramPicMute.TabIndex = 4;
 		paramPower.BackColor = Color.Transparent;

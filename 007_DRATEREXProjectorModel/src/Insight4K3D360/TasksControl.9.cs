@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_CONTROL_DHCP;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
             this.paramControlDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramControlDHCP.TabIndex = 6;
             this.paramControlDHCP.Visible = false;
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_CONTROL_SUBNET;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
             this.paramControlSubnet.ReadOnly = false;
             this.paramControlSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramControlSubnet.TabIndex = 5;
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_CONTROL_IP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
             this.paramControlIP.ReadOnly = false;
             this.paramControlIP.Size = new System.Drawing.Size(282, 27);
             this.paramControlIP.TabIndex = 4;
@@ -279,7 +279,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_DHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             // 
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_IP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;

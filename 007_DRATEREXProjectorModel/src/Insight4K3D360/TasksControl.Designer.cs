@@ -618,7 +618,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = (DRATEREX.Tools.ProjectorCommand)EBMASK_L;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.Visible = false;
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Lock;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 47);
             this.paramInput.TabIndex = 0;
             // 

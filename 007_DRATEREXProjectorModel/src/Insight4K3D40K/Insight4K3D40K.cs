@@ -80,6 +80,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
     public enum PipInput { Composite1, Composite2, SVideo, Component, VGA, HDSDI, DVI, HDMI }
     public enum PipSize { Small, Medium, Large }
     public enum PipPosition { TopLeft, TopRight, BottomLeft, BottomRight, FreeHV }
+    public enum Orientation { DesktopFront, CeilingFront, DesktopRear, CeilingRear }
+    public enum ErrorStatus { None, Info }
     #endregion
     #region Lens
     public enum FocusDistance { Near, Far }

@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         {
             this.Init();
         }
-        public Orientation1 Orientation { get; set; } = Orientation1.DeskFront;
+        public Orientation Orientation { get; set; } = Orientation.DesktopFront;
         public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
         public int ErrorCode { get; set; } = 0;
         public string ActiveSource { get; private set; } = string.Empty;
@@ -353,16 +353,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    this.Orientation = Orientation1.DeskFront;
+                    this.Orientation = Orientation.DesktopFront;
                     break;
                 case GroupOrientation.DesktopRear:
-                    this.Orientation = Orientation1.DeskRear;
+                    this.Orientation = Orientation.DesktopRear;
                     break;
                 case GroupOrientation.CeilingFront:
-                    this.Orientation = Orientation1.CeilFront;
+                    this.Orientation = Orientation.CeilingFront;
                     break;
                 case GroupOrientation.CeilingRear:
-                    this.Orientation = Orientation1.CeilRear;
+                    this.Orientation = Orientation.CeilingRear;
                     break;
             }
         }
@@ -372,13 +372,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    return (int)Orientation1.DeskFront;
+                    return (int)Orientation.DesktopFront;
                 case GroupOrientation.DesktopRear:
-                    return (int)Orientation1.DeskRear;
+                    return (int)Orientation.DesktopRear;
                 case GroupOrientation.CeilingFront:
-                    return (int)Orientation1.CeilFront;
+                    return (int)Orientation.CeilingFront;
                 case GroupOrientation.CeilingRear:
-                    return (int)Orientation1.CeilRear;
+                    return (int)Orientation.CeilingRear;
             }
             return -1;
         }
@@ -743,8 +743,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 // Three input commands share the single input field.
                 case ProjectorCommand.Input:
-                case ProjectorCommand.InputAV:
-                case ProjectorCommand.InputYPbPr:
+                case ProjectorCommand.Input2D:
+                case ProjectorCommand.Input3D:
                     packet.SetValue(_input);
                     break;
 
@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Colour Temperature
 
-                case ProjectorCommand.ColourTemperature:
+                case ProjectorCommand.ColorTemp:
                     packet.SetValue((int)_colorTemp);
                     break;
 
@@ -855,10 +855,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Horizontal and Vertical Position
 
-                case ProjectorCommand.HorzPosition:
+                case ProjectorCommand.HPosition:
                     packet.SetValue(_horzPosition);
                     break;
-                case ProjectorCommand.VertPosition:
+                case ProjectorCommand.VPosition:
                     packet.SetValue(_vertPosition);
                     break;
 
@@ -870,10 +870,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     packet.SetValue(_scalerEnabled);
                     break;
 
-                case ProjectorCommand.ScalerCoords:
+                case ProjectorCommand.ScalerCoordinates:
                     packet.SetValue(_scalerCoords);
                     break;
-                case ProjectorCommand.BlankingCoords:
+                case ProjectorCommand.BlankingCoordinates:
                     packet.SetValue(_blankingCoords);
                     break;
 
@@ -893,28 +893,28 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.PinBarrel:
                     packet.SetValue(_pinBarrel);
                     break;
-                case ProjectorCommand.Corner4UL_X:
+                case ProjectorCommand.Corner4ULX:
                     packet.SetValue(_4cornerUL.X);
                     break;
-                case ProjectorCommand.Corner4UL_Y:
+                case ProjectorCommand.Corner4ULY:
                     packet.SetValue(_4cornerUL.Y);
                     break;
-                case ProjectorCommand.Corner4UR_X:
+                case ProjectorCommand.Corner4URX:
                     packet.SetValue(_4cornerUR.X);
                     break;
-                case ProjectorCommand.Corner4UR_Y:
+                case ProjectorCommand.Corner4URY:
                     packet.SetValue(_4cornerUR.Y);
                     break;
-                case ProjectorCommand.Corner4LL_X:
+                case ProjectorCommand.Corner4LLX:
                     packet.SetValue(_4cornerLL.X);
                     break;
-                case ProjectorCommand.Corner4LL_Y:
+                case ProjectorCommand.Corner4LLY:
                     packet.SetValue(_4cornerLL.Y);
                     break;
-                case ProjectorCommand.Corner4LR_X:
+                case ProjectorCommand.Corner4LRX:
                     packet.SetValue(_4cornerLR.X);
                     break;
-                case ProjectorCommand.Corner4LR_Y:
+                case ProjectorCommand.Corner4LRY:
                     packet.SetValue(_4cornerLR.Y);
                     break;
                 case ProjectorCommand.Rotation:
@@ -925,7 +925,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region 3D
 
-                case ProjectorCommand.ThreeDEnable:
+                case ProjectorCommand.Enable3D:
                     packet.SetValue(_3dEnable);
                     break;
 
@@ -937,42 +937,42 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     packet.SetValue(formatValues[(int)_3dFormat]);
                     break;
 
-                case ProjectorCommand.ThreeDFrameMultiplier:
+                case ProjectorCommand.FrameMultiplier3D:
                     packet.SetValue((int)_3dFrameMultiplier);
                     break;
 
-                case ProjectorCommand.ThreeDDarkTime:
+                case ProjectorCommand.DarkTime3D:
                     packet.SetValue(_3dDarkTime);
                     break;
 
-                case ProjectorCommand.ThreeDSynchOffset:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(_3dSynchOffset);
                     break;
 
-                case ProjectorCommand.ThreeDSyncOutput:
+                case ProjectorCommand.SyncOutEnabled3D:
                     packet.SetValue(_3dSyncOutEnable);
                     break;
 
-                case ProjectorCommand.ThreeDSyncOutputPolarity:
+                case ProjectorCommand.SyncOutPolarity3D:
                     // The polarity is sent as text from the parameter list, indexed by the enum
                     // value.
-                    string[] syncOutValues = ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDSyncOutputPolarity);
+                    string[] syncOutValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D);
                     packet.SetValue(syncOutValues[(int)_3dSyncOutPolarity]);
                    break;
 
-                case ProjectorCommand.ThreeDSyncInput:
+                case ProjectorCommand.SyncInEnabled3D:
                     packet.SetValue(_3dSyncInEnable);
                     break;
 
-                case ProjectorCommand.ThreeDSyncInputPolarity:
-                    string[] syncInValues = ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDSyncInputPolarity);
+                case ProjectorCommand.SyncInPolarity3D:
+                    string[] syncInValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D);
                     packet.SetValue(syncInValues[(int)_3dSyncInPolarity]);
                     break;
 
-                case ProjectorCommand.ThreeDDominance:
+                case ProjectorCommand.Dominance3D:
                     // Dominance is sent as list text indexed by the enum value, so Left and Right
                     // must follow the list order.
-                    string[] dominanceValues = ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDDominance);
+                    string[] dominanceValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
                     packet.SetValue(dominanceValues[(int)_3dDominance]);
                     break;
 
@@ -1003,11 +1003,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     packet.SetValue(_dviBoostEq);
                     break;
 
-                case ProjectorCommand.DviColourSpace:
+                case ProjectorCommand.DigitalColorSpace:
                     packet.SetValue((int)_digitalColorSpace);
                     break;
 
-                case ProjectorCommand.DviRange:
+                case ProjectorCommand.DigitalRange:
                     packet.SetValue((int)_digitalRange);
                     break;
                 case ProjectorCommand.DviPort:
@@ -1017,10 +1017,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.ComponentColorSpace:
                     packet.SetValue((int)_componentColorSpace);
                     break;
-                case ProjectorCommand.ComponentMode:
+                case ProjectorCommand.ComponentSyncType:
                     packet.SetValue((int)_componentMode);
                     break;
-                case ProjectorCommand.ThreeGSDIStream:
+                case ProjectorCommand.Stream3GSDI:
                     packet.SetValue((int)_3gsdiStream);
                 	break;
                 case ProjectorCommand.Shutter:
@@ -1034,13 +1034,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region DMD
 
-                case ProjectorCommand.RedDMD:
+                case ProjectorCommand.RedDmd:
                     packet.SetValue(_redDMD);
                     break;
-                case ProjectorCommand.GreenDMD:
+                case ProjectorCommand.GreenDmd:
                     packet.SetValue(_greenDMD);
                     break;
-                case ProjectorCommand.BlueDMD:
+                case ProjectorCommand.BlueDmd:
                     packet.SetValue(_blueDMD);
                     break;
 
@@ -1048,7 +1048,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region TOD
 
-                case ProjectorCommand.TodStatus:
+                case ProjectorCommand.TODSetting:
                     // The five TOD counters are joined with commas in the fixed order global, red,
                     // green, blue, IR. The parser in SetCommandValue reads them back in that same
                     // order.
@@ -1060,7 +1060,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Gamut Tables
 
-                case ProjectorCommand.CscMatrix:
+                case ProjectorCommand.CSCMatrix:
                     // The first nine matrix entries go out with four decimals. The last three go
                     // out as whole numbers, and Convert.ToInt32 rounds halves to even, so 2.5 is
                     // sent as 2 and 3.5 as 4.
@@ -1069,27 +1069,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                         Convert.ToInt32(_cscMatrix[9]), Convert.ToInt32(_cscMatrix[10]), Convert.ToInt32(_cscMatrix[11]));
                     packet.SetValue(cscData);
                     break;
-                case ProjectorCommand.McgdData:
+                case ProjectorCommand.MCGDData:
                     // Only the eight MCGD entries are written, each with three decimals, for
                     // example 0.12345 becomes "0.123".
                     string mcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     packet.SetValue(mcgdData);
                     break;
-                case ProjectorCommand.TcgdData1:
+                case ProjectorCommand.TCGD1Data:
                     // Only entries 0..7 of the fourteen-entry table are put into the packet, in
                     // stored order, which means after the swap applied on receipt.
                     string tcgdData1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                     packet.SetValue(tcgdData1);
                     break;
-                case ProjectorCommand.TcgdData2:
+                case ProjectorCommand.TCGD2Data:
                     // Like TCGD table 1, this sends only the first eight stored entries.
                     string tcgdData2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                     packet.SetValue(tcgdData2);
                     break;
-                case ProjectorCommand.GamutTable:
+                case ProjectorCommand.Gamut:
                     packet.SetValue((int)_gamutTable);
                     break;
 
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.FormatterPattern:
                     packet.SetValue((int)_formatterPattern);
                     break;
-                case ProjectorCommand.FreezeImage:
+                case ProjectorCommand.Freeze:
                     packet.SetValue(_freeze);
                     break;
 
@@ -1108,67 +1108,67 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Edge Blend
 
-                case ProjectorCommand.EdgeBlendL:
+                case ProjectorCommand.EdgeBlendLeft:
                     packet.SetValue(_edgeBlendL);
                     break;
-                case ProjectorCommand.EdgeBlendT:
+                case ProjectorCommand.EdgeBlendTop:
                     packet.SetValue(_edgeBlendT);
                     break;
-                case ProjectorCommand.EdgeBlendR:
+                case ProjectorCommand.EdgeBlendRight:
                     packet.SetValue(_edgeBlendR);
                     break;
-                case ProjectorCommand.EdgeBlendB:
+                case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(_edgeBlendB);
                     break;
-                case ProjectorCommand.EdgeBlendBluT:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(_edgeBlendBluT);
                     break;
-                case ProjectorCommand.EdgeBlendBluTL:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     packet.SetValue(_edgeBlendBluTL);
                     break;
-                case ProjectorCommand.EdgeBlendBluTR:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     packet.SetValue(_edgeBlendBluTR);
                     break;
-                case ProjectorCommand.EdgeBlendBluUnbl:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     packet.SetValue(_edgeBlendBluUnblended);
                     break;
-                case ProjectorCommand.EdgeBlendBluML:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     packet.SetValue(_edgeBlendBluML);
                     break;
-                case ProjectorCommand.EdgeBlendBluMR:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     packet.SetValue(_edgeBlendBluMR);
                     break;
-                case ProjectorCommand.EdgeBlendBluB:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(_edgeBlendBluB);
                     break;
-                case ProjectorCommand.EdgeBlendBluBL:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     packet.SetValue(_edgeBlendBluBL);
                     break;
-                case ProjectorCommand.EdgeBlendBluBR:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     packet.SetValue(_edgeBlendBluBR);
                     break;
-                case ProjectorCommand.EdgeBlendBluRedL_X:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     packet.SetValue(_edgeBlendBluReducedTLXY1.X);
                     break;
-                case ProjectorCommand.EdgeBlendBluRedL_Y:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     packet.SetValue(_edgeBlendBluReducedTLXY1.Y);
                     break;
-                case ProjectorCommand.EdgeBlendBluRedR_X:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     packet.SetValue(_edgeBlendBluReducedTRXY2.X);
                     break;
-                case ProjectorCommand.EdgeBlendBluRedR_Y:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     packet.SetValue(_edgeBlendBluReducedTRXY2.Y);
                     break;
-                case ProjectorCommand.EdgeBlendBluRedBL_X:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     packet.SetValue(_edgeBlendBluReducedBLXY3.X);
                     break;
-                case ProjectorCommand.EdgeBlendBluRedBL_Y:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     packet.SetValue(_edgeBlendBluReducedBLXY3.Y);
                     break;
-                case ProjectorCommand.EdgeBlendBluRedBR_X:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.X);
                     break;
-                case ProjectorCommand.EdgeBlendBluRedBR_Y:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     packet.SetValue(_edgeBlendBluReducedBRXY4.Y);
                     break;
                 case ProjectorCommand.EdgeBlendBlending:
@@ -1180,7 +1180,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 #region Segmentation
 
                 // This command name is used exactly as the enumeration defines it.
-                case ProjectorCommand.Segmentationressing:
+                case ProjectorCommand.Segmentation:
                     packet.SetValue(_segmentation);
                     break;
                 case ProjectorCommand.ArrayWidth:
@@ -1200,13 +1200,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Video
 
-                case ProjectorCommand.VgaSamples:
+                case ProjectorCommand.VGASamples:
                     packet.SetValue(_vgaSamples);
                     break;
-                case ProjectorCommand.VgaPhase:
+                case ProjectorCommand.VGAPhase:
                     packet.SetValue(_vgaPhase);
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     packet.SetValue((int)_overScan);
                     break;
                 case ProjectorCommand.PipInput:
@@ -1221,10 +1221,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.PipPosition:
                     packet.SetValue((int)_pipPosition);
                     break;
-                case ProjectorCommand.PipH:
+                case ProjectorCommand.PipHPosition:
                     packet.SetValue(_pipHposition);
                     break;
-                case ProjectorCommand.PipV:
+                case ProjectorCommand.PipVPosition:
                     packet.SetValue(_pipVposition);
                     break;
 
@@ -1232,32 +1232,32 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Image
 
-                case ProjectorCommand.PictureConfig:
+                case ProjectorCommand.SystemConfig:
                     packet.SetValue((int)_systemConfig);
                     break;
                 case ProjectorCommand.Detail:
                     packet.SetValue(_detail);
                     break;
-                case ProjectorCommand.LtiLevel:
+                case ProjectorCommand.LumaSharpness:
                     packet.SetValue((int)_ltiLevel);
                     break;
-                case ProjectorCommand.CtiLevel:
+                case ProjectorCommand.ChromaSharpness:
                     packet.SetValue((int)_ctiLevel);
                     break;
-                case ProjectorCommand.TrnrLevel:
+                case ProjectorCommand.RecursiveNR:
                     packet.SetValue((int)_trnrLevel);
                     break;
-                case ProjectorCommand.MnrLevel:
+                case ProjectorCommand.MosquitoNR:
                     packet.SetValue((int)_mnrLevel);
                     break;
-                case ProjectorCommand.CcsEnable:
+                case ProjectorCommand.CCSEnabled:
                     // CCS is carried on the wire as 1 or 0 rather than as a boolean.
                     packet.SetValue(_ccsEnabled ? 1 : 0);
                     break;
                 case ProjectorCommand.Latency:
                     packet.SetValue((int)_displayMode);
                     break;
-                case ProjectorCommand.ScurvePower:
+                case ProjectorCommand.SCurvePower:
                     packet.SetValue(_scurvePower);
                     break;
 
@@ -1277,13 +1277,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.SizePosAspectLock:
                     packet.SetValue(_sizePosAspectLock);
                     break;
-                case ProjectorCommand.HorzSize:
+                case ProjectorCommand.HSize:
                     packet.SetValue(_horzSize);
                     break;
-                case ProjectorCommand.VertSize:
+                case ProjectorCommand.VSize:
                     packet.SetValue(_vertSize);
                     break;
-                case ProjectorCommand.EnableBlanking:
+                case ProjectorCommand.BlankingEnable:
                     packet.SetValue(_enableBlanking);
                     break;
                 case ProjectorCommand.BlankingT:
@@ -1302,7 +1302,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Compensation
 
-                case ProjectorCommand.IrAddress:
+                case ProjectorCommand.IRAddress:
                     packet.SetValue(_irAddress);
                     break;
 
@@ -1371,12 +1371,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Virtual Projector
 
-                case ProjectorCommand.Status:
+                case ProjectorCommand.ErrorStatus:
                     // Status and error code come from the virtual-projector state set through
                     // ExeCommandOnly or by direct assignment.
                     packet.SetValue((int)this.ErrorStatus);
                     break;
-                case ProjectorCommand.ErrorID:
+                case ProjectorCommand.ErrorCode:
                     packet.SetValue(this.ErrorCode);
                     break;
 
@@ -1511,7 +1511,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Colour Temperature
 
-                case ProjectorCommand.ColourTemperature:
+                case ProjectorCommand.ColorTemp:
                     _colorTemp = (ColorTemp)dat.GetIntegerValue();
                     break;
 
@@ -1550,10 +1550,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Horizontal and Vertical Position
 
-                case ProjectorCommand.HorzPosition:
+                case ProjectorCommand.HPosition:
                     _horzPosition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VertPosition:
+                case ProjectorCommand.VPosition:
                     _vertPosition = dat.GetIntegerValue();
                     break;
 
@@ -1565,11 +1565,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     _scalerEnabled = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.ScalerCoords:
+                case ProjectorCommand.ScalerCoordinates:
                     _scalerCoords = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.BlankingCoords:
+                case ProjectorCommand.BlankingCoordinates:
                     _blankingCoords = dat.GetStringValue();
                     break;
                 #endregion
@@ -1588,30 +1588,30 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.PinBarrel:
                     _pinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Corner4UL_X:
+                case ProjectorCommand.Corner4ULX:
                     // Point is a struct, so the X coordinate is changed in place on the field.
                     // Assigning through the Corner4UL property would change only a copy.
                     _4cornerUL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Corner4UL_Y:
+                case ProjectorCommand.Corner4ULY:
                     _4cornerUL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Corner4UR_X:
+                case ProjectorCommand.Corner4URX:
                     _4cornerUR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Corner4UR_Y:
+                case ProjectorCommand.Corner4URY:
                     _4cornerUR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Corner4LL_X:
+                case ProjectorCommand.Corner4LLX:
                     _4cornerLL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Corner4LL_Y:
+                case ProjectorCommand.Corner4LLY:
                     _4cornerLL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Corner4LR_X:
+                case ProjectorCommand.Corner4LRX:
                     _4cornerLR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Corner4LR_Y:
+                case ProjectorCommand.Corner4LRY:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Rotation:
@@ -1622,7 +1622,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region 3D
 
-                case ProjectorCommand.ThreeDEnable:
+                case ProjectorCommand.Enable3D:
                     _3dEnable = dat.GetBoolValue();
                     break;
 
@@ -1633,37 +1633,37 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     _3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDFormat));
                     break;
 
-                case ProjectorCommand.ThreeDFrameMultiplier:
+                case ProjectorCommand.FrameMultiplier3D:
                     _3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ThreeDDarkTime:
+                case ProjectorCommand.DarkTime3D:
                     _3dDarkTime = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ThreeDSynchOffset:
+                case ProjectorCommand.SynchOffset3D:
                     _3dSynchOffset = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ThreeDSyncOutput:
+                case ProjectorCommand.SyncOutEnabled3D:
                     _3dSyncOutEnable = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.ThreeDSyncOutputPolarity:
+                case ProjectorCommand.SyncOutPolarity3D:
                     // The polarity text is mapped back to its position in the same parameter list.
-                    _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDSyncOutputPolarity));
+                    _3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D));
                     break;
 
-                case ProjectorCommand.ThreeDSyncInput:
+                case ProjectorCommand.SyncInEnabled3D:
                     _3dSyncInEnable = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.ThreeDSyncInputPolarity:
-                    _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDSyncInputPolarity));
+                case ProjectorCommand.SyncInPolarity3D:
+                    _3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D));
                     break;
 
-                case ProjectorCommand.ThreeDDominance:
-                    _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.ThreeDDominance));
+                case ProjectorCommand.Dominance3D:
+                    _3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                     break;
 
                 #endregion
@@ -1703,16 +1703,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.Lamp4Starts:
                     _lamp4Strikes = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Lamp1SerialNo:
+                case ProjectorCommand.Lamp1Serial:
                     _lamp1SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.Lamp2SerialNo:
+                case ProjectorCommand.Lamp2Serial:
                     _lamp2SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.Lamp3SerialNo:
+                case ProjectorCommand.Lamp3Serial:
                     _lamp3SerialNo = dat.GetStringValue();
                     break;
-                case ProjectorCommand.Lamp4SerialNo:
+                case ProjectorCommand.Lamp4Serial:
                     _lamp4SerialNo = dat.GetStringValue();
                     break;
 
@@ -1722,15 +1722,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 case ProjectorCommand.Orientation:
                     // Orientation is parsed by enum type rather than from a parameter list.
-                    this.Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
+                    this.Orientation = (Orientation)dat.GetEnum(typeof(Orientation));
                     break;
                 case ProjectorCommand.DviBoostEq:
                     _dviBoostEq = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.DviColourSpace:
+                case ProjectorCommand.DigitalColorSpace:
                     _digitalColorSpace = (DigitalColorSpace)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DviRange:
+                case ProjectorCommand.DigitalRange:
                     _digitalRange = (DigitalRange)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.DviPort:
@@ -1739,10 +1739,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.ComponentColorSpace:
                     _componentColorSpace = (ComponentColorSpace)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ComponentMode:
+                case ProjectorCommand.ComponentSyncType:
                     _componentMode = (ComponentSyncType)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ThreeGSDIStream:
+                case ProjectorCommand.Stream3GSDI:
                     _3gsdiStream= (Stream3GSDI)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Shutter:
@@ -1756,28 +1756,28 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region System Versions
 
-                case ProjectorCommand.OpsLibVersion:
+                case ProjectorCommand.SoftwareVersion:
                     _swVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CpldBoardId:
+                case ProjectorCommand.BoardID:
                     _boardID = dat.GetStringValue();
                     break;
                 case ProjectorCommand.SwVersion:
                     _fwVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.RomVersion:
+                case ProjectorCommand.FactoryROMVersion:
                     _romVersion = dat.GetStringValue();
                     break;
                 case ProjectorCommand.LensVersion:
                     _lensVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.CpldBoardId3D:
+                case ProjectorCommand.BoardID3D:
                     _boardID3d = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SwVersion3D:
+                case ProjectorCommand.FirmwareVersion3D:
                     _fwVersion3d = dat.GetStringValue();
                     break;
-                case ProjectorCommand.FormatterVersion:
+                case ProjectorCommand.SequenceVersion:
                     _seqVersion = dat.GetStringValue();
                     break;
 
@@ -1785,13 +1785,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region DMD
 
-                case ProjectorCommand.RedDMD:
+                case ProjectorCommand.RedDmd:
                     _redDMD = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.GreenDMD:
+                case ProjectorCommand.GreenDmd:
                     _greenDMD = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.BlueDMD:
+                case ProjectorCommand.BlueDmd:
                     _blueDMD = dat.GetBoolValue();
                     break;
 
@@ -1799,7 +1799,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region TOD
 
-                case ProjectorCommand.TodStatus:
+                case ProjectorCommand.TODSetting:
                     // This needs at least five comma-separated integers. Fewer values make the
                     // indexing below throw.
                     int[] todStatus = dat.GetIntegerValues(',');
@@ -1814,19 +1814,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Gamut Tables
 
-                case ProjectorCommand.CscMatrix:
+                case ProjectorCommand.CSCMatrix:
                     float[] csc = dat.GetFloatValues(',');
                     // Only the overlapping part of the matrix is overwritten. Twelve or more
                     // values replace it fully, while fewer leave the trailing entries as they
                     // were.
                     Array.Copy(csc, _cscMatrix, Math.Min(csc.Length, CSC_TABLE_SIZE));
                     break;
-                case ProjectorCommand.McgdData:
+                case ProjectorCommand.MCGDData:
                     float[] mcgd = dat.GetFloatValues(',');
                     // Fewer than eight values leave the remaining MCGD entries untouched.
                     Array.Copy(mcgd, _mcgdData, Math.Min(mcgd.Length, MCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.TcgdData1:
+                case ProjectorCommand.TCGD1Data:
                     float[] tcgd1 = dat.GetFloatValues(',');
                     // Values are reordered only when exactly fourteen arrive: entries 6 and 7
                     // trade places with entries 12 and 13. For example, input indices 0..13 are
@@ -1846,7 +1846,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     // Copy our tcgd data item to our final data structure
                     Array.Copy(tcgd1, _tcgd1Data, Math.Min(tcgd1.Length, TCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.TcgdData2:
+                case ProjectorCommand.TCGD2Data:
                     float[] tcgd2 = dat.GetFloatValues(',');
                     // This uses the same reordering rule as TCGD table 1. Both branches must stay
                     // identical, or the two tables end up stored in different layouts.
@@ -1864,7 +1864,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     // dropped.
                     Array.Copy(tcgd2, _tcgd2Data, Math.Min(tcgd2.Length, TCGD_TABLE_SIZE));
                     break;
-                case ProjectorCommand.GamutTable:
+                case ProjectorCommand.Gamut:
                     _gamutTable = (Gamut)dat.GetIntegerValue();
                     break;
 
@@ -1875,13 +1875,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.FormatterPattern:
                     _formatterPattern = (FormatterPattern)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.Identify:
+                case ProjectorCommand.Indentify:
                     _identify = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.FreezeImage:
+                case ProjectorCommand.Freeze:
                     _freeze = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.InletTemp:
+                case ProjectorCommand.InLetTemp:
                     string inTemp = dat.GetStringValue();
                     // The temperature may carry a trailing part after '?'. Only the digits before
                     // it are kept, so "35?C" becomes 35.
@@ -1896,7 +1896,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     catch
                     { }
                     break;
-                case ProjectorCommand.DmdTemp:
+                case ProjectorCommand.DMDTemp:
                     string dmdTemp = dat.GetStringValue();
                     // This uses the same rule as the inlet temperature: the text before '?' is
                     // parsed, and a parse failure keeps the old value.
@@ -1917,70 +1917,70 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Edge Blend
 
-                case ProjectorCommand.EdgeBlendL:
+                case ProjectorCommand.EdgeBlendLeft:
                     _edgeBlendL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendT:
+                case ProjectorCommand.EdgeBlendTop:
                     _edgeBlendT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendR:
+                case ProjectorCommand.EdgeBlendRight:
                     _edgeBlendR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendB:
+                case ProjectorCommand.EdgeBlendBottom:
                     _edgeBlendB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluB:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     _edgeBlendBluB = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluBL:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     _edgeBlendBluBL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluBR:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     _edgeBlendBluBR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluUnbl:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     _edgeBlendBluUnblended = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluML:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     _edgeBlendBluML = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluMR:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     _edgeBlendBluMR = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluT:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     _edgeBlendBluT = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluTL:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     _edgeBlendBluTL = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluTR:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     _edgeBlendBluTR = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeBlendBluRedL_X:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     // Assigning to the field keeps this in-place update. Assigning through the
                     // property would change only a copy.
                     _edgeBlendBluReducedTLXY1.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRedL_Y:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     _edgeBlendBluReducedTLXY1.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRedR_X:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     _edgeBlendBluReducedTRXY2.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRedR_Y:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     _edgeBlendBluReducedTRXY2.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRedBL_X:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     _edgeBlendBluReducedBLXY3.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRedBL_Y:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     _edgeBlendBluReducedBLXY3.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRedBR_X:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     _edgeBlendBluReducedBRXY4.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRedBR_Y:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     _edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.EdgeBlendBlending:
@@ -1991,7 +1991,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Segmentation
 
-                case ProjectorCommand.Segmentationressing:
+                case ProjectorCommand.Segmentation:
                     _segmentation = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.ArrayHeight:
@@ -2010,13 +2010,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Video
 
-                case ProjectorCommand.VgaSamples:
+                case ProjectorCommand.VGASamples:
                     _vgaSamples = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VgaPhase:
+                case ProjectorCommand.VGAPhase:
                     _vgaPhase = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     _overScan = (Overscan)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.PipInput:
@@ -2031,56 +2031,56 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.PipPosition:
                     _pipPosition = (PipPosition)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PipH:
+                case ProjectorCommand.PipHPosition:
                     _pipHposition = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PipV:
+                case ProjectorCommand.PipVPosition:
                     _pipVposition = dat.GetIntegerValue();
                     break;
                 #endregion
 
                 #region Image
 
-                case ProjectorCommand.PictureConfig:
+                case ProjectorCommand.SystemConfig:
                     _systemConfig = (SystemConfig)dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Detail:
                     _detail = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LtiLevel:
+                case ProjectorCommand.LumaSharpness:
                     _ltiLevel = (LumaSharpness)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CtiLevel:
+                case ProjectorCommand.ChromaSharpness:
                     _ctiLevel = (ChromaSharpness)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.TrnrLevel:
+                case ProjectorCommand.RecursiveNR:
                     _trnrLevel = (RecursiveNR)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.MnrLevel:
+                case ProjectorCommand.MosquitoNR:
                     _mnrLevel = (MosquitoNR)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.CcsEnable:
+                case ProjectorCommand.CCSEnabled:
                     // Only the value 1 enables CCS. Any other integer, including 2, disables it.
                     _ccsEnabled = dat.GetIntegerValue() == 1;
                     break;
                 case ProjectorCommand.Latency:
                     _displayMode = (Latency)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ScurvePower:
+                case ProjectorCommand.SCurvePower:
                     _scurvePower = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LampStatus1:
+                case ProjectorCommand.Lamp1Status:
                     _lamp1Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LampStatus2:
+                case ProjectorCommand.Lamp2Status:
                     _lamp2Stage = (LampStage)dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LampStatus3:
+                case ProjectorCommand.Lamp3Status:
                     _lamp3Stage = (LampStage)dat.GetIntegerValue();
                     // Lamp stages are updated here, within the image section of the switch. They
                     // have no read case.
                     break;
-                case ProjectorCommand.LampStatus4:
+                case ProjectorCommand.Lamp4Status:
                     _lamp4Stage = (LampStage)dat.GetIntegerValue();
                     break;
 
@@ -2099,13 +2099,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.HorzSize:
+                case ProjectorCommand.HSize:
                     _horzSize = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VertSize:
+                case ProjectorCommand.VSize:
                     _vertSize = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EnableBlanking:
+                case ProjectorCommand.BlankingEnable:
                     _enableBlanking = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.BlankingT:
@@ -2124,7 +2124,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Compensation
 
-                case ProjectorCommand.IrAddress:
+                case ProjectorCommand.IRAddress:
                     _irAddress = dat.GetIntegerValue();
                     break;
 
@@ -2202,12 +2202,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 #region Virtual Projector
 
-                case ProjectorCommand.Status:
+                case ProjectorCommand.ErrorStatus:
                     // Status text is parsed into ErrorStatus by name. The extra false argument is
                     // passed through to GetEnumValue unchanged.
                     this.ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false);
                     break;
-                case ProjectorCommand.ErrorID:
+                case ProjectorCommand.ErrorCode:
                     this.ErrorCode = dat.GetIntegerValue();
                     break;
 
@@ -2216,7 +2216,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 default:
 
                     // The twenty commands following TOD status share its value layout
-                    if (dat.Command > ProjectorCommand.TodStatus && dat.Command <= ProjectorCommand.TodStatus + 20)
+                    if (dat.Command > ProjectorCommand.TODSetting && dat.Command <= ProjectorCommand.TODSetting + 20)
                     {
                         // At least five values are required, or the indexing throws.
                         int[] todValues = dat.GetIntegerValues(',');
@@ -2261,11 +2261,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             // true and has its value cleared.
             switch (packet.Command)
             {
-                case ProjectorCommand.Show:
+                case ProjectorCommand.AlarmOn:
                     this.ErrorStatus = ErrorStatus.Info;
                     this.Signal = "3840x2160@60Hz";
                     break;
-                case ProjectorCommand.BlankTemp:
+                case ProjectorCommand.AlarmOff:
                     this.ErrorStatus = ErrorStatus.None;
                     this.Signal = string.Empty;
                     break;
@@ -2298,7 +2298,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         public void ResetDefaults()
         {
             _3dFrameMultiplier = FrameMultiplier3D.X1;
-            _formatterPattern = FormatterPattern.Passthrough;
+            _formatterPattern = FormatterPattern.Off;
             _blackLevelOffset = BlackLevelOffset.IRE;
             _digitalColorSpace = DigitalColorSpace.RGB;
             _digitalRange = DigitalRange.Full;
@@ -2313,7 +2313,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             _3dDominance = Dominance3D.Left;
             _3dFormat = Format3D.Auto;
             _3dDarkTime = 0;
-            _geometryEngine = GeometryEngine.Auto;
+            _geometryEngine = GeometryEngine.Off;
             _testPattern = TestPattern.GreyVBars;
             _colorTemp = ColorTemp.C5500K;
             _aspectRatio = AspectRatio.Source;
@@ -2453,9 +2453,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             List<ProjectorCommand> parameters = null;
             switch (category)
             {
-                case CommandCategory.SystemVersions:
+                case CommandCategory.SystemInformation:
                     parameters = new List<ProjectorCommand>(new ProjectorCommand [] {
-                        ProjectorCommand.PictureConfig,
+                        ProjectorCommand.SystemConfig,
                         ProjectorCommand.VideoSoftwareVersion,
                         ProjectorCommand.VideoBoardId
                     });
@@ -2479,7 +2479,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                 case CommandCategory.Geometry:
                 case CommandCategory.Blending:
-                case CommandCategory.SegmentationTexturing:
+                case CommandCategory.DisplayCorrection:
                     // Geometry, blending and segmentation all get the same array-layout commands
                     // appended.
                     parameters = ProjectorParameters.GetParameters(category);
@@ -2498,22 +2498,22 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
             // Remove redundant parameters
             parameters.Remove(ProjectorCommand.VerticalMode);
-            parameters.Remove(ProjectorCommand.EnableBlanking);
+            parameters.Remove(ProjectorCommand.BlankingEnable);
             parameters.Remove(ProjectorCommand.AspectRatio);
-            parameters.Remove(ProjectorCommand.OverScan);
+            parameters.Remove(ProjectorCommand.Overscan);
             parameters.Remove(ProjectorCommand.Saturation);
             parameters.Remove(ProjectorCommand.Hue);
             parameters.Remove(ProjectorCommand.BlackLevelOffset);
             parameters.Remove(ProjectorCommand.Sharpness);
             parameters.Remove(ProjectorCommand.Detail);
-            parameters.Remove(ProjectorCommand.LtiLevel);
-            parameters.Remove(ProjectorCommand.CtiLevel);
+            parameters.Remove(ProjectorCommand.LumaSharpness);
+            parameters.Remove(ProjectorCommand.ChromaSharpness);
             parameters.Remove(ProjectorCommand.PinBarrel);
-            parameters.Remove(ProjectorCommand.TrnrLevel);
-            parameters.Remove(ProjectorCommand.MnrLevel);
-            parameters.Remove(ProjectorCommand.CcsEnable);
-            parameters.Remove(ProjectorCommand.GamutTable);
-            parameters.Remove(ProjectorCommand.Segmentationressing);
+            parameters.Remove(ProjectorCommand.RecursiveNR);
+            parameters.Remove(ProjectorCommand.MosquitoNR);
+            parameters.Remove(ProjectorCommand.CCSEnabled);
+            parameters.Remove(ProjectorCommand.Gamut);
+            parameters.Remove(ProjectorCommand.Segmentation);
             parameters.Remove(ProjectorCommand.CompensationMode);
             parameters.Remove(ProjectorCommand.Compensation);
             parameters.Remove(ProjectorCommand.Conditioning);
@@ -2522,19 +2522,19 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             parameters.Remove(ProjectorCommand.ControlSubnet);
             parameters.Remove(ProjectorCommand.Latency);
             parameters.Remove(ProjectorCommand.DviBoostEq);
-            parameters.Remove(ProjectorCommand.DviColourSpace);
-            parameters.Remove(ProjectorCommand.DviRange);
+            parameters.Remove(ProjectorCommand.DigitalColorSpace);
+            parameters.Remove(ProjectorCommand.DigitalRange);
             parameters.Remove(ProjectorCommand.DviPort);
             parameters.Remove(ProjectorCommand.ComponentColorSpace);
-            parameters.Remove(ProjectorCommand.ComponentMode);
-            parameters.Remove(ProjectorCommand.ThreeGSDIStream);
-            parameters.Remove(ProjectorCommand.PictureConfig);
-            parameters.Remove(ProjectorCommand.CpldBoardId3D);
-            parameters.Remove(ProjectorCommand.SwVersion3D);
-            parameters.Remove(ProjectorCommand.TcgdData2);
-            parameters.Remove(ProjectorCommand.RedDMD);
-            parameters.Remove(ProjectorCommand.GreenDMD);
-            parameters.Remove(ProjectorCommand.BlueDMD);
+            parameters.Remove(ProjectorCommand.ComponentSyncType);
+            parameters.Remove(ProjectorCommand.Stream3GSDI);
+            parameters.Remove(ProjectorCommand.SystemConfig);
+            parameters.Remove(ProjectorCommand.BoardID3D);
+            parameters.Remove(ProjectorCommand.FirmwareVersion3D);
+            parameters.Remove(ProjectorCommand.TCGD2Data);
+            parameters.Remove(ProjectorCommand.RedDmd);
+            parameters.Remove(ProjectorCommand.GreenDmd);
+            parameters.Remove(ProjectorCommand.BlueDmd);
 
             return parameters;
         }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4K3D40K
 {
@@ -60,466 +61,466 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
 			// String-typed entries carry no numeric range; they are given only a label and flags.
 			parameters.Add(ProjectorCommand.Discovery, new ParameterInfo(CommandCategory.Miscellaneous, ProjectorCommand.Discovery,
-				typeof(string), "Discovery", ParameterFlags.FactorySettings));
+				typeof(string), "Discovery", ParameterFlags.ReadOnly));
 
 			// Enum-typed entries give their range as the enum values cast to int, so the bounds
 			// follow the enum's numbering. Reordering the enum moves the range.
 			parameters.Add(ProjectorCommand.ColorTemp, new ParameterInfo(CommandCategory.Miscellaneous, ProjectorCommand.ColorTemp,
-				typeof(ColorTemp), "Colour temperature", (int)ColorTemp._3200k, (int)ColorTemp.Custom, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(ColorTemp), "Colour temperature", 0, 3, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.SoftwareVersion, new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.SoftwareVersion,
-				typeof(string), "Video Software Version", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.VideoSoftwareVersion, new ParameterInfo(CommandCategory.Information, ProjectorCommand.VideoSoftwareVersion,
+				typeof(string), "Video Software Version", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.BoardVersion, new ParameterInfo(CommandCategory.ServiceSupport, ProjectorCommand.BoardVersion,
-				typeof(string), "Video Board Id", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.BoardVersion, new ParameterInfo(CommandCategory.Information, ProjectorCommand.BoardVersion,
+				typeof(string), "Video Board Id", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.InputSource, new ParameterInfo(CommandCategory.InputSource, ProjectorCommand.InputSource,
-				typeof(Input), "Input source", (int)Input.HDMI1Analog, (int)Input.Switcher4, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Input, new ParameterInfo(CommandCategory.InputSource, ProjectorCommand.Input,
+				typeof(Input), "Input source", 0, 8, ParameterFlags.Save | ParameterFlags.Web));
 
 			// The 2D and 3D source variants have their own keys but are built with the InputSource
 			// command, so the ParameterInfo of all three reports the same command.
-			parameters.Add(ProjectorCommand.InputSource2D, new ParameterInfo(CommandCategory.InputSource, ProjectorCommand.InputSource,
-				typeof(Input2D), "Input source", (int)Input2D.HDMI1Analog, (int)Input2D.Composite, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Input2D, new ParameterInfo(CommandCategory.InputSource, ProjectorCommand.Input,
+				typeof(Input2D), "Input source", 0, 8, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.InputSource3D, new ParameterInfo(CommandCategory.InputSource, ProjectorCommand.InputSource,
-				typeof(Input3D), "Input source", (int)Input3D.HDMI1Analog, (int)Input3D.Composite, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Input3D, new ParameterInfo(CommandCategory.InputSource, ProjectorCommand.Input,
+				typeof(Input3D), "Input source", 0, 8, ParameterFlags.Save | ParameterFlags.Web));
 
 			// The upper bound is the literal 9, not an enum member. GetParameterValues lists 14
 			// names for this command, so the range covers only the first ten, from index 0 to 9,
 			// if the enum starts at zero.
 			parameters.Add(ProjectorCommand.TestPattern, new ParameterInfo(CommandCategory.InputSource, ProjectorCommand.TestPattern,
-				typeof(TestPattern), "Test pattern", (int)TestPattern.GreyVerticalBars, 9, ParameterFlags.UserSettingsController));
+				typeof(TestPattern), "Test pattern", 0, 9, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.FormatterPattern, new ParameterInfo(CommandCategory.InputSource, ProjectorCommand.FormatterPattern,
-				typeof(FormatterPattern), "Formatter pattern", (int)FormatterPattern.White, (int)FormatterPattern.Off, ParameterFlags.UserSettingsController));
+				typeof(FormatterPattern), "Formatter pattern", 0, 21, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.ComponentColorSpace, new ParameterInfo(CommandCategory.Input, ProjectorCommand.ComponentColorSpace,
-				typeof(ComponentColorSpace), "Comp Colour Space", (int)ComponentColorSpace.ColorDifferenceR_Y_B_Y, (int)ComponentColorSpace.Rgb, ParameterFlags.UserSettingsController));
+				typeof(ComponentColorSpace), "Comp Colour Space", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.ComponentSync, new ParameterInfo(CommandCategory.Input, ProjectorCommand.ComponentSync,
-				typeof(ComponentSyncType), "Component Mode", (int)ComponentSyncType.Auto, (int)ComponentSyncType.Yuv, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.ComponentSyncType, new ParameterInfo(CommandCategory.Input, ProjectorCommand.ComponentSyncType,
+				typeof(ComponentSyncType), "Component Mode", 0, 2, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.DviBoostEq, new ParameterInfo(CommandCategory.Input, ProjectorCommand.DviBoostEq,
-				typeof(bool), "DVI Boost EQ", ParameterFlags.UserSettingsController));
+				typeof(bool), "DVI Boost EQ", ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.SourceSelection, new ParameterInfo(CommandCategory.Input, ProjectorCommand.SourceSelection,
-				typeof(DviPort), "DVI port", (int)DviPort.Dvi1, (int)DviPort.Dvi2, ParameterFlags.UserSettingsController));
+				typeof(DviPort), "DVI port", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.ColorSpace, new ParameterInfo(CommandCategory.Input, ProjectorCommand.ColorSpace,
-				typeof(DigitalColorSpace), "HDMI/DVI Colour space", (int)DigitalColorSpace.Auto, (int)DigitalColorSpace.Yuv, ParameterFlags.UserSettingsController));
+				typeof(DigitalColorSpace), "HDMI/DVI Colour space", 0, 2, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.DigitalRange, new ParameterInfo(CommandCategory.Input, ProjectorCommand.DigitalRange,
-				typeof(DigitalRange), "HDMI/DVI Range", (int)DigitalRange.Auto, (int)DigitalRange.Full, ParameterFlags.UserSettingsController));
+				typeof(DigitalRange), "HDMI/DVI Range", (int)DigitalRange.Auto, (int)DigitalRange.Full, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.SdiBitsMode, new ParameterInfo(CommandCategory.Input, ProjectorCommand.SdiBitsMode,
-				typeof(Stream3GSDI), "3G SDI Stream", (int)Stream3GSDI.Auto, (int)Stream3GSDI.Level_B, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Stream3GSDI, new ParameterInfo(CommandCategory.Input, ProjectorCommand.Stream3GSDI,
+				typeof(Stream3GSDI), "3G SDI Stream", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Range -50 to 50 with default 0, so a reset lands in the middle of the range.
 			parameters.Add(ProjectorCommand.Brightness, new ParameterInfo(CommandCategory.Adjustments, ProjectorCommand.Brightness,
-				typeof(int), "Brightness", -50, 50, 0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(int), "Brightness", -50, 50, 0, ParameterFlags.Save));
 
 			parameters.Add(ProjectorCommand.Contrast, new ParameterInfo(CommandCategory.Adjustments, ProjectorCommand.Contrast,
-				typeof(int), "Contrast", -50, 50, 0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(int), "Contrast", -50, 50, 0, ParameterFlags.Save));
 
 			// Stored as a whole number from 10 to 30. Any scaling to a real gamma value is done
 			// outside this table.
 			parameters.Add(ProjectorCommand.Gamma, new ParameterInfo(CommandCategory.Adjustments, ProjectorCommand.Gamma,
-				typeof(int), "Gamma", 10, 30, ParameterFlags.UserSettingsController));
+				typeof(int), "Gamma", 10, 30, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Same range as Brightness, but no default is passed here.
 			parameters.Add(ProjectorCommand.Saturation, new ParameterInfo(CommandCategory.Adjustments, ProjectorCommand.Saturation,
-				typeof(int), "Saturation", -50, 50, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(int), "Saturation", -50, 50, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.TintHue, new ParameterInfo(CommandCategory.Adjustments, ProjectorCommand.TintHue,
-				typeof(int), "Hue", -50, 50, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Hue, new ParameterInfo(CommandCategory.Adjustments, ProjectorCommand.Hue,
+				typeof(int), "Hue", -50, 50, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.BlackLevelSelection, new ParameterInfo(CommandCategory.Adjustments, ProjectorCommand.BlackLevelSelection,
-				typeof(BlackLevelOffset), "Black level offset", (int)BlackLevelOffset.Low, (int)BlackLevelOffset.High, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.BlackLevelOffset, new ParameterInfo(CommandCategory.Adjustments, ProjectorCommand.BlackLevelOffset,
+				typeof(BlackLevelOffset), "Black level offset", 0, 1, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.ColourMatrixData, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.ColourMatrixData,
-				typeof(float[]), "Colorspace Matrix", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.CSCMatrix, new ParameterInfo(CommandCategory.Color, ProjectorCommand.CSCMatrix,
+				typeof(float[]), "Colorspace Matrix", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.StatusRedDmd, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.StatusRedDmd,
-				typeof(bool), "Red DMD status", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.RedDmd, new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedDmd,
+				typeof(bool), "Red DMD status", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.StatusBlueDmd, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.StatusBlueDmd,
-				typeof(bool), "Blue DMD status", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.BlueDmd, new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueDmd,
+				typeof(bool), "Blue DMD status", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.StatusGreenDmd, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.StatusGreenDmd,
-				typeof(bool), "Green DMD status", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.GreenDmd, new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenDmd,
+				typeof(bool), "Green DMD status", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.RedGain, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.RedGain,
-				typeof(int), "Red gain", -50, 50, 0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.RedGain, new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedGain,
+				typeof(int), "Red gain", -50, 50, 0, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.RedLift, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.RedLift,
-				typeof(int), "Red lift", -50, 50, 0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.RedLift, new ParameterInfo(CommandCategory.Color, ProjectorCommand.RedLift,
+				typeof(int), "Red lift", -50, 50, 0, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.BlueGain, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.BlueGain,
-				typeof(int), "Blue gain", -50, 50, 0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.BlueGain, new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueGain,
+				typeof(int), "Blue gain", -50, 50, 0, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.BlueLift, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.BlueLift,
-				typeof(int), "Blue lift", -50, 50, 0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.BlueLift, new ParameterInfo(CommandCategory.Color, ProjectorCommand.BlueLift,
+				typeof(int), "Blue lift", -50, 50, 0, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.GreenGain, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.GreenGain,
-				typeof(int), "Green gain", -50, 50, 0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.GreenGain, new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenGain,
+				typeof(int), "Green gain", -50, 50, 0, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.GreenLift, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.GreenLift,
-				typeof(int), "Green lift", -50, 50, 0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.GreenLift, new ParameterInfo(CommandCategory.Color, ProjectorCommand.GreenLift,
+				typeof(int), "Green lift", -50, 50, 0, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.Gamut, new ParameterInfo(CommandCategory.ColorManagementSystem, ProjectorCommand.Gamut,
-				typeof(Gamut), "Gamut", (int)Gamut.Native, (int)Gamut.srgb, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Gamut, new ParameterInfo(CommandCategory.Color, ProjectorCommand.Gamut,
+				typeof(Gamut), "Gamut", 0, 8, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Locked is combined with UserSettings here. Filters that ask for Locked return only
 			// these entries and the other Locked ones below.
-			parameters.Add(ProjectorCommand.VerticalPosition, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.VerticalPosition,
-				typeof(int), "V-Position", -50, 50, ParameterFlags.UserSettings | ParameterFlags.Locked));
+			parameters.Add(ProjectorCommand.VPosition, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.VPosition,
+				typeof(int), "V-Position", -50, 50, ParameterFlags.Save | ParameterFlags.Scheduler));
 
-			parameters.Add(ProjectorCommand.HorizontalPosition, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.HorizontalPosition,
-				typeof(int), "H-Position", -50, 50, ParameterFlags.UserSettings | ParameterFlags.Locked));
+			parameters.Add(ProjectorCommand.HPosition, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.HPosition,
+				typeof(int), "H-Position", -50, 50, ParameterFlags.Save | ParameterFlags.Scheduler));
 
 			parameters.Add(ProjectorCommand.AspectRatio, new ParameterInfo(CommandCategory.Size, ProjectorCommand.AspectRatio,
-				typeof(AspectRatio), "Aspect ratio", (int)AspectRatio.Real, (int)AspectRatio.Height16_10_0, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(AspectRatio), "Aspect ratio", 0, 4, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.OverscanLevel, new ParameterInfo(CommandCategory.Size, ProjectorCommand.OverscanLevel,
-				typeof(Overscan), "Overscan percentage", (int)Overscan.Off, (int)Overscan.Percent3, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Overscan, new ParameterInfo(CommandCategory.Size, ProjectorCommand.Overscan,
+				typeof(Overscan), "Overscan percentage", 0, 3, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.CornerTuning, new ParameterInfo(CommandCategory.Size, ProjectorCommand.CornerTuning,
-				typeof(int), "Pin barrel", -20, 20, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.PinBarrel, new ParameterInfo(CommandCategory.Size, ProjectorCommand.PinBarrel,
+				typeof(int), "Pin barrel", -20, 20, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.ScalerMode, new ParameterInfo(CommandCategory.Size, ProjectorCommand.ScalerMode,
-			typeof(bool), "Enable Scaler", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.ScalerEnabled, new ParameterInfo(CommandCategory.Size, ProjectorCommand.ScalerEnabled,
+			typeof(bool), "Enable Scaler", ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.ScalerCoordinates, new ParameterInfo(CommandCategory.Size, ProjectorCommand.ScalerCoordinates,
-				typeof(string), "Scaler Coords", ParameterFlags.UserSettingsController));
+				typeof(string), "Scaler Coords", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.DetailEnhancement, new ParameterInfo(CommandCategory.VideoPropertiesFilter, ProjectorCommand.DetailEnhancement,
-				typeof(int), "Detail Enhancement", (int)0, (int)100, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Detail, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.Detail,
+				typeof(int), "Detail Enhancement", (int)0, (int)100, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.SharpnessLevel, new ParameterInfo(CommandCategory.VideoPropertiesFilter, ProjectorCommand.SharpnessLevel,
-				typeof(int), "Sharpness", -50, 50, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.SharpnessLevel, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.SharpnessLevel,
+				typeof(int), "Sharpness", -50, 50, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.LNR, new ParameterInfo(CommandCategory.VideoPropertiesFilter, ProjectorCommand.LNR,
-				typeof(LumaSharpness), "Luma Filter level", (int)LumaSharpness.Off, (int)LumaSharpness.High, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.LumaSharpness, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.LumaSharpness,
+				typeof(LumaSharpness), "Luma Filter level", (int)LumaSharpness.Off, (int)LumaSharpness.High, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.CNR, new ParameterInfo(CommandCategory.VideoPropertiesFilter, ProjectorCommand.CNR,
-				typeof(ChromaSharpness), "Chroma Filter Level", (int)ChromaSharpness.Off, (int)ChromaSharpness.High, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.ChromaSharpness, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.ChromaSharpness,
+				typeof(ChromaSharpness), "Chroma Filter Level", (int)ChromaSharpness.Off, (int)ChromaSharpness.High, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.MosquitoNR, new ParameterInfo(CommandCategory.VideoPropertiesFilter, ProjectorCommand.MosquitoNR,
-				typeof(MosquitoNR), "MPEG Filter Level", (int)MosquitoNR.Off, (int)MosquitoNR.High, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.MosquitoNR, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.MosquitoNR,
+				typeof(MosquitoNR), "MPEG Filter Level", (int)MosquitoNR.Off, (int)MosquitoNR.High, ParameterFlags.Save));
 
 			// A bool setting that is still given an int range of 0 to 1.
-			parameters.Add(ProjectorCommand.CrossColorSuppression, new ParameterInfo(CommandCategory.VideoPropertiesFilter, ProjectorCommand.CrossColorSuppression,
-				typeof(bool), "Cross Colour Suppression", (int)0, (int)1, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.CCSEnabled, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.CCSEnabled,
+				typeof(bool), "Cross Colour Suppression", (int)0, (int)1, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.RecursiveNR, new ParameterInfo(CommandCategory.VideoPropertiesFilter, ProjectorCommand.RecursiveNR,
-				typeof(RecursiveNR), "TRNR Filter Level", (int)RecursiveNR.Off, (int)RecursiveNR.High, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.RecursiveNR, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.RecursiveNR,
+				typeof(RecursiveNR), "TRNR Filter Level", (int)RecursiveNR.Off, (int)RecursiveNR.High, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.Enable3D, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.Enable3D,
-				typeof(bool), "Enables 3D", ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Enable3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Enable3D,
+				typeof(bool), "Enables 3D", ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.Format3D, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.Format3D,
-				typeof(Format3D), "3D Format", (int)Format3D.Auto, (int)Format3D.SideBySide, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Format3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Format3D,
+				typeof(Format3D), "3D Format", (int)Format3D.Auto, (int)Format3D.SideBySide, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.DebugSeq, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.DebugSeq,
-				typeof(FrameMultiplier3D), "3D Frame rate multiplier", (int)FrameMultiplier3D.Auto, (int)FrameMultiplier3D.x2, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.FrameMultiplier3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.FrameMultiplier3D,
+				typeof(FrameMultiplier3D), "3D Frame rate multiplier", 0, 3, ParameterFlags.Save));
 
 			// Range 0 to 8000. The unit is not set in this table.
-			parameters.Add(ProjectorCommand.DarkTime, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.DarkTime,
-				typeof(int), "3D Dark time", 0, 8000, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.DarkTime, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DarkTime,
+				typeof(int), "3D Dark time", 0, 8000, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.Dominance, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.Dominance,
-				typeof(Dominance3D), "3D Dominance", (int)Dominance3D.Left, (int)Dominance3D.Right, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Dominance, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Dominance,
+				typeof(Dominance3D), "3D Dominance", (int)Dominance3D.Left, (int)Dominance3D.Right, ParameterFlags.Save));
 
 			// A signed range of -5000 to 5000, so negative offsets are valid.
-			parameters.Add(ProjectorCommand.SyncOffset, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.SyncOffset,
-				typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.SyncOffset, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOffset,
+				typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.SyncOutEnable, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.SyncOutEnable,
-				typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.SyncOutEnabled3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOutEnabled3D,
+				typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.SyncOutPolarity, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.SyncOutPolarity,
-typeof(SynchPolarity3D), "3D Sync Out Polarity", (int)SynchPolarity3D.Pos, (int)SynchPolarity3D.Neg, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.SyncOutPolarity3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOutPolarity3D,
+typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.SyncInEnable, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.SyncInEnable,
-				typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.SyncInEnabled3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncInEnabled3D,
+				typeof(bool), "3D Sync In Enable", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.SyncInPolarity, new ParameterInfo(CommandCategory.Input3D, ProjectorCommand.SyncInPolarity,
-				typeof(SynchPolarity3D), "3D Sync In Polarity", (int)SynchPolarity3D.Pos, (int)SynchPolarity3D.Neg, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.SyncInPolarity3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncInPolarity3D,
+				typeof(SynchPolarity3D), "3D Sync In Polarity", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.PipInput, new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipInput,
-				typeof(PipInput), "PIP Input", (int)PipInput.None, (int)PipInput.Component, ParameterFlags.UserSettingsController));
+				typeof(PipInput), "PIP Input", 0, 7, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.PipMode, new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipMode,
-				typeof(PipMode), "PIP Mode", (int)PipMode.Off, (int)PipMode.PopUp, ParameterFlags.UserSettingsController));
+				typeof(PipMode), "PIP Mode", 0, 3, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.PipPosition, new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipPosition,
-				typeof(PipPosition), "PIP Position", (int)PipPosition.TopLeft, (int)PipPosition.BottomRight, ParameterFlags.UserSettingsController));
+				typeof(PipPosition), "PIP Position", (int)PipPosition.TopLeft, (int)PipPosition.BottomRight, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.PipSize, new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipSize,
-				typeof(PipSize), "PIP Size", (int)PipSize.XSmall, (int)PipSize.Large, ParameterFlags.UserSettingsController));
+				typeof(PipSize), "PIP Size", 0, 2, ParameterFlags.Save | ParameterFlags.Web));
 
 			// PIP position runs from 0 to 100 with default 50, the midpoint.
-			parameters.Add(ProjectorCommand.PipVpos, new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipVpos,
-				typeof(int), "PIP V-position", 0, 100, 50, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.PipVPosition, new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipVPosition,
+				typeof(int), "PIP V-position", 0, 100, 50, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.PipHpos, new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipHpos,
-				typeof(int), "PIP H-position", 0, 100, 50, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.PipHPosition, new ParameterInfo(CommandCategory.Pip, ProjectorCommand.PipHPosition,
+				typeof(int), "PIP H-position", 0, 100, 50, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.VgaSampling, new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VgaSampling,
-				typeof(int), "VGA Samples", 0, 1444, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.VGASamples, new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VGASamples,
+				typeof(int), "VGA Samples", 0, 1444, ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.VgaPhaseControl, new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VgaPhaseControl,
-				typeof(int), "VGA Phase", -15, 15, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.VGAPhase, new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VGAPhase,
+				typeof(int), "VGA Phase", -15, 15, ParameterFlags.Save));
 
 			// Lamp power cannot go below 30. Its default of 100 is also its maximum.
 			parameters.Add(ProjectorCommand.LampPower, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LampPower,
-				typeof(int), "Lamp power", (int)30, (int)100, (int)100, ParameterFlags.UserSettingsController));
+				typeof(int), "Lamp power", (int)30, (int)100, (int)100, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Lamp 1 status is in the Lamp category. The filters only keep Lamp entries for which
 			// IsSingleLampParameter returns true, and LampStatus is not one of them, so the
 			// filtered lists leave this entry out.
-			parameters.Add(ProjectorCommand.LampStatus, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LampStatus, typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Lamp1Status, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.Lamp1Status, typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.ReadOnly));
 
 			parameters.Add(ProjectorCommand.LampHours, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LampHours,
-				typeof(int), "Lamp1 hours", ParameterFlags.FactorySettings));
+				typeof(int), "Lamp1 hours", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.LampStrikes, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LampStrikes,
-				typeof(int), "Lamp1 strikes", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Lamp1Starts, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.Lamp1Starts,
+				typeof(int), "Lamp1 strikes", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.MCGD1Data, new ParameterInfo(CommandCategory.Customer, ProjectorCommand.MCGD1Data, typeof(float[]), "TCGD1 Data", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.TCGD1Data, new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.TCGD1Data, typeof(float[]), "TCGD1 Data", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.MCGD2Data, new ParameterInfo(CommandCategory.Customer, ProjectorCommand.MCGD2Data, typeof(float[]), "TCGD2 Data", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.TCGD2Data, new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.TCGD2Data, typeof(float[]), "TCGD2 Data", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.MCGCData, new ParameterInfo(CommandCategory.Customer, ProjectorCommand.MCGCData, typeof(float[]), "MCGD data", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.MCGDData, new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.MCGDData, typeof(float[]), "MCGD data", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.TODData, new ParameterInfo(CommandCategory.Miscellaneous, ProjectorCommand.TODData, typeof(int[]), "TOD Data", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.TODSetting, new ParameterInfo(CommandCategory.Miscellaneous, ProjectorCommand.TODSetting, typeof(int[]), "TOD Data", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.WarpSelect, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.WarpSelect,
-				typeof(GeometryEngine), "Warp selection", (int)GeometryEngine.NonDeformable, (int)GeometryEngine.NineSquareMap, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.GeometryEngine, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.GeometryEngine,
+				typeof(GeometryEngine), "Warp selection", 0, 4, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.RotateAngle, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.RotateAngle,
-				typeof(int), "Rotation angle", (int)-180, (int)180, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Rotation, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Rotation,
+				typeof(int), "Rotation angle", (int)-180, (int)180, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.WarpSlot, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.WarpSlot,
-				typeof(WarpMapSlot), "Warp slot", (int)WarpMapSlot.Default, (int)WarpMapSlot.User8, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.WarpSlot, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.WarpSlot,
+				typeof(DRATEREX.Projector.Warp.WarpSlot), "Warp slot", 0, 8, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.VKeystone, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.VKeystone,
-				typeof(int), "V-Keystone", -50, 50, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.VKeyStone, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VKeyStone,
+				typeof(int), "V-Keystone", -50, 50, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.HKeystone, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.HKeystone,
-				typeof(int), "H-Keystone", -50, 50, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.HKeyStone, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HKeyStone,
+				typeof(int), "H-Keystone", -50, 50, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.LowerLeftX, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.LowerLeftX,
-				typeof(int), "Lower-Left X", -500, 500, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Corner4LLX, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LLX,
+				typeof(int), "Lower-Left X", -500, 500, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.LowerLeftY, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.LowerLeftY,
-				typeof(int), "Lower-Left Y", -500, 500, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Corner4LLY, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LLY,
+				typeof(int), "Lower-Left Y", -500, 500, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.LowerRightX, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.LowerRightX,
-				typeof(int), "Lower-Right X", -500, 500, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Corner4LRX, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LRX,
+				typeof(int), "Lower-Right X", -500, 500, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.LowerRightY, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.LowerRightY,
-				typeof(int), "Lower-Right Y", -500, 500, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Corner4LRY, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LRY,
+				typeof(int), "Lower-Right Y", -500, 500, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.UpLeftX, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.UpLeftX,
-				typeof(int), "Up-Left X", -500, 500, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Corner4ULX, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4ULX,
+				typeof(int), "Up-Left X", -500, 500, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.UpLeftY, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.UpLeftY,
-				typeof(int), "Up-Left Y", -500, 500, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Corner4ULY, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4ULY,
+				typeof(int), "Up-Left Y", -500, 500, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.UpRightX, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.UpRightX,
-				typeof(int), "Up-Right X", -500, 500, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Corner4URX, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4URX,
+				typeof(int), "Up-Right X", -500, 500, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.UpRightY, new ParameterInfo(CommandCategory.WarpRotation, ProjectorCommand.UpRightY,
-				typeof(int), "Up-Right Y", -500, 500, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Corner4URY, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4URY,
+				typeof(int), "Up-Right Y", -500, 500, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.WarpMapDoPIP, new ParameterInfo(CommandCategory.WarpMaps, ProjectorCommand.WarpMapDoPIP, typeof(bool), "Warp-Map Overlay", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.WarpOverlay, new ParameterInfo(CommandCategory.Warp, ProjectorCommand.WarpOverlay, typeof(bool), "Warp-Map Overlay", ParameterFlags.Save | ParameterFlags.Web));
 
 			// The third enum value, Main, is the default and is also the lower bound.
-			parameters.Add(ProjectorCommand.WarpMapInput, new ParameterInfo(CommandCategory.WarpMaps, ProjectorCommand.WarpMapInput, typeof(WarpInput), "Warp-Map Input", (int)WarpInput.Main, (int)WarpInput.Sub, (int)WarpInput.Main, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.WarpInput, new ParameterInfo(CommandCategory.Warp, ProjectorCommand.WarpInput, typeof(WarpInput), "Warp-Map Input", 0, 1, (int)WarpInput.MainDVI, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.WarpMapFreeze, new ParameterInfo(CommandCategory.WarpMaps, ProjectorCommand.WarpMapFreeze, typeof(bool), "Warp-Map Freeze", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.WarpFreeze, new ParameterInfo(CommandCategory.Warp, ProjectorCommand.WarpFreeze, typeof(bool), "Warp-Map Freeze", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendingMode, new ParameterInfo(CommandCategory.ProcServerBlend, ProjectorCommand.EdgeBlendingMode,
-				typeof(EdgeBlendBlending), "EdgeBlendBlending", (int)EdgeBlendBlending.Off, (int)EdgeBlendBlending.Linear, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBlending, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBlending,
+				typeof(EdgeBlendBlending), "EdgeBlendBlending", 0, 2, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Only CallBackOnly is set, so a filter that asks for UserSettings or FactorySettings
 			// never returns this entry.
-			parameters.Add(ProjectorCommand.EdgeBlendReset, new ParameterInfo(CommandCategory.ProcServerBlend, ProjectorCommand.EdgeBlendReset,
-				typeof(int), "Resets Edge Blend parameters", 1, 7, ParameterFlags.CallBackOnly));
+			parameters.Add(ProjectorCommand.EdgeBlendReset, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendReset,
+				typeof(int), "Resets Edge Blend parameters", 1, 7, ParameterFlags.SetOnly));
 
 			// The default of 10 equals the lower bound.
-			parameters.Add(ProjectorCommand.EdgeBlendSCurvePower, new ParameterInfo(CommandCategory.ProcServerBlend, ProjectorCommand.EdgeBlendSCurvePower,
-				typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.SCurvePower, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.SCurvePower,
+				typeof(int), "S-Curve Power", 10, 25, 10, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendSegmentation, new ParameterInfo(CommandCategory.ProcServerBlend, ProjectorCommand.EdgeBlendSegmentation,
-				typeof(bool), "Segmentation", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Segmentation, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.Segmentation,
+				typeof(bool), "Segmentation", ParameterFlags.Save | ParameterFlags.Web));
 
 			// Array size defaults to 1 by 1. Positions below run from 0 to 3, which fits a width
 			// or height of up to 4.
-			parameters.Add(ProjectorCommand.EdgeBlendArrayHeight, new ParameterInfo(CommandCategory.ProcServerBlend, ProjectorCommand.EdgeBlendArrayHeight,
-				typeof(int), "Array height", 1, 4, 1, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.ArrayHeight, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayHeight,
+				typeof(int), "Array height", 1, 4, 1, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendArrayWidth, new ParameterInfo(CommandCategory.ProcServerBlend, ProjectorCommand.EdgeBlendArrayWidth,
-				typeof(int), "Array width", 1, 4, 1, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.ArrayWidth, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayWidth,
+				typeof(int), "Array width", 1, 4, 1, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendArrayHPosition, new ParameterInfo(CommandCategory.ProcServerBlend, ProjectorCommand.EdgeBlendArrayHPosition,
-				typeof(int), "Array H-Position", 0, 3, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.ArrayHSet, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayHSet,
+				typeof(int), "Array H-Position", 0, 3, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendArrayVPosition, new ParameterInfo(CommandCategory.ProcServerBlend, ProjectorCommand.EdgeBlendArrayVPosition,
-				typeof(int), "Array V-Position", 0, 3, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.ArrayVSet, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayVSet,
+				typeof(int), "Array V-Position", 0, 3, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel1, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel1,
-				typeof(int), "BLU Top", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendTop, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendTop,
+				typeof(int), "BLU Top", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel2, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel2,
-				typeof(int), "BLU Top-Left", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUTopLeft, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUTopLeft,
+				typeof(int), "BLU Top-Left", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel3, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel3,
-				typeof(int), "BLU Top-Right", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUTopRight, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUTopRight,
+				typeof(int), "BLU Top-Right", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel4, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel4,
-				typeof(int), "BLU Bottom", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBottom, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBottom,
+				typeof(int), "BLU Bottom", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel5, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel5,
-				typeof(int), "BLU Bottom-Left", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUBottomLeft, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUBottomLeft,
+				typeof(int), "BLU Bottom-Left", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel6, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel6,
-				typeof(int), "BLU Bottom-Right", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUBottomRight, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUBottomRight,
+				typeof(int), "BLU Bottom-Right", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel7, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel7,
-				typeof(int), "BLU Middle", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUUnBlended, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUUnBlended,
+				typeof(int), "BLU Middle", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel8, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel8,
-				typeof(int), "BLU Middle-Left", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUMiddleLeft, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUMiddleLeft,
+				typeof(int), "BLU Middle-Left", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLLevel9, new ParameterInfo(CommandCategory.BuilUniformityCorrection, ProjectorCommand.EdgeBlendBLLevel9,
-				typeof(int), "BLU Middle-Right", 0, 63, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUMiddleRight, new ParameterInfo(CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUMiddleRight,
+				typeof(int), "BLU Middle-Right", 0, 63, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLULocationTLX, new ParameterInfo(CommandCategory.BuilUniformityCorrectionAdvanced, ProjectorCommand.EdgeBlendBLULocationTLX,
-				typeof(int), "BLUR TopLeft-X", 0, 100, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUX1, new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUX1,
+				typeof(int), "BLUR TopLeft-X", 0, 100, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Right and bottom-right X and Y corners use -100 to 0, while the left and top ones
 			// use 0 to 100. The signs are reversed between the two sides.
-			parameters.Add(ProjectorCommand.EdgeBlendBLULocationTRX, new ParameterInfo(CommandCategory.BuilUniformityCorrectionAdvanced, ProjectorCommand.EdgeBlendBLULocationTRX,
-				typeof(int), "BLUR TopRight-X", -100, 0, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUX2, new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUX2,
+				typeof(int), "BLUR TopRight-X", -100, 0, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLULocationBLX, new ParameterInfo(CommandCategory.BuilUniformityCorrectionAdvanced, ProjectorCommand.EdgeBlendBLULocationBLX,
-				typeof(int), "BLUR BottomLeft-X", 0, 100, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUX3, new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUX3,
+				typeof(int), "BLUR BottomLeft-X", 0, 100, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLULocationBRX, new ParameterInfo(CommandCategory.BuilUniformityCorrectionAdvanced, ProjectorCommand.EdgeBlendBLULocationBRX,
-				typeof(int), "BLUR BottomRight-X", -100, 0, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUX4, new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUX4,
+				typeof(int), "BLUR BottomRight-X", -100, 0, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLULocationTLY, new ParameterInfo(CommandCategory.BuilUniformityCorrectionAdvanced, ProjectorCommand.EdgeBlendBLULocationTLY,
-				typeof(int), "BLUR TopLeft-Y", 0, 100, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUY1, new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUY1,
+				typeof(int), "BLUR TopLeft-Y", 0, 100, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLULocationTRY, new ParameterInfo(CommandCategory.BuilUniformityCorrectionAdvanced, ProjectorCommand.EdgeBlendBLULocationTRY,
-				typeof(int), "BLUR TopRight-Y", -100, 0, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUY2, new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUY2,
+				typeof(int), "BLUR TopRight-Y", -100, 0, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLULocationBLY, new ParameterInfo(CommandCategory.BuilUniformityCorrectionAdvanced, ProjectorCommand.EdgeBlendBLULocationBLY,
-				typeof(int), "BLUR BottomLeft-Y", 0, 100, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUY3, new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUY3,
+				typeof(int), "BLUR BottomLeft-Y", 0, 100, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.EdgeBlendBLULocationBRY, new ParameterInfo(CommandCategory.BuilUniformityCorrectionAdvanced, ProjectorCommand.EdgeBlendBLULocationBRY,
-				typeof(int), "BLUR BottomRight-Y", -100, 0, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.EdgeBlendBLUY4, new ParameterInfo(CommandCategory.EdgeBlendBLUR, ProjectorCommand.EdgeBlendBLUY4,
+				typeof(int), "BLUR BottomRight-Y", -100, 0, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Top and bottom blanking are limited to 720, left and right to 1280.
-			parameters.Add(ProjectorCommand.TopBlankingLevel, new ParameterInfo(CommandCategory.BlankingMasking, ProjectorCommand.TopBlankingLevel,
-				typeof(int), "Top blanking", (int)0, (int)720, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.BlankingTop, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingTop,
+				typeof(int), "Top blanking", (int)0, (int)720, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.BottomBlankingLevel, new ParameterInfo(CommandCategory.BlankingMasking, ProjectorCommand.BottomBlankingLevel,
-				typeof(int), "Bottom blanking", (int)0, (int)720, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.BlankingBottom, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingBottom,
+				typeof(int), "Bottom blanking", (int)0, (int)720, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.LeftBlankingLevel, new ParameterInfo(CommandCategory.BlankingMasking, ProjectorCommand.LeftBlankingLevel,
-				typeof(int), "Left blanking", (int)0, (int)1280, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.BlankingLeft, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingLeft,
+				typeof(int), "Left blanking", (int)0, (int)1280, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.RightBlankingLevel, new ParameterInfo(CommandCategory.BlankingMasking, ProjectorCommand.RightBlankingLevel,
-				typeof(int), "Right blanking", (int)0, (int)1280, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.BlankingRight, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingRight,
+				typeof(int), "Right blanking", (int)0, (int)1280, ParameterFlags.Save | ParameterFlags.Web));
 
 			#region Special
 
-			parameters.Add(ProjectorCommand.PowerStatus, new ParameterInfo(CommandCategory.Special, ProjectorCommand.PowerStatus,
-				typeof(bool), "Power status", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Power, new ParameterInfo(CommandCategory.Power, ProjectorCommand.Power,
+				typeof(bool), "Power status", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.ShutterState, new ParameterInfo(CommandCategory.Special, ProjectorCommand.ShutterState,
-				typeof(bool), "Shutter state", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.ShutterState, new ParameterInfo(CommandCategory.Power, ProjectorCommand.ShutterState,
+				typeof(bool), "Shutter state", ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.FreezeState, new ParameterInfo(CommandCategory.Special, ProjectorCommand.FreezeState,
-				typeof(bool), "Freeze state", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Freeze, new ParameterInfo(CommandCategory.Power, ProjectorCommand.Freeze,
+				typeof(bool), "Freeze state", ParameterFlags.Save | ParameterFlags.Web));
 
 			#endregion // Special
 
-			parameters.Add(ProjectorCommand.ModalZoom, new ParameterInfo(CommandCategory.VideoPropsZoom, ProjectorCommand.ModalZoom,
-				typeof(bool), "Enable", ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.SizePosEnable, new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosEnable,
+				typeof(bool), "Enable", ParameterFlags.Save));
 
-			parameters.Add(ProjectorCommand.ModalZoomSize, new ParameterInfo(CommandCategory.VideoPropsZoom, ProjectorCommand.ModalZoomSize,
-				typeof(SizePosScope), "Settings", (int)SizePosScope.Global, (int)SizePosScope.Modal, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.SizePosScope, new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosScope,
+				typeof(SizePosScope), "Settings", (int)SizePosScope.Global, (int)SizePosScope.Modal, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Aspect lock defaults to 1, so it is on when reset.
-			parameters.Add(ProjectorCommand.ModalZoomLock, new ParameterInfo(CommandCategory.VideoPropsZoom, ProjectorCommand.ModalZoomLock,
-				typeof(bool), "Aspect Lock", 0, 1, 1, ParameterFlags.UserSettings | ParameterFlags.Locked));
+			parameters.Add(ProjectorCommand.SizePosAspectLock, new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosAspectLock,
+				typeof(bool), "Aspect Lock", 0, 1, 1, ParameterFlags.Save | ParameterFlags.Scheduler));
 
 			// H and V size run from 50 to 5000 with default 1000.
-			parameters.Add(ProjectorCommand.ModalZoomHSize, new ParameterInfo(CommandCategory.VideoPropsZoom, ProjectorCommand.ModalZoomHSize,
-				typeof(int), "H Size", 50, 5000, 1000, ParameterFlags.UserSettings | ParameterFlags.Locked));
+			parameters.Add(ProjectorCommand.HSize, new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.HSize,
+				typeof(int), "H Size", 50, 5000, 1000, ParameterFlags.Save | ParameterFlags.Scheduler));
 
-			parameters.Add(ProjectorCommand.ModalZoomVSize, new ParameterInfo(CommandCategory.VideoPropsZoom, ProjectorCommand.ModalZoomVSize,
-				typeof(int), "V Size", 50, 5000, 1000, ParameterFlags.UserSettings | ParameterFlags.Locked));
+			parameters.Add(ProjectorCommand.VSize, new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.VSize,
+				typeof(int), "V Size", 50, 5000, 1000, ParameterFlags.Save | ParameterFlags.Scheduler));
 
-			parameters.Add(ProjectorCommand.BlankingCoordinates, new ParameterInfo(CommandCategory.BlankingMasking, ProjectorCommand.BlankingCoordinates,
-				typeof(string), "Blanking Coords", ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.BlankingCoordinates, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingCoordinates,
+				typeof(string), "Blanking Coords", ParameterFlags.Save | ParameterFlags.Web));
 
 
 			#region Network
 
 
 			parameters.Add(ProjectorCommand.ControlIP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.ControlIP,
-				typeof(string), "Control IP", ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(string), "Control IP", ParameterFlags.Save));
 
 			parameters.Add(ProjectorCommand.ControlSubnet, new ParameterInfo(CommandCategory.Network, ProjectorCommand.ControlSubnet,
-				typeof(string), "Control Subnet", ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(string), "Control Subnet", ParameterFlags.Save));
 
 			parameters.Add(ProjectorCommand.ControlDHCP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.ControlDHCP,
-				typeof(bool), "Control DHCP", ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(bool), "Control DHCP", ParameterFlags.Save));
 
 			parameters.Add(ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP,
-				typeof(string), "Lan IP", ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(string), "Lan IP", ParameterFlags.Save));
 
 			parameters.Add(ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet,
-				typeof(string), "Lan Subnet", ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(string), "Lan Subnet", ParameterFlags.Save));
 
 			parameters.Add(ProjectorCommand.LanDHCP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP,
-				typeof(bool), "Lan DHCP", ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(bool), "Lan DHCP", ParameterFlags.Save));
 
 			#endregion Network
 
 
 			#region Temperature
 
-			parameters.Add(ProjectorCommand.TemperatureDmd, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.TemperatureDmd,
-				typeof(int), "DMD temperature", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.DmdTemperature, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DmdTemperature,
+				typeof(int), "DMD temperature", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.TemperatureInlet, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.TemperatureInlet,
-				typeof(int), "Inlet temperature", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.InLetTemp, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.InLetTemp,
+				typeof(int), "Inlet temperature", ParameterFlags.ReadOnly));
 
 			// Range 0 to 1 is given as plain ints, not as enum members.
-			parameters.Add(ProjectorCommand.SystemConfiguration, new ParameterInfo(CommandCategory.Installation, ProjectorCommand.SystemConfiguration,
-				typeof(SystemConfig), "Configuration", 0, 1, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.SystemConfig, new ParameterInfo(CommandCategory.Installation, ProjectorCommand.SystemConfig,
+				typeof(SystemConfig), "Configuration", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
-			parameters.Add(ProjectorCommand.LatencyControl, new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LatencyControl,
-				typeof(Latency), "Display processing", 0, 1, ParameterFlags.UserSettingsController));
+			parameters.Add(ProjectorCommand.Latency, new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Latency,
+				typeof(Latency), "Display processing", 0, 1, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Enum type with no range arguments, unlike the other enum entries.
 			parameters.Add(ProjectorCommand.Orientation, new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Orientation,
-typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
+typeof(Orientation), "Orientation", ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.IRAddress, new ParameterInfo(CommandCategory.Installation, ProjectorCommand.IRAddress,
-				typeof(int), "IR Address", 0, 255, ParameterFlags.UserSettings | ParameterFlags.FactorySettings));
+				typeof(int), "IR Address", 0, 255, ParameterFlags.Save));
 
 
 
 			// The default, Vertical, is also the lower bound.
 			parameters.Add(ProjectorCommand.VerticalMode, new ParameterInfo(CommandCategory.Installation, ProjectorCommand.VerticalMode,
-				typeof(VerticalMode), "Vertical Mode", (int)VerticalMode.Vertical, (int)VerticalMode.Normal, (int)VerticalMode.Vertical, ParameterFlags.UserSettingsController));
+				typeof(VerticalMode), "Vertical Mode", 0, 1, (int)VerticalMode.Vertical, ParameterFlags.Save | ParameterFlags.Web));
 
 
 			#endregion // Temperture
@@ -527,39 +528,39 @@ typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
 
 			#region Product Info
 
-			parameters.Add(ProjectorCommand.ModelName, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.ModelName,
-				typeof(string), "Model name", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.ModelName, new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName,
+				typeof(string), "Model name", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.LensVersion, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.LensVersion,
-				typeof(string), "Lens version", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.LensVersion, new ParameterInfo(CommandCategory.Information, ProjectorCommand.LensVersion,
+				typeof(string), "Lens version", ParameterFlags.ReadOnly));
 			
-			parameters.Add(ProjectorCommand.BoardID, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.BoardID,
-				typeof(int), "Board ID", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.BoardID, new ParameterInfo(CommandCategory.Information, ProjectorCommand.BoardID,
+				typeof(int), "Board ID", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.Board3DID, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.Board3DID,
-				typeof(int), "3D board ID", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.BoardID3D, new ParameterInfo(CommandCategory.Information, ProjectorCommand.BoardID3D,
+				typeof(int), "3D board ID", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.LastBoardID, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.LastBoardID,
-				typeof(string), "Formatter seq version", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.SequenceVersion, new ParameterInfo(CommandCategory.Information, ProjectorCommand.SequenceVersion,
+				typeof(string), "Formatter seq version", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.SerialNumber, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.SerialNumber,
-				typeof(string), "Serial number", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.SerialNumber, new ParameterInfo(CommandCategory.Information, ProjectorCommand.SerialNumber,
+				typeof(string), "Serial number", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.SoftwareVersionProjector, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.SoftwareVersionProjector,
-				typeof(string), "Software version", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.SoftwareVersion, new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion,
+				typeof(string), "Software version", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.FactoryRomVersion, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.FactoryRomVersion,
-				typeof(string), "Factory ROM version", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.FactoryROMVersion, new ParameterInfo(CommandCategory.Information, ProjectorCommand.FactoryROMVersion,
+				typeof(string), "Factory ROM version", ParameterFlags.ReadOnly));
 
 
-			parameters.Add(ProjectorCommand.FirmwareVersion, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.FirmwareVersion,
-				typeof(string), "Firmware version", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.FirmwareVersion, new ParameterInfo(CommandCategory.Information, ProjectorCommand.FirmwareVersion,
+				typeof(string), "Firmware version", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.Firmware3DVersion, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.Firmware3DVersion,
-				typeof(string), "3D firmware version", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.FirmwareVersion3D, new ParameterInfo(CommandCategory.Information, ProjectorCommand.FirmwareVersion3D,
+				typeof(string), "3D firmware version", ParameterFlags.ReadOnly));
 
-			parameters.Add(ProjectorCommand.LampSerialNumber, new ParameterInfo(CommandCategory.ProductInformation, ProjectorCommand.LampSerialNumber,
-				typeof(string), "Lamp1 serial no", ParameterFlags.FactorySettings));
+			parameters.Add(ProjectorCommand.Lamp1Serial, new ParameterInfo(CommandCategory.Information, ProjectorCommand.Lamp1Serial,
+				typeof(string), "Lamp1 serial no", ParameterFlags.ReadOnly));
 
 
 			#endregion Product Info
@@ -632,24 +633,24 @@ typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
 				case ProjectorCommand.Dominance:
 					return new[] { "left", "right" };
 
-				case ProjectorCommand.SyncOutPolarity:
+				case ProjectorCommand.SyncOutPolarity3D:
 					return new[] { "pos", "neg" };
 
-				case ProjectorCommand.SyncInPolarity:
+				case ProjectorCommand.SyncInPolarity3D:
 					return new[] { "pos", "neg" };
 
-				case ProjectorCommand.ModalZoomSize:
+				case ProjectorCommand.SizePosScope:
 					return new[] { "global", "modal" };
 
 				// VerticalModeAuto has no entry in the parameter table but still has a value list
 				// here.
-				case ProjectorCommand.VerticalModeAuto:
+				case ProjectorCommand.FormatterSeqSyncSource:
 					return new[] { "auto", "manual" };
 
 				case ProjectorCommand.VerticalMode:  // CA-230
 					return new[] { "vertical", "normal" };
 
-				case ProjectorCommand.WarpMapInput:
+				case ProjectorCommand.WarpInput:
 					return new[] { "main", "sub" };
 			}
 
@@ -843,21 +844,21 @@ typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
 					return new[] { "left", "right" };
 
 				// The three polarity commands share one value list.
-				case ProjectorCommand.SyncPolarity:
-				case ProjectorCommand.SyncOutPolarity:
-				case ProjectorCommand.SyncInPolarity:
+				case ProjectorCommand.SynchPolarity3D:
+				case ProjectorCommand.SyncOutPolarity3D:
+				case ProjectorCommand.SyncInPolarity3D:
 					return new[] { "pos", "neg" };
 
-				case ProjectorCommand.ModalZoomSize:
+				case ProjectorCommand.SizePosScope:
 					return new[] { "global", "modal" };
 
-				case ProjectorCommand.VerticalModeAuto:
+				case ProjectorCommand.FormatterSeqSyncSource:
 					return new[] { "auto", "manual" };
 
 				case ProjectorCommand.VerticalMode: // CA-230
 					return new[] { "vertical", "normal" };
 
-				case ProjectorCommand.WarpMapInput:
+				case ProjectorCommand.WarpInput:
 					return new[] { "main", "sub" };
 
 			}
@@ -874,19 +875,19 @@ typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
 		{
 			switch (parameter)
 			{
-				case ProjectorCommand.InputSource3D:
+				case ProjectorCommand.Input3D:
 				case ProjectorCommand.Enable3D:
-				case ProjectorCommand.DebugSeq:
+				case ProjectorCommand.FrameMultiplier3D:
 				case ProjectorCommand.DarkTime:
 				case ProjectorCommand.SyncOffset:
-				case ProjectorCommand.SyncPolarity:
+				case ProjectorCommand.SynchPolarity3D:
 				case ProjectorCommand.Dominance:
-				case ProjectorCommand.SyncOutEnable:
-				case ProjectorCommand.SyncOutPolarity:
-				case ProjectorCommand.SyncInEnable:
-				case ProjectorCommand.SyncInPolarity:
-				case ProjectorCommand.Board3DID:
-				case ProjectorCommand.Firmware3DVersion:
+				case ProjectorCommand.SyncOutEnabled3D:
+				case ProjectorCommand.SyncOutPolarity3D:
+				case ProjectorCommand.SyncInEnabled3D:
+				case ProjectorCommand.SyncInPolarity3D:
+				case ProjectorCommand.BoardID3D:
+				case ProjectorCommand.FirmwareVersion3D:
 					return true;
 			}
 			return false;
@@ -902,8 +903,8 @@ typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
 			{
 				case ProjectorCommand.LampPower:
 				case ProjectorCommand.LampHours:
-				case ProjectorCommand.LampStrikes:
-				case ProjectorCommand.LampSerialNumber:
+				case ProjectorCommand.Lamp1Starts:
+				case ProjectorCommand.Lamp1Serial:
 					return true;
 			}
 			return false;
@@ -916,14 +917,14 @@ typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
 		{
 			switch (parameter)
 			{
-				case ProjectorCommand.DualLampAutoEnable:
+				case ProjectorCommand.Lamp2Mode:
 				case ProjectorCommand.LampPower:
 				case ProjectorCommand.LampHours:
 				case ProjectorCommand.LampHours2:
-				case ProjectorCommand.LampStrikes:
-				case ProjectorCommand.LampStrikes2:
-				case ProjectorCommand.LampSerialNumber:
-				case ProjectorCommand.LampSerialNumber2:
+				case ProjectorCommand.Lamp1Starts:
+				case ProjectorCommand.Lamp2Starts:
+				case ProjectorCommand.Lamp1Serial:
+				case ProjectorCommand.Lamp2Serial:
 					return true;
 			}
 			return false;
@@ -942,14 +943,14 @@ typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
 				case ProjectorCommand.LampHours2:
 				case ProjectorCommand.LampHours3:
 				case ProjectorCommand.LampHours4:
-				case ProjectorCommand.LampStrikes:
-				case ProjectorCommand.LampStrikes2:
-				case ProjectorCommand.LampStrikes3:
-				case ProjectorCommand.LampStrikes4:
-				case ProjectorCommand.LampSerialNumber:
-				case ProjectorCommand.LampSerialNumber2:
-				case ProjectorCommand.LampSerialNumber3:
-				case ProjectorCommand.LampSerialNumber4:
+				case ProjectorCommand.Lamp1Starts:
+				case ProjectorCommand.Lamp2Starts:
+				case ProjectorCommand.Lamp3Starts:
+				case ProjectorCommand.Lamp4Starts:
+				case ProjectorCommand.Lamp1Serial:
+				case ProjectorCommand.Lamp2Serial:
+				case ProjectorCommand.Lamp3Serial:
+				case ProjectorCommand.Lamp4Serial:
 					return true;
 			}
 			return false;
@@ -967,31 +968,31 @@ typeof(Orientation1), "Orientation", ParameterFlags.UserSettingsController));
 				case ProjectorCommand.LampHours2:
 				case ProjectorCommand.LampHours3:
 				case ProjectorCommand.LampHours4:
-				case ProjectorCommand.LampStrikes:
-				case ProjectorCommand.LampStrikes2:
-				case ProjectorCommand.LampStrikes3:
-				case ProjectorCommand.LampStrikes4:
+				case ProjectorCommand.Lamp1Starts:
+				case ProjectorCommand.Lamp2Starts:
+				case ProjectorCommand.Lamp3Starts:
+				case ProjectorCommand.Lamp4Starts:
 				case ProjectorCommand.Discovery:
 				case ProjectorCommand.ModelName:
 				case ProjectorCommand.BoardID:
 				case ProjectorCommand.FirmwareVersion:
-				case ProjectorCommand.FactoryRomVersion:
+				case ProjectorCommand.FactoryROMVersion:
 				case ProjectorCommand.LensVersion:
-				case ProjectorCommand.Board3DID:
-				case ProjectorCommand.Firmware3DVersion:
-				case ProjectorCommand.LastBoardID:
-				case ProjectorCommand.SoftwareVersionProjector:
-				case ProjectorCommand.LampSerialNumber:
-				case ProjectorCommand.LampSerialNumber2:
-				case ProjectorCommand.LampSerialNumber3:
-				case ProjectorCommand.LampSerialNumber4:
+				case ProjectorCommand.BoardID3D:
+				case ProjectorCommand.FirmwareVersion3D:
+				case ProjectorCommand.SequenceVersion:
+				case ProjectorCommand.SoftwareVersion:
+				case ProjectorCommand.Lamp1Serial:
+				case ProjectorCommand.Lamp2Serial:
+				case ProjectorCommand.Lamp3Serial:
+				case ProjectorCommand.Lamp4Serial:
 				case ProjectorCommand.SerialNumber:
-				case ProjectorCommand.LampStatus:
-				case ProjectorCommand.LampStatus2:
-				case ProjectorCommand.LampStatus3:
-				case ProjectorCommand.LampStatus4:
-				case ProjectorCommand.TemperatureInlet:
-				case ProjectorCommand.TemperatureDmd:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
+				case ProjectorCommand.Lamp3Status:
+				case ProjectorCommand.Lamp4Status:
+				case ProjectorCommand.InLetTemp:
+				case ProjectorCommand.DmdTemperature:
 					return true;
 			}
 

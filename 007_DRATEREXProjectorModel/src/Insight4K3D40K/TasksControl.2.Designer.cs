@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			0,
 			0,
 			0});
-			this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.SDC245FR;
+			this.paramPIPCustomHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipHPosition;
 			this.paramPIPCustomHPosition.Size = new System.Drawing.Size(282, 44);
 			this.paramPIPCustomHPosition.TabIndex = 4;
 			this.headingPIPCustomPosition.BackColor = System.Drawing.Color.Transparent;
@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramPIPPosition.Indent3 = 248;
 			this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
 			this.paramPIPPosition.Name = "paramPIPPosition";
-			this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.SDC244PS;
+			this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
 			this.paramPIPPosition.Size = new System.Drawing.Size(282, 50);
 			this.paramPIPPosition.TabIndex = 3;
 			this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
@@ -62,7 +62,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramPIPSize.Indent3 = 248;
 			this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
 			this.paramPIPSize.Name = "paramPIPSize";
-			this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.SDC243SZ;
+			this.paramPIPSize.Parameter = DRATEREX.Tools.ProjectorCommand.PipSize;
 			this.paramPIPSize.Size = new System.Drawing.Size(282, 27);
 			this.paramPIPSize.TabIndex = 2;
 			this.headingPipSizePosition.BackColor = System.Drawing.Color.Transparent;
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramPIPInput.Indent3 = 248;
 			this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
 			this.paramPIPInput.Name = "paramPIPInput";
-			this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.SDC241IN;
+			this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
 			this.paramPIPInput.Size = new System.Drawing.Size(282, 50);
 			this.paramPIPInput.TabIndex = 1;
 			this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
@@ -98,7 +98,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramPIPMode.Indent3 = 248;
 			this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
 			this.paramPIPMode.Name = "paramPIPMode";
-			this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.SDC242MD;
+			this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
 			this.paramPIPMode.Size = new System.Drawing.Size(282, 27);
 			this.paramPIPMode.TabIndex = 0;
 			this.headingPIPSettings.BackColor = System.Drawing.Color.Transparent;
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramControlDHCP.Indent2 = 0;
 			this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
 			this.paramControlDHCP.Name = "paramControlDHCP";
-            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.DHCPCONTROL;
+            this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
 			this.paramControlDHCP.Size = new System.Drawing.Size(282, 26);
 			this.paramControlDHCP.TabIndex = 6;
 			this.paramControlDHCP.Visible = false;
@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramControlSubnet.Indent2 = 109;
 			this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
 			this.paramControlSubnet.Name = "paramControlSubnet";
-            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.CONTROLSUBNET;
+            this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
 			this.paramControlSubnet.ReadOnly = false;
 			this.paramControlSubnet.Size = new System.Drawing.Size(282, 32);
 			this.paramControlSubnet.TabIndex = 5;
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramControlIP.Indent2 = 109;
 			this.paramControlIP.Location = new System.Drawing.Point(2, 196);
 			this.paramControlIP.Name = "paramControlIP";
-            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.CONTROLIP;
+            this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
 			this.paramControlIP.ReadOnly = false;
 			this.paramControlIP.Size = new System.Drawing.Size(282, 27);
 			this.paramControlIP.TabIndex = 4;
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
 			this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.DHCPSETTING;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
 			this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
 			this.paramLanDHCP.TabIndex = 2;
 			this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramLanSubnet.Indent2 = 109;
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
 			this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.SUBNET;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
 			this.paramLanSubnet.TabIndex = 1;
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramLanIP.Indent2 = 109;
 			this.paramLanIP.Location = new System.Drawing.Point(2, 41);
 			this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.IPADDRESS;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size(282, 27);
 			this.paramLanIP.TabIndex = 0;
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
 			this.param3GSDI.Name = "param3GSDI";
-            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.SDI3G;
+            this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
 			this.param3GSDI.Size = new System.Drawing.Size(282, 40);
 			this.param3GSDI.TabIndex = 6;
 			this.heading3GSDI.BackColor = System.Drawing.Color.Transparent;
@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
 			this.paramCompSyncType.Name = "paramCompSyncType";
-            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.COMPSYNCTYPE;
+            this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
 			this.paramCompSyncType.Size = new System.Drawing.Size(282, 48);
 			this.paramCompSyncType.TabIndex = 5;
 			this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
@@ -717,7 +717,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
 			this.paramCompColorSpace.Name = "paramCompColorSpace";
-            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.COMPCOLORSPACE;
+            this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
 			this.paramCompColorSpace.Size = new System.Drawing.Size(282, 27);
 			this.paramCompColorSpace.TabIndex = 4;
 			this.headingComponent.BackColor = System.Drawing.Color.Transparent;
@@ -741,7 +741,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramDVIBoostEQ.Indent2 = 0;
 			this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
 			this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DVIBOOSTEQ;
+            this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
 			this.paramDVIBoostEQ.Size = new System.Drawing.Size(282, 44);
 			this.paramDVIBoostEQ.TabIndex = 3;
 			this.paramDVIPort.BackColor = System.Drawing.Color.Transparent;
@@ -752,7 +752,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
 			this.paramDVIPort.Name = "paramDVIPort";
-            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DVIPORT;
+            this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
 			this.paramDVIPort.Size = new System.Drawing.Size(282, 35);
 			this.paramDVIPort.TabIndex = 2;
 			this.paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
 			this.paramDigitalRange.Name = "paramDigitalRange";
-            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DIGITALRANGE;
+            this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
 			this.paramDigitalRange.Size = new System.Drawing.Size(282, 27);
 			this.paramDigitalRange.TabIndex = 1;
 			this.paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
 			this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DIGITALCOLORSPACE;
+            this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
 			this.paramDigitalColorSpace.Size = new System.Drawing.Size(282, 27);
 			this.paramDigitalColorSpace.TabIndex = 0;
 			this.headingDVIHDMI.BackColor = System.Drawing.Color.Transparent;
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramBlackLevelOffset.Indent3 = 245;
 			this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 350);
 			this.paramBlackLevelOffset.Name = "paramBlackLevelOffset";
-            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.PICADJBLACKLEVELOFFSET;
+            this.paramBlackLevelOffset.Parameter = DRATEREX.Tools.ProjectorCommand.BlackLevelOffset;
 			this.paramBlackLevelOffset.Size = new System.Drawing.Size(282, 50);
 			this.paramBlackLevelOffset.TabIndex = 5;
 			this.paramBlackLevelOffset.Visible = false;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			0,
 			0,
 			0});
-            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.PICADJSATURATION;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
 			this.paramSaturation.Size = new System.Drawing.Size(282, 42);
 			this.paramSaturation.TabIndex = 4;
 			this.paramSaturation.Visible = false;
@@ -900,7 +900,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			0,
 			0,
 			0});
-            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.PICADJHUE;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
 			this.paramHue.Size = new System.Drawing.Size(282, 38);
 			this.paramHue.TabIndex = 3;
 			this.paramHue.Visible = false;
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			0,
 			0,
 			0});
-            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.PICADJGAMMA;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
 			this.paramGamma.Size = new System.Drawing.Size(282, 56);
 			this.paramGamma.TabIndex = 9;
 			this.parameterHeading3.BackColor = System.Drawing.Color.Transparent;

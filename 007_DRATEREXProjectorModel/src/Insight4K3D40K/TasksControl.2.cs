@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         {
             // Auto VGA setup is sent with BeginSendCommand, the same call used for calibration and
             // factory reset, whereas the lens buttons use SendCommand.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DoImageVGASetup);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.AutoVGA);
         }
         #endregion
 
@@ -112,26 +112,26 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
             // Zoom runs while the button is held. The shared mouse-up handler stops it.
-            _selectedProjector.SendCommand(ProjectorCommand.ZoomInT);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomIn);
         }
         void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ZoomOutT);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomOut);
         }
         //Use !Up to stop move also so we dont need to call stop function
         void buttonZoom_MouseUp(object sender, MouseEventArgs e)
         {
             // CenterMove is the single stop command for every lens movement, and the stop buttons
             // send the same command.
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.FocusNearT);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusNear);
         }
         void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.FocusFarT);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusFar);
         }
         /// <summary>
         /// This explicit stop sends the same command as releasing the mouse, so either one halts
@@ -139,87 +139,87 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         /// </summary>
         void buttonFocusStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonFocus_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonZoomStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonZoomCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ZoomCalibration);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateZoom);
         }
         void buttonFocusCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.FocusCalibration);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateFocus);
         }
         void buttonNudgeUp_Click(object sender, EventArgs e)
         {
             // A nudge moves the lens by the configured step size in one click, unlike the
             // press-and-hold shift buttons.
-            _selectedProjector.SendCommand(ProjectorCommand.NudgeLensUp, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensNudgeSize);
         }
         void buttonNudgeLeft_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.NudgeLensLeft, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensNudgeSize);
         }
         void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.NudgeLensRight, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensNudgeSize);
         }
         void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.NudgeLensDown, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensNudgeSize);
         }
         void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ShiftLensCenter);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonLensStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
             // Shift starts on mouse down at the configured speed and keeps going until the
             // matching mouse-up handler sends CenterMove.
-            _selectedProjector.SendCommand(ProjectorCommand.ShiftLensUp, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
         }
         void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ShiftLensLeft, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
         }
         void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ShiftLensRight, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
         }
         void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ShiftLensDown, _appSettings.LensMoveSpeed);
+            _selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
         }
         void buttonLensMoveStop_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonLensUp_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonLensLeft_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonLensRight_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonLensDown_MouseUp(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.CenterMove);
+            _selectedProjector.SendCommand(ProjectorCommand.LensCentre);
         }
         void buttonLensSettings_Click(object sender, EventArgs e)
         {
@@ -232,25 +232,25 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             // Each calibration is sent only if its setting is enabled, in the order focus, zoom,
             // centre. If none is enabled, nothing is sent.
             if (_appSettings.LensCalibrateFocus)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.FocusCalibration);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
             if (_appSettings.LensCalibrateZoom)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.ZoomCalibration);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
             if (_appSettings.LensCalibrateCentre)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.DefaultLensPosition);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
         void buttonLensSave_Click(object sender, EventArgs e)
         {
             // Casting the decimal to int drops any fractional part. The memory slot is whatever
             // whole number the control holds.
             int number = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.SaveLensMemoryPosition, number);
+            _selectedProjector.SendCommand(ProjectorCommand.LensSave, number);
         }
         void buttonLensRecall_Click(object sender, EventArgs e)
         {
             // Save and recall read the same control, so a slot saved here can be recalled by
             // leaving the number unchanged.
             int number = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.RecallLensMemoryPosition, number);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRecall, number);
         }
         #endregion
 
@@ -265,31 +265,31 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             if (_selectedProjector.ArrayHeight != paramEBArrayHeight.Value)
             {
                _selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
-                commands.Add(ProjectorCommand.SetEBArrayHeight);
+                commands.Add(ProjectorCommand.ArrayHeight);
             }
             if (_selectedProjector.ArrayWidth != paramEBArrayWidth.Value)
             {
                _selectedProjector.ArrayWidth = paramEBArrayWidth.Value ;
-               commands.Add(ProjectorCommand.SetEBArrayWidth);
+               commands.Add(ProjectorCommand.ArrayWidth);
             }
             if (_selectedProjector.ArrayHSet != paramEBHPosition.Value)
             {
                 _selectedProjector.ArrayHSet = paramEBHPosition.Value;
-                commands.Add(ProjectorCommand.SetEBArrayHPosition);
+                commands.Add(ProjectorCommand.ArrayHSet);
             }
             if (_selectedProjector.ArrayVSet != paramEBVPosition.Value )
             {
                 _selectedProjector.ArrayVSet  = paramEBVPosition.Value ;
-                commands.Add(ProjectorCommand.SetEBArrayVPosition);
+                commands.Add(ProjectorCommand.ArrayVSet);
             }
             // If nothing changed, nothing is sent, not even the EB mode toggles.
             if (commands.Count > 0)
             {
                 // EB mode is switched on only for the duration of the write and switched off again
                 // right after, and only when at least one value changed.
-                _selectedProjector.SendCommand(ProjectorCommand.SetEBMode, "on");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendBlending, "on");
                 _selectedProjector.BeginWriteParameter(commands.ToArray());
-                _selectedProjector.SendCommand(ProjectorCommand.SetEBMode, "off");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendBlending, "off");
 
             }
         }
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 _selectedProjector.LanDHCP = paramLanDHCP.Value;
                 // IP, subnet and DHCP are always written together as one batch in this order, even
                 // if only one of them was edited.
-                var commands = new ProjectorCommand[] { ProjectorCommand.SetLanIP, ProjectorCommand.SetLanSubnet, ProjectorCommand.SetLanDHCP };
+                var commands = new ProjectorCommand[] { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP };
                 _selectedProjector.BeginWriteParameter(commands);
             }
         }
@@ -337,7 +337,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 _selectedProjector.ControlIP = paramControlIP.Value;
                 _selectedProjector.ControlSubnet = paramControlSubnet.Value;
                 _selectedProjector.ControlDHCP = paramControlDHCP.Value;
-                var commands = new ProjectorCommand[] { ProjectorCommand.SetControlIP, ProjectorCommand.SetControlSubnet, ProjectorCommand.SetControlDHCP };
+                var commands = new ProjectorCommand[] { ProjectorCommand.ControlIP, ProjectorCommand.ControlSubnet, ProjectorCommand.ControlDHCP };
                 _selectedProjector.BeginWriteParameter(commands);
             }
         }
@@ -363,7 +363,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             _selectedProjector.CSCMatrix[EBMASK_K] = (float)nudCSCb.Value;
             _selectedProjector.CSCMatrix[EBMASK_L] = (float)nudCSCr.Value;
 
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.SetCSCMatrix);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
         }
         void btnSendTCGD1_Click(object sender, EventArgs e)
         {
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             _selectedProjector.Tcgd1Data[5] = (float)nudTCGDBY1.Value;
             _selectedProjector.Tcgd1Data[6] = (float)nudTCGDWX1.Value;
             _selectedProjector.Tcgd1Data[7] = (float)nudTCGDWY1.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.SetEBArrayTrueColorGamutA);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
         }
         void btnSendMCGD_Click(object sender, EventArgs e)
         {
@@ -394,7 +394,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             _selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
 
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.SetUserMCGD);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
         #endregion
         void buttonResetDefaults_Clicked(object sender, EventArgs e)
@@ -414,7 +414,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 // other categories the lock on the view is the only guard.
                 if (_selectedcategory == CommandCategory.Installation)
                      panelGroupContainer.SelectedPanel.Enabled = false;
-                _selectedProjector.BeginSendCommand(ProjectorCommand.ExecFactoryReset, true, true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
         #region TOD

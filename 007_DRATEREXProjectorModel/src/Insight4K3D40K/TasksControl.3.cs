@@ -30,9 +30,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 				{
 					switch (parameterControl.Parameter)
 					{
-						case ProjectorCommand.SourceBrowse:
-						case ProjectorCommand.SourceStatic:
-						case ProjectorCommand.SourceGlobal:
+						case ProjectorCommand.Input:
+						case ProjectorCommand.Input2D:
+						case ProjectorCommand.Input3D:
 							_selectedProjector.Input = (int)parameterControl.Value;
 							break;
 
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.Saturation = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.BlackOffset:
+						case ProjectorCommand.BlackLevelOffset:
 							_selectedProjector.BlackLevelOffset = (BlackLevelOffset)parameterControl.Value;
 							break;
 
@@ -96,15 +96,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.BlueGain = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.RedDMD:
+						case ProjectorCommand.RedDmd:
 							_selectedProjector.RedDMD = (bool)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.GreenDMD:
+						case ProjectorCommand.GreenDmd:
 							_selectedProjector.GreenDMD = (bool)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.BlueDMD:
+						case ProjectorCommand.BlueDmd:
 							_selectedProjector.BlueDMD = (bool)parameterControl.Value;
 							break;
 
@@ -112,11 +112,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.AspectRatio = (AspectRatio)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.HorzPosition:
+						case ProjectorCommand.HPosition:
 							_selectedProjector.HorzPosition = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.VertPosition:
+						case ProjectorCommand.VPosition:
 							_selectedProjector.VertPosition = (int)parameterControl.Value;
 							break;
 
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.SynchOffset3D = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.SyncOutEnable3D:
+						case ProjectorCommand.SyncOutEnabled3D:
 							_selectedProjector.SyncOutEnable3D = (bool)parameterControl.Value;
 							break;
 
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.SyncOutPolarity3D = (SynchPolarity3D)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.SyncInEnable3D:
+						case ProjectorCommand.SyncInEnabled3D:
 							_selectedProjector.SyncInEnable3D = (bool)parameterControl.Value;
 							break;
 
@@ -212,9 +212,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							break;
 
 
-						case ProjectorCommand.Xenon0_Hydra1:
-						case ProjectorCommand.LampModeL1:
-						case ProjectorCommand.LampModeL2:
+						case ProjectorCommand.LampMode:
+						case ProjectorCommand.Lamp2Mode:
+						case ProjectorCommand.Lamp3Mode:
 							// Three commands share one lamp mode setting. A control value of 0
 							// sends mode 0, and any other value sends mode 3, so the control's
 							// other indices are not passed through.
@@ -226,10 +226,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							break;
 
 						case ProjectorCommand.Orientation:
-							_selectedProjector.Orientation = (Orientation1)parameterControl.Value;
+							_selectedProjector.Orientation = (Orientation)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.DVIBoostEQ:
+						case ProjectorCommand.DviBoostEq:
 							_selectedProjector.DviBoostEq = (bool)parameterControl.Value;
 							break;
 
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							if (power != _selectedProjector.Power) _selectedProjector.Power = power;
 							break;
 
-						case ProjectorCommand.GamutTable:
+						case ProjectorCommand.Gamut:
 							// The Empty gamut is never sent. Choosing it clears write, so no
 							// command goes out.
 							if ((Gamut)parameterControl.Value != Gamut.Empty) _selectedProjector.GamutTable = (Gamut)parameterControl.Value;
@@ -282,81 +282,81 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.Freeze = (bool)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBLeft:
+						case ProjectorCommand.EdgeBlendLeft:
 							_selectedProjector.EdgeBlendL = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBTop:
+						case ProjectorCommand.EdgeBlendTop:
 							_selectedProjector.EdgeBlendT = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBRight:
+						case ProjectorCommand.EdgeBlendRight:
 							_selectedProjector.EdgeBlendR = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBottom:
+						case ProjectorCommand.EdgeBlendBottom:
 							_selectedProjector.EdgeBlendB = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluB:
+						case ProjectorCommand.EdgeBlendBLUBottom:
 							_selectedProjector.EdgeBlendBluB = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluBL:
+						case ProjectorCommand.EdgeBlendBLUBottomLeft:
 							_selectedProjector.EdgeBlendBluBL = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluBR:
+						case ProjectorCommand.EdgeBlendBLUBottomRight:
 							_selectedProjector.EdgeBlendBluBR = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluUnblended:
+						case ProjectorCommand.EdgeBlendBLUUnBlended:
 							_selectedProjector.EdgeBlendBluUnblended = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluMiddleL:
+						case ProjectorCommand.EdgeBlendBLUMiddleLeft:
 							_selectedProjector.EdgeBlendBluMiddleL = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluMiddleR:
+						case ProjectorCommand.EdgeBlendBLUMiddleRight:
 							_selectedProjector.EdgeBlendBluMiddleR = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluT:
+						case ProjectorCommand.EdgeBlendBLUTop:
 							_selectedProjector.EdgeBlendBluT = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluTL:
+						case ProjectorCommand.EdgeBlendBLUTopLeft:
 							_selectedProjector.EdgeBlendBluTL = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.EBBluTR:
+						case ProjectorCommand.EdgeBlendBLUTopRight:
 							_selectedProjector.EdgeBlendBluTR = (int)parameterControl.Value;
 							break;
 
 						// The reduced blend corners are paired like the warp corners: either axis
 						// sends the X/Y point from both controls.
-						case ProjectorCommand.EBBluReducedTLX1:
-						case ProjectorCommand.EBBluReducedTLY1:
+						case ProjectorCommand.EdgeBlendBLUX1:
+						case ProjectorCommand.EdgeBlendBLUY1:
 							_selectedProjector.EdgeBlendBluReducedTLXY1 = new Point(paramEBBLURTLX1.Value, paramEBBLURTLY1.Value);
 							break;
 
-						case ProjectorCommand.EBBluReducedTRX2:
-						case ProjectorCommand.EBBluReducedTRY2:
+						case ProjectorCommand.EdgeBlendBLUX2:
+						case ProjectorCommand.EdgeBlendBLUY2:
 							_selectedProjector.EdgeBlendBluReducedTRXY2 = new Point(paramEBBLURTRX2.Value, paramEBBLURTRY2.Value);
 							break;
 
-						case ProjectorCommand.EBBluReducedBLX3:
-						case ProjectorCommand.EBBluReducedBLY3:
+						case ProjectorCommand.EdgeBlendBLUX3:
+						case ProjectorCommand.EdgeBlendBLUY3:
 							_selectedProjector.EdgeBlendBluReducedBLXY3 = new Point(paramEBBLURBLX3.Value, paramEBBLURBLY3.Value);
 							break;
 
-						case ProjectorCommand.EBBluReducedBRX4:
-						case ProjectorCommand.EBBluReducedBRY4:
+						case ProjectorCommand.EdgeBlendBLUX4:
+						case ProjectorCommand.EdgeBlendBLUY4:
 							_selectedProjector.EdgeBlendBluReducedBRXY4 = new Point(paramEBBLURBRX4.Value, paramEBBLURBRY4.Value);
 							break;
 
-						case ProjectorCommand.EBBlending:
+						case ProjectorCommand.EdgeBlendBlending:
 							_selectedProjector.EdgeBlendBlending = (EdgeBlendBlending)parameterControl.Value;
 							break;
 
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.VGAPhase = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.OverScan:
+						case ProjectorCommand.Overscan:
 							_selectedProjector.OverScan = (Overscan)parameterControl.Value;
 							break;
 
@@ -404,23 +404,23 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.Detail = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.LTI:
+						case ProjectorCommand.LumaSharpness:
 							_selectedProjector.LtiLevel = (LumaSharpness)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.CTI:
+						case ProjectorCommand.ChromaSharpness:
 							_selectedProjector.CtiLevel = (ChromaSharpness)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.TRNR:
+						case ProjectorCommand.RecursiveNR:
 							_selectedProjector.TrnrLevel = (RecursiveNR)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.MNR:
+						case ProjectorCommand.MosquitoNR:
 							_selectedProjector.MnrLevel = (MosquitoNR)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.CCS:
+						case ProjectorCommand.CCSEnabled:
 							_selectedProjector.CcsEnabled = (bool)parameterControl.Value;
 							break;
 
@@ -428,7 +428,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.Latency = (Latency)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.ScurvePower:
+						case ProjectorCommand.SCurvePower:
 							_selectedProjector.ScurvePower = (int)parameterControl.Value;
 							break;
 
@@ -448,27 +448,27 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							if (_selectedcategory == CommandCategory.Setup) panelGroupContainer.SelectedPanel.Enabled = false;
 							break;
 
-						case ProjectorCommand.SizePosistionEnable:
+						case ProjectorCommand.SizePosEnable:
 							_selectedProjector.SizePosistionEnable = (bool)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.SizePositionScope:
+						case ProjectorCommand.SizePosScope:
 							_selectedProjector.SizePositionScope = (SizePosScope)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.SizePositionAspectLock:
+						case ProjectorCommand.SizePosAspectLock:
 							_selectedProjector.SizePositionAspectLock = (bool)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.SizePositionWidth:
+						case ProjectorCommand.HSize:
 							_selectedProjector.HorzSize = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.SizePositionHeight:
+						case ProjectorCommand.VSize:
 							_selectedProjector.VertSize = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.Blanking:
+						case ProjectorCommand.BlankingEnable:
 							_selectedProjector.EnableBlanking = (bool)parameterControl.Value;
 							break;
 
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 							_selectedProjector.BlankingR = (int)parameterControl.Value;
 							break;
 
-						case ProjectorCommand.IRAdress:
+						case ProjectorCommand.IRAddress:
 							_selectedProjector.IrAddress = (int)parameterControl.Value;
 							break;
 
@@ -519,10 +519,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
 						// Writing a gamut table changes the color maximizer state, so CmaxStatus
 						// is read back for the color maximizer pane of the selected view.
-						if (parameterControl.Parameter == ProjectorCommand.GamutTable)
+						if (parameterControl.Parameter == ProjectorCommand.Gamut)
 						{
 							AsyncStateData asyncStateData = new AsyncStateData(CommandCategory.ColorMaximizer, _selectedView, taskPaneColorMax);
-							_selectedProjector.BeginReadParameter(ProjectorCommand.CmaxStatus, new AsyncCallback(Projector_ReadParameterAsyncCallback), asyncStateData);
+							_selectedProjector.BeginReadParameter(ProjectorCommand.Gamut, new AsyncCallback(Projector_ReadParameterAsyncCallback), asyncStateData);
 						}
 					}
 				}
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 				_selectedProjector.TodGlobal = (int)parameterControl.Value;
 				// All TOD channels share the single Tint4K command, so changing any one of them
 				// resends the whole set as it is staged on the projector.
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.Tint4K);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -600,7 +600,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			{
 				ParameterControl parameterControl = sender as ParameterControl;
 				_selectedProjector.TodBlue = (int)parameterControl.Value;
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.Tint4K);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			{
 				ParameterControl parameterControl = sender as ParameterControl;
 				_selectedProjector.TodGreen = (int)parameterControl.Value;
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.Tint4K);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			{
 				ParameterControl parameterControl = sender as ParameterControl;
 				_selectedProjector.TodRed = (int)parameterControl.Value;
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.Tint4K);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -630,7 +630,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			{
 				ParameterControl parameterControl = sender as ParameterControl;
 				_selectedProjector.TodIR = (int)parameterControl.Value;
-				_selectedProjector.BeginWriteParameter(ProjectorCommand.Tint4K);
+				_selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
 			}
 		}
 
@@ -748,12 +748,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
 		private void paramPIPMode_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.Videofilter);
+			UpdateTaskPaneUI(CommandCategory.PIP);
 		}
 
 		private void paramPIPPosition_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.Videofilter);
+			UpdateTaskPaneUI(CommandCategory.PIP);
 		}
 
 		private void paramEBMode_ValueChanged(object sender, EventArgs e)
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 					panel = taskPaneWarp;
 					break;
 
-				case CommandCategory.Videofilter:
+				case CommandCategory.PIP:
 					panel = taskPanePIP;
 					break;
 
@@ -948,11 +948,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 					panel = taskPaneLamps;
 					break;
 
-				case CommandCategory.ProcessingAlgorithms:
+				case CommandCategory.VideoFilters:
 					panel = taskPaneVideoFilters;
 					break;
 
-				case CommandCategory.InputConfiguration:
+				case CommandCategory.InputConfig:
 					panel = taskPaneInputConfig;
 					break;
 

@@ -176,7 +176,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             string displayPortDualNameA = @"Display Port DualPipe EW";
             string hdmiDualNameA = @"HDMI DualPipe LR";
 
-            paramInput.Parameter = ProjectorCommand.InputChange;
+            paramInput.Parameter = ProjectorCommand.Input;
             List<string> inputDisplayNames = new List<string>(paramInput.DisplayNames);
 
             // The size checks keep repeated calls from growing the list. Starting with 5 names,
@@ -229,10 +229,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
             // Blanking geometry and 3D depend on what the projector supports. Every other category
             // falls through to the fixed list below.
-            if (category == CommandCategory.BlankingGeometry && _selectedProjector.SupportsBlanking == false)
+            if (category == CommandCategory.Blanking && _selectedProjector.SupportsBlanking == false)
                 return false;
 
-            if (category == CommandCategory.Dim3D && _selectedProjector.Is3DProjector == false)
+            if (category == CommandCategory.Settings3D && _selectedProjector.Is3DProjector == false)
                 return false;
 
             // These categories are always off for this model, whatever the projector reports.
@@ -240,16 +240,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             {
                 case CommandCategory.EdgeBlend:
                 case CommandCategory.EdgeBlendWidth:
-                case CommandCategory.BlendBlu:
-                case CommandCategory.BlendBluReduced:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
                 case CommandCategory.Warp:
                 case CommandCategory.PIP:
                 case CommandCategory.Network:
-                case CommandCategory.ColorEnhancement:
-                case CommandCategory.SourceConfig:
-                case CommandCategory.Information5:
+                case CommandCategory.VideoFilters:
+                case CommandCategory.InputConfig:
+                case CommandCategory.Temperature:
                 case CommandCategory.SizePosition:
-                case CommandCategory.Maintenance:
+                case CommandCategory.Setup:
                     return false;
             }
 
@@ -284,25 +284,25 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     // selection in place.
                     switch (_selectedProjector.Input)
                     {
-                        case InputSource.WQXGA_HDMI:
+                        case 0:
                             paramInput.Value = 0;
                             break;
-                        case InputSource.WQXGA_HD_SDI:
+                        case 1:
                             paramInput.Value = 1;
                             break;
-                        case InputSource.DisplayPort_Dual:
+                        case 2:
                             paramInput.Value = 2;
                             break;
-                        case InputSource.HDBaseT:
+                        case 3:
                             paramInput.Value = 3;
                             break;
-                        case InputSource.DisplayPort_DualPipe_EW:
+                        case 6:
                             paramInput.Value = 4;
                             break;
-                        case InputSource.HDMIX2:
+                        case 7:
                             paramInput.Value = 5;
                             break;
-                        case InputSource.HDMIX2_DualPipe_LR:
+                        case 8:
                             paramInput.Value = 6;
                             break;
                     }
@@ -342,13 +342,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     switch (_selectedProjector.Information.ModelID)
                     {
-                        case ModelType.Insight_5_4K2K_L:
-                        case ModelType.Insight_4_4K2K_L:
-                        case ModelType.Insight_3_4K2K_L:
-                        case ModelType.Insight_4K2K_2_0_G4:
-                        case ModelType.Insight_4K2K_1_0_G4:
-                        case ModelType.Insight_4K3D_40K:
-                        case ModelType.Insight_4K3D_40K_L:
+                        case ModelType.Insight4K3D40K:
                             buttonLensCalibrate.Enabled = false;
                             break;
                         default:
@@ -364,12 +358,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     if (_selectedProjector.IsBrightnessEnabled)
                         paramBrightness.Value = _selectedProjector.Brightness;
                     else
-                        paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.BrightnessGet].Default;
+                        paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
 
                     if (_selectedProjector.IsContrastEnabled)
                         paramContrast.Value = _selectedProjector.Contrast;
                     else
-                        paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.ContrastGet].Default;
+                        paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
 
                     paramGamma.Value = _selectedProjector.Gamma;
                     paramHue.Value = _selectedProjector.Hue;
@@ -414,7 +408,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.WccCpc:
+                case CommandCategory.ColorMaxTCGD1:
 
                     // Every chromaticity coordinate is clamped to 0 through 1 before it is shown.
                     // For example, 1.3 shows as 1.0 and -0.2 shows as 0.0.
@@ -438,7 +432,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.TempOffset:
+                case CommandCategory.TimeOffDay:
 
                     paramTODGlobal.Value = _selectedProjector.TodGlobal;
                     paramTODRed.Value = _selectedProjector.TodRed;
@@ -448,7 +442,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.ImageConfig:
+                case CommandCategory.SizeRatio:
 
                     paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
                     paramOverscan.Value = (int)_selectedProjector.OverScan;
@@ -457,7 +451,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.BlankingGeometry:
+                case CommandCategory.Blanking:
 
                     paramBlankingCoords.Value = _selectedProjector.BlankingCoordinates;
 
@@ -500,7 +494,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.BlendBlu:
+                case CommandCategory.EdgeBlendBLU:
 
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
@@ -518,7 +512,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.BlendBluReduced:
+                case CommandCategory.EdgeBlendBLUR:
 
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
@@ -562,7 +556,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     paramPIPCustomVPosition.Value = _selectedProjector.PipVposition;
                     break;
 
-                case CommandCategory.Dim3D:
+                case CommandCategory.Settings3D:
 
                     param3DEnable.Value = _selectedProjector.Enable3D;
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
@@ -588,7 +582,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.ColorEnhancement:
+                case CommandCategory.VideoFilters:
 
                     paramSharpness.Value = _selectedProjector.Sharpness;
                     paramDetail.Value = _selectedProjector.Detail;
@@ -600,7 +594,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.SourceConfig:
+                case CommandCategory.InputConfig:
 
                     paramDigitalColorSpace.Value = (int)_selectedProjector.DigitalColorSpace;
                     paramDigitalRange.Value = (int)_selectedProjector.DigitalRange;
@@ -612,7 +606,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     break;
 
                 // This category has no controls to fill.
-                case CommandCategory.Information1:
+                case CommandCategory.Lamps:
 
                     break;
 
@@ -656,7 +650,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     paramHSamples.Value = _selectedProjector.VGASamples;
                     break;
 
-                case CommandCategory.Information5:
+                case CommandCategory.Temperature:
 
                     // Temperatures are shown as text with a degree Celsius unit, for example "41
                     // °C".
@@ -664,7 +658,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     paramDMDTemp.Value = string.Format("{0} °C", _selectedProjector.DmdTemp);
                     break;
 
-                case CommandCategory.SystemSettings:
+                case CommandCategory.Setup:
 
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramSetupDisplayMode.Value = (int)_selectedProjector.Latency;
@@ -718,8 +712,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     break;
 
                 case CommandCategory.EdgeBlend:
-                case CommandCategory.BlendBlu:
-                case CommandCategory.BlendBluReduced:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
                 case CommandCategory.EdgeBlendWidth:
 
                     UpdateEdgeBlendTaskPaneUI();
@@ -730,7 +724,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     UpdateSystemConfigTaskPaneUI();
                     break;
 
-                case CommandCategory.ImageConfig:
+                case CommandCategory.SizeRatio:
 
                     UpdateGeometryConfigTaskPaneUI();
                     break;
@@ -739,7 +733,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                    
                     break;
 
-                case CommandCategory.WccCpc:
+                case CommandCategory.ColorMaxTCGD1:
                    
                     break;
 
@@ -751,7 +745,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                    
                     break;
 
-                case CommandCategory.Dim3D:
+                case CommandCategory.Settings3D:
 
                     break;
             }
@@ -771,7 +765,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             else
             {
                 _internalChanging = true;
-                paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.BrightnessGet].Default;
+                paramBrightness.Value = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
                 _internalChanging = false;
             }
 
@@ -784,7 +778,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             else
             {
                 _internalChanging = true;
-                paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.ContrastGet].Default;
+                paramContrast.Value = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
                 _internalChanging = false;
             }
         }
@@ -802,8 +796,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 paramPIPSize.Enabled = pipEnabled;
                 paramPIPPosition.Enabled = pipEnabled;
                 // Custom offsets can be edited only when PIP is on and the position is Custom.
-                paramPIPCustomHPosition.Enabled = pipEnabled && ((PipPosition)paramPIPPosition.Value) == PipPosition.Custom;
-                paramPIPCustomVPosition.Enabled = pipEnabled && ((PipPosition)paramPIPPosition.Value) == PipPosition.Custom;
+                paramPIPCustomHPosition.Enabled = pipEnabled && ((PipPosition)paramPIPPosition.Value) == PipPosition.FreeHV;
+                paramPIPCustomVPosition.Enabled = pipEnabled && ((PipPosition)paramPIPPosition.Value) == PipPosition.FreeHV;
             }
         }
 

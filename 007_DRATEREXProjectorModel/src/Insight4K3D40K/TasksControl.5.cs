@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4K3D40K
 {
@@ -22,7 +23,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             GeometryEngine warpMode = (GeometryEngine)paramWarpMode.Value;
             switch (warpMode)
             {
-                case GeometryEngine.Bezier:
+                case GeometryEngine.Rotation:
                     //
                     // Map ///////////////////////////
                     //
@@ -85,7 +86,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     param4CornerLRX.Enabled = false;
                     param4CornerLRY.Enabled = false;
                     break;
-                case GeometryEngine.QCD:
+                case GeometryEngine.Corner4:
                     //
                     // Map ///////////////////////////
                     //
@@ -115,7 +116,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     param4CornerLRX.Enabled = true;
                     param4CornerLRY.Enabled = true;
                     break;
-                case GeometryEngine.Map:
+                case GeometryEngine.Warp:
                     //
                     // Map ///////////////////////////
                     //

@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneHome.Text = "Select Task";
             // Each pane's Tag holds the CommandCategory it shows. Give every new pane a Tag here,
             // or the panel cannot tell which category it belongs to.
-            taskPaneHome.Tag = CommandCategory.SelectTask;
+            taskPaneHome.Tag = CommandCategory.None;
 
             // Subscribe before assigning SelectedPanel so the selection change for the home pane
             // reaches panelGroupContainer_SelectedPanelChanged.
@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.Config3D;
+            taskPane3D.Tag = CommandCategory.Settings3D;
 
             taskPaneGeometry.Text = "Geometry";
             taskPaneGeometry.Tag = CommandCategory.Geometry;
@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneImage.Tag = CommandCategory.ImageProcessing;
 
             taskPaneInputConfig.Text = "Input Configuration";
-            taskPaneInputConfig.Tag = CommandCategory.SignalRouter;
+            taskPaneInputConfig.Tag = CommandCategory.InputConfig;
 
             taskPaneSetup.Text = "Setup";
             taskPaneSetup.Tag = CommandCategory.Setup;
@@ -54,10 +54,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
 
             taskPaneWarp.Text = "Warp";
-            taskPaneWarp.Tag = CommandCategory.WarpMap;
+            taskPaneWarp.Tag = CommandCategory.Warp;
 
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.ColorPrimaries;
+            taskPaneColor.Tag = CommandCategory.Color;
 
 
             taskPaneEB.Text = "Edge Blend";
@@ -67,16 +67,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneEBWidth.Tag = CommandCategory.EdgeBlendWidth;
 
             taskPaneEBBLU.Text = "Black Level Uplift";
-            taskPaneEBBLU.Tag = CommandCategory.EdgeBlendBandBlackLevelUplift;
+            taskPaneEBBLU.Tag = CommandCategory.EdgeBlendBLU;
 
             taskPaneEBBLUR.Text = "Reduce Black Level Uplift";
-            taskPaneEBBLUR.Tag = CommandCategory.EdgeBlendBandRestoreBlackLevelUplift;
+            taskPaneEBBLUR.Tag = CommandCategory.EdgeBlendBLUR;
 
             taskPanePIP.Text = "PIP Settings";
             taskPanePIP.Tag = CommandCategory.PIP;
 
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.InputSignal;
+            taskPaneInput.Tag = CommandCategory.Input;
 
             taskPaneInformation.Text = "Information";
             taskPaneInformation.Tag = CommandCategory.Diagnostics;
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneLens.Tag = CommandCategory.Lens;
 
             taskPaneLamps.Text = "Lamps";
-            taskPaneLamps.Tag = CommandCategory.LampSupply;
+            taskPaneLamps.Tag = CommandCategory.Lamps;
 
             taskPaneColorMax.Text = "ColorMax Configuration";
             taskPaneColorMax.Tag = CommandCategory.ColorMax;
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneBlanking.Tag = CommandCategory.Blanking;
 
             taskPaneTOD.Text = "LED - Time of Day";
-            taskPaneTOD.Tag = CommandCategory.TimeOfDay;
+            taskPaneTOD.Tag = CommandCategory.TimeOffDay;
 
             paramInput.ValueChanged += paramInput_ValueChanged;
             // paramEBMode gets three handlers: the curve-type handler here,

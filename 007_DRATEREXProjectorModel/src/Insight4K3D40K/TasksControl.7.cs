@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramLamp1Starts.Indent2 = 130;
             paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             paramLamp1Starts.Name = "paramLamp1Starts";
-            paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.ADVANCED_ASPECTRATIO;
+            paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             paramLamp1Starts.Size = new System.Drawing.Size(278, 27);
             paramLamp1Starts.TabIndex = 9;
             paramLamp1Starts.TabStop = false;
@@ -34,7 +34,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramLamp1Hours.Indent2 = 130;
             paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             paramLamp1Hours.Name = "paramLamp1Hours";
-            paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP1_HOURS;
+            paramLamp1Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Hours;
             paramLamp1Hours.Size = new System.Drawing.Size(278, 27);
             paramLamp1Hours.TabIndex = 8;
             paramLamp1Hours.TabStop = false;
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramLampPower.Location = new System.Drawing.Point(2, 41);
             paramLampPower.Name = "paramLampPower";
             paramLampPower.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_POWER;
+            paramLampPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             paramLampPower.Size = new System.Drawing.Size(282, 35);
             paramLampPower.TabIndex = 1;
             // 
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_SYNC_OUT_OFFSET_uS;
+            param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             param3DSyncOffset.SmallChange = 100;
             param3DSyncOffset.TabIndex = 16;
@@ -503,7 +503,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSyncOutPolarity.Indent3 = 248;
             param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 374);
             param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_SYNC_OUT_POLARITY;
+            param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
             param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             param3DSyncOutPolarity.TabIndex = 17;
             // 
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSyncInPolarity.Indent3 = 248;
             param3DSyncInPolarity.Location = new System.Drawing.Point(2, 338);
             param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_SYNC_IN_POLARITY;
+            param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
             param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             param3DSyncInPolarity.TabIndex = 19;
             // 
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSyncOutEnable.Indent2 = 0;
             param3DSyncOutEnable.Location = new System.Drawing.Point(2, 310);
             param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_SYNC_OUT_ENABLE;
+            param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
             param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             param3DSyncOutEnable.TabIndex = 18;
             // 
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSyncInEnable.Indent2 = 0;
             param3DSyncInEnable.Location = new System.Drawing.Point(2, 282);
             param3DSyncInEnable.Name = "param3DSyncInEnable";
-            param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_SYNC_IN_ENABLE;
+            param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
             param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             param3DSyncInEnable.TabIndex = 20;
             // 
@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_DARKTIME_uS;
+            param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             param3DDarktime.Size = new System.Drawing.Size(282, 47);
             param3DDarktime.SmallChange = 50;
             param3DDarktime.TabIndex = 4;
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DFrameRate.Indent3 = 248;
             param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             param3DFrameRate.Name = "param3DFrameRate";
-            param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_FRAMERATE;
+            param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
             param3DFrameRate.Size = new System.Drawing.Size(282, 38);
             param3DFrameRate.TabIndex = 2;
             // 
@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSourceDominance.Indent3 = 248;
             param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             param3DSourceDominance.Name = "param3DSourceDominance";
-            param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_SOURCE_DOMINANCE;
+            param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             param3DSourceDominance.TabIndex = 1;
             // 
@@ -627,7 +627,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DFormat.Indent3 = 248;
             param3DFormat.Location = new System.Drawing.Point(2, 109);
             param3DFormat.Name = "param3DFormat";
-            param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_FORMAT;
+            param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             param3DFormat.Size = new System.Drawing.Size(282, 28);
             param3DFormat.TabIndex = 22;
             // 
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DEnable.Indent2 = 0;
             param3DEnable.Location = new System.Drawing.Point(2, 41);
             param3DEnable.Name = "param3DEnable";
-            param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_3D_ENABLE;
+            param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
             param3DEnable.Size = new System.Drawing.Size(282, 36);
             param3DEnable.TabIndex = 0;
             // 
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramScalerCoords.Indent2 = 160;
             paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             paramScalerCoords.Name = "paramScalerCoords";
-            paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_SCALER_CROP;
+            paramScalerCoords.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerCoordinates;
             paramScalerCoords.RangeX = 4095;
             paramScalerCoords.RangeY = 2159;
             paramScalerCoords.ResetButtonIndent = 202;
@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramScalerEnabled.Indent2 = 0;
             paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             paramScalerEnabled.Name = "paramScalerEnabled";
-            paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_SCALER_ENABLED;
+            paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             paramScalerEnabled.TabIndex = EBMASK_ALL;
             paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.OVERSCAN;
+            paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             paramOverscan.Size = new System.Drawing.Size(282, 56);
             paramOverscan.TabIndex = 1;
             paramOverscan.Visible = false;
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramAspectRatio.Indent3 = 248;
             paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             paramAspectRatio.Name = "paramAspectRatio";
-            paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.ADVANCED_ASPECTRATIO;
+            paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             paramAspectRatio.Size = new System.Drawing.Size(282, 36);
             paramAspectRatio.TabIndex = 0;
             paramAspectRatio.Visible = false;
@@ -918,7 +918,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_CORNER_LRY;
+            param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             param4CornerLRY.Size = new System.Drawing.Size(282, 43);
             param4CornerLRY.TabIndex = EBMASK_N;
             // 
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_CORNER_LRX;
+            param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             param4CornerLRX.Size = new System.Drawing.Size(282, 38);
             param4CornerLRX.TabIndex = EBMASK_M;
             // 
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_CORNER_LLY;
+            param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             param4CornerLLY.Size = new System.Drawing.Size(282, 38);
             param4CornerLLY.TabIndex = EBMASK_L;
             // 
@@ -975,7 +975,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_CORNER_LLX;
+            param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             param4CornerLLX.Size = new System.Drawing.Size(282, 38);
             param4CornerLLX.TabIndex = EBMASK_K;
             // 
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_CORNER_URY;
+            param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             param4CornerURY.Size = new System.Drawing.Size(282, 38);
             param4CornerURY.TabIndex = 9;
             // 
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_CORNER_URX;
+            param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             param4CornerURX.Size = new System.Drawing.Size(282, 38);
             param4CornerURX.TabIndex = 8;
             // 
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_CORNER_ULY;
+            param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             param4CornerULY.Size = new System.Drawing.Size(282, 38);
             param4CornerULY.TabIndex = 7;
             // 
@@ -1051,7 +1051,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_CORNER_ULX;
+            param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             param4CornerULX.Size = new System.Drawing.Size(282, 38);
             param4CornerULX.TabIndex = 6;
             // 
@@ -1087,7 +1087,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PINCUSHION;
+            paramPincushion.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrel;
             paramPincushion.Size = new System.Drawing.Size(282, 50);
             paramPincushion.TabIndex = 5;
             // 
@@ -1106,7 +1106,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_ROTATION;
+            paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             paramRotation.Size = new System.Drawing.Size(282, 41);
             paramRotation.TabIndex = 4;
             // 
@@ -1142,7 +1142,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_VKEYSTONE;
+            paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             paramVKeystone.Size = new System.Drawing.Size(282, 38);
             paramVKeystone.TabIndex = 3;
             // 
@@ -1161,7 +1161,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_HKEYSTONE;
+            paramHKeyStone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             paramHKeyStone.Size = new System.Drawing.Size(282, 26);
             paramHKeyStone.TabIndex = 2;
             // 
@@ -1192,7 +1192,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramWarpMap.Indent3 = 248;
             paramWarpMap.Location = new System.Drawing.Point(2, 68);
             paramWarpMap.Name = "paramWarpMap";
-            paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_WARPMAP;
+            paramWarpMap.Parameter = DRATEREX.Tools.ProjectorCommand.WarpSlot;
             paramWarpMap.Size = new System.Drawing.Size(282, 43);
             paramWarpMap.TabIndex = 1;
             // 
@@ -1206,7 +1206,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramWarpMode.Indent3 = 248;
             paramWarpMode.Location = new System.Drawing.Point(2, 41);
             paramWarpMode.Name = "paramWarpMode";
-            paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_WARPING;
+            paramWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GeometryEngine;
             paramWarpMode.Size = new System.Drawing.Size(282, 27);
             paramWarpMode.TabIndex = 0;
             // 
@@ -1265,7 +1265,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramCCS.Indent2 = 0;
             paramCCS.Location = new System.Drawing.Point(2, 369);
             paramCCS.Name = "paramCCS";
-            paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.INSIGHT_IMAGE_ANTISPARKLE;
+            paramCCS.Parameter = DRATEREX.Tools.ProjectorCommand.CCSEnabled;
             paramCCS.Size = new System.Drawing.Size(282, 62);
             paramCCS.TabIndex = 6;
             // 

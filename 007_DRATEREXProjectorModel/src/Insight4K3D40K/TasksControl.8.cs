@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderWidthR;
+      this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
       this.paramEBWidthR.Size = new System.Drawing.Size(282, 50);
       this.paramEBWidthR.TabIndex = 3;
       #endregion
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderWidthL;
+      this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
       this.paramEBWidthL.Size = new System.Drawing.Size(282, 42);
       this.paramEBWidthL.TabIndex = 2;
       #endregion
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderWidthB;
+      this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
       this.paramEBWidthB.Size = new System.Drawing.Size(282, 42);
       this.paramEBWidthB.TabIndex = 1;
       #endregion
@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderWidthT;
+      this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
       this.paramEBWidthT.Size = new System.Drawing.Size(282, 42);
       this.paramEBWidthT.TabIndex = 0;
       #endregion
@@ -268,7 +268,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlurBRy;
+      this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
       this.paramEBBLURBRY4.Size = new System.Drawing.Size(282, 50);
       this.paramEBBLURBRY4.TabIndex = 7;
       // 
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlurBRx;
+      this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
       this.paramEBBLURBRX4.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLURBRX4.TabIndex = 6;
       // 
@@ -325,7 +325,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlurBLy;
+      this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
       this.paramEBBLURBLY3.Size = new System.Drawing.Size(282, 50);
       this.paramEBBLURBLY3.TabIndex = 5;
       // 
@@ -344,7 +344,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlurBLx;
+      this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
       this.paramEBBLURBLX3.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLURBLX3.TabIndex = 4;
       // 
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlurTRy;
+      this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
       this.paramEBBLURTRY2.Size = new System.Drawing.Size(282, 50);
       this.paramEBBLURTRY2.TabIndex = 3;
       // 
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlurTRx;
+      this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
       this.paramEBBLURTRX2.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLURTRX2.TabIndex = 2;
       // 
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlurTLy;
+      this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
       this.paramEBBLURTLY1.Size = new System.Drawing.Size(282, 50);
       this.paramEBBLURTLY1.TabIndex = 1;
       // 
@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlurTLx;
+      this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
       this.paramEBBLURTLX1.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLURTLX1.TabIndex = 0;
       // 
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelBR;
+      this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
       this.paramEBBLUBR.Size = new System.Drawing.Size(282, 49);
       this.paramEBBLUBR.TabIndex = 8;
       // 
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelBL;
+      this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
       this.paramEBBLUBL.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLUBL.TabIndex = 7;
       // 
@@ -569,7 +569,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelB;
+      this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
       this.paramEBBLUB.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLUB.TabIndex = 6;
       // 
@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelMR;
+      this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
       this.paramEBBLUMR.Size = new System.Drawing.Size(282, 50);
       this.paramEBBLUMR.TabIndex = 5;
       // 
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelML;
+      this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
       this.paramEBBLUML.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLUML.TabIndex = 4;
       // 
@@ -645,7 +645,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelM;
+      this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
       this.paramEBBLUUnBlended.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLUUnBlended.TabIndex = 3;
       // 
@@ -683,7 +683,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelTR;
+      this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
       this.paramEBBLUTR.Size = new System.Drawing.Size(282, 50);
       this.paramEBBLUTR.TabIndex = 2;
       // 
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelTL;
+      this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
       this.paramEBBLUTL.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLUTL.TabIndex = 1;
       // 
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderBlackLevelT;
+      this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
       this.paramEBBLUT.Size = new System.Drawing.Size(282, 38);
       this.paramEBBLUT.TabIndex = 0;
       // 
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVPosition;
+      this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
       this.paramEBVPosition.Size = new System.Drawing.Size(282, 46);
       this.paramEBVPosition.TabIndex = 6;
       // 
@@ -891,7 +891,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHPosition;
+      this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
       this.paramEBHPosition.Size = new System.Drawing.Size(282, 38);
       this.paramEBHPosition.TabIndex = 5;
       // 
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
             0,
             0,
             0});
-      this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderSCurveLevel;
+      this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
       this.paramEBSCurveLevel.Size = new System.Drawing.Size(282, 43);
       this.paramEBSCurveLevel.TabIndex = 1;
       // 
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
       this.paramEBMode.Indent3 = 48;
       this.paramEBMode.Location = new System.Drawing.Point(2, 46);
       this.paramEBMode.Name = "paramEBMode";
-      this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlenderMode;
+      this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
       this.paramEBMode.Size = new System.Drawing.Size(282, 38);
       this.paramEBMode.TabIndex = 0;
       // 
@@ -1069,7 +1069,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
       this.paramInletTemp.Indent2 = 118;
       this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
       this.paramInletTemp.Name = "paramInletTemp";
-      this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RPTTemp;
+      this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
       this.paramInletTemp.Size = new System.Drawing.Size(282, 26);
       this.paramInletTemp.TabIndex = 2;
       this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new System.Drawing.Point(2, 709);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = ((DRATEREX.Tools.ProjectorCommand)(164));
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new System.Drawing.Size(282, 33);
             this.paramBlueDMD.TabIndex = 8;
             this.paramBlueDMD.Visible = false;
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new System.Drawing.Point(2, 688);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = ((DRATEREX.Tools.ProjectorCommand)(163));
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(282, 21);
             this.paramGreenDMD.TabIndex = 7;
             this.paramGreenDMD.Visible = false;
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new System.Drawing.Point(2, 667);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = ((DRATEREX.Tools.ProjectorCommand)(162));
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new System.Drawing.Size(282, 21);
             this.paramRedDMD.TabIndex = 6;
             this.paramRedDMD.Visible = false;
@@ -288,7 +288,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(57));
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 5;
             // 
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(56));
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 4;
             // 
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramRedGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(55));
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 3;
             // 
@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(54));
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 2;
             // 
@@ -381,7 +381,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(53));
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 1;
             // 
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramRedLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(52));
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 0;
             // 
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = ((DRATEREX.Tools.ProjectorCommand)(169));
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
             this.paramGamutTable.TabIndex = 9;
             // 
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramBlankingCoords.Indent2 = 160;
             this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingCoords.Name = "paramBlankingCoords";
-            this.paramBlankingCoords.Parameter = ((DRATEREX.Tools.ProjectorCommand)(527));
+            this.paramBlankingCoords.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingCoordinates;
             this.paramBlankingCoords.RangeX = 4095;
             this.paramBlankingCoords.RangeY = 2159;
             this.paramBlankingCoords.ResetButtonIndent = 202;

@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramFormatterPattern.Indent3 = ((byte)(248));
 			this.paramFormatterPattern.Location = new System.Drawing.Point(2, 152);
 			this.paramFormatterPattern.Name = "paramFormatterPattern";
-			this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_RGBP_PATTERN;
+			this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
 			this.paramFormatterPattern.Size = new System.Drawing.Size(282, 32);
 			this.paramFormatterPattern.TabIndex = 18;
 			// 
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramTestPattern.Indent3 = ((byte)(248));
 			this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
 			this.paramTestPattern.Name = "paramTestPattern";
-			this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_IMAGE_SELECT_4K;
+			this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
 			this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
 			this.paramTestPattern.TabIndex = 1;
 			this.paramTestPattern.Visible = false;
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramInput.Indent3 = ((byte)(248));
 			this.paramInput.Location = new System.Drawing.Point(2, 41);
 			this.paramInput.Name = "paramInput";
-			this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_RGB_INPUT;
+			this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
 			this.paramInput.Size = new System.Drawing.Size(282, 47);
 			this.paramInput.TabIndex = 0;
 			// 
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramLamp1Serial.Indent2 = ((byte)(109));
 			this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
 			this.paramLamp1Serial.Name = "paramLamp1Serial";
-			this.paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_LIGHT_OUTPUT_SERIAL_NUMBER;
+			this.paramLamp1Serial.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
 			this.paramLamp1Serial.Size = new System.Drawing.Size(278, 27);
 			this.paramLamp1Serial.TabIndex = 27;
 			this.paramLamp1Serial.TabStop = false;
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.param3DBoardID.Indent2 = ((byte)(109));
 			this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			this.param3DBoardID.Name = "param3DBoardID";
-			this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_3D_CONFIG_TYPE;
+			this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
 			this.param3DBoardID.Size = new System.Drawing.Size(278, 33);
 			this.param3DBoardID.TabIndex = 26;
 			this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -785,7 +785,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.param3DFirmwareVer.Indent2 = ((byte)(109));
 			this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-			this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_DLP_FW_VERSION;
+			this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new System.Drawing.Size(278, 27);
 			this.param3DFirmwareVer.TabIndex = 11;
 			this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -815,7 +815,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramSeqVer.Indent2 = ((byte)(109));
 			this.paramSeqVer.Location = new System.Drawing.Point(2, 376);
 			this.paramSeqVer.Name = "paramSeqVer";
-			this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_SEQUENCE_VERSION;
+			this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
 			this.paramSeqVer.Size = new System.Drawing.Size(282, 44);
 			this.paramSeqVer.TabIndex = 7;
 			this.paramSeqVer.TabStop = false;
@@ -830,7 +830,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramLensVer.Indent2 = ((byte)(109));
 			this.paramLensVer.Location = new System.Drawing.Point(2, 349);
 			this.paramLensVer.Name = "paramLensVer";
-			this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_LENS_MODEL_NAME;
+			this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
 			this.paramLensVer.Size = new System.Drawing.Size(282, 27);
 			this.paramLensVer.TabIndex = 6;
 			this.paramLensVer.TabStop = false;
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramBoardID.Indent2 = ((byte)(109));
 			this.paramBoardID.Location = new System.Drawing.Point(2, 322);
 			this.paramBoardID.Name = "paramBoardID";
-			this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_INFORMATION_MODEL_CODE_NUMBER;
+			this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
 			this.paramBoardID.Size = new System.Drawing.Size(282, 27);
 			this.paramBoardID.TabIndex = 5;
 			this.paramBoardID.TabStop = false;
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramVideoSoftwareVersion.Indent2 = ((byte)(109));
 			this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 246);
 			this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-			this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.MONITOR_VIDEO_SOFTWARE_VERSION;
+			this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion;
 			this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 44);
 			this.paramVideoSoftwareVersion.TabIndex = 28;
 			this.paramVideoSoftwareVersion.TabStop = false;
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramVideoBoardId.Indent2 = ((byte)(109));
 			this.paramVideoBoardId.Location = new System.Drawing.Point(2, 219);
 			this.paramVideoBoardId.Name = "paramVideoBoardId";
-			this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.MONITOR_BOARD_ID;
+			this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardId;
 			this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
 			this.paramVideoBoardId.TabIndex = 30;
 			this.paramVideoBoardId.TabStop = false;
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramFactoryROM.Indent2 = ((byte)(109));
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
-			this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_INFROMATION_FACTORY_CODE_ROM_VERSION;
+			this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
 			this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
 			this.paramFactoryROM.TabIndex = 3;
 			this.paramFactoryROM.TabStop = false;
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramFirmwareVer.Indent2 = ((byte)(109));
 			this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
-			this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_INFORMATION_VERSION;
+			this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
 			this.paramFirmwareVer.Size = new System.Drawing.Size(282, 27);
 			this.paramFirmwareVer.TabIndex = 2;
 			this.paramFirmwareVer.TabStop = false;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramSoftwareVer.Indent2 = ((byte)(109));
 			this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
-			this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_INFORMATION_SOFT_VERSION;
+			this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
 			this.paramSoftwareVer.Size = new System.Drawing.Size(282, 27);
 			this.paramSoftwareVer.TabIndex = 1;
 			this.paramSoftwareVer.TabStop = false;
@@ -969,7 +969,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramProjectorSerial.Indent2 = ((byte)(109));
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
-			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_INFORMATION_PROJECTOR_SERIAL_NUMBER;
+			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
 			this.paramProjectorSerial.TabIndex = 26;
 			this.paramProjectorSerial.TabStop = false;
@@ -984,7 +984,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.paramProjectorModel.Indent2 = ((byte)(109));
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
-			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.LAN_INFORMATION_MODEL;
+			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
 			this.paramProjectorModel.TabIndex = 11;
 			this.paramProjectorModel.TabStop = false;

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MpegNR;
+            this.paramMpegNR.Parameter = DRATEREX.Tools.ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(282, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaFilter;
+            this.paramChromaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(282, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaFilter;
+            this.paramLumaFilter.Parameter = DRATEREX.Tools.ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(282, 27);
             this.paramLumaFilter.TabIndex = 2;
             // 
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.HSamples;
+            this.paramHSamples.Parameter = DRATEREX.Tools.ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(282, 49);
             this.paramHSamples.TabIndex = 1;
             // 
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.TODGlobal;
+            this.paramTODGlobal.Parameter = DRATEREX.Tools.ProjectorCommand.TODSetting;
             this.paramTODGlobal.Size = new System.Drawing.Size(282, 37);
             this.paramTODGlobal.SmallChange = 10;
             this.paramTODGlobal.TabIndex = 7;
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.AspectLock;
+            this.paramAspectLock.Parameter = DRATEREX.Tools.ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(282, 29);
             this.paramAspectLock.TabIndex = 20;
             // 
@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPos;
+            this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(282, 52);
             this.paramVPos.TabIndex = 15;
             // 
@@ -1279,7 +1279,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIPCustomVPosition;
+            this.paramPIPCustomVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(282, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
         }

@@ -519,7 +519,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
 
             // The read has to be ended before the pane is filled, so the settings it fetched are
             // in place when DisplayTaskPaneParameters reads them.
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
 
             // Ending the read first completes the operation, so the new value is there when the
             // pane is redrawn.

@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             paramBlueDMD.Indent2 = 0;
             paramBlueDMD.Location = new Point(2, 709);
             paramBlueDMD.Name = "paramBlueDMD";
-            paramBlueDMD.Parameter = ProjectorCommand.BlueDMD;
+            paramBlueDMD.Parameter = ProjectorCommand.BlueDmd;
             paramBlueDMD.Size = new Size(282, 33);
             paramBlueDMD.TabIndex = 8;
             paramBlueDMD.Visible = false;
@@ -146,7 +146,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             paramGreenDMD.Indent2 = 0;
             paramGreenDMD.Location = new Point(2, 688);
             paramGreenDMD.Name = "paramGreenDMD";
-            paramGreenDMD.Parameter = ProjectorCommand.GreenDMD;
+            paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
             paramGreenDMD.Size = new Size(282, 21);
             paramGreenDMD.TabIndex = 7;
             paramGreenDMD.Visible = false;
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             paramRedDMD.Indent2 = 0;
             paramRedDMD.Location = new Point(2, 667);
             paramRedDMD.Name = "paramRedDMD";
-            paramRedDMD.Parameter = ProjectorCommand.RedDMD;
+            paramRedDMD.Parameter = ProjectorCommand.RedDmd;
             paramRedDMD.Size = new Size(282, 21);
             paramRedDMD.TabIndex = 6;
             paramRedDMD.Visible = false;
@@ -504,7 +504,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             paramGamutTable.Indent3 = 248;
             paramGamutTable.Location = new Point(2, 36);
             paramGamutTable.Name = "paramGamutTable";
-            paramGamutTable.Parameter = ProjectorCommand.GamutTable;
+            paramGamutTable.Parameter = ProjectorCommand.Gamut;
             paramGamutTable.Size = new Size(282, 32);
             paramGamutTable.TabIndex = 9;
             parameterHeading4.BackColor = Color.Transparent;
@@ -542,7 +542,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             paramBlankingCoords.Indent2 = 160;
             paramBlankingCoords.Location = new Point(2, 41);
             paramBlankingCoords.Name = "paramBlankingCoords";
-            paramBlankingCoords.Parameter = ProjectorCommand.ImageBlanking;
+            paramBlankingCoords.Parameter = ProjectorCommand.BlankingCoordinates;
             paramBlankingCoords.RangeX = 4095;
             paramBlankingCoords.RangeY = 2159;
             paramBlankingCoords.ResetButtonIndent = 202;

@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		/// <summary>
 		/// Gets or sets the orientation setting.
 		/// </summary>
-		public Orientation1 Orientation { get; set; } = Orientation1.Normal;
+		public Orientation Orientation { get; set; } = Orientation.DesktopFront;
 
 		/// <summary>
 		/// Gets or sets the error status setting.
@@ -415,19 +415,19 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// Desktop rear maps to vertical mirroring, and ceiling front maps to horizontal
 				// mirroring.
 				case DPGroups.GroupOrientation.DesktopFront:
-					this.Orientation = Orientation1.Normal; // 0;
+					this.Orientation = Orientation.DesktopFront; // 0;
 					break;
 
 				case DPGroups.GroupOrientation.DesktopRear:
-					this.Orientation = Orientation1.MirroredVertical; // 2;
+					this.Orientation = Orientation.DesktopRear; // 2;
 					break;
 
 				case DPGroups.GroupOrientation.CeilingFront:
-					this.Orientation = Orientation1.MirroredHorizontal; // 1
+					this.Orientation = Orientation.CeilingFront; // 1
 					break;
 
 				case DPGroups.GroupOrientation.CeilingRear:
-					this.Orientation = Orientation1.Inverted; // 3;
+					this.Orientation = Orientation.CeilingRear; // 3;
 					break;
 			}
 		}
@@ -437,16 +437,16 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			switch (parameter)
 			{
 				case DPGroups.GroupOrientation.DesktopFront:
-					return (int)Orientation1.Normal;
+					return (int)Orientation.DesktopFront;
 
 				case DPGroups.GroupOrientation.DesktopRear:
-					return (int)Orientation1.MirroredVertical;
+					return (int)Orientation.DesktopRear;
 
 				case DPGroups.GroupOrientation.CeilingFront:
-					return (int)Orientation1.MirroredHorizontal;
+					return (int)Orientation.CeilingFront;
 
 				case DPGroups.GroupOrientation.CeilingRear:
-					return (int)Orientation1.Inverted;
+					return (int)Orientation.CeilingRear;
 			}
 
 			return -1;
@@ -895,8 +895,8 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// The three input commands report the same input index. GetCategoryParameters
 				// picks which of them is shown.
 				case ProjectorCommand.Input: // 1
-				case ProjectorCommand.DviInput: // 2
-				case ProjectorCommand.SdiInput: // 3
+				case ProjectorCommand.Input2D: // 2
+				case ProjectorCommand.Input3D: // 3
 					packet.SetValue(_input);
 					break;
 
@@ -976,61 +976,61 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(_scalerEnabled);
 					break;
 
-				case ProjectorCommand.ScalerCoords: // 523
+				case ProjectorCommand.ScalerCoordinates: // 523
 					packet.SetValue(_scalerCoords);
 					break;
 
-				case ProjectorCommand.BlankingCoords: // 527
+				case ProjectorCommand.BlankingCoordinates: // 527
 					packet.SetValue(_blankingCoords);
 					break;
 
-				case ProjectorCommand.Geometry: // 61
+				case ProjectorCommand.GeometryEngine: // 61
 					packet.SetValue((int)_geometryEngine);
 					break;
 
-				case ProjectorCommand.HKeystone: // 62
+				case ProjectorCommand.HKeyStone: // 62
 					packet.SetValue(_horzKeystone);
 					break;
 
-				case ProjectorCommand.VKeystone: // 63
+				case ProjectorCommand.VKeyStone: // 63
 					packet.SetValue(_vertKeystone);
 					break;
 
-				case ProjectorCommand.PincushionBarrel: // 65
+				case ProjectorCommand.PinBarrel: // 65
 					packet.SetValue(_pinBarrel);
 					break;
 
 				// The four corner points are sent as separate X and Y values, in the order UL, UR,
 				// LL, LR.
-				case ProjectorCommand.Corner4_Point1X: // 71
+				case ProjectorCommand.Corner4ULX: // 71
 					packet.SetValue(_4cornerUL.X);
 					break;
 
-				case ProjectorCommand.Corner4_Point1Y: // 72
+				case ProjectorCommand.Corner4ULY: // 72
 					packet.SetValue(_4cornerUL.Y);
 					break;
 
-				case ProjectorCommand.Corner4_Point2X: // 73
+				case ProjectorCommand.Corner4URX: // 73
 					packet.SetValue(_4cornerUR.X);
 					break;
 
-				case ProjectorCommand.Corner4_Point2Y: // 74
+				case ProjectorCommand.Corner4URY: // 74
 					packet.SetValue(_4cornerUR.Y);
 					break;
 
-				case ProjectorCommand.Corner4_Point3X: // 75
+				case ProjectorCommand.Corner4LLX: // 75
 					packet.SetValue(_4cornerLL.X);
 					break;
 
-				case ProjectorCommand.Corner4_Point3Y: // 76
+				case ProjectorCommand.Corner4LLY: // 76
 					packet.SetValue(_4cornerLL.Y);
 					break;
 
-				case ProjectorCommand.Corner4_Point4X: // 77
+				case ProjectorCommand.Corner4LRX: // 77
 					packet.SetValue(_4cornerLR.X);
 					break;
 
-				case ProjectorCommand.Corner4_Point4Y: // 78
+				case ProjectorCommand.Corner4LRY: // 78
 					packet.SetValue(_4cornerLR.Y);
 					break;
 
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(val83[(int)_3dFormat]);
 					break;
 
-				case ProjectorCommand.FrameMult3D: // 82
+				case ProjectorCommand.FrameMultiplier3D: // 82
 					packet.SetValue((int)_3dFrameMultiplier);
 					break;
 
@@ -1062,34 +1062,34 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(_3dSynchOffset);
 					break;
 
-				case ProjectorCommand.SyncOutEnable: // 87
+				case ProjectorCommand.SyncOutEnabled3D: // 87
 					packet.SetValue(_3dSyncOutEnable);
 					break;
 
-				case ProjectorCommand.SyncOutPolarity: // 88
-					string[] val88 = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity); // "Positive" "Negative"
+				case ProjectorCommand.SyncOutPolarity3D: // 88
+					string[] val88 = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D); // "Positive" "Negative"
 					packet.SetValue(val88[(int)_3dSyncOutPolarity]);
 					break;
 
-				case ProjectorCommand.SyncInEnable: // 89
+				case ProjectorCommand.SyncInEnabled3D: // 89
 					packet.SetValue(_3dSyncInEnable);
 					break;
 
-				case ProjectorCommand.SyncInPolarity: // 90
-					string[] val90 = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity); // "Positive" "Negative"
+				case ProjectorCommand.SyncInPolarity3D: // 90
+					string[] val90 = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D); // "Positive" "Negative"
 					packet.SetValue(val90[(int)_3dSyncInPolarity]);
 					break;
 
-				case ProjectorCommand.Left3D: // 91
-					string[] val91 = ProjectorParameters.GetParameterValues(ProjectorCommand.Left3D); // "Left" "Right"
+				case ProjectorCommand.Dominance3D: // 91
+					string[] val91 = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D); // "Left" "Right"
 					packet.SetValue(val91[(int)_3dDominance]);
 					break;
 
-				// All three lamp mode commands share the one stored mode. Only LampMode1 writes it
+				// All three lamp mode commands share the one stored mode. Only Lamp2Mode writes it
 				// back in SetCommandValue.
-				case ProjectorCommand.LampMode1: // 95
-				case ProjectorCommand.LampMode2: // 96
-				case ProjectorCommand.LampMode3: // 97
+				case ProjectorCommand.Lamp2Mode: // 95
+				case ProjectorCommand.Lamp3Mode: // 96
+				case ProjectorCommand.Lamp4Mode: // 97
 					packet.SetValue(_lampMode);
 					break;
 
@@ -1101,7 +1101,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue((int)this.Orientation);
 					break;
 
-				case ProjectorCommand.DviBoostEqualizer: // 117
+				case ProjectorCommand.DviBoostEq: // 117
 					packet.SetValue(_dviBoostEq);
 					break;
 
@@ -1121,7 +1121,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue((int)_componentColorSpace);
 					break;
 
-				case ProjectorCommand.ComponentMode: // 122
+				case ProjectorCommand.ComponentSyncType: // 122
 					packet.SetValue((int)_componentMode);
 					break;
 
@@ -1133,23 +1133,23 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(this.Shutter);
 					break;
 
-				case ProjectorCommand.PowerActive: // 126
+				case ProjectorCommand.Power: // 126
 					packet.SetValue(this.Power);
 					break;
 
-				case ProjectorCommand.DmdRed: // 162
+				case ProjectorCommand.RedDmd: // 162
 					packet.SetValue(_redDMD);
 					break;
 
-				case ProjectorCommand.DmdGreen: // 163
+				case ProjectorCommand.GreenDmd: // 163
 					packet.SetValue(_greenDMD);
 					break;
 
-				case ProjectorCommand.DmdBlue: // 164
+				case ProjectorCommand.BlueDmd: // 164
 					packet.SetValue(_blueDMD);
 					break;
 
-				case ProjectorCommand.Tod: // 404
+				case ProjectorCommand.TODSetting: // 404
 					// The five TOD values go out comma-separated in the order global, red, green,
 					// blue, IR, for example "0,1,2,3,4". SetCommandValue expects the same order
 					// back.
@@ -1157,7 +1157,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(val404);
 					break;
 
-				case ProjectorCommand.CSCUsly: // 37
+				case ProjectorCommand.CSCMatrix: // 37
 					// The first nine matrix entries go out as fixed four-decimal numbers, for
 					// example 1.0000. The last three are rounded to integers, so 12.6 is sent as
 					// 13. The matrix must hold at least twelve entries.
@@ -1167,7 +1167,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(cscData);
 					break;
 
-				case ProjectorCommand.McgdData: // 165
+				case ProjectorCommand.MCGDData: // 165
 					// Only the first eight entries are sent, each to three decimals, for example
 					// 0.640. This matches MCGD_TABLE_SIZE.
 					string mcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
@@ -1175,7 +1175,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(mcgdData);
 					break;
 
-				case ProjectorCommand.Tcgd500Data: // 167
+				case ProjectorCommand.TCGD1Data: // 167
 					// Only indices 0-7 of the fourteen-entry table are sent. Indices 8-13 are kept
 					// locally but never written back to the device by this command.
 					string tcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
@@ -1183,7 +1183,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(tcgdData);
 					break;
 
-				case ProjectorCommand.Tcgd510Data: // 168
+				case ProjectorCommand.TCGD2Data: // 168
 					// As with Tcgd500Data, only the first eight of fourteen entries are formatted,
 					// so the reordered tail stays local.
 					string tcgdData1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
@@ -1203,125 +1203,125 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(_freeze);
 					break;
 
-				case ProjectorCommand.BlendWidthLeft: // 216
+				case ProjectorCommand.EdgeBlendLeft: // 216
 					packet.SetValue(_edgeBlendL);
 					break;
 
 				// The blend widths are reported individually for each edge.
-				case ProjectorCommand.BlendWidthTop: // 214
+				case ProjectorCommand.EdgeBlendTop: // 214
 					packet.SetValue(_edgeBlendT);
 					break;
 
-				case ProjectorCommand.BlendWidthRight: // 217
+				case ProjectorCommand.EdgeBlendRight: // 217
 					packet.SetValue(_edgeBlendR);
 					break;
 
-				case ProjectorCommand.BlendWidthBottom: // 215
+				case ProjectorCommand.EdgeBlendBottom: // 215
 					packet.SetValue(_edgeBlendB);
 					break;
 
-				case ProjectorCommand.BlendWidthBluTop: // 218
+				case ProjectorCommand.EdgeBlendBLUTop: // 218
 					packet.SetValue(_edgeBlendBluT);
 					break;
 
-				case ProjectorCommand.BlendWidthBluTopLeft: // 219
+				case ProjectorCommand.EdgeBlendBLUTopLeft: // 219
 					packet.SetValue(_edgeBlendBluTL);
 					break;
 
-				case ProjectorCommand.BlendWidthBluTopRight: // 220
+				case ProjectorCommand.EdgeBlendBLUTopRight: // 220
 					packet.SetValue(_edgeBlendBluTR);
 					break;
 
-				case ProjectorCommand.BlendWidthBluUnblended: // 224
+				case ProjectorCommand.EdgeBlendBLUUnBlended: // 224
 					packet.SetValue(_edgeBlendBluUnblended);
 					break;
 
-				case ProjectorCommand.BlendWidthBluMiddleL: // 225
+				case ProjectorCommand.EdgeBlendBLUMiddleLeft: // 225
 					packet.SetValue(_edgeBlendBluML);
 					break;
 
-				case ProjectorCommand.BlendWidthBluMiddleR: // 226
+				case ProjectorCommand.EdgeBlendBLUMiddleRight: // 226
 					packet.SetValue(_edgeBlendBluMR);
 					break;
 
-				case ProjectorCommand.BlendWidthBluBottom: // 221
+				case ProjectorCommand.EdgeBlendBLUBottom: // 221
 					packet.SetValue(_edgeBlendBluB);
 					break;
 
-				case ProjectorCommand.BlendWidthBluBottomLeft: // 222
+				case ProjectorCommand.EdgeBlendBLUBottomLeft: // 222
 					packet.SetValue(_edgeBlendBluBL);
 					break;
 
-				case ProjectorCommand.BlendWidthBluBottomRight: // 223
+				case ProjectorCommand.EdgeBlendBLUBottomRight: // 223
 					packet.SetValue(_edgeBlendBluBR);
 					break;
 
 				// Each reduced blend corner point is sent as separate X and Y values.
-				case ProjectorCommand.BlendWidthBluReducedTLXY1X: // 227
+				case ProjectorCommand.EdgeBlendBLUX1: // 227
 					packet.SetValue(_edgeBlendBluReducedTLXY1.X);
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedTLXY1Y: // 228
+				case ProjectorCommand.EdgeBlendBLUY1: // 228
 					packet.SetValue(_edgeBlendBluReducedTLXY1.Y);
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedTRXY2X: // 229
+				case ProjectorCommand.EdgeBlendBLUX2: // 229
 					packet.SetValue(_edgeBlendBluReducedTRXY2.X);
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedTRXY2Y: // 230
+				case ProjectorCommand.EdgeBlendBLUY2: // 230
 					packet.SetValue(_edgeBlendBluReducedTRXY2.Y);
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedBLXY3X: // 231
+				case ProjectorCommand.EdgeBlendBLUX3: // 231
 					packet.SetValue(_edgeBlendBluReducedBLXY3.X);
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedBLXY3Y: // 232
+				case ProjectorCommand.EdgeBlendBLUY3: // 232
 					packet.SetValue(_edgeBlendBluReducedBLXY3.Y);
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedBRXY4X: // 233
+				case ProjectorCommand.EdgeBlendBLUX4: // 233
 					packet.SetValue(_edgeBlendBluReducedBRXY4.X);
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedBRXY4Y: // 234
+				case ProjectorCommand.EdgeBlendBLUY4: // 234
 					packet.SetValue(_edgeBlendBluReducedBRXY4.Y);
 					break;
 
-				case ProjectorCommand.BlendMethod: // 236
+				case ProjectorCommand.EdgeBlendBlending: // 236
 					packet.SetValue((int)_edgeBlendBlending);
 					break;
 
-				case ProjectorCommand.MultiScreenEnable: // 259
+				case ProjectorCommand.Segmentation: // 259
 					packet.SetValue(_segmentation);
 					break;
 
-				case ProjectorCommand.MultiScreenWidth: // 261
+				case ProjectorCommand.ArrayWidth: // 261
 					packet.SetValue(_arrayWidth);
 					break;
 
-				case ProjectorCommand.MultiScreenHeight: // 260
+				case ProjectorCommand.ArrayHeight: // 260
 					packet.SetValue(_arrayHeight);
 					break;
 
-				case ProjectorCommand.MultiScreenHSet: // 262
+				case ProjectorCommand.ArrayHSet: // 262
 					packet.SetValue(_arrayHSet);
 					break;
 
-				case ProjectorCommand.MultiScreenVSet: // 263
+				case ProjectorCommand.ArrayVSet: // 263
 					packet.SetValue(_arrayVSet);
 					break;
 
-				case ProjectorCommand.VgaSamples: // 238
+				case ProjectorCommand.VGASamples: // 238
 					packet.SetValue(_vgaSamples);
 					break;
 
-				case ProjectorCommand.VgaPhase: // 239
+				case ProjectorCommand.VGAPhase: // 239
 					packet.SetValue(_vgaPhase);
 					break;
 
-				case ProjectorCommand.OverScan: // 240
+				case ProjectorCommand.Overscan: // 240
 					packet.SetValue((int)_overScan);
 					break;
 
@@ -1349,7 +1349,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(_pipVposition);
 					break;
 
-				case ProjectorCommand.SystemConfiguration: // 250
+				case ProjectorCommand.SystemConfig: // 250
 					packet.SetValue((int)_systemConfig);
 					break;
 
@@ -1357,23 +1357,23 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(_detail);
 					break;
 
-				case ProjectorCommand.LtiLevel: // 252
+				case ProjectorCommand.LumaSharpness: // 252
 					packet.SetValue((int)_ltiLevel);
 					break;
 
-				case ProjectorCommand.CtiLevel: // 253
+				case ProjectorCommand.ChromaSharpness: // 253
 					packet.SetValue((int)_ctiLevel);
 					break;
 
-				case ProjectorCommand.TrnrLevel: // 254
+				case ProjectorCommand.RecursiveNR: // 254
 					packet.SetValue((int)_trnrLevel);
 					break;
 
-				case ProjectorCommand.MnrLevel: // 255
+				case ProjectorCommand.MosquitoNR: // 255
 					packet.SetValue((int)_mnrLevel);
 					break;
 
-				case ProjectorCommand.CcsEnabled: // 256
+				case ProjectorCommand.CCSEnabled: // 256
 					// CCS goes to the device as the integer 0 or 1 rather than as a bool value.
 					packet.SetValue(_ccsEnabled ? 1 : 0);
 					break;
@@ -1382,7 +1382,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue((int)_displayMode);
 					break;
 
-				case ProjectorCommand.ScurvePower: // 258
+				case ProjectorCommand.SCurvePower: // 258
 					packet.SetValue(_scurvePower);
 					break;
 
@@ -1427,7 +1427,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(_blankingR);
 					break;
 
-				case ProjectorCommand.IrAddress: // 279
+				case ProjectorCommand.IRAddress: // 279
 					packet.SetValue(_irAddress);
 					break;
 
@@ -1440,7 +1440,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(_compensation);
 					break;
 
-				case ProjectorCommand.ConditionalAir: // 286
+				case ProjectorCommand.Conditioning: // 286
 					packet.SetValue(_conditioning);
 					break;
 
@@ -1513,7 +1513,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 						System.Diagnostics.Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
 						// The command is overwritten here, so the caller loses the original
 						// command on this packet.
-						packet.Command = ProjectorCommand.Custom;
+						packet.Command = ProjectorCommand.None;
 					}
 
 					// A false return means the packet holds no value for this command.
@@ -1624,60 +1624,60 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_scalerEnabled = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.ScalerCoords: // 523
+				case ProjectorCommand.ScalerCoordinates: // 523
 					_scalerCoords = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.BlankingCoords: // 527
+				case ProjectorCommand.BlankingCoordinates: // 527
 					_blankingCoords = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.Geometry:
+				case ProjectorCommand.GeometryEngine:
 					_geometryEngine = (GeometryEngine)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.HKeystone:
+				case ProjectorCommand.HKeyStone:
 					_horzKeystone = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.VKeystone:
+				case ProjectorCommand.VKeyStone:
 					_vertKeystone = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.PincushionBarrel:
+				case ProjectorCommand.PinBarrel:
 					_pinBarrel = dat.GetIntegerValue();
 					break;
 
 				// Point is a struct field, so setting X changes the stored corner directly.
-				case ProjectorCommand.Corner4_Point1X:
+				case ProjectorCommand.Corner4ULX:
 					_4cornerUL.X = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Corner4_Point1Y:
+				case ProjectorCommand.Corner4ULY:
 					_4cornerUL.Y = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Corner4_Point2X:
+				case ProjectorCommand.Corner4URX:
 					_4cornerUR.X = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Corner4_Point2Y:
+				case ProjectorCommand.Corner4URY:
 					_4cornerUR.Y = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Corner4_Point3X:
+				case ProjectorCommand.Corner4LLX:
 					_4cornerLL.X = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Corner4_Point3Y:
+				case ProjectorCommand.Corner4LLY:
 					_4cornerLL.Y = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Corner4_Point4X:
+				case ProjectorCommand.Corner4LRX:
 					_4cornerLR.X = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Corner4_Point4Y:
+				case ProjectorCommand.Corner4LRY:
 					_4cornerLR.Y = dat.GetIntegerValue();
 					break;
 
@@ -1695,7 +1695,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D)); // "Auto" "Sequential" "Frame Pack" "Top and Bottom" "Side By Side"
 					break;
 
-				case ProjectorCommand.FrameMult3D:
+				case ProjectorCommand.FrameMultiplier3D:
 					_3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue();
 					break;
 
@@ -1707,27 +1707,27 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_3dSynchOffset = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.SyncOutEnable:
+				case ProjectorCommand.SyncOutEnabled3D:
 					_3dSyncOutEnable = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.SyncOutPolarity:
-					_3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity)); // "Positive" "Negative"
+				case ProjectorCommand.SyncOutPolarity3D:
+					_3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D)); // "Positive" "Negative"
 					break;
 
-				case ProjectorCommand.SyncInEnable:
+				case ProjectorCommand.SyncInEnabled3D:
 					_3dSyncInEnable = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.SyncInPolarity:
-					_3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity)); // "Positive" "Negative"
+				case ProjectorCommand.SyncInPolarity3D:
+					_3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D)); // "Positive" "Negative"
 					break;
 
-				case ProjectorCommand.Left3D:
-					_3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Left3D)); // "Left" "Right"
+				case ProjectorCommand.Dominance3D:
+					_3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D)); // "Left" "Right"
 					break;
 
-				case ProjectorCommand.LampMode1:
+				case ProjectorCommand.Lamp2Mode:
 					_lampMode = dat.GetIntegerValue();
 					break;
 
@@ -1751,45 +1751,45 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_lamp4Hours = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.Lamp1Strikes:
+				case ProjectorCommand.Lamp1Starts:
 					_lamp1Strikes = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Lamp2Strikes:
+				case ProjectorCommand.Lamp2Starts:
 					_lamp2Strikes = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Lamp3Strikes:
+				case ProjectorCommand.Lamp3Starts:
 					_lamp3Strikes = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Lamp4Strikes:
+				case ProjectorCommand.Lamp4Starts:
 					_lamp4Strikes = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Lamp1SerialNo:
+				case ProjectorCommand.Lamp1Serial:
 					_lamp1SerialNo = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.Lamp2SerialNo:
+				case ProjectorCommand.Lamp2Serial:
 					_lamp2SerialNo = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.Lamp3SerialNo:
+				case ProjectorCommand.Lamp3Serial:
 					_lamp3SerialNo = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.Lamp4SerialNo:
+				case ProjectorCommand.Lamp4Serial:
 					_lamp4SerialNo = dat.GetStringValue();
 					break;
 
 				case ProjectorCommand.Orientation:
-					// Orientation is decoded against the Orientation1 enum type directly, not
+					// Orientation is decoded against the Orientation enum type directly, not
 					// against a parameter value list.
-					this.Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
+					this.Orientation = (Orientation)dat.GetEnum(typeof(Orientation));
 					break;
 
-				case ProjectorCommand.DviBoostEqualizer:
+				case ProjectorCommand.DviBoostEq:
 					_dviBoostEq = dat.GetBoolValue();
 					break;
 
@@ -1809,7 +1809,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_componentColorSpace = (ComponentColorSpace)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.ComponentMode:
+				case ProjectorCommand.ComponentSyncType:
 					_componentMode = (ComponentSyncType)dat.GetIntegerValue();
 					break;
 
@@ -1821,11 +1821,11 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					this.Shutter = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.PowerActive:
+				case ProjectorCommand.Power:
 					this.Power = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.Software:
+				case ProjectorCommand.SoftwareVersion:
 					_swVersion = dat.GetStringValue();
 					break;
 
@@ -1837,7 +1837,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_fwVersion = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.RomVersion:
+				case ProjectorCommand.FactoryROMVersion:
 					_romVersion = dat.GetStringValue();
 					break;
 
@@ -1853,23 +1853,23 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_fwVersion3d = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.DSPFirmwareVersion:
+				case ProjectorCommand.SequenceVersion:
 					_seqVersion = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.DmdRed:
+				case ProjectorCommand.RedDmd:
 					_redDMD = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.DmdGreen:
+				case ProjectorCommand.GreenDmd:
 					_greenDMD = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.DmdBlue:
+				case ProjectorCommand.BlueDmd:
 					_blueDMD = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.CSCUsly:
+				case ProjectorCommand.CSCMatrix:
 					float[] arrCSC = dat.GetFloatValues(',');
 					// The copy length is fixed at CSC_TABLE_SIZE rather than capped by the reply
 					// length. A reply with fewer than twelve comma-separated values makes
@@ -1877,27 +1877,24 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					Array.Copy(arrCSC, _cscMatrix, CSC_TABLE_SIZE);
 					break;
 
-				case ProjectorCommand.Tod:
-				case ProjectorCommand.Tod1:
-				case ProjectorCommand.Tod2:
-				case ProjectorCommand.Tod3:
-				case ProjectorCommand.Tod4:
-				case ProjectorCommand.Tod5:
-				case ProjectorCommand.Tod6:
-				case ProjectorCommand.Tod7:
-				case ProjectorCommand.Tod8:
-				case ProjectorCommand.Tod9:
-				case ProjectorCommand.Tod10:
-				case ProjectorCommand.Tod11:
-				case ProjectorCommand.Tod12:
-				case ProjectorCommand.Tod13:
-				case ProjectorCommand.Tod14:
-				case ProjectorCommand.Tod15:
-				case ProjectorCommand.Tod16:
-				case ProjectorCommand.Tod17:
-				case ProjectorCommand.Tod18:
-				case ProjectorCommand.Tod19:
-				case ProjectorCommand.Tod20:
+				case ProjectorCommand.TODSetting:
+				case ProjectorCommand.TOD_GLOBAL:
+				case ProjectorCommand.TOD_RED:
+				case ProjectorCommand.TOD_GREEN:
+				case ProjectorCommand.TOD_BLUE:
+				case ProjectorCommand.TOD_IR:
+				case ProjectorCommand.TOD_RED1:
+				case ProjectorCommand.TOD_RED2:
+				case ProjectorCommand.TOD_RED3:
+				case ProjectorCommand.TOD_RED4:
+				case ProjectorCommand.TOD_GREEN1:
+				case ProjectorCommand.TOD_GREEN2:
+				case ProjectorCommand.TOD_GREEN3:
+				case ProjectorCommand.TOD_GREEN4:
+				case ProjectorCommand.TOD_BLUE1:
+				case ProjectorCommand.TOD_BLUE2:
+				case ProjectorCommand.TOD_BLUE3:
+				case ProjectorCommand.TOD_BLUE4:
 					// The reply must hold at least five integers, in the order global, red, green,
 					// blue, IR. Fewer values throw IndexOutOfRangeException, and values past the
 					// fifth are ignored. All twenty-one TOD variants write the same five fields.
@@ -1909,14 +1906,14 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_todIR = arrTOD[4];
 					break;
 
-				case ProjectorCommand.McgdData:
+				case ProjectorCommand.MCGDData:
 					float[] arrMCGD = dat.GetFloatValues(',');
 					// At most eight values are taken. Fewer values leave the remaining entries as
 					// they were.
 					Array.Copy(arrMCGD, _mcgdData, Math.Min(arrMCGD.Length, MCGD_TABLE_SIZE));
 					break;
 
-				case ProjectorCommand.Tcgd500Data:
+				case ProjectorCommand.TCGD1Data:
 					float[] arrTCGD = dat.GetFloatValues(',');
 					// The device sends fourteen values, and entries 6-7 trade places with entries
 					// 12-13 before storing. For example, a reply ending "a6,a7,...,a12,a13" is
@@ -1937,7 +1934,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					Array.Copy(arrTCGD, _tcgd1Data, Math.Min(arrTCGD.Length, TCGD_TABLE_SIZE));
 					break;
 
-				case ProjectorCommand.Tcgd510Data:
+				case ProjectorCommand.TCGD2Data:
 					float[] arrTCGD1 = dat.GetFloatValues(',');
 					// This is the same reorder as for Tcgd500Data: indices 6-7 swap with 12-13,
 					// and only when exactly fourteen values arrive.
@@ -1964,7 +1961,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_formatterPattern = (FormatterPattern)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Identify:
+				case ProjectorCommand.Indentify:
 					_identify = dat.GetBoolValue();
 					break;
 
@@ -1972,7 +1969,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_freeze = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.InletTemp:
+				case ProjectorCommand.InLetTemp:
 					string inlet = dat.GetStringValue();
 					// Temperature replies may carry a '?' followed by more text. Only the digits
 					// before it are parsed, so "35?..." gives 35.
@@ -1990,7 +1987,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					{ }
 					break;
 
-				case ProjectorCommand.DmdTemp:
+				case ProjectorCommand.DMDTemp:
 					string dmd = dat.GetStringValue();
 					// This uses the same '?' split as the inlet temperature: the digits before the
 					// first '?' become the DMD temperature.
@@ -2007,125 +2004,125 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					{ }
 					break;
 
-				case ProjectorCommand.BlendWidthLeft:
+				case ProjectorCommand.EdgeBlendLeft:
 					_edgeBlendL = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthTop:
+				case ProjectorCommand.EdgeBlendTop:
 					_edgeBlendT = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthRight:
+				case ProjectorCommand.EdgeBlendRight:
 					_edgeBlendR = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBottom:
+				case ProjectorCommand.EdgeBlendBottom:
 					_edgeBlendB = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluBottom:
+				case ProjectorCommand.EdgeBlendBLUBottom:
 					_edgeBlendBluB = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluBottomLeft:
+				case ProjectorCommand.EdgeBlendBLUBottomLeft:
 					_edgeBlendBluBL = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluBottomRight:
+				case ProjectorCommand.EdgeBlendBLUBottomRight:
 					_edgeBlendBluBR = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluUnblended:
+				case ProjectorCommand.EdgeBlendBLUUnBlended:
 					_edgeBlendBluUnblended = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluMiddleL:
+				case ProjectorCommand.EdgeBlendBLUMiddleLeft:
 					_edgeBlendBluML = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluMiddleR:
+				case ProjectorCommand.EdgeBlendBLUMiddleRight:
 					_edgeBlendBluMR = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluTop:
+				case ProjectorCommand.EdgeBlendBLUTop:
 					_edgeBlendBluT = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluTopLeft:
+				case ProjectorCommand.EdgeBlendBLUTopLeft:
 					_edgeBlendBluTL = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluTopRight:
+				case ProjectorCommand.EdgeBlendBLUTopRight:
 					_edgeBlendBluTR = dat.GetIntegerValue();
 					break;
 
 				// As with the corners, these set one coordinate of the stored point struct in
 				// place.
-				case ProjectorCommand.BlendWidthBluReducedTLXY1X:
+				case ProjectorCommand.EdgeBlendBLUX1:
 					_edgeBlendBluReducedTLXY1.X = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedTLXY1Y:
+				case ProjectorCommand.EdgeBlendBLUY1:
 					_edgeBlendBluReducedTLXY1.Y = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedTRXY2X:
+				case ProjectorCommand.EdgeBlendBLUX2:
 					_edgeBlendBluReducedTRXY2.X = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedTRXY2Y:
+				case ProjectorCommand.EdgeBlendBLUY2:
 					_edgeBlendBluReducedTRXY2.Y = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedBLXY3X:
+				case ProjectorCommand.EdgeBlendBLUX3:
 					_edgeBlendBluReducedBLXY3.X = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedBLXY3Y:
+				case ProjectorCommand.EdgeBlendBLUY3:
 					_edgeBlendBluReducedBLXY3.Y = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedBRXY4X:
+				case ProjectorCommand.EdgeBlendBLUX4:
 					_edgeBlendBluReducedBRXY4.X = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendWidthBluReducedBRXY4Y:
+				case ProjectorCommand.EdgeBlendBLUY4:
 					_edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.BlendMethod:
+				case ProjectorCommand.EdgeBlendBlending:
 					_edgeBlendBlending = (EdgeBlendBlending)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.MultiScreenEnable:
+				case ProjectorCommand.Segmentation:
 					_segmentation = dat.GetBoolValue();
 					break;
 
-				case ProjectorCommand.MultiScreenHeight:
+				case ProjectorCommand.ArrayHeight:
 					_arrayHeight = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.MultiScreenWidth:
+				case ProjectorCommand.ArrayWidth:
 					_arrayWidth = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.MultiScreenHSet:
+				case ProjectorCommand.ArrayHSet:
 					_arrayHSet = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.MultiScreenVSet:
+				case ProjectorCommand.ArrayVSet:
 					_arrayVSet = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.VgaSamples:
+				case ProjectorCommand.VGASamples:
 					_vgaSamples = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.VgaPhase:
+				case ProjectorCommand.VGAPhase:
 					_vgaPhase = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.OverScan:
+				case ProjectorCommand.Overscan:
 					_overScan = (Overscan)dat.GetIntegerValue();
 					break;
 
@@ -2153,7 +2150,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_pipVposition = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.SystemConfiguration:
+				case ProjectorCommand.SystemConfig:
 					_systemConfig = (SystemConfig)dat.GetIntegerValue();
 					break;
 
@@ -2161,23 +2158,23 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_detail = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.LtiLevel:
+				case ProjectorCommand.LumaSharpness:
 					_ltiLevel = (LumaSharpness)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.CtiLevel:
+				case ProjectorCommand.ChromaSharpness:
 					_ctiLevel = (ChromaSharpness)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.TrnrLevel:
+				case ProjectorCommand.RecursiveNR:
 					_trnrLevel = (RecursiveNR)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.MnrLevel:
+				case ProjectorCommand.MosquitoNR:
 					_mnrLevel = (MosquitoNR)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.CcsEnabled:
+				case ProjectorCommand.CCSEnabled:
 					// Only exactly 1 counts as enabled. Any other integer, including 2, disables
 					// it.
 					_ccsEnabled = dat.GetIntegerValue() == 1; // 0 | 1
@@ -2187,23 +2184,23 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_displayMode = (Latency)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.ScurvePower:
+				case ProjectorCommand.SCurvePower:
 					_scurvePower = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Lamp1Stage:
+				case ProjectorCommand.Lamp1Status:
 					_lamp1Stage = (LampStage)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Lamp2Stage:
+				case ProjectorCommand.Lamp2Status:
 					_lamp2Stage = (LampStage)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Lamp3Stage:
+				case ProjectorCommand.Lamp3Status:
 					_lamp3Stage = (LampStage)dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.Lamp4Stage:
+				case ProjectorCommand.Lamp4Status:
 					_lamp4Stage = (LampStage)dat.GetIntegerValue();
 					break;
 
@@ -2249,7 +2246,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_blankingR = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.IrAddress:
+				case ProjectorCommand.IRAddress:
 					_irAddress = dat.GetIntegerValue();
 					break;
 
@@ -2263,7 +2260,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_compensation = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.ConditionalAir:
+				case ProjectorCommand.Conditioning:
 					_conditioning = dat.GetBoolValue();
 					break;
 
@@ -2354,12 +2351,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			{
 				// SignalOn and SignalOff only change the simulated status used by a virtual unit:
 				// a signal present raises a warning, and no signal clears it.
-				case ProjectorCommand.SignalOn: // 127
+				case ProjectorCommand.AlarmOn: // 127
 					this.ErrorStatus = ErrorStatus.Warning;
 					this.Signal = "3840x2160@60Hz";
 					break;
 
-				case ProjectorCommand.SignalOff: // 128
+				case ProjectorCommand.AlarmOff: // 128
 					this.ErrorStatus = ErrorStatus.Ok;
 					this.Signal = string.Empty;
 					break;
@@ -2507,10 +2504,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			_segmentation = false;
 			_scalerEnabled = false;
 
-			_lamp1Stage = LampStage.Inactive;
-			_lamp2Stage = LampStage.Inactive;
-			_lamp3Stage = LampStage.Inactive;
-			_lamp4Stage = LampStage.Inactive;
+			_lamp1Stage = LampStage.Off;
+			_lamp2Stage = LampStage.Off;
+			_lamp3Stage = LampStage.Off;
+			_lamp4Stage = LampStage.Off;
 			_sizeposEnable = false;
 			_sizePosScope = SizePosScope.Global;
 			// Aspect lock starts on, with both sizes at 100.
@@ -2567,10 +2564,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			switch (category)
 			{
 				// Identification shows the system configuration and video version data.
-				case CommandCategory.Identify:
+				case CommandCategory.SystemInformation:
 					list = new List<ProjectorCommand>(new[]
 					{
-						ProjectorCommand.SystemConfiguration,
+						ProjectorCommand.SystemConfig,
 						ProjectorCommand.VideoSoftwareVersion,
 						ProjectorCommand.VideoBoardId,
 					});
@@ -2579,7 +2576,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
 				// The input command offered depends on the video hardware, so older firmware keeps
 				// its older input command.
-				case CommandCategory.SignalSource: // To be backwards compatable
+				case CommandCategory.Source: // To be backwards compatable
 					decimal vidSW = DRATEREX.Tools.CommonHelper.GetVideoSoftwareVersion(this.VideoSoftwareVersion);
 					string vidBI = DRATEREX.Tools.CommonHelper.GetVideoBoardId(this.VideoBoardId);
 
@@ -2596,19 +2593,19 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					else if (!this.Is3DProjector)
 						list = new List<ProjectorCommand>(new[]
 						{
-							ProjectorCommand.DviInput,
+							ProjectorCommand.Input2D,
 							ProjectorCommand.FormatterPattern,
 						});
 					else
 						list = new List<ProjectorCommand>(new[]
 						{
-							ProjectorCommand.SdiInput,
+							ProjectorCommand.Input3D,
 							ProjectorCommand.FormatterPattern,
 						});
 					break;
 
 				// The shared colour parameters get the per-channel gains and lifts added.
-				case CommandCategory.ColourControl:
+				case CommandCategory.Color:
 					// GetParameters must return a fresh list each time, because entries are added
 					// and removed in place below.
 					list = ProjectorParameters.GetParameters(category);
@@ -2621,15 +2618,15 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 
 				case CommandCategory.EdgeBlend:
-				case CommandCategory.EdgeBlendColour:
-				case CommandCategory.EdgeBlendTest:
+				case CommandCategory.Geometry:
+				case CommandCategory.DisplayCorrection:
 					list = ProjectorParameters.GetParameters(category);
 					// Multi-screen size and set are added to all three edge-blend categories, so
 					// they appear even though MultiScreenEnable is removed below.
-					list.Add(ProjectorCommand.MultiScreenWidth);
-					list.Add(ProjectorCommand.MultiScreenHeight);
-					list.Add(ProjectorCommand.MultiScreenVSet);
-					list.Add(ProjectorCommand.MultiScreenHSet);
+					list.Add(ProjectorCommand.ArrayWidth);
+					list.Add(ProjectorCommand.ArrayHeight);
+					list.Add(ProjectorCommand.ArrayVSet);
+					list.Add(ProjectorCommand.ArrayHSet);
 					break;
 
 				// The scaler options are shown only on video hardware new enough to support them.
@@ -2643,7 +2640,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					if (imgSW < 30M && imgBI.CompareTo("D") < 0)
 					{
 						list.Remove(ProjectorCommand.ScalerEnabled);
-						list.Remove(ProjectorCommand.ScalerCoords);
+						list.Remove(ProjectorCommand.ScalerCoordinates);
 					}
 
 					break;
@@ -2659,43 +2656,43 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			list.Remove(ProjectorCommand.VerticalMode);
 			list.Remove(ProjectorCommand.BlankingEnable);
 			list.Remove(ProjectorCommand.AspectRatio);
-			list.Remove(ProjectorCommand.OverScan);
+			list.Remove(ProjectorCommand.Overscan);
 			list.Remove(ProjectorCommand.Saturation);
 			list.Remove(ProjectorCommand.Hue);
 			list.Remove(ProjectorCommand.BlackLevelOffset);
 			list.Remove(ProjectorCommand.Sharpness);
 			list.Remove(ProjectorCommand.Detail);
-			list.Remove(ProjectorCommand.LtiLevel);
-			list.Remove(ProjectorCommand.CtiLevel);
-			list.Remove(ProjectorCommand.PincushionBarrel);
-			list.Remove(ProjectorCommand.TrnrLevel);
-			list.Remove(ProjectorCommand.MnrLevel);
-			list.Remove(ProjectorCommand.CcsEnabled);
+			list.Remove(ProjectorCommand.LumaSharpness);
+			list.Remove(ProjectorCommand.ChromaSharpness);
+			list.Remove(ProjectorCommand.PinBarrel);
+			list.Remove(ProjectorCommand.RecursiveNR);
+			list.Remove(ProjectorCommand.MosquitoNR);
+			list.Remove(ProjectorCommand.CCSEnabled);
 			list.Remove(ProjectorCommand.Gamut);
-			list.Remove(ProjectorCommand.MultiScreenEnable);
+			list.Remove(ProjectorCommand.Segmentation);
 			list.Remove(ProjectorCommand.CompensationMode);
 			list.Remove(ProjectorCommand.Compensation);
-			list.Remove(ProjectorCommand.ConditionalAir);
+			list.Remove(ProjectorCommand.Conditioning);
 			list.Remove(ProjectorCommand.ControlDHCP);
 			list.Remove(ProjectorCommand.ControlIP);
 			list.Remove(ProjectorCommand.ControlSubnet);
 			list.Remove(ProjectorCommand.Latency);
-			list.Remove(ProjectorCommand.DviBoostEqualizer);
+			list.Remove(ProjectorCommand.DviBoostEq);
 			list.Remove(ProjectorCommand.DigitalColorSpace);
 			list.Remove(ProjectorCommand.DigitalRange);
 			list.Remove(ProjectorCommand.DviPort);
 			list.Remove(ProjectorCommand.ComponentColorSpace);
-			list.Remove(ProjectorCommand.ComponentMode);
+			list.Remove(ProjectorCommand.ComponentSyncType);
 			list.Remove(ProjectorCommand.Stream3GSDI);
 			// SystemConfiguration is removed here too, so the Identify category list ends up
 			// holding only the video version and board ID.
-			list.Remove(ProjectorCommand.SystemConfiguration);
+			list.Remove(ProjectorCommand.SystemConfig);
 			list.Remove(ProjectorCommand.BoardID3D);
 			list.Remove(ProjectorCommand.FirmwareVersion3D);
-			list.Remove(ProjectorCommand.Tcgd510Data);
-			list.Remove(ProjectorCommand.DmdBlue);
-			list.Remove(ProjectorCommand.DmdGreen);
-			list.Remove(ProjectorCommand.DmdRed);
+			list.Remove(ProjectorCommand.TCGD2Data);
+			list.Remove(ProjectorCommand.BlueDmd);
+			list.Remove(ProjectorCommand.GreenDmd);
+			list.Remove(ProjectorCommand.RedDmd);
 
 			return list;
 		}
@@ -2762,7 +2759,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				// the next check relies on to skip the packet.
 				this.GetCommandValue(dp);
 
-				if (dp.Command != ProjectorCommand.Custom)
+				if (dp.Command != ProjectorCommand.None)
 					list.Add(dp);
 			}
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 namespace DRATEREX.Projector.Model.Insight4KDualLaser {
    /// <summary>
    /// Specific parameter infomration for the projector
@@ -35,39 +36,39 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             3,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.VideoFirmwareVersion] = new ParameterInfo(
-            CommandCategory.VideoVersions,
-            ProjectorCommand.VideoFirmwareVersion,
+         lResult[ProjectorCommand.VideoSoftwareVersion] = new ParameterInfo(
+            CommandCategory.Information,
+            ProjectorCommand.VideoSoftwareVersion,
             typeof(string),
             "Video Software Version", ParameterFlags.ReadOnly);
-         lResult[ProjectorCommand.GraphicsFirmwareBoardId] = new ParameterInfo(
-            CommandCategory.VideoVersions,
-            ProjectorCommand.GraphicsFirmwareBoardId,
+         lResult[ProjectorCommand.BoardID] = new ParameterInfo(
+            CommandCategory.Information,
+            ProjectorCommand.BoardID,
             typeof(string),
             "Video Board Id", ParameterFlags.ReadOnly);
          //Input sources
-         lResult[ProjectorCommand.InputSource] = new ParameterInfo(
+         lResult[ProjectorCommand.Input] = new ParameterInfo(
             CommandCategory.Input,
-            ProjectorCommand.InputSource,
+            ProjectorCommand.Input,
             typeof(Input),
             "Input source",
             0,
             8);
-         // Filed under InputSource2D but built with ProjectorCommand.InputSource, so the stored
+         // Filed under InputSource2D but built with ProjectorCommand.Input, so the stored
          // info reports InputSource as its command. Code that looks up by dictionary key and code
          // that reads the info's own command will see different values.
-         lResult[ProjectorCommand.InputSource2D] = new ParameterInfo(
+         lResult[ProjectorCommand.Input2D] = new ParameterInfo(
             CommandCategory.Input,
-            ProjectorCommand.InputSource,
+            ProjectorCommand.Input,
             typeof(Input2D),
             "Input source",
             0,
             6);
-         // Filed under InputSource3D but built with ProjectorCommand.InputSource, so the stored
+         // Filed under InputSource3D but built with ProjectorCommand.Input, so the stored
          // info reports InputSource as its command rather than the key it is stored under.
-         lResult[ProjectorCommand.InputSource3D] = new ParameterInfo(
+         lResult[ProjectorCommand.Input3D] = new ParameterInfo(
             CommandCategory.Input,
-            ProjectorCommand.InputSource,
+            ProjectorCommand.Input,
             typeof(Input3D),
             "Input source",
             0,
@@ -88,47 +89,47 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             21);
          //Sync
          lResult[ProjectorCommand.ComponentColorSpace] = new ParameterInfo(
-            CommandCategory.Sync,
+            CommandCategory.InputConfig,
             ProjectorCommand.ComponentColorSpace,
             typeof(ComponentColorSpace),
             "Comp Colour Space",
             0,
             1);
          lResult[ProjectorCommand.ComponentSyncType] = new ParameterInfo(
-            CommandCategory.Sync,
+            CommandCategory.InputConfig,
             ProjectorCommand.ComponentSyncType,
             typeof(ComponentSyncType),
             "Component Mode",
             0,
             2);
          lResult[ProjectorCommand.DviBoostEq] = new ParameterInfo(
-            CommandCategory.Sync,
+            CommandCategory.InputConfig,
             ProjectorCommand.DviBoostEq,
             typeof(bool),
             "DVI Boost EQ");
          lResult[ProjectorCommand.DviPort] = new ParameterInfo(
-            CommandCategory.Sync,
+            CommandCategory.InputConfig,
             ProjectorCommand.DviPort,
             typeof(DviPort),
             "DVI port",
             0,
             1);
          lResult[ProjectorCommand.DigitalColorSpace] = new ParameterInfo(
-            CommandCategory.Sync,
+            CommandCategory.InputConfig,
             ProjectorCommand.DigitalColorSpace,
             typeof(DigitalColorSpace),
             "HDMI/DVI Colour space",
             0,
             2);
          lResult[ProjectorCommand.DigitalRange] = new ParameterInfo(
-            CommandCategory.Sync,
+            CommandCategory.InputConfig,
             ProjectorCommand.DigitalRange,
             typeof(DigitalRange),
             "HDMI/DVI Range",
             0,
             2);
          lResult[ProjectorCommand.Stream3GSDI] = new ParameterInfo(
-            CommandCategory.Sync,
+            CommandCategory.InputConfig,
             ProjectorCommand.Stream3GSDI,
             typeof(Stream3GSDI),
             "3G SDI Stream",
@@ -185,30 +186,30 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             1,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          // Colour Management
-         lResult[ProjectorCommand.ColorspaceMatrix] = new ParameterInfo(
-            CommandCategory.Colours,
-            ProjectorCommand.ColorspaceMatrix,
+         lResult[ProjectorCommand.CSCMatrix] = new ParameterInfo(
+            CommandCategory.Color,
+            ProjectorCommand.CSCMatrix,
             typeof(float[]),
             "Colorspace Matrix");
          //Status
-         lResult[ProjectorCommand.RedDmdStatus] = new ParameterInfo(
-            CommandCategory.Colours,
-            ProjectorCommand.RedDmdStatus,
+         lResult[ProjectorCommand.RedDmd] = new ParameterInfo(
+            CommandCategory.Color,
+            ProjectorCommand.RedDmd,
             typeof(bool),
             "Red DMD status");
-         lResult[ProjectorCommand.BlueDmdStatus] = new ParameterInfo(
-            CommandCategory.Colours,
-            ProjectorCommand.BlueDmdStatus,
+         lResult[ProjectorCommand.BlueDmd] = new ParameterInfo(
+            CommandCategory.Color,
+            ProjectorCommand.BlueDmd,
             typeof(bool),
             "Blue DMD status");
-         lResult[ProjectorCommand.GreenDmdStatus] = new ParameterInfo(
-            CommandCategory.Colours,
-            ProjectorCommand.GreenDmdStatus,
+         lResult[ProjectorCommand.GreenDmd] = new ParameterInfo(
+            CommandCategory.Color,
+            ProjectorCommand.GreenDmd,
             typeof(bool),
             "Green DMD status");
          //Gains
          lResult[ProjectorCommand.RedGain] = new ParameterInfo(
-            CommandCategory.Colours,
+            CommandCategory.Color,
             ProjectorCommand.RedGain,
             typeof(int),
             "Red gain",
@@ -217,7 +218,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.RedLift] = new ParameterInfo(
-            CommandCategory.Colours,
+            CommandCategory.Color,
             ProjectorCommand.RedLift,
             typeof(int),
             "Red lift",
@@ -226,7 +227,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.BlueGain] = new ParameterInfo(
-            CommandCategory.Colours,
+            CommandCategory.Color,
             ProjectorCommand.BlueGain,
             typeof(int),
             "Blue gain",
@@ -235,7 +236,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.BlueLift] = new ParameterInfo(
-            CommandCategory.Colours,
+            CommandCategory.Color,
             ProjectorCommand.BlueLift,
             typeof(int),
             "Blue lift",
@@ -244,7 +245,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.GreenGain] = new ParameterInfo(
-            CommandCategory.Colours,
+            CommandCategory.Color,
             ProjectorCommand.GreenGain,
             typeof(int),
             "Green gain",
@@ -253,7 +254,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.GreenLift] = new ParameterInfo(
-            CommandCategory.Colours,
+            CommandCategory.Color,
             ProjectorCommand.GreenLift,
             typeof(int),
             "Green lift",
@@ -262,24 +263,24 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.Gamut] = new ParameterInfo(
-            CommandCategory.Colours,
+            CommandCategory.Color,
             ProjectorCommand.Gamut,
             typeof(Gamut),
             "Gamut",
             0,
             8);
          //Image
-         lResult[ProjectorCommand.VerticalPosition] = new ParameterInfo(
+         lResult[ProjectorCommand.VPosition] = new ParameterInfo(
             CommandCategory.Geometry,
-            ProjectorCommand.VerticalPosition,
+            ProjectorCommand.VPosition,
             typeof(int),
             "V-Position",
             -50,
             50,
             ParameterFlags.ReadWriteOnline);
-         lResult[ProjectorCommand.HorizontalPosition] = new ParameterInfo(
+         lResult[ProjectorCommand.HPosition] = new ParameterInfo(
             CommandCategory.Geometry,
-            ProjectorCommand.HorizontalPosition,
+            ProjectorCommand.HPosition,
             typeof(int),
             "H-Position",
             -50,
@@ -293,9 +294,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             4,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.OverscanMode] = new ParameterInfo(
+         lResult[ProjectorCommand.Overscan] = new ParameterInfo(
             CommandCategory.Size,
-            ProjectorCommand.OverscanMode,
+            ProjectorCommand.Overscan,
             typeof(Overscan),
             "Overscan percentage",
             0,
@@ -308,9 +309,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             "Pin barrel",
             -20,
             20);
-         lResult[ProjectorCommand.ScalerEnable] = new ParameterInfo(
+         lResult[ProjectorCommand.ScalerEnabled] = new ParameterInfo(
             CommandCategory.Size,
-            ProjectorCommand.ScalerEnable,
+            ProjectorCommand.ScalerEnabled,
             typeof(bool),
             "Enable Scaler");
          lResult[ProjectorCommand.ScalerCoordinates] = new ParameterInfo(
@@ -319,9 +320,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             typeof(string),
             "Scaler Coords");
          // Sharpness
-         lResult[ProjectorCommand.DetailEnhancement] = new ParameterInfo(
+         lResult[ProjectorCommand.Detail] = new ParameterInfo(
             CommandCategory.Sharpness,
-            ProjectorCommand.DetailEnhancement,
+            ProjectorCommand.Detail,
             typeof(int),
             "Detail Enhancement",
             0,
@@ -360,17 +361,17 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             3,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          // Declared bool but also given a 0 to 1 range; the range matches false and true.
-         lResult[ProjectorCommand.CrossColourSuppression] = new ParameterInfo(
+         lResult[ProjectorCommand.CCSEnabled] = new ParameterInfo(
             CommandCategory.Sharpness,
-            ProjectorCommand.CrossColourSuppression,
+            ProjectorCommand.CCSEnabled,
             typeof(bool),
             "Cross Colour Suppression",
             0,
             1,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.RecursiveNoiseReduction] = new ParameterInfo(
+         lResult[ProjectorCommand.RecursiveNR] = new ParameterInfo(
             CommandCategory.Sharpness,
-            ProjectorCommand.RecursiveNoiseReduction,
+            ProjectorCommand.RecursiveNR,
             typeof(RecursiveNR),
             "TRNR Filter Level",
             0,
@@ -391,9 +392,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             4,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.FrameMultiplier] = new ParameterInfo(
+         lResult[ProjectorCommand.FrameMultiplier3D] = new ParameterInfo(
             CommandCategory.Settings3D,
-            ProjectorCommand.FrameMultiplier,
+            ProjectorCommand.FrameMultiplier3D,
             typeof(FrameMultiplier3D),
             "3D Frame rate multiplier",
             0,
@@ -423,30 +424,30 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             "3D sync offset",
             -5000,
             5000);
-         lResult[ProjectorCommand.SyncOutEnable] = new ParameterInfo(
+         lResult[ProjectorCommand.SyncOutEnabled3D] = new ParameterInfo(
             CommandCategory.Settings3D,
-            ProjectorCommand.SyncOutEnable,
+            ProjectorCommand.SyncOutEnabled3D,
             typeof(bool),
             "3D Sync Out Enable",
             0,
             1);
-         lResult[ProjectorCommand.SyncOutPolarity] = new ParameterInfo(
+         lResult[ProjectorCommand.SyncOutPolarity3D] = new ParameterInfo(
             CommandCategory.Settings3D,
-            ProjectorCommand.SyncOutPolarity,
+            ProjectorCommand.SyncOutPolarity3D,
             typeof(SynchPolarity3D),
             "3D Sync Out Polarity",
             0,
             1);
-         lResult[ProjectorCommand.SyncInEnable] = new ParameterInfo(
+         lResult[ProjectorCommand.SyncInEnabled3D] = new ParameterInfo(
             CommandCategory.Settings3D,
-            ProjectorCommand.SyncInEnable,
+            ProjectorCommand.SyncInEnabled3D,
             typeof(bool),
             "3D Sync In Enable",
             0,
             1);
-         lResult[ProjectorCommand.SyncInPolarity] = new ParameterInfo(
+         lResult[ProjectorCommand.SyncInPolarity3D] = new ParameterInfo(
             CommandCategory.Settings3D,
-            ProjectorCommand.SyncInPolarity,
+            ProjectorCommand.SyncInPolarity3D,
             typeof(SynchPolarity3D),
             "3D Sync In Polarity",
             0,
@@ -497,26 +498,26 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             100,
             50);
          // VGA specific
-         lResult[ProjectorCommand.VgaSamples] = new ParameterInfo(
-            CommandCategory.Vga,
-            ProjectorCommand.VgaSamples,
+         lResult[ProjectorCommand.VGASamples] = new ParameterInfo(
+            CommandCategory.VGASetup,
+            ProjectorCommand.VGASamples,
             typeof(int),
             "VGA Samples",
             0,
             1444,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.VgaPhase] = new ParameterInfo(
-            CommandCategory.Vga,
-            ProjectorCommand.VgaPhase,
+         lResult[ProjectorCommand.VGAPhase] = new ParameterInfo(
+            CommandCategory.VGASetup,
+            ProjectorCommand.VGAPhase,
             typeof(int),
             "VGA Phase",
             -15,
             15,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          // Lamp power
-         lResult[ProjectorCommand.Lamp1Power] = new ParameterInfo(
+         lResult[ProjectorCommand.LampPower] = new ParameterInfo(
             CommandCategory.Lamp,
-            ProjectorCommand.Lamp1Power,
+            ProjectorCommand.LampPower,
             typeof(int),
             "Lamp power",
             30,
@@ -536,38 +537,38 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             typeof(int),
             "Lamp1 hours",
             ParameterFlags.ReadOnly);
-         lResult[ProjectorCommand.Lamp1Strikes] = new ParameterInfo(
+         lResult[ProjectorCommand.Lamp1Starts] = new ParameterInfo(
             CommandCategory.Lamp,
-            ProjectorCommand.Lamp1Strikes,
+            ProjectorCommand.Lamp1Starts,
             typeof(int),
             "Lamp1 strikes",
             ParameterFlags.ReadOnly);
          // Advanced Colour
-         lResult[ProjectorCommand.Tcgd1Data] = new ParameterInfo(
+         lResult[ProjectorCommand.TCGD1Data] = new ParameterInfo(
             CommandCategory.Advanced,
-            ProjectorCommand.Tcgd1Data,
+            ProjectorCommand.TCGD1Data,
             typeof(float[]),
             "TCGD1 Data");
-         lResult[ProjectorCommand.Tcgd2Data] = new ParameterInfo(
+         lResult[ProjectorCommand.TCGD2Data] = new ParameterInfo(
             CommandCategory.Advanced,
-            ProjectorCommand.Tcgd2Data,
+            ProjectorCommand.TCGD2Data,
             typeof(float[]),
             "TCGD2 Data");
-         lResult[ProjectorCommand.McgdData] = new ParameterInfo(
+         lResult[ProjectorCommand.MCGDData] = new ParameterInfo(
             CommandCategory.Advanced,
-            ProjectorCommand.McgdData,
+            ProjectorCommand.MCGDData,
             typeof(float[]),
             "MCGD data");
          // Diagnostics
-         lResult[ProjectorCommand.Tod] = new ParameterInfo(
+         lResult[ProjectorCommand.TODSetting] = new ParameterInfo(
             CommandCategory.Diagnostics,
-            ProjectorCommand.Tod,
+            ProjectorCommand.TODSetting,
             typeof(int[]),
             "TOD Data");
          //Warp
-         lResult[ProjectorCommand.WarpSelection] = new ParameterInfo(
+         lResult[ProjectorCommand.GeometryEngine] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.WarpSelection,
+            ProjectorCommand.GeometryEngine,
             typeof(GeometryEngine),
             "Warp selection",
             0,
@@ -582,96 +583,96 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
          lResult[ProjectorCommand.WarpSlot] = new ParameterInfo(
             CommandCategory.Warp,
             ProjectorCommand.WarpSlot,
-            typeof(WarpMapSlot),
+            typeof(DRATEREX.Projector.Warp.WarpSlot),
             "Warp slot",
             0,
             8);
-         lResult[ProjectorCommand.VkeyStone] = new ParameterInfo(
+         lResult[ProjectorCommand.VKeyStone] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.VkeyStone,
+            ProjectorCommand.VKeyStone,
             typeof(int),
             "V-Keystone",
             -50,
             50);
-         lResult[ProjectorCommand.HkeyStone] = new ParameterInfo(
+         lResult[ProjectorCommand.HKeyStone] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.HkeyStone,
+            ProjectorCommand.HKeyStone,
             typeof(int),
             "H-Keystone",
             -50,
             50);
-         lResult[ProjectorCommand.LowLeftX] = new ParameterInfo(
+         lResult[ProjectorCommand.Corner4LLX] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.LowLeftX,
+            ProjectorCommand.Corner4LLX,
             typeof(int),
             "Lower-Left X",
             -500,
             500);
-         lResult[ProjectorCommand.LowLeftY] = new ParameterInfo(
+         lResult[ProjectorCommand.Corner4LLY] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.LowLeftY,
+            ProjectorCommand.Corner4LLY,
             typeof(int),
             "Lower-Left Y",
             -500,
             500);
-         lResult[ProjectorCommand.LowRightX] = new ParameterInfo(
+         lResult[ProjectorCommand.Corner4LRX] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.LowRightX,
+            ProjectorCommand.Corner4LRX,
             typeof(int),
             "Lower-Right X",
             -500,
             500);
-         lResult[ProjectorCommand.LowRightY] = new ParameterInfo(
+         lResult[ProjectorCommand.Corner4LRY] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.LowRightY,
+            ProjectorCommand.Corner4LRY,
             typeof(int),
             "Lower-Right Y",
             -500,
             500);
-         lResult[ProjectorCommand.UpLeftX] = new ParameterInfo(
+         lResult[ProjectorCommand.Corner4ULX] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.UpLeftX,
+            ProjectorCommand.Corner4ULX,
             typeof(int),
             "Up-Left X",
             -500,
             500);
-         lResult[ProjectorCommand.UpLeftY] = new ParameterInfo(
+         lResult[ProjectorCommand.Corner4ULY] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.UpLeftY,
+            ProjectorCommand.Corner4ULY,
             typeof(int),
             "Up-Left Y",
             -500,
             500);
-         lResult[ProjectorCommand.UpRightX] = new ParameterInfo(
+         lResult[ProjectorCommand.Corner4URX] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.UpRightX,
+            ProjectorCommand.Corner4URX,
             typeof(int),
             "Up-Right X",
             -500,
             500);
-         lResult[ProjectorCommand.UpRightY] = new ParameterInfo(
+         lResult[ProjectorCommand.Corner4URY] = new ParameterInfo(
             CommandCategory.Warp,
-            ProjectorCommand.UpRightY,
+            ProjectorCommand.Corner4URY,
             typeof(int),
             "Up-Right Y",
             -500,
             500);
-         lResult[ProjectorCommand.WarpMapOverlay] = new ParameterInfo(
-            CommandCategory.WarpMap,
-            ProjectorCommand.WarpMapOverlay,
+         lResult[ProjectorCommand.WarpOverlay] = new ParameterInfo(
+            CommandCategory.Warp,
+            ProjectorCommand.WarpOverlay,
             typeof(bool),
             "Warp-Map Overlay");
-         lResult[ProjectorCommand.WarpMapInput] = new ParameterInfo(
-             CommandCategory.WarpMap,
-             ProjectorCommand.WarpMapInput,
+         lResult[ProjectorCommand.WarpInput] = new ParameterInfo(
+             CommandCategory.Warp,
+             ProjectorCommand.WarpInput,
              typeof(WarpInput),
              "Warp-Map Input",
              0,
              1,
              0);
-         lResult[ProjectorCommand.WarpMapFreeze] = new ParameterInfo(
-            CommandCategory.WarpMap,
-            ProjectorCommand.WarpMapFreeze,
+         lResult[ProjectorCommand.WarpFreeze] = new ParameterInfo(
+            CommandCategory.Warp,
+            ProjectorCommand.WarpFreeze,
             typeof(bool),
             "Warp-Map Freeze");
          lResult[ProjectorCommand.EdgeBlendBlending] = new ParameterInfo(
@@ -682,9 +683,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             2);
          // Flagged WriteOnly only, so a query for ReadOnly | WriteOnly does not return it.
-         lResult[ProjectorCommand.SetDefaults] = new ParameterInfo(
+         lResult[ProjectorCommand.EdgeBlendReset] = new ParameterInfo(
             CommandCategory.EdgeBlend,
-            ProjectorCommand.SetDefaults,
+            ProjectorCommand.EdgeBlendReset,
             typeof(int),
             "Resets Edge Blend parameters",
             1,
@@ -719,175 +720,175 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             1,
             4,
             1);
-         lResult[ProjectorCommand.ArrayHPosition] = new ParameterInfo(
+         lResult[ProjectorCommand.ArrayHSet] = new ParameterInfo(
             CommandCategory.EdgeBlend,
-            ProjectorCommand.ArrayHPosition,
+            ProjectorCommand.ArrayHSet,
             typeof(int),
             "Array H-Position",
             0,
             3);
-         lResult[ProjectorCommand.ArrayVPosition] = new ParameterInfo(
+         lResult[ProjectorCommand.ArrayVSet] = new ParameterInfo(
             CommandCategory.EdgeBlend,
-            ProjectorCommand.ArrayVPosition,
+            ProjectorCommand.ArrayVSet,
             typeof(int),
             "Array V-Position",
             0,
             3);
          // Edge Blend
-         lResult[ProjectorCommand.BluTop] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluTop,
+         lResult[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendTop,
             typeof(int),
             "BLU Top",
             0,
             63);
-         lResult[ProjectorCommand.BluTopLeft] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluTopLeft,
+         lResult[ProjectorCommand.EdgeBlendBLUTopLeft] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendBLUTopLeft,
             typeof(int),
             "BLU Top-Left",
             0,
             63);
-         lResult[ProjectorCommand.BluTopRight] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluTopRight,
+         lResult[ProjectorCommand.EdgeBlendBLUTopRight] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendBLUTopRight,
             typeof(int),
             "BLU Top-Right",
             0,
             63);
-         lResult[ProjectorCommand.BluBottom] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluBottom,
+         lResult[ProjectorCommand.EdgeBlendBottom] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendBottom,
             typeof(int),
             "BLU Bottom",
             0,
             63);
-         lResult[ProjectorCommand.BluBottomLeft] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluBottomLeft,
+         lResult[ProjectorCommand.EdgeBlendBLUBottomLeft] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendBLUBottomLeft,
             typeof(int),
             "BLU Bottom-Left",
             0,
             63);
-         lResult[ProjectorCommand.BluBottomRight] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluBottomRight,
+         lResult[ProjectorCommand.EdgeBlendBLUBottomRight] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendBLUBottomRight,
             typeof(int),
             "BLU Bottom-Right",
             0,
             63);
-         lResult[ProjectorCommand.BluMiddle] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluMiddle,
+         lResult[ProjectorCommand.EdgeBlendBLUUnBlended] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendBLUUnBlended,
             typeof(int),
             "BLU Middle",
             0,
             63);
-         lResult[ProjectorCommand.BluMiddleLeft] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluMiddleLeft,
+         lResult[ProjectorCommand.EdgeBlendBLUMiddleLeft] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendBLUMiddleLeft,
             typeof(int),
             "BLU Middle-Left",
             0,
             63);
-         lResult[ProjectorCommand.BluMiddleRight] = new ParameterInfo(
-            CommandCategory.BlendCurve,
-            ProjectorCommand.BluMiddleRight,
+         lResult[ProjectorCommand.EdgeBlendBLUMiddleRight] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLU,
+            ProjectorCommand.EdgeBlendBLUMiddleRight,
             typeof(int),
             "BLU Middle-Right",
             0,
             63);
          // Edge Blend region
-         lResult[ProjectorCommand.BlurTopLeftX] = new ParameterInfo(
-            CommandCategory.BlendRegion,
-            ProjectorCommand.BlurTopLeftX,
+         lResult[ProjectorCommand.EdgeBlendBLUX1] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLUR,
+            ProjectorCommand.EdgeBlendBLUX1,
             typeof(int),
             "BLUR TopLeft-X",
             0,
             100);
          // Right-side blend region values run from -100 to 0, mirroring the left side's 0 to 100.
-         lResult[ProjectorCommand.BlurTopRightX] = new ParameterInfo(
-            CommandCategory.BlendRegion,
-            ProjectorCommand.BlurTopRightX,
+         lResult[ProjectorCommand.EdgeBlendBLUX2] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLUR,
+            ProjectorCommand.EdgeBlendBLUX2,
             typeof(int),
             "BLUR TopRight-X",
             -100,
             0);
-         lResult[ProjectorCommand.BlurBottomLeftX] = new ParameterInfo(
-            CommandCategory.BlendRegion,
-            ProjectorCommand.BlurBottomLeftX,
+         lResult[ProjectorCommand.EdgeBlendBLUX3] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLUR,
+            ProjectorCommand.EdgeBlendBLUX3,
             typeof(int),
             "BLUR BottomLeft-X",
             0,
             100);
-         lResult[ProjectorCommand.BlurBottomRightX] = new ParameterInfo(
-            CommandCategory.BlendRegion,
-            ProjectorCommand.BlurBottomRightX,
+         lResult[ProjectorCommand.EdgeBlendBLUX4] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLUR,
+            ProjectorCommand.EdgeBlendBLUX4,
             typeof(int),
             "BLUR BottomRight-X",
             -100,
             0);
-         lResult[ProjectorCommand.BlurTopLeftY] = new ParameterInfo(
-            CommandCategory.BlendRegion,
-            ProjectorCommand.BlurTopLeftY,
+         lResult[ProjectorCommand.EdgeBlendBLUY1] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLUR,
+            ProjectorCommand.EdgeBlendBLUY1,
             typeof(int),
             "BLUR TopLeft-Y",
             0,
             100);
-         lResult[ProjectorCommand.BlurTopRightY] = new ParameterInfo(
-            CommandCategory.BlendRegion,
-            ProjectorCommand.BlurTopRightY,
+         lResult[ProjectorCommand.EdgeBlendBLUY2] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLUR,
+            ProjectorCommand.EdgeBlendBLUY2,
             typeof(int),
             "BLUR TopRight-Y",
             -100,
             0);
-         lResult[ProjectorCommand.BlurBottomLeftY] = new ParameterInfo(
-            CommandCategory.BlendRegion,
-            ProjectorCommand.BlurBottomLeftY,
+         lResult[ProjectorCommand.EdgeBlendBLUY3] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLUR,
+            ProjectorCommand.EdgeBlendBLUY3,
             typeof(int),
             "BLUR BottomLeft-Y",
             0,
             100);
-         lResult[ProjectorCommand.BlurBottomRightY] = new ParameterInfo(
-            CommandCategory.BlendRegion,
-            ProjectorCommand.BlurBottomRightY,
+         lResult[ProjectorCommand.EdgeBlendBLUY4] = new ParameterInfo(
+            CommandCategory.EdgeBlendBLUR,
+            ProjectorCommand.EdgeBlendBLUY4,
             typeof(int),
             "BLUR BottomRight-Y",
             -100,
             0);
          // Blanking
-         lResult[ProjectorCommand.TopBlanking] = new ParameterInfo(
+         lResult[ProjectorCommand.BlankingCoordinates] = new ParameterInfo(
             CommandCategory.Blanking,
-            ProjectorCommand.TopBlanking,
+            ProjectorCommand.BlankingCoordinates,
             typeof(int),
             "Top blanking",
             0,
             720);
-         lResult[ProjectorCommand.BottomBlaking] = new ParameterInfo(
+         lResult[ProjectorCommand.BlankingBottom] = new ParameterInfo(
             CommandCategory.Blanking,
-            ProjectorCommand.BottomBlaking,
+            ProjectorCommand.BlankingBottom,
             typeof(int),
             "Bottom blanking",
             0,
             720);
-         lResult[ProjectorCommand.LeftBlanking] = new ParameterInfo(
+         lResult[ProjectorCommand.BlankingLeft] = new ParameterInfo(
             CommandCategory.Blanking,
-            ProjectorCommand.LeftBlanking,
+            ProjectorCommand.BlankingLeft,
             typeof(int),
             "Left blanking",
             0,
             1280);
-         lResult[ProjectorCommand.RightBlanking] = new ParameterInfo(
+         lResult[ProjectorCommand.BlankingRight] = new ParameterInfo(
             CommandCategory.Blanking,
-            ProjectorCommand.RightBlanking,
+            ProjectorCommand.BlankingRight,
             typeof(int),
             "Right blanking",
             0,
             1280);
          // Service
-         lResult[ProjectorCommand.PowerStatus] = new ParameterInfo(
+         lResult[ProjectorCommand.Power] = new ParameterInfo(
             CommandCategory.Service,
-            ProjectorCommand.PowerStatus,
+            ProjectorCommand.Power,
             typeof(bool),
             "Power status");
          lResult[ProjectorCommand.ShutterState] = new ParameterInfo(
@@ -895,29 +896,29 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             ProjectorCommand.ShutterState,
             typeof(bool),
             "Shutter state");
-         lResult[ProjectorCommand.FreezeState] = new ParameterInfo(
+         lResult[ProjectorCommand.Freeze] = new ParameterInfo(
             CommandCategory.Service,
-            ProjectorCommand.FreezeState,
+            ProjectorCommand.Freeze,
             typeof(bool),
             "Freeze state");
          //Motors
-         lResult[ProjectorCommand.MotorVPosEnable] = new ParameterInfo(
+         lResult[ProjectorCommand.SizePosEnable] = new ParameterInfo(
             CommandCategory.Geometry,
-            ProjectorCommand.MotorVPosEnable,
+            ProjectorCommand.SizePosEnable,
             typeof(bool),
             "Enable",
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.SizePosState] = new ParameterInfo(
+         lResult[ProjectorCommand.SizePosScope] = new ParameterInfo(
             CommandCategory.Geometry,
-            ProjectorCommand.SizePosState,
+            ProjectorCommand.SizePosScope,
             typeof(SizePosScope),
             "Settings",
             0,
             1);
          // Declared bool with a 0 to 1 range and a default of 1, so the lock is on by default.
-         lResult[ProjectorCommand.AspectLockState] = new ParameterInfo(
+         lResult[ProjectorCommand.SizePosAspectLock] = new ParameterInfo(
             CommandCategory.Geometry,
-            ProjectorCommand.AspectLockState,
+            ProjectorCommand.SizePosAspectLock,
             typeof(bool),
             "Aspect Lock",
             0,
@@ -925,18 +926,18 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             1,
             ParameterFlags.ReadWriteOnline);
          // Sizes run from 50 to 5000 with a default of 1000.
-         lResult[ProjectorCommand.ImageSizeHorizontal] = new ParameterInfo(
+         lResult[ProjectorCommand.HSize] = new ParameterInfo(
             CommandCategory.Geometry,
-            ProjectorCommand.ImageSizeHorizontal,
+            ProjectorCommand.HSize,
             typeof(int),
             "H Size",
             50,
             5000,
             1000,
             ParameterFlags.ReadWriteOnline);
-         lResult[ProjectorCommand.ImageSizeVertical] = new ParameterInfo(
+         lResult[ProjectorCommand.VSize] = new ParameterInfo(
             CommandCategory.Geometry,
-            ProjectorCommand.ImageSizeVertical,
+            ProjectorCommand.VSize,
             typeof(int),
             "V Size",
             50,
@@ -944,15 +945,15 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             1000,
             ParameterFlags.ReadWriteOnline);
          // Extended Blanking Coords
-         lResult[ProjectorCommand.ExtendedBlankingCoordinates] = new ParameterInfo(
-            CommandCategory.Exts,
-            ProjectorCommand.ExtendedBlankingCoordinates,
+         lResult[ProjectorCommand.BlankingCoordinates] = new ParameterInfo(
+            CommandCategory.SizePosition,
+            ProjectorCommand.BlankingCoordinates,
             typeof(string),
             "Blanking Coords");
          // Ethernet
-         lResult[ProjectorCommand.ControlIp] = new ParameterInfo(
+         lResult[ProjectorCommand.ControlIP] = new ParameterInfo(
             CommandCategory.Ethernet,
-            ProjectorCommand.ControlIp,
+            ProjectorCommand.ControlIP,
             typeof(string),
             "Control IP",
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
@@ -962,15 +963,15 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             typeof(string),
             "Control Subnet",
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.ControlDhcpl] = new ParameterInfo(
+         lResult[ProjectorCommand.ControlDHCP] = new ParameterInfo(
             CommandCategory.Ethernet,
-            ProjectorCommand.ControlDhcpl,
+            ProjectorCommand.ControlDHCP,
             typeof(bool),
             "Control DHCP",
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.LanIp] = new ParameterInfo(
+         lResult[ProjectorCommand.LanIP] = new ParameterInfo(
             CommandCategory.Ethernet,
-            ProjectorCommand.LanIp,
+            ProjectorCommand.LanIP,
             typeof(string),
             "Lan IP",
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
@@ -980,9 +981,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             typeof(string),
             "Lan Subnet",
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.LanDhcpl] = new ParameterInfo(
+         lResult[ProjectorCommand.LanDHCP] = new ParameterInfo(
             CommandCategory.Ethernet,
-            ProjectorCommand.LanDhcpl,
+            ProjectorCommand.LanDHCP,
             typeof(bool),
             "Lan DHCP",
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
@@ -993,9 +994,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             typeof(int),
             "DMD temperature",
             ParameterFlags.ReadOnly);
-         lResult[ProjectorCommand.InletTemperature] = new ParameterInfo(
+         lResult[ProjectorCommand.InLetTemp] = new ParameterInfo(
             CommandCategory.Temperature,
-            ProjectorCommand.InletTemperature,
+            ProjectorCommand.InLetTemp,
             typeof(int),
             "Inlet temperature",
             ParameterFlags.ReadOnly);
@@ -1007,9 +1008,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             "Configuration",
             0,
             1);
-         lResult[ProjectorCommand.ProcessingDelay] = new ParameterInfo(
+         lResult[ProjectorCommand.Latency] = new ParameterInfo(
             CommandCategory.Menu,
-            ProjectorCommand.ProcessingDelay,
+            ProjectorCommand.Latency,
             typeof(Latency),
             "Display processing",
             0,
@@ -1019,7 +1020,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
          lResult[ProjectorCommand.Orientation] = new ParameterInfo(
             CommandCategory.Menu,
             ProjectorCommand.Orientation,
-            typeof(Orientation1),
+            typeof(Orientation),
             "Orientation");
          lResult[ProjectorCommand.IRAddress] = new ParameterInfo(
             CommandCategory.Menu,
@@ -1052,21 +1053,21 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             typeof(string),
             "Lens version",
             ParameterFlags.ReadOnly);
-         lResult[ProjectorCommand.FirmwareBoardId] = new ParameterInfo(
+         lResult[ProjectorCommand.BoardID] = new ParameterInfo(
             CommandCategory.Versions,
-            ProjectorCommand.FirmwareBoardId,
+            ProjectorCommand.BoardID,
             typeof(int),
             "Board ID",
             ParameterFlags.ReadOnly);
-         lResult[ProjectorCommand.FirmwareBoardId3D] = new ParameterInfo(
+         lResult[ProjectorCommand.BoardID3D] = new ParameterInfo(
             CommandCategory.Versions,
-            ProjectorCommand.FirmwareBoardId3D,
+            ProjectorCommand.BoardID3D,
             typeof(int),
             "3D board ID",
             ParameterFlags.ReadOnly);
-         lResult[ProjectorCommand.FormatterSeqVersion] = new ParameterInfo(
+         lResult[ProjectorCommand.SequenceVersion] = new ParameterInfo(
             CommandCategory.Versions,
-            ProjectorCommand.FormatterSeqVersion,
+            ProjectorCommand.SequenceVersion,
             typeof(string),
             "Formatter seq version",
             ParameterFlags.ReadOnly);
@@ -1082,9 +1083,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             typeof(string),
             "Software version",
             ParameterFlags.ReadOnly);
-         lResult[ProjectorCommand.FactoryRomVersion] = new ParameterInfo(
+         lResult[ProjectorCommand.FactoryROMVersion] = new ParameterInfo(
             CommandCategory.Versions,
-            ProjectorCommand.FactoryRomVersion,
+            ProjectorCommand.FactoryROMVersion,
             typeof(string),
             "Factory ROM version",
             ParameterFlags.ReadOnly);
@@ -1100,9 +1101,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             typeof(string),
             "3D firmware version",
             ParameterFlags.ReadOnly);
-         lResult[ProjectorCommand.SerialNumberLamp1] = new ParameterInfo(
+         lResult[ProjectorCommand.Lamp1Serial] = new ParameterInfo(
             CommandCategory.Versions,
-            ProjectorCommand.SerialNumberLamp1,
+            ProjectorCommand.Lamp1Serial,
             typeof(string),
             "Lamp1 serial no",
             ParameterFlags.ReadOnly);
@@ -1182,24 +1183,24 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
                  "left",
                   "right"
                };
-            case ProjectorCommand.SyncOutPolarity:
+            case ProjectorCommand.SyncOutPolarity3D:
                return new string[]{
                  "pos",
                   "neg"
                };
-            case ProjectorCommand.SyncInPolarity:
+            case ProjectorCommand.SyncInPolarity3D:
                return new string[]{
                  "pos",
                   "neg"
                };
             //Geo
-            case ProjectorCommand.SizePosState:
+            case ProjectorCommand.SizePosScope:
                return new string[]{
                  "global",
                   "modal"
                };
             // AutoMode has a value list here but no entry in the parameter table.
-            case ProjectorCommand.AutoMode:
+            case ProjectorCommand.FormatterSeqSyncSource:
                return new string[]{
                  "auto",
                   "manual"
@@ -1209,7 +1210,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
                  "vertical",
                   "normal"
                };
-            case ProjectorCommand.WarpMapInput:
+            case ProjectorCommand.WarpInput:
                return new string[]{
                  "main",
                   "sub"
@@ -1402,19 +1403,19 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
                   "right"
                };
             // SyncPolarity, SyncOutPolarity and SyncInPolarity share the "pos"/"neg" list.
-            case ProjectorCommand.SyncPolarity:
-            case ProjectorCommand.SyncOutPolarity:
-            case ProjectorCommand.SyncInPolarity:
+            case ProjectorCommand.SynchPolarity3D:
+            case ProjectorCommand.SyncOutPolarity3D:
+            case ProjectorCommand.SyncInPolarity3D:
                return new string[]{
                  "pos",
                   "neg"
                };
-            case ProjectorCommand.SizePosState:
+            case ProjectorCommand.SizePosScope:
                return new string[]{
                  "global",
                   "modal"
                };
-            case ProjectorCommand.AutoMode:
+            case ProjectorCommand.FormatterSeqSyncSource:
                return new string[]{
                  "auto",
                   "manual"
@@ -1424,7 +1425,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
                  "vertical",
                   "normal"
                };
-            case ProjectorCommand.WarpMapInput:
+            case ProjectorCommand.WarpInput:
                return new string[]{
                  "main",
                   "sub"
@@ -1444,18 +1445,18 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
          // queries. Format3D is in the Settings3D category but is not listed, so it is still shown
          // on non-3D projectors.
          switch (parameter) {
-            case ProjectorCommand.InputSource3D:
+            case ProjectorCommand.Input3D:
             case ProjectorCommand.Enable3D:
-            case ProjectorCommand.FrameMultiplier:
+            case ProjectorCommand.FrameMultiplier3D:
             case ProjectorCommand.DarkTime:
             case ProjectorCommand.SyncOffset:
-            case ProjectorCommand.SyncPolarity:
-            case ProjectorCommand.SyncOutEnable:
-            case ProjectorCommand.SyncOutPolarity:
-            case ProjectorCommand.SyncInEnable:
-            case ProjectorCommand.SyncInPolarity:
+            case ProjectorCommand.SynchPolarity3D:
+            case ProjectorCommand.SyncOutEnabled3D:
+            case ProjectorCommand.SyncOutPolarity3D:
+            case ProjectorCommand.SyncInEnabled3D:
+            case ProjectorCommand.SyncInPolarity3D:
             case ProjectorCommand.Dominance:
-            case ProjectorCommand.FirmwareBoardId3D:
+            case ProjectorCommand.BoardID3D:
             case ProjectorCommand.FirmwareVersion3D:
                return true;
             default:
@@ -1472,10 +1473,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
          // Within the Lamp category, only these are returned by the projector-based queries.
          // Lamp1Status is not listed, so it is never returned by them.
          switch (parameter) {
-            case ProjectorCommand.Lamp1Power:
+            case ProjectorCommand.LampPower:
             case ProjectorCommand.Lamp1Hours:
-            case ProjectorCommand.Lamp1Strikes:
-            case ProjectorCommand.SerialNumberLamp1:
+            case ProjectorCommand.Lamp1Starts:
+            case ProjectorCommand.Lamp1Serial:
                return true;
             default:
                return false;
@@ -1491,14 +1492,14 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
          // Not called by the queries in this class; they filter the Lamp category with
          // IsSingleLampParameter only.
          switch (parameter) {
-            case ProjectorCommand.Lamp1Power:
-            case ProjectorCommand.Lamp2Power:
+            case ProjectorCommand.LampPower:
+            case ProjectorCommand.LampPower2:
             case ProjectorCommand.Lamp1Hours:
             case ProjectorCommand.Lamp2Hours:
-            case ProjectorCommand.Lamp1Strikes:
-            case ProjectorCommand.Lamp2Strikes:
-            case ProjectorCommand.SerialNumberLamp1:
-            case ProjectorCommand.SerialNumberLamp2:
+            case ProjectorCommand.Lamp1Starts:
+            case ProjectorCommand.Lamp2Starts:
+            case ProjectorCommand.Lamp1Serial:
+            case ProjectorCommand.Lamp2Serial:
                return true;
             default:
                return false;
@@ -1514,20 +1515,20 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
          // Lamp2Power and Lamp4Power are not in this set. This method is not called by the queries
          // in this class.
          switch (parameter) {
-            case ProjectorCommand.Lamp1Power:
-            case ProjectorCommand.Lamp3Power:
+            case ProjectorCommand.LampPower:
+            case ProjectorCommand.LampPower3:
             case ProjectorCommand.Lamp1Hours:
             case ProjectorCommand.Lamp2Hours:
             case ProjectorCommand.Lamp3Hours:
             case ProjectorCommand.Lamp4Hours:
-            case ProjectorCommand.Lamp1Strikes:
-            case ProjectorCommand.Lamp2Strikes:
-            case ProjectorCommand.Lamp3Strikes:
-            case ProjectorCommand.Lamp4Strikes:
-            case ProjectorCommand.SerialNumberLamp1:
-            case ProjectorCommand.SerialNumberLamp2:
-            case ProjectorCommand.SerialNumberLamp3:
-            case ProjectorCommand.SerialNumberLamp4:
+            case ProjectorCommand.Lamp1Starts:
+            case ProjectorCommand.Lamp2Starts:
+            case ProjectorCommand.Lamp3Starts:
+            case ProjectorCommand.Lamp4Starts:
+            case ProjectorCommand.Lamp1Serial:
+            case ProjectorCommand.Lamp2Serial:
+            case ProjectorCommand.Lamp3Serial:
+            case ProjectorCommand.Lamp4Serial:
                return true;
             default:
                return false;
@@ -1544,32 +1545,32 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             case ProjectorCommand.Lamp2Status:
             case ProjectorCommand.Lamp1Hours:
             case ProjectorCommand.Lamp2Hours:
-            case ProjectorCommand.Lamp1Strikes:
-            case ProjectorCommand.Lamp2Strikes:
+            case ProjectorCommand.Lamp1Starts:
+            case ProjectorCommand.Lamp2Starts:
             case ProjectorCommand.Lamp3Hours:
-            case ProjectorCommand.Lamp3Strikes:
+            case ProjectorCommand.Lamp3Starts:
             case ProjectorCommand.Lamp4Hours:
-            case ProjectorCommand.Lamp4Strikes:
+            case ProjectorCommand.Lamp4Starts:
             case ProjectorCommand.ModelName:
             case ProjectorCommand.SerialNumber:
             case ProjectorCommand.SoftwareVersion:
-            case ProjectorCommand.FirmwareBoardId:
+            case ProjectorCommand.BoardID:
             case ProjectorCommand.Lamp3Status:
             case ProjectorCommand.Lamp4Status:
-            case ProjectorCommand.FirmwareBoardId3D:
-            case ProjectorCommand.FormatterSeqVersion:
+            case ProjectorCommand.BoardID3D:
+            case ProjectorCommand.SequenceVersion:
             case ProjectorCommand.FirmwareVersion:
             case ProjectorCommand.FirmwareVersion3D:
             case ProjectorCommand.LensVersion:
-            case ProjectorCommand.FactoryRomVersion:
-            case ProjectorCommand.SerialNumberLamp1:
-            case ProjectorCommand.SerialNumberLamp2:
-            case ProjectorCommand.SerialNumberLamp3:
-            case ProjectorCommand.SerialNumberLamp4:
+            case ProjectorCommand.FactoryROMVersion:
+            case ProjectorCommand.Lamp1Serial:
+            case ProjectorCommand.Lamp2Serial:
+            case ProjectorCommand.Lamp3Serial:
+            case ProjectorCommand.Lamp4Serial:
             case ProjectorCommand.Discovery:
             case ProjectorCommand.Lamp1Status:
             case ProjectorCommand.DmdTemperature:
-            case ProjectorCommand.InletTemperature:
+            case ProjectorCommand.InLetTemp:
                return true;
          }
          return false;

@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramControlDHCP.Indent2 = 0;
 			this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
 			this.paramControlDHCP.Name = "paramControlDHCP";
-			this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanControlDHCP;
+			this.paramControlDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlDHCP;
 			this.paramControlDHCP.Size = new System.Drawing.Size(282, 26);
 			this.paramControlDHCP.TabIndex = 6;
             this.paramControlDHCP.Visible = false;
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramControlSubnet.Indent2 = 109;
 			this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
 			this.paramControlSubnet.Name = "paramControlSubnet";
-			this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanControlSubnet;
+			this.paramControlSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.ControlSubnet;
 			this.paramControlSubnet.ReadOnly = false;
 			this.paramControlSubnet.Size = new System.Drawing.Size(282, 32);
 			this.paramControlSubnet.TabIndex = 5;
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramControlIP.Indent2 = 109;
 			this.paramControlIP.Location = new System.Drawing.Point(2, 196);
 			this.paramControlIP.Name = "paramControlIP";
-			this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanControlIP;
+			this.paramControlIP.Parameter = DRATEREX.Tools.ProjectorCommand.ControlIP;
 			this.paramControlIP.ReadOnly = false;
 			this.paramControlIP.Size = new System.Drawing.Size(282, 27);
 			this.paramControlIP.TabIndex = 4;
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
 			this.paramLanDHCP.Name = "paramLanDHCP";
-			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanNetworkInterfaceDHCP;
+			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
 			this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
 			this.paramLanDHCP.TabIndex = 2;
 			// 
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramLanSubnet.Indent2 = 109;
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanNetworkInterfaceSubnet;
+			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
 			this.paramLanSubnet.TabIndex = 1;
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramLanIP.Indent2 = 109;
 			this.paramLanIP.Location = new System.Drawing.Point(2, 41);
 			this.paramLanIP.Name = "paramLanIP";
-			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanNetworkInterfaceIP;
+			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size(282, 27);
 			this.paramLanIP.TabIndex = 0;
@@ -733,7 +733,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
 			this.param3GSDI.Name = "param3GSDI";
-			this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Input3GDatalevelMapping;
+			this.param3GSDI.Parameter = DRATEREX.Tools.ProjectorCommand.Stream3GSDI;
 			this.param3GSDI.Size = new System.Drawing.Size(282, 40);
 			this.param3GSDI.TabIndex = 6;
 			// 
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
 			this.paramCompSyncType.Name = "paramCompSyncType";
-			this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.InputComponentSyncMode;
+			this.paramCompSyncType.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentSyncType;
 			this.paramCompSyncType.Size = new System.Drawing.Size(282, 48);
 			this.paramCompSyncType.TabIndex = 5;
 			// 
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
 			this.paramCompColorSpace.Name = "paramCompColorSpace";
-			this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.InputComponentColorSpace;
+			this.paramCompColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ComponentColorSpace;
 			this.paramCompColorSpace.Size = new System.Drawing.Size(282, 27);
 			this.paramCompColorSpace.TabIndex = 4;
 			// 
@@ -808,7 +808,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramDVIBoostEQ.Indent2 = 0;
 			this.paramDVIBoostEQ.Location = new System.Drawing.Point(2, 130);
 			this.paramDVIBoostEQ.Name = "paramDVIBoostEQ";
-			this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.InputDigitalDVIEqualizerBoost;
+			this.paramDVIBoostEQ.Parameter = DRATEREX.Tools.ProjectorCommand.DviBoostEq;
 			this.paramDVIBoostEQ.Size = new System.Drawing.Size(282, 44);
 			this.paramDVIBoostEQ.TabIndex = 3;
 			// 
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
 			this.paramDVIPort.Name = "paramDVIPort";
-			this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.InputDigitalDVIMode;
+			this.paramDVIPort.Parameter = DRATEREX.Tools.ProjectorCommand.DviPort;
 			this.paramDVIPort.Size = new System.Drawing.Size(282, 35);
 			this.paramDVIPort.TabIndex = 2;
 			// 
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
 			this.paramDigitalRange.Name = "paramDigitalRange";
-			this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.InputDigitalDynamicRange;
+			this.paramDigitalRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
 			this.paramDigitalRange.Size = new System.Drawing.Size(282, 27);
 			this.paramDigitalRange.TabIndex = 1;
 			// 
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
 			this.paramDigitalColorSpace.Name = "paramDigitalColorSpace";
-			this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.InputDigitalColorSpace;
+			this.paramDigitalColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalColorSpace;
 			this.paramDigitalColorSpace.Size = new System.Drawing.Size(282, 27);
 			this.paramDigitalColorSpace.TabIndex = 0;
 			// 
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-			this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GammaCorrection;
+			this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
 			this.paramGamma.Size = new System.Drawing.Size(282, 56);
 			this.paramGamma.TabIndex = 9;
 			// 

@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         /// </summary>
         private void buttonAutoVGA_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.APLOnStart);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.AutoVGA);
         }
 
         /// <summary>
@@ -100,12 +100,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         /// </summary>
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ZoomPlus);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.ZoomMinus);
+            _selectedProjector.SendCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
@@ -115,12 +115,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.FocusPlus);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.FocusMinus);
+            _selectedProjector.SendCommand(ProjectorCommand.FocusFar);
         }
 
         private void buttonFocusStop_Click(object sender, EventArgs e)
@@ -144,12 +144,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         /// </summary>
         private void buttonZoomCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.VCalibration);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateZoom);
         }
 
         private void buttonFocusCalibrate_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.HCalibration);
+            _selectedProjector.SendCommand(ProjectorCommand.CalibrateFocus);
         }
 
         /// <summary>
@@ -168,12 +168,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
         private void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.HPositionA, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _selectedProjector.SendCommand(ProjectorCommand.VPositionA, _appSettings.LensNudgeSize);
+            _selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensNudgeSize);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
@@ -246,13 +246,13 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // Each calibration runs only when its setting is enabled, in the order focus, zoom,
             // centre. With all three off, nothing is sent.
             if (_appSettings.LensCalibrateFocus)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.HCalibration);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
 
             if (_appSettings.LensCalibrateZoom)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.VCalibration);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
 
             if (_appSettings.LensCalibrateCentre)
-                _selectedProjector.BeginSendCommand(ProjectorCommand.ACalibration);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -279,31 +279,31 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             if (_selectedProjector.ArrayHeight != paramEBArrayHeight.Value)
             {
                 _selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
-                commandsToProcess.Add(ProjectorCommand.EBArrayHeight);
+                commandsToProcess.Add(ProjectorCommand.ArrayHeight);
             }
             if (_selectedProjector.ArrayWidth != paramEBArrayWidth.Value)
             {
                 _selectedProjector.ArrayWidth = paramEBArrayWidth.Value;
-                commandsToProcess.Add(ProjectorCommand.EBArrayWidth);
+                commandsToProcess.Add(ProjectorCommand.ArrayWidth);
             }
             if (_selectedProjector.ArrayHSet != paramEBHPosition.Value)
             {
                 _selectedProjector.ArrayHSet = paramEBHPosition.Value;
-                commandsToProcess.Add(ProjectorCommand.EBArrayHOffset);
+                commandsToProcess.Add(ProjectorCommand.ArrayHSet);
             }
             if (_selectedProjector.ArrayVSet != paramEBVPosition.Value)
             {
                 _selectedProjector.ArrayVSet = paramEBVPosition.Value;
-                commandsToProcess.Add(ProjectorCommand.EBArrayVOffset);
+                commandsToProcess.Add(ProjectorCommand.ArrayVSet);
             }
             if (commandsToProcess.Count > 0)
             {
                 // The array writes are wrapped between EBArray4k2k "on" and "off". This happens
                 // only when at least one value differed, so pressing Apply on an unchanged form
                 // sends nothing.
-                _selectedProjector.SendCommand(ProjectorCommand.EBArray4k2k, "on");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "on");
                 _selectedProjector.BeginWriteParameter(commandsToProcess.ToArray());
-                _selectedProjector.SendCommand(ProjectorCommand.EBArray4k2k, "off");
+                _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "off");
             }
         }
 
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                 // The model is assigned first and the commands then go out in the order DHCP,
                 // subnet, IP. The DHCP flag is written whatever its value, and the IP and subnet
                 // are sent as well.
-                ProjectorCommand[] commands = new ProjectorCommand[] {ProjectorCommand.LanIPSetDHCP, ProjectorCommand.LanIPSetSubnet, ProjectorCommand.LanIPSetIP};
+                ProjectorCommand[] commands = new ProjectorCommand[] {ProjectorCommand.LanDHCP, ProjectorCommand.LanSubnet, ProjectorCommand.LanIP};
                 _selectedProjector.BeginWriteParameter(commands);
             }
         }
@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                 _selectedProjector.ControlIP = paramControlIP.Value;
                 _selectedProjector.ControlSubnet = paramControlSubnet.Value;
                 _selectedProjector.ControlDHCP = paramControlDHCP.Value;
-                ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.ControlIPSetDHCP, ProjectorCommand.ControlIPSetSubnet, ProjectorCommand.ControlIPSetIP };
+                ProjectorCommand[] commands = new ProjectorCommand[] { ProjectorCommand.ControlDHCP, ProjectorCommand.ControlSubnet, ProjectorCommand.ControlIP };
                 _selectedProjector.BeginWriteParameter(commands);
             }
         }
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // CSCMatrixASet.
             _selectedProjector.CSCMatrix[EBMASK_K] = (float) nudCSCb.Value;
             _selectedProjector.CSCMatrix[EBMASK_L] = (float) nudCSCr.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.CSCMatrixASet);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             _selectedProjector.Tcgd1Data[5] = (float) nudTCGDBY1.Value;
             _selectedProjector.Tcgd1Data[6] = (float) nudTCGDWX1.Value;
             _selectedProjector.Tcgd1Data[7] = (float) nudTCGDWY1.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1ModeASet);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             _selectedProjector.McgdData[5] = (float) nudMCGDBY.Value;
             _selectedProjector.McgdData[6] = (float) nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float) nudMCGDWY.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorMaxModeASet);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                 if (_selectedcategory == CommandCategory.System)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
-                _selectedProjector.BeginSendCommand(ProjectorCommand.ResetFactory, true, true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                 
             }
         }

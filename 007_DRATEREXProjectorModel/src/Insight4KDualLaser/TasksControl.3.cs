@@ -36,13 +36,13 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
           {
             // All three input controls feed the same Input property; the control's value, not the
             // command, decides which input is used.
-            case ProjectorCommand.Input1 :
-            case ProjectorCommand.Input2 :
-            case ProjectorCommand.Input3 :
+            case ProjectorCommand.Input :
+            case ProjectorCommand.Input2D :
+            case ProjectorCommand.Input3D :
               _selectedProjector.Input = (int)pc.Value;
               break;
 
-            case ProjectorCommand.PatternLeft:
+            case ProjectorCommand.TestPattern:
               _selectedProjector.TestPattern = (TestPattern)pc.Value;
               break;
 
@@ -78,43 +78,43 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.ColorTemp = (ColorTemp)pc.Value;
               break;
 
-            case ProjectorCommand.Red_Lift :
+            case ProjectorCommand.RedLift :
               _selectedProjector.RedLift = (int)pc.Value;
               break;
 
-            case ProjectorCommand.Green_Lift:
+            case ProjectorCommand.GreenLift:
               _selectedProjector.GreenLift = (int)pc.Value;
               break;
 
-            case ProjectorCommand.Blue_Lift:
+            case ProjectorCommand.BlueLift:
               _selectedProjector.BlueLift = (int)pc.Value;
               break;
 
-            case ProjectorCommand.Red_Gain:
+            case ProjectorCommand.RedGain:
               _selectedProjector.RedGain = (int)pc.Value;
               break;
 
-            case ProjectorCommand.Green_Gain:
+            case ProjectorCommand.GreenGain:
               _selectedProjector.GreenGain = (int)pc.Value;
               break;
 
-            case ProjectorCommand.Blue_Gain:
+            case ProjectorCommand.BlueGain:
               _selectedProjector.BlueGain = (int)pc.Value;
               break;
 
-            case ProjectorCommand.DMD_Red_Enable:
+            case ProjectorCommand.RedDmd:
               _selectedProjector.RedDMD = (bool)pc.Value;
               break;
 
-            case ProjectorCommand.DMD_Green_Enable:
+            case ProjectorCommand.GreenDmd:
               _selectedProjector.GreenDMD = (bool)pc.Value;
               break;
 
-            case ProjectorCommand.DMD_Blue_Enable:
+            case ProjectorCommand.BlueDmd:
               _selectedProjector.BlueDMD = (bool)pc.Value;
               break;
 
-            case ProjectorCommand.Aspect:
+            case ProjectorCommand.AspectRatio:
               _selectedProjector.AspectRatio = (AspectRatio)pc.Value;
               break;
 
@@ -139,42 +139,42 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.BlankingCoordinates = (string)pc.Value;
               break;
 
-            case ProjectorCommand.FrontKeyStone:
+            case ProjectorCommand.HKeyStone:
               _selectedProjector.HorzKeystone = (int)pc.Value;
               break;
 
-            case ProjectorCommand.VerticalKeystone:
+            case ProjectorCommand.VKeyStone:
               _selectedProjector.VertKeystone = (int)pc.Value;
               break;
 
-            case ProjectorCommand.PincushionBarrel:
+            case ProjectorCommand.PinBarrel:
               _selectedProjector.PinBarrel = (int)pc.Value;
               break;
 
             // The point is built from both X and Y controls, not from pc.Value, so changing either
             // coordinate (or dragging with the mouse variant) sends the full corner. The same
             // applies to the three corner cases that follow.
-            case ProjectorCommand.Corner4UL:
-            case ProjectorCommand.Corner4ULMouse:
+            case ProjectorCommand.Corner4ULX:
+            case ProjectorCommand.Corner4ULY:
               _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
               break;
 
-            case ProjectorCommand.Corner4UR :
-            case ProjectorCommand.Corner4URMouse:
+            case ProjectorCommand.Corner4URX :
+            case ProjectorCommand.Corner4URY:
               _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
               break;
 
-            case ProjectorCommand.Corner4LL :
-            case ProjectorCommand.Corner4LLMouse:
+            case ProjectorCommand.Corner4LLX :
+            case ProjectorCommand.Corner4LLY:
               _selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
               break;
 
-            case ProjectorCommand.Corner4LR :
-            case ProjectorCommand.Corner4LRMouse:
+            case ProjectorCommand.Corner4LRX :
+            case ProjectorCommand.Corner4LRY:
               _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
               break;
 
-            case ProjectorCommand.ImageRotation:
+            case ProjectorCommand.Rotation:
               _selectedProjector.Rotation = (int)pc.Value;
               break;
 
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.SynchOffset3D = (int)pc.Value;
               break;
 
-            case ProjectorCommand.SyncOutEnable3D:
+            case ProjectorCommand.SyncOutEnabled3D:
               _selectedProjector.SyncOutEnable3D = (bool)pc.Value;
               break;
 
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.SyncOutPolarity3D = (SynchPolarity3D)pc.Value;
               break;
 
-            case ProjectorCommand.SyncInEnable3D:
+            case ProjectorCommand.SyncInEnabled3D:
               _selectedProjector.SyncInEnable3D = (bool)pc.Value;
               break;
 
@@ -220,9 +220,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
             // Any of the three lamp controls collapses to a two-state mode: 0 stays 0, every other
             // value becomes 3. For example, a value of 1 or 2 is sent as 3.
-            case ProjectorCommand.LED_Mode :
-            case ProjectorCommand.LED_Autofade :
-            case ProjectorCommand.LED_AutofadeFrom:
+            case ProjectorCommand.LampMode :
+            case ProjectorCommand.Lamp2Mode :
+            case ProjectorCommand.Lamp3Mode:
               _selectedProjector.LampMode = (int)pc.Value == 0 ? 0 : 3;
               break;
 
@@ -231,10 +231,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               break;
 
             case ProjectorCommand.Orientation:
-              _selectedProjector.Orientation = (Orientation1)pc.Value;
+              _selectedProjector.Orientation = (Orientation)pc.Value;
               break;
 
-            case ProjectorCommand.DVIBoostEQ:
+            case ProjectorCommand.DviBoostEq:
               _selectedProjector.DviBoostEq = (bool)pc.Value;
               break;
 
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.DigitalRange = (DigitalRange)pc.Value;
               break;
 
-            case ProjectorCommand.DVIDataPort:
+            case ProjectorCommand.DviPort:
               _selectedProjector.DviPort = (DviPort)pc.Value;
               break;
 
@@ -258,13 +258,13 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.ComponentSyncType = (ComponentSyncType)pc.Value;
               break;
 
-            case ProjectorCommand.SDISelect3G :
+            case ProjectorCommand.Stream3GSDI :
               _selectedProjector.Stream3GSDI = (Stream3GSDI)pc.Value;
               break;
 
             // Only assigned when it differs from the projector's current shutter state, so
             // re-selecting the state already in effect does not toggle it.
-            case ProjectorCommand.BlankCmd1 :
+            case ProjectorCommand.Shutter :
               bool bshutter = (bool)pc.Value;
               if (bshutter != _selectedProjector.Shutter)
                 _selectedProjector.Shutter = bshutter;
@@ -272,13 +272,13 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
             // Same guard as the shutter: power is assigned only when the requested state differs
             // from the current one.
-            case ProjectorCommand.EnterStandby :
+            case ProjectorCommand.Power :
               bool bpower = (bool)pc.Value;
               if (bpower != _selectedProjector.Power)
                 _selectedProjector.Power = bpower;
               break;
 
-            case ProjectorCommand.GamutSelection :
+            case ProjectorCommand.Gamut :
               // Gamut.Empty is a placeholder selection; it sets dochange to false so no gamut
               // write and no Current_Gamut read-back happen.
               if ((Gamut)pc.Value == Gamut.Empty)
@@ -291,85 +291,85 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.Freeze = (bool)pc.Value;
               break;
 
-            case ProjectorCommand.EB_LeftWidth :
+            case ProjectorCommand.EdgeBlendLeft :
               _selectedProjector.EdgeBlendL = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EB_TopWidth:
+            case ProjectorCommand.EdgeBlendTop:
               _selectedProjector.EdgeBlendT = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EB_RightWidth:
+            case ProjectorCommand.EdgeBlendRight:
               _selectedProjector.EdgeBlendR = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EB_BottomWidth:
+            case ProjectorCommand.EdgeBlendBottom:
               _selectedProjector.EdgeBlendB = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_B:
+            case ProjectorCommand.EdgeBlendBLUBottom:
               _selectedProjector.EdgeBlendBluB = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_BL:
+            case ProjectorCommand.EdgeBlendBLUBottomLeft:
               _selectedProjector.EdgeBlendBluBL = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_BR:
+            case ProjectorCommand.EdgeBlendBLUBottomRight:
               _selectedProjector.EdgeBlendBluBR = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_U:
+            case ProjectorCommand.EdgeBlendBLUUnBlended:
               _selectedProjector.EdgeBlendBluUnblended = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_ML:
+            case ProjectorCommand.EdgeBlendBLUMiddleLeft:
               _selectedProjector.EdgeBlendBluMiddleL = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_MR:
+            case ProjectorCommand.EdgeBlendBLUMiddleRight:
               _selectedProjector.EdgeBlendBluMiddleR = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_T:
+            case ProjectorCommand.EdgeBlendBLUTop:
               _selectedProjector.EdgeBlendBluT = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_TL:
+            case ProjectorCommand.EdgeBlendBLUTopLeft:
               _selectedProjector.EdgeBlendBluTL = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EBBLU_TR:
+            case ProjectorCommand.EdgeBlendBLUTopRight:
               _selectedProjector.EdgeBlendBluTR = (int)pc.Value;
               break;
 
             // X and Y of each reduced blue-level corner are sent together as one point, built from
             // the paired controls rather than from pc.Value.
-            case ProjectorCommand.EBBLU_REDUCED_TLX:
-            case ProjectorCommand.EBBLU_REDUCED_TLY:
+            case ProjectorCommand.EdgeBlendBLUX1:
+            case ProjectorCommand.EdgeBlendBLUY1:
               _selectedProjector.EdgeBlendBluReducedTLXY1 = new Point(paramEBBLURTLX1.Value, paramEBBLURTLY1.Value);
               break;
 
-            case ProjectorCommand.EBBLU_REDUCED_TRX:
-            case ProjectorCommand.EBBLU_REDUCED_TRY:
+            case ProjectorCommand.EdgeBlendBLUX2:
+            case ProjectorCommand.EdgeBlendBLUY2:
               _selectedProjector.EdgeBlendBluReducedTRXY2 = new Point(paramEBBLURTRX2.Value, paramEBBLURTRY2.Value);
               break;
 
-            case ProjectorCommand.EBBLU_REDUCED_BLX:
-            case ProjectorCommand.EBBLU_REDUCED_BLY:
+            case ProjectorCommand.EdgeBlendBLUX3:
+            case ProjectorCommand.EdgeBlendBLUY3:
               _selectedProjector.EdgeBlendBluReducedBLXY3 = new Point(paramEBBLURBLX3.Value, paramEBBLURBLY3.Value);
               break;
 
-            case ProjectorCommand.EBBLU_REDUCED_BRX:
-            case ProjectorCommand.EBBLU_REDUCED_BRY:
+            case ProjectorCommand.EdgeBlendBLUX4:
+            case ProjectorCommand.EdgeBlendBLUY4:
               _selectedProjector.EdgeBlendBluReducedBRXY4 = new Point(paramEBBLURBRX4.Value, paramEBBLURBRY4.Value);
               break;
 
-            case ProjectorCommand.EB_Blending:
+            case ProjectorCommand.EdgeBlendBlending:
               _selectedProjector.EdgeBlendBlending = (EdgeBlendBlending)pc.Value;
               break;
 
-            case ProjectorCommand.VGASegmentation:
+            case ProjectorCommand.Segmentation:
               _selectedProjector.Segmentation = (bool)pc.Value;
               break;
 
@@ -385,51 +385,51 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.OverScan = (Overscan)pc.Value;
               break;
 
-            case ProjectorCommand.PIPInput:
+            case ProjectorCommand.PipInput:
               _selectedProjector.PipInput = (PipInput)pc.Value;
               break;
 
-            case ProjectorCommand.PIPMode:
+            case ProjectorCommand.PipMode:
               _selectedProjector.PipMode = (PipMode)pc.Value;
               break;
 
-            case ProjectorCommand.PIPSize:
+            case ProjectorCommand.PipSize:
               _selectedProjector.PipSize = (PipSize)pc.Value;
               break;
 
-            case ProjectorCommand.PIPPosition:
+            case ProjectorCommand.PipPosition:
               _selectedProjector.PipPosition = (PipPosition)pc.Value;
               break;
 
-            case ProjectorCommand.PIPHPosition:
+            case ProjectorCommand.PipHPosition:
               _selectedProjector.PipHposition = (int)pc.Value;
               break;
 
-            case ProjectorCommand.PIPVPosition:
+            case ProjectorCommand.PipVPosition:
               _selectedProjector.PipVposition = (int)pc.Value;
               break;
 
-            case ProjectorCommand.SharpnessDetail:
+            case ProjectorCommand.Detail:
               _selectedProjector.Detail = (int)pc.Value;
               break;
 
-            case ProjectorCommand.LTI :
+            case ProjectorCommand.LumaSharpness :
               _selectedProjector.LtiLevel = (LumaSharpness)pc.Value;
               break;
 
-            case ProjectorCommand.CTI :
+            case ProjectorCommand.ChromaSharpness :
               _selectedProjector.CtiLevel = (ChromaSharpness)pc.Value;
               break;
 
-            case ProjectorCommand.TRNR :
+            case ProjectorCommand.RecursiveNR :
               _selectedProjector.TrnrLevel = (RecursiveNR)pc.Value;
               break;
 
-            case ProjectorCommand.MNR :
+            case ProjectorCommand.MosquitoNR :
               _selectedProjector.MnrLevel = (MosquitoNR)pc.Value;
               break;
 
-            case ProjectorCommand.CCS :
+            case ProjectorCommand.CCSEnabled :
               _selectedProjector.CcsEnabled = (bool)pc.Value;
               break;
 
@@ -437,14 +437,14 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.Latency = (Latency)pc.Value;
               break;
 
-            case ProjectorCommand.ScurvePower:
+            case ProjectorCommand.SCurvePower:
               _selectedProjector.ScurvePower = (int)pc.Value;
               break;
 
             // A configuration change reboots the projector: the view is locked for a LockInterval
             // of 40 with a busy message, and the timestamp marks when the lock started. If the
             // Setup page is showing it is disabled until the projector is back.
-            case ProjectorCommand.SystemConfiguration:
+            case ProjectorCommand.SystemConfig:
               _selectedProjector.SystemConfig = (SystemConfig)pc.Value;
               _selectedView.BusyText = "Rebooting...";
               _selectedView.Locked = true;
@@ -454,27 +454,27 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                 panelGroupContainer.SelectedPanel.Enabled = false;
               break;
 
-            case ProjectorCommand.SizePositionEnable :
+            case ProjectorCommand.SizePosEnable :
               _selectedProjector.SizePosistionEnable = (bool)pc.Value;
               break;
 
-            case ProjectorCommand.SizePositionScope :
+            case ProjectorCommand.SizePosScope :
               _selectedProjector.SizePositionScope = (SizePosScope)pc.Value;
               break;
 
-            case ProjectorCommand.SizePositionAspectLocked :
+            case ProjectorCommand.SizePosAspectLock :
               _selectedProjector.SizePositionAspectLock = (bool)pc.Value;
               break;
 
-            case ProjectorCommand.HorzSize :
+            case ProjectorCommand.HSize :
               _selectedProjector.HorzSize = (int)pc.Value;
               break;
 
-            case ProjectorCommand.VertSize :
+            case ProjectorCommand.VSize :
               _selectedProjector.VertSize = (int)pc.Value;
               break;
 
-            case ProjectorCommand.EnableBlanking :
+            case ProjectorCommand.BlankingEnable :
               _selectedProjector.EnableBlanking = (bool)pc.Value;
               break;
 
@@ -520,10 +520,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
           if (dochange)
           {
             _selectedProjector.BeginWriteParameter(pc.Parameter);
-            if (pc.Parameter == ProjectorCommand.GamutSelection)
+            if (pc.Parameter == ProjectorCommand.Gamut)
             {
               AsyncStateData asyncdata = new AsyncStateData(CommandCategory.ColorMaximizer, _selectedView, taskPaneColorMax);
-              _selectedProjector.BeginReadParameter(ProjectorCommand.Current_Gamut, new AsyncCallback(Projector_ReadParameterAsyncCallback), asyncdata);
+              _selectedProjector.BeginReadParameter(ProjectorCommand.Gamut, new AsyncCallback(Projector_ReadParameterAsyncCallback), asyncdata);
             }
           }
         }
@@ -594,7 +594,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
       {
         ParameterControl pc = sender as ParameterControl;
         _selectedProjector.TodGlobal = (int)pc.Value;
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.Tod);
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
       }
     }
 
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
       {
         ParameterControl pc = sender as ParameterControl;
         _selectedProjector.TodBlue = (int)pc.Value;
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.Tod);
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
       }
     }
 
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
       {
         ParameterControl pc = sender as ParameterControl;
         _selectedProjector.TodGreen = (int)pc.Value;
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.Tod);
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
       }
     }
 
@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
       {
         ParameterControl pc = sender as ParameterControl;
         _selectedProjector.TodRed = (int)pc.Value;
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.Tod);
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
       }
     }
 
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
       {
         ParameterControl pc = sender as ParameterControl;
         _selectedProjector.TodIR = (int)pc.Value;
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.Tod);
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.TODSetting);
       }
     }
 

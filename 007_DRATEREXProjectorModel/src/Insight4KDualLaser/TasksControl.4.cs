@@ -16,17 +16,17 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // the cached VideoSoftware category is reset and the read below fetches it from the
             // projector instead of reusing stale data.
             if (_selectedProjector.VideoSoftwareVersion == string.Empty || _selectedProjector.VideoBoardId == string.Empty)
-                _selectedProjector.ResetCategorySettings(CommandCategory.VideoSoftware);
+                _selectedProjector.ResetCategorySettings(CommandCategory.SystemInformation);
 
-            AsyncStateData state = new AsyncStateData(CommandCategory.VideoSoftware, _selectedView, null);
+            AsyncStateData state = new AsyncStateData(CommandCategory.SystemInformation, _selectedView, null);
             // A true result means the values can be shown at once, so the pane is filled here; on
             // false the read is still pending and Projector_ReadCategoryAsyncCallback updates the
             // UI when it finishes.
-            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.VideoSoftware,
+            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.SystemInformation,
                 new AsyncCallback(Projector_ReadCategoryAsyncCallback), state))
             {
-                DisplayTaskPaneParameters(CommandCategory.VideoSoftware);
-                UpdateTaskPaneUI(CommandCategory.VideoSoftware);
+                DisplayTaskPaneParameters(CommandCategory.SystemInformation);
+                UpdateTaskPaneUI(CommandCategory.SystemInformation);
             }
         }
 
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             string hdmi = "HDMI DualPipe LR";
             if (isEWDPHDMILR)
             {
-                paramInput.Parameter = ProjectorCommand.InputDisplayPort;
+                paramInput.Parameter = ProjectorCommand.Input;
                 List<string> inputs = new List<string>(paramInput.DisplayNames);
                 // The base list is expected to hold 7 names, with the Display Port entry as the
                 // 8th and the HDMI entry as the 9th. The count checks keep repeated calls from
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramInput.Items.Add(hdmi);
                 }
             } else if(isDisplayPort) {
-                paramInput.Parameter = ProjectorCommand.InputDisplayPort;
+                paramInput.Parameter = ProjectorCommand.Input;
                 List<string> inputs = new List<string>(paramInput.DisplayNames);
                 if (inputs.Count <= 7)
                 {
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                 // the projector is a 3D model.
                 if (is3DProjector)
                 {
-                    paramInput.Parameter = ProjectorCommand.InputNK300;
+                    paramInput.Parameter = ProjectorCommand.Input;
                 }
                 else
                 {
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                         return false;
                     break;
 
-                case CommandCategory.Display3D:
+                case CommandCategory.Settings3D:
                     if (!_selectedProjector.Is3DProjector)
                         return false;
                     break;
@@ -217,17 +217,17 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                 // These categories are always disabled for this model, whatever the projector
                 // reports.
                 case CommandCategory.EdgeBlending:
-                case CommandCategory.EdgeBlendingWidth:
-                case CommandCategory.EdgeBlendingBLU:
-                case CommandCategory.EdgeBlendingBLUReduced:
-                case CommandCategory.GeometryCornerpin:
-                case CommandCategory.OptimizerPIP:
-                case CommandCategory.EdgeBlendingTransition:
+                case CommandCategory.EdgeBlendWidth:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendBLUR:
+                case CommandCategory.Warp:
+                case CommandCategory.PIP:
+                case CommandCategory.Lamps:
                 case CommandCategory.ImageAdjust:
                 case CommandCategory.Source:
                 case CommandCategory.Sensors:
-                case CommandCategory.GeometryStandard:
-                case CommandCategory.EdgeBlendingArray:
+                case CommandCategory.SizePosition:
+                case CommandCategory.Setup:
                     return false;
             }
 
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.BasicA:
+                case CommandCategory.Input:
                 {
                     // The input list is rebuilt before the value is set, because the video
                     // software version or board ID may have changed since the last display and the
@@ -280,27 +280,17 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     break;
                 }
 
-                case CommandCategory.BasicB:
-                    // Lens calibration is disabled only for the models listed below; every other
-                    // model ID enables it.
+                case CommandCategory.Lens:
+                    // Lens calibration is enabled for every model ID.
                     switch (_selectedProjector.Information.ModelID)
                     {
-                        case ModelType.Insight4K:
-                        case ModelType.Insight4KL:
-                        case ModelType.Insight4KHawk:
-                        case ModelType.Insight4KHawkL:
-                        case ModelType.Insight4KEsta:
-                        case ModelType.Insight4KEstaLens:
-                        case ModelType.Insight4KHawkLens:
-                            buttonLensCalibrate.Enabled = false;
-                            break;
                         default:
                             buttonLensCalibrate.Enabled = true;
                             break;
                     }
                     break;
 
-                case CommandCategory.IB:
+                case CommandCategory.Image:
                     // When the projector reports brightness or contrast as disabled, the
                     // parameter's default is shown instead of the read value.
                     if (_selectedProjector.IsBrightnessEnabled)
@@ -317,7 +307,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramBlackLevelOffset.Value = (int)_selectedProjector.BlackLevelOffset;
                     break;
                     
-                case CommandCategory.IC:
+                case CommandCategory.Color:
                     paramGamutTable.Value = (int)_selectedProjector.GamutTable;
                     paramRedLift.Value = _selectedProjector.RedLift;
                     paramGreenLift.Value = _selectedProjector.GreenLift;
@@ -348,7 +338,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     nudCSCr.Value = (decimal)Math.Max(Math.Min(_selectedProjector.CSCMatrix[11], 255f), 0.0f);
                     break;
 
-                case CommandCategory.ID:
+                case CommandCategory.ColorMax:
                     // The chromaticity coordinates are clamped to 0 through 1. For example, 1.2
                     // shows as 1.0.
                     nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[0], 1.0f), 0.0f);
@@ -369,7 +359,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], 1.0f), 0.0f);
                     break;
 
-                case CommandCategory.ThermalOffset:
+                case CommandCategory.TimeOffDay:
                     paramTODGlobal.Value = _selectedProjector.TodGlobal;
                     paramTODRed.Value = _selectedProjector.TodRed;
                     paramTODGreen.Value = _selectedProjector.TodGreen;
@@ -387,7 +377,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramBlankingCoords.Value = _selectedProjector.BlankingCoordinates;
                     break;
                     
-                case CommandCategory.GeometryStandard:
+                case CommandCategory.SizePosition:
                     paramHPos.Value = _selectedProjector.HorzPosition;
                     paramVPos.Value = _selectedProjector.VertPosition;
                     paramHSize.Value = _selectedProjector.HorzSize;
@@ -407,7 +397,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramEBVPosition.Value = _selectedProjector.ArrayVSet;
                     break;
 
-                case CommandCategory.EdgeBlendingWidth:
+                case CommandCategory.EdgeBlendWidth:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -418,7 +408,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramEBWidthB.Value = _selectedProjector.EdgeBlendB;
                     break;
 
-                case CommandCategory.EdgeBlendingBLU:
+                case CommandCategory.EdgeBlendBLU:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -434,7 +424,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramEBBLUBR.Value = _selectedProjector.EdgeBlendBluBR;
                     break;
 
-                case CommandCategory.EdgeBlendingBLUReduced:
+                case CommandCategory.EdgeBlendBLUR:
                     paramEBArrayWidth.Value = _selectedProjector.ArrayWidth;
                     paramEBArrayHeight.Value = _selectedProjector.ArrayHeight;
                     paramEBHPosition.Value = _selectedProjector.ArrayHSet;
@@ -449,7 +439,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramEBBLURBRY4.Value = _selectedProjector.EdgeBlendBluReducedBRXY4.Y;
                     break;
                     
-                case CommandCategory.GeometryCornerpin:
+                case CommandCategory.Warp:
                     paramHKeyStone.Value = _selectedProjector.HorzKeystone;
                     paramVKeystone.Value = _selectedProjector.VertKeystone;
                     paramRotation.Value = _selectedProjector.Rotation;
@@ -464,7 +454,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     param4CornerLRY.Value = _selectedProjector.Corner4LR.Y;
                     break;
 
-                case CommandCategory.OptimizerPIP:
+                case CommandCategory.PIP:
                     paramPIPMode.Value = (int)_selectedProjector.PipMode;
                     paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     paramPIPSize.Value = (int)_selectedProjector.PipSize;
@@ -473,7 +463,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramPIPCustomVPosition.Value = _selectedProjector.PipVposition;
                     break;
                     
-                case CommandCategory.Display3D:
+                case CommandCategory.Settings3D:
                     param3DEnable.Value = _selectedProjector.Enable3D;
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
                     param3DFrameRate.Value = (int)_selectedProjector.FrameMultiplier3D;
@@ -516,7 +506,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     param3GSDI.Value = (int)_selectedProjector.Stream3GSDI;
                     break;
                     
-                case CommandCategory.Output:
+                case CommandCategory.Network:
                     break;
 
                 case CommandCategory.Ethernet:
@@ -568,7 +558,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramIRAddress.Value = _selectedProjector.IrAddress;
                     break;
 
-                case CommandCategory.VideoSoftware:
+                case CommandCategory.SystemInformation:
                     paramSystemConfig.Value = (int)_selectedProjector.SystemConfig;
                     break;
             }
@@ -581,7 +571,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // update.
             switch (category)
             {
-                case CommandCategory.IB:
+                case CommandCategory.Image:
                     UpdateImageTaskPaneUI();
                     break;
 
@@ -589,26 +579,26 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     UpdateLampTaskPaneUI();
                     break;
 
-                case CommandCategory.GeometryCornerpin:
+                case CommandCategory.Warp:
                     UpdateWarpTaskPaneUI();
                     break;
 
-                case CommandCategory.OptimizerPIP:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
 
-                case CommandCategory.GeometryStandard:
+                case CommandCategory.SizePosition:
                     UpdateSizePositionTaskPaneUI();
                     break;
 
                 case CommandCategory.EdgeBlending:
-                case CommandCategory.EdgeBlendingBLU:
-                case CommandCategory.EdgeBlendingWidth:
-                case CommandCategory.EdgeBlendingBLUReduced:
+                case CommandCategory.EdgeBlendBLU:
+                case CommandCategory.EdgeBlendWidth:
+                case CommandCategory.EdgeBlendBLUR:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
 
-                case CommandCategory.VideoSoftware:
+                case CommandCategory.SystemInformation:
                     UpdateSystemConfigTaskPaneUI();
                     break;
 
@@ -616,19 +606,19 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     UpdateGeometryConfigTaskPaneUI();
                     break;
 
-                case CommandCategory.IC:
+                case CommandCategory.Color:
                     break;
 
-                case CommandCategory.ID:
+                case CommandCategory.ColorMax:
                     break;
 
-                case CommandCategory.InputSetup:
+                case CommandCategory.ColorMaxTCGD1:
                     break;
 
-                case CommandCategory.IV:
+                case CommandCategory.ColorMaxTCGD2:
                     break;
 
-                case CommandCategory.Display3D:
+                case CommandCategory.Settings3D:
                     break;
             }
         }
@@ -665,7 +655,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         {
             // The PIP controls change state only in PIP system configuration; in any other
             // configuration their Enabled state is left as it is.
-            if (_selectedProjector.SystemConfig == DRATEREX.Tools.SystemConfig.PIP)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // A PIP mode of 0 turns off the input, size and position controls.
                 bool pipEnabled = (paramPIPMode.Value != 0);

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Warp;
+using DRATEREX.Projector.Warp;
 
 namespace DRATEREX.Projector.Model.Insight4KDualLaser
 {
@@ -21,7 +22,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             switch (LocalWarpEngine)
             {
                 // Projective Warp enabled
-                case GeometryEngine.Projective:
+                case GeometryEngine.Rotation:
                     paramWarpMap.Enabled = false;
 
                     headingKeystone.Enabled = false;
@@ -44,7 +45,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     break;
 
                 // Two-Way Keystone Warp enabled
-                case GeometryEngine.PerspectiveKeystone:
+                case GeometryEngine.Keystone:
                     paramWarpMap.Enabled = false;
 
                     headingKeystone.Enabled = true;
@@ -69,7 +70,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     break;
 
                 // Quad Warp Engine enabled
-                case GeometryEngine.QuadCornerstone:
+                case GeometryEngine.Corner4:
                     paramWarpMap.Enabled = false;
 
                     headingKeystone.Enabled = false;
@@ -92,7 +93,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     break;
 
                 // Warp Map Engine enabled
-                case GeometryEngine.WarpMap:
+                case GeometryEngine.Warp:
                     paramWarpMap.Enabled = true;
 
                     headingKeystone.Enabled = false;

@@ -381,7 +381,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = ProjectorCommand.SetRead3DSyncOffset;
+            this.param3DSyncOffset.Parameter = ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange = ((short)(100));
             this.param3DSyncOffset.TabIndex = 16;
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 374);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = ProjectorCommand.SetRead3DSyncOutputPolarity;
+            this.param3DSyncOutPolarity.Parameter = ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 17;
             // 
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 338);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = ProjectorCommand.SetRead3DSyncInputPolarity;
+            this.param3DSyncInPolarity.Parameter = ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 19;
             // 
@@ -422,7 +422,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 310);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = ProjectorCommand.SetRead3DSyncOutputEnable;
+            this.param3DSyncOutEnable.Parameter = ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 18;
             // 
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 282);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = ProjectorCommand.SetRead3DSyncInputEnable;
+            this.param3DSyncInEnable.Parameter = ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 20;
             // 
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param3DDarktime.Parameter = ProjectorCommand.SetRead3DDarkTime;
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 47);
             this.param3DDarktime.SmallChange = ((short)(50));
             this.param3DDarktime.TabIndex = 4;
@@ -486,7 +486,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = ProjectorCommand.SetRead3DFrameRate;
+            this.param3DFrameRate.Parameter = ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 38);
             this.param3DFrameRate.TabIndex = 2;
             // 
@@ -500,7 +500,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = ProjectorCommand.SetRead3DSourceDominance;
+            this.param3DSourceDominance.Parameter = ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             // 
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = ProjectorCommand.SetRead3DFormat;
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 22;
             // 
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = ProjectorCommand.SetRead3DEnable;
+            this.param3DEnable.Parameter = ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             // 
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = ProjectorCommand.SetRead4KScalerCoord;
+            this.paramScalerCoords.Parameter = ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -684,7 +684,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = ProjectorCommand.SetRead4KScalerEnabled;
+            this.paramScalerEnabled.Parameter = ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = 15;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.paramOverscan.Parameter = ProjectorCommand.SetRead4KSensorImageWidthHeight;
+            this.paramOverscan.Parameter = ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(282, 56);
             this.paramOverscan.TabIndex = 1;
             this.paramOverscan.Visible = false;
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = ProjectorCommand.SetSourceNativeAspectRatio;
+            this.paramAspectRatio.Parameter = ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(282, 36);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.Visible = false;
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param4CornerLRY.Parameter = ProjectorCommand.SetRead4CornerLRY;
+            this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(282, 43);
             this.param4CornerLRY.TabIndex = 13;
             // 
@@ -830,7 +830,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param4CornerLRX.Parameter = ProjectorCommand.SetRead4CornerLRX;
+            this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLRX.TabIndex = 12;
             // 
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param4CornerLLY.Parameter = ProjectorCommand.SetRead4CornerLLY;
+            this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLY.TabIndex = 11;
             // 
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param4CornerLLX.Parameter = ProjectorCommand.SetRead4CornerLLX;
+            this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerLLX.TabIndex = 10;
             // 
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param4CornerURY.Parameter = ProjectorCommand.SetRead4CornerURY;
+            this.param4CornerURY.Parameter = ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURY.TabIndex = 9;
             // 
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param4CornerURX.Parameter = ProjectorCommand.SetRead4CornerURX;
+            this.param4CornerURX.Parameter = ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerURX.TabIndex = 8;
             // 
@@ -925,7 +925,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param4CornerULY.Parameter = ProjectorCommand.SetRead4CornerULY;
+            this.param4CornerULY.Parameter = ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULY.TabIndex = 7;
             // 
@@ -944,7 +944,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.param4CornerULX.Parameter = ProjectorCommand.SetRead4CornerULX;
+            this.param4CornerULX.Parameter = ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(282, 38);
             this.param4CornerULX.TabIndex = 6;
             // 
@@ -980,7 +980,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.paramPincushion.Parameter = ProjectorCommand.SetWarpPincusion;
+            this.paramPincushion.Parameter = ProjectorCommand.PinBarrel;
             this.paramPincushion.Size = new System.Drawing.Size(282, 50);
             this.paramPincushion.TabIndex = 5;
             // 
@@ -999,7 +999,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.paramRotation.Parameter = ProjectorCommand.SetWarpRotation;
+            this.paramRotation.Parameter = ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(282, 41);
             this.paramRotation.TabIndex = 4;
             // 
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.paramVKeystone.Parameter = ProjectorCommand.SetWarpVkeystone;
+            this.paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(282, 38);
             this.paramVKeystone.TabIndex = 3;
             // 
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.paramHKeyStone.Parameter = ProjectorCommand.SetWarpHkeystone;
+            this.paramHKeyStone.Parameter = ProjectorCommand.HKeyStone;
             this.paramHKeyStone.Size = new System.Drawing.Size(282, 26);
             this.paramHKeyStone.TabIndex = 2;
             // 
@@ -1085,7 +1085,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
             this.paramWarpMap.Name = "paramWarpMap";
-            this.paramWarpMap.Parameter = ProjectorCommand.SetWarpMap;
+            this.paramWarpMap.Parameter = ProjectorCommand.WarpSlot;
             this.paramWarpMap.Size = new System.Drawing.Size(282, 43);
             this.paramWarpMap.TabIndex = 1;
             // 
@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
             this.paramWarpMode.Name = "paramWarpMode";
-            this.paramWarpMode.Parameter = ProjectorCommand.SetWarpMode;
+            this.paramWarpMode.Parameter = ProjectorCommand.GeometryEngine;
             this.paramWarpMode.Size = new System.Drawing.Size(282, 27);
             this.paramWarpMode.TabIndex = 0;
             // 
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramCCS.Indent2 = 0;
             this.paramCCS.Location = new System.Drawing.Point(2, 369);
             this.paramCCS.Name = "paramCCS";
-            this.paramCCS.Parameter = ProjectorCommand.SetClarityColorSpreadEnable;
+            this.paramCCS.Parameter = ProjectorCommand.CCSEnabled;
             this.paramCCS.Size = new System.Drawing.Size(282, 62);
             this.paramCCS.TabIndex = 6;
             // 
@@ -1172,7 +1172,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
             this.paramMpegNR.Name = "paramMpegNR";
-            this.paramMpegNR.Parameter = ProjectorCommand.SetVideoNoiseReductionMpegNR;
+            this.paramMpegNR.Parameter = ProjectorCommand.MosquitoNR;
             this.paramMpegNR.Size = new System.Drawing.Size(282, 40);
             this.paramMpegNR.TabIndex = 5;
             // 
@@ -1186,7 +1186,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
             this.paramRecursiveNR.Name = "paramRecursiveNR";
-            this.paramRecursiveNR.Parameter = ProjectorCommand.SetVideoNoiseReductionRecursiveNR;
+            this.paramRecursiveNR.Parameter = ProjectorCommand.RecursiveNR;
             this.paramRecursiveNR.Size = new System.Drawing.Size(282, 27);
             this.paramRecursiveNR.TabIndex = 4;
             // 
@@ -1217,7 +1217,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
             this.paramChromaFilter.Name = "paramChromaFilter";
-            this.paramChromaFilter.Parameter = ProjectorCommand.SetVideoFilterChroma;
+            this.paramChromaFilter.Parameter = ProjectorCommand.ChromaSharpness;
             this.paramChromaFilter.Size = new System.Drawing.Size(282, 51);
             this.paramChromaFilter.TabIndex = 3;
             // 
@@ -1231,7 +1231,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
             this.paramLumaFilter.Name = "paramLumaFilter";
-            this.paramLumaFilter.Parameter = ProjectorCommand.SetVideoFilterLuma;
+            this.paramLumaFilter.Parameter = ProjectorCommand.LumaSharpness;
             this.paramLumaFilter.Size = new System.Drawing.Size(282, 27);
             this.paramLumaFilter.TabIndex = 2;
             // 
@@ -1250,7 +1250,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-            this.paramSharpness.Parameter = ProjectorCommand.SetVideoSharpness;
+            this.paramSharpness.Parameter = ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(282, 51);
             this.paramSharpness.TabIndex = 1;
             // 

@@ -17,7 +17,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.paramDetail.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDetail.Parameter = ProjectorCommand.Parameter251;
+            this.paramDetail.Parameter = ProjectorCommand.Detail;
             this.paramDetail.Size = new System.Drawing.Size(282, 53);
             this.paramDetail.TabIndex = 0;
 
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
             this.paramHSamples.Name = "paramHSamples";
             this.paramHSamples.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramHSamples.Parameter = ProjectorCommand.Parameter238;
+            this.paramHSamples.Parameter = ProjectorCommand.VGASamples;
             this.paramHSamples.Size = new System.Drawing.Size(282, 49);
             this.paramHSamples.TabIndex = 1;
             //
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
             this.paramVGAPhase.Name = "paramVGAPhase";
             this.paramVGAPhase.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramVGAPhase.Parameter = ProjectorCommand.Parameter239;
+            this.paramVGAPhase.Parameter = ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(282, 42);
             this.paramVGAPhase.TabIndex = 0;
 
@@ -570,7 +570,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramTODIR.Location = new System.Drawing.Point(2, 189);
             this.paramTODIR.Name = "paramTODIR";
             this.paramTODIR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramTODIR.Parameter = ProjectorCommand.Parameter56;
+            this.paramTODIR.Parameter = ProjectorCommand.TODIR;
             this.paramTODIR.Size = new System.Drawing.Size(282, 58);
             this.paramTODIR.SmallChange = 10;
             this.paramTODIR.TabIndex = 12;
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramTODBlue.Location = new System.Drawing.Point(2, 152);
             this.paramTODBlue.Name = "paramTODBlue";
             this.paramTODBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramTODBlue.Parameter = ProjectorCommand.Parameter55;
+            this.paramTODBlue.Parameter = ProjectorCommand.TODBlue;
             this.paramTODBlue.Size = new System.Drawing.Size(282, 37);
             this.paramTODBlue.SmallChange = 10;
             this.paramTODBlue.TabIndex = 11;
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramTODGreen.Location = new System.Drawing.Point(2, 115);
             this.paramTODGreen.Name = "paramTODGreen";
             this.paramTODGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramTODGreen.Parameter = ProjectorCommand.Parameter54;
+            this.paramTODGreen.Parameter = ProjectorCommand.TODGreen;
             this.paramTODGreen.Size = new System.Drawing.Size(282, 37);
             this.paramTODGreen.SmallChange = 10;
             this.paramTODGreen.TabIndex = 9;
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramTODRed.Location = new System.Drawing.Point(2, 78);
             this.paramTODRed.Name = "paramTODRed";
             this.paramTODRed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramTODRed.Parameter = ProjectorCommand.Parameter53;
+            this.paramTODRed.Parameter = ProjectorCommand.TODRed;
             this.paramTODRed.Size = new System.Drawing.Size(282, 37);
             this.paramTODRed.SmallChange = 10;
             this.paramTODRed.TabIndex = 8;
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramTODGlobal.Location = new System.Drawing.Point(2, 41);
             this.paramTODGlobal.Name = "paramTODGlobal";
             this.paramTODGlobal.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramTODGlobal.Parameter = ProjectorCommand.Parameter52;
+            this.paramTODGlobal.Parameter = ProjectorCommand.TODSetting;
             this.paramTODGlobal.Size = new System.Drawing.Size(282, 37);
             this.paramTODGlobal.SmallChange = 10;
             this.paramTODGlobal.TabIndex = 7;
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramVSize.Location = new System.Drawing.Point(2, 276);
             this.paramVSize.Name = "paramVSize";
             this.paramVSize.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramVSize.Parameter = ProjectorCommand.Parameter272;
+            this.paramVSize.Parameter = ProjectorCommand.VSize;
             this.paramVSize.Size = new System.Drawing.Size(282, 51);
             this.paramVSize.TabIndex = 19;
             //
@@ -718,7 +718,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramHSize.Location = new System.Drawing.Point(2, 232);
             this.paramHSize.Name = "paramHSize";
             this.paramHSize.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramHSize.Parameter = ProjectorCommand.Parameter271;
+            this.paramHSize.Parameter = ProjectorCommand.HSize;
             this.paramHSize.Size = new System.Drawing.Size(282, 44);
             this.paramHSize.TabIndex = 18;
             //
@@ -730,7 +730,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramAspectLock.Indent2 = 0;
             this.paramAspectLock.Location = new System.Drawing.Point(2, 203);
             this.paramAspectLock.Name = "paramAspectLock";
-            this.paramAspectLock.Parameter = ProjectorCommand.Parameter270;
+            this.paramAspectLock.Parameter = ProjectorCommand.SizePosAspectLock;
             this.paramAspectLock.Size = new System.Drawing.Size(282, 29);
             this.paramAspectLock.TabIndex = 20;
             //
@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramVPos.Location = new System.Drawing.Point(2, 151);
             this.paramVPos.Name = "paramVPos";
             this.paramVPos.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramVPos.Parameter = ProjectorCommand.Parameter60;
+            this.paramVPos.Parameter = ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(282, 52);
             this.paramVPos.TabIndex = 15;
             //
@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramHPos.Location = new System.Drawing.Point(2, 109);
             this.paramHPos.Name = "paramHPos";
             this.paramHPos.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramHPos.Parameter = ProjectorCommand.Parameter59;
+            this.paramHPos.Parameter = ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(282, 42);
             this.paramHPos.TabIndex = 13;
             //
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
             this.paramSizePosScope.Name = "paramSizePosScope";
-            this.paramSizePosScope.Parameter = ProjectorCommand.Parameter269;
+            this.paramSizePosScope.Parameter = ProjectorCommand.SizePosScope;
             this.paramSizePosScope.Size = new System.Drawing.Size(282, 44);
             this.paramSizePosScope.TabIndex = 17;
             //
@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramSizePosEnable.Indent2 = 0;
             this.paramSizePosEnable.Location = new System.Drawing.Point(2, 43);
             this.paramSizePosEnable.Name = "paramSizePosEnable";
-            this.paramSizePosEnable.Parameter = ProjectorCommand.Parameter268;
+            this.paramSizePosEnable.Parameter = ProjectorCommand.SizePosEnable;
             this.paramSizePosEnable.Size = new System.Drawing.Size(282, 22);
             this.paramSizePosEnable.TabIndex = 16;
             //
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramIRAddress.Location = new System.Drawing.Point(2, 286);
             this.paramIRAddress.Name = "paramIRAddress";
             this.paramIRAddress.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramIRAddress.Parameter = ProjectorCommand.Parameter279;
+            this.paramIRAddress.Parameter = ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(282, 56);
             this.paramIRAddress.TabIndex = 14;
             //
@@ -986,7 +986,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 212);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = ProjectorCommand.Parameter124;
+            this.paramPicMute.Parameter = ProjectorCommand.PicMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 42);
             this.paramPicMute.TabIndex = 4;
             //
@@ -1000,7 +1000,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 193);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = ProjectorCommand.Parameter126;
+            this.paramPower.Parameter = ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(282, 19);
             this.paramPower.TabIndex = 3;
             //
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = ProjectorCommand.Parameter250;
+            this.paramSystemConfig.Parameter = ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(282, 45);
             this.paramSystemConfig.TabIndex = 2;
             this.paramSystemConfig.Visible = false;
@@ -1049,7 +1049,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
             this.paramSetupDisplayMode.Name = "paramSetupDisplayMode";
-            this.paramSetupDisplayMode.Parameter = ProjectorCommand.Parameter257;
+            this.paramSetupDisplayMode.Parameter = ProjectorCommand.Latency;
             this.paramSetupDisplayMode.Size = new System.Drawing.Size(282, 48);
             this.paramSetupDisplayMode.TabIndex = 1;
             this.paramSetupDisplayMode.Visible = false;
@@ -1064,7 +1064,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = ProjectorCommand.Parameter116;
+            this.paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(282, 27);
             this.paramSetupOrientation.TabIndex = 0;
             //
@@ -1127,7 +1127,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
             this.paramPIPCustomVPosition.Name = "paramPIPCustomVPosition";
             this.paramPIPCustomVPosition.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramPIPCustomVPosition.Parameter = ProjectorCommand.Parameter246;
+            this.paramPIPCustomVPosition.Parameter = ProjectorCommand.PipVPosition;
             this.paramPIPCustomVPosition.Size = new System.Drawing.Size(282, 60);
             this.paramPIPCustomVPosition.TabIndex = 5;
             //
@@ -1142,7 +1142,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
             this.paramPIPCustomHPosition.Name = "paramPIPCustomHPosition";
             this.paramPIPCustomHPosition.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramPIPCustomHPosition.Parameter = ProjectorCommand.Parameter245;
+            this.paramPIPCustomHPosition.Parameter = ProjectorCommand.PipHPosition;
             this.paramPIPCustomHPosition.Size = new System.Drawing.Size(282, 44);
             this.paramPIPCustomHPosition.TabIndex = 4;
             //
@@ -1173,7 +1173,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = ProjectorCommand.Parameter244;
+            this.paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(282, 50);
             this.paramPIPPosition.TabIndex = 3;
             //
@@ -1187,7 +1187,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
             this.paramPIPSize.Name = "paramPIPSize";
-            this.paramPIPSize.Parameter = ProjectorCommand.Parameter243;
+            this.paramPIPSize.Parameter = ProjectorCommand.PipSize;
             this.paramPIPSize.Size = new System.Drawing.Size(282, 27);
             this.paramPIPSize.TabIndex = 2;
             //
@@ -1218,7 +1218,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = ProjectorCommand.Parameter241;
+            this.paramPIPInput.Parameter = ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(282, 50);
             this.paramPIPInput.TabIndex = 1;
             //
@@ -1232,7 +1232,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = ProjectorCommand.Parameter242;
+            this.paramPIPMode.Parameter = ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(282, 27);
             this.paramPIPMode.TabIndex = 0;
             //

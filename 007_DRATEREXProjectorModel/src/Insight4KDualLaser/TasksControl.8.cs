@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramContrast.Parameter = (DRATEREX.Tools.ProjectorCommand)(17);
+		this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
 		this.paramContrast.Size = new System.Drawing.Size(282, 56);
 		this.paramContrast.TabIndex = 1;
 		// 
@@ -65,7 +65,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramBrightness.Parameter = (DRATEREX.Tools.ProjectorCommand)(EBMASK_ALL);
+		this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
 		this.paramBrightness.Size = new System.Drawing.Size(282, 38);
 		this.paramBrightness.TabIndex = 0;
 		// 
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBWidthR.Parameter = (DRATEREX.Tools.ProjectorCommand)(217);
+		this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
 		this.paramEBWidthR.Size = new System.Drawing.Size(282, 50);
 		this.paramEBWidthR.TabIndex = 3;
 		// 
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBWidthL.Parameter = (DRATEREX.Tools.ProjectorCommand)(216);
+		this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
 		this.paramEBWidthL.Size = new System.Drawing.Size(282, 42);
 		this.paramEBWidthL.TabIndex = 2;
 		// 
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBWidthB.Parameter = (DRATEREX.Tools.ProjectorCommand)(215);
+		this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
 		this.paramEBWidthB.Size = new System.Drawing.Size(282, 42);
 		this.paramEBWidthB.TabIndex = 1;
 		// 
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBWidthT.Parameter = (DRATEREX.Tools.ProjectorCommand)(214);
+		this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
 		this.paramEBWidthT.Size = new System.Drawing.Size(282, 42);
 		this.paramEBWidthT.TabIndex = 0;
 		// 
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLURBRY4.Parameter = (DRATEREX.Tools.ProjectorCommand)(234);
+		this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
 		this.paramEBBLURBRY4.Size = new System.Drawing.Size(282, 50);
 		this.paramEBBLURBRY4.TabIndex = 7;
 		// 
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLURBRX4.Parameter = (DRATEREX.Tools.ProjectorCommand)(233);
+		this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
 		this.paramEBBLURBRX4.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLURBRX4.TabIndex = 6;
 		// 
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLURBLY3.Parameter = (DRATEREX.Tools.ProjectorCommand)(232);
+		this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
 		this.paramEBBLURBLY3.Size = new System.Drawing.Size(282, 50);
 		this.paramEBBLURBLY3.TabIndex = 5;
 		// 
@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLURBLX3.Parameter = (DRATEREX.Tools.ProjectorCommand)(231);
+		this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
 		this.paramEBBLURBLX3.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLURBLX3.TabIndex = 4;
 		// 
@@ -360,7 +360,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLURTRY2.Parameter = (DRATEREX.Tools.ProjectorCommand)(230);
+		this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
 		this.paramEBBLURTRY2.Size = new System.Drawing.Size(282, 50);
 		this.paramEBBLURTRY2.TabIndex = 3;
 		// 
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLURTRX2.Parameter = (DRATEREX.Tools.ProjectorCommand)(229);
+		this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
 		this.paramEBBLURTRX2.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLURTRX2.TabIndex = 2;
 		// 
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLURTLY1.Parameter = (DRATEREX.Tools.ProjectorCommand)(228);
+		this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
 		this.paramEBBLURTLY1.Size = new System.Drawing.Size(282, 50);
 		this.paramEBBLURTLY1.TabIndex = 1;
 		// 
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLURTLX1.Parameter = (DRATEREX.Tools.ProjectorCommand)(227);
+		this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
 		this.paramEBBLURTLX1.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLURTLX1.TabIndex = 0;
 		// 
@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUBR.Parameter = (DRATEREX.Tools.ProjectorCommand)(223);
+		this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
 		this.paramEBBLUBR.Size = new System.Drawing.Size(282, 49);
 		this.paramEBBLUBR.TabIndex = 8;
 		// 
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUBL.Parameter = (DRATEREX.Tools.ProjectorCommand)(222);
+		this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
 		this.paramEBBLUBL.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLUBL.TabIndex = 7;
 		// 
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUB.Parameter = (DRATEREX.Tools.ProjectorCommand)(221);
+		this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
 		this.paramEBBLUB.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLUB.TabIndex = 6;
 		// 
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUMR.Parameter = (DRATEREX.Tools.ProjectorCommand)(226);
+		this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
 		this.paramEBBLUMR.Size = new System.Drawing.Size(282, 50);
 		this.paramEBBLUMR.TabIndex = 5;
 		// 
@@ -594,7 +594,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUML.Parameter = (DRATEREX.Tools.ProjectorCommand)(225);
+		this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
 		this.paramEBBLUML.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLUML.TabIndex = 4;
 		// 
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUUnBlended.Parameter = (DRATEREX.Tools.ProjectorCommand)(224);
+		this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
 		this.paramEBBLUUnBlended.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLUUnBlended.TabIndex = 3;
 		// 
@@ -649,7 +649,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUTR.Parameter = (DRATEREX.Tools.ProjectorCommand)(220);
+		this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
 		this.paramEBBLUTR.Size = new System.Drawing.Size(282, 50);
 		this.paramEBBLUTR.TabIndex = 2;
 		// 
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUTL.Parameter = (DRATEREX.Tools.ProjectorCommand)(219);
+		this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
 		this.paramEBBLUTL.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLUTL.TabIndex = 1;
 		// 
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBBLUT.Parameter = (DRATEREX.Tools.ProjectorCommand)(218);
+		this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
 		this.paramEBBLUT.Size = new System.Drawing.Size(282, 38);
 		this.paramEBBLUT.TabIndex = 0;
 		// 
@@ -830,7 +830,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBVPosition.Parameter = (DRATEREX.Tools.ProjectorCommand)(263);
+		this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
 		this.paramEBVPosition.Size = new System.Drawing.Size(282, 46);
 		this.paramEBVPosition.TabIndex = 6;
 		// 
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBHPosition.Parameter = (DRATEREX.Tools.ProjectorCommand)(262);
+		this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
 		this.paramEBHPosition.Size = new System.Drawing.Size(282, 38);
 		this.paramEBHPosition.TabIndex = 5;
 		// 
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBArrayHeight.Parameter = (DRATEREX.Tools.ProjectorCommand)(260);
+		this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
 		this.paramEBArrayHeight.Size = new System.Drawing.Size(282, 38);
 		this.paramEBArrayHeight.TabIndex = 4;
 		// 
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBArrayWidth.Parameter = (DRATEREX.Tools.ProjectorCommand)(261);
+		this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
 		this.paramEBArrayWidth.Size = new System.Drawing.Size(282, 38);
 		this.paramEBArrayWidth.TabIndex = 3;
 		// 
@@ -917,7 +917,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBSegmentation.Indent2 = 0;
 		this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
 		this.paramEBSegmentation.Name = "paramEBSegmentation";
-		this.paramEBSegmentation.Parameter = (DRATEREX.Tools.ProjectorCommand)(259);
+		this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
 		this.paramEBSegmentation.Size = new System.Drawing.Size(282, 41);
 		this.paramEBSegmentation.TabIndex = 2;
 		this.paramEBSegmentation.Visible = false;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 							0,
 							0,
 							0});
-		this.paramEBSCurveLevel.Parameter = (DRATEREX.Tools.ProjectorCommand)(258);
+		this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
 		this.paramEBSCurveLevel.Size = new System.Drawing.Size(282, 43);
 		this.paramEBSCurveLevel.TabIndex = 1;
 		// 
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBMode.Indent3 = 48;
 		this.paramEBMode.Location = new System.Drawing.Point(2, 46);
 		this.paramEBMode.Name = "paramEBMode";
-		this.paramEBMode.Parameter = (DRATEREX.Tools.ProjectorCommand)(236);
+		this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
 		this.paramEBMode.Size = new System.Drawing.Size(282, 38);
 		this.paramEBMode.TabIndex = 0;
 		// 
@@ -1004,7 +1004,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramDMDTemp.Indent2 = 118;
 		this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
 		this.paramDMDTemp.Name = "paramDMDTemp";
-		this.paramDMDTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)(463);
+		this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
 		this.paramDMDTemp.Size = new System.Drawing.Size(282, 38);
 		this.paramDMDTemp.TabIndex = EBMASK_O;
 		this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramInletTemp.Indent2 = 118;
 		this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
 		this.paramInletTemp.Name = "paramInletTemp";
-		this.paramInletTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)(461);
+		this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
 		this.paramInletTemp.Size = new System.Drawing.Size(282, 26);
 		this.paramInletTemp.TabIndex = EBMASK_N;
 		this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

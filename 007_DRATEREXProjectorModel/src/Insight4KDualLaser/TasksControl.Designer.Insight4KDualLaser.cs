@@ -26,15 +26,15 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.Format3d;
+            taskPane3D.Tag = CommandCategory.Settings3D;
             taskPaneGeometry.Text = "Geometry";
             // The Geometry page uses the WarpResolver category. The two refresh handlers below
             // test for this value, not for a Geometry value.
-            taskPaneGeometry.Tag = CommandCategory.WarpResolver;
+            taskPaneGeometry.Tag = CommandCategory.Geometry;
             taskPaneImage.Text = "Image";
             taskPaneImage.Tag = CommandCategory.Image;
             taskPaneInputConfig.Text = "Input Configuration";
-            taskPaneInputConfig.Tag = CommandCategory.InputConfiguration;
+            taskPaneInputConfig.Tag = CommandCategory.InputConfig;
             taskPaneSetup.Text = "Setup";
             taskPaneSetup.Tag = CommandCategory.Setup;
             taskPaneNetworkSetup.Text = "Network";
@@ -47,15 +47,15 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             taskPaneWarp.Tag = CommandCategory.Warp;
             taskPaneColor.Text = "Color";
             // The Color page is keyed by the Brightness category.
-            taskPaneColor.Tag = CommandCategory.Brightness;
+            taskPaneColor.Tag = CommandCategory.Color;
             taskPaneEB.Text = "Edge Blend";
             taskPaneEB.Tag = CommandCategory.EdgeBlend;
             taskPaneEBWidth.Text = "Blend Width";
             taskPaneEBWidth.Tag = CommandCategory.EdgeBlendWidth;
             taskPaneEBBLU.Text = "Black Level Uplift";
-            taskPaneEBBLU.Tag = CommandCategory.EdgeBlendBlackLevelUplift;
+            taskPaneEBBLU.Tag = CommandCategory.EdgeBlendBLU;
             taskPaneEBBLUR.Text = "Reduce Black Level Uplift";
-            taskPaneEBBLUR.Tag = CommandCategory.EdgeBlendReduceBlackLevelUplift;
+            taskPaneEBBLUR.Tag = CommandCategory.EdgeBlendBLUR;
             taskPanePIP.Text = "PIP Settings";
             taskPanePIP.Tag = CommandCategory.Pip;
             taskPaneInput.Text = "Input Source";
@@ -69,14 +69,14 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             taskPaneLamps.Text = "Lamps";
             taskPaneLamps.Tag = CommandCategory.Lamps;
             taskPaneColorMax.Text = "ColorMax Configuration";
-            taskPaneColorMax.Tag = CommandCategory.ColorMaxConfiguration;
+            taskPaneColorMax.Tag = CommandCategory.ColorMax;
             taskPaneSizePos.Text = "Size and Position";
             taskPaneSizePos.Tag = CommandCategory.SizeAndPosition;
             taskPaneBlanking.Text = "Blanking";
             taskPaneBlanking.Tag = CommandCategory.Blanking;
             taskPaneTOD.Text = "LED - Time of Day";
             // The LED time-of-day page is keyed by the Illuminator category.
-            taskPaneTOD.Tag = CommandCategory.Illuminator;
+            taskPaneTOD.Tag = CommandCategory.TimeOffDay;
             #region Event handlers
 
             // A multicast event runs its handlers in the order they were added. These specific
@@ -290,12 +290,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         /// </summary>
         private void _selectedProjector_VideoSoftwareVersionChanged()
         {
-            if (_selectedcategory == CommandCategory.WarpResolver)
+            if (_selectedcategory == CommandCategory.Geometry)
             {
                 // The state carries the category and the current view, so the callback can tell
                 // which page and view the reply belongs to.
-                AsyncStateData state = new AsyncStateData(CommandCategory.WarpResolver, this._selectedView, null);
-                _selectedProjector.RefreshCategorySettings(CommandCategory.WarpResolver, Projector_ReadCategoryAsyncCallback, state);
+                AsyncStateData state = new AsyncStateData(CommandCategory.Geometry, this._selectedView, null);
+                _selectedProjector.RefreshCategorySettings(CommandCategory.Geometry, Projector_ReadCategoryAsyncCallback, state);
             }
         }
 
@@ -305,10 +305,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         /// </summary>
         private void _selectedProjector_VideoBoardIdChanged()
         {
-            if (_selectedcategory == CommandCategory.WarpResolver)
+            if (_selectedcategory == CommandCategory.Geometry)
             {
-                AsyncStateData state = new AsyncStateData(CommandCategory.WarpResolver, this._selectedView, null);
-                _selectedProjector.RefreshCategorySettings(CommandCategory.WarpResolver, Projector_ReadCategoryAsyncCallback, state);
+                AsyncStateData state = new AsyncStateData(CommandCategory.Geometry, this._selectedView, null);
+                _selectedProjector.RefreshCategorySettings(CommandCategory.Geometry, Projector_ReadCategoryAsyncCallback, state);
             }
         }
         #endregion

@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.param3DBoardID.Indent2 = 109;
 			this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			this.param3DBoardID.Name = "param3DBoardID";
-			this.param3DBoardID.Parameter = ProjectorCommand.Lamp3DBoardId;
+			this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
 			this.param3DBoardID.Size = new System.Drawing.Size(278, 33);
 			this.param3DBoardID.TabIndex = EBMASK_N;
 			this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -669,7 +669,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.param3DFirmwareVer.Indent2 = 109;
 			this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
-			this.param3DFirmwareVer.Parameter = ProjectorCommand.Lamp3DFirmwareVer;
+			this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new System.Drawing.Size(278, 27);
 			this.param3DFirmwareVer.TabIndex = EBMASK_M;
 			this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramSeqVer.Indent2 = 109;
 			this.paramSeqVer.Location = new System.Drawing.Point(2, 376);
 			this.paramSeqVer.Name = "paramSeqVer";
-			this.paramSeqVer.Parameter = ProjectorCommand.SequenceFirmwareVersion;
+			this.paramSeqVer.Parameter = ProjectorCommand.SequenceVersion;
 			this.paramSeqVer.Size = new System.Drawing.Size(282, 44);
 			this.paramSeqVer.TabIndex = 7;
 			this.paramSeqVer.TabStop = false;
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramLensVer.Indent2 = 109;
 			this.paramLensVer.Location = new System.Drawing.Point(2, 349);
 			this.paramLensVer.Name = "paramLensVer";
-			this.paramLensVer.Parameter = ProjectorCommand.LensFirmwareVersion;
+			this.paramLensVer.Parameter = ProjectorCommand.LensVersion;
 			this.paramLensVer.Size = new System.Drawing.Size(282, 27);
 			this.paramLensVer.TabIndex = 6;
 			this.paramLensVer.TabStop = false;
@@ -729,7 +729,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramBoardID.Indent2 = 109;
 			this.paramBoardID.Location = new System.Drawing.Point(2, 322);
 			this.paramBoardID.Name = "paramBoardID";
-			this.paramBoardID.Parameter = ProjectorCommand.ProjectorBoardId;
+			this.paramBoardID.Parameter = ProjectorCommand.BoardID;
 			this.paramBoardID.Size = new System.Drawing.Size(282, 27);
 			this.paramBoardID.TabIndex = 5;
 			this.paramBoardID.TabStop = false;
@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramFactoryROM.Indent2 = 109;
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
-			this.paramFactoryROM.Parameter = ProjectorCommand.FactoryRomVersion;
+			this.paramFactoryROM.Parameter = ProjectorCommand.FactoryROMVersion;
 			this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
 			this.paramFactoryROM.TabIndex = 3;
 			this.paramFactoryROM.TabStop = false;
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
-			this.paramProjectorSerial.Parameter = ProjectorCommand.ProjectorSerialNumber2;
+			this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
 			this.paramProjectorSerial.TabIndex = EBMASK_N;
 			this.paramProjectorSerial.TabStop = false;
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
-			this.paramProjectorModel.Parameter = ProjectorCommand.ProjectorModelName;
+			this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
 			this.paramProjectorModel.TabIndex = EBMASK_M;
 			this.paramProjectorModel.TabStop = false;
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
-			this.paramLamp1Hours.Parameter = ProjectorCommand.Lamp1Time2;
+			this.paramLamp1Hours.Parameter = ProjectorCommand.Lamp1Hours;
 			this.paramLamp1Hours.Size = new System.Drawing.Size(278, 27);
 			this.paramLamp1Hours.TabIndex = 8;
 			this.paramLamp1Hours.TabStop = false;
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             0,
             0,
             0});
-			this.paramLampPower.Parameter = ProjectorCommand.LampIntensity;
+			this.paramLampPower.Parameter = ProjectorCommand.LampPower;
 			this.paramLampPower.Size = new System.Drawing.Size(282, 35);
 			this.paramLampPower.TabIndex = 1;
 			// 

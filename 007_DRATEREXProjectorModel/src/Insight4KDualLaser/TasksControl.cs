@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         /// </summary>
         private ProjectorViewElement _selectedView;
         private CommandCategory _selectedcategory;
-        private DRATEREX.Projector.Projector _selectedProjector;
+        private Projector _selectedProjector;
         private IAppSettings _appSettings;
         /// <summary>
         /// The page a nested page was opened from. Sub-page links set it before switching;
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // line throws. The projector is taken from the view element stored with the read, not
             // from _selectedProjector, so EndReadCategorySettings is called on the projector that
             // began the read even if the user has since switched views.
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
             // The category recorded when the read began decides both which pane is redrawn and
             // whether the Busy flag is cleared.
             CommandCategory category = stateData.Category;
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             projector.EndReadCategorySettings(asyncResult);
 
             // Update Group Panel
-            if (category != CommandCategory.InformationUpdateVersions)
+            if (category != CommandCategory.None)
             {
                 // call has finished, so projector is no longer busy
                 stateData.ViewElement.Busy = false;
@@ -619,10 +619,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // AsyncState must be an AsyncStateData here too. EndReadParameter still has to be
             // called to complete the asynchronous read. After that, the display is refreshed for
             // the whole category recorded with the read, not just for one control.
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
 
             // EndRead the call
-            Int32 value = projector.EndReadParameter(asyncResult);
+            projector.EndReadParameter(asyncResult);
 
             // Refresh Group Panel
             DisplayTaskPaneParameters(stateData.Category);

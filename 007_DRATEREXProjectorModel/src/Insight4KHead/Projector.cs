@@ -695,467 +695,467 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			{
 				// Commands 1, 2 and 3 all report the same input value, since different pages ask
 				// for different ones. Only command 1 writes it back.
-				case 1:
-				case 2:
-				case 3:
+				case (int)ProjectorCommand.Input:
+				case (int)ProjectorCommand.Input2D:
+				case (int)ProjectorCommand.Input3D:
 					packet.SetValue(_input);
 					break;
-				case 11:
+				case (int)ProjectorCommand.TestPattern:
 					packet.SetValue((int)_testPattern);
 					break;
-				case 15:
+				case (int)ProjectorCommand.Brightness:
 					packet.SetValue(_brightness);
 					break;
-				case 17:
+				case (int)ProjectorCommand.Contrast:
 					packet.SetValue(_contrast);
 					break;
-				case 18:
+				case (int)ProjectorCommand.Gamma:
 					packet.SetValue(_gamma);
 					break;
-				case 28:
+				case (int)ProjectorCommand.Hue:
 					packet.SetValue(_hue);
 					break;
-				case 29:
+				case (int)ProjectorCommand.Saturation:
 					packet.SetValue(_saturation);
 					break;
-				case 30:
+				case (int)ProjectorCommand.BlackLevelOffset:
 					packet.SetValue((int)_blackLevelOffset);
 					break;
-				case 31:
+				case (int)ProjectorCommand.Sharpness:
 					packet.SetValue(_sharpness);
 					break;
-				case 40:
+				case (int)ProjectorCommand.ColorTemp:
 					packet.SetValue((int)_colorTemp);
 					break;
-				case 52:
+				case (int)ProjectorCommand.RedLift:
 					packet.SetValue(_redLift);
 					break;
-				case 53:
+				case (int)ProjectorCommand.GreenLift:
 					packet.SetValue(_greenLift);
 					break;
-				case 54:
+				case (int)ProjectorCommand.BlueLift:
 					packet.SetValue(_blueLift);
 					break;
-				case 55:
+				case (int)ProjectorCommand.RedGain:
 					packet.SetValue(_redGain);
 					break;
-				case 56:
+				case (int)ProjectorCommand.GreenGain:
 					packet.SetValue(_greenGain);
 					break;
-				case 57:
+				case (int)ProjectorCommand.BlueGain:
 					packet.SetValue(_blueGain);
 					break;
-				case 58:
+				case (int)ProjectorCommand.AspectRatio:
 					packet.SetValue((int)_aspectRatio);
 					break;
-				case 59:
+				case (int)ProjectorCommand.HPosition:
 					packet.SetValue(_horzPosition);
 					break;
-				case 60:
+				case (int)ProjectorCommand.VPosition:
 					packet.SetValue(_vertPosition);
 					break;
-				case 522:
+				case (int)ProjectorCommand.ScalerEnabled:
 					packet.SetValue(_scalerEnabled);
 					break;
-				case 523:
+				case (int)ProjectorCommand.ScalerCoordinates:
 					packet.SetValue(_scalerCoords);
 					break;
-				case 527:
+				case (int)ProjectorCommand.BlankingCoordinates:
 					packet.SetValue(_blankingCoords);
 					break;
-				case 61:
+				case (int)ProjectorCommand.GeometryEngine:
 					packet.SetValue((int)_geometryEngine);
 					break;
-				case 62:
+				case (int)ProjectorCommand.HKeyStone:
 					packet.SetValue(_horzKeystone);
 					break;
-				case 63:
+				case (int)ProjectorCommand.VKeyStone:
 					packet.SetValue(_vertKeystone);
 					break;
-				case 65:
+				case (int)ProjectorCommand.PinBarrel:
 					packet.SetValue(_pinBarrel);
 					break;
-				case 71:
+				case (int)ProjectorCommand.Corner4ULX:
 					packet.SetValue(_4cornerUL.X);
 					break;
-				case 72:
+				case (int)ProjectorCommand.Corner4ULY:
 					packet.SetValue(_4cornerUL.Y);
 					break;
-				case 73:
+				case (int)ProjectorCommand.Corner4URX:
 					packet.SetValue(_4cornerUR.X);
 					break;
-				case 74:
+				case (int)ProjectorCommand.Corner4URY:
 					packet.SetValue(_4cornerUR.Y);
 					break;
-				case 75:
+				case (int)ProjectorCommand.Corner4LLX:
 					packet.SetValue(_4cornerLL.X);
 					break;
-				case 76:
+				case (int)ProjectorCommand.Corner4LLY:
 					packet.SetValue(_4cornerLL.Y);
 					break;
-				case 77:
+				case (int)ProjectorCommand.Corner4LRX:
 					packet.SetValue(_4cornerLR.X);
 					break;
-				case 78:
+				case (int)ProjectorCommand.Corner4LRY:
 					packet.SetValue(_4cornerLR.Y);
 					break;
-				case 79:
+				case (int)ProjectorCommand.Rotation:
 					packet.SetValue(_rotation);
 					break;
-				case 81:
+				case (int)ProjectorCommand.Enable3D:
 					packet.SetValue(_3dEnable);
 					break;
-				case 83:
+				case (int)ProjectorCommand.Format3D:
 					{
 						// The enum value is used as an index into the parameter's value list. The
 						// order of Format3D must match that list, or the wrong text is sent, or
 						// the index goes out of range.
-						string[] parameterValues8 = ProjectorParameters.GetParameterValues((ProjectorCommand)83);
+						string[] parameterValues8 = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
 						packet.SetValue(parameterValues8[(int)_3dFormat]);
 						break;
 					}
-				case 82:
+				case (int)ProjectorCommand.FrameMultiplier3D:
 					packet.SetValue((int)_3dFrameMultiplier);
 					break;
-				case 84:
+				case (int)ProjectorCommand.DarkTime3D:
 					packet.SetValue(_3dDarkTime);
 					break;
-				case 85:
+				case (int)ProjectorCommand.SynchOffset3D:
 					packet.SetValue(_3dSynchOffset);
 					break;
-				case 87:
+				case (int)ProjectorCommand.SyncOutEnabled3D:
 					packet.SetValue(_3dSyncOutEnable);
 					break;
-				case 88:
+				case (int)ProjectorCommand.SyncOutPolarity3D:
 					{
 						// Polarity is sent as text from the parameter list, indexed by the enum
 						// value. The enum order must follow the list order.
-						string[] parameterValues7 = ProjectorParameters.GetParameterValues((ProjectorCommand)88);
+						string[] parameterValues7 = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D);
 						packet.SetValue(parameterValues7[(int)_3dSyncOutPolarity]);
 						break;
 					}
-				case 89:
+				case (int)ProjectorCommand.SyncInEnabled3D:
 					packet.SetValue(_3dSyncInEnable);
 					break;
-				case 90:
+				case (int)ProjectorCommand.SyncInPolarity3D:
 					{
-						string[] parameterValues6 = ProjectorParameters.GetParameterValues((ProjectorCommand)90);
+						string[] parameterValues6 = ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D);
 						packet.SetValue(parameterValues6[(int)_3dSyncInPolarity]);
 						break;
 					}
-				case 91:
+				case (int)ProjectorCommand.Dominance3D:
 					{
 						// Dominance is sent as list text. SetCommandValue maps it back through the
 						// same list, so a value survives a round trip.
-						string[] parameterValues5 = ProjectorParameters.GetParameterValues((ProjectorCommand)91);
+						string[] parameterValues5 = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
 						packet.SetValue(parameterValues5[(int)_3dDominance]);
 						break;
 					}
-				// Both 96 and 97 report the lamp mode. It is updated from command 95.
-				case 96:
-				case 97:
+				// Both Lamp2Mode and Lamp4Mode report the lamp mode. It is updated from LampMode.
+				case (int)ProjectorCommand.Lamp2Mode:
+				case (int)ProjectorCommand.Lamp4Mode:
 					packet.SetValue(_lampMode);
 					break;
-				case 98:
+				case (int)ProjectorCommand.LampPower:
 					packet.SetValue(_lampPower);
 					break;
-				case 116:
+				case (int)ProjectorCommand.Orientation:
 					packet.SetValue((int)Orientation);
 					break;
-				case 117:
+				case (int)ProjectorCommand.DviBoostEq:
 					packet.SetValue(_dviBoostEq);
 					break;
-				case 118:
+				case (int)ProjectorCommand.DigitalColorSpace:
 					packet.SetValue((int)_digitalColorSpace);
 					break;
-				case 119:
+				case (int)ProjectorCommand.DigitalRange:
 					packet.SetValue((int)_digitalRange);
 					break;
-				case 120:
+				case (int)ProjectorCommand.DviPort:
 					packet.SetValue((int)_dviPort);
 					break;
-				case 121:
+				case (int)ProjectorCommand.ComponentColorSpace:
 					packet.SetValue((int)_componentColorSpace);
 					break;
-				case 122:
+				case (int)ProjectorCommand.ComponentSyncType:
 					packet.SetValue((int)_componentMode);
 					break;
-				case 123:
+				case (int)ProjectorCommand.Stream3GSDI:
 					packet.SetValue((int)_3gsdiStream);
 					break;
-				case 124:
+				case (int)ProjectorCommand.Shutter:
 					packet.SetValue(Shutter);
 					break;
-				case 126:
+				case (int)ProjectorCommand.Power:
 					packet.SetValue(Power);
 					break;
-				case 162:
+				case (int)ProjectorCommand.RedDmd:
 					packet.SetValue(_redDMD);
 					break;
-				case 163:
+				case (int)ProjectorCommand.GreenDmd:
 					packet.SetValue(_greenDMD);
 					break;
-				case 164:
+				case (int)ProjectorCommand.BlueDmd:
 					packet.SetValue(_blueDMD);
 					break;
-				case 404:
+				case (int)ProjectorCommand.TODSetting:
 					// Five comma-separated integers in the order global, red, green, blue, IR. The
-					// parse for 404 to 424 depends on this order.
+					// parse for TODSetting to TOD_BLUE4 depends on this order.
 					packet.SetValue(string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todGlobal, _todRed, _todGreen, _todBlue, _todIR));
 					break;
-				case 37:
+				case (int)ProjectorCommand.CSCMatrix:
 					// The first nine matrix elements are sent with four decimals and the last
 					// three as rounded integers. For example, 1.5 becomes "1.5000" in slots 0 to
 					// 8, and 2.6 becomes "3" in slots 9 to 11.
 					packet.SetValue(string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}", _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7], _cscMatrix[8], Convert.ToInt32(_cscMatrix[9]), Convert.ToInt32(_cscMatrix[10]), Convert.ToInt32(_cscMatrix[11])));
 					break;
-				case 165:
+				case (int)ProjectorCommand.MCGDData:
 					packet.SetValue(string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]));
 					break;
-				case 167:
+				case (int)ProjectorCommand.TCGD1Data:
 					packet.SetValue(string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]));
 					break;
-				case 168:
+				case (int)ProjectorCommand.TCGD2Data:
 					packet.SetValue(string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]));
 					break;
-				case 169:
+				case (int)ProjectorCommand.Gamut:
 					packet.SetValue((int)_gamutTable);
 					break;
-				case 170:
+				case (int)ProjectorCommand.FormatterPattern:
 					packet.SetValue((int)_formatterPattern);
 					break;
-				case 172:
+				case (int)ProjectorCommand.Freeze:
 					packet.SetValue(_freeze);
 					break;
-				case 216:
+				case (int)ProjectorCommand.EdgeBlendLeft:
 					packet.SetValue(_edgeBlendL);
 					break;
-				case 214:
+				case (int)ProjectorCommand.EdgeBlendTop:
 					packet.SetValue(_edgeBlendT);
 					break;
-				case 217:
+				case (int)ProjectorCommand.EdgeBlendRight:
 					packet.SetValue(_edgeBlendR);
 					break;
-				case 215:
+				case (int)ProjectorCommand.EdgeBlendBottom:
 					packet.SetValue(_edgeBlendB);
 					break;
-				case 218:
+				case (int)ProjectorCommand.EdgeBlendBLUTop:
 					packet.SetValue(_edgeBlendBluT);
 					break;
-				case 219:
+				case (int)ProjectorCommand.EdgeBlendBLUTopLeft:
 					packet.SetValue(_edgeBlendBluTL);
 					break;
-				case 220:
+				case (int)ProjectorCommand.EdgeBlendBLUTopRight:
 					packet.SetValue(_edgeBlendBluTR);
 					break;
-				case 224:
+				case (int)ProjectorCommand.EdgeBlendBLUUnBlended:
 					packet.SetValue(_edgeBlendBluUnblended);
 					break;
-				case 225:
+				case (int)ProjectorCommand.EdgeBlendBLUMiddleLeft:
 					packet.SetValue(_edgeBlendBluML);
 					break;
-				case 226:
+				case (int)ProjectorCommand.EdgeBlendBLUMiddleRight:
 					packet.SetValue(_edgeBlendBluMR);
 					break;
-				case 221:
+				case (int)ProjectorCommand.EdgeBlendBLUBottom:
 					packet.SetValue(_edgeBlendBluB);
 					break;
-				case 222:
+				case (int)ProjectorCommand.EdgeBlendBLUBottomLeft:
 					packet.SetValue(_edgeBlendBluBL);
 					break;
-				case 223:
+				case (int)ProjectorCommand.EdgeBlendBLUBottomRight:
 					packet.SetValue(_edgeBlendBluBR);
 					break;
-				case 227:
+				case (int)ProjectorCommand.EdgeBlendBLUX1:
 					packet.SetValue(_edgeBlendBluReducedTLXY1.X);
 					break;
-				case 228:
+				case (int)ProjectorCommand.EdgeBlendBLUY1:
 					packet.SetValue(_edgeBlendBluReducedTLXY1.Y);
 					break;
-				case 229:
+				case (int)ProjectorCommand.EdgeBlendBLUX2:
 					packet.SetValue(_edgeBlendBluReducedTRXY2.X);
 					break;
-				case 230:
+				case (int)ProjectorCommand.EdgeBlendBLUY2:
 					packet.SetValue(_edgeBlendBluReducedTRXY2.Y);
 					break;
-				case 231:
+				case (int)ProjectorCommand.EdgeBlendBLUX3:
 					packet.SetValue(_edgeBlendBluReducedBLXY3.X);
 					break;
-				case 232:
+				case (int)ProjectorCommand.EdgeBlendBLUY3:
 					packet.SetValue(_edgeBlendBluReducedBLXY3.Y);
 					break;
-				case 233:
+				case (int)ProjectorCommand.EdgeBlendBLUX4:
 					packet.SetValue(_edgeBlendBluReducedBRXY4.X);
 					break;
-				case 234:
+				case (int)ProjectorCommand.EdgeBlendBLUY4:
 					packet.SetValue(_edgeBlendBluReducedBRXY4.Y);
 					break;
-				case 236:
+				case (int)ProjectorCommand.EdgeBlendBlending:
 					packet.SetValue((int)_edgeBlendBlending);
 					break;
-				case 259:
+				case (int)ProjectorCommand.Segmentation:
 					packet.SetValue(_segmentation);
 					break;
-				case 261:
+				case (int)ProjectorCommand.ArrayWidth:
 					packet.SetValue(_arrayWidth);
 					break;
-				case 260:
+				case (int)ProjectorCommand.ArrayHeight:
 					packet.SetValue(_arrayHeight);
 					break;
-				case 262:
+				case (int)ProjectorCommand.ArrayHSet:
 					packet.SetValue(_arrayHSet);
 					break;
-				case 263:
+				case (int)ProjectorCommand.ArrayVSet:
 					packet.SetValue(_arrayVSet);
 					break;
-				case 238:
+				case (int)ProjectorCommand.VGASamples:
 					packet.SetValue(_vgaSamples);
 					break;
-				case 239:
+				case (int)ProjectorCommand.VGAPhase:
 					packet.SetValue(_vgaPhase);
 					break;
-				case 240:
+				case (int)ProjectorCommand.Overscan:
 					packet.SetValue((int)_overScan);
 					break;
-				case 241:
+				case (int)ProjectorCommand.PipInput:
 					packet.SetValue((int)_pipInput);
 					break;
-				case 242:
+				case (int)ProjectorCommand.PipMode:
 					packet.SetValue((int)_pipMode);
 					break;
-				case 243:
+				case (int)ProjectorCommand.PipSize:
 					packet.SetValue((int)_pipSize);
 					break;
-				case 244:
+				case (int)ProjectorCommand.PipPosition:
 					packet.SetValue((int)_pipPosition);
 					break;
-				case 245:
+				case (int)ProjectorCommand.PipHPosition:
 					packet.SetValue(_pipHposition);
 					break;
-				case 246:
+				case (int)ProjectorCommand.PipVPosition:
 					packet.SetValue(_pipVposition);
 					break;
-				case 250:
+				case (int)ProjectorCommand.SystemConfig:
 					packet.SetValue((int)_systemConfig);
 					break;
-				case 251:
+				case (int)ProjectorCommand.Detail:
 					packet.SetValue(_detail);
 					break;
-				case 252:
+				case (int)ProjectorCommand.LumaSharpness:
 					packet.SetValue((int)_ltiLevel);
 					break;
-				case 253:
+				case (int)ProjectorCommand.ChromaSharpness:
 					packet.SetValue((int)_ctiLevel);
 					break;
-				case 254:
+				case (int)ProjectorCommand.RecursiveNR:
 					packet.SetValue((int)_trnrLevel);
 					break;
-				case 255:
+				case (int)ProjectorCommand.MosquitoNR:
 					packet.SetValue((int)_mnrLevel);
 					break;
-				case 256:
+				case (int)ProjectorCommand.CCSEnabled:
 					// Sent as 1 or 0. On read, only exactly 1 counts as enabled, so any other
 					// integer turns it off.
 					packet.SetValue(_ccsEnabled ? 1 : 0);
 					break;
-				case 257:
+				case (int)ProjectorCommand.Latency:
 					packet.SetValue((int)_displayMode);
 					break;
-				case 258:
+				case (int)ProjectorCommand.SCurvePower:
 					packet.SetValue(_scurvePower);
 					break;
-				case 268:
+				case (int)ProjectorCommand.SizePosEnable:
 					packet.SetValue(_sizeposEnable);
 					break;
-				case 269:
+				case (int)ProjectorCommand.SizePosScope:
 					{
 						// Scope is written out as list text, indexed by the enum.
-						string[] parameterValues4 = ProjectorParameters.GetParameterValues((ProjectorCommand)269);
+						string[] parameterValues4 = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
 						packet.SetValue(parameterValues4[(int)_sizePosScope]);
 						break;
 					}
-				case 270:
+				case (int)ProjectorCommand.SizePosAspectLock:
 					packet.SetValue(_sizePosAspectLock);
 					break;
-				case 271:
+				case (int)ProjectorCommand.HSize:
 					packet.SetValue(_horzSize);
 					break;
-				case 272:
+				case (int)ProjectorCommand.VSize:
 					packet.SetValue(_vertSize);
 					break;
-				case 273:
+				case (int)ProjectorCommand.BlankingEnable:
 					packet.SetValue(_enableBlanking);
 					break;
-				case 274:
+				case (int)ProjectorCommand.BlankingTop:
 					packet.SetValue(_blankingT);
 					break;
-				case 275:
+				case (int)ProjectorCommand.BlankingBottom:
 					packet.SetValue(_blankingB);
 					break;
-				case 276:
+				case (int)ProjectorCommand.BlankingLeft:
 					packet.SetValue(_blankingL);
 					break;
-				case 277:
+				case (int)ProjectorCommand.BlankingRight:
 					packet.SetValue(_blankingR);
 					break;
-				case 279:
+				case (int)ProjectorCommand.IRAddress:
 					packet.SetValue(_irAddress);
 					break;
-				case 284:
+				case (int)ProjectorCommand.CompensationMode:
 					{
 						// Compensation mode is sent as list text, indexed by the enum value.
-						string[] parameterValues3 = ProjectorParameters.GetParameterValues((ProjectorCommand)284);
+						string[] parameterValues3 = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
 						packet.SetValue(parameterValues3[(int)_compensationMode]);
 						break;
 					}
-				case 285:
+				case (int)ProjectorCommand.Compensation:
 					packet.SetValue(_compensation);
 					break;
-				case 286:
+				case (int)ProjectorCommand.Conditioning:
 					packet.SetValue(_conditioning);
 					break;
-				case 283:
+				case (int)ProjectorCommand.VerticalMode:
 					{
 						// Vertical mode goes out as list text, and command 283 reads it back
 						// through the same list.
-						string[] parameterValues2 = ProjectorParameters.GetParameterValues((ProjectorCommand)283);
+						string[] parameterValues2 = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
 						packet.SetValue(parameterValues2[(int)_verticalMode]);
 						break;
 					}
-				case 291:
+				case (int)ProjectorCommand.ControlIP:
 					packet.SetValue(_controlIP);
 					break;
-				case 292:
+				case (int)ProjectorCommand.ControlSubnet:
 					packet.SetValue(_controlSubnet);
 					break;
-				case 293:
+				case (int)ProjectorCommand.ControlDHCP:
 					packet.SetValue(_controlDHCP);
 					break;
-				case 300:
+				case (int)ProjectorCommand.LanIP:
 					packet.SetValue(LanIP);
 					break;
-				case 301:
+				case (int)ProjectorCommand.LanSubnet:
 					packet.SetValue(LanSubnet);
 					break;
-				case 299:
+				case (int)ProjectorCommand.LanDHCP:
 					packet.SetValue(LanDHCP);
 					break;
-				case 524:
+				case (int)ProjectorCommand.VideoSoftwareVersion:
 					packet.SetValue(_videoSoftwareVersion);
 					break;
-				case 525:
+				case (int)ProjectorCommand.VideoBoardId:
 					packet.SetValue(_videoBoardId);
 					break;
-				case 454:
+				case (int)ProjectorCommand.ErrorStatus:
 					packet.SetValue((int)ErrorStatus);
 					break;
-				case 455:
+				case (int)ProjectorCommand.ErrorCode:
 					packet.SetValue(ErrorCode);
 					break;
-				case 135:
+				case (int)ProjectorCommand.ModelName:
 					packet.SetValue(ProjectorName);
 					break;
-				case 136:
+				case (int)ProjectorCommand.Serial:
 					packet.SetValue(base.Information.SerialNo);
 					break;
 				default:
@@ -1187,250 +1187,250 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			bool result = true;
 			switch ((int)dat.Command)
 			{
-				case 1:
+				case (int)ProjectorCommand.Input:
 					_input = dat.GetIntegerValue();
 					break;
-				case 11:
+				case (int)ProjectorCommand.TestPattern:
 					_testPattern = (TestPattern)dat.GetIntegerValue();
 					break;
-				case 15:
+				case (int)ProjectorCommand.Brightness:
 					_brightness = dat.GetIntegerValue();
 					break;
-				case 17:
+				case (int)ProjectorCommand.Contrast:
 					_contrast = dat.GetIntegerValue();
 					break;
-				case 18:
+				case (int)ProjectorCommand.Gamma:
 					_gamma = dat.GetIntegerValue();
 					break;
-				case 28:
+				case (int)ProjectorCommand.Hue:
 					_hue = dat.GetIntegerValue();
 					break;
-				case 29:
+				case (int)ProjectorCommand.Saturation:
 					_saturation = dat.GetIntegerValue();
 					break;
-				case 30:
+				case (int)ProjectorCommand.BlackLevelOffset:
 					_blackLevelOffset = (BlackLevelOffset)dat.GetIntegerValue();
 					break;
-				case 31:
+				case (int)ProjectorCommand.Sharpness:
 					_sharpness = dat.GetIntegerValue();
 					break;
-				case 40:
+				case (int)ProjectorCommand.ColorTemp:
 					_colorTemp = (ColorTemp)dat.GetIntegerValue();
 					break;
-				case 52:
+				case (int)ProjectorCommand.RedLift:
 					_redLift = dat.GetIntegerValue();
 					break;
-				case 53:
+				case (int)ProjectorCommand.GreenLift:
 					_greenLift = dat.GetIntegerValue();
 					break;
-				case 54:
+				case (int)ProjectorCommand.BlueLift:
 					_blueLift = dat.GetIntegerValue();
 					break;
-				case 55:
+				case (int)ProjectorCommand.RedGain:
 					_redGain = dat.GetIntegerValue();
 					break;
-				case 56:
+				case (int)ProjectorCommand.GreenGain:
 					_greenGain = dat.GetIntegerValue();
 					break;
-				case 57:
+				case (int)ProjectorCommand.BlueGain:
 					_blueGain = dat.GetIntegerValue();
 					break;
-				case 58:
+				case (int)ProjectorCommand.AspectRatio:
 					_aspectRatio = (AspectRatio)dat.GetIntegerValue();
 					break;
-				case 59:
+				case (int)ProjectorCommand.HPosition:
 					_horzPosition = dat.GetIntegerValue();
 					break;
-				case 60:
+				case (int)ProjectorCommand.VPosition:
 					_vertPosition = dat.GetIntegerValue();
 					break;
-				case 522:
+				case (int)ProjectorCommand.ScalerEnabled:
 					_scalerEnabled = dat.GetBoolValue();
 					break;
-				case 523:
+				case (int)ProjectorCommand.ScalerCoordinates:
 					_scalerCoords = dat.GetStringValue();
 					break;
-				case 527:
+				case (int)ProjectorCommand.BlankingCoordinates:
 					_blankingCoords = dat.GetStringValue();
 					break;
-				case 61:
+				case (int)ProjectorCommand.GeometryEngine:
 					_geometryEngine = (GeometryEngine)dat.GetIntegerValue();
 					break;
-				case 62:
+				case (int)ProjectorCommand.HKeyStone:
 					_horzKeystone = dat.GetIntegerValue();
 					break;
-				case 63:
+				case (int)ProjectorCommand.VKeyStone:
 					_vertKeystone = dat.GetIntegerValue();
 					break;
-				case 65:
+				case (int)ProjectorCommand.PinBarrel:
 					_pinBarrel = dat.GetIntegerValue();
 					break;
-				case 71:
+				case (int)ProjectorCommand.Corner4ULX:
 					_4cornerUL.X = dat.GetIntegerValue();
 					break;
-				case 72:
+				case (int)ProjectorCommand.Corner4ULY:
 					_4cornerUL.Y = dat.GetIntegerValue();
 					break;
-				case 73:
+				case (int)ProjectorCommand.Corner4URX:
 					_4cornerUR.X = dat.GetIntegerValue();
 					break;
-				case 74:
+				case (int)ProjectorCommand.Corner4URY:
 					_4cornerUR.Y = dat.GetIntegerValue();
 					break;
-				case 75:
+				case (int)ProjectorCommand.Corner4LLX:
 					_4cornerLL.X = dat.GetIntegerValue();
 					break;
-				case 76:
+				case (int)ProjectorCommand.Corner4LLY:
 					_4cornerLL.Y = dat.GetIntegerValue();
 					break;
-				case 77:
+				case (int)ProjectorCommand.Corner4LRX:
 					_4cornerLR.X = dat.GetIntegerValue();
 					break;
-				case 78:
+				case (int)ProjectorCommand.Corner4LRY:
 					_4cornerLR.Y = dat.GetIntegerValue();
 					break;
-				case 79:
+				case (int)ProjectorCommand.Rotation:
 					_rotation = dat.GetIntegerValue();
 					break;
-				case 81:
+				case (int)ProjectorCommand.Enable3D:
 					_3dEnable = dat.GetBoolValue();
 					break;
-				case 83:
+				case (int)ProjectorCommand.Format3D:
 					// Parsed through the same value list used when sending, so text is turned back
 					// into the enum index.
-					_3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues((ProjectorCommand)83));
+					_3dFormat = (Format3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D));
 					break;
-				case 82:
+				case (int)ProjectorCommand.FrameMultiplier3D:
 					_3dFrameMultiplier = (FrameMultiplier3D)dat.GetIntegerValue();
 					break;
-				case 84:
+				case (int)ProjectorCommand.DarkTime3D:
 					_3dDarkTime = dat.GetIntegerValue();
 					break;
-				case 85:
+				case (int)ProjectorCommand.SynchOffset3D:
 					_3dSynchOffset = dat.GetIntegerValue();
 					break;
-				case 87:
+				case (int)ProjectorCommand.SyncOutEnabled3D:
 					_3dSyncOutEnable = dat.GetBoolValue();
 					break;
-				case 88:
-					_3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues((ProjectorCommand)88));
+				case (int)ProjectorCommand.SyncOutPolarity3D:
+					_3dSyncOutPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D));
 					break;
-				case 89:
+				case (int)ProjectorCommand.SyncInEnabled3D:
 					_3dSyncInEnable = dat.GetBoolValue();
 					break;
-				case 90:
-					_3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues((ProjectorCommand)90));
+				case (int)ProjectorCommand.SyncInPolarity3D:
+					_3dSyncInPolarity = (SynchPolarity3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D));
 					break;
-				case 91:
-					_3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues((ProjectorCommand)91));
+				case (int)ProjectorCommand.Dominance3D:
+					_3dDominance = (Dominance3D)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
 					break;
-				case 95:
+				case (int)ProjectorCommand.LampMode:
 					_lampMode = dat.GetIntegerValue();
 					break;
-				case 98:
+				case (int)ProjectorCommand.LampPower:
 					_lampPower = dat.GetIntegerValue();
 					break;
-				case 99:
+				case (int)ProjectorCommand.Lamp1Hours:
 					_lamp1Hours = dat.GetStringValue();
 					break;
-				case 100:
+				case (int)ProjectorCommand.Lamp2Hours:
 					_lamp2Hours = dat.GetStringValue();
 					break;
-				case 101:
+				case (int)ProjectorCommand.Lamp3Hours:
 					_lamp3Hours = dat.GetStringValue();
 					break;
-				case 102:
+				case (int)ProjectorCommand.Lamp4Hours:
 					_lamp4Hours = dat.GetStringValue();
 					break;
-				case 103:
+				case (int)ProjectorCommand.Lamp1Starts:
 					_lamp1Strikes = dat.GetIntegerValue();
 					break;
-				case 104:
+				case (int)ProjectorCommand.Lamp2Starts:
 					_lamp2Strikes = dat.GetIntegerValue();
 					break;
-				case 105:
+				case (int)ProjectorCommand.Lamp3Starts:
 					_lamp3Strikes = dat.GetIntegerValue();
 					break;
-				case 106:
+				case (int)ProjectorCommand.Lamp4Starts:
 					_lamp4Strikes = dat.GetIntegerValue();
 					break;
-				case 158:
+				case (int)ProjectorCommand.Lamp1Serial:
 					_lamp1SerialNo = dat.GetStringValue();
 					break;
-				case 159:
+				case (int)ProjectorCommand.Lamp2Serial:
 					_lamp2SerialNo = dat.GetStringValue();
 					break;
-				case 160:
+				case (int)ProjectorCommand.Lamp3Serial:
 					_lamp3SerialNo = dat.GetStringValue();
 					break;
-				case 161:
+				case (int)ProjectorCommand.Lamp4Serial:
 					_lamp4SerialNo = dat.GetStringValue();
 					break;
-				case 116:
+				case (int)ProjectorCommand.Orientation:
 					// Orientation is parsed by enum name, not by integer.
 					Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1));
 					break;
-				case 117:
+				case (int)ProjectorCommand.DviBoostEq:
 					_dviBoostEq = dat.GetBoolValue();
 					break;
-				case 118:
+				case (int)ProjectorCommand.DigitalColorSpace:
 					_digitalColorSpace = (DigitalColorSpace)dat.GetIntegerValue();
 					break;
-				case 119:
+				case (int)ProjectorCommand.DigitalRange:
 					_digitalRange = (DigitalRange)dat.GetIntegerValue();
 					break;
-				case 120:
+				case (int)ProjectorCommand.DviPort:
 					_dviPort = (DviPort)dat.GetIntegerValue();
 					break;
-				case 121:
+				case (int)ProjectorCommand.ComponentColorSpace:
 					_componentColorSpace = (ComponentColorSpace)dat.GetIntegerValue();
 					break;
-				case 122:
+				case (int)ProjectorCommand.ComponentSyncType:
 					_componentMode = (ComponentSyncType)dat.GetIntegerValue();
 					break;
-				case 123:
+				case (int)ProjectorCommand.Stream3GSDI:
 					_3gsdiStream = (Stream3GSDI)dat.GetIntegerValue();
 					break;
-				case 124:
+				case (int)ProjectorCommand.Shutter:
 					Shutter = dat.GetBoolValue();
 					break;
-				case 126:
+				case (int)ProjectorCommand.Power:
 					Power = dat.GetBoolValue();
 					break;
-				case 137:
+				case (int)ProjectorCommand.SoftwareVersion:
 					_swVersion = dat.GetStringValue();
 					break;
-				case 142:
+				case (int)ProjectorCommand.BoardID:
 					_boardID = dat.GetStringValue();
 					break;
-				case 143:
+				case (int)ProjectorCommand.FirmwareVersion:
 					_fwVersion = dat.GetStringValue();
 					break;
-				case 144:
+				case (int)ProjectorCommand.FactoryROMVersion:
 					_romVersion = dat.GetStringValue();
 					break;
-				case 145:
+				case (int)ProjectorCommand.LensVersion:
 					_lensVersion = dat.GetStringValue();
 					break;
-				case 146:
+				case (int)ProjectorCommand.BoardID3D:
 					_boardID3d = dat.GetStringValue();
 					break;
-				case 147:
+				case (int)ProjectorCommand.FirmwareVersion3D:
 					_fwVersion3d = dat.GetStringValue();
 					break;
-				case 148:
+				case (int)ProjectorCommand.SequenceVersion:
 					_seqVersion = dat.GetStringValue();
 					break;
-				case 162:
+				case (int)ProjectorCommand.RedDmd:
 					_redDMD = dat.GetBoolValue();
 					break;
-				case 163:
+				case (int)ProjectorCommand.GreenDmd:
 					_greenDMD = dat.GetBoolValue();
 					break;
-				case 164:
+				case (int)ProjectorCommand.BlueDmd:
 					_blueDMD = dat.GetBoolValue();
 					break;
-				case 37:
+				case (int)ProjectorCommand.CSCMatrix:
 					{
 						float[] floatValues2 = dat.GetFloatValues(',');
 						// Always copies 12 elements. The reply must carry at least 12
@@ -1438,31 +1438,28 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						Array.Copy(floatValues2, _cscMatrix, 12);
 						break;
 					}
-				case 404:
-				case 405:
-				case 406:
-				case 407:
-				case 408:
-				case 409:
-				case 410:
-				case 411:
-				case 412:
-				case 413:
-				case 414:
-				case 415:
-				case 416:
-				case 417:
-				case 418:
-				case 419:
-				case 420:
-				case 421:
-				case 422:
-				case 423:
-				case 424:
+				case (int)ProjectorCommand.TODSetting:
+				case (int)ProjectorCommand.TOD_GLOBAL:
+				case (int)ProjectorCommand.TOD_RED:
+				case (int)ProjectorCommand.TOD_GREEN:
+				case (int)ProjectorCommand.TOD_BLUE:
+				case (int)ProjectorCommand.TOD_IR:
+				case (int)ProjectorCommand.TOD_RED1:
+				case (int)ProjectorCommand.TOD_RED2:
+				case (int)ProjectorCommand.TOD_RED3:
+				case (int)ProjectorCommand.TOD_RED4:
+				case (int)ProjectorCommand.TOD_GREEN1:
+				case (int)ProjectorCommand.TOD_GREEN2:
+				case (int)ProjectorCommand.TOD_GREEN3:
+				case (int)ProjectorCommand.TOD_GREEN4:
+				case (int)ProjectorCommand.TOD_BLUE1:
+				case (int)ProjectorCommand.TOD_BLUE2:
+				case (int)ProjectorCommand.TOD_BLUE3:
+				case (int)ProjectorCommand.TOD_BLUE4:
 					{
-						// Every command from 404 to 424 lands in the same five fields. The first
+						// Every command from TODSetting to TOD_BLUE4 lands in the same five fields. The first
 						// five integers are taken in the order global, red, green, blue, IR, which
-						// matches the string built for 404 in GetCommandValue.
+						// matches the string built for TODSetting in GetCommandValue.
 						int[] integerValues2 = dat.GetIntegerValues(',');
 						_todGlobal = integerValues2[0];
 						_todRed = integerValues2[1];
@@ -1471,7 +1468,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						_todIR = integerValues2[4];
 						break;
 					}
-				case 165:
+				case (int)ProjectorCommand.MCGDData:
 					{
 						float[] floatValues6 = dat.GetFloatValues(',');
 						// Copies at most 8 values. With 5 values, elements 5 to 7 keep whatever
@@ -1479,7 +1476,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						Array.Copy(floatValues6, _mcgdData, Math.Min(floatValues6.Length, 8));
 						break;
 					}
-				case 167:
+				case (int)ProjectorCommand.TCGD1Data:
 					{
 						float[] floatValues4 = dat.GetFloatValues(',');
 						// A full 14-value payload has elements 6 and 7 swapped with 12 and 13
@@ -1502,7 +1499,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						Array.Copy(floatValues4, _tcgd1Data, Math.Min(floatValues4.Length, 14));
 						break;
 					}
-				case 168:
+				case (int)ProjectorCommand.TCGD2Data:
 					{
 						float[] floatValues = dat.GetFloatValues(',');
 						// Same 6,7 and 12,13 swap as the first table, applied only when exactly 14
@@ -1521,19 +1518,19 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						Array.Copy(floatValues, _tcgd2Data, Math.Min(floatValues.Length, 14));
 						break;
 					}
-				case 169:
+				case (int)ProjectorCommand.Gamut:
 					_gamutTable = (Gamut)dat.GetIntegerValue();
 					break;
-				case 170:
+				case (int)ProjectorCommand.FormatterPattern:
 					_formatterPattern = (FormatterPattern)dat.GetIntegerValue();
 					break;
-				case 171:
+				case (int)ProjectorCommand.Indentify:
 					_identify = dat.GetBoolValue();
 					break;
-				case 172:
+				case (int)ProjectorCommand.Freeze:
 					_freeze = dat.GetBoolValue();
 					break;
-				case 461:
+				case (int)ProjectorCommand.InLetTemp:
 					{
 						string stringValue2 = dat.GetStringValue();
 						// Only the text before the first '?' is parsed. For example, "41?x" gives
@@ -1550,7 +1547,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						}
 						break;
 					}
-				case 463:
+				case (int)ProjectorCommand.DMDTemp:
 					{
 						string stringValue = dat.GetStringValue();
 						// Same rule as the inlet temperature: digits before any '?' are parsed,
@@ -1565,234 +1562,234 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						}
 						break;
 					}
-				case 216:
+				case (int)ProjectorCommand.EdgeBlendLeft:
 					_edgeBlendL = dat.GetIntegerValue();
 					break;
-				case 214:
+				case (int)ProjectorCommand.EdgeBlendTop:
 					_edgeBlendT = dat.GetIntegerValue();
 					break;
-				case 217:
+				case (int)ProjectorCommand.EdgeBlendRight:
 					_edgeBlendR = dat.GetIntegerValue();
 					break;
-				case 215:
+				case (int)ProjectorCommand.EdgeBlendBottom:
 					_edgeBlendB = dat.GetIntegerValue();
 					break;
-				case 221:
+				case (int)ProjectorCommand.EdgeBlendBLUBottom:
 					_edgeBlendBluB = dat.GetIntegerValue();
 					break;
-				case 222:
+				case (int)ProjectorCommand.EdgeBlendBLUBottomLeft:
 					_edgeBlendBluBL = dat.GetIntegerValue();
 					break;
-				case 223:
+				case (int)ProjectorCommand.EdgeBlendBLUBottomRight:
 					_edgeBlendBluBR = dat.GetIntegerValue();
 					break;
-				case 224:
+				case (int)ProjectorCommand.EdgeBlendBLUUnBlended:
 					_edgeBlendBluUnblended = dat.GetIntegerValue();
 					break;
-				case 225:
+				case (int)ProjectorCommand.EdgeBlendBLUMiddleLeft:
 					_edgeBlendBluML = dat.GetIntegerValue();
 					break;
-				case 226:
+				case (int)ProjectorCommand.EdgeBlendBLUMiddleRight:
 					_edgeBlendBluMR = dat.GetIntegerValue();
 					break;
-				case 218:
+				case (int)ProjectorCommand.EdgeBlendBLUTop:
 					_edgeBlendBluT = dat.GetIntegerValue();
 					break;
-				case 219:
+				case (int)ProjectorCommand.EdgeBlendBLUTopLeft:
 					_edgeBlendBluTL = dat.GetIntegerValue();
 					break;
-				case 220:
+				case (int)ProjectorCommand.EdgeBlendBLUTopRight:
 					_edgeBlendBluTR = dat.GetIntegerValue();
 					break;
-				case 227:
+				case (int)ProjectorCommand.EdgeBlendBLUX1:
 					_edgeBlendBluReducedTLXY1.X = dat.GetIntegerValue();
 					break;
-				case 228:
+				case (int)ProjectorCommand.EdgeBlendBLUY1:
 					_edgeBlendBluReducedTLXY1.Y = dat.GetIntegerValue();
 					break;
-				case 229:
+				case (int)ProjectorCommand.EdgeBlendBLUX2:
 					_edgeBlendBluReducedTRXY2.X = dat.GetIntegerValue();
 					break;
-				case 230:
+				case (int)ProjectorCommand.EdgeBlendBLUY2:
 					_edgeBlendBluReducedTRXY2.Y = dat.GetIntegerValue();
 					break;
-				case 231:
+				case (int)ProjectorCommand.EdgeBlendBLUX3:
 					_edgeBlendBluReducedBLXY3.X = dat.GetIntegerValue();
 					break;
-				case 232:
+				case (int)ProjectorCommand.EdgeBlendBLUY3:
 					_edgeBlendBluReducedBLXY3.Y = dat.GetIntegerValue();
 					break;
-				case 233:
+				case (int)ProjectorCommand.EdgeBlendBLUX4:
 					_edgeBlendBluReducedBRXY4.X = dat.GetIntegerValue();
 					break;
-				case 234:
+				case (int)ProjectorCommand.EdgeBlendBLUY4:
 					_edgeBlendBluReducedBRXY4.Y = dat.GetIntegerValue();
 					break;
-				case 236:
+				case (int)ProjectorCommand.EdgeBlendBlending:
 					_edgeBlendBlending = (EdgeBlendBlending)dat.GetIntegerValue();
 					break;
-				case 259:
+				case (int)ProjectorCommand.Segmentation:
 					_segmentation = dat.GetBoolValue();
 					break;
-				case 260:
+				case (int)ProjectorCommand.ArrayHeight:
 					_arrayHeight = dat.GetIntegerValue();
 					break;
-				case 261:
+				case (int)ProjectorCommand.ArrayWidth:
 					_arrayWidth = dat.GetIntegerValue();
 					break;
-				case 262:
+				case (int)ProjectorCommand.ArrayHSet:
 					_arrayHSet = dat.GetIntegerValue();
 					break;
-				case 263:
+				case (int)ProjectorCommand.ArrayVSet:
 					_arrayVSet = dat.GetIntegerValue();
 					break;
-				case 238:
+				case (int)ProjectorCommand.VGASamples:
 					_vgaSamples = dat.GetIntegerValue();
 					break;
-				case 239:
+				case (int)ProjectorCommand.VGAPhase:
 					_vgaPhase = dat.GetIntegerValue();
 					break;
-				case 240:
+				case (int)ProjectorCommand.Overscan:
 					_overScan = (Overscan)dat.GetIntegerValue();
 					break;
-				case 241:
+				case (int)ProjectorCommand.PipInput:
 					_pipInput = (PipInput)dat.GetIntegerValue();
 					break;
-				case 242:
+				case (int)ProjectorCommand.PipMode:
 					_pipMode = (PipMode)dat.GetIntegerValue();
 					break;
-				case 243:
+				case (int)ProjectorCommand.PipSize:
 					_pipSize = (PipSize)dat.GetIntegerValue();
 					break;
-				case 244:
+				case (int)ProjectorCommand.PipPosition:
 					_pipPosition = (PipPosition)dat.GetIntegerValue();
 					break;
-				case 245:
+				case (int)ProjectorCommand.PipHPosition:
 					_pipHposition = dat.GetIntegerValue();
 					break;
-				case 246:
+				case (int)ProjectorCommand.PipVPosition:
 					_pipVposition = dat.GetIntegerValue();
 					break;
-				case 250:
+				case (int)ProjectorCommand.SystemConfig:
 					_systemConfig = (SystemConfig)dat.GetIntegerValue();
 					break;
-				case 251:
+				case (int)ProjectorCommand.Detail:
 					_detail = dat.GetIntegerValue();
 					break;
-				case 252:
+				case (int)ProjectorCommand.LumaSharpness:
 					_ltiLevel = (LumaSharpness)dat.GetIntegerValue();
 					break;
-				case 253:
+				case (int)ProjectorCommand.ChromaSharpness:
 					_ctiLevel = (ChromaSharpness)dat.GetIntegerValue();
 					break;
-				case 254:
+				case (int)ProjectorCommand.RecursiveNR:
 					_trnrLevel = (RecursiveNR)dat.GetIntegerValue();
 					break;
-				case 255:
+				case (int)ProjectorCommand.MosquitoNR:
 					_mnrLevel = (MosquitoNR)dat.GetIntegerValue();
 					break;
-				case 256:
+				case (int)ProjectorCommand.CCSEnabled:
 					_ccsEnabled = dat.GetIntegerValue() == 1;
 					break;
-				case 257:
+				case (int)ProjectorCommand.Latency:
 					_displayMode = (Latency)dat.GetIntegerValue();
 					break;
-				case 258:
+				case (int)ProjectorCommand.SCurvePower:
 					_scurvePower = dat.GetIntegerValue();
 					break;
-				case 264:
+				case (int)ProjectorCommand.Lamp1Status:
 					_lamp1Stage = (LampStage)dat.GetIntegerValue();
 					break;
-				case 265:
+				case (int)ProjectorCommand.Lamp2Status:
 					_lamp2Stage = (LampStage)dat.GetIntegerValue();
 					break;
-				case 266:
+				case (int)ProjectorCommand.Lamp3Status:
 					_lamp3Stage = (LampStage)dat.GetIntegerValue();
 					break;
-				case 267:
+				case (int)ProjectorCommand.Lamp4Status:
 					_lamp4Stage = (LampStage)dat.GetIntegerValue();
 					break;
-				case 268:
+				case (int)ProjectorCommand.SizePosEnable:
 					_sizeposEnable = dat.GetBoolValue();
 					break;
-				case 269:
+				case (int)ProjectorCommand.SizePosScope:
 					_sizePosScope = (SizePosScope)dat.GetIntegerValue();
 					break;
-				case 270:
+				case (int)ProjectorCommand.SizePosAspectLock:
 					_sizePosAspectLock = dat.GetBoolValue();
 					break;
-				case 271:
+				case (int)ProjectorCommand.HSize:
 					_horzSize = dat.GetIntegerValue();
 					break;
-				case 272:
+				case (int)ProjectorCommand.VSize:
 					_vertSize = dat.GetIntegerValue();
 					break;
-				case 273:
+				case (int)ProjectorCommand.BlankingEnable:
 					_enableBlanking = dat.GetBoolValue();
 					break;
-				case 274:
+				case (int)ProjectorCommand.BlankingTop:
 					_blankingT = dat.GetIntegerValue();
 					break;
-				case 275:
+				case (int)ProjectorCommand.BlankingBottom:
 					_blankingB = dat.GetIntegerValue();
 					break;
-				case 276:
+				case (int)ProjectorCommand.BlankingLeft:
 					_blankingL = dat.GetIntegerValue();
 					break;
-				case 277:
+				case (int)ProjectorCommand.BlankingRight:
 					_blankingR = dat.GetIntegerValue();
 					break;
-				case 279:
+				case (int)ProjectorCommand.IRAddress:
 					_irAddress = dat.GetIntegerValue();
 					break;
-				case 284:
+				case (int)ProjectorCommand.CompensationMode:
 					_compensationMode = (CompensationMode)dat.GetIntegerValue();
 					break;
-				case 285:
+				case (int)ProjectorCommand.Compensation:
 					_compensation = dat.GetIntegerValue();
 					break;
-				case 286:
+				case (int)ProjectorCommand.Conditioning:
 					_conditioning = dat.GetBoolValue();
 					break;
-				case 283:
-					_verticalMode = (VerticalMode)dat.GetEnumValue(ProjectorParameters.GetParameterValues((ProjectorCommand)283));
+				case (int)ProjectorCommand.VerticalMode:
+					_verticalMode = (VerticalMode)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode));
 					break;
-				case 291:
+				case (int)ProjectorCommand.ControlIP:
 					_controlIP = dat.GetStringValue();
 					break;
-				case 292:
+				case (int)ProjectorCommand.ControlSubnet:
 					_controlSubnet = dat.GetStringValue();
 					break;
-				case 293:
+				case (int)ProjectorCommand.ControlDHCP:
 					_controlDHCP = dat.GetBoolValue();
 					break;
-				case 300:
+				case (int)ProjectorCommand.LanIP:
 					LanIP = dat.GetStringValue();
 					break;
-				case 301:
+				case (int)ProjectorCommand.LanSubnet:
 					LanSubnet = dat.GetStringValue();
 					break;
-				case 299:
+				case (int)ProjectorCommand.LanDHCP:
 					LanDHCP = dat.GetBoolValue();
 					break;
-				case 524:
+				case (int)ProjectorCommand.VideoSoftwareVersion:
 					_videoSoftwareVersion = dat.GetStringValue();
 					// The field is set before the event is raised, so handlers that read
 					// VideoSoftwareVersion see the new value.
 					this.VideoSoftwareVersionChanged?.Invoke();
 					break;
-				case 525:
+				case (int)ProjectorCommand.VideoBoardId:
 					_videoBoardId = dat.GetStringValue();
 					// Same ordering as the software version: the field is stored first, then
 					// listeners are notified.
 					this.VideoBoardIdChanged?.Invoke();
 					break;
-				case 454:
+				case (int)ProjectorCommand.ErrorStatus:
 					// Parsed with ignoreCase false, so the reply text must match the ErrorStatus
 					// member name exactly, including case.
 					ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), ignoreCase: false);
 					break;
-				case 455:
+				case (int)ProjectorCommand.ErrorCode:
 					ErrorCode = dat.GetIntegerValue();
 					break;
 				// Unknown non-action commands return false without asserting, unlike
@@ -1822,11 +1819,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			bool result = true;
 			switch ((int)packet.Command)
 			{
-				case 127:
+				case (int)ProjectorCommand.AlarmOn:
 					ErrorStatus = ErrorStatus.Warning;
 					Signal = "3840x2160@60Hz";
 					break;
-				case 128:
+				case (int)ProjectorCommand.AlarmOff:
 					ErrorStatus = ErrorStatus.OK;
 					Signal = string.Empty;
 					break;
@@ -2076,31 +2073,31 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 				case CommandCategory.Information:
 					list = new List<ProjectorCommand>(new ProjectorCommand[3]
 					{
-						(ProjectorCommand)250,
-						(ProjectorCommand)524,
-						(ProjectorCommand)525
+						ProjectorCommand.SystemConfig,
+						ProjectorCommand.VideoSoftwareVersion,
+						ProjectorCommand.VideoBoardId
 					});
 					break;
 				case CommandCategory.Lamp:
 					list = new List<ProjectorCommand>(new ProjectorCommand[17]
 					{
-						(ProjectorCommand)97,
-						(ProjectorCommand)98,
-						(ProjectorCommand)284,
-						(ProjectorCommand)285,
-						(ProjectorCommand)286,
-						(ProjectorCommand)99,
-						(ProjectorCommand)100,
-						(ProjectorCommand)101,
-						(ProjectorCommand)102,
-						(ProjectorCommand)103,
-						(ProjectorCommand)104,
-						(ProjectorCommand)105,
-						(ProjectorCommand)106,
-						(ProjectorCommand)158,
-						(ProjectorCommand)159,
-						(ProjectorCommand)160,
-						(ProjectorCommand)161
+						ProjectorCommand.Lamp4Mode,
+						ProjectorCommand.LampPower,
+						ProjectorCommand.CompensationMode,
+						ProjectorCommand.Compensation,
+						ProjectorCommand.Conditioning,
+						ProjectorCommand.Lamp1Hours,
+						ProjectorCommand.Lamp2Hours,
+						ProjectorCommand.Lamp3Hours,
+						ProjectorCommand.Lamp4Hours,
+						ProjectorCommand.Lamp1Starts,
+						ProjectorCommand.Lamp2Starts,
+						ProjectorCommand.Lamp3Starts,
+						ProjectorCommand.Lamp4Starts,
+						ProjectorCommand.Lamp1Serial,
+						ProjectorCommand.Lamp2Serial,
+						ProjectorCommand.Lamp3Serial,
+						ProjectorCommand.Lamp4Serial
 					});
 					break;
 				case CommandCategory.Input:
@@ -2115,24 +2112,24 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						{
 							list = new List<ProjectorCommand>(new ProjectorCommand[2]
 							{
-								(ProjectorCommand)1,
-								(ProjectorCommand)170
+								ProjectorCommand.Input,
+								ProjectorCommand.FormatterPattern
 							});
 						}
 						else if (!Is3DProjector)
 						{
 							list = new List<ProjectorCommand>(new ProjectorCommand[2]
 							{
-								(ProjectorCommand)2,
-								(ProjectorCommand)170
+								ProjectorCommand.Input2D,
+								ProjectorCommand.FormatterPattern
 							});
 						}
 						else
 						{
 							list = new List<ProjectorCommand>(new ProjectorCommand[2]
 							{
-								(ProjectorCommand)3,
-								(ProjectorCommand)170
+								ProjectorCommand.Input3D,
+								ProjectorCommand.FormatterPattern
 							});
 						}
 						break;
@@ -2142,12 +2139,12 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						list = ProjectorParameters.GetParameters(category);
 						// Gains and lifts are appended after the shared image list, so they appear
 						// at the end of the page.
-						list.Add((ProjectorCommand)55);
-						list.Add((ProjectorCommand)56);
-						list.Add((ProjectorCommand)57);
-						list.Add((ProjectorCommand)52);
-						list.Add((ProjectorCommand)53);
-						list.Add((ProjectorCommand)54);
+						list.Add(ProjectorCommand.RedGain);
+						list.Add(ProjectorCommand.GreenGain);
+						list.Add(ProjectorCommand.BlueGain);
+						list.Add(ProjectorCommand.RedLift);
+						list.Add(ProjectorCommand.GreenLift);
+						list.Add(ProjectorCommand.BlueLift);
 						break;
 					}
 				case CommandCategory.SizePosition:
@@ -2157,10 +2154,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						list = ProjectorParameters.GetParameters(category);
 						// Array width, height and offsets are appended to the position, size and
 						// projection pages.
-						list.Add((ProjectorCommand)261);
-						list.Add((ProjectorCommand)260);
-						list.Add((ProjectorCommand)263);
-						list.Add((ProjectorCommand)262);
+						list.Add(ProjectorCommand.ArrayWidth);
+						list.Add(ProjectorCommand.ArrayHeight);
+						list.Add(ProjectorCommand.ArrayVSet);
+						list.Add(ProjectorCommand.ArrayHSet);
 						break;
 					}
 				case CommandCategory.Raster:
@@ -2205,7 +2202,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			list.Remove(ProjectorCommand.CCSEnabled);
 			// Gamut table (169) is removed from pages even though it is still read and written
 			// through packets and the group setters.
-			list.Remove((ProjectorCommand)169);
+			list.Remove(ProjectorCommand.Gamut);
 			list.Remove(ProjectorCommand.Segmentation);
 			list.Remove(ProjectorCommand.CompensationMode);
 			list.Remove(ProjectorCommand.Compensation);
@@ -2222,12 +2219,12 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			list.Remove(ProjectorCommand.ComponentSyncType);
 			list.Remove(ProjectorCommand.Stream3GSDI);
 			list.Remove(ProjectorCommand.SystemConfig);
-			list.Remove((ProjectorCommand)146);
-			list.Remove((ProjectorCommand)147);
-			list.Remove((ProjectorCommand)168);
-			list.Remove((ProjectorCommand)162);
-			list.Remove((ProjectorCommand)163);
-			list.Remove((ProjectorCommand)164);
+			list.Remove(ProjectorCommand.BoardID3D);
+			list.Remove(ProjectorCommand.FirmwareVersion3D);
+			list.Remove(ProjectorCommand.TCGD2Data);
+			list.Remove(ProjectorCommand.RedDmd);
+			list.Remove(ProjectorCommand.GreenDmd);
+			list.Remove(ProjectorCommand.BlueDmd);
 			return list;
 		}
 

@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURBRY4.Location = new Point(2, 439);
             this.paramEBBLURBRY4.Name = "paramEBBLURBRY4";
             this.paramEBBLURBRY4.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLURBRY4.Parameter = (DRATEREX.Tools.ProjectorCommand)234;
+            this.paramEBBLURBRY4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new Size(282, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             // 
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURBRX4.Location = new Point(2, 401);
             this.paramEBBLURBRX4.Name = "paramEBBLURBRX4";
             this.paramEBBLURBRX4.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLURBRX4.Parameter = (DRATEREX.Tools.ProjectorCommand)233;
+            this.paramEBBLURBRX4.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new Size(282, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             // 
@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURBLY3.Location = new Point(2, 319);
             this.paramEBBLURBLY3.Name = "paramEBBLURBLY3";
             this.paramEBBLURBLY3.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLURBLY3.Parameter = (DRATEREX.Tools.ProjectorCommand)232;
+            this.paramEBBLURBLY3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new Size(282, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             // 
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURBLX3.Location = new Point(2, 281);
             this.paramEBBLURBLX3.Name = "paramEBBLURBLX3";
             this.paramEBBLURBLX3.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLURBLX3.Parameter = (DRATEREX.Tools.ProjectorCommand)231;
+            this.paramEBBLURBLX3.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new Size(282, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             // 
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURTRY2.Location = new Point(2, 199);
             this.paramEBBLURTRY2.Name = "paramEBBLURTRY2";
             this.paramEBBLURTRY2.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLURTRY2.Parameter = (DRATEREX.Tools.ProjectorCommand)230;
+            this.paramEBBLURTRY2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new Size(282, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             // 
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURTRX2.Location = new Point(2, 161);
             this.paramEBBLURTRX2.Name = "paramEBBLURTRX2";
             this.paramEBBLURTRX2.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLURTRX2.Parameter = (DRATEREX.Tools.ProjectorCommand)229;
+            this.paramEBBLURTRX2.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new Size(282, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             // 
@@ -186,7 +186,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURTLY1.Location = new Point(2, 79);
             this.paramEBBLURTLY1.Name = "paramEBBLURTLY1";
             this.paramEBBLURTLY1.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLURTLY1.Parameter = (DRATEREX.Tools.ProjectorCommand)228;
+            this.paramEBBLURTLY1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new Size(282, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             // 
@@ -201,7 +201,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURTLX1.Location = new Point(2, 41);
             this.paramEBBLURTLX1.Name = "paramEBBLURTLX1";
             this.paramEBBLURTLX1.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLURTLX1.Parameter = (DRATEREX.Tools.ProjectorCommand)227;
+            this.paramEBBLURTLX1.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new Size(282, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             // 
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUBR.Location = new Point(2, 448);
             this.paramEBBLUBR.Name = "paramEBBLUBR";
             this.paramEBBLUBR.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUBR.Parameter = (DRATEREX.Tools.ProjectorCommand)223;
+            this.paramEBBLUBR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new Size(282, 49);
             this.paramEBBLUBR.TabIndex = 8;
             // 
@@ -279,7 +279,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUBL.Location = new Point(2, 410);
             this.paramEBBLUBL.Name = "paramEBBLUBL";
             this.paramEBBLUBL.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUBL.Parameter = (DRATEREX.Tools.ProjectorCommand)222;
+            this.paramEBBLUBL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new Size(282, 38);
             this.paramEBBLUBL.TabIndex = 7;
             // 
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUB.Location = new Point(2, 372);
             this.paramEBBLUB.Name = "paramEBBLUB";
             this.paramEBBLUB.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUB.Parameter = (DRATEREX.Tools.ProjectorCommand)221;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new Size(282, 38);
             this.paramEBBLUB.TabIndex = 6;
             // 
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUMR.Location = new Point(2, 285);
             this.paramEBBLUMR.Name = "paramEBBLUMR";
             this.paramEBBLUMR.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUMR.Parameter = (DRATEREX.Tools.ProjectorCommand)226;
+            this.paramEBBLUMR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new Size(282, 50);
             this.paramEBBLUMR.TabIndex = 5;
             // 
@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUML.Location = new Point(2, 247);
             this.paramEBBLUML.Name = "paramEBBLUML";
             this.paramEBBLUML.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUML.Parameter = (DRATEREX.Tools.ProjectorCommand)225;
+            this.paramEBBLUML.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new Size(282, 38);
             this.paramEBBLUML.TabIndex = 4;
             // 
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUUnBlended.Location = new Point(2, 209);
             this.paramEBBLUUnBlended.Name = "paramEBBLUUnBlended";
             this.paramEBBLUUnBlended.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUUnBlended.Parameter = (DRATEREX.Tools.ProjectorCommand)224;
+            this.paramEBBLUUnBlended.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new Size(282, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             // 
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUTR.Location = new Point(2, 122);
             this.paramEBBLUTR.Name = "paramEBBLUTR";
             this.paramEBBLUTR.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUTR.Parameter = (DRATEREX.Tools.ProjectorCommand)220;
+            this.paramEBBLUTR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new Size(282, 50);
             this.paramEBBLUTR.TabIndex = 2;
             // 
@@ -403,7 +403,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUTL.Location = new Point(2, 84);
             this.paramEBBLUTL.Name = "paramEBBLUTL";
             this.paramEBBLUTL.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUTL.Parameter = (DRATEREX.Tools.ProjectorCommand)219;
+            this.paramEBBLUTL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new Size(282, 38);
             this.paramEBBLUTL.TabIndex = 1;
             // 
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUT.Location = new Point(2, 46);
             this.paramEBBLUT.Name = "paramEBBLUT";
             this.paramEBBLUT.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBBLUT.Parameter = (DRATEREX.Tools.ProjectorCommand)218;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new Size(282, 38);
             this.paramEBBLUT.TabIndex = 0;
             // 
@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBVPosition.Location = new Point(2, 320);
             this.paramEBVPosition.Name = "paramEBVPosition";
             this.paramEBVPosition.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBVPosition.Parameter = (DRATEREX.Tools.ProjectorCommand)263;
+            this.paramEBVPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayVSet;
             this.paramEBVPosition.Size = new Size(282, 46);
             this.paramEBVPosition.TabIndex = 6;
             // 
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBHPosition.Location = new Point(2, 282);
             this.paramEBHPosition.Name = "paramEBHPosition";
             this.paramEBHPosition.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBHPosition.Parameter = (DRATEREX.Tools.ProjectorCommand)262;
+            this.paramEBHPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHSet;
             this.paramEBHPosition.Size = new Size(282, 38);
             this.paramEBHPosition.TabIndex = 5;
             // 
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBArrayHeight.Location = new Point(2, 244);
             this.paramEBArrayHeight.Name = "paramEBArrayHeight";
             this.paramEBArrayHeight.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBArrayHeight.Parameter = (DRATEREX.Tools.ProjectorCommand)260;
+            this.paramEBArrayHeight.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayHeight;
             this.paramEBArrayHeight.Size = new Size(282, 38);
             this.paramEBArrayHeight.TabIndex = 4;
             // 
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBArrayWidth.Location = new Point(2, 206);
             this.paramEBArrayWidth.Name = "paramEBArrayWidth";
             this.paramEBArrayWidth.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBArrayWidth.Parameter = (DRATEREX.Tools.ProjectorCommand)261;
+            this.paramEBArrayWidth.Parameter = DRATEREX.Tools.ProjectorCommand.ArrayWidth;
             this.paramEBArrayWidth.Size = new Size(282, 38);
             this.paramEBArrayWidth.TabIndex = 3;
             // 
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBSegmentation.Indent2 = 0;
             this.paramEBSegmentation.Location = new Point(2, 127);
             this.paramEBSegmentation.Name = "paramEBSegmentation";
-            this.paramEBSegmentation.Parameter = (DRATEREX.Tools.ProjectorCommand)259;
+            this.paramEBSegmentation.Parameter = DRATEREX.Tools.ProjectorCommand.Segmentation;
             this.paramEBSegmentation.Size = new Size(282, 41);
             this.paramEBSegmentation.TabIndex = 2;
             this.paramEBSegmentation.Visible = false;
@@ -648,7 +648,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBSCurveLevel.Location = new Point(2, 84);
             this.paramEBSCurveLevel.Name = "paramEBSCurveLevel";
             this.paramEBSCurveLevel.NUDIncrement = new Decimal(new Int32[] { 1, 0, 0, 0 });
-            this.paramEBSCurveLevel.Parameter = (DRATEREX.Tools.ProjectorCommand)258;
+            this.paramEBSCurveLevel.Parameter = DRATEREX.Tools.ProjectorCommand.SCurvePower;
             this.paramEBSCurveLevel.Size = new Size(282, 43);
             this.paramEBSCurveLevel.TabIndex = 1;
             // 
@@ -662,7 +662,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new Point(2, 46);
             this.paramEBMode.Name = "paramEBMode";
-            this.paramEBMode.Parameter = (DRATEREX.Tools.ProjectorCommand)236;
+            this.paramEBMode.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBlending;
             this.paramEBMode.Size = new Size(282, 38);
             this.paramEBMode.TabIndex = 0;
             // 
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)463;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
             this.paramDMDTemp.Size = new Size(282, 38);
             this.paramDMDTemp.TabIndex = EBMASK_O;
             this.paramDMDTemp.TextFont = new Font( "Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)461;
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new Size(282, 26);
             this.paramInletTemp.TabIndex = EBMASK_N;
             this.paramInletTemp.TextFont = new Font( "Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1204,7 +1204,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramBlueDMD.Indent2 = 0;
             this.paramBlueDMD.Location = new Point(2, 709);
             this.paramBlueDMD.Name = "paramBlueDMD";
-            this.paramBlueDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)164;
+            this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
             this.paramBlueDMD.Size = new Size(282, 33);
             this.paramBlueDMD.TabIndex = 8;
             this.paramBlueDMD.Visible = false;
@@ -1218,7 +1218,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramGreenDMD.Indent2 = 0;
             this.paramGreenDMD.Location = new Point(2, 688);
             this.paramGreenDMD.Name = "paramGreenDMD";
-            this.paramGreenDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)163;
+            this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new Size(282, 21);
             this.paramGreenDMD.TabIndex = 7;
             this.paramGreenDMD.Visible = false;
@@ -1232,7 +1232,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramRedDMD.Indent2 = 0;
             this.paramRedDMD.Location = new Point(2, 667);
             this.paramRedDMD.Name = "paramRedDMD";
-            this.paramRedDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)162;
+            this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
             this.paramRedDMD.Size = new Size(282, 21);
             this.paramRedDMD.TabIndex = 6;
             this.paramRedDMD.Visible = false;

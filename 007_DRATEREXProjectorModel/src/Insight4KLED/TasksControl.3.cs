@@ -501,12 +501,8 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 						// No values are read for Lens. Only the calibrate button is set, disabled
 						// for the listed models and enabled for all others.
 						if (
-							modelId == ModelType.Law45 ||
-							modelId == ModelType.Law35 ||
 							modelId == ModelType.Lightning2D ||
-							modelId == ModelType.Lightning3D ||
-							modelId == ModelType.Lightning2D4K ||
-							modelId == ModelType.Lightning4K3D
+							modelId == ModelType.Lightning3D
 						)
 						{
 							buttonLensCalibrate.Enabled = false;
@@ -995,9 +991,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 		/// </summary>
 		internal void UpdatePIPTaskPaneUI()
 		{
-			// The PIP controls are adjusted only when the system configuration is Single. In other
+			// The PIP controls are adjusted only when the system configuration is PIP. In other
 			// configurations their Enabled states are left unchanged.
-			if (_selectedProjector.SystemConfig == SystemConfig.Single)
+			if (_selectedProjector.SystemConfig == SystemConfig.PIP)
 			{
 				// A PIP mode of 0 disables the other PIP controls, and the custom positions also
 				// need a position value of 4. For example, mode 2 with position 4 enables

@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                         break;
                 }
             }
-            else if (this._selectedProjector.ConnectionType == ConnectionType.WebCam)
+            else if (this._selectedProjector.ConnectionType == ConnectionType.Serial)
             {
                 switch ((string)b.Tag)
                 {

@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         break;
                 }
             }
-            else if (_selectedProjector.ConnectionType == ConnectionType.Rs232)
+            else if (_selectedProjector.ConnectionType == ConnectionType.RS232)
             {
                 switch ((string) _button.Tag)
                 {

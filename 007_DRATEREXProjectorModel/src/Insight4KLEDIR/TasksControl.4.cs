@@ -933,9 +933,9 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 
         internal void UpdatePIPTaskPaneUI()
         {
-            // The rules apply only in the Simple system configuration. In any other configuration
+            // The rules apply only in the PIP system configuration. In any other configuration
             // the PIP controls keep their current Enabled states.
-            if ((this._selectedProjector.SystemConfig == SystemConfig.Simple))
+            if ((this._selectedProjector.SystemConfig == SystemConfig.PIP))
             {
                 // A PIP mode value of 0 disables input, size and position. The two custom position
                 // fields also need a position value of 4. For example, mode 2 with position 4

@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 // links.
                 bool enabled = (paramEBMode.Value != (int)EdgeBlendMode.Off);
                 // The S-curve level is tied only to the SCurve mode, not to the enabled flag.
-                paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendMode.SCurve;
+                paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendBlending.SCurve;
                 paramEBSegmentation.Enabled = enabled;
                 paramEBArrayWidth.Enabled = enabled;
                 paramEBArrayHeight.Enabled = enabled;

@@ -428,66 +428,66 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             this.panelGroupContainer.SelectedPanelChanged += new EventHandler(panelGroupContainer_SelectedPanelChanged);
             this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
             // Each Tag holds the pane's category, and the text is what the user sees. Pane and
-            // category names do not always match: 3D is tagged OTHER and Geometry is tagged MAX.
+            // category names do not always match: 3D is tagged Settings3D.
             this.taskPane3D.Text = "3D Settings";
-            this.taskPane3D.Tag = CommandCategory.OTHER;
+            this.taskPane3D.Tag = CommandCategory.Settings3D;
             this.taskPaneGeometry.Text = "Geometry";
-            // Geometry's MAX tag is what _selectedProjector_VideoSoftwareVersionChanged checks. A
+            // The Geometry tag is what _selectedProjector_VideoSoftwareVersionChanged checks. A
             // version change triggers a refresh only while this category is selected.
-            this.taskPaneGeometry.Tag = CommandCategory.MAX;
+            this.taskPaneGeometry.Tag = CommandCategory.Geometry;
             this.taskPaneImage.Text = "Image";
-            this.taskPaneImage.Tag = CommandCategory.IMAGE;
+            this.taskPaneImage.Tag = CommandCategory.Image;
             this.taskPaneInputConfig.Text = "Input Configuration";
-            this.taskPaneInputConfig.Tag = CommandCategory.INPUTVIDEOSIGNAL;
+            this.taskPaneInputConfig.Tag = CommandCategory.InputConfig;
             this.taskPaneSetup.Text = "Setup";
-            this.taskPaneSetup.Tag = CommandCategory.SYSTEM;
+            this.taskPaneSetup.Tag = CommandCategory.Setup;
             this.taskPaneNetworkSetup.Text = "Network";
-            this.taskPaneNetworkSetup.Tag = CommandCategory.REMOTE;
+            this.taskPaneNetworkSetup.Tag = CommandCategory.Network;
             this.taskPaneVGASetup.Text = "VGA Setup";
-            this.taskPaneVGASetup.Tag = CommandCategory.RGBSIGNAL;
+            this.taskPaneVGASetup.Tag = CommandCategory.VGASetup;
             this.taskPaneVideoFilters.Text = "Video Filters";
-            this.taskPaneVideoFilters.Tag = CommandCategory.NR;
+            this.taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
             this.taskPaneWarp.Text = "Warp";
-            this.taskPaneWarp.Tag = CommandCategory.WARP;
+            this.taskPaneWarp.Tag = CommandCategory.Warp;
             this.taskPaneColor.Text = "Color";
-            this.taskPaneColor.Tag = CommandCategory.COLOR;
+            this.taskPaneColor.Tag = CommandCategory.Color;
             this.taskPaneEB.Text = "Edge Blend";
-            this.taskPaneEB.Tag = CommandCategory.EB;
+            this.taskPaneEB.Tag = CommandCategory.EdgeBlend;
             this.taskPaneEBWidth.Text = "Blend Width";
-            this.taskPaneEBWidth.Tag = CommandCategory.EBWIDTH;
+            this.taskPaneEBWidth.Tag = CommandCategory.EdgeBlendWidth;
             this.taskPaneEBBLU.Text = "Black Level Uplift";
-            this.taskPaneEBBLU.Tag = CommandCategory.EBBLU;
+            this.taskPaneEBBLU.Tag = CommandCategory.EdgeBlendBLU;
             this.taskPaneEBBLUR.Text = "Reduce Black Level Uplift";
-            this.taskPaneEBBLUR.Tag = CommandCategory.EBBLUR;
+            this.taskPaneEBBLUR.Tag = CommandCategory.EdgeBlendBLUR;
             this.taskPanePIP.Text = "PIP Settings";
             this.taskPanePIP.Tag = CommandCategory.PIP;
             this.taskPaneInput.Text = "Input Source";
-            this.taskPaneInput.Tag = CommandCategory.INPUTSETTINGS;
+            this.taskPaneInput.Tag = CommandCategory.Input;
             this.taskPaneInformation.Text = "Information";
-            this.taskPaneInformation.Tag = CommandCategory.STATUS;
+            this.taskPaneInformation.Tag = CommandCategory.Information;
             this.taskPaneDiagnostics.Text = "Diagnostics";
-            this.taskPaneDiagnostics.Tag = CommandCategory.MAINTENANCE;
+            this.taskPaneDiagnostics.Tag = CommandCategory.Diagnostics;
             this.taskPaneLens.Text = "Lens";
-            this.taskPaneLens.Tag = CommandCategory.LENS;
+            this.taskPaneLens.Tag = CommandCategory.Lens;
             this.taskPaneLamps.Text = "Lamps";
-            this.taskPaneLamps.Tag = CommandCategory.LAMP;
+            this.taskPaneLamps.Tag = CommandCategory.Lamps;
             this.taskPaneColorMax.Text = "ColorMax Configuration";
-            this.taskPaneColorMax.Tag = CommandCategory.COLORMAX;
+            this.taskPaneColorMax.Tag = CommandCategory.ColorMax;
             this.taskPaneSizePos.Text = "Size and Position";
-            // Size and Position is tagged FORMATTER, and Blanking below is tagged CLIP.
-            this.taskPaneSizePos.Tag = CommandCategory.FORMATTER;
+            // Size and Position is tagged SizePosition, and Blanking below Blanking.
+            this.taskPaneSizePos.Tag = CommandCategory.SizePosition;
             this.taskPaneBlanking.Text = "Blanking";
-            this.taskPaneBlanking.Tag = CommandCategory.CLIP;
+            this.taskPaneBlanking.Tag = CommandCategory.Blanking;
             this.taskPaneTOD.Text = "LED - Time of Day";
-            this.taskPaneTOD.Tag = CommandCategory.TODCFG;
+            this.taskPaneTOD.Tag = CommandCategory.TimeOffDay;
             #region Edge Blend
             // These parameter-specific handlers are attached here. Many of the same controls also
-            // get the general Paramater_ValueChanged in the next block. Every subscription stays
+            // get the general Parameter_ValueChanged in the next block. Every subscription stays
             // attached, so one change to, for example, paramInput runs both
-            // paramInput_ValueChanged and Paramater_ValueChanged.
+            // paramInput_ValueChanged and Parameter_ValueChanged.
             this.paramInput.ValueChanged += new EventHandler(paramInput_ValueChanged);
             // paramEBMode gets paramEBCurveType_ValueChanged here and paramEBMode_ValueChanged a
-            // few lines down, plus Paramater_ValueChanged later. A change to it therefore runs
+            // few lines down, plus Parameter_ValueChanged later. A change to it therefore runs
             // three handlers.
             this.paramEBMode.ValueChanged += new EventHandler(paramEBCurveType_ValueChanged);
             this.paramWarpMode.ValueChanged += new EventHandler(paramWarpMode_ValueChanged);
@@ -516,129 +516,129 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             this.paramContrast.ValueChanged += new EventHandler(paramContrast_ValueChanged);
             this.paramFormatterPattern.ValueChanged += new EventHandler(paramFormatterPattern_ValueChanged);
             #endregion Edge Blend
-            // The general Paramater_ValueChanged is attached to almost every parameter control. A
+            // The general Parameter_ValueChanged is attached to almost every parameter control. A
             // new parameter added to a pane needs a line here, or its changes will not reach that
             // handler.
-            this.paramInput.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramTestPattern.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBrightness.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramContrast.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramGamma.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramHue.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramSaturation.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBlackLevelOffset.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramGamutTable.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramRedLift.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramGreenLift.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBlueLift.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramRedGain.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramGreenGain.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBlueGain.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramRedDMD.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramGreenDMD.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBlueDMD.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramAspectRatio.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramOverscan.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramScalerEnabled.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramScalerCoords.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramHPos.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramVPos.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramHSize.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramVSize.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramSizePosEnable.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramSizePosScope.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramAspectLock.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBlankingL.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBlankingT.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBlankingR.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramBlankingB.ValueChanged += new EventHandler(Paramater_ValueChanged);
+            this.paramInput.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramTestPattern.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramBrightness.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramContrast.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramGamma.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramHue.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramSaturation.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramBlackLevelOffset.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramGamutTable.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramRedLift.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramGreenLift.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramBlueLift.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramRedGain.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramGreenGain.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramBlueGain.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramRedDMD.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramGreenDMD.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramBlueDMD.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramAspectRatio.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramOverscan.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramScalerEnabled.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramScalerCoords.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramHPos.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramVPos.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramHSize.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramVSize.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramSizePosEnable.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramSizePosScope.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramAspectLock.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramBlankingCoords.ValueChanged += new EventHandler(Parameter_ValueChanged);
             // paramEBMode is subscribed here for the third time.
-            this.paramEBMode.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBSCurveLevel.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBSegmentation.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBArrayWidth.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBArrayHeight.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBHPosition.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBVPosition.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBWidthL.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBWidthT.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBWidthR.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBWidthB.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUT.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUTL.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUTR.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUUnBlended.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUML.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUMR.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUB.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUBL.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLUBR.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLURTLX1.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLURTLY1.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLURTRX2.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLURTRY2.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLURBLX3.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLURBLY3.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLURBRX4.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramEBBLURBRY4.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramWarpMode.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramWarpMap.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramHKeyStone.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramVKeystone.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramRotation.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPincushion.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param4CornerULX.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param4CornerULY.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param4CornerURX.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param4CornerURY.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param4CornerLLX.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param4CornerLLY.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param4CornerLRX.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param4CornerLRY.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPIPMode.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPIPInput.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPIPSize.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPIPPosition.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPIPCustomHPosition.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPIPCustomVPosition.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param3DEnable.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param3DFrameRate.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param3DDarktime.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param3DSyncOffset.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param3DSyncPolarity.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param3DSourceDominance.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param3DSequenceSet.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramLampMode.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramLampPower.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramLampCompMode.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramLampCompLevel.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramLampConditioning.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramSharpness.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramDetail.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramLumaFilter.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramChromaFilter.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramRecursiveNR.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramMpegNR.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramCCS.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramDigitalColorSpace.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramDigitalRange.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramDVIPort.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramDVIBoostEQ.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramCompColorSpace.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramCompSyncType.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.param3GSDI.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramVGAPhase.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramHSamples.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramSetupOrientation.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramSetupDisplayMode.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramSystemConfig.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPower.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramPicMute.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramIRAddress.ValueChanged += new EventHandler(Paramater_ValueChanged);
+            this.paramEBMode.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBSCurveLevel.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBSegmentation.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBArrayWidth.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBArrayHeight.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBHPosition.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBVPosition.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBWidthL.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBWidthT.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBWidthR.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBWidthB.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUT.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUTL.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUTR.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUUnBlended.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUML.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUMR.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUB.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUBL.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLUBR.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLURTLX1.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLURTLY1.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLURTRX2.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLURTRY2.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLURBLX3.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLURBLY3.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLURBRX4.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramEBBLURBRY4.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramWarpMode.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramWarpMap.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramHKeyStone.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramVKeystone.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramRotation.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPincushion.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param4CornerULX.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param4CornerULY.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param4CornerURX.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param4CornerURY.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param4CornerLLX.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param4CornerLLY.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param4CornerLRX.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param4CornerLRY.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPIPMode.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPIPInput.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPIPSize.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPIPPosition.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPIPCustomHPosition.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPIPCustomVPosition.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DEnable.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DFrameRate.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DDarktime.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DSyncOffset.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DSyncOutEnable.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DSyncOutPolarity.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DSyncInEnable.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DSyncInPolarity.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DSourceDominance.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3DSequenceSet.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramLampMode.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramLampPower.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramLampCompMode.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramLampCompLevel.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramLampConditioning.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramSharpness.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramDetail.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramLumaFilter.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramChromaFilter.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramRecursiveNR.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramMpegNR.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramCCS.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramDigitalColorSpace.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramDigitalRange.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramDVIPort.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramDVIBoostEQ.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramCompColorSpace.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramCompSyncType.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.param3GSDI.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramVGAPhase.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramHSamples.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramSetupOrientation.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramSetupDisplayMode.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramSystemConfig.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPower.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramPicMute.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramIRAddress.ValueChanged += new EventHandler(Parameter_ValueChanged);
             // The inlet and DMD temperature controls are wired the same way as the settable
             // parameters.
-            this.paramInletTemp.ValueChanged += new EventHandler(Paramater_ValueChanged);
-            this.paramDMDTemp.ValueChanged += new EventHandler(Paramater_ValueChanged);
+            this.paramInletTemp.ValueChanged += new EventHandler(Parameter_ValueChanged);
+            this.paramDMDTemp.ValueChanged += new EventHandler(Parameter_ValueChanged);
 
             // Sets the time-of-day level controls to 0–4095 and the slider to 0–100. The values
             // are passed directly rather than taken from projector data.
@@ -657,17 +657,25 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
         }
 
         /// <summary>
-        /// Re-reads the MAX category from the selected projector, but only when that category is
+        /// Re-reads the Geometry category from the selected projector, but only when that category is
         /// the one selected. Other categories are left alone.
         /// </summary>
         private void _selectedProjector_VideoSoftwareVersionChanged()
         {
-            if (_selectedcategory == CommandCategory.MAX)
+            if (_selectedcategory == CommandCategory.Geometry)
             {
                 // The state object carries the category and the view that is current at request
                 // time. Projector_ReadCategoryAsyncCallback receives it when the read completes.
-                AsyncStateData asyncStateData = new AsyncStateData(CommandCategory.MAX, _selectedView, null);
-                _selectedProjector.RefreshCategorySettings(CommandCategory.MAX, new AsyncCallback(Projector_ReadCategoryAsyncCallback), asyncStateData);
+                AsyncStateData asyncStateData = new AsyncStateData(CommandCategory.Geometry, _selectedView, null);
+                _selectedProjector.RefreshCategorySettings(CommandCategory.Geometry, new AsyncCallback(Projector_ReadCategoryAsyncCallback), asyncStateData);
+            }
+        }
+        private void _selectedProjector_VideoBoardIdChanged()
+        {
+            if (_selectedcategory == CommandCategory.Geometry)
+            {
+                AsyncStateData asyncStateData = new AsyncStateData(CommandCategory.Geometry, _selectedView, null);
+                _selectedProjector.RefreshCategorySettings(CommandCategory.Geometry, new AsyncCallback(Projector_ReadCategoryAsyncCallback), asyncStateData);
             }
         }
         #endregion Begin Init Code

@@ -17,7 +17,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
     /// properties. None of these paths validates ranges, so whatever integer, enum or string
     /// arrives is stored and later reported unchanged.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData {
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData {
         /// <summary>
         /// Enum fields such as this one are filled by casting the command's integer to the enum
         /// type. No range check is made, so an undefined value is stored and echoed back as the
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     case ProjectorCommand.GeometryEngine:
                         // The geometry engine mode is stored by casting the raw integer. The reply
                         // casts it back to int.
-                        this._geometryEngine = ((Projector.Warp.GeometryEngine)(e.Command.GetIntegerValue()));
+                        this._geometryEngine = ((DRATEREX.Projector.Warp.GeometryEngine)(e.Command.GetIntegerValue()));
                         break;
                     case ProjectorCommand.HKeyStone:
                         this._horzKeystone = e.Command.GetIntegerValue();
@@ -2024,7 +2024,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
             this._3dDominance = Dominance3D.Left;
             this._3dFormat = Format3D.Auto;
             this._3dDarkTime = 0;
-            this._geometryEngine = Projector.Warp.GeometryEngine.Off;
+            this._geometryEngine = DRATEREX.Projector.Warp.GeometryEngine.Off;
             this._testPattern = TestPattern.GreyVBars;
             this._colorTemp = ColorTemp.C5500K;
             this._aspectRatio = AspectRatio.Source;

@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 						break;
 				}
 			}
-			else if( this._selectedProjector.ConnectionType == ConnectionType.NetworkUdp )
+			else if( this._selectedProjector.ConnectionType == ConnectionType.Udp )
 			{
 				switch( (string)sendor.Tag )
 				{

@@ -235,7 +235,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
             //video filters
             case ProjectorCommand.Orientation:
-              _selectedProjector.Orientation = (Tools.Enums.Orientation)parameterControl.Value;
+              _selectedProjector.Orientation = (Orientation)parameterControl.Value;
               break;
             case ProjectorCommand.DviBoostEq:
               _selectedProjector.DviBoostEq = (bool)parameterControl.Value;

@@ -437,14 +437,12 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     break;
   
                 case CommandCategory.Lens:
-                    // Lens calibration is disabled for the five listed models and enabled for
+                    // Lens calibration is disabled for the three listed models and enabled for
                     // every other model.
                     switch ( _selectedProjector.Information.ModelID) {
-                        case ModelType.Vulcan1:
                         case ModelType.Lightning2D:
                         case ModelType.Lightning3D:
                         case ModelType.SuperQuad:
-                        case ModelType.UnifiedQuad:
                             buttonLensCalibrate.Enabled = false;
                             break;
                         default:
@@ -867,12 +865,12 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
         }
 
         /// <summary>
-        /// Sets the PIP control states only when the system configuration is Default. In any other
+        /// Sets the PIP control states only when the system configuration is PIP. In any other
         /// configuration the controls keep their current enabled states.
         /// </summary>
         internal void UpdatePIPTaskPaneUI() {
 
-            if ((_selectedProjector.SystemConfig == SystemConfigType.Default)) { 
+            if ((_selectedProjector.SystemConfig == SystemConfig.PIP)) { 
 
                 // A mode value of 0 disables every other PIP control.
                 bool pipOff = (paramPIPMode.Value == 0);
@@ -894,7 +892,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
         /// </summary>
         internal void UpdateLampTaskPaneUI() {
 
-            if (paramLampCompMode.Value == (int) LampCompensationMode.Manual) {
+            if (paramLampCompMode.Value == (int) CompensationMode.Manual) {
                 paramLampCompLevel.Enabled = true;
             }
             else {

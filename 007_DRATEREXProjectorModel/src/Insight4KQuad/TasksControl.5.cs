@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
             // Every mode other than Off counts as on. The S-curve level needs exactly On, so any
             // other non-Off mode enables everything except the S-curve.
             var isOn = (paramEBMode.Value != (int)EdgeBlendMode.Off);
-            paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendMode.On;
+            paramEBSCurveLevel.Enabled = paramEBMode.Value == (int)EdgeBlendBlending.SCurve;
             paramEBSegmentation.Enabled = isOn;
             paramEBArrayWidth.Enabled = isOn;
             paramEBArrayHeight.Enabled = isOn;

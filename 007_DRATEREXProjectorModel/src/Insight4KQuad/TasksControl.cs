@@ -559,7 +559,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 		/// </summary>
 		private void Projector_ReadCategoryAsyncCallback(IAsyncResult asyncResult)
 		{
-			ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), asyncResult);
+			ThreadSafeCallback(new AsyncCallback(OnProjectorReadCategoryCompleted), new Object[] { asyncResult });
 		}
 
 		/// <summary>
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 		/// </summary>
 		private void Projector_ReadParameterAsyncCallback(IAsyncResult asyncResult)
 		{
-			ThreadSafeCallback(new AsyncCallback(OnProjectorReadParameterCompleted), asyncResult);
+			ThreadSafeCallback(new AsyncCallback(OnProjectorReadParameterCompleted), new Object[] { asyncResult });
 		}
 
 		/// <summary>

@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         private void Init()
         {
             // Tells the base which model this instance is, before any defaults are applied.
-            InitModel(DRATEREX.Projector.ModelType.Insight4KQuad3DHFR);
+            InitModel(DRATEREX.Tools.ModelType.Insight4KQuad3DHFR);
 
             _mcgdData = new float[MCGD_TABLE_SIZE];
 

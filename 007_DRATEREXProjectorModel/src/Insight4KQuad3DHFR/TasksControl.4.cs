@@ -448,10 +448,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                     }
                     break;
                 case CommandCategory.Lens:
-                    // The calibrate button is disabled for the six model IDs listed here and
+                    // The calibrate button is disabled for the three model IDs listed here and
                     // enabled for every other model.
                     ModelType modelType = _selectedProjector.Information.ModelID;
-                    if ((modelType == ModelType.Dm4K25 || modelType == ModelType.Insight2K || modelType == ModelType.InsightD3 || modelType == ModelType.Lightning2D || modelType == ModelType.SuperQuad || modelType == ModelType.Lightning3D))
+                    if ((modelType == ModelType.Lightning2D || modelType == ModelType.SuperQuad || modelType == ModelType.Lightning3D))
                     {
                         this.buttonLensCalibrate.Enabled = false;
                     }
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             // input, size and position. A non-zero mode enables them, and it enables the custom
             // horizontal and vertical positions only when position is 4. For example, mode 1 with
             // position 2 leaves both custom fields disabled.
-            if (_selectedProjector.SystemConfig == SystemConfigType.CP2220)
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 bool isPipEnabled = paramPIPMode.Value != 0;
                 paramPIPInput.Enabled = isPipEnabled; // 7/29/15 - bug 2556

@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                 bool isEBOn = ((EdgeBlendMode) this.paramEBMode.Value != EdgeBlendMode.Off);
                 // The S-curve level is enabled only in SCurve mode, while the array and region
                 // controls below it are enabled in any mode except Off.
-                this.paramEBSCurveLevel.Enabled = ((EdgeBlendMode) this.paramEBMode.Value == EdgeBlendMode.SCurve);
+                this.paramEBSCurveLevel.Enabled = ((EdgeBlendBlending) this.paramEBMode.Value == EdgeBlendBlending.SCurve);
                 this.paramEBSegmentation.Enabled = isEBOn;
                 this.paramEBArrayWidth.Enabled = isEBOn;
                 this.paramEBArrayHeight.Enabled = isEBOn;

@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 
             // This default is what is returned whenever the size key or the position key matches
             // no case.
-            int blShadeMask = DRATEREX.Tools.Projector.Constants.Geometry.EdgeBlendConstants.EBMASK_ALL;
+            int blShadeMask = EBMASK_ALL;
 
             switch (tmpWH)
             {
@@ -259,10 +259,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 7;
                             break;
                         case "10":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "11":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "20":
                             blShadeMask = 8;
@@ -283,16 +283,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 7;
                             break;
                         case "10":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "11":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "20":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "21":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "30":
                             blShadeMask = 8;
@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 6;
                             break;
                         case "01":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "02":
                             blShadeMask = 7;
@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 8;
                             break;
                         case "11":
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "12":
                             blShadeMask = 9;
@@ -337,25 +337,25 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 6;
                             break;
                         case "01":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "02":
                             blShadeMask = 7;
                             break;
                         case "10":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "11":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "12":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "20":
                             blShadeMask = 8;
                             break;
                         case "21":
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "22":
                             blShadeMask = 9;
@@ -371,35 +371,35 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 6;
                             break;
                         case "01":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "02":
                             blShadeMask = 7;
                             break;
                         case "10":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "11":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "12":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "20":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "21":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "22":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "30":
                             blShadeMask = 8;
                             break;
                         case "31":
 
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "32":
                             blShadeMask = 9;
@@ -416,46 +416,46 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 6;
                             break;
                         case "01":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "02":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "03":
                             blShadeMask = 7;
                             break;
                         case "10":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "11":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "12":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "13":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "20":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "21":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "22":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "23":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "30":
                             blShadeMask = 8;
                             break;
                         case "31":
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "32":
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "33":
                             blShadeMask = 9;
@@ -471,10 +471,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 6;
                             break;
                         case "01":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "02":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "03":
                             blShadeMask = 7;
@@ -483,10 +483,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 8;
                             break;
                         case "11":
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "12":
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "13":
                             blShadeMask = 9;
@@ -502,34 +502,34 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             blShadeMask = 6;
                             break;
                         case "01":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "02":
-                            blShadeMask = EdgeBlendConstants.EBMASK_N;
+                            blShadeMask = EBMASK_N;
                             break;
                         case "03":
                             blShadeMask = 7;
                             break;
                         case "10":
-                            blShadeMask = EdgeBlendConstants.EBMASK_K;
+                            blShadeMask = EBMASK_K;
                             break;
                         case "11":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "12":
-                            blShadeMask = EdgeBlendConstants.EBMASK_L;
+                            blShadeMask = EBMASK_L;
                             break;
                         case "13":
-                            blShadeMask = EdgeBlendConstants.EBMASK_M;
+                            blShadeMask = EBMASK_M;
                             break;
                         case "20":
                             blShadeMask = 8;
                             break;
                         case "21":
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "22":
-                            blShadeMask = EdgeBlendConstants.EBMASK_O;
+                            blShadeMask = EBMASK_O;
                             break;
                         case "23":
                             blShadeMask = 9;

@@ -17,7 +17,7 @@ using DRATEREX.Tools.Comms;
 using FrameRate3D = DRATEREX.Projector.Groups.GroupFrameRate3D;
 using SyncPolarity3DMLS = DRATEREX.Tools.SyncPolarity3D;
 
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
     public class Projector : DRATEREX.Projector.Projector, IGamutData, IGroupProjector, IMLSHead
     {
@@ -333,13 +333,13 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
         /// </summary>
         public Projector() : base()
         {
-            InitModel(ModelType.InsightMLSHead);
+            InitModel(ModelType.SatelliteInsightHead);
         }
 
         public Projector(ProjectorInformation information)
             : base(information)
         {
-            InitModel(ModelType.InsightMLSHead);
+            InitModel(ModelType.SatelliteInsightHead);
         }
 
         #endregion

@@ -5,7 +5,7 @@
  * to the projector's properties. Both methods act only when handed this model's Projector type.
  * Both include the 3D sync values only when that projector reports 3D capability.
  */
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
 	using System.Xml;
 	using DRATEREX.Tools;

@@ -7,7 +7,7 @@
  * helpers answer separate questions from hard-coded lists that do not consult the table: the text
  * tokens a setting accepts, whether a command is a 3D one, and whether it is read-only.
  */
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
 	using System;
 	using System.Collections.Generic;

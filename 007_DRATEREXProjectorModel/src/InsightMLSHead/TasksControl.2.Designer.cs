@@ -1,6 +1,6 @@
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {

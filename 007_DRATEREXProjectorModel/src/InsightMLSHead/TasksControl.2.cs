@@ -15,7 +15,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
   public partial class TasksControl : UserControl, ITasksControl
   {

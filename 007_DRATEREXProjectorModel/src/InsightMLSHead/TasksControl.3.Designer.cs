@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-namespace DRATEREX.Projector.Model.InsightMLSHead {
+namespace DRATEREX.Projector.Model.SatelliteInsightHead {
       partial class TasksControl
     {
         #region Component Designer generated code

@@ -19,7 +19,7 @@ using System.Threading;
 
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
     public partial class TasksControl : UserControl, ITasksControl
     {

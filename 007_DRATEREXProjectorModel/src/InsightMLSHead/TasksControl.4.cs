@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using DRATEREX.Tools;
 using System.Drawing;
 
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
     public partial class TasksControl : UserControl, ITasksControl
     {

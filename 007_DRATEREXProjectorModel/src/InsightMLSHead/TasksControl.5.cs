@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
     /// <summary>
     /// Visual elements that show the task categories and tasks that can be performed

@@ -13,7 +13,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLSHead {
+namespace DRATEREX.Projector.Model.SatelliteInsightHead {
     /// <summary>
     /// Represents a user control containing settings for a projector
     /// </summary>

@@ -9,7 +9,7 @@ using DRATEREX.Controls;
 
 #endregion
 
-namespace DRATEREX.Projector.Model.InsightMLSHead
+namespace DRATEREX.Projector.Model.SatelliteInsightHead
 {
   public partial class TasksControl : UserControl, ITasksControl
   {
@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.InsightMLSHead
     // Do not modify it using the code editor.
     private void InitializeComponent()
     {
-      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DRATEREX.Projector.Model.InsightMLSHead.TasksControl));
+      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DRATEREX.Projector.Model.SatelliteInsightHead.TasksControl));
       this.panelGroupContainer = new DRATEREX.Controls.PanelGroupContainer();
       this.taskPaneSetup = new System.Windows.Forms.Panel();
       this.groupSetup = new DRATEREX.Controls.ParameterGroup();

@@ -49,9 +49,23 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		/// <summary>
 		/// Registers this instance with the base class as the MVisionWU model type.
 		/// </summary>
+		public Projector()
+		{
+			Init();
+		}
+
+		public Projector(ProjectorInformation information)
+			: base(information)
+		{
+			Init();
+		}
+
 		private void Init()
 		{
-			base.InitModel(ModelType.MVisionWU);
+			base.InitModel(ModelType.MVision18000WU);
+			this.McgdData = new float[MCGD_TABLE_SIZE];
+			this.Tcgd1Data = new float[TCGD_TABLE_SIZE];
+			this.Tcgd2Data = new float[TCGD_TABLE_SIZE];
 		}
 
 		/// <summary>
@@ -94,7 +108,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			this.LanDNS = "1.1.1.1";
 			this.TotalHours = 12345;
 			this.LaserHours = "1hr 1min 1sec";
-			this.ErrorStatus = ErrorStatus.Warning;
+			this.ErrorStatus = ErrorStatus.Error;
 		}
 
 		/// <summary>
@@ -103,7 +117,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		/// </summary>
 		void IGroupProjector.SetGroup3DEnable(bool enabled)
 		{
-			this.Format3D = (enabled ? Format3D.Auto : Format3D.Disable);
+			this.Format3D = (enabled ? Format3D.Auto : Format3D.Off);
 		}
 
 		/// <summary>
@@ -131,7 +145,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupTestPattern.CheckerBoard:
 				{
-					this.TestPattern = TestPattern2.Matrix;
+					this.TestPattern = TestPattern2.ANSICheckBoard;
 					return;
 				}
 				case GroupTestPattern.ColourBar:
@@ -141,7 +155,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupTestPattern.AlignmentGrid:
 				{
-					this.TestPattern = TestPattern2.Grid;
+					this.TestPattern = TestPattern2.Crosshatch;
 					return;
 				}
 				default:
@@ -174,7 +188,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupTestPattern.CheckerBoard:
 				{
-					return (int)TestPattern2.Matrix;
+					return (int)TestPattern2.ANSICheckBoard;
 				}
 				case GroupTestPattern.ColourBar:
 				{
@@ -182,7 +196,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupTestPattern.AlignmentGrid:
 				{
-					return (int)TestPattern2.Grid;
+					return (int)TestPattern2.Crosshatch;
 				}
 				default:
 				{
@@ -225,7 +239,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupInput.SDI3G:
 				{
-					this.Input = InputMV.SDI3G;
+					this.Input = InputMV.ThreeGSDI;
 					return;
 				}
 				default:
@@ -264,7 +278,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupInput.SDI3G:
 				{
-					return (int)InputMV.SDI3G;
+					return (int)InputMV.ThreeGSDI;
 				}
 				default:
 				{
@@ -283,17 +297,17 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				case GroupOrientation.DesktopFront:
 				{
-					this.Orientation = DRATEREX.Tools.Orientation.Front;
+					this.Orientation = DRATEREX.Tools.Orientation.FrontTableTop;
 					return;
 				}
 				case GroupOrientation.DesktopRear:
 				{
-					this.Orientation = DRATEREX.Tools.Orientation.Rear;
+					this.Orientation = DRATEREX.Tools.Orientation.RearTableTop;
 					return;
 				}
 				case GroupOrientation.CeilingFront:
 				{
-					this.Orientation = DRATEREX.Tools.Orientation.Ceiling;
+					this.Orientation = DRATEREX.Tools.Orientation.FrontCeiling;
 					return;
 				}
 				case GroupOrientation.CeilingRear:
@@ -318,15 +332,15 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				case GroupOrientation.DesktopFront:
 				{
-					return (int)DRATEREX.Tools.Orientation.Front;
+					return (int)DRATEREX.Tools.Orientation.FrontTableTop;
 				}
 				case GroupOrientation.CeilingFront:
 				{
-					return (int)DRATEREX.Tools.Orientation.Ceiling;
+					return (int)DRATEREX.Tools.Orientation.FrontCeiling;
 				}
 				case GroupOrientation.DesktopRear:
 				{
-					return (int)DRATEREX.Tools.Orientation.Rear;
+					return (int)DRATEREX.Tools.Orientation.RearTableTop;
 				}
 				case GroupOrientation.CeilingRear:
 				{
@@ -349,32 +363,32 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				case GroupGamma.G10:
 				{
-					this.Gamma = DRATEREX.Tools.Gamma.Power1p0;
+					this.Gamma = DRATEREX.Tools.Gamma.G10;
 					return;
 				}
 				case GroupGamma.G18:
 				{
-					this.Gamma = DRATEREX.Tools.Gamma.Power1p8;
+					this.Gamma = DRATEREX.Tools.Gamma.G18;
 					return;
 				}
 				case GroupGamma.G20:
 				{
-					this.Gamma = DRATEREX.Tools.Gamma.Power2p0;
+					this.Gamma = DRATEREX.Tools.Gamma.G20;
 					return;
 				}
 				case GroupGamma.G22:
 				{
-					this.Gamma = DRATEREX.Tools.Gamma.Power2p2;
+					this.Gamma = DRATEREX.Tools.Gamma.G22;
 					return;
 				}
 				case GroupGamma.G235:
 				{
-					this.Gamma = DRATEREX.Tools.Gamma.Power2p35;
+					this.Gamma = DRATEREX.Tools.Gamma.G235;
 					return;
 				}
 				case GroupGamma.G25:
 				{
-					this.Gamma = DRATEREX.Tools.Gamma.Power2p5;
+					this.Gamma = DRATEREX.Tools.Gamma.G25;
 					return;
 				}
 				case GroupGamma.SCurve:
@@ -398,27 +412,27 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				case GroupGamma.G10:
 				{
-					return (int)DRATEREX.Tools.Gamma.Power1p0;
+					return (int)DRATEREX.Tools.Gamma.G10;
 				}
 				case GroupGamma.G18:
 				{
-					return (int)DRATEREX.Tools.Gamma.Power1p8;
+					return (int)DRATEREX.Tools.Gamma.G18;
 				}
 				case GroupGamma.G20:
 				{
-					return (int)DRATEREX.Tools.Gamma.Power2p0;
+					return (int)DRATEREX.Tools.Gamma.G20;
 				}
 				case GroupGamma.G22:
 				{
-					return (int)DRATEREX.Tools.Gamma.Power2p2;
+					return (int)DRATEREX.Tools.Gamma.G22;
 				}
 				case GroupGamma.G235:
 				{
-					return (int)DRATEREX.Tools.Gamma.Power2p35;
+					return (int)DRATEREX.Tools.Gamma.G235;
 				}
 				case GroupGamma.G25:
 				{
-					return (int)DRATEREX.Tools.Gamma.Power2p5;
+					return (int)DRATEREX.Tools.Gamma.G25;
 				}
 				case GroupGamma.SCurve:
 				{
@@ -441,38 +455,38 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				case GroupColorTemp.Native:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
 					this.ColorTemp = DRATEREX.Tools.ColorTemp.Native;
 					return;
 				}
 				case GroupColorTemp.C3200K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K3200;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C3200K;
 					return;
 				}
 				case GroupColorTemp.C5400K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K5400;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C5400K;
 					return;
 				}
 				case GroupColorTemp.C6500K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K6500;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C6500K;
 					return;
 				}
 				case GroupColorTemp.C7500K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K7500;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C7500K;
 					return;
 				}
 				case GroupColorTemp.C9300K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K9300;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C9300K;
 					return;
 				}
 				default:
@@ -496,23 +510,23 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupColorTemp.C3200K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K3200;
+					return (int)DRATEREX.Tools.ColorTemp.C3200K;
 				}
 				case GroupColorTemp.C5400K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K5400;
+					return (int)DRATEREX.Tools.ColorTemp.C5400K;
 				}
 				case GroupColorTemp.C6500K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K6500;
+					return (int)DRATEREX.Tools.ColorTemp.C6500K;
 				}
 				case GroupColorTemp.C7500K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K7500;
+					return (int)DRATEREX.Tools.ColorTemp.C7500K;
 				}
 				case GroupColorTemp.C9300K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K9300;
+					return (int)DRATEREX.Tools.ColorTemp.C9300K;
 				}
 				default:
 				{
@@ -537,62 +551,62 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupGamut.Native:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
 					this.ColorTemp = DRATEREX.Tools.ColorTemp.Native;
 					return;
 				}
 				case GroupGamut.HDTV:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.PresetXY;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorMax;
 					this.ColorMax = DRATEREX.Tools.ColorMax.HDTV;
 					return;
 				}
 				case GroupGamut.Peak:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.PresetXY;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorMax;
 					this.ColorMax = DRATEREX.Tools.ColorMax.Peak;
 					return;
 				}
 				case GroupGamut.User1:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.PresetXY;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorMax;
 					this.ColorMax = DRATEREX.Tools.ColorMax.User1;
 					return;
 				}
 				case GroupGamut.User2:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.PresetXY;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorMax;
 					this.ColorMax = DRATEREX.Tools.ColorMax.User2;
 					return;
 				}
 				case GroupGamut.C3200K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K3200;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C3200K;
 					return;
 				}
 				case GroupGamut.C5400K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K5400;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C5400K;
 					return;
 				}
 				case GroupGamut.C6500K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K6500;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C6500K;
 					return;
 				}
 				case GroupGamut.C7500K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K7500;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C7500K;
 					return;
 				}
 				case GroupGamut.C9300K:
 				{
-					this.ColorMode = DRATEREX.Tools.ColorMode.CustomHSG;
-					this.ColorTemp = DRATEREX.Tools.ColorTemp.K9300;
+					this.ColorMode = DRATEREX.Tools.ColorMode.ColorTemperature;
+					this.ColorTemp = DRATEREX.Tools.ColorTemp.C9300K;
 					return;
 				}
 				default:
@@ -616,23 +630,23 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupGamut.C3200K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K3200;
+					return (int)DRATEREX.Tools.ColorTemp.C3200K;
 				}
 				case GroupGamut.C5400K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K5400;
+					return (int)DRATEREX.Tools.ColorTemp.C5400K;
 				}
 				case GroupGamut.C6500K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K6500;
+					return (int)DRATEREX.Tools.ColorTemp.C6500K;
 				}
 				case GroupGamut.C7500K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K7500;
+					return (int)DRATEREX.Tools.ColorTemp.C7500K;
 				}
 				case GroupGamut.C9300K:
 				{
-					return (int)DRATEREX.Tools.ColorTemp.K9300;
+					return (int)DRATEREX.Tools.ColorTemp.C9300K;
 				}
 				default:
 				{
@@ -670,7 +684,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupFormat3D.Sequential:
 				{
-					this.Format3D = DRATEREX.Tools.Format3D.Sequential;
+					this.Format3D = DRATEREX.Tools.Format3D.FrameSequential;
 					return;
 				}
 				default:
@@ -705,7 +719,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case GroupFormat3D.Sequential:
 				{
-					return (int)DRATEREX.Tools.Format3D.Sequential;
+					return (int)DRATEREX.Tools.Format3D.FrameSequential;
 				}
 				default:
 				{
@@ -739,17 +753,17 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				case GroupDarkTime3D.t650µs:
 				{
-					this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t650;
+					this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t650us;
 					return;
 				}
 				case GroupDarkTime3D.t1300µs:
 				{
-					this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t1300;
+					this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t1300us;
 					return;
 				}
 				case GroupDarkTime3D.t1950µs:
 				{
-					this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t1950;
+					this.DarkTime3D = DRATEREX.Tools.DarkTime3D.t1950us;
 					return;
 				}
 				default:
@@ -765,15 +779,15 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				case GroupDarkTime3D.t650µs:
 				{
-					return (int)DRATEREX.Tools.DarkTime3D.t650;
+					return (int)DRATEREX.Tools.DarkTime3D.t650us;
 				}
 				case GroupDarkTime3D.t1300µs:
 				{
-					return (int)DRATEREX.Tools.DarkTime3D.t1300;
+					return (int)DRATEREX.Tools.DarkTime3D.t1300us;
 				}
 				case GroupDarkTime3D.t1950µs:
 				{
-					return (int)DRATEREX.Tools.DarkTime3D.t1950;
+					return (int)DRATEREX.Tools.DarkTime3D.t1950us;
 				}
 				default:
 				{
@@ -837,7 +851,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				// may be none.
 				try
 				{
-					ParameterInfo[] parameters = this.ProjectorParameters.GetParameterInfo(CommandCategory.EdgeBlend);
+					ParameterInfo[] parameters = ProjectorParameters.GetParameterInfo(CommandCategory.EdgeBlend);
 					ProjectorCommand command = ProjectorCommand.None;
 					bool addCommand = false;
 					ParameterInfo[] parameterInfoArray = parameters;
@@ -885,51 +899,51 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluTop:
+							case ProjectorCommand.EdgeBlendBLUTop:
 							{
-								command = ProjectorCommand.EdgeBlendBluTop;
+								command = ProjectorCommand.EdgeBlendBLUTop;
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluBottom:
+							case ProjectorCommand.EdgeBlendBLUBottom:
 							{
-								command = ProjectorCommand.EdgeBlendBluBottom;
+								command = ProjectorCommand.EdgeBlendBLUBottom;
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluLeft:
+							case ProjectorCommand.EdgeBlendBLULeft:
 							{
-								command = ProjectorCommand.EdgeBlendBluLeft;
+								command = ProjectorCommand.EdgeBlendBLULeft;
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluRight:
+							case ProjectorCommand.EdgeBlendBLURight:
 							{
-								command = ProjectorCommand.EdgeBlendBluRight;
+								command = ProjectorCommand.EdgeBlendBLURight;
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluRed:
+							case ProjectorCommand.EdgeBlendBLURed:
 							{
-								command = ProjectorCommand.EdgeBlendBluRed;
+								command = ProjectorCommand.EdgeBlendBLURed;
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluGreen:
+							case ProjectorCommand.EdgeBlendBLUGreen:
 							{
-								command = ProjectorCommand.EdgeBlendBluGreen;
+								command = ProjectorCommand.EdgeBlendBLUGreen;
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluBlue:
+							case ProjectorCommand.EdgeBlendBLUBlue:
 							{
-								command = ProjectorCommand.EdgeBlendBluBlue;
+								command = ProjectorCommand.EdgeBlendBLUBlue;
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluAll:
+							case ProjectorCommand.EdgeBlendBLUAll:
 							{
-								command = ProjectorCommand.EdgeBlendBluAll;
+								command = ProjectorCommand.EdgeBlendBLUAll;
 								addCommand = true;
 								break;
 							}
@@ -963,9 +977,9 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 								addCommand = true;
 								break;
 							}
-							case ProjectorCommand.EdgeBlendBluGammaAdjust:
+							case ProjectorCommand.EdgeBlendBLUGammaAdjust:
 							{
-								command = ProjectorCommand.EdgeBlendBluGammaAdjust;
+								command = ProjectorCommand.EdgeBlendBLUGammaAdjust;
 								addCommand = true;
 								break;
 							}
@@ -1001,7 +1015,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		{
 			get
 			{
-				return WarpProcessor.DPI;
+				return WarpProcessor.DPIChips;
 			}
 		}
 
@@ -1149,7 +1163,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue((int)this.ColorSpace);
 					break;
 				}
-				case ProjectorCommand.ColorTemp:
+				case ProjectorCommand.ColorTemperature:
 				{
 					packet.SetValue((int)this.ColorTemp);
 					break;
@@ -1199,7 +1213,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue01(this.AutoTestPattern);
 					break;
 				}
-				case ProjectorCommand.McgdRed:
+				case ProjectorCommand.McgdGreenX:
 				{
 					// The read side uses the same index order as SetCommandValue. Changing one
 					// without the other would swap colours between what is read and what is
@@ -1207,178 +1221,178 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValueP7(this.McgdData[0]);
 					break;
 				}
-				case ProjectorCommand.McgdGreen:
+				case ProjectorCommand.McgdGreenY:
 				{
 					packet.SetValueP7(this.McgdData[1]);
 					break;
 				}
-				case ProjectorCommand.McgdBlue:
+				case ProjectorCommand.McgdRedX:
 				{
 					packet.SetValueP7(this.McgdData[2]);
 					break;
 				}
-				case ProjectorCommand.McgdCyan:
+				case ProjectorCommand.McgdRedY:
 				{
 					packet.SetValueP7(this.McgdData[3]);
 					break;
 				}
-				case ProjectorCommand.McgdMagenta:
+				case ProjectorCommand.McgdBlueX:
 				{
 					packet.SetValueP7(this.McgdData[4]);
 					break;
 				}
-				case ProjectorCommand.McgdYellow:
+				case ProjectorCommand.McgdBlueY:
 				{
 					packet.SetValueP7(this.McgdData[5]);
 					break;
 				}
-				case ProjectorCommand.McgdWhite:
+				case ProjectorCommand.McgdWhiteX:
 				{
 					packet.SetValueP7(this.McgdData[6]);
 					break;
 				}
-				case ProjectorCommand.McgdBlack:
+				case ProjectorCommand.McgdWhiteY:
 				{
 					packet.SetValueP7(this.McgdData[7]);
 					break;
 				}
-				case ProjectorCommand.Tcg1GainH:
+				case ProjectorCommand.TCGD1GreenX:
 				{
 					// Same Tcgd index layout as in SetCommandValue, indices 0 to 13.
 					packet.SetValueP7(this.Tcgd1Data[0]);
 					break;
 				}
-				case ProjectorCommand.Tcg1GainS:
+				case ProjectorCommand.TCGD1GreenY:
 				{
 					packet.SetValueP7(this.Tcgd1Data[1]);
 					break;
 				}
-				case ProjectorCommand.Tcg1BaseH:
+				case ProjectorCommand.TCGD1RedX:
 				{
 					packet.SetValueP7(this.Tcgd1Data[2]);
 					break;
 				}
-				case ProjectorCommand.Tcg1BaseS:
+				case ProjectorCommand.TCGD1RedY:
 				{
 					packet.SetValueP7(this.Tcgd1Data[3]);
 					break;
 				}
-				case ProjectorCommand.Tcg1ZoneWidthH:
+				case ProjectorCommand.TCGD1BlueX:
 				{
 					packet.SetValueP7(this.Tcgd1Data[4]);
 					break;
 				}
-				case ProjectorCommand.Tcg1ZoneWidthS:
+				case ProjectorCommand.TCGD1BlueY:
 				{
 					packet.SetValueP7(this.Tcgd1Data[5]);
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopR:
+				case ProjectorCommand.TCGD1WhiteX:
 				{
 					packet.SetValueP7(this.Tcgd1Data[6]);
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopG:
+				case ProjectorCommand.TCGD1WhiteY:
 				{
 					packet.SetValueP7(this.Tcgd1Data[7]);
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopB:
+				case ProjectorCommand.TCGD1MagentaX:
 				{
 					packet.SetValueP7(this.Tcgd1Data[8]);
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopC:
+				case ProjectorCommand.TCGD1MagentaY:
 				{
 					packet.SetValueP7(this.Tcgd1Data[9]);
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopM:
+				case ProjectorCommand.TCGD1YellowX:
 				{
 					packet.SetValueP7(this.Tcgd1Data[10]);
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopY:
+				case ProjectorCommand.TCGD1YellowY:
 				{
 					packet.SetValueP7(this.Tcgd1Data[11]);
 					break;
 				}
-				case ProjectorCommand.Tcg1ZoneShiftFlipFlopH:
+				case ProjectorCommand.TCGD1CyanX:
 				{
 					packet.SetValueP7(this.Tcgd1Data[12]);
 					break;
 				}
-				case ProjectorCommand.Tcg1ZoneShiftFlipFlopS:
+				case ProjectorCommand.TCGD1CyanY:
 				{
 					packet.SetValueP7(this.Tcgd1Data[13]);
 					break;
 				}
-				case ProjectorCommand.Tcg2GainH:
+				case ProjectorCommand.TCGD2GreenX:
 				{
 					packet.SetValueP7(this.Tcgd2Data[0]);
 					break;
 				}
-				case ProjectorCommand.Tcg2GainS:
+				case ProjectorCommand.TCGD2GreenY:
 				{
 					packet.SetValueP7(this.Tcgd2Data[1]);
 					break;
 				}
-				case ProjectorCommand.Tcg2BaseH:
+				case ProjectorCommand.TCGD2RedX:
 				{
 					packet.SetValueP7(this.Tcgd2Data[2]);
 					break;
 				}
-				case ProjectorCommand.Tcg2BaseS:
+				case ProjectorCommand.TCGD2RedY:
 				{
 					packet.SetValueP7(this.Tcgd2Data[3]);
 					break;
 				}
-				case ProjectorCommand.Tcg2ZoneWidthH:
+				case ProjectorCommand.TCGD2BlueX:
 				{
 					packet.SetValueP7(this.Tcgd2Data[4]);
 					break;
 				}
-				case ProjectorCommand.Tcg2ZoneWidthS:
+				case ProjectorCommand.TCGD2BlueY:
 				{
 					packet.SetValueP7(this.Tcgd2Data[5]);
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopR:
+				case ProjectorCommand.TCGD2WhiteX:
 				{
 					packet.SetValueP7(this.Tcgd2Data[6]);
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopG:
+				case ProjectorCommand.TCGD2WhiteY:
 				{
 					packet.SetValueP7(this.Tcgd2Data[7]);
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopB:
+				case ProjectorCommand.TCGD2MagentaX:
 				{
 					packet.SetValueP7(this.Tcgd2Data[8]);
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopC:
+				case ProjectorCommand.TCGD2MagentaY:
 				{
 					packet.SetValueP7(this.Tcgd2Data[9]);
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopM:
+				case ProjectorCommand.TCGD2YellowX:
 				{
 					packet.SetValueP7(this.Tcgd2Data[10]);
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopY:
+				case ProjectorCommand.TCGD2YellowY:
 				{
 					packet.SetValueP7(this.Tcgd2Data[11]);
 					break;
 				}
-				case ProjectorCommand.Tcg2ZoneShiftFlipFlopH:
+				case ProjectorCommand.TCGD2CyanX:
 				{
 					packet.SetValueP7(this.Tcgd2Data[12]);
 					break;
 				}
-				case ProjectorCommand.Tcg2ZoneShiftFlipFlopS:
+				case ProjectorCommand.TCGD2CyanY:
 				{
 					packet.SetValueP7(this.Tcgd2Data[13]);
 					break;
@@ -1493,7 +1507,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue((int)this.AspectRatio);
 					break;
 				}
-				case ProjectorCommand.OverScan:
+				case ProjectorCommand.Overscan:
 				{
 					packet.SetValue((int)this.OverScan);
 					break;
@@ -1528,14 +1542,14 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.VertKeystone);
 					break;
 				}
-				case ProjectorCommand.HorzPinCushion:
+				case ProjectorCommand.HorzPinBarrel:
 				{
 					// The pincushion commands read and write the HorzPinBarrel and VertPinBarrel
 					// properties: two names for one setting.
 					packet.SetValue(this.HorzPinBarrel);
 					break;
 				}
-				case ProjectorCommand.VertPinCushion:
+				case ProjectorCommand.VertPinBarrel:
 				{
 					packet.SetValue(this.VertPinBarrel);
 					break;
@@ -1545,62 +1559,62 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.Rotation);
 					break;
 				}
-				case ProjectorCommand.KeyULCornerHorz:
+				case ProjectorCommand.Corner4ULX:
 				{
 					packet.SetValue(this._4cornerUL.X);
 					break;
 				}
-				case ProjectorCommand.KeyULCornerVert:
+				case ProjectorCommand.Corner4ULY:
 				{
 					packet.SetValue(this._4cornerUL.Y);
 					break;
 				}
-				case ProjectorCommand.KeyURCornerHorz:
+				case ProjectorCommand.Corner4URX:
 				{
 					packet.SetValue(this._4cornerUR.X);
 					break;
 				}
-				case ProjectorCommand.KeyURCornerVert:
+				case ProjectorCommand.Corner4URY:
 				{
 					packet.SetValue(this._4cornerUR.Y);
 					break;
 				}
-				case ProjectorCommand.KeyLLCornerHorz:
+				case ProjectorCommand.Corner4LLX:
 				{
 					packet.SetValue(this._4cornerLL.X);
 					break;
 				}
-				case ProjectorCommand.KeyLLCornerVert:
+				case ProjectorCommand.Corner4LLY:
 				{
 					packet.SetValue(this._4cornerLL.Y);
 					break;
 				}
-				case ProjectorCommand.KeyLRCornerHorz:
+				case ProjectorCommand.Corner4LRX:
 				{
 					packet.SetValue(this._4cornerLR.X);
 					break;
 				}
-				case ProjectorCommand.KeyLRCornerVert:
+				case ProjectorCommand.Corner4LRY:
 				{
 					packet.SetValue(this._4cornerLR.Y);
 					break;
 				}
-				case ProjectorCommand.ArcCorrectionTop:
+				case ProjectorCommand.ArcTop:
 				{
 					packet.SetValue(this.ArcTop);
 					break;
 				}
-				case ProjectorCommand.ArcCorrectionBottom:
+				case ProjectorCommand.ArcBottom:
 				{
 					packet.SetValue(this.ArcBottom);
 					break;
 				}
-				case ProjectorCommand.ArcCorrectionLeft:
+				case ProjectorCommand.ArcLeft:
 				{
 					packet.SetValue(this.ArcLeft);
 					break;
 				}
-				case ProjectorCommand.ArcCorrectionRight:
+				case ProjectorCommand.ArcRight:
 				{
 					packet.SetValue(this.ArcRight);
 					break;
@@ -1640,7 +1654,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue((int)this.DarkTime3D);
 					break;
 				}
-				case ProjectorCommand.SynchOffset3D:
+				case ProjectorCommand.SyncOffset3D:
 				{
 					packet.SetValue(this.SynchOffset3D);
 					break;
@@ -1711,42 +1725,42 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.EdgeBlendBottom);
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluTop:
+				case ProjectorCommand.EdgeBlendBLUTop:
 				{
 					packet.SetValue(this.EdgeBlendBluTop);
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluBottom:
+				case ProjectorCommand.EdgeBlendBLUBottom:
 				{
 					packet.SetValue(this.EdgeBlendBluBottom);
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluLeft:
+				case ProjectorCommand.EdgeBlendBLULeft:
 				{
 					packet.SetValue(this.EdgeBlendBluLeft);
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluRight:
+				case ProjectorCommand.EdgeBlendBLURight:
 				{
 					packet.SetValue(this.EdgeBlendBluRight);
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluRed:
+				case ProjectorCommand.EdgeBlendBLURed:
 				{
 					packet.SetValue(this.EdgeBlendBluRed);
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluGreen:
+				case ProjectorCommand.EdgeBlendBLUGreen:
 				{
 					packet.SetValue(this.EdgeBlendBluGreen);
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluBlue:
+				case ProjectorCommand.EdgeBlendBLUBlue:
 				{
 					packet.SetValue(this.EdgeBlendBluBlue);
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluAll:
+				case ProjectorCommand.EdgeBlendBLUAll:
 				{
 					packet.SetValue(this.EdgeBlendBluAll);
 					break;
@@ -1778,7 +1792,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				// Same pairing as in SetCommandValue: both commands report the Shutter flag
 				// through PictureMute.
-				case ProjectorCommand.ShutterCommand:
+				case ProjectorCommand.Shutter:
 				case ProjectorCommand.PictureMute:
 				{
 					packet.SetValue01(this.PictureMute);
@@ -1789,12 +1803,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue01(this.Power);
 					break;
 				}
-				case ProjectorCommand.ModelInfo:
+				case ProjectorCommand.ModelName:
 				{
 					packet.SetValue(this.ModelName);
 					break;
 				}
-				case ProjectorCommand.SerialNoInfo:
+				case ProjectorCommand.SerialNumber:
 				{
 					packet.SetValue(this.SerialNo);
 					break;
@@ -1814,12 +1828,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.Signal);
 					break;
 				}
-				case ProjectorCommand.HRefresh:
+				case ProjectorCommand.HRefreshRate:
 				{
 					packet.SetValue(this.HRefresh);
 					break;
 				}
-				case ProjectorCommand.VRefresh:
+				case ProjectorCommand.VRefreshRate:
 				{
 					packet.SetValue(this.VRefresh);
 					break;
@@ -1929,7 +1943,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue((int)this.StandbyMode);
 					break;
 				}
-				case ProjectorCommand.ImageLatency:
+				case ProjectorCommand.Latency:
 				{
 					packet.SetValue((int)this.ImageLatency);
 					break;
@@ -1956,7 +1970,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue((int)this.OSDLanguage);
 					break;
 				}
-				case ProjectorCommand.OSDMenuPos:
+				case ProjectorCommand.OsdMenuPosition:
 				{
 					packet.SetValue((int)this.OSDMenuPos);
 					break;
@@ -1981,7 +1995,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue01(this.OSDMessageBox);
 					break;
 				}
-				case ProjectorCommand.NetworkMode:
+				case ProjectorCommand.LanMode:
 				{
 					packet.SetValue((int)this.NetworkMode);
 					break;
@@ -1996,7 +2010,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.LanIP);
 					break;
 				}
-				case ProjectorCommand.LanSubnet:
+				case ProjectorCommand.LanSubnetMask:
 				{
 					packet.SetValue(this.LanSubnet);
 					break;
@@ -2016,7 +2030,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue01(this.LanAmxControl);
 					break;
 				}
-				case ProjectorCommand.MAC:
+				case ProjectorCommand.LanMac:
 				{
 					packet.SetValue(this.MAC);
 					break;
@@ -2086,12 +2100,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.LaserPowerInfo);
 					break;
 				}
-				case ProjectorCommand.PowerInTemp:
+				case ProjectorCommand.PowerInTemperature:
 				{
 					packet.SetValue(this.PowerInTemp);
 					break;
 				}
-				case ProjectorCommand.RadiatorInTemp:
+				case ProjectorCommand.RadiatorInTemperature:
 				{
 					packet.SetValue(this.RadiatorInTemp);
 					break;
@@ -2101,12 +2115,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.DMDTemp);
 					break;
 				}
-				case ProjectorCommand.LaserBank1Temp:
+				case ProjectorCommand.LaserBank1Temperature:
 				{
 					packet.SetValue(this.LaserBank1Temp);
 					break;
 				}
-				case ProjectorCommand.LaserBank2Temp:
+				case ProjectorCommand.LaserBank2Temperature:
 				{
 					packet.SetValue(this.LaserBank2Temp);
 					break;
@@ -2151,17 +2165,17 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.FanSpeed21_24);
 					break;
 				}
-				case ProjectorCommand.DMDTempHot:
+				case ProjectorCommand.DmdTemperatureHot:
 				{
 					packet.SetValue(this.DMDTempHot);
 					break;
 				}
-				case ProjectorCommand.PWNbr1Temp:
+				case ProjectorCommand.PWNbr1Temperature:
 				{
 					packet.SetValue(this.PWNbr1Temp);
 					break;
 				}
-				case ProjectorCommand.PWNbr2Temp:
+				case ProjectorCommand.PWNbr2Temperature:
 				{
 					packet.SetValue(this.PWNbr2Temp);
 					break;
@@ -2223,12 +2237,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetTimeValue(this.Schedule2OffTime);
 					break;
 				}
-				case ProjectorCommand.Date:
+				case ProjectorCommand.ClockDate:
 				{
 					packet.SetDateValue(this.Date);
 					break;
 				}
-				case ProjectorCommand.Time:
+				case ProjectorCommand.ClockTime:
 				{
 					packet.SetValue(this.Time);
 					break;
@@ -2388,7 +2402,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.ConstantBrightness = dat.GetBoolValue();
 					break;
 				}
-				case ProjectorCommand.OverScan:
+				case ProjectorCommand.Overscan:
 				{
 					this.OverScan = (Overscan)dat.GetEnum(typeof(Overscan));
 					break;
@@ -2408,7 +2422,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.DigitalZoomPan = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.DigitalZoomPanBoundsHigh:
+				case ProjectorCommand.DigitalPanBounds:
 				{
 					// One DigitalZoomPanBoundsHigh reply carries both limits, so the high and low
 					// bounds come from the same packet. No separate low-bound case exists.
@@ -2421,7 +2435,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.DigitalZoomScan = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.DigitalZoomScanBoundsHigh:
+				case ProjectorCommand.DigitalScanBounds:
 				{
 					// The scan bounds work like the pan bounds: both limits come from one packet.
 					this.DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
@@ -2458,12 +2472,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.VertKeystone = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.HorzPinCushion:
+				case ProjectorCommand.HorzPinBarrel:
 				{
 					this.HorzPinBarrel = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.VertPinCushion:
+				case ProjectorCommand.VertPinBarrel:
 				{
 					this.VertPinBarrel = dat.GetIntegerValue();
 					break;
@@ -2473,7 +2487,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.Rotation = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.KeyULCornerHorz:
+				case ProjectorCommand.Corner4ULX:
 				{
 					// The corners are written through the fields because Point is a struct.
 					// Setting X or Y through the Corner4UL property would change a copy and does
@@ -2482,57 +2496,57 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this._4cornerUL.X = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.KeyULCornerVert:
+				case ProjectorCommand.Corner4ULY:
 				{
 					this._4cornerUL.Y = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.KeyURCornerHorz:
+				case ProjectorCommand.Corner4URX:
 				{
 					this._4cornerUR.X = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.KeyURCornerVert:
+				case ProjectorCommand.Corner4URY:
 				{
 					this._4cornerUR.Y = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.KeyLLCornerHorz:
+				case ProjectorCommand.Corner4LLX:
 				{
 					this._4cornerLL.X = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.KeyLLCornerVert:
+				case ProjectorCommand.Corner4LLY:
 				{
 					this._4cornerLL.Y = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.KeyLRCornerHorz:
+				case ProjectorCommand.Corner4LRX:
 				{
 					this._4cornerLR.X = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.KeyLRCornerVert:
+				case ProjectorCommand.Corner4LRY:
 				{
 					this._4cornerLR.Y = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.ArcCorrectionTop:
+				case ProjectorCommand.ArcTop:
 				{
 					this.ArcTop = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.ArcCorrectionBottom:
+				case ProjectorCommand.ArcBottom:
 				{
 					this.ArcBottom = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.ArcCorrectionLeft:
+				case ProjectorCommand.ArcLeft:
 				{
 					this.ArcLeft = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.ArcCorrectionRight:
+				case ProjectorCommand.ArcRight:
 				{
 					this.ArcRight = dat.GetIntegerValue();
 					break;
@@ -2567,7 +2581,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D));
 					break;
 				}
-				case ProjectorCommand.SynchOffset3D:
+				case ProjectorCommand.SyncOffset3D:
 				{
 					this.SynchOffset3D = dat.GetIntegerValue();
 					break;
@@ -2587,7 +2601,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.ColorSpace = (DRATEREX.Tools.ColorSpace)dat.GetEnum(typeof(DRATEREX.Tools.ColorSpace));
 					break;
 				}
-				case ProjectorCommand.ColorTemp:
+				case ProjectorCommand.ColorTemperature:
 				{
 					this.ColorTemp = (DRATEREX.Tools.ColorTemp)dat.GetEnum(typeof(DRATEREX.Tools.ColorTemp));
 					break;
@@ -2637,7 +2651,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.AutoTestPattern = dat.GetBoolValue();
 					break;
 				}
-				case ProjectorCommand.McgdRed:
+				case ProjectorCommand.McgdGreenX:
 				{
 					// McgdData must hold at least eight entries. Indices 0 to 7 are red, green,
 					// blue, cyan, magenta, yellow, white and black. A shorter array throws
@@ -2645,42 +2659,42 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.McgdData[0] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.McgdGreen:
+				case ProjectorCommand.McgdGreenY:
 				{
 					this.McgdData[1] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.McgdBlue:
+				case ProjectorCommand.McgdRedX:
 				{
 					this.McgdData[2] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.McgdCyan:
+				case ProjectorCommand.McgdRedY:
 				{
 					this.McgdData[3] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.McgdMagenta:
+				case ProjectorCommand.McgdBlueX:
 				{
 					this.McgdData[4] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.McgdYellow:
+				case ProjectorCommand.McgdBlueY:
 				{
 					this.McgdData[5] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.McgdWhite:
+				case ProjectorCommand.McgdWhiteX:
 				{
 					this.McgdData[6] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.McgdBlack:
+				case ProjectorCommand.McgdWhiteY:
 				{
 					this.McgdData[7] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1GainH:
+				case ProjectorCommand.TCGD1GreenX:
 				{
 					// Tcgd1Data needs at least fourteen entries. The order is: gain H and S, base
 					// H and S, zone width H and S, hue-centre flip-flops R, G, B, C, M and Y, then
@@ -2688,138 +2702,138 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.Tcgd1Data[0] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1GainS:
+				case ProjectorCommand.TCGD1GreenY:
 				{
 					this.Tcgd1Data[1] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1BaseH:
+				case ProjectorCommand.TCGD1RedX:
 				{
 					this.Tcgd1Data[2] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1BaseS:
+				case ProjectorCommand.TCGD1RedY:
 				{
 					this.Tcgd1Data[3] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1ZoneWidthH:
+				case ProjectorCommand.TCGD1BlueX:
 				{
 					this.Tcgd1Data[4] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1ZoneWidthS:
+				case ProjectorCommand.TCGD1BlueY:
 				{
 					this.Tcgd1Data[5] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopR:
+				case ProjectorCommand.TCGD1WhiteX:
 				{
 					this.Tcgd1Data[6] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopG:
+				case ProjectorCommand.TCGD1WhiteY:
 				{
 					this.Tcgd1Data[7] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopB:
+				case ProjectorCommand.TCGD1MagentaX:
 				{
 					this.Tcgd1Data[8] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopC:
+				case ProjectorCommand.TCGD1MagentaY:
 				{
 					this.Tcgd1Data[9] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopM:
+				case ProjectorCommand.TCGD1YellowX:
 				{
 					this.Tcgd1Data[10] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1HueCenterFlipFlopY:
+				case ProjectorCommand.TCGD1YellowY:
 				{
 					this.Tcgd1Data[11] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1ZoneShiftFlipFlopH:
+				case ProjectorCommand.TCGD1CyanX:
 				{
 					this.Tcgd1Data[12] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg1ZoneShiftFlipFlopS:
+				case ProjectorCommand.TCGD1CyanY:
 				{
 					this.Tcgd1Data[13] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2GainH:
+				case ProjectorCommand.TCGD2GreenX:
 				{
 					// Tcgd2Data uses the same fourteen-entry layout as Tcgd1Data.
 					this.Tcgd2Data[0] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2GainS:
+				case ProjectorCommand.TCGD2GreenY:
 				{
 					this.Tcgd2Data[1] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2BaseH:
+				case ProjectorCommand.TCGD2RedX:
 				{
 					this.Tcgd2Data[2] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2BaseS:
+				case ProjectorCommand.TCGD2RedY:
 				{
 					this.Tcgd2Data[3] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2ZoneWidthH:
+				case ProjectorCommand.TCGD2BlueX:
 				{
 					this.Tcgd2Data[4] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2ZoneWidthS:
+				case ProjectorCommand.TCGD2BlueY:
 				{
 					this.Tcgd2Data[5] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopR:
+				case ProjectorCommand.TCGD2WhiteX:
 				{
 					this.Tcgd2Data[6] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopG:
+				case ProjectorCommand.TCGD2WhiteY:
 				{
 					this.Tcgd2Data[7] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopB:
+				case ProjectorCommand.TCGD2MagentaX:
 				{
 					this.Tcgd2Data[8] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopC:
+				case ProjectorCommand.TCGD2MagentaY:
 				{
 					this.Tcgd2Data[9] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopM:
+				case ProjectorCommand.TCGD2YellowX:
 				{
 					this.Tcgd2Data[10] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2HueCenterFlipFlopY:
+				case ProjectorCommand.TCGD2YellowY:
 				{
 					this.Tcgd2Data[11] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2ZoneShiftFlipFlopH:
+				case ProjectorCommand.TCGD2CyanX:
 				{
 					this.Tcgd2Data[12] = dat.GetValueP7();
 					break;
 				}
-				case ProjectorCommand.Tcg2ZoneShiftFlipFlopS:
+				case ProjectorCommand.TCGD2CyanY:
 				{
 					this.Tcgd2Data[13] = dat.GetValueP7();
 					break;
@@ -2959,42 +2973,42 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.EdgeBlendBottom = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluTop:
+				case ProjectorCommand.EdgeBlendBLUTop:
 				{
 					this.EdgeBlendBluTop = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluBottom:
+				case ProjectorCommand.EdgeBlendBLUBottom:
 				{
 					this.EdgeBlendBluBottom = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluLeft:
+				case ProjectorCommand.EdgeBlendBLULeft:
 				{
 					this.EdgeBlendBluLeft = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluRight:
+				case ProjectorCommand.EdgeBlendBLURight:
 				{
 					this.EdgeBlendBluRight = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluRed:
+				case ProjectorCommand.EdgeBlendBLURed:
 				{
 					this.EdgeBlendBluRed = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluGreen:
+				case ProjectorCommand.EdgeBlendBLUGreen:
 				{
 					this.EdgeBlendBluGreen = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluBlue:
+				case ProjectorCommand.EdgeBlendBLUBlue:
 				{
 					this.EdgeBlendBluBlue = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.EdgeBlendBluAll:
+				case ProjectorCommand.EdgeBlendBLUAll:
 				{
 					this.EdgeBlendBluAll = dat.GetIntegerValue();
 					break;
@@ -3059,7 +3073,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
 					break;
 				}
-				case ProjectorCommand.OSDMenuPos:
+				case ProjectorCommand.OsdMenuPosition:
 				{
 					this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
 					break;
@@ -3144,7 +3158,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.StandbyMode = (StandbyModeMV)dat.GetEnum(typeof(StandbyModeMV));
 					break;
 				}
-				case ProjectorCommand.ImageLatency:
+				case ProjectorCommand.Latency:
 				{
 					this.ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency));
 					break;
@@ -3154,7 +3168,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig));
 					break;
 				}
-				case ProjectorCommand.NetworkMode:
+				case ProjectorCommand.LanMode:
 				{
 					this.NetworkMode = (DRATEREX.Tools.NetworkMode)dat.GetEnum(typeof(DRATEREX.Tools.NetworkMode));
 					break;
@@ -3164,7 +3178,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.LanIP = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.LanSubnet:
+				case ProjectorCommand.LanSubnetMask:
 				{
 					this.LanSubnet = dat.GetStringValue();
 					break;
@@ -3197,7 +3211,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				// ShutterCommand and PictureMute are two commands for one state. Both write
 				// PictureMute, which is the base Shutter flag. ShutterActive is a separate value
 				// and is not tied to it.
-				case ProjectorCommand.ShutterCommand:
+				case ProjectorCommand.Shutter:
 				case ProjectorCommand.PictureMute:
 				{
 					this.PictureMute = dat.GetBoolValue();
@@ -3223,12 +3237,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.Signal = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.HRefresh:
+				case ProjectorCommand.HRefreshRate:
 				{
 					this.HRefresh = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.VRefresh:
+				case ProjectorCommand.VRefreshRate:
 				{
 					this.VRefresh = dat.GetStringValue();
 					break;
@@ -3283,12 +3297,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.LaserPowerInfo = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.PowerInTemp:
+				case ProjectorCommand.PowerInTemperature:
 				{
 					this.PowerInTemp = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.RadiatorInTemp:
+				case ProjectorCommand.RadiatorInTemperature:
 				{
 					this.RadiatorInTemp = dat.GetIntegerValue();
 					break;
@@ -3298,12 +3312,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.DMDTemp = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.LaserBank1Temp:
+				case ProjectorCommand.LaserBank1Temperature:
 				{
 					this.LaserBank1Temp = dat.GetIntegerValue();
 					break;
 				}
-				case ProjectorCommand.LaserBank2Temp:
+				case ProjectorCommand.LaserBank2Temperature:
 				{
 					this.LaserBank2Temp = dat.GetIntegerValue();
 					break;
@@ -3348,17 +3362,17 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.FanSpeed21_24 = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.DMDTempHot:
+				case ProjectorCommand.DmdTemperatureHot:
 				{
 					this.DMDTempHot = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.PWNbr1Temp:
+				case ProjectorCommand.PWNbr1Temperature:
 				{
 					this.PWNbr1Temp = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.PWNbr2Temp:
+				case ProjectorCommand.PWNbr2Temperature:
 				{
 					this.PWNbr2Temp = dat.GetStringValue();
 					break;
@@ -3475,14 +3489,14 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.Schedule2OffTime = (str7 != null ? str7 : this.Schedule2OffTime);
 					break;
 				}
-				case ProjectorCommand.Date:
+				case ProjectorCommand.ClockDate:
 				{
 					// An unreadable date leaves Date unchanged instead of setting it to null.
 					string dateValue = dat.GetDateValue();
 					this.Date = (dateValue != null ? dateValue : this.Date);
 					break;
 				}
-				case ProjectorCommand.Time:
+				case ProjectorCommand.ClockTime:
 				{
 					// An unreadable time leaves Time unchanged.
 					string timeValue = dat.GetTimeValue();
@@ -3514,7 +3528,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.EdidModeHdbt = (EdidMode)dat.GetEnum(typeof(EdidMode));
 					break;
 				}
-				case ProjectorCommand.MAC:
+				case ProjectorCommand.LanMac:
 				{
 					// MAC is accepted as a known command but never stored. The address stays as it
 					// was, and the method still returns true.
@@ -3559,7 +3573,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		public override List<ProjectorCommand> GetCategoryParameters(CommandCategory category)
 		{
 			List<ProjectorCommand> recipe = null;
-			if (category == CommandCategory.Transport)
+			if (category == CommandCategory.Call)
 			{
 				// Transport parameters are only listed while the cached power flag is on. With
 				// power off the method returns null, not an empty list, so callers must check for
@@ -3569,52 +3583,52 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					recipe = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.Input, ProjectorCommand.EdgeBlendStatus, ProjectorCommand.Format3D });
 				}
 			}
-			else if (category == CommandCategory.ImageType1)
+			else if (category == CommandCategory.PictureImg)
 			{
-				recipe = this.ProjectorParameters.GetParameters(CommandCategory.ImageType1);
+				recipe = ProjectorParameters.GetParameters(CommandCategory.PictureImg);
 			}
-			else if (category == CommandCategory.ImageType2)
+			else if (category == CommandCategory.PictureAll)
 			{
 				// ImageType2 always includes the ImageType1 parameters first, followed by its own.
 				// Requesting ImageType2 therefore covers both sets.
-				recipe = this.ProjectorParameters.GetParameters(CommandCategory.ImageType1);
-				recipe.AddRange(this.ProjectorParameters.GetParameters(CommandCategory.ImageType2));
+				recipe = ProjectorParameters.GetParameters(CommandCategory.PictureImg);
+				recipe.AddRange(ProjectorParameters.GetParameters(CommandCategory.PictureAll));
 			}
 			else if (category == CommandCategory.EdgeBlend)
 			{
-				recipe = this.ProjectorParameters.GetParameters(CommandCategory.EdgeBlend);
+				recipe = ProjectorParameters.GetParameters(CommandCategory.EdgeBlend);
 			}
-			else if (category == CommandCategory.MemoryOnly)
+			else if (category == CommandCategory.DataAdjust)
 			{
-				recipe = this.ProjectorParameters.GetParameters(CommandCategory.MemoryOnly);
+				recipe = ProjectorParameters.GetParameters(CommandCategory.DataAdjust);
 				// The MemoryOnly recipe never contains ErrorCode on this model. List.Remove does
 				// nothing when it is absent.
 				recipe.Remove(ProjectorCommand.ErrorCode);
 			}
-			else if (category == CommandCategory.ClosedCaptioning)
+			else if (category == CommandCategory.Source)
 			{
-				recipe = this.ProjectorParameters.GetParameters(CommandCategory.ClosedCaptioning);
+				recipe = ProjectorParameters.GetParameters(CommandCategory.Source);
 			}
-			else if (category == CommandCategory.McgdTcgdData)
+			else if (category == CommandCategory.WarpDataAll)
 			{
-				recipe = this.ProjectorParameters.GetParameters(CommandCategory.McgdTcgdData);
+				recipe = ProjectorParameters.GetParameters(CommandCategory.WarpDataAll);
 				// McgdTcgdData also brings in the edge-blend and Tcgd parameters, appended in that
 				// order. A command listed in more than one category appears more than once.
-				recipe.AddRange(this.ProjectorParameters.GetParameters(CommandCategory.EdgeBlend));
-				recipe.AddRange(this.ProjectorParameters.GetParameters(CommandCategory.Tcgd));
+				recipe.AddRange(ProjectorParameters.GetParameters(CommandCategory.EdgeBlend));
+				recipe.AddRange(ProjectorParameters.GetParameters(CommandCategory.ColorMgt));
 			}
-			else if (category == CommandCategory.LightSettings)
+			else if (category == CommandCategory.Config)
 			{
-				recipe = this.ProjectorParameters.GetParameters(CommandCategory.LightSettings);
+				recipe = ProjectorParameters.GetParameters(CommandCategory.Config);
 				// With DHCP networking, LanAmxControl and LanDHCP are left out of the
 				// LightSettings recipe. With any other network mode they stay in.
-				if (this.NetworkMode == NetworkMode.DHCP)
+				if (this.NetworkMode == NetworkMode.Service)
 				{
 					recipe.Remove(ProjectorCommand.LanAmxControl);
 					recipe.Remove(ProjectorCommand.LanDHCP);
 				}
 			}
-			else if (category == CommandCategory.Logos)
+			else if (category == CommandCategory.None)
 			{
 				// This model has nothing to read or write for logos, so the list is empty rather
 				// than null.
@@ -3623,7 +3637,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			else
 			{
 				// Every other category is passed straight to the parameter table without changes.
-				recipe = this.ProjectorParameters.GetParameters(category);
+				recipe = ProjectorParameters.GetParameters(category);
 			}
 			return recipe;
 		}
@@ -3633,7 +3647,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		/// </summary>
 		public override List<ProjectorCommand> GetParameters(ParameterFlags flags)
 		{
-			return this.ProjectorParameters.GetParameters(flags);
+			return ProjectorParameters.GetParameters(flags);
 		}
 
 		protected override DataPacket[] CreateReadPackets(ProjectorCommand[] parameters)
@@ -3644,7 +3658,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				// The dictionary indexer throws KeyNotFoundException when a requested command is
 				// not in the parameter table, and that aborts the whole batch. Every command
 				// passed in must be listed there.
-				ParameterInfo paramInfo = this.ProjectorParameters.Parameters[parameters[i]];
+				ParameterInfo paramInfo = ProjectorParameters.Parameters[parameters[i]];
 				// Write-only parameters cannot be queried, so no read packet is built for them.
 				// The result can be shorter than the input, and it is empty for an empty input.
 				if (!paramInfo.WriteOnly)
@@ -3660,7 +3674,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			List<DataPacket> packets = new List<DataPacket>();
 			for (int i = 0; i < (int)parameters.Length; i++)
 			{
-				ParameterInfo paramInfo = this.ProjectorParameters.Parameters[parameters[i]];
+				ParameterInfo paramInfo = ProjectorParameters.Parameters[parameters[i]];
 				// Read-only parameters are never written back, even when they hold a cached value.
 				if (!paramInfo.ReadOnly)
 				{
@@ -4912,7 +4926,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		{
 			get
 			{
-				return DRATEREX.Tools.ResFormat.F1280x800x120hz;
+				return DRATEREX.Tools.ResFormat.WUXGA;
 			}
 		}
 

@@ -376,47 +376,47 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         /// </summary>
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ContinuousZoomIn);
+            ExecuteMouseCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ContinuousZoomOut);
+            ExecuteMouseCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ContinuousFocusNear);
+            ExecuteMouseCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ContinuousFocusFar);
+            ExecuteMouseCommand(ProjectorCommand.FocusFar);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ZoomFocusReset, true, false);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre, true, false);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ContinuousLensShiftUp);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ContinuousLensShiftLeft);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ContinuousLensShiftRight);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.ContinuousLensShiftDown);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         #endregion
@@ -473,11 +473,11 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
             commands.Add(ProjectorCommand.LanIP);
-            commands.Add(ProjectorCommand.LanSubnet);
+            commands.Add(ProjectorCommand.LanSubnetMask);
             commands.Add(ProjectorCommand.LanGateway);
             // The test reads NetworkMode from the model; LanDNS is stored above in every mode but
             // only written in this one.
-            if (_selectedProjector.NetworkMode == NetworkMode.DHCP)
+            if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 commands.Add(ProjectorCommand.LanDNS);
             }
@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             {
                 return;
             }
-            _selectedProjector.ColorMode = ColorMode.MCGD;
+            _selectedProjector.ColorMode = ColorMode.Normal;
             // The colour mode write is issued before the coordinate write, as a separate call.
             _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorMode);
             // Index order is Gx, Gy, Rx, Ry, Bx, By, Wx, Wy, the same order as the commands below;
@@ -515,14 +515,14 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             _selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
             _selectedProjector.BeginWriteParameter(
-                ProjectorCommand.McgdGx,
-                ProjectorCommand.McgdGy,
-                ProjectorCommand.McgdRx,
-                ProjectorCommand.McgdRy,
-                ProjectorCommand.McgdBx,
-                ProjectorCommand.McgdBy,
-                ProjectorCommand.McgdWx,
-                ProjectorCommand.McgdWy);
+                ProjectorCommand.McgdGreenX,
+                ProjectorCommand.McgdGreenY,
+                ProjectorCommand.McgdRedX,
+                ProjectorCommand.McgdRedY,
+                ProjectorCommand.McgdBlueX,
+                ProjectorCommand.McgdBlueY,
+                ProjectorCommand.McgdWhiteX,
+                ProjectorCommand.McgdWhiteY);
         }
 
         /// <summary>
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                 // result the projector will not send the ack response. For
                 // this reason we always force the response.
                 _selectedProjector.BeginSendCommand(
-                    ProjectorCommand.QuickFactoryReset, true, true);
+                    ProjectorCommand.ResetFactoryDefaults, true, true);
 
                 RefreshTaskPane(taskPaneSetup);
             }
@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.InputReSync);
+            ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
         }
 
         /// <summary>
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         private void buttonRecallPreset_Clicked(object sender, EventArgs e)
         {
             _selectedProjector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.RecallMemoryPreset);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.RecallPreset);
         }
 
         private void buttonSavePreset_Clicked(object sender, EventArgs e)
@@ -730,21 +730,21 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         {
             int preset = (int)nudLensMemory.Value;
             _selectedProjector.BeginSendCommand(
-                ProjectorCommand.SaveLensMemory, preset);
+                ProjectorCommand.LensSave, preset);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int preset = (int)nudLensMemory.Value;
             _selectedProjector.BeginSendCommand(
-                ProjectorCommand.RecallLensMemory, preset);
+                ProjectorCommand.LensRecall, preset);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int preset = (int)nudLensMemory.Value;
             _selectedProjector.BeginSendCommand(
-                ProjectorCommand.ClearLensMemory, preset);
+                ProjectorCommand.LensClear, preset);
         }
 
         /// <summary>
@@ -752,7 +752,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         /// </summary>
         private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.DZSlideReset);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.DigitalZoomReset);
             RefreshTaskPane(taskPaneGeometry);
         }
 
@@ -760,13 +760,13 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetRemoteControlSettings);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.InfraredReset);
             RefreshTaskPane(taskPaneIR);
         }
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.PIPSwap);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         #region Manual Color Match event handlers
@@ -783,13 +783,13 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EBBLIncAll);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EBBLDecAll);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
 
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetLiftsGainsColor);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 

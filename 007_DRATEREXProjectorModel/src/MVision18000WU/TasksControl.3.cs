@@ -44,17 +44,17 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     switch (param.Parameter)
                     {
                         //Source
-                        case ProjectorCommand.Source:
+                        case ProjectorCommand.Input:
                             _selectedProjector.Input = (InputMV)param.Value;
                             break;
 
                         //Test Pattern
-                        case ProjectorCommand.Pattern:
+                        case ProjectorCommand.TestPattern:
                             _selectedProjector.TestPattern = (TestPattern2)param.Value;
                             break;
 
                         //Lens Lock
-                        case ProjectorCommand.AaRollout:
+                        case ProjectorCommand.LensLock:
                             // While the lens lock is on, every lens motion and memory control is
                             // disabled. Turning it off enables them again.
                             _selectedProjector.LensLock = (bool)param.Value;
@@ -77,27 +77,27 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //Lens Type
-                        case ProjectorCommand.ImageLens:
+                        case ProjectorCommand.LensType:
                             _selectedProjector.LensType = (LensTypeMV)param.Value;
                             break;
 
                         //Color Temperature
-                        case ProjectorCommand.Colortemp:
+                        case ProjectorCommand.ColorTemperature:
                             _selectedProjector.ColorTemp = (ColorTemp)param.Value;
                             break;
 
                         //Color Space
-                        case ProjectorCommand.Cspace:
+                        case ProjectorCommand.ColorSpace:
                             _selectedProjector.ColorSpace = (ColorSpace)param.Value;
                             break;
 
                         //Color Mode
-                        case ProjectorCommand.HsgProdPreset:
+                        case ProjectorCommand.ColorMode:
                             _selectedProjector.ColorMode = (ColorMode)param.Value;
                             break;
 
                         //Color Max
-                        case ProjectorCommand.Colormax:
+                        case ProjectorCommand.ColorMax:
                             _selectedProjector.ColorMax = (ColorMax)param.Value;
                             break;
 
@@ -124,83 +124,83 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //HSG Auto Color
-                        case ProjectorCommand.AutoColor:
+                        case ProjectorCommand.AutoTestPattern:
                             _selectedProjector.AutoTestPattern = (bool)param.Value;
                             break;
 
                         //HSG Hue
-                        case ProjectorCommand.RedHue:
+                        case ProjectorCommand.HSGHueRed:
                             _selectedProjector.HSGHueRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.GreenHue:
+                        case ProjectorCommand.HSGHueGreen:
                             _selectedProjector.HSGHueGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.BlueHue:
+                        case ProjectorCommand.HSGHueBlue:
                             _selectedProjector.HSGHueBlue = (int)param.Value;
                             break;
-                        case ProjectorCommand.CyanHue:
+                        case ProjectorCommand.HSGHueCyan:
                             _selectedProjector.HSGHueCyan = (int)param.Value;
                             break;
-                        case ProjectorCommand.MagentaHue:
+                        case ProjectorCommand.HSGHueMagenta:
                             _selectedProjector.HSGHueMagenta = (int)param.Value;
                             break;
-                        case ProjectorCommand.YellowHue:
+                        case ProjectorCommand.HSGHueYellow:
                             _selectedProjector.HSGHueYellow = (int)param.Value;
                             break;
 
                         //HSG Saturation
-                        case ProjectorCommand.RedSaturation:
+                        case ProjectorCommand.HSGSaturationRed:
                             _selectedProjector.HSGSaturationRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.GreenSaturation:
+                        case ProjectorCommand.HSGSaturationGreen:
                             _selectedProjector.HSGSaturationGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.BlueSaturation:
+                        case ProjectorCommand.HSGSaturationBlue:
                             _selectedProjector.HSGSaturationBlue = (int)param.Value;
                             break;
-                        case ProjectorCommand.CyanSaturation:
+                        case ProjectorCommand.HSGSaturationCyan:
                             _selectedProjector.HSGSaturationCyan = (int)param.Value;
                             break;
-                        case ProjectorCommand.MagentaSaturation:
+                        case ProjectorCommand.HSGSaturationMagenta:
                             _selectedProjector.HSGSaturationMagenta = (int)param.Value;
                             break;
-                        case ProjectorCommand.YellowSaturation:
+                        case ProjectorCommand.HSGSaturationYellow:
                             _selectedProjector.HSGSaturationYellow = (int)param.Value;
                             break;
 
                         //HSG Gain
-                        case ProjectorCommand.RedGain2:
+                        case ProjectorCommand.HSGGainRed:
                             _selectedProjector.HSGGainRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.GreenGain2:
+                        case ProjectorCommand.HSGGainGreen:
                             _selectedProjector.HSGGainGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.BlueGain2:
+                        case ProjectorCommand.HSGGainBlue:
                             _selectedProjector.HSGGainBlue = (int)param.Value;
                             break;
-                        case ProjectorCommand.CyanGain:
+                        case ProjectorCommand.HSGGainCyan:
                             _selectedProjector.HSGGainCyan = (int)param.Value;
                             break;
-                        case ProjectorCommand.MagentaGain:
+                        case ProjectorCommand.HSGGainMagenta:
                             _selectedProjector.HSGGainMagenta = (int)param.Value;
                             break;
-                        case ProjectorCommand.YellowGain:
+                        case ProjectorCommand.HSGGainYellow:
                             _selectedProjector.HSGGainYellow = (int)param.Value;
                             break;
 
                         //HSG White Balance
-                        case ProjectorCommand.RedWhiteBalance:
+                        case ProjectorCommand.HSGWhiteBalanceRed:
                             _selectedProjector.HSGWhiteBalanceRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.GreenWhiteBalance:
+                        case ProjectorCommand.HSGWhiteBalanceGreen:
                             _selectedProjector.HSGWhiteBalanceGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.BlueWhiteBalance:
+                        case ProjectorCommand.HSGWhiteBalanceBlue:
                             _selectedProjector.HSGWhiteBalanceBlue = (int)param.Value;
                             break;
 
                         //Brightness
-                        case ProjectorCommand.BL:
+                        case ProjectorCommand.Brightness:
                             _selectedProjector.Brightness = (int)param.Value;
                             break;
 
@@ -210,27 +210,27 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //Gamma
-                        case ProjectorCommand.GammaCurve:
+                        case ProjectorCommand.Gamma:
                             _selectedProjector.Gamma = (Gamma)param.Value;
                             break;
 
                         //Hue
-                        case ProjectorCommand.HueAdjust:
+                        case ProjectorCommand.Hue:
                             _selectedProjector.Hue = (int)param.Value;
                             break;
 
                         //Saturation
-                        case ProjectorCommand.SaturationAdjust:
+                        case ProjectorCommand.Saturation:
                             _selectedProjector.Saturation = (int)param.Value;
                             break;
 
                         //Freeze
-                        case ProjectorCommand.FreezeImage:
+                        case ProjectorCommand.Freeze:
                             _selectedProjector.Freeze = (bool)param.Value;
                             break;
 
                         //Picture Mode
-                        case ProjectorCommand.PicMode:
+                        case ProjectorCommand.PictureMode:
                             _selectedProjector.PictureMode = (PicMode)param.Value;
                             break;
 
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //Light Off Timer
-                        case ProjectorCommand.LightoffTimer:
+                        case ProjectorCommand.LightOffTimer:
                             _selectedProjector.LightOffTimer = (LightOffTimer)param.Value;
                             break;
 
@@ -250,25 +250,25 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //Laser Power
-                        case ProjectorCommand.Laserintensitylevel:
+                        case ProjectorCommand.LaserPower:
                             _selectedProjector.LaserPower = (int)param.Value;
                             break;
 
                         //  Constant Brightness
-                        case ProjectorCommand.Constantbrightness:
+                        case ProjectorCommand.ConstantBrightness:
                             _selectedProjector.ConstantBrightness = (bool)param.Value;
                             // Constant Brightness changes which operating-mode settings apply, so
                             // that pane is refreshed after the value is stored.
-                            UpdateTaskPaneUI(CommandCategory.OpModes);
+                            UpdateTaskPaneUI(CommandCategory.System);
                             break;
 
                         //Aspect Ratio
-                        case ProjectorCommand.Size:
+                        case ProjectorCommand.AspectRatio:
                             _selectedProjector.AspectRatio = (AspectRatio)param.Value;
                             break;
 
                         //Overscan
-                        case ProjectorCommand.OverscanExtCrop:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan = (Overscan)param.Value;
                             break;
 
@@ -278,123 +278,123 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //Digital Zoom Pan
-                        case ProjectorCommand.ZoomPercentage:
+                        case ProjectorCommand.DigitalZoomPan:
                             _selectedProjector.DigitalZoomPan = (int)param.Value;
                             break;
 
                         //Digital Zoom Scan
-                        case ProjectorCommand.ZoomScan:
+                        case ProjectorCommand.DigitalZoomScan:
                             _selectedProjector.DigitalZoomScan = (int)param.Value;
                             break;
 
                         //Sharpness
-                        case ProjectorCommand.Sharp:
+                        case ProjectorCommand.Sharpness:
                             _selectedProjector.Sharpness = (int)param.Value;
                             break;
 
                         //Noise Reduction
-                        case ProjectorCommand.Noisereduction:
+                        case ProjectorCommand.NoiseReduction:
                             _selectedProjector.NoiseReduction = (int)param.Value;
                             break;
 
                         //VGA Tracking
-                        case ProjectorCommand.Vgapc:
+                        case ProjectorCommand.VGATracking:
                             _selectedProjector.VGATracking = (int)param.Value;
                             break;
 
                         //VGA Sync Level
-                        case ProjectorCommand.Vgasynclevel:
+                        case ProjectorCommand.VGASyncLevel:
                             _selectedProjector.VGASyncLevel = (int)param.Value;
                             break;
 
                         //VGA Phase
-                        case ProjectorCommand.Vgathermal:
+                        case ProjectorCommand.VGAPhase:
                             _selectedProjector.VGAPhase = (int)param.Value;
                             break;
 
                         //Warp
-                        case ProjectorCommand.Warp:
+                        case ProjectorCommand.ActiveWarp:
                             _selectedProjector.ActiveWarp = (WarpMode)param.Value;
                             break;
 
                         //Custom Warp
-                        case ProjectorCommand.CustomWarpMode:
+                        case ProjectorCommand.WarpCustomMode:
                             _selectedProjector.WarpCustomMode = (WarpCustomMode2)param.Value;
                             break;
 
                         //Keystone: Horizontal
-                        case ProjectorCommand.Horizontal:
+                        case ProjectorCommand.HorzKeystone:
                             _selectedProjector.HorzKeystone = (int)param.Value;
                             break;
 
                         //Keystone: Vertical
-                        case ProjectorCommand.Vertical:
+                        case ProjectorCommand.VertKeystone:
                             _selectedProjector.VertKeystone = (int)param.Value;
                             break;
 
                         //Rotation
-                        case ProjectorCommand.ImageRotation:
+                        case ProjectorCommand.Rotation:
                             _selectedProjector.Rotation = (int)param.Value;
                             break;
 
                         //Pincushion: Horizontal
-                        case ProjectorCommand.HPinBarrel:
+                        case ProjectorCommand.HorzPinBarrel:
                             _selectedProjector.HorzPinBarrel = (int)param.Value;
                             break;
 
                         //Pincushion: Vertical
-                        case ProjectorCommand.HPinBarrelHorKeyStone:
+                        case ProjectorCommand.VertPinBarrel:
                             _selectedProjector.VertPinBarrel = (int)param.Value;
                             break;
 
                         //Cornerstone: UL
-                        case ProjectorCommand.ParamForCornerStonePoint0X:
+                        case ProjectorCommand.Corner4ULX:
                         // X and Y of one corner share a case. Whichever axis changed, the point is
                         // rebuilt from both of the corner's controls, so the other axis is sent at
                         // its current value.
-                        case ProjectorCommand.ParamForCornerStonePoint0Y:
+                        case ProjectorCommand.Corner4ULY:
                             _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
 
                         //Cornerstone: UR
-                        case ProjectorCommand.ParamForCornerStonePoint1X:
+                        case ProjectorCommand.Corner4URX:
                         // Same pairing as the upper-left corner: one write carries both
                         // coordinates.
-                        case ProjectorCommand.ParamForCornerStonePoint1Y:
+                        case ProjectorCommand.Corner4URY:
                             _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
 
                         //Cornerstone: LL
-                        case ProjectorCommand.ParamForCornerStonePoint2X:
+                        case ProjectorCommand.Corner4LLX:
                         // Same pairing as the upper-left corner.
-                        case ProjectorCommand.ParamForCornerStonePoint2Y:
+                        case ProjectorCommand.Corner4LLY:
                             _selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
 
                         //Cornerstone: LR
-                        case ProjectorCommand.ParamForCornerStonePoint3X:
+                        case ProjectorCommand.Corner4LRX:
                         // Same pairing as the upper-left corner.
-                        case ProjectorCommand.ParamForCornerStonePoint3Y:
+                        case ProjectorCommand.Corner4LRY:
                             _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
 
                         //Arc Top
-                        case ProjectorCommand.MeshTop:
+                        case ProjectorCommand.ArcTop:
                             _selectedProjector.ArcTop = (int)param.Value;
                             break;
 
                         //Arc Bottom
-                        case ProjectorCommand.MeshBottom:
+                        case ProjectorCommand.ArcBottom:
                             _selectedProjector.ArcBottom = (int)param.Value;
                             break;
 
                         //Arc Left
-                        case ProjectorCommand.MeshLeft:
+                        case ProjectorCommand.ArcLeft:
                             _selectedProjector.ArcLeft = (int)param.Value;
                             break;
 
                         //Arc Right
-                        case ProjectorCommand.MeshRight:
+                        case ProjectorCommand.ArcRight:
                             _selectedProjector.ArcRight = (int)param.Value;
                             break;
 
@@ -414,7 +414,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //3D Format
-                        case ProjectorCommand.Theatre3DToggle:
+                        case ProjectorCommand.Format3D:
                             _selectedProjector.Format3D = (Format3D)param.Value;
                             break;
 
@@ -424,147 +424,147 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //3D Field Sequential Color
-                        case ProjectorCommand.Theatre3DDominance:
+                        case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D)param.Value;
                             break;
 
                         //3D Synch Offset
-                        case ProjectorCommand.OffsetVideoSyncPulse:
+                        case ProjectorCommand.SyncOffset3D:
                             _selectedProjector.SynchOffset3D = (int)param.Value;
                             break;
 
                         //3D Sync 
-                        case ProjectorCommand.Sync3DRef:
+                        case ProjectorCommand.SyncRef3D:
                             _selectedProjector.SyncRef3D = (SyncRef3D)param.Value;
                             break;
 
                         //3D DLP Link
-                        case ProjectorCommand.External3DSync:
+                        case ProjectorCommand.DLPlink3D:
                             _selectedProjector.DLPlink3D = (bool)param.Value;
                             break;
 
                         //Edge Blending Status
-                        case ProjectorCommand.EdgeMask:
+                        case ProjectorCommand.EdgeBlendStatus:
                             _selectedProjector.EdgeBlendStatus = (bool)param.Value;
                             break;
 
                         //Edge Blending Alignment Pattern
-                        case ProjectorCommand.LaserAlignment:
+                        case ProjectorCommand.EdgeBlendAlignPattern:
                             _selectedProjector.EdgeBlendAlignPattern = (bool)param.Value;
                             break;
 
                         //Edge Blending Widths
-                        case ProjectorCommand.EbTopWidth:
+                        case ProjectorCommand.EdgeBlendTop:
                             // The control's EB_WIDTH_OFF value is stored as width 0. Any other
                             // value is passed through unchanged. Example: if EB_WIDTH_OFF were 5,
                             // picking 5 sends 0 while picking 6 sends 6.
                             _selectedProjector.EdgeBlendTop = ((int)param.Value == EB_WIDTH_OFF) ? 0 : (int)param.Value;
                             break;
-                        case ProjectorCommand.EbBottomWidth:
+                        case ProjectorCommand.EdgeBlendBottom:
                             // Same off-to-zero mapping as the top width.
                             _selectedProjector.EdgeBlendBottom = ((int)param.Value == EB_WIDTH_OFF) ? 0 : (int)param.Value;
                             break;
-                        case ProjectorCommand.EbLeftWidth:
+                        case ProjectorCommand.EdgeBlendLeft:
                             // Same off-to-zero mapping as the top width.
                             _selectedProjector.EdgeBlendLeft = ((int)param.Value == EB_WIDTH_OFF) ? 0 : (int)param.Value;
                             break;
-                        case ProjectorCommand.EbRightWidth:
+                        case ProjectorCommand.EdgeBlendRight:
                             // Same off-to-zero mapping as the top width.
                             _selectedProjector.EdgeBlendRight = ((int)param.Value == EB_WIDTH_OFF) ? 0 : (int)param.Value;
                             break;
 
                         //Edge Blending Blu-light Top
-                        case ProjectorCommand.EbTopBl:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _selectedProjector.EdgeBlendBluTop = (int)param.Value;
                             break;
 
                         //Edge Blending Blu-light Bottom
-                        case ProjectorCommand.EbBotBl:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluBottom = (int)param.Value;
                             break;
 
                         //Edge Blending Blu-light Left
-                        case ProjectorCommand.EbLeftBl:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _selectedProjector.EdgeBlendBluLeft = (int)param.Value;
                             break;
 
                         //Edge Blending Blu-light Right
-                        case ProjectorCommand.EbRightBl:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _selectedProjector.EdgeBlendBluRight = (int)param.Value;
                             break;
 
                         //Edge Blending Blu-tone Red
-                        case ProjectorCommand.Rgain:
+                        case ProjectorCommand.EdgeBlendBLURed:
                             _selectedProjector.EdgeBlendBluRed = (int)param.Value;
                             break;
 
                         //Edge Blending Blu-tone Green
-                        case ProjectorCommand.Bgain:
+                        case ProjectorCommand.EdgeBlendBLUGreen:
                             _selectedProjector.EdgeBlendBluGreen = (int)param.Value;
                             break;
 
                         //Edge Blending Blu-tone Bluea
-                        case ProjectorCommand.Lgain:
+                        case ProjectorCommand.EdgeBlendBLUBlue:
                             _selectedProjector.EdgeBlendBluBlue = (int)param.Value;
                             break;
 
                         //Edge Blending Blu-tone All
-                        case ProjectorCommand.Hue:
+                        case ProjectorCommand.EdgeBlendBLUAll:
                             _selectedProjector.EdgeBlendBluAll = (int)param.Value;
                             break;
 
                         //Edge Blending Width Start - Left
-                        case ProjectorCommand.RgbShift:
+                        case ProjectorCommand.EdgeBlendLeftStart:
                             _selectedProjector.EdgeBlendLeftStart = (int)param.Value;
                             break;
 
                         //Edge Blending Width Start - Right
-                        case ProjectorCommand.PcCoreVersion:
+                        case ProjectorCommand.EdgeBlendRightStart:
                             _selectedProjector.EdgeBlendRightStart = (int)param.Value;
                             break;
 
                         //Edge Blending Width Start - Top
-                        case ProjectorCommand.BasePCInfo:
+                        case ProjectorCommand.EdgeBlendTopStart:
                             _selectedProjector.EdgeBlendTopStart = (int)param.Value;
                             break;
 
                         //Edge Blending Width Start - Bottom
-                        case ProjectorCommand.HwPlatformInfo:
+                        case ProjectorCommand.EdgeBlendBottomStart:
                             _selectedProjector.EdgeBlendBottomStart = (int)param.Value;
                             break;
 
                         //Blanking Width - Top
-                        case ProjectorCommand.Slanting:
+                        case ProjectorCommand.BlankingTop:
                             _selectedProjector.BlankingTop = (int)param.Value;
                             break;
 
                         //Blanking Width - Bottom
-                        case ProjectorCommand.OsdLockFact:
+                        case ProjectorCommand.BlankingBottom:
                             _selectedProjector.BlankingBottom = (int)param.Value;
                             break;
 
                         //Blanking Width - Left
-                        case ProjectorCommand.OsdLockPWD:
+                        case ProjectorCommand.BlankingLeft:
                             _selectedProjector.BlankingLeft = (int)param.Value;
                             break;
 
                         //Blanking Width - Right
-                        case ProjectorCommand.ThirdpTestPattern:
+                        case ProjectorCommand.BlankingRight:
                             _selectedProjector.BlankingRight = (int)param.Value;
                             break;
 
                         //Rear Projection
-                        case ProjectorCommand.Projection:
+                        case ProjectorCommand.Orientation:
                             _selectedProjector.Orientation = (DRATEREX.Tools.Orientation)param.Value;
                             break;
 
                         //Startup Logo
-                        case ProjectorCommand.Opstartup:
+                        case ProjectorCommand.StartupLogo:
                             _selectedProjector.StartupLogo = (StartupLogo)param.Value;
                             break;
 
                         //No Signal Light Off
-                        case ProjectorCommand.AutoLightoff:
+                        case ProjectorCommand.NoSignalLightOff:
                             _selectedProjector.NoSignalLightOff = (NoSignalLightOff)param.Value;
                             break;
 
@@ -599,17 +599,17 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //Standby Mode
-                        case ProjectorCommand.LightonMode:
+                        case ProjectorCommand.StandbyMode:
                             _selectedProjector.StandbyMode = (StandbyModeMV)param.Value;
                             break;
 
                         //Image Latency
-                        case ProjectorCommand.BguLag:
+                        case ProjectorCommand.Latency:
                             _selectedProjector.ImageLatency = (ImageLatency)param.Value;
                             break;
 
                         //Picture Mute Config
-                        case ProjectorCommand.GreenLaserAge:
+                        case ProjectorCommand.PicMuteConfig:
                             _selectedProjector.PicMuteConfig = (PicMuteConfig)param.Value;
                             break;
 
@@ -619,7 +619,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //OSD Language
-                        case ProjectorCommand.OsdLanguage:
+                        case ProjectorCommand.OSDLanguage:
                             _selectedProjector.OSDLanguage = (OSDLanguage)param.Value;
                             break;
 
@@ -629,52 +629,52 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //OSD Transparency
-                        case ProjectorCommand.Backgr:
+                        case ProjectorCommand.OSDTransparency:
                             _selectedProjector.OSDTransparency = (OSDTransparency)param.Value;
                             break;
 
                         //OSD Timer
-                        case ProjectorCommand.OsdProcessTimer:
+                        case ProjectorCommand.OSDTimer:
                             _selectedProjector.OSDTimer = (OSDTimer)param.Value;
                             break;
 
                         //OSD Rotation
-                        case ProjectorCommand.OsdRotation:
+                        case ProjectorCommand.OSDRotation:
                             _selectedProjector.OSDRotation = (OSDRotation)param.Value;
                             break;
 
                         //OSD Message Box
-                        case ProjectorCommand.BgColor:
+                        case ProjectorCommand.OSDMessageBox:
                             _selectedProjector.OSDMessageBox = (bool)param.Value;
                             break;
 
                         //LAN Mode
-                        case ProjectorCommand.CallOutBoxInit:
+                        case ProjectorCommand.LanMode:
                             _selectedProjector.NetworkMode = (NetworkMode)param.Value;
                             break;
 
                         //LAN IP
-                        case ProjectorCommand.ManualIpAddr:
+                        case ProjectorCommand.LanIP:
                             _selectedProjector.LanIP = (string)param.Value;
                             break;
 
                         //LAN Subnet
-                        case ProjectorCommand.ManualSubMask:
+                        case ProjectorCommand.LanSubnetMask:
                             _selectedProjector.LanSubnet = (string)param.Value;
                             break;
 
                         //LAN Gateway
-                        case ProjectorCommand.ManualGateWay:
+                        case ProjectorCommand.LanGateway:
                             _selectedProjector.LanGateway = (string)param.Value;
                             break;
 
                         //LAN DNS
-                        case ProjectorCommand.ManualDns:
+                        case ProjectorCommand.LanDNS:
                             _selectedProjector.LanDNS = (string)param.Value;
                             break;
 
                         //LAN DHCP
-                        case ProjectorCommand.DhcpStatus:
+                        case ProjectorCommand.LanDHCP:
                             _selectedProjector.LanDHCP = (bool)param.Value;
                             break;
 
@@ -684,7 +684,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //Shutter
-                        case ProjectorCommand.ShutterAvMute:
+                        case ProjectorCommand.Shutter:
                             // True in the control means closed.
                             bool isShutterClosed = (bool)param.Value;
                             // When the control already matches the stored shutter state, the
@@ -713,42 +713,42 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //IR Enable
-                        case ProjectorCommand.IrSet:
+                        case ProjectorCommand.IREnable:
                             _selectedProjector.IREnable = (bool)param.Value;
                             break;
 
                         //IR Code
-                        case ProjectorCommand.IrcCode:
+                        case ProjectorCommand.IRCode:
                             _selectedProjector.IRCode = (int)param.Value;
                             break;
 
                         //PIP Mode
-                        case ProjectorCommand.Gal:
+                        case ProjectorCommand.PipMode:
                             _selectedProjector.PipMode = (bool)param.Value;
                             break;
 
                         //PIP Input
-                        case ProjectorCommand.PipSource:
+                        case ProjectorCommand.PipInput:
                             _selectedProjector.PipInput = (PipInputMV)param.Value;
                             break;
 
                         //PIP Position
-                        case ProjectorCommand.Pippos:
+                        case ProjectorCommand.PipPosition:
                             _selectedProjector.PipPosition = (PipPosition)param.Value;
                             break;
 
                         //Auto Power On
-                        case ProjectorCommand.OpmodePowerOn:
+                        case ProjectorCommand.AutoPowerOn:
                             _selectedProjector.AutoPowerOn = (bool)param.Value;
                             break;
 
                         //Auto Power Off
-                        case ProjectorCommand.OpmodePowerOff:
+                        case ProjectorCommand.AutoPowerOff:
                             _selectedProjector.AutoPowerOff = (bool)param.Value;
                             break;
 
                         //Scheduled Power
-                        case ProjectorCommand.SchOnOffCfg:
+                        case ProjectorCommand.SchedulePower:
                             _selectedProjector.SchedulePower = (bool)param.Value;
                             // Turning scheduled power on or off changes which schedule day and
                             // time fields apply, so they are updated right away.
@@ -756,75 +756,75 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //Schedule 1 On Day
-                        case ProjectorCommand.Sch1OnSel:
+                        case ProjectorCommand.Schedule1OnDay:
                             _selectedProjector.Schedule1OnDay = (string)param.Value;
                             break;
 
                         //Schedule 1 On Time
-                        case ProjectorCommand.Sch1OnTime:
+                        case ProjectorCommand.Schedule1OnTime:
                             _selectedProjector.Schedule1OnTime = (string)param.Value;
                             break;
 
                         //Schedule 1 Off Day
-                        case ProjectorCommand.Sch1OffSel:
+                        case ProjectorCommand.Schedule1OffDay:
                             _selectedProjector.Schedule1OffDay = (string)param.Value;
                             break;
 
                         //Schedule 1 Off Time
-                        case ProjectorCommand.Sch1OffTime:
+                        case ProjectorCommand.Schedule1OffTime:
                             _selectedProjector.Schedule1OffTime = (string)param.Value;
                             break;
 
                         //Schedule 2 On Day
-                        case ProjectorCommand.Sch2OnSel:
+                        case ProjectorCommand.Schedule2OnDay:
                             _selectedProjector.Schedule2OnDay = (string)param.Value;
                             break;
 
                         //Schedule 2 On Time
-                        case ProjectorCommand.Sch2OnTime:
+                        case ProjectorCommand.Schedule2OnTime:
                             _selectedProjector.Schedule2OnTime = (string)param.Value;
                             break;
 
                         //Schedule 2 Off Day
-                        case ProjectorCommand.Sch2OffSel:
+                        case ProjectorCommand.Schedule2OffDay:
                             _selectedProjector.Schedule2OffDay = (string)param.Value;
                             break;
 
                         //Schedule 2 Off Time
-                        case ProjectorCommand.Sch2OffTime:
+                        case ProjectorCommand.Schedule2OffTime:
                             _selectedProjector.Schedule2OffTime = (string)param.Value;
                             break;
 
                         //Date
-                        case ProjectorCommand.CurDate:
+                        case ProjectorCommand.ClockDate:
                             _selectedProjector.Date = (string)param.Value;
                             break;
 
                         //Time
-                        case ProjectorCommand.CurTime:
+                        case ProjectorCommand.ClockTime:
                             _selectedProjector.Time = (string)param.Value;
                             break;
 
                         //Time Zone
-                        case ProjectorCommand.Timezone:
+                        case ProjectorCommand.TimeZone:
                             _selectedProjector.TimeZone = (int)param.Value;
                             break;
                         //EDID Mode
-                        case ProjectorCommand.Edid1mode:
+                        case ProjectorCommand.EdidModeHdmi:
                             _selectedProjector.EdidModeHdmi = (EdidMode)param.Value;
                             break;
-                        case ProjectorCommand.Edid2mode:
+                        case ProjectorCommand.EdidModeHdmi2:
                             _selectedProjector.EdidModeHdmi2 = (EdidMode)param.Value;
                             break;
-                        case ProjectorCommand.Edid3mode:
+                        case ProjectorCommand.EdidModeDp:
                             _selectedProjector.EdidModeDp = (EdidMode)param.Value;
                             break;
-                        case ProjectorCommand.Edid4mode:
+                        case ProjectorCommand.EdidModeHdbt:
                             _selectedProjector.EdidModeHdbt = (EdidMode)param.Value;
                             break;
 
                         // Shutter
-                        case ProjectorCommand.Shutter:
+                        case ProjectorCommand.ShutterActive:
                             _selectedProjector.ShutterActive = (bool)param.Value;
                             break;
 
@@ -875,7 +875,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         /// </summary>
         private void paramLaserMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.OpModes);
+            UpdateTaskPaneUI(CommandCategory.System);
         }
         /// <summary>
         /// The projector is used without a null check, so this handler needs a projector to be
@@ -910,7 +910,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         /// </summary>
         private void param3DFormat_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.Adv3D);
+            UpdateTaskPaneUI(CommandCategory.ThreeD);
         }
 
         /// <summary>
@@ -976,19 +976,19 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                 // The mode is sent directly here rather than through Parameter_ValueChanged, under
                 // the same command used there.
                 _selectedProjector.NetworkMode = (NetworkMode)paramLanMode.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.CallOutBoxInit);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.LanMode);
 
                 //refresh network settings as some fields will become read-only
                 RefreshTaskPane(taskPaneNetworkSetup);
             }
 
             //DHCP should be disabled when LAN mode = Standby Network
-            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Active;
+            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
             // AMX control follows the same rule as DHCP: usable only in Active mode.
-            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Active;
+            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
 
             //disable DHCP param control events when updating a value if LAN mode = Standby Network
-            if (_selectedProjector.NetworkMode == NetworkMode.StandbyNetwork)
+            if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 // The flag keeps these forced values from being sent as operator edits. It is
                 // cleared right after both assignments.
@@ -1059,7 +1059,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                         ResetWarpSettings(false);
 
                         break;
-                    case WarpMode.Rotate:
+                    case WarpMode.Rotation:
                         EnableWarpSettings(expandableContainerRotation, true, true);
                         ResetWarpSettings(false);
 

@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     pane = taskPaneHome;
                     break;
 
-                case CommandCategory.Inputs:
+                case CommandCategory.Input:
                     pane = taskPaneInput;
                     break;
 
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     pane = taskPaneBlanking;
                     break;
 
-                case CommandCategory.EdgeBlendCommands:
+                case CommandCategory.EB:
                     pane = taskPaneEB;
                     break;
 
@@ -85,21 +85,21 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     pane = taskPaneWarp;
                     break;
 
-                case CommandCategory.MCADCommands:
+                case CommandCategory.ThreeD:
                     pane = taskPane3D;
                     break;
 
-                case CommandCategory.LCASPS_Commands:
+                case CommandCategory.LaserMode:
                     pane = taskPaneLaser;
                     break;
 
                 // LCASPS and RPU commands share the laser pane, so either category selects the
                 // same panel.
-                case CommandCategory.RPU_Commands:
+                case CommandCategory.LaserPower:
                     pane = taskPaneLaser;
                     break;
 
-                case CommandCategory.VIP_Commands:
+                case CommandCategory.VideoFilters:
                     pane = taskPaneVideoFilters;
                     break;
 
@@ -115,11 +115,11 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     pane = taskPaneThermalInformation;
                     break;
 
-                case CommandCategory.ErrorReport:
+                case CommandCategory.ErrorInformation:
                     pane = taskPaneErrorInformation;
                     break;
 
-                case CommandCategory.VGA_Commands:
+                case CommandCategory.VGASetup:
                     pane = taskPaneVGASetup;
                     break;
 
@@ -130,13 +130,13 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                 case CommandCategory.Macro:
                     pane = taskPanePresets;
                     break;
-                case CommandCategory.NetworkSetupCommands:
+                case CommandCategory.TCPIP:
                     pane = taskPaneNetworkSetup;
                     break;
-                case CommandCategory.IRSetupCommands:
+                case CommandCategory.IR:
                     pane = taskPaneIR;
                     break;
-                case CommandCategory.PIP_Commands:
+                case CommandCategory.PIP:
                     pane = taskPanePIP;
                     break;
                 case CommandCategory.ClockAdjust:
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                 case CommandCategory.Power:
                     pane = taskPanePower;
                     break;
-                case CommandCategory.MaskAndNoiseCommands:
+                case CommandCategory.MaskSetup:
                     pane = taskPaneMaskSetup;
                     break;
             }
@@ -355,10 +355,10 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             // test never changes the outcome, because MCAD is never EdgeBlendCommands.
             if (
                 // Edge blending has to do with the native frame rate; this task pane is always applicable
-                category != CommandCategory.EdgeBlendCommands &&
+                category != CommandCategory.EB &&
 
                 // Irrelevant if not a 3D projector
-                (category == CommandCategory.MCADCommands && !_selectedProjector.Is3DProjector))
+                (category == CommandCategory.ThreeD && !_selectedProjector.Is3DProjector))
             {
                 log.Debug("IsTaskPaneEnabled Is3DProjector=" + _selectedProjector.Is3DProjector.ToString());
                 return false;

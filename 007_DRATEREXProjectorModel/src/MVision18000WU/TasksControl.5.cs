@@ -25,11 +25,11 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             // and edgeBlendAlignmentPattern, change nothing.
             switch (category)
             {
-                case CommandCategory.input:
+                case CommandCategory.Input:
                     this.paramInput.Value = (int)_selectedProjector.Input;
                     this.paramTestPattern.Value = (int)_selectedProjector.TestPattern;
                     break;
-                case CommandCategory.lensControl:
+                case CommandCategory.Lens:
                     this.paramLensLock.Value = _selectedProjector.LensLock;
                     this.paramLensType.Value = (int)_selectedProjector.LensType;
                     // Every manual lens control follows the lock state, so when the lens is locked
@@ -44,15 +44,15 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.buttonLensLeft.Enabled = !_selectedProjector.LensLock;
                     this.buttonLensRight.Enabled = !_selectedProjector.LensLock;
                     break;
-                case CommandCategory.colorControl:
+                case CommandCategory.Color:
                     this.paramColorSpace.Value = (int)_selectedProjector.ColorSpace;
                     this.paramColorTemp.Value = (int)_selectedProjector.ColorTemp;
                     this.paramColorMode.Value = (int)_selectedProjector.ColorMode;
                     break;
-                case CommandCategory.colorMaxControl:
+                case CommandCategory.ColorMax:
                     this.paramColorMax.Value = (int)_selectedProjector.ColorMax;
                     break;
-                case CommandCategory.mcgdControl:
+                case CommandCategory.ManualColorMatchingMcgdConfig:
                     // Each colour-gamut value is clamped between the spin box's own Minimum and
                     // Maximum before the decimal cast, because assigning a NumericUpDown value
                     // outside that range throws ArgumentOutOfRangeException. For example, with
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);
                     this.nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
                     break;
-                case CommandCategory.tcgd1Control:
+                case CommandCategory.ManualColorMatchingTcgd1Config:
                     // Tcgd1Data is read by index 0 to 13 in G, R, B, W, M, Y, C order with X
                     // before Y, so it must hold at least fourteen entries. The values are clamped
                     // to each spin box's range the same way as the MCGD values.
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
                     this.nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
-                case CommandCategory.tcgd2Control:
+                case CommandCategory.ManualColorMatchingTcgd2Config:
                     // Tcgd2Data uses the same 14-entry layout and clamping as Tcgd1Data.
                     this.nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
                     this.nudTCGDGY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[1], (float)nudTCGDGY2.Maximum), (float)nudTCGDGY2.Minimum);
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     this.nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.hsgControl:
+                case CommandCategory.ManualColorMatching:
                     this.paramAutoTestPattern.Value = _selectedProjector.AutoTestPattern;
 
                     this.paramColorBlueGain.Value = _selectedProjector.HSGGainBlue;
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramColorWBGreen.Value = _selectedProjector.HSGWhiteBalanceGreen;
                     this.paramColorWBRed.Value = _selectedProjector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.cwbControl:
+                case CommandCategory.LiftsAndGains:
                     this.paramRedGain.Value = _selectedProjector.RedGain;
                     this.paramGreenGain.Value = _selectedProjector.GreenGain;
                     this.paramBlueGain.Value = _selectedProjector.BlueGain;
@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramGreenLift.Value = _selectedProjector.GreenLift;
                     this.paramBlueLift.Value = _selectedProjector.BlueLift;
                     break;
-                case CommandCategory.imageControl:
+                case CommandCategory.Picture:
                     this.paramBrightness.Value = _selectedProjector.Brightness;
                     this.paramContrast.Value = _selectedProjector.Contrast;
                     this.paramGamma.Value = (int)_selectedProjector.Gamma;
@@ -147,14 +147,14 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramLightOffTimer.Value = (int)_selectedProjector.LightOffTimer;
                     break;
                 // Both light-power categories fill the same laser controls.
-                case CommandCategory.laserLedPower:
-                case CommandCategory.lightPower:
+                case CommandCategory.LightControl:
+                case CommandCategory.Driver:
                     this.paramLaserMode.Value = (int)_selectedProjector.LaserMode;
                     this.paramLaserPower.Value = _selectedProjector.LaserPower;
                     this.paramLaserHours.Value = _selectedProjector.LaserHours;
                     this.paramConstantBrightness.Value = _selectedProjector.ConstantBrightness;
                     break;
-                case CommandCategory.zoomControl:
+                case CommandCategory.OverScanAndAspectRatio:
                     // The pan value is clamped into the projector's reported pan bounds before it
                     // is handed to SetUnboundLimits, so the initial value passed along with the
                     // limits falls between those two bounds.
@@ -184,18 +184,18 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
                     this.paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
                     break;
-                case CommandCategory.edidControl:
+                case CommandCategory.HDMIConfig:
                     this.paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
                     this.paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
                     this.paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
                     this.paramEdidModeHdbt.Value = (int)_selectedProjector.EdidModeHdbt;
                     break;
-                case CommandCategory.vgaControl:
+                case CommandCategory.VGAConfig:
                     this.paramVGATracking.Value = _selectedProjector.VGATracking;
                     this.paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
                     this.paramVGAPhase.Value = _selectedProjector.VGAPhase;
                     break;
-                case CommandCategory.warpControl:
+                case CommandCategory.Warp:
                     this.cboWarpMode.Value = (int)_selectedProjector.ActiveWarp;
                     this.paramCustomWarp.Value = (int)_selectedProjector.WarpCustomMode;
                     this.paramHKeystone.Value = _selectedProjector.HorzKeystone;
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramCustomWarp.Enabled = (_selectedProjector.ActiveWarp == WarpMode.Custom);    // selected in the ComboBox
                     this.buttonResetWarp.Enabled = !(_selectedProjector.ActiveWarp == WarpMode.Custom);
                     break;
-                case CommandCategory.settings3D:
+                case CommandCategory.ThreeD:
                     this.param3DFormat.Value = (int)_selectedProjector.Format3D;
                     this.param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
                     this.param3DEyeSwap.Value = (int)_selectedProjector.Dominance3D;
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramSyncRef3D.Value = (int)_selectedProjector.SyncRef3D;
                     this.param3DDLPLink.Value = _selectedProjector.DLPlink3D;
                     break;
-                case CommandCategory.edgeBlendControl:
+                case CommandCategory.EdgeBlend:
                     this.paramEBStatus.Value = _selectedProjector.EdgeBlendStatus;
                     this.paramEBAlignPattern.Value = _selectedProjector.EdgeBlendAlignPattern;
                     // A projector width of 0 is shown as the EB_WIDTH_OFF entry rather than as a
@@ -255,17 +255,17 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramEBStartT.Value = _selectedProjector.EdgeBlendTopStart;
                     this.paramEBStartB.Value = _selectedProjector.EdgeBlendBottomStart;
                     break;
-                case CommandCategory.sharpnessControl:
+                case CommandCategory.Filter:
                     this.paramSharpness.Value = _selectedProjector.Sharpness;
                     this.paramNoiseReduction.Value = _selectedProjector.NoiseReduction;
                     break;
-                case CommandCategory.blanking:
+                case CommandCategory.Blanking:
                     this.paramBlankingT.Value = _selectedProjector.BlankingTop;
                     this.paramBlankingB.Value = _selectedProjector.BlankingBottom;
                     this.paramBlankingL.Value = _selectedProjector.BlankingLeft;
                     this.paramBlankingR.Value = _selectedProjector.BlankingRight;
                     break;
-                case CommandCategory.systemConfig:
+                case CommandCategory.Setup:
                     this.paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     this.paramStartupLogo.Value = (int)_selectedProjector.StartupLogo;
                     this.paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
@@ -279,10 +279,10 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramPicMuteConfig.Value = (int)_selectedProjector.PicMuteConfig;
                     this.paramNoSignalLightOff.Value = (int)_selectedProjector.NoSignalLightOff;
                     break;
-                case CommandCategory.memoryPresetRecallSave:
+                case CommandCategory.MemoryRecall:
                     this.paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
                     break;
-                case CommandCategory.networkConfig:
+                case CommandCategory.NetworkConfiguration:
                     this.paramLanMode.Value = (int)_selectedProjector.NetworkMode;
                     this.paramLanIP.Value = _selectedProjector.LanIP;
                     this.paramLanSubnet.Value = _selectedProjector.LanSubnet;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramLanAmxControl.Value = _selectedProjector.LanAmxControl;
                     this.paramLanMac.Value = _selectedProjector.MAC;
                     break;
-                case CommandCategory.infoStatus:
+                case CommandCategory.SystemConfig:
                     this.paramSoftVersion.Value = _selectedProjector.SoftVersion;
                     this.paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     this.paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramPixelClock.Value = _selectedProjector.PixelClock;
                     this.paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
                     break;
-                case CommandCategory.inputSignal:
+                case CommandCategory.Status:
                     this.paramACVoltage.Value = _selectedProjector.ACVoltage;
                     this.paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
                     this.paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramAltitudeInfo.Value = _selectedProjector.AltitudeInfo.ToString();
                     this.paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.temperatureFanSpeedInquiry:
+                case CommandCategory.Temperatures:
                     this.paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
                     this.paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
                     this.paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
@@ -334,11 +334,11 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramPWNbr1Temp.Value = _selectedProjector.PWNbr1Temp;
                     this.paramPWNbr2Temp.Value = _selectedProjector.PWNbr2Temp;
                     break;
-                case CommandCategory.errorInformation:
+                case CommandCategory.ErrorInformation:
                     paramErrorStatus.Value = _selectedProjector.ErrorStatus.ToString();
                     paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
                     break;
-                case CommandCategory.osdControl:
+                case CommandCategory.OSD:
                     this.paramOSDLanguage.Value = (int)_selectedProjector.OSDLanguage;
                     this.paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
                     this.paramOSDTransparency.Value = (int)_selectedProjector.OSDTransparency;
@@ -346,16 +346,16 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramOSDRotation.Value = (int)_selectedProjector.OSDRotation;
                     this.paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
                     break;
-                case CommandCategory.infraredControl:
+                case CommandCategory.Infrared:
                     this.paramInfraredEnable.Value = _selectedProjector.IREnable;
                     this.paramInfraredCode.Value = _selectedProjector.IRCode;
                     break;
-                case CommandCategory.pip:
+                case CommandCategory.PIP:
                     this.paramPIPMode.Value = _selectedProjector.PipMode;
                     this.paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     this.paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
                     break;
-                case CommandCategory.powerSchedule:
+                case CommandCategory.SchedulePower:
                     this.paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
                     this.paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
                     this.paramSchedulePower.Value = _selectedProjector.SchedulePower;
@@ -368,15 +368,15 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramSchedule2OffDay.Value = _selectedProjector.Schedule2OffDay;
                     this.paramSchedule2OffTime.Value = _selectedProjector.Schedule2OffTime;
                     break;
-                case CommandCategory.projectorClock:
+                case CommandCategory.SetClock:
                     this.paramClockDate.Value = _selectedProjector.Date;
                     this.paramClockTime.Value = _selectedProjector.Time;
                     this.paramClockTimeZone.Value = _selectedProjector.TimeZone;
                     break;
-                case CommandCategory.displayMaskControl:
+                case CommandCategory.ImageBlock:
                     this.paramCustomMask.Value = (int)_selectedProjector.CustomMask;
                     break;
-                case CommandCategory.edgeBlendAlignmentPattern:
+                case CommandCategory.EdgeBlendMode:
                     break;
             }
             _internalChanging = false;
@@ -392,50 +392,50 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         {
             switch (category)
             {
-                case CommandCategory.input:
+                case CommandCategory.Input:
                     UpdateInputTaskPaneUI();
                     break;
-                case CommandCategory.colorControl:
+                case CommandCategory.Color:
                     UpdateColorTaskPaneUI();
                     break;
-                case CommandCategory.colorMaxControl:
+                case CommandCategory.ColorMax:
                     UpdateColorMaxTaskPaneUI();
                     break;
-                case CommandCategory.warpControl:
+                case CommandCategory.Warp:
                     UpdateWarpTaskPaneUI();
                     break;
-                case CommandCategory.edgeBlendControl:
+                case CommandCategory.EdgeBlend:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
-                case CommandCategory.blanking:
+                case CommandCategory.Blanking:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.settings3D:
+                case CommandCategory.ThreeD:
                     UpdateSettings3DTaskPaneUI();
                     break;
-                case CommandCategory.pip:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.networkConfig:
+                case CommandCategory.NetworkConfiguration:
                     UpdateNetworkPanelUI();
                     break;
                 // This branch matches systemSetup, while the value-filling method above uses
                 // systemConfig.
-                case CommandCategory.systemSetup:
+                case CommandCategory.SystemSetup:
                     this.UpdateSystemConfigTaskPaneUI();
                     break;
                 // Only lightPower refreshes the laser enable state here. laserLedPower falls
                 // through to the default case.
-                case CommandCategory.lightPower:
+                case CommandCategory.Driver:
                     UpdateLaserTaskPaneUI();
                     break;
-                case CommandCategory.errorInformation:
+                case CommandCategory.ErrorInformation:
                     this.UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.powerSchedule:
+                case CommandCategory.SchedulePower:
                     this.UpdateSchedulePowerDayTime();
                     break;
-                case CommandCategory.edidControl:
+                case CommandCategory.HDMIConfig:
                     break;
                 default:
                     break;

@@ -18,7 +18,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			// Any 3D format other than None or SideBySide locks every colour control, whatever
 			// colour mode is selected.
 			Format3D fmt = (Format3D)this.param3DFormat.Value;
-			if ((fmt != Format3D.None) && (fmt != Format3D.SideBySide))
+			if ((fmt != Format3D.Off) && (fmt != Format3D.SideBySide))
 			{
 				paramColorTemp.Enabled = false;
 				paramColorMode.Enabled = false;
@@ -72,18 +72,18 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			// three links unchanged.
 			switch ((ColorMax)paramColorMax.Value)
 			{
-				case ColorMax.FullGamut:
-				case ColorMax.AdvancedSixColor:
+				case ColorMax.HDTV:
+				case ColorMax.Peak:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.TransitionColorGuardDrivenBlueYellow:
+				case ColorMax.User1:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = true;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.TransitionColorGuardDrivenRedGreen:
+				case ColorMax.User2:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = true;
@@ -132,25 +132,25 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			cboWarpMode.Value = (int)warpMode;
 			switch (warpMode)
 			{
-				case WarpMode.KeystoneSettings:
+				case WarpMode.Keystone:
 					// Keystone also enables Rotation, but neither expands nor closes it.
 					// forceClose false keeps the Keystone container that was just opened.
 					EnableWarpSettings(expandableContainerKeystone);
 					EnableWarpSettings(expandableContainerRotation, false, false);
 					break;
-				case WarpMode.RotationSettings:
+				case WarpMode.Rotation:
 					EnableWarpSettings(expandableContainerRotation);
 					break;
-				case WarpMode.CornerstoneSettings:
+				case WarpMode.Cornerstone:
 					EnableWarpSettings(expandableContainerCornerstone);
 					break;
-				case WarpMode.PincushionSettings:
+				case WarpMode.Pincushion:
 					EnableWarpSettings(expandableContainerPincushion);
 					// Pincushion also enables Keystone and Rotation without collapsing Pincushion.
 					EnableWarpSettings(expandableContainerKeystone, false, false);
 					EnableWarpSettings(expandableContainerRotation, false, false);
 					break;
-				case WarpMode.ArcSettings:
+				case WarpMode.Arc:
 					EnableWarpSettings(expandableContainerArc);
 					break;
 				default:
@@ -214,18 +214,18 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		{
 			// The extended status is read only in the Problem state. The reply goes to the async
 			// callback, with the error pane as the target.
-			if (_selectedProjector.ErrorStatus == ErrorStatus.Problem)
+			if (_selectedProjector.ErrorStatus == ErrorStatus.Error)
 			{
 				// Set to read the extended status message
 				AsyncStateData state = new AsyncStateData(CommandCategory.Status, _selectedView, this.taskPaneErrorInformation);
-				_selectedProjector.BeginReadParameter(ProjectorCommand.READ_EXTENDED_STATUS, Projector_ReadParameterAsyncCallback, state);
+				_selectedProjector.BeginReadParameter(ProjectorCommand.ErrorCode, Projector_ReadParameterAsyncCallback, state);
 			}
 		}
 
 		internal void UpdatePIPTaskPaneUI()
 		{
 			// Picture-in-picture can be switched on only with no 3D format and edge blending off.
-			if ( (_selectedProjector.Format3D == Format3D.None) && (!_selectedProjector.EdgeBlendStatus))
+			if ( (_selectedProjector.Format3D == Format3D.Off) && (!_selectedProjector.EdgeBlendStatus))
 			{
 				paramPIPMode.Enabled = true;
 			}
@@ -300,10 +300,10 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			_internalChanging = true;
 			// The warp mode itself returns to default only on a hard reset. A soft reset keeps the
 			// mode and clears only its values.
-			if ((cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.WARP_SELECT].Default) && (hardReset))
+			if ((cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default) && (hardReset))
 			{
 				changes = true;
-				cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.WARP_SELECT].Default;
+				cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
 				_selectedProjector.ActiveWarp = WarpMode.None;
 			}
 			if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -385,25 +385,25 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				changes = true;
 				paramArcTop.Value = 0;
-				_selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.READ_RBO_ARC_N].Default;
+				_selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
 			}
 			if (paramArcBottom.Value != 0)
 			{
 				changes = true;
 				paramArcBottom.Value = 0;
-				_selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.READ_RBO_ARC_SA].Default;
+				_selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
 			}
 			if (paramArcLeft.Value != 0)
 			{
 				changes = true;
 				paramArcLeft.Value = 0;
-				_selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.READ_RBO_ARC_E].Default;
+				_selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
 			}
 			if (paramArcRight.Value != 0)
 			{
 				changes = true;
 				paramArcRight.Value = 0;
-				_selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.READ_RBO_ARC_W].Default;
+				_selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
 			}
 
 			// The flag is cleared before the reset command goes out, so later updates are handled
@@ -414,7 +414,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			{
 				// One RESET_RBO covers every change made above, and it is sent only if at least
 				// one value differed.
-				ExecuteCommand(ProjectorCommand.RESET_RBO);
+				ExecuteCommand(ProjectorCommand.WarpReset);
 			}
 		}
 
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			paramEBStartL.Value = paramEBStartL.ParameterInfo.Default;
 			paramEBStartR.Value = paramEBStartR.ParameterInfo.Default;
 			this.paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
-			ExecuteCommand(ProjectorCommand.RESET_EB);
+			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
 
 		internal void ResetBlankingSettings()
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			this.paramBlankingB.Value = paramBlankingB.ParameterInfo.Default;
 			this.paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
 			this.paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
-			ExecuteCommand(ProjectorCommand.RESET_BLANKING);
+			ExecuteCommand(ProjectorCommand.BlankingReset);
 		}
 
 		internal void ReadProjectorConfiguration()
@@ -479,13 +479,13 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			// Protect against regular refreshing timers
 			if (_selectedProjector == null) return;
 
-			AsyncStateData state = new AsyncStateData(CommandCategory.EntireUnit, _selectedView, null);
+			AsyncStateData state = new AsyncStateData(CommandCategory.CurrentConfiguration, _selectedView, null);
 			// The panes are refreshed only if the read was started. Otherwise the current display
 			// is left untouched.
-			if (_selectedProjector.BeginReadCategorySettings(CommandCategory.EntireUnit, Projector_ReadCategoryAsyncCallback, state))
+			if (_selectedProjector.BeginReadCategorySettings(CommandCategory.CurrentConfiguration, Projector_ReadCategoryAsyncCallback, state))
 			{
-				DisplayTaskPaneParameters(CommandCategory.EntireUnit);
-				UpdateTaskPaneUI(CommandCategory.EntireUnit);
+				DisplayTaskPaneParameters(CommandCategory.CurrentConfiguration);
+				UpdateTaskPaneUI(CommandCategory.CurrentConfiguration);
 			}
 		}
 
@@ -519,39 +519,39 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		{
 			if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
 			{
-				return EdgeBlendMode.None;
+				return EdgeBlendMode.Off;
 			}
 			else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF))
 			{
-				return EdgeBlendMode.Blend;
+				return EdgeBlendMode.FourSide;
 			}
 			else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
 			{
-				return EdgeBlendMode.BLU;
+				return EdgeBlendMode.OneBank;
 			}
 			else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
 			{
-				return EdgeBlendMode.BLU;
+				return EdgeBlendMode.OneBank;
 			}
 			else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
 			{
-				return EdgeBlendMode.BLU;
+				return EdgeBlendMode.OneBank;
 			}
 			else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF))
 			{
-				return EdgeBlendMode.BLU;
+				return EdgeBlendMode.OneBank;
 			}
 			else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
 			{
-				return EdgeBlendMode.BLU;
+				return EdgeBlendMode.OneBank;
 			}
 			else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF))
 			{
-				return EdgeBlendMode.BLU;
+				return EdgeBlendMode.OneBank;
 			}
 			else
 			{
-				return EdgeBlendMode.PBP;
+				return EdgeBlendMode.SixBank;
 			}
 		}
 

@@ -60,9 +60,23 @@ namespace DRATEREX.Projector.Model.MVision21000WU
           private Point _4cornerLL;
           private Point _4cornerLR;
 
+          public Projector()
+          {
+               Init();
+          }
+
+          public Projector( ProjectorInformation information )
+               : base( information )
+          {
+               Init();
+          }
+
           private void Init()
           {
                this.InitModel( ModelType.MVision21000WU );
+               McgdData = new float[MCGD_TABLE_SIZE];
+               Tcgd1Data = new float[TCGD_TABLE_SIZE];
+               Tcgd2Data = new float[TCGD_TABLE_SIZE];
           }
 
           #region Virtual
@@ -310,28 +324,28 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                {
                     case GroupColorTemp.Native:
                          // Setting a colour temperature first switches the colour mode to
-                         // UserDefined.
-                         ColorMode = ColorMode.UserDefined;
+                         // ColorTemperature.
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.Native;
                          break;
                     case GroupColorTemp.C3200K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C3200K;
                          break;
                     case GroupColorTemp.C5400K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C5400K;
                          break;
                     case GroupColorTemp.C6500K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C6500K;
                          break;
                     case GroupColorTemp.C7500K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C7500K;
                          break;
                     case GroupColorTemp.C9300K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C9300K;
                          break;
                }
@@ -359,7 +373,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
           /// <summary>
           /// Gamut presets set the colour mode before the value that depends on it. Temperature
-          /// entries use UserDefined, and HDTV, Peak and the user entries use Video with ColorMax.
+          /// entries use ColorMode.ColorTemperature; HDTV, Peak and the user entries use ColorMode.ColorMax.
           /// </summary>
           void IGroupProjector.SetGroupParameter(GroupGamut parameter)
           {
@@ -371,43 +385,43 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          ColorSpace = ColorSpace.Auto;
                          break;
                     case GroupGamut.Native:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.Native;
                          break;
                     case GroupGamut.HDTV:
-                         ColorMode = ColorMode.Video;
+                         ColorMode = ColorMode.ColorMax;
                          ColorMax = ColorMax.HDTV;
                          break;
                     case GroupGamut.Peak:
-                         ColorMode = ColorMode.Video;
+                         ColorMode = ColorMode.ColorMax;
                          ColorMax = ColorMax.Peak;
                          break;
                     case GroupGamut.User1:
-                         ColorMode = ColorMode.Video;
+                         ColorMode = ColorMode.ColorMax;
                          ColorMax = ColorMax.User1;
                          break;
                     case GroupGamut.User2:
-                         ColorMode = ColorMode.Video;
+                         ColorMode = ColorMode.ColorMax;
                          ColorMax = ColorMax.User2;
                          break;
                     case GroupGamut.C3200K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C3200K;
                          break;
                     case GroupGamut.C5400K:
-                         ColorMode =ColorMode.UserDefined;
+                         ColorMode =ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C5400K;
                          break;
                     case GroupGamut.C6500K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C6500K;
                          break;
                     case GroupGamut.C7500K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C7500K;
                          break;
                     case GroupGamut.C9300K:
-                         ColorMode = ColorMode.UserDefined;
+                         ColorMode = ColorMode.ColorTemperature;
                          ColorTemp = ColorTemp.C9300K;
                          break;
                }
@@ -469,9 +483,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case GroupFormat3D.DualPipe:
                          Format3D = Format3D.DualPipe;
                          break;
-                    // The group's Sequential option maps to this model's ThreeDSync format.
+                    // The group's Sequential option maps to this model's FrameSequential format.
                     case GroupFormat3D.Sequential:
-                         Format3D = Format3D.ThreeDSync;
+                         Format3D = Format3D.FrameSequential;
                          break;
                }
           }
@@ -489,7 +503,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case GroupFormat3D.DualPipe:
                          return (int)Format3D.DualPipe;
                     case GroupFormat3D.Sequential:
-                         return (int)Format3D.ThreeDSync;
+                         return (int)Format3D.FrameSequential;
                }
                return -1;
           }
@@ -797,22 +811,22 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.TCGD1WhiteY:
                         packet.SetValueP7(Tcgd1Data[7]);
                         break;
-                    case ProjectorCommand.TCGD1CyanX:
+                    case ProjectorCommand.TCGD1MagentaX:
                         packet.SetValueP7(Tcgd1Data[8]);
                         break;
-                    case ProjectorCommand.TCGD1CyanY:
+                    case ProjectorCommand.TCGD1MagentaY:
                         packet.SetValueP7(Tcgd1Data[9]);
                         break;
-                    case ProjectorCommand.TCGD1MagentaX:
+                    case ProjectorCommand.TCGD1YellowX:
                         packet.SetValueP7(Tcgd1Data[10]);
                         break;
-                    case ProjectorCommand.TCGD1MagentaY:
+                    case ProjectorCommand.TCGD1YellowY:
                         packet.SetValueP7(Tcgd1Data[11]);
                         break;
-                    case ProjectorCommand.TCGD1YellowX:
+                    case ProjectorCommand.TCGD1CyanX:
                         packet.SetValueP7(Tcgd1Data[12]);
                         break;
-                    case ProjectorCommand.TCGD1YellowY:
+                    case ProjectorCommand.TCGD1CyanY:
                         packet.SetValueP7(Tcgd1Data[13]);
                         break;
                     case ProjectorCommand.TCGD2GreenX:
@@ -839,22 +853,22 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.TCGD2WhiteY:
                         packet.SetValueP7(Tcgd2Data[7]);
                         break;
-                    case ProjectorCommand.TCGD2CyanX:
+                    case ProjectorCommand.TCGD2MagentaX:
                         packet.SetValueP7(Tcgd2Data[8]);
                         break;
-                    case ProjectorCommand.TCGD2CyanY:
+                    case ProjectorCommand.TCGD2MagentaY:
                         packet.SetValueP7(Tcgd2Data[9]);
                         break;
-                    case ProjectorCommand.TCGD2MagentaX:
+                    case ProjectorCommand.TCGD2YellowX:
                         packet.SetValueP7(Tcgd2Data[10]);
                         break;
-                    case ProjectorCommand.TCGD2MagentaY:
+                    case ProjectorCommand.TCGD2YellowY:
                         packet.SetValueP7(Tcgd2Data[11]);
                         break;
-                    case ProjectorCommand.TCGD2YellowX:
+                    case ProjectorCommand.TCGD2CyanX:
                         packet.SetValueP7(Tcgd2Data[12]);
                         break;
-                    case ProjectorCommand.TCGD2YellowY:
+                    case ProjectorCommand.TCGD2CyanY:
                         packet.SetValueP7(Tcgd2Data[13]);
                         break;
                     case ProjectorCommand.HSGHueRed:
@@ -1520,22 +1534,22 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.TCGD1WhiteY:
                         Tcgd1Data[7] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD1CyanX:
+                    case ProjectorCommand.TCGD1MagentaX:
                         Tcgd1Data[8] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD1CyanY:
+                    case ProjectorCommand.TCGD1MagentaY:
                         Tcgd1Data[9] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD1MagentaX:
+                    case ProjectorCommand.TCGD1YellowX:
                         Tcgd1Data[10] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD1MagentaY:
+                    case ProjectorCommand.TCGD1YellowY:
                         Tcgd1Data[11] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD1YellowX:
+                    case ProjectorCommand.TCGD1CyanX:
                         Tcgd1Data[12] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD1YellowY:
+                    case ProjectorCommand.TCGD1CyanY:
                         Tcgd1Data[13] = dat.GetValueP7();
                         break;
                     case ProjectorCommand.TCGD2GreenX:
@@ -1562,22 +1576,22 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.TCGD2WhiteY:
                         Tcgd2Data[7] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD2CyanX:
+                    case ProjectorCommand.TCGD2MagentaX:
                         Tcgd2Data[8] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD2CyanY:
+                    case ProjectorCommand.TCGD2MagentaY:
                         Tcgd2Data[9] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD2MagentaX:
+                    case ProjectorCommand.TCGD2YellowX:
                         Tcgd2Data[10] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD2MagentaY:
+                    case ProjectorCommand.TCGD2YellowY:
                         Tcgd2Data[11] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD2YellowX:
+                    case ProjectorCommand.TCGD2CyanX:
                         Tcgd2Data[12] = dat.GetValueP7();
                         break;
-                    case ProjectorCommand.TCGD2YellowY:
+                    case ProjectorCommand.TCGD2CyanY:
                         Tcgd2Data[13] = dat.GetValueP7();
                         break;
                     case ProjectorCommand.HSGHueRed:
@@ -2062,10 +2076,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          break;
                     case ProjectorCommand.ErrorStatus:
                          ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
-                         // An error code only has meaning while the status is AlarmError. Any
+                         // An error code only has meaning while the status is Error. Any
                          // other status zeroes it, so an old code is not shown once the alarm
                          // clears.
-                         if(ErrorStatus != ErrorStatus.AlarmError)
+                         if(ErrorStatus != ErrorStatus.Error)
                               ErrorCode = 0;
                          break;
                     case ProjectorCommand.ErrorCode:
@@ -2269,7 +2283,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                {
                     ret = ProjectorParameters.GetParameters(CommandCategory.Config);
 
-                    if (NetworkMode == NetworkMode.DHCP)
+                    if (NetworkMode == NetworkMode.Service)
                     {
                          ret.Remove( ProjectorCommand.LanAmxControl );     // not AMX compatible. Only in manual mode
                          ret.Remove( ProjectorCommand.LanDHCP );           // no need to get this if we're in DHCP mode - it can only be off if we're manual
@@ -2609,7 +2623,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
           #region IDPIChipsWarpProjector Members
           public ResFormat DPWarpType
           {
-               get { return ResFormat.DPfmt; }
+               get { return ResFormat.WUXGA; }
           }
           #endregion
 

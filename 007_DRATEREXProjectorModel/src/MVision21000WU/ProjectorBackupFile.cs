@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             if (projector.Is3DProjector)
             {
                 WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
-                WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+                WriteParameter(writer, ProjectorCommand.SyncOffset3D, projector.SynchOffset3D);
                 WriteParameter(writer, ProjectorCommand.SyncRef3D, projector.SyncRef3D);
                 WriteParameter(writer, ProjectorCommand.DLPlink3D, projector.DLPlink3D);
             }
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             if (projector.Is3DProjector)
             {
                 projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(reader, ProjectorCommand.DarkTime3D, typeof(DarkTime3D));
-                projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+                projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SyncOffset3D);
                 projector.SyncRef3D = (SyncRef3D)ReadEnumParameter(reader, ProjectorCommand.SyncRef3D, typeof(SyncRef3D));
                 projector.DLPlink3D = ReadBoolParameter(reader, ProjectorCommand.DLPlink3D);
             }

@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VPinBarrel;
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VertPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -1002,7 +1002,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0});
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HPinBarrel;
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HorzPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;

@@ -467,12 +467,12 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
         List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-        commands.Add(ProjectorCommand.LanIpAddress);
+        commands.Add(ProjectorCommand.LanIP);
         commands.Add(ProjectorCommand.LanSubnetMask);
         commands.Add(ProjectorCommand.LanGateway);
-        // AMX control is written only in Active network mode. DNS and DHCP are stored on the model
+        // AMX control is written only in Control network mode. DNS and DHCP are stored on the model
         // but not in this command list.
-        if (_selectedProjector.NetworkMode == NetworkMode.Active)
+        if (_selectedProjector.NetworkMode == NetworkMode.Control)
           commands.Add(ProjectorCommand.LanAmxControl);
 
         // All LAN commands go out in one call, in the order listed.
@@ -493,7 +493,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         // the enable command is issued first.
         _selectedProjector.ColorMode = ColorMode.Normal; 
 
-        _selectedProjector.BeginWriteParameter(ProjectorCommand.ColourManagementEnable);
+        _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorMode);
 
         // Index order G, R, B, W, x then y, matches the command list below. Keep the array and the
         // command list in step. Decimal to float keeps about 7 significant digits.
@@ -550,20 +550,20 @@ namespace DRATEREX.Projector.Model.MVision21000WU
       _selectedProjector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
       
       _selectedProjector.BeginWriteParameter(
-        ProjectorCommand.TcgdGX1,
-        ProjectorCommand.TcgdGY1,
-        ProjectorCommand.TcgdRX1,
-        ProjectorCommand.TcgdRY1,
-        ProjectorCommand.TcgdBX1,
-        ProjectorCommand.TcgdBY1,
-        ProjectorCommand.TcgdWX1,
-        ProjectorCommand.TcgdWY1,
-        ProjectorCommand.TcgdMX1,
-        ProjectorCommand.TcgdMY1,
-        ProjectorCommand.TcgdYX1,
-        ProjectorCommand.TcgdYY1,
-        ProjectorCommand.TcgdCX1,
-        ProjectorCommand.TcgdCY1);
+        ProjectorCommand.TCGD1GreenX,
+        ProjectorCommand.TCGD1GreenY,
+        ProjectorCommand.TCGD1RedX,
+        ProjectorCommand.TCGD1RedY,
+        ProjectorCommand.TCGD1BlueX,
+        ProjectorCommand.TCGD1BlueY,
+        ProjectorCommand.TCGD1WhiteX,
+        ProjectorCommand.TCGD1WhiteY,
+        ProjectorCommand.TCGD1MagentaX,
+        ProjectorCommand.TCGD1MagentaY,
+        ProjectorCommand.TCGD1YellowX,
+        ProjectorCommand.TCGD1YellowY,
+        ProjectorCommand.TCGD1CyanX,
+        ProjectorCommand.TCGD1CyanY);
     }
 
     private void btnResetTCGD1_Click(object sender, EventArgs e)
@@ -591,20 +591,20 @@ namespace DRATEREX.Projector.Model.MVision21000WU
       _selectedProjector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
       _selectedProjector.BeginWriteParameter(
-        ProjectorCommand.TcgdGx2,
-        ProjectorCommand.TcgdGy2,
-        ProjectorCommand.TcgdRx2,
-        ProjectorCommand.TcgdRy2,
-        ProjectorCommand.TcgdBx2,
-        ProjectorCommand.TcgdBy2,
-        ProjectorCommand.TcgdWx2,
-        ProjectorCommand.TcgdWy2,
-        ProjectorCommand.TcgdMx2,
-        ProjectorCommand.TcgdMy2,
-        ProjectorCommand.TcgdYx2,
-        ProjectorCommand.TcgdYy2,
-        ProjectorCommand.TcgdCx2,
-        ProjectorCommand.TcgdCy2);
+        ProjectorCommand.TCGD2GreenX,
+        ProjectorCommand.TCGD2GreenY,
+        ProjectorCommand.TCGD2RedX,
+        ProjectorCommand.TCGD2RedY,
+        ProjectorCommand.TCGD2BlueX,
+        ProjectorCommand.TCGD2BlueY,
+        ProjectorCommand.TCGD2WhiteX,
+        ProjectorCommand.TCGD2WhiteY,
+        ProjectorCommand.TCGD2MagentaX,
+        ProjectorCommand.TCGD2MagentaY,
+        ProjectorCommand.TCGD2YellowX,
+        ProjectorCommand.TCGD2YellowY,
+        ProjectorCommand.TCGD2CyanX,
+        ProjectorCommand.TCGD2CyanY);
     }
 
     private void btnResetTCGD2_Click(object sender, EventArgs e)

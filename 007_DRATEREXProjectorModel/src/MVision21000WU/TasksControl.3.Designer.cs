@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramVKeystone.Name = "paramVKeystone";
             paramVKeystone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
+            paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VertKeystone;
             paramVKeystone.Size = new System.Drawing.Size(275, 44);
             paramVKeystone.TabIndex = 9;
             paramVKeystone.ValueEnum = 0;
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramHKeystone.Name = "paramHKeystone";
             paramHKeystone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
+            paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HorzKeystone;
             paramHKeystone.Size = new System.Drawing.Size(275, 44);
             paramHKeystone.TabIndex = 8;
             paramHKeystone.ValueEnum = 0;
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             paramDigitalScan.Name = "paramDigitalScan";
             paramDigitalScan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalScan;
+            paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomScan;
             paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             paramDigitalScan.TabIndex = 16;
             paramDigitalScan.ValueEnum = 0;
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             paramDigitalPan.Name = "paramDigitalPan";
             paramDigitalPan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalPan;
+            paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomPan;
             paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             paramDigitalPan.TabIndex = 15;
             paramDigitalPan.ValueEnum = 0;

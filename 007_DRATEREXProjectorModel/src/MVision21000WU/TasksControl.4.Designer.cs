@@ -1025,7 +1025,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramPicMuteConfig.Indent3 = 248;
         paramPicMuteConfig.Location = new System.Drawing.Point(2, 265);
         paramPicMuteConfig.Name = "paramPicMuteConfig";
-        paramPicMuteConfig.Parameter =  ProjectorCommand.PicMute;
+        paramPicMuteConfig.Parameter =  ProjectorCommand.PicMuteConfig;
         paramPicMuteConfig.Size = new System.Drawing.Size(275, 30);
         paramPicMuteConfig.TabIndex = 36;
         paramPicMuteConfig.ValueEnum = 0;

@@ -476,8 +476,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			}
 		}
 		/// <summary>
-		/// Derives the laser control states from the values currently shown. For example, in Manual
-		/// mode with constant brightness off, both controls are enabled. In Manual mode with it on,
+		/// Derives the laser control states from the values currently shown. For example, in Custom
+		/// mode with constant brightness off, both controls are enabled. In Custom mode with it on,
 		/// only the checkbox is enabled. In any other mode, both are disabled.
 		/// </summary>
 		internal void UpdateLaserTaskPaneUI()
@@ -485,12 +485,12 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			LaserMode laserMode = (LaserMode)paramLaserMode.Value;
 			bool constantbrightness = paramConstantBrightness.Value;
 
-			// You can only adjust the Laser Power in Manual mode with Constant
+			// You can only adjust the Laser Power in Custom mode with Constant
 			// Brightness disabled.
-			paramLaserPower.Enabled = laserMode == LaserMode.Manual && !constantbrightness;
+			paramLaserPower.Enabled = laserMode == LaserMode.Custom && !constantbrightness;
 
-			// You can only adjust Constant Brightness if you are in Manual mode.
-			paramConstantBrightness.Enabled = (laserMode == LaserMode.Manual);
+			// You can only adjust Constant Brightness if you are in Custom mode.
+			paramConstantBrightness.Enabled = (laserMode == LaserMode.Custom);
 		}
 		/// <summary>
 		/// Every VGA entry point is disabled unconditionally, whatever the input values.

@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = ((DRATEREX.Tools.ProjectorCommand)(348));
+            this.paramOSDMenuPos.Parameter = (ProjectorCommand.OsdMenuPosition);
             this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -47,7 +47,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = ((DRATEREX.Tools.ProjectorCommand)(347));
+            this.paramOSDLanguage.Parameter = (ProjectorCommand.OSDLanguage);
             this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
             this.paramOSDLanguage.TabIndex = 4;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 231);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = ((DRATEREX.Tools.ProjectorCommand)(306));
+            this.paramLanAmxControl.Parameter = (ProjectorCommand.LanAmxControl);
             this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
             this.paramLanAmxControl.TabIndex = 7;
             this.paramLanAmxControl.ValueEnum = 0;
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 209);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(299));
+            this.paramLanDHCP.Parameter = (ProjectorCommand.LanDHCP);
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanMac.Location = new System.Drawing.Point(2, 181);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = ((DRATEREX.Tools.ProjectorCommand)(305));
+            this.paramLanMac.Parameter = (ProjectorCommand.LanMac);
             this.paramLanMac.ReadOnly = false;
             this.paramLanMac.Size = new System.Drawing.Size(275, 28);
             this.paramLanMac.TabIndex = 11;
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanDNS.Location = new System.Drawing.Point(2, 153);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = ((DRATEREX.Tools.ProjectorCommand)(303));
+            this.paramLanDNS.Parameter = (ProjectorCommand.LanDNS);
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
             this.paramLanDNS.TabIndex = 5;
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanGateway.Location = new System.Drawing.Point(2, 125);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = ((DRATEREX.Tools.ProjectorCommand)(302));
+            this.paramLanGateway.Parameter = (ProjectorCommand.LanGateway);
             this.paramLanGateway.ReadOnly = false;
             this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
             this.paramLanGateway.TabIndex = 4;
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = ((DRATEREX.Tools.ProjectorCommand)(301));
+            this.paramLanSubnet.Parameter = (ProjectorCommand.LanSubnetMask);
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanIP.Location = new System.Drawing.Point(2, 69);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(300));
+            this.paramLanIP.Parameter = (ProjectorCommand.LanIP);
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanMode.Indent3 = 0;
             this.paramLanMode.Location = new System.Drawing.Point(2, 41);
             this.paramLanMode.Name = "paramLanMode";
-            this.paramLanMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(526));
+            this.paramLanMode.Parameter = (ProjectorCommand.LanMode);
             this.paramLanMode.Size = new System.Drawing.Size(275, 28);
             this.paramLanMode.TabIndex = 13;
             this.paramLanMode.ValueEnum = 0;
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserStatus.Location = new System.Drawing.Point(2, 204);
             this.paramLaserStatus.MultiLineHeight = 23;
             this.paramLaserStatus.Name = "paramLaserStatus";
-            this.paramLaserStatus.Parameter = ((DRATEREX.Tools.ProjectorCommand)(112));
+            this.paramLaserStatus.Parameter = (ProjectorCommand.LaserHours);
             this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = ((DRATEREX.Tools.ProjectorCommand)(112));
+            this.paramLaserHours.Parameter = (ProjectorCommand.LaserHours);
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 118);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = ((DRATEREX.Tools.ProjectorCommand)(568));
+            this.paramConstantBrightness.Parameter = (ProjectorCommand.ConstantBrightness);
             this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
             this.paramConstantBrightness.TabIndex = 14;
             this.paramConstantBrightness.ValueEnum = 0;
@@ -375,7 +375,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = ((DRATEREX.Tools.ProjectorCommand)(107));
+            this.paramLaserPower.Parameter = (ProjectorCommand.LaserPower);
             this.paramLaserPower.Size = new System.Drawing.Size(275, 42);
             this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = 0;
@@ -390,7 +390,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(108));
+            this.paramLaserMode.Parameter = (ProjectorCommand.LaserMode);
             this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
             this.paramLaserMode.ValueEnum = 0;
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramCustomMask.Indent3 = 0;
             this.paramCustomMask.Location = new System.Drawing.Point(2, 71);
             this.paramCustomMask.Name = "paramCustomMask";
-            this.paramCustomMask.Parameter = ((DRATEREX.Tools.ProjectorCommand)(559));
+            this.paramCustomMask.Parameter = (ProjectorCommand.CustomMask);
             this.paramCustomMask.Size = new System.Drawing.Size(275, 26);
             this.paramCustomMask.TabIndex = 4;
             this.paramCustomMask.ValueEnum = 0;
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramWaterPumpSpeed2.Location = new System.Drawing.Point(2, 446);
             this.paramWaterPumpSpeed2.MultiLineHeight = 23;
             this.paramWaterPumpSpeed2.Name = "paramWaterPumpSpeed2";
-            this.paramWaterPumpSpeed2.Parameter = ((DRATEREX.Tools.ProjectorCommand)(483));
+            this.paramWaterPumpSpeed2.Parameter = (ProjectorCommand.WaterPumpSpeed2);
             this.paramWaterPumpSpeed2.Size = new System.Drawing.Size(275, 27);
             this.paramWaterPumpSpeed2.TabIndex = 8;
             this.paramWaterPumpSpeed2.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 419);
             this.paramWaterPumpSpeed.MultiLineHeight = 23;
             this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-            this.paramWaterPumpSpeed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(481));
+            this.paramWaterPumpSpeed.Parameter = (ProjectorCommand.WaterPumpSpeed);
             this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
             this.paramWaterPumpSpeed.TabIndex = 8;
             this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -559,7 +559,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramFanSpeed21_24.Location = new System.Drawing.Point(2, 392);
             this.paramFanSpeed21_24.MultiLineHeight = 23;
             this.paramFanSpeed21_24.Name = "paramFanSpeed21_24";
-            this.paramFanSpeed21_24.Parameter = ((DRATEREX.Tools.ProjectorCommand)(549));
+            this.paramFanSpeed21_24.Parameter = (ProjectorCommand.FanSpeed21_24);
             this.paramFanSpeed21_24.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed21_24.TabIndex = 8;
             this.paramFanSpeed21_24.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramFanSpeed17_20.Location = new System.Drawing.Point(2, 365);
             this.paramFanSpeed17_20.MultiLineHeight = 23;
             this.paramFanSpeed17_20.Name = "paramFanSpeed17_20";
-            this.paramFanSpeed17_20.Parameter = ((DRATEREX.Tools.ProjectorCommand)(548));
+            this.paramFanSpeed17_20.Parameter = (ProjectorCommand.FanSpeed17_20);
             this.paramFanSpeed17_20.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed17_20.TabIndex = 8;
             this.paramFanSpeed17_20.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramFanSpeed13_16.Location = new System.Drawing.Point(2, 338);
             this.paramFanSpeed13_16.MultiLineHeight = 23;
             this.paramFanSpeed13_16.Name = "paramFanSpeed13_16";
-            this.paramFanSpeed13_16.Parameter = ((DRATEREX.Tools.ProjectorCommand)(547));
+            this.paramFanSpeed13_16.Parameter = (ProjectorCommand.FanSpeed13_16);
             this.paramFanSpeed13_16.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed13_16.TabIndex = 8;
             this.paramFanSpeed13_16.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramFanSpeed9_12.Location = new System.Drawing.Point(2, 311);
             this.paramFanSpeed9_12.MultiLineHeight = 23;
             this.paramFanSpeed9_12.Name = "paramFanSpeed9_12";
-            this.paramFanSpeed9_12.Parameter = ((DRATEREX.Tools.ProjectorCommand)(546));
+            this.paramFanSpeed9_12.Parameter = (ProjectorCommand.FanSpeed9_12);
             this.paramFanSpeed9_12.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed9_12.TabIndex = 8;
             this.paramFanSpeed9_12.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -619,7 +619,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramFanSpeed5_8.Location = new System.Drawing.Point(2, 284);
             this.paramFanSpeed5_8.MultiLineHeight = 23;
             this.paramFanSpeed5_8.Name = "paramFanSpeed5_8";
-            this.paramFanSpeed5_8.Parameter = ((DRATEREX.Tools.ProjectorCommand)(545));
+            this.paramFanSpeed5_8.Parameter = (ProjectorCommand.FanSpeed5_8);
             this.paramFanSpeed5_8.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed5_8.TabIndex = 8;
             this.paramFanSpeed5_8.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramFanSpeed1_4.Location = new System.Drawing.Point(2, 257);
             this.paramFanSpeed1_4.MultiLineHeight = 23;
             this.paramFanSpeed1_4.Name = "paramFanSpeed1_4";
-            this.paramFanSpeed1_4.Parameter = ((DRATEREX.Tools.ProjectorCommand)(544));
+            this.paramFanSpeed1_4.Parameter = (ProjectorCommand.FanSpeed1_4);
             this.paramFanSpeed1_4.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed1_4.TabIndex = 8;
             this.paramFanSpeed1_4.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -649,7 +649,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramPWNbr2Temp.Location = new System.Drawing.Point(2, 230);
             this.paramPWNbr2Temp.MultiLineHeight = 23;
             this.paramPWNbr2Temp.Name = "paramPWNbr2Temp";
-            this.paramPWNbr2Temp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(479));
+            this.paramPWNbr2Temp.Parameter = (ProjectorCommand.PWNbr2Temperature);
             this.paramPWNbr2Temp.Size = new System.Drawing.Size(275, 27);
             this.paramPWNbr2Temp.TabIndex = 4;
             this.paramPWNbr2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -664,7 +664,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramPWNbr1Temp.Location = new System.Drawing.Point(2, 203);
             this.paramPWNbr1Temp.MultiLineHeight = 23;
             this.paramPWNbr1Temp.Name = "paramPWNbr1Temp";
-            this.paramPWNbr1Temp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(478));
+            this.paramPWNbr1Temp.Parameter = (ProjectorCommand.PWNbr1Temperature);
             this.paramPWNbr1Temp.Size = new System.Drawing.Size(275, 27);
             this.paramPWNbr1Temp.TabIndex = 4;
             this.paramPWNbr1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -679,7 +679,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 176);
             this.paramLaserBank2Temp.MultiLineHeight = 23;
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(474));
+            this.paramLaserBank2Temp.Parameter = (ProjectorCommand.LaserBank2Temperature);
             this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -694,7 +694,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 149);
             this.paramLaserBank1Temp.MultiLineHeight = 23;
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(473));
+            this.paramLaserBank1Temp.Parameter = (ProjectorCommand.LaserBank1Temperature);
             this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramDmdTempHot.Location = new System.Drawing.Point(2, 122);
             this.paramDmdTempHot.MultiLineHeight = 23;
             this.paramDmdTempHot.Name = "paramDmdTempHot";
-            this.paramDmdTempHot.Parameter = ((DRATEREX.Tools.ProjectorCommand)(477));
+            this.paramDmdTempHot.Parameter = (ProjectorCommand.DmdTemperatureHot);
             this.paramDmdTempHot.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTempHot.TabIndex = 4;
             this.paramDmdTempHot.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(468));
+            this.paramDmdTemp.Parameter = (ProjectorCommand.DMDTemp);
             this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.MultiLineHeight = 23;
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(467));
+            this.paramRadiatorInTemp.Parameter = (ProjectorCommand.RadiatorInTemperature);
             this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(466));
+            this.paramPowerInTemp.Parameter = (ProjectorCommand.PowerInTemperature);
             this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = ((DRATEREX.Tools.ProjectorCommand)(154));
+            this.paramPixelClock.Parameter = (ProjectorCommand.PixelClock);
             this.paramPixelClock.Size = new System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = ((DRATEREX.Tools.ProjectorCommand)(153));
+            this.paramVRefresh.Parameter = (ProjectorCommand.VRefreshRate);
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -910,7 +910,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = ((DRATEREX.Tools.ProjectorCommand)(152));
+            this.paramHRefresh.Parameter = (ProjectorCommand.HRefreshRate);
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(150));
+            this.paramSignalInfo.Parameter = (ProjectorCommand.Signal);
             this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -975,7 +975,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = ((DRATEREX.Tools.ProjectorCommand)(453));
+            this.paramTotalHours.Parameter = (ProjectorCommand.TotalHours);
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = ((DRATEREX.Tools.ProjectorCommand)(149));
+            this.paramActiveSource.Parameter = (ProjectorCommand.ActiveSource);
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = ((DRATEREX.Tools.ProjectorCommand)(136));
+            this.paramProjectorSerial.Parameter = (ProjectorCommand.SerialNumber);
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = ((DRATEREX.Tools.ProjectorCommand)(135));
+            this.paramProjectorModel.Parameter = (ProjectorCommand.ModelName);
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
             this.paramPortraitDegree.MultiLineHeight = 23;
             this.paramPortraitDegree.Name = "paramPortraitDegree";
-            this.paramPortraitDegree.Parameter = ((DRATEREX.Tools.ProjectorCommand)(458));
+            this.paramPortraitDegree.Parameter = (ProjectorCommand.PortraitDegree);
             this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
             this.paramPortraitDegree.TabIndex = 30;
             this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
             this.paramTiltDegree.MultiLineHeight = 23;
             this.paramTiltDegree.Name = "paramTiltDegree";
-            this.paramTiltDegree.Parameter = ((DRATEREX.Tools.ProjectorCommand)(457));
+            this.paramTiltDegree.Parameter = (ProjectorCommand.TiltDegree);
             this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
             this.paramTiltDegree.TabIndex = 29;
             this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1119,7 +1119,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramTilt.Location = new System.Drawing.Point(2, 216);
             this.paramTilt.MultiLineHeight = 23;
             this.paramTilt.Name = "paramTilt";
-            this.paramTilt.Parameter = ((DRATEREX.Tools.ProjectorCommand)(459));
+            this.paramTilt.Parameter = (ProjectorCommand.Tilt);
             this.paramTilt.Size = new System.Drawing.Size(275, 27);
             this.paramTilt.TabIndex = 28;
             this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1149,7 +1149,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(465));
+            this.paramLaserPowerInfo.Parameter = (ProjectorCommand.LaserPowerInfo);
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             this.paramLaserPowerInfo.TabIndex = 26;
             this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1164,7 +1164,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(464));
+            this.paramAltitudeInfo.Parameter = (ProjectorCommand.AltitudeInfo);
             this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             this.paramAltitudeInfo.TabIndex = 25;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1179,7 +1179,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = ((DRATEREX.Tools.ProjectorCommand)(452));
+            this.paramACVoltage.Parameter = (ProjectorCommand.ACVoltage);
             this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
             this.paramACVoltage.TabIndex = 19;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -15,7 +15,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 		/// </summary>
 		private void InitializeComponentPart5()
 		{
-			this.paramAtmosPressure.Parameter = (ProjectorCommand)450;
+			this.paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.MultiLineHeight = 23;
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = (ProjectorCommand)449;
+			this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.param3DSyncDelay.Parameter = (ProjectorCommand)85;
+			this.param3DSyncDelay.Parameter = ProjectorCommand.SyncOffset3D;
 			this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
 			this.param3DSyncDelay.TabIndex = 6;
 			this.param3DSyncDelay.ValueEnum = 0;
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramSyncRef3D.Indent3 = 248;
 			this.paramSyncRef3D.Location = new System.Drawing.Point(2, 190);
 			this.paramSyncRef3D.Name = "paramSyncRef3D";
-			this.paramSyncRef3D.Parameter = (ProjectorCommand)94;
+			this.paramSyncRef3D.Parameter = ProjectorCommand.SyncRef3D;
 			this.paramSyncRef3D.Size = new System.Drawing.Size(275, 36);
 			this.paramSyncRef3D.TabIndex = 7;
 			this.paramSyncRef3D.ValueEnum = 0;
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.param3DEyeSwap.Indent3 = 248;
 			this.param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
 			this.param3DEyeSwap.Name = "param3DEyeSwap";
-			this.param3DEyeSwap.Parameter = (ProjectorCommand)91;
+			this.param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
 			this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
 			this.param3DEyeSwap.TabIndex = 5;
 			this.param3DEyeSwap.ValueEnum = 0;
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.param3DDarktime.Indent3 = 248;
 			this.param3DDarktime.Location = new System.Drawing.Point(2, 138);
 			this.param3DDarktime.Name = "param3DDarktime";
-			this.param3DDarktime.Parameter = (ProjectorCommand)84;
+			this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
 			this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
 			this.param3DDarktime.TabIndex = 4;
 			this.param3DDarktime.ValueEnum = 0;
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.param3DDLPLink.Indent2 = 0;
 			this.param3DDLPLink.Location = new System.Drawing.Point(2, 116);
 			this.param3DDLPLink.Name = "param3DDLPLink";
-			this.param3DDLPLink.Parameter = (ProjectorCommand)323;
+			this.param3DDLPLink.Parameter = ProjectorCommand.DLPlink3D;
 			this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
 			this.param3DDLPLink.TabIndex = 8;
 			this.param3DDLPLink.ValueEnum = 0;
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.param3DFormat.Indent3 = 248;
 			this.param3DFormat.Location = new System.Drawing.Point(2, 41);
 			this.param3DFormat.Name = "param3DFormat";
-			this.param3DFormat.Parameter = (ProjectorCommand)83;
+			this.param3DFormat.Parameter = ProjectorCommand.Format3D;
 			this.param3DFormat.Size = new System.Drawing.Size(275, 43);
 			this.param3DFormat.TabIndex = 2;
 			this.param3DFormat.ValueEnum = 0;
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramFreeze.Indent2 = 0;
 			this.paramFreeze.Location = new System.Drawing.Point(2, 408);
 			this.paramFreeze.Name = "paramFreeze";
-			this.paramFreeze.Parameter = (ProjectorCommand)172;
+			this.paramFreeze.Parameter = ProjectorCommand.Freeze;
 			this.paramFreeze.Size = new System.Drawing.Size(275, 38);
 			this.paramFreeze.TabIndex = 10;
 			this.paramFreeze.ValueEnum = 0;
@@ -297,7 +297,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramDynamicBlack.Indent2 = 0;
 			this.paramDynamicBlack.Location = new System.Drawing.Point(2, 386);
 			this.paramDynamicBlack.Name = "paramDynamicBlack";
-			this.paramDynamicBlack.Parameter = (ProjectorCommand)317;
+			this.paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
 			this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
 			this.paramDynamicBlack.TabIndex = 12;
 			this.paramDynamicBlack.ValueEnum = 0;
@@ -309,7 +309,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramPictureMode.Indent3 = 245;
 			this.paramPictureMode.Location = new System.Drawing.Point(2, 356);
 			this.paramPictureMode.Name = "paramPictureMode";
-			this.paramPictureMode.Parameter = (ProjectorCommand)315;
+			this.paramPictureMode.Parameter = ProjectorCommand.PictureMode;
 			this.paramPictureMode.Size = new System.Drawing.Size(275, 30);
 			this.paramPictureMode.TabIndex = 11;
 			this.paramPictureMode.ValueEnum = 0;
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramLightOffTimer.Indent3 = 245;
 			this.paramLightOffTimer.Location = new System.Drawing.Point(2, 329);
 			this.paramLightOffTimer.Name = "paramLightOffTimer";
-			this.paramLightOffTimer.Parameter = (ProjectorCommand)581;
+			this.paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimer;
 			this.paramLightOffTimer.Size = new System.Drawing.Size(275, 27);
 			this.paramLightOffTimer.TabIndex = 2;
 			this.paramLightOffTimer.ValueEnum = 0;
@@ -360,7 +360,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramSaturation.Parameter = (ProjectorCommand)29;
+			this.paramSaturation.Parameter = ProjectorCommand.Saturation;
 			this.paramSaturation.Size = new System.Drawing.Size(275, 47);
 			this.paramSaturation.TabIndex = 4;
 			this.paramSaturation.ValueEnum = 0;
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramHue.Parameter = (ProjectorCommand)28;
+			this.paramHue.Parameter = ProjectorCommand.Hue;
 			this.paramHue.Size = new System.Drawing.Size(275, 38);
 			this.paramHue.TabIndex = 3;
 			this.paramHue.ValueEnum = 0;
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramGamma.Indent3 = 245;
 			this.paramGamma.Location = new System.Drawing.Point(2, 131);
 			this.paramGamma.Name = "paramGamma";
-			this.paramGamma.Parameter = (ProjectorCommand)18;
+			this.paramGamma.Parameter = ProjectorCommand.Gamma;
 			this.paramGamma.Size = new System.Drawing.Size(275, 44);
 			this.paramGamma.TabIndex = 2;
 			this.paramGamma.ValueEnum = 0;
@@ -432,7 +432,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramContrast.Parameter = (ProjectorCommand)17;
+			this.paramContrast.Parameter = ProjectorCommand.Contrast;
 			this.paramContrast.Size = new System.Drawing.Size(275, 47);
 			this.paramContrast.TabIndex = 1;
 			this.paramContrast.ValueEnum = 0;
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramBrightness.Parameter = (ProjectorCommand)15;
+			this.paramBrightness.Parameter = ProjectorCommand.Brightness;
 			this.paramBrightness.Size = new System.Drawing.Size(275, 38);
 			this.paramBrightness.TabIndex = 0;
 			this.paramBrightness.ValueEnum = 0;
@@ -504,7 +504,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramNoiseReduction.Parameter = (ProjectorCommand)319;
+			this.paramNoiseReduction.Parameter = ProjectorCommand.NoiseReduction;
 			this.paramNoiseReduction.Size = new System.Drawing.Size(275, 51);
 			this.paramNoiseReduction.TabIndex = 37;
 			this.paramNoiseReduction.ValueEnum = 0;
@@ -538,7 +538,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramSharpness.Parameter = (ProjectorCommand)31;
+			this.paramSharpness.Parameter = ProjectorCommand.Sharpness;
 			this.paramSharpness.Size = new System.Drawing.Size(275, 51);
 			this.paramSharpness.TabIndex = 1;
 			this.paramSharpness.ValueEnum = 0;
@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramBlankingR.Parameter = (ProjectorCommand)277;
+			this.paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
 			this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingR.TabIndex = 4;
 			this.paramBlankingR.ValueEnum = 0;
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramBlankingL.Parameter = (ProjectorCommand)276;
+			this.paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
 			this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingL.TabIndex = 3;
 			this.paramBlankingL.ValueEnum = 0;
@@ -640,7 +640,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramBlankingB.Parameter = (ProjectorCommand)275;
+			this.paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
 			this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingB.TabIndex = 2;
 			this.paramBlankingB.ValueEnum = 0;
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramBlankingT.Parameter = (ProjectorCommand)274;
+			this.paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
 			this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingT.TabIndex = 1;
 			this.paramBlankingT.ValueEnum = 0;
@@ -722,7 +722,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramLensType.Indent3 = 228;
 			this.paramLensType.Location = new System.Drawing.Point(2, 489);
 			this.paramLensType.Name = "paramLensType";
-			this.paramLensType.Parameter = (ProjectorCommand)182;
+			this.paramLensType.Parameter = ProjectorCommand.LensType;
 			this.paramLensType.Size = new System.Drawing.Size(275, 28);
 			this.paramLensType.TabIndex = 50;
 			this.paramLensType.ValueEnum = 0;
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramLensLock.Indent2 = 0;
 			this.paramLensLock.Location = new System.Drawing.Point(15, 63);
 			this.paramLensLock.Name = "paramLensLock";
-			this.paramLensLock.Parameter = (ProjectorCommand)195;
+			this.paramLensLock.Parameter = ProjectorCommand.LensLock;
 			this.paramLensLock.Size = new System.Drawing.Size(90, 22);
 			this.paramLensLock.TabIndex = 5;
 			this.paramLensLock.ValueEnum = 0;
@@ -1060,7 +1060,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0});
-			this.paramInfraredCode.Parameter = (ProjectorCommand)281;
+			this.paramInfraredCode.Parameter = ProjectorCommand.IRCode;
 			this.paramInfraredCode.Size = new System.Drawing.Size(275, 44);
 			this.paramInfraredCode.TabIndex = 2;
 			this.paramInfraredCode.ValueEnum = 0;
@@ -1084,7 +1084,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramInfraredEnable.Indent2 = 0;
 			this.paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
 			this.paramInfraredEnable.Name = "paramInfraredEnable";
-			this.paramInfraredEnable.Parameter = (ProjectorCommand)280;
+			this.paramInfraredEnable.Parameter = ProjectorCommand.IREnable;
 			this.paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
 			this.paramInfraredEnable.TabIndex = 1;
 			this.paramInfraredEnable.ValueEnum = 0;
@@ -1128,7 +1128,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
 			this.paramErrorCode.MultiLineHeight = 23;
 			this.paramErrorCode.Name = "paramErrorCode";
-			this.paramErrorCode.Parameter = (ProjectorCommand)455;
+			this.paramErrorCode.Parameter = ProjectorCommand.ErrorCode;
 			this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
 			this.paramErrorCode.TabIndex = 27;
 			this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
 			this.paramErrorStatus.MultiLineHeight = 23;
 			this.paramErrorStatus.Name = "paramErrorStatus";
-			this.paramErrorStatus.Parameter = (ProjectorCommand)454;
+			this.paramErrorStatus.Parameter = ProjectorCommand.ErrorStatus;
 			this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
 			this.paramErrorStatus.TabIndex = 26;
 			this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point( 2, 95 );
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorTemp;
+            this.paramColorTemp.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorTemperature;
             this.paramColorTemp.Size = new System.Drawing.Size( 275, 35 );
             this.paramColorTemp.TabIndex = 1;
             this.paramColorTemp.ValueEnum = 0;
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramClockTimeZone.Parameter = global::DRATEREX.Tools.ProjectorCommand.ClockTimeZone;
+            this.paramClockTimeZone.Parameter = global::DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size( 275, 24 );
             this.paramClockTimeZone.TabIndex = 25;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -1030,7 +1030,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GainBlue;
+            this.paramBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size( 279, 45 );
             this.paramBlueGain.TabIndex = 24;
             this.paramBlueGain.ValueEnum = 0;
@@ -1049,7 +1049,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramGreenGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GainGreen;
+            this.paramGreenGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size( 279, 35 );
             this.paramGreenGain.TabIndex = 23;
             this.paramGreenGain.ValueEnum = 0;
@@ -1068,7 +1068,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramRedGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GainRed;
+            this.paramRedGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size( 279, 35 );
             this.paramRedGain.TabIndex = 21;
             this.paramRedGain.ValueEnum = 0;
@@ -1105,7 +1105,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramBlueLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.LiftBlue;
+            this.paramBlueLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size( 279, 45 );
             this.paramBlueLift.TabIndex = 20;
             this.paramBlueLift.ValueEnum = 0;
@@ -1124,7 +1124,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramGreenLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.LiftGreen;
+            this.paramGreenLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size( 279, 35 );
             this.paramGreenLift.TabIndex = 19;
             this.paramGreenLift.ValueEnum = 0;
@@ -1143,7 +1143,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramRedLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.LiftRed;
+            this.paramRedLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size( 279, 35 );
             this.paramRedLift.TabIndex = 18;
             this.paramRedLift.ValueEnum = 0;
@@ -1240,7 +1240,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point( 2, 46 );
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = global::DRATEREX.Tools.ProjectorCommand.MemoryPreset;
+            this.paramMemoryPreset.Parameter = global::DRATEREX.Tools.ProjectorCommand.RecallPreset;
             this.paramMemoryPreset.Size = new System.Drawing.Size( 275, 40 );
             this.paramMemoryPreset.TabIndex = 2;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -1411,7 +1411,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramColorYellowGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorYellowGain;
+            this.paramColorYellowGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size( 275, 44 );
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -1430,7 +1430,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             0,
             0,
             0} );
-            this.paramColorYellowSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorYellowSaturation;
+            this.paramColorYellowSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size( 275, 44 );
         }
     }

@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.LensType:
 							this._selectedProjector.LensType = (LensTypeMV)item.Value;
 							break;
-						case ProjectorCommand.ColorTemp:
+						case ProjectorCommand.ColorTemperature:
 							this._selectedProjector.ColorTemp = (ColorTemp)item.Value;
 							break;
 						case ProjectorCommand.ColorSpace:
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.Dominance3D:
 							this._selectedProjector.Dominance3D = (Dominance3D)item.Value;
 							break;
-						case ProjectorCommand.SynchOffset3D:
+						case ProjectorCommand.SyncOffset3D:
 							this._selectedProjector.SynchOffset3D = (int)item.Value;
 							break;
 						case ProjectorCommand.SyncRef3D:
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.OSDLanguage:
 							this._selectedProjector.OSDLanguage = (OSDLanguage)item.Value;
 							break;
-						case ProjectorCommand.OSDMenuPos:
+						case ProjectorCommand.OsdMenuPosition:
 							this._selectedProjector.OSDMenuPos = (OSDMenuPosition)item.Value;
 							break;
 						case ProjectorCommand.OSDTransparency:
@@ -407,13 +407,13 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.OSDMessageBox:
 							this._selectedProjector.OSDMessageBox = (bool)item.Value;
 							break;
-						case ProjectorCommand.NetworkMode:
+						case ProjectorCommand.LanMode:
 							this._selectedProjector.NetworkMode = (NetworkMode)item.Value;
 							break;
 						case ProjectorCommand.LanIP:
 							this._selectedProjector.LanIP = (string)item.Value;
 							break;
-						case ProjectorCommand.LanSubnet:
+						case ProjectorCommand.LanSubnetMask:
 							this._selectedProjector.LanSubnet = (string)item.Value;
 							break;
 						case ProjectorCommand.LanGateway:
@@ -487,10 +487,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.Schedule2OffTime:
 							this._selectedProjector.Schedule2OffTime = (string)item.Value;
 							break;
-						case ProjectorCommand.Date:
+						case ProjectorCommand.ClockDate:
 							this._selectedProjector.Date = (string)item.Value;
 							break;
-						case ProjectorCommand.Time:
+						case ProjectorCommand.ClockTime:
 							this._selectedProjector.Time = (string)item.Value;
 							break;
 						case ProjectorCommand.TimeZone:
@@ -606,15 +606,15 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			if (!_internalChanging)
 			{
 				this._selectedProjector.NetworkMode = (NetworkMode)paramLanMode.Value;
-				this._selectedProjector.BeginWriteParameter(ProjectorCommand.NetworkMode);
+				this._selectedProjector.BeginWriteParameter(ProjectorCommand.LanMode);
 
 				RefreshTaskPane(taskPaneNetworkSetup);
 			}
 
-			paramLanDHCP.Enabled = (_selectedProjector.NetworkMode == NetworkMode.Wired);
-			paramLanAmxControl.Enabled = (_selectedProjector.NetworkMode == NetworkMode.Wired);
+			paramLanDHCP.Enabled = (_selectedProjector.NetworkMode == NetworkMode.Control);
+			paramLanAmxControl.Enabled = (_selectedProjector.NetworkMode == NetworkMode.Control);
 
-			if (_selectedProjector.NetworkMode == NetworkMode.Pjlink) // disable dhcp and amx. does not work with pjLink
+			if (_selectedProjector.NetworkMode == NetworkMode.Service) // disable dhcp and amx. does not work in Service mode
 			{
 				_internalChanging = true;
 				paramLanDHCP.Value = false;
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						EnableWarpSettings(expandableContainerCornerstone, true, true);
 						ResetWarpSettings(false);
 						break;
-					case WarpMode.CurvedPincushion:
+					case WarpMode.Pincushion:
 						EnableWarpSettings(expandableContainerPincushion, true, true);
 						EnableWarpSettings(expandableContainerKeystone, false, false);
 						EnableWarpSettings(expandableContainerRotation, false, false);
@@ -680,7 +680,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						EnableWarpSettings(expandableContainerArc, true, true);
 						ResetWarpSettings(false);
 						break;
-					case WarpMode.Disable:
+					case WarpMode.Off:
 					case WarpMode.Custom:
 						EnableWarpSettings(null, true, true);
 						ResetWarpSettings(false);

@@ -19,18 +19,18 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			// Enum values not listed here leave the three links as they were.
 			switch (value)
 			{
-				case ColorMax.OFF:
-				case ColorMax.PureRGB:
+				case ColorMax.HDTV:
+				case ColorMax.Peak:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.TCGD1:
+				case ColorMax.User1:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = true;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.TCGD2:
+				case ColorMax.User2:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = true;
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					EnableWarpSettings(expandableContainerKeystone);
 					EnableWarpSettings(expandableContainerRotation, false, false);
 					break;
-				case WarpMode.FourCornerAdjust:
+				case WarpMode.Rotation:
 					EnableWarpSettings(expandableContainerRotation);
 					break;
 				case WarpMode.Cornerstone:
@@ -168,16 +168,16 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 		
 		internal void UpdateErrorInformationTaskPaneUI()
 		{
-			// The sleep-off reason is requested only in the SleepOff state. The result arrives
+			// The error code is requested only in the Error state. The result arrives
 			// through the callback, with the error pane carried in the state.
-			if(_selectedProjector.ErrorStatus == ErrorStatus.SleepOff)
+			if(_selectedProjector.ErrorStatus == ErrorStatus.Error)
 			{
 				AsyncStateData state = new AsyncStateData(
 					CommandCategory.ErrorInformation,                 
 					_selectedView,			                                             
 					taskPaneErrorInformation);
 
-				_selectedProjector.BeginReadParameter(ProjectorCommand.SleepOffReason, Projector_ReadParameterAsyncCallback, state);	
+				_selectedProjector.BeginReadParameter(ProjectorCommand.ErrorCode, Projector_ReadParameterAsyncCallback, state);	
 			}			
 		}
 
@@ -272,10 +272,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			// The warp mode is reset only on a hard reset and only when it differs from its
 			// default. Without a hard reset the active mode is kept and only its values are
 			// zeroed.
-			if (cboWarpMode.Value != ((int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default) && hardReset)
+			if (cboWarpMode.Value != ((int)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default) && hardReset)
 			{
 				over = true;
-				cboWarpMode.Value = (int)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
+				cboWarpMode.Value = (int)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
 				// automatically set default
 				_selectedProjector.ActiveWarp = WarpMode.Off;
 			}
@@ -403,7 +403,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
 			// only execute when over-written
 			if (over)
-				ExecuteCommand(ProjectorCommand.WarpApply);
+				ExecuteCommand(ProjectorCommand.WarpReset);
 		}
 
 		/// <summary>
@@ -451,7 +451,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			paramEBStartR.Value = paramEBStartR.ParameterInfo.Default;
 			paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
 
-			ExecuteCommand(ProjectorCommand.EdgeBlendApply);
+			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
 
 		internal void ResetBlankingSettings()
@@ -468,7 +468,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
 			paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-			ExecuteCommand(ProjectorCommand.ImageBlankingApply);
+			ExecuteCommand(ProjectorCommand.BlankingReset);
 		}
 
 		internal void ReadProjectorConfiguration()
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
 		/// <summary>
 		/// Classifies blending by which edge widths are not EB_WIDTH_OFF. No edge gives Off and all
-		/// four give FourBank. A single edge, or an opposite pair (top+bottom or left+right), gives
+		/// four give FourSide. A single edge, or an opposite pair (top+bottom or left+right), gives
 		/// OneBank. Any other mix, such as top+left or three edges, falls through to SixBank.
 		/// </summary>
 		public EdgeBlendMode GetEdgeBlendMode()
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
 				return EdgeBlendMode.Off;
 			else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-				return EdgeBlendMode.FourBank;
+				return EdgeBlendMode.FourSide;
 			else if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
 				return EdgeBlendMode.OneBank;
 			else if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)

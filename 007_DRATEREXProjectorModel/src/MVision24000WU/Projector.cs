@@ -56,9 +56,23 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         /// one coordinate in place.
         /// </summary>
         private Point _4cornerUL, _4cornerUR, _4cornerLL, _4cornerLR;
+        public Projector()
+        {
+            Init();
+        }
+
+        public Projector(ProjectorInformation information)
+            : base(information)
+        {
+            Init();
+        }
+
         private void Init()
         {
             InitModel(ModelType.MVision24000WU);
+            McgdData = new float[MCGD_TABLE_SIZE];
+            Tcgd1Data = new float[TCGD_TABLE_SIZE];
+            Tcgd2Data = new float[TCGD_TABLE_SIZE];
         }
 
         #region PredSimulator
@@ -127,11 +141,11 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             switch (parameter)
             {
                 case GroupTestPattern.Black: this.TestPattern = TestPattern2.Black; break;
-                case GroupTestPattern.CheckerBoard: this.TestPattern = TestPattern2.Checkerboard; break;
-                case GroupTestPattern.ColourBar: this.TestPattern = TestPattern2.Colors; break;
+                case GroupTestPattern.CheckerBoard: this.TestPattern = TestPattern2.ANSICheckBoard; break;
+                case GroupTestPattern.ColourBar: this.TestPattern = TestPattern2.ColorBar; break;
                 case GroupTestPattern.White: this.TestPattern = TestPattern2.White; break;
                 case GroupTestPattern.Off: this.TestPattern = TestPattern2.Off; break;
-                case GroupTestPattern.AlignmentGrid: this.TestPattern = TestPattern2.GridBalance; break;
+                case GroupTestPattern.AlignmentGrid: this.TestPattern = TestPattern2.Crosshatch; break;
             }
         }
         /// <summary>
@@ -143,11 +157,11 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             switch (parameter)
             {
                 case GroupTestPattern.Black: return (int)TestPattern2.Black;
-                case GroupTestPattern.CheckerBoard: return (int)TestPattern2.Checkerboard;
-                case GroupTestPattern.ColourBar: return (int)TestPattern2.Colors;
+                case GroupTestPattern.CheckerBoard: return (int)TestPattern2.ANSICheckBoard;
+                case GroupTestPattern.ColourBar: return (int)TestPattern2.ColorBar;
                 case GroupTestPattern.White: return (int)TestPattern2.White;
                 case GroupTestPattern.Off: return (int)TestPattern2.Off;
-                case GroupTestPattern.AlignmentGrid: return (int)TestPattern2.GridBalance;
+                case GroupTestPattern.AlignmentGrid: return (int)TestPattern2.Crosshatch;
             }
             return -1;
         }
@@ -155,24 +169,24 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: this.Input = InputMV.HDMI1_view1; break;
-                case GroupInput.HDMI2: this.Input = InputMV.HDMI2_View2; break;
-                case GroupInput.HDBaseT: this.Input = InputMV.HDBT; break;
-                case GroupInput.SDI3G: this.Input = InputMV.SDI3G; break;
-                case GroupInput.DisplayPort1: this.Input = InputMV.DP1_view1; break;
-                case GroupInput.DisplayPort2: this.Input = InputMV.DP2_view2; break;
+                case GroupInput.HDMI1: this.Input = InputMV.HDMI1; break;
+                case GroupInput.HDMI2: this.Input = InputMV.HDMI2; break;
+                case GroupInput.HDBaseT: this.Input = InputMV.HDBaseT; break;
+                case GroupInput.SDI3G: this.Input = InputMV.ThreeGSDI; break;
+                case GroupInput.DisplayPort1: this.Input = InputMV.DisplayPort1; break;
+                case GroupInput.DisplayPort2: this.Input = InputMV.DisplayPort2; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupInput parameter)
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: return (int)InputMV.HDMI1_view1;
-                case GroupInput.HDMI2: return (int)InputMV.HDMI2_View2;
-                case GroupInput.HDBaseT: return (int)InputMV.HDBT;
-                case GroupInput.SDI3G: return (int)InputMV.SDI3G;
-                case GroupInput.DisplayPort1: return (int)InputMV.DP1_view1;
-                case GroupInput.DisplayPort2: return (int)InputMV.DP2_view2;
+                case GroupInput.HDMI1: return (int)InputMV.HDMI1;
+                case GroupInput.HDMI2: return (int)InputMV.HDMI2;
+                case GroupInput.HDBaseT: return (int)InputMV.HDBaseT;
+                case GroupInput.SDI3G: return (int)InputMV.ThreeGSDI;
+                case GroupInput.DisplayPort1: return (int)InputMV.DisplayPort1;
+                case GroupInput.DisplayPort2: return (int)InputMV.DisplayPort2;
             }
             return -1;
         }
@@ -180,20 +194,20 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: this.Orientation = Orientation.DesktopFront; break;
-                case GroupOrientation.DesktopRear: this.Orientation = Orientation.DesktopRear; break;
-                case GroupOrientation.CeilingFront: this.Orientation = Orientation.CeilingFront; break;
-                case GroupOrientation.CeilingRear: this.Orientation = Orientation.CeilingRear; break;
+                case GroupOrientation.DesktopFront: this.Orientation = Orientation.RearTableTop; break;
+                case GroupOrientation.DesktopRear: this.Orientation = Orientation.FrontTableTop; break;
+                case GroupOrientation.CeilingFront: this.Orientation = Orientation.RearCeiling; break;
+                case GroupOrientation.CeilingRear: this.Orientation = Orientation.FrontCeiling; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupOrientation parameter)
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)Orientation.DesktopFront;
-                case GroupOrientation.DesktopRear: return (int)Orientation.DesktopRear;
-                case GroupOrientation.CeilingFront: return (int)Orientation.CeilingFront;
-                case GroupOrientation.CeilingRear: return (int)Orientation.CeilingRear;
+                case GroupOrientation.DesktopFront: return (int)Orientation.RearTableTop;
+                case GroupOrientation.DesktopRear: return (int)Orientation.FrontTableTop;
+                case GroupOrientation.CeilingFront: return (int)Orientation.RearCeiling;
+                case GroupOrientation.CeilingRear: return (int)Orientation.FrontCeiling;
             }
             return -1;
         }
@@ -208,7 +222,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case GroupGamma.G235: this.Gamma = Gamma.G235; break;
                 case GroupGamma.G25: this.Gamma = Gamma.G25; break;
                 // The group S-curve gamma maps to this model's Custom gamma.
-                case GroupGamma.SCurve: this.Gamma = Gamma.Custom; break;
+                case GroupGamma.SCurve: this.Gamma = Gamma.SCurve; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupGamma parameter)
@@ -221,7 +235,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case GroupGamma.G22: return (int)Gamma.G22;
                 case GroupGamma.G235: return (int)Gamma.G235;
                 case GroupGamma.G25: return (int)Gamma.G25;
-                case GroupGamma.SCurve: return (int)Gamma.Custom;
+                case GroupGamma.SCurve: return (int)Gamma.SCurve;
             }
             return -1;
         }
@@ -234,27 +248,27 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             switch (parameter)
             {
                 case GroupColorTemp.Native:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.Native;
                     break;
                 case GroupColorTemp.C3200K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupColorTemp.C5400K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupColorTemp.C6500K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupColorTemp.C7500K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupColorTemp.C9300K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C9300K;
                     break;
             }
@@ -282,45 +296,45 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         {   //no DCI for MVision
             switch (parameter)
             {
-                case GroupGamut.Auto: this.ColorSpace = ColorSpace.Off;  break;
+                case GroupGamut.Auto: this.ColorSpace = ColorSpace.Auto;  break;
                 case GroupGamut.Native:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.Native;
                     break;
                 case GroupGamut.HDTV:
-                    this.ColorMode = ColorMode.Bright;
+                    this.ColorMode = ColorMode.ColorMax;
                     this.ColorMax = ColorMax.HDTV;
                     break;
                 case GroupGamut.Peak:
-                    this.ColorMode = ColorMode.Bright;
+                    this.ColorMode = ColorMode.ColorMax;
                     this.ColorMax = ColorMax.Peak;
                     break;
                 case GroupGamut.User1:
-                    this.ColorMode = ColorMode.Bright;
+                    this.ColorMode = ColorMode.ColorMax;
                     this.ColorMax = ColorMax.User1;
                     break;
                 case GroupGamut.User2:
-                    this.ColorMode = ColorMode.Bright;
+                    this.ColorMode = ColorMode.ColorMax;
                     this.ColorMax = ColorMax.User2;
                     break;
                 case GroupGamut.C3200K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupGamut.C5400K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupGamut.C6500K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupGamut.C7500K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupGamut.C9300K:
-                    this.ColorMode = ColorMode.Off;
+                    this.ColorMode = ColorMode.ColorTemperature;
                     this.ColorTemp = ColorTemp.C9300K;
                     break;
             }
@@ -350,8 +364,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case GroupFormat3D.SideBySide: Format3D = Format3D.SideBySide; break;
                 case GroupFormat3D.TopAndBottom: Format3D = Format3D.TopAndBottom; break;
                 // Group dual-pipe 3D maps to this model's frame-packing format.
-                case GroupFormat3D.DualPipe: Format3D = Format3D.FramePacking; break;
-                case GroupFormat3D.Sequential: Format3D = Format3D.Sequential; break;
+                case GroupFormat3D.DualPipe: Format3D = Format3D.DualPipe; break;
+                case GroupFormat3D.Sequential: Format3D = Format3D.FrameSequential; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupFormat3D parameter)
@@ -361,8 +375,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case GroupFormat3D.Auto: return (int)Format3D.Auto;
                 case GroupFormat3D.SideBySide: return (int)Format3D.SideBySide;
                 case GroupFormat3D.TopAndBottom: return (int)Format3D.TopAndBottom;
-                case GroupFormat3D.DualPipe: return (int)Format3D.FramePacking;
-                case GroupFormat3D.Sequential: return (int)Format3D.Sequential;
+                case GroupFormat3D.DualPipe: return (int)Format3D.DualPipe;
+                case GroupFormat3D.Sequential: return (int)Format3D.FrameSequential;
             }
             return -1;
         }
@@ -380,18 +394,18 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: this.DarkTime3D = DarkTime3D._6500us; break;
-                case GroupDarkTime3D.t1300µs: this.DarkTime3D = DarkTime3D._1300us; break;
-                case GroupDarkTime3D.t1950µs: this.DarkTime3D = DarkTime3D.Auto; break;
+                case GroupDarkTime3D.t650µs: this.DarkTime3D = DarkTime3D.t650us; break;
+                case GroupDarkTime3D.t1300µs: this.DarkTime3D = DarkTime3D.t1300us; break;
+                case GroupDarkTime3D.t1950µs: this.DarkTime3D = DarkTime3D.t1950us; break;
             }
         }
         int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter)
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: return (int)DarkTime3D._6500us;
-                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D._1300us;
-                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.Auto;
+                case GroupDarkTime3D.t650µs: return (int)DarkTime3D.t650us;
+                case GroupDarkTime3D.t1300µs: return (int)DarkTime3D.t1300us;
+                case GroupDarkTime3D.t1950µs: return (int)DarkTime3D.t1950us;
             }
             return -1;
         }
@@ -425,7 +439,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         // A caller can therefore receive an empty or partial table.
         try
         {
-            var edgeBlendParameters = this.ProjectorParameters.GetParameterInfo(CommandCategory.EdgeBlend);
+            var edgeBlendParameters = ProjectorParameters.GetParameterInfo(CommandCategory.EdgeBlend);
 
             ProjectorCommand parameter = 0;
             bool assignParameter = false;
@@ -438,8 +452,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         parameter = ProjectorCommand.EdgeBlendStatus;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendAlignmentPattern:
-                        parameter = ProjectorCommand.EdgeBlendAlignmentPattern;
+                    case ProjectorCommand.EdgeBlendAlignPattern:
+                        parameter = ProjectorCommand.EdgeBlendAlignPattern;
                         assignParameter = true;
                         break;
                     case ProjectorCommand.EdgeBlendBottom:
@@ -458,36 +472,36 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         parameter = ProjectorCommand.EdgeBlendTop;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluBottom:
-                        parameter = ProjectorCommand.EdgeBlendBluBottom;
+                    case ProjectorCommand.EdgeBlendBLUBottom:
+                        parameter = ProjectorCommand.EdgeBlendBLUBottom;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluLeft:
-                        parameter = ProjectorCommand.EdgeBlendBluLeft;
+                    case ProjectorCommand.EdgeBlendBLULeft:
+                        parameter = ProjectorCommand.EdgeBlendBLULeft;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluRight:
-                        parameter = ProjectorCommand.EdgeBlendBluRight;
+                    case ProjectorCommand.EdgeBlendBLURight:
+                        parameter = ProjectorCommand.EdgeBlendBLURight;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluTop:
-                        parameter = ProjectorCommand.EdgeBlendBluTop;
+                    case ProjectorCommand.EdgeBlendBLUTop:
+                        parameter = ProjectorCommand.EdgeBlendBLUTop;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluAll:
-                        parameter = ProjectorCommand.EdgeBlendBluAll;
+                    case ProjectorCommand.EdgeBlendBLUAll:
+                        parameter = ProjectorCommand.EdgeBlendBLUAll;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluBlue:
-                        parameter = ProjectorCommand.EdgeBlendBluBlue;
+                    case ProjectorCommand.EdgeBlendBLUBlue:
+                        parameter = ProjectorCommand.EdgeBlendBLUBlue;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluGreen:
-                        parameter = ProjectorCommand.EdgeBlendBluGreen;
+                    case ProjectorCommand.EdgeBlendBLUGreen:
+                        parameter = ProjectorCommand.EdgeBlendBLUGreen;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluRed:
-                        parameter = ProjectorCommand.EdgeBlendBluRed;
+                    case ProjectorCommand.EdgeBlendBLURed:
+                        parameter = ProjectorCommand.EdgeBlendBLURed;
                         assignParameter = true;
                         break;
                     case ProjectorCommand.EdgeBlendLeftStart:
@@ -510,8 +524,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         parameter = ProjectorCommand.EdgeBlendGammaAdjust;
                         assignParameter = true;
                         break;
-                    case ProjectorCommand.EdgeBlendBluGammaAdjust:
-                        parameter = ProjectorCommand.EdgeBlendBluGammaAdjust;
+                    case ProjectorCommand.EdgeBlendBLUGammaAdjust:
+                        parameter = ProjectorCommand.EdgeBlendBLUGammaAdjust;
                         assignParameter = true;
                         break;
                     // An unlisted command resets the flag so the previous command is not stored
@@ -540,9 +554,9 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         #region IWarpProjector Members
 
         /// <inheritdoc/>
-        WarpProcessor IWarpProjector.Processor { get { return WarpProcessor.DPI13C; } }
+        WarpProcessor IWarpProjector.Processor { get { return WarpProcessor.DPIChips; } }
         /// <inheritdoc/>
-        WarpConnectionType IWarpProjector.ConnectionType { get { return WarpConnectionType.EthernetOrSerial; } }
+        WarpConnectionType IWarpProjector.ConnectionType { get { return WarpConnectionType.TcpIP; } }
         /// <inheritdoc/>
         bool IWarpProjector.SupportsOverlay { get { return false; } }
         /// <inheritdoc/>
@@ -585,7 +599,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.DynamicBlack: packet.SetValue01(DynamicBlack); break;
                 case ProjectorCommand.LightOffTimer: packet.SetValue((int)LightOffTimer); break;
                 case ProjectorCommand.ColorSpace: packet.SetValue((int)ColorSpace); break;
-                case ProjectorCommand.ColorTemp: packet.SetValue((int)ColorTemp); break;
+                case ProjectorCommand.ColorTemperature: packet.SetValue((int)ColorTemp); break;
                 case ProjectorCommand.ColorMode: packet.SetValue((int)ColorMode); break;
                 case ProjectorCommand.ColorMax: packet.SetValue((int)ColorMax); break;
 
@@ -599,44 +613,44 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
                 case ProjectorCommand.AutoTestPattern: packet.SetValue01(AutoTestPattern); break;
 
-                case ProjectorCommand.McgdA1: packet.SetValueP7(McgdData[0]); break;
-                case ProjectorCommand.McgdA2: packet.SetValueP7(McgdData[1]); break;
-                case ProjectorCommand.McgdB1: packet.SetValueP7(McgdData[2]); break;
-                case ProjectorCommand.McgdB2: packet.SetValueP7(McgdData[3]); break;
-                case ProjectorCommand.McgdC1: packet.SetValueP7(McgdData[4]); break;
-                case ProjectorCommand.McgdC2: packet.SetValueP7(McgdData[5]); break;
-                case ProjectorCommand.McgdD1: packet.SetValueP7(McgdData[6]); break;
-                case ProjectorCommand.McgdD2: packet.SetValueP7(McgdData[7]); break;
+                case ProjectorCommand.McgdGreenX: packet.SetValueP7(McgdData[0]); break;
+                case ProjectorCommand.McgdGreenY: packet.SetValueP7(McgdData[1]); break;
+                case ProjectorCommand.McgdRedX: packet.SetValueP7(McgdData[2]); break;
+                case ProjectorCommand.McgdRedY: packet.SetValueP7(McgdData[3]); break;
+                case ProjectorCommand.McgdBlueX: packet.SetValueP7(McgdData[4]); break;
+                case ProjectorCommand.McgdBlueY: packet.SetValueP7(McgdData[5]); break;
+                case ProjectorCommand.McgdWhiteX: packet.SetValueP7(McgdData[6]); break;
+                case ProjectorCommand.McgdWhiteY: packet.SetValueP7(McgdData[7]); break;
 
-                case ProjectorCommand.Tcgd1A1: packet.SetValueP7(Tcgd1Data[0]); break;
-                case ProjectorCommand.Tcgd1A2: packet.SetValueP7(Tcgd1Data[1]); break;
-                case ProjectorCommand.Tcgd1B1: packet.SetValueP7(Tcgd1Data[2]); break;
-                case ProjectorCommand.Tcgd1B2: packet.SetValueP7(Tcgd1Data[3]); break;
-                case ProjectorCommand.Tcgd1C1: packet.SetValueP7(Tcgd1Data[4]); break;
-                case ProjectorCommand.Tcgd1C2: packet.SetValueP7(Tcgd1Data[5]); break;
-                case ProjectorCommand.Tcgd1D1: packet.SetValueP7(Tcgd1Data[6]); break;
-                case ProjectorCommand.Tcgd1D2: packet.SetValueP7(Tcgd1Data[7]); break;
-                case ProjectorCommand.Tcgd1E1: packet.SetValueP7(Tcgd1Data[8]); break;
-                case ProjectorCommand.Tcgd1E2: packet.SetValueP7(Tcgd1Data[9]); break;
-                case ProjectorCommand.Tcgd1F1: packet.SetValueP7(Tcgd1Data[10]); break;
-                case ProjectorCommand.Tcgd1F2: packet.SetValueP7(Tcgd1Data[11]); break;
-                case ProjectorCommand.Tcgd1G1: packet.SetValueP7(Tcgd1Data[12]); break;
-                case ProjectorCommand.Tcgd1G2: packet.SetValueP7(Tcgd1Data[13]); break;
+                case ProjectorCommand.TCGD1GreenX: packet.SetValueP7(Tcgd1Data[0]); break;
+                case ProjectorCommand.TCGD1GreenY: packet.SetValueP7(Tcgd1Data[1]); break;
+                case ProjectorCommand.TCGD1RedX: packet.SetValueP7(Tcgd1Data[2]); break;
+                case ProjectorCommand.TCGD1RedY: packet.SetValueP7(Tcgd1Data[3]); break;
+                case ProjectorCommand.TCGD1BlueX: packet.SetValueP7(Tcgd1Data[4]); break;
+                case ProjectorCommand.TCGD1BlueY: packet.SetValueP7(Tcgd1Data[5]); break;
+                case ProjectorCommand.TCGD1WhiteX: packet.SetValueP7(Tcgd1Data[6]); break;
+                case ProjectorCommand.TCGD1WhiteY: packet.SetValueP7(Tcgd1Data[7]); break;
+                case ProjectorCommand.TCGD1MagentaX: packet.SetValueP7(Tcgd1Data[8]); break;
+                case ProjectorCommand.TCGD1MagentaY: packet.SetValueP7(Tcgd1Data[9]); break;
+                case ProjectorCommand.TCGD1YellowX: packet.SetValueP7(Tcgd1Data[10]); break;
+                case ProjectorCommand.TCGD1YellowY: packet.SetValueP7(Tcgd1Data[11]); break;
+                case ProjectorCommand.TCGD1CyanX: packet.SetValueP7(Tcgd1Data[12]); break;
+                case ProjectorCommand.TCGD1CyanY: packet.SetValueP7(Tcgd1Data[13]); break;
 
-                case ProjectorCommand.Tcgd2A1: packet.SetValueP7(Tcgd2Data[0]); break;
-                case ProjectorCommand.Tcgd2A2: packet.SetValueP7(Tcgd2Data[1]); break;
-                case ProjectorCommand.Tcgd2B1: packet.SetValueP7(Tcgd2Data[2]); break;
-                case ProjectorCommand.Tcgd2B2: packet.SetValueP7(Tcgd2Data[3]); break;
-                case ProjectorCommand.Tcgd2C1: packet.SetValueP7(Tcgd2Data[4]); break;
-                case ProjectorCommand.Tcgd2C2: packet.SetValueP7(Tcgd2Data[5]); break;
-                case ProjectorCommand.Tcgd2D1: packet.SetValueP7(Tcgd2Data[6]); break;
-                case ProjectorCommand.Tcgd2D2: packet.SetValueP7(Tcgd2Data[7]); break;
-                case ProjectorCommand.Tcgd2E1: packet.SetValueP7(Tcgd2Data[8]); break;
-                case ProjectorCommand.Tcgd2E2: packet.SetValueP7(Tcgd2Data[9]); break;
-                case ProjectorCommand.Tcgd2F1: packet.SetValueP7(Tcgd2Data[10]); break;
-                case ProjectorCommand.Tcgd2F2: packet.SetValueP7(Tcgd2Data[11]); break;
-                case ProjectorCommand.Tcgd2G1: packet.SetValueP7(Tcgd2Data[12]); break;
-                case ProjectorCommand.Tcgd2G2: packet.SetValueP7(Tcgd2Data[13]); break;
+                case ProjectorCommand.TCGD2GreenX: packet.SetValueP7(Tcgd2Data[0]); break;
+                case ProjectorCommand.TCGD2GreenY: packet.SetValueP7(Tcgd2Data[1]); break;
+                case ProjectorCommand.TCGD2RedX: packet.SetValueP7(Tcgd2Data[2]); break;
+                case ProjectorCommand.TCGD2RedY: packet.SetValueP7(Tcgd2Data[3]); break;
+                case ProjectorCommand.TCGD2BlueX: packet.SetValueP7(Tcgd2Data[4]); break;
+                case ProjectorCommand.TCGD2BlueY: packet.SetValueP7(Tcgd2Data[5]); break;
+                case ProjectorCommand.TCGD2WhiteX: packet.SetValueP7(Tcgd2Data[6]); break;
+                case ProjectorCommand.TCGD2WhiteY: packet.SetValueP7(Tcgd2Data[7]); break;
+                case ProjectorCommand.TCGD2MagentaX: packet.SetValueP7(Tcgd2Data[8]); break;
+                case ProjectorCommand.TCGD2MagentaY: packet.SetValueP7(Tcgd2Data[9]); break;
+                case ProjectorCommand.TCGD2YellowX: packet.SetValueP7(Tcgd2Data[10]); break;
+                case ProjectorCommand.TCGD2YellowY: packet.SetValueP7(Tcgd2Data[11]); break;
+                case ProjectorCommand.TCGD2CyanX: packet.SetValueP7(Tcgd2Data[12]); break;
+                case ProjectorCommand.TCGD2CyanY: packet.SetValueP7(Tcgd2Data[13]); break;
 
                 case ProjectorCommand.HSGHueRed: packet.SetValue(HSGHueRed); break;
                 case ProjectorCommand.HSGHueGreen: packet.SetValue(HSGHueGreen); break;
@@ -671,25 +685,25 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.DigitalZoomScan: packet.SetValue(DigitalZoomScan); break;
 
                 case ProjectorCommand.ActiveWarp: packet.SetValue((int)ActiveWarp); break;
-                case ProjectorCommand.WarpHKeyTpR: packet.SetValue(HorzKeystone); break;
-                case ProjectorCommand.WarpVKeyLfR: packet.SetValue(VertKeystone); break;
-                case ProjectorCommand.WarpHPinBarrelTp: packet.SetValue(HorzPinBarrel); break;
-                case ProjectorCommand.WarpVPinBarrel: packet.SetValue(VertPinBarrel); break;
-                case ProjectorCommand.WarpRotation: packet.SetValue(Rotation); break;
+                case ProjectorCommand.HorzKeystone: packet.SetValue(HorzKeystone); break;
+                case ProjectorCommand.VertKeystone: packet.SetValue(VertKeystone); break;
+                case ProjectorCommand.HorzPinBarrel: packet.SetValue(HorzPinBarrel); break;
+                case ProjectorCommand.VertPinBarrel: packet.SetValue(VertPinBarrel); break;
+                case ProjectorCommand.Rotation: packet.SetValue(Rotation); break;
 
-                case ProjectorCommand.Warp4CornerLfR_ULx: packet.SetValue(_4cornerUL.X); break;
-                case ProjectorCommand.Warp4CornerLfR_ULy: packet.SetValue(_4cornerUL.Y); break;
-                case ProjectorCommand.Warp4CornerLfR_URx: packet.SetValue(_4cornerUR.X); break;
-                case ProjectorCommand.Warp4CornerLfR_URy: packet.SetValue(_4cornerUR.Y); break;
-                case ProjectorCommand.Warp4CornerLfR_LLx: packet.SetValue(_4cornerLL.X); break;
-                case ProjectorCommand.Warp4CornerLfR_LLy: packet.SetValue(_4cornerLL.Y); break;
-                case ProjectorCommand.Warp4CornerLfR_LRx: packet.SetValue(_4cornerLR.X); break;
-                case ProjectorCommand.Warp4CornerLfR_LRy: packet.SetValue(_4cornerLR.Y); break;
+                case ProjectorCommand.Corner4ULX: packet.SetValue(_4cornerUL.X); break;
+                case ProjectorCommand.Corner4ULY: packet.SetValue(_4cornerUL.Y); break;
+                case ProjectorCommand.Corner4URX: packet.SetValue(_4cornerUR.X); break;
+                case ProjectorCommand.Corner4URY: packet.SetValue(_4cornerUR.Y); break;
+                case ProjectorCommand.Corner4LLX: packet.SetValue(_4cornerLL.X); break;
+                case ProjectorCommand.Corner4LLY: packet.SetValue(_4cornerLL.Y); break;
+                case ProjectorCommand.Corner4LRX: packet.SetValue(_4cornerLR.X); break;
+                case ProjectorCommand.Corner4LRY: packet.SetValue(_4cornerLR.Y); break;
 
-                case ProjectorCommand.WarpArcTop: packet.SetValue(ArcTop); break;
-                case ProjectorCommand.WarpArcBottom: packet.SetValue(ArcBottom); break;
-                case ProjectorCommand.WarpArcLeft: packet.SetValue(ArcLeft); break;
-                case ProjectorCommand.WarpArcRight: packet.SetValue(ArcRight); break;
+                case ProjectorCommand.ArcTop: packet.SetValue(ArcTop); break;
+                case ProjectorCommand.ArcBottom: packet.SetValue(ArcBottom); break;
+                case ProjectorCommand.ArcLeft: packet.SetValue(ArcLeft); break;
+                case ProjectorCommand.ArcRight: packet.SetValue(ArcRight); break;
 
                 case ProjectorCommand.WarpFilter: packet.SetValue((int)WarpFilter); break;
                 case ProjectorCommand.WarpHFilter: packet.SetValue(WarpHFilter); break;
@@ -700,32 +714,32 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
                 case ProjectorCommand.Format3D: packet.SetValue((int)Format3D); break;
                 case ProjectorCommand.DarkTime3D: packet.SetValue((int)DarkTime3D); break;
-                case ProjectorCommand.Sync3D: packet.SetValue(SynchOffset3D); break;
+                case ProjectorCommand.SyncOffset3D: packet.SetValue(SynchOffset3D); break;
                 case ProjectorCommand.Dominance3D: packet.SetValue((int)Dominance3D); break;
                 case ProjectorCommand.SyncRef3D: packet.SetValue((int)SyncRef3D); break;
                 case ProjectorCommand.DLPlink3D: packet.SetValue01(DLPlink3D); break;
 
-                case ProjectorCommand.LampMode: packet.SetValue((int)LaserMode); break;
-                case ProjectorCommand.LampPower: packet.SetValue(LaserPower); break;
-                case ProjectorCommand.LampHours: packet.SetValue(LaserHours); break;
+                case ProjectorCommand.LaserMode: packet.SetValue((int)LaserMode); break;
+                case ProjectorCommand.LaserPower: packet.SetValue(LaserPower); break;
+                case ProjectorCommand.LaserHours: packet.SetValue(LaserHours); break;
 
                 case ProjectorCommand.ConstantBrightness: packet.SetValue01(ConstantBrightness); break;
 
                 //Edge blend
                 case ProjectorCommand.EdgeBlendStatus: packet.SetValue01(EdgeBlendStatus); break;
-                case ProjectorCommand.EdgeBlendAlignmentPattern: packet.SetValue01(EdgeBlendAlignPattern); break;
+                case ProjectorCommand.EdgeBlendAlignPattern: packet.SetValue01(EdgeBlendAlignPattern); break;
                 case ProjectorCommand.EdgeBlendLeft: packet.SetValue(EdgeBlendLeft); break;
                 case ProjectorCommand.EdgeBlendTop: packet.SetValue(EdgeBlendTop); break;
                 case ProjectorCommand.EdgeBlendRight: packet.SetValue(EdgeBlendRight); break;
                 case ProjectorCommand.EdgeBlendBottom: packet.SetValue(EdgeBlendBottom); break;
-                case ProjectorCommand.EdgeBlendBluTop: packet.SetValue(EdgeBlendBluTop); break;
-                case ProjectorCommand.EdgeBlendBluBottom: packet.SetValue(EdgeBlendBluBottom); break;
-                case ProjectorCommand.EdgeBlendBluLeft: packet.SetValue(EdgeBlendBluLeft); break;
-                case ProjectorCommand.EdgeBlendBluRight: packet.SetValue(EdgeBlendBluRight); break;
-                case ProjectorCommand.EdgeBlendBluRed: packet.SetValue(EdgeBlendBluRed); break;
-                case ProjectorCommand.EdgeBlendBluGreen: packet.SetValue(EdgeBlendBluGreen); break;
-                case ProjectorCommand.EdgeBlendBluBlue: packet.SetValue(EdgeBlendBluBlue); break;
-                case ProjectorCommand.EdgeBlendBluAll: packet.SetValue(EdgeBlendBluAll); break;
+                case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(EdgeBlendBluTop); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(EdgeBlendBluBottom); break;
+                case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(EdgeBlendBluLeft); break;
+                case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(EdgeBlendBluRight); break;
+                case ProjectorCommand.EdgeBlendBLURed: packet.SetValue(EdgeBlendBluRed); break;
+                case ProjectorCommand.EdgeBlendBLUGreen: packet.SetValue(EdgeBlendBluGreen); break;
+                case ProjectorCommand.EdgeBlendBLUBlue: packet.SetValue(EdgeBlendBluBlue); break;
+                case ProjectorCommand.EdgeBlendBLUAll: packet.SetValue(EdgeBlendBluAll); break;
                 case ProjectorCommand.EdgeBlendLeftStart: packet.SetValue(EdgeBlendLeftStart); break;
                 case ProjectorCommand.EdgeBlendRightStart: packet.SetValue(EdgeBlendRightStart); break;
                 case ProjectorCommand.EdgeBlendTopStart: packet.SetValue(EdgeBlendTopStart); break;
@@ -740,11 +754,11 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
                 case ProjectorCommand.ModelName: packet.SetValue(ModelName); break;
                 case ProjectorCommand.SerialNumber: packet.SetValue(SerialNo); break;
-                case ProjectorCommand.SourceInfo: packet.SetValue(ActiveSource); break;
+                case ProjectorCommand.ActiveSource: packet.SetValue(ActiveSource); break;
                 case ProjectorCommand.SoftVersion: packet.SetValue(SoftVersion); break;
                 case ProjectorCommand.Signal: packet.SetValue(Signal); break;
-                case ProjectorCommand.HRefresh: packet.SetValue(HRefresh); break;
-                case ProjectorCommand.VRefresh: packet.SetValue(VRefresh); break;
+                case ProjectorCommand.HRefreshRate: packet.SetValue(HRefresh); break;
+                case ProjectorCommand.VRefreshRate: packet.SetValue(VRefresh); break;
                 case ProjectorCommand.PixelClock: packet.SetValue(PixelClock); break;
                 case ProjectorCommand.TotalHours: packet.SetValue(TotalHours); break;
 
@@ -773,28 +787,28 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.HighAltitude: packet.SetValue((int)HighAltitude); break;
 
                 case ProjectorCommand.StandbyMode: packet.SetValue((int)StandbyMode); break;
-                case ProjectorCommand.ImageLatency: packet.SetValue((int)ImageLatency); break;
+                case ProjectorCommand.Latency: packet.SetValue((int)ImageLatency); break;
 
-                case ProjectorCommand.PictureMuteConfig: packet.SetValue((int)PicMuteConfig); break;
+                case ProjectorCommand.PicMuteConfig: packet.SetValue((int)PicMuteConfig); break;
 
                 case ProjectorCommand.RecallPreset: packet.SetValue((int)RecallPreset); break;
                 case ProjectorCommand.SavePreset: packet.SetValue((int)SavePreset); break;
 
                 case ProjectorCommand.OSDLanguage: packet.SetValue((int)OSDLanguage); break;
-                case ProjectorCommand.OSDMenuPos: packet.SetValue((int)OSDMenuPos); break;
+                case ProjectorCommand.OsdMenuPosition: packet.SetValue((int)OSDMenuPos); break;
                 case ProjectorCommand.OSDTransparency: packet.SetValue((int)OSDTransparency); break;
                 case ProjectorCommand.OSDTimer: packet.SetValue((int)OSDTimer); break;
                 case ProjectorCommand.OSDRotation: packet.SetValue((int)OSDRotation); break;
                 case ProjectorCommand.OSDMessageBox: packet.SetValue01(OSDMessageBox); break;
 
-                case ProjectorCommand.NetworkMode: packet.SetValue((int)NetworkMode); break;
+                case ProjectorCommand.LanMode: packet.SetValue((int)NetworkMode); break;
 
                 case ProjectorCommand.LanDHCP: packet.SetValue01(LanDHCP); break;
                 case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
-                case ProjectorCommand.LanSubnet: packet.SetValue(LanSubnet); break;
+                case ProjectorCommand.LanSubnetMask: packet.SetValue(LanSubnet); break;
                 case ProjectorCommand.LanGateway: packet.SetValue(LanGateway); break;
-                case ProjectorCommand.LanDns: packet.SetValue(LanDNS); break;
-                case ProjectorCommand.LanMAC: packet.SetValue(MAC); break;
+                case ProjectorCommand.LanDNS: packet.SetValue(LanDNS); break;
+                case ProjectorCommand.LanMac: packet.SetValue(MAC); break;
 
                 case ProjectorCommand.LanAmxControl: packet.SetValue01(LanAmxControl); break;
 
@@ -805,22 +819,22 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.PipInput: packet.SetValue((int)PipInput); break;
                 case ProjectorCommand.PipPosition: packet.SetValue((int)PipPosition); break;
 
-                case ProjectorCommand.ActualACVoltage: packet.SetValue(ACVoltage); break;
-                case ProjectorCommand.AtmosphericAltitude: packet.SetValue(AtmosAltitude); break;
-                case ProjectorCommand.AtmosPresssure: packet.SetValue(AtmosPressure); break;
+                case ProjectorCommand.ACVoltage: packet.SetValue(ACVoltage); break;
+                case ProjectorCommand.AtmosAltitude: packet.SetValue(AtmosAltitude); break;
+                case ProjectorCommand.AtmosPressure: packet.SetValue(AtmosPressure); break;
 
-                case ProjectorCommand.TiltAngle: packet.SetValue(TiltDegree); break;
-                case ProjectorCommand.PortraitAngle: packet.SetValue(PortraitDegree); break;
-                case ProjectorCommand.TiltStatus: packet.SetValue((int)Tilt); break;
+                case ProjectorCommand.TiltDegree: packet.SetValue(TiltDegree); break;
+                case ProjectorCommand.PortraitDegree: packet.SetValue(PortraitDegree); break;
+                case ProjectorCommand.Tilt: packet.SetValue((int)Tilt); break;
 
-                case ProjectorCommand.AltitudeInformation: packet.SetValue((int)AltitudeInfo); break;
-                case ProjectorCommand.LaserPowerPercent: packet.SetValue(LaserPowerInfo); break;
+                case ProjectorCommand.AltitudeInfo: packet.SetValue((int)AltitudeInfo); break;
+                case ProjectorCommand.LaserPowerInfo: packet.SetValue(LaserPowerInfo); break;
 
-                case ProjectorCommand.PowerInTemp: packet.SetValue(PowerInTemp); break;
-                case ProjectorCommand.RadiatorInTemp: packet.SetValue(RadiatorInTemp); break;
+                case ProjectorCommand.PowerInTemperature: packet.SetValue(PowerInTemp); break;
+                case ProjectorCommand.RadiatorInTemperature: packet.SetValue(RadiatorInTemp); break;
                 case ProjectorCommand.DMDTemp: packet.SetValue(DMDTemp); break;
-                case ProjectorCommand.LaserBank1Temp: packet.SetValue(LaserBank1Temp); break;
-                case ProjectorCommand.LaserBank2Temp: packet.SetValue(LaserBank2Temp); break;
+                case ProjectorCommand.LaserBank1Temperature: packet.SetValue(LaserBank1Temp); break;
+                case ProjectorCommand.LaserBank2Temperature: packet.SetValue(LaserBank2Temp); break;
                 case ProjectorCommand.WaterPumpSpeed: packet.SetValue(WaterPumpSpeed); break;
                 case ProjectorCommand.WaterPumpSpeed2: packet.SetValue(WaterPumpSpeed2); break;
                 case ProjectorCommand.FanSpeed1_4: packet.SetValue(FanSpeed1_4); break;
@@ -829,9 +843,9 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.FanSpeed13_16: packet.SetValue(FanSpeed13_16); break;
                 case ProjectorCommand.FanSpeed17_20: packet.SetValue(FanSpeed17_20); break;
                 case ProjectorCommand.FanSpeed21_24: packet.SetValue(FanSpeed21_24); break;
-                case ProjectorCommand.DMDTempHot: packet.SetValue(DMDTempHot); break;
-                case ProjectorCommand.PWNbr1Temp: packet.SetValue(PWNbr1Temp); break;
-                case ProjectorCommand.PWNbr2Temp: packet.SetValue(PWNbr2Temp); break;
+                case ProjectorCommand.DmdTemperatureHot: packet.SetValue(DMDTempHot); break;
+                case ProjectorCommand.PWNbr1Temperature: packet.SetValue(PWNbr1Temp); break;
+                case ProjectorCommand.PWNbr2Temperature: packet.SetValue(PWNbr2Temp); break;
 
                 case ProjectorCommand.AutoPowerOn: packet.SetValue01(AutoPowerOn); break;
                 case ProjectorCommand.AutoPowerOff: packet.SetValue01(AutoPowerOff); break;
@@ -844,14 +858,14 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.Schedule2OnTime: packet.SetTimeValue(Schedule2OnTime); break;
                 case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(Schedule2OffDay); break;
                 case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(Schedule2OffTime); break;
-                case ProjectorCommand.TheDate: packet.SetDateValue(Date); break;
-                case ProjectorCommand.TheTime: packet.SetValue(Time); break;
-                case ProjectorCommand.TheTimeZone: packet.SetValue(TimeZone); break;
+                case ProjectorCommand.ClockDate: packet.SetDateValue(Date); break;
+                case ProjectorCommand.ClockTime: packet.SetValue(Time); break;
+                case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
 
                 case ProjectorCommand.EdidModeHdmi: packet.SetValue((int)EdidModeHdmi); break;
                 case ProjectorCommand.EdidModeHdmi2: packet.SetValue((int)EdidModeHdmi2); break;
                 case ProjectorCommand.EdidModeDp: packet.SetValue((int)EdidModeDp); break;
-                case ProjectorCommand.EdidModeHdBt: packet.SetValue((int)EdidModeHdbt); break;
+                case ProjectorCommand.EdidModeHdbt: packet.SetValue((int)EdidModeHdbt); break;
 
                 case ProjectorCommand.ErrorStatus: packet.SetValue((int)ErrorStatus); break;
 
@@ -897,7 +911,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.LensType: LensType = (LensTypeMV)dat.GetEnum(typeof(LensTypeMV)); break;
 
                 case ProjectorCommand.ColorSpace: ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace)); break;
-                case ProjectorCommand.ColorTemp: ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
+                case ProjectorCommand.ColorTemperature: ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
                 case ProjectorCommand.ColorMode: ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode)); break;
                 case ProjectorCommand.ColorMax: ColorMax = (ColorMax)dat.GetEnum(typeof(ColorMax)); break;
 
@@ -911,44 +925,44 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
                 case ProjectorCommand.AutoTestPattern: AutoTestPattern = dat.GetBoolValue(); break;
 
-                case ProjectorCommand.McgdA1: McgdData[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdA2: McgdData[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdB1: McgdData[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdB2: McgdData[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdC1: McgdData[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdC2: McgdData[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdD1: McgdData[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdD2: McgdData[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdGreenX: McgdData[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdGreenY: McgdData[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdRedX: McgdData[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdRedY: McgdData[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdBlueX: McgdData[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdBlueY: McgdData[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdWhiteX: McgdData[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdWhiteY: McgdData[7] = dat.GetValueP7(); break;
 
-                case ProjectorCommand.Tcgd1A1: Tcgd1Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1A2: Tcgd1Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1B1: Tcgd1Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1B2: Tcgd1Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1C1: Tcgd1Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1C2: Tcgd1Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1D1: Tcgd1Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1D2: Tcgd1Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1E1: Tcgd1Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1E2: Tcgd1Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1F1: Tcgd1Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1F2: Tcgd1Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1G1: Tcgd1Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1G2: Tcgd1Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1GreenX: Tcgd1Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1GreenY: Tcgd1Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1RedX: Tcgd1Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1RedY: Tcgd1Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1BlueX: Tcgd1Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1BlueY: Tcgd1Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1WhiteX: Tcgd1Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1WhiteY: Tcgd1Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1MagentaX: Tcgd1Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1MagentaY: Tcgd1Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1YellowX: Tcgd1Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1YellowY: Tcgd1Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1CyanX: Tcgd1Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1CyanY: Tcgd1Data[13] = dat.GetValueP7(); break;
 
-                case ProjectorCommand.Tcgd2A1: Tcgd2Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2A2: Tcgd2Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2B1: Tcgd2Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2B2: Tcgd2Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2C1: Tcgd2Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2C2: Tcgd2Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2D1: Tcgd2Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2D2: Tcgd2Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2E1: Tcgd2Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2E2: Tcgd2Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2F1: Tcgd2Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2F2: Tcgd2Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2G1: Tcgd2Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2G2: Tcgd2Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2GreenX: Tcgd2Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2GreenY: Tcgd2Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2RedX: Tcgd2Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2RedY: Tcgd2Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2BlueX: Tcgd2Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2BlueY: Tcgd2Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2WhiteX: Tcgd2Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2WhiteY: Tcgd2Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2MagentaX: Tcgd2Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2MagentaY: Tcgd2Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2YellowX: Tcgd2Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2YellowY: Tcgd2Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2CyanX: Tcgd2Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2CyanY: Tcgd2Data[13] = dat.GetValueP7(); break;
 
                 case ProjectorCommand.HSGHueRed: HSGHueRed = dat.GetIntegerValue(); break;
                 case ProjectorCommand.HSGHueGreen: HSGHueGreen = dat.GetIntegerValue(); break;
@@ -985,9 +999,9 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.DynamicBlack: DynamicBlack = dat.GetBoolValue(); break;
                 case ProjectorCommand.LightOffTimer: LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer)); break;
 
-                case ProjectorCommand.LampMode: LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
-                case ProjectorCommand.LampPower: LaserPower = dat.GetIntegerValue(); break;
-                case ProjectorCommand.LampHours: LaserHours = dat.GetStringValue(); break;
+                case ProjectorCommand.LaserMode: LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode)); break;
+                case ProjectorCommand.LaserPower: LaserPower = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserHours: LaserHours = dat.GetStringValue(); break;
 
                 case ProjectorCommand.ConstantBrightness: ConstantBrightness = dat.GetBoolValue(); break;
 
@@ -998,12 +1012,12 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.DigitalZoomPan: DigitalZoomPan = dat.GetIntegerValue(); break;
                 // One bounds reply carries both limits, so the high and low values are read from
                 // the same packet.
-                case ProjectorCommand.DigitalZoomPanBounds:
+                case ProjectorCommand.DigitalPanBounds:
                     DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
                     DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
                     break;
                 case ProjectorCommand.DigitalZoomScan: DigitalZoomScan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.DigitalZoomScanBounds:
+                case ProjectorCommand.DigitalScanBounds:
                     DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
                     DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
                     break;
@@ -1012,27 +1026,27 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.VGASyncLevel: VGASyncLevel = dat.GetIntegerValue(); break;
                 case ProjectorCommand.VGAPhase: VGAPhase = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ActiveWarp: ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode)); break;
-                case ProjectorCommand.WarpHKeyTpR: HorzKeystone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WarpVKeyLfR: VertKeystone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WarpHPinBarrelTp: HorzPinBarrel = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WarpVPinBarrel: VertPinBarrel = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WarpRotation: Rotation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HorzKeystone: HorzKeystone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VertKeystone: VertKeystone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HorzPinBarrel: HorzPinBarrel = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VertPinBarrel: VertPinBarrel = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Rotation: Rotation = dat.GetIntegerValue(); break;
 
                 // Each command changes one coordinate of the stored Point field. The other
                 // coordinate is left as it was.
-                case ProjectorCommand.Warp4CornerLfR_ULx: _4cornerUL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Warp4CornerLfR_ULy: _4cornerUL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Warp4CornerLfR_URx: _4cornerUR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Warp4CornerLfR_URy: _4cornerUR.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Warp4CornerLfR_LLx: _4cornerLL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Warp4CornerLfR_LLy: _4cornerLL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Warp4CornerLfR_LRx: _4cornerLR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Warp4CornerLfR_LRy: _4cornerLR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULX: _4cornerUL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULY: _4cornerUL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URX: _4cornerUR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URY: _4cornerUR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLX: _4cornerLL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLY: _4cornerLL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRX: _4cornerLR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRY: _4cornerLR.Y = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.WarpArcTop: ArcTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WarpArcBottom: ArcBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WarpArcLeft: ArcLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WarpArcRight: ArcRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArcTop: ArcTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArcBottom: ArcBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArcLeft: ArcLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ArcRight: ArcRight = dat.GetIntegerValue(); break;
 
                 case ProjectorCommand.WarpFilter: WarpFilter = (WarpFilter)dat.GetEnum(typeof(WarpFilter)); break;
                 case ProjectorCommand.WarpHFilter: WarpHFilter = dat.GetIntegerValue(); break;
@@ -1042,25 +1056,25 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.Format3D: Format3D = (Format3D)dat.GetEnum(typeof(Format3D)); break;
                 case ProjectorCommand.DarkTime3D: DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D)); break;
                 case ProjectorCommand.Dominance3D: Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D)); break;
-                case ProjectorCommand.Sync3D: SynchOffset3D = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SyncOffset3D: SynchOffset3D = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SyncRef3D: SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D)); break;
                 case ProjectorCommand.DLPlink3D: DLPlink3D = dat.GetBoolValue(); break;
                 #endregion 3D stuff
                  
                 case ProjectorCommand.EdgeBlendStatus: EdgeBlendStatus = dat.GetBoolValue(); break;
-                case ProjectorCommand.EdgeBlendAlignmentPattern: EdgeBlendAlignPattern = dat.GetBoolValue(); break;
+                case ProjectorCommand.EdgeBlendAlignPattern: EdgeBlendAlignPattern = dat.GetBoolValue(); break;
                 case ProjectorCommand.EdgeBlendLeft: EdgeBlendLeft = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendTop: EdgeBlendTop = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendRight: EdgeBlendRight = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendBottom: EdgeBlendBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluLeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluRight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluRed: EdgeBlendBluRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluBlue: EdgeBlendBluBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluGreen: EdgeBlendBluGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EdgeBlendBluAll: EdgeBlendBluAll = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTop: EdgeBlendBluTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLULeft: EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURight: EdgeBlendBluRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURed: EdgeBlendBluRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBlue: EdgeBlendBluBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUGreen: EdgeBlendBluGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUAll: EdgeBlendBluAll = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendLeftStart: EdgeBlendLeftStart = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendRightStart: EdgeBlendRightStart = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EdgeBlendTopStart: EdgeBlendTopStart = dat.GetIntegerValue(); break;
@@ -1077,7 +1091,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.RecallPreset: RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
                 
                 case ProjectorCommand.OSDLanguage: OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
-                case ProjectorCommand.OSDMenuPos: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+                case ProjectorCommand.OsdMenuPosition: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
                 case ProjectorCommand.OSDTransparency: OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
                 case ProjectorCommand.OSDTimer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
                 case ProjectorCommand.OSDRotation: OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation)); break;
@@ -1099,16 +1113,16 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.HighAltitude: HighAltitude = (Altitude)dat.GetEnum(typeof(Altitude)); break;
 
                 case ProjectorCommand.StandbyMode: StandbyMode = (StandbyModeMV)dat.GetEnum(typeof(StandbyModeMV)); break;
-                case ProjectorCommand.ImageLatency: ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency)); break;
+                case ProjectorCommand.Latency: ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency)); break;
 
-                case ProjectorCommand.PictureMuteConfig: PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig)); break;
+                case ProjectorCommand.PicMuteConfig: PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig)); break;
 
-                case ProjectorCommand.NetworkMode: NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode)); break;
+                case ProjectorCommand.LanMode: NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode)); break;
 
                 case ProjectorCommand.LanIP: LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.LanSubnet: LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.LanSubnetMask: LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.LanGateway: LanGateway = dat.GetStringValue(); break;
-                case ProjectorCommand.LanDns: LanDNS = dat.GetStringValue(); break;
+                case ProjectorCommand.LanDNS: LanDNS = dat.GetStringValue(); break;
 
                 case ProjectorCommand.LanDHCP: LanDHCP = dat.GetBoolValue(); break;
                 case ProjectorCommand.LanAmxControl: LanAmxControl = dat.GetBoolValue(); break;
@@ -1119,28 +1133,28 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.PictureMute: 
                 case ProjectorCommand.Shutter: PictureMute = dat.GetBoolValue(); break;
                 case ProjectorCommand.Power: Power = dat.GetBoolValue(); break;
-                case ProjectorCommand.SourceInfo: ActiveSource = dat.GetStringValue(); break;
+                case ProjectorCommand.ActiveSource: ActiveSource = dat.GetStringValue(); break;
                 case ProjectorCommand.SoftVersion: SoftVersion = dat.GetStringValue(); break;
                 case ProjectorCommand.Signal: Signal = dat.GetStringValue(); break;
-                case ProjectorCommand.HRefresh: HRefresh = dat.GetStringValue(); break;
-                case ProjectorCommand.VRefresh: VRefresh = dat.GetStringValue(); break;
+                case ProjectorCommand.HRefreshRate: HRefresh = dat.GetStringValue(); break;
+                case ProjectorCommand.VRefreshRate: VRefresh = dat.GetStringValue(); break;
                 case ProjectorCommand.PixelClock: PixelClock = dat.GetStringValue(); break;
                 case ProjectorCommand.TotalHours: TotalHours = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.ActualACVoltage: ACVoltage = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosphericAltitude: AtmosAltitude = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosPresssure: AtmosPressure = dat.GetStringValue(); break;
+                case ProjectorCommand.ACVoltage: ACVoltage = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosAltitude: AtmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosPressure: AtmosPressure = dat.GetStringValue(); break;
 
-                case ProjectorCommand.TiltAngle: TiltDegree = dat.GetIntegerValue(); break;
-                case ProjectorCommand.PortraitAngle: PortraitDegree = dat.GetIntegerValue(); break;
-                case ProjectorCommand.TiltStatus: Tilt = (Tilt)dat.GetEnum(typeof(Tilt)); break;
-                case ProjectorCommand.AltitudeInformation: AltitudeInfo = (AltitudeInfoMV)dat.GetEnum(typeof(AltitudeInfoMV)); break;
-                case ProjectorCommand.LaserPowerPercent: LaserPowerInfo = dat.GetIntegerValue(); break;
-                case ProjectorCommand.PowerInTemp: PowerInTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.RadiatorInTemp: RadiatorInTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.TiltDegree: TiltDegree = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PortraitDegree: PortraitDegree = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Tilt: Tilt = (Tilt)dat.GetEnum(typeof(Tilt)); break;
+                case ProjectorCommand.AltitudeInfo: AltitudeInfo = (AltitudeInfoMV)dat.GetEnum(typeof(AltitudeInfoMV)); break;
+                case ProjectorCommand.LaserPowerInfo: LaserPowerInfo = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PowerInTemperature: PowerInTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.RadiatorInTemperature: RadiatorInTemp = dat.GetIntegerValue(); break;
                 case ProjectorCommand.DMDTemp: DMDTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.LaserBank1Temp: LaserBank1Temp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.LaserBank2Temp: LaserBank2Temp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserBank1Temperature: LaserBank1Temp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserBank2Temperature: LaserBank2Temp = dat.GetIntegerValue(); break;
                 case ProjectorCommand.WaterPumpSpeed: WaterPumpSpeed = dat.GetIntegerValue(); break;
                 case ProjectorCommand.WaterPumpSpeed2: WaterPumpSpeed2 = dat.GetIntegerValue(); break;
                 case ProjectorCommand.FanSpeed1_4: FanSpeed1_4 = dat.GetStringValue(); break;
@@ -1149,16 +1163,16 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.FanSpeed13_16: FanSpeed13_16 = dat.GetStringValue(); break;
                 case ProjectorCommand.FanSpeed17_20: FanSpeed17_20 = dat.GetStringValue(); break;
                 case ProjectorCommand.FanSpeed21_24: FanSpeed21_24 = dat.GetStringValue(); break;
-                case ProjectorCommand.DMDTempHot: DMDTempHot = dat.GetStringValue(); break;
-                case ProjectorCommand.PWNbr1Temp: PWNbr1Temp = dat.GetStringValue(); break;
-                case ProjectorCommand.PWNbr2Temp: PWNbr2Temp = dat.GetStringValue(); break;
+                case ProjectorCommand.DmdTemperatureHot: DMDTempHot = dat.GetStringValue(); break;
+                case ProjectorCommand.PWNbr1Temperature: PWNbr1Temp = dat.GetStringValue(); break;
+                case ProjectorCommand.PWNbr2Temperature: PWNbr2Temp = dat.GetStringValue(); break;
 
                 // Unless the new status is Warning, the error code is cleared, so ErrorCode is
                 // only kept alongside a warning.
                 case ProjectorCommand.ErrorStatus: 
                 {
                     ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
-                    if (ErrorStatus != ErrorStatus.Warning)
+                    if (ErrorStatus != ErrorStatus.Error)
                     {
                         ErrorCode = 0;
                     }
@@ -1166,7 +1180,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 }
                 // ErrorValue only sets ErrorCode. If an ErrorStatus reply is handled afterwards
                 // and is not a warning, that code is cleared again.
-                case ProjectorCommand.ErrorValue:
+                case ProjectorCommand.ErrorCode:
                 {
                     ErrorCode = dat.GetIntegerValue();
                     break;
@@ -1193,18 +1207,18 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.Schedule2OffTime: Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
                 // Date and time follow the same rule: a null parse result leaves the stored value
                 // as it was.
-                case ProjectorCommand.TheDate: Date = dat.GetDateValue() ?? Date; break;
-                case ProjectorCommand.TheTime: Time = dat.GetTimeValue() ?? Time; break;
-                case ProjectorCommand.TheTimeZone: TimeZone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ClockDate: Date = dat.GetDateValue() ?? Date; break;
+                case ProjectorCommand.ClockTime: Time = dat.GetTimeValue() ?? Time; break;
+                case ProjectorCommand.TimeZone: TimeZone = dat.GetIntegerValue(); break;
 
                 case ProjectorCommand.EdidModeHdmi: EdidModeHdmi = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
                 case ProjectorCommand.EdidModeHdmi2: EdidModeHdmi2 = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
                 case ProjectorCommand.EdidModeDp: EdidModeDp = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
-                case ProjectorCommand.EdidModeHdBt: EdidModeHdbt = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
+                case ProjectorCommand.EdidModeHdbt: EdidModeHdbt = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
 
                 // The MAC address is never taken from a reply. It is the address used to build
                 // every packet in CreateReadPackets and CreateWritePackets.
-                case ProjectorCommand.LanMAC: break;
+                case ProjectorCommand.LanMac: break;
 
                 default: 
                 {
@@ -1285,11 +1299,11 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             {
                 parms = ProjectorParameters.GetParameters(CommandCategory.Status);
                 // ErrorValue is taken out of the status poll list.
-                parms.Remove(ProjectorCommand.ErrorValue); // not supported on MVision
+                parms.Remove(ProjectorCommand.ErrorCode); // not supported on MVision
             }
-            else if (category == CommandCategory.GridPoints) //just grid points
+            else if (category == CommandCategory.WarpDataAll) //just grid points
             {
-                parms = ProjectorParameters.GetParameters(CommandCategory.GridPoints);
+                parms = ProjectorParameters.GetParameters(CommandCategory.WarpDataAll);
             }
             else if (category == (CommandCategory)TCGD_TABLE_SIZE)
             {
@@ -1302,7 +1316,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 parms = ProjectorParameters.GetParameters(CommandCategory.Lan);
                 // In AMX network mode, the AMX control and DHCP commands are left out of the LAN
                 // list.
-                if (this.NetworkMode == NetworkMode.AMX) //amx mode
+                if (this.NetworkMode == NetworkMode.Service) //amx mode
                 {
                     parms.Remove(ProjectorCommand.LanAmxControl);
                     parms.Remove(ProjectorCommand.LanDHCP);
@@ -1332,7 +1346,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             List<DataPacket> readPackets = new List<DataPacket>();
             for (int i = 0; i < parameters.Length; i++)
             {
-                ParameterInfo pInfo = this.ProjectorParameters.Parameters[parameters[i]];
+                ParameterInfo pInfo = ProjectorParameters.Parameters[parameters[i]];
                 if (!pInfo.WriteOnly)
                 {
                     readPackets.Add(new DataPacket(pInfo.Command, this.MAC));
@@ -1353,7 +1367,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             {
                 // The indexer throws KeyNotFoundException if a requested command is missing from
                 // the parameter table, so every entry in parameters must be a known key.
-                ParameterInfo pInfo = this.ProjectorParameters.Parameters[parameters[i]];
+                ParameterInfo pInfo = ProjectorParameters.Parameters[parameters[i]];
                 if (!pInfo.ReadOnly)
                 {
                     DataPacket dat = new DataPacket(pInfo.Command, this.MAC);
@@ -1620,7 +1634,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         /// <summary>
         /// This model always reports a WQXGA warp resolution. MaskMode reuses the same value.
         /// </summary>
-        public ResFormat DPWarpType { get { return ResFormat.WQXGA; } }
+        public ResFormat DPWarpType { get { return ResFormat.WUXGA; } }
 
         /// <summary>
         /// LanMode exposes NetworkMode as an int. The setter casts any int without a range check.

@@ -472,14 +472,14 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
             List<ProjectorCommand> list = new List<ProjectorCommand>();
 
-            list.Add(ProjectorCommand.SetMVisionLanIP);
-            list.Add(ProjectorCommand.SetMVisionLanSubnetMask);
-            list.Add(ProjectorCommand.SetMVisionLanDefaultGateway);
+            list.Add(ProjectorCommand.LanIP);
+            list.Add(ProjectorCommand.LanSubnetMask);
+            list.Add(ProjectorCommand.LanGateway);
             // DNS is written only in Expanded network mode. Otherwise the entered DNS value is
             // stored but not sent.
-            if (_selectedProjector.NetworkMode == NetworkMode.Expanded)
+            if (_selectedProjector.NetworkMode == NetworkMode.Control)
             {
-                list.Add(ProjectorCommand.SetMVisionLanDNS);
+                list.Add(ProjectorCommand.LanDNS);
             }
             // IP, subnet and gateway, plus DNS when it applies, go out in one call in the order
             // listed.
@@ -495,8 +495,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
             // The colour mode is switched to MCGD and written before the coordinates are staged
             // and sent.
-            _selectedProjector.ColorMode = ColorMode.MCGD;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.SelectColorMode);
+            _selectedProjector.ColorMode = ColorMode.Normal;
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorMode);
             // Index and command order must stay matched: 0/1 green, 2/3 red, 4/5 blue, 6/7 white,
             // each as x then y. For example, McgdData[5] is blue y and pairs with MCGDVCBlueY. The
             // decimal-to-float cast can drop precision beyond float's roughly 7 significant
@@ -509,14 +509,14 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             _selectedProjector.McgdData[5] = (float)nudMCGDBY.Value;
             _selectedProjector.McgdData[6] = (float)nudMCGDWX.Value;
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDVCGreenX,
-                                                    ProjectorCommand.MCGDVCGreenY,
-                                                    ProjectorCommand.MCGDVCRedX,
-                                                    ProjectorCommand.MCGDVCRedY,
-                                                    ProjectorCommand.MCGDVCBlueX,
-                                                    ProjectorCommand.MCGDVCBlueY,
-                                                    ProjectorCommand.MCGDVCWhiteX,
-                                                    ProjectorCommand.MCGDVCWhiteY);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.McgdGreenX,
+                                                    ProjectorCommand.McgdGreenY,
+                                                    ProjectorCommand.McgdRedX,
+                                                    ProjectorCommand.McgdRedY,
+                                                    ProjectorCommand.McgdBlueX,
+                                                    ProjectorCommand.McgdBlueY,
+                                                    ProjectorCommand.McgdWhiteX,
+                                                    ProjectorCommand.McgdWhiteY);
         }
 
         /// <summary>
@@ -552,20 +552,20 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             _selectedProjector.Tcgd1Data[11] = (float)nudTCGDYY1.Value;
             _selectedProjector.Tcgd1Data[12] = (float)nudTCGDCX1.Value;
             _selectedProjector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1VCGreenX,
-                                                    ProjectorCommand.TCGD1VCGreenY,
-                                                    ProjectorCommand.TCGD1VCRedX,
-                                                    ProjectorCommand.TCGD1VCRedY,
-                                                    ProjectorCommand.TCGD1VCBlueX,
-                                                    ProjectorCommand.TCGD1VCBlueY,
-                                                    ProjectorCommand.TCGD1VCWhiteX,
-                                                    ProjectorCommand.TCGD1VCWhiteY,
-                                                    ProjectorCommand.TCGD1VCMagentaX,
-                                                    ProjectorCommand.TCGD1VCMagentaY,
-                                                    ProjectorCommand.TCGD1VCYellowX,
-                                                    ProjectorCommand.TCGD1VCYellowY,
-                                                    ProjectorCommand.TCGD1VCCyanX,
-                                                    ProjectorCommand.TCGD1VCCyanY);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1GreenX,
+                                                    ProjectorCommand.TCGD1GreenY,
+                                                    ProjectorCommand.TCGD1RedX,
+                                                    ProjectorCommand.TCGD1RedY,
+                                                    ProjectorCommand.TCGD1BlueX,
+                                                    ProjectorCommand.TCGD1BlueY,
+                                                    ProjectorCommand.TCGD1WhiteX,
+                                                    ProjectorCommand.TCGD1WhiteY,
+                                                    ProjectorCommand.TCGD1MagentaX,
+                                                    ProjectorCommand.TCGD1MagentaY,
+                                                    ProjectorCommand.TCGD1YellowX,
+                                                    ProjectorCommand.TCGD1YellowY,
+                                                    ProjectorCommand.TCGD1CyanX,
+                                                    ProjectorCommand.TCGD1CyanY);
         }
 
         private void btnResetTCGD1_Click(object sender, EventArgs e)
@@ -593,20 +593,20 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             _selectedProjector.Tcgd2Data[11] = (float)nudTCGDYY2.Value;
             _selectedProjector.Tcgd2Data[12] = (float)nudTCGDCX2.Value;
             _selectedProjector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
-            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD2VCGreenX,
-                                                    ProjectorCommand.TCGD2VCGreenY,
-                                                    ProjectorCommand.TCGD2VCRedX,
-                                                    ProjectorCommand.TCGD2VCRedY,
-                                                    ProjectorCommand.TCGD2VCBlueX,
-                                                    ProjectorCommand.TCGD2VCBlueY,
-                                                    ProjectorCommand.TCGD2VCWhiteX,
-                                                    ProjectorCommand.TCGD2VCWhiteY,
-                                                    ProjectorCommand.TCGD2VCMagentaX,
-                                                    ProjectorCommand.TCGD2VCMagentaY,
-                                                    ProjectorCommand.TCGD2VCYellowX,
-                                                    ProjectorCommand.TCGD2VCYellowY,
-                                                    ProjectorCommand.TCGD2VCCyanX,
-                                                    ProjectorCommand.TCGD2VCCyanY);
+            _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD2GreenX,
+                                                    ProjectorCommand.TCGD2GreenY,
+                                                    ProjectorCommand.TCGD2RedX,
+                                                    ProjectorCommand.TCGD2RedY,
+                                                    ProjectorCommand.TCGD2BlueX,
+                                                    ProjectorCommand.TCGD2BlueY,
+                                                    ProjectorCommand.TCGD2WhiteX,
+                                                    ProjectorCommand.TCGD2WhiteY,
+                                                    ProjectorCommand.TCGD2MagentaX,
+                                                    ProjectorCommand.TCGD2MagentaY,
+                                                    ProjectorCommand.TCGD2YellowX,
+                                                    ProjectorCommand.TCGD2YellowY,
+                                                    ProjectorCommand.TCGD2CyanX,
+                                                    ProjectorCommand.TCGD2CyanY);
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
@@ -631,7 +631,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 _selectedView.Locked = true;
                 _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
-                _selectedProjector.BeginSendCommand(ProjectorCommand.ResetToFactoryDefault, true, true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.ResetFactoryDefaults, true, true);
                 RefreshTaskPane(taskPaneSetup);
             }
         }
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
         private void buttonInputReSync_Clicked(Object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ResyncInput);
+            ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
         }
 
         #endregion Image
@@ -714,19 +714,19 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         private void buttonLensSave_Click(object sender, EventArgs e)
         {
             int value = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.SaveLensMemory, value);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensSave, value);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int value = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.RecallLensMemory, value);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensRecall, value);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int value = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ClearLensMemory, value);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensClear, value);
         }
         #endregion Lens memory
         #region Geometry
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         /// </summary>
         private void buttonResetDigitalZoom_Click(Object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetZoomDigital);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.DigitalZoomReset);
             RefreshTaskPane(taskPaneGeometry);
         }
 
@@ -744,14 +744,14 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         #region Setup
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.IrResetCodeset);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.InfraredReset);
             RefreshTaskPane(taskPaneIR);
         }
         #endregion Setup
         #region PIP mode
         private void buttonPIPSwap_Clicked(Object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.SwapPIPInputs);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
         #endregion PIP mode
         #region Manual Color Matching
@@ -769,13 +769,13 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         /// </summary>
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EbBlendIncreaseAll);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.EbBlendDecreaseAll);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
         #endregion Edge Blend
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ResetAllLiftGains);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 

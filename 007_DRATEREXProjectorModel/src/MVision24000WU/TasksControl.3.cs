@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.LensType:
                             _selectedProjector.LensType = (LensTypeMV)param.Value;
                             break;
-                        case ProjectorCommand.ColorTemp:
+                        case ProjectorCommand.ColorTemperature:
                             _selectedProjector.ColorTemp = (ColorTemp)param.Value;
                             break;
                         case ProjectorCommand.ColorSpace:
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.AspectRatio:
                             _selectedProjector.AspectRatio = (AspectRatio)param.Value;
                             break;
-                        case ProjectorCommand.overscan:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan = (Overscan)param.Value;
                             break;
                         case ProjectorCommand.DigitalZoom:
@@ -296,7 +296,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D)param.Value;
                             break;
-                        case ProjectorCommand.SynchOffset3D:
+                        case ProjectorCommand.SyncOffset3D:
                             _selectedProjector.SynchOffset3D = (int)param.Value;
                             break;
                         case ProjectorCommand.SyncRef3D:
@@ -326,28 +326,28 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.EdgeBlendRight:
                             _selectedProjector.EdgeBlendRight = ((int)param.Value == EB_WIDTH_OFF ? 0 : (int)param.Value);
                             break;
-                        case ProjectorCommand.EdgeBlendBluTop:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _selectedProjector.EdgeBlendBluTop = (int)param.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBottom:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluBottom = (int)param.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluLeft:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _selectedProjector.EdgeBlendBluLeft = (int)param.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluRight:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _selectedProjector.EdgeBlendBluRight = (int)param.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluRed:
+                        case ProjectorCommand.EdgeBlendBLURed:
                             _selectedProjector.EdgeBlendBluRed = (int)param.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluGreen:
+                        case ProjectorCommand.EdgeBlendBLUGreen:
                             _selectedProjector.EdgeBlendBluGreen = (int)param.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBlue:
+                        case ProjectorCommand.EdgeBlendBLUBlue:
                             _selectedProjector.EdgeBlendBluBlue = (int)param.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluAll:
+                        case ProjectorCommand.EdgeBlendBLUAll:
                             _selectedProjector.EdgeBlendBluAll = (int)param.Value;
                             break;
                         case ProjectorCommand.EdgeBlendLeftStart:
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.StartupLogo:
                             _selectedProjector.StartupLogo = (StartupLogo)param.Value;
                             break;
-                        case ProjectorCommand.noSignalLightOff:
+                        case ProjectorCommand.NoSignalLightOff:
                             _selectedProjector.NoSignalLightOff = (NoSignalLightOff)param.Value;
                             break;
                         case ProjectorCommand.BlankScreen:
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.StandbyMode:
                             _selectedProjector.StandbyMode = (StandbyModeMV)param.Value;
                             break;
-                        case ProjectorCommand.ImageLatency:
+                        case ProjectorCommand.Latency:
                             _selectedProjector.ImageLatency = (ImageLatency)param.Value;
                             break;
                         case ProjectorCommand.PicMuteConfig:
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.OSDLanguage:
                             _selectedProjector.OSDLanguage = (OSDLanguage)param.Value;
                             break;
-                        case ProjectorCommand.OSDMenuPos:
+                        case ProjectorCommand.OsdMenuPosition:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition)param.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:
@@ -431,13 +431,13 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.OSDMessageBox:
                             _selectedProjector.OSDMessageBox = (bool)param.Value;
                             break;
-                        case ProjectorCommand.NetworkMode:
+                        case ProjectorCommand.LanMode:
                             _selectedProjector.NetworkMode = (NetworkMode)param.Value;
                             break;
                         case ProjectorCommand.LanIP:
                             _selectedProjector.LanIP = (string)param.Value;
                             break;
-                        case ProjectorCommand.LanSubnet:
+                        case ProjectorCommand.LanSubnetMask:
                             _selectedProjector.LanSubnet = (string)param.Value;
                             break;
                         case ProjectorCommand.LanGateway:
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.LanAmxControl:
                             _selectedProjector.LanAmxControl = (bool)param.Value;
                             break;
-                        case ProjectorCommand.av_Mute:
+                        case ProjectorCommand.LanMac:
                             var newShutterState = (bool)param.Value;
 
                             // The break here only leaves the switch. validParameter is still true,
@@ -525,25 +525,25 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.Schedule2OffTime:
                             _selectedProjector.Schedule2OffTime = (string)param.Value;
                             break;
-                        case ProjectorCommand.Date:
+                        case ProjectorCommand.ClockDate:
                             _selectedProjector.Date = (string)param.Value;
                             break;
-                        case ProjectorCommand.Time:
+                        case ProjectorCommand.ClockTime:
                             _selectedProjector.Time = (string)param.Value;
                             break;
                         case ProjectorCommand.TimeZone:
                             _selectedProjector.TimeZone = (int)param.Value;
                             break;
-                        case ProjectorCommand.EdidModeHDMI1:
+                        case ProjectorCommand.EdidModeHdmi:
                             _selectedProjector.EdidModeHdmi = (EdidMode)param.Value;
                             break;
-                        case ProjectorCommand.EdidModeHDMI2:
+                        case ProjectorCommand.EdidModeHdmi2:
                             _selectedProjector.EdidModeHdmi2 = (EdidMode)param.Value;
                             break;
-                        case ProjectorCommand.EdidModeDP:
+                        case ProjectorCommand.EdidModeDp:
                             _selectedProjector.EdidModeDp = (EdidMode)param.Value;
                             break;
-                        case ProjectorCommand.EdidModeHDBT:
+                        case ProjectorCommand.EdidModeHdbt:
                             _selectedProjector.EdidModeHdbt = (EdidMode)param.Value;
                             break;
                         case ProjectorCommand.ShutterActive:
@@ -672,19 +672,19 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             if (_internalChanging == false)
             {
                 _selectedProjector.NetworkMode = (NetworkMode)paramLanMode.Value;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.NetworkMode);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.LanMode);
                 RefreshTaskPane(taskPaneNetworkSetup);
             }
 
             // These two lines run even during internal updates. DHCP and AMX always follow the
             // stored network mode, so they are enabled only in Wired mode, whether the change came
             // from the user or from loading the pane.
-            paramLanDHCP.Enabled = (_selectedProjector.NetworkMode == NetworkMode.Wired);
-            paramLanAmxControl.Enabled = (_selectedProjector.NetworkMode == NetworkMode.Wired);
+            paramLanDHCP.Enabled = (_selectedProjector.NetworkMode == NetworkMode.Control);
+            paramLanAmxControl.Enabled = (_selectedProjector.NetworkMode == NetworkMode.Control);
 
             // In Dynamic mode, DHCP and AMX are cleared as well as disabled, so a disabled control
             // never shows as on.
-            if (_selectedProjector.NetworkMode == NetworkMode.Dynamic)
+            if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 // Setting _internalChanging makes Parameter_ValueChanged return early. Forcing
                 // DHCP and AMX off therefore updates only the controls, and no LanDHCP or
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         EnableWarpSettings(expandableContainerRotation, false, false);
                         ResetWarpSettings(false);
                         break;
-                    case WarpMode.Rotate:
+                    case WarpMode.Rotation:
                         EnableWarpSettings(expandableContainerRotation);
                         ResetWarpSettings(false);
                         break;
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         EnableWarpSettings(expandableContainerCornerstone);
                         ResetWarpSettings(false);
                         break;
-                    case WarpMode.PinCushion:
+                    case WarpMode.Pincushion:
                         EnableWarpSettings(expandableContainerPincushion);
                                                 
                         EnableWarpSettings(expandableContainerKeystone, false, false);
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
                         ResetWarpSettings(false);
                         break;
-                    case WarpMode.ArcMode:
+                    case WarpMode.Arc:
                         EnableWarpSettings(expandableContainerArc);
                         ResetWarpSettings(false);
                         break;

@@ -14,97 +14,97 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
             switch (category)
             {
-                case DRATEREX.Tools.CommandCategory.home:
+                case DRATEREX.Tools.CommandCategory.Home:
                     taskPane = this.taskPaneHome;
                     break;
-                case DRATEREX.Tools.CommandCategory.input:
+                case DRATEREX.Tools.CommandCategory.Input:
                     taskPane = this.taskPaneInput;
                     break;
-                case DRATEREX.Tools.CommandCategory.lens:
+                case DRATEREX.Tools.CommandCategory.Lens:
                     taskPane = this.taskPaneLens;
                     break;
                 case DRATEREX.Tools.CommandCategory.image:
                     taskPane = this.taskPaneImage;
                     break;
-                case DRATEREX.Tools.CommandCategory.color:
+                case DRATEREX.Tools.CommandCategory.Color:
                     taskPane = this.taskPaneColor;
                     break;
-                case DRATEREX.Tools.CommandCategory.colorMax:
+                case DRATEREX.Tools.CommandCategory.ColorMax:
                     taskPane = this.taskPaneColorMax;
                     break;
-                case DRATEREX.Tools.CommandCategory.colorMatching:
+                case DRATEREX.Tools.CommandCategory.ManualColorMatching:
                     taskPane = this.taskPaneManualColorMatching;
                     break;
-                case DRATEREX.Tools.CommandCategory.geometry:
+                case DRATEREX.Tools.CommandCategory.Optical:
                     taskPane = this.taskPaneGeometry;
                     break;
-                case DRATEREX.Tools.CommandCategory.sizePosition:
+                case DRATEREX.Tools.CommandCategory.SizePosition:
                     taskPane = this.taskPaneSizePos;
                     break;
-                case DRATEREX.Tools.CommandCategory.blanking:
+                case DRATEREX.Tools.CommandCategory.Blanking:
                     taskPane = this.taskPaneBlanking;
                     break;
-                case DRATEREX.Tools.CommandCategory.edgeBlending:
+                case DRATEREX.Tools.CommandCategory.EB:
                     taskPane = this.taskPaneEB;
                     break;
-                case DRATEREX.Tools.CommandCategory.Sub:
+                case DRATEREX.Tools.CommandCategory.EDID:
                     taskPane = this.taskPaneEdid;
                     break;
-                case DRATEREX.Tools.CommandCategory.shutter:
+                case DRATEREX.Tools.CommandCategory.Shutter:
                     taskPane = this.taskPaneShutter;
                     break;
-                case DRATEREX.Tools.CommandCategory.warping:
+                case DRATEREX.Tools.CommandCategory.Warp:
                     taskPane = this.taskPaneWarp;
                     break;
-                case DRATEREX.Tools.CommandCategory._3d:
+                case DRATEREX.Tools.CommandCategory.ThreeD:
                     taskPane = this.taskPane3D;
                     break;
                 // Both laser function and light settings share a single pane.
-                case DRATEREX.Tools.CommandCategory.laserFunction:
-                case DRATEREX.Tools.CommandCategory.light:
+                case DRATEREX.Tools.CommandCategory.LaserMode:
+                case DRATEREX.Tools.CommandCategory.LaserPower:
                     taskPane = this.taskPaneLaser;
                     break;
-                case DRATEREX.Tools.CommandCategory.pictureEffects:
+                case DRATEREX.Tools.CommandCategory.VideoFilters:
                     taskPane = this.taskPaneVideoFilters;
                     break;
                 // Lamp mode shares the information pane.
-                case DRATEREX.Tools.CommandCategory.lampmode:
+                case DRATEREX.Tools.CommandCategory.Information:
                     taskPane = this.taskPaneInformation;
                     break;
                 case DRATEREX.Tools.CommandCategory.SystemInformation:
                     taskPane = this.taskPaneSystemInformation;
                     break;
-                case DRATEREX.Tools.CommandCategory.thermalInformation:
+                case DRATEREX.Tools.CommandCategory.ThermalInformation:
                     taskPane = this.taskPaneThermalInformation;
                     break;
-                case DRATEREX.Tools.CommandCategory.errorInformation:
+                case DRATEREX.Tools.CommandCategory.ErrorInformation:
                     taskPane = this.taskPaneErrorInformation;
                     break;
-                case DRATEREX.Tools.CommandCategory.test:
+                case DRATEREX.Tools.CommandCategory.VGASetup:
                     taskPane = this.taskPaneVGASetup;
                     break;
-                case DRATEREX.Tools.CommandCategory.setting:
+                case DRATEREX.Tools.CommandCategory.Setup:
                     taskPane = this.taskPaneSetup;
                     break;
-                case DRATEREX.Tools.CommandCategory.memory:
+                case DRATEREX.Tools.CommandCategory.Presets:
                     taskPane = this.taskPanePresets;
                     break;
-                case DRATEREX.Tools.CommandCategory.network:
+                case DRATEREX.Tools.CommandCategory.Network:
                     taskPane = this.taskPaneNetworkSetup;
                     break;
-                case DRATEREX.Tools.CommandCategory.irReceiveControl:
+                case DRATEREX.Tools.CommandCategory.IR:
                     taskPane = this.taskPaneIR;
                     break;
-                case DRATEREX.Tools.CommandCategory.pip:
+                case DRATEREX.Tools.CommandCategory.PIP:
                     taskPane = this.taskPanePIP;
                     break;
-                case DRATEREX.Tools.CommandCategory.clockAdjust:
+                case DRATEREX.Tools.CommandCategory.ClockAdjust:
                     taskPane = this.taskPaneClockAdjust;
                     break;
-                case DRATEREX.Tools.CommandCategory.power:
+                case DRATEREX.Tools.CommandCategory.Power:
                     taskPane = this.taskPanePower;
                     break;
-                case DRATEREX.Tools.CommandCategory.maskSetup:
+                case DRATEREX.Tools.CommandCategory.MaskSetup:
                     taskPane = this.taskPaneMaskSetup;
                     break;
             }
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
             // The home page has no device settings, so it never starts a read. Its enabled state
             // is left as it was.
-            if (category != DRATEREX.Tools.CommandCategory.home)
+            if (category != DRATEREX.Tools.CommandCategory.Home)
             {
                 AsyncStateData asyncData = new AsyncStateData(category, _selectedView, taskPane);
 
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             // A pane without a category is judged by the home page's rules.
             if (taskPane.Tag == null)
             {
-                return this.IsTaskPaneEnabled(DRATEREX.Tools.CommandCategory.home);
+                return this.IsTaskPaneEnabled(DRATEREX.Tools.CommandCategory.Home);
             }
             DRATEREX.Tools.CommandCategory category = (DRATEREX.Tools.CommandCategory)taskPane.Tag;
             return this.IsTaskPaneEnabled(category);
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
             // The 3D page is the only page gated by capability. Every other category is enabled
             // whenever a device is selected, connected and unlocked.
-            if (category != DRATEREX.Tools.CommandCategory.edgeBlending && category == DRATEREX.Tools.CommandCategory._3d && !_selectedProjector.Is3DProjector)
+            if (category != DRATEREX.Tools.CommandCategory.EB && category == DRATEREX.Tools.CommandCategory.ThreeD && !_selectedProjector.Is3DProjector)
             {
                 log.Debug("IsTaskPaneEnabled Is3DProjector=" + _selectedProjector.Is3DProjector.ToString());
                 return false;

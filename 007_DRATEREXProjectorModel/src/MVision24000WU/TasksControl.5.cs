@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case CommandCategory.ColorMax:
                     paramColorMax.Value = (int)_selectedProjector.ColorMax;
                     break;
-                case CommandCategory.MultiColorGlobal:
+                case CommandCategory.ManualColorMatchingMcgdConfig:
                     // A NumericUpDown throws ArgumentOutOfRangeException when Value is set outside
                     // its Minimum and Maximum, so each stored float is clamped to the control's
                     // range first. For example, with a range of 0 to 1, a stored 1.2 is shown as 1
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
                     break;
-                case CommandCategory.TrueColor1_GammaSettings:
+                case CommandCategory.ManualColorMatchingTcgd1Config:
                     // Same clamping as the multi-colour pane. Tcgd1Data is read as seven x,y pairs
                     // in the order G, R, B, W, M, Y, C, which needs indexes 0 to 13, so the array
                     // must hold at least 14 entries.
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
                     nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
-                case CommandCategory.TrueColor2_GammaSettings:
+                case CommandCategory.ManualColorMatchingTcgd2Config:
                     // Second true-colour set, with the same layout and clamping as Tcgd1Data: 14
                     // entries, seven x,y pairs.
                     nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.HSGLevels:
+                case CommandCategory.ManualColorMatching:
                     paramAutoTestPattern.Value = _selectedProjector.AutoTestPattern;
                     paramColorBlueGain.Value = _selectedProjector.HSGGainBlue;
                     paramColorBlueHue.Value = _selectedProjector.HSGHueBlue;
@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramColorWBGreen.Value = _selectedProjector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = _selectedProjector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.RGBLevels:
+                case CommandCategory.LiftsAndGains:
                     paramRedGain.Value = _selectedProjector.RedGain;
                     paramGreenGain.Value = _selectedProjector.GreenGain;
                     paramBlueGain.Value = _selectedProjector.BlueGain;
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case CommandCategory.LaserMode:
                 // Laser mode and image mode fill the same controls, so either category refreshes
                 // this group.
-                case CommandCategory.ImageMode:
+                case CommandCategory.Driver:
                     paramLaserMode.Value = (int)_selectedProjector.LaserMode;
                     paramLaserPower.Value = _selectedProjector.LaserPower;
                     paramLaserHours.Value = _selectedProjector.LaserHours;
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
                     paramEdidModeHdbt.Value = (int)_selectedProjector.EdidModeHdbt;
                     break;
-                case CommandCategory.AdvancedSetup:
+                case CommandCategory.VGAConfig:
                     paramVGATracking.Value = _selectedProjector.VGATracking;
                     paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
                     paramVGAPhase.Value = _selectedProjector.VGAPhase;
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramCustomWarp.Enabled = _selectedProjector.ActiveWarp == WarpMode.CustomWarp;
                     buttonResetWarp.Enabled = _selectedProjector.ActiveWarp == WarpMode.CustomWarp ? false : true;
                     break;
-                case CommandCategory.D3Setting:
+                case CommandCategory.ThreeD:
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
                     param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
                     param3DEyeSwap.Value = (int)_selectedProjector.Dominance3D;
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramInfraredEnable.Value = _selectedProjector.IREnable;
                     paramInfraredCode.Value = _selectedProjector.IRCode;
                     break;
-                case CommandCategory.PIPSetting:
+                case CommandCategory.PIP:
                     paramPIPMode.Value = _selectedProjector.PipMode;
                     paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     break;
                 // Only ImageMode runs the laser rules here, although DisplayTaskPaneParameters
                 // fills the laser controls for both LaserMode and ImageMode.
-                case CommandCategory.ImageMode:
+                case CommandCategory.Driver:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Warp:
@@ -417,10 +417,10 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case CommandCategory.Blanking:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.D3Setting:
+                case CommandCategory.ThreeD:
                     UpdateSettings3DTaskPaneUI();
                     break;
-                case CommandCategory.PIPSetting:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
                 case CommandCategory.Network:
@@ -451,9 +451,9 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             // Laser power can only be edited in Instant mode with constant brightness off. For
             // example, Instant with constant brightness on disables power, and any other mode
             // disables both controls.
-            paramLaserPower.Enabled = laserMode == LaserMode.Instant && !constantBrightness;
+            paramLaserPower.Enabled = laserMode == LaserMode.Custom && !constantBrightness;
             // Constant brightness itself is available only in Instant mode.
-            paramConstantBrightness.Enabled = laserMode == LaserMode.Instant;
+            paramConstantBrightness.Enabled = laserMode == LaserMode.Custom;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			// Any 3-D format other than Off or Side locks every colour control, including the
 			// colour mode itself, and returns before the mode switch runs.
 			var format = (Format3D) param3DFormat.Value;
-			if (format != Format3D.Off && format != Format3D.Side)
+			if (format != Format3D.Off && format != Format3D.DualPipe)
 			{
 				paramColorTemp.Enabled = false;
 				paramColorMode.Enabled = false;
@@ -74,18 +74,18 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			// with Rec709. A value outside these cases leaves all three links unchanged.
 			switch ((ColorMax) paramColorMax.Value)
 			{
-				case ColorMax.Off:
-				case ColorMax.Custom:
+				case ColorMax.HDTV:
+				case ColorMax.Peak:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.SRGB:
+				case ColorMax.User1:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = true;
 					linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.Rec709:
+				case ColorMax.User2:
 					linkColorMaxMCGD.Enabled = true;
 					linkColorMaxTCGD1.Enabled = false;
 					linkColorMaxTCGD2.Enabled = true;
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 				case WarpMode.Rotation:
 					EnableWarpSettings(expandableContainerRotation);
 					break;
-				case WarpMode.Corner_Stone:
+				case WarpMode.Cornerstone:
 					EnableWarpSettings(expandableContainerCornerstone);
 					break;
 				case WarpMode.Pincushion:
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 					EnableWarpSettings(expandableContainerArc);
 					break;
 				case WarpMode.Off:
-				case WarpMode.AV_Mute_Pattern:
+				case WarpMode.Custom:
 				default:
 					// A null container only disables and collapses all five warp panels.
 					EnableWarpSettings(null);
@@ -249,10 +249,10 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
 		internal void UpdateErrorInformationTaskPaneUI()
 		{
-			if (_selectedProjector.ErrorStatus == ErrorStatus.IncorrectLampIgnitPackage)
+			if (_selectedProjector.ErrorStatus == ErrorStatus.Error)
 			{
 				var data = new AsyncStateData(CommandCategory.ErrorInformation, _selectedView, taskPaneErrorInformation);
-				_selectedProjector.BeginReadParameter(ProjectorCommand.GetTechniciansInformation, Projector_ReadParameterAsyncCallback, data);
+				_selectedProjector.BeginReadParameter(ProjectorCommand.ErrorCode, Projector_ReadParameterAsyncCallback, data);
 			}
 		}
 
@@ -334,10 +334,10 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			// its own command; cleared before the single reset command below.
 			_internalChanging = true;
 
-			if (cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.GetWarpMode].Default && hardReset)
+			if (cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
 			{
 				changed = true;
-				cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.GetWarpMode].Default;
+				cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
 				// The local warp is set to Off here, not to the parameter's default.
 				_selectedProjector.ActiveWarp = WarpMode.Off;
 			}
@@ -438,35 +438,35 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			{
 				changed = true;
 				paramArcTop.Value = 0;
-				_selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.GetArcTop].Default;
+				_selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
 			}
 
 			if (paramArcBottom.Value != 0)
 			{
 				changed = true;
 				paramArcBottom.Value = 0;
-				_selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.GetArcBottom].Default;
+				_selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
 			}
 
 			if (paramArcLeft.Value != 0)
 			{
 				changed = true;
 				paramArcLeft.Value = 0;
-				_selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.GetArcLeft].Default;
+				_selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
 			}
 
 			if (paramArcRight.Value != 0)
 			{
 				changed = true;
 				paramArcRight.Value = 0;
-				_selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.GetArcRight].Default;
+				_selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
 			}
 
 			_internalChanging = false;
 
 			if (changed)
 			{
-				ExecuteCommand(ProjectorCommand.ResetWarpSettings);
+				ExecuteCommand(ProjectorCommand.WarpReset);
 			}
 		}
 
@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			paramEBStartR.Value = paramEBStartR.ParameterInfo.Default;
 			paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
 
-			ExecuteCommand(ProjectorCommand.ResetEBSettings);
+			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
 
 		internal void ResetBlankingSettings()
@@ -530,7 +530,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
 			paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-			ExecuteCommand(ProjectorCommand.ResetBlankingSettings);
+			ExecuteCommand(ProjectorCommand.BlankingReset);
 		}
 
 		/// <summary>
@@ -542,11 +542,11 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			if (_selectedProjector == null)
 				return;
 
-			var data = new AsyncStateData(CommandCategory.ExtendedControl, _selectedView, null);
-			if (_selectedProjector.BeginReadCategorySettings(CommandCategory.ExtendedControl, Projector_ReadCategoryAsyncCallback, data))
+			var data = new AsyncStateData(CommandCategory.CurrentConfiguration, _selectedView, null);
+			if (_selectedProjector.BeginReadCategorySettings(CommandCategory.CurrentConfiguration, Projector_ReadCategoryAsyncCallback, data))
 			{
-				DisplayTaskPaneParameters(CommandCategory.ExtendedControl);
-				UpdateTaskPaneUI(CommandCategory.ExtendedControl);
+				DisplayTaskPaneParameters(CommandCategory.CurrentConfiguration);
+				UpdateTaskPaneUI(CommandCategory.CurrentConfiguration);
 			}
 		}
 
@@ -587,33 +587,33 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 				&& paramEBWidthB.Value != EB_WIDTH_OFF
 				&& paramEBWidthL.Value != EB_WIDTH_OFF
 				&& paramEBWidthR.Value != EB_WIDTH_OFF)
-				 return EdgeBlendMode.FourEdge;
+				 return EdgeBlendMode.FourSide;
 		
 			if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF
 				&& paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-				 return EdgeBlendMode.OneEdge;
+				 return EdgeBlendMode.OneBank;
 		
 			if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF
 				&& paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-				 return EdgeBlendMode.OneEdge;
+				 return EdgeBlendMode.OneBank;
 		
 			if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF
 				&& paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-				 return EdgeBlendMode.OneEdge;
+				 return EdgeBlendMode.OneBank;
 		
 			if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF
 				&& paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-				 return EdgeBlendMode.OneEdge;
+				 return EdgeBlendMode.OneBank;
 		
 			if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthB.Value != EB_WIDTH_OFF
 				&& paramEBWidthL.Value == EB_WIDTH_OFF && paramEBWidthR.Value == EB_WIDTH_OFF)
-				 return EdgeBlendMode.OneEdge;
+				 return EdgeBlendMode.OneBank;
 		
 			if (paramEBWidthT.Value == EB_WIDTH_OFF && paramEBWidthB.Value == EB_WIDTH_OFF
 				&& paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthR.Value != EB_WIDTH_OFF)
-				 return EdgeBlendMode.OneEdge;
+				 return EdgeBlendMode.OneBank;
 
-			return EdgeBlendMode.TwoEdge;
+			return EdgeBlendMode.SixBank;
 		}
 
 		/// <summary>

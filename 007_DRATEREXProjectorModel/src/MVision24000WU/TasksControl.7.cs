@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU {
             this.panelGroupContainer.SelectedPanelChanged += new System.EventHandler(this.panelGroupContainer_SelectedPanelChanged);
             this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
             this.taskPane3D.Text = "3D Settings";
-            this.taskPane3D.Tag = CommandCategory.Misc3d;
+            this.taskPane3D.Tag = CommandCategory.ThreeD;
             this.taskPaneGeometry.Text = "Geometry";
             this.taskPaneGeometry.Tag = CommandCategory.Geometry;
             this.taskPaneImage.Text = "Image";
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU {
             this.taskPaneColorMaxTCGD2.Tag = CommandCategory.ColorMaxTCGD2;
             this.taskPaneManualColorMatching.Text =
                 "Manual Color Matching";
-            this.taskPaneManualColorMatching.Tag = CommandCategory.CCM;
+            this.taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
             this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
             this.taskPaneLiftsAndGains.Tag = CommandCategory.LiftGain;
             this.taskPaneEB.Text = "Edge Blend";
@@ -69,13 +69,13 @@ namespace DRATEREX.Projector.Model.MVision24000WU {
             this.taskPaneLens.Text = "Lens";
             this.taskPaneLens.Tag = CommandCategory.Lens;
             this.taskPaneLaser.Text = "Laser";
-            this.taskPaneLaser.Tag = CommandCategory.LaserAlignment;
+            this.taskPaneLaser.Tag = CommandCategory.Laser;
             this.taskPaneSizePos.Text = "Size and Position";
             this.taskPaneSizePos.Tag = CommandCategory.SizePosition;
             this.taskPaneBlanking.Text = "Blanking";
             this.taskPaneBlanking.Tag = CommandCategory.Blanking;
             this.taskPaneIR.Text = "Infrared";
-            this.taskPaneIR.Tag = CommandCategory.InfraRedRemoteControl;
+            this.taskPaneIR.Tag = CommandCategory.Infrared;
             this.taskPanePIP.Text = "PIP";
             this.taskPanePIP.Tag = CommandCategory.PIP;
             this.taskPaneSystemInformation.Text = "System Information";
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU {
             this.taskPaneErrorInformation.Text = "Error Information";
             this.taskPaneErrorInformation.Tag = CommandCategory.ErrorInfo;
             this.taskPaneClockAdjust.Text = "Clock Adjust";
-            this.taskPaneClockAdjust.Tag = CommandCategory.CIClock;
+            this.taskPaneClockAdjust.Tag = CommandCategory.ClockAdjust;
             this.taskPanePower.Text = "Power";
             this.taskPanePower.Tag = CommandCategory.Power;
             this.taskPaneMaskSetup.Text = "Mask";

@@ -129,10 +129,24 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         /// <summary>
         /// Initializes this instance.
         /// </summary>
+        public Projector()
+        {
+            Init();
+        }
+
+        public Projector(ProjectorInformation information)
+            : base(information)
+        {
+            Init();
+        }
+
         private void Init()
         {
             // Ties this instance to the MVision27000WU model type.
             this.InitModel(Tools.ModelType.MVision27000WU);
+            McgdData = new float[MCGD_TABLE_SIZE];
+            Tcgd1Data = new float[TCGD_TABLE_SIZE];
+            Tcgd2Data = new float[TCGD_TABLE_SIZE];
         }
 
         #endregion
@@ -179,7 +193,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             LanDNS = "1.1.1.1";
             TotalHours = 12345;
             LaserHours = "1hr 1min 1sec";
-            ErrorStatus = Tools.ErrorStatus.Hot;
+            ErrorStatus = Tools.ErrorStatus.Error;
         }
 
         #endregion
@@ -194,7 +208,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         {
             // true sets Format3D to Auto and false to None. Other 3D settings are left as they
             // are.
-            Format3D = enabled ? Tools.Format3D.Auto : Tools.Format3D.None;
+            Format3D = enabled ? Tools.Format3D.Auto : Tools.Format3D.Off;
         }
 
         /// <summary>
@@ -211,11 +225,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
                 case GroupTestPattern.CheckerBoard:
-                    this.TestPattern = Tools.TestPattern2.CheckerBoard;
+                    this.TestPattern = Tools.TestPattern2.ANSICheckBoard;
                     break;
 
                 case GroupTestPattern.ColourBar:
-                    this.TestPattern = Tools.TestPattern2.ColourBar;
+                    this.TestPattern = Tools.TestPattern2.ColorBar;
                     break;
 
                 case GroupTestPattern.White:
@@ -227,7 +241,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
                 case GroupTestPattern.AlignmentGrid:
-                    this.TestPattern = Tools.TestPattern2.AlignmentGrid;
+                    this.TestPattern = Tools.TestPattern2.Crosshatch;
                     break;
             }
         }
@@ -247,10 +261,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     return (int)Tools.TestPattern2.Black;
 
                 case GroupTestPattern.CheckerBoard:
-                    return (int)Tools.TestPattern2.CheckerBoard;
+                    return (int)Tools.TestPattern2.ANSICheckBoard;
 
                 case GroupTestPattern.ColourBar:
-                    return (int)Tools.TestPattern2.ColourBar;
+                    return (int)Tools.TestPattern2.ColorBar;
 
                 case GroupTestPattern.White:
                     return (int)Tools.TestPattern2.White;
@@ -259,7 +273,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     return (int)Tools.TestPattern2.Off;
 
                 case GroupTestPattern.AlignmentGrid:
-                    return (int)Tools.TestPattern2.AlignmentGrid;
+                    return (int)Tools.TestPattern2.Crosshatch;
             }
             return -1;
         }
@@ -287,11 +301,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 // The group SDI3G input maps to this model's SDI input, and DisplayPort1 maps to
                 // DisplayPort.
                 case GroupInput.SDI3G:
-                    this.Input = InputMV.SDI;
+                    this.Input = InputMV.ThreeGSDI;
                     break;
 
                 case GroupInput.DisplayPort1:
-                    this.Input = InputMV.DisplayPort;
+                    this.Input = InputMV.DisplayPort1;
                     break;
 
                 case GroupInput.DisplayPort2:
@@ -319,10 +333,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     return (int)InputMV.HDBaseT;
 
                 case GroupInput.SDI3G:
-                    return (int)InputMV.SDI;
+                    return (int)InputMV.ThreeGSDI;
 
                 case GroupInput.DisplayPort1:
-                    return (int)InputMV.DisplayPort;
+                    return (int)InputMV.DisplayPort1;
 
                 case GroupInput.DisplayPort2:
                     return (int)InputMV.DisplayPort2;
@@ -339,19 +353,19 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    this.Orientation = Tools.Orientation.DesktopFront;
+                    this.Orientation = Tools.Orientation.RearTableTop;
                     break;
 
                 case GroupOrientation.DesktopRear:
-                    this.Orientation = Tools.Orientation.DesktopRear;
+                    this.Orientation = Tools.Orientation.FrontTableTop;
                     break;
 
                 case GroupOrientation.CeilingFront:
-                    this.Orientation = Tools.Orientation.CeilingFront;
+                    this.Orientation = Tools.Orientation.RearCeiling;
                     break;
 
                 case GroupOrientation.CeilingRear:
-                    this.Orientation = Tools.Orientation.CeilingRear;
+                    this.Orientation = Tools.Orientation.FrontCeiling;
                     break;
             }
         }
@@ -366,16 +380,16 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    return (int)Tools.Orientation.DesktopFront;
+                    return (int)Tools.Orientation.RearTableTop;
 
                 case GroupOrientation.DesktopRear:
-                    return (int)Tools.Orientation.DesktopRear;
+                    return (int)Tools.Orientation.FrontTableTop;
 
                 case GroupOrientation.CeilingFront:
-                    return (int)Tools.Orientation.CeilingFront;
+                    return (int)Tools.Orientation.RearCeiling;
 
                 case GroupOrientation.CeilingRear:
-                    return (int)Tools.Orientation.CeilingRear;
+                    return (int)Tools.Orientation.FrontCeiling;
             }
             return -1;
         }
@@ -390,27 +404,27 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             {
                 // G10 maps to Gamma1.
                 case GroupGamma.G10:
-                    this.Gamma = Tools.Gamma.Gamma1;
+                    this.Gamma = Tools.Gamma.G10;
                     break;
 
                 case GroupGamma.G18:
-                    this.Gamma = Tools.Gamma.Gamma18;
+                    this.Gamma = Tools.Gamma.G18;
                     break;
 
                 case GroupGamma.G20:
-                    this.Gamma = Tools.Gamma.Gamma20;
+                    this.Gamma = Tools.Gamma.G20;
                     break;
 
                 case GroupGamma.G22:
-                    this.Gamma = Tools.Gamma.Gamma22;
+                    this.Gamma = Tools.Gamma.G22;
                     break;
 
                 case GroupGamma.G235:
-                    this.Gamma = Tools.Gamma.Gamma235;
+                    this.Gamma = Tools.Gamma.G235;
                     break;
 
                 case GroupGamma.G25:
-                    this.Gamma = Tools.Gamma.Gamma25;
+                    this.Gamma = Tools.Gamma.G25;
                     break;
 
                 case GroupGamma.SCurve:
@@ -428,12 +442,12 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         {
             switch (parameter)
             {
-                case GroupGamma.G10: return (int)Tools.Gamma.Gamma1;
-                case GroupGamma.G18: return (int)Tools.Gamma.Gamma18;
-                case GroupGamma.G20: return (int)Tools.Gamma.Gamma20;
-                case GroupGamma.G22: return (int)Tools.Gamma.Gamma22;
-                case GroupGamma.G235: return (int)Tools.Gamma.Gamma235;
-                case GroupGamma.G25: return (int)Tools.Gamma.Gamma25;
+                case GroupGamma.G10: return (int)Tools.Gamma.G10;
+                case GroupGamma.G18: return (int)Tools.Gamma.G18;
+                case GroupGamma.G20: return (int)Tools.Gamma.G20;
+                case GroupGamma.G22: return (int)Tools.Gamma.G22;
+                case GroupGamma.G235: return (int)Tools.Gamma.G235;
+                case GroupGamma.G25: return (int)Tools.Gamma.G25;
                 case GroupGamma.SCurve: return (int)Tools.Gamma.SCurve;
             }
             return -1;
@@ -450,32 +464,32 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             switch (parameter)
             {
                 case GroupColorTemp.Native:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.Native;
                     break;
 
                 case GroupColorTemp.C3200K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C3200K;
                     break;
 
                 case GroupColorTemp.C5400K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C5400K;
                     break;
 
                 case GroupColorTemp.C6500K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C6500K;
                     break;
 
                 case GroupColorTemp.C7500K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C7500K;
                     break;
 
                 case GroupColorTemp.C9300K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C9300K;
                     break;
             }
@@ -529,52 +543,52 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
                 case GroupGamut.Native:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.Native;
                     break;
 
                 case GroupGamut.HDTV:
-                    this.ColorMode = Tools.ColorMode.Cinema;
-                    this.ColorMax = Tools.ColorMax.BT709;
+                    this.ColorMode = Tools.ColorMode.ColorMax;
+                    this.ColorMax = Tools.ColorMax.HDTV;
                     break;
 
                 case GroupGamut.Peak:
-                    this.ColorMode = Tools.ColorMode.Cinema;
-                    this.ColorMax = Tools.ColorMax.Brightest;
+                    this.ColorMode = Tools.ColorMode.ColorMax;
+                    this.ColorMax = Tools.ColorMax.Peak;
                     break;
 
                 case GroupGamut.User1:
-                    this.ColorMode = Tools.ColorMode.Cinema;
+                    this.ColorMode = Tools.ColorMode.ColorMax;
                     this.ColorMax = Tools.ColorMax.User1;
                     break;
 
                 case GroupGamut.User2:
-                    this.ColorMode = Tools.ColorMode.Cinema;
+                    this.ColorMode = Tools.ColorMode.ColorMax;
                     this.ColorMax = Tools.ColorMax.User2;
                     break;
 
                 case GroupGamut.C3200K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C3200K;
                     break;
 
                 case GroupGamut.C5400K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C5400K;
                     break;
 
                 case GroupGamut.C6500K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C6500K;
                     break;
 
                 case GroupGamut.C7500K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C7500K;
                     break;
 
                 case GroupGamut.C9300K:
-                    this.ColorMode = Tools.ColorMode.Bright;
+                    this.ColorMode = Tools.ColorMode.ColorTemperature;
                     this.ColorTemp = Tools.ColorTemp.C9300K;
                     break;
             }
@@ -636,7 +650,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
                 case GroupFormat3D.Sequential:
-                    this.Format3D = Tools.Format3D.Sequential;
+                    this.Format3D = Tools.Format3D.FrameSequential;
                     break;
             }
         }
@@ -653,7 +667,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 case GroupFormat3D.SideBySide: return (int)Tools.Format3D.SideBySide;
                 case GroupFormat3D.TopAndBottom: return (int)Tools.Format3D.TopAndBottom;
                 case GroupFormat3D.DualPipe: return (int)Tools.Format3D.DualPipe;
-                case GroupFormat3D.Sequential: return (int)Tools.Format3D.Sequential;
+                case GroupFormat3D.Sequential: return (int)Tools.Format3D.FrameSequential;
             }
             return -1;
         }
@@ -686,15 +700,15 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             {
                 // Only these three dark times exist; any other value leaves DarkTime3D unchanged.
                 case GroupDarkTime3D.t650µs:
-                    this.DarkTime3D = Tools.DarkTime3D.µs650;
+                    this.DarkTime3D = Tools.DarkTime3D.t650us;
                     break;
 
                 case GroupDarkTime3D.t1300µs:
-                    this.DarkTime3D = Tools.DarkTime3D.µs1300;
+                    this.DarkTime3D = Tools.DarkTime3D.t1300us;
                     break;
 
                 case GroupDarkTime3D.t1950µs:
-                    this.DarkTime3D = Tools.DarkTime3D.µs1950;
+                    this.DarkTime3D = Tools.DarkTime3D.t1950us;
                     break;
             }
         }
@@ -707,9 +721,9 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: return (int)Tools.DarkTime3D.µs650;
-                case GroupDarkTime3D.t1300µs: return (int)Tools.DarkTime3D.µs1300;
-                case GroupDarkTime3D.t1950µs: return (int)Tools.DarkTime3D.µs1950;
+                case GroupDarkTime3D.t650µs: return (int)Tools.DarkTime3D.t650us;
+                case GroupDarkTime3D.t1300µs: return (int)Tools.DarkTime3D.t1300us;
+                case GroupDarkTime3D.t1950µs: return (int)Tools.DarkTime3D.t1950us;
             }
             return -1;
         }
@@ -720,15 +734,15 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         /// <param name="parameter">The parameter.</param>
         void IGroupProjector.SetGroupParameter(DRATEREX.Projector.Groups.GroupDominance3D parameter)
         {
-            // Left maps to Dominance3D.Off and Right maps to On.
+            // Left maps to Dominance3D.Left and Right maps to On.
             switch (parameter)
             {
                 case Groups.GroupDominance3D.Left:
-                    this.Dominance3D = Tools.Dominance3D.Off;
+                    this.Dominance3D = Tools.Dominance3D.Left;
                     break;
 
                 case Groups.GroupDominance3D.Right:
-                    this.Dominance3D = Tools.Dominance3D.On;
+                    this.Dominance3D = Tools.Dominance3D.Right;
                     break;
             }
         }
@@ -741,8 +755,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         {
             switch (parameter)
             {
-                case Groups.GroupDominance3D.Left: return (int)Tools.Dominance3D.Off;
-                case Groups.GroupDominance3D.Right: return (int)Tools.Dominance3D.On;
+                case Groups.GroupDominance3D.Left: return (int)Tools.Dominance3D.Left;
+                case Groups.GroupDominance3D.Right: return (int)Tools.Dominance3D.Right;
             }
             return -1;
         }
@@ -770,84 +784,84 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     {
                         switch (colour.Command)
                         {
-                            case Tools.ProjectorCommand.EdStatus:
-                                key = Tools.ProjectorCommand.EdStatus;
+                            case Tools.ProjectorCommand.EdgeBlendStatus:
+                                key = Tools.ProjectorCommand.EdgeBlendStatus;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdAlign:
-                                key = Tools.ProjectorCommand.EdAlign;
+                            case Tools.ProjectorCommand.EdgeBlendAlignPattern:
+                                key = Tools.ProjectorCommand.EdgeBlendAlignPattern;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdTopEdgeWidth:
-                                key = Tools.ProjectorCommand.EdTopEdgeWidth;
+                            case Tools.ProjectorCommand.EdgeBlendTop:
+                                key = Tools.ProjectorCommand.EdgeBlendTop;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdBtmEdgeWidth:
-                                key = Tools.ProjectorCommand.EdBtmEdgeWidth;
+                            case Tools.ProjectorCommand.EdgeBlendBottom:
+                                key = Tools.ProjectorCommand.EdgeBlendBottom;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdLeftEdgeWidth:
-                                key = Tools.ProjectorCommand.EdLeftEdgeWidth;
+                            case Tools.ProjectorCommand.EdgeBlendLeft:
+                                key = Tools.ProjectorCommand.EdgeBlendLeft;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdRightEdgeWidth:
-                                key = Tools.ProjectorCommand.EdRightEdgeWidth;
+                            case Tools.ProjectorCommand.EdgeBlendRight:
+                                key = Tools.ProjectorCommand.EdgeBlendRight;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdTopBlueOffs:
-                                key = Tools.ProjectorCommand.EdTopBlueOffs;
+                            case Tools.ProjectorCommand.EdgeBlendBLUTop:
+                                key = Tools.ProjectorCommand.EdgeBlendBLUTop;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdBottomBlueOffs:
-                                key = Tools.ProjectorCommand.EdBottomBlueOffs;
+                            case Tools.ProjectorCommand.EdgeBlendBLUBottom:
+                                key = Tools.ProjectorCommand.EdgeBlendBLUBottom;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdLeftBlueOffs:
-                                key = Tools.ProjectorCommand.EdLeftBlueOffs;
+                            case Tools.ProjectorCommand.EdgeBlendBLULeft:
+                                key = Tools.ProjectorCommand.EdgeBlendBLULeft;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdRightBlueOffs:
-                                key = Tools.ProjectorCommand.EdRightBlueOffs;
+                            case Tools.ProjectorCommand.EdgeBlendBLURight:
+                                key = Tools.ProjectorCommand.EdgeBlendBLURight;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdRedBlueOffs:
-                                key = Tools.ProjectorCommand.EdRedBlueOffs;
+                            case Tools.ProjectorCommand.EdgeBlendBLURed:
+                                key = Tools.ProjectorCommand.EdgeBlendBLURed;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdGreenBlueOffs:
-                                key = Tools.ProjectorCommand.EdGreenBlueOffs;
+                            case Tools.ProjectorCommand.EdgeBlendBLUGreen:
+                                key = Tools.ProjectorCommand.EdgeBlendBLUGreen;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdBlueBlueOffs:
-                                key = Tools.ProjectorCommand.EdBlueBlueOffs;
+                            case Tools.ProjectorCommand.EdgeBlendBLUBlue:
+                                key = Tools.ProjectorCommand.EdgeBlendBLUBlue;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdAllBlueOffs:
-                                key = Tools.ProjectorCommand.EdAllBlueOffs;
+                            case Tools.ProjectorCommand.EdgeBlendBLUAll:
+                                key = Tools.ProjectorCommand.EdgeBlendBLUAll;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdLeftStartPoint:
-                                key = Tools.ProjectorCommand.EdLeftStartPoint;
+                            case Tools.ProjectorCommand.EdgeBlendLeftStart:
+                                key = Tools.ProjectorCommand.EdgeBlendLeftStart;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdRightStartPoint:
-                                key = Tools.ProjectorCommand.EdRightStartPoint;
+                            case Tools.ProjectorCommand.EdgeBlendRightStart:
+                                key = Tools.ProjectorCommand.EdgeBlendRightStart;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdTopStartPoint:
-                                key = Tools.ProjectorCommand.EdTopStartPoint;
+                            case Tools.ProjectorCommand.EdgeBlendTopStart:
+                                key = Tools.ProjectorCommand.EdgeBlendTopStart;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdBottomStartPoint:
-                                key = Tools.ProjectorCommand.EdBottomStartPoint;
+                            case Tools.ProjectorCommand.EdgeBlendBottomStart:
+                                key = Tools.ProjectorCommand.EdgeBlendBottomStart;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdGammaAdjust:
-                                key = Tools.ProjectorCommand.EdGammaAdjust;
+                            case Tools.ProjectorCommand.EdgeBlendGammaAdjust:
+                                key = Tools.ProjectorCommand.EdgeBlendGammaAdjust;
                                 store = true;
                                 break;
-                            case Tools.ProjectorCommand.EdBluGammaAdjust:
-                                key = Tools.ProjectorCommand.EdBluGammaAdjust;
+                            case Tools.ProjectorCommand.EdgeBlendBLUGammaAdjust:
+                                key = Tools.ProjectorCommand.EdgeBlendBLUGammaAdjust;
                                 store = true;
                                 break;
                             default:
@@ -882,7 +896,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         /// Gets the type of the connection.
         /// </summary>
         /// <value>The type of the connection.</value>
-        WarpConnectionType IWarpProjector.ConnectionType { get { return WarpConnectionType.Lan; } }
+        WarpConnectionType IWarpProjector.ConnectionType { get { return WarpConnectionType.TcpIP; } }
 
         /// <summary>
         /// Gets a value indicating whether [supports overlay].
@@ -969,11 +983,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue01(this.Freeze);
                     break;
 
-                case Tools.ProjectorCommand.PicMode:
+                case Tools.ProjectorCommand.PictureMode:
                     packet.SetValue((int)this.PictureMode);
                     break;
 
-                case Tools.ProjectorCommand.DynBlk:
+                case Tools.ProjectorCommand.DynamicBlack:
                     packet.SetValue01(this.DynamicBlack);
                     break;
 
@@ -993,7 +1007,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.ColorMode);
                     break;
 
-                case Tools.ProjectorCommand.Colormax:
+                case Tools.ProjectorCommand.ColorMax:
                     packet.SetValue((int)this.ColorMax);
                     break;
 
@@ -1028,77 +1042,77 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 // Each MCGD command owns one fixed slot, 0 to 7, in McgdData. SetCommandValue uses
                 // the same slots, so both switches must change together. Values are sent as floats
                 // through SetValueP7.
-                case ProjectorCommand.McgdRedLiftZoneRight: packet.SetValueP7(McgdData[0]); break;
-                case ProjectorCommand.McgdRedGammaZoneRight: packet.SetValueP7(McgdData[1]); break;
-                case ProjectorCommand.McgdRedLiftZoneLeft: packet.SetValueP7(McgdData[2]); break;
-                case ProjectorCommand.McgdRedGammaZoneLeft: packet.SetValueP7(McgdData[3]); break;
-                case ProjectorCommand.McgdBlueLiftZoneRight: packet.SetValueP7(McgdData[4]); break;
-                case ProjectorCommand.McgdBlueGammaZoneRight: packet.SetValueP7(McgdData[5]); break;
-                case ProjectorCommand.McgdBlueLiftZoneLeft: packet.SetValueP7(McgdData[6]); break;
-                case ProjectorCommand.McgdBlueGammaZoneLeft: packet.SetValueP7(McgdData[7]); break;
+                case ProjectorCommand.McgdGreenX: packet.SetValueP7(McgdData[0]); break;
+                case ProjectorCommand.McgdGreenY: packet.SetValueP7(McgdData[1]); break;
+                case ProjectorCommand.McgdRedX: packet.SetValueP7(McgdData[2]); break;
+                case ProjectorCommand.McgdRedY: packet.SetValueP7(McgdData[3]); break;
+                case ProjectorCommand.McgdBlueX: packet.SetValueP7(McgdData[4]); break;
+                case ProjectorCommand.McgdBlueY: packet.SetValueP7(McgdData[5]); break;
+                case ProjectorCommand.McgdWhiteX: packet.SetValueP7(McgdData[6]); break;
+                case ProjectorCommand.McgdWhiteY: packet.SetValueP7(McgdData[7]); break;
 
                 // Tcgd1Data uses slots 0 to 13. Tcgd2Data below uses the same order, and these are
                 // the two tables counted by TcgdCount.
-                case ProjectorCommand.Tcgd1RedCorOffset2Left: packet.SetValueP7(Tcgd1Data[0]); break;
-                case ProjectorCommand.Tcgd1RedCorOffset2Right: packet.SetValueP7(Tcgd1Data[1]); break;
-                case ProjectorCommand.Tcgd1RedCorOffset3Left: packet.SetValueP7(Tcgd1Data[2]); break;
-                case ProjectorCommand.Tcgd1RedCorOffset3Right: packet.SetValueP7(Tcgd1Data[3]); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset1Left: packet.SetValueP7(Tcgd1Data[4]); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset1Right: packet.SetValueP7(Tcgd1Data[5]); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset1OverlayLeft: packet.SetValueP7(Tcgd1Data[6]); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset1OverlayRight: packet.SetValueP7(Tcgd1Data[7]); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset2Left: packet.SetValueP7(Tcgd1Data[8]); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset2Right: packet.SetValueP7(Tcgd1Data[9]); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset3Left: packet.SetValueP7(Tcgd1Data[10]); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset3Right: packet.SetValueP7(Tcgd1Data[11]); break;
-                case ProjectorCommand.Tcgd1BlueCorOffset1Left: packet.SetValueP7(Tcgd1Data[12]); break;
-                case ProjectorCommand.Tcgd1BlueCorOffset1Right: packet.SetValueP7(Tcgd1Data[13]); break;
+                case ProjectorCommand.TCGD1GreenX: packet.SetValueP7(Tcgd1Data[0]); break;
+                case ProjectorCommand.TCGD1GreenY: packet.SetValueP7(Tcgd1Data[1]); break;
+                case ProjectorCommand.TCGD1RedX: packet.SetValueP7(Tcgd1Data[2]); break;
+                case ProjectorCommand.TCGD1RedY: packet.SetValueP7(Tcgd1Data[3]); break;
+                case ProjectorCommand.TCGD1BlueX: packet.SetValueP7(Tcgd1Data[4]); break;
+                case ProjectorCommand.TCGD1BlueY: packet.SetValueP7(Tcgd1Data[5]); break;
+                case ProjectorCommand.TCGD1WhiteX: packet.SetValueP7(Tcgd1Data[6]); break;
+                case ProjectorCommand.TCGD1WhiteY: packet.SetValueP7(Tcgd1Data[7]); break;
+                case ProjectorCommand.TCGD1MagentaX: packet.SetValueP7(Tcgd1Data[8]); break;
+                case ProjectorCommand.TCGD1MagentaY: packet.SetValueP7(Tcgd1Data[9]); break;
+                case ProjectorCommand.TCGD1YellowX: packet.SetValueP7(Tcgd1Data[10]); break;
+                case ProjectorCommand.TCGD1YellowY: packet.SetValueP7(Tcgd1Data[11]); break;
+                case ProjectorCommand.TCGD1CyanX: packet.SetValueP7(Tcgd1Data[12]); break;
+                case ProjectorCommand.TCGD1CyanY: packet.SetValueP7(Tcgd1Data[13]); break;
 
-                case ProjectorCommand.Tcgd2RedCorOffset2Left: packet.SetValueP7(Tcgd2Data[0]); break;
-                case ProjectorCommand.Tcgd2RedCorOffset2Right: packet.SetValueP7(Tcgd2Data[1]); break;
-                case ProjectorCommand.Tcgd2RedCorOffset3Left: packet.SetValueP7(Tcgd2Data[2]); break;
-                case ProjectorCommand.Tcgd2RedCorOffset3Right: packet.SetValueP7(Tcgd2Data[3]); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset1Left: packet.SetValueP7(Tcgd2Data[4]); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset1Right: packet.SetValueP7(Tcgd2Data[5]); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset1OverlayLeft: packet.SetValueP7(Tcgd2Data[6]); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset1OverlayRight: packet.SetValueP7(Tcgd2Data[7]); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset2Left: packet.SetValueP7(Tcgd2Data[8]); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset2Right: packet.SetValueP7(Tcgd2Data[9]); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset3Left: packet.SetValueP7(Tcgd2Data[10]); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset3Right: packet.SetValueP7(Tcgd2Data[11]); break;
-                case ProjectorCommand.Tcgd2BlueCorOffset1Left: packet.SetValueP7(Tcgd2Data[12]); break;
-                case ProjectorCommand.Tcgd2BlueCorOffset1Right: packet.SetValueP7(Tcgd2Data[13]); break;
+                case ProjectorCommand.TCGD2GreenX: packet.SetValueP7(Tcgd2Data[0]); break;
+                case ProjectorCommand.TCGD2GreenY: packet.SetValueP7(Tcgd2Data[1]); break;
+                case ProjectorCommand.TCGD2RedX: packet.SetValueP7(Tcgd2Data[2]); break;
+                case ProjectorCommand.TCGD2RedY: packet.SetValueP7(Tcgd2Data[3]); break;
+                case ProjectorCommand.TCGD2BlueX: packet.SetValueP7(Tcgd2Data[4]); break;
+                case ProjectorCommand.TCGD2BlueY: packet.SetValueP7(Tcgd2Data[5]); break;
+                case ProjectorCommand.TCGD2WhiteX: packet.SetValueP7(Tcgd2Data[6]); break;
+                case ProjectorCommand.TCGD2WhiteY: packet.SetValueP7(Tcgd2Data[7]); break;
+                case ProjectorCommand.TCGD2MagentaX: packet.SetValueP7(Tcgd2Data[8]); break;
+                case ProjectorCommand.TCGD2MagentaY: packet.SetValueP7(Tcgd2Data[9]); break;
+                case ProjectorCommand.TCGD2YellowX: packet.SetValueP7(Tcgd2Data[10]); break;
+                case ProjectorCommand.TCGD2YellowY: packet.SetValueP7(Tcgd2Data[11]); break;
+                case ProjectorCommand.TCGD2CyanX: packet.SetValueP7(Tcgd2Data[12]); break;
+                case ProjectorCommand.TCGD2CyanY: packet.SetValueP7(Tcgd2Data[13]); break;
 
-                case ProjectorCommand.HueRed: packet.SetValue(this.HSGHueRed); break;
-                case ProjectorCommand.HueGreen: packet.SetValue(this.HSGHueGreen); break;
-                case ProjectorCommand.HueBlue: packet.SetValue(this.HSGHueBlue); break;
-                case ProjectorCommand.HueCyan: packet.SetValue(this.HSGHueCyan); break;
-                case ProjectorCommand.HueMagenta: packet.SetValue(this.HSGHueMagenta); break;
-                case ProjectorCommand.HueYellow: packet.SetValue(this.HSGHueYellow); break;
+                case ProjectorCommand.HSGHueRed: packet.SetValue(this.HSGHueRed); break;
+                case ProjectorCommand.HSGHueGreen: packet.SetValue(this.HSGHueGreen); break;
+                case ProjectorCommand.HSGHueBlue: packet.SetValue(this.HSGHueBlue); break;
+                case ProjectorCommand.HSGHueCyan: packet.SetValue(this.HSGHueCyan); break;
+                case ProjectorCommand.HSGHueMagenta: packet.SetValue(this.HSGHueMagenta); break;
+                case ProjectorCommand.HSGHueYellow: packet.SetValue(this.HSGHueYellow); break;
 
-                case ProjectorCommand.SaturationRed: packet.SetValue(this.HSGSaturationRed); break;
-                case ProjectorCommand.SaturationGreen: packet.SetValue(this.HSGSaturationGreen); break;
-                case ProjectorCommand.SaturationBlue: packet.SetValue(this.HSGSaturationBlue); break;
-                case ProjectorCommand.SaturationCyan: packet.SetValue(this.HSGSaturationCyan); break;
-                case ProjectorCommand.SaturationMagenta: packet.SetValue(this.HSGSaturationMagenta); break;
-                case ProjectorCommand.SaturationYellow: packet.SetValue(this.HSGSaturationYellow); break;
+                case ProjectorCommand.HSGSaturationRed: packet.SetValue(this.HSGSaturationRed); break;
+                case ProjectorCommand.HSGSaturationGreen: packet.SetValue(this.HSGSaturationGreen); break;
+                case ProjectorCommand.HSGSaturationBlue: packet.SetValue(this.HSGSaturationBlue); break;
+                case ProjectorCommand.HSGSaturationCyan: packet.SetValue(this.HSGSaturationCyan); break;
+                case ProjectorCommand.HSGSaturationMagenta: packet.SetValue(this.HSGSaturationMagenta); break;
+                case ProjectorCommand.HSGSaturationYellow: packet.SetValue(this.HSGSaturationYellow); break;
 
-                case ProjectorCommand.GainRed: packet.SetValue(this.HSGGainRed); break;
-                case ProjectorCommand.GainGreen: packet.SetValue(this.HSGGainGreen); break;
-                case ProjectorCommand.GainBlue: packet.SetValue(this.HSGGainBlue); break;
-                case ProjectorCommand.GainCyan: packet.SetValue(this.HSGGainCyan); break;
-                case ProjectorCommand.GainMagenta: packet.SetValue(this.HSGGainMagenta); break;
-                case ProjectorCommand.GainYellow: packet.SetValue(this.HSGGainYellow); break;
+                case ProjectorCommand.HSGGainRed: packet.SetValue(this.HSGGainRed); break;
+                case ProjectorCommand.HSGGainGreen: packet.SetValue(this.HSGGainGreen); break;
+                case ProjectorCommand.HSGGainBlue: packet.SetValue(this.HSGGainBlue); break;
+                case ProjectorCommand.HSGGainCyan: packet.SetValue(this.HSGGainCyan); break;
+                case ProjectorCommand.HSGGainMagenta: packet.SetValue(this.HSGGainMagenta); break;
+                case ProjectorCommand.HSGGainYellow: packet.SetValue(this.HSGGainYellow); break;
 
-                case ProjectorCommand.WhiteBalanceRed: packet.SetValue(this.HSGWhiteBalanceRed); break;
-                case ProjectorCommand.WhiteBalanceGreen: packet.SetValue(this.HSGWhiteBalanceGreen); break;
-                case ProjectorCommand.WhiteBalanceBlue: packet.SetValue(this.HSGWhiteBalanceBlue); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: packet.SetValue(this.HSGWhiteBalanceRed); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: packet.SetValue(this.HSGWhiteBalanceGreen); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: packet.SetValue(this.HSGWhiteBalanceBlue); break;
 
                 case Tools.ProjectorCommand.AspectRatio:
                     packet.SetValue((int)this.AspectRatio);
                     break;
 
-                case Tools.ProjectorCommand.OverScan:
+                case Tools.ProjectorCommand.Overscan:
                     packet.SetValue((int)this.OverScan);
                     break;
 
@@ -1114,7 +1128,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.DigitalZoomScan);
                     break;
 
-                case Tools.ProjectorCommand.WarpMode:
+                case Tools.ProjectorCommand.ActiveWarp:
                     packet.SetValue((int)this.ActiveWarp);
                     break;
 
@@ -1134,41 +1148,41 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.VertPinBarrel);
                     break;
 
-                case Tools.ProjectorCommand.WarpRotateAngle:
+                case Tools.ProjectorCommand.Rotation:
                     packet.SetValue(this.Rotation);
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerUpLeftX:
+                case Tools.ProjectorCommand.Corner4ULX:
                     // These fields back the Corner4 properties, so values written here and through
                     // the properties are the same.
                     packet.SetValue(this._4cornerUL.X);
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerUpLeftY:
+                case Tools.ProjectorCommand.Corner4ULY:
                     packet.SetValue(this._4cornerUL.Y);
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerUpRightX:
+                case Tools.ProjectorCommand.Corner4URX:
                     packet.SetValue(this._4cornerUR.X);
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerUpRightY:
+                case Tools.ProjectorCommand.Corner4URY:
                     packet.SetValue(this._4cornerUR.Y);
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerDownLeftX:
+                case Tools.ProjectorCommand.Corner4LLX:
                     packet.SetValue(this._4cornerLL.X);
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerDownLeftY:
+                case Tools.ProjectorCommand.Corner4LLY:
                     packet.SetValue(this._4cornerLL.Y);
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerDownRightX:
+                case Tools.ProjectorCommand.Corner4LRX:
                     packet.SetValue(this._4cornerLR.X);
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerDownRightY:
+                case Tools.ProjectorCommand.Corner4LRY:
                     packet.SetValue(this._4cornerLR.Y);
                     break;
 
@@ -1204,7 +1218,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.Sharpness);
                     break;
 
-                case Tools.ProjectorCommand.NoiseReduce:
+                case Tools.ProjectorCommand.NoiseReduction:
                     packet.SetValue(this.NoiseReduction);
                     break;
 
@@ -1215,23 +1229,23 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 // T3DSync carries the 3D dark time. Several 3D command names differ from their
                 // properties: Phase3D is the sync offset, LR3DEyeSwap is dominance, ModeSync is
                 // the sync reference and T3DRef is the DLP link flag.
-                case Tools.ProjectorCommand.T3DSync:
+                case Tools.ProjectorCommand.DarkTime3D:
                     packet.SetValue((int)this.DarkTime3D);
                     break;
 
-                case Tools.ProjectorCommand.Phase3D:
+                case Tools.ProjectorCommand.SyncOffset3D:
                     packet.SetValue(this.SynchOffset3D);
                     break;
 
-                case Tools.ProjectorCommand.LR3DEyeSwap:
+                case Tools.ProjectorCommand.Dominance3D:
                     packet.SetValue((int)this.Dominance3D);
                     break;
 
-                case Tools.ProjectorCommand.ModeSync:
+                case Tools.ProjectorCommand.SyncRef3D:
                     packet.SetValue((int)this.SyncRef3D);
                     break;
 
-                case Tools.ProjectorCommand.T3DRef:
+                case Tools.ProjectorCommand.DLPlink3D:
                     packet.SetValue01(this.DLPlink3D);
                     break;
 
@@ -1252,58 +1266,58 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue01(this.ConstantBrightness);
                     break;
 
-                case ProjectorCommand.EdStatus:
+                case ProjectorCommand.EdgeBlendStatus:
                     packet.SetValue01(EdgeBlendStatus);
                     break;
-                case ProjectorCommand.EdAlign:
+                case ProjectorCommand.EdgeBlendAlignPattern:
                     packet.SetValue01(EdgeBlendAlignPattern);
                     break;
-                case ProjectorCommand.EdLeftEdgeWidth:
+                case ProjectorCommand.EdgeBlendLeft:
                     packet.SetValue(EdgeBlendLeft);
                     break;
-                case ProjectorCommand.EdTopEdgeWidth:
+                case ProjectorCommand.EdgeBlendTop:
                     packet.SetValue(EdgeBlendTop);
                     break;
-                case ProjectorCommand.EdRightEdgeWidth:
+                case ProjectorCommand.EdgeBlendRight:
                     packet.SetValue(EdgeBlendRight);
                     break;
-                case ProjectorCommand.EdBtmEdgeWidth:
+                case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(EdgeBlendBottom);
                     break;
-                case ProjectorCommand.EdTopBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(EdgeBlendBluTop);
                     break;
-                case ProjectorCommand.EdBottomBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(EdgeBlendBluBottom);
                     break;
-                case ProjectorCommand.EdLeftBlueOffs:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     packet.SetValue(EdgeBlendBluLeft);
                     break;
-                case ProjectorCommand.EdRightBlueOffs:
+                case ProjectorCommand.EdgeBlendBLURight:
                     packet.SetValue(EdgeBlendBluRight);
                     break;
-                case ProjectorCommand.EdRedBlueOffs:
+                case ProjectorCommand.EdgeBlendBLURed:
                     packet.SetValue(EdgeBlendBluRed);
                     break;
-                case ProjectorCommand.EdGreenBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     packet.SetValue(EdgeBlendBluGreen);
                     break;
-                case ProjectorCommand.EdBlueBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     packet.SetValue(EdgeBlendBluBlue);
                     break;
-                case ProjectorCommand.EdAllBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUAll:
                     packet.SetValue(EdgeBlendBluAll);
                     break;
-                case ProjectorCommand.EdLeftStartPoint:
+                case ProjectorCommand.EdgeBlendLeftStart:
                     packet.SetValue(EdgeBlendLeftStart);
                     break;
-                case ProjectorCommand.EdRightStartPoint:
+                case ProjectorCommand.EdgeBlendRightStart:
                     packet.SetValue(EdgeBlendRightStart);
                     break;
-                case ProjectorCommand.EdTopStartPoint:
+                case ProjectorCommand.EdgeBlendTopStart:
                     packet.SetValue(EdgeBlendTopStart);
                     break;
-                case ProjectorCommand.EdBottomStartPoint:
+                case ProjectorCommand.EdgeBlendBottomStart:
                     packet.SetValue(EdgeBlendBottomStart);
                     break;
 
@@ -1324,10 +1338,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
 
-                case ProjectorCommand.AMute:
+                case ProjectorCommand.Shutter:
                 // AMute and BlankScreen both report the picture mute flag, which is the Shutter
                 // value. BlankScreen2 further down is the separate blank-screen enum.
-                case ProjectorCommand.BlankScreen:
+                case ProjectorCommand.PictureMute:
                     packet.SetValue01(PictureMute);
                     break;
 
@@ -1339,7 +1353,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(ModelName);
                     break;
 
-                case Tools.ProjectorCommand.SerialNo:
+                case Tools.ProjectorCommand.SerialNumber:
                     packet.SetValue(SerialNo);
                     break;
 
@@ -1367,7 +1381,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.PixelClock);
                     break;
 
-                case Tools.ProjectorCommand.TotalUsedHours:
+                case Tools.ProjectorCommand.TotalHours:
                     packet.SetValue(this.TotalHours);
                     break;
 
@@ -1397,19 +1411,19 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
                 // BlankScreen2 is the blank-screen enum. It is separate from the BlankScreen
                 // command, which is the picture mute flag.
-                case Tools.ProjectorCommand.BlankScreen2:
+                case Tools.ProjectorCommand.BlankScreen:
                     packet.SetValue((int)this.BlankScreen);
                     break;
 
-                case Tools.ProjectorCommand.Trigger:
+                case Tools.ProjectorCommand.Trigger1:
                     packet.SetValue((int)this.Trigger1);
                     break;
 
-                case Tools.ProjectorCommand.TriggerTwo:
+                case Tools.ProjectorCommand.Trigger2:
                     packet.SetValue((int)this.Trigger2);
                     break;
 
-                case Tools.ProjectorCommand.AutoSourceSwitching:
+                case Tools.ProjectorCommand.AutoSource:
                     packet.SetValue01(this.AutoSource);
                     break;
 
@@ -1417,7 +1431,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.WarpCustomMode);
                     break;
 
-                case ProjectorCommand.WarpSelectCustomMask:
+                case ProjectorCommand.CustomMask:
                     packet.SetValue((int)this.CustomMask);
                     break;
 
@@ -1433,7 +1447,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.StandbyMode);
                     break;
 
-                case Tools.ProjectorCommand.ImageLatency:
+                case Tools.ProjectorCommand.Latency:
                     packet.SetValue((int)this.ImageLatency);
                     break;
 
@@ -1455,7 +1469,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.OSDLanguage);
                     break;
 
-                case ProjectorCommand.OSDMenuPos:
+                case ProjectorCommand.OsdMenuPosition:
                     packet.SetValue((int)this.OSDMenuPos);
                     break;
 
@@ -1471,31 +1485,31 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.OSDRotation);
                     break;
 
-                case ProjectorCommand.OSDMmessageBox:
+                case ProjectorCommand.OSDMessageBox:
                     packet.SetValue01(this.OSDMessageBox);
                     break;
 
-                case ProjectorCommand.NetworkMode:
+                case ProjectorCommand.LanMode:
                     packet.SetValue((int)this.NetworkMode);
                     break;
 
-                case Tools.ProjectorCommand.NetworkDHCP:
+                case Tools.ProjectorCommand.LanDHCP:
                     packet.SetValue01(this.LanDHCP);
                     break;
 
-                case Tools.ProjectorCommand.NetworkIP:
+                case Tools.ProjectorCommand.LanIP:
                     packet.SetValue(this.LanIP);
                     break;
 
-                case Tools.ProjectorCommand.NetworkSubnetMask:
+                case Tools.ProjectorCommand.LanSubnetMask:
                     packet.SetValue(this.LanSubnet);
                     break;
 
-                case Tools.ProjectorCommand.NetworkGateway:
+                case Tools.ProjectorCommand.LanGateway:
                     packet.SetValue(this.LanGateway);
                     break;
 
-                case Tools.ProjectorCommand.NetworkDNS:
+                case Tools.ProjectorCommand.LanDNS:
                     packet.SetValue(this.LanDNS);
                     break;
 
@@ -1503,7 +1517,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue01(this.LanAmxControl);
                     break;
 
-                case ProjectorCommand.MAC:
+                case ProjectorCommand.LanMac:
                     packet.SetValue(this.MAC);
                     break;
 
@@ -1527,7 +1541,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.PipPosition);
                     break;
 
-                case Tools.ProjectorCommand.AcVoltage:
+                case Tools.ProjectorCommand.ACVoltage:
                     packet.SetValue(this.ACVoltage);
                     break;
 
@@ -1547,7 +1561,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.PortraitDegree);
                     break;
 
-                case Tools.ProjectorCommand.ProjectorTilt:
+                case Tools.ProjectorCommand.Tilt:
                     packet.SetValue((int)this.Tilt);
                     break;
 
@@ -1556,15 +1570,15 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
                 // On this model the lamp power command carries the laser power information.
-                case Tools.ProjectorCommand.LampPowerInformation:
+                case Tools.ProjectorCommand.LaserPowerInfo:
                     packet.SetValue(this.LaserPowerInfo);
                     break;
 
-                case Tools.ProjectorCommand.PowerInTemp:
+                case Tools.ProjectorCommand.PowerInTemperature:
                     packet.SetValue(this.PowerInTemp);
                     break;
 
-                case Tools.ProjectorCommand.RadiatorInTemp:
+                case Tools.ProjectorCommand.RadiatorInTemperature:
                     packet.SetValue(this.RadiatorInTemp);
                     break;
 
@@ -1572,11 +1586,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.DMDTemp);
                     break;
 
-                case Tools.ProjectorCommand.Laser1Temp:
+                case Tools.ProjectorCommand.LaserBank1Temperature:
                     packet.SetValue(this.LaserBank1Temp);
                     break;
 
-                case Tools.ProjectorCommand.Laser2Temp:
+                case Tools.ProjectorCommand.LaserBank2Temperature:
                     packet.SetValue(this.LaserBank2Temp);
                     break;
 
@@ -1588,39 +1602,39 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.WaterPumpSpeed2);
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed1to4:
+                case Tools.ProjectorCommand.FanSpeed1_4:
                     packet.SetValue(this.FanSpeed1_4);
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed5to8:
+                case Tools.ProjectorCommand.FanSpeed5_8:
                     packet.SetValue(this.FanSpeed5_8);
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed9to12:
+                case Tools.ProjectorCommand.FanSpeed9_12:
                     packet.SetValue(this.FanSpeed9_12);
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed13to16:
+                case Tools.ProjectorCommand.FanSpeed13_16:
                     packet.SetValue(this.FanSpeed13_16);
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed17to20:
+                case Tools.ProjectorCommand.FanSpeed17_20:
                     packet.SetValue(this.FanSpeed17_20);
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed21to24:
+                case Tools.ProjectorCommand.FanSpeed21_24:
                     packet.SetValue(this.FanSpeed21_24);
                     break;
 
-                case Tools.ProjectorCommand.DMDTempHot:
+                case Tools.ProjectorCommand.DmdTemperatureHot:
                     packet.SetValue(this.DMDTempHot);
                     break;
 
-                case Tools.ProjectorCommand.PWNbr1Temp:
+                case Tools.ProjectorCommand.PWNbr1Temperature:
                     packet.SetValue(this.PWNbr1Temp);
                     break;
 
-                case Tools.ProjectorCommand.PWNbr2Temp:
+                case Tools.ProjectorCommand.PWNbr2Temperature:
                     packet.SetValue(this.PWNbr2Temp);
                     break;
 
@@ -1636,43 +1650,43 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue01(this.SchedulePower);
                     break;
 
-                case Tools.ProjectorCommand.S1OnDay:
+                case Tools.ProjectorCommand.Schedule1OnDay:
                     packet.SetDaysValue(this.Schedule1OnDay);
                     break;
 
-                case Tools.ProjectorCommand.S1OnTime:
+                case Tools.ProjectorCommand.Schedule1OnTime:
                     packet.SetTimeValue(this.Schedule1OnTime);
                     break;
 
-                case Tools.ProjectorCommand.S1OffDay:
+                case Tools.ProjectorCommand.Schedule1OffDay:
                     packet.SetDaysValue(this.Schedule1OffDay);
                     break;
 
-                case Tools.ProjectorCommand.S1OffTime:
+                case Tools.ProjectorCommand.Schedule1OffTime:
                     packet.SetTimeValue(this.Schedule1OffTime);
                     break;
 
-                case Tools.ProjectorCommand.S2OnDay:
+                case Tools.ProjectorCommand.Schedule2OnDay:
                     packet.SetDaysValue(this.Schedule2OnDay);
                     break;
 
-                case Tools.ProjectorCommand.S2OnTime:
+                case Tools.ProjectorCommand.Schedule2OnTime:
                     packet.SetTimeValue(this.Schedule2OnTime);
                     break;
 
-                case Tools.ProjectorCommand.S2OffDay:
+                case Tools.ProjectorCommand.Schedule2OffDay:
                     packet.SetDaysValue(this.Schedule2OffDay);
                     break;
 
-                case Tools.ProjectorCommand.S2OffTime:
+                case Tools.ProjectorCommand.Schedule2OffTime:
                     packet.SetTimeValue(this.Schedule2OffTime);
                     break;
 
-                case Tools.ProjectorCommand.Date:
+                case Tools.ProjectorCommand.ClockDate:
                     packet.SetDateValue(this.Date);
                     break;
 
-                case Tools.ProjectorCommand.Time:
+                case Tools.ProjectorCommand.ClockTime:
                     packet.SetValue(this.Time);
                     break;
 
@@ -1693,7 +1707,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
                 // The command named Bt reads the HDBaseT EDID mode.
-                case Tools.ProjectorCommand.EdidModeBt:
+                case Tools.ProjectorCommand.EdidModeHdbt:
                     packet.SetValue((int)this.EdidModeHdbt);
                     break;
 
@@ -1766,7 +1780,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.ColorMode = (Tools.ColorMode)dat.GetEnum(typeof(Tools.ColorMode));
                     break;
 
-                case Tools.ProjectorCommand.Colormax:
+                case Tools.ProjectorCommand.ColorMax:
                     this.ColorMax = (Tools.ColorMax)dat.GetEnum(typeof(Tools.ColorMax));
                     break;
 
@@ -1798,71 +1812,71 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
                 // Slot order must match GetCommandValue exactly. Otherwise a value read back lands
                 // in a different slot from the one it was written from.
-                case ProjectorCommand.McgdRedLiftZoneRight: McgdData[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdRedGammaZoneRight: McgdData[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdRedLiftZoneLeft: McgdData[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdRedGammaZoneLeft: McgdData[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdBlueLiftZoneRight: McgdData[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdBlueGammaZoneRight: McgdData[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdBlueLiftZoneLeft: McgdData[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.McgdBlueGammaZoneLeft: McgdData[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdGreenX: McgdData[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdGreenY: McgdData[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdRedX: McgdData[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdRedY: McgdData[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdBlueX: McgdData[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdBlueY: McgdData[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdWhiteX: McgdData[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdWhiteY: McgdData[7] = dat.GetValueP7(); break;
 
                 // Same 0 to 13 slot order as the TCGD cases in GetCommandValue; both TCGD tables
                 // share it.
-                case ProjectorCommand.Tcgd1RedCorOffset2Left: Tcgd1Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1RedCorOffset2Right: Tcgd1Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1RedCorOffset3Left: Tcgd1Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1RedCorOffset3Right: Tcgd1Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset1Left: Tcgd1Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset1Right: Tcgd1Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset1OverlayLeft: Tcgd1Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset1OverlayRight: Tcgd1Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset2Left: Tcgd1Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset2Right: Tcgd1Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset3Left: Tcgd1Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1GreenCorOffset3Right: Tcgd1Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1BlueCorOffset1Left: Tcgd1Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd1BlueCorOffset1Right: Tcgd1Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1GreenX: Tcgd1Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1GreenY: Tcgd1Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1RedX: Tcgd1Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1RedY: Tcgd1Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1BlueX: Tcgd1Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1BlueY: Tcgd1Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1WhiteX: Tcgd1Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1WhiteY: Tcgd1Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1MagentaX: Tcgd1Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1MagentaY: Tcgd1Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1YellowX: Tcgd1Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1YellowY: Tcgd1Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1CyanX: Tcgd1Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1CyanY: Tcgd1Data[13] = dat.GetValueP7(); break;
 
-                case ProjectorCommand.Tcgd2RedCorOffset2Left: Tcgd2Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2RedCorOffset2Right: Tcgd2Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2RedCorOffset3Left: Tcgd2Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2RedCorOffset3Right: Tcgd2Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset1Left: Tcgd2Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset1Right: Tcgd2Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset1OverlayLeft: Tcgd2Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset1OverlayRight: Tcgd2Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset2Left: Tcgd2Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset2Right: Tcgd2Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset3Left: Tcgd2Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2GreenCorOffset3Right: Tcgd2Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2BlueCorOffset1Left: Tcgd2Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.Tcgd2BlueCorOffset1Right: Tcgd2Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2GreenX: Tcgd2Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2GreenY: Tcgd2Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2RedX: Tcgd2Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2RedY: Tcgd2Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2BlueX: Tcgd2Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2BlueY: Tcgd2Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2WhiteX: Tcgd2Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2WhiteY: Tcgd2Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2MagentaX: Tcgd2Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2MagentaY: Tcgd2Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2YellowX: Tcgd2Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2YellowY: Tcgd2Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2CyanX: Tcgd2Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2CyanY: Tcgd2Data[13] = dat.GetValueP7(); break;
 
-                case ProjectorCommand.HueRed: this.HSGHueRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HueGreen: this.HSGHueGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HueBlue: this.HSGHueBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HueCyan: this.HSGHueCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HueMagenta: this.HSGHueMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HueYellow: this.HSGHueYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueRed: this.HSGHueRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueGreen: this.HSGHueGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueBlue: this.HSGHueBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueCyan: this.HSGHueCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueMagenta: this.HSGHueMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueYellow: this.HSGHueYellow = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.SaturationRed: this.HSGSaturationRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SaturationGreen: this.HSGSaturationGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SaturationBlue: this.HSGSaturationBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SaturationCyan: this.HSGSaturationCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SaturationMagenta: this.HSGSaturationMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SaturationYellow: this.HSGSaturationYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationRed: this.HSGSaturationRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationGreen: this.HSGSaturationGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationBlue: this.HSGSaturationBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationCyan: this.HSGSaturationCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationMagenta: this.HSGSaturationMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationYellow: this.HSGSaturationYellow = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.GainRed: this.HSGGainRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GainGreen: this.HSGGainGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GainBlue: this.HSGGainBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GainCyan: this.HSGGainCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GainMagenta: this.HSGGainMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.GainYellow: this.HSGGainYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainRed: this.HSGGainRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainGreen: this.HSGGainGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainBlue: this.HSGGainBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainCyan: this.HSGGainCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainMagenta: this.HSGGainMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainYellow: this.HSGGainYellow = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.WhiteBalanceRed: this.HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WhiteBalanceGreen: this.HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WhiteBalanceBlue: this.HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: this.HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: this.HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: this.HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
 
                 case Tools.ProjectorCommand.Brightness:
                     this.Brightness = dat.GetIntegerValue();
@@ -1888,11 +1902,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.Freeze = (dat.GetBoolValue());
                     break;
 
-                case Tools.ProjectorCommand.PicMode:
+                case Tools.ProjectorCommand.PictureMode:
                     this.PictureMode = (PicMode)dat.GetEnum(typeof(PicMode));
                     break;
 
-                case Tools.ProjectorCommand.DynBlk:
+                case Tools.ProjectorCommand.DynamicBlack:
                     this.DynamicBlack = dat.GetBoolValue();
                     break;
 
@@ -1918,7 +1932,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
                 #endregion
 
-                case Tools.ProjectorCommand.OverScan:
+                case Tools.ProjectorCommand.Overscan:
                     this.OverScan = (Tools.Overscan)dat.GetEnum(typeof(Tools.Overscan));
                     break;
 
@@ -1934,7 +1948,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.DigitalZoomPan = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.DigitalZoomPanReset:
+                case ProjectorCommand.DigitalPanBounds:
                     // One reset reply carries both bounds. High and low are taken from their own
                     // parts of the same packet.
                     this.DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
@@ -1945,7 +1959,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.DigitalZoomScan = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.DigitalZoomScanReset:
+                case ProjectorCommand.DigitalScanBounds:
                     this.DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
                     this.DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
                     break;
@@ -1962,7 +1976,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.VGAPhase = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpMode:
+                case Tools.ProjectorCommand.ActiveWarp:
                     this.ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode));
                     break;
 
@@ -1982,42 +1996,42 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.VertPinBarrel = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpRotateAngle:
+                case Tools.ProjectorCommand.Rotation:
                     this.Rotation = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerUpLeftX:
+                case Tools.ProjectorCommand.Corner4ULX:
                     // Point is a value type, so X and Y are set on the backing fields. Setting
                     // Corner4UL.X through the property would not compile, because the getter
                     // returns a copy.
                     this._4cornerUL.X = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerUpLeftY:
+                case Tools.ProjectorCommand.Corner4ULY:
                     this._4cornerUL.Y = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerUpRightX:
+                case Tools.ProjectorCommand.Corner4URX:
                     this._4cornerUR.X = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerUpRightY:
+                case Tools.ProjectorCommand.Corner4URY:
                     this._4cornerUR.Y = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerDownLeftX:
+                case Tools.ProjectorCommand.Corner4LLX:
                     this._4cornerLL.X = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerDownLeftY:
+                case Tools.ProjectorCommand.Corner4LLY:
                     this._4cornerLL.Y = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerDownRightX:
+                case Tools.ProjectorCommand.Corner4LRX:
                     this._4cornerLR.X = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.WarpCornerDownRightY:
+                case Tools.ProjectorCommand.Corner4LRY:
                     this._4cornerLR.Y = dat.GetIntegerValue();
                     break;
 
@@ -2054,78 +2068,78 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.Format3D = (Tools.Format3D)dat.GetEnum(typeof(Tools.Format3D));
                     break;
 
-                case Tools.ProjectorCommand.T3DSync:
+                case Tools.ProjectorCommand.DarkTime3D:
                     this.DarkTime3D = (Tools.DarkTime3D)dat.GetEnum(typeof(Tools.DarkTime3D));
                     break;
 
-                case Tools.ProjectorCommand.LR3DEyeSwap:
+                case Tools.ProjectorCommand.Dominance3D:
                     this.Dominance3D = (Tools.Dominance3D)dat.GetEnum(typeof(Tools.Dominance3D));
                     break;
 
-                case Tools.ProjectorCommand.Phase3D:
+                case Tools.ProjectorCommand.SyncOffset3D:
                     this.SynchOffset3D = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.ModeSync:
+                case Tools.ProjectorCommand.SyncRef3D:
                     this.SyncRef3D = (Tools.SyncRef3D)dat.GetEnum(typeof(Tools.SyncRef3D));
                     break;
 
-                case Tools.ProjectorCommand.T3DRef:
+                case Tools.ProjectorCommand.DLPlink3D:
                     this.DLPlink3D = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.EdStatus:
+                case ProjectorCommand.EdgeBlendStatus:
                     EdgeBlendStatus = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EdAlign:
+                case ProjectorCommand.EdgeBlendAlignPattern:
                     EdgeBlendAlignPattern = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.EdLeftEdgeWidth:
+                case ProjectorCommand.EdgeBlendLeft:
                     EdgeBlendLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdTopEdgeWidth:
+                case ProjectorCommand.EdgeBlendTop:
                     EdgeBlendTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdRightEdgeWidth:
+                case ProjectorCommand.EdgeBlendRight:
                     EdgeBlendRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdBtmEdgeWidth:
+                case ProjectorCommand.EdgeBlendBottom:
                     EdgeBlendBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdTopBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     EdgeBlendBluTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdBottomBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     EdgeBlendBluBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdLeftBlueOffs:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     EdgeBlendBluLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdRightBlueOffs:
+                case ProjectorCommand.EdgeBlendBLURight:
                     EdgeBlendBluRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdRedBlueOffs:
+                case ProjectorCommand.EdgeBlendBLURed:
                     EdgeBlendBluRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdGreenBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     EdgeBlendBluGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdBlueBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     EdgeBlendBluBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdAllBlueOffs:
+                case ProjectorCommand.EdgeBlendBLUAll:
                     EdgeBlendBluAll = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdLeftStartPoint:
+                case ProjectorCommand.EdgeBlendLeftStart:
                     EdgeBlendLeftStart = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdRightStartPoint:
+                case ProjectorCommand.EdgeBlendRightStart:
                     EdgeBlendRightStart = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdTopStartPoint:
+                case ProjectorCommand.EdgeBlendTopStart:
                     EdgeBlendTopStart = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdBottomStartPoint:
+                case ProjectorCommand.EdgeBlendBottomStart:
                     EdgeBlendBottomStart = dat.GetIntegerValue();
                     break;
 
@@ -2133,7 +2147,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.Sharpness = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.NoiseReduce:
+                case Tools.ProjectorCommand.NoiseReduction:
                     this.NoiseReduction = dat.GetIntegerValue();
                     break;
 
@@ -2163,7 +2177,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
                     break;
 
-                case ProjectorCommand.OSDMenuPos:
+                case ProjectorCommand.OsdMenuPosition:
                     this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
 
@@ -2179,7 +2193,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation));
                     break;
 
-                case ProjectorCommand.OSDMmessageBox:
+                case ProjectorCommand.OSDMessageBox:
                     this.OSDMessageBox = dat.GetBoolValue();
                     break;
 
@@ -2195,19 +2209,19 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.NoSignalLightOff = (Tools.NoSignalLightOff)dat.GetEnum(typeof(Tools.NoSignalLightOff));
                     break;
 
-                case Tools.ProjectorCommand.BlankScreen2:
+                case Tools.ProjectorCommand.BlankScreen:
                     this.BlankScreen = (Tools.BlankScreen)dat.GetEnum(typeof(Tools.BlankScreen));
                     break;
 
-                case Tools.ProjectorCommand.Trigger:
+                case Tools.ProjectorCommand.Trigger1:
                     this.Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger));
                     break;
 
-                case Tools.ProjectorCommand.TriggerTwo:
+                case Tools.ProjectorCommand.Trigger2:
                     this.Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger));
                     break;
 
-                case Tools.ProjectorCommand.AutoSourceSwitching:
+                case Tools.ProjectorCommand.AutoSource:
                     this.AutoSource = dat.GetBoolValue();
                     break;
 
@@ -2215,7 +2229,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.WarpCustomMode = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2));
                     break;
 
-                case Tools.ProjectorCommand.WarpSelectCustomMask:
+                case Tools.ProjectorCommand.CustomMask:
                     this.CustomMask = (Tools.CustomMask)dat.GetEnum(typeof(Tools.CustomMask));
                     break;
 
@@ -2231,7 +2245,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.StandbyMode = (StandbyModeMV)dat.GetEnum(typeof(StandbyModeMV));
                     break;
 
-                case Tools.ProjectorCommand.ImageLatency:
+                case Tools.ProjectorCommand.Latency:
                     this.ImageLatency = (Tools.ImageLatency)dat.GetEnum(typeof(Tools.ImageLatency));
                     break;
 
@@ -2239,30 +2253,30 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.PicMuteConfig = (Tools.PicMuteConfig)dat.GetEnum(typeof(Tools.PicMuteConfig));
                     break;
 
-                case Tools.ProjectorCommand.NetworkMode:
+                case Tools.ProjectorCommand.LanMode:
                     this.NetworkMode = (Tools.NetworkMode)dat.GetEnum(typeof(Tools.NetworkMode));
                     break;
 
-                case Tools.ProjectorCommand.NetworkIP:
+                case Tools.ProjectorCommand.LanIP:
                     // A new IP from a reply also becomes the warp connection address, because
                     // IWarpProjector.ConnectionIP returns LanIP. The warp port stays at
                     // WARP_IP_PORTNO.
                     this.LanIP = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.NetworkSubnetMask:
+                case Tools.ProjectorCommand.LanSubnetMask:
                     this.LanSubnet = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.NetworkGateway:
+                case Tools.ProjectorCommand.LanGateway:
                     this.LanGateway = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.NetworkDNS:
+                case Tools.ProjectorCommand.LanDNS:
                     this.LanDNS = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.NetworkDHCP:
+                case Tools.ProjectorCommand.LanDHCP:
                     this.LanDHCP = dat.GetBoolValue();
                     break;
 
@@ -2273,10 +2287,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 case ProjectorCommand.ShutterActive:
                     ShutterActive = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.AMute:
+                case ProjectorCommand.Shutter:
                 // Either command writes Shutter through PictureMute, so a reply to one also
                 // changes what the other reports.
-                case ProjectorCommand.BlankScreen:
+                case ProjectorCommand.PictureMute:
                     PictureMute = dat.GetBoolValue();
                     break;
                 case Tools.ProjectorCommand.Power:
@@ -2307,11 +2321,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.PixelClock = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.TotalUsedHours:
+                case Tools.ProjectorCommand.TotalHours:
                     this.TotalHours = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.AcVoltage:
+                case Tools.ProjectorCommand.ACVoltage:
                     this.ACVoltage = dat.GetStringValue();
                     break;
 
@@ -2331,7 +2345,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.PortraitDegree = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.ProjectorTilt:
+                case Tools.ProjectorCommand.Tilt:
                     this.Tilt = (Tools.Tilt)dat.GetEnum(typeof(Tools.Tilt));
                     break;
 
@@ -2339,15 +2353,15 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.AltitudeInfo = (AltitudeInfoMV)dat.GetEnum(typeof(AltitudeInfoMV));
                     break;
 
-                case Tools.ProjectorCommand.LampPowerInformation:
+                case Tools.ProjectorCommand.LaserPowerInfo:
                     this.LaserPowerInfo = dat.GetIntegerValue(); 
                     break;
 
-                case Tools.ProjectorCommand.PowerInTemp:
+                case Tools.ProjectorCommand.PowerInTemperature:
                     this.PowerInTemp = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.RadiatorInTemp:
+                case Tools.ProjectorCommand.RadiatorInTemperature:
                     this.RadiatorInTemp = dat.GetIntegerValue();
                     break;
 
@@ -2355,11 +2369,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.DMDTemp = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.Laser1Temp:
+                case Tools.ProjectorCommand.LaserBank1Temperature:
                     this.LaserBank1Temp = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.Laser2Temp:
+                case Tools.ProjectorCommand.LaserBank2Temperature:
                     this.LaserBank2Temp = dat.GetIntegerValue();
                     break;
 
@@ -2371,39 +2385,39 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.WaterPumpSpeed2 = dat.GetIntegerValue();
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed1to4:
+                case Tools.ProjectorCommand.FanSpeed1_4:
                     this.FanSpeed1_4 = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed5to8:
+                case Tools.ProjectorCommand.FanSpeed5_8:
                     this.FanSpeed5_8 = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed9to12:
+                case Tools.ProjectorCommand.FanSpeed9_12:
                     this.FanSpeed9_12 = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed13to16:
+                case Tools.ProjectorCommand.FanSpeed13_16:
                     this.FanSpeed13_16 = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed17to20:
+                case Tools.ProjectorCommand.FanSpeed17_20:
                     this.FanSpeed17_20 = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.FanSpeed21to24:
+                case Tools.ProjectorCommand.FanSpeed21_24:
                     this.FanSpeed21_24 = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.DMDTempHot:
+                case Tools.ProjectorCommand.DmdTemperatureHot:
                     this.DMDTempHot = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.PWNbr1Temp:
+                case Tools.ProjectorCommand.PWNbr1Temperature:
                     this.PWNbr1Temp = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.PWNbr2Temp:
+                case Tools.ProjectorCommand.PWNbr2Temperature:
                     this.PWNbr2Temp = dat.GetStringValue();
                     break;
 
@@ -2452,46 +2466,46 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.SchedulePower = dat.GetBoolValue();
                     break;
 
-                case Tools.ProjectorCommand.S1OnDay:
+                case Tools.ProjectorCommand.Schedule1OnDay:
                     // A null parse result keeps the previous value instead of clearing the
                     // setting. The remaining schedule, date and time cases below follow the same
                     // rule.
                     this.Schedule1OnDay = dat.GetDaysValue() ?? this.Schedule1OnDay;
                     break;
 
-                case Tools.ProjectorCommand.S1OnTime:
+                case Tools.ProjectorCommand.Schedule1OnTime:
                     this.Schedule1OnTime = dat.GetTimeValue() ?? this.Schedule1OnTime;
                     break;
 
-                case Tools.ProjectorCommand.S1OffDay:
+                case Tools.ProjectorCommand.Schedule1OffDay:
                     this.Schedule1OffDay = dat.GetDaysValue() ?? this.Schedule1OffDay;
                     break;
 
-                case Tools.ProjectorCommand.S1OffTime:
+                case Tools.ProjectorCommand.Schedule1OffTime:
                     this.Schedule1OffTime = dat.GetTimeValue() ?? this.Schedule1OffTime;
                     break;
 
-                case Tools.ProjectorCommand.S2OnDay:
+                case Tools.ProjectorCommand.Schedule2OnDay:
                     this.Schedule2OnDay = dat.GetDaysValue() ?? this.Schedule2OnDay;
                     break;
 
-                case Tools.ProjectorCommand.S2OnTime:
+                case Tools.ProjectorCommand.Schedule2OnTime:
                     this.Schedule2OnTime = dat.GetStringValue() ?? this.Schedule2OnTime;
                     break;
 
-                case Tools.ProjectorCommand.S2OffDay:
+                case Tools.ProjectorCommand.Schedule2OffDay:
                     this.Schedule2OffDay = dat.GetDaysValue() ?? this.Schedule2OffDay;
                     break;
 
-                case Tools.ProjectorCommand.S2OffTime:
+                case Tools.ProjectorCommand.Schedule2OffTime:
                     this.Schedule2OffTime = dat.GetTimeValue() ?? this.Schedule2OffTime;
                     break;
 
-                case Tools.ProjectorCommand.Date:
+                case Tools.ProjectorCommand.ClockDate:
                     this.Date = dat.GetDateValue() ?? this.Date;
                     break;
 
-                case Tools.ProjectorCommand.Time:
+                case Tools.ProjectorCommand.ClockTime:
                     this.Time = dat.GetTimeValue() ?? this.Time;
                     break;
 
@@ -2511,11 +2525,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.EdidModeDp = (Tools.EdidMode)dat.GetEnum(typeof(Tools.EdidMode));
                     break;
 
-                case Tools.ProjectorCommand.EdidModeBt:
+                case Tools.ProjectorCommand.EdidModeHdbt:
                     this.EdidModeHdbt = (Tools.EdidMode)dat.GetEnum(typeof(Tools.EdidMode));
                     break;
 
-                case Tools.ProjectorCommand.MAC:
+                case Tools.ProjectorCommand.LanMac:
                     // Accepted so the method returns true, but the stored MAC is never overwritten
                     // from a reply. Every new DataPacket is built with this MAC.
                     break;
@@ -2571,7 +2585,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
             switch (category)
             {
-                case (Tools.CommandCategory.ActiveInputSource):
+                case (Tools.CommandCategory.Call):
                 {
                     // Uses the cached Power flag, not a fresh read. While power is off the result
                     // stays null, so callers must handle a null list for this category.
@@ -2580,7 +2594,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         result = new List<ProjectorCommand>(new ProjectorCommand[]
                         {
                             Tools.ProjectorCommand.Input,
-                            Tools.ProjectorCommand.EdStatus,
+                            Tools.ProjectorCommand.EdgeBlendStatus,
                             Tools.ProjectorCommand.Format3D
                         });
                     }
@@ -2588,20 +2602,20 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
                 }
 
-                case (Tools.CommandCategory.DisplayImageControl):
+                case (Tools.CommandCategory.PictureImg):
                 {
-                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.DisplayImageControl);
+                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.PictureImg);
                     break;
                 }
 
-                case (Tools.CommandCategory.PictureImageSystemMenu):
+                case (Tools.CommandCategory.PictureAll):
                 {
                     // The returned list is extended here, and in other cases pruned, in place.
                     // Each GetParameters call must therefore hand back a list this method may
                     // change. This page reads the display image controls first, then its own
                     // parameters; duplicates are not removed.
-                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.DisplayImageControl);
-                    result.AddRange(ProjectorParameters.GetParameters(Tools.CommandCategory.PictureImageSystemMenu));
+                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.PictureImg);
+                    result.AddRange(ProjectorParameters.GetParameters(Tools.CommandCategory.PictureAll));
                     break;
                 }
                 case (Tools.CommandCategory.EdgeBlend):
@@ -2609,28 +2623,28 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     result = ProjectorParameters.GetParameters(Tools.CommandCategory.EdgeBlend);
                     break;
                 }
-                case (Tools.CommandCategory.DiagnosticErrorPage):
+                case (Tools.CommandCategory.DataAdjust):
                 {
-                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.DiagnosticErrorPage);
+                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.DataAdjust);
                     // ErrorCode is removed from the diagnostic read list, so it changes only when
                     // an ErrorCode reply arrives some other way or when a non-error status resets
                     // it to 0.
                     result.Remove(ProjectorCommand.ErrorCode);
                     break;
                 }
-                case (Tools.CommandCategory.Input3D):
+                case (Tools.CommandCategory.Source):
                 {
-                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.Input3D);
+                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.Source);
                     break;
                 }
 
-                case (Tools.CommandCategory.McgdTcgd1Tcgd2):
+                case (Tools.CommandCategory.WarpDataAll):
                 {
                     // The MCGD/TCGD page also reads the edge-blend and then the picture-control
                     // parameters, after its own.
-                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.McgdTcgd1Tcgd2);
+                    result = ProjectorParameters.GetParameters(Tools.CommandCategory.WarpDataAll);
                     result.AddRange(ProjectorParameters.GetParameters(CommandCategory.EdgeBlend));
-                    result.AddRange(ProjectorParameters.GetParameters(Tools.CommandCategory.PictureControls));
+                    result.AddRange(ProjectorParameters.GetParameters(Tools.CommandCategory.ColorMgt));
                     break;
                 }
 
@@ -2639,10 +2653,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     result = ProjectorParameters.GetParameters(Tools.CommandCategory.WarpSetting);
                     // In Standard network mode the AMX control and DHCP entries are dropped from
                     // the warp-settings read list.
-                    if (this.NetworkMode == Tools.NetworkMode.Standard)
+                    if (this.NetworkMode == Tools.NetworkMode.Service)
                     {
                         result.Remove(ProjectorCommand.LanAmxControl);
-                        result.Remove(ProjectorCommand.NetworkDHCP);
+                        result.Remove(ProjectorCommand.LanDHCP);
                     }
                     break;
                 }
@@ -3803,7 +3817,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         /// Gets the type of the alignment resource.
         /// </summary>
         /// <value>The type of the alignment resource.</value>
-        public ResFormat DPWarpType { get { return ResFormat.DPResWUHD; } }
+        public ResFormat DPWarpType { get { return ResFormat.WUXGA; } }
         /// <summary>
         /// Gets or sets the type of the lan.
         /// </summary>

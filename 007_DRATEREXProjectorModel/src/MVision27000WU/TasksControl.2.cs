@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             // Network reads take a separate path: they never clear Busy, never change the selected
             // panel's Enabled state and are not logged. Only the pane's values and UI state are
             // refreshed, and only while that view is still selected.
-            if (asyncStateData.Category != CommandCategory.Network_Setup)
+            if (asyncStateData.Category != CommandCategory.Clock)
             {
                 // Busy is cleared whether or not this view is still selected, so a read that
                 // finishes in the background does not leave a deselected item marked busy.
@@ -369,48 +369,48 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         {
             // Lens, zoom and focus moves start on MouseDown through ExecuteMouseCommand. Lens
             // centre instead fires once on Click.
-            ExecuteMouseCommand(ProjectorCommand.Zoom_In);
+            ExecuteMouseCommand(ProjectorCommand.ZoomIn);
         }
 
         private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Zoom_Out);
+            ExecuteMouseCommand(ProjectorCommand.ZoomOut);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Focus_Near);
+            ExecuteMouseCommand(ProjectorCommand.FocusNear);
         }
 
         private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Focus_Far);
+            ExecuteMouseCommand(ProjectorCommand.FocusFar);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
             // A one-shot command, sent directly rather than through the mouse-hold path.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Lens_Centre, true, false);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensCentre, true, false);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Lens_Up);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Lens_Left);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Lens_Right);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.Lens_Down);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
@@ -447,14 +447,14 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             _selectedProjector.LanAmxControl = paramLanAmxControl.Value;
 
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
-            commands.Add(ProjectorCommand.SetupNetworkIP);
-            commands.Add(ProjectorCommand.SetupNetworkSubnet);
-            commands.Add(ProjectorCommand.SetupNetworkGateway);
+            commands.Add(ProjectorCommand.LanIP);
+            commands.Add(ProjectorCommand.LanSubnetMask);
+            commands.Add(ProjectorCommand.LanGateway);
             // DHCP is only written in LAN mode. In any other mode only IP, subnet and gateway
             // commands go out.
-            if (_selectedProjector.NetworkMode == NetworkMode.LAN)
+            if (_selectedProjector.NetworkMode == NetworkMode.Control)
             { 
-                commands.Add(ProjectorCommand.SetupNetworkDHCP);
+                commands.Add(ProjectorCommand.LanDHCP);
             }
 
             _selectedProjector.BeginWriteParameter(commands.ToArray());
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
             // Colour mode is switched to Professional and written before the MCGD values are
             // queued.
-            _selectedProjector.ColorMode = ColorMode.Professional;
+            _selectedProjector.ColorMode = ColorMode.Normal;
             _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorMode);
 
             // Slots 0 to 7 are x/y pairs in the order green, red, blue, white, matching the
@@ -485,10 +485,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             _selectedProjector.McgdData[7] = (float)nudMCGDWY.Value;
 
             _selectedProjector.BeginWriteParameter(
-                ProjectorCommand.ColorMaxMcgdGreenX, ProjectorCommand.ColorMaxMcgdGreenY,
-                ProjectorCommand.ColorMaxMcgdRedX, ProjectorCommand.ColorMaxMcgdRedY,
-                ProjectorCommand.ColorMaxMcgdBlueX, ProjectorCommand.ColorMaxMcgdBlueY,
-                ProjectorCommand.ColorMaxMcgdWhiteX, ProjectorCommand.ColorMaxMcgdWhiteY
+                ProjectorCommand.McgdGreenX, ProjectorCommand.McgdGreenY,
+                ProjectorCommand.McgdRedX, ProjectorCommand.McgdRedY,
+                ProjectorCommand.McgdBlueX, ProjectorCommand.McgdBlueY,
+                ProjectorCommand.McgdWhiteX, ProjectorCommand.McgdWhiteY
             );
         }
 
@@ -500,7 +500,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             
             // The pane is refreshed after the default command is issued, so it is re-read once the
             // reset has been requested.
-            ExecuteCommand(ProjectorCommand.ColorMaxDefaultMCGD);
+            ExecuteCommand(ProjectorCommand.Mcgdreset);
 
             // Refresh UI parameters
             RefreshTaskPane(taskPaneColorMaxMCGD);
@@ -527,18 +527,18 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             _selectedProjector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
 
             _selectedProjector.BeginWriteParameter(
-                ProjectorCommand.ColorMaxTcgd1GainGRed, ProjectorCommand.ColorMaxTcgd1YellowGain, ProjectorCommand.ColorMaxTcgd1MagentaGain,
-                ProjectorCommand.ColorMaxTcgd1BlueGain, ProjectorCommand.ColorMaxTcgd1CyanGain, ProjectorCommand.ColorMaxTcgd1WhiteGain,
-                ProjectorCommand.ColorMaxTcgd1GainGreen, ProjectorCommand.ColorMaxTcgd1OffsetBlue, ProjectorCommand.ColorMaxTcgd1OffsetCyan,
-                ProjectorCommand.ColorMaxTcgd1OffsetWhite, ProjectorCommand.ColorMaxTcgd1OffsetRed, ProjectorCommand.ColorMaxTcgd1OffsetYellow,
-                ProjectorCommand.ColorMaxTcgd1OffsetMagenta, ProjectorCommand.ColorMaxTcgd1OffsetGreen
+                ProjectorCommand.TCGD1GreenX, ProjectorCommand.TCGD1GreenY, ProjectorCommand.TCGD1RedX,
+                ProjectorCommand.TCGD1RedY, ProjectorCommand.TCGD1BlueX, ProjectorCommand.TCGD1BlueY,
+                ProjectorCommand.TCGD1WhiteX, ProjectorCommand.TCGD1WhiteY, ProjectorCommand.TCGD1MagentaX,
+                ProjectorCommand.TCGD1MagentaY, ProjectorCommand.TCGD1YellowX, ProjectorCommand.TCGD1YellowY,
+                ProjectorCommand.TCGD1CyanX, ProjectorCommand.TCGD1CyanY
             );
         }
 
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
             // Unlike the MCGD reset, TCGD resets run without a confirmation prompt.
-            ExecuteCommand(ProjectorCommand.ColorMaxDefaultTCGD1);
+            ExecuteCommand(ProjectorCommand.TcgdReset1);
 
             // Refresh UI parameters
             RefreshTaskPane(taskPaneColorMaxTCGD1);
@@ -563,17 +563,17 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             _selectedProjector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
             _selectedProjector.BeginWriteParameter(
-                ProjectorCommand.ColorMaxTcgd2GainGRed, ProjectorCommand.ColorMaxTcgd2YellowGain, ProjectorCommand.ColorMaxTcgd2MagentaGain,
-                ProjectorCommand.ColorMaxTcgd2BlueGain, ProjectorCommand.ColorMaxTcgd2CyanGain, ProjectorCommand.ColorMaxTcgd2WhiteGain,
-                ProjectorCommand.ColorMaxTcgd2GainGreen, ProjectorCommand.ColorMaxTcgd2OffsetBlue, ProjectorCommand.ColorMaxTcgd2OffsetCyan,
-                ProjectorCommand.ColorMaxTcgd2OffsetWhite, ProjectorCommand.ColorMaxTcgd2OffsetRed, ProjectorCommand.ColorMaxTcgd2OffsetYellow,
-                ProjectorCommand.ColorMaxTcgd2OffsetMagenta, ProjectorCommand.ColorMaxTcgd2OffsetGreen
+                ProjectorCommand.TCGD2GreenX, ProjectorCommand.TCGD2GreenY, ProjectorCommand.TCGD2RedX,
+                ProjectorCommand.TCGD2RedY, ProjectorCommand.TCGD2BlueX, ProjectorCommand.TCGD2BlueY,
+                ProjectorCommand.TCGD2WhiteX, ProjectorCommand.TCGD2WhiteY, ProjectorCommand.TCGD2MagentaX,
+                ProjectorCommand.TCGD2MagentaY, ProjectorCommand.TCGD2YellowX, ProjectorCommand.TCGD2YellowY,
+                ProjectorCommand.TCGD2CyanX, ProjectorCommand.TCGD2CyanY
             );
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ColorMaxDefaultTCGD2);
+            ExecuteCommand(ProjectorCommand.TcgdReset2);
 
             // Refresh UI parameters
             RefreshTaskPane(taskPaneColorMaxTCGD2);
@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 _selectedView.Locked = true;
                 _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
-                _selectedProjector.BeginSendCommand(ProjectorCommand.SetupFactoryReset, true, true);
+                _selectedProjector.BeginSendCommand(ProjectorCommand.ResetFactoryDefaults, true, true);
 
                 // The Setup pane is refreshed straight after the command is sent.
                 RefreshTaskPane(taskPaneSetup);
@@ -631,7 +631,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.ReSync);
+            ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
         }
 
         private void buttonEBReset_Clicked(object sender, EventArgs e)
@@ -667,44 +667,44 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             // The decimal value is truncated toward zero, so 2.7 would become lens memory 2. Save,
             // recall and clear all read the same selector.
             int memory = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Lens_Save, memory);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensSave, memory);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int memory = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Lens_Goto, memory);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensRecall, memory);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int memory = (int)nudLensMemory.Value;
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Lens_Clear, memory);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensClear, memory);
         }
 
         private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
         {
             // The Geometry pane is refreshed straight after the digital zoom reset is sent.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Effect_Digital_Zoom_Reset);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.DigitalZoomReset);
 
             RefreshTaskPane(taskPaneGeometry);
         }
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Menu_IR_Reset);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.InfraredReset);
 
             RefreshTaskPane(taskPaneIR);
         }
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.PIP_Swap);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Manual_Color_Matching_Reset);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ManualColourMatchReset);
 
             RefreshTaskPane(taskPaneManualColorMatching);
         }
@@ -713,21 +713,21 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         {
             // Blue level changes apply to all edges at once, and the edge-blend pane is refreshed
             // after each press.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Blue_Level_Increase_All);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
 
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.Blue_Level_Decrease_All);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
 
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand(ProjectorCommand.ColorMaxLiftsGainsReset);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
 
             RefreshTaskPane(taskPaneLiftsAndGains);
         }

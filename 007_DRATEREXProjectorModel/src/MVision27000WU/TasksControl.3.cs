@@ -42,10 +42,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     // whose Value has another type throws, and the write is skipped.
                     switch (control.Parameter)
                     {
-                        case ProjectorCommand.InputSelect:
+                        case ProjectorCommand.Input:
                             _selectedProjector.Input = (InputMV)control.Value;
                             break;
-                        case ProjectorCommand.ImagePattern:
+                        case ProjectorCommand.TestPattern:
                             _selectedProjector.TestPattern = (TestPattern2)control.Value;
                             break;
                         case ProjectorCommand.LensLock:
@@ -76,22 +76,22 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.ColorMax:
                             _selectedProjector.ColorMax = (ColorMax)control.Value;
                             break;
-                        case ProjectorCommand.ColorGainRed:
+                        case ProjectorCommand.RedGain:
                             _selectedProjector.RedGain = (int)control.Value;
                             break;
-                        case ProjectorCommand.ColorGainGreen:
+                        case ProjectorCommand.GreenGain:
                             _selectedProjector.GreenGain = (int)control.Value;
                             break;
-                        case ProjectorCommand.ColorGainBlue:
+                        case ProjectorCommand.BlueGain:
                             _selectedProjector.BlueGain = (int)control.Value;
                             break;
-                        case ProjectorCommand.ColorLiftRed:
+                        case ProjectorCommand.RedLift:
                             _selectedProjector.RedLift = (int)control.Value;
                             break;
-                        case ProjectorCommand.ColorLiftGreen:
+                        case ProjectorCommand.GreenLift:
                             _selectedProjector.GreenLift = (int)control.Value;
                             break;
-                        case ProjectorCommand.ColorLiftBlue:
+                        case ProjectorCommand.BlueLift:
                             _selectedProjector.BlueLift = (int)control.Value;
                             break;
                         case ProjectorCommand.AutoTestPattern:
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.Saturation:
                             _selectedProjector.Saturation = (int)control.Value;
                             break;
-                        case ProjectorCommand.FreezeImage:
+                        case ProjectorCommand.Freeze:
                             _selectedProjector.Freeze = (bool)control.Value;
                             break;
                         case ProjectorCommand.PictureMode:
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.DynamicBlack:
                             _selectedProjector.DynamicBlack = (bool)control.Value;
                             break;
-                        case ProjectorCommand.LightTimer:
+                        case ProjectorCommand.LightOffTimer:
                             _selectedProjector.LightOffTimer = (LightOffTimer)control.Value;
                             break;
                         case ProjectorCommand.LaserMode:
@@ -202,7 +202,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.AspectRatio:
                             _selectedProjector.AspectRatio = (AspectRatio)control.Value;
                             break;
-                        case ProjectorCommand.OverScan:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan = (Overscan)control.Value;
                             break;
                         case ProjectorCommand.DigitalZoom:
@@ -229,43 +229,43 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.VGAPhase:
                             _selectedProjector.VGAPhase = (int)control.Value;
                             break;
-                        case ProjectorCommand.WarpMode:
+                        case ProjectorCommand.ActiveWarp:
                             _selectedProjector.ActiveWarp = (WarpMode)control.Value;
                             break;
                         case ProjectorCommand.WarpCustomMode:
                             _selectedProjector.WarpCustomMode = (WarpCustomMode2)control.Value;
                             break;
-                        case ProjectorCommand.HKeystone:
+                        case ProjectorCommand.HorzKeystone:
                             _selectedProjector.HorzKeystone = (int)control.Value;
                             break;
-                        case ProjectorCommand.VKeystone:
+                        case ProjectorCommand.VertKeystone:
                             _selectedProjector.VertKeystone = (int)control.Value;
                             break;
-                        case ProjectorCommand.RotationCorrection:
+                        case ProjectorCommand.Rotation:
                             _selectedProjector.Rotation = (int)control.Value;
                             break;
-                        case ProjectorCommand.HPinbarrel:
+                        case ProjectorCommand.HorzPinBarrel:
                             _selectedProjector.HorzPinBarrel = (int)control.Value;
                             break;
-                        case ProjectorCommand.VPinbarrel:
+                        case ProjectorCommand.VertPinBarrel:
                             _selectedProjector.VertPinBarrel = (int)control.Value;
                             break;
                         // Both command variants for a corner write the same point, built from the
                         // X and Y controls together, so either control updates the whole corner.
-                        case ProjectorCommand.Corner4UL:
-                        case ProjectorCommand.Corner4UL2:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
                             _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.Corner4UR:
-                        case ProjectorCommand.Corner4UR2:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.Corner4LL:
-                        case ProjectorCommand.Corner4LL2:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             _selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.Corner4LR:
-                        case ProjectorCommand.Corner4LR2:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
                         case ProjectorCommand.ArcTop:
@@ -292,13 +292,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.Format3D:
                             _selectedProjector.Format3D = (Format3D)control.Value;
                             break;
-                        case ProjectorCommand.DarkTime:
+                        case ProjectorCommand.DarkTime3D:
                             _selectedProjector.DarkTime3D = (DarkTime3D)control.Value;
                             break;
                         case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D)control.Value;
                             break;
-                        case ProjectorCommand.SynchOffset3D:
+                        case ProjectorCommand.SyncOffset3D:
                             _selectedProjector.SynchOffset3D = (int)control.Value;
                             break;
                         case ProjectorCommand.SyncRef3D:
@@ -327,28 +327,28 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.EdgeBlendRight:
                             _selectedProjector.EdgeBlendRight = ((int)control.Value == EB_WIDTH_OFF) ? 0 : (int)control.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluTop:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _selectedProjector.EdgeBlendBluTop = (int)control.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBottom:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluBottom = (int)control.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluLeft:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _selectedProjector.EdgeBlendBluLeft = (int)control.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluRight:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _selectedProjector.EdgeBlendBluRight = (int)control.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluRed:
+                        case ProjectorCommand.EdgeBlendBLURed:
                             _selectedProjector.EdgeBlendBluRed = (int)control.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluGreen:
+                        case ProjectorCommand.EdgeBlendBLUGreen:
                             _selectedProjector.EdgeBlendBluGreen = (int)control.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBlue:
+                        case ProjectorCommand.EdgeBlendBLUBlue:
                             _selectedProjector.EdgeBlendBluBlue = (int)control.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluAll:
+                        case ProjectorCommand.EdgeBlendBLUAll:
                             _selectedProjector.EdgeBlendBluAll = (int)control.Value;
                             break;
                         case ProjectorCommand.EdgeBlendLeftStart:
@@ -378,13 +378,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.Orientation:
                             _selectedProjector.Orientation = (DRATEREX.Tools.Orientation)control.Value;
                             break;
-                        case ProjectorCommand.StartUpLogo:
+                        case ProjectorCommand.StartupLogo:
                             _selectedProjector.StartupLogo = (StartupLogo)control.Value;
                             break;
-                        case ProjectorCommand.NoSigLightSaver:
+                        case ProjectorCommand.NoSignalLightOff:
                             _selectedProjector.NoSignalLightOff = (NoSignalLightOff)control.Value;
                             break;
-                        case ProjectorCommand.BlankScreenStatus:
+                        case ProjectorCommand.BlankScreen:
                             _selectedProjector.BlankScreen = (BlankScreen)control.Value;
                             break;
                         case ProjectorCommand.Trigger1:
@@ -399,16 +399,16 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.ScreenSetting:
                             _selectedProjector.ScreenSetting = (ScreenSetting)control.Value;
                             break;
-                        case ProjectorCommand.OptHighAltitude:
+                        case ProjectorCommand.HighAltitude:
                             _selectedProjector.HighAltitude = (Altitude)control.Value;
                             break;
-                        case ProjectorCommand.StandByMode:
+                        case ProjectorCommand.StandbyMode:
                             _selectedProjector.StandbyMode = (StandbyModeMV)control.Value;
                             break;
-                        case ProjectorCommand.ImageDelay:
+                        case ProjectorCommand.Latency:
                             _selectedProjector.ImageLatency = (ImageLatency)control.Value;
                             break;
-                        case ProjectorCommand.PictureMuteMode:
+                        case ProjectorCommand.PicMuteConfig:
                             _selectedProjector.PicMuteConfig = (PicMuteConfig)control.Value;
                             break;
                         case ProjectorCommand.CustomMask:
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.OSDLanguage:
                             _selectedProjector.OSDLanguage = (OSDLanguage)control.Value;
                             break;
-                        case ProjectorCommand.OSDMenuPos:
+                        case ProjectorCommand.OsdMenuPosition:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition)control.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.OSDRotation:
                             _selectedProjector.OSDRotation = (OSDRotation)control.Value;
                             break;
-                        case ProjectorCommand.ShowMessage:
+                        case ProjectorCommand.OSDMessageBox:
                             _selectedProjector.OSDMessageBox = (bool)control.Value;
                             break;
                         case ProjectorCommand.LanMode:
@@ -438,7 +438,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.LanIP:
                             _selectedProjector.LanIP = (string)control.Value;
                             break;
-                        case ProjectorCommand.LanSubnet:
+                        case ProjectorCommand.LanSubnetMask:
                             _selectedProjector.LanSubnet = (string)control.Value;
                             break;
                         case ProjectorCommand.LanGateway:
@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.LanDHCP:
                             _selectedProjector.LanDHCP = (bool)control.Value;
                             break;
-                        case ProjectorCommand.LanAMX:
+                        case ProjectorCommand.LanAmxControl:
                             _selectedProjector.LanAmxControl = (bool)control.Value;
                             break;
                         // A Shutter or Power command that matches the current state is dropped,
@@ -476,10 +476,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
                             _selectedProjector.Power = powerValue;
                             break;
-                        case ProjectorCommand.IrOutEnable:
+                        case ProjectorCommand.IREnable:
                             _selectedProjector.IREnable = (bool)control.Value;
                             break;
-                        case ProjectorCommand.IrOutCode:
+                        case ProjectorCommand.IRCode:
                             _selectedProjector.IRCode = (int)control.Value;
                             break;
                         case ProjectorCommand.PipMode:
@@ -497,34 +497,34 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.AutoPowerOff:
                             _selectedProjector.AutoPowerOff = (bool)control.Value;
                             break;
-                        case ProjectorCommand.SchPower:
+                        case ProjectorCommand.SchedulePower:
                             _selectedProjector.SchedulePower = (bool)control.Value;
                             // The schedule day and time fields depend on whether scheduled power
                             // is on, so they are refreshed right after the flag is set.
                             UpdateSchedulePowerDayTime();
                             break;
-                        case ProjectorCommand.Sch1OnDay:
+                        case ProjectorCommand.Schedule1OnDay:
                             _selectedProjector.Schedule1OnDay = (string)control.Value;
                             break;
-                        case ProjectorCommand.Sch1OnTime:
+                        case ProjectorCommand.Schedule1OnTime:
                             _selectedProjector.Schedule1OnTime = (string)control.Value;
                             break;
-                        case ProjectorCommand.Sch1OffDay:
+                        case ProjectorCommand.Schedule1OffDay:
                             _selectedProjector.Schedule1OffDay = (string)control.Value;
                             break;
-                        case ProjectorCommand.Sch1OffTime:
+                        case ProjectorCommand.Schedule1OffTime:
                             _selectedProjector.Schedule1OffTime = (string)control.Value;
                             break;
-                        case ProjectorCommand.Sch2OnDay:
+                        case ProjectorCommand.Schedule2OnDay:
                             _selectedProjector.Schedule2OnDay = (string)control.Value;
                             break;
-                        case ProjectorCommand.Sch2OnTime:
+                        case ProjectorCommand.Schedule2OnTime:
                             _selectedProjector.Schedule2OnTime = (string)control.Value;
                             break;
-                        case ProjectorCommand.Sch2OffDay:
+                        case ProjectorCommand.Schedule2OffDay:
                             _selectedProjector.Schedule2OffDay = (string)control.Value;
                             break;
-                        case ProjectorCommand.Sch2OffTime:
+                        case ProjectorCommand.Schedule2OffTime:
                             _selectedProjector.Schedule2OffTime = (string)control.Value;
                             break;
                         case ProjectorCommand.ClockDate:
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.ClockTime:
                             _selectedProjector.Time = (string)control.Value;
                             break;
-                        case ProjectorCommand.ClockZone:
+                        case ProjectorCommand.TimeZone:
                             _selectedProjector.TimeZone = (int)control.Value;
                             break;
                         case ProjectorCommand.EdidModeHdmi:
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
         private void paramColorMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.ColorMgmt);
+            UpdateTaskPaneUI(CommandCategory.Color);
         }
 
         private void paramColorMax_ValueChanged(object sender, EventArgs e)
@@ -674,11 +674,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             }
             // This part runs even during internal changes, so the enabled state always follows the
             // projector's mode. A null _selectedProjector throws here.
-            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Direct;
-            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Direct;
+            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
+            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
             // In Indirect mode DHCP and AMX are forced off. The flag is set around the assignment
             // so the change is not written back to the projector.
-            if (_selectedProjector.NetworkMode == NetworkMode.Indirect)
+            if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
@@ -786,7 +786,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 // Written after the panels are set, so the projector receives the mode the UI now
                 // shows.
                 _selectedProjector.ActiveWarp = warpMode;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WarpMode);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.ActiveWarp);
             }
         }
 

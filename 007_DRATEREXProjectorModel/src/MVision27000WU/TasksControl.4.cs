@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneInput;
 					break;
 
-				case CommandCategory.Optics:
+				case CommandCategory.Lens:
 					taskPane = taskPaneLens;
 					break;
 
@@ -40,11 +40,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneImage;
 					break;
 
-				case CommandCategory.ColorTone:
+				case CommandCategory.Color:
 					taskPane = taskPaneColor;
 					break;
 
-				case CommandCategory.ColorToneMax:
+				case CommandCategory.ColorMax:
 					taskPane = taskPaneColorMax;
 					break;
 
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneManualColorMatching;
 					break;
 
-				case CommandCategory.Resolution:
+				case CommandCategory.Optical:
 					taskPane = taskPaneGeometry;
 					break;
 
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneBlanking;
 					break;
 
-				case CommandCategory.EnergyButton:
+				case CommandCategory.EB:
 					taskPane = taskPaneEB;
 					break;
 
@@ -80,12 +80,12 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneWarp;
 					break;
 
-				case CommandCategory.DisplayMode3D:
+				case CommandCategory.ThreeD:
 					taskPane = taskPane3D;
 					break;
 
-				case CommandCategory.WhiteLaser:
-				case CommandCategory.BlueLaser:
+				case CommandCategory.LaserMode:
+				case CommandCategory.LaserPower:
 					taskPane = taskPaneLaser;
 					break;
 
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneNetworkSetup;
 					break;
 
-				case CommandCategory.IRLensSetup:
+				case CommandCategory.IR:
 					taskPane = taskPaneIR;
 					break;
 				
@@ -335,14 +335,14 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
 			// EnergyButton is enabled whenever the projector is connected and unlocked, with no
 			// further checks.
-			if(category == CommandCategory.EnergyButton )
+			if(category == CommandCategory.EB )
 			{
 				return true;
 			}
 
 			// The 3D pane depends on projector support. Every other category is enabled by
 			// default.
-			if(category == CommandCategory.DisplayMode3D)
+			if(category == CommandCategory.ThreeD)
 			{
 				if(!_selectedProjector.Is3DProjector)
 				{

@@ -59,13 +59,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.ColorMaximum:
+                case CommandCategory.ColorMax:
                     {
                         paramColorMax.Value = (int)_selectedProjector.ColorMax;
                     }
                     break;
 
-                case CommandCategory.ColorMatching7:
+                case CommandCategory.ManualColorMatchingMcgdConfig:
                     {
                         // The value is clamped into the control's Minimum..Maximum before
                         // assignment, because NumericUpDown.Value throws
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.ColorMatchingData1:
+                case CommandCategory.ManualColorMatchingTcgd1Config:
                     {
                         // Same clamping as the seven-point set. This table has fourteen entries,
                         // indexed 0 to 13, in G, R, B, W, M, Y, C order with X before Y.
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.ColorMatchingData2:
+                case CommandCategory.ManualColorMatchingTcgd2Config:
                     {
                         // Second table, with the same layout and clamping as the first.
                         nudTCGDGX2.Value = (decimal)Math.Max(Math.Min((float)_selectedProjector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.RGBOffset:
+                case CommandCategory.LiftsAndGains:
                     {
                         paramRedGain.Value = _selectedProjector.RedGain;
                         paramGreenGain.Value = _selectedProjector.GreenGain;
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.Tone:
+                case CommandCategory.Picture:
                     {
                         paramBrightness.Value = _selectedProjector.Brightness;
                         paramContrast.Value = _selectedProjector.Contrast;
@@ -179,8 +179,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
                 // Both laser categories refresh the same four fields, so a reply to either keeps
                 // the pane consistent.
-                case CommandCategory.LaserSource:
-                case CommandCategory.LaserSourceCommand:
+                case CommandCategory.LightControl:
+                case CommandCategory.Driver:
                     {
                         paramLaserMode.Value = (int)_selectedProjector.LaserMode;
                         paramLaserPower.Value = _selectedProjector.LaserPower;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.DigitalZoomPanScan:
+                case CommandCategory.OverScanAndAspectRatio:
                     {
                         // Pan is clamped into [DigitalZoomPanBoundsLow, DigitalZoomPanBoundsHigh].
                         // For example, with bounds -50..50, a reported 70 becomes 50.
@@ -262,7 +262,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.ThreeDSettings:
+                case CommandCategory.ThreeD:
                     {
                         param3DFormat.Value = (int)_selectedProjector.Format3D;
                         param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
@@ -331,13 +331,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.RecallPreset:
+                case CommandCategory.MemoryRecall:
                     {
                         paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
                     }
                     break;
 
-                case CommandCategory.LanSettings:
+                case CommandCategory.NetworkConfiguration:
                     {
                         paramLanMode.Value = (int)_selectedProjector.NetworkMode;
                         paramLanIP.Value = _selectedProjector.LanIP;
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.EnvironmentalInformation:
+                case CommandCategory.Status:
                     {
                         paramACVoltage.Value = _selectedProjector.ACVoltage;
                         paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.PipSettings:
+                case CommandCategory.PIP:
                     {
                         paramPIPMode.Value = _selectedProjector.PipMode;
                         paramPIPInput.Value = (int)_selectedProjector.PipInput;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.CrestronSchedule:
+                case CommandCategory.SchedulePower:
                     {
                         paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
                         paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
@@ -464,7 +464,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.EdgeSettings:
+                case CommandCategory.ImageBlock:
                     break;
             }
             // Cleared only after all writes, so handlers fired by any assignment above still see
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             // last update left.
             switch (category)
             {
-                case CommandCategory.LaserSourceCommand:
+                case CommandCategory.Driver:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 case CommandCategory.ColorTemperature:
                     UpdateColorTaskPaneUI();
                     break;
-                case CommandCategory.ColorMaximum:
+                case CommandCategory.ColorMax:
                     UpdateColorMaxTaskPaneUI();
                     break;
                 case CommandCategory.Warp:
@@ -501,13 +501,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 case CommandCategory.Blanking:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.ThreeDSettings:
+                case CommandCategory.ThreeD:
                     UpdateSettings3DTaskPaneUI();
                     break;
-                case CommandCategory.PipSettings:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.LanSettings:
+                case CommandCategory.NetworkConfiguration:
                     UpdateNetworkPanelUI();
                     break;
                 case CommandCategory.SystemConfig:
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 case CommandCategory.ErrorInformation:
                     UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.CrestronSchedule:
+                case CommandCategory.SchedulePower:
                     UpdateSchedulePowerDayTime();
                     break;
             }
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         /// <summary>Method to update the Input TaskPane UI.<para>Disable VGA Setup when there is currently not a VGA signal.</para></summary>
         internal void UpdateInputTaskPaneUI()
         {
-            var activeInputSource = (InputSource)paramInput.Value;
+            var activeInputSource = (InputMV)paramInput.Value;
 
             // All VGA setup entry points are disabled every time this runs, whatever the selected
             // input is.

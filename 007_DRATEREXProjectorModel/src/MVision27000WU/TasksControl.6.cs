@@ -24,50 +24,50 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
             paramEBWidthB.Value != EB_WIDTH_OFF &&
             paramEBWidthL.Value != EB_WIDTH_OFF &&
             paramEBWidthR.Value != EB_WIDTH_OFF
-                ? DRATEREX.Tools.EdgeBlendMode.Horizontal
+                ? DRATEREX.Tools.EdgeBlendMode.FourSide
                 :
 
                 paramEBWidthT.Value != EB_WIDTH_OFF &&
                 paramEBWidthB.Value == EB_WIDTH_OFF &&
                 paramEBWidthL.Value == EB_WIDTH_OFF &&
                 paramEBWidthR.Value == EB_WIDTH_OFF
-                    ? DRATEREX.Tools.EdgeBlendMode.Vertical
+                    ? DRATEREX.Tools.EdgeBlendMode.OneBank
                     :
 
                     paramEBWidthT.Value == EB_WIDTH_OFF &&
                     paramEBWidthB.Value != EB_WIDTH_OFF &&
                     paramEBWidthL.Value == EB_WIDTH_OFF &&
                     paramEBWidthR.Value == EB_WIDTH_OFF
-                        ? DRATEREX.Tools.EdgeBlendMode.Vertical
+                        ? DRATEREX.Tools.EdgeBlendMode.OneBank
                         :
 
                         paramEBWidthT.Value == EB_WIDTH_OFF &&
                         paramEBWidthB.Value == EB_WIDTH_OFF &&
                         paramEBWidthL.Value != EB_WIDTH_OFF &&
                         paramEBWidthR.Value == EB_WIDTH_OFF
-                            ? DRATEREX.Tools.EdgeBlendMode.Vertical
+                            ? DRATEREX.Tools.EdgeBlendMode.OneBank
                             :
 
                             paramEBWidthT.Value == EB_WIDTH_OFF &&
                             paramEBWidthB.Value == EB_WIDTH_OFF &&
                             paramEBWidthL.Value == EB_WIDTH_OFF &&
                             paramEBWidthR.Value != EB_WIDTH_OFF
-                                ? DRATEREX.Tools.EdgeBlendMode.Vertical
+                                ? DRATEREX.Tools.EdgeBlendMode.OneBank
                                 :
 
                                 paramEBWidthT.Value != EB_WIDTH_OFF &&
                                 paramEBWidthB.Value != EB_WIDTH_OFF &&
                                 paramEBWidthL.Value == EB_WIDTH_OFF &&
                                 paramEBWidthR.Value == EB_WIDTH_OFF
-                                    ? DRATEREX.Tools.EdgeBlendMode.Vertical
+                                    ? DRATEREX.Tools.EdgeBlendMode.OneBank
                                     :
 
                                     paramEBWidthT.Value == EB_WIDTH_OFF &&
                                     paramEBWidthB.Value == EB_WIDTH_OFF &&
                                     paramEBWidthL.Value != EB_WIDTH_OFF &&
                                     paramEBWidthR.Value != EB_WIDTH_OFF
-                                        ? DRATEREX.Tools.EdgeBlendMode.Vertical
-                        : DRATEREX.Tools.EdgeBlendMode.On;
+                                        ? DRATEREX.Tools.EdgeBlendMode.OneBank
+                        : DRATEREX.Tools.EdgeBlendMode.SixBank;
     }
 
     internal void ExecuteCommand(DRATEREX.Tools.ProjectorCommand command)
@@ -167,21 +167,21 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
                     linkColorLiftsAndGains.Enabled = false;
                     paramAutoTestPattern.Enabled = false;
                     break;
-                case (int)DRATEREX.Tools.ColorMode.Temperature:
+                case (int)DRATEREX.Tools.ColorMode.ColorTemperature:
                     paramColorTemp.Enabled = true;
                     linkColorColorMax.Enabled = false;
                     linkColorManualColorMatching.Enabled = false;
                     linkColorLiftsAndGains.Enabled = false;
                     paramAutoTestPattern.Enabled = false;
                     break;
-                case (int)DRATEREX.Tools.ColorMode.LiftGain:
+                case (int)DRATEREX.Tools.ColorMode.GainsAndLifts:
                     paramColorTemp.Enabled = false;
                     linkColorColorMax.Enabled = false;
                     linkColorManualColorMatching.Enabled = false;
                     linkColorLiftsAndGains.Enabled = true;
                     paramAutoTestPattern.Enabled = false;
                     break;
-                case (int)DRATEREX.Tools.ColorMode.Manual:
+                case (int)DRATEREX.Tools.ColorMode.ManualColorMatching:
                     paramColorTemp.Enabled = false;
                     linkColorColorMax.Enabled = false;
                     linkColorManualColorMatching.Enabled = true;
@@ -198,18 +198,18 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         // ColorMax value leaves the links unchanged.
         switch ((DRATEREX.Tools.ColorMax)paramColorMax.Value)
         {
-            case DRATEREX.Tools.ColorMax.Off:
-            case DRATEREX.Tools.ColorMax.Standard:
+            case DRATEREX.Tools.ColorMax.HDTV:
+            case DRATEREX.Tools.ColorMax.Peak:
                 linkColorMaxMCGD.Enabled = true;
                 linkColorMaxTCGD1.Enabled = false;
                 linkColorMaxTCGD2.Enabled = false;
                 break;
-            case DRATEREX.Tools.ColorMax.ColorMaxTCGD:
+            case DRATEREX.Tools.ColorMax.User1:
                 linkColorMaxMCGD.Enabled = true;
                 linkColorMaxTCGD1.Enabled = true;
                 linkColorMaxTCGD2.Enabled = false;
                 break;
-            case DRATEREX.Tools.ColorMax.Contrast:
+            case DRATEREX.Tools.ColorMax.User2:
                 linkColorMaxMCGD.Enabled = true;
                 linkColorMaxTCGD1.Enabled = false;
                 linkColorMaxTCGD2.Enabled = true;
@@ -269,7 +269,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
             case DRATEREX.Tools.WarpMode.Rotation:
                 EnableWarpSettings(expandableContainerRotation);
                 break;
-            case DRATEREX.Tools.WarpMode.Corner:
+            case DRATEREX.Tools.WarpMode.Cornerstone:
                 EnableWarpSettings(expandableContainerCornerstone);
                 break;
             case DRATEREX.Tools.WarpMode.Pincushion:
@@ -364,7 +364,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
             var args = new AsyncStateData(DRATEREX.Tools.CommandCategory.Information,
             _selectedView, taskPaneErrorInformation);
 
-            _selectedProjector.BeginReadParameter(DRATEREX.Tools.ProjectorCommand.LastError,
+            _selectedProjector.BeginReadParameter(DRATEREX.Tools.ProjectorCommand.ErrorCode,
                 Projector_ReadParameterAsyncCallback, args);
         }
     }
@@ -583,7 +583,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         // The setters above only change the projector object. Nothing is applied on the device
         // until this command is sent.
         if (executeCommand) // Update 4830 with new parameters
-            ExecuteCommand(DRATEREX.Tools.ProjectorCommand.GeometricWarping);
+            ExecuteCommand(DRATEREX.Tools.ProjectorCommand.WarpReset);
     }
 
     /// <summary>
@@ -658,7 +658,7 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
         paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-        ExecuteCommand(DRATEREX.Tools.ProjectorCommand.BlankingStatus);
+        ExecuteCommand(DRATEREX.Tools.ProjectorCommand.BlankingReset);
     }
     #endregion
 

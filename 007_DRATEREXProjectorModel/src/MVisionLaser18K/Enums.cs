@@ -158,8 +158,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
     Off,
     TwoSide,
     FourSide,
-    BlackLevel
-  }
+    BlackLevel,
+    OneBank = 4,
+    SixBank = 5,
+}
 
  /// <summary>
   /// 3D Emitter control

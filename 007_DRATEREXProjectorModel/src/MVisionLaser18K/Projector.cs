@@ -138,9 +138,23 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
         #region Public Methods
         #region Init
+        public Projector()
+        {
+            Init();
+        }
+
+        public Projector(ProjectorInformation information)
+            : base(information)
+        {
+            Init();
+        }
+
         private void Init()
         {
             InitModel(ModelType.MVisionLaser18K);
+            McgdData = new float[MCGD_TABLE_SIZE];
+            Tcgd1Data = new float[TCGD_TABLE_SIZE];
+            Tcgd2Data = new float[TCGD_TABLE_SIZE];
         }
         #endregion
 
@@ -162,7 +176,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             LanGateway = "4.3.2.1"; 
             LanDNS = "1.1.1.1";
             TotalHours = 12345;
-            ErrorStatus = ErrorStatus.System;
+            ErrorStatus = ErrorStatus.Error;
         }
 
         #region Group methods and properties
@@ -183,16 +197,16 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     this.TestPattern = TestPattern1.Blue;
                     break;
                 case GroupTestPattern.CheckerBoard:
-                    this.TestPattern = TestPattern1.CheckerBoard;                    
+                    this.TestPattern = TestPattern1.ANSICheckBoard;                    
                     break;
                 case GroupTestPattern.ColourBar:
                     this.TestPattern = TestPattern1.ColourBar;                    
                     break;
                 case GroupTestPattern.GreyHorizontal:
-                    this.TestPattern = TestPattern1.GreyLevelHorz;
+                    this.TestPattern = TestPattern1.GreyHorizontal;
                     break;
                 case GroupTestPattern.GreyVertical:
-                    this.TestPattern = TestPattern1.GreyLevelVert;
+                    this.TestPattern = TestPattern1.GreyVertical;
                     break;
                 case GroupTestPattern.White:
                     this.TestPattern = TestPattern1.White;
@@ -219,13 +233,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case GroupTestPattern.Black:
                     return (int)TestPattern1.Blue;                    
                 case GroupTestPattern.CheckerBoard:
-                    return (int)TestPattern1.CheckerBoard;                    
+                    return (int)TestPattern1.ANSICheckBoard;                    
                 case GroupTestPattern.ColourBar:
                     return (int)TestPattern1.ColourBar;                    
                 case GroupTestPattern.GreyHorizontal:
-                    return (int)TestPattern1.GreyLevelHorz;                    
+                    return (int)TestPattern1.GreyHorizontal;                    
                 case GroupTestPattern.GreyVertical:
-                    return (int)TestPattern1.GreyLevelVert;                    
+                    return (int)TestPattern1.GreyVertical;                    
                 case GroupTestPattern.White:
                     return (int)TestPattern1.White;                    
                 case GroupTestPattern.Off:
@@ -253,13 +267,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     Input = InputMV.HDBaseT;
                     break;
                 case GroupInput.SDI3G:
-                    Input = InputMV.SDI3G;
+                    Input = InputMV.ThreeGSDI;
                     break;
                 case GroupInput.DisplayPort1:
-                    Input = InputMV.DP1;
+                    Input = InputMV.DisplayPort1;
                     break;
                 case GroupInput.DisplayPort2:
-                    Input = InputMV.DP2;
+                    Input = InputMV.DisplayPort2;
                     break;                
                 default:
                     break;
@@ -277,11 +291,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case GroupInput.HDBaseT:
                     return (int)InputMV.HDBaseT;
                 case GroupInput.SDI3G:
-                    return (int)InputMV.SDI3G;
+                    return (int)InputMV.ThreeGSDI;
                 case GroupInput.DisplayPort1:
-                    return (int)InputMV.DP1;
+                    return (int)InputMV.DisplayPort1;
                 case GroupInput.DisplayPort2:
-                    return (int)InputMV.DP2;                 
+                    return (int)InputMV.DisplayPort2;                 
                 default:
                     break;
             }
@@ -294,10 +308,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    Orientation = Orientation.FrontTable;
+                    Orientation = Orientation.FrontTableTop;
                     break;
                 case GroupOrientation.DesktopRear:
-                    Orientation = Orientation.RearTable;
+                    Orientation = Orientation.RearTableTop;
                     break;
                 case GroupOrientation.CeilingFront:
                      Orientation = Orientation.FrontCeiling;
@@ -315,9 +329,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    return (int)Orientation.FrontTable;
+                    return (int)Orientation.FrontTableTop;
                 case GroupOrientation.DesktopRear:
-                    return (int)Orientation.RearTable;
+                    return (int)Orientation.RearTableTop;
                 case GroupOrientation.CeilingFront:
                     return (int)Orientation.FrontCeiling;
                 case GroupOrientation.CeilingRear:
@@ -334,22 +348,22 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupGamma.G10:
-                    Gamma = Gamma.Gamma10;
+                    Gamma = Gamma.G10;
                     break;
                 case GroupGamma.G18:
-                    Gamma = Gamma.Gamma18;
+                    Gamma = Gamma.G18;
                     break;
                 case GroupGamma.G20:
-                     Gamma = Gamma.Gamma20;
+                     Gamma = Gamma.G20;
                      break;
                 case GroupGamma.G22:
-                    Gamma = Gamma.Gamma22;
+                    Gamma = Gamma.G22;
                     break;
                 case GroupGamma.G235:
-                    Gamma = Gamma.Gamma235;
+                    Gamma = Gamma.G235;
                     break;
                 case GroupGamma.G25:
-                    Gamma = Gamma.Gamma25;
+                    Gamma = Gamma.G25;
                     break;
                 case GroupGamma.SCurve:
                         Gamma = Gamma.SCurve;
@@ -364,17 +378,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupGamma.G10:
-                    return (int)Gamma.Gamma10;                    
+                    return (int)Gamma.G10;                    
                 case GroupGamma.G18:
-                    return (int)Gamma.Gamma18;                    
+                    return (int)Gamma.G18;                    
                 case GroupGamma.G20:
-                    return (int)Gamma.Gamma20;                    
+                    return (int)Gamma.G20;                    
                 case GroupGamma.G22:
-                    return (int)Gamma.Gamma22;                    
+                    return (int)Gamma.G22;                    
                 case GroupGamma.G235:
-                    return (int)Gamma.Gamma235;                    
+                    return (int)Gamma.G235;                    
                 case GroupGamma.G25:
-                    return (int)Gamma.Gamma25;
+                    return (int)Gamma.G25;
                 case GroupGamma.SCurve:
                     return (int)Gamma.SCurve;
                 default:
@@ -391,28 +405,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupColorTemp.Native:
-                    ColorMode = ColorMode.User2;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.Native;
                     break;
                 case GroupColorTemp.C3200K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._3200K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupColorTemp.C5400K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._5400K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupColorTemp.C6500K:
-                     ColorMode = ColorMode.User2;
-                     ColorTemp = ColorTemp._6500K;
+                     ColorMode = ColorMode.ColorTemperature;
+                     ColorTemp = ColorTemp.C6500K;
                      break;
                 case GroupColorTemp.C7500K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._7500K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupColorTemp.C9300K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._9300K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C9300K;
                     break;
                 default:
                     break;
@@ -426,15 +440,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case GroupColorTemp.Native:
                     return (int)ColorTemp.Native;                    
                 case GroupColorTemp.C3200K:
-                    return (int)ColorTemp._3200K;                    
+                    return (int)ColorTemp.C3200K;                    
                 case GroupColorTemp.C5400K:
-                    return (int)ColorTemp._5400K;                    
+                    return (int)ColorTemp.C5400K;                    
                 case GroupColorTemp.C6500K:
-                    return (int)ColorTemp._6500K;                    
+                    return (int)ColorTemp.C6500K;                    
                 case GroupColorTemp.C7500K:
-                    return (int)ColorTemp._7500K;                    
+                    return (int)ColorTemp.C7500K;                    
                 case GroupColorTemp.C9300K:
-                    return (int)ColorTemp._9300K;                    
+                    return (int)ColorTemp.C9300K;                    
                 default:
                     break;
             }
@@ -453,46 +467,46 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 // Native and the Kelvin gamuts go through ColorMode User2 and ColorTemp, the same
                 // as the group colour temperature setter.
                 case GroupGamut.Native:
-                    ColorMode = ColorMode.User2;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.Native;
                     break;
                 // These gamut choices keep ColorMode at BrightCinema and select the matching
                 // ColorMax.
                 case GroupGamut.HDTV:
-                     ColorMode = ColorMode.BrightCinema;
-                     ColorMax = ColorMax.Bt709;
+                     ColorMode = ColorMode.ColorMax;
+                     ColorMax = ColorMax.HDTV;
                      break;
                 case GroupGamut.Peak:
-                    ColorMode = ColorMode.BrightCinema;
-                    ColorMax = ColorMax.DCIP3;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorMax = ColorMax.Peak;
                     break;
                 case GroupGamut.User1:
-                    ColorMode = ColorMode.BrightCinema;
-                    ColorMax = ColorMax.CcaAdobeRGB;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorMax = ColorMax.User1;
                     break;
                 case GroupGamut.User2:
-                    ColorMode = ColorMode.BrightCinema;
-                    ColorMax = ColorMax.CcaRec709;
+                    ColorMode = ColorMode.ColorMax;
+                    ColorMax = ColorMax.User2;
                     break;
                 case GroupGamut.C3200K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._3200K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupGamut.C5400K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._5400K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupGamut.C6500K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._6500K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupGamut.C7500K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._7500K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupGamut.C9300K:
-                    ColorMode = ColorMode.User2;
-                    ColorTemp = ColorTemp._9300K;
+                    ColorMode = ColorMode.ColorTemperature;
+                    ColorTemp = ColorTemp.C9300K;
                     break;                
                 default:
                     break;
@@ -508,15 +522,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupGamut.C3200K:
-                    return (int)ColorTemp._3200K;
+                    return (int)ColorTemp.C3200K;
                 case GroupGamut.C5400K:
-                    return (int)ColorTemp._5400K;
+                    return (int)ColorTemp.C5400K;
                 case GroupGamut.C6500K:
-                    return (int)ColorTemp._6500K;
+                    return (int)ColorTemp.C6500K;
                 case GroupGamut.C7500K:
-                    return (int)ColorTemp._7500K;
+                    return (int)ColorTemp.C7500K;
                 case GroupGamut.C9300K:
-                    return (int)ColorTemp._9300K;
+                    return (int)ColorTemp.C9300K;
                 case GroupGamut.Native:
                     return (int)ColorTemp.Native;                
                 default:
@@ -534,7 +548,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     Format3D = Format3D.Auto;
                     break;
                 case GroupFormat3D.SideBySide:
-                    Format3D = Format3D.SeBySeHalf;
+                    Format3D = Format3D.SideBySide;
                     break;
                 case GroupFormat3D.TopAndBottom:
                     Format3D = Format3D.TopAndBottom;
@@ -542,10 +556,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case GroupFormat3D.DualPipe:
                     // DualPipe and Sequential map to FramePacking and InvertedFPacking, the
                     // nearest formats this model offers.
-                    Format3D = Format3D.FramePacking;
+                    Format3D = Format3D.DualPipe;
                     break;
                 case GroupFormat3D.Sequential:
-                    Format3D = Format3D.InvertedFPacking;
+                    Format3D = Format3D.FrameSequential;
                     break;                
                 default:
                     break;
@@ -559,13 +573,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case GroupFormat3D.Auto:
                     return (int)Format3D.Auto;                    
                 case GroupFormat3D.SideBySide:
-                    return (int)Format3D.SeBySeHalf;                    
+                    return (int)Format3D.SideBySide;                    
                 case GroupFormat3D.TopAndBottom:
                     return (int)Format3D.TopAndBottom;                    
                 case GroupFormat3D.DualPipe:
-                    return (int)Format3D.FramePacking;                    
+                    return (int)Format3D.DualPipe;                    
                 case GroupFormat3D.Sequential:
-                    return (int)Format3D.InvertedFPacking;                    
+                    return (int)Format3D.FrameSequential;                    
                 default:
                     break;
             }
@@ -591,13 +605,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupDarkTime3D.t650µs:
-                    DarkTime3D = DarkTime3D.t650µs;
+                    DarkTime3D = DarkTime3D.t650us;
                     break;
                 case GroupDarkTime3D.t1300µs:
-                    DarkTime3D = DarkTime3D.t1300µs;
+                    DarkTime3D = DarkTime3D.t1300us;
                     break;
                 case GroupDarkTime3D.t1950µs:
-                     DarkTime3D = DarkTime3D.t1950µs;
+                     DarkTime3D = DarkTime3D.t1950us;
                      break;
                 default:
                     break;
@@ -609,11 +623,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupDarkTime3D.t650µs:
-                    return (int)DarkTime3D.t650µs;                    
+                    return (int)DarkTime3D.t650us;                    
                 case GroupDarkTime3D.t1300µs:
-                    return (int)DarkTime3D.t1300µs;                    
+                    return (int)DarkTime3D.t1300us;                    
                 case GroupDarkTime3D.t1950µs:
-                    return (int)DarkTime3D.t1950µs;                    
+                    return (int)DarkTime3D.t1950us;                    
                 default:
                     break;
             }
@@ -626,10 +640,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupDominance3D.Left:
-                    Dominance3D = Dominance3D.Left;
+                    Dominance3D = Dominance3D.Normal;
                     break;
                 case GroupDominance3D.Right:
-                    Dominance3D = Dominance3D.Right;
+                    Dominance3D = Dominance3D.Reverse;
                         break;
                 default:
                     break;
@@ -641,9 +655,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             switch (parameter)
             {
                 case GroupDominance3D.Left:
-                    return (int)Dominance3D.Left;
+                    return (int)Dominance3D.Normal;
                 case GroupDominance3D.Right:
-                    return (int)Dominance3D.Right;
+                    return (int)Dominance3D.Reverse;
                 default:
                     break;
             }
@@ -681,21 +695,21 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                             case ProjectorCommand.EdgeBlendRight: command = ProjectorCommand.EdgeBlendRight; cmdFound = true; break;
                             case ProjectorCommand.EdgeBlendBottom: command = ProjectorCommand.EdgeBlendBottom; cmdFound = true; break;
 
-                            case ProjectorCommand.EdgeBlendBluTop: command = ProjectorCommand.EdgeBlendBluTop; cmdFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluBottom: command = ProjectorCommand.EdgeBlendBluBottom; cmdFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluLeft: command = ProjectorCommand.EdgeBlendBluLeft; cmdFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluRight: command = ProjectorCommand.EdgeBlendBluRight; cmdFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluRed: command = ProjectorCommand.EdgeBlendBluRed; cmdFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluBlue: command = ProjectorCommand.EdgeBlendBluBlue; cmdFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluGreen: command = ProjectorCommand.EdgeBlendBluGreen; cmdFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluAll: command = ProjectorCommand.EdgeBlendBluAll; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUTop: command = ProjectorCommand.EdgeBlendBLUTop; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUBottom: command = ProjectorCommand.EdgeBlendBLUBottom; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLULeft: command = ProjectorCommand.EdgeBlendBLULeft; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLURight: command = ProjectorCommand.EdgeBlendBLURight; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLURed: command = ProjectorCommand.EdgeBlendBLURed; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUBlue: command = ProjectorCommand.EdgeBlendBLUBlue; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUGreen: command = ProjectorCommand.EdgeBlendBLUGreen; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUAll: command = ProjectorCommand.EdgeBlendBLUAll; cmdFound = true; break;
 
                             case ProjectorCommand.EdgeBlendTopStart: command = ProjectorCommand.EdgeBlendTopStart; cmdFound = true; break;
                             case ProjectorCommand.EdgeBlendBottomStart: command = ProjectorCommand.EdgeBlendBottomStart; cmdFound = true; break;
                             case ProjectorCommand.EdgeBlendLeftStart: command = ProjectorCommand.EdgeBlendLeftStart; cmdFound = true; break;
                             case ProjectorCommand.EdgeBlendRightStart: command = ProjectorCommand.EdgeBlendRightStart; cmdFound = true; break;
                             case ProjectorCommand.EdgeBlendGammaAdjust: command = ProjectorCommand.EdgeBlendGammaAdjust; cmdFound = true; break;
-                            case ProjectorCommand.EdgeBlendBluGammaAdjust: command = ProjectorCommand.EdgeBlendBluGammaAdjust; cmdFound = true; break;
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust: command = ProjectorCommand.EdgeBlendBLUGammaAdjust; cmdFound = true; break;
                             
                             default:
                                 command = ProjectorCommand.None;
@@ -726,7 +740,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
         WarpProcessor IWarpProjector.Processor
         {
-            get { return WarpProcessor.DPIChip; }
+            get { return WarpProcessor.DPIChips; }
         }
 
         WarpConnectionType IWarpProjector.ConnectionType
@@ -767,13 +781,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             bool result = true;
             switch (packet.Command)
             {
-                case ProjectorCommand.Source:
+                case ProjectorCommand.Input:
                     packet.SetValue((int)Input);
                     break;
                 case ProjectorCommand.TestPattern:
                     packet.SetValue((int)TestPattern);
                     break;
-                case ProjectorCommand.LockBtnCtrl:
+                case ProjectorCommand.LensLock:
                     packet.SetValue01(LensLock);
                     break;
                 case ProjectorCommand.Brightness:
@@ -857,88 +871,88 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.McgdWhiteY:
                     packet.SetValueP7(McgdData[7]);
                     break;
-                case ProjectorCommand.Tcgd1GreenX:
+                case ProjectorCommand.TCGD1GreenX:
                     packet.SetValueP7(Tcgd1Data[0]);
                     break;
-                case ProjectorCommand.Tcgd1GreenY:
+                case ProjectorCommand.TCGD1GreenY:
                     packet.SetValueP7(Tcgd1Data[1]);
                     break;
-                case ProjectorCommand.Tcgd1RedX:
+                case ProjectorCommand.TCGD1RedX:
                     packet.SetValueP7(Tcgd1Data[2]);
                     break;
-                case ProjectorCommand.Tcgd1RedY:
+                case ProjectorCommand.TCGD1RedY:
                     packet.SetValueP7(Tcgd1Data[3]);
                     break;
-                case ProjectorCommand.Tcgd1BlueX:
+                case ProjectorCommand.TCGD1BlueX:
                     packet.SetValueP7(Tcgd1Data[4]);
                     break;
-                case ProjectorCommand.Tcgd1BlueY:
+                case ProjectorCommand.TCGD1BlueY:
                     packet.SetValueP7(Tcgd1Data[5]);
                     break;
-                case ProjectorCommand.Tcgd1WhiteX:
+                case ProjectorCommand.TCGD1WhiteX:
                     packet.SetValueP7(Tcgd1Data[6]);
                     break;
-                case ProjectorCommand.Tcgd1WhiteY:
+                case ProjectorCommand.TCGD1WhiteY:
                     packet.SetValueP7(Tcgd1Data[7]);
                     break;
-                case ProjectorCommand.Tcgd1CyanX:
+                case ProjectorCommand.TCGD1MagentaX:
                     packet.SetValueP7(Tcgd1Data[8]);
                     break;
-                case ProjectorCommand.Tcgd1CyanY:
+                case ProjectorCommand.TCGD1MagentaY:
                     packet.SetValueP7(Tcgd1Data[9]);
                     break;
-                case ProjectorCommand.Tcgd1MagentaX:
+                case ProjectorCommand.TCGD1YellowX:
                     packet.SetValueP7(Tcgd1Data[10]);
                     break;
-                case ProjectorCommand.Tcgd1MagentaY:
+                case ProjectorCommand.TCGD1YellowY:
                     packet.SetValueP7(Tcgd1Data[11]);
                     break;
-                case ProjectorCommand.Tcgd1YellowX:
+                case ProjectorCommand.TCGD1CyanX:
                     packet.SetValueP7(Tcgd1Data[12]);
                     break;
-                case ProjectorCommand.Tcgd1YellowY:
+                case ProjectorCommand.TCGD1CyanY:
                     packet.SetValueP7(Tcgd1Data[13]);
                     break;
-                case ProjectorCommand.Tcgd2GreenX:
+                case ProjectorCommand.TCGD2GreenX:
                     packet.SetValueP7(Tcgd2Data[0]);
                     break;
-                case ProjectorCommand.Tcgd2GreenY:
+                case ProjectorCommand.TCGD2GreenY:
                     packet.SetValueP7(Tcgd2Data[1]);
                     break;
-                case ProjectorCommand.Tcgd2RedX:
+                case ProjectorCommand.TCGD2RedX:
                     packet.SetValueP7(Tcgd2Data[2]);
                     break;
-                case ProjectorCommand.Tcgd2RedY:
+                case ProjectorCommand.TCGD2RedY:
                     packet.SetValueP7(Tcgd2Data[3]);
                     break;
-                case ProjectorCommand.Tcgd2BlueX:
+                case ProjectorCommand.TCGD2BlueX:
                     packet.SetValueP7(Tcgd2Data[4]);
                     break;
-                case ProjectorCommand.Tcgd2BlueY:
+                case ProjectorCommand.TCGD2BlueY:
                     packet.SetValueP7(Tcgd2Data[5]);
                     break;
-                case ProjectorCommand.Tcgd2WhiteX:
+                case ProjectorCommand.TCGD2WhiteX:
                     packet.SetValueP7(Tcgd2Data[6]);
                     break;
-                case ProjectorCommand.Tcgd2WhiteY:
+                case ProjectorCommand.TCGD2WhiteY:
                     packet.SetValueP7(Tcgd2Data[7]);
                     break;
-                case ProjectorCommand.Tcgd2CyanX:
+                case ProjectorCommand.TCGD2MagentaX:
                     packet.SetValueP7(Tcgd2Data[8]);
                     break;
-                case ProjectorCommand.Tcgd2CyanY:
+                case ProjectorCommand.TCGD2MagentaY:
                     packet.SetValueP7(Tcgd2Data[9]);
                     break;
-                case ProjectorCommand.Tcgd2MagentaX:
+                case ProjectorCommand.TCGD2YellowX:
                     packet.SetValueP7(Tcgd2Data[10]);
                     break;
-                case ProjectorCommand.Tcgd2MagentaY:
+                case ProjectorCommand.TCGD2YellowY:
                     packet.SetValueP7(Tcgd2Data[11]);
                     break;
-                case ProjectorCommand.Tcgd2YellowX:
+                case ProjectorCommand.TCGD2CyanX:
                     packet.SetValueP7(Tcgd2Data[12]);
                     break;
-                case ProjectorCommand.Tcgd2YellowY:
+                case ProjectorCommand.TCGD2CyanY:
                     packet.SetValueP7(Tcgd2Data[13]);
                     break;
                 case ProjectorCommand.HSGHueRed:
@@ -1007,7 +1021,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)AspectRatio);
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     packet.SetValue((int)OverScan);
                     break;
                 case ProjectorCommand.DigitalZoom:
@@ -1019,7 +1033,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.DigitalZoomScan:
                     packet.SetValue(DigitalZoomScan);
                     break;
-                case ProjectorCommand.WarpMode:
+                case ProjectorCommand.ActiveWarp:
                     packet.SetValue((int)ActiveWarp);
                     break;
                 case ProjectorCommand.HorzKeystone:
@@ -1085,7 +1099,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.DarkTime3D:
                     packet.SetValue((int)DarkTime3D);
                     break;
-                case ProjectorCommand.SynchOffset3D:
+                case ProjectorCommand.SyncOffset3D:
                     packet.SetValue(SynchOffset3D);
                     break;
                 case ProjectorCommand.Dominance3D:
@@ -1094,7 +1108,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.SyncRef3D:
                     packet.SetValue((int)SyncRef3D);
                     break;
-                case ProjectorCommand.DLPLink3D:
+                case ProjectorCommand.DLPlink3D:
                     packet.SetValue01(DLPLink3D);
                     break;
                 case ProjectorCommand.LaserMode:
@@ -1124,28 +1138,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(EdgeBlendBottom);
                     break;
-                case ProjectorCommand.EdgeBlendBluTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(EdgeBlendBluTop);
                     break;
-                case ProjectorCommand.EdgeBlendBluBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(EdgeBlendBluBottom);
                     break;
-                case ProjectorCommand.EdgeBlendBluLeft:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     packet.SetValue(EdgeBlendBluLeft);
                     break;
-                case ProjectorCommand.EdgeBlendBluRight:
+                case ProjectorCommand.EdgeBlendBLURight:
                     packet.SetValue(EdgeBlendBluRight);
                     break;
-                case ProjectorCommand.EdgeBlendBluRed:
+                case ProjectorCommand.EdgeBlendBLURed:
                     packet.SetValue(EdgeBlendBluRed);
                     break;
-                case ProjectorCommand.EdgeBlendBluGreen:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     packet.SetValue(EdgeBlendBluGreen);
                     break;
-                case ProjectorCommand.EdgeBlendBluBlue:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     packet.SetValue(EdgeBlendBluBlue);
                     break;
-                case ProjectorCommand.EdgeBlendBluAll:
+                case ProjectorCommand.EdgeBlendBLUAll:
                     packet.SetValue(EdgeBlendBluAll);
                     break;
                 case ProjectorCommand.PictureMute:
@@ -1210,7 +1224,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.StandbyMode:
                     packet.SetValue((int)StandbyMode);
                     break;
-                case ProjectorCommand.ImageLatency:
+                case ProjectorCommand.Latency:
                     packet.SetValue((int)ImageLatency);
                     break;
                 case ProjectorCommand.RecallPreset:
@@ -1222,7 +1236,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.OSDLanguage:
                     packet.SetValue((int)OSDLanguage);
                     break;
-                case ProjectorCommand.OSDMenuPos:
+                case ProjectorCommand.OsdMenuPosition:
                     packet.SetValue((int)OSDMenuPos);
                     break;
                 case ProjectorCommand.OSDTransparency:
@@ -1234,28 +1248,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.OSDMessageBox:
                     packet.SetValue01(OSDMessageBox);
                     break;
-                case ProjectorCommand.NetworkMode:
+                case ProjectorCommand.LanMode:
                     packet.SetValue((int)NetworkMode);
                     break;
-                case ProjectorCommand.NetworkDHCP:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue01(LanDHCP);
                     break;
-                case ProjectorCommand.NetworkIP:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.NetworkSubnet:
+                case ProjectorCommand.LanSubnetMask:
                     packet.SetValue(LanSubnet);
                     break;
-                case ProjectorCommand.NetworkGateway:
+                case ProjectorCommand.LanGateway:
                     packet.SetValue(LanGateway);
                     break;
-                case ProjectorCommand.NetworkDNS:
+                case ProjectorCommand.LanDNS:
                     packet.SetValue(LanDNS);
                     break;
-                case ProjectorCommand.NetworkAmx:
+                case ProjectorCommand.LanAmxControl:
                     packet.SetValue01(LanAmxControl);
                     break;
-                case ProjectorCommand.NetworkMAC:
+                case ProjectorCommand.LanMac:
                     packet.SetValue(MAC);
                     break;
                 case ProjectorCommand.IREnable:
@@ -1317,13 +1331,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     break;
                 // Bounds are only ever learned from the device. A read gives no value for them,
                 // and the packet goes back empty with result true.
-                case ProjectorCommand.DigitalZoomPanBounds:
-                case ProjectorCommand.DigitalZoomScanBounds:
+                case ProjectorCommand.DigitalPanBounds:
+                case ProjectorCommand.DigitalScanBounds:
                     break;
                 case ProjectorCommand.ErrorStatus:
                     packet.SetValue((int)ErrorStatus);
                     break;
-                case ProjectorCommand.ProjectorName:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(ProjectorName);
                     break;
                 case ProjectorCommand.SerialNumber:
@@ -1386,7 +1400,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             bool result = true;
             switch (dat.Command)
             {
-                case ProjectorCommand.Source:
+                case ProjectorCommand.Input:
                     Input = (InputMV)dat.GetEnum(typeof(InputMV));
                     break;
                 case ProjectorCommand.TestPattern:
@@ -1395,7 +1409,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.AutoTestPattern:
                     AutoTestPattern = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.LockBtnCtrl:
+                case ProjectorCommand.LensLock:
                     LensLock = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.ColorSpace:
@@ -1452,88 +1466,88 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.McgdWhiteY:
                     McgdData[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1GreenX:
+                case ProjectorCommand.TCGD1GreenX:
                     Tcgd1Data[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1GreenY:
+                case ProjectorCommand.TCGD1GreenY:
                     Tcgd1Data[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1RedX:
+                case ProjectorCommand.TCGD1RedX:
                     Tcgd1Data[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1RedY:
+                case ProjectorCommand.TCGD1RedY:
                     Tcgd1Data[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1BlueX:
+                case ProjectorCommand.TCGD1BlueX:
                     Tcgd1Data[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1BlueY:
+                case ProjectorCommand.TCGD1BlueY:
                     Tcgd1Data[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1WhiteX:
+                case ProjectorCommand.TCGD1WhiteX:
                     Tcgd1Data[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1WhiteY:
+                case ProjectorCommand.TCGD1WhiteY:
                     Tcgd1Data[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1CyanX:
+                case ProjectorCommand.TCGD1MagentaX:
                     Tcgd1Data[8] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1CyanY:
+                case ProjectorCommand.TCGD1MagentaY:
                     Tcgd1Data[9] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1MagentaX:
+                case ProjectorCommand.TCGD1YellowX:
                     Tcgd1Data[10] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1MagentaY:
+                case ProjectorCommand.TCGD1YellowY:
                     Tcgd1Data[11] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1YellowX:
+                case ProjectorCommand.TCGD1CyanX:
                     Tcgd1Data[12] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd1YellowY:
+                case ProjectorCommand.TCGD1CyanY:
                     Tcgd1Data[13] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2GreenX:
+                case ProjectorCommand.TCGD2GreenX:
                     Tcgd2Data[0] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2GreenY:
+                case ProjectorCommand.TCGD2GreenY:
                     Tcgd2Data[1] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2RedX:
+                case ProjectorCommand.TCGD2RedX:
                     Tcgd2Data[2] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2RedY:
+                case ProjectorCommand.TCGD2RedY:
                     Tcgd2Data[3] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2BlueX:
+                case ProjectorCommand.TCGD2BlueX:
                     Tcgd2Data[4] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2BlueY:
+                case ProjectorCommand.TCGD2BlueY:
                     Tcgd2Data[5] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2WhiteX:
+                case ProjectorCommand.TCGD2WhiteX:
                     Tcgd2Data[6] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2WhiteY:
+                case ProjectorCommand.TCGD2WhiteY:
                     Tcgd2Data[7] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2CyanX:
+                case ProjectorCommand.TCGD2MagentaX:
                     Tcgd2Data[8] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2CyanY:
+                case ProjectorCommand.TCGD2MagentaY:
                     Tcgd2Data[9] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2MagentaX:
+                case ProjectorCommand.TCGD2YellowX:
                     Tcgd2Data[10] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2MagentaY:
+                case ProjectorCommand.TCGD2YellowY:
                     Tcgd2Data[11] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2YellowX:
+                case ProjectorCommand.TCGD2CyanX:
                     Tcgd2Data[12] = dat.GetValueP7();
                     break;
-                case ProjectorCommand.Tcgd2YellowY:
+                case ProjectorCommand.TCGD2CyanY:
                     Tcgd2Data[13] = dat.GetValueP7();
                     break;
                 case ProjectorCommand.HSGHueRed:
@@ -1635,7 +1649,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.ConstantBrightness:
                     ConstantBrightness = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     OverScan = (Overscan)dat.GetEnum(typeof(Overscan));
                     break;
                 case ProjectorCommand.AspectRatio:
@@ -1650,13 +1664,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.DigitalZoomScan:
                     DigitalZoomScan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalZoomPanBounds:
+                case ProjectorCommand.DigitalPanBounds:
                     // A single bounds reply carries both limits. High and low are both taken from
                     // the same packet.
                     DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
                     DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
                     break;
-                case ProjectorCommand.DigitalZoomScanBounds:
+                case ProjectorCommand.DigitalScanBounds:
                     DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
                     DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
                     break;
@@ -1669,7 +1683,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.VGAPhase:
                     VGAPhase = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.WarpMode:
+                case ProjectorCommand.ActiveWarp:
                     ActiveWarp = (WarpMode1)dat.GetEnum(typeof(WarpMode1));
                     break;
                 case ProjectorCommand.HorzKeystone:
@@ -1732,13 +1746,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.Dominance3D:
                     Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D));
                     break;
-                case ProjectorCommand.SynchOffset3D:
+                case ProjectorCommand.SyncOffset3D:
                     SynchOffset3D = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.SyncRef3D:
                     SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D));
                     break;
-                case ProjectorCommand.DLPLink3D:
+                case ProjectorCommand.DLPlink3D:
                     DLPLink3D = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.EdgeBlendStatus:
@@ -1759,28 +1773,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.EdgeBlendBottom:
                     EdgeBlendBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     EdgeBlendBluTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     EdgeBlendBluBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluLeft:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     EdgeBlendBluLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRight:
+                case ProjectorCommand.EdgeBlendBLURight:
                     EdgeBlendBluRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluRed:
+                case ProjectorCommand.EdgeBlendBLURed:
                     EdgeBlendBluRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluGreen:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     EdgeBlendBluGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluBlue:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     EdgeBlendBluBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBluAll:
+                case ProjectorCommand.EdgeBlendBLUAll:
                     EdgeBlendBluAll = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Sharpness:
@@ -1807,7 +1821,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.OSDLanguage:
                     OSDLanguage = (OSDLanguage1)dat.GetEnum(typeof(OSDLanguage1));
                     break;
-                case ProjectorCommand.OSDMenuPos:
+                case ProjectorCommand.OsdMenuPosition:
                     OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
                 case ProjectorCommand.OSDTransparency:
@@ -1852,33 +1866,33 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.StandbyMode:
                     StandbyMode = (StandbyModeMV)dat.GetEnum(typeof(StandbyModeMV));
                     break;
-                case ProjectorCommand.ImageLatency:
+                case ProjectorCommand.Latency:
                     ImageLatency = (ImageLatency1)dat.GetEnum(typeof(ImageLatency1));
                     break;
-                case ProjectorCommand.NetworkMode:
+                case ProjectorCommand.LanMode:
                     NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode));
                     break;
-                case ProjectorCommand.NetworkIP:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NetworkSubnet:
+                case ProjectorCommand.LanSubnetMask:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NetworkGateway:
+                case ProjectorCommand.LanGateway:
                     LanGateway = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NetworkDNS:
+                case ProjectorCommand.LanDNS:
                     LanDNS = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NetworkDHCP:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.NetworkAmx:
+                case ProjectorCommand.LanAmxControl:
                     LanAmxControl = dat.GetBoolValue();
                     break;
                 // The MAC is never taken from a reply. It is the address used to build every
                 // packet, so it stays under the control of this object.
-                case ProjectorCommand.NetworkMAC:
+                case ProjectorCommand.LanMac:
                     break;
                 case ProjectorCommand.PictureMute:
                 // Shutter and PictureMute are the same state, because PictureMute forwards to
@@ -1936,19 +1950,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.LaserPowerInfo:
                     LaserPowerInfo = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     PowerInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RadiatorInTemp:
+                case ProjectorCommand.RadiatorInTemperature:
                     RadiatorInTemp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.DMDTemp:
                     DMDTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserBank1Temp:
+                case ProjectorCommand.LaserBank1Temperature:
                     LaserBank1Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserBank2Temp:
+                case ProjectorCommand.LaserBank2Temperature:
                     LaserBank2Temp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.WaterPumpSpeed:
@@ -2055,7 +2069,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 // On the virtual projector, power on is shown as a System status with a fixed
                 // signal string.
                 case ProjectorCommand.PowerOn:
-                    ErrorStatus = ErrorStatus.System;
+                    ErrorStatus = ErrorStatus.Error;
                     Signal = "1920x1200@60Hz RB";
                     break;
                 // Power off is shown as Standby with no signal, so the status and signal fields
@@ -2091,7 +2105,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 {
                     parameters = new List<ProjectorCommand>
                     {
-                        ProjectorCommand.Source,
+                        ProjectorCommand.Input,
                         ProjectorCommand.EdgeBlendStatus,
                         ProjectorCommand.Format3D,
                     };
@@ -2119,35 +2133,35 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 // ErrorStatus instead.
                 parameters.Remove(ProjectorCommand.ErrorCode);
             }
-            else if (category == CommandCategory.Lock)
+            else if (category == CommandCategory.Source)
             {
                 parameters = new List<ProjectorCommand>
                 {
-                    ProjectorCommand.LockBtnCtrl,
+                    ProjectorCommand.LensLock,
                 };
             }
-            else if (category == CommandCategory.TCGDControl)
+            else if (category == CommandCategory.WarpDataAll)
             {
                 // The TCGD page also reads the EdgeBlend and MCGD parameters, so one request
                 // covers all three groups.
-                parameters = ProjectorParameters.GetParameters(CommandCategory.TCGDControl);
+                parameters = ProjectorParameters.GetParameters(CommandCategory.WarpDataAll);
                 parameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.EdgeBlend));
-                parameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.MCGDControl));
+                parameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.ColorMgt));
             }
-			else if (category == CommandCategory.ProjectorSetup) 
+			else if (category == CommandCategory.Config) 
             {
-                parameters = ProjectorParameters.GetParameters(CommandCategory.ProjectorSetup);
+                parameters = ProjectorParameters.GetParameters(CommandCategory.Config);
                 // In Basic network mode the AMX and DHCP settings are hidden from the setup list.
-                if (NetworkMode == NetworkMode.Basic)
+                if (NetworkMode == NetworkMode.Service)
                 {
-                    parameters.Remove(ProjectorCommand.NetworkAmx);
-                    parameters.Remove(ProjectorCommand.NetworkDHCP);
+                    parameters.Remove(ProjectorCommand.LanAmxControl);
+                    parameters.Remove(ProjectorCommand.LanDHCP);
                 }
                 // StandbyMode is always added to the setup list on this model, whatever the
                 // network mode.
                 parameters.Add(ProjectorCommand.StandbyMode);
             }
-            else if (category == CommandCategory.ScreenSetup)
+            else if (category == CommandCategory.None)
             {
                 // ScreenSetup gives an empty list, so nothing is read for that page.
                 parameters = new List<ProjectorCommand>();

@@ -57,46 +57,46 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             if (projector.Is3DProjector)
             {
                 WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
-                WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+                WriteParameter(writer, ProjectorCommand.SyncOffset3D, projector.SynchOffset3D);
                 WriteParameter(writer, ProjectorCommand.SyncRef3D, projector.SyncRef3D);
-                WriteParameter(writer, ProjectorCommand.DLPLink3D, projector.DLPLink3D);
+                WriteParameter(writer, ProjectorCommand.DLPlink3D, projector.DLPLink3D);
             }
             WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
             WriteParameter(writer, ProjectorCommand.ActiveWarp, projector.ActiveWarp);
-            WriteParameter(writer, ProjectorCommand.HorizontalKeystone, projector.HorzKeystone);
-            WriteParameter(writer, ProjectorCommand.VerticalKeystone, projector.VertKeystone);
-            WriteParameter(writer, ProjectorCommand.HorizontalPincushion, projector.HorzPinBarrel);
-            WriteParameter(writer, ProjectorCommand.VerticalPincushion, projector.VertPinBarrel);
-            WriteParameter(writer, ProjectorCommand.ImageRotation, projector.Rotation);
+            WriteParameter(writer, ProjectorCommand.HorzKeystone, projector.HorzKeystone);
+            WriteParameter(writer, ProjectorCommand.VertKeystone, projector.VertKeystone);
+            WriteParameter(writer, ProjectorCommand.HorzPinBarrel, projector.HorzPinBarrel);
+            WriteParameter(writer, ProjectorCommand.VertPinBarrel, projector.VertPinBarrel);
+            WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
             // Each corner is stored as two separate integer parameters, X then Y, which
             // ReadSettings rebuilds into a Point in that same order.
-            WriteParameter(writer, ProjectorCommand.Corner4UpLeftX, projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UpLeftY, projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4UpRightX, projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UpRightY, projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LowLeftX, projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LowLeftY, projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LowRightX, projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LowRightY, projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
             WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendTop);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendBottom);
             WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendLeft);
             WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendRight);
             // blue laser
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, projector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, projector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, projector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, projector.EdgeBlendBluRight);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, projector.EdgeBlendBluRed);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, projector.EdgeBlendBluGreen);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluBlue, projector.EdgeBlendBluBlue);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURed, projector.EdgeBlendBluRed);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUGreen, projector.EdgeBlendBluGreen);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBlue, projector.EdgeBlendBluBlue);
             WriteParameter(writer, ProjectorCommand.BlankingTop, projector.BlankingTop);
             WriteParameter(writer, ProjectorCommand.BlankingBottom, projector.BlankingBottom);
             WriteParameter(writer, ProjectorCommand.BlankingLeft, projector.BlankingLeft);
             WriteParameter(writer, ProjectorCommand.BlankingRight, projector.BlankingRight);
             // The DigitalZoom property is stored under the DigitalZoomActualRealPixels command,
             // and ReadSettings must use that same command to read it back.
-            WriteParameter(writer, ProjectorCommand.DigitalZoomActualRealPixels, projector.DigitalZoom);
+            WriteParameter(writer, ProjectorCommand.DigitalZoom, projector.DigitalZoom);
             WriteParameter(writer, ProjectorCommand.DigitalZoomPan, projector.DigitalZoomPan);
             WriteParameter(writer, ProjectorCommand.DigitalZoomScan, projector.DigitalZoomScan);
             WriteParameter(writer, ProjectorCommand.SchedulePower, projector.SchedulePower);
@@ -155,41 +155,41 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(
                     reader, ProjectorCommand.DarkTime3D, typeof(DarkTime3D));
                 projector.SynchOffset3D = ReadIntParameter(
-                    reader, ProjectorCommand.SynchOffset3D);
+                    reader, ProjectorCommand.SyncOffset3D);
                 projector.SyncRef3D = (SyncRef3D)ReadEnumParameter(
                     reader, ProjectorCommand.SyncRef3D, typeof(SyncRef3D));
                 projector.DLPLink3D = ReadBoolParameter(
-                    reader, ProjectorCommand.DLPLink3D);
+                    reader, ProjectorCommand.DLPlink3D);
             }
             projector.Gamma = (Gamma)ReadEnumParameter(
                 reader, ProjectorCommand.Gamma, typeof(Gamma));
             projector.ActiveWarp =  (WarpMode1)ReadEnumParameter(
                 reader, ProjectorCommand.ActiveWarp, typeof(WarpMode1));
             projector.HorzKeystone = ReadIntParameter(
-                reader, ProjectorCommand.HorizontalKeystone);
+                reader, ProjectorCommand.HorzKeystone);
             projector.VertKeystone = ReadIntParameter(
-                reader, ProjectorCommand.VerticalKeystone);
+                reader, ProjectorCommand.VertKeystone);
             projector.HorzPinBarrel = ReadIntParameter(
-                reader, ProjectorCommand.HorizontalPincushion);
+                reader, ProjectorCommand.HorzPinBarrel);
             projector.VertPinBarrel = ReadIntParameter(
-                reader, ProjectorCommand.VerticalPincushion);
+                reader, ProjectorCommand.VertPinBarrel);
             projector.Rotation = ReadIntParameter(
-                reader, ProjectorCommand.ImageRotation);
+                reader, ProjectorCommand.Rotation);
             // Point is a value type, so each assignment to a corner property stores a copy.
             // Reusing pt for the next corner therefore leaves the corners already assigned
             // unchanged.
             Point pt = new Point();
-            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4UpLeftX);
-            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UpLeftY);
+            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = pt;
-            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4UpRightX);
-            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UpRightY);
+            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = pt;
-            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LowLeftX);
-            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LowLeftY);
+            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = pt;
-            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LowRightX);
-            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LowRightY);
+            pt.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            pt.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = pt;
             projector.EdgeBlendTop = ReadIntParameter(
                 reader, ProjectorCommand.EdgeBlendTop);
@@ -201,19 +201,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 reader, ProjectorCommand.EdgeBlendRight);
             // blue laser
             projector.EdgeBlendBluTop = ReadIntParameter(
-                reader, ProjectorCommand.EdgeBlendBluTop);
+                reader, ProjectorCommand.EdgeBlendBLUTop);
             projector.EdgeBlendBluBottom = ReadIntParameter(
-                reader, ProjectorCommand.EdgeBlendBluBottom);
+                reader, ProjectorCommand.EdgeBlendBLUBottom);
             projector.EdgeBlendBluLeft = ReadIntParameter(
-                reader, ProjectorCommand.EdgeBlendBluLeft);
+                reader, ProjectorCommand.EdgeBlendBLULeft);
             projector.EdgeBlendBluRight = ReadIntParameter(
-                reader, ProjectorCommand.EdgeBlendBluRight);
+                reader, ProjectorCommand.EdgeBlendBLURight);
             projector.EdgeBlendBluRed = ReadIntParameter(
-                reader, ProjectorCommand.EdgeBlendBluRed);
+                reader, ProjectorCommand.EdgeBlendBLURed);
             projector.EdgeBlendBluGreen = ReadIntParameter(
-                reader, ProjectorCommand.EdgeBlendBluGreen);
+                reader, ProjectorCommand.EdgeBlendBLUGreen);
             projector.EdgeBlendBluBlue = ReadIntParameter(
-                reader, ProjectorCommand.EdgeBlendBluBlue);
+                reader, ProjectorCommand.EdgeBlendBLUBlue);
             projector.BlankingTop = ReadIntParameter(
                 reader, ProjectorCommand.BlankingTop);
             projector.BlankingBottom = ReadIntParameter(
@@ -223,7 +223,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             projector.BlankingRight = ReadIntParameter(
                 reader, ProjectorCommand.BlankingRight);
             projector.DigitalZoom = ReadIntParameter(
-                reader, ProjectorCommand.DigitalZoomActualRealPixels);
+                reader, ProjectorCommand.DigitalZoom);
             projector.DigitalZoomPan = ReadIntParameter(
                 reader, ProjectorCommand.DigitalZoomPan);
             projector.DigitalZoomScan = ReadIntParameter(

@@ -807,14 +807,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// the bounds fields below.
 						_digitalZoom = e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.DigitalPan:
+					case ProjectorCommand.DigitalZoomPan:
 						_digitalZoomPan = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.DigitalPanBounds:
 						_digitalZoomPanBoundsLow = e.Command.GetIntegerValue();   
 						_digitalZoomPanBoundsHigh = e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.DigitalScan:
+					case ProjectorCommand.DigitalZoomScan:
 						_digitalZoomScan = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.DigitalScanBounds:
@@ -835,17 +835,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                         // the ActiveWarp table default.
                         this._activeWarp = (WarpMode)e.Command.GetIntegerValue();
                         break;
-					case ProjectorCommand.HKeyStone:
+					case ProjectorCommand.HorzKeystone:
 						// Keystone and pin-barrel values are single signed integers per axis.
 						_horzKeystone = e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.VKeyStone:
+					case ProjectorCommand.VertKeystone:
 						_vertKeystone = e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.HPinBarrel:
+					case ProjectorCommand.HorzPinBarrel:
 						_horzPinBarrel = e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.VPinBarrel:
+					case ProjectorCommand.VertPinBarrel:
 						_vertPinBarrel = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Corner4ULX:
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					case ProjectorCommand.Dominance3D:
 						_3dDominance = (Dominance3D)e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.SynchOffset3D:
+					case ProjectorCommand.SyncOffset3D:
 						// The signed sync offset is written unchanged and reported back by the
 						// SynchOffset3D reply.
 						_3dSynchOffset = e.Command.GetIntegerValue();
@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// on reset.
 						_osdLanguage = (OSDLanguage)e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.OSDMenuPos:
+					case ProjectorCommand.OsdMenuPosition:
 						_osdMenuPos = (OSDMenuPosition)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.OSDTransparency:
@@ -1052,7 +1052,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					case ProjectorCommand.OSDMessageBox:
 						_osdMessageBox = e.Command.GetBoolValue();
 						break;
-					case ProjectorCommand.NetworkMode:
+					case ProjectorCommand.LanMode:
 						// Network mode is stored as an enum and echoed back as its number.
 						_networkMode = (NetworkMode)e.Command.GetIntegerValue();
 						break;
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// reported back verbatim.
 						_lanIP = e.Command.GetStringValue();
 						break;
-					case ProjectorCommand.LanSubnet:
+					case ProjectorCommand.LanSubnetMask:
 						_lanSubnet = e.Command.GetStringValue();
 						break;
 					case ProjectorCommand.LanGateway:
@@ -1075,7 +1075,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// are reported as last set.
 						_lanDHCP = e.Command.GetBoolValue();
 						break;
-					case ProjectorCommand.SaveMemory:
+					case ProjectorCommand.SavePreset:
 						_recallPreset = (MemoryPreset)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.LanAmxControl:
@@ -1089,10 +1089,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// separate from _mac, which every reply carries.
 						_lanMac = e.Command.GetStringValue();
 						break;
-					case ProjectorCommand.SoftwareVersion:
+					case ProjectorCommand.SoftVersion:
 					// Both version command codes share one field, so a set through either changes
 					// what both report.
-					case ProjectorCommand.SoftVersion:
+					case ProjectorCommand.SoftwareVersion:
 						_swVersion1 = e.Command.GetStringValue();
 						break;
                     case ProjectorCommand.SoftwareVersion2:
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                         // overwrites it from the connection info.
                         _modelName = e.Command.GetStringValue();
 						break;
-					case ProjectorCommand.Serial:
+					case ProjectorCommand.SerialNumber:
 						// Same for the serial number: a set holds until Connect replaces it with
 						// the value from the connection info.
 						_serialNo = e.Command.GetStringValue();
@@ -1135,10 +1135,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// Voltage, altitude and pressure are stored as the text received.
 						_acVoltage = e.Command.GetStringValue();
 						break;
-					case ProjectorCommand.AtmosphereAltitude:
+					case ProjectorCommand.AtmosAltitude:
 						_atmosAltitude = e.Command.GetStringValue();
 						break;
-					case ProjectorCommand.AtmospherePressure:
+					case ProjectorCommand.AtmosPressure:
 						_atmosPressure = e.Command.GetStringValue();
 						break;
                     case ProjectorCommand.TiltDegree:
@@ -1170,7 +1170,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					case ProjectorCommand.RadiatorInTemperature:
 						_radiatorInTemp = e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.DmdTemperature:
+					case ProjectorCommand.DMDTemp:
 						_dmdTemp = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.LaserBank1Temperature:
@@ -1380,7 +1380,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.DigitalZoom:
 					e.Response = new DataPacket(e.Command.Command, _digitalZoom, _mac);
 					break;
-				case ProjectorCommand.DigitalPan:
+				case ProjectorCommand.DigitalZoomPan:
 					e.Response = new DataPacket(e.Command.Command, _digitalZoomPan, _mac);
 					break;
 				case ProjectorCommand.DigitalPanBounds:
@@ -1388,7 +1388,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					// example -320 / 320 with the constructor's values.
 					e.Response = new DataPacket(e.Command.Command, _digitalZoomPanBoundsLow.ToString() + " / " + _digitalZoomPanBoundsHigh.ToString(), _mac);
 					break;
-				case ProjectorCommand.DigitalScan:
+				case ProjectorCommand.DigitalZoomScan:
 					e.Response = new DataPacket(e.Command.Command, _digitalZoomScan, _mac);
 					break;
 				case ProjectorCommand.DigitalScanBounds:
@@ -1402,8 +1402,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					// 320 gives -320 and 320. The reply is an acknowledgement that carries no
 					// value.
 					_digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
-					_digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
-					_digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalScan].Default;
+					_digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomPan].Default;
+					_digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomScan].Default;
 					_digitalZoomPanBoundsLow = -ProjectorParameters.Parameters[ProjectorCommand.DigitalPanBounds].Default;
 					_digitalZoomPanBoundsHigh = ProjectorParameters.Parameters[ProjectorCommand.DigitalPanBounds].Default;
 					_digitalZoomScanBoundsLow = -ProjectorParameters.Parameters[ProjectorCommand.DigitalScanBounds].Default;
@@ -1419,11 +1419,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					// table and puts all four corners back to (0,0); edge blend and blanking are
 					// untouched.
 					_activeWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
-					_horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HKeyStone].Default;
-					_vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VKeyStone].Default;
+					_horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HorzKeystone].Default;
+					_vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VertKeystone].Default;
 					_rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
-					_horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.HPinBarrel].Default;
-					_vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VPinBarrel].Default;
+					_horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.HorzPinBarrel].Default;
+					_vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VertPinBarrel].Default;
 					_arcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
 					_arcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
 					_arcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
@@ -1439,16 +1439,16 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     // Active warp mode is replied as its enum number.
                     e.Response = new DataPacket(e.Command.Command, (int)_activeWarp, _mac);
 					break;
-				case ProjectorCommand.HKeyStone:
+				case ProjectorCommand.HorzKeystone:
 					e.Response = new DataPacket(e.Command.Command, _horzKeystone, _mac);
 					break;
-				case ProjectorCommand.VKeyStone:
+				case ProjectorCommand.VertKeystone:
 					e.Response = new DataPacket(e.Command.Command, _vertKeystone, _mac);
 					break;
-				case ProjectorCommand.HPinBarrel:
+				case ProjectorCommand.HorzPinBarrel:
 					e.Response = new DataPacket(e.Command.Command, _horzPinBarrel, _mac);
 					break;
-				case ProjectorCommand.VPinBarrel:
+				case ProjectorCommand.VertPinBarrel:
 					e.Response = new DataPacket(e.Command.Command, _vertPinBarrel, _mac);
 					break;
 				case ProjectorCommand.Corner4ULX:
@@ -1504,7 +1504,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.DarkTime3D:
 					e.Response = new DataPacket(e.Command.Command, (int)_3dDarkTime, _mac);
 					break;
-				case ProjectorCommand.SynchOffset3D:
+				case ProjectorCommand.SyncOffset3D:
 					e.Response = new DataPacket(e.Command.Command, _3dSynchOffset, _mac);
 					break;
 				case ProjectorCommand.Dominance3D:
@@ -1694,7 +1694,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.OSDLanguage:
 					e.Response = new DataPacket(e.Command.Command, (int)_osdLanguage, _mac);
 					break;
-				case ProjectorCommand.OSDMenuPos:
+				case ProjectorCommand.OsdMenuPosition:
 					e.Response = new DataPacket(e.Command.Command, (int)_osdMenuPos, _mac);
 					break;
 				case ProjectorCommand.OSDTransparency:
@@ -1706,7 +1706,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.OSDMessageBox:
 					e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_osdMessageBox), _mac);
 					break;
-				case ProjectorCommand.NetworkMode:
+				case ProjectorCommand.LanMode:
 					e.Response = new DataPacket(e.Command.Command, (int)_networkMode, _mac);
 					break;
 				case ProjectorCommand.LanDHCP:
@@ -1717,7 +1717,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					// LAN address strings go back exactly as stored.
 					e.Response = new DataPacket(e.Command.Command, _lanIP, _mac);
 					break;
-				case ProjectorCommand.LanSubnet:
+				case ProjectorCommand.LanSubnetMask:
 					e.Response = new DataPacket(e.Command.Command, _lanSubnet, _mac);
 					break;
 				case ProjectorCommand.LanGateway:
@@ -1726,7 +1726,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.LanDNS:
 					e.Response = new DataPacket(e.Command.Command, _lanDNS, _mac);
 					break;
-				case ProjectorCommand.RecallMemory:
+				case ProjectorCommand.RecallPreset:
 					// Replies with the stored recall preset number.
 					e.Response = new DataPacket(e.Command.Command, (int)_recallPreset, _mac);
 					break;
@@ -1743,8 +1743,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.LanMac:
 					e.Response = new DataPacket(e.Command.Command, _lanMac, _mac);
 					break;
-				case ProjectorCommand.SoftwareVersion:
 				case ProjectorCommand.SoftVersion:
+				case ProjectorCommand.SoftwareVersion:
 					// Both version command codes reply from the same field.
 					e.Response = new DataPacket(e.Command.Command, _swVersion1, _mac);
 					break;
@@ -1755,7 +1755,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			        // Model name text as set by Connect or the last ModelName set.
 			        e.Response = new DataPacket(e.Command.Command, _modelName, _mac);
 			        break;
-				case ProjectorCommand.Serial:
+				case ProjectorCommand.SerialNumber:
 					e.Response = new DataPacket(e.Command.Command, _serialNo, _mac);
 					break;
 				case ProjectorCommand.ActiveSource:
@@ -1781,10 +1781,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.ACVoltage:
 					e.Response = new DataPacket(e.Command.Command, _acVoltage, _mac);
 					break;
-				case ProjectorCommand.AtmosphereAltitude:
+				case ProjectorCommand.AtmosAltitude:
 					e.Response = new DataPacket(e.Command.Command, _atmosAltitude, _mac);
 					break;
-				case ProjectorCommand.AtmospherePressure:
+				case ProjectorCommand.AtmosPressure:
 					e.Response = new DataPacket(e.Command.Command, _atmosPressure, _mac);
 					break;
                 case ProjectorCommand.TiltDegree:
@@ -1811,7 +1811,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.RadiatorInTemperature:
 					e.Response = new DataPacket(e.Command.Command, _radiatorInTemp, _mac);
 					break;
-				case ProjectorCommand.DmdTemperature:
+				case ProjectorCommand.DMDTemp:
 					e.Response = new DataPacket(e.Command.Command, _dmdTemp, _mac);
 					break;
 				case ProjectorCommand.LaserBank1Temperature:
@@ -2106,7 +2106,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.AutoVGA:
                 case ProjectorCommand.PipSwap:
                 case ProjectorCommand.Resync:
-                case ProjectorCommand.SaveMemory:
+                case ProjectorCommand.SavePreset:
                 case ProjectorCommand.UserP7Reset:
 					e.Response = new DataPacket(e.Command.Command, _mac);
 					break;
@@ -2195,7 +2195,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this._input = (Input)ProjectorParameters.Parameters[ProjectorCommand.Input].Default;
             // The laser mode is restored here without calling UpdateProjectorStatus.
             this._laserMode = (LaserMode)ProjectorParameters.Parameters[ProjectorCommand.LaserMode].Default;
-			this._3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SynchOffset3D].Default;
+			this._3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SyncOffset3D].Default;
             this._brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
             this._contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
             this._gamma = ProjectorParameters.Parameters[ProjectorCommand.Gamma].Default;
@@ -2208,10 +2208,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this._redGain = ProjectorParameters.Parameters[ProjectorCommand.RedGain].Default;
             this._greenGain = ProjectorParameters.Parameters[ProjectorCommand.GreenGain].Default;
             this._blueGain = ProjectorParameters.Parameters[ProjectorCommand.BlueGain].Default;
-            this._horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HKeyStone].Default;
-            this._vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VKeyStone].Default;
-            this._horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.HPinBarrel].Default;
-            this._vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VPinBarrel].Default;
+            this._horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HorzKeystone].Default;
+            this._vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VertKeystone].Default;
+            this._horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.HorzPinBarrel].Default;
+            this._vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VertPinBarrel].Default;
             this._rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
             this._vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
             // Overwrites the 28 that the constructor set.
@@ -2245,10 +2245,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this._irCode = ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;
 			this._lanDHCP = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanDHCP].Default);
 			// Restores the recall preset from the RecallMemory table entry.
-			this._recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallMemory].Default;
+			this._recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallPreset].Default;
 	        this._activeSource = (Input)ProjectorParameters.Parameters[ProjectorCommand.ActiveSource].Default;
 			this._osdLanguage = (OSDLanguage)ProjectorParameters.Parameters[ProjectorCommand.OSDLanguage].Default;
-			this._osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorCommand.OSDMenuPos].Default;
+			this._osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorCommand.OsdMenuPosition].Default;
 			this._osdTransparency = (OSDTransparency)ProjectorParameters.Parameters[ProjectorCommand.OSDTransparency].Default;
 			this._osdTimer = (OSDTimer)ProjectorParameters.Parameters[ProjectorCommand.OSDTimer].Default;
 			this._osdMessageBox = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.OSDMessageBox].Default);
@@ -2256,8 +2256,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this._freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Freeze].Default);
             this._autoTestPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoTestPattern].Default);
             this._digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
-            this._digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
-            this._digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalScan].Default;
+            this._digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomPan].Default;
+            this._digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomScan].Default;
             // Active warp is restored together with the other geometry values above.
             this._activeWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             this._coolingCondition = (CoolingCondition)ProjectorParameters.Parameters[ProjectorCommand.CoolingCondition].Default;
@@ -2269,7 +2269,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this._pipMode = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.PipMode].Default);
 			this._pipInput = (PipInput)ProjectorParameters.Parameters[ProjectorCommand.PipInput].Default;
             this._pipPosition = (PipPosition)ProjectorParameters.Parameters[ProjectorCommand.PipPosition].Default;
-			this._networkMode = (NetworkMode)ProjectorParameters.Parameters[ProjectorCommand.NetworkMode].Default;
+			this._networkMode = (NetworkMode)ProjectorParameters.Parameters[ProjectorCommand.LanMode].Default;
 			this._lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanAmxControl].Default);
             this._lanPower = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanPower].Default);
             // Running hours go back to the table default, not to zero.
@@ -2283,7 +2283,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this._laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
             this._powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerInTemperature].Default;
             this._radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RadiatorInTemperature].Default;
-            this._dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DmdTemperature].Default;
+            this._dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
             this._laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank1Temperature].Default;
             this._laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LaserBank2Temperature].Default;
             this._waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
@@ -5226,5 +5226,18 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			}
 		}
 		#endregion Model-Specific Settings
+
+        public int EdgeBlendTopStart { get; set; }
+        public int EdgeBlendBottomStart { get; set; }
+        public int EdgeBlendLeftStart { get; set; }
+        public int EdgeBlendRightStart { get; set; }
+        public int EdgeBlendBluAll { get; set; }
+        public int EdgeBlendGammaAdjust { get; set; }
+        public int EdgeBlendBluGammaAdjust { get; set; }
+
+        public System.Collections.Generic.Dictionary<ProjectorCommand, ParameterInfo> EdgeBlendProjectorParameterInfoTable
+        {
+            get { return ProjectorParameters.Parameters; }
+        }
     }
 }

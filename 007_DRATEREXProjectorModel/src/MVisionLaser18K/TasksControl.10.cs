@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramLanMode.Indent3 = 0;
 			this.paramLanMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLanMode.Name = "paramLanMode";
-			this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLANPJTRMODE;
+			this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.LanMode;
 			this.paramLanMode.Size = new System.Drawing.Size(275, 28);
 			this.paramLanMode.TabIndex = 13;
 			this.paramLanMode.ValueEnum = 0;
@@ -76,7 +76,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramLaserStatus.Location = new System.Drawing.Point(2, 204);
 			this.paramLaserStatus.MultiLineHeight = 23;
 			this.paramLaserStatus.Name = "paramLaserStatus";
-			this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLANPJTRINFORMATION;
+			this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
 			this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
 			this.paramLaserStatus.TabIndex = 12;
 			this.paramLaserStatus.TabStop = false;
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
 			this.paramLaserHours.MultiLineHeight = 23;
 			this.paramLaserHours.Name = "paramLaserHours";
-			this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLANPJTRINFORMATION;
+			this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
 			this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
 			this.paramLaserHours.TabIndex = 3;
 			this.paramLaserHours.TabStop = false;
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramConstantBrightness.Indent2 = 0;
 			this.paramConstantBrightness.Location = new System.Drawing.Point(2, 118);
 			this.paramConstantBrightness.Name = "paramConstantBrightness";
-			this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLANPJTRCONSTANTBRIGHTNESS;
+			this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
 			this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
 			this.paramConstantBrightness.TabIndex = 14;
 			this.paramConstantBrightness.ValueEnum = 0;
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLANPJTRDETAILED;
+			this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
 			this.paramLaserPower.Size = new System.Drawing.Size(275, 42);
 			this.paramLaserPower.TabIndex = 1;
 			this.paramLaserPower.ValueEnum = 0;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramLaserMode.Indent3 = 248;
 			this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLaserMode.Name = "paramLaserMode";
-			this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLANPJTRLASERMODE;
+			this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
 			this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserMode.TabIndex = 0;
 			this.paramLaserMode.ValueEnum = 0;
@@ -251,7 +251,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPARCRIGHT;
+			this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
 			this.paramArcRight.Size = new System.Drawing.Size(275, 51);
 			this.paramArcRight.TabIndex = 11;
 			this.paramArcRight.ValueEnum = 0;
@@ -272,7 +272,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPARCLEFT;
+			this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
 			this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
 			this.paramArcLeft.TabIndex = 10;
 			this.paramArcLeft.ValueEnum = 0;
@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPARCBOTTOM;
+			this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
 			this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
 			this.paramArcBottom.TabIndex = 9;
 			this.paramArcBottom.ValueEnum = 0;
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPARCTOP;
+			this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
 			this.paramArcTop.Size = new System.Drawing.Size(275, 51);
 			this.paramArcTop.TabIndex = 8;
 			this.paramArcTop.ValueEnum = 0;
@@ -350,7 +350,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPVERTPINCUSH;
+			this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VertPinBarrel;
 			this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
 			this.paramVertPinBarrel.TabIndex = 55;
 			this.paramVertPinBarrel.ValueEnum = 0;
@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPHORIZPINCUSH;
+			this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HorzPinBarrel;
 			this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
 			this.paramHorzPinBarrel.TabIndex = 7;
 			this.paramHorzPinBarrel.ValueEnum = 0;
@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPROTATION;
+			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
 			this.paramRotation.Size = new System.Drawing.Size(275, 44);
 			this.paramRotation.TabIndex = 6;
 			this.paramRotation.ValueEnum = 0;
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARP4CORNERLRY;
+			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLRY.TabIndex = 29;
 			this.param4CornerLRY.ValueEnum = 0;
@@ -473,7 +473,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARP4CORNERLRX;
+			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLRX.TabIndex = 28;
 			this.param4CornerLRX.ValueEnum = 0;
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARP4CORNERLLY;
+			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLLY.TabIndex = 27;
 			this.param4CornerLLY.ValueEnum = 0;
@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARP4CORNERLLX;
+			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLLX.TabIndex = 26;
 			this.param4CornerLLX.ValueEnum = 0;
@@ -535,7 +535,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARP4CORNERURY;
+			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
 			this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerURY.TabIndex = 25;
 			this.param4CornerURY.ValueEnum = 0;
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARP4CORNERURX;
+			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
 			this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerURX.TabIndex = 24;
 			this.param4CornerURX.ValueEnum = 0;
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARP4CORNERULY;
+			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
 			this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerULY.TabIndex = 23;
 			this.param4CornerULY.ValueEnum = 0;
@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARP4CORNERULX;
+			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
 			this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerULX.TabIndex = 22;
 			this.param4CornerULX.ValueEnum = 0;
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPVERTKEYST;
+			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VertKeystone;
 			this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramVKeystone.TabIndex = 9;
 			this.paramVKeystone.ValueEnum = 0;
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLWARPHORIZKEYST;
+			this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HorzKeystone;
 			this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramHKeystone.TabIndex = 8;
 			this.paramHKeystone.ValueEnum = 0;
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramNoiseReduction.Indent3 = 245;
 			this.paramNoiseReduction.Location = new System.Drawing.Point(2, 130);
 			this.paramNoiseReduction.Name = "paramNoiseReduction";
-			this.paramNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLNOISEREDUCTION;
+			this.paramNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReduction;
 			this.paramNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			this.paramNoiseReduction.TabIndex = 30;
 			this.paramNoiseReduction.ValueEnum = 0;
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLSHARPNESS;
+			this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
 			this.paramSharpness.Size = new System.Drawing.Size(275, 51);
 			this.paramSharpness.TabIndex = 1;
 			this.paramSharpness.ValueEnum = 0;
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLVGASYNCLEVEL;
+			this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
 			this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
 			this.paramVGASyncLevel.TabIndex = 21;
 			this.paramVGASyncLevel.ValueEnum = 0;
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLVGATRACKING;
+			this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
 			this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
 			this.paramVGATracking.TabIndex = 1;
 			this.paramVGATracking.ValueEnum = 0;
@@ -902,7 +902,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLVGAPHASE;
+			this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
 			this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
 			this.paramVGAPhase.TabIndex = 0;
 			this.paramVGAPhase.ValueEnum = 0;
@@ -959,7 +959,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramOSDMessageBox.Indent2 = 0;
 			this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
 			this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-			this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLOSDSHOWMSGBOX;
+			this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
 			this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDMessageBox.TabIndex = 3;
 			this.paramOSDMessageBox.ValueEnum = 0;
@@ -979,7 +979,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramOSDTimer.Indent3 = 248;
 			this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
 			this.paramOSDTimer.Name = "paramOSDTimer";
-			this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLOSDMENUTIMER;
+			this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
 			this.paramOSDTimer.Size = new System.Drawing.Size(275, 41);
 			this.paramOSDTimer.TabIndex = 2;
 			this.paramOSDTimer.ValueEnum = 0;
@@ -999,7 +999,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramOSDTransparency.Indent3 = 248;
 			this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
 			this.paramOSDTransparency.Name = "paramOSDTransparency";
-			this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLOSDTRANSPARENCY;
+			this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
 			this.paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDTransparency.TabIndex = 1;
 			this.paramOSDTransparency.ValueEnum = 0;
@@ -1020,7 +1020,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramOSDMenuPos.Indent3 = 248;
 			this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
 			this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-			this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLOSDMENUPOS;
+			this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
 			this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDMenuPos.TabIndex = 0;
 			this.paramOSDMenuPos.ValueEnum = 0;
@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramOSDLanguage.Indent3 = 248;
 			this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
 			this.paramOSDLanguage.Name = "paramOSDLanguage";
-			this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLOSDLANGUAGE;
+			this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
 			this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDLanguage.TabIndex = 4;
 			this.paramOSDLanguage.ValueEnum = 0;
@@ -1121,7 +1121,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLIFTGAINBLUEGAIN;
+			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new System.Drawing.Size(279, 45);
 			this.paramBlueGain.TabIndex = 24;
 			this.paramBlueGain.ValueEnum = 0;
@@ -1140,7 +1140,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLIFTGAINGREENGAIN;
+			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new System.Drawing.Size(279, 35);
 			this.paramGreenGain.TabIndex = 23;
 			this.paramGreenGain.ValueEnum = 0;
@@ -1159,7 +1159,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLIFTGAINREDGAIN;
+			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new System.Drawing.Size(279, 35);
 			this.paramRedGain.TabIndex = 21;
 			this.paramRedGain.ValueEnum = 0;
@@ -1196,7 +1196,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLIFTGAINBLUELIFT;
+			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
 			this.paramBlueLift.TabIndex = 20;
 			this.paramBlueLift.ValueEnum = 0;
@@ -1215,7 +1215,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLIFTGAINGREENLIFT;
+			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
 			this.paramGreenLift.TabIndex = 19;
 			this.paramGreenLift.ValueEnum = 0;
@@ -1234,7 +1234,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLLIFTGAINREDLIFT;
+			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new System.Drawing.Size(279, 35);
 			this.paramRedLift.TabIndex = 18;
 			this.paramRedLift.ValueEnum = 0;
@@ -1311,7 +1311,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0,
             0});
-			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLSYSTEMINFRAREDCODE;
+			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
 			this.paramInfraredCode.Size = new System.Drawing.Size(275, 44);
 			this.paramInfraredCode.TabIndex = 2;
 			this.paramInfraredCode.ValueEnum = 0;
@@ -1339,7 +1339,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramInfraredEnable.Indent2 = 0;
 			this.paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
 			this.paramInfraredEnable.Name = "paramInfraredEnable";
-			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.CTRLINFRAREDENABLE;
+			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
 			this.paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
 			this.paramInfraredEnable.TabIndex = 1;
 			this.paramInfraredEnable.ValueEnum = 0;

@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.parameterHeading6.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.parameterHeading6.Size = new System.Drawing.Size(275, 32);
       this.parameterHeading6.TabIndex = 0;
-      this.parameterHeading6.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.parameterHeading6.ValueEnum = 0;
 
       // 
       // taskPaneInput
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkInputVGASetup.Name = "linkInputVGASetup";
       this.linkInputVGASetup.Size = new System.Drawing.Size(275, 24);
       this.linkInputVGASetup.TabIndex = 16;
-      this.linkInputVGASetup.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkInputVGASetup.ValueEnum = 0;
       this.linkInputVGASetup.Clicked += new System.EventHandler(this.linkInputVGASetup_Clicked);
 
       // 
@@ -99,10 +99,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramTestPattern.Indent3 = 248;
       this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
       this.paramTestPattern.Name = "paramTestPattern";
-      this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.ShutterPatterns;
+      this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
       this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
       this.paramTestPattern.TabIndex = 2;
-      this.paramTestPattern.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramTestPattern.ValueEnum = 0;
       // 
       // headingInputFutherOptions
       // 
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingInputFutherOptions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingInputFutherOptions.Size = new System.Drawing.Size(275, 32);
       this.headingInputFutherOptions.TabIndex = 17;
-      this.headingInputFutherOptions.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingInputFutherOptions.ValueEnum = 0;
       // 
       // buttonInputReSync
       // 
@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.buttonInputReSync.Name = "buttonInputReSync";
       this.buttonInputReSync.Size = new System.Drawing.Size(275, 42);
       this.buttonInputReSync.TabIndex = 1;
-      this.buttonInputReSync.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.buttonInputReSync.ValueEnum = 0;
       this.buttonInputReSync.Clicked += new System.EventHandler(this.buttonInputReSync_Clicked);
 
       // 
@@ -153,10 +153,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramInput.Indent3 = 248;
       this.paramInput.Location = new System.Drawing.Point(2, 41);
       this.paramInput.Name = "paramInput";
-      this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.InputSource;
+      this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
       this.paramInput.Size = new System.Drawing.Size(275, 30);
       this.paramInput.TabIndex = 0;
-      this.paramInput.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramInput.ValueEnum = 0;
       // 
       // paramInputCaption
       // 
@@ -174,7 +174,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramInputCaption.Size = new System.Drawing.Size(275, 32);
       this.paramInputCaption.TabIndex = 0;
       this.paramInputCaption.TabStop = false;
-      this.paramInputCaption.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramInputCaption.ValueEnum = 0;
       // 
       // taskPaneImage
       // 
@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkImageVGASetup.Name = "linkImageVGASetup";
       this.linkImageVGASetup.Size = new System.Drawing.Size(275, 24);
       this.linkImageVGASetup.TabIndex = 7;
-      this.linkImageVGASetup.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkImageVGASetup.ValueEnum = 0;
       this.linkImageVGASetup.Clicked += new System.EventHandler(this.linkImageVGASetup_Clicked);
 
       // 
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkImageVideoFilters.Name = "linkImageVideoFilters";
       this.linkImageVideoFilters.Size = new System.Drawing.Size(275, 24);
       this.linkImageVideoFilters.TabIndex = 6;
-      this.linkImageVideoFilters.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkImageVideoFilters.ValueEnum = 0;
       this.linkImageVideoFilters.Clicked += new System.EventHandler(this.linkImageVideoFilters_Clicked);
 
       // 
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkSizeAndPosition.Name = "linkSizeAndPosition";
       this.linkSizeAndPosition.Size = new System.Drawing.Size(275, 25);
       this.linkSizeAndPosition.TabIndex = 13;
-      this.linkSizeAndPosition.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkSizeAndPosition.ValueEnum = 0;
       this.linkSizeAndPosition.Visible = false;
       this.linkSizeAndPosition.Clicked += new System.EventHandler(this.linkSizeAndPosition_Clicked);
 
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingImageFurther.Size = new System.Drawing.Size(275, 37);
       this.headingImageFurther.TabIndex = 8;
       this.headingImageFurther.TabStop = false;
-      this.headingImageFurther.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingImageFurther.ValueEnum = 0;
       // 
       // paramFreeze
       // 
@@ -288,7 +288,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
       this.paramFreeze.Size = new System.Drawing.Size(275, 38);
       this.paramFreeze.TabIndex = 10;
-      this.paramFreeze.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramFreeze.ValueEnum = 0;
       // 
       // paramDynamicBlack
       // 
@@ -298,10 +298,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramDynamicBlack.Indent2 = 0;
       this.paramDynamicBlack.Location = new System.Drawing.Point(2, 359);
       this.paramDynamicBlack.Name = "paramDynamicBlack";
-      this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.ShutterDynamicBlack;
+      this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DynamicBlack;
       this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
       this.paramDynamicBlack.TabIndex = 12;
-      this.paramDynamicBlack.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramDynamicBlack.ValueEnum = 0;
       // 
       // paramPictureMode
       // 
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramPictureMode.Parameter = ProjectorCommand.PictureMode;
       this.paramPictureMode.Size = new System.Drawing.Size(275, 30);
       this.paramPictureMode.TabIndex = 11;
-      this.paramPictureMode.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramPictureMode.ValueEnum = 0;
       // 
       // headingImagePicture
       // 
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingImagePicture.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingImagePicture.Size = new System.Drawing.Size(275, 32);
       this.headingImagePicture.TabIndex = 9;
-      this.headingImagePicture.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingImagePicture.ValueEnum = 0;
       // 
       // paramSaturation
       // 
@@ -342,10 +342,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramSaturation.Location = new System.Drawing.Point(2, TCGDMY_MAXIMUM);
       this.paramSaturation.Name = "paramSaturation";
       this.paramSaturation.NUDIncrement = decimal.One;
-      this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SaturationValue;
+      this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
       this.paramSaturation.Size = new System.Drawing.Size(275, 47);
       this.paramSaturation.TabIndex = 4;
-      this.paramSaturation.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramSaturation.ValueEnum = 0;
       // 
       // paramHue
       // 
@@ -360,7 +360,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
       this.paramHue.Size = new System.Drawing.Size(275, 38);
       this.paramHue.TabIndex = 3;
-      this.paramHue.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramHue.ValueEnum = 0;
       // 
       // headingHue
       // 
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingHue.Size = new System.Drawing.Size(275, 37);
       this.headingHue.TabIndex = 4;
       this.headingHue.TabStop = false;
-      this.headingHue.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingHue.ValueEnum = 0;
       // 
       // paramGamma
       // 
@@ -390,10 +390,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramGamma.Indent3 = 245;
       this.paramGamma.Location = new System.Drawing.Point(2, 131);
       this.paramGamma.Name = "paramGamma";
-      this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GammaCorrection;
+      this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
       this.paramGamma.Size = new System.Drawing.Size(275, 44);
       this.paramGamma.TabIndex = 2;
-      this.paramGamma.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramGamma.ValueEnum = 0;
       // 
       // paramContrast
       // 
@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
       this.paramContrast.Size = new System.Drawing.Size(275, 47);
       this.paramContrast.TabIndex = 1;
-      this.paramContrast.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramContrast.ValueEnum = 0;
       // 
       // paramBrightness
       // 
@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
       this.paramBrightness.Size = new System.Drawing.Size(275, 38);
       this.paramBrightness.TabIndex = 0;
-      this.paramBrightness.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramBrightness.ValueEnum = 0;
       // 
       // headingBrightness
       // 
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingBrightness.TabIndex = 0;
       this.headingBrightness.TabStop = false;
       this.headingBrightness.Tag = "XC";
-      this.headingBrightness.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingBrightness.ValueEnum = 0;
       //
       // taskPaneHome
       //
@@ -495,7 +495,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkSysSetup.Name = "linkSysSetup";
       this.linkSysSetup.Size = new System.Drawing.Size(275, 24);
       this.linkSysSetup.TabIndex = 19;
-      this.linkSysSetup.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkSysSetup.ValueEnum = 0;
       this.linkSysSetup.Clicked += new System.EventHandler(this.linkSysSetup_Clicked);
 
       //
@@ -511,7 +511,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkNetworkSetup.Name = "linkNetworkSetup";
       this.linkNetworkSetup.Size = new System.Drawing.Size(275, 22);
       this.linkNetworkSetup.TabIndex = 18;
-      this.linkNetworkSetup.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkNetworkSetup.ValueEnum = 0;
       this.linkNetworkSetup.Clicked += new System.EventHandler(this.linkNetworkSetup_Clicked);
 
       //
@@ -527,7 +527,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkVGASetup.Name = "linkVGASetup";
       this.linkVGASetup.Size = new System.Drawing.Size(275, 24);
       this.linkVGASetup.TabIndex = 17;
-      this.linkVGASetup.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkVGASetup.ValueEnum = 0;
       this.linkVGASetup.Clicked += new System.EventHandler(this.linkVGASetup_Clicked);
 
       //
@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
       this.headingTasksSetup.TabIndex = 13;
       this.headingTasksSetup.TabStop = false;
-      this.headingTasksSetup.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingTasksSetup.ValueEnum = 0;
 
       //
       // linkInformation
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkInformation.Name = "linkInformation";
       this.linkInformation.Size = new System.Drawing.Size(275, 35);
       this.linkInformation.TabIndex = 15;
-      this.linkInformation.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkInformation.ValueEnum = 0;
       this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
 
       //
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkMemoryPresets.Name = "linkMemoryPresets";
       this.linkMemoryPresets.Size = new System.Drawing.Size(275, 24);
       this.linkMemoryPresets.TabIndex = 20;
-      this.linkMemoryPresets.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkMemoryPresets.ValueEnum = 0;
       this.linkMemoryPresets.Clicked += new System.EventHandler(this.linkMemoryPresets_Clicked);
 
       //
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkPIPMode.Name = "linkPIPMode";
       this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
       this.linkPIPMode.TabIndex = 23;
-      this.linkPIPMode.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkPIPMode.ValueEnum = 0;
       this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
 
       //
@@ -609,7 +609,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.link3DSettings.Name = "link3DSettings";
       this.link3DSettings.Size = new System.Drawing.Size(275, 24);
       this.link3DSettings.TabIndex = 13;
-      this.link3DSettings.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.link3DSettings.ValueEnum = 0;
       this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
 
       //
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkLaser.Name = "linkLaser";
       this.linkLaser.Size = new System.Drawing.Size(275, 24);
       this.linkLaser.TabIndex = 12;
-      this.linkLaser.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkLaser.ValueEnum = 0;
       this.linkLaser.Clicked += new System.EventHandler(this.linkLamps_Clicked);
 
       //
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkEdgeBlend.Name = "linkEdgeBlend";
       this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
       this.linkEdgeBlend.TabIndex = 10;
-      this.linkEdgeBlend.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkEdgeBlend.ValueEnum = 0;
       this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
 
       //
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkVideoFilters.Name = "linkVideoFilters";
       this.linkVideoFilters.Size = new System.Drawing.Size(275, 24);
       this.linkVideoFilters.TabIndex = 9;
-      this.linkVideoFilters.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkVideoFilters.ValueEnum = 0;
       this.linkVideoFilters.Clicked += new System.EventHandler(this.linkVideoFilters_Clicked);
 
       //
@@ -673,7 +673,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkWarpMode.Name = "linkWarpMode";
       this.linkWarpMode.Size = new System.Drawing.Size(275, 24);
       this.linkWarpMode.TabIndex = 8;
-      this.linkWarpMode.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkWarpMode.ValueEnum = 0;
       this.linkWarpMode.Clicked += new System.EventHandler(this.linkWarpMode_Clicked);
 
       //
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkSizePosition.Name = "linkSizePosition";
       this.linkSizePosition.Size = new System.Drawing.Size(275, 24);
       this.linkSizePosition.TabIndex = 7;
-      this.linkSizePosition.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkSizePosition.ValueEnum = 0;
       this.linkSizePosition.Visible = false;
       this.linkSizePosition.Clicked += new System.EventHandler(this.linkSizePosition_Clicked);
 
@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkGeometry.Name = "linkGeometry";
       this.linkGeometry.Size = new System.Drawing.Size(275, 24);
       this.linkGeometry.TabIndex = 6;
-      this.linkGeometry.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkGeometry.ValueEnum = 0;
       this.linkGeometry.Clicked += new System.EventHandler(this.linkGeometry_Clicked);
 
       //
@@ -722,7 +722,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkColor.Name = "linkColor";
       this.linkColor.Size = new System.Drawing.Size(275, 24);
       this.linkColor.TabIndex = 4;
-      this.linkColor.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkColor.ValueEnum = 0;
       this.linkColor.Clicked += new System.EventHandler(this.linkColor_Clicked);
 
       //
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkImage.Name = "linkImage";
       this.linkImage.Size = new System.Drawing.Size(275, 24);
       this.linkImage.TabIndex = 3;
-      this.linkImage.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkImage.ValueEnum = 0;
       this.linkImage.Clicked += new System.EventHandler(this.linkImage_Clicked);
 
       //
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkLens.Name = "linkLens";
       this.linkLens.Size = new System.Drawing.Size(275, 24);
       this.linkLens.TabIndex = 2;
-      this.linkLens.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkLens.ValueEnum = 0;
       this.linkLens.Clicked += new System.EventHandler(this.linkLens_Clicked);
 
       //
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkInput.Name = "linkInput";
       this.linkInput.Size = new System.Drawing.Size(275, 24);
       this.linkInput.TabIndex = 0;
-      this.linkInput.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkInput.ValueEnum = 0;
       this.linkInput.Clicked += new System.EventHandler(this.linkInput_Clicked);
 
       //
@@ -817,7 +817,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkGeometryWarp.Name = "linkGeometryWarp";
       this.linkGeometryWarp.Size = new System.Drawing.Size(275, 25);
       this.linkGeometryWarp.TabIndex = 4;
-      this.linkGeometryWarp.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkGeometryWarp.ValueEnum = 0;
       this.linkGeometryWarp.Clicked += new System.EventHandler(this.linkGeometryWarp_Clicked);
 
       //
@@ -833,7 +833,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkGeometryBlanking.Name = "linkGeometryBlanking";
       this.linkGeometryBlanking.Size = new System.Drawing.Size(275, 25);
       this.linkGeometryBlanking.TabIndex = 3;
-      this.linkGeometryBlanking.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkGeometryBlanking.ValueEnum = 0;
       this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
 
       //
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkGeometrySizePos.Name = "linkGeometrySizePos";
       this.linkGeometrySizePos.Size = new System.Drawing.Size(275, 25);
       this.linkGeometrySizePos.TabIndex = 2;
-      this.linkGeometrySizePos.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkGeometrySizePos.ValueEnum = 0;
       this.linkGeometrySizePos.Visible = false;
       this.linkGeometrySizePos.Clicked += new System.EventHandler(this.linkGeometrySizePos_Clicked);
 
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.parameterHeading1.Size = new System.Drawing.Size(275, 26);
       this.parameterHeading1.TabIndex = 9;
       this.parameterHeading1.TabStop = false;
-      this.parameterHeading1.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.parameterHeading1.ValueEnum = 0;
       //
       // buttonResetDigitalZoom
       //
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.buttonResetDigitalZoom.Name = "buttonResetDigitalZoom";
       this.buttonResetDigitalZoom.Size = new System.Drawing.Size(275, 30);
       this.buttonResetDigitalZoom.TabIndex = 18;
-      this.buttonResetDigitalZoom.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.buttonResetDigitalZoom.ValueEnum = 0;
       this.buttonResetDigitalZoom.Clicked += new System.EventHandler(this.buttonResetDigitalZoom_Click);
 
       //
@@ -901,7 +901,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomScan;
       this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
       this.paramDigitalScan.TabIndex = 16;
-      this.paramDigitalScan.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramDigitalScan.ValueEnum = 0;
       //
       // paramDigitalPan
       //
@@ -916,7 +916,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomPan;
       this.paramDigitalPan.Size = new System.Drawing.Size(275, 40);
       this.paramDigitalPan.TabIndex = 15;
-      this.paramDigitalPan.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramDigitalPan.ValueEnum = 0;
       //
       // paramDigitalZoom
       //
@@ -928,10 +928,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
       this.paramDigitalZoom.Name = "paramDigitalZoom";
       this.paramDigitalZoom.NUDIncrement = decimal.One;
-      this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomZoom;
+      this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
       this.paramDigitalZoom.Size = new System.Drawing.Size(275, 40);
       this.paramDigitalZoom.TabIndex = 14;
-      this.paramDigitalZoom.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramDigitalZoom.ValueEnum = 0;
       //
       // headingDigitalZoom
       //
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingDigitalZoom.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingDigitalZoom.Size = new System.Drawing.Size(275, 32);
       this.headingDigitalZoom.TabIndex = 13;
-      this.headingDigitalZoom.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingDigitalZoom.ValueEnum = 0;
       //
       // paramOverscan
       //
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
       this.paramOverscan.Size = new System.Drawing.Size(275, 35);
       this.paramOverscan.TabIndex = 12;
-      this.paramOverscan.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramOverscan.ValueEnum = 0;
       //
       // paramAspectRatio
       //
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramAspectRatio.Parameter = ProjectorCommand.AspectRatio;
       this.paramAspectRatio.Size = new System.Drawing.Size(275, 27);
       this.paramAspectRatio.TabIndex = 0;
-      this.paramAspectRatio.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramAspectRatio.ValueEnum = 0;
       //
       // headingGeometryGeneral
       //
@@ -1003,7 +1003,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingGeometryGeneral.Size = new System.Drawing.Size(275, 32);
       this.headingGeometryGeneral.TabIndex = 0;
       this.headingGeometryGeneral.TabStop = false;
-      this.headingGeometryGeneral.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingGeometryGeneral.ValueEnum = 0;
       //
       // taskPaneErrorInformation
       //
@@ -1041,7 +1041,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
       this.paramErrorCode.TabIndex = 27;
       this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramErrorCode.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramErrorCode.ValueEnum = 0;
       //
       // paramErrorStatus
       //
@@ -1056,7 +1056,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
       this.paramErrorStatus.TabIndex = 26;
       this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.paramErrorStatus.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramErrorStatus.ValueEnum = 0;
       //
       // headingStatus
       //
@@ -1074,7 +1074,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingStatus.Size = new System.Drawing.Size(275, 32);
       this.headingStatus.TabIndex = 25;
       this.headingStatus.TabStop = false;
-      this.headingStatus.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingStatus.ValueEnum = 0;
       //
       // taskPaneColor
       //
@@ -1114,7 +1114,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkColorLiftsAndGains.Name = "linkColorLiftsAndGains";
       this.linkColorLiftsAndGains.Size = new System.Drawing.Size(275, 30);
       this.linkColorLiftsAndGains.TabIndex = 28;
-      this.linkColorLiftsAndGains.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkColorLiftsAndGains.ValueEnum = 0;
       this.linkColorLiftsAndGains.Clicked += new System.EventHandler(this.linkColorLiftsAndGains_Clicked);
 
       //
@@ -1130,7 +1130,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkColorManualColorMatching.Name = "linkColorManualColorMatching";
       this.linkColorManualColorMatching.Size = new System.Drawing.Size(275, 25);
       this.linkColorManualColorMatching.TabIndex = 27;
-      this.linkColorManualColorMatching.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkColorManualColorMatching.ValueEnum = 0;
       this.linkColorManualColorMatching.Clicked += new System.EventHandler(this.linkColorManualColorMatching_Clicked);
 
       //
@@ -1146,7 +1146,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.linkColorColorMax.Name = "linkColorColorMax";
       this.linkColorColorMax.Size = new System.Drawing.Size(275, 25);
       this.linkColorColorMax.TabIndex = 22;
-      this.linkColorColorMax.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.linkColorColorMax.ValueEnum = 0;
       this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 
       //
@@ -1167,10 +1167,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramColorTemp.Indent3 = 248;
       this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
       this.paramColorTemp.Name = "paramColorTemp";
-      this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemperature;
+      this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
       this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
       this.paramColorTemp.TabIndex = 1;
-      this.paramColorTemp.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramColorTemp.ValueEnum = 0;
       //
       // paramColorMode
       //
@@ -1187,10 +1187,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramColorMode.Indent3 = 248;
       this.paramColorMode.Location = new System.Drawing.Point(2, 68);
       this.paramColorMode.Name = "paramColorMode";
-      this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorAdjMode;
+      this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
       this.paramColorMode.Size = new System.Drawing.Size(275, 27);
       this.paramColorMode.TabIndex = 2;
-      this.paramColorMode.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramColorMode.ValueEnum = 0;
       //
       // paramColorSpace
       //
@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
       this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
       this.paramColorSpace.TabIndex = 0;
-      this.paramColorSpace.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramColorSpace.ValueEnum = 0;
       //
       // headingColor
       //
@@ -1229,7 +1229,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.headingColor.Size = new System.Drawing.Size(275, 32);
       this.headingColor.TabIndex = 0;
       this.headingColor.TabStop = false;
-      this.headingColor.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.headingColor.ValueEnum = 0;
 
       //
       // taskPaneClockAdjust
@@ -1266,10 +1266,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
       this.paramClockTimeZone.Name = "paramClockTimeZone";
       this.paramClockTimeZone.NUDIncrement = decimal.One;
-      this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.ClockTimeZone;
+      this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
       this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
       this.paramClockTimeZone.TabIndex = 25;
-      this.paramClockTimeZone.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramClockTimeZone.ValueEnum = 0;
       //
       // paramClockTime
       //
@@ -1279,10 +1279,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramClockTime.Indent2 = 130;
       this.paramClockTime.Location = new System.Drawing.Point(2, 68);
       this.paramClockTime.Name = "paramClockTime";
-      this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.ClockTime;
+      this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
       this.paramClockTime.Size = new System.Drawing.Size(275, 27);
       this.paramClockTime.TabIndex = 24;
-      this.paramClockTime.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramClockTime.ValueEnum = 0;
       //
       // paramClockDate
       //
@@ -1292,10 +1292,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
       this.paramClockDate.Indent2 = 130;
       this.paramClockDate.Location = new System.Drawing.Point(2, 41);
       this.paramClockDate.Name = "paramClockDate";
-      this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.ClockDate;
+      this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
       this.paramClockDate.Size = new System.Drawing.Size(275, 27);
       this.paramClockDate.TabIndex = 23;
-      this.paramClockDate.ValueEnum = DRATEREX.Tools.Common.Enums.Options.NotApplicable;
+      this.paramClockDate.ValueEnum = 0;
       //
       // headingClockAdjust
       //

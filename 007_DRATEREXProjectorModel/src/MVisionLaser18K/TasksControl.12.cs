@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingR.Parameter = (DRATEREX.Tools.ProjectorCommand)277;
+            this.paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = 0;
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingL.Parameter = (DRATEREX.Tools.ProjectorCommand)276;
+            this.paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = 0;
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingB.Parameter = (DRATEREX.Tools.ProjectorCommand)275;
+            this.paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingB.ValueEnum = 0;
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingT.Parameter = (DRATEREX.Tools.ProjectorCommand)274;
+            this.paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             this.paramBlankingT.ValueEnum = 0;
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.param3DSyncDelay.Location = new System.Drawing.Point(2, 226);
             this.param3DSyncDelay.Name = "param3DSyncDelay";
             this.param3DSyncDelay.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param3DSyncDelay.Parameter = (DRATEREX.Tools.ProjectorCommand)85;
+            this.param3DSyncDelay.Parameter = ProjectorCommand.SyncOffset3D;
             this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncDelay.TabIndex = 6;
             this.param3DSyncDelay.ValueEnum = 0;
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.param3DEmitterOutControl.Indent3 = 248;
             this.param3DEmitterOutControl.Location = new System.Drawing.Point(2, 190);
             this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            this.param3DEmitterOutControl.Parameter = (DRATEREX.Tools.ProjectorCommand)94;
+            this.param3DEmitterOutControl.Parameter = ProjectorCommand.SyncRef3D;
             this.param3DEmitterOutControl.Size = new System.Drawing.Size(275, 36);
             this.param3DEmitterOutControl.TabIndex = 7;
             this.param3DEmitterOutControl.ValueEnum = 0;
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.param3DEyeSwap.Indent3 = 248;
             this.param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
             this.param3DEyeSwap.Name = "param3DEyeSwap";
-            this.param3DEyeSwap.Parameter = (DRATEREX.Tools.ProjectorCommand)91;
+            this.param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
             this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
             this.param3DEyeSwap.TabIndex = 5;
             this.param3DEyeSwap.ValueEnum = 0;
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 138);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = (DRATEREX.Tools.ProjectorCommand)84;
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
             this.param3DDarktime.TabIndex = 4;
             this.param3DDarktime.ValueEnum = 0;
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.param3DDLPLink.Indent2 = 0;
             this.param3DDLPLink.Location = new System.Drawing.Point(2, 116);
             this.param3DDLPLink.Name = "param3DDLPLink";
-            this.param3DDLPLink.Parameter = (DRATEREX.Tools.ProjectorCommand)323;
+            this.param3DDLPLink.Parameter = ProjectorCommand.DLPlink3D;
             this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
             this.param3DDLPLink.TabIndex = 8;
             this.param3DDLPLink.ValueEnum = 0;
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 41);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = (DRATEREX.Tools.ProjectorCommand)83;
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 43);
             this.param3DFormat.TabIndex = 2;
             this.param3DFormat.ValueEnum = 0;
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = (DRATEREX.Tools.ProjectorCommand)195;
+            this.paramLensLock.Parameter = ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             this.paramLensLock.ValueEnum = 0;
@@ -679,7 +679,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 176);
             this.paramWaterPumpSpeed.MultiLineHeight = 23;
             this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-            this.paramWaterPumpSpeed.Parameter = (DRATEREX.Tools.ProjectorCommand)481;
+            this.paramWaterPumpSpeed.Parameter = ProjectorCommand.WaterPumpSpeed;
             this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
             this.paramWaterPumpSpeed.TabIndex = 8;
             this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -694,7 +694,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 149);
             this.paramLaserBank2Temp.MultiLineHeight = 23;
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = (DRATEREX.Tools.ProjectorCommand)474;
+            this.paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temperature;
             this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 122);
             this.paramLaserBank1Temp.MultiLineHeight = 23;
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = (DRATEREX.Tools.ProjectorCommand)473;
+            this.paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temperature;
             this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)468;
+            this.paramDmdTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.MultiLineHeight = 23;
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)467;
+            this.paramRadiatorInTemp.Parameter = ProjectorCommand.RadiatorInTemperature;
             this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)466;
+            this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -814,7 +814,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
             this.paramPortraitDegree.MultiLineHeight = 23;
             this.paramPortraitDegree.Name = "paramPortraitDegree";
-            this.paramPortraitDegree.Parameter = (DRATEREX.Tools.ProjectorCommand)458;
+            this.paramPortraitDegree.Parameter = ProjectorCommand.PortraitDegree;
             this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
             this.paramPortraitDegree.TabIndex = 30;
             this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
             this.paramTiltDegree.MultiLineHeight = 23;
             this.paramTiltDegree.Name = "paramTiltDegree";
-            this.paramTiltDegree.Parameter = (DRATEREX.Tools.ProjectorCommand)457;
+            this.paramTiltDegree.Parameter = ProjectorCommand.TiltDegree;
             this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
             this.paramTiltDegree.TabIndex = 29;
             this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -844,7 +844,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramTilt.Location = new System.Drawing.Point(2, 216);
             this.paramTilt.MultiLineHeight = 23;
             this.paramTilt.Name = "paramTilt";
-            this.paramTilt.Parameter = (DRATEREX.Tools.ProjectorCommand)459;
+            this.paramTilt.Parameter = ProjectorCommand.Tilt;
             this.paramTilt.Size = new System.Drawing.Size(275, 27);
             this.paramTilt.TabIndex = 28;
             this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = (DRATEREX.Tools.ProjectorCommand)465;
+            this.paramLaserPowerInfo.Parameter = ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             this.paramLaserPowerInfo.TabIndex = 26;
             this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -889,7 +889,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = (DRATEREX.Tools.ProjectorCommand)464;
+            this.paramAltitudeInfo.Parameter = ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             this.paramAltitudeInfo.TabIndex = 25;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = (DRATEREX.Tools.ProjectorCommand)452;
+            this.paramACVoltage.Parameter = ProjectorCommand.ACVoltage;
             this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
             this.paramACVoltage.TabIndex = 19;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = (DRATEREX.Tools.ProjectorCommand)450;
+            this.paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosPressure.TabIndex = 24;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = (DRATEREX.Tools.ProjectorCommand)449;
+            this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosAltitude.TabIndex = 23;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1029,7 +1029,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = (DRATEREX.Tools.ProjectorCommand)335;
+            this.paramMemoryPreset.Parameter = ProjectorCommand.RecallPreset;
             this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
             this.paramMemoryPreset.TabIndex = 2;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -1123,7 +1123,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
             this.paramColorWBBlue.Name = "paramColorWBBlue";
             this.paramColorWBBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorWBBlue.Parameter = (DRATEREX.Tools.ProjectorCommand)507;
+            this.paramColorWBBlue.Parameter = ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
             this.paramColorWBGreen.Name = "paramColorWBGreen";
             this.paramColorWBGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorWBGreen.Parameter = (DRATEREX.Tools.ProjectorCommand)506;
+            this.paramColorWBGreen.Parameter = ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -1153,7 +1153,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramColorWBRed.Location = new System.Drawing.Point(0, 26);
             this.paramColorWBRed.Name = "paramColorWBRed";
             this.paramColorWBRed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorWBRed.Parameter = (DRATEREX.Tools.ProjectorCommand)505;
+            this.paramColorWBRed.Parameter = ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -1184,7 +1184,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorYellowGain.Name = "paramColorYellowGain";
             this.paramColorYellowGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorYellowGain.Parameter = (DRATEREX.Tools.ProjectorCommand)504;
+            this.paramColorYellowGain.Parameter = ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;

@@ -328,11 +328,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 // on the model and are not sent by this handler.
                 System.Collections.Generic.List<ProjectorCommand> commands = new System.Collections.Generic.List<ProjectorCommand>();
                 commands.Add(ProjectorCommand.LanIP);
-                commands.Add(ProjectorCommand.LanSubnet);
-                commands.Add(ProjectorCommand.LanDns);
+                commands.Add(ProjectorCommand.LanSubnetMask);
+                commands.Add(ProjectorCommand.LanDNS);
 
                 // gateway is not appliacble to DHCP mode
-                if (_projector.NetworkMode == NetworkMode.Static)
+                if (_projector.NetworkMode == NetworkMode.Control)
                     commands.Add(ProjectorCommand.LanGateway);
 
                 _projector.BeginWriteParameter(commands.ToArray());
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
             // The colour mode is switched to MCGD and written before the gamut values are filled
             // in and sent, so the mode change is queued first.
-            _projector.ColorMode = ColorMode.MCGD;
+            _projector.ColorMode = ColorMode.ManualColorMatching;
             _projector.BeginWriteParameter(ProjectorCommand.ColorMode);
 
             // McgdData is laid out as x,y pairs in G, R, B, W order, at indices 0 to 7. The
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             _projector.McgdData[6] = (float)nudMCGDWX.Value;
             _projector.McgdData[7] = (float)nudMCGDWY.Value;
 
-            _projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.McgdG, ProjectorCommand.McgdR, ProjectorCommand.McgdB, ProjectorCommand.McgdW, ProjectorCommand.McgdGX, ProjectorCommand.McgdGY, ProjectorCommand.McgdRX, ProjectorCommand.McgdRY });
+            _projector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.McgdGreenX, ProjectorCommand.McgdGreenY, ProjectorCommand.McgdRedX, ProjectorCommand.McgdRedY, ProjectorCommand.McgdBlueX, ProjectorCommand.McgdBlueY, ProjectorCommand.McgdWhiteX, ProjectorCommand.McgdWhiteY });
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 return;
             
             // After the defaults command, the pane is refreshed so that it reloads its values.
-            ExecuteCommand(ProjectorCommand.McgdDefaults);
+            ExecuteCommand(ProjectorCommand.Mcgdreset);
 
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
@@ -456,9 +456,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             _projector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
             
             
-            _projector.BeginWriteParameter(new ProjectorCommand[] {   ProjectorCommand.Tcgd1G,   ProjectorCommand.Tcgd1R,   ProjectorCommand.Tcgd1B,   ProjectorCommand.Tcgd1W,   ProjectorCommand.Tcgd1GX,   ProjectorCommand.Tcgd1GY,
-                                                                            ProjectorCommand.Tcgd1CX,   ProjectorCommand.Tcgd1CY,   ProjectorCommand.Tcgd1RX,   ProjectorCommand.Tcgd1RY,   ProjectorCommand.Tcgd1BX,   ProjectorCommand.Tcgd1BY,
-                                                                            ProjectorCommand.Tcgd1WX,   ProjectorCommand.Tcgd1WY});
+            _projector.BeginWriteParameter(new ProjectorCommand[] {   ProjectorCommand.TCGD1GreenX,   ProjectorCommand.TCGD1GreenY,   ProjectorCommand.TCGD1RedX,   ProjectorCommand.TCGD1RedY,   ProjectorCommand.TCGD1BlueX,   ProjectorCommand.TCGD1BlueY,
+                                                                            ProjectorCommand.TCGD1WhiteX,   ProjectorCommand.TCGD1WhiteY,   ProjectorCommand.TCGD1MagentaX,   ProjectorCommand.TCGD1MagentaY,   ProjectorCommand.TCGD1YellowX,   ProjectorCommand.TCGD1YellowY,
+                                                                            ProjectorCommand.TCGD1CyanX,   ProjectorCommand.TCGD1CyanY});
         }
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         /// </summary>
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.TcgdDefaults1);
+            ExecuteCommand(ProjectorCommand.TcgdReset1);
 
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
@@ -525,14 +525,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             _projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
 
-            _projector.BeginWriteParameter(new ProjectorCommand[] {   ProjectorCommand.Tcgd2G,    ProjectorCommand.Tcgd2R,    ProjectorCommand.Tcgd2B,   ProjectorCommand.Tcgd2W,   ProjectorCommand.Tcgd2GX,   ProjectorCommand.Tcgd2GY,
-                                                                            ProjectorCommand.Tcgd2CX,   ProjectorCommand.Tcgd2CY,   ProjectorCommand.Tcgd2RX,   ProjectorCommand.Tcgd2RY,   ProjectorCommand.Tcgd2BX,   ProjectorCommand.Tcgd2BY,
-                                                                            ProjectorCommand.Tcgd2WX,   ProjectorCommand.Tcgd2WY});
+            _projector.BeginWriteParameter(new ProjectorCommand[] {   ProjectorCommand.TCGD2GreenX,    ProjectorCommand.TCGD2GreenY,    ProjectorCommand.TCGD2RedX,   ProjectorCommand.TCGD2RedY,   ProjectorCommand.TCGD2BlueX,   ProjectorCommand.TCGD2BlueY,
+                                                                            ProjectorCommand.TCGD2WhiteX,   ProjectorCommand.TCGD2WhiteY,   ProjectorCommand.TCGD2MagentaX,   ProjectorCommand.TCGD2MagentaY,   ProjectorCommand.TCGD2YellowX,   ProjectorCommand.TCGD2YellowY,
+                                                                            ProjectorCommand.TCGD2CyanX,   ProjectorCommand.TCGD2CyanY});
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.TcgdDefaults2);
+            ExecuteCommand(ProjectorCommand.TcgdReset2);
 
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
 		private void buttonInputReSync_Clicked(object sender, EventArgs e)
 		{
-			ExecuteCommand(ProjectorCommand.InputReSync);
+			ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
 		}
 
 		/// <summary>
@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             // The numeric box value is truncated to an int before it is sent as the lens memory
             // slot.
             int memory = (int)nudLensMemory.Value;
-			_projector.BeginSendCommand(ProjectorCommand.LensMemory, memory);
+			_projector.BeginSendCommand(ProjectorCommand.LensSave, memory);
 		}
 
 		private void buttonLensRecall_Click(object sender, EventArgs e)
@@ -649,7 +649,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// </summary>
 		private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.GeomDigZmReset);
+			_projector.BeginSendCommand(ProjectorCommand.DigitalZoomReset);
 			// Force refresh of task pane with the new settings
 			RefreshTaskPane(taskPaneGeometry);
         }
@@ -659,18 +659,18 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
         private void buttonInfraredReset_Clicked(object sender, System.EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.IRReset);
+            _projector.BeginSendCommand(ProjectorCommand.InfraredReset);
             RefreshTaskPane(taskPaneIR);
         }
 
         private void buttonPIPSwap_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.PIPSwap);
+            _projector.BeginSendCommand(ProjectorCommand.PipSwap);
         }
 
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ManColDefault);
+            _projector.BeginSendCommand(ProjectorCommand.ManualColourMatchReset);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
 
@@ -679,19 +679,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         /// </summary>
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EbBluIncAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.EbBluDecAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ColLiftReleaseAll);
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 

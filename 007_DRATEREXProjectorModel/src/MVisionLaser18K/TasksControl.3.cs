@@ -34,15 +34,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					// case needs no write call of its own.
 					switch (parameter.Parameter)
 					{
-						case ProjectorCommand.INPUT_SELECT:
+						case ProjectorCommand.Input:
 							_projector.Input = (InputMV)parameter.Value;
 							break;
 
-						case ProjectorCommand.TEST_PATTERN_SELECT:
+						case ProjectorCommand.TestPattern:
 							_projector.TestPattern = (TestPattern1)parameter.Value;
 							break;
 
-						case ProjectorCommand.LENS_LOCK:
+						case ProjectorCommand.LensLock:
 							_projector.LensLock = (bool)parameter.Value;
 							// While the lens is locked, the focus, zoom, memory and shift controls
 							// stay disabled so the operator cannot send lens moves.
@@ -60,313 +60,313 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 							_projector.ColorTemp = (ColorTemp)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_MATRIX_SELECT:
+						case ProjectorCommand.ColorSpace:
 							_projector.ColorSpace = (ColorSpace)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_MODE_SELECT:
+						case ProjectorCommand.ColorMode:
 							_projector.ColorMode = (ColorMode)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_MAXIMUM_SELECT:
+						case ProjectorCommand.ColorMax:
 							_projector.ColorMax = (ColorMax)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_RED_GAIN:
+						case ProjectorCommand.RedGain:
 							_projector.RedGain = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_GREEN_GAIN:
+						case ProjectorCommand.GreenGain:
 							_projector.GreenGain = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_BLUE_GAIN:
+						case ProjectorCommand.BlueGain:
 							_projector.BlueGain = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_RED_LIFT:
+						case ProjectorCommand.RedLift:
 							_projector.RedLift = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_GREEN_LIFT:
+						case ProjectorCommand.GreenLift:
 							_projector.GreenLift = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.COLOR_BLUE_LIFT:
+						case ProjectorCommand.BlueLift:
 							_projector.BlueLift = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.AUTO_TEST_PATTERN:
+						case ProjectorCommand.AutoTestPattern:
 							_projector.AutoTestPattern = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_HUE_RED:
+						case ProjectorCommand.HSGHueRed:
 							_projector.HSGHueRed = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_HUE_GREEN:
+						case ProjectorCommand.HSGHueGreen:
 							_projector.HSGHueGreen = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_HUE_BLUE:
+						case ProjectorCommand.HSGHueBlue:
 							_projector.HSGHueBlue = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_HUE_CYAN:
+						case ProjectorCommand.HSGHueCyan:
 							_projector.HSGHueCyan = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_HUE_MAGENTA:
+						case ProjectorCommand.HSGHueMagenta:
 							_projector.HSGHueMagenta = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_HUE_YELLOW:
+						case ProjectorCommand.HSGHueYellow:
 							_projector.HSGHueYellow = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_SATURATION_RED:
+						case ProjectorCommand.HSGSaturationRed:
 							_projector.HSGSaturationRed = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_SATURATION_GREEN:
+						case ProjectorCommand.HSGSaturationGreen:
 							_projector.HSGSaturationGreen = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_SATURATION_BLUE:
+						case ProjectorCommand.HSGSaturationBlue:
 							_projector.HSGSaturationBlue = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_SATURATION_CYAN:
+						case ProjectorCommand.HSGSaturationCyan:
 							_projector.HSGSaturationCyan = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_SATURATION_MAGENTA:
+						case ProjectorCommand.HSGSaturationMagenta:
 							_projector.HSGSaturationMagenta = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_SATURATION_YELLOW:
+						case ProjectorCommand.HSGSaturationYellow:
 							_projector.HSGSaturationYellow = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_GAIN_RED:
+						case ProjectorCommand.HSGGainRed:
 							_projector.HSGGainRed = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_GAIN_GREEN:
+						case ProjectorCommand.HSGGainGreen:
 							_projector.HSGGainGreen = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_GAIN_BLUE:
+						case ProjectorCommand.HSGGainBlue:
 							_projector.HSGGainBlue = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_GAIN_CYAN:
+						case ProjectorCommand.HSGGainCyan:
 							_projector.HSGGainCyan = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_GAIN_MAGENTA:
+						case ProjectorCommand.HSGGainMagenta:
 							_projector.HSGGainMagenta = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_GAIN_YELLOW:
+						case ProjectorCommand.HSGGainYellow:
 							_projector.HSGGainYellow = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_WHITE_BALANCE_RED:
+						case ProjectorCommand.HSGWhiteBalanceRed:
 							_projector.HSGWhiteBalanceRed = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_WHITE_BALANCE_GREEN:
+						case ProjectorCommand.HSGWhiteBalanceGreen:
 							_projector.HSGWhiteBalanceGreen = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.HSG_WHITE_BALANCE_BLUE:
+						case ProjectorCommand.HSGWhiteBalanceBlue:
 							_projector.HSGWhiteBalanceBlue = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_BRIGHTNESS:
+						case ProjectorCommand.Brightness:
 							_projector.Brightness = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_CONTRAST:
+						case ProjectorCommand.Contrast:
 							_projector.Contrast = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_GAMMA_SELECT:
+						case ProjectorCommand.Gamma:
 							_projector.Gamma = (Gamma)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_HUE:
+						case ProjectorCommand.Hue:
 							_projector.Hue = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_SATURATION:
+						case ProjectorCommand.Saturation:
 							_projector.Saturation = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_FREEZE:
+						case ProjectorCommand.Freeze:
 							_projector.Freeze = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.PICTURE_MODE_SELECT:
+						case ProjectorCommand.PictureMode:
 							_projector.PictureMode = (PicMode)parameter.Value;
 							break;
 
-						case ProjectorCommand.DYNAMIC_BLACK:
+						case ProjectorCommand.DynamicBlack:
 							_projector.DynamicBlack = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.LASER_MODE:
+						case ProjectorCommand.LaserMode:
 							_projector.LaserMode = (LaserMode)parameter.Value;
 							break;
 
-						case ProjectorCommand.LASER_POWER:
+						case ProjectorCommand.LaserPower:
 							_projector.LaserPower = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.CONSTANT_BRIGHTNESS:
+						case ProjectorCommand.ConstantBrightness:
 							_projector.ConstantBrightness = (bool)parameter.Value;
 							// Constant brightness changes which laser settings apply, so the light
 							// source pane layout is rebuilt right after the value is stored.
-							UpdateTaskPaneUI(CommandCategory.LIGHT_SOURCE_2);
+							UpdateTaskPaneUI(CommandCategory.LaserPower);
 							break;
 
-						case ProjectorCommand.ASPECT_RATIO_SELECT:
+						case ProjectorCommand.AspectRatio:
 							_projector.AspectRatio = (AspectRatio)parameter.Value;
 							break;
 
-						case ProjectorCommand.OVERSCAN_SELECT:
+						case ProjectorCommand.Overscan:
 							_projector.OverScan = (Overscan)parameter.Value;
 							break;
 
-						case ProjectorCommand.DIGITAL_ZOOM:
+						case ProjectorCommand.DigitalZoom:
 							_projector.DigitalZoom = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.DIGITAL_ZOOM_PAN:
+						case ProjectorCommand.DigitalZoomPan:
 							_projector.DigitalZoomPan = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.DIGITAL_ZOOM_SCAN:
+						case ProjectorCommand.DigitalZoomScan:
 							_projector.DigitalZoomScan = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.SHARPNESS:
+						case ProjectorCommand.Sharpness:
 							_projector.Sharpness = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.NOISE_REDUCTION:
+						case ProjectorCommand.NoiseReduction:
 							_projector.NoiseReduction = (NoiseReduction)parameter.Value;
 							break;
 
-						case ProjectorCommand.VGA_TRACKING:
+						case ProjectorCommand.VGATracking:
 							_projector.VGATracking = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.VGA_SYNC_LEVEL:
+						case ProjectorCommand.VGASyncLevel:
 							_projector.VGASyncLevel = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.VGA_PHASE:
+						case ProjectorCommand.VGAPhase:
 							_projector.VGAPhase = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.ACTIVE_WARP:
+						case ProjectorCommand.ActiveWarp:
 							_projector.ActiveWarp = (WarpMode1)parameter.Value;
 							break;
 
-						case ProjectorCommand.KEYSTONE_HORIZONTAL:
+						case ProjectorCommand.HorzKeystone:
 							_projector.HorzKeystone = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.KEYSTONE_VERTICAL:
+						case ProjectorCommand.VertKeystone:
 							_projector.VertKeystone = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_ROTATION:
+						case ProjectorCommand.Rotation:
 							_projector.Rotation = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.PINCUSHION_HORIZONTAL:
+						case ProjectorCommand.HorzPinBarrel:
 							_projector.HorzPinBarrel = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.PINCUSHION_VERTICAL:
+						case ProjectorCommand.VertPinBarrel:
 							_projector.VertPinBarrel = (int)parameter.Value;
 							break;
 
 						// The X and Y controls of a corner fire separately, but the projector
 						// takes the whole corner as one Point. Both cases therefore read both
 						// controls, so the unchanged axis is sent again with its current value.
-						case ProjectorCommand.IMAGE_CORNER_POINT1_X:
-						case ProjectorCommand.IMAGE_CORNER_POINT1_Y:
+						case ProjectorCommand.Corner4ULX:
+						case ProjectorCommand.Corner4ULY:
 							_projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
 							break;
 
-						case ProjectorCommand.IMAGE_CORNER_POINT2_X:
-						case ProjectorCommand.IMAGE_CORNER_POINT2_Y:
+						case ProjectorCommand.Corner4URX:
+						case ProjectorCommand.Corner4URY:
 							_projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
 							break;
 
-						case ProjectorCommand.IMAGE_CORNER_POINT3_X:
-						case ProjectorCommand.IMAGE_CORNER_POINT3_Y:
+						case ProjectorCommand.Corner4LLX:
+						case ProjectorCommand.Corner4LLY:
 							_projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
 							break;
 
-						case ProjectorCommand.IMAGE_CORNER_POINT4_X:
-						case ProjectorCommand.IMAGE_CORNER_POINT4_Y:
+						case ProjectorCommand.Corner4LRX:
+						case ProjectorCommand.Corner4LRY:
 							_projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
 							break;
 
-						case ProjectorCommand.ARC_TOP:
+						case ProjectorCommand.ArcTop:
 							_projector.ArcTop = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.ARC_BOTTOM:
+						case ProjectorCommand.ArcBottom:
 							_projector.ArcBottom = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.ARC_LEFT:
+						case ProjectorCommand.ArcLeft:
 							_projector.ArcLeft = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.ARC_RIGHT:
+						case ProjectorCommand.ArcRight:
 							_projector.ArcRight = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.FORMAT_3D:
+						case ProjectorCommand.Format3D:
 							_projector.Format3D = (Format3D)parameter.Value;
 							break;
 
-						case ProjectorCommand.D3D_DARK_TIME:
+						case ProjectorCommand.DarkTime3D:
 							_projector.DarkTime3D = (DarkTime3D)parameter.Value;
 							break;
 
-						case ProjectorCommand.DOMINANCE_3D:
+						case ProjectorCommand.Dominance3D:
 							_projector.Dominance3D = (Dominance3D)parameter.Value;
 							break;
 
-						case ProjectorCommand.D3D_SYNCH_OFFSET:
+						case ProjectorCommand.SyncOffset3D:
 							_projector.SynchOffset3D = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.SYNC_REFERENCE_3D:
+						case ProjectorCommand.SyncRef3D:
 							_projector.SyncRef3D = (SyncRef3D)parameter.Value;
 							break;
 
-						case ProjectorCommand.DLP_LINK_3D:
+						case ProjectorCommand.DLPlink3D:
 							_projector.DLPLink3D = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_STATUS:
+						case ProjectorCommand.EdgeBlendStatus:
 							_projector.EdgeBlendStatus = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_ALIGN_PATTERN:
+						case ProjectorCommand.EdgeBlendAlignPattern:
 							_projector.EdgeBlendAlignPattern = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_WIDTH_TOP:
+						case ProjectorCommand.EdgeBlendTop:
 							// EB_WIDTH_OFF is the control value that means blending is off on this
 							// edge, and it is sent to the projector as width 0. For example, if
 							// the control holds EB_WIDTH_OFF the projector gets 0, and any other
@@ -374,163 +374,163 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 							_projector.EdgeBlendTop = ((int)parameter.Value == EB_WIDTH_OFF ? 0 : (int)parameter.Value);
 							break;
 
-						case ProjectorCommand.EDGEBLEND_WIDTH_BOTTOM:
+						case ProjectorCommand.EdgeBlendBottom:
 							_projector.EdgeBlendBottom = ((int)parameter.Value == EB_WIDTH_OFF ? 0 : (int)parameter.Value);
 							break;
 
-						case ProjectorCommand.EDGEBLEND_WIDTH_LEFT:
+						case ProjectorCommand.EdgeBlendLeft:
 							_projector.EdgeBlendLeft = ((int)parameter.Value == EB_WIDTH_OFF ? 0 : (int)parameter.Value);
 							break;
 
-						case ProjectorCommand.EDGEBLEND_WIDTH_RIGHT:
+						case ProjectorCommand.EdgeBlendRight:
 							_projector.EdgeBlendRight = ((int)parameter.Value == EB_WIDTH_OFF ? 0 : (int)parameter.Value);
 							break;
 
-						case ProjectorCommand.EDGEBLEND_BLUE_TOP:
+						case ProjectorCommand.EdgeBlendBLUTop:
 							_projector.EdgeBlendBluTop = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_BLUE_BOTTOM:
+						case ProjectorCommand.EdgeBlendBLUBottom:
 							_projector.EdgeBlendBluBottom = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_BLUE_LEFT:
+						case ProjectorCommand.EdgeBlendBLULeft:
 							_projector.EdgeBlendBluLeft = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_BLUE_RIGHT:
+						case ProjectorCommand.EdgeBlendBLURight:
 							_projector.EdgeBlendBluRight = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_BLUE_R:
+						case ProjectorCommand.EdgeBlendBLURed:
 							_projector.EdgeBlendBluRed = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_BLUE_G:
+						case ProjectorCommand.EdgeBlendBLUGreen:
 							_projector.EdgeBlendBluGreen = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_BLUE_B:
+						case ProjectorCommand.EdgeBlendBLUBlue:
 							_projector.EdgeBlendBluBlue = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.EDGEBLEND_BLUE_BALANCE:
+						case ProjectorCommand.EdgeBlendBLUAll:
 							_projector.EdgeBlendBluAll = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.BLANKING_TOP:
+						case ProjectorCommand.BlankingTop:
 							_projector.BlankingTop = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.BLANKING_BOTTOM:
+						case ProjectorCommand.BlankingBottom:
 							_projector.BlankingBottom = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.BLANKING_LEFT:
+						case ProjectorCommand.BlankingLeft:
 							_projector.BlankingLeft = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.BLANKING_RIGHT:
+						case ProjectorCommand.BlankingRight:
 							_projector.BlankingRight = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_ORIENTATION_SELECT:
-							_projector.Orientation = (DRATEREX.Tools.Orientation)parameter.Value;
+						case ProjectorCommand.Orientation:
+							_projector.Orientation = (Orientation)parameter.Value;
 							break;
 
-						case ProjectorCommand.STARTUP_LOGO:
+						case ProjectorCommand.StartupLogo:
 							_projector.StartupLogo = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.BLANK_SCREEN_SELECT:
+						case ProjectorCommand.BlankScreen:
 							_projector.BlankScreen = (BlankScreen1)parameter.Value;
 							break;
 
-						case ProjectorCommand.TRIGGER1:
+						case ProjectorCommand.Trigger1:
 							_projector.Trigger1 = (Trigger)parameter.Value;
 							break;
 
-						case ProjectorCommand.TRIGGER2:
+						case ProjectorCommand.Trigger2:
 							_projector.Trigger2 = (Trigger)parameter.Value;
 							break;
 
-						case ProjectorCommand.SELECT_AUTO_SOURCE:
+						case ProjectorCommand.AutoSource:
 							_projector.AutoSource = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.COOLING_CONDITION:
+						case ProjectorCommand.CoolingCondition:
 							_projector.CoolingCondition = (CoolingCondition)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCREEN_SETTING:
+						case ProjectorCommand.ScreenSetting:
 							_projector.ScreenSetting = (ScreenSetting1)parameter.Value;
 							break;
 
-						case ProjectorCommand.HIGH_ALTITUDE:
+						case ProjectorCommand.HighAltitude:
 							_projector.HighAltitude = (Altitude2)parameter.Value;
 							break;
 
-						case ProjectorCommand.STANDBY_MODE:
+						case ProjectorCommand.StandbyMode:
 							_projector.StandbyMode = (StandbyModeMV)parameter.Value;
 							break;
 
-						case ProjectorCommand.IMAGE_LATENCY:
+						case ProjectorCommand.Latency:
 							_projector.ImageLatency = (ImageLatency1)parameter.Value;
 							break;
 
-						case ProjectorCommand.OSD_LANGUAGE:
+						case ProjectorCommand.OSDLanguage:
 							_projector.OSDLanguage = (OSDLanguage1)parameter.Value;
 							break;
 
-						case ProjectorCommand.OSD_MENU_POSITION:
+						case ProjectorCommand.OsdMenuPosition:
 							_projector.OSDMenuPos = (OSDMenuPosition)parameter.Value;
 							break;
 
-						case ProjectorCommand.OSD_TRANSARENCY:
+						case ProjectorCommand.OSDTransparency:
 							_projector.OSDTransparency = (OSDTransparency)parameter.Value;
 							break;
 
-						case ProjectorCommand.OSD_TIMER:
+						case ProjectorCommand.OSDTimer:
 							_projector.OSDTimer = (OSDTimer)parameter.Value;
 							break;
 
-						case ProjectorCommand.OSD_MESSAGE_BOX:
+						case ProjectorCommand.OSDMessageBox:
 							_projector.OSDMessageBox = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.NETWORK_MODE:
+						case ProjectorCommand.LanMode:
 							_projector.NetworkMode = (NetworkMode)parameter.Value;
 							break;
 
-						case ProjectorCommand.LAN_IP:
+						case ProjectorCommand.LanIP:
 							_projector.LanIP = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.LAN_SUBNET:
+						case ProjectorCommand.LanSubnetMask:
 							_projector.LanSubnet = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.LAN_GATEWAY:
+						case ProjectorCommand.LanGateway:
 							_projector.LanGateway = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.LAN_DNS:
+						case ProjectorCommand.LanDNS:
 							_projector.LanDNS = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.LAN_DHCP:
+						case ProjectorCommand.LanDHCP:
 							_projector.LanDHCP = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.LAN_AMX_CONTROL:
+						case ProjectorCommand.LanAmxControl:
 							_projector.LanAmxControl = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.LAN_POWER_ON:
+						case ProjectorCommand.LanPower:
 							_projector.LanPower = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.LAN_MAC:
+						case ProjectorCommand.LanMac:
 							_projector.LanMac = (string)parameter.Value;
 							break;
 
@@ -548,82 +548,82 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 							if (power != _projector.Power) _projector.Power = power;
 							break;
 
-						case ProjectorCommand.IR_ENABLE:
+						case ProjectorCommand.IREnable:
 							_projector.IREnable = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.IR_CODE:
+						case ProjectorCommand.IRCode:
 							_projector.IRCode = (int)parameter.Value;
 							break;
 
-						case ProjectorCommand.PIP_MODE:
+						case ProjectorCommand.PipMode:
 							_projector.PipMode = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.PIP_INPUT_SELECT:
+						case ProjectorCommand.PipInput:
 							_projector.PipInput = (PipInputMV)parameter.Value;
 							break;
 
-						case ProjectorCommand.PIP_POSITION:
+						case ProjectorCommand.PipPosition:
 							_projector.PipPosition = (PipPosition)parameter.Value;
 							break;
 
-						case ProjectorCommand.AUTO_POWER_ON:
+						case ProjectorCommand.AutoPowerOn:
 							_projector.AutoPowerOn = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.AUTO_POWER_OFF:
+						case ProjectorCommand.AutoPowerOff:
 							_projector.AutoPowerOff = (bool)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCHEDULE_POWER:
+						case ProjectorCommand.SchedulePower:
 							_projector.SchedulePower = (bool)parameter.Value;
 							// Turning the schedule on or off enables or disables the day and time
 							// controls, which is why they are refreshed here.
 							UpdateSchedulePowerDayTime();
 							break;
 
-						case ProjectorCommand.SCHEDULE_1_ON_DAY:
+						case ProjectorCommand.Schedule1OnDay:
 							_projector.Schedule1OnDay = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCHEDULE_1_ON_TIME:
+						case ProjectorCommand.Schedule1OnTime:
 							_projector.Schedule1OnTime = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCHEDULE_1_OFF_DAY:
+						case ProjectorCommand.Schedule1OffDay:
 							_projector.Schedule1OffDay = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCHEDULE_1_OFF_TIME:
+						case ProjectorCommand.Schedule1OffTime:
 							_projector.Schedule1OffTime = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCHEDULE_2_ON_DAY:
+						case ProjectorCommand.Schedule2OnDay:
 							_projector.Schedule2OnDay = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCHEDULE_2_ON_TIME:
+						case ProjectorCommand.Schedule2OnTime:
 							_projector.Schedule2OnTime = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCHEDULE_2_OFF_DAY:
+						case ProjectorCommand.Schedule2OffDay:
 							_projector.Schedule2OffDay = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.SCHEDULE_2_OFF_TIME:
+						case ProjectorCommand.Schedule2OffTime:
 							_projector.Schedule2OffTime = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.DATE:
+						case ProjectorCommand.ClockDate:
 							_projector.Date = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.TIME:
+						case ProjectorCommand.ClockTime:
 							_projector.Time = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.TIME_ZONE:
+						case ProjectorCommand.TimeZone:
 							_projector.TimeZone = (int)parameter.Value;
 							break;
 
@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="e"></param>
 		private void paramLaserMode_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.LIGHT_SOURCE_2);
+			UpdateTaskPaneUI(CommandCategory.LaserPower);
 		}
 
 
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="e"></param>
 		private void paramColorMode_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.COLOR_MATCHING);
+			UpdateTaskPaneUI(CommandCategory.Color);
 		}
 
 
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="e"></param>
 		private void paramColorMax_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.COLOR_MAXIMIZATION);
+			UpdateTaskPaneUI(CommandCategory.ColorMax);
 		}
 
 
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="e"></param>
 		private void param3DFormat_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.IMAGE_3D);
+			UpdateTaskPaneUI(CommandCategory.ThreeD);
 		}
 
 
@@ -710,32 +710,32 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="e"></param>
 		private void paramEBStatus_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EDGE_BLENDING);
+			UpdateTaskPaneUI(CommandCategory.EB);
 		}
 
 		private void paramEBWidthT_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EDGE_BLENDING);
+			UpdateTaskPaneUI(CommandCategory.EB);
 		}
 
 		private void paramEBWidthB_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EDGE_BLENDING);
+			UpdateTaskPaneUI(CommandCategory.EB);
 		}
 
 		private void paramEBWidthL_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EDGE_BLENDING);
+			UpdateTaskPaneUI(CommandCategory.EB);
 		}
 
 		private void paramEBWidthR_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EDGE_BLENDING);
+			UpdateTaskPaneUI(CommandCategory.EB);
 		}
 
 		private void paramLanMode_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.NETWORK_SETUP);
+			UpdateTaskPaneUI(CommandCategory.TCPIP);
 		}
 
 		private void paramPIPMode_ValueChanged(object sender, EventArgs e)
@@ -762,17 +762,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			if (!_internalChanging)
 			{
 				_projector.NetworkMode = (NetworkMode)paramLanMode.Value;
-				_projector.BeginWriteParameter(ProjectorCommand.NETWORK_MODE);
+				_projector.BeginWriteParameter(ProjectorCommand.LanMode);
 				RefreshTaskPane(taskPaneNetworkSetup);
 			}
 			// This reads _projector without a null check, so it needs a selected projector even
 			// when the value change came from code.
-			paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.STANDARD;
-			paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.STANDARD;
+			paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Control;
+			paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Control;
 			// In advanced mode DHCP and AMX control are forced off in the UI. _internalChanging
 			// keeps those forced values from being written to the projector through
 			// Parameter_ValueChanged.
-			if (_projector.NetworkMode == NetworkMode.ADVANCED_MODE)
+			if (_projector.NetworkMode == NetworkMode.Service)
 			{
 				_internalChanging = true;
 				paramLanDHCP.Value = false;
@@ -823,35 +823,35 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				WarpMode1 mode = (WarpMode1)cboWarpMode.SelectedIndex;
 				switch (mode)
 				{
-					case WarpMode1.KEYSTONE:
+					case WarpMode1.Keystone:
 						EnableWarpSettings(expandableContainerKeystone, true, true);
 						EnableWarpSettings(expandableContainerRotation, false, false);
 						ResetWarpSettings(false);
 						break;
 
-					case WarpMode1.ATOP:
+					case WarpMode1.Rotation:
 						EnableWarpSettings(expandableContainerRotation, true, true);
 						ResetWarpSettings(false);
 						break;
 
-					case WarpMode1.CORNERSTONE:
+					case WarpMode1.Cornerstone:
 						EnableWarpSettings(expandableContainerCornerstone, true, true);
 						ResetWarpSettings(false);
 						break;
 
-					case WarpMode1.PINCUSHION:
+					case WarpMode1.Pincushion:
 						EnableWarpSettings(expandableContainerPincushion, true, true);
 						EnableWarpSettings(expandableContainerKeystone, false, false);
 						EnableWarpSettings(expandableContainerRotation, false, false);
 						ResetWarpSettings(false);
 						break;
 
-					case WarpMode1.ARC:
+					case WarpMode1.Arc:
 						EnableWarpSettings(expandableContainerArc, true, true);
 						ResetWarpSettings(false);
 						break;
 
-					case WarpMode1.OFF:
+					case WarpMode1.Off:
 						EnableWarpSettings(null, true, true);
 						ResetWarpSettings(false);
 						break;
@@ -859,7 +859,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				// The mode is sent after the UI is switched, so the projector ends up in the mode
 				// the combo now shows.
 				_projector.ActiveWarp = mode;
-				_projector.BeginWriteParameter(ProjectorCommand.ACTIVE_WARP);
+				_projector.BeginWriteParameter(ProjectorCommand.ActiveWarp);
 			}
 		}
 
@@ -925,29 +925,29 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case CommandCategory.INPUT: selectedPanel = taskPaneInput; break;
 				case CommandCategory.LENS: selectedPanel = taskPaneLens; break;
 				case CommandCategory.IMAGE_ADJUSTMENT: selectedPanel = taskPaneImage; break;
-				case CommandCategory.COLOR_MATCHING: selectedPanel = taskPaneColor; break;
-				case CommandCategory.COLOR_MAXIMIZATION: selectedPanel = taskPaneColorMax; break;
+				case CommandCategory.Color: selectedPanel = taskPaneColor; break;
+				case CommandCategory.ColorMax: selectedPanel = taskPaneColorMax; break;
 				case CommandCategory.MANUAL_COLOR_MATCHING: selectedPanel = taskPaneManualColorMatching; break;
-				case CommandCategory.IMAGE_GEOMETRY: selectedPanel = taskPaneGeometry; break;
+				case CommandCategory.Optical: selectedPanel = taskPaneGeometry; break;
 				case CommandCategory.SIZE_POSITION: selectedPanel = taskPaneSizePos; break;
 				case CommandCategory.BLANKING: selectedPanel = taskPaneBlanking; break;
-				case CommandCategory.EDGE_BLENDING: selectedPanel = taskPaneEB; break;
-				case CommandCategory.WARP_SETTINGS: selectedPanel = taskPaneWarp; break;
-				case CommandCategory.IMAGE_3D: selectedPanel = taskPane3D; break;
-				case CommandCategory.LIGHT_SOURCE:
-				case CommandCategory.LIGHT_SOURCE_2: selectedPanel = taskPaneLaser; break;
-				case CommandCategory.VIDEO_FILTERS: selectedPanel = taskPaneVideoFilters; break;
+				case CommandCategory.EB: selectedPanel = taskPaneEB; break;
+				case CommandCategory.Warp: selectedPanel = taskPaneWarp; break;
+				case CommandCategory.ThreeD: selectedPanel = taskPane3D; break;
+				case CommandCategory.LaserMode:
+				case CommandCategory.LaserPower: selectedPanel = taskPaneLaser; break;
+				case CommandCategory.VideoFilters: selectedPanel = taskPaneVideoFilters; break;
 				case CommandCategory.INFORMATION: selectedPanel = taskPaneInformation; break;
-				case CommandCategory.INFORMATION_SYSTEM: selectedPanel = taskPaneSystemInformation; break;
-				case CommandCategory.INFORMATION_THERMAL: selectedPanel = taskPaneThermalInformation; break;
-				case CommandCategory.INFORMATION_ERROR: selectedPanel = taskPaneErrorInformation; break;
-				case CommandCategory.VGA_SETUP: selectedPanel = taskPaneVGASetup; break;
+				case CommandCategory.SystemInformation: selectedPanel = taskPaneSystemInformation; break;
+				case CommandCategory.ThermalInformation: selectedPanel = taskPaneThermalInformation; break;
+				case CommandCategory.ErrorInformation: selectedPanel = taskPaneErrorInformation; break;
+				case CommandCategory.VGASetup: selectedPanel = taskPaneVGASetup; break;
 				case CommandCategory.SETUP: selectedPanel = taskPaneSetup; break;
-				case CommandCategory.PRESETS: selectedPanel = taskPanePresets; break;
-				case CommandCategory.NETWORK_SETUP: selectedPanel = taskPaneNetworkSetup; break;
-				case CommandCategory.IR_CONTROL: selectedPanel = taskPaneIR; break;
+				case CommandCategory.Preset: selectedPanel = taskPanePresets; break;
+				case CommandCategory.TCPIP: selectedPanel = taskPaneNetworkSetup; break;
+				case CommandCategory.IR: selectedPanel = taskPaneIR; break;
 				case CommandCategory.PIP: selectedPanel = taskPanePIP; break;
-				case CommandCategory.CLOCK_ADJUST: selectedPanel = taskPaneClockAdjust; break;
+				case CommandCategory.ClockAdjust: selectedPanel = taskPaneClockAdjust; break;
 				case CommandCategory.POWER: selectedPanel = taskPanePower; break;
 			}
 

@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             {
                 // A 3D pane is only enabled on a projector that reports 3D support, which matches
                 // InitializeTaskPanes.
-                case CommandCategory.C17_3D:
+                case CommandCategory.ThreeD:
                     if (!_projector.Is3DProjector) return false;
                     break;
                 // Edge blend adds no condition of its own here, so it falls through to the default
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case CommandCategory.ColorMax:
                     paramColorMax.Value = (int)_projector.ColorMax;
                     break;
-                case CommandCategory.C28_MCGD:
+                case CommandCategory.ManualColorMatchingMcgdConfig:
                     // The McgdData indices 0 to 7 map in fixed order to the G, R, B and W pairs of
                     // x and y fields, so the array must hold at least eight entries or this case
                     // throws. The float value is clamped in float space and only then cast to
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
                     nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
-                case CommandCategory.C38_TCGD:
+                case CommandCategory.ManualColorMatchingTcgd1Config:
                     // Uses the same fourteen-entry layout as Tcgd1Data, but draws from the second
                     // data set and fills the controls whose names end in 2.
                     nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     break;
                 case CommandCategory.LampSettings:
                 // Lamp settings and LiteLOC share this one set of laser controls.
-                case CommandCategory.LiteLOC:
+                case CommandCategory.Driver:
                     paramLaserMode.Value = (int)_projector.LaserMode;
                     paramLaserPower.Value = _projector.LaserPower;
                     paramHighAltitude.Value = (int)_projector.HighAltitude;
@@ -273,9 +273,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramVGASyncLevel.Value = _projector.VGASyncLevel;
                     paramVGAPhase.Value = _projector.VGAPhase;
                     break;
-                case CommandCategory.VGAAutoSync:
+                case CommandCategory.VGA_02_VOWON:
                     break;
-                case CommandCategory.ImageOrientation:
+                case CommandCategory.Warp:
                     // The warp mode enum value is used directly as the combo box index, so the
                     // order of the combo's items must match the order of WarpMode1.
                     cboWarpMode.SelectedIndex = (int)_projector.ActiveWarp;
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramArcLeft.Value = _projector.ArcLeft;
                     paramArcRight.Value = _projector.ArcRight;
                     break;
-                case CommandCategory.C17_3D:
+                case CommandCategory.ThreeD:
                     param3DFormat.Value = (int)_projector.Format3D;
                     param3DDarktime.Value = (int)_projector.DarkTime3D;
                     param3DEyeSwap.Value = (int)_projector.Dominance3D;
@@ -351,10 +351,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramStandbyModeSetup.Value = (int)_projector.StandbyMode;
                     paramImageLatency.Value = ((int)_projector.ImageLatency);
                     break;
-                case CommandCategory.UserMemory:
+                case CommandCategory.MemoryRecall:
                     paramMemoryPreset.Value = ((int)_projector.RecallPreset);
                     break;
-                case CommandCategory.NetworkSettings:
+                case CommandCategory.NetworkConfiguration:
                     paramLanMode.Value = (int)_projector.NetworkMode;
                     paramLanIP.Value = _projector.LanIP;
                     paramLanSubnet.Value = _projector.LanSubnet;
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramPixelClock.Value = _projector.PixelClock;
                     paramTotalHours.Value = _projector.TotalHours.ToString();
                     break;
-                case CommandCategory.C11_Sensor1:
+                case CommandCategory.Status:
                     paramACVoltage.Value = _projector.ACVoltage;
                     paramAtmosAltitude.Value = _projector.AtmosAltitude;
                     paramAtmosPressure.Value = _projector.AtmosPressure;
@@ -407,16 +407,16 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
                     paramOSDMessageBox.Value = _projector.OSDMessageBox;
                     break;
-                case CommandCategory.Features:
+                case CommandCategory.Infrared:
                     paramInfraredEnable.Value = _projector.IREnable;
                     paramInfraredCode.Value = _projector.IRCode;
                     break;
-                case CommandCategory.C25_PIP:
+                case CommandCategory.PIP:
                     paramPIPMode.Value = _projector.PipMode;
                     paramPIPInput.Value = (int)_projector.PipInput;
                     paramPIPPosition.Value = (int)_projector.PipPosition;
                     break;
-                case CommandCategory.C35_Power:
+                case CommandCategory.SchedulePower:
                     paramAutoPowerOn.Value = _projector.AutoPowerOn;
                     paramAutoPowerOff.Value = _projector.AutoPowerOff;
                     paramSchedulePower.Value = _projector.SchedulePower;
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         {
             switch (category)
             {
-                case CommandCategory.LiteLOC:
+                case CommandCategory.Driver:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
@@ -464,7 +464,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case CommandCategory.ColorMax:
                     UpdateColorMaxTaskPaneUI();
                     break;
-                case CommandCategory.ImageOrientation:
+                case CommandCategory.Warp:
                     UpdateWarpTaskPaneUI();
                     break;
                 case CommandCategory.EdgeBlend:
@@ -473,7 +473,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case CommandCategory.Blanking:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.C17_3D:
+                case CommandCategory.ThreeD:
                     UpdateSettings3DTaskPaneUI();
                     break;
                 case CommandCategory.SystemConfiguration:
@@ -482,13 +482,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case CommandCategory.ErrorInformation:
                     UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.C25_PIP:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.NetworkSettings:
+                case CommandCategory.NetworkConfiguration:
                     UpdateNetworkPanelUI();
                     break;
-                case CommandCategory.C35_Power:
+                case CommandCategory.SchedulePower:
                     UpdateSchedulePowerDayTime();
                     break;
             }
@@ -500,8 +500,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             // Constant brightness itself can only be changed in normal power mode.
             var mode = (LaserMode)paramLaserMode.Value;
             var constant = paramConstantBrightness.Value;
-            paramLaserPower.Enabled = (mode == LaserMode.NormalPower) && (!constant);
-            paramConstantBrightness.Enabled = (mode == LaserMode.NormalPower);
+            paramLaserPower.Enabled = (mode == LaserMode.Custom) && (!constant);
+            paramConstantBrightness.Enabled = (mode == LaserMode.Custom);
         }
 
         internal void UpdateInputTaskPaneUI()
@@ -523,7 +523,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             var format = (Format3D)param3DFormat.Value;
             switch (format)
             {
-                case Format3D.Disable:
+                case Format3D.Off:
                 case Format3D.Auto:
                     {
                         paramColorMode.Enabled = true;
@@ -580,18 +580,18 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             // and TCGD2 only for Saved. An unlisted mode changes nothing.
             switch (mode)
             {
-                case ColorMax.Fixed:
-                case ColorMax.Optimized:
+                case ColorMax.HDTV:
+                case ColorMax.Peak:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.External:
+                case ColorMax.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.Saved:
+                case ColorMax.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             var format = (Format3D)param3DFormat.Value;
             // The emitter output control is disabled along with the others when 3D is off, but it
             // is not re-enabled in the else branch.
-            if (format == Format3D.Disable)
+            if (format == Format3D.Off)
             {
                 param3DDarktime.Enabled = false;
                 param3DEyeSwap.Enabled = false;

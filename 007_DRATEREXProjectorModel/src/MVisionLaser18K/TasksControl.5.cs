@@ -58,7 +58,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             {
                 AsyncStateData aState =
                     new AsyncStateData(CommandCategory.NetworkConfig,_selectedView,taskPaneErrorInformation);
-                _projector.BeginReadParameter(ProjectorCommand.DiagnosticMessage, new AsyncCallback(Projector_ReadParameterAsyncCallback), aState);
+                _projector.BeginReadParameter(ProjectorCommand.ErrorCode, new AsyncCallback(Projector_ReadParameterAsyncCallback), aState);
             }
         }
 
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         {
             // Picture-in-picture cannot be switched on while a 3D format or edge blending is
             // active.
-            if (_projector.Format3D != Format3D.None || _projector.EdgeBlendStatus)
+            if (_projector.Format3D != Format3D.Off || _projector.EdgeBlendStatus)
             {
                 paramPIPMode.Enabled = false;
             }
@@ -145,11 +145,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
             // The warp mode is only reset on a hard reset; the checks below run on every call and
             // compare each control against its parameter default.
-            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default && hardReset)
+            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
             {
                 localChanges = true;
-                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default;
-                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.WarpMode].Default;
+                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                _projector.ActiveWarp = (WarpMode1)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
 
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -266,7 +266,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             // The refresh is sent only when at least one value differed from its default, so
             // calling this on an already reset pane sends nothing.
             if(localChanges)
-                ExecuteCommand(ProjectorCommand.GetWarpDataAll);
+                ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
         /// <summary>
@@ -311,49 +311,49 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             {
                 param4CornerULX.Value = 0;
                 _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.UpperLeftX);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4ULX);
             }
             if (param4CornerULY.Value != 0)
             {
                 param4CornerULY.Value = 0;
                 _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.UpperLeftY);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4ULY);
             }
             if (param4CornerURX.Value != 0)
             {
                 param4CornerURX.Value = 0;
                 _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.UpperRightX);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4URX);
             }
             if (param4CornerURY.Value != 0)
             {
                 param4CornerURY.Value = 0;
                 _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.UpperRightY);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4URY);
             }
             if (param4CornerLRX.Value != 0)
             {
                 param4CornerLRX.Value = 0;
                 _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.LowerRightX);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LRX);
             }
             if (param4CornerLRY.Value != 0)
             {
                 param4CornerLRY.Value = 0;
                 _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.LowerRightY);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LRY);
             }
             if (param4CornerLLX.Value != 0)
             {
                 param4CornerLLX.Value = 0;
                 _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.LowerLeftX);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LLX);
             }
             if (param4CornerLLY.Value != 0)
             {
                 param4CornerLLY.Value = 0;
                 _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _projector.BeginWriteParameter(ProjectorCommand.LowerLeftY);
+                _projector.BeginWriteParameter(ProjectorCommand.Corner4LLY);
             }
 
             if (paramArcTop.Value != 0)
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
             _internalChanging = false;
 
-            ExecuteCommand(ProjectorCommand.GetWarpDataAll);
+            ExecuteCommand(ProjectorCommand.WarpReset);
 
             // The pane is refreshed after the refresh command is issued, so enabled states match
             // the reset values.
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.GetEdgeBlendTaskPaneAll);
+            ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
         internal void ResetBlankingSettings()
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
             paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.GetImageSetupTaskPaneAll);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
 
         }
 
@@ -536,21 +536,21 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
                 return EdgeBlendMode.Off;
             else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF))
-                return EdgeBlendMode.Four;
+                return EdgeBlendMode.FourSide;
             else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.OnePiece;
+                return EdgeBlendMode.OneBank;
             else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.OnePiece;
+                return EdgeBlendMode.OneBank;
             else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.OnePiece;
+                return EdgeBlendMode.OneBank;
             else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF))
-                return EdgeBlendMode.OnePiece;
+                return EdgeBlendMode.OneBank;
             else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && (paramEBWidthB.Value != EB_WIDTH_OFF) && (paramEBWidthL.Value == EB_WIDTH_OFF) && (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.OnePiece;
+                return EdgeBlendMode.OneBank;
             else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && (paramEBWidthB.Value == EB_WIDTH_OFF) && (paramEBWidthL.Value != EB_WIDTH_OFF) && (paramEBWidthR.Value != EB_WIDTH_OFF))
-                return EdgeBlendMode.OnePiece;
+                return EdgeBlendMode.OneBank;
             else
-                return EdgeBlendMode.Custom;
+                return EdgeBlendMode.SixBank;
         }
 
         internal void ExecuteCommand(ProjectorCommand command)

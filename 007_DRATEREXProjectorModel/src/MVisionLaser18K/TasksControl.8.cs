@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramEBBLUAll.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULevelAll;
+			this.paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUAll;
 			this.paramEBBLUAll.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUAll.TabIndex = 21;
 			this.paramEBBLUAll.ValueEnum = ((byte)(0));
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULevelBlu;
+			this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBlue;
 			this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUBlue.TabIndex = 14;
 			this.paramEBBLUBlue.ValueEnum = ((byte)(0));
@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULevelGrn;
+			this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGreen;
 			this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLUGreen.TabIndex = 16;
 			this.paramEBBLUGreen.ValueEnum = ((byte)(0));
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULevelRed;
+			this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURed;
 			this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
 			this.paramEBBLURed.TabIndex = 15;
 			this.paramEBBLURed.ValueEnum = ((byte)(0));
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRightWidth;
+			this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
 			this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthR.TabIndex = 19;
 			this.paramEBWidthR.ValueEnum = ((byte)(0));
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeftWidth;
+			this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
 			this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthL.TabIndex = 18;
 			this.paramEBWidthL.ValueEnum = ((byte)(0));
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottomWidth;
+			this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
 			this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthB.TabIndex = 17;
 			this.paramEBWidthB.ValueEnum = ((byte)(0));
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             0,
             0});
 			this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTopWidth;
+			this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
 			this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
 			this.paramEBWidthT.TabIndex = 16;
 			this.paramEBWidthT.ValueEnum = ((byte)(0));
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.paramEBAlignPattern.Indent2 = 0;
 			this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
 			this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-			this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlend;
+			this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendAlignPattern;
 			this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
 			this.paramEBAlignPattern.TabIndex = 2;
 			this.paramEBAlignPattern.ValueEnum = ((byte)(0));

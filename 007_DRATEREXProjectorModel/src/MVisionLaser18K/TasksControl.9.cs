@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = ProjectorCommand.POWER_SCHEDULE2_OFF_TIME;
+            this.paramSchedule2OffTime.Parameter = ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = ProjectorCommand.POWER_SCHEDULE2_OFF_DAY_OF_WEEK;
+            this.paramSchedule2OffDay.Parameter = ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = ProjectorCommand.POWER_SCHEDULE2_ON_TIME;
+            this.paramSchedule2OnTime.Parameter = ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = ProjectorCommand.POWER_SCHEDULE2_ON_DAY_OF_WEEK;
+            this.paramSchedule2OnDay.Parameter = ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = ProjectorCommand.POWER_SCHEDULE1_OFF_TIME;
+            this.paramSchedule1OffTime.Parameter = ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -115,7 +115,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = ProjectorCommand.POWER_SCHEDULE1_OFF_DAY_OF_WEEK;
+            this.paramSchedule1OffDay.Parameter = ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = ProjectorCommand.POWER_SCHEDULE1_ON_TIME;
+            this.paramSchedule1OnTime.Parameter = ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = ProjectorCommand.POWER_SCHEDULE1_ON_DAY_OF_WEEK;
+            this.paramSchedule1OnDay.Parameter = ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -176,7 +176,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = ProjectorCommand.POWER_SCHEDULE;
+            this.paramSchedulePower.Parameter = ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new Size(275, 36);
             this.paramSchedulePower.TabIndex = 33;
             this.paramSchedulePower.ValueEnum = 0;
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = ProjectorCommand.POWER_OFF;
+            this.paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = ProjectorCommand.POWER_ON;
+            this.paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramStartupLogo.Indent2 = 0;
             this.paramStartupLogo.Location = new Point(2, 332);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = ProjectorCommand.START_UP_LOGO;
+            this.paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new Size(275, 36);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new Point(2, 306);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = ProjectorCommand.INPUT_SCAN;
+            this.paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -535,7 +535,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramImageLatency.Indent3 = 248;
             this.paramImageLatency.Location = new Point(2, 271);
             this.paramImageLatency.Name = "paramImageLatency";
-            this.paramImageLatency.Parameter = ProjectorCommand.IMAGE_LATENCY;
+            this.paramImageLatency.Parameter = ProjectorCommand.Latency;
             this.paramImageLatency.Size = new Size(275, 35);
             this.paramImageLatency.TabIndex = 36;
             this.paramImageLatency.ValueEnum = 0;
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramStandbyModeSetup.Indent3 = 248;
             this.paramStandbyModeSetup.Location = new Point(2, 241);
             this.paramStandbyModeSetup.Name = "paramStandbyModeSetup";
-            this.paramStandbyModeSetup.Parameter = ProjectorCommand.SYSTEM_STANDBY_MODE;
+            this.paramStandbyModeSetup.Parameter = ProjectorCommand.StandbyMode;
             this.paramStandbyModeSetup.Size = new Size(275, 30);
             this.paramStandbyModeSetup.TabIndex = 35;
             this.paramStandbyModeSetup.ValueEnum = 0;
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new Point(2, 211);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ProjectorCommand.FAN_HIGH_ALTITUDE;
+            this.paramHighAltitude.Parameter = ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new Size(275, 30);
             this.paramHighAltitude.TabIndex = 31;
             this.paramHighAltitude.ValueEnum = 0;
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new Point(2, 181);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = ProjectorCommand.ASPECT_LIST;
+            this.paramScreenSetting.Parameter = ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new Size(275, 30);
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramCoolingCondition.Indent3 = 248;
             this.paramCoolingCondition.Location = new Point(2, 153);
             this.paramCoolingCondition.Name = "paramCoolingCondition";
-            this.paramCoolingCondition.Parameter = ProjectorCommand.INDUCTION_DETECTION;
+            this.paramCoolingCondition.Parameter = ProjectorCommand.CoolingCondition;
             this.paramCoolingCondition.Size = new Size(275, 28);
             this.paramCoolingCondition.TabIndex = 26;
             this.paramCoolingCondition.ValueEnum = 0;
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new Point(2, 125);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = ProjectorCommand.BLANK_SCREEN_COLOR;
+            this.paramBlankScreen.Parameter = ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new Size(275, 28);
             this.paramBlankScreen.TabIndex = 13;
             this.paramBlankScreen.ValueEnum = 0;
@@ -646,7 +646,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramTrigger2.Indent3 = 248;
             this.paramTrigger2.Location = new Point(2, 97);
             this.paramTrigger2.Name = "paramTrigger2";
-            this.paramTrigger2.Parameter = ProjectorCommand.TRIGGER_OUT_2;
+            this.paramTrigger2.Parameter = ProjectorCommand.Trigger2;
             this.paramTrigger2.Size = new Size(275, 28);
             this.paramTrigger2.TabIndex = 1;
             this.paramTrigger2.ValueEnum = 0;
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new Point(2, 69);
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = ProjectorCommand.TRIGGER_OUT_1;
+            this.paramTrigger1.Parameter = ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new Size(275, 28);
             this.paramTrigger1.TabIndex = 10;
             this.paramTrigger1.ValueEnum = 0;
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = ProjectorCommand.ORIENTATION;
+            this.paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new Size(275, 28);
             this.paramSetupOrientation.TabIndex = 0;
             this.paramSetupOrientation.ValueEnum = 0;
@@ -833,7 +833,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramPixelClock.Location = new Point(2, 297);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = ProjectorCommand.PIXEL_CLOCK;
+            this.paramPixelClock.Parameter = ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramVRefresh.Location = new Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = ProjectorCommand.V_FREQUENCY;
+            this.paramVRefresh.Parameter = ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -869,7 +869,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramHRefresh.Location = new Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = ProjectorCommand.H_FREQUENCY;
+            this.paramHRefresh.Parameter = ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramSignalInfo.Location = new Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = ProjectorCommand.RESOLUTION;
+            this.paramSignalInfo.Parameter = ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramTotalHours.Location = new Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = ProjectorCommand.LAMP_COUNT;
+            this.paramTotalHours.Parameter = ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -955,7 +955,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramActiveSource.Location = new Point(2, 95);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = ProjectorCommand.INPUT_SOURCE;
+            this.paramActiveSource.Parameter = ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -973,7 +973,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramProjectorSerial.Location = new Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = ProjectorCommand.SERIAL_NUMBER;
+            this.paramProjectorSerial.Parameter = ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramProjectorModel.Location = new Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = ProjectorCommand.PROJECTOR_MODEL;
+            this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -1076,7 +1076,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramPIPPosition.Indent3 = 245;
             this.paramPIPPosition.Location = new Point(2, 96);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = ProjectorCommand.PIP_POSITION;
+            this.paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPPosition.ValueEnum = 0;
@@ -1098,7 +1098,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramPIPInput.Indent3 = 245;
             this.paramPIPInput.Location = new Point(2, 66);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = ProjectorCommand.PIP_INPUT_SOURCE;
+            this.paramPIPInput.Parameter = ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
             this.paramPIPInput.ValueEnum = 0;
@@ -1112,7 +1112,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramPIPMode.Indent2 = 0;
             this.paramPIPMode.Location = new Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = ProjectorCommand.PIP_MODE;
+            this.paramPIPMode.Parameter = ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
             this.paramPIPMode.ValueEnum = 0;
@@ -1196,7 +1196,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 265);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = ProjectorCommand.LAN_PROJECTOR_CONTROL;
+            this.paramLanAmxControl.Parameter = ProjectorCommand.LanAmxControl;
             this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
             this.paramLanAmxControl.TabIndex = 7;
             this.paramLanAmxControl.ValueEnum = 0;
@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 243);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = ProjectorCommand.LAN_DHCP;
+            this.paramLanDHCP.Parameter = ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -1226,7 +1226,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramStandbyModeNetwork.Indent3 = 248;
             this.paramStandbyModeNetwork.Location = new Point(2, 209);
             this.paramStandbyModeNetwork.Name = "paramStandbyModeNetwork";
-            this.paramStandbyModeNetwork.Parameter = ProjectorCommand.SYSTEM_STANDBY_MODE;
+            this.paramStandbyModeNetwork.Parameter = ProjectorCommand.StandbyMode;
             this.paramStandbyModeNetwork.Size = new Size(275, 34);
             this.paramStandbyModeNetwork.TabIndex = 34;
             this.paramStandbyModeNetwork.ValueEnum = 0;
@@ -1242,7 +1242,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLanMac.Location = new System.Drawing.Point(2, 181);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = ProjectorCommand.LAN_MAC_ADDRESS;
+            this.paramLanMac.Parameter = ProjectorCommand.LanMac;
             this.paramLanMac.ReadOnly = false;
             this.paramLanMac.Size = new System.Drawing.Size(275, 28);
             this.paramLanMac.TabIndex = 11;
@@ -1261,7 +1261,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLanDNS.Location = new System.Drawing.Point(2, 153);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = ProjectorCommand.LAN_DNS;
+            this.paramLanDNS.Parameter = ProjectorCommand.LanDNS;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
             this.paramLanDNS.TabIndex = 5;
@@ -1280,7 +1280,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLanGateway.Location = new System.Drawing.Point(2, 125);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = ProjectorCommand.LAN_GATEWAY;
+            this.paramLanGateway.Parameter = ProjectorCommand.LanGateway;
             this.paramLanGateway.ReadOnly = false;
             this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
             this.paramLanGateway.TabIndex = 4;
@@ -1299,7 +1299,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = ProjectorCommand.LAN_SUBNET;
+            this.paramLanSubnet.Parameter = ProjectorCommand.LanSubnetMask;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;
@@ -1318,7 +1318,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramLanIP.Location = new System.Drawing.Point(2, 69);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = ProjectorCommand.LAN_IP_ADDRESS;
+            this.paramLanIP.Parameter = ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;

@@ -15,7 +15,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		private ProjectorViewElement _selectedView;
 		private CommandCategory _selectedcategory;
 
-        private DRATEREX.Projector.Projector _projector;
+        private Projector _projector;
 
 		/// <summary>
 		/// Set by the link handlers to the pane that was showing when the link was clicked, before
@@ -581,7 +581,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
             // Only a single-category read clears Busy here. A read of AllCategories leaves Busy as
             // it was.
-            if (state.Category != CommandCategory.AllCategories)
+            if (state.Category != CommandCategory.Clock)
             {
                 state.ViewElement.Busy = false;
             }
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
                 // Enabled is set on whichever panel is selected at the moment the result arrives,
                 // and only for single-category reads.
-                if (state.Category != CommandCategory.AllCategories)
+                if (state.Category != CommandCategory.Clock)
                 {
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }

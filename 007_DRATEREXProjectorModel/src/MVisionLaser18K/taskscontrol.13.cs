@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             paramColorYellowSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorYellowSaturation;
+            paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorYellowSaturation.TabIndex = 56;
             paramColorYellowSaturation.ValueEnum = 0;
@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
             paramColorYellowHue.Name = "paramColorYellowHue";
             paramColorYellowHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorYellowHue;
+            paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
             paramColorYellowHue.TabIndex = 55;
             paramColorYellowHue.ValueEnum = 0;
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
             paramColorMagentaGain.Name = "paramColorMagentaGain";
             paramColorMagentaGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaGain;
+            paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaGain.TabIndex = 57;
             paramColorMagentaGain.ValueEnum = 0;
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaSaturation;
+            paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaSaturation.TabIndex = 56;
             paramColorMagentaSaturation.ValueEnum = 0;
@@ -81,7 +81,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
             paramColorMagentaHue.Name = "paramColorMagentaHue";
             paramColorMagentaHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaHue;
+            paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaHue.TabIndex = 55;
             paramColorMagentaHue.ValueEnum = 0;
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
             paramColorCyanGain.Name = "paramColorCyanGain";
             paramColorCyanGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanGain;
+            paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
             paramColorCyanGain.TabIndex = 57;
             paramColorCyanGain.ValueEnum = 0;
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             paramColorCyanSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanSaturation;
+            paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorCyanSaturation.TabIndex = 56;
             paramColorCyanSaturation.ValueEnum = 0;
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
             paramColorCyanHue.Name = "paramColorCyanHue";
             paramColorCyanHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanHue;
+            paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
             paramColorCyanHue.TabIndex = 55;
             paramColorCyanHue.ValueEnum = 0;
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
             paramColorBlueGain.Name = "paramColorBlueGain";
             paramColorBlueGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueGain;
+            paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
             paramColorBlueGain.TabIndex = 57;
             paramColorBlueGain.ValueEnum = 0;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueSaturation;
+            paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorBlueSaturation.TabIndex = 56;
             paramColorBlueSaturation.ValueEnum = 0;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueHue;
+            paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
             paramColorBlueHue.TabIndex = 55;
             paramColorBlueHue.ValueEnum = 0;
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenGain;
+            paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = 0;
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenSaturation;
+            paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorGreenSaturation.TabIndex = 56;
             paramColorGreenSaturation.ValueEnum = 0;
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenHue;
+            paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
             paramColorGreenHue.TabIndex = 55;
             paramColorGreenHue.ValueEnum = 0;
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorRedGain.Location = new System.Drawing.Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedGain;
+            paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             paramColorRedGain.Size = new System.Drawing.Size(275, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = 0;
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedSaturation;
+            paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorRedSaturation.TabIndex = 56;
             paramColorRedSaturation.ValueEnum = 0;
@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramColorRedHue.Location = new System.Drawing.Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedHue;
+            paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             paramColorRedHue.Size = new System.Drawing.Size(275, 44);
             paramColorRedHue.TabIndex = 55;
             paramColorRedHue.ValueEnum = 0;

@@ -51,9 +51,23 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 		/// <summary>
 		/// Sets the model type that the base class uses for this driver.
 		/// </summary>
+        public Projector()
+        {
+            Init();
+        }
+
+        public Projector(ProjectorInformation information)
+            : base(information)
+        {
+            Init();
+        }
+
 		private void Init()
         {
             InitModel(ModelType.MVisionLaser21K);
+            McgdData = new float[MCGD_TABLE_SIZE];
+            Tcgd1Data = new float[TCGD_TABLE_SIZE];
+            Tcgd2Data = new float[TCGD_TABLE_SIZE];
         }
 
         /// <summary>
@@ -98,7 +112,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             TotalHours = 12345;
             LaserHours = "1hr 1min 1sec";
             // InValid is the same status that the Power command sets when powering on.
-            ErrorStatus = ErrorStatus.InValid;
+            ErrorStatus = ErrorStatus.Error;
         }
 
 		#region IGroupProjector
@@ -119,22 +133,22 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupTestPattern.Black:
-                    TestPattern = TestPattern1.BlackScreen;
+                    TestPattern = TestPattern1.Black;
                     break;
                 case Groups.GroupTestPattern.CheckerBoard:
-                    TestPattern = TestPattern1.CheckerBoard;
+                    TestPattern = TestPattern1.ANSICheckBoard;
                     break;
                 case Groups.GroupTestPattern.ColourBar:
-                    TestPattern = TestPattern1.ColorBars;
+                    TestPattern = TestPattern1.ColorBar;
                     break;
                 case Groups.GroupTestPattern.GreyHorizontal:
-                    TestPattern = TestPattern1.GreyRamp_H;
+                    TestPattern = TestPattern1.GreyRampH;
                     break;
                 case Groups.GroupTestPattern.GreyVertical:
-                    TestPattern = TestPattern1.GreyRamp_V;
+                    TestPattern = TestPattern1.GreyRampV;
                     break;
                 case Groups.GroupTestPattern.White:
-                    TestPattern = TestPattern1.WhiteScreen;
+                    TestPattern = TestPattern1.White;
                     break;
                 case Groups.GroupTestPattern.Off:
                     TestPattern = TestPattern1.Off;
@@ -155,17 +169,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupTestPattern.Black:
-                    return (int)TestPattern1.BlackScreen;
+                    return (int)TestPattern1.Black;
                 case Groups.GroupTestPattern.CheckerBoard:
-                    return (int)TestPattern1.CheckerBoard;
+                    return (int)TestPattern1.ANSICheckBoard;
                 case Groups.GroupTestPattern.ColourBar:
-                    return (int)TestPattern1.ColorBars;
+                    return (int)TestPattern1.ColorBar;
                 case Groups.GroupTestPattern.GreyHorizontal:
-                    return (int)TestPattern1.GreyRamp_H;
+                    return (int)TestPattern1.GreyRampH;
                 case Groups.GroupTestPattern.GreyVertical:
-                    return (int)TestPattern1.GreyRamp_V;
+                    return (int)TestPattern1.GreyRampV;
                 case Groups.GroupTestPattern.White:
-                    return (int)TestPattern1.WhiteScreen;
+                    return (int)TestPattern1.White;
                 case Groups.GroupTestPattern.Off:
                     return (int)TestPattern1.Off;
                 case Groups.GroupTestPattern.AlignmentGrid:
@@ -189,7 +203,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     Input = InputMV.HDBaseT;
                     break;
                 case Groups.GroupInput.SDI3G:
-                    Input = InputMV.SDI;
+                    Input = InputMV.ThreeGSDI;
                     break;
                 case Groups.GroupInput.DisplayPort1:
                     Input = InputMV.DisplayPort1;
@@ -211,7 +225,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case Groups.GroupInput.HDBaseT:
                     return (int)InputMV.HDBaseT;
                 case Groups.GroupInput.SDI3G:
-                    return (int)InputMV.SDI;
+                    return (int)InputMV.ThreeGSDI;
                 case Groups.GroupInput.DisplayPort1:
                     return (int)InputMV.DisplayPort1;
                 case Groups.GroupInput.DisplayPort2:
@@ -225,16 +239,16 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupOrientation.DesktopFront:
-                    Orientation = Orientation.DeskTopFront;
+                    Orientation = Orientation.RearTableTop;
                     break;
                 case Groups.GroupOrientation.DesktopRear:
-                    Orientation = Orientation.DeskTopRear;
+                    Orientation = Orientation.FrontTableTop;
                     break;
                 case Groups.GroupOrientation.CeilingFront:
-                    Orientation = Orientation.CeilingFront;
+                    Orientation = Orientation.RearCeiling;
                     break;
                 case Groups.GroupOrientation.CeilingRear:
-                    Orientation = Orientation.CeilingRear;
+                    Orientation = Orientation.FrontCeiling;
                     break;
             }
         }
@@ -244,13 +258,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupOrientation.DesktopFront:
-                    return (int)Orientation.DeskTopFront;
+                    return (int)Orientation.RearTableTop;
                 case Groups.GroupOrientation.DesktopRear:
-                    return (int)Orientation.DeskTopRear;
+                    return (int)Orientation.FrontTableTop;
                 case Groups.GroupOrientation.CeilingFront:
-                    return (int)Orientation.CeilingFront;
+                    return (int)Orientation.RearCeiling;
                 case Groups.GroupOrientation.CeilingRear:
-                    return (int)Orientation.CeilingRear;
+                    return (int)Orientation.FrontCeiling;
                 default:
                     return -1;
             }
@@ -261,22 +275,22 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupGamma.G10:
-                    Gamma = Gamma.Gamma1P0;
+                    Gamma = Gamma.G10;
                     break;
                 case Groups.GroupGamma.G18:
-                    Gamma = Gamma.Gamma1P8;
+                    Gamma = Gamma.G18;
                     break;
                 case Groups.GroupGamma.G20:
-                    Gamma = Gamma.Gamma2P0;
+                    Gamma = Gamma.G20;
                     break;
                 case Groups.GroupGamma.G22:
-                    Gamma = Gamma.Gamma2P2;
+                    Gamma = Gamma.G22;
                     break;
                 case Groups.GroupGamma.G235:
-                    Gamma = Gamma.Gamma2P35;
+                    Gamma = Gamma.G235;
                     break;
                 case Groups.GroupGamma.G25:
-                    Gamma = Gamma.Gamma2P5;
+                    Gamma = Gamma.G25;
                     break;
                 case Groups.GroupGamma.SCurve:
                     Gamma = Gamma.SCurve;
@@ -289,17 +303,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupGamma.G10:
-                    return (int)Gamma.Gamma1P0;
+                    return (int)Gamma.G10;
                 case Groups.GroupGamma.G18:
-                    return (int)Gamma.Gamma1P8;
+                    return (int)Gamma.G18;
                 case Groups.GroupGamma.G20:
-                    return (int)Gamma.Gamma2P0;
+                    return (int)Gamma.G20;
                 case Groups.GroupGamma.G22:
-                    return (int)Gamma.Gamma2P2;
+                    return (int)Gamma.G22;
                 case Groups.GroupGamma.G235:
-                    return (int)Gamma.Gamma2P35;
+                    return (int)Gamma.G235;
                 case Groups.GroupGamma.G25:
-                    return (int)Gamma.Gamma2P5;
+                    return (int)Gamma.G25;
                 case Groups.GroupGamma.SCurve:
                     return (int)Gamma.SCurve;
                 default:
@@ -316,23 +330,23 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupColorTemp.Native:
-                    ColorMode = ColorMode.Emitters;
+                    ColorMode = ColorMode.ColorTemperature;
                     ColorTemp = ColorTemp.Native;  
                     break;
                 case Groups.GroupColorTemp.C3200K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C3200K;  
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C3200K;  
                     break;
                 case Groups.GroupColorTemp.C5400K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C5400K;  
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C5400K;  
                     break;
                 case Groups.GroupColorTemp.C6500K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C6500K;  
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C6500K;  
                     break;
                 case Groups.GroupColorTemp.C7500K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C7500K;  
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C7500K;  
                     break;
                 case Groups.GroupColorTemp.C9300K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C9300K;  
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C9300K;  
                     break;
             }
         }
@@ -372,27 +386,27 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     ColorSpace = ColorSpace.Auto;
                     break;
                 case Groups.GroupGamut.Native:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.Native;   break;
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.Native;   break;
 
                 case Groups.GroupGamut.HDTV:
-                    ColorMode = ColorMode.Preset; ColorMax = ColorMax.HDTv709;      break;
+                    ColorMode = ColorMode.ColorMax; ColorMax = ColorMax.HDTV;      break;
                 case Groups.GroupGamut.Peak:
-                    ColorMode = ColorMode.Preset; ColorMax = ColorMax.Peak2020;     break;
+                    ColorMode = ColorMode.ColorMax; ColorMax = ColorMax.Peak;     break;
                 case Groups.GroupGamut.User1:
-                    ColorMode = ColorMode.Preset; ColorMax = ColorMax.User1;        break;
+                    ColorMode = ColorMode.ColorMax; ColorMax = ColorMax.User1;        break;
                 case Groups.GroupGamut.User2:
-                    ColorMode = ColorMode.Preset; ColorMax = ColorMax.User2;        break;
+                    ColorMode = ColorMode.ColorMax; ColorMax = ColorMax.User2;        break;
 
                 case Groups.GroupGamut.C3200K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C3200K;   break;
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C3200K;   break;
                 case Groups.GroupGamut.C5400K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C5400K;   break;
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C5400K;   break;
                 case Groups.GroupGamut.C6500K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C6500K;   break;
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C6500K;   break;
                 case Groups.GroupGamut.C7500K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C7500K;   break;
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C7500K;   break;
                 case Groups.GroupGamut.C9300K:
-                    ColorMode = ColorMode.Emitters; ColorTemp = ColorTemp.C9300K;   break;
+                    ColorMode = ColorMode.ColorTemperature; ColorTemp = ColorTemp.C9300K;   break;
             }
         }
 
@@ -445,7 +459,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     Format3D = Format3D.DualPipe;
                     break;
                 case Groups.GroupFormat3D.Sequential:
-                    Format3D = Format3D.Sequential;
+                    Format3D = Format3D.FrameSequential;
                     break;               
             }
         }
@@ -464,22 +478,26 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     return (int)Format3D.SideBySide;
                 case Groups.GroupFormat3D.TopAndBottom:
                     return (int)Format3D.TopAndBottom;
+#if false // GroupFormat3D has no such member
                 case Groups.GroupFormat3D.InterLaced:
                     break;
                 case Groups.GroupFormat3D.CheckerBoard:
                     break;
                 case Groups.GroupFormat3D.MultiView:
                     break;
+#endif
                 case Groups.GroupFormat3D.DualPipe:
                     return (int)Format3D.DualPipe;
                 case Groups.GroupFormat3D.Sequential:
-                    return (int)Format3D.Sequential;
-                case Groups.GroupFormat3D.FramePacking:
+                    return (int)Format3D.FrameSequential;
+                case Groups.GroupFormat3D.FramePack:
                     break;
+#if false // GroupFormat3D has no such member
                 case Groups.GroupFormat3D.Visual:
                     break;
                 case Groups.GroupFormat3D.Off:
                     break;
+#endif
                 default:
                     return -1;
             }
@@ -504,13 +522,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupDarkTime3D.t650µs:
-                    DarkTime3D = DarkTime3D.DT650us;
+                    DarkTime3D = DarkTime3D.t650us;
                     break;
                 case Groups.GroupDarkTime3D.t1300µs:
-                    DarkTime3D = DarkTime3D.DT1300us;
+                    DarkTime3D = DarkTime3D.t1300us;
                     break;
                 case Groups.GroupDarkTime3D.t1950µs:
-                    DarkTime3D = DarkTime3D.DT1950us;
+                    DarkTime3D = DarkTime3D.t1950us;
                     break;
             }
         }
@@ -520,11 +538,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupDarkTime3D.t650µs:
-                    return (int)DarkTime3D.DT650us;
+                    return (int)DarkTime3D.t650us;
                 case Groups.GroupDarkTime3D.t1300µs:
-                    return (int)DarkTime3D.DT1300us;
+                    return (int)DarkTime3D.t1300us;
                 case Groups.GroupDarkTime3D.t1950µs:
-                    return (int)DarkTime3D.DT1950us;
+                    return (int)DarkTime3D.t1950us;
             }
             return -1;
         }
@@ -534,10 +552,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupDominance3D.Left:
-                    Dominance3D = Dominance3D.LeftEyeDominance;
+                    Dominance3D = Dominance3D.Left;
                     break;
                 case Groups.GroupDominance3D.Right:
-                    Dominance3D = Dominance3D.RightEyeDominance;
+                    Dominance3D = Dominance3D.Right;
                     break;
             }
         }
@@ -547,9 +565,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (parameter)
             {
                 case Groups.GroupDominance3D.Left:
-                    return (int)Dominance3D.LeftEyeDominance;
+                    return (int)Dominance3D.Left;
                 case Groups.GroupDominance3D.Right:
-                    return (int)Dominance3D.RightEyeDominance;
+                    return (int)Dominance3D.Right;
             }
             return -1;
         }
@@ -572,14 +590,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     ParameterInfo[] commands = ProjectorParameters.GetParameterInfo(CommandCategory.EdgeBlending);
                     // This starting value is never stored, because an entry is only added after
                     // isFound is set in a case below.
-                    ProjectorCommand edgeBlendCommand = ProjectorCommand.LCD0x00;  //  if LCD0x00 is set, it is invalid.
+                    ProjectorCommand edgeBlendCommand = ProjectorCommand.Invalid;  //  if LCD0x00 is set, it is invalid.
                     bool isFound = false;
                     foreach (ParameterInfo cmd in commands)
                     {
                         switch (cmd.Command)
                         {
-                            case ProjectorCommand.EdgeBlendState:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendState;
+                            case ProjectorCommand.EdgeBlendStatus:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendStatus;
                                 isFound = true;
                                 break;
                             case ProjectorCommand.EdgeBlendAlignPattern:
@@ -602,36 +620,36 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                                 edgeBlendCommand = ProjectorCommand.EdgeBlendRight;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelTop:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelTop;
+                            case ProjectorCommand.EdgeBlendBLUTop:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLUTop;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelBottom:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelBottom;
+                            case ProjectorCommand.EdgeBlendBLUBottom:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLUBottom;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelLeft:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelLeft;
+                            case ProjectorCommand.EdgeBlendBLULeft:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLULeft;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelRight:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelRight;
+                            case ProjectorCommand.EdgeBlendBLURight:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLURight;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelRed:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelRed;
+                            case ProjectorCommand.EdgeBlendBLURed:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLURed;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelGreen:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelGreen;
+                            case ProjectorCommand.EdgeBlendBLUGreen:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLUGreen;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelBlue:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelBlue;
+                            case ProjectorCommand.EdgeBlendBLUBlue:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLUBlue;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelAll:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelAll;
+                            case ProjectorCommand.EdgeBlendBLUAll:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLUAll;
                                 isFound = true;
                                 break;
                             case ProjectorCommand.EdgeBlendLeftStart:
@@ -654,8 +672,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                                 edgeBlendCommand = ProjectorCommand.EdgeBlendGammaAdjust;
                                 isFound = true;
                                 break;
-                            case ProjectorCommand.EdgeBlendBlackLevelAdjust:
-                                edgeBlendCommand = ProjectorCommand.EdgeBlendBlackLevelAdjust;
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust:
+                                edgeBlendCommand = ProjectorCommand.EdgeBlendBLUGammaAdjust;
                                 isFound = true;
                                 break;
                             default:
@@ -693,7 +711,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
         WarpProcessor IWarpProjector.Processor
         {
-            get { return WarpProcessor.NotSupported; }
+            get { return WarpProcessor.DPIChips; }
         }
 
         WarpConnectionType IWarpProjector.ConnectionType
@@ -783,13 +801,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.DynamicBlack:
                     packet.SetValue01(DynamicBlack);
                     break;
-                case ProjectorCommand.AUTOTIMER_0x51:
+                case ProjectorCommand.LightOffTimer:
                     packet.SetValue((int)LightOffTimer);
                     break;
                 case ProjectorCommand.ColorSpace:
                     packet.SetValue((int)ColorSpace);
                     break;
-                case ProjectorCommand.ColorTemp:
+                case ProjectorCommand.ColorTemperature:
                     packet.SetValue((int)ColorTemp);
                     break;
                 case ProjectorCommand.ColorMode:
@@ -820,251 +838,251 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.AutoTestPattern:
                     packet.SetValue01(AutoTestPattern);
                     break;
-                case ProjectorCommand.McgdEntry1:
+                case ProjectorCommand.McgdGreenX:
                     // P7 packet values carry the float table entries, and each entry number is one
                     // higher than its array index. For example, McgdEntry1 reads McgdData[0].
                     packet.SetValueP7(McgdData[0]);
                     break;
-                case ProjectorCommand.McgdEntry2:
+                case ProjectorCommand.McgdGreenY:
                     packet.SetValueP7(McgdData[1]);
                     break;
-                case ProjectorCommand.McgdEntry3:
+                case ProjectorCommand.McgdRedX:
                     packet.SetValueP7(McgdData[2]);
                     break;
-                case ProjectorCommand.McgdEntry4:
+                case ProjectorCommand.McgdRedY:
                     packet.SetValueP7(McgdData[3]);
                     break;
-                case ProjectorCommand.McgdEntry5:
+                case ProjectorCommand.McgdBlueX:
                     packet.SetValueP7(McgdData[4]);
                     break;
-                case ProjectorCommand.McgdEntry6:
+                case ProjectorCommand.McgdBlueY:
                     packet.SetValueP7(McgdData[5]);
                     break;
-                case ProjectorCommand.McgdEntry7:
+                case ProjectorCommand.McgdWhiteX:
                     packet.SetValueP7(McgdData[6]);
                     break;
-                case ProjectorCommand.McgdEntry8:
+                case ProjectorCommand.McgdWhiteY:
                     packet.SetValueP7(McgdData[7]);
                     break;
-                case ProjectorCommand.Cut1RedX:
+                case ProjectorCommand.TCGD1GreenX:
                     // Each Cut table is stored in pairs, X then Y, in the order red, green, blue,
                     // cyan, yellow, white, magenta. Indices 0 to 13 follow that order.
                     packet.SetValueP7(Tcgd1Data[0]);
                     break;
-                case ProjectorCommand.Cut1RedY:
+                case ProjectorCommand.TCGD1GreenY:
                     packet.SetValueP7(Tcgd1Data[1]);
                     break;
-                case ProjectorCommand.Cut1GreenX:
+                case ProjectorCommand.TCGD1RedX:
                     packet.SetValueP7(Tcgd1Data[2]);
                     break;
-                case ProjectorCommand.Cut1GreenY:
+                case ProjectorCommand.TCGD1RedY:
                     packet.SetValueP7(Tcgd1Data[3]);
                     break;
-                case ProjectorCommand.Cut1BlueX:
+                case ProjectorCommand.TCGD1BlueX:
                     packet.SetValueP7(Tcgd1Data[4]);
                     break;
-                case ProjectorCommand.Cut1BlueY:
+                case ProjectorCommand.TCGD1BlueY:
                     packet.SetValueP7(Tcgd1Data[5]);
                     break;
-                case ProjectorCommand.Cut1CyanX:
+                case ProjectorCommand.TCGD1WhiteX:
                     packet.SetValueP7(Tcgd1Data[6]);
                     break;
-                case ProjectorCommand.Cut1CyanY:
+                case ProjectorCommand.TCGD1WhiteY:
                     packet.SetValueP7(Tcgd1Data[7]);
                     break;
-                case ProjectorCommand.Cut1YellowX:
+                case ProjectorCommand.TCGD1MagentaX:
                     packet.SetValueP7(Tcgd1Data[8]);
                     break;
-                case ProjectorCommand.Cut1YellowY:
+                case ProjectorCommand.TCGD1MagentaY:
                     packet.SetValueP7(Tcgd1Data[9]);
                     break;
-                case ProjectorCommand.Cut1WhiteX:
+                case ProjectorCommand.TCGD1YellowX:
                     packet.SetValueP7(Tcgd1Data[10]);
                     break;
-                case ProjectorCommand.Cut1WhiteY:
+                case ProjectorCommand.TCGD1YellowY:
                     packet.SetValueP7(Tcgd1Data[11]);
                     break;
-                case ProjectorCommand.Cut1MagentaX:
+                case ProjectorCommand.TCGD1CyanX:
                     packet.SetValueP7(Tcgd1Data[12]);
                     break;
-                case ProjectorCommand.Cut1MagentaY:
+                case ProjectorCommand.TCGD1CyanY:
                     packet.SetValueP7(Tcgd1Data[13]);
                     break;
-                case ProjectorCommand.Cut2RedX:
+                case ProjectorCommand.TCGD2GreenX:
                     packet.SetValueP7(Tcgd2Data[0]);
                     break;
-                case ProjectorCommand.Cut2RedY:
+                case ProjectorCommand.TCGD2GreenY:
                     packet.SetValueP7(Tcgd2Data[1]);
                     break;
-                case ProjectorCommand.Cut2GreenX:
+                case ProjectorCommand.TCGD2RedX:
                     packet.SetValueP7(Tcgd2Data[2]);
                     break;
-                case ProjectorCommand.Cut2GreenY:
+                case ProjectorCommand.TCGD2RedY:
                     packet.SetValueP7(Tcgd2Data[3]);
                     break;
-                case ProjectorCommand.Cut2BlueX:
+                case ProjectorCommand.TCGD2BlueX:
                     packet.SetValueP7(Tcgd2Data[4]);
                     break;
-                case ProjectorCommand.Cut2BlueY:
+                case ProjectorCommand.TCGD2BlueY:
                     packet.SetValueP7(Tcgd2Data[5]);
                     break;
-                case ProjectorCommand.Cut2CyanX:
+                case ProjectorCommand.TCGD2WhiteX:
                     packet.SetValueP7(Tcgd2Data[6]);
                     break;
-                case ProjectorCommand.Cut2CyanY:
+                case ProjectorCommand.TCGD2WhiteY:
                     packet.SetValueP7(Tcgd2Data[7]);
                     break;
-                case ProjectorCommand.Cut2YellowX:
+                case ProjectorCommand.TCGD2MagentaX:
                     packet.SetValueP7(Tcgd2Data[8]);
                     break;
-                case ProjectorCommand.Cut2YellowY:
+                case ProjectorCommand.TCGD2MagentaY:
                     packet.SetValueP7(Tcgd2Data[9]);
                     break;
-                case ProjectorCommand.Cut2WhiteX:
+                case ProjectorCommand.TCGD2YellowX:
                     packet.SetValueP7(Tcgd2Data[10]);
                     break;
-                case ProjectorCommand.Cut2WhiteY:
+                case ProjectorCommand.TCGD2YellowY:
                     packet.SetValueP7(Tcgd2Data[11]);
                     break;
-                case ProjectorCommand.Cut2MagentaX:
+                case ProjectorCommand.TCGD2CyanX:
                     packet.SetValueP7(Tcgd2Data[12]);
                     break;
-                case ProjectorCommand.Cut2MagentaY:
+                case ProjectorCommand.TCGD2CyanY:
                     packet.SetValueP7(Tcgd2Data[13]);
                     break;
-                case ProjectorCommand.HsgHueRed:
+                case ProjectorCommand.HSGHueRed:
                     packet.SetValue(HSGHueRed);
                     break;
-                case ProjectorCommand.HsgHueGreen:
+                case ProjectorCommand.HSGHueGreen:
                     packet.SetValue(HSGHueGreen);
                     break;
-                case ProjectorCommand.HsgHueBlue:
+                case ProjectorCommand.HSGHueBlue:
                     packet.SetValue(HSGHueBlue);
                     break;
-                case ProjectorCommand.HsgHueCyan:
+                case ProjectorCommand.HSGHueCyan:
                     packet.SetValue(HSGHueCyan);
                     break;
-                case ProjectorCommand.HsgHueMagenta:
+                case ProjectorCommand.HSGHueMagenta:
                     packet.SetValue(HSGHueMagenta);
                     break;
-                case ProjectorCommand.HsgHueYellow:
+                case ProjectorCommand.HSGHueYellow:
                     packet.SetValue(HSGHueYellow);
                     break;
-                case ProjectorCommand.HsgSaturationRed:
+                case ProjectorCommand.HSGSaturationRed:
                     packet.SetValue(HSGSaturationRed);
                     break;
-                case ProjectorCommand.HsgSaturationGreen:
+                case ProjectorCommand.HSGSaturationGreen:
                     packet.SetValue(HSGSaturationGreen);
                     break;
-                case ProjectorCommand.HsgSaturationBlue:
+                case ProjectorCommand.HSGSaturationBlue:
                     packet.SetValue(HSGSaturationBlue);
                     break;
-                case ProjectorCommand.HsgSaturationCyan:
+                case ProjectorCommand.HSGSaturationCyan:
                     packet.SetValue(HSGSaturationCyan);
                     break;
-                case ProjectorCommand.HsgSaturationMagenta:
+                case ProjectorCommand.HSGSaturationMagenta:
                     packet.SetValue(HSGSaturationMagenta);
                     break;
-                case ProjectorCommand.HsgSaturationYellow:
+                case ProjectorCommand.HSGSaturationYellow:
                     packet.SetValue(HSGSaturationYellow);
                     break;
-                case ProjectorCommand.HsgGainRed:
+                case ProjectorCommand.HSGGainRed:
                     packet.SetValue(HSGGainRed);
                     break;
-                case ProjectorCommand.HsgGainGreen:
+                case ProjectorCommand.HSGGainGreen:
                     packet.SetValue(HSGGainGreen);
                     break;
-                case ProjectorCommand.HsgGainBlue:
+                case ProjectorCommand.HSGGainBlue:
                     packet.SetValue(HSGGainBlue);
                     break;
-                case ProjectorCommand.HsgGainCyan:
+                case ProjectorCommand.HSGGainCyan:
                     packet.SetValue(HSGGainCyan);
                     break;
-                case ProjectorCommand.HsgGainMagenta:
+                case ProjectorCommand.HSGGainMagenta:
                     packet.SetValue(HSGGainMagenta);
                     break;
-                case ProjectorCommand.HsgGainYellow:
+                case ProjectorCommand.HSGGainYellow:
                     packet.SetValue(HSGGainYellow);
                     break;
-                case ProjectorCommand.HsgWhiteBalanceRed:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     packet.SetValue(HSGWhiteBalanceRed);
                     break;
-                case ProjectorCommand.HsgWhiteBalanceGreen:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     packet.SetValue(HSGWhiteBalanceGreen);
                     break;
-                case ProjectorCommand.HsgWhiteBalanceBlue:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     packet.SetValue(HSGWhiteBalanceBlue);
                     break;
                 case ProjectorCommand.AspectRatio:
                     packet.SetValue((int)AspectRatio);
                     break;
-                case ProjectorCommand.OverScanMode:
+                case ProjectorCommand.Overscan:
                     packet.SetValue((int)OverScan);
                     break;
-                case ProjectorCommand.DigitalZoomValue_0x1B2:
+                case ProjectorCommand.DigitalZoom:
                     packet.SetValue(DigitalZoom);
                     break;
-                case ProjectorCommand.DigitalZoomPanValue:
+                case ProjectorCommand.DigitalZoomPan:
                     packet.SetValue(DigitalZoomPan);
                     break;
-                case ProjectorCommand.DigitalZoomScanValue:
+                case ProjectorCommand.DigitalZoomScan:
                     packet.SetValue(DigitalZoomScan);
                     break;
                 case ProjectorCommand.ActiveWarp:
                     packet.SetValue((int)ActiveWarp);
                     break;
-                case ProjectorCommand.HorizontalKeystone:
+                case ProjectorCommand.HorzKeystone:
                     packet.SetValue(HorzKeystone);
                     break;
-                case ProjectorCommand.VerticalKeystone:
+                case ProjectorCommand.VertKeystone:
                     packet.SetValue(VertKeystone);
                     break;
-                case ProjectorCommand.PinBarrelHorizontal:
+                case ProjectorCommand.HorzPinBarrel:
                     packet.SetValue(HorzPinBarrel);
                     break;
-                case ProjectorCommand.PinBarrelVertical:
+                case ProjectorCommand.VertPinBarrel:
                     packet.SetValue(VertPinBarrel);
                     break;
                 case ProjectorCommand.Rotation:
                     packet.SetValue(Rotation);
                     break;
-                case ProjectorCommand.FourCornerX1:
+                case ProjectorCommand.Corner4ULX:
                     // The four-corner fields store Point structs. The X and Y values are set one
                     // packet at a time, and a corner is complete only after both of its packets
                     // have arrived.
                     packet.SetValue(_4cornerUL.X);
                     break;
-                case ProjectorCommand.FourCornerY1:
+                case ProjectorCommand.Corner4ULY:
                     packet.SetValue(_4cornerUL.Y);
                     break;
-                case ProjectorCommand.FourCornerX2:
+                case ProjectorCommand.Corner4URX:
                     packet.SetValue(_4cornerUR.X);
                     break;
-                case ProjectorCommand.FourCornerY2:
+                case ProjectorCommand.Corner4URY:
                     packet.SetValue(_4cornerUR.Y);
                     break;
-                case ProjectorCommand.FourCornerX3:
+                case ProjectorCommand.Corner4LLX:
                     packet.SetValue(_4cornerLL.X);
                     break;
-                case ProjectorCommand.FourCornerY3:
+                case ProjectorCommand.Corner4LLY:
                     packet.SetValue(_4cornerLL.Y);
                     break;
-                case ProjectorCommand.FourCornerX4:
+                case ProjectorCommand.Corner4LRX:
                     packet.SetValue(_4cornerLR.X);
                     break;
-                case ProjectorCommand.FourCornerY4:
+                case ProjectorCommand.Corner4LRY:
                     packet.SetValue(_4cornerLR.Y);
                     break;
-                case ProjectorCommand.EdgeArcTop:
+                case ProjectorCommand.ArcTop:
                     packet.SetValue(ArcTop);
                     break;
-                case ProjectorCommand.EdgeArcBottom:
+                case ProjectorCommand.ArcBottom:
                     packet.SetValue(ArcBottom);
                     break;
-                case ProjectorCommand.EdgeArcLeft:
+                case ProjectorCommand.ArcLeft:
                     packet.SetValue(ArcLeft);
                     break;
-                case ProjectorCommand.EdgeArcRight:
+                case ProjectorCommand.ArcRight:
                     packet.SetValue(ArcRight);
                     break;
                 case ProjectorCommand.Sharpness:
@@ -1075,22 +1093,22 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     break;
 
                 // 3D
-                case ProjectorCommand.ThreeDFormat:
+                case ProjectorCommand.Format3D:
                     packet.SetValue((int)Format3D);
                     break;
-                case ProjectorCommand.ThreeDDarkTime:
+                case ProjectorCommand.DarkTime3D:
                     packet.SetValue((int)DarkTime3D);
                     break;
-                case ProjectorCommand.ThreeDSynchOffset:
+                case ProjectorCommand.SyncOffset3D:
                     packet.SetValue(SynchOffset3D);
                     break;                 
-                case ProjectorCommand.ThreeDDominance:
+                case ProjectorCommand.Dominance3D:
                     packet.SetValue((int)Dominance3D);
                     break;
-                case ProjectorCommand.ThreeDSyncRef:
+                case ProjectorCommand.SyncRef3D:
                     packet.SetValue((int)SyncRef3D);
                     break;
-                case ProjectorCommand.DLPLink:
+                case ProjectorCommand.DLPlink3D:
                     packet.SetValue01(DLPlink3D);
                     break;
 
@@ -1098,7 +1116,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.LaserMode:
                     packet.SetValue((int)LaserMode);
                     break;
-                case ProjectorCommand.LaserPowerSet:
+                case ProjectorCommand.LaserPower:
                     packet.SetValue(LaserPower);
                     break;
                 case ProjectorCommand.ConstantBrightness:
@@ -1106,7 +1124,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     break;
 
                 // Edge blending
-                case ProjectorCommand.EdgeBlendState:
+                case ProjectorCommand.EdgeBlendStatus:
                     packet.SetValue01(EdgeBlendStatus);
                     break;
                 case ProjectorCommand.EdgeBlendAlignPattern:
@@ -1124,28 +1142,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.EdgeBlendBottom:
                     packet.SetValue(EdgeBlendBottom);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     packet.SetValue(EdgeBlendBluTop);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     packet.SetValue(EdgeBlendBluBottom);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelLeft:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     packet.SetValue(EdgeBlendBluLeft);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelRight:
+                case ProjectorCommand.EdgeBlendBLURight:
                     packet.SetValue(EdgeBlendBluRight);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelRed:
+                case ProjectorCommand.EdgeBlendBLURed:
                     packet.SetValue(EdgeBlendBluRed);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelGreen:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     packet.SetValue(EdgeBlendBluGreen);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelBlue:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     packet.SetValue(EdgeBlendBluBlue);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelAll:
+                case ProjectorCommand.EdgeBlendBLUAll:
                     packet.SetValue(EdgeBlendBluAll);
                     break;
                 case ProjectorCommand.EdgeBlendLeftStart:
@@ -1163,24 +1181,24 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.EdgeBlendGammaAdjust:
                     packet.SetValue(EdgeBlendGammaAdjust);
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelAdjust:
+                case ProjectorCommand.EdgeBlendBLUGammaAdjust:
                     packet.SetValue(EdgeBlendBluGammaAdjust);
                     break;   
 
                 // Blanking
-                case ProjectorCommand.BlankingShutterClosed_0x212:
+                case ProjectorCommand.ShutterActive:
                     packet.SetValue01(ShutterActive);
                     break;
 
                 // Both picture mute commands map to one value, which is the Shutter state, through
                 // the PictureMute property.
                 case ProjectorCommand.PictureMute:
-                case ProjectorCommand.PictureMute2:
+                case ProjectorCommand.Shutter:
                     packet.SetValue01(PictureMute);
                     break;
 
                     
-                case ProjectorCommand.PowerOnOff:
+                case ProjectorCommand.Power:
                     packet.SetValue01(Power);
                     break;
 
@@ -1225,14 +1243,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     packet.SetValue01(AutoSource);
                     break;
 
-                case ProjectorCommand.WarpMode:
+                case ProjectorCommand.WarpCustomMode:
                     packet.SetValue((int)WarpCustomMode);
                     break;
 
                 case ProjectorCommand.CustomMask:
                     packet.SetValue((int)CustomMask);
                     break;
-                case ProjectorCommand.AspectRatio2:
+                case ProjectorCommand.ScreenSetting:
                     packet.SetValue((int)ScreenSetting);
                     break;
                 case ProjectorCommand.HighAltitude:
@@ -1241,10 +1259,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.StandbyMode:
                     packet.SetValue((int)StandbyMode);
                     break;
-                case ProjectorCommand.ImageLatency:
+                case ProjectorCommand.Latency:
                     packet.SetValue((int)ImageLatency);
                     break;
-                case ProjectorCommand.PictureMuteConfig:
+                case ProjectorCommand.PicMuteConfig:
                     packet.SetValue((int)PicMuteConfig);
                     break;
                 case ProjectorCommand.ProjectorColor:
@@ -1252,76 +1270,76 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     break;
 
                 // OSD
-                case ProjectorCommand.RecallLastPreset:
+                case ProjectorCommand.RecallPreset:
                     packet.SetValue((int)RecallPreset);
                     break;
                 case ProjectorCommand.SavePreset:
                     packet.SetValue((int)SavePreset);
                     break;
-                case ProjectorCommand.OsdLanguage:
+                case ProjectorCommand.OSDLanguage:
                     packet.SetValue((int)OSDLanguage);
                     break;
 
-                case ProjectorCommand.OsdOrientation:
+                case ProjectorCommand.OsdMenuPosition:
                     packet.SetValue((int)OSDMenuPos);
                     break;
 
-                case ProjectorCommand.OsdStatusMsgTransparency:
+                case ProjectorCommand.OSDTransparency:
                     packet.SetValue((int)OSDTransparency);
                     break;
-                case ProjectorCommand.OsdAutoTimer:
+                case ProjectorCommand.OSDTimer:
                     packet.SetValue((int)OSDTimer);
                     break;
-                case ProjectorCommand.OsdRotation:
+                case ProjectorCommand.OSDRotation:
                     packet.SetValue((int)OSDRotation);
                     break;
-                case ProjectorCommand.OsdMessageBox:
+                case ProjectorCommand.OSDMessageBox:
                     packet.SetValue01(OSDMessageBox);
                     break;
 
                 // #IP Config
-                case ProjectorCommand.LanModeSetting:
+                case ProjectorCommand.LanMode:
                     packet.SetValue((int)NetworkMode);
                     break;
-                case ProjectorCommand.SubnetMaskAddr:
+                case ProjectorCommand.LanSubnetMask:
                     packet.SetValue(LanSubnet);
                     break;
                 // This command carries the gateway address.
-                case ProjectorCommand.DefaultIPAddr:
+                case ProjectorCommand.LanGateway:
                     packet.SetValue(LanGateway);
                     break;
-                case ProjectorCommand.DNSIPAddr:
+                case ProjectorCommand.LanDNS:
                     packet.SetValue(LanDNS);
                     break;
                 // This command carries the unit's own LAN IP address. The command name does not
                 // match what it holds.
-                case ProjectorCommand.UploadDataOnOff:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
                 // This command carries the DHCP on/off flag.
-                case ProjectorCommand.DHCPDefaultIPAddr:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue01(LanDHCP);
                     break;
                 // This command carries the AMX control flag.
-                case ProjectorCommand.AMXDeviceDiscovery:
+                case ProjectorCommand.LanAmxControl:
                     packet.SetValue01(LanAmxControl);
                     break;
-                case ProjectorCommand.MacAddr:
+                case ProjectorCommand.LanMac:
                     packet.SetValue(MAC);
                     break;
 
                 // Extras
 
                 // #IR
-                case ProjectorCommand.IrEnabled:
+                case ProjectorCommand.IREnable:
                     packet.SetValue01(IREnable);
                     break;
-                case ProjectorCommand.IrChannelSetting:
+                case ProjectorCommand.IRCode:
                     packet.SetValue(IRCode);
                     break;
 
                     // #PIP
-                case ProjectorCommand.PIPControl:
+                case ProjectorCommand.PipMode:
                     packet.SetValue01(PipMode);
                     break;
                 case ProjectorCommand.PipInput:
@@ -1339,13 +1357,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 				case ProjectorCommand.AltitudeInfo:
                     packet.SetValue((int)AltitudeInfo);
 					break;
-				case ProjectorCommand.AutoPowerON:
+				case ProjectorCommand.AutoPowerOn:
                     packet.SetValue01(AutoPowerOn);
                     break;
-                case ProjectorCommand.AutoPowerOFF:
+                case ProjectorCommand.AutoPowerOff:
                     packet.SetValue01(AutoPowerOff);
                     break;
-                case ProjectorCommand.ScheduleSetting:
+                case ProjectorCommand.SchedulePower:
                   packet.SetValue01(SchedulePower);
                   break;
                 case ProjectorCommand.Schedule1OnDay:
@@ -1372,10 +1390,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.Schedule2OffTime:
                   packet.SetTimeValue(Schedule2OffTime);
                   break;
-                case ProjectorCommand.DateSetting:
+                case ProjectorCommand.ClockDate:
                   packet.SetDateValue(Date);
                   break;
-                case ProjectorCommand.TimeSetting:
+                case ProjectorCommand.ClockTime:
                   packet.SetValue(Time);
                   break;
                 case ProjectorCommand.TimeZone:
@@ -1431,19 +1449,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.Signal:
                     packet.SetValue(Signal);
                     break;
-                case ProjectorCommand.HRefresh:
+                case ProjectorCommand.HRefreshRate:
                     packet.SetValue(HRefresh);
                     break;
-                case ProjectorCommand.VRefresh:
+                case ProjectorCommand.VRefreshRate:
                     packet.SetValue(VRefresh);
                     break;
                 case ProjectorCommand.PixelClock:
                     packet.SetValue(PixelClock);
                     break;
-                case ProjectorCommand.LampHours1:
+                case ProjectorCommand.TotalHours:
                     packet.SetValue(TotalHours);
                     break;
-                case ProjectorCommand.SoftwareVersion:
+                case ProjectorCommand.SoftVersion:
                     packet.SetValue(SoftVersion);
                     break;
                 case ProjectorCommand.ActiveSource:
@@ -1492,7 +1510,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace));
                     break;
 
-                case ProjectorCommand.ColorTemp:
+                case ProjectorCommand.ColorTemperature:
                     ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp));
                     break;
 
@@ -1528,69 +1546,69 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.AutoTestPattern:
                     AutoTestPattern = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.McgdEntry1:   McgdData[0] = dat.GetValueP7();   break;
-                case ProjectorCommand.McgdEntry2:   McgdData[1] = dat.GetValueP7();   break;
-                case ProjectorCommand.McgdEntry3:   McgdData[2] = dat.GetValueP7();   break;
-                case ProjectorCommand.McgdEntry4:   McgdData[3] = dat.GetValueP7();   break;
-                case ProjectorCommand.McgdEntry5:   McgdData[4] = dat.GetValueP7();   break;
-                case ProjectorCommand.McgdEntry6:   McgdData[5] = dat.GetValueP7();   break;
-                case ProjectorCommand.McgdEntry7:   McgdData[6] = dat.GetValueP7();   break;
-                case ProjectorCommand.McgdEntry8:   McgdData[7] = dat.GetValueP7();   break;
+                case ProjectorCommand.McgdGreenX:   McgdData[0] = dat.GetValueP7();   break;
+                case ProjectorCommand.McgdGreenY:   McgdData[1] = dat.GetValueP7();   break;
+                case ProjectorCommand.McgdRedX:   McgdData[2] = dat.GetValueP7();   break;
+                case ProjectorCommand.McgdRedY:   McgdData[3] = dat.GetValueP7();   break;
+                case ProjectorCommand.McgdBlueX:   McgdData[4] = dat.GetValueP7();   break;
+                case ProjectorCommand.McgdBlueY:   McgdData[5] = dat.GetValueP7();   break;
+                case ProjectorCommand.McgdWhiteX:   McgdData[6] = dat.GetValueP7();   break;
+                case ProjectorCommand.McgdWhiteY:   McgdData[7] = dat.GetValueP7();   break;
 
-                case ProjectorCommand.Cut1RedX: Tcgd1Data[0] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1RedY: Tcgd1Data[1] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1GreenX: Tcgd1Data[2] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1GreenY: Tcgd1Data[3] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1BlueX: Tcgd1Data[4] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1BlueY: Tcgd1Data[5] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1CyanX: Tcgd1Data[6] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1CyanY: Tcgd1Data[7] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1YellowX: Tcgd1Data[8] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1YellowY: Tcgd1Data[9] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1WhiteX: Tcgd1Data[10] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1WhiteY: Tcgd1Data[11] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1MagentaX: Tcgd1Data[12] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut1MagentaY: Tcgd1Data[13] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1GreenX: Tcgd1Data[0] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1GreenY: Tcgd1Data[1] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1RedX: Tcgd1Data[2] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1RedY: Tcgd1Data[3] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1BlueX: Tcgd1Data[4] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1BlueY: Tcgd1Data[5] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1WhiteX: Tcgd1Data[6] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1WhiteY: Tcgd1Data[7] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1MagentaX: Tcgd1Data[8] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1MagentaY: Tcgd1Data[9] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1YellowX: Tcgd1Data[10] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1YellowY: Tcgd1Data[11] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1CyanX: Tcgd1Data[12] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD1CyanY: Tcgd1Data[13] = dat.GetValueP7();   break;
 
-                case ProjectorCommand.Cut2RedX: Tcgd2Data[0] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2RedY: Tcgd2Data[1] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2GreenX: Tcgd2Data[2] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2GreenY: Tcgd2Data[3] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2BlueX: Tcgd2Data[4] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2BlueY: Tcgd2Data[5] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2CyanX: Tcgd2Data[6] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2CyanY: Tcgd2Data[7] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2YellowX: Tcgd2Data[8] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2YellowY: Tcgd2Data[9] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2WhiteX: Tcgd2Data[10] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2WhiteY: Tcgd2Data[11] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2MagentaX: Tcgd2Data[12] = dat.GetValueP7();   break;
-                case ProjectorCommand.Cut2MagentaY: Tcgd2Data[13] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2GreenX: Tcgd2Data[0] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2GreenY: Tcgd2Data[1] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2RedX: Tcgd2Data[2] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2RedY: Tcgd2Data[3] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2BlueX: Tcgd2Data[4] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2BlueY: Tcgd2Data[5] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2WhiteX: Tcgd2Data[6] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2WhiteY: Tcgd2Data[7] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2MagentaX: Tcgd2Data[8] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2MagentaY: Tcgd2Data[9] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2YellowX: Tcgd2Data[10] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2YellowY: Tcgd2Data[11] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2CyanX: Tcgd2Data[12] = dat.GetValueP7();   break;
+                case ProjectorCommand.TCGD2CyanY: Tcgd2Data[13] = dat.GetValueP7();   break;
 
-                case ProjectorCommand.HsgHueRed: HSGHueRed = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgHueGreen: HSGHueGreen = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgHueBlue: HSGHueBlue = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgHueCyan: HSGHueCyan = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgHueMagenta: HSGHueMagenta = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgHueYellow: HSGHueYellow = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGHueRed: HSGHueRed = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGHueGreen: HSGHueGreen = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGHueBlue: HSGHueBlue = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGHueCyan: HSGHueCyan = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGHueMagenta: HSGHueMagenta = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGHueYellow: HSGHueYellow = dat.GetIntegerValue();   break;
 
-                case ProjectorCommand.HsgSaturationRed: HSGSaturationRed = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgSaturationGreen: HSGSaturationGreen = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgSaturationBlue: HSGSaturationBlue = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgSaturationCyan: HSGSaturationCyan = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgSaturationMagenta: HSGSaturationMagenta = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgSaturationYellow: HSGSaturationYellow = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGSaturationRed: HSGSaturationRed = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGSaturationGreen: HSGSaturationGreen = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGSaturationBlue: HSGSaturationBlue = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGSaturationCyan: HSGSaturationCyan = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGSaturationMagenta: HSGSaturationMagenta = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGSaturationYellow: HSGSaturationYellow = dat.GetIntegerValue();   break;
 
-                case ProjectorCommand.HsgGainRed: HSGGainRed = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgGainGreen: HSGGainGreen = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgGainBlue: HSGGainBlue = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgGainCyan: HSGGainCyan = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgGainMagenta: HSGGainMagenta = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgGainYellow: HSGGainYellow = dat.GetIntegerValue();   break;                    
+                case ProjectorCommand.HSGGainRed: HSGGainRed = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGGainGreen: HSGGainGreen = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGGainBlue: HSGGainBlue = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGGainCyan: HSGGainCyan = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGGainMagenta: HSGGainMagenta = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGGainYellow: HSGGainYellow = dat.GetIntegerValue();   break;                    
 
-                case ProjectorCommand.HsgWhiteBalanceRed: HSGWhiteBalanceRed = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgWhiteBalanceGreen: HSGWhiteBalanceGreen = dat.GetIntegerValue();   break;
-                case ProjectorCommand.HsgWhiteBalanceBlue: HSGWhiteBalanceBlue = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGWhiteBalanceRed: HSGWhiteBalanceRed = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: HSGWhiteBalanceGreen = dat.GetIntegerValue();   break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: HSGWhiteBalanceBlue = dat.GetIntegerValue();   break;
 
                 case ProjectorCommand.Brightness:
                     Brightness = dat.GetIntegerValue();
@@ -1616,13 +1634,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.DynamicBlack:
                     DynamicBlack = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.AUTOTIMER_0x51:
+                case ProjectorCommand.LightOffTimer:
                     LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer));
                     break;
                 case ProjectorCommand.LaserMode:
                     LaserMode = (LaserMode)dat.GetEnum(typeof(LaserMode));
                     break;
-				case ProjectorCommand.LaserPowerSet:
+				case ProjectorCommand.LaserPower:
                     LaserPower = dat.GetIntegerValue();
                     break;
 				case ProjectorCommand.LaserHours:
@@ -1631,28 +1649,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.ConstantBrightness:
                     ConstantBrightness = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.OverScanMode:
+                case ProjectorCommand.Overscan:
                     OverScan = (Overscan)dat.GetEnum(typeof(Overscan));
                     break;
                 case ProjectorCommand.AspectRatio:
                     AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio));
                     break;
 
-                case ProjectorCommand.DigitalZoomValue_0x1B2:
+                case ProjectorCommand.DigitalZoom:
                     DigitalZoom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalZoomPanValue:
+                case ProjectorCommand.DigitalZoomPan:
                     DigitalZoomPan = dat.GetIntegerValue();
                     break;
                 // One bounds packet carries both the high and the low limit.
-                case ProjectorCommand.DigitalZoomPanBounds:
+                case ProjectorCommand.DigitalPanBounds:
                     DigitalZoomPanBoundsHigh = dat.GetDigiHighValue();
                     DigitalZoomPanBoundsLow = dat.GetDigiLowValue();
                     break;
-                case ProjectorCommand.DigitalZoomScanValue:
+                case ProjectorCommand.DigitalZoomScan:
                     DigitalZoomScan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalZoomScanBounds:
+                case ProjectorCommand.DigitalScanBounds:
                     DigitalZoomScanBoundsHigh = dat.GetDigiHighValue();
                     DigitalZoomScanBoundsLow = dat.GetDigiLowValue();
                     break;
@@ -1669,84 +1687,84 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.ActiveWarp:
                   ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode));
                     break;
-                case ProjectorCommand.HorizontalKeystone:
+                case ProjectorCommand.HorzKeystone:
                     HorzKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VerticalKeystone:
+                case ProjectorCommand.VertKeystone:
                     VertKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PinBarrelHorizontal:
+                case ProjectorCommand.HorzPinBarrel:
                     HorzPinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PinBarrelVertical:
+                case ProjectorCommand.VertPinBarrel:
                     VertPinBarrel = dat.GetIntegerValue();
                     break;
 
                 case ProjectorCommand.Rotation:
                     Rotation = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FourCornerX1:
+                case ProjectorCommand.Corner4ULX:
                     // _4cornerUL is a field, so its X value can be set in place. Doing the same
                     // through the Corner4UL property would only change a copy of the struct.
                     _4cornerUL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FourCornerY1:
+                case ProjectorCommand.Corner4ULY:
                     _4cornerUL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FourCornerX2:
+                case ProjectorCommand.Corner4URX:
                     _4cornerUR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FourCornerY2:
+                case ProjectorCommand.Corner4URY:
                     _4cornerUR.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FourCornerX3:
+                case ProjectorCommand.Corner4LLX:
                     _4cornerLL.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FourCornerY3:
+                case ProjectorCommand.Corner4LLY:
                     _4cornerLL.Y = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FourCornerX4:
+                case ProjectorCommand.Corner4LRX:
                     _4cornerLR.X = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.FourCornerY4:
+                case ProjectorCommand.Corner4LRY:
                     _4cornerLR.Y = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.EdgeArcTop:
+                case ProjectorCommand.ArcTop:
                     ArcTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeArcBottom:
+                case ProjectorCommand.ArcBottom:
                     ArcBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeArcLeft:
+                case ProjectorCommand.ArcLeft:
                     ArcLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeArcRight:
+                case ProjectorCommand.ArcRight:
                     ArcRight = dat.GetIntegerValue();
                     break;
                 
-                case ProjectorCommand.ThreeDFormat:
+                case ProjectorCommand.Format3D:
                     Format3D = (Format3D)dat.GetEnum(typeof(Format3D));
                     break;
-                case ProjectorCommand.ThreeDDarkTime:
+                case ProjectorCommand.DarkTime3D:
                     DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D));
                     break;
-                case ProjectorCommand.ThreeDDominance:
+                case ProjectorCommand.Dominance3D:
                     Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D));
                     break;
-                case ProjectorCommand.ThreeDSynchOffset:
+                case ProjectorCommand.SyncOffset3D:
                     SynchOffset3D = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.ThreeDSyncRef:
+                case ProjectorCommand.SyncRef3D:
                     SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D));
                     break;
-                case ProjectorCommand.DLPLink:
+                case ProjectorCommand.DLPlink3D:
                     DLPlink3D = dat.GetBoolValue();
                     break;
 
 
                     // Edgeblend
-                case ProjectorCommand.EdgeBlendState:
+                case ProjectorCommand.EdgeBlendStatus:
                     EdgeBlendStatus = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.EdgeBlendAlignPattern:
@@ -1764,28 +1782,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.EdgeBlendBottom:
                     EdgeBlendBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelTop:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     EdgeBlendBluTop = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelBottom:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     EdgeBlendBluBottom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelLeft:
+                case ProjectorCommand.EdgeBlendBLULeft:
                     EdgeBlendBluLeft = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelRight:
+                case ProjectorCommand.EdgeBlendBLURight:
                     EdgeBlendBluRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelRed:
+                case ProjectorCommand.EdgeBlendBLURed:
                     EdgeBlendBluRed = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelGreen:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     EdgeBlendBluGreen = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelBlue:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     EdgeBlendBluBlue = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelAll:
+                case ProjectorCommand.EdgeBlendBLUAll:
                     EdgeBlendBluAll = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.EdgeBlendLeftStart:
@@ -1803,7 +1821,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.EdgeBlendGammaAdjust:
                     EdgeBlendGammaAdjust = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.EdgeBlendBlackLevelAdjust:
+                case ProjectorCommand.EdgeBlendBLUGammaAdjust:
                     EdgeBlendBluGammaAdjust = dat.GetIntegerValue();
                     break;
 
@@ -1825,25 +1843,25 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.BlankingRight:
                     BlankingRight = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RecallLastPreset:
+                case ProjectorCommand.RecallPreset:
                     RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset));
                     break;
-                case ProjectorCommand.OsdLanguage:
+                case ProjectorCommand.OSDLanguage:
                     OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
                     break;
-                case ProjectorCommand.OsdOrientation:
+                case ProjectorCommand.OsdMenuPosition:
                     OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
-                case ProjectorCommand.OsdStatusMsgTransparency:
+                case ProjectorCommand.OSDTransparency:
                     OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency));
                     break;
-                case ProjectorCommand.OsdAutoTimer:
+                case ProjectorCommand.OSDTimer:
                     OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer));
                     break;
-                case ProjectorCommand.OsdRotation:
+                case ProjectorCommand.OSDRotation:
                     OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation));
                     break;
-                case ProjectorCommand.OsdMessageBox:
+                case ProjectorCommand.OSDMessageBox:
                     OSDMessageBox = dat.GetBoolValue();
                     break;
 
@@ -1870,7 +1888,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
 
 
-                case ProjectorCommand.WarpMode:
+                case ProjectorCommand.WarpCustomMode:
                     WarpCustomMode = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2));
                     break;
 
@@ -1878,7 +1896,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     CustomMask = (CustomMask)dat.GetEnum(typeof(CustomMask));
                     break;
 
-                case ProjectorCommand.AspectRatio2:
+                case ProjectorCommand.ScreenSetting:
                     ScreenSetting = (ScreenSetting)dat.GetEnum(typeof(ScreenSetting));
                     break;
                 case ProjectorCommand.HighAltitude:
@@ -1888,10 +1906,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.StandbyMode:
                     StandbyMode = (StandbyModeMV)dat.GetEnum(typeof(StandbyModeMV));
                     break;
-                case ProjectorCommand.ImageLatency:
+                case ProjectorCommand.Latency:
                     ImageLatency = (ImageLatency1)dat.GetEnum(typeof(ImageLatency1));
                     break;
-                case ProjectorCommand.PictureMuteConfig:
+                case ProjectorCommand.PicMuteConfig:
                     PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig));
                     break;
                 case ProjectorCommand.ProjectorColor:
@@ -1899,45 +1917,45 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     break;
 
                     // #IP Config 
-                case ProjectorCommand.LanModeSetting:
+                case ProjectorCommand.LanMode:
                     NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode));
                     break;
-                case ProjectorCommand.SubnetMaskAddr:
+                case ProjectorCommand.LanSubnetMask:
                     LanSubnet = dat.GetStringValue();
                     break;
-                case ProjectorCommand.DefaultIPAddr:
+                case ProjectorCommand.LanGateway:
                     LanGateway = dat.GetStringValue();
                     break;
-                case ProjectorCommand.DNSIPAddr:
+                case ProjectorCommand.LanDNS:
                     LanDNS = dat.GetStringValue();
                     break;
-                case ProjectorCommand.UploadDataOnOff:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.DHCPDefaultIPAddr:
+                case ProjectorCommand.LanDHCP:
                     LanDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.AMXDeviceDiscovery:
+                case ProjectorCommand.LanAmxControl:
                     LanAmxControl = dat.GetBoolValue();
                     break;
                 // The MAC address comes from the unit and is never written back.
-                case ProjectorCommand.MacAddr:
+                case ProjectorCommand.LanMac:
                     // Don't have a set method for this as it shouldn't be set
                     break;
 
-                case ProjectorCommand.BlankingShutterClosed_0x212:
+                case ProjectorCommand.ShutterActive:
                     ShutterActive = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.PictureMute:
-                case ProjectorCommand.PictureMute2:
+                case ProjectorCommand.Shutter:
                     PictureMute = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.PowerOnOff:
+                case ProjectorCommand.Power:
                     Power = dat.GetBoolValue();
                     break;
 
                     // Status
-                case ProjectorCommand.SoftwareVersion:
+                case ProjectorCommand.SoftVersion:
                 case ProjectorCommand.FirmwareVersion:
                     SoftVersion = dat.GetStringValue();
                     break;
@@ -1947,16 +1965,16 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.Signal:
                     Signal = dat.GetStringValue();
                     break;
-                case ProjectorCommand.HRefresh:
+                case ProjectorCommand.HRefreshRate:
                     HRefresh = dat.GetStringValue();
                     break;
-                case ProjectorCommand.VRefresh:
+                case ProjectorCommand.VRefreshRate:
                     VRefresh = dat.GetStringValue();
                     break;
                 case ProjectorCommand.PixelClock:
                     PixelClock = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LampHours1:
+                case ProjectorCommand.TotalHours:
                     TotalHours = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.ACVoltage:
@@ -1977,19 +1995,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.LaserPowerInfo:
                     LaserPowerInfo = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.PowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     PowerInTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.RadiatorInTemp:
+                case ProjectorCommand.RadiatorInTemperature:
                     RadiatorInTemp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.DMDTemp:
                     DMDTemp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserBank1Temp:
+                case ProjectorCommand.LaserBank1Temperature:
                     LaserBank1Temp = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.LaserBank2Temp:
+                case ProjectorCommand.LaserBank2Temperature:
                     LaserBank2Temp = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.WaterPumpSpeed:
@@ -1998,13 +2016,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.WaterPumpSpeed2:
                     WaterPumpSpeed2 = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DMDTempHot:
+                case ProjectorCommand.DmdTemperatureHot:
                     DMDTempHot = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PWNbr1Temp:
+                case ProjectorCommand.PWNbr1Temperature:
                     PWNbr1Temp = dat.GetStringValue();
                     break;
-                case ProjectorCommand.PWNbr2Temp:
+                case ProjectorCommand.PWNbr2Temperature:
                     PWNbr2Temp = dat.GetStringValue();
                     break;
                 case ProjectorCommand.FanSpeed1_4:
@@ -2038,14 +2056,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     break;
 
                     // Extras
-                case ProjectorCommand.IrEnabled:
+                case ProjectorCommand.IREnable:
                     IREnable = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.IrChannelSetting:
+                case ProjectorCommand.IRCode:
                     IRCode = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PIPControl:
+                case ProjectorCommand.PipMode:
                     PipMode = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.PipInput:
@@ -2065,13 +2083,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     AltitudeInfo = (AltitudeInfoMV)dat.GetEnum(typeof(AltitudeInfoMV));
 					break;
 
-                case ProjectorCommand.AutoPowerON:
+                case ProjectorCommand.AutoPowerOn:
 					AutoPowerOn = dat.GetBoolValue();
 					break;
-				case ProjectorCommand.AutoPowerOFF:
+				case ProjectorCommand.AutoPowerOff:
 					AutoPowerOff = dat.GetBoolValue();
 					break;
-                case ProjectorCommand.ScheduleSetting:
+                case ProjectorCommand.SchedulePower:
                   SchedulePower = dat.GetBoolValue();
                   break;
                 case ProjectorCommand.Schedule1OnDay:
@@ -2101,10 +2119,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.Schedule2OffTime:
                   Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime;
                   break;
-                case ProjectorCommand.DateSetting:
+                case ProjectorCommand.ClockDate:
                   Date = dat.GetDateValue() ?? Date;
                   break;
-                case ProjectorCommand.TimeSetting:
+                case ProjectorCommand.ClockTime:
                   Time = dat.GetTimeValue() ?? Time;
                   break;
                 case ProjectorCommand.TimeZone:
@@ -2157,11 +2175,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             switch (packet.Command)
             {
                 case ProjectorCommand.Power:
-                  ErrorStatus = ErrorStatus.InValid;
+                  ErrorStatus = ErrorStatus.Error;
                   Signal = "1920x1200@60Hz RB";
                   break;
                 case ProjectorCommand.PowerOff:
-                  ErrorStatus = ErrorStatus.Normal;
+                  ErrorStatus = ErrorStatus.None;
                   Signal = string.Empty;
                   break;
 
@@ -2206,12 +2224,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 		public override List<ProjectorCommand> GetCategoryParameters(CommandCategory category)
 		{
 			List<ProjectorCommand> commandList = null;
-			if (category == CommandCategory.States)
+			if (category == CommandCategory.Call)
 			{
                 // While the power is off, the States category gets no commands, because only
                 // input, edge blend and 3D format are polled as live states.
                 if (GetPowerStatus())
-                    commandList = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.Input, ProjectorCommand.EdgeBlendState, ProjectorCommand.ThreeDFormat });
+                    commandList = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.Input, ProjectorCommand.EdgeBlendStatus, ProjectorCommand.Format3D });
 			}
 			else if (category == CommandCategory.Picture)
                 commandList = ProjectorParameters.GetParameters(CommandCategory.Picture);
@@ -2245,15 +2263,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 commandList.AddRange(ProjectorParameters.GetParameters(CommandCategory.EdgeBlending));
                 commandList.AddRange(ProjectorParameters.GetParameters(CommandCategory.HSG));
             }
-			else if (category == CommandCategory.NetworkSettings)
+			else if (category == CommandCategory.Config)
 			{
-                commandList = ProjectorParameters.GetParameters(CommandCategory.NetworkSettings);
+                commandList = ProjectorParameters.GetParameters(CommandCategory.Config);
                 // Under DHCP the AMX discovery and DHCP default address entries are hidden from
                 // the network list.
-                if (this.NetworkMode == NetworkMode.DHCP)
+                if (this.NetworkMode == NetworkMode.Service)
                 {
-                    commandList.Remove(ProjectorCommand.AMXDeviceDiscovery );
-                    commandList.Remove(ProjectorCommand.DHCPDefaultIPAddr);
+                    commandList.Remove(ProjectorCommand.LanAmxControl );
+                    commandList.Remove(ProjectorCommand.LanDHCP);
                 }
             }
 			else if (category == CommandCategory.Settings)

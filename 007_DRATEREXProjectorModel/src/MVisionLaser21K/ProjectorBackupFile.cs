@@ -60,22 +60,22 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // its own command. The upper-left corner at (10, 20), for example, is written as
             // Corner4UL_X = 10 and Corner4UL_Y = 20, and ReadSettings joins the two back into a
             // Point.
-            WriteParameter(writer, ProjectorCommand.Corner4UL_X, theProjector.Corner4UL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UL_Y, theProjector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4UR_X, theProjector.Corner4UR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4UR_Y, theProjector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LL_X, theProjector.Corner4LL.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LL_Y, theProjector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorCommand.Corner4LR_X, theProjector.Corner4LR.X);
-            WriteParameter(writer, ProjectorCommand.Corner4LR_Y, theProjector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, theProjector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, theProjector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, theProjector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, theProjector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, theProjector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, theProjector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, theProjector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, theProjector.Corner4LR.Y);
             WriteParameter(writer, ProjectorCommand.EdgeBlendTop, theProjector.EdgeBlendTop);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, theProjector.EdgeBlendBottom);
             WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, theProjector.EdgeBlendLeft);
             WriteParameter(writer, ProjectorCommand.EdgeBlendRight, theProjector.EdgeBlendRight);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, theProjector.EdgeBlendBluTop);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, theProjector.EdgeBlendBluBottom);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, theProjector.EdgeBlendBluLeft);
-            WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, theProjector.EdgeBlendBluRight);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, theProjector.EdgeBlendBluTop);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, theProjector.EdgeBlendBluBottom);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, theProjector.EdgeBlendBluLeft);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, theProjector.EdgeBlendBluRight);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, theProjector.EdgeBlendBluRed);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, theProjector.EdgeBlendBluGreen);
             WriteParameter(writer, ProjectorCommand.EdgeBlendBluBlue, theProjector.EdgeBlendBluBlue);
@@ -88,15 +88,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             WriteParameter(writer, ProjectorCommand.DigitalZoomScan, theProjector.DigitalZoomScan);
 
             // Scheduling parameters
-            WriteParameter(writer, ProjectorCommand.SchedulingModuleOn, theProjector.SchedulePower);
-            WriteParameter(writer, ProjectorCommand.Scheduling1OnDay, theProjector.Schedule1OnDay);
-            WriteParameter(writer, ProjectorCommand.Scheduling1OnTime, theProjector.Schedule1OnTime);
-            WriteParameter(writer, ProjectorCommand.Scheduling1OffDay, theProjector.Schedule1OffDay);
-            WriteParameter(writer, ProjectorCommand.Scheduling1OffTime, theProjector.Schedule1OffTime);
-            WriteParameter(writer, ProjectorCommand.Scheduling2OnDay, theProjector.Schedule2OnDay);
-            WriteParameter(writer, ProjectorCommand.Scheduling2OnTime, theProjector.Schedule2OnTime);
-            WriteParameter(writer, ProjectorCommand.Scheduling2OffDay, theProjector.Schedule2OffDay);
-            WriteParameter(writer, ProjectorCommand.Scheduling2OffTime, theProjector.Schedule2OffTime);
+            WriteParameter(writer, ProjectorCommand.SchedulePower, theProjector.SchedulePower);
+            WriteParameter(writer, ProjectorCommand.Schedule1OnDay, theProjector.Schedule1OnDay);
+            WriteParameter(writer, ProjectorCommand.Schedule1OnTime, theProjector.Schedule1OnTime);
+            WriteParameter(writer, ProjectorCommand.Schedule1OffDay, theProjector.Schedule1OffDay);
+            WriteParameter(writer, ProjectorCommand.Schedule1OffTime, theProjector.Schedule1OffTime);
+            WriteParameter(writer, ProjectorCommand.Schedule2OnDay, theProjector.Schedule2OnDay);
+            WriteParameter(writer, ProjectorCommand.Schedule2OnTime, theProjector.Schedule2OnTime);
+            WriteParameter(writer, ProjectorCommand.Schedule2OffDay, theProjector.Schedule2OffDay);
+            WriteParameter(writer, ProjectorCommand.Schedule2OffTime, theProjector.Schedule2OffTime);
 
             // Writes only an end tag: this method never opens an element, so it closes one the
             // caller opened before calling it. Adding a WriteStartElement here, or dropping this
@@ -147,26 +147,26 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // assignment to a Corner4 property takes a copy, and changing X and Y afterwards
             // leaves the corner already set unchanged.
             Point myPoint = Point.Empty;
-            myPoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4UL_X);
-            myPoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UL_Y);
+            myPoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+            myPoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
             projector.Corner4UL = myPoint;
-            myPoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4UR_X);
-            myPoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UR_Y);
+            myPoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+            myPoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
             projector.Corner4UR = myPoint;
-            myPoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4LL_X);
-            myPoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LL_Y);
+            myPoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+            myPoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
             projector.Corner4LL = myPoint;
-            myPoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4LR_X);
-            myPoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LR_Y);
+            myPoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+            myPoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
             projector.Corner4LR = myPoint;
             projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
             projector.EdgeBlendBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
             projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
             projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
-            projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-            projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-            projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-            projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
+            projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+            projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+            projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+            projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
             projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
             projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);
             projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBlue);
@@ -179,17 +179,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             projector.DigitalZoomScan = ReadIntParameter(reader, ProjectorCommand.DigitalZoomScan);
 
             // Scheduling parameters
-            projector.SchedulePower = ReadBoolParameter(reader, ProjectorCommand.SchedulingModuleOn);
+            projector.SchedulePower = ReadBoolParameter(reader, ProjectorCommand.SchedulePower);
             // The schedule day and time fields are restored as strings, just as they were written,
             // without being parsed into day or time values.
-            projector.Schedule1OnDay = ReadStringParameter(reader, ProjectorCommand.Scheduling1OnDay);
-            projector.Schedule1OnTime = ReadStringParameter(reader, ProjectorCommand.Scheduling1OnTime);
-            projector.Schedule1OffDay = ReadStringParameter(reader, ProjectorCommand.Scheduling1OffDay);
-            projector.Schedule1OffTime = ReadStringParameter(reader, ProjectorCommand.Scheduling1OffTime);
-            projector.Schedule2OnDay = ReadStringParameter(reader, ProjectorCommand.Scheduling2OnDay);
-            projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.Scheduling2OnTime);
-            projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Scheduling2OffDay);
-            projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Scheduling2OffTime);
+            projector.Schedule1OnDay = ReadStringParameter(reader, ProjectorCommand.Schedule1OnDay);
+            projector.Schedule1OnTime = ReadStringParameter(reader, ProjectorCommand.Schedule1OnTime);
+            projector.Schedule1OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule1OffDay);
+            projector.Schedule1OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule1OffTime);
+            projector.Schedule2OnDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OnDay);
+            projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OnTime);
+            projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
+            projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
         } 
     }
 }

@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectionLensLock;
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             this.paramLensLock.ValueEnum = 0;
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramWaterPumpSpeed2.Location = new System.Drawing.Point(2, 473);
             this.paramWaterPumpSpeed2.MultiLineHeight = 23;
             this.paramWaterPumpSpeed2.Name = "paramWaterPumpSpeed2";
-            this.paramWaterPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPump2Speed;
+            this.paramWaterPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed2;
             this.paramWaterPumpSpeed2.Size = new System.Drawing.Size(275, 27);
             this.paramWaterPumpSpeed2.TabIndex = 8;
             this.paramWaterPumpSpeed2.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramFanSpeed21_24.Location = new System.Drawing.Point(2, 419);
             this.paramFanSpeed21_24.MultiLineHeight = 23;
             this.paramFanSpeed21_24.Name = "paramFanSpeed21_24";
-            this.paramFanSpeed21_24.Parameter = DRATEREX.Tools.ProjectorCommand.Fan21_24Speed;
+            this.paramFanSpeed21_24.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed21_24;
             this.paramFanSpeed21_24.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed21_24.TabIndex = 8;
             this.paramFanSpeed21_24.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramFanSpeed17_20.Location = new System.Drawing.Point(2, 392);
             this.paramFanSpeed17_20.MultiLineHeight = 23;
             this.paramFanSpeed17_20.Name = "paramFanSpeed17_20";
-            this.paramFanSpeed17_20.Parameter = DRATEREX.Tools.ProjectorCommand.Fan17_20Speed;
+            this.paramFanSpeed17_20.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed17_20;
             this.paramFanSpeed17_20.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed17_20.TabIndex = 8;
             this.paramFanSpeed17_20.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramFanSpeed13_16.Location = new System.Drawing.Point(2, 365);
             this.paramFanSpeed13_16.MultiLineHeight = 23;
             this.paramFanSpeed13_16.Name = "paramFanSpeed13_16";
-            this.paramFanSpeed13_16.Parameter = DRATEREX.Tools.ProjectorCommand.Fan13_16Speed;
+            this.paramFanSpeed13_16.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed13_16;
             this.paramFanSpeed13_16.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed13_16.TabIndex = 8;
             this.paramFanSpeed13_16.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramFanSpeed9_12.Location = new System.Drawing.Point(2, 338);
             this.paramFanSpeed9_12.MultiLineHeight = 23;
             this.paramFanSpeed9_12.Name = "paramFanSpeed9_12";
-            this.paramFanSpeed9_12.Parameter = DRATEREX.Tools.ProjectorCommand.Fan9_12Speed;
+            this.paramFanSpeed9_12.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed9_12;
             this.paramFanSpeed9_12.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed9_12.TabIndex = 8;
             this.paramFanSpeed9_12.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramFanSpeed5_8.Location = new System.Drawing.Point(2, 311);
             this.paramFanSpeed5_8.MultiLineHeight = 23;
             this.paramFanSpeed5_8.Name = "paramFanSpeed5_8";
-            this.paramFanSpeed5_8.Parameter = DRATEREX.Tools.ProjectorCommand.Fan5_8Speed;
+            this.paramFanSpeed5_8.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed5_8;
             this.paramFanSpeed5_8.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed5_8.TabIndex = 8;
             this.paramFanSpeed5_8.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramFanSpeed1_4.Location = new System.Drawing.Point(2, 284);
             this.paramFanSpeed1_4.MultiLineHeight = 23;
             this.paramFanSpeed1_4.Name = "paramFanSpeed1_4";
-            this.paramFanSpeed1_4.Parameter = DRATEREX.Tools.ProjectorCommand.Fan1_4Speed;
+            this.paramFanSpeed1_4.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed1_4;
             this.paramFanSpeed1_4.Size = new System.Drawing.Size(275, 27);
             this.paramFanSpeed1_4.TabIndex = 8;
             this.paramFanSpeed1_4.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramPWNbr2Temp.Location = new System.Drawing.Point(2, 257);
             this.paramPWNbr2Temp.MultiLineHeight = 23;
             this.paramPWNbr2Temp.Name = "paramPWNbr2Temp";
-            this.paramPWNbr2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LD2_BCMTemp;
+            this.paramPWNbr2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.PWNbr2Temperature;
             this.paramPWNbr2Temp.Size = new System.Drawing.Size(275, 27);
             this.paramPWNbr2Temp.TabIndex = 4;
             this.paramPWNbr2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -473,7 +473,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramPWNbr1Temp.Location = new System.Drawing.Point(2, 230);
             this.paramPWNbr1Temp.MultiLineHeight = 23;
             this.paramPWNbr1Temp.Name = "paramPWNbr1Temp";
-            this.paramPWNbr1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LD1_BCMTemp;
+            this.paramPWNbr1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.PWNbr1Temperature;
             this.paramPWNbr1Temp.Size = new System.Drawing.Size(275, 27);
             this.paramPWNbr1Temp.TabIndex = 4;
             this.paramPWNbr1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -486,7 +486,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 203);
             this.paramLaserBank2Temp.MultiLineHeight = 23;
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank2Temp;
+            this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank2Temperature;
             this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 176);
             this.paramLaserBank1Temp.MultiLineHeight = 23;
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank1Temp;
+            this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank1Temperature;
             this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -512,7 +512,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramDmdTempHot.Location = new System.Drawing.Point(2, 149);
             this.paramDmdTempHot.MultiLineHeight = 23;
             this.paramDmdTempHot.Name = "paramDmdTempHot";
-            this.paramDmdTempHot.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTempHot;
+            this.paramDmdTempHot.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperatureHot;
             this.paramDmdTempHot.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTempHot.TabIndex = 4;
             this.paramDmdTempHot.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramTC2.Location = new System.Drawing.Point(2, 122);
             this.paramTC2.MultiLineHeight = 23;
             this.paramTC2.Name = "paramTC2";
-            this.paramTC2.Parameter = DRATEREX.Tools.ProjectorCommand.TC2Temp;
+            this.paramTC2.Parameter = DRATEREX.Tools.ProjectorCommand.Tc2;
             this.paramTC2.Size = new System.Drawing.Size(275, 27);
             this.paramTC2.TabIndex = 4;
             this.paramTC2.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -538,7 +538,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTempStatus;
+            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -551,7 +551,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.MultiLineHeight = 23;
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.WaterTempRadIn;
+            this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RadiatorInTemperature;
             this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -564,7 +564,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.WaterTempSuppIn;
+            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
             this.paramPortraitDegree.MultiLineHeight = 23;
             this.paramPortraitDegree.Name = "paramPortraitDegree";
-            this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.PortraitDegreeInfo;
+            this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.PortraitDegree;
             this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
             this.paramPortraitDegree.TabIndex = 30;
             this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -629,7 +629,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
             this.paramTiltDegree.MultiLineHeight = 23;
             this.paramTiltDegree.Name = "paramTiltDegree";
-            this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.TiltDegreeInfo;
+            this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.TiltDegree;
             this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
             this.paramTiltDegree.TabIndex = 29;
             this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerSummation;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             this.paramLaserPowerInfo.TabIndex = 26;
             this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -694,7 +694,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.AcVoltage;
+            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
             this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
             this.paramACVoltage.TabIndex = 19;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -798,7 +798,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.MemoryPreset;
+            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.RecallPreset;
             this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
             this.paramMemoryPreset.TabIndex = 2;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.ImageColorWhiteBalanceBlue;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -901,7 +901,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.ImageColorWhiteBalanceGreen;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -918,7 +918,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.ImageColorWhiteBalanceRed;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.ImageColorManualTuneYellowGain;
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -966,7 +966,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ImageColorManualTuneYellowSaturation;
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -983,7 +983,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.ImageColorManualTuneYellowHue;
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.ImageColorManualTuneMagentaGain;
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -1031,7 +1031,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ImageColorManualTuneMagentaSaturation;
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;

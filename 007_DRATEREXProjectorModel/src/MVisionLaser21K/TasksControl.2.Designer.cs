@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLaserStatus.Location = new System.Drawing.Point(2, 204);
 			this.paramLaserStatus.MultiLineHeight = 23;
 			this.paramLaserStatus.Name = "paramLaserStatus";
-			this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserInformationLaserStatus;
+			this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
 			this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
 			this.paramLaserStatus.TabIndex = 12;
 			this.paramLaserStatus.TabStop = false;
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLaserHours.Location = new System.Drawing.Point(2, 172);
 			this.paramLaserHours.MultiLineHeight = 23;
 			this.paramLaserHours.Name = "paramLaserHours";
-			this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserInformationLaserStatus;
+			this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
 			this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
 			this.paramLaserHours.TabIndex = 3;
 			this.paramLaserHours.TabStop = false;
@@ -117,7 +117,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramConstantBrightness.Indent2 = 0;
 			this.paramConstantBrightness.Location = new System.Drawing.Point(2, 118);
 			this.paramConstantBrightness.Name = "paramConstantBrightness";
-			this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LaserSettingsConstantBrightness;
+			this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
 			this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
 			this.paramConstantBrightness.TabIndex = 14;
 			this.paramConstantBrightness.ValueEnum = 0;
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
 			this.paramLaserPower.Name = "paramLaserPower";
 			this.paramLaserPower.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserSettingsLaserPower;
+			this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
 			this.paramLaserPower.Size = new System.Drawing.Size(275, 42);
 			this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = 0;
@@ -149,7 +149,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLaserMode.Indent3 = 248;
 			this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLaserMode.Name = "paramLaserMode";
-			this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserSettingsLaserPowerMode;
+			this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
 			this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserMode.TabIndex = 0;
 			this.paramLaserMode.ValueEnum = 0;
@@ -441,7 +441,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramAutoSourceInput.Indent2 = 0;
 			this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 362);
 			this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-			this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.SetupFurtherAutoSourceInput;
+			this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
 			this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
 			this.paramAutoSourceInput.TabIndex = 15;
 			this.paramAutoSourceInput.ValueEnum = 0;
@@ -455,7 +455,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramStartupLogo.Indent3 = 248;
 			this.paramStartupLogo.Location = new System.Drawing.Point(2, 329);
 			this.paramStartupLogo.Name = "paramStartupLogo";
-			this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogoControl;
+			this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
 			this.paramStartupLogo.Size = new System.Drawing.Size(275, 33);
 			this.paramStartupLogo.TabIndex = 48;
 			this.paramStartupLogo.ValueEnum = 0;
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramProjectorColor.Indent3 = 248;
 			this.paramProjectorColor.Location = new System.Drawing.Point(2, 297);
 			this.paramProjectorColor.Name = "paramProjectorColor";
-			this.paramProjectorColor.Parameter = DRATEREX.Tools.ProjectorCommand.SetupFurtherSetupProjectorColor;
+			this.paramProjectorColor.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorColor;
 			this.paramProjectorColor.Size = new System.Drawing.Size(275, 32);
 			this.paramProjectorColor.TabIndex = 46;
 			this.paramProjectorColor.ValueEnum = 0;
@@ -483,7 +483,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramPicMuteConfig.Indent3 = 248;
 			this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 265);
 			this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-			this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SetupFurtherPicMuteConfig;
+			this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
 			this.paramPicMuteConfig.Size = new System.Drawing.Size(275, 32);
 			this.paramPicMuteConfig.TabIndex = 36;
 			this.paramPicMuteConfig.ValueEnum = 0;
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramImageLatency.Indent3 = 248;
 			this.paramImageLatency.Location = new System.Drawing.Point(2, 237);
 			this.paramImageLatency.Name = "paramImageLatency";
-			this.paramImageLatency.Parameter = DRATEREX.Tools.ProjectorCommand.ImageParam;
+			this.paramImageLatency.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
 			this.paramImageLatency.Size = new System.Drawing.Size(275, 28);
 			this.paramImageLatency.TabIndex = 36;
 			this.paramImageLatency.ValueEnum = 0;
@@ -511,7 +511,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramStandbyModeSetup.Indent3 = 248;
 			this.paramStandbyModeSetup.Location = new System.Drawing.Point(2, 209);
 			this.paramStandbyModeSetup.Name = "paramStandbyModeSetup";
-			this.paramStandbyModeSetup.Parameter = DRATEREX.Tools.ProjectorCommand.SetupFurtherStandbyMode;
+			this.paramStandbyModeSetup.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyMode;
 			this.paramStandbyModeSetup.Size = new System.Drawing.Size(275, 28);
 			this.paramStandbyModeSetup.TabIndex = 35;
 			this.paramStandbyModeSetup.ValueEnum = 0;
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramHighAltitude.Indent3 = 248;
 			this.paramHighAltitude.Location = new System.Drawing.Point(2, 181);
 			this.paramHighAltitude.Name = "paramHighAltitude";
-			this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.SetupFurtherSetupHighAltitude;
+			this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
 			this.paramHighAltitude.Size = new System.Drawing.Size(275, 28);
 			this.paramHighAltitude.TabIndex = 31;
 			this.paramHighAltitude.ValueEnum = 0;
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramScreenSetting.Indent3 = 248;
 			this.paramScreenSetting.Location = new System.Drawing.Point(2, 153);
 			this.paramScreenSetting.Name = "paramScreenSetting";
-			this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSettingsScreenAspectRatio;
+			this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
 			this.paramScreenSetting.Size = new System.Drawing.Size(275, 28);
 			this.paramScreenSetting.TabIndex = 27;
 			this.paramScreenSetting.ValueEnum = 0;
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramBlankScreen.Indent3 = 248;
 			this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
 			this.paramBlankScreen.Name = "paramBlankScreen";
-			this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.ParamBlankScreen;
+			this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
 			this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
 			this.paramBlankScreen.TabIndex = 13;
 			this.paramBlankScreen.ValueEnum = 0;
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramTrigger2.Indent3 = 248;
 			this.paramTrigger2.Location = new System.Drawing.Point(2, 97);
 			this.paramTrigger2.Name = "paramTrigger2";
-			this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.SetupFurtherTrigger2;
+			this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger2;
 			this.paramTrigger2.Size = new System.Drawing.Size(275, 28);
 			this.paramTrigger2.TabIndex = 1;
 			this.paramTrigger2.ValueEnum = 0;
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramTrigger1.Indent3 = 248;
 			this.paramTrigger1.Location = new System.Drawing.Point(2, 69);
 			this.paramTrigger1.Name = "paramTrigger1";
-			this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.SetupFurtherTrigger1;
+			this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger1;
 			this.paramTrigger1.Size = new System.Drawing.Size(275, 28);
 			this.paramTrigger1.TabIndex = 10;
 			this.paramTrigger1.ValueEnum = 0;
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramSetupOrientation.Indent3 = 248;
 			this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
 			this.paramSetupOrientation.Name = "paramSetupOrientation";
-			this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.PlacementProjLocation;
+			this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
 			this.paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
 			this.paramSetupOrientation.TabIndex = 0;
 			this.paramSetupOrientation.ValueEnum = 0;
@@ -676,7 +676,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramPIPPosition.Indent3 = 245;
 			this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
 			this.paramPIPPosition.Name = "paramPIPPosition";
-			this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.SetupPIPPIPPosition;
+			this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
 			this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
 			this.paramPIPPosition.TabIndex = 3;
 			this.paramPIPPosition.ValueEnum = 0;
@@ -691,7 +691,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramPIPInput.Indent3 = 245;
 			this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
 			this.paramPIPInput.Name = "paramPIPInput";
-			this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.SetupPIPPIPInput;
+			this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
 			this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
 			this.paramPIPInput.TabIndex = 2;
 			this.paramPIPInput.ValueEnum = 0;
@@ -704,7 +704,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramPIPMode.Indent2 = 0;
 			this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
 			this.paramPIPMode.Name = "paramPIPMode";
-			this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.SetupPIPPIP;
+			this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
 			this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
 			this.paramPIPMode.TabIndex = 1;
 			this.paramPIPMode.ValueEnum = 0;
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramColorMax.Indent3 = 248;
 			this.paramColorMax.Location = new System.Drawing.Point(2, 41);
 			this.paramColorMax.Name = "paramColorMax";
-			this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ParamColorMax;
+			this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
 			this.paramColorMax.Size = new System.Drawing.Size(275, 35);
 			this.paramColorMax.TabIndex = 1;
 			this.paramColorMax.ValueEnum = 0;
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramOSDMessageBox.Indent2 = 0;
 			this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 211);
 			this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-			this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.CommandMessageBox;
+			this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
 			this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDMessageBox.TabIndex = 3;
 			this.paramOSDMessageBox.ValueEnum = 0;
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramOSDTimer.Indent3 = 248;
 			this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
 			this.paramOSDTimer.Name = "paramOSDTimer";
-			this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuTimer;
+			this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
 			this.paramOSDTimer.Size = new System.Drawing.Size(275, 33);
 			this.paramOSDTimer.TabIndex = 2;
 			this.paramOSDTimer.ValueEnum = 0;
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramOSDTransparency.Indent3 = 248;
 			this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
 			this.paramOSDTransparency.Name = "paramOSDTransparency";
-			this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuTransparency;
+			this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
 			this.paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDTransparency.TabIndex = 1;
 			this.paramOSDTransparency.ValueEnum = 0;
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramOSDMenuPos.Indent3 = 248;
 			this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
 			this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-			this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.ParamOSDMenuPosition;
+			this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
 			this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDMenuPos.TabIndex = 0;
 			this.paramOSDMenuPos.ValueEnum = 0;
@@ -1021,7 +1021,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanAmxControl.Indent2 = 0;
 			this.paramLanAmxControl.Location = new System.Drawing.Point(2, 231);
 			this.paramLanAmxControl.Name = "paramLanAmxControl";
-			this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LANSetupAMXControl;
+			this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
 			this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
 			this.paramLanAmxControl.TabIndex = 7;
 			this.paramLanAmxControl.ValueEnum = 0;
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 209);
 			this.paramLanDHCP.Name = "paramLanDHCP";
-			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LANSetupDHCP;
+			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
 			this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
 			this.paramLanDHCP.TabIndex = 2;
 			this.paramLanDHCP.ValueEnum = 0;
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanMac.Location = new System.Drawing.Point(2, 181);
 			this.paramLanMac.MultiLineHeight = 21;
 			this.paramLanMac.Name = "paramLanMac";
-			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LANSetupMAC;
+			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
 			this.paramLanMac.ReadOnly = false;
 			this.paramLanMac.Size = new System.Drawing.Size(275, 28);
 			this.paramLanMac.TabIndex = 11;
@@ -1068,7 +1068,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanDNS.Location = new System.Drawing.Point(2, 153);
 			this.paramLanDNS.MultiLineHeight = 21;
 			this.paramLanDNS.Name = "paramLanDNS";
-			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LANSetupDNS;
+			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
 			this.paramLanDNS.ReadOnly = false;
 			this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
 			this.paramLanDNS.TabIndex = 5;
@@ -1086,7 +1086,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanGateway.Location = new System.Drawing.Point(2, 125);
 			this.paramLanGateway.MultiLineHeight = 21;
 			this.paramLanGateway.Name = "paramLanGateway";
-			this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LANSetupDefaultGateway;
+			this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
 			this.paramLanGateway.ReadOnly = false;
 			this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
 			this.paramLanGateway.TabIndex = 4;
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
 			this.paramLanSubnet.MultiLineHeight = 21;
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LANSetupSubnet;
+			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnetMask;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
 			this.paramLanSubnet.TabIndex = 1;
@@ -1122,7 +1122,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanIP.Location = new System.Drawing.Point(2, 69);
 			this.paramLanIP.MultiLineHeight = 21;
 			this.paramLanIP.Name = "paramLanIP";
-			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LANSetupIP;
+			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size(275, 28);
 			this.paramLanIP.TabIndex = 0;
@@ -1140,7 +1140,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanMode.Indent3 = 0;
 			this.paramLanMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLanMode.Name = "paramLanMode";
-			this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.ParamLANMode;
+			this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.LanMode;
 			this.paramLanMode.Size = new System.Drawing.Size(275, 28);
 			this.paramLanMode.TabIndex = 13;
 			this.paramLanMode.ValueEnum = 0;
@@ -1192,7 +1192,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramCustomMask.Indent3 = 0;
 			this.paramCustomMask.Location = new System.Drawing.Point(2, 71);
 			this.paramCustomMask.Name = "paramCustomMask";
-			this.paramCustomMask.Parameter = DRATEREX.Tools.ProjectorCommand.SetupMaskCustomMask;
+			this.paramCustomMask.Parameter = DRATEREX.Tools.ProjectorCommand.CustomMask;
 			this.paramCustomMask.Size = new System.Drawing.Size(275, 26);
 			this.paramCustomMask.TabIndex = 4;
 			this.paramCustomMask.ValueEnum = 0;

@@ -33,12 +33,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         private void OnProjectorReadCategoryCompleted( IAsyncResult asyncResult )
         {
             AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
 
             projector.EndReadCategorySettings( asyncResult );
 
             // If to be news from the projector, projector has to be ready again
-            if ( stateData.Category != CommandCategory.News )
+            if ( stateData.Category != CommandCategory.Clock )
             {
                 // News reads leave Busy as it is, so a News poll never clears the busy state of a
                 // longer operation that is still running.
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // so another projector's data never shows up here.
             if ( stateData.ViewElement == _selectedView )
             {
-                if ( stateData.Category != CommandCategory.News )
+                if ( stateData.Category != CommandCategory.Clock )
                 { // refresh usercontrols
                     DisplayTaskPaneParameters( stateData.Category );
                     UpdateTaskPaneUI( stateData.Category );
@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         private void OnProjectorReadParameterCompleted( IAsyncResult asyncResult )
         {
             AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = stateData.ViewElement.Projector;
+            Projector projector = (Projector)stateData.ViewElement.Projector;
 
             projector.EndReadParameter( asyncResult );
             DisplayTaskPaneParameters( stateData.Category );
@@ -443,11 +443,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // Only IP, subnet and DNS are always sent. The gateway is added only in Basic network
             // mode, although LanGateway is stored either way.
             ArrayList commands = new ArrayList();
-            commands.Add( ProjectorCommand.NetworkIP );
-            commands.Add( ProjectorCommand.NetworkSubnet );
-            commands.Add( ProjectorCommand.NetworkDNS );
+            commands.Add( ProjectorCommand.LanIP );
+            commands.Add( ProjectorCommand.LanSubnetMask );
+            commands.Add( ProjectorCommand.LanDNS );
 
-            if( _selectedProjector.NetworkMode == NetworkMode.Basic )
+            if( _selectedProjector.NetworkMode == NetworkMode.Control )
             {
                 commands.Add( ProjectorCommand.NetworkGateway );
             }
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 return;
             }
 
-            _selectedProjector.ColorMode = ColorMode.Mcgd;
+            _selectedProjector.ColorMode = ColorMode.Normal;
             _selectedProjector.BeginWriteParameter( ProjectorCommand.ColorMode );
             
             // Layout of McgdData: pairs of x and y for green (0,1), red (2,3), blue (4,5) and
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 return;
             }
 
-            ExecuteCommand( ProjectorCommand.ColorResetMCGD );
+            ExecuteCommand( ProjectorCommand.Mcgdreset );
             // The pane is refreshed so the values the projector now holds are read back into the
             // controls.
             RefreshTaskPane( taskPaneColorMaxMCGD );
@@ -526,10 +526,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             _selectedProjector.Tcgd1Data[12] = ( float )nudTCGDCX1.Value;
             _selectedProjector.Tcgd1Data[13] = ( float )nudTCGDCY1.Value;
 
-            _selectedProjector.BeginWriteParameter( ProjectorCommand.TcgdGreenX1, ProjectorCommand.TcgdGreenY1, ProjectorCommand.TcgdRedX1, ProjectorCommand.TcgdRedY1,
-                                                    ProjectorCommand.TcgdBlueX1, ProjectorCommand.TcgdBlueY1, ProjectorCommand.TcgdWhiteX1, ProjectorCommand.TcgdWhiteY1,
-                                                    ProjectorCommand.TcgdCyanX1, ProjectorCommand.TcgdCyanY1, ProjectorCommand.TcgdMagentaX1, ProjectorCommand.TcgdMagentaY1,
-                                                    ProjectorCommand.TcgdYellowX1, ProjectorCommand.TcgdYellowY1 );           
+            _selectedProjector.BeginWriteParameter( ProjectorCommand.TCGD1GreenX, ProjectorCommand.TCGD1GreenY, ProjectorCommand.TCGD1RedX, ProjectorCommand.TCGD1RedY,
+                                                    ProjectorCommand.TCGD1BlueX, ProjectorCommand.TCGD1BlueY, ProjectorCommand.TCGD1WhiteX, ProjectorCommand.TCGD1WhiteY,
+                                                    ProjectorCommand.TCGD1CyanX, ProjectorCommand.TCGD1CyanY, ProjectorCommand.TCGD1MagentaX, ProjectorCommand.TCGD1MagentaY,
+                                                    ProjectorCommand.TCGD1YellowX, ProjectorCommand.TCGD1YellowY );           
         }
 
         /// <summary>
@@ -559,10 +559,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             _selectedProjector.Tcgd2Data[12] = ( float )nudTCGDCX2.Value;
             _selectedProjector.Tcgd2Data[13] = ( float )nudTCGDCY2.Value;
 
-            _selectedProjector.BeginWriteParameter( ProjectorCommand.TcgdGreenX2, ProjectorCommand.TcgdGreenY2, ProjectorCommand.TcgdRedX2, ProjectorCommand.TcgdRedY2,
-                                                    ProjectorCommand.TcgdBlueX2, ProjectorCommand.TcgdBlueY2, ProjectorCommand.TcgdWhiteX2, ProjectorCommand.TcgdWhiteY2,
-                                                    ProjectorCommand.TcgdCyanX2, ProjectorCommand.TcgdCyanY2, ProjectorCommand.TcgdMagentaX2, ProjectorCommand.TcgdMagentaY2,
-                                                    ProjectorCommand.TcgdYellowX2, ProjectorCommand.TcgdYellowY2 );
+            _selectedProjector.BeginWriteParameter( ProjectorCommand.TCGD2GreenX, ProjectorCommand.TCGD2GreenY, ProjectorCommand.TCGD2RedX, ProjectorCommand.TCGD2RedY,
+                                                    ProjectorCommand.TCGD2BlueX, ProjectorCommand.TCGD2BlueY, ProjectorCommand.TCGD2WhiteX, ProjectorCommand.TCGD2WhiteY,
+                                                    ProjectorCommand.TCGD2CyanX, ProjectorCommand.TCGD2CyanY, ProjectorCommand.TCGD2MagentaX, ProjectorCommand.TCGD2MagentaY,
+                                                    ProjectorCommand.TCGD2YellowX, ProjectorCommand.TCGD2YellowY );
         }
         private void btnResetTCGD2_Click( object sender, EventArgs e )
         {
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 _selectedView.TimeStamp = DateTime.Now;
                 // This reset passes true for both flags. The lens centre command passes true,
                 // false.
-                _selectedProjector.BeginSendCommand( ProjectorCommand.ResetSystem, true, true );
+                _selectedProjector.BeginSendCommand( ProjectorCommand.ResetFactoryDefaults, true, true );
 
                 RefreshTaskPane( taskPaneSetup );
             }
@@ -682,42 +682,42 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         {
             // The pane is refreshed right after the command is queued, so the digital zoom values
             // are read back after the reset.
-            _selectedProjector.BeginSendCommand( ProjectorCommand.GeometryResetDigitalZoom );
+            _selectedProjector.BeginSendCommand( ProjectorCommand.DigitalZoomReset );
             RefreshTaskPane( taskPaneGeometry );
         }
 
         private void buttonInfraredReset_Clicked( object sender, EventArgs e )
         {
-            _selectedProjector.BeginSendCommand( ProjectorCommand.InfraReset );
+            _selectedProjector.BeginSendCommand( ProjectorCommand.InfraredReset );
             RefreshTaskPane( taskPaneIR );
         }
 
         private void buttonPIPSwap_Clicked( object sender, EventArgs e )
         {
-            _selectedProjector.BeginSendCommand( ProjectorCommand.PIPImageSwap );
+            _selectedProjector.BeginSendCommand( ProjectorCommand.PipSwap );
         }
 
         private void buttonResetManualColorMatch_Clicked( object sender, EventArgs e )
         {
-            _selectedProjector.BeginSendCommand( ProjectorCommand.ColorResetManualColorMatch );
+            _selectedProjector.BeginSendCommand( ProjectorCommand.ManualColourMatchReset );
             RefreshTaskPane( taskPaneManualColorMatching );
         }
 
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand( ProjectorCommand.EBBluIncAll );
+            _selectedProjector.BeginSendCommand( ProjectorCommand.EdgeBlendBLUAllIncrement );
             RefreshTaskPane( taskPaneEB );
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _selectedProjector.BeginSendCommand( ProjectorCommand.EBBluDecAll );
+            _selectedProjector.BeginSendCommand( ProjectorCommand.EdgeBlendBLUAllDecrement );
             RefreshTaskPane( taskPaneEB );
         }
 
         private void buttonLiftsGainsReset_Clicked( object sender, EventArgs e )
         {
-            _selectedProjector.BeginSendCommand( ProjectorCommand.ColorResetGLData );
+            _selectedProjector.BeginSendCommand( ProjectorCommand.ColorLiftsGainsReset );
             RefreshTaskPane( taskPaneLiftsAndGains );
         }
 

@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramVRefresh.Location = new global::System.Drawing.Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = ProjectorCommand.VerticalFrequency;
+            this.paramVRefresh.Parameter = ProjectorCommand.VRefreshRate;
             this.paramVRefresh.Size = new global::System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramHRefresh.Location = new global::System.Drawing.Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = ProjectorCommand.ScanFrequency;
+            this.paramHRefresh.Parameter = ProjectorCommand.HRefreshRate;
             this.paramHRefresh.Size = new global::System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSignalInfo.Location = new global::System.Drawing.Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = ProjectorCommand.SignalStatus;
+            this.paramSignalInfo.Parameter = ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new global::System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramTotalHours.Location = new global::System.Drawing.Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = ProjectorCommand.LampHoursTotal;
+            this.paramTotalHours.Parameter = ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new global::System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new global::System.Drawing.Font("Segoe UI", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramActiveSource.Location = new global::System.Drawing.Point(2, 95);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = ProjectorCommand.SignalSource;
+            this.paramActiveSource.Parameter = ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new global::System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramProjectorSerial.Location = new global::System.Drawing.Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = ProjectorCommand.SerialNr;
+            this.paramProjectorSerial.Parameter = ProjectorCommand.SerialNo;
             this.paramProjectorSerial.Size = new global::System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramProjectorModel.Location = new global::System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = ProjectorCommand.ModelNr;
+            this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new global::System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -359,7 +359,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramVGATracking.Parameter = ProjectorCommand.VGATrackingError;
+            this.paramVGATracking.Parameter = ProjectorCommand.VGATracking;
             this.paramVGATracking.Size = new global::System.Drawing.Size(275, 44);
             this.paramVGATracking.TabIndex = 1;
             this.paramVGATracking.ValueEnum = 0;
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = ProjectorCommand.VGAPhaseError;
+            this.paramVGAPhase.Parameter = ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new global::System.Drawing.Size(275, 44);
             this.paramVGAPhase.TabIndex = 0;
             this.paramVGAPhase.ValueEnum = 0;
@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = ProjectorCommand.BGain;
+            this.paramBlueGain.Parameter = ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new global::System.Drawing.Size(279, 45);
             this.paramBlueGain.TabIndex = 24;
             this.paramBlueGain.ValueEnum = 0;
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = ProjectorCommand.GGain;
+            this.paramGreenGain.Parameter = ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new global::System.Drawing.Size(279, 35);
             this.paramGreenGain.TabIndex = 23;
             this.paramGreenGain.ValueEnum = 0;
@@ -482,7 +482,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramRedGain.Parameter = ProjectorCommand.RGain;
+            this.paramRedGain.Parameter = ProjectorCommand.RedGain;
             this.paramRedGain.Size = new global::System.Drawing.Size(279, 35);
             this.paramRedGain.TabIndex = 21;
             this.paramRedGain.ValueEnum = 0;
@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = ProjectorCommand.BLift;
+            this.paramBlueLift.Parameter = ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new global::System.Drawing.Size(279, 45);
             this.paramBlueLift.TabIndex = 20;
             this.paramBlueLift.ValueEnum = 0;
@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = ProjectorCommand.GLift;
+            this.paramGreenLift.Parameter = ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new global::System.Drawing.Size(279, 35);
             this.paramGreenLift.TabIndex = 19;
             this.paramGreenLift.ValueEnum = 0;
@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramRedLift.Parameter = ProjectorCommand.RLift;
+            this.paramRedLift.Parameter = ProjectorCommand.RedLift;
             this.paramRedLift.Size = new global::System.Drawing.Size(279, 35);
             this.paramRedLift.TabIndex = 18;
             this.paramRedLift.ValueEnum = 0;
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramInfraredCode.Parameter = ProjectorCommand.CustomCode;
+            this.paramInfraredCode.Parameter = ProjectorCommand.IRCode;
             this.paramInfraredCode.Size = new global::System.Drawing.Size(275, 44);
             this.paramInfraredCode.TabIndex = 2;
             this.paramInfraredCode.ValueEnum = 0;
@@ -640,7 +640,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new global::System.Drawing.Point(2, 40);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = ProjectorCommand.CustomControlEn;
+            this.paramInfraredEnable.Parameter = ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new global::System.Drawing.Size(275, 36);
             this.paramInfraredEnable.TabIndex = 1;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new global::System.Drawing.Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = ProjectorCommand.ControlTestPattern;
+            this.paramTestPattern.Parameter = ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new global::System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             this.paramTestPattern.ValueEnum = 0;
@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new global::System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = ProjectorCommand.SelectInput;
+            this.paramInput.Parameter = ProjectorCommand.Input;
             this.paramInput.Size = new global::System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -891,7 +891,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramDigitalScan.Parameter = ProjectorCommand.ZoomPosition;
+            this.paramDigitalScan.Parameter = ProjectorCommand.DigitalZoomScan;
             this.paramDigitalScan.Size = new global::System.Drawing.Size(275, 40);
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramDigitalPan.Parameter = ProjectorCommand.ZPositionH;
+            this.paramDigitalPan.Parameter = ProjectorCommand.DigitalZoomPan;
             this.paramDigitalPan.Size = new global::System.Drawing.Size(275, 40);
             this.paramDigitalPan.TabIndex = 15;
             this.paramDigitalPan.ValueEnum = 0;
@@ -925,7 +925,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramDigitalZoom.Parameter = ProjectorCommand.ZoomSize;
+            this.paramDigitalZoom.Parameter = ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new global::System.Drawing.Size(275, 40);
             this.paramDigitalZoom.TabIndex = 14;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new global::System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = ProjectorCommand.OverscanSelect;
+            this.paramOverscan.Parameter = ProjectorCommand.Overscan;
             this.paramOverscan.Size = new global::System.Drawing.Size(275, 35);
             this.paramOverscan.TabIndex = 12;
             this.paramOverscan.ValueEnum = 0;
@@ -1087,7 +1087,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramClockTimeZone.Parameter = ProjectorCommand.ClockTimeZone;
+            this.paramClockTimeZone.Parameter = ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new global::System.Drawing.Size(275, 24);
             this.paramClockTimeZone.TabIndex = 25;
             this.paramClockTimeZone.ValueEnum = 0;

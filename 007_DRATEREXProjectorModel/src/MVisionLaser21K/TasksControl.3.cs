@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.LensType = (LensTypeMV)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.ColorTemp:
+                        case ProjectorCommand.ColorTemperature:
                             _selectedProjector.ColorTemp = (ColorTemp)ctrl.Value;
                             break;
 
@@ -70,27 +70,27 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.ColorMax = (ColorMax)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.RGBGainRed:
+                        case ProjectorCommand.RedGain:
                             _selectedProjector.RedGain = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.RGBGainGreen:
+                        case ProjectorCommand.GreenGain:
                             _selectedProjector.GreenGain = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.RGBGainBlue:
+                        case ProjectorCommand.BlueGain:
                             _selectedProjector.BlueGain = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.RGBLiftRed:
+                        case ProjectorCommand.RedLift:
                             _selectedProjector.RedLift = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.RGBLiftGreen:
+                        case ProjectorCommand.GreenLift:
                             _selectedProjector.GreenLift = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.RGBLiftBlue:
+                        case ProjectorCommand.BlueLift:
                             _selectedProjector.BlueLift = (int)ctrl.Value;
                             break;
 
@@ -230,14 +230,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                         // pane is rebuilt.
                         case ProjectorCommand.ConstantBrightness:
                             _selectedProjector.ConstantBrightness = (bool)ctrl.Value;
-                            UpdateTaskPaneUI(CommandCategory.LaserDimming);
+                            UpdateTaskPaneUI(CommandCategory.System);
                             break;
 
                         case ProjectorCommand.AspectRatio:
                             _selectedProjector.AspectRatio = (AspectRatio)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.OverScan:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan = (Overscan)ctrl.Value;
                             break;
 
@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.VGAPhase = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.WarpActive:
+                        case ProjectorCommand.ActiveWarp:
                             _selectedProjector.ActiveWarp = (WarpMode)ctrl.Value;
                             break;
 
@@ -284,11 +284,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             UpdateWarpTaskPaneUI();
                             break;
 
-                        case ProjectorCommand.KeystoneH:
+                        case ProjectorCommand.HorzKeystone:
                             _selectedProjector.HorzKeystone = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.KeystoneV:
+                        case ProjectorCommand.VertKeystone:
                             _selectedProjector.VertKeystone = (int)ctrl.Value;
                             break;
 
@@ -296,11 +296,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.Rotation = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.HPinBarrel:
+                        case ProjectorCommand.HorzPinBarrel:
                             _selectedProjector.HorzPinBarrel = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.VPinBarrel:
+                        case ProjectorCommand.VertPinBarrel:
                             _selectedProjector.VertPinBarrel = (int)ctrl.Value;
                             break;
 
@@ -347,11 +347,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.Format3D = (Format3D)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.DarkerLEDTime3D:
+                        case ProjectorCommand.DarkTime3D:
                             _selectedProjector.DarkTime3D = (DarkTime3D)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.Eye3D:
+                        case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D)ctrl.Value;
                             break;
 
@@ -363,90 +363,90 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.SyncRef3D = (SyncRef3D)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.DLPLink3D:
+                        case ProjectorCommand.DLPlink3D:
                             _selectedProjector.DLPlink3D = (bool)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBStatus:
+                        case ProjectorCommand.EdgeBlendStatus:
                             _selectedProjector.EdgeBlendStatus = (bool)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBAlignment:
+                        case ProjectorCommand.EdgeBlendAlignPattern:
                             _selectedProjector.EdgeBlendAlignPattern = (bool)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBTopWidth:
+                        case ProjectorCommand.EdgeBlendTop:
                             // A width equal to EB_WIDTH_OFF is stored as 0 so the projector
                             // receives zero instead of the sentinel; any other width passes
                             // through unchanged.
                             _selectedProjector.EdgeBlendTop = (int)ctrl.Value == EB_WIDTH_OFF ? 0 : (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBottomWidth:
+                        case ProjectorCommand.EdgeBlendBottom:
                             _selectedProjector.EdgeBlendBottom = (int)ctrl.Value == EB_WIDTH_OFF ? 0 : (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBLeftWidth:
+                        case ProjectorCommand.EdgeBlendLeft:
                             _selectedProjector.EdgeBlendLeft = (int)ctrl.Value == EB_WIDTH_OFF ? 0 : (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBRightWidth:
+                        case ProjectorCommand.EdgeBlendRight:
                             _selectedProjector.EdgeBlendRight = (int)ctrl.Value == EB_WIDTH_OFF ? 0 : (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueTop:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _selectedProjector.EdgeBlendBluTop = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueBottom:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluBottom = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueLeft:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _selectedProjector.EdgeBlendBluLeft = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueRight:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _selectedProjector.EdgeBlendBluRight = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueRed:
+                        case ProjectorCommand.EdgeBlendBLURed:
                             _selectedProjector.EdgeBlendBluRed = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueGreen:
+                        case ProjectorCommand.EdgeBlendBLUGreen:
                             _selectedProjector.EdgeBlendBluGreen = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueBlue:
+                        case ProjectorCommand.EdgeBlendBLUBlue:
                             _selectedProjector.EdgeBlendBluBlue = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueALL:
+                        case ProjectorCommand.EdgeBlendBLUAll:
                             _selectedProjector.EdgeBlendBluAll = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBLeftStart:
+                        case ProjectorCommand.EdgeBlendLeftStart:
                             _selectedProjector.EdgeBlendLeftStart = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBRightStart:
+                        case ProjectorCommand.EdgeBlendRightStart:
                             _selectedProjector.EdgeBlendRightStart = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBTopStart:
+                        case ProjectorCommand.EdgeBlendTopStart:
                             _selectedProjector.EdgeBlendTopStart = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBottomStart:
+                        case ProjectorCommand.EdgeBlendBottomStart:
                             _selectedProjector.EdgeBlendBottomStart = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBGammaAdjust:
+                        case ProjectorCommand.EdgeBlendGammaAdjust:
                             _selectedProjector.EdgeBlendGammaAdjust = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EBBlueGammaAdjust:
+                        case ProjectorCommand.EdgeBlendBLUGammaAdjust:
                             _selectedProjector.EdgeBlendBluGammaAdjust = (int)ctrl.Value;
                             break;
 
@@ -478,15 +478,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.BlankScreen = (BlankScreen)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.TriggerOutput1:
+                        case ProjectorCommand.Trigger1:
                             _selectedProjector.Trigger1 = (Trigger)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.TriggerOutput2:
+                        case ProjectorCommand.Trigger2:
                             _selectedProjector.Trigger2 = (Trigger)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.AutoSrcSelect:
+                        case ProjectorCommand.AutoSource:
                             _selectedProjector.AutoSource = (bool)ctrl.Value;
                             break;
 
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.StandbyMode = (StandbyModeMV)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.ImageLatency:
+                        case ProjectorCommand.Latency:
                             _selectedProjector.ImageLatency = (ImageLatency1)ctrl.Value;
                             break;
 
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.OSDLanguage = (OSDLanguage)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.OSDMenuPos:
+                        case ProjectorCommand.OsdMenuPosition:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition)ctrl.Value;
                             break;
 
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.LanIP = (string)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.LanSubnet:
+                        case ProjectorCommand.LanSubnetMask:
                             _selectedProjector.LanSubnet = (string)ctrl.Value;
                             break;
 
@@ -621,7 +621,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             break;
 
                         // Toggling the power schedule refreshes the dependent day and time fields.
-                        case ProjectorCommand.SchedulePowerON:
+                        case ProjectorCommand.SchedulePower:
                             _selectedProjector.SchedulePower = (bool)ctrl.Value;
                             UpdateSchedulePowerDayTime();
                             break;
@@ -670,19 +670,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.TimeZone = (int)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EDIDModeHdmi:
+                        case ProjectorCommand.EdidModeHdmi:
                             _selectedProjector.EdidModeHdmi = (EdidMode)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EDIDModeHdmi2:
+                        case ProjectorCommand.EdidModeHdmi2:
                             _selectedProjector.EdidModeHdmi2 = (EdidMode)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EDIDModeDP:
+                        case ProjectorCommand.EdidModeDp:
                             _selectedProjector.EdidModeDp = (EdidMode)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.EDIDModeHDBT:
+                        case ProjectorCommand.EdidModeHdbt:
                             _selectedProjector.EdidModeHdbt = (EdidMode)ctrl.Value;
                             break;
 
@@ -729,7 +729,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
         void paramLaserMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.LaserDimming);
+            UpdateTaskPaneUI(CommandCategory.System);
         }
 
         /// <summary>
@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         /// </summary>
         void param3DFormat_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.TriggerIO);
+            UpdateTaskPaneUI(CommandCategory.ThreeD);
         }
 
         void paramEBStatus_ValueChanged(object sender, EventArgs e)
@@ -821,12 +821,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             }
 
             // DHCP and AMX control can only be set in DHCP network mode.
-            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.DHCP;
-            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.DHCP;
+            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
+            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
 
             // In manual mode both options are cleared. The guard flag stops those assignments from
             // being sent as separate writes.
-            if (_selectedProjector.NetworkMode == NetworkMode.Manual)
+            if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
@@ -882,11 +882,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                         EnableWarpSettings(expandableContainerRotation, true, true);
                         ResetWarpSettings(false);
                         break;
-                    case WarpMode.Corner4:
+                    case WarpMode.Cornerstone:
                         EnableWarpSettings(expandableContainerCornerstone, true, true);
                         ResetWarpSettings(false);
                         break;
-                    case WarpMode.PinCushion:
+                    case WarpMode.Pincushion:
                         EnableWarpSettings(expandableContainerPincushion, true, true);
                         ResetWarpSettings(false);
                         break;
@@ -905,7 +905,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 // Stored and written after the UI reset, so the device receives the mode that was
                 // just selected.
                 _selectedProjector.ActiveWarp = wm;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WarpActive);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.ActiveWarp);
             }
         }
 

@@ -8,7 +8,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         private void InitializeComponentPart7()
         {
             System.ComponentModel.ComponentResourceManager a = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
-            paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_MAGENTA_HUE;
+            paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaHue.TabIndex = 55;
             paramColorMagentaHue.ValueEnum = 0;
@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
             paramColorCyanGain.Name = "paramColorCyanGain";
             paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_CYAN_GAIN;
+            paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
             paramColorCyanGain.TabIndex = 57;
             paramColorCyanGain.ValueEnum = 0;
@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_CYAN_SATURATION;
+            paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorCyanSaturation.TabIndex = 56;
             paramColorCyanSaturation.ValueEnum = 0;
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
             paramColorCyanHue.Name = "paramColorCyanHue";
             paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_CYAN_HUE;
+            paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
             paramColorCyanHue.TabIndex = 55;
             paramColorCyanHue.ValueEnum = 0;
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
             paramColorBlueGain.Name = "paramColorBlueGain";
             paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_BLUE_GAIN;
+            paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
             paramColorBlueGain.TabIndex = 57;
             paramColorBlueGain.ValueEnum = 0;
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_BLUE_SATURATION;
+            paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorBlueSaturation.TabIndex = 56;
             paramColorBlueSaturation.ValueEnum = 0;
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_BLUE_HUE;
+            paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
             paramColorBlueHue.TabIndex = 55;
             paramColorBlueHue.ValueEnum = 0;
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_GREEN_GAIN;
+            paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = 0;
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_GREEN_SATURATION;
+            paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorGreenSaturation.TabIndex = 56;
             paramColorGreenSaturation.ValueEnum = 0;
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_GREEN_HUE;
+            paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
             paramColorGreenHue.TabIndex = 55;
             paramColorGreenHue.ValueEnum = 0;
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorRedGain.Location = new System.Drawing.Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_RED_GAIN;
+            paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             paramColorRedGain.Size = new System.Drawing.Size(275, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = 0;
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_RED_SATURATION;
+            paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorRedSaturation.TabIndex = 56;
             paramColorRedSaturation.ValueEnum = 0;
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramColorRedHue.Location = new System.Drawing.Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_RED_HUE;
+            paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             paramColorRedHue.Size = new System.Drawing.Size(275, 44);
             paramColorRedHue.TabIndex = 55;
             paramColorRedHue.ValueEnum = 0;
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramAutoTestPattern.Indent2 = 0;
             paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
             paramAutoTestPattern.Name = "paramAutoTestPattern";
-            paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AUTO_TEST_PATTERN;
+            paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
             paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
             paramAutoTestPattern.TabIndex = 61;
             paramAutoTestPattern.ValueEnum = 0;

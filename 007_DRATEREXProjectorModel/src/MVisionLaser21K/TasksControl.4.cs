@@ -84,20 +84,20 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 					taskPane = this.taskPaneWarp;
 					break;
 				}
-				case CommandCategory.Agc:
+				case CommandCategory.ThreeD:
 				{
 					// Agc maps to the 3D pane; IsTaskPaneEnabled allows it only on a 3D projector.
 					taskPane = this.taskPane3D;
 					break;
 				}
 				// Both AGC sub-categories share the laser pane.
-				case CommandCategory.AgcWarping:
-				case CommandCategory.AgcGeometry:
+				case CommandCategory.LaserMode:
+				case CommandCategory.LaserPower:
 				{
 					taskPane = this.taskPaneLaser;
 					break;
 				}
-				case CommandCategory.Hdmi:
+				case CommandCategory.VideoFilters:
 				{
 					taskPane = this.taskPaneVideoFilters;
 					break;
@@ -107,17 +107,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 					taskPane = this.taskPaneInformation;
 					break;
 				}
-				case CommandCategory.InfoSystem:
+				case CommandCategory.SystemInformation:
 				{
 					taskPane = this.taskPaneSystemInformation;
 					break;
 				}
-				case CommandCategory.InfoThermal:
+				case CommandCategory.ThermalInformation:
 				{
 					taskPane = this.taskPaneThermalInformation;
 					break;
 				}
-				case CommandCategory.InfoError:
+				case CommandCategory.ErrorInformation:
 				{
 					taskPane = this.taskPaneErrorInformation;
 					break;
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
 			switch(category)
 			{
-				case CommandCategory.Agc:
+				case CommandCategory.ThreeD:
 				{
 					if (!_selectedProjector.Is3DProjector)
 						return false;

@@ -55,7 +55,7 @@ using DRATEREX.Tools;
         case CommandCategory.ColorMax:
           paramColorMax.Value = (int)_selectedProjector.ColorMax;
           break;
-        case CommandCategory.ColorDataMCGD:
+        case CommandCategory.ManualColorMatchingMcgdConfig:
           // A NumericUpDown throws ArgumentOutOfRangeException when Value falls outside
           // Minimum..Maximum, so each reading is clamped first. With Maximum 1 and a reading of
           // 1.25, the control shows 1 and nothing throws. McgdData needs at least 8 entries, and
@@ -69,7 +69,7 @@ using DRATEREX.Tools;
           nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);
           nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
           break;
-        case CommandCategory.ColorDataTCGD1:
+        case CommandCategory.ManualColorMatchingTcgd1Config:
           // Same clamping as the MCGD block. Tcgd1Data needs at least 14 entries mapped in this
           // fixed order.
           nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[0], (float)nudTCGDGX1.Maximum), (float)nudTCGDGX1.Minimum);
@@ -87,7 +87,7 @@ using DRATEREX.Tools;
           nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
           nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
           break;
-        case CommandCategory.ColorDataTCGD2:
+        case CommandCategory.ManualColorMatchingTcgd2Config:
           // Same mapping as TCGD1, read from Tcgd2Data (14 entries).
           nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
           nudTCGDGY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[1], (float)nudTCGDGY2.Maximum), (float)nudTCGDGY2.Minimum);
@@ -150,7 +150,7 @@ using DRATEREX.Tools;
         case CommandCategory.Laser:
         // Laser and Measurement share one set of controls, so both categories refresh the same
         // fields.
-        case CommandCategory.Measurement:
+        case CommandCategory.Driver:
           paramLaserMode.Value = (int)_selectedProjector.LaserMode;
           paramLaserPower.Value = _selectedProjector.LaserPower;
           paramLaserHours.Value = _selectedProjector.LaserHours;
@@ -183,13 +183,13 @@ using DRATEREX.Tools;
           paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
           paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
           break;
-        case CommandCategory.EdidMemory:
+        case CommandCategory.HDMIConfig:
           paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
           paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
           paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
           paramEdidModeHdbt.Value = (int)_selectedProjector.EdidModeHdbt;
           break;
-        case CommandCategory.EdidReadWrite:
+        case CommandCategory.VGAConfig:
           break;
         case CommandCategory.VGASetup:
           paramVGATracking.Value = _selectedProjector.VGATracking;
@@ -281,7 +281,7 @@ using DRATEREX.Tools;
           paramPicMuteConfig.Value = (int)_selectedProjector.PicMuteConfig;
           paramProjectorColor.Value = (int)_selectedProjector.ProjectorColor;          
           break;
-        case CommandCategory.SystemPresets:
+        case CommandCategory.MemoryRecall:
           paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
           break;
         case CommandCategory.Network:
@@ -294,7 +294,7 @@ using DRATEREX.Tools;
           paramLanAmxControl.Value = _selectedProjector.LanAmxControl;          
           paramLanMac.Value = _selectedProjector.MAC;
           break;
-        case CommandCategory.NetworkInfo:
+        case CommandCategory.SystemInformation:
           paramSoftVersion.Value = _selectedProjector.SoftVersion;
           paramProjectorSerial.Value = _selectedProjector.SerialNo;
           paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -307,7 +307,7 @@ using DRATEREX.Tools;
           paramPixelClock.Value = _selectedProjector.PixelClock;          
           paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
           break;
-        case CommandCategory.Measurements:
+        case CommandCategory.Status:
           paramACVoltage.Value = _selectedProjector.ACVoltage;
           paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
           paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -317,7 +317,7 @@ using DRATEREX.Tools;
           paramAltitudeInfo.Value = _selectedProjector.AltitudeInfo.ToString();
           paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
           break;
-        case CommandCategory.TemperatureData:
+        case CommandCategory.Temperatures:
           paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
           paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
           paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
@@ -332,7 +332,7 @@ using DRATEREX.Tools;
           paramFanSpeed17_20.Value = _selectedProjector.FanSpeed17_20;
           paramFanSpeed21_24.Value = _selectedProjector.FanSpeed21_24;
           break;
-        case CommandCategory.ErrorsStatus:
+        case CommandCategory.ErrorInformation:
           paramErrorStatus.Value = _selectedProjector.ErrorStatus.ToString();
           paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
           break;
@@ -344,7 +344,7 @@ using DRATEREX.Tools;
           paramOSDRotation.Value = (int)_selectedProjector.OSDRotation;
           paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
           break;
-        case CommandCategory.InfraredSetup:
+        case CommandCategory.Infrared:
           paramInfraredEnable.Value = _selectedProjector.IREnable;
           paramInfraredCode.Value = _selectedProjector.IRCode;
           break;
@@ -371,7 +371,7 @@ using DRATEREX.Tools;
           paramClockTime.Value = _selectedProjector.Time;
           paramClockTimeZone.Value = _selectedProjector.TimeZone;
           break;
-        case CommandCategory.MaskingSetup:
+        case CommandCategory.ImageBlock:
           paramCustomMask.Value = (int)_selectedProjector.CustomMask;
           break;
       }
@@ -413,7 +413,7 @@ using DRATEREX.Tools;
         case CommandCategory.SystemSetup:
           UpdateSystemConfigTaskPaneUI();
           break;
-        case CommandCategory.ErrorsStatus:
+        case CommandCategory.ErrorInformation:
          UpdateErrorInformationTaskPaneUI();
           break;
         case CommandCategory.PIP:
@@ -425,9 +425,9 @@ using DRATEREX.Tools;
         case CommandCategory.SchedulePower:
           UpdateSchedulePowerDayTime();
           break;
-        case CommandCategory.EdidMemory:
+        case CommandCategory.HDMIConfig:
           break;
-        case CommandCategory.EdidReadWrite:
+        case CommandCategory.VGAConfig:
           break;
       }
     }
@@ -443,11 +443,11 @@ using DRATEREX.Tools;
 
       // Laser power is editable only in Economic mode while constant brightness is off. In every
       // other mode, or with constant brightness on, the power value stays fixed on screen.
-      paramLaserPower.Enabled = (laMode == LaserMode.Economic && !constB);
+      paramLaserPower.Enabled = (laMode == LaserMode.Custom && !constB);
       // Constant brightness is offered only in Economic mode. Its checked value is still read
       // above, so a stale tick left from another mode keeps power locked once Economic is chosen
       // again.
-      paramConstantBrightness.Enabled = (laMode == LaserMode.Economic);
+      paramConstantBrightness.Enabled = (laMode == LaserMode.Custom);
       
     }
     
@@ -478,7 +478,7 @@ using DRATEREX.Tools;
       // Any 3D format other than Off or Auto3D locks the colour-temperature, colour-mode and
       // test-pattern controls and the three colour sub-pane links. The locked controls keep their
       // values, only editing is blocked.
-      if (mode3D != Format3D.Off && mode3D != Format3D.Auto3D)
+      if (mode3D != Format3D.Off && mode3D != Format3D.DualPipe)
       {
         paramColorTemp.Enabled = false;
         paramColorMode.Enabled = false;
@@ -496,14 +496,14 @@ using DRATEREX.Tools;
         paramColorMode.Enabled = true;
         switch (paramColorMode.Value)
         {
-          case (int)ColorMode.ColorSpace:
+          case (int)ColorMode.ColorMax:
             paramColorTemp.Enabled = false;
             linkColorColorMax.Enabled = true;
             linkColorManualColorMatching.Enabled = false;
             linkColorLiftsAndGains.Enabled = false;
             paramAutoTestPattern.Enabled = false;
             break;
-          case (int)ColorMode.Temperature:
+          case (int)ColorMode.ColorTemperature:
             paramColorTemp.Enabled = true;
             linkColorColorMax.Enabled = false;
             linkColorManualColorMatching.Enabled = false;
@@ -517,7 +517,7 @@ using DRATEREX.Tools;
             linkColorLiftsAndGains.Enabled = false;
             paramAutoTestPattern.Enabled = true;
             break;
-          case (int)ColorMode.LiftAndGain:
+          case (int)ColorMode.GainsAndLifts:
             paramColorTemp.Enabled = false;
             linkColorColorMax.Enabled = false;
             linkColorManualColorMatching.Enabled = false;

@@ -21,18 +21,18 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             ColorMax colorMax = (ColorMax)paramColorMax.Value;
             switch (colorMax)
             {
-                case ColorMax.ColorMaxOff:
-                case ColorMax.ColorMax1:
+                case ColorMax.HDTV:
+                case ColorMax.Peak:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.ColorMax2:
+                case ColorMax.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax.ColorMax3:
+                case ColorMax.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;
@@ -48,7 +48,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             Format3D format3D = (Format3D)param3DFormat.Value;
             // The remaining 3D settings have no effect without a 3D format, so they are disabled
             // whenever 3D is off.
-            if (format3D == Format3D.Format3DOff)
+            if (format3D == Format3D.Off)
             {
                 param3DDarktime.Enabled = false;
                 param3DEyeSwap.Enabled = false;
@@ -89,13 +89,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case WarpMode.Keystone:
                     EnableWarpSettings(expandableContainerKeystone);
                     break;
-                case WarpMode.FourCorner:
+                case WarpMode.Rotation:
                     EnableWarpSettings(expandableContainerRotation);
                     break;
                 case WarpMode.Cornerstone:
                     EnableWarpSettings(expandableContainerCornerstone);
                     break;
-                case WarpMode.Curved:
+                case WarpMode.Pincushion:
                     EnableWarpSettings(expandableContainerPincushion);
                     break;
                 case WarpMode.Arc:
@@ -180,11 +180,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         internal void UpdateErrorInformationTaskPaneUI()
         {
             // Only get the ErrorCode from the projector if the error flag is set.
-            if (_selectedProjector.ErrorStatus == ErrorStatus.ErrorReadingProjectorError)
+            if (_selectedProjector.ErrorStatus == ErrorStatus.Error)
             {
                 // Load the error panel asyncronously in order to prevent UI freeze.
-                var state = new AsyncStateData(CommandCategory.ReadErrorCode, _selectedView, taskPaneErrorInformation);
-                _selectedProjector.BeginReadParameter(ProjectorCommand.ReadErrorCode, Projector_ReadParameterAsyncCallback, state);
+                var state = new AsyncStateData(CommandCategory.ErrorInformation, _selectedView, taskPaneErrorInformation);
+                _selectedProjector.BeginReadParameter(ProjectorCommand.ErrorCode, Projector_ReadParameterAsyncCallback, state);
             }
         }
 
@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // Picture-in-picture cannot be switched on while 3D is active or edge blend is on. The
             // sub-controls still follow the current PIP value even when the mode control itself is
             // disabled.
-            if (_selectedProjector.Format3D != Format3D.Format3DOff || _selectedProjector.EdgeBlendStatus == true)
+            if (_selectedProjector.Format3D != Format3D.Off || _selectedProjector.EdgeBlendStatus == true)
             {
                 paramPIPMode.Enabled = false;
             }
@@ -284,17 +284,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             _internalChanging = true;
             // Both the combo index and ActiveWarp take the WriteWarpMode default, so that default
             // must be a valid combo index and a valid WarpMode.
-            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.WriteWarpMode].Default && hardReset)
+            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
             {
                 dirty = true;
-                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.WriteWarpMode].Default;
-                _selectedProjector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.WriteWarpMode].Default;
+                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                _selectedProjector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
             }
-            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WriteWarpCustomMode].Default)
+            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
                 dirty = true;
-                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WriteWarpCustomMode].Default;
-                _selectedProjector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WriteWarpCustomMode].Default;
+                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                _selectedProjector.WarpCustomMode = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)
             {
@@ -382,30 +382,30 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             {
                 dirty = true;
                 paramArcTop.Value = 0;
-                _selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.WriteArcTopWarp].Default;
+                _selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
             }
             if (paramArcBottom.Value != 0)
             {
                 dirty = true;
                 paramArcBottom.Value = 0;
-                _selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.WriteArcBottomWarp].Default;
+                _selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
             }
             if (paramArcLeft.Value != 0)
             {
                 dirty = true;
                 paramArcLeft.Value = 0;
-                _selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.WriteArcLeftWarp].Default;
+                _selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
             }
             if (paramArcRight.Value != 0)
             {
                 dirty = true;
                 paramArcRight.Value = 0;
-                _selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.WriteArcRightWarp].Default;
+                _selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
             }
             // Cleared before sending so any UI updates triggered by the command are handled as
             // normal changes.
             _internalChanging = false;
-            if (dirty) ExecuteCommand(ProjectorCommand.WriteWarpCustom);
+            if (dirty) ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
         /// <summary>
@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             {
                 paramRotation.Value = paramRotation.ParameterInfo.Default;
                 _selectedProjector.Rotation = paramRotation.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteRotation);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Rotation);
             }
             if ((paramHorzPinBarrel.Value != paramHorzPinBarrel.ParameterInfo.Default) ||
                 (paramVertPinBarrel.Value != paramVertPinBarrel.ParameterInfo.Default))
@@ -428,91 +428,91 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 paramVertPinBarrel.Value = paramVertPinBarrel.ParameterInfo.Default;
                 _selectedProjector.HorzPinBarrel = paramHorzPinBarrel.ParameterInfo.Default;
                 _selectedProjector.VertPinBarrel = paramVertPinBarrel.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteHorzPinBarrel, ProjectorCommand.WriteVertPinBarrel);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.HorzPinBarrel, ProjectorCommand.VertPinBarrel);
             }
             if (paramHKeystone.Value != paramHKeystone.ParameterInfo.Default)
             {
                 paramHKeystone.Value = paramHKeystone.ParameterInfo.Default;
                 _selectedProjector.HorzKeystone = paramHKeystone.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteHorzKeystone);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.HorzKeystone);
             }
             if (paramVKeystone.Value != paramVKeystone.ParameterInfo.Default)
             {
                 paramVKeystone.Value = paramVKeystone.ParameterInfo.Default;
                 _selectedProjector.VertKeystone = paramVKeystone.ParameterInfo.Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteVertKeystone);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.VertKeystone);
             }
             if (param4CornerULX.Value != 0)
             {
                 param4CornerULX.Value = 0;
                 _selectedProjector.Corner4UL = new System.Drawing.Point(param4CornerULX.Value, param4CornerULY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteQuad4CornerULX);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4ULX);
             }
             if (param4CornerULY.Value != 0)
             {
                 param4CornerULY.Value = 0;
                 _selectedProjector.Corner4UL = new System.Drawing.Point(param4CornerULX.Value, param4CornerULY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteQuard4CornerULY);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4ULY);
             }
             if (param4CornerURX.Value != 0)
             {
                 param4CornerURX.Value = 0;
                 _selectedProjector.Corner4UR = new System.Drawing.Point(param4CornerURX.Value, param4CornerURY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteQuad4CornerURX);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4URX);
             }
             if (param4CornerURY.Value != 0)
             {
                 param4CornerURY.Value = 0;
                 _selectedProjector.Corner4UR = new System.Drawing.Point(param4CornerURX.Value, param4CornerURY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteQuad4CornerURY);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4URY);
             }
             if (param4CornerLRX.Value != 0)
             {
                 param4CornerLRX.Value = 0;
                 _selectedProjector.Corner4LR = new System.Drawing.Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteQuad4CornerLRX);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4LRX);
             }
             if (param4CornerLRY.Value != 0)
             {
                 param4CornerLRY.Value = 0;
                 _selectedProjector.Corner4LR = new System.Drawing.Point(param4CornerLRX.Value, param4CornerLRY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteQuad4CornerLRY);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4LRY);
             }
             if (param4CornerLLX.Value != 0)
             {
                 param4CornerLLX.Value = 0;
                 _selectedProjector.Corner4LL = new System.Drawing.Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteQuad4CornerLLX);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4LLX);
             }
             if (param4CornerLLY.Value != 0)
             {
                 param4CornerLLY.Value = 0;
                 _selectedProjector.Corner4LL = new System.Drawing.Point(param4CornerLLX.Value, param4CornerLLY.Value);
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteQuad4CornerLLY);
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.Corner4LLY);
             }
             if (paramArcTop.Value != 0)
             {
                 paramArcTop.Value = 0;
-                _selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.WriteArcTopWarp].Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteArcTopWarp);
+                _selectedProjector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.ArcTop);
             }
             if (paramArcBottom.Value != 0)
             {
                 paramArcBottom.Value = 0;
-                _selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.WriteArcBottomWarp].Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteArcBottomWarp);
+                _selectedProjector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.ArcBottom);
             }
             if (paramArcLeft.Value != 0)
             {
                 paramArcLeft.Value = 0;
-                _selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.WriteArcLeftWarp].Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteArcLeftWarp);
+                _selectedProjector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.ArcLeft);
             }
             if (paramArcRight.Value != 0)
             {
                 paramArcRight.Value = 0;
-                _selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.WriteArcRightWarp].Default;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.WriteArcRightWarp);
+                _selectedProjector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
+                _selectedProjector.BeginWriteParameter(ProjectorCommand.ArcRight);
             }
             _internalChanging = false;
         }
@@ -564,7 +564,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
             _internalChanging = false;
 
-            ExecuteCommand(ProjectorCommand.WriteWarpCustom);
+            ExecuteCommand(ProjectorCommand.WarpReset);
             // Runs after the send so the mode combo and containers reflect the reset state,
             // including custom-warp locking.
             UpdateWarpTaskPaneUI();
@@ -619,7 +619,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramEBBLUGammaAdjust.Value = paramEBBLUGammaAdjust.ParameterInfo.Default;
             paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.WriteEdgeBlend);
+            ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
         /// <summary>
@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramBlankingL.Value = paramBlankingL.ParameterInfo.Default;
             paramBlankingR.Value = paramBlankingR.ParameterInfo.Default;
 
-            ExecuteCommand(ProjectorCommand.WriteBlanking);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
         }
 
         /// <summary>
@@ -649,7 +649,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         {
             if (_selectedProjector == null) return;
 
-            var state = new AsyncStateData(CommandCategory.SystemConfiguration, _selectedView);
+            var state = new AsyncStateData(CommandCategory.SystemConfiguration, _selectedView, null);
             if (_selectedProjector.BeginReadCategorySettings(CommandCategory.SystemConfiguration, Projector_ReadCategoryAsyncCallback, state))
             {
                 DisplayTaskPaneParameters(CommandCategory.SystemConfiguration);
@@ -689,36 +689,36 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     if (paramEBWidthT.Value != EB_WIDTH_OFF &&
                  paramEBWidthB.Value != EB_WIDTH_OFF &&
                  paramEBWidthL.Value != EB_WIDTH_OFF &&
-                 paramEBWidthR.Value != EB_WIDTH_OFF) return EdgeBlendMode.Rectangular;
+                 paramEBWidthR.Value != EB_WIDTH_OFF) return EdgeBlendMode.FourSide;
             else
                        if (paramEBWidthT.Value != EB_WIDTH_OFF &&
                  paramEBWidthB.Value == EB_WIDTH_OFF &&
                  paramEBWidthL.Value == EB_WIDTH_OFF &&
-                 paramEBWidthR.Value == EB_WIDTH_OFF) return EdgeBlendMode.Linear;
+                 paramEBWidthR.Value == EB_WIDTH_OFF) return EdgeBlendMode.OneBank;
             else
                           if (paramEBWidthT.Value == EB_WIDTH_OFF &&
                  paramEBWidthB.Value != EB_WIDTH_OFF &&
                  paramEBWidthL.Value == EB_WIDTH_OFF &&
-                 paramEBWidthR.Value == EB_WIDTH_OFF) return EdgeBlendMode.Linear;
+                 paramEBWidthR.Value == EB_WIDTH_OFF) return EdgeBlendMode.OneBank;
             else
             if (paramEBWidthT.Value == EB_WIDTH_OFF &&
                  paramEBWidthB.Value == EB_WIDTH_OFF &&
                  paramEBWidthL.Value != EB_WIDTH_OFF &&
-                 paramEBWidthR.Value == EB_WIDTH_OFF) return EdgeBlendMode.Linear;
+                 paramEBWidthR.Value == EB_WIDTH_OFF) return EdgeBlendMode.OneBank;
             else
             if (paramEBWidthT.Value == EB_WIDTH_OFF &&
                  paramEBWidthB.Value == EB_WIDTH_OFF &&
                  paramEBWidthL.Value == EB_WIDTH_OFF &&
-                 paramEBWidthR.Value != EB_WIDTH_OFF) return EdgeBlendMode.Linear;
+                 paramEBWidthR.Value != EB_WIDTH_OFF) return EdgeBlendMode.OneBank;
             else if (paramEBWidthT.Value != EB_WIDTH_OFF &&
                  paramEBWidthB.Value != EB_WIDTH_OFF &&
                  paramEBWidthL.Value == EB_WIDTH_OFF &&
-                 paramEBWidthR.Value == EB_WIDTH_OFF) return EdgeBlendMode.Linear;
+                 paramEBWidthR.Value == EB_WIDTH_OFF) return EdgeBlendMode.OneBank;
             else if (paramEBWidthT.Value == EB_WIDTH_OFF &&
                  paramEBWidthB.Value == EB_WIDTH_OFF &&
                  paramEBWidthL.Value != EB_WIDTH_OFF &&
-                 paramEBWidthR.Value != EB_WIDTH_OFF) return EdgeBlendMode.Linear;
-            else return EdgeBlendMode.Custom;
+                 paramEBWidthR.Value != EB_WIDTH_OFF) return EdgeBlendMode.OneBank;
+            else return EdgeBlendMode.SixBank;
         }
         #endregion  // Tasks Buttons
         #region Execute Commands

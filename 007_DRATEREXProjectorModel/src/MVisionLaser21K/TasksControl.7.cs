@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // Each pane's Tag holds its CommandCategory, which pairs a pane with the category it
             // shows. Every pane needs a Tag that is distinct from the others.
             this.taskPaneHome.Text = "Select Task";
-            this.taskPaneHome.Tag = CommandCategory.ViewSelect;
+            this.taskPaneHome.Tag = CommandCategory.None;
 
             // Subscribe before assigning SelectedPanel below, so the change to the home pane
             // reaches panelGroupContainer_SelectedPanelChanged like any later selection. Reversing
@@ -47,103 +47,103 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.taskPane3D.Tag = CommandCategory.View3D;
 
             this.taskPaneGeometry.Text = "Geometry";
-            this.taskPaneGeometry.Tag = CommandCategory.ViewGeometry;
+            this.taskPaneGeometry.Tag = CommandCategory.Geometry;
 
             this.taskPaneImage.Text = "Image";
-            this.taskPaneImage.Tag = CommandCategory.ViewImage;
+            this.taskPaneImage.Tag = CommandCategory.Image;
 
             this.taskPaneSetup.Text = "Setup";
-            this.taskPaneSetup.Tag = CommandCategory.ViewSetup;
+            this.taskPaneSetup.Tag = CommandCategory.Setup;
 
             this.taskPaneOSD.Text = "OSD";
-            this.taskPaneOSD.Tag = CommandCategory.ViewOSD;
+            this.taskPaneOSD.Tag = CommandCategory.OSD;
 
             this.taskPaneNetworkSetup.Text = "Network";
-            this.taskPaneNetworkSetup.Tag = CommandCategory.ViewNetwork;
+            this.taskPaneNetworkSetup.Tag = CommandCategory.NetworkSetup;
 
             this.taskPaneVGASetup.Text = "VGA Setup";
-            this.taskPaneVGASetup.Tag = CommandCategory.ViewVGA;
+            this.taskPaneVGASetup.Tag = CommandCategory.VGASetup;
 
             this.taskPaneVideoFilters.Text = "Video Filters";
-            this.taskPaneVideoFilters.Tag = CommandCategory.ViewImageVideo;
+            this.taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
 
             this.taskPaneWarp.Text = "Warp";
-            this.taskPaneWarp.Tag = CommandCategory.ViewWarp;
+            this.taskPaneWarp.Tag = CommandCategory.Warp;
 
             this.taskPaneColor.Text = "Color";
-            this.taskPaneColor.Tag = CommandCategory.ViewColor;
+            this.taskPaneColor.Tag = CommandCategory.Color;
             
             this.taskPaneColorMax.Text = "ColorMax Settings";
-            this.taskPaneColorMax.Tag = CommandCategory.ViewColorMax;
+            this.taskPaneColorMax.Tag = CommandCategory.ColorMax;
             
             this.taskPaneColorMaxMCGD.Text = "MCGD";
-            this.taskPaneColorMaxMCGD.Tag = CommandCategory.ViewColorMaxMCGD;
+            this.taskPaneColorMaxMCGD.Tag = CommandCategory.ColorMaxMCGD;
 
             this.taskPaneColorMaxTCGD1.Text = "TCGD1";
-            this.taskPaneColorMaxTCGD1.Tag = CommandCategory.ViewColorMaxTCGD1;
+            this.taskPaneColorMaxTCGD1.Tag = CommandCategory.ColorMaxTCGD1;
 
             this.taskPaneColorMaxTCGD2.Text = "TCGD2";
-            this.taskPaneColorMaxTCGD2.Tag = CommandCategory.ViewColorMaxTCGD2;
+            this.taskPaneColorMaxTCGD2.Tag = CommandCategory.ColorMaxTCGD2;
             
             this.taskPaneManualColorMatching.Text = "Manual Color Matching";
-            this.taskPaneManualColorMatching.Tag = CommandCategory.ViewColorManual;
+            this.taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
                                     
             this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            this.taskPaneLiftsAndGains.Tag = CommandCategory.ViewColorMLiftsAndGains;
+            this.taskPaneLiftsAndGains.Tag = CommandCategory.LiftsAndGains;
 
             this.taskPaneEB.Text = "Edge Blend";
-            this.taskPaneEB.Tag = CommandCategory.ViewEB;
+            this.taskPaneEB.Tag = CommandCategory.EdgeBlend;
 
             this.taskPaneInput.Text = "Input Source";
-            this.taskPaneInput.Tag = CommandCategory.ViewInput;
+            this.taskPaneInput.Tag = CommandCategory.Input;
 
             this.taskPaneInformation.Text = "Information";
-            this.taskPaneInformation.Tag = CommandCategory.ViewInformation;
+            this.taskPaneInformation.Tag = CommandCategory.Information;
 
             this.taskPanePresets.Text = "Memory Presets";
-            this.taskPanePresets.Tag = CommandCategory.ViewPresets;
+            this.taskPanePresets.Tag = CommandCategory.Presets;
 
             this.taskPaneLens.Text = "Lens";
-            this.taskPaneLens.Tag = CommandCategory.ViewLens;
+            this.taskPaneLens.Tag = CommandCategory.Lens;
 
             this.taskPaneLaser.Text = "Laser";
-            this.taskPaneLaser.Tag = CommandCategory.ViewLaser;
+            this.taskPaneLaser.Tag = CommandCategory.Laser;
 
             this.taskPaneSizePos.Text = "Size and Position";
-            this.taskPaneSizePos.Tag = CommandCategory.ViewSize;
+            this.taskPaneSizePos.Tag = CommandCategory.SizeAndPosition;
 
             this.taskPaneBlanking.Text = "Blanking";
-            this.taskPaneBlanking.Tag = CommandCategory.ViewBlanking;
+            this.taskPaneBlanking.Tag = CommandCategory.Blanking;
 
             this.taskPaneIR.Text = "Infrared";
-            this.taskPaneIR.Tag = CommandCategory.ViewIR;
+            this.taskPaneIR.Tag = CommandCategory.Infrared;
 
             this.taskPanePIP.Text = "PIP";
-            this.taskPanePIP.Tag = CommandCategory.ViewPIP;
+            this.taskPanePIP.Tag = CommandCategory.PIP;
             
             this.taskPaneSystemInformation.Text = "System Information";
-            this.taskPaneSystemInformation.Tag = CommandCategory.ViewSystemInformation;
+            this.taskPaneSystemInformation.Tag = CommandCategory.SystemInformation;
 
             this.taskPaneThermalInformation.Text = "Thermal Information";
-            this.taskPaneThermalInformation.Tag = CommandCategory.ViewThermalInformation;
+            this.taskPaneThermalInformation.Tag = CommandCategory.ThermalInformation;
 
             this.taskPaneErrorInformation.Text = "Error Information";
-            this.taskPaneErrorInformation.Tag = CommandCategory.ViewErrorInformation;
+            this.taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;
 
             this.taskPaneClockAdjust.Text = "Clock Adjust";
-            this.taskPaneClockAdjust.Tag = CommandCategory.ViewClockAdjust;
+            this.taskPaneClockAdjust.Tag = CommandCategory.ClockAdjust;
 
             this.taskPanePower.Text = "Power";
-            this.taskPanePower.Tag = CommandCategory.ViewPower;
+            this.taskPanePower.Tag = CommandCategory.Power;
 
             this.taskPaneMaskSetup.Text = "Mask";
-            this.taskPaneMaskSetup.Tag = CommandCategory.ViewMaskSetup;
+            this.taskPaneMaskSetup.Tag = CommandCategory.MaskSetup;
 
             this.taskPaneEdid.Text = "EDID Mode";
-            this.taskPaneEdid.Tag = CommandCategory.ViewEdid;
+            this.taskPaneEdid.Tag = CommandCategory.EDIDMode;
 
             this.taskPaneShutter.Text = "Shutter";
-            this.taskPaneShutter.Tag = CommandCategory.ViewShutter;
+            this.taskPaneShutter.Tag = CommandCategory.Shutter;
 
             // Some parameters get two handlers: a specific one and the shared
             // Parameter_ValueChanged. A multicast delegate runs its handlers in the order they

@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramArcRight.Name = "paramArcRight";
             this.paramArcRight.NUDIncrement = 1m;
             this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_ARC_RIGHT_HEIGHT;
+            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
             this.paramArcRight.ValueEnum = 0;
@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramArcLeft.Name = "paramArcLeft";
             this.paramArcLeft.NUDIncrement = 1m;
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_ARC_LEFT_HEIGHT;
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             this.paramArcLeft.ValueEnum = 0;
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramArcBottom.Name = "paramArcBottom";
             this.paramArcBottom.NUDIncrement = 1m;
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_ARC_BOTTOM_HEIGHT;
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             this.paramArcBottom.ValueEnum = 0;
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramArcTop.Name = "paramArcTop";
             this.paramArcTop.NUDIncrement = 1m;
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_ARC_TOP_HEIGHT;
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.paramArcTop.ValueEnum = 0;
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramVertPinBarrel.Location = new System.Drawing.Point(0, 77);
             this.paramVertPinBarrel.Name = "paramVertPinBarrel";
             this.paramVertPinBarrel.NUDIncrement = 1m;
-            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_VERT_PIN_BARREL;
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VertPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramHorzPinBarrel.Name = "paramHorzPinBarrel";
             this.paramHorzPinBarrel.NUDIncrement = 1m;
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_HORZ_PIN_BARREL;
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HorzPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramRotation.Name = "paramRotation";
             this.paramRotation.NUDIncrement = 1m;
             this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_TILT_ROTATION;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             this.paramRotation.ValueEnum = 0;
@@ -202,7 +202,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param4CornerLRY.Name = "param4CornerLRY";
             this.param4CornerLRY.NUDIncrement = 1m;
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_4CORNER_LR_Y;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = 0;
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param4CornerLRX.Name = "param4CornerLRX";
             this.param4CornerLRX.NUDIncrement = 1m;
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_4CORNER_LR_X;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = 0;
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param4CornerLLY.Name = "param4CornerLLY";
             this.param4CornerLLY.NUDIncrement = 1m;
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_4CORNER_LL_Y;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = 0;
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param4CornerLLX.Name = "param4CornerLLX";
             this.param4CornerLLX.NUDIncrement = 1m;
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_4CORNER_LL_X;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = 0;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param4CornerURY.Name = "param4CornerURY";
             this.param4CornerURY.NUDIncrement = 1m;
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_4CORNER_UR_Y;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = 0;
@@ -285,7 +285,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param4CornerURX.Name = "param4CornerURX";
             this.param4CornerURX.NUDIncrement = 1m;
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_4CORNER_UR_X;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = 0;
@@ -301,7 +301,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param4CornerULY.Name = "param4CornerULY";
             this.param4CornerULY.NUDIncrement = 1m;
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_4CORNER_UL_Y;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = 0;
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param4CornerULX.Name = "param4CornerULX";
             this.param4CornerULX.NUDIncrement = 1m;
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_4CORNER_UL_X;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = 0;
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramVKeystone.Name = "paramVKeystone";
             this.paramVKeystone.NUDIncrement = 1m;
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_VKEYSTONE;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VertKeystone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramHKeystone.Name = "paramHKeystone";
             this.paramHKeystone.NUDIncrement = 1m;
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.WARP_HKEYSTONE;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HorzKeystone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 116);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.FILE_TYPE;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 37);
             this.paramCustomWarp.TabIndex = 61;
             this.paramCustomWarp.ValueEnum = 0;
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_CANCEL_TIME;
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -511,7 +511,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_CANCEL_DAYS;
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_START_TIME;
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -537,7 +537,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_START_DAYS;
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -567,7 +567,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_CANCEL_TIME;
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -580,7 +580,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_CANCEL_DAYS;
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_START_TIME;
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_START_DAYS;
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -637,7 +637,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE;
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             this.paramSchedulePower.TabIndex = 34;
             this.paramSchedulePower.ValueEnum = 0;
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_MANAGEMENT;
+            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -682,7 +682,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_STATUS;
+            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -761,7 +761,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLUGammaAdjust.Name = "paramEBBLUGammaAdjust";
             this.paramEBBLUGammaAdjust.NUDIncrement = 1m;
             this.paramEBBLUGammaAdjust.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_GAMMA_ADJUST;
+            this.paramEBBLUGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGammaAdjust;
             this.paramEBBLUGammaAdjust.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGammaAdjust.TabIndex = 17;
             this.paramEBBLUGammaAdjust.ValueEnum = 0;
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBGammaAdjust.Name = "paramEBGammaAdjust";
             this.paramEBGammaAdjust.NUDIncrement = 1m;
             this.paramEBGammaAdjust.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EB_GAMMA_ADJUST;
+            this.paramEBGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendGammaAdjust;
             this.paramEBGammaAdjust.Size = new System.Drawing.Size(275, 43);
             this.paramEBGammaAdjust.TabIndex = 16;
             this.paramEBGammaAdjust.ValueEnum = 0;
@@ -815,7 +815,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBStartR.Name = "paramEBStartR";
             this.paramEBStartR.NUDIncrement = 1m;
             this.paramEBStartR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_OFF;
+            this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRightStart;
             this.paramEBStartR.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartR.TabIndex = 19;
             this.paramEBStartR.ValueEnum = 0;
@@ -833,7 +833,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBStartL.Name = "paramEBStartL";
             this.paramEBStartL.NUDIncrement = 1m;
             this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.EB_START_L;
+            this.paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeftStart;
             this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartL.TabIndex = 18;
             this.paramEBStartL.ValueEnum = 0;
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBStartB.Name = "paramEBStartB";
             this.paramEBStartB.NUDIncrement = 1m;
             this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.EB_START_B;
+            this.paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottomStart;
             this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartB.TabIndex = 17;
             this.paramEBStartB.ValueEnum = 0;
@@ -869,7 +869,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBStartT.Name = "paramEBStartT";
             this.paramEBStartT.NUDIncrement = 1m;
             this.paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.EB_START_T;
+            this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTopStart;
             this.paramEBStartT.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartT.TabIndex = 16;
             this.paramEBStartT.ValueEnum = 0;
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLUAll.Name = "paramEBBLUAll";
             this.paramEBBLUAll.NUDIncrement = 1m;
             this.paramEBBLUAll.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_ALL;
+            this.paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUAll;
             this.paramEBBLUAll.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUAll.TabIndex = 18;
             this.paramEBBLUAll.ValueEnum = 0;
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLUBlue.Name = "paramEBBLUBlue";
             this.paramEBBLUBlue.NUDIncrement = 1m;
             this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_B;
+            this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBlue;
             this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLUGreen.Name = "paramEBBLUGreen";
             this.paramEBBLUGreen.NUDIncrement = 1m;
             this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_G;
+            this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGreen;
             this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLURed.Name = "paramEBBLURed";
             this.paramEBBLURed.NUDIncrement = 1m;
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_R;
+            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURed;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLUR.Name = "paramEBBLUR";
             this.paramEBBLUR.NUDIncrement = 1m;
             this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_OFF_R;
+            this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURight;
             this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -1010,7 +1010,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLUL.Name = "paramEBBLUL";
             this.paramEBBLUL.NUDIncrement = 1m;
             this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_OFF_L;
+            this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULeft;
             this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -1028,7 +1028,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLUB.Name = "paramEBBLUB";
             this.paramEBBLUB.NUDIncrement = 1m;
             this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_OFF_B;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -1046,7 +1046,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBBLUT.Name = "paramEBBLUT";
             this.paramEBBLUT.NUDIncrement = 1m;
             this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_OFF_T;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;
@@ -1082,7 +1082,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBWidthR.Name = "paramEBWidthR";
             this.paramEBWidthR.NUDIncrement = 1m;
             this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_R;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBWidthL.Name = "paramEBWidthL";
             this.paramEBWidthL.NUDIncrement = 1m;
             this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_L;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -1118,7 +1118,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBWidthB.Name = "paramEBWidthB";
             this.paramEBWidthB.NUDIncrement = 1m;
             this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_B;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -1136,7 +1136,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBWidthT.Name = "paramEBWidthT";
             this.paramEBWidthT.NUDIncrement = 1m;
             this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_T;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -1166,7 +1166,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EB_ALIGNMENT;
+            this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendAlignPattern;
             this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;
@@ -1180,7 +1180,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEBStatus.Indent2 = 0;
             this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EB_STATUS;
+            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendStatus;
             this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
             this.paramEBStatus.TabIndex = 57;
             this.paramEBStatus.ValueEnum = 0;

@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = (ProjectorCommand)(277);
+            this.paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = 0;
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = (ProjectorCommand)(276);
+            this.paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = 0;
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = (ProjectorCommand)(275);
+            this.paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingB.ValueEnum = 0;
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = (ProjectorCommand)(274);
+            this.paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             this.paramBlankingT.ValueEnum = 0;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.param3DSyncDelay.Parameter = (ProjectorCommand)(85);
+            this.param3DSyncDelay.Parameter = ProjectorCommand.SyncOffset3D;
             this.param3DSyncDelay.Size = new Size(275, 47);
             this.param3DSyncDelay.TabIndex = 6;
             this.param3DSyncDelay.ValueEnum = 0;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param3DEmitterOutControl.Indent3 = 248;
             this.param3DEmitterOutControl.Location = new Point(2, 190);
             this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            this.param3DEmitterOutControl.Parameter = (ProjectorCommand)(94);
+            this.param3DEmitterOutControl.Parameter = ProjectorCommand.SyncRef3D;
             this.param3DEmitterOutControl.Size = new Size(275, 36);
             this.param3DEmitterOutControl.TabIndex = 7;
             this.param3DEmitterOutControl.ValueEnum = 0;
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param3DEyeSwap.Indent3 = 248;
             this.param3DEyeSwap.Location = new Point(2, 164);
             this.param3DEyeSwap.Name = "param3DEyeSwap";
-            this.param3DEyeSwap.Parameter = (ProjectorCommand)(91);
+            this.param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
             this.param3DEyeSwap.Size = new Size(275, 26);
             this.param3DEyeSwap.TabIndex = 5;
             this.param3DEyeSwap.ValueEnum = 0;
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new Point(2, 138);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = (ProjectorCommand)(84);
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new Size(275, 26);
             this.param3DDarktime.TabIndex = 4;
             this.param3DDarktime.ValueEnum = 0;
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param3DDLPLink.Indent2 = 0;
             this.param3DDLPLink.Location = new Point(2, 116);
             this.param3DDLPLink.Name = "param3DDLPLink";
-            this.param3DDLPLink.Parameter = (ProjectorCommand)(323);
+            this.param3DDLPLink.Parameter = ProjectorCommand.DLPlink3D;
             this.param3DDLPLink.Size = new Size(275, 22);
             this.param3DDLPLink.TabIndex = 8;
             this.param3DDLPLink.ValueEnum = 0;
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new Point(2, 41);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = (ProjectorCommand)(83);
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
             this.param3DFormat.Size = new Size(275, 43);
             this.param3DFormat.TabIndex = 2;
             this.param3DFormat.ValueEnum = 0;
@@ -1095,7 +1095,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new Point(2, 95);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = (ProjectorCommand)(40);
+            this.paramColorTemp.Parameter = ProjectorCommand.ColorTemperature;
             this.paramColorTemp.Size = new Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
             this.paramColorTemp.ValueEnum = 0;
@@ -1115,7 +1115,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new Point(2, 68);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = (ProjectorCommand)(35);
+            this.paramColorMode.Parameter = ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new Size(275, 27);
             this.paramColorMode.TabIndex = 2;
             this.paramColorMode.ValueEnum = 0;
@@ -1136,7 +1136,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new Point(2, 41);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = (ProjectorCommand)(34);
+            this.paramColorSpace.Parameter = ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new Size(275, 27);
             this.paramColorSpace.TabIndex = 0;
             this.paramColorSpace.ValueEnum = 0;
@@ -1232,7 +1232,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramShutterActive.Indent3 = 248;
             this.paramShutterActive.Location = new Point(2, 41);
             this.paramShutterActive.Name = "paramShutterActive";
-            this.paramShutterActive.Parameter = (ProjectorCommand)(567);
+            this.paramShutterActive.Parameter = ProjectorCommand.ShutterActive;
             this.paramShutterActive.Size = new Size(271, 27);
             this.paramShutterActive.TabIndex = 45;
             this.paramShutterActive.ValueEnum = 0;
@@ -1297,7 +1297,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEdidModeHdbt.Indent3 = 248;
             this.paramEdidModeHdbt.Location = new Point(2, 122);
             this.paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            this.paramEdidModeHdbt.Parameter = (ProjectorCommand)(566);
+            this.paramEdidModeHdbt.Parameter = ProjectorCommand.EdidModeHdbt;
             this.paramEdidModeHdbt.Size = new Size(271, 27);
             this.paramEdidModeHdbt.TabIndex = 4;
             this.paramEdidModeHdbt.ValueEnum = 0;
@@ -1321,7 +1321,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEdidModeDp.Indent3 = 248;
             this.paramEdidModeDp.Location = new Point(2, 95);
             this.paramEdidModeDp.Name = "paramEdidModeDp";
-            this.paramEdidModeDp.Parameter = (ProjectorCommand)(565);
+            this.paramEdidModeDp.Parameter = ProjectorCommand.EdidModeDp;
             this.paramEdidModeDp.Size = new Size(271, 27);
             this.paramEdidModeDp.TabIndex = 3;
             this.paramEdidModeDp.ValueEnum = 0;
@@ -1345,7 +1345,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEdidModeHdmi2.Indent3 = 248;
             this.paramEdidModeHdmi2.Location = new Point(2, 68);
             this.paramEdidModeHdmi2.Name = "paramEdidModeHdmi2";
-            this.paramEdidModeHdmi2.Parameter = (ProjectorCommand)(562);
+            this.paramEdidModeHdmi2.Parameter = ProjectorCommand.EdidModeHdmi2;
             this.paramEdidModeHdmi2.Size = new Size(271, 27);
             this.paramEdidModeHdmi2.TabIndex = 2;
             this.paramEdidModeHdmi2.ValueEnum = 0;
@@ -1369,7 +1369,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.paramEdidModeHdmi.Indent3 = 248;
             this.paramEdidModeHdmi.Location = new Point(2, 41);
             this.paramEdidModeHdmi.Name = "paramEdidModeHdmi";
-            this.paramEdidModeHdmi.Parameter = (ProjectorCommand)(561);
+            this.paramEdidModeHdmi.Parameter = ProjectorCommand.EdidModeHdmi;
             this.paramEdidModeHdmi.Size = new Size(271, 27);
             this.paramEdidModeHdmi.TabIndex = 1;
             this.paramEdidModeHdmi.ValueEnum = 0;

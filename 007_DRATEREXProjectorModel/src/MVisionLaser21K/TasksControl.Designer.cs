@@ -802,7 +802,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramFreeze.Indent2 = 0;
 			this.paramFreeze.Location = new System.Drawing.Point(2, 425);
 			this.paramFreeze.Name = "paramFreeze";
-			this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.PicFreeze;
+			this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
 			this.paramFreeze.Size = new System.Drawing.Size(275, 38);
 			this.paramFreeze.TabIndex = 10;
 			this.paramFreeze.ValueEnum = 0;
@@ -880,7 +880,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 		0,
 		0
 	});
-			this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.PicSaturation;
+			this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
 			this.paramSaturation.Size = new System.Drawing.Size(275, 47);
 			this.paramSaturation.TabIndex = 4;
 			this.paramSaturation.ValueEnum = 0;
@@ -900,7 +900,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 		0,
 		0
 	});
-			this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.PicHue;
+			this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
 			this.paramHue.Size = new System.Drawing.Size(275, 38);
 			this.paramHue.TabIndex = 3;
 			this.paramHue.ValueEnum = 0;
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramGamma.Indent3 = 245;
 			this.paramGamma.Location = new System.Drawing.Point(2, 131);
 			this.paramGamma.Name = "paramGamma";
-			this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GammaMode;
+			this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
 			this.paramGamma.Size = new System.Drawing.Size(275, 44);
 			this.paramGamma.TabIndex = 2;
 			this.paramGamma.ValueEnum = 0;
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 		0,
 		0
 	});
-			this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.PicContrast;
+			this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
 			this.paramContrast.Size = new System.Drawing.Size(275, 47);
 			this.paramContrast.TabIndex = 1;
 			this.paramContrast.ValueEnum = 0;
@@ -973,7 +973,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 		0,
 		0
 	});
-			this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.PicBrightness;
+			this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
 			this.paramBrightness.Size = new System.Drawing.Size(275, 38);
 			this.paramBrightness.TabIndex = 0;
 			this.paramBrightness.ValueEnum = 0;

@@ -52,9 +52,23 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         private Point _4cornerLL;
         private Point _4cornerLR;
 
+        public Projector()
+        {
+            Init();
+        }
+
+        public Projector(ProjectorInformation information)
+            : base(information)
+        {
+            Init();
+        }
+
         private void Init()
         {
-            InitModel(ModelType.MVisionLaser_23000);
+            InitModel(ModelType.MVisionLaser23000);
+            McgdData = new float[MCGD_TABLE_SIZE];
+            Tcgd1Data = new float[TCGD_TABLE_SIZE];
+            Tcgd2Data = new float[TCGD_TABLE_SIZE];
         }
 
         /// <summary>
@@ -97,7 +111,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
             this.LanDNS = "1.1.1.1";
             this.TotalHours = 12345;
             this.LaserHours = "1hr 1min 1sec";
-            this.ErrorStatus = ErrorStatus.NoSignal;
+            this.ErrorStatus = ErrorStatus.Error;
         }
 
         /// <summary>
@@ -112,12 +126,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupTestPattern.Black: this.TestPattern = TestPattern3.BlackScreen; break;
-                case GroupTestPattern.CheckerBoard: this.TestPattern = TestPattern3.CheckerBoard; break;
+                case GroupTestPattern.Black: this.TestPattern = TestPattern3.Black; break;
+                case GroupTestPattern.CheckerBoard: this.TestPattern = TestPattern3.ANSICheckBoard; break;
                 case GroupTestPattern.ColourBar: this.TestPattern = TestPattern3.ColorBar; break;
-                case GroupTestPattern.White: this.TestPattern = TestPattern3.WhiteScreen; break;
+                case GroupTestPattern.White: this.TestPattern = TestPattern3.White; break;
                 case GroupTestPattern.Off: this.TestPattern = TestPattern3.Off; break;
-                case GroupTestPattern.AlignmentGrid: this.TestPattern = TestPattern3.AlignmentGrid; break;
+                case GroupTestPattern.AlignmentGrid: this.TestPattern = TestPattern3.CrossHatch; break;
             }
         }
 
@@ -129,12 +143,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupTestPattern.Black: return (int)TestPattern3.BlackScreen;
-                case GroupTestPattern.CheckerBoard: return (int)TestPattern3.CheckerBoard;
+                case GroupTestPattern.Black: return (int)TestPattern3.Black;
+                case GroupTestPattern.CheckerBoard: return (int)TestPattern3.ANSICheckBoard;
                 case GroupTestPattern.ColourBar: return (int)TestPattern3.ColorBar;
-                case GroupTestPattern.White: return (int)TestPattern3.WhiteScreen;
+                case GroupTestPattern.White: return (int)TestPattern3.White;
                 case GroupTestPattern.Off: return (int)TestPattern3.Off;
-                case GroupTestPattern.AlignmentGrid: return (int)TestPattern3.AlignmentGrid;
+                case GroupTestPattern.AlignmentGrid: return (int)TestPattern3.CrossHatch;
             }
             return -1;
         }
@@ -143,12 +157,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: this.Input = InputMV.Hdmi1; break;
-                case GroupInput.HDMI2: this.Input = InputMV.Hdmi2; break;
-                case GroupInput.HDBaseT: this.Input = InputMV.HdBaseT; break;
-                case GroupInput.SDI3G: this.Input = InputMV.Sdi3G; break;
-                case GroupInput.DisplayPort1: this.Input = InputMV.Dp1; break;
-                case GroupInput.DisplayPort2: this.Input = InputMV.Dp2; break;
+                case GroupInput.HDMI1: this.Input = InputMV.HDMI1; break;
+                case GroupInput.HDMI2: this.Input = InputMV.HDMI2; break;
+                case GroupInput.HDBaseT: this.Input = InputMV.HDBaseT; break;
+                case GroupInput.SDI3G: this.Input = InputMV.ThreeGSDI; break;
+                case GroupInput.DisplayPort1: this.Input = InputMV.DisplayPort1; break;
+                case GroupInput.DisplayPort2: this.Input = InputMV.DisplayPort2; break;
             }
         }
 
@@ -156,12 +170,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: return (int)InputMV.Hdmi1;
-                case GroupInput.HDMI2: return (int)InputMV.Hdmi2;
-                case GroupInput.HDBaseT: return (int)InputMV.HdBaseT;
-                case GroupInput.SDI3G: return (int)InputMV.Sdi3G;
-                case GroupInput.DisplayPort1: return (int)InputMV.Dp1;
-                case GroupInput.DisplayPort2: return (int)InputMV.Dp2;
+                case GroupInput.HDMI1: return (int)InputMV.HDMI1;
+                case GroupInput.HDMI2: return (int)InputMV.HDMI2;
+                case GroupInput.HDBaseT: return (int)InputMV.HDBaseT;
+                case GroupInput.SDI3G: return (int)InputMV.ThreeGSDI;
+                case GroupInput.DisplayPort1: return (int)InputMV.DisplayPort1;
+                case GroupInput.DisplayPort2: return (int)InputMV.DisplayPort2;
             }
             return -1;
         }
@@ -170,10 +184,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: this.Orientation = Orientation.DeskFront; break;
-                case GroupOrientation.DesktopRear: this.Orientation = Orientation.DeskRear; break;
-                case GroupOrientation.CeilingFront: this.Orientation = Orientation.CeilingFront; break;
-                case GroupOrientation.CeilingRear: this.Orientation = Orientation.CeilingRear; break;
+                case GroupOrientation.DesktopFront: this.Orientation = Orientation.RearTableTop; break;
+                case GroupOrientation.DesktopRear: this.Orientation = Orientation.FrontTableTop; break;
+                case GroupOrientation.CeilingFront: this.Orientation = Orientation.RearCeiling; break;
+                case GroupOrientation.CeilingRear: this.Orientation = Orientation.FrontCeiling; break;
             }
         }
 
@@ -181,10 +195,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)Orientation.DeskFront;
-                case GroupOrientation.DesktopRear: return (int)Orientation.DeskRear;
-                case GroupOrientation.CeilingFront: return (int)Orientation.CeilingFront;
-                case GroupOrientation.CeilingRear: return (int)Orientation.CeilingRear;
+                case GroupOrientation.DesktopFront: return (int)Orientation.RearTableTop;
+                case GroupOrientation.DesktopRear: return (int)Orientation.FrontTableTop;
+                case GroupOrientation.CeilingFront: return (int)Orientation.RearCeiling;
+                case GroupOrientation.CeilingRear: return (int)Orientation.FrontCeiling;
             }
             return -1;
         }
@@ -193,13 +207,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupGamma.G10: this.Gamma = Gamma.Gamma10; break;
-                case GroupGamma.G18: this.Gamma = Gamma.Gamma18; break;
-                case GroupGamma.G20: this.Gamma = Gamma.Gamma20; break;
-                case GroupGamma.G22: this.Gamma = Gamma.Gamma22; break;
-                case GroupGamma.G235: this.Gamma = Gamma.Gamma235; break;
-                case GroupGamma.G25: this.Gamma = Gamma.Gamma25; break;
-                case GroupGamma.SCurve: this.Gamma = Gamma.Film; break;
+                case GroupGamma.G10: this.Gamma = Gamma.G10; break;
+                case GroupGamma.G18: this.Gamma = Gamma.G18; break;
+                case GroupGamma.G20: this.Gamma = Gamma.G20; break;
+                case GroupGamma.G22: this.Gamma = Gamma.G22; break;
+                case GroupGamma.G235: this.Gamma = Gamma.G235; break;
+                case GroupGamma.G25: this.Gamma = Gamma.G25; break;
+                case GroupGamma.SCurve: this.Gamma = Gamma.SCurve; break;
             }
         }
 
@@ -207,13 +221,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupGamma.G10: return (int)Gamma.Gamma10;
-                case GroupGamma.G18: return (int)Gamma.Gamma18;
-                case GroupGamma.G20: return (int)Gamma.Gamma20;
-                case GroupGamma.G22: return (int)Gamma.Gamma22;
-                case GroupGamma.G235: return (int)Gamma.Gamma235;
-                case GroupGamma.G25: return (int)Gamma.Gamma25;
-                case GroupGamma.SCurve: return (int)Gamma.Film;
+                case GroupGamma.G10: return (int)Gamma.G10;
+                case GroupGamma.G18: return (int)Gamma.G18;
+                case GroupGamma.G20: return (int)Gamma.G20;
+                case GroupGamma.G22: return (int)Gamma.G22;
+                case GroupGamma.G235: return (int)Gamma.G235;
+                case GroupGamma.G25: return (int)Gamma.G25;
+                case GroupGamma.SCurve: return (int)Gamma.SCurve;
             }
             return -1;
         }
@@ -224,28 +238,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
             {
                 // ColorMode is set before ColorTemp for each option. Native maps to TheatreD65.
                 case GroupColorTemp.Native:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.TheatreD65;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.Native;
                     break;
                 case GroupColorTemp.C3200K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP32;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupColorTemp.C5400K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP54;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupColorTemp.C6500K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP65;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupColorTemp.C7500K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP75;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupColorTemp.C9300K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP93;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C9300K;
                     break;
             }
         }
@@ -258,12 +272,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupColorTemp.Native: return (int)ColorTemp.TheatreD65;
-                case GroupColorTemp.C3200K: return (int)ColorTemp.CTP32;
-                case GroupColorTemp.C5400K: return (int)ColorTemp.CTP54;
-                case GroupColorTemp.C6500K: return (int)ColorTemp.CTP65;
-                case GroupColorTemp.C7500K: return (int)ColorTemp.CTP75;
-                case GroupColorTemp.C9300K: return (int)ColorTemp.CTP93;
+                case GroupColorTemp.Native: return (int)ColorTemp.Native;
+                case GroupColorTemp.C3200K: return (int)ColorTemp.C3200K;
+                case GroupColorTemp.C5400K: return (int)ColorTemp.C5400K;
+                case GroupColorTemp.C6500K: return (int)ColorTemp.C6500K;
+                case GroupColorTemp.C7500K: return (int)ColorTemp.C7500K;
+                case GroupColorTemp.C9300K: return (int)ColorTemp.C9300K;
             }
             return -1;
         }
@@ -280,44 +294,44 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 // Native is set up the same way as GroupColorTemp.Native: cinema mode with
                 // TheatreD65.
                 case GroupGamut.Native:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.TheatreD65;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.Native;
                     break;
                 case GroupGamut.HDTV:
-                    this.ColorMode = ColorMode.CM_User;
-                    this.ColorMax = ColorMax.HDTV_Rec709;
+                    this.ColorMode = ColorMode.ColorMax;
+                    this.ColorMax = ColorMax.HDTV;
                     break;
                 case GroupGamut.Peak:
-                    this.ColorMode = ColorMode.CM_User;
+                    this.ColorMode = ColorMode.ColorMax;
                     this.ColorMax = ColorMax.Peak;
                     break;
                 case GroupGamut.User1:
-                    this.ColorMode = ColorMode.CM_User;
+                    this.ColorMode = ColorMode.ColorMax;
                     this.ColorMax = ColorMax.User1;
                     break;
                 case GroupGamut.User2:
-                    this.ColorMode = ColorMode.CM_User;
+                    this.ColorMode = ColorMode.ColorMax;
                     this.ColorMax = ColorMax.User2;
                     break;
                 case GroupGamut.C3200K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP32;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C3200K;
                     break;
                 case GroupGamut.C5400K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP54;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C5400K;
                     break;
                 case GroupGamut.C6500K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP65;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C6500K;
                     break;
                 case GroupGamut.C7500K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP75;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C7500K;
                     break;
                 case GroupGamut.C9300K:
-                    this.ColorMode = ColorMode.CM_Cinema;
-                    this.ColorTemp = ColorTemp.CTP93;
+                    this.ColorMode = ColorMode.ColorTemperature;
+                    this.ColorTemp = ColorTemp.C9300K;
                     break;
             }
         }
@@ -330,12 +344,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupGamut.C3200K: return (int)ColorTemp.CTP32;
-                case GroupGamut.C5400K: return (int)ColorTemp.CTP54;
-                case GroupGamut.C6500K: return (int)ColorTemp.CTP65;
-                case GroupGamut.C7500K: return (int)ColorTemp.CTP75;
-                case GroupGamut.C9300K: return (int)ColorTemp.CTP93;
-                case GroupGamut.Native: return (int)ColorTemp.TheatreD65;
+                case GroupGamut.C3200K: return (int)ColorTemp.C3200K;
+                case GroupGamut.C5400K: return (int)ColorTemp.C5400K;
+                case GroupGamut.C6500K: return (int)ColorTemp.C6500K;
+                case GroupGamut.C7500K: return (int)ColorTemp.C7500K;
+                case GroupGamut.C9300K: return (int)ColorTemp.C9300K;
+                case GroupGamut.Native: return (int)ColorTemp.Native;
                 // This model has no setting for these temperatures, so they report -1.
                 case GroupGamut.C5500K: // NA
                 case GroupGamut.C8000K:
@@ -350,10 +364,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
             switch (parameter)
             {
                 case GroupFormat3D.Auto: this.Format3D = Format3D.Auto; break;
-                case GroupFormat3D.SideBySide: this.Format3D = Format3D.Sbs; break;
-                case GroupFormat3D.TopAndBottom: this.Format3D = Format3D.Tab; break;
-                case GroupFormat3D.DualPipe: this.Format3D = Format3D.Dual_Pipe; break;
-                case GroupFormat3D.Sequential: this.Format3D = Format3D.Sequential; break;
+                case GroupFormat3D.SideBySide: this.Format3D = Format3D.SideBySide; break;
+                case GroupFormat3D.TopAndBottom: this.Format3D = Format3D.TopAndBottom; break;
+                case GroupFormat3D.DualPipe: this.Format3D = Format3D.DualPipe; break;
+                case GroupFormat3D.Sequential: this.Format3D = Format3D.FrameSequential; break;
             }
         }
 
@@ -362,10 +376,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
             switch (parameter)
             {
                 case GroupFormat3D.Auto: return (int)Format3D.Auto;
-                case GroupFormat3D.SideBySide: return (int)Format3D.Sbs;
-                case GroupFormat3D.TopAndBottom: return (int)Format3D.Tab;
-                case GroupFormat3D.DualPipe: return (int)Format3D.Dual_Pipe;
-                case GroupFormat3D.Sequential: return (int)Format3D.Sequential;
+                case GroupFormat3D.SideBySide: return (int)Format3D.SideBySide;
+                case GroupFormat3D.TopAndBottom: return (int)Format3D.TopAndBottom;
+                case GroupFormat3D.DualPipe: return (int)Format3D.DualPipe;
+                case GroupFormat3D.Sequential: return (int)Format3D.FrameSequential;
             }
             return -1;
         }
@@ -388,9 +402,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: this.DarkTime3D = Tools.DarkTime3D.v650µs; break;
-                case GroupDarkTime3D.t1300µs: this.DarkTime3D = Tools.DarkTime3D.v1300µs; break;
-                case GroupDarkTime3D.t1950µs: this.DarkTime3D = Tools.DarkTime3D.v1950µs; break;
+                case GroupDarkTime3D.t650µs: this.DarkTime3D = Tools.DarkTime3D.t650us; break;
+                case GroupDarkTime3D.t1300µs: this.DarkTime3D = Tools.DarkTime3D.t1300us; break;
+                case GroupDarkTime3D.t1950µs: this.DarkTime3D = Tools.DarkTime3D.t1950us; break;
             }
         }
 
@@ -398,9 +412,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t650µs: return (int)Tools.DarkTime3D.v650µs;
-                case GroupDarkTime3D.t1300µs: return (int)Tools.DarkTime3D.v1300µs;
-                case GroupDarkTime3D.t1950µs: return (int)Tools.DarkTime3D.v1950µs;
+                case GroupDarkTime3D.t650µs: return (int)Tools.DarkTime3D.t650us;
+                case GroupDarkTime3D.t1300µs: return (int)Tools.DarkTime3D.t1300us;
+                case GroupDarkTime3D.t1950µs: return (int)Tools.DarkTime3D.t1950us;
             }
             return -1;
         }
@@ -452,83 +466,83 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                         {
                             // Every listed case does the same thing. The switch acts only as an
                             // allow-list of edge-blend commands.
-                            case ProjectorCommand.EDGE_BLEND_STATUS:
+                            case ProjectorCommand.EdgeBlendStatus:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_PATTERN:
+                            case ProjectorCommand.EdgeBlendAlignPattern:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_LEFT:
+                            case ProjectorCommand.EdgeBlendLeft:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_TOP:
+                            case ProjectorCommand.EdgeBlendTop:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_RIGHT:
+                            case ProjectorCommand.EdgeBlendRight:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BOTTOM:
+                            case ProjectorCommand.EdgeBlendBottom:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_TOP:
+                            case ProjectorCommand.EdgeBlendBLUTop:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_BOTTOM:
+                            case ProjectorCommand.EdgeBlendBLUBottom:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_LEFT:
+                            case ProjectorCommand.EdgeBlendBLULeft:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_RIGHT:
+                            case ProjectorCommand.EdgeBlendBLURight:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_RED:
+                            case ProjectorCommand.EdgeBlendBLURed:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_GREEN:
+                            case ProjectorCommand.EdgeBlendBLUGreen:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_BLUE:
+                            case ProjectorCommand.EdgeBlendBLUBlue:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_ALL:
+                            case ProjectorCommand.EdgeBlendBLUAll:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_LEFT_START:
+                            case ProjectorCommand.EdgeBlendLeftStart:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_RIGHT_START:
+                            case ProjectorCommand.EdgeBlendRightStart:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_TOP_START:
+                            case ProjectorCommand.EdgeBlendTopStart:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BOTTOM_START:
+                            case ProjectorCommand.EdgeBlendBottomStart:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_GAMMA_ADJUST:
+                            case ProjectorCommand.EdgeBlendGammaAdjust:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
-                            case ProjectorCommand.EDGE_BLEND_BLUDOWN_GAMMA_ADJUST:
+                            case ProjectorCommand.EdgeBlendBLUGammaAdjust:
                                 command = parameterInfo.Command;
                                 add = true;
                                 break;
@@ -556,12 +570,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
 
         WarpProcessor IWarpProjector.Processor
         {
-            get { return WarpProcessor.Custom; }
+            get { return WarpProcessor.DPIChips; }
         }
 
         WarpConnectionType IWarpProjector.ConnectionType
         {
-            get { return WarpConnectionType.Lan; }
+            get { return WarpConnectionType.TcpIP; }
         }
 
         bool IWarpProjector.SupportsOverlay
@@ -607,123 +621,123 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.Hue: packet.SetValue(this.Hue); break;
                 case ProjectorCommand.Saturation: packet.SetValue(this.Saturation); break;
                 case ProjectorCommand.Freeze: packet.SetValue01(this.Freeze); break;
-                case ProjectorCommand.PicMode: packet.SetValue((int)this.PictureMode); break;
-                case ProjectorCommand.DynBlk: packet.SetValue01(this.DynamicBlack); break;
+                case ProjectorCommand.PictureMode: packet.SetValue((int)this.PictureMode); break;
+                case ProjectorCommand.DynamicBlack: packet.SetValue01(this.DynamicBlack); break;
                 case ProjectorCommand.LightOffTimer: packet.SetValue((int)this.LightOffTimer); break;
 
                 //// Color Engine commands:
                 case ProjectorCommand.ColorSpace: packet.SetValue((int)this.ColorSpace); break;
                 case ProjectorCommand.ColorTemp: packet.SetValue((int)this.ColorTemp); break;
                 case ProjectorCommand.ColorMode: packet.SetValue((int)this.ColorMode); break;
-                case ProjectorCommand.Color: packet.SetValue((int)this.ColorMax); break;
+                case ProjectorCommand.ColorMax: packet.SetValue((int)this.ColorMax); break;
 
                 //// BK Colors:
-                case ProjectorCommand.BK_RedLift: packet.SetValue(this.RedLift); break;
-                case ProjectorCommand.BK_GreeLift: packet.SetValue(this.GreenLift); break;
-                case ProjectorCommand.BK_BlueLift: packet.SetValue(this.BlueLift); break;
-                case ProjectorCommand.BK_RedGain: packet.SetValue(this.RedGain); break;
-                case ProjectorCommand.BK_GreenGain: packet.SetValue(this.GreenGain); break;
-                case ProjectorCommand.BK_BlueGain: packet.SetValue(this.BlueGain); break;
-                case ProjectorCommand.AUTO_TP: packet.SetValue01(this.AutoTestPattern); break;
+                case ProjectorCommand.RedLift: packet.SetValue(this.RedLift); break;
+                case ProjectorCommand.GreenLift: packet.SetValue(this.GreenLift); break;
+                case ProjectorCommand.BlueLift: packet.SetValue(this.BlueLift); break;
+                case ProjectorCommand.RedGain: packet.SetValue(this.RedGain); break;
+                case ProjectorCommand.GreenGain: packet.SetValue(this.GreenGain); break;
+                case ProjectorCommand.BlueGain: packet.SetValue(this.BlueGain); break;
+                case ProjectorCommand.AutoTestPattern: packet.SetValue01(this.AutoTestPattern); break;
 
                 //// Color Engine other commands
                 // MCGD
-                case ProjectorCommand.MCGD_BlValue: packet.SetValueP7(this.McgdData[0]); break;
-                case ProjectorCommand.MCGD_BlAdjust: packet.SetValueP7(this.McgdData[1]); break;
-                case ProjectorCommand.MCGD_RLevel: packet.SetValueP7(this.McgdData[2]); break;
-                case ProjectorCommand.MCGD_RAdjust: packet.SetValueP7(this.McgdData[3]); break;
-                case ProjectorCommand.MCGD_GLevel: packet.SetValueP7(this.McgdData[4]); break;
-                case ProjectorCommand.MCGD_GAdjust: packet.SetValueP7(this.McgdData[5]); break;
-                case ProjectorCommand.MCGD_YLevel: packet.SetValueP7(this.McgdData[6]); break;
-                case ProjectorCommand.MCGD_YAdjust: packet.SetValueP7(this.McgdData[7]); break;
+                case ProjectorCommand.McgdGreenX: packet.SetValueP7(this.McgdData[0]); break;
+                case ProjectorCommand.McgdGreenY: packet.SetValueP7(this.McgdData[1]); break;
+                case ProjectorCommand.McgdRedX: packet.SetValueP7(this.McgdData[2]); break;
+                case ProjectorCommand.McgdRedY: packet.SetValueP7(this.McgdData[3]); break;
+                case ProjectorCommand.McgdBlueX: packet.SetValueP7(this.McgdData[4]); break;
+                case ProjectorCommand.McgdBlueY: packet.SetValueP7(this.McgdData[5]); break;
+                case ProjectorCommand.McgdWhiteX: packet.SetValueP7(this.McgdData[6]); break;
+                case ProjectorCommand.McgdWhiteY: packet.SetValueP7(this.McgdData[7]); break;
                 // TCGD 1
-                case ProjectorCommand.TCGD_BlHueLev: packet.SetValueP7(this.Tcgd1Data[0]); break;
-                case ProjectorCommand.TCGD_BlHueAdj: packet.SetValueP7(this.Tcgd1Data[1]); break;
-                case ProjectorCommand.TCGD_BlSatLev: packet.SetValueP7(this.Tcgd1Data[2]); break;
-                case ProjectorCommand.TCGD_BlSatAdj: packet.SetValueP7(this.Tcgd1Data[3]); break;
-                case ProjectorCommand.TCGD_BlGainLev: packet.SetValueP7(this.Tcgd1Data[4]); break;
-                case ProjectorCommand.TCGD_BlGainAdj: packet.SetValueP7(this.Tcgd1Data[5]); break;
-                case ProjectorCommand.TCGD_RIHueLev: packet.SetValueP7(this.Tcgd1Data[6]); break;
-                case ProjectorCommand.TCGD_RIHueAdj: packet.SetValueP7(this.Tcgd1Data[7]); break;
-                case ProjectorCommand.TCGD_RISatLev: packet.SetValueP7(this.Tcgd1Data[8]); break;
-                case ProjectorCommand.TCGD_RISatAdj: packet.SetValueP7(this.Tcgd1Data[9]); break;
-                case ProjectorCommand.TCGD_RIGainLev: packet.SetValueP7(this.Tcgd1Data[10]); break;
-                case ProjectorCommand.TCGD_RIGainAdj: packet.SetValueP7(this.Tcgd1Data[11]); break;
-                case ProjectorCommand.TCGD_RRedLev: packet.SetValueP7(this.Tcgd1Data[12]); break;
-                case ProjectorCommand.TCGD_RRedAdj: packet.SetValueP7(this.Tcgd1Data[13]); break;
+                case ProjectorCommand.TCGD1GreenX: packet.SetValueP7(this.Tcgd1Data[0]); break;
+                case ProjectorCommand.TCGD1GreenY: packet.SetValueP7(this.Tcgd1Data[1]); break;
+                case ProjectorCommand.TCGD1RedX: packet.SetValueP7(this.Tcgd1Data[2]); break;
+                case ProjectorCommand.TCGD1RedY: packet.SetValueP7(this.Tcgd1Data[3]); break;
+                case ProjectorCommand.TCGD1BlueX: packet.SetValueP7(this.Tcgd1Data[4]); break;
+                case ProjectorCommand.TCGD1BlueY: packet.SetValueP7(this.Tcgd1Data[5]); break;
+                case ProjectorCommand.TCGD1WhiteX: packet.SetValueP7(this.Tcgd1Data[6]); break;
+                case ProjectorCommand.TCGD1WhiteY: packet.SetValueP7(this.Tcgd1Data[7]); break;
+                case ProjectorCommand.TCGD1MagentaX: packet.SetValueP7(this.Tcgd1Data[8]); break;
+                case ProjectorCommand.TCGD1MagentaY: packet.SetValueP7(this.Tcgd1Data[9]); break;
+                case ProjectorCommand.TCGD1YellowX: packet.SetValueP7(this.Tcgd1Data[10]); break;
+                case ProjectorCommand.TCGD1YellowY: packet.SetValueP7(this.Tcgd1Data[11]); break;
+                case ProjectorCommand.TCGD1CyanX: packet.SetValueP7(this.Tcgd1Data[12]); break;
+                case ProjectorCommand.TCGD1CyanY: packet.SetValueP7(this.Tcgd1Data[13]); break;
                 // TCGD 2
-                case ProjectorCommand.TCGD2_BlHueLev: packet.SetValueP7(this.Tcgd2Data[0]); break;
-                case ProjectorCommand.TCGD2_BlHueAdj: packet.SetValueP7(this.Tcgd2Data[1]); break;
-                case ProjectorCommand.TCGD2_BlSatLev: packet.SetValueP7(this.Tcgd2Data[2]); break;
-                case ProjectorCommand.TCGD2_BlSatAdj: packet.SetValueP7(this.Tcgd2Data[3]); break;
-                case ProjectorCommand.TCGD2_BlGainLev: packet.SetValueP7(this.Tcgd2Data[4]); break;
-                case ProjectorCommand.TCGD2_BlGainAdj: packet.SetValueP7(this.Tcgd2Data[5]); break;
-                case ProjectorCommand.TCGD2_RIHueLev: packet.SetValueP7(this.Tcgd2Data[6]); break;
-                case ProjectorCommand.TCGD2_RIHueAdj: packet.SetValueP7(this.Tcgd2Data[7]); break;
-                case ProjectorCommand.TCGD2_RISatLev: packet.SetValueP7(this.Tcgd2Data[8]); break;
-                case ProjectorCommand.TCGD2_RISatAdj: packet.SetValueP7(this.Tcgd2Data[9]); break;
-                case ProjectorCommand.TCGD2_RIGainLev: packet.SetValueP7(this.Tcgd2Data[10]); break;
-                case ProjectorCommand.TCGD2_RIGainAdj: packet.SetValueP7(this.Tcgd2Data[11]); break;
-                case ProjectorCommand.TCGD2_RRedLev: packet.SetValueP7(this.Tcgd2Data[12]); break;
-                case ProjectorCommand.TCGD2_RRedAdj: packet.SetValueP7(this.Tcgd2Data[13]); break;
+                case ProjectorCommand.TCGD2GreenX: packet.SetValueP7(this.Tcgd2Data[0]); break;
+                case ProjectorCommand.TCGD2GreenY: packet.SetValueP7(this.Tcgd2Data[1]); break;
+                case ProjectorCommand.TCGD2RedX: packet.SetValueP7(this.Tcgd2Data[2]); break;
+                case ProjectorCommand.TCGD2RedY: packet.SetValueP7(this.Tcgd2Data[3]); break;
+                case ProjectorCommand.TCGD2BlueX: packet.SetValueP7(this.Tcgd2Data[4]); break;
+                case ProjectorCommand.TCGD2BlueY: packet.SetValueP7(this.Tcgd2Data[5]); break;
+                case ProjectorCommand.TCGD2WhiteX: packet.SetValueP7(this.Tcgd2Data[6]); break;
+                case ProjectorCommand.TCGD2WhiteY: packet.SetValueP7(this.Tcgd2Data[7]); break;
+                case ProjectorCommand.TCGD2MagentaX: packet.SetValueP7(this.Tcgd2Data[8]); break;
+                case ProjectorCommand.TCGD2MagentaY: packet.SetValueP7(this.Tcgd2Data[9]); break;
+                case ProjectorCommand.TCGD2YellowX: packet.SetValueP7(this.Tcgd2Data[10]); break;
+                case ProjectorCommand.TCGD2YellowY: packet.SetValueP7(this.Tcgd2Data[11]); break;
+                case ProjectorCommand.TCGD2CyanX: packet.SetValueP7(this.Tcgd2Data[12]); break;
+                case ProjectorCommand.TCGD2CyanY: packet.SetValueP7(this.Tcgd2Data[13]); break;
 
-                case ProjectorCommand.HSG_HueRed: packet.SetValue(this.HSGHueRed); break;
-                case ProjectorCommand.HSG_HueGreen: packet.SetValue(this.HSGHueGreen); break;
-                case ProjectorCommand.HSG_HueBlue: packet.SetValue(this.HSGHueBlue); break;
-                case ProjectorCommand.HSG_HueCyan: packet.SetValue(this.HSGHueCyan); break;
-                case ProjectorCommand.HSG_HueMagenta: packet.SetValue(this.HSGHueMagenta); break;
-                case ProjectorCommand.HSG_HueYellow: packet.SetValue(this.HSGHueYellow); break;
-                case ProjectorCommand.HSG_SaturationRed: packet.SetValue(this.HSGSaturationRed); break;
-                case ProjectorCommand.HSG_SaturationGreen: packet.SetValue(this.HSGSaturationGreen); break;
-                case ProjectorCommand.HSG_SaturationBlue: packet.SetValue(this.HSGSaturationBlue); break;
-                case ProjectorCommand.HSG_SaturationCyan: packet.SetValue(this.HSGSaturationCyan); break;
-                case ProjectorCommand.HSG_SaturationMagenta: packet.SetValue(this.HSGSaturationMagenta); break;
-                case ProjectorCommand.HSG_SaturationYellow: packet.SetValue(this.HSGSaturationYellow); break;
-                case ProjectorCommand.HSG_GainRed: packet.SetValue(this.HSGGainRed); break;
-                case ProjectorCommand.HSG_GainGreen: packet.SetValue(this.HSGGainGreen); break;
-                case ProjectorCommand.HSG_GainBlue: packet.SetValue(this.HSGGainBlue); break;
-                case ProjectorCommand.HSG_GainCyan: packet.SetValue(this.HSGGainCyan); break;
-                case ProjectorCommand.HSG_GainMagenta: packet.SetValue(this.HSGGainMagenta); break;
-                case ProjectorCommand.HSG_GainYellow: packet.SetValue(this.HSGGainYellow); break;
-                case ProjectorCommand.HSG_WhiteBalanceRed: packet.SetValue(this.HSGWhiteBalanceRed); break;
-                case ProjectorCommand.HSG_WhiteBalanceGreen: packet.SetValue(this.HSGWhiteBalanceGreen); break;
-                case ProjectorCommand.HSG_WhiteBalanceBlue: packet.SetValue(this.HSGWhiteBalanceBlue); break;
+                case ProjectorCommand.HSGHueRed: packet.SetValue(this.HSGHueRed); break;
+                case ProjectorCommand.HSGHueGreen: packet.SetValue(this.HSGHueGreen); break;
+                case ProjectorCommand.HSGHueBlue: packet.SetValue(this.HSGHueBlue); break;
+                case ProjectorCommand.HSGHueCyan: packet.SetValue(this.HSGHueCyan); break;
+                case ProjectorCommand.HSGHueMagenta: packet.SetValue(this.HSGHueMagenta); break;
+                case ProjectorCommand.HSGHueYellow: packet.SetValue(this.HSGHueYellow); break;
+                case ProjectorCommand.HSGSaturationRed: packet.SetValue(this.HSGSaturationRed); break;
+                case ProjectorCommand.HSGSaturationGreen: packet.SetValue(this.HSGSaturationGreen); break;
+                case ProjectorCommand.HSGSaturationBlue: packet.SetValue(this.HSGSaturationBlue); break;
+                case ProjectorCommand.HSGSaturationCyan: packet.SetValue(this.HSGSaturationCyan); break;
+                case ProjectorCommand.HSGSaturationMagenta: packet.SetValue(this.HSGSaturationMagenta); break;
+                case ProjectorCommand.HSGSaturationYellow: packet.SetValue(this.HSGSaturationYellow); break;
+                case ProjectorCommand.HSGGainRed: packet.SetValue(this.HSGGainRed); break;
+                case ProjectorCommand.HSGGainGreen: packet.SetValue(this.HSGGainGreen); break;
+                case ProjectorCommand.HSGGainBlue: packet.SetValue(this.HSGGainBlue); break;
+                case ProjectorCommand.HSGGainCyan: packet.SetValue(this.HSGGainCyan); break;
+                case ProjectorCommand.HSGGainMagenta: packet.SetValue(this.HSGGainMagenta); break;
+                case ProjectorCommand.HSGGainYellow: packet.SetValue(this.HSGGainYellow); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: packet.SetValue(this.HSGWhiteBalanceRed); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: packet.SetValue(this.HSGWhiteBalanceGreen); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: packet.SetValue(this.HSGWhiteBalanceBlue); break;
 
                 //// Image Control Commands
                 case ProjectorCommand.AspectRatio: packet.SetValue((int)this.AspectRatio); break;
                 case ProjectorCommand.Overscan: packet.SetValue((int)this.OverScan); break;
-                case ProjectorCommand.DigiZoom: packet.SetValue(this.DigitalZoom); break;
-                case ProjectorCommand.DigiZoomPan: packet.SetValue(this.DigitalZoomPan); break;
-                case ProjectorCommand.DigiZoomScan: packet.SetValue(this.DigitalZoomScan); break;
-                case ProjectorCommand.Active_Warp: packet.SetValue((int)this.ActiveWarp); break;
-                case ProjectorCommand.HorzKeyst: packet.SetValue(this.HorzKeystone); break;
-                case ProjectorCommand.VertKeyst: packet.SetValue(this.VertKeystone); break;
-                case ProjectorCommand.HorzPin: packet.SetValue(this.HorzPinBarrel); break;
-                case ProjectorCommand.VertPin: packet.SetValue(this.VertPinBarrel); break;
+                case ProjectorCommand.DigitalZoom: packet.SetValue(this.DigitalZoom); break;
+                case ProjectorCommand.DigitalZoomPan: packet.SetValue(this.DigitalZoomPan); break;
+                case ProjectorCommand.DigitalZoomScan: packet.SetValue(this.DigitalZoomScan); break;
+                case ProjectorCommand.ActiveWarp: packet.SetValue((int)this.ActiveWarp); break;
+                case ProjectorCommand.HorzKeystone: packet.SetValue(this.HorzKeystone); break;
+                case ProjectorCommand.VertKeystone: packet.SetValue(this.VertKeystone); break;
+                case ProjectorCommand.HorzPinBarrel: packet.SetValue(this.HorzPinBarrel); break;
+                case ProjectorCommand.VertPinBarrel: packet.SetValue(this.VertPinBarrel); break;
                 case ProjectorCommand.Rotation: packet.SetValue(this.Rotation); break;
-                case ProjectorCommand.CornerUL_H: packet.SetValue(this._4cornerUL.X); break;
-                case ProjectorCommand.CornerUL_V: packet.SetValue(this._4cornerUL.Y); break;
-                case ProjectorCommand.CornerUR_H: packet.SetValue(this._4cornerUR.X); break;
-                case ProjectorCommand.CornerUR_V: packet.SetValue(this._4cornerUR.Y); break;
-                case ProjectorCommand.CornerLL_H: packet.SetValue(this._4cornerLL.X); break;
-                case ProjectorCommand.CornerLL_V: packet.SetValue(this._4cornerLL.Y); break;
-                case ProjectorCommand.CornerLR_H: packet.SetValue(this._4cornerLR.X); break;
-                case ProjectorCommand.CornerLR_V: packet.SetValue(this._4cornerLR.Y); break;
+                case ProjectorCommand.Corner4ULX: packet.SetValue(this._4cornerUL.X); break;
+                case ProjectorCommand.Corner4ULY: packet.SetValue(this._4cornerUL.Y); break;
+                case ProjectorCommand.Corner4URX: packet.SetValue(this._4cornerUR.X); break;
+                case ProjectorCommand.Corner4URY: packet.SetValue(this._4cornerUR.Y); break;
+                case ProjectorCommand.Corner4LLX: packet.SetValue(this._4cornerLL.X); break;
+                case ProjectorCommand.Corner4LLY: packet.SetValue(this._4cornerLL.Y); break;
+                case ProjectorCommand.Corner4LRX: packet.SetValue(this._4cornerLR.X); break;
+                case ProjectorCommand.Corner4LRY: packet.SetValue(this._4cornerLR.Y); break;
                 case ProjectorCommand.ArcTop: packet.SetValue(this.ArcTop); break;
                 case ProjectorCommand.ArcBottom: packet.SetValue(this.ArcBottom); break;
                 case ProjectorCommand.ArcLeft: packet.SetValue(this.ArcLeft); break;
                 case ProjectorCommand.ArcRight: packet.SetValue(this.ArcRight); break;
                 case ProjectorCommand.WarpFilter: packet.SetValue((int)this.WarpFilter); break;
-                case ProjectorCommand.WarpHorzFilter: packet.SetValue(this.WarpHFilter); break;
-                case ProjectorCommand.WarpVertFilter: packet.SetValue(this.WarpVFilter); break;
+                case ProjectorCommand.WarpHFilter: packet.SetValue(this.WarpHFilter); break;
+                case ProjectorCommand.WarpVFilter: packet.SetValue(this.WarpVFilter); break;
                 case ProjectorCommand.Sharpness: packet.SetValue(this.Sharpness); break;
-                case ProjectorCommand.NRmode: packet.SetValue((int)this.NoiseReduction); break;
+                case ProjectorCommand.NoiseReduction: packet.SetValue((int)this.NoiseReduction); break;
                 case ProjectorCommand.Format3D: packet.SetValue((int)this.Format3D); break;
                 case ProjectorCommand.DarkTime3D: packet.SetValue((int)this.DarkTime3D); break;
-                case ProjectorCommand.Synch_Offset_3D: packet.SetValue(this.SynchOffset3D); break;
+                case ProjectorCommand.SyncOffset3D: packet.SetValue(this.SynchOffset3D); break;
                 case ProjectorCommand.Dominance3D: packet.SetValue((int)this.Dominance3D); break;
-                case ProjectorCommand.Sync_Ref_3D: packet.SetValue((int)this.SyncRef3D); break;
-                case ProjectorCommand.DLPLink_3D: packet.SetValue01(this.DLPlink3D); break;
+                case ProjectorCommand.SyncRef3D: packet.SetValue((int)this.SyncRef3D); break;
+                case ProjectorCommand.DLPlink3D: packet.SetValue01(this.DLPlink3D); break;
 
                 //// Laser control Commands
                 case ProjectorCommand.LaserMode: packet.SetValue((int)this.LaserMode); break;
@@ -732,33 +746,33 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.ConstantBrightness: packet.SetValue01(this.ConstantBrightness); break;
 
                 //// Edge blend
-                case ProjectorCommand.EDGE_BLEND_STATUS: packet.SetValue01(this.EdgeBlendStatus); break;
-                case ProjectorCommand.EDGE_BLEND_PATTERN: packet.SetValue01(this.EdgeBlendAlignPattern); break;
-                case ProjectorCommand.EDGE_BLEND_LEFT: packet.SetValue(this.EdgeBlendLeft); break;
-                case ProjectorCommand.EDGE_BLEND_TOP: packet.SetValue(this.EdgeBlendTop); break;
-                case ProjectorCommand.EDGE_BLEND_RIGHT: packet.SetValue(this.EdgeBlendRight); break;
-                case ProjectorCommand.EDGE_BLEND_BOTTOM: packet.SetValue(this.EdgeBlendBottom); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_TOP: packet.SetValue(this.EdgeBlendBluTop); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_BOTTOM: packet.SetValue(this.EdgeBlendBluBottom); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_LEFT: packet.SetValue(this.EdgeBlendBluLeft); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_RIGHT: packet.SetValue(this.EdgeBlendBluRight); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_RED: packet.SetValue(this.EdgeBlendBluRed); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_GREEN: packet.SetValue(this.EdgeBlendBluGreen); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_BLUE: packet.SetValue(this.EdgeBlendBluBlue); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_ALL: packet.SetValue(this.EdgeBlendBluAll); break;
-                case ProjectorCommand.EDGE_BLEND_LEFT_START: packet.SetValue(this.EdgeBlendLeftStart); break;
-                case ProjectorCommand.EDGE_BLEND_RIGHT_START: packet.SetValue(this.EdgeBlendRightStart); break;
-                case ProjectorCommand.EDGE_BLEND_TOP_START: packet.SetValue(this.EdgeBlendTopStart); break;
-                case ProjectorCommand.EDGE_BLEND_BOTTOM_START: packet.SetValue(this.EdgeBlendBottomStart); break;
+                case ProjectorCommand.EdgeBlendStatus: packet.SetValue01(this.EdgeBlendStatus); break;
+                case ProjectorCommand.EdgeBlendAlignPattern: packet.SetValue01(this.EdgeBlendAlignPattern); break;
+                case ProjectorCommand.EdgeBlendLeft: packet.SetValue(this.EdgeBlendLeft); break;
+                case ProjectorCommand.EdgeBlendTop: packet.SetValue(this.EdgeBlendTop); break;
+                case ProjectorCommand.EdgeBlendRight: packet.SetValue(this.EdgeBlendRight); break;
+                case ProjectorCommand.EdgeBlendBottom: packet.SetValue(this.EdgeBlendBottom); break;
+                case ProjectorCommand.EdgeBlendBLUTop: packet.SetValue(this.EdgeBlendBluTop); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: packet.SetValue(this.EdgeBlendBluBottom); break;
+                case ProjectorCommand.EdgeBlendBLULeft: packet.SetValue(this.EdgeBlendBluLeft); break;
+                case ProjectorCommand.EdgeBlendBLURight: packet.SetValue(this.EdgeBlendBluRight); break;
+                case ProjectorCommand.EdgeBlendBLURed: packet.SetValue(this.EdgeBlendBluRed); break;
+                case ProjectorCommand.EdgeBlendBLUGreen: packet.SetValue(this.EdgeBlendBluGreen); break;
+                case ProjectorCommand.EdgeBlendBLUBlue: packet.SetValue(this.EdgeBlendBluBlue); break;
+                case ProjectorCommand.EdgeBlendBLUAll: packet.SetValue(this.EdgeBlendBluAll); break;
+                case ProjectorCommand.EdgeBlendLeftStart: packet.SetValue(this.EdgeBlendLeftStart); break;
+                case ProjectorCommand.EdgeBlendRightStart: packet.SetValue(this.EdgeBlendRightStart); break;
+                case ProjectorCommand.EdgeBlendTopStart: packet.SetValue(this.EdgeBlendTopStart); break;
+                case ProjectorCommand.EdgeBlendBottomStart: packet.SetValue(this.EdgeBlendBottomStart); break;
 
                 //// Shutter Control
-                case ProjectorCommand.Shutter_Active: packet.SetValue01(this.ShutterActive); break;
+                case ProjectorCommand.ShutterActive: packet.SetValue01(this.ShutterActive); break;
 
                 //// Advanced Control:
-                case ProjectorCommand.PictureMute1:
+                case ProjectorCommand.Shutter:
                 // Both PictureMute command IDs map to the same Shutter-backed property.
-                case ProjectorCommand.PictureMute2: packet.SetValue01(this.PictureMute); break;
-                case ProjectorCommand.Status: packet.SetValue01(this.Power); break;
+                case ProjectorCommand.PictureMute: packet.SetValue01(this.PictureMute); break;
+                case ProjectorCommand.Power: packet.SetValue01(this.Power); break;
                 case ProjectorCommand.ModelName: packet.SetValue(this.ModelName); break;
                 case ProjectorCommand.SerialNumber: packet.SetValue(this.SerialNo); break;
                 case ProjectorCommand.ActiveSource: packet.SetValue(this.ActiveSource); break;
@@ -766,7 +780,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.Signal: packet.SetValue(this.Signal); break;
                 case ProjectorCommand.HRefresh: packet.SetValue(this.HRefresh); break;
                 case ProjectorCommand.VRefresh: packet.SetValue(this.VRefresh); break;
-                case ProjectorCommand.Pixel_Clock: packet.SetValue(this.PixelClock); break;
+                case ProjectorCommand.PixelClock: packet.SetValue(this.PixelClock); break;
                 case ProjectorCommand.TotalHours: packet.SetValue(this.TotalHours); break;
                 case ProjectorCommand.VGATracking: packet.SetValue(this.VGATracking); break;
                 case ProjectorCommand.VGASyncLevel: packet.SetValue(this.VGASyncLevel); break;
@@ -778,88 +792,88 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
 
                 //// Advanced Settings
                 case ProjectorCommand.Orientation: packet.SetValue((int)this.Orientation); break;
-                case ProjectorCommand.StartupMode: packet.SetValue((int)this.StartupLogo); break;
+                case ProjectorCommand.StartupLogo: packet.SetValue((int)this.StartupLogo); break;
                 case ProjectorCommand.NoSignalLightOff: packet.SetValue((int)this.NoSignalLightOff); break;
                 case ProjectorCommand.BlankScreen: packet.SetValue((int)this.BlankScreen); break;
                 case ProjectorCommand.Trigger1: packet.SetValue((int)this.Trigger1); break;
                 case ProjectorCommand.Trigger2: packet.SetValue((int)this.Trigger2); break;
-                case ProjectorCommand.AutoSrc: packet.SetValue01(this.AutoSource); break;
-                case ProjectorCommand.WarpMode: packet.SetValue((int)this.WarpCustomMode); break;
+                case ProjectorCommand.AutoSource: packet.SetValue01(this.AutoSource); break;
+                case ProjectorCommand.WarpCustomMode: packet.SetValue((int)this.WarpCustomMode); break;
                 case ProjectorCommand.CustomMask: packet.SetValue((int)this.CustomMask); break;
                 case ProjectorCommand.ScreenSetting: packet.SetValue((int)this.ScreenSetting); break;
-                case ProjectorCommand.AltitudeMode: packet.SetValue((int)this.HighAltitude); break;
+                case ProjectorCommand.HighAltitude: packet.SetValue((int)this.HighAltitude); break;
                 case ProjectorCommand.StandbyMode: packet.SetValue((int)this.StandbyMode); break;
-                case ProjectorCommand.ImageLatency: packet.SetValue((int)this.ImageLatency); break;
-                case ProjectorCommand.PicMute: packet.SetValue((int)this.PicMuteConfig); break;
+                case ProjectorCommand.Latency: packet.SetValue((int)this.ImageLatency); break;
+                case ProjectorCommand.PicMuteConfig: packet.SetValue((int)this.PicMuteConfig); break;
                 case ProjectorCommand.RecallPreset: packet.SetValue((int)this.RecallPreset); break;
                 case ProjectorCommand.SavePreset: packet.SetValue((int)this.SavePreset); break;
                 case ProjectorCommand.Language: packet.SetValue((int)this.OSDLanguage); break;
-                case ProjectorCommand.MenuPos: packet.SetValue((int)this.OSDMenuPos); break;
-                case ProjectorCommand.Transparency: packet.SetValue((int)this.OSDTransparency); break;
+                case ProjectorCommand.OsdMenuPosition: packet.SetValue((int)this.OSDMenuPos); break;
+                case ProjectorCommand.OSDTransparency: packet.SetValue((int)this.OSDTransparency); break;
                 case ProjectorCommand.OSDTimer: packet.SetValue((int)this.OSDTimer); break;
                 case ProjectorCommand.OSDRotation: packet.SetValue((int)this.OSDRotation); break;
-                case ProjectorCommand.MessageBox: packet.SetValue01(this.OSDMessageBox); break;
+                case ProjectorCommand.OSDMessageBox: packet.SetValue01(this.OSDMessageBox); break;
                 case ProjectorCommand.LanMode: packet.SetValue((int)this.NetworkMode); break;
                 case ProjectorCommand.LanDHCP: packet.SetValue01(this.LanDHCP); break;
                 case ProjectorCommand.LanIP: packet.SetValue(this.LanIP); break;
                 case ProjectorCommand.LanSubnet: packet.SetValue(this.LanSubnet); break;
                 case ProjectorCommand.LanGateway: packet.SetValue(this.LanGateway); break;
                 case ProjectorCommand.LanDNS: packet.SetValue(this.LanDNS); break;
-                case ProjectorCommand.LanAMXD: packet.SetValue01(this.LanAmxControl); break;
-                case ProjectorCommand.LanMAC: packet.SetValue(this.MAC); break;
-                case ProjectorCommand.IrEnable: packet.SetValue01(this.IREnable); break;
-                case ProjectorCommand.IrCode: packet.SetValue(this.IRCode); break;
-                case ProjectorCommand.PIP_Mode: packet.SetValue01(this.PipMode); break;
-                case ProjectorCommand.PIP_Input: packet.SetValue((int)this.PipInput); break;
-                case ProjectorCommand.PIP_Position: packet.SetValue((int)this.PipPosition); break;
+                case ProjectorCommand.LanAmxControl: packet.SetValue01(this.LanAmxControl); break;
+                case ProjectorCommand.LanMac: packet.SetValue(this.MAC); break;
+                case ProjectorCommand.IREnable: packet.SetValue01(this.IREnable); break;
+                case ProjectorCommand.IRCode: packet.SetValue(this.IRCode); break;
+                case ProjectorCommand.PipMode: packet.SetValue01(this.PipMode); break;
+                case ProjectorCommand.PipInput: packet.SetValue((int)this.PipInput); break;
+                case ProjectorCommand.PipPosition: packet.SetValue((int)this.PipPosition); break;
 
                 //// Information commands:
-                case ProjectorCommand.AcVoltage: packet.SetValue(this.ACVoltage); break;
-                case ProjectorCommand.ActiveAltitude: packet.SetValue(this.AtmosAltitude); break;
+                case ProjectorCommand.ACVoltage: packet.SetValue(this.ACVoltage); break;
+                case ProjectorCommand.AtmosAltitude: packet.SetValue(this.AtmosAltitude); break;
                 case ProjectorCommand.AtmosPressure: packet.SetValue(this.AtmosPressure); break;
-                case ProjectorCommand.TiltAngle: packet.SetValue(this.TiltDegree); break;
-                case ProjectorCommand.PortraitAngle: packet.SetValue(this.PortraitDegree); break;
-                case ProjectorCommand.TiltMode: packet.SetValue((int)this.Tilt); break;
+                case ProjectorCommand.TiltDegree: packet.SetValue(this.TiltDegree); break;
+                case ProjectorCommand.PortraitDegree: packet.SetValue(this.PortraitDegree); break;
+                case ProjectorCommand.Tilt: packet.SetValue((int)this.Tilt); break;
                 //// Status monitoring commands:
                 case ProjectorCommand.AltitudeInfo: packet.SetValue((int)this.AltitudeInfo); break;
                 case ProjectorCommand.LaserPowerInfo: packet.SetValue(this.LaserPowerInfo); break;
-                case ProjectorCommand.TempPowerIn: packet.SetValue(this.PowerInTemp); break;
-                case ProjectorCommand.TempRadiatorIn: packet.SetValue(this.RadiatorInTemp); break;
-                case ProjectorCommand.TempDmd: packet.SetValue(this.DMDTemp); break;
-                case ProjectorCommand.TempLs1: packet.SetValue(this.LaserBank1Temp); break;
-                case ProjectorCommand.TempLs2: packet.SetValue(this.LaserBank2Temp); break;
-                case ProjectorCommand.SpeedWp1: packet.SetValue(this.WaterPumpSpeed); break;
-                case ProjectorCommand.SpeedWp2: packet.SetValue(this.WaterPumpSpeed2); break;
-                case ProjectorCommand.SpeedFansByID01: packet.SetValue(this.FanSpeed1_4); break;
-                case ProjectorCommand.SpeedFansByID02: packet.SetValue(this.FanSpeed5_8); break;
-                case ProjectorCommand.SpeedFansByID03: packet.SetValue(this.FanSpeed9_12); break;
-                case ProjectorCommand.SpeedFansByID04: packet.SetValue(this.FanSpeed13_16); break;
-                case ProjectorCommand.SpeedFansByID05: packet.SetValue(this.FanSpeed17_20); break;
-                case ProjectorCommand.SpeedFansByID06: packet.SetValue(this.FanSpeed21_24); break;
-                case ProjectorCommand.DmdTempHot: packet.SetValue(this.DMDTempHot); break;
-                case ProjectorCommand.PowerNbr1Temp: packet.SetValue(this.PWNbr1Temp); break;
-                case ProjectorCommand.PowerNbr2Temp: packet.SetValue(this.PWNbr2Temp); break;
-                case ProjectorCommand.AUTOON: packet.SetValue01(this.AutoPowerOn); break;
-                case ProjectorCommand.AUTOOFF: packet.SetValue01(this.AutoPowerOff); break;
+                case ProjectorCommand.PowerInTemperature: packet.SetValue(this.PowerInTemp); break;
+                case ProjectorCommand.RadiatorInTemperature: packet.SetValue(this.RadiatorInTemp); break;
+                case ProjectorCommand.DMDTemp: packet.SetValue(this.DMDTemp); break;
+                case ProjectorCommand.LaserBank1Temperature: packet.SetValue(this.LaserBank1Temp); break;
+                case ProjectorCommand.LaserBank2Temperature: packet.SetValue(this.LaserBank2Temp); break;
+                case ProjectorCommand.WaterPumpSpeed: packet.SetValue(this.WaterPumpSpeed); break;
+                case ProjectorCommand.WaterPumpSpeed2: packet.SetValue(this.WaterPumpSpeed2); break;
+                case ProjectorCommand.FanSpeed1_4: packet.SetValue(this.FanSpeed1_4); break;
+                case ProjectorCommand.FanSpeed5_8: packet.SetValue(this.FanSpeed5_8); break;
+                case ProjectorCommand.FanSpeed9_12: packet.SetValue(this.FanSpeed9_12); break;
+                case ProjectorCommand.FanSpeed13_16: packet.SetValue(this.FanSpeed13_16); break;
+                case ProjectorCommand.FanSpeed17_20: packet.SetValue(this.FanSpeed17_20); break;
+                case ProjectorCommand.FanSpeed21_24: packet.SetValue(this.FanSpeed21_24); break;
+                case ProjectorCommand.DmdTemperatureHot: packet.SetValue(this.DMDTempHot); break;
+                case ProjectorCommand.PWNbr1Temperature: packet.SetValue(this.PWNbr1Temp); break;
+                case ProjectorCommand.PWNbr2Temperature: packet.SetValue(this.PWNbr2Temp); break;
+                case ProjectorCommand.AutoPowerOn: packet.SetValue01(this.AutoPowerOn); break;
+                case ProjectorCommand.AutoPowerOff: packet.SetValue01(this.AutoPowerOff); break;
                 case ProjectorCommand.SchedulePower: packet.SetValue01(this.SchedulePower); break;
-                case ProjectorCommand.Schedule1OnDays: packet.SetDaysValue(this.Schedule1OnDay); break;
+                case ProjectorCommand.Schedule1OnDay: packet.SetDaysValue(this.Schedule1OnDay); break;
                 case ProjectorCommand.Schedule1OnTime: packet.SetTimeValue(this.Schedule1OnTime); break;
-                case ProjectorCommand.Schedule1OffDays: packet.SetDaysValue(this.Schedule1OffDay); break;
+                case ProjectorCommand.Schedule1OffDay: packet.SetDaysValue(this.Schedule1OffDay); break;
                 case ProjectorCommand.Schedule1OffTime: packet.SetTimeValue(this.Schedule1OffTime); break;
-                case ProjectorCommand.Schedule2OnDays: packet.SetDaysValue(this.Schedule2OnDay); break;
+                case ProjectorCommand.Schedule2OnDay: packet.SetDaysValue(this.Schedule2OnDay); break;
                 case ProjectorCommand.Schedule2OnTime: packet.SetTimeValue(this.Schedule2OnTime); break;
-                case ProjectorCommand.Schedule2OffDays: packet.SetDaysValue(this.Schedule2OffDay); break;
+                case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(this.Schedule2OffDay); break;
                 case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(this.Schedule2OffTime); break;
-                case ProjectorCommand.Date: packet.SetDateValue(this.Date); break;
-                case ProjectorCommand.Time: packet.SetValue(this.Time); break;
+                case ProjectorCommand.ClockDate: packet.SetDateValue(this.Date); break;
+                case ProjectorCommand.ClockTime: packet.SetValue(this.Time); break;
                 case ProjectorCommand.TimeZone: packet.SetValue(this.TimeZone); break;
-                case ProjectorCommand.EDID_MODE: packet.SetValue((int)this.EdidModeHdmi); break;
-                case ProjectorCommand.EDID2_MODE: packet.SetValue((int)this.EdidModeHdmi2); break;
-                case ProjectorCommand.EDIDDP_MODE: packet.SetValue((int)this.EdidModeDp); break;
-                case ProjectorCommand.EDIDHDBT_MODE: packet.SetValue((int)this.EdidModeHdbt); break;
+                case ProjectorCommand.EdidModeHdmi: packet.SetValue((int)this.EdidModeHdmi); break;
+                case ProjectorCommand.EdidModeHdmi2: packet.SetValue((int)this.EdidModeHdmi2); break;
+                case ProjectorCommand.EdidModeDp: packet.SetValue((int)this.EdidModeDp); break;
+                case ProjectorCommand.EdidModeHdbt: packet.SetValue((int)this.EdidModeHdbt); break;
                 case ProjectorCommand.ErrorStatus: packet.SetValue((int)this.ErrorStatus); break;
                 case ProjectorCommand.ErrorCode: packet.SetValue(this.ErrorCode); break;
-                case ProjectorCommand.CBStatus: packet.SetValue(this.ConstantBrightnessState); break;
+                case ProjectorCommand.ConstantBrightnessState: packet.SetValue(this.ConstantBrightnessState); break;
                 default:
                     // Action commands carry no stored value. They leave the packet untouched and
                     // still return false.
@@ -898,79 +912,79 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.ColorSpace: this.ColorSpace = (ColorSpace)dat.GetEnum(typeof(ColorSpace)); break;
                 case ProjectorCommand.ColorTemp: this.ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
                 case ProjectorCommand.ColorMode: this.ColorMode = (ColorMode)dat.GetEnum(typeof(ColorMode)); break;
-                case ProjectorCommand.Color: this.ColorMax = (ColorMax)dat.GetEnum(typeof(ColorMax)); break;
+                case ProjectorCommand.ColorMax: this.ColorMax = (ColorMax)dat.GetEnum(typeof(ColorMax)); break;
 
                 //// BK Colors:
-                case ProjectorCommand.BK_RedLift: this.RedLift = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BK_GreeLift: this.GreenLift = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BK_BlueLift: this.BlueLift = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BK_RedGain: this.RedGain = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BK_GreenGain: this.GreenGain = dat.GetIntegerValue(); break;
-                case ProjectorCommand.BK_BlueGain: this.BlueGain = dat.GetIntegerValue(); break;
-                case ProjectorCommand.AUTO_TP: this.AutoTestPattern = dat.GetBoolValue(); break;
+                case ProjectorCommand.RedLift: this.RedLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.GreenLift: this.GreenLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlueLift: this.BlueLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.RedGain: this.RedGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.GreenGain: this.GreenGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlueGain: this.BlueGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.AutoTestPattern: this.AutoTestPattern = dat.GetBoolValue(); break;
 
                 //// Color Engine other commands:
-                case ProjectorCommand.MCGD_BlValue: this.McgdData[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGD_BlAdjust: this.McgdData[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGD_RLevel: this.McgdData[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGD_RAdjust: this.McgdData[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGD_GLevel: this.McgdData[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGD_GAdjust: this.McgdData[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGD_YLevel: this.McgdData[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.MCGD_YAdjust: this.McgdData[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdGreenX: this.McgdData[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdGreenY: this.McgdData[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdRedX: this.McgdData[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdRedY: this.McgdData[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdBlueX: this.McgdData[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdBlueY: this.McgdData[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdWhiteX: this.McgdData[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdWhiteY: this.McgdData[7] = dat.GetValueP7(); break;
                 // TCGD 1
-                case ProjectorCommand.TCGD_BlHueLev: this.Tcgd1Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_BlHueAdj: this.Tcgd1Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_BlSatLev: this.Tcgd1Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_BlSatAdj: this.Tcgd1Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_BlGainLev: this.Tcgd1Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_BlGainAdj: this.Tcgd1Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_RIHueLev: this.Tcgd1Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_RIHueAdj: this.Tcgd1Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_RISatLev: this.Tcgd1Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_RISatAdj: this.Tcgd1Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_RIGainLev: this.Tcgd1Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_RIGainAdj: this.Tcgd1Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_RRedLev: this.Tcgd1Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD_RRedAdj: this.Tcgd1Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1GreenX: this.Tcgd1Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1GreenY: this.Tcgd1Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1RedX: this.Tcgd1Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1RedY: this.Tcgd1Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1BlueX: this.Tcgd1Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1BlueY: this.Tcgd1Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1WhiteX: this.Tcgd1Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1WhiteY: this.Tcgd1Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1MagentaX: this.Tcgd1Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1MagentaY: this.Tcgd1Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1YellowX: this.Tcgd1Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1YellowY: this.Tcgd1Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1CyanX: this.Tcgd1Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD1CyanY: this.Tcgd1Data[13] = dat.GetValueP7(); break;
                 // TCGD 2
-                case ProjectorCommand.TCGD2_BlHueLev: this.Tcgd2Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_BlHueAdj: this.Tcgd2Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_BlSatLev: this.Tcgd2Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_BlSatAdj: this.Tcgd2Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_BlGainLev: this.Tcgd2Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_BlGainAdj: this.Tcgd2Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_RIHueLev: this.Tcgd2Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_RIHueAdj: this.Tcgd2Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_RISatLev: this.Tcgd2Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_RISatAdj: this.Tcgd2Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_RIGainLev: this.Tcgd2Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_RIGainAdj: this.Tcgd2Data[11] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_RRedLev: this.Tcgd2Data[12] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCGD2_RRedAdj: this.Tcgd2Data[13] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2GreenX: this.Tcgd2Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2GreenY: this.Tcgd2Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2RedX: this.Tcgd2Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2RedY: this.Tcgd2Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2BlueX: this.Tcgd2Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2BlueY: this.Tcgd2Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2WhiteX: this.Tcgd2Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2WhiteY: this.Tcgd2Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2MagentaX: this.Tcgd2Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2MagentaY: this.Tcgd2Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2YellowX: this.Tcgd2Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2YellowY: this.Tcgd2Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2CyanX: this.Tcgd2Data[12] = dat.GetValueP7(); break;
+                case ProjectorCommand.TCGD2CyanY: this.Tcgd2Data[13] = dat.GetValueP7(); break;
 
                 //// HSG Image Values:
-                case ProjectorCommand.HSG_HueRed: this.HSGHueRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueGreen: this.HSGHueGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueBlue: this.HSGHueBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueCyan: this.HSGHueCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueMagenta: this.HSGHueMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_HueYellow: this.HSGHueYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationRed: this.HSGSaturationRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationGreen: this.HSGSaturationGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationBlue: this.HSGSaturationBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationCyan: this.HSGSaturationCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationMagenta: this.HSGSaturationMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_SaturationYellow: this.HSGSaturationYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainRed: this.HSGGainRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainGreen: this.HSGGainGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainBlue: this.HSGGainBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainCyan: this.HSGGainCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainMagenta: this.HSGGainMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_GainYellow: this.HSGGainYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_WhiteBalanceRed: this.HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_WhiteBalanceGreen: this.HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HSG_WhiteBalanceBlue: this.HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueRed: this.HSGHueRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueGreen: this.HSGHueGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueBlue: this.HSGHueBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueCyan: this.HSGHueCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueMagenta: this.HSGHueMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueYellow: this.HSGHueYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationRed: this.HSGSaturationRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationGreen: this.HSGSaturationGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationBlue: this.HSGSaturationBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationCyan: this.HSGSaturationCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationMagenta: this.HSGSaturationMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationYellow: this.HSGSaturationYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainRed: this.HSGGainRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainGreen: this.HSGGainGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainBlue: this.HSGGainBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainCyan: this.HSGGainCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainMagenta: this.HSGGainMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainYellow: this.HSGGainYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: this.HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: this.HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: this.HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
 
                 //// Value Commands
                 case ProjectorCommand.Brightness: this.Brightness = dat.GetIntegerValue(); break;
@@ -979,8 +993,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.Hue: this.Hue = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Saturation: this.Saturation = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Freeze: this.Freeze = dat.GetBoolValue(); break;
-                case ProjectorCommand.PicMode: this.PictureMode = (PicMode)dat.GetEnum(typeof(PicMode)); break;
-                case ProjectorCommand.DynBlk: this.DynamicBlack = dat.GetBoolValue(); break;
+                case ProjectorCommand.PictureMode: this.PictureMode = (PicMode)dat.GetEnum(typeof(PicMode)); break;
+                case ProjectorCommand.DynamicBlack: this.DynamicBlack = dat.GetBoolValue(); break;
                 case ProjectorCommand.LightOffTimer: this.LightOffTimer = (LightOffTimer)dat.GetEnum(typeof(LightOffTimer)); break;
 
                 //// Laser control Commands
@@ -992,64 +1006,64 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 //// Image Control Commands
                 case ProjectorCommand.Overscan: this.OverScan = (Overscan)dat.GetEnum(typeof(Overscan)); break;
                 case ProjectorCommand.AspectRatio: this.AspectRatio = (AspectRatio)dat.GetEnum(typeof(AspectRatio)); break;
-                case ProjectorCommand.DigiZoom: this.DigitalZoom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.DigiZoomPan: this.DigitalZoomPan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalZoom: this.DigitalZoom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalZoomPan: this.DigitalZoomPan = dat.GetIntegerValue(); break;
                 // One bounds packet sets both the high and low pan limits.
-                case ProjectorCommand.DigiZoomPanBoundsHigh: DigitalZoomPanBoundsHigh = dat.GetDigiHighValue(); DigitalZoomPanBoundsLow = dat.GetDigiLowValue(); break;
-                case ProjectorCommand.DigiZoomScan: this.DigitalZoomScan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.DigiZoomScanBoundsHigh: DigitalZoomScanBoundsHigh = dat.GetDigiHighValue(); DigitalZoomScanBoundsLow = dat.GetDigiLowValue(); break;
+                case ProjectorCommand.DigitalPanBounds: DigitalZoomPanBoundsHigh = dat.GetDigiHighValue(); DigitalZoomPanBoundsLow = dat.GetDigiLowValue(); break;
+                case ProjectorCommand.DigitalZoomScan: this.DigitalZoomScan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalScanBounds: DigitalZoomScanBoundsHigh = dat.GetDigiHighValue(); DigitalZoomScanBoundsLow = dat.GetDigiLowValue(); break;
                 case ProjectorCommand.VGATracking: this.VGATracking = dat.GetIntegerValue(); break;
                 case ProjectorCommand.VGASyncLevel: this.VGASyncLevel = dat.GetIntegerValue(); break;
                 case ProjectorCommand.VGAPhase: this.VGAPhase = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Active_Warp: this.ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode)); break;
-                case ProjectorCommand.HorzKeyst: this.HorzKeystone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.VertKeyst: this.VertKeystone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.HorzPin: this.HorzPinBarrel = dat.GetIntegerValue(); break;
-                case ProjectorCommand.VertPin: this.VertPinBarrel = dat.GetIntegerValue(); break;
+                case ProjectorCommand.ActiveWarp: this.ActiveWarp = (WarpMode)dat.GetEnum(typeof(WarpMode)); break;
+                case ProjectorCommand.HorzKeystone: this.HorzKeystone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VertKeystone: this.VertKeystone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HorzPinBarrel: this.HorzPinBarrel = dat.GetIntegerValue(); break;
+                case ProjectorCommand.VertPinBarrel: this.VertPinBarrel = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Rotation: this.Rotation = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CornerUL_H: this._4cornerUL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CornerUL_V: this._4cornerUL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CornerUR_H: this._4cornerUR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CornerUR_V: this._4cornerUR.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CornerLL_H: this._4cornerLL.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CornerLL_V: this._4cornerLL.Y = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CornerLR_H: this._4cornerLR.X = dat.GetIntegerValue(); break;
-                case ProjectorCommand.CornerLR_V: this._4cornerLR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULX: this._4cornerUL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4ULY: this._4cornerUL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URX: this._4cornerUR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4URY: this._4cornerUR.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLX: this._4cornerLL.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LLY: this._4cornerLL.Y = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRX: this._4cornerLR.X = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Corner4LRY: this._4cornerLR.Y = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ArcTop: this.ArcTop = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ArcBottom: this.ArcBottom = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ArcLeft: this.ArcLeft = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ArcRight: this.ArcRight = dat.GetIntegerValue(); break;
                 case ProjectorCommand.WarpFilter: this.WarpFilter = (WarpFilter)dat.GetEnum(typeof(WarpFilter)); break;
-                case ProjectorCommand.WarpHorzFilter: this.WarpHFilter = dat.GetIntegerValue(); break;
-                case ProjectorCommand.WarpVertFilter: this.WarpVFilter = dat.GetIntegerValue(); break;
+                case ProjectorCommand.WarpHFilter: this.WarpHFilter = dat.GetIntegerValue(); break;
+                case ProjectorCommand.WarpVFilter: this.WarpVFilter = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Format3D: this.Format3D = (Format3D)dat.GetEnum(typeof(Format3D)); break;
                 case ProjectorCommand.DarkTime3D: this.DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D)); break;
                 case ProjectorCommand.Dominance3D: this.Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D)); break;
-                case ProjectorCommand.Synch_Offset_3D: this.SynchOffset3D = dat.GetIntegerValue(); break;
-                case ProjectorCommand.Sync_Ref_3D: this.SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D)); break;
-                case ProjectorCommand.DLPLink_3D: this.DLPlink3D = dat.GetBoolValue(); break;
+                case ProjectorCommand.SyncOffset3D: this.SynchOffset3D = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SyncRef3D: this.SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D)); break;
+                case ProjectorCommand.DLPlink3D: this.DLPlink3D = dat.GetBoolValue(); break;
 
-                case ProjectorCommand.EDGE_BLEND_STATUS: this.EdgeBlendStatus = dat.GetBoolValue(); break;
-                case ProjectorCommand.EDGE_BLEND_PATTERN: this.EdgeBlendAlignPattern = dat.GetBoolValue(); break;
-                case ProjectorCommand.EDGE_BLEND_LEFT: this.EdgeBlendLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_TOP: this.EdgeBlendTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_RIGHT: this.EdgeBlendRight = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BOTTOM: this.EdgeBlendBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_TOP: this.EdgeBlendBluTop = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_BOTTOM: this.EdgeBlendBluBottom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_LEFT: this.EdgeBlendBluLeft = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_RIGHT: this.EdgeBlendBluRight = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_RED: this.EdgeBlendBluRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_GREEN: this.EdgeBlendBluGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_BLUE: this.EdgeBlendBluBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BLUDOWN_ALL: this.EdgeBlendBluAll = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_LEFT_START: this.EdgeBlendLeftStart = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_RIGHT_START: this.EdgeBlendRightStart = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_TOP_START: this.EdgeBlendTopStart = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDGE_BLEND_BOTTOM_START: this.EdgeBlendBottomStart = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendStatus: this.EdgeBlendStatus = dat.GetBoolValue(); break;
+                case ProjectorCommand.EdgeBlendAlignPattern: this.EdgeBlendAlignPattern = dat.GetBoolValue(); break;
+                case ProjectorCommand.EdgeBlendLeft: this.EdgeBlendLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendTop: this.EdgeBlendTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendRight: this.EdgeBlendRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBottom: this.EdgeBlendBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUTop: this.EdgeBlendBluTop = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBottom: this.EdgeBlendBluBottom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLULeft: this.EdgeBlendBluLeft = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURight: this.EdgeBlendBluRight = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLURed: this.EdgeBlendBluRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUGreen: this.EdgeBlendBluGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUBlue: this.EdgeBlendBluBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBLUAll: this.EdgeBlendBluAll = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendLeftStart: this.EdgeBlendLeftStart = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendRightStart: this.EdgeBlendRightStart = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendTopStart: this.EdgeBlendTopStart = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdgeBlendBottomStart: this.EdgeBlendBottomStart = dat.GetIntegerValue(); break;
 
                 case ProjectorCommand.Sharpness: this.Sharpness = dat.GetIntegerValue(); break;
-                case ProjectorCommand.NRmode: this.NoiseReduction = dat.GetIntegerValue(); break;
+                case ProjectorCommand.NoiseReduction: this.NoiseReduction = dat.GetIntegerValue(); break;
                 case ProjectorCommand.BlankingTop: this.BlankingTop = dat.GetIntegerValue(); break;
                 case ProjectorCommand.BlankingBottom: this.BlankingBottom = dat.GetIntegerValue(); break;
                 case ProjectorCommand.BlankingLeft: this.BlankingLeft = dat.GetIntegerValue(); break;
@@ -1058,71 +1072,71 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 //// Advanced settings:
                 case ProjectorCommand.RecallPreset: this.RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
                 case ProjectorCommand.Language: this.OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
-                case ProjectorCommand.MenuPos: this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
-                case ProjectorCommand.Transparency: this.OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
+                case ProjectorCommand.OsdMenuPosition: this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+                case ProjectorCommand.OSDTransparency: this.OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
                 case ProjectorCommand.OSDTimer: this.OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
                 case ProjectorCommand.OSDRotation: this.OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation)); break;
-                case ProjectorCommand.MessageBox: this.OSDMessageBox = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSDMessageBox: this.OSDMessageBox = dat.GetBoolValue(); break;
                 case ProjectorCommand.Orientation: this.Orientation = (Orientation)dat.GetEnum(typeof(Orientation)); break;
-                case ProjectorCommand.StartupMode: this.StartupLogo = (StartupLogo)dat.GetEnum(typeof(StartupLogo)); break;
+                case ProjectorCommand.StartupLogo: this.StartupLogo = (StartupLogo)dat.GetEnum(typeof(StartupLogo)); break;
                 case ProjectorCommand.NoSignalLightOff: this.NoSignalLightOff = (NoSignalLightOff)dat.GetEnum(typeof(NoSignalLightOff)); break;
                 case ProjectorCommand.BlankScreen: this.BlankScreen = (BlankScreen)dat.GetEnum(typeof(BlankScreen)); break;
                 case ProjectorCommand.Trigger1: this.Trigger1 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
                 case ProjectorCommand.Trigger2: this.Trigger2 = (Trigger)dat.GetEnum(typeof(Trigger)); break;
-                case ProjectorCommand.AutoSrc: this.AutoSource = dat.GetBoolValue(); break;
-                case ProjectorCommand.WarpMode: this.WarpCustomMode = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2)); break;
+                case ProjectorCommand.AutoSource: this.AutoSource = dat.GetBoolValue(); break;
+                case ProjectorCommand.WarpCustomMode: this.WarpCustomMode = (WarpCustomMode2)dat.GetEnum(typeof(WarpCustomMode2)); break;
                 case ProjectorCommand.CustomMask: this.CustomMask = (CustomMask)dat.GetEnum(typeof(CustomMask)); break;
                 case ProjectorCommand.ScreenSetting: this.ScreenSetting = (ScreenSetting)dat.GetEnum(typeof(ScreenSetting)); break;
-                case ProjectorCommand.AltitudeMode: this.HighAltitude = (Altitude)dat.GetEnum(typeof(Altitude)); break;
+                case ProjectorCommand.HighAltitude: this.HighAltitude = (Altitude)dat.GetEnum(typeof(Altitude)); break;
                 case ProjectorCommand.StandbyMode: this.StandbyMode = (StandbyModeMV)dat.GetEnum(typeof(StandbyModeMV)); break;
-                case ProjectorCommand.ImageLatency: this.ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency)); break;
-                case ProjectorCommand.PicMute: this.PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig)); break;
+                case ProjectorCommand.Latency: this.ImageLatency = (ImageLatency)dat.GetEnum(typeof(ImageLatency)); break;
+                case ProjectorCommand.PicMuteConfig: this.PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig)); break;
                 case ProjectorCommand.LanMode: this.NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode)); break;
                 case ProjectorCommand.LanIP: this.LanIP = dat.GetStringValue(); break;
                 case ProjectorCommand.LanSubnet: this.LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.LanGateway: this.LanGateway = dat.GetStringValue(); break;
                 case ProjectorCommand.LanDNS: this.LanDNS = dat.GetStringValue(); break;
                 case ProjectorCommand.LanDHCP: this.LanDHCP = dat.GetBoolValue(); break;
-                case ProjectorCommand.LanAMXD: this.LanAmxControl = dat.GetBoolValue(); break;
+                case ProjectorCommand.LanAmxControl: this.LanAmxControl = dat.GetBoolValue(); break;
                 // The MAC address is not taken from incoming packets. The case still returns true,
                 // so the command is not reported as unmatched.
-                case ProjectorCommand.LanMAC:  /* Read Only */ break;
-                case ProjectorCommand.Shutter_Active: this.ShutterActive = dat.GetBoolValue(); break;
-                case ProjectorCommand.PictureMute1:
-                case ProjectorCommand.PictureMute2: this.PictureMute = dat.GetBoolValue(); break;
-                case ProjectorCommand.Status: this.Power = dat.GetBoolValue(); break;
+                case ProjectorCommand.LanMac:  /* Read Only */ break;
+                case ProjectorCommand.ShutterActive: this.ShutterActive = dat.GetBoolValue(); break;
+                case ProjectorCommand.Shutter:
+                case ProjectorCommand.PictureMute: this.PictureMute = dat.GetBoolValue(); break;
+                case ProjectorCommand.Power: this.Power = dat.GetBoolValue(); break;
                 case ProjectorCommand.ActiveSource: this.ActiveSource = dat.GetStringValue(); break;
                 case ProjectorCommand.Version: this.SoftVersion = dat.GetStringValue(); break;
                 case ProjectorCommand.Signal: this.Signal = dat.GetStringValue(); break;
                 case ProjectorCommand.HRefresh: this.HRefresh = dat.GetStringValue(); break;
                 case ProjectorCommand.VRefresh: this.VRefresh = dat.GetStringValue(); break;
-                case ProjectorCommand.Pixel_Clock: this.PixelClock = dat.GetStringValue(); break;
+                case ProjectorCommand.PixelClock: this.PixelClock = dat.GetStringValue(); break;
                 case ProjectorCommand.TotalHours: this.TotalHours = dat.GetIntegerValue(); break;
-                case ProjectorCommand.AcVoltage: this.ACVoltage = dat.GetStringValue(); break;
-                case ProjectorCommand.ActiveAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.ACVoltage: this.ACVoltage = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
                 case ProjectorCommand.AtmosPressure: this.AtmosPressure = dat.GetStringValue(); break;
-                case ProjectorCommand.TiltAngle: this.TiltDegree = dat.GetIntegerValue(); break;
-                case ProjectorCommand.PortraitAngle: this.PortraitDegree = dat.GetIntegerValue(); break;
-                case ProjectorCommand.TiltMode: this.Tilt = (Tilt)dat.GetEnum(typeof(Tilt)); break;
+                case ProjectorCommand.TiltDegree: this.TiltDegree = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PortraitDegree: this.PortraitDegree = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Tilt: this.Tilt = (Tilt)dat.GetEnum(typeof(Tilt)); break;
                 //// Status monitoring commands:
                 case ProjectorCommand.AltitudeInfo: this.AltitudeInfo = (AltitudeInfoMV)dat.GetEnum(typeof(AltitudeInfoMV)); break;
                 case ProjectorCommand.LaserPowerInfo: this.LaserPowerInfo = dat.GetIntegerValue(); break;
-                case ProjectorCommand.TempPowerIn: this.PowerInTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.TempRadiatorIn: this.RadiatorInTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.TempDmd: this.DMDTemp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.TempLs1: this.LaserBank1Temp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.TempLs2: this.LaserBank2Temp = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SpeedWp1: this.WaterPumpSpeed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SpeedWp2: this.WaterPumpSpeed2 = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SpeedFansByID01: this.FanSpeed1_4 = dat.GetStringValue(); break;
-                case ProjectorCommand.SpeedFansByID02: this.FanSpeed5_8 = dat.GetStringValue(); break;
-                case ProjectorCommand.SpeedFansByID03: this.FanSpeed9_12 = dat.GetStringValue(); break;
-                case ProjectorCommand.SpeedFansByID04: this.FanSpeed13_16 = dat.GetStringValue(); break;
-                case ProjectorCommand.SpeedFansByID05: this.FanSpeed17_20 = dat.GetStringValue(); break;
-                case ProjectorCommand.SpeedFansByID06: this.FanSpeed21_24 = dat.GetStringValue(); break;
-                case ProjectorCommand.DmdTempHot: this.DMDTempHot = dat.GetStringValue(); break;
-                case ProjectorCommand.PowerNbr1Temp: this.PWNbr1Temp = dat.GetStringValue(); break;
-                case ProjectorCommand.PowerNbr2Temp: this.PWNbr2Temp = dat.GetStringValue(); break;
+                case ProjectorCommand.PowerInTemperature: this.PowerInTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.RadiatorInTemperature: this.RadiatorInTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DMDTemp: this.DMDTemp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserBank1Temperature: this.LaserBank1Temp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.LaserBank2Temperature: this.LaserBank2Temp = dat.GetIntegerValue(); break;
+                case ProjectorCommand.WaterPumpSpeed: this.WaterPumpSpeed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.WaterPumpSpeed2: this.WaterPumpSpeed2 = dat.GetIntegerValue(); break;
+                case ProjectorCommand.FanSpeed1_4: this.FanSpeed1_4 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed5_8: this.FanSpeed5_8 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed9_12: this.FanSpeed9_12 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed13_16: this.FanSpeed13_16 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed17_20: this.FanSpeed17_20 = dat.GetStringValue(); break;
+                case ProjectorCommand.FanSpeed21_24: this.FanSpeed21_24 = dat.GetStringValue(); break;
+                case ProjectorCommand.DmdTemperatureHot: this.DMDTempHot = dat.GetStringValue(); break;
+                case ProjectorCommand.PWNbr1Temperature: this.PWNbr1Temp = dat.GetStringValue(); break;
+                case ProjectorCommand.PWNbr2Temperature: this.PWNbr2Temp = dat.GetStringValue(); break;
                 case ProjectorCommand.ErrorStatus:
                     this.ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus));
                     // Any status other than Error clears ErrorCode to zero. This keeps a stale
@@ -1132,37 +1146,37 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                         this.ErrorCode = 0;
                     break;
                 case ProjectorCommand.ErrorCode: this.ErrorCode = dat.GetIntegerValue(); break;
-                case ProjectorCommand.IrEnable: this.IREnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.IrCode: this.IRCode = dat.GetIntegerValue(); break;
-                case ProjectorCommand.PIP_Mode: this.PipMode = dat.GetBoolValue(); break;
-                case ProjectorCommand.PIP_Input: this.PipInput = (PipInputMV)dat.GetEnum(typeof(PipInputMV)); break;
-                case ProjectorCommand.PIP_Position: this.PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition)); break;
-                case ProjectorCommand.AUTOON: this.AutoPowerOn = dat.GetBoolValue(); break;
-                case ProjectorCommand.AUTOOFF: this.AutoPowerOff = dat.GetBoolValue(); break;
+                case ProjectorCommand.IREnable: this.IREnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.IRCode: this.IRCode = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PipMode: this.PipMode = dat.GetBoolValue(); break;
+                case ProjectorCommand.PipInput: this.PipInput = (PipInputMV)dat.GetEnum(typeof(PipInputMV)); break;
+                case ProjectorCommand.PipPosition: this.PipPosition = (PipPosition)dat.GetEnum(typeof(PipPosition)); break;
+                case ProjectorCommand.AutoPowerOn: this.AutoPowerOn = dat.GetBoolValue(); break;
+                case ProjectorCommand.AutoPowerOff: this.AutoPowerOff = dat.GetBoolValue(); break;
                 case ProjectorCommand.SchedulePower: this.SchedulePower = dat.GetBoolValue(); break;
                 // The ?? fallback keeps the stored day string when the packet yields null, so a
                 // reply that fails to parse does not wipe the schedule.
-                case ProjectorCommand.Schedule1OnDays: this.Schedule1OnDay = dat.GetDaysValue() ?? this.Schedule1OnDay; break;
+                case ProjectorCommand.Schedule1OnDay: this.Schedule1OnDay = dat.GetDaysValue() ?? this.Schedule1OnDay; break;
                 case ProjectorCommand.Schedule1OnTime: this.Schedule1OnTime = dat.GetTimeValue() ?? this.Schedule1OnTime; break;
-                case ProjectorCommand.Schedule1OffDays: this.Schedule1OffDay = dat.GetDaysValue() ?? this.Schedule1OffDay; break;
+                case ProjectorCommand.Schedule1OffDay: this.Schedule1OffDay = dat.GetDaysValue() ?? this.Schedule1OffDay; break;
                 case ProjectorCommand.Schedule1OffTime: this.Schedule1OffTime = dat.GetTimeValue() ?? this.Schedule1OffTime; break;
-                case ProjectorCommand.Schedule2OnDays: this.Schedule2OnDay = dat.GetDaysValue() ?? this.Schedule2OnDay; break;
+                case ProjectorCommand.Schedule2OnDay: this.Schedule2OnDay = dat.GetDaysValue() ?? this.Schedule2OnDay; break;
                 // Schedule2OnTime is read with GetStringValue, while the other schedule times use
                 // GetTimeValue. A null result keeps the current value, the same as the other
                 // schedule fields.
                 case ProjectorCommand.Schedule2OnTime: this.Schedule2OnTime = dat.GetStringValue() ?? this.Schedule2OnTime; break;
-                case ProjectorCommand.Schedule2OffDays: this.Schedule2OffDay = dat.GetDaysValue() ?? this.Schedule2OffDay; break;
+                case ProjectorCommand.Schedule2OffDay: this.Schedule2OffDay = dat.GetDaysValue() ?? this.Schedule2OffDay; break;
                 case ProjectorCommand.Schedule2OffTime: this.Schedule2OffTime = dat.GetTimeValue() ?? this.Schedule2OffTime; break;
                 // A null date or time from the packet keeps the stored value rather than clearing
                 // it.
-                case ProjectorCommand.Date: this.Date = dat.GetDateValue() ?? this.Date; break;
-                case ProjectorCommand.Time: this.Time = dat.GetTimeValue() ?? this.Time; break;
+                case ProjectorCommand.ClockDate: this.Date = dat.GetDateValue() ?? this.Date; break;
+                case ProjectorCommand.ClockTime: this.Time = dat.GetTimeValue() ?? this.Time; break;
                 case ProjectorCommand.TimeZone: this.TimeZone = dat.GetIntegerValue(); break;
-                case ProjectorCommand.EDID_MODE: this.EdidModeHdmi = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
-                case ProjectorCommand.EDID2_MODE: this.EdidModeHdmi2 = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
-                case ProjectorCommand.EDIDDP_MODE: this.EdidModeDp = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
-                case ProjectorCommand.EDIDHDBT_MODE: this.EdidModeHdbt = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
-                case ProjectorCommand.CBStatus: this.ConstantBrightnessState = dat.GetIntegerValue(); break;
+                case ProjectorCommand.EdidModeHdmi: this.EdidModeHdmi = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
+                case ProjectorCommand.EdidModeHdmi2: this.EdidModeHdmi2 = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
+                case ProjectorCommand.EdidModeDp: this.EdidModeDp = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
+                case ProjectorCommand.EdidModeHdbt: this.EdidModeHdbt = (EdidMode)dat.GetEnum(typeof(EdidMode)); break;
+                case ProjectorCommand.ConstantBrightnessState: this.ConstantBrightnessState = dat.GetIntegerValue(); break;
                 #endregion
                 default:
                     // Action commands are accepted without changing any state. Any other unmatched
@@ -1186,14 +1200,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
             switch (packet.Command)
             {
                 #region Action commands (one-time commands)
-                case ProjectorCommand.ERROR_TEST:
+                case ProjectorCommand.AutoPowerOn:
                     // These two actions only change the local ErrorStatus and Signal, for testing
                     // the error display.
-                    this.ErrorStatus = ErrorStatus.NoSignal;
+                    this.ErrorStatus = ErrorStatus.Error;
                     this.Signal = "1920x1200@60Hz RB";
                     break;
-                case ProjectorCommand.ERROR_CLR:
-                    this.ErrorStatus = ErrorStatus.ScheduledMaintenance;
+                case ProjectorCommand.PowerOff:
+                    this.ErrorStatus = ErrorStatus.None;
                     this.Signal = string.Empty;
                     break;
                 #endregion
@@ -1239,7 +1253,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
             //  Code to refer list minimises list duplication
             //  
             //**********************************************************
-            if (category == CommandCategory.TEST_PATTERN)
+            if (category == CommandCategory.ManualColorMatching)
             {
                 // When power is off, TEST_PATTERN returns null instead of a list. Callers must
                 // check for null.
@@ -1248,38 +1262,38 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
 
                     categoryParameters = new List<ProjectorCommand>(new ProjectorCommand[]{
                        ProjectorCommand.Input,  
-                       ProjectorCommand.EDGE_BLEND_STATUS,
+                       ProjectorCommand.EdgeBlendStatus,
                        ProjectorCommand.Format3D
                     });
                 }
             }
-            else if (category == CommandCategory.PICTURE)
+            else if (category == CommandCategory.PictureImg)
             {
-                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.PICTURE); // Brightness, contrast, colour matrix
+                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.PictureImg); // Brightness, contrast, colour matrix
             }
-            else if (category == CommandCategory.COLOR_CORRECTION)
+            else if (category == CommandCategory.PictureAll)
             {
                 // PICTURE and COLOR_CORRECTION are merged into one list by appending to the list
                 // returned for PICTURE.
-                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.PICTURE); //Brightness, contrast, colour matrix
-                categoryParameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.COLOR_CORRECTION));
+                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.PictureImg); //Brightness, contrast, colour matrix
+                categoryParameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.PictureAll));
             }
             else if (category == CommandCategory.EDGE_BLEND)
             {
                 categoryParameters = ProjectorParameters.GetParameters(CommandCategory.EDGE_BLEND);
             }
-            else if (category == CommandCategory.ADVANCED)
+            else if (category == CommandCategory.DataAdjust)
             {
                 // ErrorCode is removed from the advanced list on every call. This works only if
                 // GetParameters returns a new list each time, otherwise the shared list would be
                 // changed.
-                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.ADVANCED);
+                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.DataAdjust);
                 // No error codes for projectors that do not support this
                 categoryParameters.Remove(ProjectorCommand.ErrorCode);
             }
-            else if (category == CommandCategory.IMAGING)
+            else if (category == CommandCategory.Source)
             {
-                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.IMAGING);
+                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.Source);
             }
             else if (category == CommandCategory.TCGD)
             {
@@ -1289,18 +1303,18 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 categoryParameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.EDGE_BLEND));
                 categoryParameters.AddRange(ProjectorParameters.GetParameters(CommandCategory.MCGD));
             }
-            else if (category == CommandCategory.PROJECTOR_CFG)
+            else if (category == CommandCategory.Config)
             {
-                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.PROJECTOR_CFG);
+                categoryParameters = ProjectorParameters.GetParameters(CommandCategory.Config);
                 // In DHCP mode the LanAMXD and LanDHCP entries are removed from the configuration
                 // list.
-                if (this.NetworkMode == DRATEREX.Tools.NetworkMode.DHCP)
+                if (this.NetworkMode == DRATEREX.Tools.NetworkMode.Service)
                 {
-                    categoryParameters.Remove(ProjectorCommand.LanAMXD);
+                    categoryParameters.Remove(ProjectorCommand.LanAmxControl);
                     categoryParameters.Remove(ProjectorCommand.LanDHCP);
                 }
             }
-            else if (category == CommandCategory.STATUS)
+            else if (category == CommandCategory.None)
             {
                 // STATUS returns an empty list, so status values are never backed up or written.
                 categoryParameters = new List<ProjectorCommand>(); // No backup data
@@ -1643,7 +1657,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
         /// </summary>
         public ResFormat DPWarpType
         {//// This projector only supports DPC 1 output. Always set DPI Pro to 1.
-            get { return ResFormat.ResFormat_1; }
+            get { return ResFormat.WUXGA; }
         }
         /// <summary>
         /// LanMode holds no state of its own. It is an int view of NetworkMode that casts in both

@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
          WriteParameter(writer, ProjectorCommand.LensType, projector.LensType);
          // The LaserRelayMode command key carries the LaserMode property. WarpMode carries
          // ActiveWarp in the same way.
-         WriteParameter(writer, ProjectorCommand.LaserRelayMode, projector.LaserMode);
+         WriteParameter(writer, ProjectorCommand.LaserMode, projector.LaserMode);
          WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
 
          // The 3D block exists only when Is3DProjector is true. ReadSettings checks the flag on
@@ -48,7 +48,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
          }
 
          WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
-         WriteParameter(writer, ProjectorCommand.WarpMode, projector.ActiveWarp);
+         WriteParameter(writer, ProjectorCommand.ActiveWarp, projector.ActiveWarp);
          WriteParameter(writer, ProjectorCommand.HorzKeystone, projector.HorzKeystone);
          WriteParameter(writer, ProjectorCommand.VertKeystone, projector.VertKeystone);
          WriteParameter(writer, ProjectorCommand.HorzPinBarrel, projector.HorzPinBarrel);
@@ -56,22 +56,22 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
          WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
          // Each corner is saved as two parameters: X under the plain command and Y under the _Y
          // command. For example, Corner4UL at (10, -5) becomes Corner4UL=10 and Corner4UL_Y=-5.
-         WriteParameter(writer, ProjectorCommand.Corner4UL, projector.Corner4UL.X);
-         WriteParameter(writer, ProjectorCommand.Corner4UL_Y, projector.Corner4UL.Y);
-         WriteParameter(writer, ProjectorCommand.Corner4UR, projector.Corner4UR.X);
-         WriteParameter(writer, ProjectorCommand.Corner4UR_Y, projector.Corner4UR.Y);
-         WriteParameter(writer, ProjectorCommand.Corner4LL, projector.Corner4LL.X);
-         WriteParameter(writer, ProjectorCommand.Corner4LL_Y, projector.Corner4LL.Y);
-         WriteParameter(writer, ProjectorCommand.Corner4LR, projector.Corner4LR.X);
-         WriteParameter(writer, ProjectorCommand.Corner4LR_Y, projector.Corner4LR.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+         WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+         WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+         WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+         WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+         WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
          WriteParameter(writer, ProjectorCommand.EdgeBlendTop, projector.EdgeBlendTop);
          WriteParameter(writer, ProjectorCommand.EdgeBlendBottom, projector.EdgeBlendBottom);
          WriteParameter(writer, ProjectorCommand.EdgeBlendLeft, projector.EdgeBlendLeft);
          WriteParameter(writer, ProjectorCommand.EdgeBlendRight, projector.EdgeBlendRight);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBluTop, projector.EdgeBlendBluTop);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBluBottom, projector.EdgeBlendBluBottom);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBluLeft, projector.EdgeBlendBluLeft);
-         WriteParameter(writer, ProjectorCommand.EdgeBlendBluRight, projector.EdgeBlendBluRight);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluTop);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluBottom);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLULeft, projector.EdgeBlendBluLeft);
+         WriteParameter(writer, ProjectorCommand.EdgeBlendBLURight, projector.EdgeBlendBluRight);
          WriteParameter(writer, ProjectorCommand.EdgeBlendBluRed, projector.EdgeBlendBluRed);
          WriteParameter(writer, ProjectorCommand.EdgeBlendBluGreen, projector.EdgeBlendBluGreen);
          WriteParameter(writer, ProjectorCommand.EdgeBlendBluBlue, projector.EdgeBlendBluBlue);
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
          projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
          projector.TestPattern = (TestPattern3)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern3));
          projector.LensType = (LensTypeMV)ReadEnumParameter(reader, ProjectorCommand.LensType, typeof(LensTypeMV));
-         projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LaserRelayMode, typeof(LaserMode));
+         projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LaserMode, typeof(LaserMode));
          projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
 
          // This block must see the same Is3DProjector value as the projector that wrote the file.
@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
          }
 
          projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
-         projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader, ProjectorCommand.WarpMode, typeof(WarpMode));
+         projector.ActiveWarp = (WarpMode)ReadEnumParameter(reader, ProjectorCommand.ActiveWarp, typeof(WarpMode));
          projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HorzKeystone);
          projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VertKeystone);
          projector.HorzPinBarrel = ReadIntParameter(reader, ProjectorCommand.HorzPinBarrel);
@@ -145,26 +145,26 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
          System.Drawing.Point cornerpoint = System.Drawing.Point.Empty;
          // X comes from the plain command and Y from the matching _Y command, mirroring how
          // WriteSettings split the corner.
-         cornerpoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4UL);
-         cornerpoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UL_Y);
+         cornerpoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+         cornerpoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
          projector.Corner4UL = cornerpoint;
-         cornerpoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4UR);
-         cornerpoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4UR_Y);
+         cornerpoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+         cornerpoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
          projector.Corner4UR = cornerpoint;
-         cornerpoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4LL);
-         cornerpoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LL_Y);
+         cornerpoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+         cornerpoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
          projector.Corner4LL = cornerpoint;
-         cornerpoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4LR);
-         cornerpoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LR_Y);
+         cornerpoint.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+         cornerpoint.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
          projector.Corner4LR = cornerpoint;
          projector.EdgeBlendTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendTop);
          projector.EdgeBlendBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBottom);
          projector.EdgeBlendLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendLeft);
          projector.EdgeBlendRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendRight);
-         projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluTop);
-         projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBottom);
-         projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluLeft);
-         projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRight);
+         projector.EdgeBlendBluTop = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+         projector.EdgeBlendBluBottom = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+         projector.EdgeBlendBluLeft = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLULeft);
+         projector.EdgeBlendBluRight = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLURight);
          projector.EdgeBlendBluRed = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluRed);
          projector.EdgeBlendBluGreen = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluGreen);
          projector.EdgeBlendBluBlue = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBluBlue);

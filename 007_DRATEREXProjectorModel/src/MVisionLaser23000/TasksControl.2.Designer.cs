@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_ROTATION_ANGLE;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             this.paramRotation.ValueEnum = 0;
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.ARB4CORNER_LR_Y;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = 0;
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.ARB4CORNER_LR_X;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = 0;
@@ -117,7 +117,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.ARB4CORNER_LL_Y;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = 0;
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.ARB4CORNER_LL_X;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = 0;
@@ -158,7 +158,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.ARB4CORNER_UR_Y;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URY;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = 0;
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.ARB4CORNER_UR_X;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4URX;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = 0;
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.ARB4CORNER_UL_Y;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULY;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = 0;
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.ARB4CORNER_UL_X;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4ULX;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = 0;
@@ -257,7 +257,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_VKEYSTONE;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VertKeystone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_HKEYSTONE;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HorzKeystone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -296,7 +296,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramSliderWarpV.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_WARP_MESH_V;
+            this.paramSliderWarpV.Parameter = DRATEREX.Tools.ProjectorCommand.WarpVFilter;
             this.paramSliderWarpV.Size = new System.Drawing.Size(275, 55);
             this.paramSliderWarpV.TabIndex = 65;
             this.paramSliderWarpV.ValueEnum = 0;
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramSliderWarpH.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_WARP_MESH_H;
+            this.paramSliderWarpH.Parameter = DRATEREX.Tools.ProjectorCommand.WarpHFilter;
             this.paramSliderWarpH.Size = new System.Drawing.Size(275, 40);
             this.paramSliderWarpH.TabIndex = 64;
             this.paramSliderWarpH.ValueEnum = 0;
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramWarpFilter.Indent3 = 248;
             this.paramWarpFilter.Location = new System.Drawing.Point(2, 169);
             this.paramWarpFilter.Name = "paramWarpFilter";
-            this.paramWarpFilter.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_WARP_FILTER;
+            this.paramWarpFilter.Parameter = DRATEREX.Tools.ProjectorCommand.WarpFilter;
             this.paramWarpFilter.Size = new System.Drawing.Size(275, 37);
             this.paramWarpFilter.TabIndex = 63;
             this.paramWarpFilter.ValueEnum = 0;
@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 101);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_WARP_MESH;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 36);
             this.paramCustomWarp.TabIndex = 66;
             this.paramCustomWarp.ValueEnum = 0;
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.cboWarpMode.Indent3 = 0;
             this.cboWarpMode.Location = new System.Drawing.Point(0, 0);
             this.cboWarpMode.Name = "cboWarpMode";
-            this.cboWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_WARP_MODE;
+            this.cboWarpMode.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveWarp;
             this.cboWarpMode.Size = new System.Drawing.Size(275, 26);
             this.cboWarpMode.TabIndex = 67;
             this.cboWarpMode.ValueEnum = 0;
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_DIGITAL_ZOOM_SCAN;
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_DIGITAL_ZOOM_PAN;
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomPan;
             this.paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalPan.TabIndex = 15;
             this.paramDigitalPan.ValueEnum = 0;
@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_DIGITAL_ZOOM_HEIGHT;
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalZoom.TabIndex = 14;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -612,7 +612,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_OVERSCANNING;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(275, 35);
             this.paramOverscan.TabIndex = 12;
             this.paramOverscan.ValueEnum = 0;
@@ -636,7 +636,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.GEOMETRY_ASPECT_RATIO;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 27);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.ValueEnum = 0;
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.SCHEDULE2_OFF_TIME;
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.SCHEDULE2_OFF_DAY;
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.SCHEDULE2_ON_TIME;
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -741,7 +741,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.SCHEDULE2_ON_DAY;
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.SCHEDULE1_OFF_TIME;
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.SCHEDULE1_OFF_DAY;
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.SCHEDULE1_ON_TIME;
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.SCHEDULE1_ON_DAY;
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -841,7 +841,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE;
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             this.paramSchedulePower.TabIndex = 34;
             this.paramSchedulePower.ValueEnum = 0;
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.POST_IDLE_TIMEOUT;
+            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -886,7 +886,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SIGNAL_ON;
+            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -970,7 +970,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLUGammaAdjust.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLU_GAMMAADJUSTMENT;
+            this.paramEBBLUGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGammaAdjust;
             this.paramEBBLUGammaAdjust.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGammaAdjust.TabIndex = 17;
             this.paramEBBLUGammaAdjust.ValueEnum = 0;
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBGammaAdjust.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EB_GAMMAADJUSTMENT;
+            this.paramEBGammaAdjust.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendGammaAdjust;
             this.paramEBGammaAdjust.Size = new System.Drawing.Size(275, 43);
             this.paramEBGammaAdjust.TabIndex = 16;
             this.paramEBGammaAdjust.ValueEnum = 0;
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBStartR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_OFF;
+            this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRightStart;
             this.paramEBStartR.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartR.TabIndex = 19;
             this.paramEBStartR.ValueEnum = 0;
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_LEFT;
+            this.paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeftStart;
             this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartL.TabIndex = 18;
             this.paramEBStartL.ValueEnum = 0;
@@ -1076,7 +1076,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_BOTTOM;
+            this.paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottomStart;
             this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartB.TabIndex = 17;
             this.paramEBStartB.ValueEnum = 0;
@@ -1098,7 +1098,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_TOP;
+            this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTopStart;
             this.paramEBStartT.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartT.TabIndex = 16;
             this.paramEBStartT.ValueEnum = 0;
@@ -1137,7 +1137,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLUAll.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLACKLEVELUPLIFT_ALL;
+            this.paramEBBLUAll.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUAll;
             this.paramEBBLUAll.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUAll.TabIndex = 18;
             this.paramEBBLUAll.ValueEnum = 0;
@@ -1159,7 +1159,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLACKLEVELUPLIFT_BLUE;
+            this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBlue;
             this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -1180,7 +1180,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLACKLEVELUPLIFT_GREEN;
+            this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGreen;
             this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -1201,7 +1201,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLACKLEVELUPLIFT_RED;
+            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURed;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -1241,7 +1241,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLACK_AREA_RIGHT;
+            this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURight;
             this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -1263,7 +1263,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLACK_AREA_LEFT;
+            this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULeft;
             this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -1285,7 +1285,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLACK_AREA_BOTTOM;
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -1307,7 +1307,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EB_BLACK_AREA_TOP;
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;

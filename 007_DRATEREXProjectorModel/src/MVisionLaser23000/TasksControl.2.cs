@@ -450,14 +450,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         _selectedProjector.LanAmxControl = paramLanAmxControl.Value;
 
         List<ProjectorCommand> commands = new List<ProjectorCommand>();
-        commands.Add(ProjectorCommand.SetupLanIP);
-        commands.Add(ProjectorCommand.SetupLanSubnet);
-        commands.Add(ProjectorCommand.SetupLanGateway);
+        commands.Add(ProjectorCommand.LanIP);
+        commands.Add(ProjectorCommand.LanSubnetMask);
+        commands.Add(ProjectorCommand.LanGateway);
         // DHCP is sent only in Basic network mode. In other modes the LanDHCP property is still
         // updated, but its command is not sent.
-        if (_selectedProjector.NetworkMode == NetworkMode.Basic)
+        if (_selectedProjector.NetworkMode == NetworkMode.Control)
         {
-          commands.Add(ProjectorCommand.SetupLanDHCP);
+          commands.Add(ProjectorCommand.LanDHCP);
         }
         _selectedProjector.BeginWriteParameter(commands.ToArray());
       }
@@ -488,10 +488,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       _selectedProjector.McgdData[ 5 ] = ( float ) nudMCGDBY.Value;
       _selectedProjector.McgdData[ 6 ] = ( float ) nudMCGDWX.Value;
       _selectedProjector.McgdData[ 7 ] = ( float ) nudMCGDWY.Value;
-      _selectedProjector.BeginWriteParameter( ProjectorCommand.ColorMCGDGreenX, ProjectorCommand.ColorMCGDGreenY
-                                              , ProjectorCommand.ColorMCGDRedX, ProjectorCommand.ColorMCGDRedY
-                                              , ProjectorCommand.ColorMCGDBlueX, ProjectorCommand.ColorMCGDBlueY
-                                              , ProjectorCommand.ColorMCGDWhiteX, ProjectorCommand.ColorMCGDWhiteY );
+      _selectedProjector.BeginWriteParameter( ProjectorCommand.McgdGreenX, ProjectorCommand.McgdGreenY
+                                              , ProjectorCommand.McgdRedX, ProjectorCommand.McgdRedY
+                                              , ProjectorCommand.McgdBlueX, ProjectorCommand.McgdBlueY
+                                              , ProjectorCommand.McgdWhiteX, ProjectorCommand.McgdWhiteY );
     }
 
     /// <summary>
@@ -503,7 +503,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                            MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
         return;
 
-      ExecuteCommand(ProjectorCommand.ColorMCGDReset);
+      ExecuteCommand(ProjectorCommand.Mcgdreset);
       // The pane is refreshed after the reset so it shows the values now on the projector rather
       // than the old entries.
       RefreshTaskPane(taskPaneColorMaxMCGD);
@@ -531,18 +531,18 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       _selectedProjector.Tcgd1Data[11] = (float)nudTCGDYY1.Value;
       _selectedProjector.Tcgd1Data[12] = (float)nudTCGDCX1.Value;
       _selectedProjector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
-      _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorTCGD1GreenX, ProjectorCommand.ColorTCGD1GreenY
-                                              , ProjectorCommand.ColorTCGD1RedX, ProjectorCommand.ColorTCGD1RedY
-                                              , ProjectorCommand.ColorTCGD1BlueX, ProjectorCommand.ColorTCGD1BlueY
-                                              , ProjectorCommand.ColorTCGD1WhiteX, ProjectorCommand.ColorTCGD1WhiteY
-                                              , ProjectorCommand.ColorTCGD1MagentaX, ProjectorCommand.ColorTCGD1MagentaY
-                                              , ProjectorCommand.ColorTCGD1YellowX, ProjectorCommand.ColorTCGD1YellowY
-                                              , ProjectorCommand.ColorTCGD1CyanX, ProjectorCommand.ColorTCGD1CyanY );
+      _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1GreenX, ProjectorCommand.TCGD1GreenY
+                                              , ProjectorCommand.TCGD1RedX, ProjectorCommand.TCGD1RedY
+                                              , ProjectorCommand.TCGD1BlueX, ProjectorCommand.TCGD1BlueY
+                                              , ProjectorCommand.TCGD1WhiteX, ProjectorCommand.TCGD1WhiteY
+                                              , ProjectorCommand.TCGD1MagentaX, ProjectorCommand.TCGD1MagentaY
+                                              , ProjectorCommand.TCGD1YellowX, ProjectorCommand.TCGD1YellowY
+                                              , ProjectorCommand.TCGD1CyanX, ProjectorCommand.TCGD1CyanY );
     }
 
     private void btnResetTCGD1_Click(object sender, EventArgs e)
     {
-      ExecuteCommand(ProjectorCommand.ColorTCGD1Reset);
+      ExecuteCommand(ProjectorCommand.TcgdReset1);
       RefreshTaskPane(taskPaneColorMaxTCGD1);
     }
 
@@ -565,18 +565,18 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       _selectedProjector.Tcgd2Data[11] = (float)nudTCGDYY2.Value;
       _selectedProjector.Tcgd2Data[12] = (float)nudTCGDCX2.Value;
       _selectedProjector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
-      _selectedProjector.BeginWriteParameter(ProjectorCommand.ColorTCGD2GreenX, ProjectorCommand.ColorTCGD2GreenY
-                                              , ProjectorCommand.ColorTCGD2RedX, ProjectorCommand.ColorTCGD2RedY
-                                              , ProjectorCommand.ColorTCGD2BlueX, ProjectorCommand.ColorTCGD2BlueY
-                                              , ProjectorCommand.ColorTCGD2WhiteX, ProjectorCommand.ColorTCGD2WhiteY
-                                              , ProjectorCommand.ColorTCGD2MagentaX, ProjectorCommand.ColorTCGD2MagentaY
-                                              , ProjectorCommand.ColorTCGD2YellowX, ProjectorCommand.ColorTCGD2YellowY
-                                              , ProjectorCommand.ColorTCGD2CyanX, ProjectorCommand.ColorTCGD2CyanY );
+      _selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD2GreenX, ProjectorCommand.TCGD2GreenY
+                                              , ProjectorCommand.TCGD2RedX, ProjectorCommand.TCGD2RedY
+                                              , ProjectorCommand.TCGD2BlueX, ProjectorCommand.TCGD2BlueY
+                                              , ProjectorCommand.TCGD2WhiteX, ProjectorCommand.TCGD2WhiteY
+                                              , ProjectorCommand.TCGD2MagentaX, ProjectorCommand.TCGD2MagentaY
+                                              , ProjectorCommand.TCGD2YellowX, ProjectorCommand.TCGD2YellowY
+                                              , ProjectorCommand.TCGD2CyanX, ProjectorCommand.TCGD2CyanY );
     }
 
     private void btnResetTCGD2_Click(object sender, EventArgs e)
     {
-      ExecuteCommand(ProjectorCommand.ColorTCGD2Reset);
+      ExecuteCommand(ProjectorCommand.TcgdReset2);
       RefreshTaskPane(taskPaneColorMaxTCGD2);
     }
 
@@ -594,7 +594,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         _selectedView.Locked = true;
         _selectedView.LockInterval = 300; // Lockout for 30 seconds to force a 'factory reset'.
         _selectedView.TimeStamp = DateTime.Now;
-        _selectedProjector.BeginSendCommand( ProjectorCommand.SysUserReset, true, true );
+        _selectedProjector.BeginSendCommand( ProjectorCommand.ResetFactoryDefaults, true, true );
         RefreshTaskPane( taskPaneSetup );
       }
     }
@@ -630,7 +630,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
     private void buttonInputReSync_Clicked(object sender, EventArgs e)
     {
-      ExecuteCommand(ProjectorCommand.InputReSync);
+      ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
     }
 
     private void buttonEBReset_Clicked(object sender, EventArgs e)
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
     private void buttonLensClear_Click( object sender, EventArgs e )
     {
       int memoryIndex = (int)nudLensMemory.Value;
-      _selectedProjector.BeginSendCommand( ProjectorCommand.LensMemoryErase, memoryIndex );
+      _selectedProjector.BeginSendCommand( ProjectorCommand.LensClear, memoryIndex );
     }
 
     /// <summary>
@@ -694,14 +694,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
     /// </summary>
     private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
     {
-      _selectedProjector.BeginSendCommand( ProjectorCommand.ImagePanZoomReset );
+      _selectedProjector.BeginSendCommand( ProjectorCommand.DigitalZoomReset );
 
       RefreshTaskPane(taskPaneGeometry);
     }
 
     private void buttonInfraredReset_Clicked( object sender, EventArgs e )
     {
-      _selectedProjector.BeginSendCommand( ProjectorCommand.SysIrCtrlReset );
+      _selectedProjector.BeginSendCommand( ProjectorCommand.InfraredReset );
 
       RefreshTaskPane( taskPaneIR );
     }
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
     private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
     {
-      _selectedProjector.BeginSendCommand(ProjectorCommand.ColorMCMReset);
+      _selectedProjector.BeginSendCommand(ProjectorCommand.ManualColourMatchReset);
 
       RefreshTaskPane(this.taskPaneManualColorMatching);
     }
@@ -724,19 +724,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
     /// </summary>
     private void buttonEdgeBlendBluIncAll_Click( object sender, EventArgs e )
     {
-      _selectedProjector.BeginSendCommand( ProjectorCommand.ColorEbBluIncAll );
+      _selectedProjector.BeginSendCommand( ProjectorCommand.EdgeBlendBLUAllIncrement );
       RefreshTaskPane(taskPaneEB);
     }
 
     private void buttonEdgeBlendBluDecAll_Click( object sender, EventArgs e )
     {
-      _selectedProjector.BeginSendCommand( ProjectorCommand.ColorEbBluDecAll );
+      _selectedProjector.BeginSendCommand( ProjectorCommand.EdgeBlendBLUAllDecrement );
       RefreshTaskPane(taskPaneEB);
     }
 
     private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
     {
-      _selectedProjector.BeginSendCommand( ProjectorCommand.ColorLiftReset );
+      _selectedProjector.BeginSendCommand( ProjectorCommand.ColorLiftsGainsReset );
 
       RefreshTaskPane(taskPaneLiftsAndGains);
     }

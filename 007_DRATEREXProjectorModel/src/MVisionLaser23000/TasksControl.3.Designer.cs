@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramOSDMenuPos.Indent3 = 248;
       this.paramOSDMenuPos.Location = new System.Drawing.Point( 2, 73 );
       this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-      this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.EnumOSDMenuPosition;
+      this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
       this.paramOSDMenuPos.Size = new System.Drawing.Size( 275, 32 );
       this.paramOSDMenuPos.TabIndex = 0;
       this.paramOSDMenuPos.ValueEnum = 0;
@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramOSDLanguage.Indent3 = 248;
       this.paramOSDLanguage.Location = new System.Drawing.Point( 2, 41 );
       this.paramOSDLanguage.Name = "paramOSDLanguage";
-      this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.EnumOSDLanguage;
+      this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.Language;
       this.paramOSDLanguage.Size = new System.Drawing.Size( 275, 32 );
       this.paramOSDLanguage.TabIndex = 4;
       this.paramOSDLanguage.ValueEnum = 0;
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLanAmxControl.Indent2 = 0;
       this.paramLanAmxControl.Location = new System.Drawing.Point( 2, 231 );
       this.paramLanAmxControl.Name = "paramLanAmxControl";
-      this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.EnumLanAmxControl;
+      this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
       this.paramLanAmxControl.Size = new System.Drawing.Size( 275, 22 );
       this.paramLanAmxControl.TabIndex = 7;
       this.paramLanAmxControl.ValueEnum = 0;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLanDHCP.Indent2 = 0;
       this.paramLanDHCP.Location = new System.Drawing.Point( 2, 209 );
       this.paramLanDHCP.Name = "paramLanDHCP";
-      this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.EnumDHCP;
+      this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
       this.paramLanDHCP.Size = new System.Drawing.Size( 275, 22 );
       this.paramLanDHCP.TabIndex = 2;
       this.paramLanDHCP.ValueEnum = 0;
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLanMac.Location = new System.Drawing.Point( 2, 181 );
       this.paramLanMac.MultiLineHeight = 21;
       this.paramLanMac.Name = "paramLanMac";
-      this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.TxtMAC;
+      this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
       this.paramLanMac.ReadOnly = false;
       this.paramLanMac.Size = new System.Drawing.Size( 275, 28 );
       this.paramLanMac.TabIndex = 11;
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLanDNS.Location = new System.Drawing.Point( 2, 153 );
       this.paramLanDNS.MultiLineHeight = 21;
       this.paramLanDNS.Name = "paramLanDNS";
-      this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.TxtDNS;
+      this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
       this.paramLanDNS.ReadOnly = false;
       this.paramLanDNS.Size = new System.Drawing.Size( 275, 28 );
       this.paramLanDNS.TabIndex = 5;
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLanGateway.Location = new System.Drawing.Point( 2, 125 );
       this.paramLanGateway.MultiLineHeight = 21;
       this.paramLanGateway.Name = "paramLanGateway";
-      this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.TxtGateway;
+      this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
       this.paramLanGateway.ReadOnly = false;
       this.paramLanGateway.Size = new System.Drawing.Size( 275, 28 );
       this.paramLanGateway.TabIndex = 4;
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLanSubnet.Location = new System.Drawing.Point( 2, 97 );
       this.paramLanSubnet.MultiLineHeight = 21;
       this.paramLanSubnet.Name = "paramLanSubnet";
-      this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.TxtSubnet;
+      this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
       this.paramLanSubnet.ReadOnly = false;
       this.paramLanSubnet.Size = new System.Drawing.Size( 275, 28 );
       this.paramLanSubnet.TabIndex = 1;
@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLanIP.Location = new System.Drawing.Point( 2, 69 );
       this.paramLanIP.MultiLineHeight = 21;
       this.paramLanIP.Name = "paramLanIP";
-      this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.TxtIP;
+      this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
       this.paramLanIP.ReadOnly = false;
       this.paramLanIP.Size = new System.Drawing.Size( 275, 28 );
       this.paramLanIP.TabIndex = 0;
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLanMode.Indent3 = 0;
       this.paramLanMode.Location = new System.Drawing.Point( 2, 41 );
       this.paramLanMode.Name = "paramLanMode";
-      this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.EnumLANMode;
+      this.paramLanMode.Parameter = DRATEREX.Tools.ProjectorCommand.LanMode;
       this.paramLanMode.Size = new System.Drawing.Size( 275, 28 );
       this.paramLanMode.TabIndex = 13;
       this.paramLanMode.ValueEnum = 0;
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLaserStatus.Location = new System.Drawing.Point( 2, 204 );
       this.paramLaserStatus.MultiLineHeight = 23;
       this.paramLaserStatus.Name = "paramLaserStatus";
-      this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.IntLaserHours;
+      this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
       this.paramLaserStatus.Size = new System.Drawing.Size( 275, 32 );
       this.paramLaserStatus.TabIndex = 12;
       this.paramLaserStatus.TabStop = false;
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLaserHours.Location = new System.Drawing.Point( 2, 172 );
       this.paramLaserHours.MultiLineHeight = 23;
       this.paramLaserHours.Name = "paramLaserHours";
-      this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.IntLaserHours;
+      this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
       this.paramLaserHours.Size = new System.Drawing.Size( 275, 32 );
       this.paramLaserHours.TabIndex = 3;
       this.paramLaserHours.TabStop = false;
@@ -359,7 +359,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramConstantBrightness.Indent2 = 0;
       this.paramConstantBrightness.Location = new System.Drawing.Point( 2, 118 );
       this.paramConstantBrightness.Name = "paramConstantBrightness";
-      this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.EnumConstantBrightness;
+      this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
       this.paramConstantBrightness.Size = new System.Drawing.Size( 275, 28 );
       this.paramConstantBrightness.TabIndex = 14;
       this.paramConstantBrightness.ValueEnum = 0;
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0} );
-      this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.IntLaserPower;
+      this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
       this.paramLaserPower.Size = new System.Drawing.Size( 275, 42 );
       this.paramLaserPower.TabIndex = 1;
       this.paramLaserPower.ValueEnum = 0;
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLaserMode.Indent3 = 248;
       this.paramLaserMode.Location = new System.Drawing.Point( 2, 41 );
       this.paramLaserMode.Name = "paramLaserMode";
-      this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.EnumLaserPower;
+      this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
       this.paramLaserMode.Size = new System.Drawing.Size( 275, 35 );
       this.paramLaserMode.TabIndex = 0;
       this.paramLaserMode.ValueEnum = 0;
@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramCustomMask.Indent3 = 0;
       this.paramCustomMask.Location = new System.Drawing.Point( 2, 71 );
       this.paramCustomMask.Name = "paramCustomMask";
-      this.paramCustomMask.Parameter = DRATEREX.Tools.ProjectorCommand.EnumCustomMask;
+      this.paramCustomMask.Parameter = DRATEREX.Tools.ProjectorCommand.CustomMask;
       this.paramCustomMask.Size = new System.Drawing.Size( 275, 26 );
       this.paramCustomMask.TabIndex = 4;
       this.paramCustomMask.ValueEnum = 0;
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramWaterPumpSpeed2.Location = new System.Drawing.Point( 2, 446 );
       this.paramWaterPumpSpeed2.MultiLineHeight = 23;
       this.paramWaterPumpSpeed2.Name = "paramWaterPumpSpeed2";
-      this.paramWaterPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.IntWaterPumpSpeed2;
+      this.paramWaterPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed2;
       this.paramWaterPumpSpeed2.Size = new System.Drawing.Size( 275, 27 );
       this.paramWaterPumpSpeed2.TabIndex = 8;
       this.paramWaterPumpSpeed2.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramWaterPumpSpeed.Location = new System.Drawing.Point( 2, 419 );
       this.paramWaterPumpSpeed.MultiLineHeight = 23;
       this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-      this.paramWaterPumpSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.IntWaterPumpSpeed;
+      this.paramWaterPumpSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
       this.paramWaterPumpSpeed.Size = new System.Drawing.Size( 275, 27 );
       this.paramWaterPumpSpeed.TabIndex = 8;
       this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -564,7 +564,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramFanSpeed21_24.Location = new System.Drawing.Point( 2, 392 );
       this.paramFanSpeed21_24.MultiLineHeight = 23;
       this.paramFanSpeed21_24.Name = "paramFanSpeed21_24";
-      this.paramFanSpeed21_24.Parameter = ProjectorCommand.IntFanSpeed21_24;
+      this.paramFanSpeed21_24.Parameter = ProjectorCommand.FanSpeed21_24;
       this.paramFanSpeed21_24.Size = new System.Drawing.Size( 275, 27 );
       this.paramFanSpeed21_24.TabIndex = 8;
       this.paramFanSpeed21_24.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -579,7 +579,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramFanSpeed17_20.Location = new System.Drawing.Point( 2, 365 );
       this.paramFanSpeed17_20.MultiLineHeight = 23;
       this.paramFanSpeed17_20.Name = "paramFanSpeed17_20";
-      this.paramFanSpeed17_20.Parameter = ProjectorCommand.IntFanSpeed17_20;
+      this.paramFanSpeed17_20.Parameter = ProjectorCommand.FanSpeed17_20;
       this.paramFanSpeed17_20.Size = new System.Drawing.Size( 275, 27 );
       this.paramFanSpeed17_20.TabIndex = 8;
       this.paramFanSpeed17_20.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -594,7 +594,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramFanSpeed13_16.Location = new System.Drawing.Point( 2, 338 );
       this.paramFanSpeed13_16.MultiLineHeight = 23;
       this.paramFanSpeed13_16.Name = "paramFanSpeed13_16";
-      this.paramFanSpeed13_16.Parameter = ProjectorCommand.IntFanSpeed13_16;
+      this.paramFanSpeed13_16.Parameter = ProjectorCommand.FanSpeed13_16;
       this.paramFanSpeed13_16.Size = new System.Drawing.Size( 275, 27 );
       this.paramFanSpeed13_16.TabIndex = 8;
       this.paramFanSpeed13_16.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -609,7 +609,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramFanSpeed9_12.Location = new System.Drawing.Point( 2, 311 );
       this.paramFanSpeed9_12.MultiLineHeight = 23;
       this.paramFanSpeed9_12.Name = "paramFanSpeed9_12";
-      this.paramFanSpeed9_12.Parameter = ProjectorCommand.IntFanSpeed9_12;
+      this.paramFanSpeed9_12.Parameter = ProjectorCommand.FanSpeed9_12;
       this.paramFanSpeed9_12.Size = new System.Drawing.Size( 275, 27 );
       this.paramFanSpeed9_12.TabIndex = 8;
       this.paramFanSpeed9_12.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramFanSpeed5_8.Location = new System.Drawing.Point( 2, 284 );
       this.paramFanSpeed5_8.MultiLineHeight = 23;
       this.paramFanSpeed5_8.Name = "paramFanSpeed5_8";
-      this.paramFanSpeed5_8.Parameter = ProjectorCommand.IntFanSpeed5_8;
+      this.paramFanSpeed5_8.Parameter = ProjectorCommand.FanSpeed5_8;
       this.paramFanSpeed5_8.Size = new System.Drawing.Size( 275, 27 );
       this.paramFanSpeed5_8.TabIndex = 8;
       this.paramFanSpeed5_8.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramFanSpeed1_4.Location = new System.Drawing.Point( 2, 257 );
       this.paramFanSpeed1_4.MultiLineHeight = 23;
       this.paramFanSpeed1_4.Name = "paramFanSpeed1_4";
-      this.paramFanSpeed1_4.Parameter = ProjectorCommand.IntFanSpeed1_4;
+      this.paramFanSpeed1_4.Parameter = ProjectorCommand.FanSpeed1_4;
       this.paramFanSpeed1_4.Size = new System.Drawing.Size( 275, 27 );
       this.paramFanSpeed1_4.TabIndex = 8;
       this.paramFanSpeed1_4.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramPWNbr2Temp.Location = new System.Drawing.Point( 2, 230 );
       this.paramPWNbr2Temp.MultiLineHeight = 23;
       this.paramPWNbr2Temp.Name = "paramPWNbr2Temp";
-      this.paramPWNbr2Temp.Parameter = ProjectorCommand.IntPW2Temp;
+      this.paramPWNbr2Temp.Parameter = ProjectorCommand.PWNbr2Temperature;
       this.paramPWNbr2Temp.Size = new System.Drawing.Size( 275, 27 );
       this.paramPWNbr2Temp.TabIndex = 4;
       this.paramPWNbr2Temp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -669,7 +669,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramPWNbr1Temp.Location = new System.Drawing.Point( 2, 203 );
       this.paramPWNbr1Temp.MultiLineHeight = 23;
       this.paramPWNbr1Temp.Name = "paramPWNbr1Temp";
-      this.paramPWNbr1Temp.Parameter = ProjectorCommand.IntPW1Temp;
+      this.paramPWNbr1Temp.Parameter = ProjectorCommand.PWNbr1Temperature;
       this.paramPWNbr1Temp.Size = new System.Drawing.Size( 275, 27 );
       this.paramPWNbr1Temp.TabIndex = 4;
       this.paramPWNbr1Temp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -684,7 +684,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLaserBank2Temp.Location = new System.Drawing.Point( 2, 176 );
       this.paramLaserBank2Temp.MultiLineHeight = 23;
       this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-      this.paramLaserBank2Temp.Parameter = ProjectorCommand.IntLaserBank2Temp;
+      this.paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temperature;
       this.paramLaserBank2Temp.Size = new System.Drawing.Size( 275, 27 );
       this.paramLaserBank2Temp.TabIndex = 6;
       this.paramLaserBank2Temp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLaserBank1Temp.Location = new System.Drawing.Point( 2, 149 );
       this.paramLaserBank1Temp.MultiLineHeight = 23;
       this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-      this.paramLaserBank1Temp.Parameter = ProjectorCommand.IntLaserBank1Temp;
+      this.paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temperature;
       this.paramLaserBank1Temp.Size = new System.Drawing.Size( 275, 27 );
       this.paramLaserBank1Temp.TabIndex = 5;
       this.paramLaserBank1Temp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramDmdTempHot.Location = new System.Drawing.Point( 2, 122 );
       this.paramDmdTempHot.MultiLineHeight = 23;
       this.paramDmdTempHot.Name = "paramDmdTempHot";
-      this.paramDmdTempHot.Parameter = ProjectorCommand.IntDmdTempHot;
+      this.paramDmdTempHot.Parameter = ProjectorCommand.DmdTemperatureHot;
       this.paramDmdTempHot.Size = new System.Drawing.Size( 275, 27 );
       this.paramDmdTempHot.TabIndex = 4;
       this.paramDmdTempHot.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -729,7 +729,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramDmdTemp.Location = new System.Drawing.Point( 2, 95 );
       this.paramDmdTemp.MultiLineHeight = 23;
       this.paramDmdTemp.Name = "paramDmdTemp";
-      this.paramDmdTemp.Parameter = ProjectorCommand.IntDmdTemp;
+      this.paramDmdTemp.Parameter = ProjectorCommand.DMDTemp;
       this.paramDmdTemp.Size = new System.Drawing.Size( 275, 27 );
       this.paramDmdTemp.TabIndex = 4;
       this.paramDmdTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -744,7 +744,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramRadiatorInTemp.Location = new System.Drawing.Point( 2, 68 );
       this.paramRadiatorInTemp.MultiLineHeight = 23;
       this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-      this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.IntRadiatorInTemp;
+      this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RadiatorInTemperature;
       this.paramRadiatorInTemp.Size = new System.Drawing.Size( 275, 27 );
       this.paramRadiatorInTemp.TabIndex = 3;
       this.paramRadiatorInTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramPowerInTemp.Location = new System.Drawing.Point( 2, 41 );
       this.paramPowerInTemp.MultiLineHeight = 23;
       this.paramPowerInTemp.Name = "paramPowerInTemp";
-      this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.IntPowerInTemp;
+      this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
       this.paramPowerInTemp.Size = new System.Drawing.Size( 275, 27 );
       this.paramPowerInTemp.TabIndex = 2;
       this.paramPowerInTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramPixelClock.Location = new System.Drawing.Point( 2, 297 );
       this.paramPixelClock.MultiLineHeight = 23;
       this.paramPixelClock.Name = "paramPixelClock";
-      this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.TxtPixelClock;
+      this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
       this.paramPixelClock.Size = new System.Drawing.Size( 275, 35 );
       this.paramPixelClock.TabIndex = 14;
       this.paramPixelClock.TabStop = false;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramVRefresh.Location = new System.Drawing.Point( 2, 270 );
       this.paramVRefresh.MultiLineHeight = 23;
       this.paramVRefresh.Name = "paramVRefresh";
-      this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.TxtVRefresh;
+      this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
       this.paramVRefresh.Size = new System.Drawing.Size( 275, 27 );
       this.paramVRefresh.TabIndex = 7;
       this.paramVRefresh.TabStop = false;
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramHRefresh.Location = new System.Drawing.Point( 2, 243 );
       this.paramHRefresh.MultiLineHeight = 23;
       this.paramHRefresh.Name = "paramHRefresh";
-      this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.TxtHRefresh;
+      this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
       this.paramHRefresh.Size = new System.Drawing.Size( 275, 27 );
       this.paramHRefresh.TabIndex = 6;
       this.paramHRefresh.TabStop = false;
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramSignalInfo.Location = new System.Drawing.Point( 2, 216 );
       this.paramSignalInfo.MultiLineHeight = 23;
       this.paramSignalInfo.Name = "paramSignalInfo";
-      this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.TxtSignalInfo;
+      this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
       this.paramSignalInfo.Size = new System.Drawing.Size( 275, 27 );
       this.paramSignalInfo.TabIndex = 5;
       this.paramSignalInfo.TabStop = false;
@@ -980,7 +980,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramTotalHours.Location = new System.Drawing.Point( 2, 122 );
       this.paramTotalHours.MultiLineHeight = 23;
       this.paramTotalHours.Name = "paramTotalHours";
-      this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.IntTotalHours;
+      this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
       this.paramTotalHours.Size = new System.Drawing.Size( 275, 27 );
       this.paramTotalHours.TabIndex = 25;
       this.paramTotalHours.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -996,7 +996,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramActiveSource.Location = new System.Drawing.Point( 2, 95 );
       this.paramActiveSource.MultiLineHeight = 23;
       this.paramActiveSource.Name = "paramActiveSource";
-      this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.TxtActiveSource;
+      this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
       this.paramActiveSource.Size = new System.Drawing.Size( 275, 27 );
       this.paramActiveSource.TabIndex = 17;
       this.paramActiveSource.TabStop = false;
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramProjectorSerial.Location = new System.Drawing.Point( 2, 68 );
       this.paramProjectorSerial.MultiLineHeight = 23;
       this.paramProjectorSerial.Name = "paramProjectorSerial";
-      this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.TxtSerialNumber;
+      this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
       this.paramProjectorSerial.Size = new System.Drawing.Size( 275, 27 );
       this.paramProjectorSerial.TabIndex = 13;
       this.paramProjectorSerial.TabStop = false;
@@ -1030,7 +1030,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramProjectorModel.Location = new System.Drawing.Point( 2, 41 );
       this.paramProjectorModel.MultiLineHeight = 23;
       this.paramProjectorModel.Name = "paramProjectorModel";
-      this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.TxtModel;
+      this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
       this.paramProjectorModel.Size = new System.Drawing.Size( 275, 27 );
       this.paramProjectorModel.TabIndex = 12;
       this.paramProjectorModel.TabStop = false;
@@ -1094,7 +1094,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramPortraitDegree.Location = new System.Drawing.Point( 2, 270 );
       this.paramPortraitDegree.MultiLineHeight = 23;
       this.paramPortraitDegree.Name = "paramPortraitDegree";
-      this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.IntPortraitDegree;
+      this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.PortraitDegree;
       this.paramPortraitDegree.Size = new System.Drawing.Size( 275, 35 );
       this.paramPortraitDegree.TabIndex = 30;
       this.paramPortraitDegree.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -1109,7 +1109,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramTiltDegree.Location = new System.Drawing.Point( 2, 243 );
       this.paramTiltDegree.MultiLineHeight = 23;
       this.paramTiltDegree.Name = "paramTiltDegree";
-      this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.IntTiltDegree;
+      this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.TiltDegree;
       this.paramTiltDegree.Size = new System.Drawing.Size( 275, 27 );
       this.paramTiltDegree.TabIndex = 29;
       this.paramTiltDegree.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -1124,7 +1124,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramTilt.Location = new System.Drawing.Point( 2, 216 );
       this.paramTilt.MultiLineHeight = 23;
       this.paramTilt.Name = "paramTilt";
-      this.paramTilt.Parameter = DRATEREX.Tools.ProjectorCommand.IntTilt;
+      this.paramTilt.Parameter = DRATEREX.Tools.ProjectorCommand.Tilt;
       this.paramTilt.Size = new System.Drawing.Size( 275, 27 );
       this.paramTilt.TabIndex = 28;
       this.paramTilt.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -1154,7 +1154,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramLaserPowerInfo.Location = new System.Drawing.Point( 2, 149 );
       this.paramLaserPowerInfo.MultiLineHeight = 23;
       this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-      this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.IntLaserPowerInfo;
+      this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
       this.paramLaserPowerInfo.Size = new System.Drawing.Size( 275, 35 );
       this.paramLaserPowerInfo.TabIndex = 26;
       this.paramLaserPowerInfo.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -1169,7 +1169,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramAltitudeInfo.Location = new System.Drawing.Point( 2, 122 );
       this.paramAltitudeInfo.MultiLineHeight = 23;
       this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-      this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.IntAltitudeInfo;
+      this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
       this.paramAltitudeInfo.Size = new System.Drawing.Size( 275, 27 );
       this.paramAltitudeInfo.TabIndex = 25;
       this.paramAltitudeInfo.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -1184,7 +1184,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramACVoltage.Location = new System.Drawing.Point( 2, 95 );
       this.paramACVoltage.MultiLineHeight = 23;
       this.paramACVoltage.Name = "paramACVoltage";
-      this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.IntACVoltage;
+      this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
       this.paramACVoltage.Size = new System.Drawing.Size( 275, 27 );
       this.paramACVoltage.TabIndex = 19;
       this.paramACVoltage.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte) ( 0 ) ) );
@@ -1199,7 +1199,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramAtmosPressure.Location = new System.Drawing.Point( 2, 68 );
       this.paramAtmosPressure.MultiLineHeight = 23;
       this.paramAtmosPressure.Name = "paramAtmosPressure";
-      this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.Int5;
+      this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosPressure;
       this.paramAtmosPressure.Size = new System.Drawing.Size( 275, 27 );
       this.paramAtmosPressure.TabIndex = 17;
       this.paramAtmosPressure.TextFont = new System.Drawing.Font( "Segoe UI", 9F );
@@ -1214,7 +1214,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramAtmosAltitude.Location = new System.Drawing.Point( 2, 41 );
       this.paramAtmosAltitude.MultiLineHeight = 23;
       this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-      this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.Int5;
+      this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
       this.paramAtmosAltitude.Size = new System.Drawing.Size( 275, 27 );
       this.paramAtmosAltitude.TabIndex = 16;
       this.paramAtmosAltitude.TextFont = new System.Drawing.Font( "Segoe UI", 9F );

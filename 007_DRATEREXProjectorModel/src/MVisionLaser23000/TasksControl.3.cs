@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     //Switched: update projector settings and write it out
                     switch (parameterControl.Parameter)
                     {
-                        case ProjectorCommand.Source:
+                        case ProjectorCommand.Input:
                             _selectedProjector.Input = (InputMV) parameterControl.Value;
                             break;
                         case ProjectorCommand.TestPattern:
@@ -198,12 +198,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         // controls in that pane depend on it.
                         case ProjectorCommand.ConstantBrightness:
                             _selectedProjector.ConstantBrightness = (bool) parameterControl.Value;
-                            UpdateTaskPaneUI(CommandCategory.Others);
+                            UpdateTaskPaneUI(CommandCategory.System);
                             break;
                         case ProjectorCommand.AspectRatio:
                             _selectedProjector.AspectRatio = (AspectRatio) parameterControl.Value;
                             break;
-                        case ProjectorCommand.OverScan:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan = (Overscan) parameterControl.Value;
                             break;
                         case ProjectorCommand.DigitalZoom:
@@ -255,23 +255,23 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         // rebuilds the whole point from both controls' current values, so the
                         // device always gets a consistent pair. For example, editing only X to 12
                         // while Y shows 5 sends (12, 5).
-                        case ProjectorCommand.CornerUpLeftX:
-                        case ProjectorCommand.CornerUpLeftY:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
                             _selectedProjector.Corner4UL = new System.Drawing.Point(param4CornerULX.Value,
                                 param4CornerULY.Value);
                             break;
-                        case ProjectorCommand.CornerUpRightX:
-                        case ProjectorCommand.CornerUpRightY:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             _selectedProjector.Corner4UR = new System.Drawing.Point(param4CornerURX.Value,
                                 param4CornerURY.Value);
                             break;
-                        case ProjectorCommand.CornerDnLeftX:
-                        case ProjectorCommand.CornerDnLeftY:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             _selectedProjector.Corner4LL = new System.Drawing.Point(param4CornerLLX.Value,
                                 param4CornerLLY.Value);
                             break;
-                        case ProjectorCommand.CornerDnRightX:
-                        case ProjectorCommand.CornerDnRightY:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             _selectedProjector.Corner4LR = new System.Drawing.Point(param4CornerLRX.Value,
                                 param4CornerLRY.Value);
                             break;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D) parameterControl.Value;
                             break;
-                        case ProjectorCommand.SynchOffset3D:
+                        case ProjectorCommand.SyncOffset3D:
                             _selectedProjector.SynchOffset3D = (int) parameterControl.Value;
                             break;
                         case ProjectorCommand.SyncRef3D:
@@ -339,28 +339,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                             _selectedProjector.EdgeBlendRight =
                                 (int) parameterControl.Value == EB_WIDTH_OFF ? 0 : (int) parameterControl.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluTop:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _selectedProjector.EdgeBlendBluTop = (int) parameterControl.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBottom:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluBottom = (int) parameterControl.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluLeft:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _selectedProjector.EdgeBlendBluLeft = (int) parameterControl.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluRight:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _selectedProjector.EdgeBlendBluRight = (int) parameterControl.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluRed:
+                        case ProjectorCommand.EdgeBlendBLURed:
                             _selectedProjector.EdgeBlendBluRed = (int) parameterControl.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluGreen:
+                        case ProjectorCommand.EdgeBlendBLUGreen:
                             _selectedProjector.EdgeBlendBluGreen = (int) parameterControl.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluBlue:
+                        case ProjectorCommand.EdgeBlendBLUBlue:
                             _selectedProjector.EdgeBlendBluBlue = (int) parameterControl.Value;
                             break;
-                        case ProjectorCommand.EdgeBlendBluAll:
+                        case ProjectorCommand.EdgeBlendBLUAll:
                             _selectedProjector.EdgeBlendBluAll = (int) parameterControl.Value;
                             break;
                         case ProjectorCommand.EdgeBlendLeftStart:
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.StandbyMode:
                             _selectedProjector.StandbyMode = (StandbyModeMV) parameterControl.Value;
                             break;
-                        case ProjectorCommand.ImageLatency:
+                        case ProjectorCommand.Latency:
                             _selectedProjector.ImageLatency = (ImageLatency) parameterControl.Value;
                             break;
                         case ProjectorCommand.PicMuteConfig:
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.OSDLanguage:
                             _selectedProjector.OSDLanguage = (OSDLanguage) parameterControl.Value;
                             break;
-                        case ProjectorCommand.OSDMenuPos:
+                        case ProjectorCommand.OsdMenuPosition:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition) parameterControl.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.OSDMessageBox:
                             _selectedProjector.OSDMessageBox = (bool) parameterControl.Value;
                             break;
-                        case ProjectorCommand.NetworkMode:
+                        case ProjectorCommand.LanMode:
                             _selectedProjector.NetworkMode = (NetworkMode) parameterControl.Value;
                             break;
                         case ProjectorCommand.LanIP:
@@ -462,12 +462,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.LanDHCP:
                             _selectedProjector.LanDHCP = (bool) parameterControl.Value;
                             break;
-                        case ProjectorCommand.AMXControl:
+                        case ProjectorCommand.LanAmxControl:
                             _selectedProjector.LanAmxControl = (bool) parameterControl.Value;
                             break;
                         // The MAC address is shown but never written. The break still leaves
                         // commandWritten true, so BeginWriteParameter is still called for it.
-                        case ProjectorCommand.MACAddress:
+                        case ProjectorCommand.LanMac:
                             //Ignore write
                             break;
                         // The shutter is set only when the requested state differs from the stored
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                                 _selectedProjector.Power = power;
                             break;
                         }
-                        case ProjectorCommand.IRCodeEnable:
+                        case ProjectorCommand.IREnable:
                             _selectedProjector.IREnable = (bool) parameterControl.Value;
                             break;
                         case ProjectorCommand.IRCode:
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.PipMode:
                             _selectedProjector.PipMode = (bool) parameterControl.Value;
                             break;
-                        case ProjectorCommand.PipSource:
+                        case ProjectorCommand.PipInput:
                             _selectedProjector.PipInput = (PipInputMV) parameterControl.Value;
                             break;
                         case ProjectorCommand.PipPosition:
@@ -540,10 +540,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.Schedule2OffTime:
                             _selectedProjector.Schedule2OffTime = (string) parameterControl.Value;
                             break;
-                        case ProjectorCommand.Date:
+                        case ProjectorCommand.ClockDate:
                             _selectedProjector.Date = (string) parameterControl.Value;
                             break;
-                        case ProjectorCommand.Time:
+                        case ProjectorCommand.ClockTime:
                             _selectedProjector.Time = (string) parameterControl.Value;
                             break;
                         case ProjectorCommand.TimeZone:
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         /// </summary>
         private void paramLaserMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.Others);
+            UpdateTaskPaneUI(CommandCategory.System);
         }
 
         /// <summary>
@@ -707,13 +707,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             }
 
             //Disable DHCP writing on wireless LAN
-            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Lan;
+            paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
 
             //Disable Amx Control on wireless LAN
-            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Lan;
+            paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
 
             //Clear DHCP and Amx Control on wireless network
-            if (_selectedProjector.NetworkMode == NetworkMode.Wireless)
+            if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 // The flag makes Parameter_ValueChanged ignore these two programmatic changes, so
                 // clearing the boxes sends no DHCP or AMX write to the device. It must be reset
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 {
                     // Keystone and rotation exclude each other here. Pincushion disables both
                     // keystone and rotation.
-                    case WarpMode.Keystone2d:
+                    case WarpMode.Keystone:
                         EnableWarpSettings(expandableContainerKeystone, true, true);
                         EnableWarpSettings(expandableContainerRotation, false, false);
                         ResetWarpSettings(false);

@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingStatus.Size = new System.Drawing.Size(275, 32);
             this.headingStatus.TabIndex = 25;
             this.headingStatus.TabStop = false;
-            this.headingStatus.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingStatus.ValueEnum = 0;
             this.taskPaneEdid.Controls.Add(this.groupEdid);
             this.taskPaneEdid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.taskPaneEdid.Location = new System.Drawing.Point(0, 0);
@@ -62,10 +62,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramEdidModeHdbt.Indent3 = 248;
             this.paramEdidModeHdbt.Location = new System.Drawing.Point(2, 122);
             this.paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            this.paramEdidModeHdbt.Parameter = Tools.ProjectorCommand.EDIDModeHDBT;
+            this.paramEdidModeHdbt.Parameter = Tools.ProjectorCommand.EdidModeHdbt;
             this.paramEdidModeHdbt.Size = new System.Drawing.Size(275, 27);
             this.paramEdidModeHdbt.TabIndex = 4;
-            this.paramEdidModeHdbt.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramEdidModeHdbt.ValueEnum = 0;
             // 
             // paramEdidModeDp
             // 
@@ -86,10 +86,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramEdidModeDp.Indent3 = 248;
             this.paramEdidModeDp.Location = new System.Drawing.Point(2, 95);
             this.paramEdidModeDp.Name = "paramEdidModeDp";
-            this.paramEdidModeDp.Parameter = Tools.ProjectorCommand.EDIDModeDP;
+            this.paramEdidModeDp.Parameter = Tools.ProjectorCommand.EdidModeDp;
             this.paramEdidModeDp.Size = new System.Drawing.Size(275, 27);
             this.paramEdidModeDp.TabIndex = 3;
-            this.paramEdidModeDp.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramEdidModeDp.ValueEnum = 0;
             // 
             // paramEdidModeHdmi2
             // 
@@ -110,10 +110,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramEdidModeHdmi2.Indent3 = 248;
             this.paramEdidModeHdmi2.Location = new System.Drawing.Point(2, 68);
             this.paramEdidModeHdmi2.Name = "paramEdidModeHdmi2";
-            this.paramEdidModeHdmi2.Parameter = Tools.ProjectorCommand.EDIDModeHDMI2;
+            this.paramEdidModeHdmi2.Parameter = Tools.ProjectorCommand.EdidModeHdmi2;
             this.paramEdidModeHdmi2.Size = new System.Drawing.Size(275, 27);
             this.paramEdidModeHdmi2.TabIndex = 2;
-            this.paramEdidModeHdmi2.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramEdidModeHdmi2.ValueEnum = 0;
             // 
             // paramEdidModeHdmi
             // 
@@ -134,10 +134,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramEdidModeHdmi.Indent3 = 248;
             this.paramEdidModeHdmi.Location = new System.Drawing.Point(2, 41);
             this.paramEdidModeHdmi.Name = "paramEdidModeHdmi";
-            this.paramEdidModeHdmi.Parameter = Tools.ProjectorCommand.EDIDModeHDMI;
+            this.paramEdidModeHdmi.Parameter = Tools.ProjectorCommand.EdidModeHdmi;
             this.paramEdidModeHdmi.Size = new System.Drawing.Size(275, 27);
             this.paramEdidModeHdmi.TabIndex = 1;
-            this.paramEdidModeHdmi.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramEdidModeHdmi.ValueEnum = 0;
             // 
             // headingEdidSettings
             // 
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingEdidSettings.Size = new System.Drawing.Size(275, 32);
             this.headingEdidSettings.TabIndex = 0;
             this.headingEdidSettings.TabStop = false;
-            this.headingEdidSettings.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingEdidSettings.ValueEnum = 0;
             // 
             // taskPaneColorMaxMCGD
             // 
@@ -519,7 +519,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.parameterHeading4.Size = new System.Drawing.Size(275, 28);
             this.parameterHeading4.TabIndex = 8;
             this.parameterHeading4.TabStop = false;
-            this.parameterHeading4.ValueEnum = Tools.ProjectorCommand.None;
+            this.parameterHeading4.ValueEnum = 0;
             // 
             // taskPaneColor
             // 
@@ -556,7 +556,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.linkColorLiftsAndGains.Name = "linkColorLiftsAndGains";
             this.linkColorLiftsAndGains.Size = new System.Drawing.Size(275, 30);
             this.linkColorLiftsAndGains.TabIndex = 28;
-            this.linkColorLiftsAndGains.ValueEnum = Tools.ProjectorCommand.None;
+            this.linkColorLiftsAndGains.ValueEnum = 0;
             this.linkColorLiftsAndGains.Clicked += new System.EventHandler(this.linkColorLiftsAndGains_Clicked);
             // 
             // linkColorManualColorMatching
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.linkColorManualColorMatching.Name = "linkColorManualColorMatching";
             this.linkColorManualColorMatching.Size = new System.Drawing.Size(275, 25);
             this.linkColorManualColorMatching.TabIndex = 27;
-            this.linkColorManualColorMatching.ValueEnum = Tools.ProjectorCommand.None;
+            this.linkColorManualColorMatching.ValueEnum = 0;
             this.linkColorManualColorMatching.Clicked += new System.EventHandler(this.linkColorManualColorMatching_Clicked);
             // 
             // linkColorColorMax
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new System.Drawing.Size(275, 25);
             this.linkColorColorMax.TabIndex = 22;
-            this.linkColorColorMax.ValueEnum = Tools.ProjectorCommand.None;
+            this.linkColorColorMax.ValueEnum = 0;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             // 
             // paramColorTemp
@@ -606,10 +606,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = Tools.ProjectorCommand.ColorTemperature;
+            this.paramColorTemp.Parameter = Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
-            this.paramColorTemp.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramColorTemp.ValueEnum = 0;
             // 
             // paramColorMode
             // 
@@ -629,7 +629,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramColorMode.Parameter = Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(275, 27);
             this.paramColorMode.TabIndex = 2;
-            this.paramColorMode.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramColorMode.ValueEnum = 0;
             // 
             // paramColorSpace
             // 
@@ -647,10 +647,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = Tools.ProjectorCommand.ColorSpaceSelect;
+            this.paramColorSpace.Parameter = Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramColorSpace.TabIndex = 0;
-            this.paramColorSpace.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramColorSpace.ValueEnum = 0;
             // 
             // headingColor
             // 
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingColor.Size = new System.Drawing.Size(275, 32);
             this.headingColor.TabIndex = 0;
             this.headingColor.TabStop = false;
-            this.headingColor.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingColor.ValueEnum = 0;
             // 
             // taskPaneClockAdjust
             // 
@@ -705,10 +705,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramClockTimeZone.Parameter = Tools.ProjectorCommand.ClockTimeZone;
+            this.paramClockTimeZone.Parameter = Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             this.paramClockTimeZone.TabIndex = 25;
-            this.paramClockTimeZone.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramClockTimeZone.ValueEnum = 0;
             // 
             // paramClockTime
             // 
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramClockTime.Parameter = Tools.ProjectorCommand.ClockTime;
             this.paramClockTime.Size = new System.Drawing.Size(275, 27);
             this.paramClockTime.TabIndex = 24;
-            this.paramClockTime.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramClockTime.ValueEnum = 0;
             // 
             // paramClockDate
             // 
@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramClockDate.Parameter = Tools.ProjectorCommand.ClockDate;
             this.paramClockDate.Size = new System.Drawing.Size(275, 27);
             this.paramClockDate.TabIndex = 23;
-            this.paramClockDate.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramClockDate.ValueEnum = 0;
             // 
             // headingClockAdjust
             // 
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingClockAdjust.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingClockAdjust.Size = new System.Drawing.Size(275, 32);
             this.headingClockAdjust.TabIndex = 21;
-            this.headingClockAdjust.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingClockAdjust.ValueEnum = 0;
             // 
             // taskPaneSizePos
             // 
@@ -787,7 +787,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
             this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
-            this.headingGeometryPos.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingGeometryPos.ValueEnum = 0;
             // 
             // taskPaneShutter
             // 
@@ -820,10 +820,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramShutterActive.Indent3 = 248;
             this.paramShutterActive.Location = new System.Drawing.Point(2, 41);
             this.paramShutterActive.Name = "paramShutterActive";
-            this.paramShutterActive.Parameter = Tools.ProjectorCommand.ShutterMode;
+            this.paramShutterActive.Parameter = Tools.ProjectorCommand.ShutterActive;
             this.paramShutterActive.Size = new System.Drawing.Size(271, 27);
             this.paramShutterActive.TabIndex = 45;
-            this.paramShutterActive.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramShutterActive.ValueEnum = 0;
             // 
             // headingShutter
             // 
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingShutter.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingShutter.Size = new System.Drawing.Size(271, 32);
             this.headingShutter.TabIndex = 45;
-            this.headingShutter.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingShutter.ValueEnum = 0;
             // 
             // taskPaneVGASetup
             // 
@@ -877,10 +877,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramVGASyncLevel.Parameter = Tools.ProjectorCommand.VGASyncLevelAdjust;
+            this.paramVGASyncLevel.Parameter = Tools.ProjectorCommand.VGASyncLevel;
             this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             this.paramVGASyncLevel.TabIndex = 21;
-            this.paramVGASyncLevel.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramVGASyncLevel.ValueEnum = 0;
             // 
             // paramVGATracking
             // 
@@ -897,10 +897,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramVGATracking.Parameter = Tools.ProjectorCommand.VGATrackingAdjust;
+            this.paramVGATracking.Parameter = Tools.ProjectorCommand.VGATracking;
             this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
             this.paramVGATracking.TabIndex = 1;
-            this.paramVGATracking.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramVGATracking.ValueEnum = 0;
             // 
             // paramVGAPhase
             // 
@@ -917,10 +917,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = Tools.ProjectorCommand.VGAPhaseAdjust;
+            this.paramVGAPhase.Parameter = Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
             this.paramVGAPhase.TabIndex = 0;
-            this.paramVGAPhase.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramVGAPhase.ValueEnum = 0;
             // 
             // headingVGASetup
             // 
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingVGASetup.Size = new System.Drawing.Size(275, 32);
             this.headingVGASetup.TabIndex = 20;
             this.headingVGASetup.TabStop = false;
-            this.headingVGASetup.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingVGASetup.ValueEnum = 0;
             // 
             // taskPaneLiftsAndGains
             // 
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.buttonLiftsGainsReset.Name = "buttonLiftsGainsReset";
             this.buttonLiftsGainsReset.Size = new System.Drawing.Size(279, 30);
             this.buttonLiftsGainsReset.TabIndex = 25;
-            this.buttonLiftsGainsReset.ValueEnum = Tools.ProjectorCommand.None;
+            this.buttonLiftsGainsReset.ValueEnum = 0;
             this.buttonLiftsGainsReset.Clicked += new System.EventHandler(this.buttonLiftsGainsReset_Clicked);
             // 
             // paramBlueGain
@@ -995,10 +995,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = Tools.ProjectorCommand.BlueGainAdjust;
+            this.paramBlueGain.Parameter = Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(279, 45);
             this.paramBlueGain.TabIndex = 24;
-            this.paramBlueGain.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramBlueGain.ValueEnum = 0;
             // 
             // paramGreenGain
             // 
@@ -1014,10 +1014,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = Tools.ProjectorCommand.GreenGainAdjust;
+            this.paramGreenGain.Parameter = Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(279, 35);
             this.paramGreenGain.TabIndex = 23;
-            this.paramGreenGain.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramGreenGain.ValueEnum = 0;
             // 
             // paramRedGain
             // 
@@ -1033,10 +1033,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramRedGain.Parameter = Tools.ProjectorCommand.RedGainAdjust;
+            this.paramRedGain.Parameter = Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(279, 35);
             this.paramRedGain.TabIndex = 21;
-            this.paramRedGain.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramRedGain.ValueEnum = 0;
             // 
             // headingRGBGain
             // 
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingRGBGain.Size = new System.Drawing.Size(279, 32);
             this.headingRGBGain.TabIndex = 22;
             this.headingRGBGain.TabStop = false;
-            this.headingRGBGain.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingRGBGain.ValueEnum = 0;
             // 
             // paramBlueLift
             // 
@@ -1070,10 +1070,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = Tools.ProjectorCommand.BlueLiftAdjust;
+            this.paramBlueLift.Parameter = Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
             this.paramBlueLift.TabIndex = 20;
-            this.paramBlueLift.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramBlueLift.ValueEnum = 0;
             // 
             // paramGreenLift
             // 
@@ -1089,10 +1089,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = Tools.ProjectorCommand.GreenLiftAdjust;
+            this.paramGreenLift.Parameter = Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
             this.paramGreenLift.TabIndex = 19;
-            this.paramGreenLift.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramGreenLift.ValueEnum = 0;
             // 
             // paramRedLift
             // 
@@ -1108,10 +1108,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramRedLift.Parameter = Tools.ProjectorCommand.RedLiftAdjust;
+            this.paramRedLift.Parameter = Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(279, 35);
             this.paramRedLift.TabIndex = 18;
-            this.paramRedLift.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramRedLift.ValueEnum = 0;
             // 
             // headingRGBLifts
             // 
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingRGBLifts.Size = new System.Drawing.Size(279, 32);
             this.headingRGBLifts.TabIndex = 17;
             this.headingRGBLifts.TabStop = false;
-            this.headingRGBLifts.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingRGBLifts.ValueEnum = 0;
             // 
             // taskPanePresets
             // 
@@ -1166,7 +1166,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.buttonSavePreset.Name = "buttonSavePreset";
             this.buttonSavePreset.Size = new System.Drawing.Size(275, 30);
             this.buttonSavePreset.TabIndex = 4;
-            this.buttonSavePreset.ValueEnum = Tools.ProjectorCommand.None;
+            this.buttonSavePreset.ValueEnum = 0;
             this.buttonSavePreset.Clicked += new System.EventHandler(this.buttonSavePreset_Clicked);
             // 
             // buttonRecallPreset
@@ -1183,7 +1183,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.buttonRecallPreset.Name = "buttonRecallPreset";
             this.buttonRecallPreset.Size = new System.Drawing.Size(275, 30);
             this.buttonRecallPreset.TabIndex = 3;
-            this.buttonRecallPreset.ValueEnum = Tools.ProjectorCommand.None;
+            this.buttonRecallPreset.ValueEnum = 0;
             this.buttonRecallPreset.Clicked += new System.EventHandler(this.buttonRecallPreset_Clicked);
             // 
             // paramMemoryPreset
@@ -1202,10 +1202,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = Tools.ProjectorCommand.MemoryPreset;
+            this.paramMemoryPreset.Parameter = Tools.ProjectorCommand.RecallPreset;
             this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
             this.paramMemoryPreset.TabIndex = 2;
-            this.paramMemoryPreset.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramMemoryPreset.ValueEnum = 0;
             // 
             // headingMemoryPresets
             // 
@@ -1223,7 +1223,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.headingMemoryPresets.Size = new System.Drawing.Size(275, 37);
             this.headingMemoryPresets.TabIndex = 1;
             this.headingMemoryPresets.TabStop = false;
-            this.headingMemoryPresets.ValueEnum = Tools.ProjectorCommand.None;
+            this.headingMemoryPresets.ValueEnum = 0;
             // 
             // taskPaneManualColorMatching
             // 
@@ -1264,7 +1264,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             this.buttonResetManualColorMatch.Name = "buttonResetManualColorMatch";
             this.buttonResetManualColorMatch.Size = new System.Drawing.Size(275, 30);
             this.buttonResetManualColorMatch.TabIndex = 60;
-            this.buttonResetManualColorMatch.ValueEnum = Tools.ProjectorCommand.None;
+            this.buttonResetManualColorMatch.ValueEnum = 0;
             this.buttonResetManualColorMatch.Clicked += new System.EventHandler(this.buttonResetManualColorMatch_Clicked);
             // 
             // expandableContainerColorWB
@@ -1297,10 +1297,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = Tools.ProjectorCommand.BlueAdjust;
+            this.paramColorWBBlue.Parameter = Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBBlue.TabIndex = 57;
-            this.paramColorWBBlue.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramColorWBBlue.ValueEnum = 0;
             // 
             // paramColorWBGreen
             // 
@@ -1316,10 +1316,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = Tools.ProjectorCommand.GreenAdjust;
+            this.paramColorWBGreen.Parameter = Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBGreen.TabIndex = 56;
-            this.paramColorWBGreen.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramColorWBGreen.ValueEnum = 0;
             // 
             // paramColorWBRed
             // 
@@ -1335,10 +1335,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = Tools.ProjectorCommand.RedAdjust;
+            this.paramColorWBRed.Parameter = Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBRed.TabIndex = 55;
-            this.paramColorWBRed.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramColorWBRed.ValueEnum = 0;
             // 
             // expandableContainerColorYellow
             // 
@@ -1370,10 +1370,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = Tools.ProjectorCommand.YellowGainAdjust;
+            this.paramColorYellowGain.Parameter = Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowGain.TabIndex = 57;
-            this.paramColorYellowGain.ValueEnum = Tools.ProjectorCommand.None;
+            this.paramColorYellowGain.ValueEnum = 0;
             // 
             // paramColorYellowSaturation
             // 
@@ -1389,7 +1389,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = Tools.ProjectorCommand.YellowSaturationAdjust;
+            this.paramColorYellowSaturation.Parameter = Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
         }
     }

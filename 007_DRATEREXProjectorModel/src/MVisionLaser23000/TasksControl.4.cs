@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 				case CommandCategory.Blanking:
 					taskPaneToDraw = taskPaneBlanking;
 					break;
-				case CommandCategory.IrisLevel:
+				case CommandCategory.EB:
 					taskPaneToDraw = taskPaneEB;
 					break;
 				case CommandCategory.Edid:
@@ -91,10 +91,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 				case CommandCategory.NetworkSetting:
 					taskPaneToDraw = taskPaneNetworkSetup;
 					break;
-				case CommandCategory.IRSensor:
+				case CommandCategory.IR:
 					taskPaneToDraw = taskPaneIR;
 					break;
-				case CommandCategory.FreezePIP:
+				case CommandCategory.PIP:
 					taskPaneToDraw = taskPanePIP;
 					break;
 				case CommandCategory.ClockAdjust:

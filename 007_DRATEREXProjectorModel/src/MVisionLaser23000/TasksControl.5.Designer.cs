@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorYellowHue.Name = "paramColorYellowHue";
 			this.paramColorYellowHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorYellowHue;
+			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorMagentaGain.Name = "paramColorMagentaGain";
 			this.paramColorMagentaGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaGain;
+			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
 			this.paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaSaturation;
+			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorMagentaHue.Name = "paramColorMagentaHue";
 			this.paramColorMagentaHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMagentaHue;
+			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorCyanGain.Name = "paramColorCyanGain";
 			this.paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanGain;
+			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorCyanSaturation.Name = "paramColorCyanSaturation";
 			this.paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanSaturation;
+			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorCyanHue.Name = "paramColorCyanHue";
 			this.paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorCyanHue;
+			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorBlueGain.Name = "paramColorBlueGain";
 			this.paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueGain;
+			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
 			this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueGain.TabIndex = 57;
 			this.paramColorBlueGain.ValueEnum = 0;
@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorBlueSaturation.Name = "paramColorBlueSaturation";
 			this.paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueSaturation;
+			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
 			this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueSaturation.TabIndex = 56;
 			this.paramColorBlueSaturation.ValueEnum = 0;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorBlueHue.Name = "paramColorBlueHue";
 			this.paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueHue;
+			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
 			this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueHue.TabIndex = 55;
 			this.paramColorBlueHue.ValueEnum = 0;
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorGreenGain.Name = "paramColorGreenGain";
 			this.paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenGain;
+			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
 			this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenGain.TabIndex = 57;
 			this.paramColorGreenGain.ValueEnum = 0;
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorGreenSaturation.Name = "paramColorGreenSaturation";
 			this.paramColorGreenSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenSaturation;
+			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
 			this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenSaturation.TabIndex = 56;
 			this.paramColorGreenSaturation.ValueEnum = 0;
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorGreenHue.Name = "paramColorGreenHue";
 			this.paramColorGreenHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenHue;
+			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
 			this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenHue.TabIndex = 55;
 			this.paramColorGreenHue.ValueEnum = 0;
@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorRedGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorRedGain.Name = "paramColorRedGain";
 			this.paramColorRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedGain;
+			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
 			this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedGain.TabIndex = 57;
 			this.paramColorRedGain.ValueEnum = 0;
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorRedSaturation.Name = "paramColorRedSaturation";
 			this.paramColorRedSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedSaturation;
+			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
 			this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedSaturation.TabIndex = 56;
 			this.paramColorRedSaturation.ValueEnum = 0;
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramColorRedHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorRedHue.Name = "paramColorRedHue";
 			this.paramColorRedHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedHue;
+			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
 			this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedHue.TabIndex = 55;
 			this.paramColorRedHue.ValueEnum = 0;

@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 case CommandCategory.ColorMax:
                     paramColorMax.Value = (int)_selectedProjector.ColorMax;
                     break;
-                case CommandCategory.ColorMatchGammaDetailMC:
+                case CommandCategory.ManualColorMatchingMcgdConfig:
                     // NumericUpDown throws ArgumentOutOfRangeException when Value falls outside
                     // Minimum..Maximum, so each reading is clamped to the control's own range
                     // first. For example, a reading of 0.72 with Maximum 0.6 is shown as 0.6. The
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
                     break;
-                case CommandCategory.ColorMatchGammaDetailTCGD1:
+                case CommandCategory.ManualColorMatchingTcgd1Config:
                     // Tcgd1Data must hold at least 14 entries in the order G, R, B, W, M, Y and C,
                     // each as an x,y pair. Each value is clamped into the spinner's range for the
                     // same reason as the MC block, so an out-of-range reading is pinned to the
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
                     nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
-                case CommandCategory.ColorMatchGammaDetailTCGD2:
+                case CommandCategory.ManualColorMatchingTcgd2Config:
                     // This block mirrors the TCGD1 block and reads Tcgd2Data, which must also hold
                     // at least 14 entries in the same colour order.
                     nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.ColorMatchingAdvanced:
+                case CommandCategory.ManualColorMatching:
                     paramAutoTestPattern.Value = _selectedProjector.AutoTestPattern;
                     paramColorBlueGain.Value = (int)_selectedProjector.HSGGainBlue;
                     paramColorBlueHue.Value = (int)_selectedProjector.HSGHueBlue;
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramColorWBGreen.Value = (int)_selectedProjector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = (int)_selectedProjector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.ColorMatchingLiftsGains:
+                case CommandCategory.LiftsAndGains:
                     paramRedGain.Value = (int)_selectedProjector.RedGain;
                     paramGreenGain.Value = (int)_selectedProjector.GreenGain;
                     paramBlueGain.Value = (int)_selectedProjector.BlueGain;
@@ -153,8 +153,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     break;
 
                 // LaserModes and LightMode fill the same four controls.
-                case CommandCategory.LaserModes:
-                case CommandCategory.LightMode:
+                case CommandCategory.LightControl:
+                case CommandCategory.Driver:
                     paramLaserMode.Value = (int)_selectedProjector.LaserMode;
                     paramLaserPower.Value = _selectedProjector.LaserPower;
                     paramLaserHours.Value = _selectedProjector.LaserHours;
@@ -177,14 +177,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
                     paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
                     break;
-                case CommandCategory.DisplayEDIDMode:
+                case CommandCategory.HDMIConfig:
                     paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
                     paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
                     paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
                     paramEdidModeHdbt.Value = (int)_selectedProjector.EdidModeHdbt;
                     break;
                 // No controls are filled for EDID data.
-                case CommandCategory.DisplayEDIDData:
+                case CommandCategory.VGAConfig:
                     break;
                 case CommandCategory.VGASetup:
                     paramVGATracking.Value = (int)_selectedProjector.VGATracking;
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramVGAPhase.Value = (int)_selectedProjector.VGAPhase;
                     break;
                 // No controls are filled for the auto VGA category.
-                case CommandCategory.VGAAutoVGA:
+                case CommandCategory.VGA_02_VOWON:
                     break;
                 case CommandCategory.Warp:
                     cboWarpMode.Value = (int)_selectedProjector.ActiveWarp;
@@ -254,17 +254,17 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramEBStartT.Value = _selectedProjector.EdgeBlendTopStart;
                     paramEBStartB.Value = _selectedProjector.EdgeBlendBottomStart;
                     break;
-                case CommandCategory.Filters:
+                case CommandCategory.VideoFilters:
                     paramSharpness.Value = (int)_selectedProjector.Sharpness;
                     paramNoiseReduction.Value = (int)_selectedProjector.NoiseReduction;
                     break;
-                case CommandCategory.BlankingControl:
+                case CommandCategory.Blanking:
                     paramBlankingT.Value = _selectedProjector.BlankingTop;
                     paramBlankingB.Value = _selectedProjector.BlankingBottom;
                     paramBlankingL.Value = _selectedProjector.BlankingLeft;
                     paramBlankingR.Value = _selectedProjector.BlankingRight;
                     break;
-                case CommandCategory.SystemConfigSetup:
+                case CommandCategory.Setup:
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramStartupLogo.Value = (int)_selectedProjector.StartupLogo;
                     paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
@@ -278,10 +278,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramPicMuteConfig.Value = (int)_selectedProjector.PicMuteConfig;
                     paramNoSignalLightOff.Value = (int)_selectedProjector.NoSignalLightOff;
                     break;
-                case CommandCategory.SystemConfigMemory:
+                case CommandCategory.MemoryRecall:
                     paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
                     break;
-                case CommandCategory.NetworkLAN:
+                case CommandCategory.NetworkConfiguration:
                     paramLanMode.Value = (int)_selectedProjector.NetworkMode;
                     paramLanIP.Value = _selectedProjector.LanIP;
                     paramLanSubnet.Value = _selectedProjector.LanSubnet;
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramLanAmxControl.Value = _selectedProjector.LanAmxControl;
                     paramLanMac.Value = _selectedProjector.MAC;
                     break;
-                case CommandCategory.SystemMonitoring:
+                case CommandCategory.SystemConfig:
                     paramSoftVersion.Value = _selectedProjector.SoftVersion;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -299,12 +299,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     // readings are converted with ToString.
                     paramActiveSource.Value = _selectedProjector.ActiveSource.ToString();
                     paramSignalInfo.Value = _selectedProjector.Signal;
-                    paramHRefresh.Value = (int)_selectedProjector.HRefresh;
-                    paramVRefresh.Value = (int)_selectedProjector.VRefresh;
-                    paramPixelClock.Value = (int)_selectedProjector.PixelClock;
+                    paramHRefresh.Value = _selectedProjector.HRefresh;
+                    paramVRefresh.Value = _selectedProjector.VRefresh;
+                    paramPixelClock.Value = _selectedProjector.PixelClock;
                     paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
                     break;
-                case CommandCategory.SystemMonitoring3:
+                case CommandCategory.Status:
                     paramACVoltage.Value = _selectedProjector.ACVoltage;
                     paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
                     paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramAltitudeInfo.Value = _selectedProjector.AltitudeInfo.ToString();
                     paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.SystemMonitoring2:
+                case CommandCategory.Temperatures:
                     paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
                     paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
                     paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
@@ -333,19 +333,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramPWNbr2Temp.Value = _selectedProjector.PWNbr2Temp;
                     break;
 
-                case CommandCategory.SystemMonitoringError:
+                case CommandCategory.ErrorInformation:
                     paramErrorStatus.Value = _selectedProjector.ErrorStatus.ToString();
                     paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
                     break;
-                case CommandCategory.SystemConfigDisplay:
+                case CommandCategory.OSD:
                     paramOSDLanguage.Value = (int)_selectedProjector.OSDLanguage;
                     paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
                     paramOSDTransparency.Value = (int)_selectedProjector.OSDTransparency;
                     paramOSDTimer.Value = (int)_selectedProjector.OSDTimer;
                     paramOSDRotation.Value = (int)_selectedProjector.OSDRotation;
-                    paramOSDMessageBox.Value = (int)_selectedProjector.OSDMessageBox;
+                    paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
                     break;
-                case CommandCategory.SystemConfigInfrared:
+                case CommandCategory.Infrared:
                     paramInfraredEnable.Value = _selectedProjector.IREnable;
                     paramInfraredCode.Value = (int)_selectedProjector.IRCode;
                     break;
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         {
             switch (category)
             {
-                case CommandCategory.LaserModes:
+                case CommandCategory.LightControl:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Basic:
@@ -407,30 +407,30 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 case CommandCategory.EdgeBlending:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
-                case CommandCategory.BlankingControl:
+                case CommandCategory.Blanking:
                     UpdateBlankingTaskPaneUI();
                     break;
                 case CommandCategory.Settings3D:
                     UpdateSettings3DTaskPaneUI();
                     break;
-                // This case is keyed on SystemConfigSchedule, which is a different category from
+                // This case is keyed on SystemSetup, which is a different category from
                 // SchedulePower further down.
-                case CommandCategory.SystemConfigSchedule:
+                case CommandCategory.SystemSetup:
                     UpdateSystemConfigTaskPaneUI();
                     break;
-                case CommandCategory.SystemMonitoringError:
+                case CommandCategory.ErrorInformation:
                     UpdateErrorInformationTaskPaneUI();
                     break;
                 case CommandCategory.PictureInPicture:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.NetworkLAN:
+                case CommandCategory.NetworkConfiguration:
                     UpdateNetworkPanelUI();
                     break;
                 case CommandCategory.SchedulePower:
                     UpdateSchedulePowerDayTime();
                     break;
-                case CommandCategory.DisplayEDIDData:
+                case CommandCategory.VGAConfig:
                     break;
                 default:
                     break;
@@ -473,7 +473,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             Format3D fmt = (Format3D)param3DFormat.Value;
             // Any 3D format other than None or DLP turns off colour mode, colour temperature,
             // every colour sub-page link and the auto test pattern.
-            if ((fmt != Format3D.None) && (fmt != Format3D.DLP))
+            if ((fmt != Format3D.Off) && (fmt != Format3D.DualPipe))
             {
                 paramColorTemp.Enabled = false;
                 paramColorMode.Enabled = false;
@@ -488,8 +488,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 // on an earlier call.
                 paramColorMode.Enabled = true;
                 ColorMode mode = (ColorMode)paramColorMode.Value;
-                // Each mode enables only its own controls: ColorMax enables its link, WhiteBalance
-                // enables colour temperature, LiftAndGains enables its link, and HSG enables
+                // Each mode enables only its own controls: ColorMax enables its link, ColorTemperature
+                // enables colour temperature, GainsAndLifts enables its link, and HSG enables
                 // manual matching together with the auto test pattern. A mode without a case
                 // leaves the previous enabled states unchanged.
                 switch (mode)
@@ -501,14 +501,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         linkColorLiftsAndGains.Enabled = false;
                         paramAutoTestPattern.Enabled = false;
                         break;
-                    case ColorMode.WhiteBalance:
+                    case ColorMode.ColorTemperature:
                         paramColorTemp.Enabled = true;
                         linkColorColorMax.Enabled = false;
                         linkColorManualColorMatching.Enabled = false;
                         linkColorLiftsAndGains.Enabled = false;
                         paramAutoTestPattern.Enabled = false;
                         break;
-                    case ColorMode.LiftAndGains:
+                    case ColorMode.GainsAndLifts:
                         paramColorTemp.Enabled = false;
                         linkColorColorMax.Enabled = false;
                         linkColorManualColorMatching.Enabled = false;

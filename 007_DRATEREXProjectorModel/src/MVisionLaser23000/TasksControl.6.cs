@@ -22,18 +22,18 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			// only for TiledZoom. Values not listed leave the links unchanged.
 			switch (colormax)
 			{
-				case ColorMax.Disabled:
-				case ColorMax.TiledAndCustom:
+				case ColorMax.HDTV:
+				case ColorMax.Peak:
                     this.linkColorMaxMCGD.Enabled = true;
                     this.linkColorMaxTCGD1.Enabled = false;
                     this.linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.Tiled:
+				case ColorMax.User1:
                     this.linkColorMaxMCGD.Enabled = true;
                     this.linkColorMaxTCGD1.Enabled = true;
                     this.linkColorMaxTCGD2.Enabled = false;
 					break;
-				case ColorMax.TiledZoom:
+				case ColorMax.User2:
                     this.linkColorMaxMCGD.Enabled = true;
                     this.linkColorMaxTCGD1.Enabled = false;
                     this.linkColorMaxTCGD2.Enabled = true;
@@ -47,7 +47,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
 			// Only the Disabled format turns off the 3D sub-settings; every other format enables
 			// all of them.
-			if (format == Format3D.Disabled)
+			if (format == Format3D.Off)
 			{
 				this.param3DDarktime.Enabled = false;
 				this.param3DEyeSwap.Enabled = false;
@@ -107,8 +107,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 case WarpMode.Arc:
                     EnableWarpSettings(this.expandableContainerArc, true, true);
                     break;
-                case WarpMode.Disabled:
-                case WarpMode.Curved:
+                case WarpMode.Off:
+                case WarpMode.Custom:
                 default:
                     // A null container with forceClose leaves every warp group disabled and
                     // collapsed; Disabled, Curved and any unknown mode share this path.
@@ -183,14 +183,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			if (_selectedProjector.ErrorStatus == ErrorStatus.Error)
 			{
 				AsyncStateData asyncState = new AsyncStateData(CommandCategory.ErrorInformation, _selectedView, taskPaneErrorInformation);
-				_selectedProjector.BeginReadParameter(ProjectorCommand.ReadErrorInformation, new AsyncCallback(this.Projector_ReadParameterAsyncCallback), asyncState);
+				_selectedProjector.BeginReadParameter(ProjectorCommand.ErrorCode, new AsyncCallback(this.Projector_ReadParameterAsyncCallback), asyncState);
 			}
 		}
 
 		internal void UpdatePIPTaskPaneUI()
 		{
             // PictureInPicture will be disabled if Format3D != Disable or Edge Blend is On
-            if (_selectedProjector.Format3D != Format3D.Disabled || _selectedProjector.EdgeBlendStatus == true)
+            if (_selectedProjector.Format3D != Format3D.Off || _selectedProjector.EdgeBlendStatus == true)
             {
                 this.paramPIPMode.Enabled = false;
             }
@@ -268,11 +268,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
 			// The warp mode is reset only on a hard reset; a soft reset keeps the current mode and
 			// only clears the per-mode geometry values.
-			if (cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.SetWarpMode].Default && hardReset)
+			if (cboWarpMode.Value != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
 			{
 				dirty = true;
-                cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.SetWarpMode].Default;
-				_selectedProjector.ActiveWarp = WarpMode.Disabled;
+                cboWarpMode.Value = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+				_selectedProjector.ActiveWarp = WarpMode.Off;
 			}
 
 			if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -361,31 +361,31 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			{
 				dirty = true;
 				paramArcTop.Value = 0;
-				_selectedProjector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.SetArcTop].Default;
+				_selectedProjector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
 			}
 			if (paramArcBottom.Value != 0)
 			{
 				dirty = true;
 				paramArcBottom.Value = 0;
-				_selectedProjector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.SetArcBottom].Default;
+				_selectedProjector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
 			}
 			if (paramArcLeft.Value != 0)
 			{
 				dirty = true;
 				paramArcLeft.Value = 0;
-				_selectedProjector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.SetArcLeft].Default;
+				_selectedProjector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
 			}
 			if (paramArcRight.Value != 0)
 			{
 				dirty = true;
 				paramArcRight.Value = 0;
-				_selectedProjector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.SetArcRight].Default;
+				_selectedProjector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
 			}
 
 			// Cleared before sending the command so handlers triggered after the reset behave as
 			// for normal edits.
 			_internalChanging = false;
-			if (dirty) this.ExecuteCommand(ProjectorCommand.ResetWarpSettings);
+			if (dirty) this.ExecuteCommand(ProjectorCommand.WarpReset);
 		}
 
 		internal void ResetEdgeBlendSettings()
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramEBStartL.Value = this.paramEBStartL.ParameterInfo.Default;
 			this.paramEBStartR.Value = this.paramEBStartR.ParameterInfo.Default;
             this.paramEBBLUAll.Value = this.paramEBBLUAll.ParameterInfo.Default;
-            this.ExecuteCommand(ProjectorCommand.ResetEdgeBlendSettings);
+            this.ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
 
 		internal void ResetBlankingSettings()
@@ -440,7 +440,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramBlankingB.Value = this.paramBlankingB.ParameterInfo.Default;
 			this.paramBlankingL.Value = this.paramBlankingL.ParameterInfo.Default;
 			this.paramBlankingR.Value = this.paramBlankingR.ParameterInfo.Default;
-            this.ExecuteCommand(ProjectorCommand.ResetBlankingSettings);
+            this.ExecuteCommand(ProjectorCommand.BlankingReset);
 		}
 
 		internal void ReadProjectorConfiguration()
@@ -448,13 +448,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			// The projector may not yet be assigned if this runs before initialization completes.
 			if (_selectedProjector == null) return; // possible race condition with Initialize
 
-			AsyncStateData asyncState = new AsyncStateData(CommandCategory.GlobalParameters, _selectedView, null);
+			AsyncStateData asyncState = new AsyncStateData(CommandCategory.CurrentConfiguration, _selectedView, null);
 			// The pane is refreshed only when the read was started; a false return leaves the
 			// display unchanged.
-			if (_selectedProjector.BeginReadCategorySettings(CommandCategory.GlobalParameters, new AsyncCallback(this.Projector_ReadCategoryAsyncCallback), asyncState))
+			if (_selectedProjector.BeginReadCategorySettings(CommandCategory.CurrentConfiguration, new AsyncCallback(this.Projector_ReadCategoryAsyncCallback), asyncState))
 			{
-				this.DisplayTaskPaneParameters(CommandCategory.GlobalParameters);
-				this.UpdateTaskPaneUI(CommandCategory.GlobalParameters);
+				this.DisplayTaskPaneParameters(CommandCategory.CurrentConfiguration);
+				this.UpdateTaskPaneUI(CommandCategory.CurrentConfiguration);
 			}
 		}
 		#endregion
@@ -491,13 +491,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 this.paramEBWidthB.Value == EB_WIDTH_OFF &&
                 this.paramEBWidthL.Value == EB_WIDTH_OFF &&
                 this.paramEBWidthR.Value == EB_WIDTH_OFF)
-                return EdgeBlendMode.None;
+                return EdgeBlendMode.Off;
             else if (
                 this.paramEBWidthT.Value != EB_WIDTH_OFF &&
                 this.paramEBWidthB.Value != EB_WIDTH_OFF &&
                 this.paramEBWidthL.Value != EB_WIDTH_OFF &&
                 this.paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.FourEdge;
+                return EdgeBlendMode.FourSide;
             else if (
                 this.paramEBWidthT.Value != EB_WIDTH_OFF && this.paramEBWidthB.Value == EB_WIDTH_OFF && this.paramEBWidthL.Value == EB_WIDTH_OFF && this.paramEBWidthR.Value == EB_WIDTH_OFF ||
                 this.paramEBWidthT.Value == EB_WIDTH_OFF && this.paramEBWidthB.Value != EB_WIDTH_OFF && this.paramEBWidthL.Value == EB_WIDTH_OFF && this.paramEBWidthR.Value == EB_WIDTH_OFF ||
@@ -505,9 +505,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 this.paramEBWidthT.Value == EB_WIDTH_OFF && this.paramEBWidthB.Value == EB_WIDTH_OFF && this.paramEBWidthL.Value == EB_WIDTH_OFF && this.paramEBWidthR.Value != EB_WIDTH_OFF ||
                 this.paramEBWidthT.Value != EB_WIDTH_OFF && this.paramEBWidthB.Value != EB_WIDTH_OFF && this.paramEBWidthL.Value == EB_WIDTH_OFF && this.paramEBWidthR.Value == EB_WIDTH_OFF ||
                 this.paramEBWidthT.Value == EB_WIDTH_OFF && this.paramEBWidthB.Value == EB_WIDTH_OFF && this.paramEBWidthL.Value != EB_WIDTH_OFF && this.paramEBWidthR.Value != EB_WIDTH_OFF)
-                return EdgeBlendMode.TwoEdge;
+                return EdgeBlendMode.OneBank;
             else
-                return EdgeBlendMode.Mixed;
+                return EdgeBlendMode.SixBank;
         }
         #endregion
 

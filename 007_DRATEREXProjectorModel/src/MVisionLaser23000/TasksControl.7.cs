@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             taskPaneVGASetup.Text = "VGA Setup";
             taskPaneVGASetup.Tag = CommandCategory.VGASetup;
 			taskPaneVideoFilters.Text = "Video Filters";
-			taskPaneVideoFilters.Tag = CommandCategory.Filters;
+			taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
 			taskPaneWarp.Text = "Warp";
 			taskPaneWarp.Tag = CommandCategory.Warp;
 			taskPaneColor.Text = "Color";
@@ -60,11 +60,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			taskPaneColorMaxTCGD2.Text = "TCGD2";
 			taskPaneColorMaxTCGD2.Tag = CommandCategory.TCGD2;
 			taskPaneManualColorMatching.Text = "Manual Color Matching";
-			taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatch;
+			taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
             taskPaneLiftsAndGains.Text = "Lifts and Gains";
             taskPaneLiftsAndGains.Tag = CommandCategory.LiftsAndGains;
 			taskPaneEB.Text = "Edge Blend";
-			taskPaneEB.Tag = CommandCategory.EDGE;
+			taskPaneEB.Tag = CommandCategory.EdgeBlend;
 			taskPaneInput.Text = "Input Source";
 			taskPaneInput.Tag = CommandCategory.Input;
             taskPaneInformation.Text = "Information";

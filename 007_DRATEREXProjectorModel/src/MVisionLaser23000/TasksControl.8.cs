@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramEBWidthR.Name = "paramEBWidthR";
             paramEBWidthR.NUDIncrement = new decimal(new[] {1, 0, 0, 0});
             paramEBWidthR.Padding = new Padding(0, 8, 0, 0);
-            paramEBWidthR.Parameter = ProjectorCommand.MVisionLaser_EBWidthR;
+            paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             paramEBWidthR.Size = new Size(275, 43);
             paramEBWidthR.TabIndex = 19;
             paramEBWidthR.ValueEnum = 0;
@@ -62,7 +62,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramEBWidthL.Name = "paramEBWidthL";
             paramEBWidthL.NUDIncrement = new decimal(new[] {1, 0, 0, 0});
             paramEBWidthL.Padding = new Padding(0, 8, 0, 0);
-            paramEBWidthL.Parameter = ProjectorCommand.MVisionLaser_EBWidthL;
+            paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             paramEBWidthL.Size = new Size(275, 43);
             paramEBWidthL.TabIndex = 18;
             paramEBWidthL.ValueEnum = 0;
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramEBWidthB.Name = "paramEBWidthB";
             paramEBWidthB.NUDIncrement = new decimal(new[] {1, 0, 0, 0});
             paramEBWidthB.Padding = new Padding(0, 8, 0, 0);
-            paramEBWidthB.Parameter = ProjectorCommand.MVisionLaser_EBWidthB;
+            paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             paramEBWidthB.Size = new Size(275, 43);
             paramEBWidthB.TabIndex = 17;
             paramEBWidthB.ValueEnum = 0;
@@ -98,7 +98,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramEBWidthT.Name = "paramEBWidthT";
             paramEBWidthT.NUDIncrement = new decimal(new[] {1, 0, 0, 0});
             paramEBWidthT.Padding = new Padding(0, 8, 0, 0);
-            paramEBWidthT.Parameter = ProjectorCommand.MVisionLaser_EBWidthT;
+            paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             paramEBWidthT.Size = new Size(275, 43);
             paramEBWidthT.TabIndex = 16;
             paramEBWidthT.ValueEnum = 0;
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramEBAlignPattern.Indent2 = 0;
             paramEBAlignPattern.Location = new Point(2, 69);
             paramEBAlignPattern.Name = "paramEBAlignPattern";
-            paramEBAlignPattern.Parameter = ProjectorCommand.MVisionLaser_EBAlignPattern;
+            paramEBAlignPattern.Parameter = ProjectorCommand.EdgeBlendAlignPattern;
             paramEBAlignPattern.Size = new Size(275, 23);
             paramEBAlignPattern.TabIndex = 2;
             paramEBAlignPattern.ValueEnum = 0;
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramEBStatus.Indent2 = 0;
             paramEBStatus.Location = new Point(2, 46);
             paramEBStatus.Name = "paramEBStatus";
-            paramEBStatus.Parameter = ProjectorCommand.MVisionLaser_EBStatus;
+            paramEBStatus.Parameter = ProjectorCommand.EdgeBlendStatus;
             paramEBStatus.Size = new Size(275, 23);
             paramEBStatus.TabIndex = 56;
             paramEBStatus.ValueEnum = 0;
@@ -542,7 +542,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramPIPPosition.Indent3 = 245;
             paramPIPPosition.Location = new Point(2, 96);
             paramPIPPosition.Name = "paramPIPPosition";
-            paramPIPPosition.Parameter = ProjectorCommand.MVisionLaser_PIP_Position;
+            paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
             paramPIPPosition.Size = new Size(275, 30);
             paramPIPPosition.TabIndex = 3;
             paramPIPPosition.ValueEnum = 0;
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramPIPInput.Indent3 = 245;
             paramPIPInput.Location = new Point(2, 66);
             paramPIPInput.Name = "paramPIPInput";
-            paramPIPInput.Parameter = ProjectorCommand.MVisionLaser_PIP_Input;
+            paramPIPInput.Parameter = ProjectorCommand.PipInput;
             paramPIPInput.Size = new Size(275, 30);
             paramPIPInput.TabIndex = 2;
             paramPIPInput.ValueEnum = 0;
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramPIPMode.Indent2 = 0;
             paramPIPMode.Location = new Point(2, 40);
             paramPIPMode.Name = "paramPIPMode";
-            paramPIPMode.Parameter = ProjectorCommand.MVisionLaser_PIP_Mode;
+            paramPIPMode.Parameter = ProjectorCommand.PipMode;
             paramPIPMode.Size = new Size(275, 26);
             paramPIPMode.TabIndex = 1;
             paramPIPMode.ValueEnum = 0;
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramColorMax.Indent3 = 248;
             paramColorMax.Location = new Point(2, 41);
             paramColorMax.Name = "paramColorMax";
-            paramColorMax.Parameter = ProjectorCommand.MVisionLaser_ColorMax;
+            paramColorMax.Parameter = ProjectorCommand.ColorMax;
             paramColorMax.Size = new Size(275, 35);
             paramColorMax.TabIndex = 1;
             paramColorMax.ValueEnum = 0;
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramAutoSourceInput.Indent2 = 0;
             paramAutoSourceInput.Location = new Point(2, 359);
             paramAutoSourceInput.Name = "paramAutoSourceInput";
-            paramAutoSourceInput.Parameter = ProjectorCommand.MVisionLaser_SetupAutoSource;
+            paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             paramAutoSourceInput.Size = new Size(275, 26);
             paramAutoSourceInput.TabIndex = 15;
             paramAutoSourceInput.ValueEnum = 0;
@@ -980,7 +980,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramNoSignalLightOff.Indent3 = 248;
             paramNoSignalLightOff.Location = new Point(2, 323);
             paramNoSignalLightOff.Name = "paramNoSignalLightOff";
-            paramNoSignalLightOff.Parameter = ProjectorCommand.MVisionLaser_NoSignalLightOff;
+            paramNoSignalLightOff.Parameter = ProjectorCommand.NoSignalLightOff;
             paramNoSignalLightOff.Size = new Size(275, 36);
             paramNoSignalLightOff.TabIndex = 46;
             paramNoSignalLightOff.ValueEnum = 0;
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramStartupLogo.Indent3 = 248;
             paramStartupLogo.Location = new Point(2, 295);
             paramStartupLogo.Name = "paramStartupLogo";
-            paramStartupLogo.Parameter = ProjectorCommand.MVisionLaser_SetupStartupLogo;
+            paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
             paramStartupLogo.Size = new Size(275, 28);
             paramStartupLogo.TabIndex = 47;
             paramStartupLogo.ValueEnum = 0;
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramPicMuteConfig.Indent3 = 248;
             paramPicMuteConfig.Location = new Point(2, 265);
             paramPicMuteConfig.Name = "paramPicMuteConfig";
-            paramPicMuteConfig.Parameter = ProjectorCommand.MVisionLaser_PicMuteConfig;
+            paramPicMuteConfig.Parameter = ProjectorCommand.PicMuteConfig;
             paramPicMuteConfig.Size = new Size(275, 30);
             paramPicMuteConfig.TabIndex = 36;
             paramPicMuteConfig.ValueEnum = 0;
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramImageLatency.Indent3 = 248;
             paramImageLatency.Location = new Point(2, 237);
             paramImageLatency.Name = "paramImageLatency";
-            paramImageLatency.Parameter = ProjectorCommand.MVisionLaser_SetupLatencyMode;
+            paramImageLatency.Parameter = ProjectorCommand.Latency;
             paramImageLatency.Size = new Size(275, 28);
             paramImageLatency.TabIndex = 36;
             paramImageLatency.ValueEnum = 0;
@@ -1036,7 +1036,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramStandbyModeSetup.Indent3 = 248;
             paramStandbyModeSetup.Location = new Point(2, 209);
             paramStandbyModeSetup.Name = "paramStandbyModeSetup";
-            paramStandbyModeSetup.Parameter = ProjectorCommand.MVisionLaser_SetupStandbyMode;
+            paramStandbyModeSetup.Parameter = ProjectorCommand.StandbyMode;
             paramStandbyModeSetup.Size = new Size(275, 28);
             paramStandbyModeSetup.TabIndex = 35;
             paramStandbyModeSetup.ValueEnum = 0;
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramHighAltitude.Indent3 = 248;
             paramHighAltitude.Location = new Point(2, 181);
             paramHighAltitude.Name = "paramHighAltitude";
-            paramHighAltitude.Parameter = ProjectorCommand.MVisionLaser_HighAltitude;
+            paramHighAltitude.Parameter = ProjectorCommand.HighAltitude;
             paramHighAltitude.Size = new Size(275, 28);
             paramHighAltitude.TabIndex = 31;
             paramHighAltitude.ValueEnum = 0;
@@ -1065,7 +1065,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramScreenSetting.Indent3 = 248;
             paramScreenSetting.Location = new Point(2, 153);
             paramScreenSetting.Name = "paramScreenSetting";
-            paramScreenSetting.Parameter = ProjectorCommand.MVisionLaser_SetupScreenSetting;
+            paramScreenSetting.Parameter = ProjectorCommand.ScreenSetting;
             paramScreenSetting.Size = new Size(275, 28);
             paramScreenSetting.TabIndex = 27;
             paramScreenSetting.ValueEnum = 0;
@@ -1080,7 +1080,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramBlankScreen.Indent3 = 248;
             paramBlankScreen.Location = new Point(2, 125);
             paramBlankScreen.Name = "paramBlankScreen";
-            paramBlankScreen.Parameter = ProjectorCommand.MVisionLaser_SetupBlankScreen;
+            paramBlankScreen.Parameter = ProjectorCommand.BlankScreen;
             paramBlankScreen.Size = new Size(275, 28);
             paramBlankScreen.TabIndex = 13;
             paramBlankScreen.ValueEnum = 0;
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramTrigger2.Indent3 = 248;
             paramTrigger2.Location = new Point(2, 97);
             paramTrigger2.Name = "paramTrigger2";
-            paramTrigger2.Parameter = ProjectorCommand.MVisionLaser_SetupTrigger2;
+            paramTrigger2.Parameter = ProjectorCommand.Trigger2;
             paramTrigger2.Size = new Size(275, 28);
             paramTrigger2.TabIndex = 1;
             paramTrigger2.ValueEnum = 0;
@@ -1120,7 +1120,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramTrigger1.Indent3 = 248;
             paramTrigger1.Location = new Point(2, 69);
             paramTrigger1.Name = "paramTrigger1";
-            paramTrigger1.Parameter = ProjectorCommand.MVisionLaser_SetupTrigger1;
+            paramTrigger1.Parameter = ProjectorCommand.Trigger1;
             paramTrigger1.Size = new Size(275, 28);
             paramTrigger1.TabIndex = 10;
             paramTrigger1.ValueEnum = 0;
@@ -1139,7 +1139,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramSetupOrientation.Indent3 = 248;
             paramSetupOrientation.Location = new Point(2, 41);
             paramSetupOrientation.Name = "paramSetupOrientation";
-            paramSetupOrientation.Parameter = ProjectorCommand.MVisionLaser_SetupOrientation;
+            paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             paramSetupOrientation.Size = new Size(275, 28);
             paramSetupOrientation.TabIndex = 0;
             paramSetupOrientation.ValueEnum = 0;
@@ -1197,7 +1197,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramOSDMessageBox.Indent2 = 0;
             paramOSDMessageBox.Location = new Point(2, 210);
             paramOSDMessageBox.Name = "paramOSDMessageBox";
-            paramOSDMessageBox.Parameter = ProjectorCommand.MVisionLaser_OSDMessageBox;
+            paramOSDMessageBox.Parameter = ProjectorCommand.OSDMessageBox;
             paramOSDMessageBox.Size = new Size(275, 32);
             paramOSDMessageBox.TabIndex = 3;
             paramOSDMessageBox.ValueEnum = 0;
@@ -1212,7 +1212,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramOSDRotation.Indent3 = 248;
             paramOSDRotation.Location = new Point(2, 169);
             paramOSDRotation.Name = "paramOSDRotation";
-            paramOSDRotation.Parameter = ProjectorCommand.MVisionLaser_OSDRotation;
+            paramOSDRotation.Parameter = ProjectorCommand.OSDRotation;
             paramOSDRotation.Size = new Size(275, 41);
             paramOSDRotation.TabIndex = 5;
             paramOSDRotation.ValueEnum = 0;
@@ -1228,7 +1228,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramOSDTimer.Indent3 = 248;
             paramOSDTimer.Location = new Point(2, 137);
             paramOSDTimer.Name = "paramOSDTimer";
-            paramOSDTimer.Parameter = ProjectorCommand.MVisionLaser_OSDTimer;
+            paramOSDTimer.Parameter = ProjectorCommand.OSDTimer;
             paramOSDTimer.Size = new Size(275, 32);
             paramOSDTimer.TabIndex = 2;
             paramOSDTimer.ValueEnum = 0;
@@ -1244,7 +1244,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramOSDTransparency.Indent3 = 248;
             paramOSDTransparency.Location = new Point(2, 105);
             paramOSDTransparency.Name = "paramOSDTransparency";
-            paramOSDTransparency.Parameter = ProjectorCommand.MVisionLaser_OSDTransparency;
+            paramOSDTransparency.Parameter = ProjectorCommand.OSDTransparency;
             paramOSDTransparency.Size = new Size(275, 32);
             paramOSDTransparency.TabIndex = 1;
             paramOSDTransparency.ValueEnum = 0;

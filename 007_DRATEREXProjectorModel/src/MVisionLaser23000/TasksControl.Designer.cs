@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.cmdWPAC3;
+            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
             this.paramArcRight.ValueEnum = 0;
@@ -914,7 +914,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.cmdWPAC2;
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             this.paramArcLeft.ValueEnum = 0;
@@ -935,7 +935,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.cmdWPAC1;
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             this.paramArcBottom.ValueEnum = 0;
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             0,
             0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.cmdWPAC0;
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.paramArcTop.ValueEnum = 0;

@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             param3DSyncDelay.Location = new System.Drawing.Point( 2, 226 );
             param3DSyncDelay.Name = nameof( param3DSyncDelay );
             param3DSyncDelay.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            param3DSyncDelay.Parameter = ProjectorCommand.T3DSyncDelay;
+            param3DSyncDelay.Parameter = ProjectorCommand.SyncOffset3D;
             param3DSyncDelay.Size = new System.Drawing.Size( 275, 47 );
             _ = param3DSyncDelay.TabIndex = 6;
             param3DSyncDelay.ValueEnum = 0;
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramSyncRef3D.Indent3 = 248;
             paramSyncRef3D.Location = new System.Drawing.Point( 2, 190 );
             paramSyncRef3D.Name = nameof( paramSyncRef3D );
-            paramSyncRef3D.Parameter = ProjectorCommand.T3DSyncReference;
+            paramSyncRef3D.Parameter = ProjectorCommand.SyncRef3D;
             paramSyncRef3D.Size = new System.Drawing.Size( 275, 36 );
             _ = paramSyncRef3D.TabIndex = 7;
             paramSyncRef3D.ValueEnum = 0;
@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             param3DEyeSwap.Indent3 = 248;
             param3DEyeSwap.Location = new System.Drawing.Point( 2, 164 );
             param3DEyeSwap.Name = nameof( param3DEyeSwap );
-            param3DEyeSwap.Parameter = ProjectorCommand.T3DEyeswap;
+            param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
             param3DEyeSwap.Size = new System.Drawing.Size( 275, 26 );
             _ = param3DEyeSwap.TabIndex = 5;
             param3DEyeSwap.ValueEnum = 0;
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             param3DDarktime.Indent3 = 248;
             param3DDarktime.Location = new System.Drawing.Point( 2, 138 );
             param3DDarktime.Name = nameof( param3DDarktime );
-            param3DDarktime.Parameter = ProjectorCommand.T3DDarktime;
+            param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             param3DDarktime.Size = new System.Drawing.Size( 275, 26 );
             _ = param3DDarktime.TabIndex = 4;
             param3DDarktime.ValueEnum = 0;
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             param3DDLPLink.Indent2 = 0;
             param3DDLPLink.Location = new System.Drawing.Point( 2, 116 );
             param3DDLPLink.Name = nameof( param3DDLPLink );
-            param3DDLPLink.Parameter = ProjectorCommand.T3DDLPLinkActive;
+            param3DDLPLink.Parameter = ProjectorCommand.DLPlink3D;
             param3DDLPLink.Size = new System.Drawing.Size( 275, 22 );
             _ = param3DDLPLink.TabIndex = 8;
             param3DDLPLink.ValueEnum = 0;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             param3DFormat.Indent3 = 248;
             param3DFormat.Location = new System.Drawing.Point( 2, 41 );
             param3DFormat.Name = nameof( param3DFormat );
-            param3DFormat.Parameter = ProjectorCommand.T3DFormat;
+            param3DFormat.Parameter = ProjectorCommand.Format3D;
             param3DFormat.Size = new System.Drawing.Size( 275, 43 );
             _ = param3DFormat.TabIndex = 2;
             param3DFormat.ValueEnum = 0;
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramLightOffTimer.Indent3 = 245;
             paramLightOffTimer.Location = new System.Drawing.Point( 2, 329 );
             paramLightOffTimer.Name = nameof( paramLightOffTimer );
-            paramLightOffTimer.Parameter = ProjectorCommand.LampOffTimer;
+            paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimer;
             paramLightOffTimer.Size = new System.Drawing.Size( 275, 27 );
             _ = paramLightOffTimer.TabIndex = 2;
             paramLightOffTimer.ValueEnum = 0;
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramGamma.Indent3 = 245;
             paramGamma.Location = new System.Drawing.Point( 2, 131 );
             paramGamma.Name = nameof( paramGamma );
-            paramGamma.Parameter = ProjectorCommand.GammaCorrection;
+            paramGamma.Parameter = ProjectorCommand.Gamma;
             paramGamma.Size = new System.Drawing.Size( 275, 44 );
             _ = paramGamma.TabIndex = 2;
             paramGamma.ValueEnum = 0;
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramBlankingR.Location = new System.Drawing.Point( 2, 173 );
             paramBlankingR.Name = nameof( paramBlankingR );
             paramBlankingR.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            paramBlankingR.Parameter = ProjectorCommand.BlankingTLBR;
+            paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
             paramBlankingR.Size = new System.Drawing.Size( 275, 44 );
             _ = paramBlankingR.TabIndex = 4;
             paramBlankingR.ValueEnum = 0;
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramBlankingL.Location = new System.Drawing.Point( 2, 129 );
             paramBlankingL.Name = nameof( paramBlankingL );
             paramBlankingL.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            paramBlankingL.Parameter = ProjectorCommand.BlankingTRBL;
+            paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
             paramBlankingL.Size = new System.Drawing.Size( 275, 44 );
             _ = paramBlankingL.TabIndex = 3;
             paramBlankingL.ValueEnum = 0;
@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramBlankingB.Location = new System.Drawing.Point( 2, 85 );
             paramBlankingB.Name = nameof( paramBlankingB );
             paramBlankingB.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            paramBlankingB.Parameter = ProjectorCommand.BlankingBLTR;
+            paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
             paramBlankingB.Size = new System.Drawing.Size( 275, 44 );
             _ = paramBlankingB.TabIndex = 2;
             paramBlankingB.ValueEnum = 0;
@@ -564,7 +564,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramBlankingT.Location = new System.Drawing.Point( 2, 41 );
             paramBlankingT.Name = nameof( paramBlankingT );
             paramBlankingT.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            paramBlankingT.Parameter = ProjectorCommand.BlankingTBLR;
+            paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
             paramBlankingT.Size = new System.Drawing.Size( 275, 44 );
             _ = paramBlankingT.TabIndex = 1;
             paramBlankingT.ValueEnum = 0;
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramInfraredCode.Location = new System.Drawing.Point( 2, 108 );
             paramInfraredCode.Name = nameof( paramInfraredCode );
             paramInfraredCode.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            paramInfraredCode.Parameter = ProjectorCommand.InfraredCode;
+            paramInfraredCode.Parameter = ProjectorCommand.IRCode;
             paramInfraredCode.Size = new System.Drawing.Size( 275, 44 );
             _ = paramInfraredCode.TabIndex = 2;
             paramInfraredCode.ValueEnum = 0;
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramInfraredEnable.Indent2 = 0;
             paramInfraredEnable.Location = new System.Drawing.Point( 2, 40 );
             paramInfraredEnable.Name = nameof( paramInfraredEnable );
-            paramInfraredEnable.Parameter = ProjectorCommand.InfraredMode;
+            paramInfraredEnable.Parameter = ProjectorCommand.IREnable;
             paramInfraredEnable.Size = new System.Drawing.Size( 275, 36 );
             _ = paramInfraredEnable.TabIndex = 1;
             paramInfraredEnable.ValueEnum = 0;

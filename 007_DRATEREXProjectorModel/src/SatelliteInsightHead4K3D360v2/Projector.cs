@@ -1225,23 +1225,34 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 				//----------------------------
 				//------- Sat types which are ignored
 				// Mighty torch mhl
+#if false
 				case ProjectorCommand.ColorGain: // F9  
+#endif
                 // These commands belong to other models. They are accepted and dropped without
                 // changing the model. Because success stays true, they are not reported as
                 // unsupported the way the default branch is.
+#if false
                 case ProjectorCommand.ColorBias:// FA
                 case ProjectorCommand.BrilliantColor: // F67
+#endif
                 case ProjectorCommand.ColorTemp: //F56
                 case ProjectorCommand.ColorGamut: // F54 color gamut 
+#if false
                 case ProjectorCommand.TempError: // F4B temp error
                 case ProjectorCommand.GeneralPurpose_S: // F6F General purpose 
                 case ProjectorCommand.HumidityTemperature: // F071
+#endif
                 case ProjectorCommand.ACVoltage: // F7C    
+#if false
                 case ProjectorCommand.InputT:  // F4E 
                 case ProjectorCommand.Panel1Model: // FCF
+#endif
                 case ProjectorCommand.MacAddress: // F80
+#if false
                 case ProjectorCommand.SplashMemoryR: // F84
+#endif
                 case ProjectorCommand.DHCP: // F80
+#if false
                 case ProjectorCommand.DNS1: // F80
                 case ProjectorCommand.DNS2: // F80
                 case ProjectorCommand.DNS3: // F80
@@ -1272,10 +1283,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.FactoryModeOf: // F94
                 case ProjectorCommand.AuthenticationCodeA: // F74
                 case ProjectorCommand.ImagePanel1: // F49       
+#endif
 
 
 
                 // Mighty Torch 4K 6P
+#if false
                 case ProjectorCommand.Tiling: // F1b
                 case ProjectorCommand.HalfOn: // F1B0
                 case ProjectorCommand.TilingBright: // F1C1, F1D1
@@ -1307,12 +1320,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.ColorBalanceDefault:   // F59
                 case ProjectorCommand.TccDefault: // F95 & F171
                 case ProjectorCommand.LaserAPC: // F336
+#endif
           
 
 
+#if false
                 case ProjectorCommand.SpacingMode:
                 case ProjectorCommand.SpcingOfCorrectionData:
+#endif
                 
+#if false
                 case ProjectorCommand.LabelMode:
                 case ProjectorCommand.LabelName1:
                 case ProjectorCommand.LabelName2:
@@ -1324,24 +1341,29 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.LabelName8:
                 case ProjectorCommand.LabelDisplay:
                 case ProjectorCommand.LabelMessage:
+#endif
 
                 case ProjectorCommand.PictureMode: // F77
+#if false
                 case ProjectorCommand.ContrastMode: // F66
                 case ProjectorCommand.BlackBalance: // F6C
                 case ProjectorCommand.Dynamic: // F24
                 case ProjectorCommand.ImageQuality: // F265
                 case ProjectorCommand.IntermediateGrayLevel: // F20
+#endif
 
                 case ProjectorCommand.LensRight: // F0
                 case ProjectorCommand.LensLeft: // F1
                 case ProjectorCommand.LensUp: // F2
                 case ProjectorCommand.LensDown: // F3
 
+#if false
                 case ProjectorCommand.ProjectorGammaSelect: // F6   
                 case ProjectorCommand.ProjectorGamma: // F7
                case ProjectorCommand.SoftkeyLock: // F239
                 case ProjectorCommand.MheadTemp:
                 case ProjectorCommand.PowerStatus: 
+#endif
                 
 
 
@@ -1801,23 +1823,34 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 
 
                 //----------------------------
+#if false
                 case ProjectorCommand.ColorGain: // F9 
+#endif
                 // These commands are recognised but have no value in this model. The packet is
                 // returned unchanged and success stays true. The command is not replaced by
                 // NotSupported, so a write packet for one of them is still built.
+#if false
                 case ProjectorCommand.ColorBias: // FA
                 case ProjectorCommand.BrilliantColor: // F67
+#endif
                 case ProjectorCommand.ColorTemp://F56
                 case ProjectorCommand.ColorGamut: // F54 color gamut 
+#if false
                 case ProjectorCommand.TempError: // F4B temp   error
                 case ProjectorCommand.GeneralPurpose_S: // F6F General purpose 
                 case ProjectorCommand.HumidityTemperature: // F071
+#endif
                 case ProjectorCommand.ACVoltage: // F7C  
+#if false
                 case ProjectorCommand.InputT:  // F4E 
                 case ProjectorCommand.Panel1Model: // FCF 
+#endif
                 case ProjectorCommand.MacAddress: // F80
+#if false
                 case ProjectorCommand.SplashMemoryR: // F84
+#endif
                 case ProjectorCommand.DHCP: // F80
+#if false
                 case ProjectorCommand.DNS1: // F80
                 case ProjectorCommand.DNS2: // F80
                 case ProjectorCommand.DNS3: // F80
@@ -1848,9 +1881,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.FactoryModeOf: // F94
                 case ProjectorCommand.AuthenticationCodeA: // F74
                 case ProjectorCommand.ImagePanel1: // F49       
+#endif
 
 
                 //Start Mighty 6P
+#if false
                 case ProjectorCommand.Tiling: // F1b
                 case ProjectorCommand.HalfOn: // F1B0
                 case ProjectorCommand.TilingBright: // F1C1, F1D1
@@ -1882,10 +1917,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.ColorBalanceDefault:   // F59
                 case ProjectorCommand.TccDefault: // F95 & F171
                 case ProjectorCommand.LaserAPC: // F336
+#endif
 
+#if false
                 case ProjectorCommand.SpacingMode:
+#endif
                 //end Mighty 6P
 
+#if false
                 case ProjectorCommand.LabelMode:
                 case ProjectorCommand.LabelName1:
                 case ProjectorCommand.LabelName2:
@@ -1897,22 +1936,27 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.LabelName8:
                 case ProjectorCommand.LabelDisplay:
                 case ProjectorCommand.LabelMessage:
+#endif
                 case ProjectorCommand.PictureMode: // F77
+#if false
                 case ProjectorCommand.ContrastMode: // F66
                 case ProjectorCommand.BlackBalance: // F6C
                 case ProjectorCommand.Dynamic: // F24
                 case ProjectorCommand.ImageQuality: // F265
                 case ProjectorCommand.IntermediateGrayLevel: // F20
+#endif
                 case ProjectorCommand.LensRight: // F0
                 case ProjectorCommand.LensLeft: // F1
                 case ProjectorCommand.LensUp: // F2
                 case ProjectorCommand.LensDown: // F3
+#if false
                 case ProjectorCommand.ProjectorGammaSelect: // F6   
                 case ProjectorCommand.ProjectorGamma: // F7
                 case ProjectorCommand.PowerStatus: 
                 case ProjectorCommand.SpcingOfCorrectionData:  // FF3
                 case ProjectorCommand.MheadTemp: // F26A
                 case ProjectorCommand.SoftkeyLock: // F239
+#endif
 
                     break;
 

@@ -670,6 +670,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case CommandCategory.Lens:
                     switch (_projector.Information.ModelID)
                     {
+#if false
                         case ModelType._3006U:
                         case ModelType.CP2000:
                         case ModelType.CP2000VR:
@@ -679,6 +680,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                         case ModelType.CP2000ZX:
                             buttonLensCalibrate.Enabled = false;
                             break;
+#endif
                         default:
                             buttonLensCalibrate.Enabled = true;
                             break;

@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             0,
             0,
             0});
-            this.paramIRAddress.Parameter = ((DRATEREX.Tools.ProjectorCommand)(279));
+            this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(282, 56);
             this.paramIRAddress.TabIndex = 14;
             this.paramIRAddress.ValueEnum = 0;
@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 280);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = ((DRATEREX.Tools.ProjectorCommand)(280));
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(282, 30);
             this.paramInfraredEnable.TabIndex = 37;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 206);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = ((DRATEREX.Tools.ProjectorCommand)(130));
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PicMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 42);
             this.paramPicMute.TabIndex = 4;
             this.paramPicMute.ValueEnum = 0;
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 187);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = ((DRATEREX.Tools.ProjectorCommand)(126));
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(282, 19);
             this.paramPower.TabIndex = 3;
             this.paramPower.ValueEnum = 0;
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 142);
             this.paramSystemConfig.Name = "paramSystemConfig";
-            this.paramSystemConfig.Parameter = ((DRATEREX.Tools.ProjectorCommand)(250));
+            this.paramSystemConfig.Parameter = DRATEREX.Tools.ProjectorCommand.SystemConfig;
             this.paramSystemConfig.Size = new System.Drawing.Size(282, 45);
             this.paramSystemConfig.TabIndex = 2;
             this.paramSystemConfig.ValueEnum = 0;
@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramHighAltitude.Indent2 = 0;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 80);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ((DRATEREX.Tools.ProjectorCommand)(325));
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(282, 30);
             this.paramHighAltitude.TabIndex = 41;
             this.paramHighAltitude.ValueEnum = 0;
@@ -569,7 +569,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(116));
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(282, 39);
             this.paramSetupOrientation.TabIndex = 16;
             this.paramSetupOrientation.ValueEnum = 0;
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 673);
             this.paramDMDTemp.MultiLineHeight = 23;
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(468));
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(282, 35);
             this.paramDMDTemp.TabIndex = 60;
             this.paramDMDTemp.TabStop = false;
@@ -673,7 +673,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramExhaustTemp.Location = new System.Drawing.Point(2, 646);
             this.paramExhaustTemp.MultiLineHeight = 23;
             this.paramExhaustTemp.Name = "paramExhaustTemp";
-            this.paramExhaustTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(462));
+            this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ExhaustTemp;
             this.paramExhaustTemp.Size = new System.Drawing.Size(282, 27);
             this.paramExhaustTemp.TabIndex = 61;
             this.paramExhaustTemp.TabStop = false;
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramInletTemp.Location = new System.Drawing.Point(2, 619);
             this.paramInletTemp.MultiLineHeight = 23;
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(461));
+            this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(282, 27);
             this.paramInletTemp.TabIndex = 62;
             this.paramInletTemp.TabStop = false;
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramPowerCycles.Location = new System.Drawing.Point(2, 548);
             this.paramPowerCycles.MultiLineHeight = 23;
             this.paramPowerCycles.Name = "paramPowerCycles";
-            this.paramPowerCycles.Parameter = ((DRATEREX.Tools.ProjectorCommand)(129));
+            this.paramPowerCycles.Parameter = DRATEREX.Tools.ProjectorCommand.PowerCycles;
             this.paramPowerCycles.Size = new System.Drawing.Size(282, 39);
             this.paramPowerCycles.TabIndex = 57;
             this.paramPowerCycles.TabStop = false;
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramInterlockStatus.Location = new System.Drawing.Point(2, 521);
             this.paramInterlockStatus.MultiLineHeight = 23;
             this.paramInterlockStatus.Name = "paramInterlockStatus";
-            this.paramInterlockStatus.Parameter = ((DRATEREX.Tools.ProjectorCommand)(461));
+            this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.InterlockStatus;
             this.paramInterlockStatus.Size = new System.Drawing.Size(282, 27);
             this.paramInterlockStatus.TabIndex = 58;
             this.paramInterlockStatus.TabStop = false;
@@ -752,7 +752,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramStandbyHours.Location = new System.Drawing.Point(2, 494);
             this.paramStandbyHours.MultiLineHeight = 23;
             this.paramStandbyHours.Name = "paramStandbyHours";
-            this.paramStandbyHours.Parameter = ((DRATEREX.Tools.ProjectorCommand)(553));
+            this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyHours;
             this.paramStandbyHours.Size = new System.Drawing.Size(282, 27);
             this.paramStandbyHours.TabIndex = 55;
             this.paramStandbyHours.TabStop = false;
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramSeqVer.Location = new System.Drawing.Point(2, 424);
             this.paramSeqVer.MultiLineHeight = 23;
             this.paramSeqVer.Name = "paramSeqVer";
-            this.paramSeqVer.Parameter = ((DRATEREX.Tools.ProjectorCommand)(148));
+            this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
             this.paramSeqVer.Size = new System.Drawing.Size(282, 38);
             this.paramSeqVer.TabIndex = 7;
             this.paramSeqVer.TabStop = false;
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramLensVer.Location = new System.Drawing.Point(2, 397);
             this.paramLensVer.MultiLineHeight = 23;
             this.paramLensVer.Name = "paramLensVer";
-            this.paramLensVer.Parameter = ((DRATEREX.Tools.ProjectorCommand)(145));
+            this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
             this.paramLensVer.Size = new System.Drawing.Size(282, 27);
             this.paramLensVer.TabIndex = 6;
             this.paramLensVer.TabStop = false;
@@ -818,7 +818,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramBoardID.Location = new System.Drawing.Point(2, 370);
             this.paramBoardID.MultiLineHeight = 23;
             this.paramBoardID.Name = "paramBoardID";
-            this.paramBoardID.Parameter = ((DRATEREX.Tools.ProjectorCommand)(142));
+            this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
             this.paramBoardID.Size = new System.Drawing.Size(282, 27);
             this.paramBoardID.TabIndex = 5;
             this.paramBoardID.TabStop = false;
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 300);
             this.paramVideoSoftwareVersion.MultiLineHeight = 23;
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-            this.paramVideoSoftwareVersion.Parameter = ((DRATEREX.Tools.ProjectorCommand)(524));
+            this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion;
             this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 38);
             this.paramVideoSoftwareVersion.TabIndex = 28;
             this.paramVideoSoftwareVersion.TabStop = false;
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 273);
             this.paramVideoBoardId.MultiLineHeight = 23;
             this.paramVideoBoardId.Name = "paramVideoBoardId";
-            this.paramVideoBoardId.Parameter = ((DRATEREX.Tools.ProjectorCommand)(525));
+            this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardId;
             this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
             this.paramVideoBoardId.TabIndex = 30;
             this.paramVideoBoardId.TabStop = false;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramRouterVer.Location = new System.Drawing.Point(2, 246);
             this.paramRouterVer.MultiLineHeight = 23;
             this.paramRouterVer.Name = "paramRouterVer";
-            this.paramRouterVer.Parameter = ((DRATEREX.Tools.ProjectorCommand)(309));
+            this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
             this.paramRouterVer.Size = new System.Drawing.Size(282, 27);
             this.paramRouterVer.TabIndex = 63;
             this.paramRouterVer.TabStop = false;
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 219);
             this.paramFactoryROM.MultiLineHeight = 23;
             this.paramFactoryROM.Name = "paramFactoryROM";
-            this.paramFactoryROM.Parameter = ((DRATEREX.Tools.ProjectorCommand)(144));
+            this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
             this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
             this.paramFactoryROM.TabIndex = 3;
             this.paramFactoryROM.TabStop = false;
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 192);
             this.paramFirmwareVer.MultiLineHeight = 23;
             this.paramFirmwareVer.Name = "paramFirmwareVer";
-            this.paramFirmwareVer.Parameter = ((DRATEREX.Tools.ProjectorCommand)(143));
+            this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
             this.paramFirmwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramFirmwareVer.TabIndex = 2;
             this.paramFirmwareVer.TabStop = false;
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramSoftwareVer.MultiLineHeight = 23;
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = ((DRATEREX.Tools.ProjectorCommand)(137));
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(282, 27);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -973,7 +973,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 95);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = ((DRATEREX.Tools.ProjectorCommand)(136));
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -990,7 +990,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = ((DRATEREX.Tools.ProjectorCommand)(135));
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramProjectorName.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorName.MultiLineHeight = 23;
             this.paramProjectorName.Name = "paramProjectorName";
-            this.paramProjectorName.Parameter = ((DRATEREX.Tools.ProjectorCommand)(134));
+            this.paramProjectorName.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorName;
             this.paramProjectorName.Size = new System.Drawing.Size(282, 27);
             this.paramProjectorName.TabIndex = 54;
             this.paramProjectorName.TabStop = false;

@@ -42,10 +42,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                         // The preset is stored and the preset UI is updated before the parameter
                         // is written.
                         case ProjectorCommand.ColorspacePresets: _projector.CSCPreset = (CSCPresetMLS)paramControl.Value; UpdateCSPreset(); break;
-                        // Selecting Custom only updates the cached value and sends nothing,
+                        // Selecting User only updates the cached value and sends nothing,
                         // because writeCommand is false. Any other table is written, and then the
                         // ColorMax values are read again below.
-                        case ProjectorCommand.Gamut: _projector.GamutTable = (GamutMLS)paramControl.ValueEnum; writeCommand = (_projector.GamutTable != GamutMLS.Custom); break;
+                        case ProjectorCommand.Gamut: _projector.GamutTable = (GamutMLS)paramControl.ValueEnum; writeCommand = (_projector.GamutTable != GamutMLS.User); break;
                         case ProjectorCommand.ColorSamplingFormat: _projector.SamplingFormat = (ColorSamplingFormat)paramControl.Value; break;
                         case ProjectorCommand.RedGain: _projector.RedGain = (int)paramControl.Value; break;
                         case ProjectorCommand.GreenGain: _projector.GreenGain = (int)paramControl.Value; break;

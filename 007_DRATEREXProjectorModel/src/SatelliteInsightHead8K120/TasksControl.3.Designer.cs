@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             paramColorBlueSaturation.Location = new global::System.Drawing.Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueSaturation.Parameter = (ProjectorCommand)495;
+            paramColorBlueSaturation.Parameter = ProjectorCommand.ColorBlueSaturation;
             paramColorBlueSaturation.Size = new global::System.Drawing.Size(282, 44);
             paramColorBlueSaturation.TabIndex = 56;
             paramColorBlueSaturation.ValueEnum = 0;
@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             paramColorBlueHue.Location = new global::System.Drawing.Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueHue.Parameter = (ProjectorCommand)489;
+            paramColorBlueHue.Parameter = ProjectorCommand.ColorBlueHue;
             paramColorBlueHue.Size = new global::System.Drawing.Size(282, 44);
             paramColorBlueHue.TabIndex = 55;
             paramColorBlueHue.ValueEnum = 0;
@@ -58,7 +58,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             paramColorGreenGain.Location = new global::System.Drawing.Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenGain.Parameter = (ProjectorCommand)500;
+            paramColorGreenGain.Parameter = ProjectorCommand.ColorGreenGain;
             paramColorGreenGain.Size = new global::System.Drawing.Size(282, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = 0;
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             paramColorGreenSaturation.Location = new global::System.Drawing.Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenSaturation.Parameter = (ProjectorCommand)494;
+            paramColorGreenSaturation.Parameter = ProjectorCommand.ColorGreenSaturation;
             paramColorGreenSaturation.Size = new global::System.Drawing.Size(282, 44);
             paramColorGreenSaturation.TabIndex = 56;
             paramColorGreenSaturation.ValueEnum = 0;
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             paramColorGreenHue.Location = new global::System.Drawing.Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenHue.Parameter = (ProjectorCommand)488;
+            paramColorGreenHue.Parameter = ProjectorCommand.ColorGreenHue;
             paramColorGreenHue.Size = new global::System.Drawing.Size(282, 44);
             paramColorGreenHue.TabIndex = 55;
             paramColorGreenHue.ValueEnum = 0;
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             paramColorRedGain.Location = new global::System.Drawing.Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedGain.Parameter = (ProjectorCommand)499;
+            paramColorRedGain.Parameter = ProjectorCommand.ColorRedGain;
             paramColorRedGain.Size = new global::System.Drawing.Size(282, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = 0;
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             paramColorRedSaturation.Location = new global::System.Drawing.Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedSaturation.Parameter = (ProjectorCommand)493;
+            paramColorRedSaturation.Parameter = ProjectorCommand.ColorRedSaturation;
             paramColorRedSaturation.Size = new global::System.Drawing.Size(282, 44);
             paramColorRedSaturation.TabIndex = 56;
             paramColorRedSaturation.ValueEnum = 0;
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             paramColorRedHue.Location = new global::System.Drawing.Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedHue.Parameter = (ProjectorCommand)487;
+            paramColorRedHue.Parameter = ProjectorCommand.ColorRedHue;
             paramColorRedHue.Size = new global::System.Drawing.Size(282, 44);
             paramColorRedHue.TabIndex = 55;
             paramColorRedHue.ValueEnum = 0;

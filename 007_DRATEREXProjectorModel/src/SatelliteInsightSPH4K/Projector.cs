@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					TestPattern = (FormatterPatternMLS)dat.GetEnum(typeof(FormatterPatternMLS));
 					break;
 
-				case ProjectorCommand.MLSNumber:
+				case ProjectorCommand.NumberOfMLS:
 					NumberOfMLS = dat.GetIntegerValue();
 					break;
 				case ProjectorCommand.Brightness:
@@ -707,7 +707,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					packet.SetValue((int)TestPattern);
 					break;
 
-				case ProjectorCommand.MLSNumber:
+				case ProjectorCommand.NumberOfMLS:
 					packet.SetValue(NumberOfMLS);
 					break;
 				case ProjectorCommand.Brightness:

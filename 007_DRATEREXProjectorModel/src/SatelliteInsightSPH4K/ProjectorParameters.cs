@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             // Entries without it are passed through as given.
             parameters[ProjectorCommand.TestPattern]          = new ParameterInfo(CommandCategory.Sources,    ProjectorCommand.TestPattern,   typeof(FormatterPatternMLS),"Test Pattern",ParameterFlags.SetGet | ParameterFlags.Validate);
             // This uses the range overload without a default: Int32 from 1 to 4.
-            parameters[ProjectorCommand.MLSNumber]            = new ParameterInfo(CommandCategory.Sources,ProjectorCommand.MLSNumber,typeof(Int32),"Number of MLS",1,4,ParameterFlags.SetGet|ParameterFlags.Validate);
+            parameters[ProjectorCommand.NumberOfMLS]            = new ParameterInfo(CommandCategory.Sources,ProjectorCommand.NumberOfMLS,typeof(Int32),"Number of MLS",1,4,ParameterFlags.SetGet|ParameterFlags.Validate);
 
             // Image
             parameters[ProjectorCommand.Brightness]           = new ParameterInfo(CommandCategory.Image,      ProjectorCommand.Brightness,    typeof(Int32),  "Brightness",   -50,    50,     0,          ParameterFlags.SetGet);

@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                         case ProjectorCommand.TestPattern:
                             _projector.TestPattern = (FormatterPatternMLS)param.ValueEnum;
                             break;
-                        case ProjectorCommand.MLSNumber:
+                        case ProjectorCommand.NumberOfMLS:
                             _projector.NumberOfMLS = (int)param.Value;
                             break;
                         case ProjectorCommand.Brightness:

@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             0,
             0,
             0});
-            this.paramSliderTopMLSCount.Parameter = Tools.ProjectorCommand.MLSNumber;
+            this.paramSliderTopMLSCount.Parameter = Tools.ProjectorCommand.NumberOfMLS;
             this.paramSliderTopMLSCount.Size = new System.Drawing.Size(282, 57);
             this.paramSliderTopMLSCount.TabIndex = 42;
             this.paramSliderTopMLSCount.ValueEnum = ((short)(0));

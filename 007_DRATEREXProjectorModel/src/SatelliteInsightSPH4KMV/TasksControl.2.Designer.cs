@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlueDMD.Indent2 = 0;
 			this.paramBlueDMD.Location = new Point(2, 541);
 			this.paramBlueDMD.Name = "paramBlueDMD";
-			this.paramBlueDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)(164);
+			this.paramBlueDMD.Parameter = DRATEREX.Tools.ProjectorCommand.BlueDmd;
 			this.paramBlueDMD.Size = new Size(282, 33);
 			this.paramBlueDMD.TabIndex = 8;
 			this.paramBlueDMD.ValueEnum = 0;
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramGreenDMD.Indent2 = 0;
 			this.paramGreenDMD.Location = new Point(2, 520);
 			this.paramGreenDMD.Name = "paramGreenDMD";
-			this.paramGreenDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)(163);
+			this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
 			this.paramGreenDMD.Size = new Size(282, 21);
 			this.paramGreenDMD.TabIndex = 7;
 			this.paramGreenDMD.ValueEnum = 0;
@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramRedDMD.Indent2 = 0;
 			this.paramRedDMD.Location = new Point(2, 499);
 			this.paramRedDMD.Name = "paramRedDMD";
-			this.paramRedDMD.Parameter = (DRATEREX.Tools.ProjectorCommand)(162);
+			this.paramRedDMD.Parameter = DRATEREX.Tools.ProjectorCommand.RedDmd;
 			this.paramRedDMD.Size = new Size(282, 21);
 			this.paramRedDMD.TabIndex = 6;
 			this.paramRedDMD.ValueEnum = 0;
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlueGain.Location = new Point(2, 420);
 			this.paramBlueGain.Name = "paramBlueGain";
 			this.paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramBlueGain.Parameter = (DRATEREX.Tools.ProjectorCommand)(57);
+			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new Size(282, 47);
 			this.paramBlueGain.TabIndex = 5;
 			this.paramBlueGain.ValueEnum = 0;
@@ -251,7 +251,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramGreenGain.Location = new Point(2, 383);
 			this.paramGreenGain.Name = "paramGreenGain";
 			this.paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramGreenGain.Parameter = (DRATEREX.Tools.ProjectorCommand)(56);
+			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new Size(282, 37);
 			this.paramGreenGain.TabIndex = 4;
 			this.paramGreenGain.ValueEnum = 0;
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramRedGain.Location = new Point(2, 346);
 			this.paramRedGain.Name = "paramRedGain";
 			this.paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramRedGain.Parameter = (DRATEREX.Tools.ProjectorCommand)(55);
+			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new Size(282, 37);
 			this.paramRedGain.TabIndex = 3;
 			this.paramRedGain.ValueEnum = 0;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlueLift.Location = new Point(2, 267);
 			this.paramBlueLift.Name = "paramBlueLift";
 			this.paramBlueLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramBlueLift.Parameter = (DRATEREX.Tools.ProjectorCommand)(54);
+			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new Size(282, 47);
 			this.paramBlueLift.TabIndex = 2;
 			this.paramBlueLift.ValueEnum = 0;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramGreenLift.Location = new Point(2, 230);
 			this.paramGreenLift.Name = "paramGreenLift";
 			this.paramGreenLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramGreenLift.Parameter = (DRATEREX.Tools.ProjectorCommand)(53);
+			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new Size(282, 37);
 			this.paramGreenLift.TabIndex = 1;
 			this.paramGreenLift.ValueEnum = 0;
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramRedLift.Location = new Point(2, 193);
 			this.paramRedLift.Name = "paramRedLift";
 			this.paramRedLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramRedLift.Parameter = (DRATEREX.Tools.ProjectorCommand)(52);
+			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new Size(282, 37);
 			this.paramRedLift.TabIndex = 0;
 			this.paramRedLift.ValueEnum = 0;
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramColorSamplingFormat.Indent3 = 248;
 			this.paramColorSamplingFormat.Location = new Point(2, 68);
 			this.paramColorSamplingFormat.Name = "paramColorSamplingFormat";
-			this.paramColorSamplingFormat.Parameter = (DRATEREX.Tools.ProjectorCommand)(39);
+			this.paramColorSamplingFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSamplingFormat;
 			this.paramColorSamplingFormat.Size = new Size(282, 32);
 			this.paramColorSamplingFormat.TabIndex = 32;
 			this.paramColorSamplingFormat.ValueEnum = 0;
@@ -381,7 +381,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new Point(2, 36);
 			this.paramGamutTable.Name = "paramGamutTable";
-			this.paramGamutTable.Parameter = (DRATEREX.Tools.ProjectorCommand)(169);
+			this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
 			this.paramGamutTable.Size = new Size(282, 32);
 			this.paramGamutTable.TabIndex = 9;
 			this.paramGamutTable.ValueEnum = 0;
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingR.Location = new Point(2, 329);
 			this.paramBlankingR.Name = "paramBlankingR";
 			this.paramBlankingR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramBlankingR.Parameter = (DRATEREX.Tools.ProjectorCommand)(277);
+			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
 			this.paramBlankingR.Size = new Size(282, 44);
 			this.paramBlankingR.TabIndex = 24;
 			this.paramBlankingR.ValueEnum = 0;
@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingL.Location = new Point(2, 285);
 			this.paramBlankingL.Name = "paramBlankingL";
 			this.paramBlankingL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramBlankingL.Parameter = (DRATEREX.Tools.ProjectorCommand)(276);
+			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
 			this.paramBlankingL.Size = new Size(282, 44);
 			this.paramBlankingL.TabIndex = 23;
 			this.paramBlankingL.ValueEnum = 0;
@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingB.Location = new Point(2, 241);
 			this.paramBlankingB.Name = "paramBlankingB";
 			this.paramBlankingB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramBlankingB.Parameter = (DRATEREX.Tools.ProjectorCommand)(275);
+			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
 			this.paramBlankingB.Size = new Size(282, 44);
 			this.paramBlankingB.TabIndex = 22;
 			this.paramBlankingB.ValueEnum = 0;
@@ -470,7 +470,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingT.Location = new Point(2, 197);
 			this.paramBlankingT.Name = "paramBlankingT";
 			this.paramBlankingT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0});
-			this.paramBlankingT.Parameter = (DRATEREX.Tools.ProjectorCommand)(274);
+			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
 			this.paramBlankingT.Size = new Size(282, 44);
 			this.paramBlankingT.TabIndex = 21;
 			this.paramBlankingT.ValueEnum = 0;
@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.paramBlankingCoords.Indent2 = 160;
 			this.paramBlankingCoords.Location = new Point(2, 41);
 			this.paramBlankingCoords.Name = "paramBlankingCoords";
-			this.paramBlankingCoords.Parameter = (DRATEREX.Tools.ProjectorCommand)(527);
+			this.paramBlankingCoords.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingCoordinates;
 			this.paramBlankingCoords.RangeX = 4095;
 			this.paramBlankingCoords.RangeY = 2159;
 			this.paramBlankingCoords.ResetButtonIndent = 202;

@@ -218,29 +218,29 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 		{
 			switch(_projector.CSCPreset)
 			{
-				case CSCPresetMLS.Off:
+				case CSCPresetMLS.auto:
 					tableLayoutCSCMatrix.Enabled = false;
 					buttonApplyCSC.Enabled = false;
 					break;
 
-				case CSCPresetMLS.Custom:
+				case CSCPresetMLS.user:
 					tableLayoutCSCMatrix.Enabled = true;
 					buttonApplyCSC.Enabled = true;
 					break;
 
-				case CSCPresetMLS.sRGB:
+				case CSCPresetMLS.rgb:
 					LoadCSPreset(CSCPresetHelper.CSPreset1);
 					tableLayoutCSCMatrix.Enabled = false;
 					buttonApplyCSC.Enabled = false;
 					break;
 					
-				case CSCPresetMLS.DCI_P3:
+				case CSCPresetMLS.yuvsd:
 					LoadCSPreset(CSCPresetHelper.CSPreset3);
 					tableLayoutCSCMatrix.Enabled = false;
 					buttonApplyCSC.Enabled = false;
 					break;
 
-				case CSCPresetMLS.REC709:
+				case CSCPresetMLS.yuvhd:
 					LoadCSPreset(CSCPresetHelper.CSPreset4);
 					tableLayoutCSCMatrix.Enabled = false;
 					buttonApplyCSC.Enabled = false;
@@ -420,6 +420,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					break;
 
 				case CommandCategory.Lens:
+#if false
                     if( _projector.Information.ModelID == ModelType.Mirage4kM4k ||
                         _projector.Information.ModelID == ModelType.Insite4kM4k ||
                         _projector.Information.ModelID == ModelType.Insight4kM4k ||
@@ -427,6 +428,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                         _projector.Information.ModelID == ModelType.Quantum3DInsight4K_A)
                         buttonLensCalibrate.Enabled = false;
                     else 
+#endif
                         buttonLensCalibrate.Enabled = true;
 					break;
 

@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         {
             get;
             set;
-        } = LaserMode.Constant;
+        } = LaserMode.Normal;
         public int LaserPower
         {
             get;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         {
             get;
             set;
-        } = OSDLanguageUFT.LangEnglish;
+        } = OSDLanguageUFT.English;
 
         #region LAN
 
@@ -174,7 +174,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         {
             get;
             set;
-        } = ACVoltage.ACV100_127;
+        } = ACVoltage.V90_150;
         public AltitudeInfo AltitudeInfo
         {
             get;
@@ -310,6 +310,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         }
         void IGroupProjector.SetGroupParameter(GroupTestPattern parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupTestPattern.CrossHatch:
@@ -317,6 +318,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupTestPattern.Focus:
                     break;
             }
+#endif
         }
 
         /// <summary>
@@ -325,6 +327,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupTestPattern parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupTestPattern.CrossHatch:
@@ -332,10 +335,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupTestPattern.Focus:
                     break;
             }
+#endif
             return -1;
         }
         void IGroupProjector.SetGroupParameter(GroupInput parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupInput.Input:
@@ -343,10 +348,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupInput.Auto:
                     break;
             }
+#endif
         }
 
         int IGroupProjector.GetGroupParameter(GroupInput parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupInput.Input:
@@ -354,10 +361,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupInput.Auto:
                     break;
             }
+#endif
             return -1;
         }
         void IGroupProjector.SetGroupParameter(GroupOrientation parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupOrientation.Keystone:
@@ -369,10 +378,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupOrientation.Stretch:
                     break;
             }
+#endif
         }
 
         int IGroupProjector.GetGroupParameter(GroupOrientation parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupOrientation.Keystone:
@@ -384,10 +395,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupOrientation.Stretch:
                     break;
             }
+#endif
             return -1;
         }
         void IGroupProjector.SetGroupParameter(GroupGamma parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupGamma.GammaCurve:
@@ -395,10 +408,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupGamma.Strength:
                     break;
             }
+#endif
         }
 
         int IGroupProjector.GetGroupParameter(GroupGamma parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupGamma.GammaCurve:
@@ -406,10 +421,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupGamma.Strength:
                     break;
             }
+#endif
             return -1;
         }
         void IGroupProjector.SetGroupParameter(GroupColorTemp parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupColorTemp.ColorTempCurve:
@@ -417,10 +434,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupColorTemp.Strength:
                     break;
             }
+#endif
         }
 
         int IGroupProjector.GetGroupParameter(GroupColorTemp parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupColorTemp.ColorTempCurve:
@@ -428,11 +447,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupColorTemp.Strength:
                     break;
             }
+#endif
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupGamut parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupGamut.GamutCurve:
@@ -440,10 +461,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupGamut.Strength:
                     break;
             }
+#endif
         }
 
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupGamut.GamutCurve:
@@ -451,11 +474,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupGamut.Strength:
                     break;
             }
+#endif
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupFormat3D parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupFormat3D.Format3D:
@@ -463,10 +488,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupFormat3D.Sync:
                     break;
             }
+#endif
         }
 
         int IGroupProjector.GetGroupParameter(GroupFormat3D parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupFormat3D.Format3D:
@@ -474,11 +501,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupFormat3D.Sync:
                     break;
             }
+#endif
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupFrameRate3D parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupFrameRate3D.FrameRate:
@@ -486,11 +515,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupFrameRate3D.Start:
                     break;
             }
+#endif
 
         }
 
         int IGroupProjector.GetGroupParameter(GroupFrameRate3D parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupFrameRate3D.FrameRate:
@@ -498,11 +529,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupFrameRate3D.Start:
                     break;
             }
+#endif
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupDarkTime3D parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupDarkTime3D.DarkTime:
@@ -510,10 +543,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupDarkTime3D.Range:
                     break;
             }
+#endif
         }
 
         int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupDarkTime3D.DarkTime:
@@ -521,11 +556,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupDarkTime3D.Range:
                     break;
             }
+#endif
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupDominance3D parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupDominance3D.Dominance:
@@ -533,10 +570,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupDominance3D.Range:
                     break;
             }
+#endif
         }
 
         int IGroupProjector.GetGroupParameter(GroupDominance3D parameter)
         {
+#if false
             switch (parameter)
             {
                 case GroupDominance3D.Dominance:
@@ -544,6 +583,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 case GroupDominance3D.Range:
                     break;
             }
+#endif
             return -1;
         }
         #endregion

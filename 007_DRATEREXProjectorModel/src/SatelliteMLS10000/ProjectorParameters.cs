@@ -77,8 +77,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 
 			result[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.ReadWrite);
 
-			result[ProjectorCommand.ATTR_DISPLAY_FROZEN_PICTURE] = new ParameterInfo(CommandCategory.Display,
-																					 ProjectorCommand.ATTR_DISPLAY_FROZEN_PICTURE,
+			result[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.Display,
+																					 ProjectorCommand.PicMute,
 																					 typeof(bool),
 																					 "Picture Mute",
 																					 ParameterFlags.ReadWrite);
@@ -117,13 +117,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
 			result[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
 
 			// Laser hours are held as a string, while total hours below are an int.
-			result[ProjectorCommand.ATTR_FOURIER_LASER_HOUR] = new ParameterInfo(CommandCategory.Information,
-																								   ProjectorCommand.ATTR_FOURIER_LASER_HOUR,
+			result[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Information,
+																								   ProjectorCommand.LaserHours,
 																								   typeof(string),
 																								   "Laser Hours",
 																								   ParameterFlags.ReadOnly);
-			result[ProjectorCommand.ATTR_INFO_CURRENT_POWER] = new ParameterInfo(CommandCategory.Information,
-																				 ProjectorCommand.ATTR_INFO_CURRENT_POWER,
+			result[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Information,
+																				 ProjectorCommand.LaserPowerInfo,
 																				 typeof(int),
 																				 "Laser Power",
 																				 ParameterFlags.ReadOnly);

@@ -112,8 +112,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         {
             LaserMode mode = (LaserMode)paramLaserMode.Value;
 
-            // Power is editable only in Custom1Mode; other modes leave the power field read-only.
-            paramLaserPower.Enabled = (mode == LaserMode.Custom1Mode);
+            // Power is editable only in Custom mode; other modes leave the power field read-only.
+            paramLaserPower.Enabled = (mode == LaserMode.Custom);
             SetConstantBrightnessState();
         }
 

@@ -580,7 +580,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         {
             // Refreshing selects the error pane and disables it until the error read completes.
             // Error reads do not re-enable it in the completion callback.
-            _projector.BeginSendCommand(ProjectorCommand.ResetErrorInfo);
+            _projector.BeginSendCommand(ProjectorCommand.ErrorReset);
             RefreshTaskPane(taskPaneErrorInformation);
         }
         #endregion
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 _selectedView = viewElement;
                 // If the view's projector is not this Projector type, _projector becomes null
                 // while _selectedView is still set.
-                _projector = viewElement.Projector as DRATEREX.Projector.Projector;
+                _projector = viewElement.Projector as Projector;
 
                 if (viewElement.IsProjectorConnected && (!viewElement.Locked))
                 {

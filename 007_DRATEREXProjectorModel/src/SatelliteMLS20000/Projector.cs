@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
         public bool ConstantBrightnessState { get; set; } = false;
         public int ConstantBrightnessTarget { get; set; } = 0;
 
-        public OSDLanguageUFT OSDLanguageUFT { get; set; }= OSDLanguageUFT.INGLES;
+        public OSDLanguageUFT OSDLanguageUFT { get; set; }= OSDLanguageUFT.English;
 
         public string SoftwareVersion { get; set; } = string.Empty;
         public string SoftwareVer1 { get; set; } = string.Empty;
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
         public string LaserHours { get; set; }= string.Empty;
         public string TotalHours { get; set; }= string.Empty;
 
-        public ErrorStatus ErrorStatus { get; set; }= ErrorStatus.NoErrorDetected;
+        public ErrorStatus ErrorStatus { get; set; }= ErrorStatus.None;
         public int ErrorCode { get; set; } = 0;
 
         // Calibration LaserDAC values
@@ -131,10 +131,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
         /// SatelliteMLS whichever way it is built.
         /// </summary>
         public Projector() {
-            InitModel(ModelType.SatelliteMLS);
+            InitModel(ModelType.SatelliteMLS20000);
         }
         public Projector(ProjectorInformation information) :base(information) {
-            InitModel (ModelType.SatelliteMLS);
+            InitModel (ModelType.SatelliteMLS20000);
         }
 
         #endregion
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
                 
                 default:
                     // Check for action commands that we don't care about anyway
-                    if (DRATEREX.Tools.ProjectorCommands.IsAction(dat.Command))
+                    if (ProjectorCommands.IsAction(dat.Command))
                         break;
                     
                     // Handle more unexpected commands
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000 {
 
                 default:
                     // Check for action commands that we don't care about anyway
-                    if (DRATEREX.Tools.ProjectorCommands.IsAction(packet.Command))
+                    if (ProjectorCommands.IsAction(packet.Command))
                         break;
 
                     // Handle more unexpected commands

@@ -44,54 +44,54 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
 
 			// Discovery
 
-			table[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.NONE, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.R);
+			table[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.NONE, ProjectorCommand.DiscoveryStatus, typeof(string), "Discovery", ParameterFlags.ReadOnly);
 
 			// Lamps
 
-			table[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.Main);
-			table[ProjectorCommand.LampPower] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.LampPower, typeof(int), "Laser power", 30, 100, 30, ParameterFlags.Main);
-			table[ProjectorCommand.ConstantBrightness] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightness, typeof(bool), "Constant brightness", ParameterFlags.Main);
-			table[ProjectorCommand.ConstantBrightnessTarget] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightnessTarget, typeof(int), "Constant brightness target", 0, 65535, 0, ParameterFlags.Main);
-			table[ProjectorCommand.ConstantBrightnessState] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightnessState, typeof(bool), "Constant brightness state", ParameterFlags.V);
+			table[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.ReadWrite);
+			table[ProjectorCommand.LampPower] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.LampPower, typeof(int), "Laser power", 30, 100, 30, ParameterFlags.ReadWrite);
+			table[ProjectorCommand.ConstantBrightness] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightness, typeof(bool), "Constant brightness", ParameterFlags.ReadWrite);
+			table[ProjectorCommand.ConstantBrightnessTarget] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightnessTarget, typeof(int), "Constant brightness target", 0, 65535, 0, ParameterFlags.ReadWrite);
+			table[ProjectorCommand.ConstantBrightnessState] = new ParameterInfo(CommandCategory.Video, ProjectorCommand.ConstantBrightnessState, typeof(bool), "Constant brightness state", ParameterFlags.ReadOnly);
 
 			// State
 
-			table[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.State, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.Main);
-			table[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.State, ProjectorCommand.PicMute, typeof(bool), "Picture Mute", ParameterFlags.Main);
-			table[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.State, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Config);
+			table[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.State, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.ReadWrite);
+			table[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.State, ProjectorCommand.PicMute, typeof(bool), "Picture Mute", ParameterFlags.ReadWrite);
+			table[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.State, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.WriteOnly);
 
 			// Network
 
-			table[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.R);
-			table[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.R);
-			table[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.R);
-			table[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Config);
-			table[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.Config);
+			table[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.WriteOnly);
+			table[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.WriteOnly);
 
 			// Information
 
-			table[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.R);
-			table[ProjectorCommand.Serial] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.R);
-			table[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion, typeof(string), "Control version", ParameterFlags.R);
-			table[ProjectorCommand.SoftwareVersion1] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion1, typeof(string), "Software Version1", ParameterFlags.R);
-			table[ProjectorCommand.SoftwareVersion2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion2, typeof(string), "Software Version2", ParameterFlags.R);
+			table[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.Serial] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Serial, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion, typeof(string), "Control version", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.SoftwareVersion1] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion1, typeof(string), "Software Version1", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.SoftwareVersion2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.SoftwareVersion2, typeof(string), "Software Version2", ParameterFlags.ReadOnly);
 
-			table[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ACVoltage, typeof(ACVoltage), typeACVoltage, ParameterFlags.R);
-			table[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), typeAltitude, ParameterFlags.R);
-			table[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserHours, typeof(string), typeLaserHours, ParameterFlags.R);
+			table[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ACVoltage, typeof(ACVoltage), typeACVoltage, ParameterFlags.ReadOnly);
+			table[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), typeAltitude, ParameterFlags.ReadOnly);
+			table[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserHours, typeof(string), typeLaserHours, ParameterFlags.ReadOnly);
 			// This read-only reading is keyed by LaserPower. It is separate from the adjustable
 			// "Laser power" setting keyed by LampPower, and the two labels differ only in
 			// capitalisation.
-			table[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.R);
-			table[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalHours, typeof(int), "Total Hours", ParameterFlags.R);
-			table[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.R);
-			table[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed1", ParameterFlags.R);
-			table[ProjectorCommand.WaterPumpSpeed2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.WaterPumpSpeed2, typeof(int), "Water Pump Speed2", ParameterFlags.R);
+			table[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalHours, typeof(int), "Total Hours", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed1", ParameterFlags.ReadOnly);
+			table[ProjectorCommand.WaterPumpSpeed2] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.WaterPumpSpeed2, typeof(int), "Water Pump Speed2", ParameterFlags.ReadOnly);
 
 			// Status
 
-			table[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), typeErrorStatus, ParameterFlags.R);
-			table[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorCode, typeof(string), typeErrorCode, ParameterFlags.R);
+			table[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), typeErrorStatus, ParameterFlags.ReadOnly);
+			table[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ErrorCode, typeof(string), typeErrorCode, ParameterFlags.ReadOnly);
 
 			return table;
 		}

@@ -160,9 +160,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             var cb = paramConstantBrightness.Value;
 
 
-            // Laser power can be edited only in Dynamic mode. In every other mode the projector
+            // Laser power can be edited only in Custom mode. In every other mode the projector
             // sets the power itself.
-            paramLaserPower.Enabled = laserMode == LaserMode.Dynamic;
+            paramLaserPower.Enabled = laserMode == LaserMode.Custom;
             SetConstantBrightnessState();
 
         }

@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
         /// element are not displayed.
         /// </summary>
         private ProjectorViewElement _selectedView;
-        private DRATEREX.Projector.Projector _projector;
+        private Projector _projector;
         private IAppSettings _appSettings;
         /// <summary>
         /// The back target for SelectPreviousTaskPane. Only the links that open a sub-page set it.
@@ -439,20 +439,20 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             ProjectorCommand[] _commands =
               new ProjectorCommand[]
               { 
-                  ProjectorCommand.TCGDData3,
-                  ProjectorCommand.TCGDData4,
-                  ProjectorCommand.TCGDData1,
-                  ProjectorCommand.TCGDData2,
-                  ProjectorCommand.TCGDData5,
-                  ProjectorCommand.TCGDData6,
-                  ProjectorCommand.TCGDData13,
-                  ProjectorCommand.TCGDData14,
-                  ProjectorCommand.TCGDData9,
-                  ProjectorCommand.TCGDData10,
-                  ProjectorCommand.TCGDData11,
-                  ProjectorCommand.TCGDData12,
-                  ProjectorCommand.TCGDData7,
-                  ProjectorCommand.TCGDData8,
+                  ProjectorCommand.Tcgd1Data3,
+                  ProjectorCommand.Tcgd1Data4,
+                  ProjectorCommand.Tcgd1Data1,
+                  ProjectorCommand.Tcgd1Data2,
+                  ProjectorCommand.Tcgd1Data5,
+                  ProjectorCommand.Tcgd1Data6,
+                  ProjectorCommand.Tcgd1Data13,
+                  ProjectorCommand.Tcgd1Data14,
+                  ProjectorCommand.Tcgd1Data9,
+                  ProjectorCommand.Tcgd1Data10,
+                  ProjectorCommand.Tcgd1Data11,
+                  ProjectorCommand.Tcgd1Data12,
+                  ProjectorCommand.Tcgd1Data7,
+                  ProjectorCommand.Tcgd1Data8,
               };
 
             // The commands follow the slot order filled above (green, red, blue, white, magenta,
@@ -484,20 +484,20 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             ProjectorCommand[] _commands =
               new ProjectorCommand[]
               { 
-                  ProjectorCommand.TCGDData3_2,
-                  ProjectorCommand.TCGDData4_2,
-                  ProjectorCommand.TCGDData1_2,
-                  ProjectorCommand.TCGDData2_2,
-                  ProjectorCommand.TCGDData5_2,
-                  ProjectorCommand.TCGDData6_2,
-                  ProjectorCommand.TCGDData13_2,
-                  ProjectorCommand.TCGDData14_2,
-                  ProjectorCommand.TCGDData9_2,
-                  ProjectorCommand.TCGDData10_2,
-                  ProjectorCommand.TCGDData11_2,
-                  ProjectorCommand.TCGDData12_2,
-                  ProjectorCommand.TCGDData7_2,
-                  ProjectorCommand.TCGDData8_2,
+                  ProjectorCommand.Tcgd2Data3,
+                  ProjectorCommand.Tcgd2Data4,
+                  ProjectorCommand.Tcgd2Data1,
+                  ProjectorCommand.Tcgd2Data2,
+                  ProjectorCommand.Tcgd2Data5,
+                  ProjectorCommand.Tcgd2Data6,
+                  ProjectorCommand.Tcgd2Data13,
+                  ProjectorCommand.Tcgd2Data14,
+                  ProjectorCommand.Tcgd2Data9,
+                  ProjectorCommand.Tcgd2Data10,
+                  ProjectorCommand.Tcgd2Data11,
+                  ProjectorCommand.Tcgd2Data12,
+                  ProjectorCommand.Tcgd2Data7,
+                  ProjectorCommand.Tcgd2Data8,
               };
 
             // Same slot-to-command sequence as TCGD 1, using the _2 commands for the second data
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                   { 
                       ProjectorCommand.McgdData3,
                       ProjectorCommand.McgdData4,
-                      ProjectorCommand.MCGDData1,
+                      ProjectorCommand.McgdData1,
                       ProjectorCommand.McgdData2,
                       ProjectorCommand.McgdData5,
                       ProjectorCommand.McgdData6,
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
         {
             // Same pattern as the manual colour reset: send the command, then force a fresh read
             // of the error pane.
-            _projector.BeginSendCommand(ProjectorCommand.ResetErrorLog);
+            _projector.BeginSendCommand(ProjectorCommand.ErrorReset);
             RefreshTaskPane(this.taskPaneErrorInformation);
         }
 
@@ -612,7 +612,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                     switch (m_parameterControl.Parameter)
                     {
                         // Assign values for communication
-                        case ProjectorCommand.LampModeSelect:
+                        case ProjectorCommand.LaserMode:
                             // Laser mode and constant brightness change how the other laser
                             // controls are presented. The Laser pane UI is therefore updated right
                             // after the value is stored.
@@ -809,7 +809,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             if ((viewElement != null) && (viewElement.Projector != null))
             {
                 _selectedView = viewElement;
-                _projector = viewElement.Projector as DRATEREX.Projector.Projector;
+                _projector = viewElement.Projector as Projector;
 
                 if (viewElement.IsProjectorConnected && (!viewElement.Locked))
                 {

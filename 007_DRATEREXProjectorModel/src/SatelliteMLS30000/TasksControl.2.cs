@@ -102,9 +102,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 		}
 		internal void UpdateLaserTaskPaneUI()
 		{
-			// Laser power can only be edited in Fixed mode; other modes disable the field.
+			// Laser power can only be edited in Custom mode; other modes disable the field.
 			LaserMode laserMode = (LaserMode)paramLaserMode.Value;
-			paramLaserPower.Enabled = (laserMode == LaserMode.Fixed);
+			paramLaserPower.Enabled = (laserMode == LaserMode.Custom);
 			SetConstantBrightnessState();
 		}
 		internal void SetConstantBrightnessState()

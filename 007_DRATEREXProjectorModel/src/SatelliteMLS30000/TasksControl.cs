@@ -433,8 +433,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
        private void buttonApplyControl_Clicked(object sender, EventArgs e)
        {
            // Apply control settings
-           ProjectorCommand[] temp = { ProjectorCommand.REMS_IR, ProjectorCommand.REMS_NETMODULE, 
-                                    ProjectorCommand.REMS_RS_232C};
+           ProjectorCommand[] temp = { ProjectorCommand.IREnable, ProjectorCommand.LanControl, ProjectorCommand.RS232Control};
 
            _projector.BeginWriteParameter(temp);
        }
@@ -553,7 +552,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 
        private void buttonResetErrorInfo_Clicked(object sender, EventArgs e)
        {
-           _projector.BeginSendCommand(ProjectorCommand.RSCM_RREQ);
+           _projector.BeginSendCommand(ProjectorCommand.ErrorReset);
            // As with the colour reset, the error page is re-read straight after the command is
            // sent.
            RefreshTaskPane(taskPaneErrorInformation);

@@ -4208,8 +4208,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             _laserStatus = 0;                                                                              
             // Integer fields take their defaults from the shared parameter table, so changing a
             // default there changes the reset state here as well.
-            _3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.SynchRefStatus].Default;
-            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.Sync3DRef].Default;
+            _3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.Sync3DRef2].Default;
+            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.Sync3DOffset].Default;
             _brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
             _contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
             _hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
@@ -4217,19 +4217,19 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             _sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
             _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
             _laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
-            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VGATracking].Default;
-            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGASyncLevel].Default;
+            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.TrackingAdjust].Default;
+            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.Sync_Level].Default;
             _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
-            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomPan].Default;
-            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoomScan].Default;
+            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
+            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.Digital_shift].Default;
             _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
-            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
-            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestPowerInTemp].Default;
-            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestRadiatorInTemp].Default;
-            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
-            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank1Temp].Default;
-            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank2Temp].Default;
-            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
+            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.SensorLaserPower].Default;
+            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.SensorPowerIn].Default;
+            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.SensorRadiatorIn].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.SensorDmd].Default;
+            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.SensorBank1].Default;
+            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.SensorBank2].Default;
+            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.SensorPumpSpeed].Default;
             // MubcGroup and MubcRefreshTime are both seeded from the ConstantBrightness table
             // entry.
             _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;

@@ -460,12 +460,12 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
             }
 
-            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WARP_USER].Default)
+            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
                 changes = true;
-                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WARP_USER].Default;
-                // The custom warp mode is sent as its enum form of the WARP_USER default.
-                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WARP_USER].Default;
+                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                // The custom warp mode is sent as its enum form of the WarpCustomMode default.
+                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)
             {

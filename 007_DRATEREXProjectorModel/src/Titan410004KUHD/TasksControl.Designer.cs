@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramPicMuteFadeOut.Indent3 = 248;
             this.paramPicMuteFadeOut.Location = new System.Drawing.Point(2, 93);
             this.paramPicMuteFadeOut.Name = "paramPicMuteFadeOut";
-            this.paramPicMuteFadeOut.Parameter = ((DRATEREX.Tools.ProjectorCommand)(133));
+            this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeOut;
             this.paramPicMuteFadeOut.Size = new System.Drawing.Size(275, 26);
             this.paramPicMuteFadeOut.TabIndex = 12;
             this.paramPicMuteFadeOut.ValueEnum = 0;
@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramPicMuteFadeIn.Indent3 = 248;
             this.paramPicMuteFadeIn.Location = new System.Drawing.Point(2, 67);
             this.paramPicMuteFadeIn.Name = "paramPicMuteFadeIn";
-            this.paramPicMuteFadeIn.Parameter = ((DRATEREX.Tools.ProjectorCommand)(132));
+            this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeIn;
             this.paramPicMuteFadeIn.Size = new System.Drawing.Size(275, 26);
             this.paramPicMuteFadeIn.TabIndex = 12;
             this.paramPicMuteFadeIn.ValueEnum = 0;
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramPicMuteConfig.Indent3 = 248;
             this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 41);
             this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-            this.paramPicMuteConfig.Parameter = ((DRATEREX.Tools.ProjectorCommand)(131));
+            this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
             this.paramPicMuteConfig.Size = new System.Drawing.Size(275, 26);
             this.paramPicMuteConfig.TabIndex = 12;
             this.paramPicMuteConfig.ValueEnum = 0;

@@ -2375,31 +2375,31 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
 
             // The lookups below need entries for these commands in ProjectorParameters.Parameters,
             // or they throw during construction.
-            _3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.RequestSyncRefStatus].Default;
-            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.Request3DSyncOffset].Default;
-            _brightness = ProjectorParameters.Parameters[ProjectorCommand.RequestImageBrightness].Default;
-            _contrast = ProjectorParameters.Parameters[ProjectorCommand.RequestImageContrast].Default;
-            _hue = ProjectorParameters.Parameters[ProjectorCommand.RequestImageHue].Default;
-            _saturation = ProjectorParameters.Parameters[ProjectorCommand.RequestImageSat].Default;
-            _sharpness = ProjectorParameters.Parameters[ProjectorCommand.RequestImageSharpness].Default;
-            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.RequestImageClockPhase].Default;
+            _3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.D3Sync_ref].Default;
+            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.Vsync_offset].Default;
+            _brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
+            _contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
+            _hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
+            _saturation = ProjectorParameters.Parameters[ProjectorCommand.Satutation].Default;
+            _sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
+            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
 
-            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserPowerLevel].Default;
-            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.RequestVerticalTotal].Default;
+            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
+            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.Tracking].Default;
             _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.Sync_Level].Default;
-            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.RequestDisplayModePCZoom].Default;
-            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.RequestDisplayModePCZoomPAN].Default;
-            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.RequestDisplayModePCZoomSCAN].Default;
-            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
+            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
+            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.Digital_Pan_Movex].Default;
+            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.Digital_shift].Default;
+            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalUsageHours].Default;
 
-            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserDimmingInformation].Default;
-            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestPowerInTemp].Default;
-            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestRadiatorInTemp].Default;
-            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
-            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank1Temp].Default;
+            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LASER_CURRENT_EOS_READ].Default;
+            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.POWER_IN_TEMP_LS9000_READ].Default;
+            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RADIATOR_IN_TEMP_LS9000_READ].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMD_TEMP_LS9000_READ].Default;
+            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LASER1_1_TEMP_780U_READ].Default;
 
-            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank2Temp].Default;
-            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
+            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LASER1_2_TEMP_780U_READ].Default;
+            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WATERPUMP_SPEED_READ].Default;
 
             _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
             _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;

@@ -1824,7 +1824,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
         /// <summary>
         /// Only Connect sets this value.
         /// </summary>
-        public override ProjectorHost.ModelType ModelID
+        public override ModelType ModelID
         {
             get
             {

@@ -1,6 +1,6 @@
 namespace DRATEREX.Projector.Model.Titan930Quaralin
 {
-    public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Projector.Model.Titan930Quaralin.ITasksControl
+    public partial class TasksControl : System.Windows.Forms.UserControl, DRATEREX.Projector.ITasksControl
     {
         private void InitializeComponentPart4()
         {

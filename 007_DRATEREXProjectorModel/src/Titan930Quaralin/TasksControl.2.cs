@@ -80,10 +80,10 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
         internal void UpdatePIPTaskPaneUI()
         {
-            // PIP controls are touched only in the Single config; in any other config this method
+            // PIP controls are touched only in the PIP config; in any other config this method
             // leaves them as they were, and the PIP pane itself is disabled by
-            // UpdateSystemConfigTaskPaneUI when paramSystemConfig is not Single.
-            if (_selectedProjector.SystemConfig == SystemConfig.Single)
+            // UpdateSystemConfigTaskPaneUI when paramSystemConfig is not PIP.
+            if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 // Any nonzero PIP mode counts as on, so mode 2 enables the input, size and
                 // position controls just as mode 1 does.
@@ -259,9 +259,9 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
         {
             // Here the config comes from the paramSystemConfig selector, not from the
             // _selectedProjector.SystemConfig that the PIP and edge-blend methods check.
-            bool isSingle = paramSystemConfig.Value == (int)SystemConfig.Single;
+            bool isSingle = paramSystemConfig.Value == (int)SystemConfig.PIP;
 
-            // PIP and edge blend exclude each other: Single enables the PIP link and pane and
+            // PIP and edge blend exclude each other: PIP enables the PIP link and pane and
             // disables the edge-blend link and its four panes, and any other config does the
             // reverse.
             linkPIPMode.Enabled = isSingle;

@@ -7,7 +7,6 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
     /// <summary>
     /// Contains all the task controls functionality
     /// </summary>
-    [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         /// <summary>

@@ -8,7 +8,6 @@ using System;
 using System.Drawing;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl {
         /// <summary>
         /// Each group adds its children bottom row first, because top docking places the last-added

@@ -10,6 +10,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+#if false
         private sealed class AsyncStateData
         {
             ProjectorViewElement _viewElement;
@@ -31,5 +32,6 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             public CommandCategory Category { get { return _category; } set { _category = value; } }
             public Panel TaskPane { get { return _taskPane; } set { _taskPane = value; } }
         }
+#endif
     }
 }

@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                paramInput.Items[5] = "3G-SDI";
             }
 
-            bool hasEdgeBlending = paramSystemConfig.Value == (int)SystemConfig.Normal;
+            bool hasEdgeBlending = paramSystemConfig.Value == (int)SystemConfig.PIP;
 
             // PIP Size & Position
             linkPIPMode.Enabled = hasEdgeBlending;
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 case CommandCategory.EdgeBlendWidth:
                 case CommandCategory.EdgeBlendBLU:
                 case CommandCategory.EdgeBlendBLUR:
-                    if (_selectedProjector.SystemConfig == SystemConfig.Normal)
+                    if (_selectedProjector.SystemConfig == SystemConfig.PIP)
                     {
                         return false;
                     }
@@ -462,8 +462,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 break;
             case CommandCategory.Lens:
                 ModelType modelID = _selectedProjector.Information.ModelID;
-            if( modelID == ModelType.Quad || modelID == ModelType.Dual || modelID == ModelType.SuperQuad ||
-                modelID == ModelType.Node || modelID == ModelType.Lightning2D || modelID == ModelType.Lightning3D)
+            if( modelID == ModelType.SuperQuad ||
+                modelID == ModelType.Lightning2D || modelID == ModelType.Lightning3D)
             {
                 buttonLensCalibrate.Enabled = false;
             }

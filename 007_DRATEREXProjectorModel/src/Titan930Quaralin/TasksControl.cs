@@ -21,7 +21,6 @@ using DRATEREX.Projector.Model;
 
 namespace DRATEREX.Projector.Model.Titan930Quaralin
 {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
     {
         #region Private Methods

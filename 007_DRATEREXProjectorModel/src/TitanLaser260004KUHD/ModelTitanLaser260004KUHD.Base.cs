@@ -1467,32 +1467,32 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             _laserStatus = 0;
             // Most cached values start from the parameter table defaults, so table changes move
             // these start values too.
-            _3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.ThreeD_RefreshStatus].Default;
-            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.ThreeD_SyncOffset].Default;
-            _brightness = ProjectorParameters.Parameters[ProjectorCommand.ContentMatch_Brightness].Default;
-            _contrast = ProjectorParameters.Parameters[ProjectorCommand.ContentMatch_Contrast].Default;
-            _hue = ProjectorParameters.Parameters[ProjectorCommand.ContentMatch_Hue].Default;
-            _saturation = ProjectorParameters.Parameters[ProjectorCommand.ContentMatch_Saturation].Default;
-            _sharpness = ProjectorParameters.Parameters[ProjectorCommand.ContentMatch_Sharpness].Default;
-            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.Image_VGAPhase].Default;
+            _3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.StereoscopicSyncRefGr3].Default;
+            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.StereoscopicSyncOffset].Default;
+            _brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
+            _contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
+            _hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
+            _saturation = ProjectorParameters.Parameters[ProjectorCommand.Saturation].Default;
+            _sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
+            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
             _laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
-            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.Image_VGATracking].Default;
-            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.Image_VGASyncLevel].Default;
-            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.Image_DigitalZoom].Default;
-            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.Image_DigitalZoomPan].Default;
-            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.Image_DigitalZoomScan].Default;
+            _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.PCTracking].Default;
+            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.PCSyncLevel].Default;
+            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
+            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
+            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.Digital_shift].Default;
 
-            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.Sysinfo_Time_Used].Default;
-            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.Fan_Power].Default;
-            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.Fan_DMD_Power_Temp].Default;
-            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.Fan_Radiator_Input_Temp].Default;
-            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.Fan_DMD_Temp].Default;
-            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.Fan_Laser_ChipY_Temp].Default;
-            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.Fan_Laser_ChipB_Temp].Default;
-            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.Fan_LiquidPump_Feedback].Default;
+            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
+            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LampPower].Default;
+            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.TempPowerIn].Default;
+            _radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.TempRadiatorIn].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.TempDMD].Default;
+            _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.TempLaserBank1].Default;
+            _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.TempLaserBank2].Default;
+            _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
 
-            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.Laser_ConstantBrightness_Control].Default;
-            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.Laser_ConstantBrightness_Control].Default;
+            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightnessOnOff].Default;
+            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightnessOnOff].Default;
             
             // These strings start as null, and the null checks here make them empty. That keeps
             // the getters and SetValue from handing out null, and leaves any value already

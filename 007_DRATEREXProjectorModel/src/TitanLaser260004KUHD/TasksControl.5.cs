@@ -287,18 +287,18 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             // not sent a second, per-control update.
             _internalChanging = true;
 
-            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
+            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default && hardReset)
             {
                 hasChanged = true;
-                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
-                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
+                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
             }
 
-            if (paramCustomWarp.Value != Convert.ToInt32(ProjectorParameters.Parameters[ProjectorCommand.CustomWarpMode].Default))
+            if (paramCustomWarp.Value != Convert.ToInt32(ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default))
             {
                 hasChanged = true;
-                paramCustomWarp.Value = Convert.ToInt32(ProjectorParameters.Parameters[ProjectorCommand.CustomWarpMode].Default);
-                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.CustomWarpMode].Default;
+                paramCustomWarp.Value = Convert.ToInt32(ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default);
+                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
 
            

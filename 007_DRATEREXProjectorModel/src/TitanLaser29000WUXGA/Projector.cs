@@ -3168,38 +3168,38 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			_laserStatus = 0;
 			// Every default comes from the parameter table. The indexer throws if the table has no
 			// entry for the command, so each command used here must be defined for this model.
-			_3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.C23E_3DSyncRefStatus].Default;
+			_3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.Start3DProcessing].Default;
 
 			// Int
-			_3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.C55_3DSynchOffset].Default;
+			_3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SyncOffset].Default;
 
-			_brightness = ProjectorParameters.Parameters[ProjectorCommand.C0F_Brightness].Default;
-			_contrast = ProjectorParameters.Parameters[ProjectorCommand.C11_Contrast].Default;
-			_hue = ProjectorParameters.Parameters[ProjectorCommand.C1C_Hue].Default;
-			_saturation = ProjectorParameters.Parameters[ProjectorCommand.C1D_Saturation].Default;
-			_sharpness = ProjectorParameters.Parameters[ProjectorCommand.C1F_Sharpness].Default;
-			_vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.C0EF_VGAPhase].Default;
+			_brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
+			_contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
+			_hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
+			_saturation = ProjectorParameters.Parameters[ProjectorCommand.Saturation].Default;
+			_sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
+			_vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
 
-			_laserPower = ProjectorParameters.Parameters[ProjectorCommand.C0BB_LaserPower].Default;
-			_vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.C140_VGATracking].Default;
-			_vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.C141_VGASyncLevel].Default;
+			_laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
+			_vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.Tracking].Default;
+			_vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.Sync_Level].Default;
 
-			_digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.C1A2_DigitalZoom].Default;
-			_digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.C1AE_DigitalZoomPan].Default;
-			_digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.C1B0_DigitalZoomScan].Default;
+			_digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
+			_digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
+			_digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.Digital_shift].Default;
 
-			_totalHours = ProjectorParameters.Parameters[ProjectorCommand.C1C5_TotalHours].Default;
+			_totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
 
-			_laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.C1D1_LaserPowerInfo].Default;
-			_powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.C1D2_PowerInTemp].Default;
-			_radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.C1D3_RadiatorInTemp].Default;
-			_dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.C1D4_DMDTemp].Default;
-			_laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.C1D9_LaserBank1Temp].Default;
-			_laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.C1DA_LaserBank2Temp].Default;
-			_waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.C1E1_WaterPumpSpeed].Default;
+			_laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
+			_powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestPowerInTemp].Default;
+			_radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestRadiatorInTemp].Default;
+			_dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
+			_laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LampTemp_1].Default;
+			_laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LampTemp_2].Default;
+			_waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
 
-			_mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.C238_ConstantBrightness].Default;
-			_mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.C238_ConstantBrightness].Default;
+			_mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
+			_mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
 
 			// String
 			if (_signal == null) _signal = string.Empty;

@@ -483,20 +483,20 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
             // The active warp mode is only reset on a hard reset. A soft reset restores geometry
             // values but keeps the selected mode.
-            if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default) && hardReset)
+            if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default) && hardReset)
             {
                 hasChanged = true;
                 /* Reset Active Warp */
-                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
-                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
+                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
             }
 
             /* Reset Custom Warp */
-            if ((paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomModeEx].Default))
+            if ((paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default))
             {
                 hasChanged = true;
-                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomModeEx].Default;
-                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomModeEx].Default;
+                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default;
+                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default;
             }
 
             /* Reset Rotation */
@@ -611,7 +611,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 // The UI is set to 0, but the projector receives the Arc default from the
                 // parameter table. These agree only while that default is 0.
                 paramArcTop.Value = 0;
-                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
+                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.WarpCurveArcTop].Default;
             }
 
             /* Reset Arc Bottom */
@@ -619,7 +619,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             {
                 hasChanged = true;
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
+                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.WarpCurveArcBottom].Default;
             }
 
             /* Reset Arc Left */
@@ -627,7 +627,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             {
                 hasChanged = true;
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
+                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.WarpCurveArcLeft].Default;
             }
 
             /* Reset Arc Right */
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             {
                 hasChanged = true;
                 paramArcRight.Value = 0;
-                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
+                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.WarpCurveArcRight].Default;
             }
 
             /* Reset Keystone Rotation */
@@ -818,7 +818,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             if (paramArcTop.Value != 0)
             {
                 paramArcTop.Value = 0;
-                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
+                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.WarpCurveArcTop].Default;
                 _projector.BeginWriteParameter(ProjectorCommand.ArcTop);
             }
 
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             if (paramArcBottom.Value != 0)
             {
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
+                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.WarpCurveArcBottom].Default;
                 _projector.BeginWriteParameter(ProjectorCommand.ArcBottom);
             }
 
@@ -834,7 +834,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             if (paramArcLeft.Value != 0)
             {
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
+                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.WarpCurveArcLeft].Default;
                 _projector.BeginWriteParameter(ProjectorCommand.ArcLeft);
             }
 
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             if (paramArcRight.Value != 0)
             {
                 paramArcRight.Value = 0;
-                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
+                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.WarpCurveArcRight].Default;
                 _projector.BeginWriteParameter(ProjectorCommand.ArcRight);
             }
 

@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
 				#region SETUP taskPaneHome
 
-				group3D.Header = Strings.ParamGroup3D;
+				group3D.Text = Strings.ParamGroup3D;
 
 				#endregion
 
@@ -707,11 +707,11 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 					// Load Information for Laser
 					if (_appSettings.IsLampMode)
 					{
-						this.paramLaserHours.ParameterText = Strings.ParamLampHours;
+						this.paramLaserHours.Caption = Strings.ParamLampHours;
 					}
 					else
 					{
-						this.paramLaserHours.ParameterText = Strings.ParamLaserHours;
+						this.paramLaserHours.Caption = Strings.ParamLaserHours;
 					}
 				}
 				else
@@ -724,11 +724,11 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				{
 					if (_appSettings.IsLampMode)
 					{
-						this.paramLaserStatus.ParameterText = Strings.ParamLampStatus;
+						this.paramLaserStatus.Caption = Strings.ParamLampStatus;
 					}
 					else
 					{
-						this.paramLaserStatus.ParameterText = Strings.ParamLaserStatus;
+						this.paramLaserStatus.Caption = Strings.ParamLaserStatus;
 					}
 				}
 				else
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			// pushes it with UpdateValue. The value is set first because UpdateValue sends what
 			// ParameterValue holds.
 			ParameterSliderTop ps = paramContrast as ParameterSliderTop;
-			ps.ParameterValue = 630;
+			ps.Value = 630;
 			ps.UpdateValue();
 		}
 
@@ -1428,26 +1428,26 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			switch (_appSettings.EthernetType)
 			{
 				case 0:
-					link.ParameterLinkText = Strings.LinkNetworkLAN;
+					link.Caption = Strings.LinkNetworkLAN;
 					break;
 
 				case 1:
-					link.ParameterLinkText = Strings.LinkNetworkCOM;
+					link.Caption = Strings.LinkNetworkCOM;
 					linkSetupNetwork.Tag = CommandType.Send; // This is inactive for other models
 					break;
 
 				case 2:
-					link.ParameterLinkText = Strings.LinkNetworkRS232C;
+					link.Caption = Strings.LinkNetworkRS232C;
 					linkSetupNetwork.Tag = CommandType.Send;
 					break;
 
 				case 3:
-					link.ParameterLinkText = Strings.LinkNetworkMixed;
+					link.Caption = Strings.LinkNetworkMixed;
 					linkSetupNetwork.Tag = CommandType.Send;
 					break;
 
 				case 4:
-					link.ParameterLinkText =Strings.LinkNetworkRS422;
+					link.Caption =Strings.LinkNetworkRS422;
 					linkSetupNetwork.Tag = CommandType.Send;
 					break;
 			}
@@ -1466,7 +1466,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		{
 			var formattedValue = values[Command.FormattedValue];
 
-			if (paramInput.ParameterValue != 3)
+			if (paramInput.Value != 3)
 			{
 				paramSmearReduction.Enabled = true;
 			}

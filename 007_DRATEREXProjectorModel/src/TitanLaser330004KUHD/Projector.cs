@@ -990,8 +990,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.Hotkey3: Hotkey3 = (DRATEREX.Tools.HotKey1)dat.GetEnum(typeof(DRATEREX.Tools.HotKey1)); break;
 
 				case ProjectorCommand.PicMuteConfig: PicMuteConfig = (PicMuteConfig)dat.GetEnum(typeof(PicMuteConfig)); break;
-				case ProjectorCommand.PicMuteFade1: PicMuteFadeIn = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade)); break;
-				case ProjectorCommand.PicMuteFade2: PicMuteFadeOut = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade)); break;
+				case ProjectorCommand.PicMuteFadeIn: PicMuteFadeIn = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade)); break;
+				case ProjectorCommand.PicMuteFadeOut: PicMuteFadeOut = (PicMuteFade)dat.GetEnum(typeof(PicMuteFade)); break;
 
 				case ProjectorCommand.EdidModeHDMI1: EdidModeHdmi1 = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi)); break;
 				case ProjectorCommand.EdidModeHdmi2: EdidModeHdmi2 = (EdidModeHdmi)dat.GetEnum(typeof(EdidModeHdmi)); break;
@@ -1310,8 +1310,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 
 				case ProjectorCommand.PicMuteConfig: packet.SetValue((int)PicMuteConfig); break;
-				case ProjectorCommand.PicMuteFade1: packet.SetValue((int)PicMuteFadeIn); break;
-				case ProjectorCommand.PicMuteFade2: packet.SetValue((int)PicMuteFadeOut); break;
+				case ProjectorCommand.PicMuteFadeIn: packet.SetValue((int)PicMuteFadeIn); break;
+				case ProjectorCommand.PicMuteFadeOut: packet.SetValue((int)PicMuteFadeOut); break;
 				
                 case ProjectorCommand.EdidModeHDMI1: packet.SetValue((int)EdidModeHdmi1); break;
 				case ProjectorCommand.EdidModeHdmi2: packet.SetValue((int)EdidModeHdmi2); break;
@@ -1408,30 +1408,30 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             _laserStatus = 0;
 			// The table default is used instead of a live value, so after power off no sync
 			// warning is raised from a stale status.
-			_3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.SyncRefStatus3D].Default; //in case of power off. Do not show warning
-            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SynchOffset3D].Default;
+			_3dSyncRefStatus = ProjectorParameters.Parameters[ProjectorCommand.SyncInvert].Default; //in case of power off. Do not show warning
+            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SyncPhase].Default;
             _brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
 			_contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
 			_hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
 			_saturation = ProjectorParameters.Parameters[ProjectorCommand.Saturation].Default;
 			_sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
 			_vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
-			_laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
+			_laserPower = ProjectorParameters.Parameters[ProjectorCommand.LampPower].Default;
 			_vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VGATracking].Default;
 			_vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGASyncLevel].Default;
 
 			_digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
-			_digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZPan].Default;
-			_digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalZScan].Default;
+			_digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
+			_digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.Digital_shift].Default;
 
-			_totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
-			_laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
-			_powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestPowerInTemp].Default;
-			_radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.RequestRadiatorInTemp].Default;
-			_dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
-			_laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank1Temp].Default;
-			_laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.RequestLaserBank2Temp].Default;
-			_waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
+			_totalHours = ProjectorParameters.Parameters[ProjectorCommand.DiagTotalHours].Default;
+			_laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.DiagLampPower].Default;
+			_powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.DiagPowerInTemp].Default;
+			_radiatorInTemp = ProjectorParameters.Parameters[ProjectorCommand.DiagRadiatorInTemp].Default;
+			_dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DiagDmdTemp].Default;
+			_laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.DiagLaserBank1Temp].Default;
+			_laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.DiagLaserBank2Temp].Default;
+			_waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.DiagWaterPumpSpeed].Default;
 
 			// These two fields take the ConstantBrightness default, not a MubcGroup or
 			// MubcRefreshTime default.

@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 131);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = (DRATEREX.Tools.ProjectorCommand)18;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 44);
             this.paramGamma.TabIndex = 2;
             this.paramGamma.ValueEnum = 0;

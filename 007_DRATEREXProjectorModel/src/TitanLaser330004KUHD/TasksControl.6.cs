@@ -448,18 +448,18 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
          // The mode combo goes back to the warp-mode default only on a hard reset; a soft reset
          // leaves the selected mode alone and still resets every warp value below. The single &
          // evaluates both operands, which does no harm here because neither has side effects.
-         if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.WarpMode_Read].Default) & hardReset)
+         if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default) & hardReset)
          {
             change = true;
-            cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.WarpMode_Read].Default;
-            _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.WarpMode_Read].Default;
+            cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
+            _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
          }
 
-         if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustom6_Read].Default)
+         if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustom].Default)
          {
             change = true;
-            paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustom6_Read].Default;
-            _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustom6_Read].Default;
+            paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustom].Default;
+            _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustom].Default;
          }         
 
          if (paramRotation.Value != paramRotation.ParameterInfo.Default)
@@ -556,28 +556,28 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
          {
             change = true;
             paramArcTop.Value = 0;
-            _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop_Read].Default;
+            _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
          }
 
          if (paramArcBottom.Value != 0)
          {
             change = true;
             paramArcBottom.Value = 0;
-            _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom_Read].Default;
+            _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
          }
 
          if (paramArcLeft.Value != 0)
          {
             change = true;
             paramArcLeft.Value = 0;
-            _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft_Read].Default;
+            _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
          }
 
          if (paramArcRight.Value != 0)
          {
             change = true;
             paramArcRight.Value = 0;
-            _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight_Read].Default;
+            _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
          }
 
          if (paramKeystoneRotation.Value != paramKeystoneRotation.ParameterInfo.Default)

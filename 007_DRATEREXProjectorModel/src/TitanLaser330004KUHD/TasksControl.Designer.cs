@@ -732,7 +732,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 			this.paramPicMuteFadeOut.Indent3 = 248;
 			this.paramPicMuteFadeOut.Location = new System.Drawing.Point(2, 93);
 			this.paramPicMuteFadeOut.Name = "paramPicMuteFadeOut";
-			this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.OnScreenSettings_PictureMute_FadeOut_Value;
+			this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeOut;
 			this.paramPicMuteFadeOut.Size = new System.Drawing.Size(275, 26);
 			this.paramPicMuteFadeOut.TabIndex = 12;
 			this.paramPicMuteFadeOut.ValueEnum = 0;
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 			this.paramPicMuteFadeIn.Indent3 = 248;
 			this.paramPicMuteFadeIn.Location = new System.Drawing.Point(2, 67);
 			this.paramPicMuteFadeIn.Name = "paramPicMuteFadeIn";
-			this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.OnScreenSettings_PictureMute_FadeIn_Value;
+			this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeIn;
 			this.paramPicMuteFadeIn.Size = new System.Drawing.Size(275, 26);
 			this.paramPicMuteFadeIn.TabIndex = 12;
 			this.paramPicMuteFadeIn.ValueEnum = 0;
@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 			this.paramPicMuteConfig.Indent3 = 248;
 			this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 41);
 			this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-			this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.OnScreenSettings_PictureMute_Config_Value;
+			this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
 			this.paramPicMuteConfig.Size = new System.Drawing.Size(275, 26);
 			this.paramPicMuteConfig.TabIndex = 12;
 			this.paramPicMuteConfig.ValueEnum = 0;

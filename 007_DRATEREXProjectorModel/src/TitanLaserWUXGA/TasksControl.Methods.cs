@@ -349,18 +349,18 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
             // The active warp mode is reset only on a hard reset. A normal reset keeps the
             // selected mode and clears only its values.
-            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default && hardReset)
+            if (cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default && hardReset)
             {
                 needWrite = true;
-                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
-                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
+                _projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.Warp_Mode].Default;
             }
 
-            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default)
+            if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
             {
                 needWrite = true;
-                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default;
-                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.CUSTOM_WARP].Default;
+                paramCustomWarp.Value = ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
+                _projector.WarpCustomModeEx = (WarpCustomMode2)ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default;
             }
 
             if (paramRotation.Value != paramRotation.ParameterInfo.Default)

@@ -12,11 +12,18 @@ using System;
 using System.Drawing;
 
 using DRATEREX.Projector;
-using DRATEREX.Projector.HighLiteLaser2;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
+using Input = DRATEREX.Tools.InputHL;
+using TestPattern = DRATEREX.Tools.TestPattern1;
+using LanMode = DRATEREX.Tools.NetworkMode;
+using EmitterOutControl3D = DRATEREX.Tools.SyncRef3D;
 using DRATEREX.Projector.Warp;
 
-namespace DRATEREX.Projector.HighLiteLaser2
+namespace DRATEREX.Projector.Model.HIGHliteLaser2
 {
+    public enum Display24P3DMode { M96HZ, M144HZ }
+
     /// <summary>
     /// Sealed emulator host that derives its connection and event plumbing from
     /// Projector.ProjectorHost and adds the gamut tables for IGamutData. All settings live in this
@@ -24,7 +31,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
     /// write those same fields. No locking is used, so the fields are shared without
     /// synchronisation between the command path and property callers.
     /// </summary>
-    public sealed class ProjectorHost : Projector.ProjectorHost, IGamutData
+    public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
     {
         #region Constants
 
@@ -325,21 +332,20 @@ namespace DRATEREX.Projector.HighLiteLaser2
         #region Public properties
 
         /// <summary>
-        /// Always reports SpatialProProcessor37 as the warp processor, whatever model Connect was
-        /// given.
+        /// Always reports DPIChips as the warp processor, whatever model Connect was given.
         /// </summary>
         public WarpProcessor Processor
         {
-            get { return WarpProcessor.SpatialProProcessor37; }
+            get { return WarpProcessor.DPIChips; }
         }
 
         /// <summary>
-        /// Always reports RS232 as the warp connection type; it does not reflect how the host is
+        /// Always reports Serial as the warp connection type; it does not reflect how the host is
         /// actually reached.
         /// </summary>
         public WarpConnectionType ConnectionType
         {
-            get { return WarpConnectionType.RS232; }                
+            get { return WarpConnectionType.Serial; }                
         }
 
         /// <summary>
@@ -424,13 +430,13 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     // Picture mute and power both call UpdateProjectorStatus with the pair of
                     // current values, so the host always receives the full state, not just the
                     // flag that changed.
-                    case ProjectorCommand.PictureMute:
+                    case ProjectorCommand.Shutter:
                         _pictureMute = e.Command.GetBoolValue();
                         UpdateProjectorStatus(_power, _pictureMute);
                         break;
                     // Unlike the Power property setter, this path calls UpdateProjectorStatus even
                     // when the new value equals the old one.
-                    case ProjectorCommand.PowerMode:
+                    case ProjectorCommand.Power:
                         _power = e.Command.GetBoolValue();
                         UpdateProjectorStatus(_power, _pictureMute);
                         break;
@@ -448,7 +454,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.ColorSpace:
                         _colorSpace = (ColorSpace)e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.ColorTemp:
+                    case ProjectorCommand.ColorTemperature:
                         _colorTemp = (ColorTemp)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.ColorMode:
@@ -457,13 +463,13 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.ColorMax:
                         _colorMax = (ColorMax)e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.GainRed:
+                    case ProjectorCommand.RedGain:
                         _redGain = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.GainGreen:
+                    case ProjectorCommand.GreenGain:
                         _greenGain = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.GainBlue:
+                    case ProjectorCommand.BlueGain:
                         _blueGain = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.RedLift:
@@ -478,145 +484,145 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     // Mcgd values arrive scaled by P7_SCALE_FACTOR: a sent 250 becomes 0.25f. The
                     // float cast happens before the division, so the division is done in float
                     // arithmetic.
-                    case ProjectorCommand.TcgdMcgd0Set0:
+                    case ProjectorCommand.UserMCGDGX:
                         _mcgdData[0] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdMcgd0Set1:
+                    case ProjectorCommand.UserMCGDGY:
                         _mcgdData[1] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
                     // The command name's first number picks a pair of slots and Set0/Set1 picks
                     // the slot within the pair: TcgdMcgd1Set0 goes to index 2 because pair 1
                     // starts at 1 * 2.
-                    case ProjectorCommand.TcgdMcgd1Set0:
+                    case ProjectorCommand.UserMCGDRX:
                         _mcgdData[2] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdMcgd1Set1:
+                    case ProjectorCommand.UserMCGDRY:
                         _mcgdData[3] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdMcgd2Set0:
+                    case ProjectorCommand.UserMCGDBX:
                         _mcgdData[4] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdMcgd2Set1:
+                    case ProjectorCommand.UserMCGDBY:
                         _mcgdData[5] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdMcgd3Set0:
+                    case ProjectorCommand.UserMCGDWX:
                         _mcgdData[6] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdMcgd3Set1:
+                    case ProjectorCommand.UserMCGDWY:
                         _mcgdData[7] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
                     // _tcgd1Data layout: red pairs 0-3 fill indices 0-7, green pairs 0-1 fill
                     // 8-11, blue pair 0 fills 12-13, each pair in Set0, Set1 order; the query
                     // cases read the same indices.
-                    case ProjectorCommand.TcgdRed0Set0:
+                    case ProjectorCommand.UserTCGDGX:
                         _tcgd1Data[0] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdRed0Set1:
+                    case ProjectorCommand.UserTCGDGY:
                         _tcgd1Data[1] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdRed1Set0:
+                    case ProjectorCommand.UserTCGDRX:
                         _tcgd1Data[2] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdRed1Set1:
+                    case ProjectorCommand.UserTCGDRY:
                         _tcgd1Data[3] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdRed2Set0:
+                    case ProjectorCommand.UserTCGDBX:
                         _tcgd1Data[4] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdRed2Set1:
+                    case ProjectorCommand.UserTCGDBY:
                         _tcgd1Data[5] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdRed3Set0:
+                    case ProjectorCommand.UserTCGDWX:
                         _tcgd1Data[6] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdRed3Set1:
+                    case ProjectorCommand.UserTCGDWY:
                         _tcgd1Data[7] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
                     // Green starts at index 8, right after the four red pairs, so TcgdGreen1Set1
                     // lands at 8 + 1 * 2 + 1 = 11.
-                    case ProjectorCommand.TcgdGreen0Set0:
+                    case ProjectorCommand.UserTCGDMX:
                         _tcgd1Data[8] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdGreen0Set1:
+                    case ProjectorCommand.UserTCGDMY:
                         _tcgd1Data[9] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdGreen1Set0:
+                    case ProjectorCommand.UserTCGDYX:
                         _tcgd1Data[10] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdGreen1Set1:
+                    case ProjectorCommand.UserTCGDYY:
                         _tcgd1Data[11] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
                     // Blue has a single pair, filling the last two slots of the 14-entry table.
-                    case ProjectorCommand.TcgdBlue0Set0:
+                    case ProjectorCommand.UserTCGDCX:
                         _tcgd1Data[12] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
-                    case ProjectorCommand.TcgdBlue0Set1:
+                    case ProjectorCommand.UserTCGDCY:
                         _tcgd1Data[13] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
                         break;
                     // Hue, saturation, gain and white-balance values for the six colour axes are
                     // stored as sent, with no range check; ResetHsg and ResetDefaults put them
                     // back to their table defaults.
-                    case ProjectorCommand.HsgHueRed:
+                    case ProjectorCommand.HSGHueRed:
                         _hsgHueRed = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgHueGreen:
+                    case ProjectorCommand.HSGHueGreen:
                         _hsgHueGreen = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgHueBlue:
+                    case ProjectorCommand.HSGHueBlue:
                         _hsgHueBlue = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgHueCyan:
+                    case ProjectorCommand.HSGHueCyan:
                         _hsgHueCyan = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgHueMagenta:
+                    case ProjectorCommand.HSGHueMagenta:
                         _hsgHueMagenta = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgHueYellow:
+                    case ProjectorCommand.HSGHueYellow:
                         _hsgHueYellow = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgSaturationRed:
+                    case ProjectorCommand.HSGSaturationRed:
                         _hsgSaturationRed = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgSaturationGreen:
+                    case ProjectorCommand.HSGSaturationGreen:
                         _hsgSaturationGreen = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgSaturationBlue:
+                    case ProjectorCommand.HSGSaturationBlue:
                         _hsgSaturationBlue = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgSaturationCyan:
+                    case ProjectorCommand.HSGSaturationCyan:
                         _hsgSaturationCyan = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgSaturationMagenta:
+                    case ProjectorCommand.HSGSaturationMagenta:
                         _hsgSaturationMagenta = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgSaturationYellow:
+                    case ProjectorCommand.HSGSaturationYellow:
                         _hsgSaturationYellow = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgGainRed:
+                    case ProjectorCommand.HSGGainRed:
                         _hsgGainRed = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgGainGreen:
+                    case ProjectorCommand.HSGGainGreen:
                         _hsgGainGreen = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgGainBlue:
+                    case ProjectorCommand.HSGGainBlue:
                         _hsgGainBlue = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgGainCyan:
+                    case ProjectorCommand.HSGGainCyan:
                         _hsgGainCyan = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgGainMagenta:
+                    case ProjectorCommand.HSGGainMagenta:
                         _hsgGainMagenta = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgGainYellow:
+                    case ProjectorCommand.HSGGainYellow:
                         _hsgGainYellow = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgWhiteBalanceRed:
+                    case ProjectorCommand.HSGWhiteBalanceRed:
                         _hsgWhiteBalanceRed = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgWhiteBalanceGreen:
+                    case ProjectorCommand.HSGWhiteBalanceGreen:
                         _hsgWhiteBalanceGreen = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HsgWhiteBalanceBlue:
+                    case ProjectorCommand.HSGWhiteBalanceBlue:
                         _hsgWhiteBalanceBlue = e.Command.GetIntegerValue();
                         break;
                     // Picture adjustments are stored without clamping; whatever integer the packet
@@ -654,7 +660,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                         _laserPower = e.Command.GetIntegerValue();
                         break;
                     // Laser hours are kept as text exactly as sent, including any spaces.
-                    case ProjectorCommand.LaserHours3:
+                    case ProjectorCommand.LaserHours:
                         _laserHours = e.Command.GetStringValue();
                         break;
                     // LaserStatus is writable here even though the public LaserStatus property has
@@ -662,10 +668,10 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.LaserStatus:
                         _laserStatus = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.OverScan:
+                    case ProjectorCommand.Overscan:
                         _overScan = (Overscan)e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.ImageAspect:
+                    case ProjectorCommand.AspectRatio:
                         _aspectRatio = (AspectRatio)e.Command.GetIntegerValue();
                         break;
 			        // Zoom level, pan and scan are plain integers; no check against the pan or
@@ -678,7 +684,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                         break;
                     // Low and high each receive the value returned by a separate GetIntegerValue
                     // call on the same packet; the query reply joins them as "low / high".
-                    case ProjectorCommand.DigitalZoomPanBounds:
+                    case ProjectorCommand.DigitalPanBounds:
                         _digitalZoomPanBoundsLow = e.Command.GetIntegerValue();
                         _digitalZoomPanBoundsHigh = e.Command.GetIntegerValue();
                         break;
@@ -687,37 +693,37 @@ namespace DRATEREX.Projector.HighLiteLaser2
 				        break;
 			        // Scan bounds follow the same pattern as pan bounds: two GetIntegerValue
 			        // calls, one for each end.
-			        case ProjectorCommand.DigitalZoomScanBounds:
+			        case ProjectorCommand.DigitalScanBounds:
                         _digitalZoomScanBoundsLow = e.Command.GetIntegerValue();
                         _digitalZoomScanBoundsHigh = e.Command.GetIntegerValue();
 			            break;
-                    case ProjectorCommand.VgaTracking:
+                    case ProjectorCommand.VGATracking:
                         _vgaTracking = e.Command.GetIntegerValue();
 			            break;
-                    case ProjectorCommand.VgaSyncLevel:
+                    case ProjectorCommand.VGASyncLevel:
                         _vgaSyncLevel = e.Command.GetIntegerValue();
 			            break;
-                    case ProjectorCommand.VgaPhase:
+                    case ProjectorCommand.VGAPhase:
                         _vgaPhase = e.Command.GetIntegerValue();
 			            break;
                     // Image position values are stored as sent; only ResetDefaults puts them back,
                     // since ResetAllAdjusts leaves them alone.
-                    case ProjectorCommand.HorzPosition:
+                    case ProjectorCommand.HPosition:
                         _horzPosition = e.Command.GetIntegerValue();
 			            break;
-                    case ProjectorCommand.VertPosition:
+                    case ProjectorCommand.VPosition:
                         _vertPosition = e.Command.GetIntegerValue();
 			            break;
 				    // The active warp mode is reset by both ResetAllAdjusts and ResetDefaults.
-				    case ProjectorCommand.ActiveWarpMode:
+				    case ProjectorCommand.ActiveWarp:
                         _activeWarp = (WarpMode)e.Command.GetIntegerValue();
 			            break;
                     // Keystone, pin/barrel and rotation form the geometry group that
                     // ResetAllAdjusts restores together with the four corners.
-                    case ProjectorCommand.KeystoneHorz:
+                    case ProjectorCommand.HorzKeystone:
                         _horzKeystone = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.KeystoneVert:
+                    case ProjectorCommand.VertKeystone:
                         _vertKeystone = e.Command.GetIntegerValue();
 				        break;
                     case ProjectorCommand.HorzPinBarrel:
@@ -728,28 +734,28 @@ namespace DRATEREX.Projector.HighLiteLaser2
 				        break;
                     // Each corner is updated one coordinate at a time; writing X leaves Y as it
                     // was, because the field's Point struct is changed in place.
-                    case ProjectorCommand.Corner4Ul_X:
+                    case ProjectorCommand.Corner4ULX:
                         _4cornerUL.X = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Corner4Ul_Y:
+                    case ProjectorCommand.Corner4ULY:
                         _4cornerUL.Y = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Corner4Ur_X:
+                    case ProjectorCommand.Corner4URX:
                         _4cornerUR.X = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Corner4Ur_Y:
+                    case ProjectorCommand.Corner4URY:
                         _4cornerUR.Y = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Corner4Ll_X:
+                    case ProjectorCommand.Corner4LLX:
                         _4cornerLL.X = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Corner4Ll_Y:
+                    case ProjectorCommand.Corner4LLY:
                         _4cornerLL.Y = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Corner4Lr_X:
+                    case ProjectorCommand.Corner4LRX:
                         _4cornerLR.X = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Corner4Lr_Y:
+                    case ProjectorCommand.Corner4LRY:
                         _4cornerLR.Y = e.Command.GetIntegerValue();
 				        break;
                     case ProjectorCommand.Rotation:
@@ -758,22 +764,22 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     // The 3D commands map onto fields named differently: EmitterControl3D sets
                     // _3dDarkTime, Invert3DLR sets _3dDominance and EmitterOutControl3D sets
                     // _3dSyncRef; the reply cases use the same pairing.
-                    case ProjectorCommand.InputFormat3D:
+                    case ProjectorCommand.Format3D:
                         _3dFormat = (Format3D)e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.EmitterControl3D:
+                    case ProjectorCommand.DarkTime3D:
                         _3dDarkTime = (DarkTime3D)e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Invert3DLR:
+                    case ProjectorCommand.Dominance3D:
                         _3dDominance = (Dominance3D)e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Adjust3DDelay:
+                    case ProjectorCommand.SynchOffset3D:
                         _3dSynchOffset = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.Mode24P3D:
+                    case ProjectorCommand.Mode24p3D:
                         _mode24p3D = (Display24P3DMode)e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.EmitterOutControl3D:
+                    case ProjectorCommand.SyncRef3D:
                         _3dSyncRef = (EmitterOutControl3D)e.Command.GetIntegerValue();
 				        break;
 			        // Edge-blend enable and alignment pattern are booleans; EdgeBlendReset and
@@ -789,42 +795,42 @@ namespace DRATEREX.Projector.HighLiteLaser2
 			        // BottomBlend writes _edgeBlendB. The query cases and EdgeBlendReset use the
 			        // same pairing, so a set and its following query agree; changing one side
 			        // alone would break that.
-			        case ProjectorCommand.ColorAllBlend:
+			        case ProjectorCommand.EdgeBlendLeft:
 				        _edgeBlendL = e.Command.GetIntegerValue();
 				        break;
-			        case ProjectorCommand.LeftBlend:
+			        case ProjectorCommand.EdgeBlendTop:
 				        _edgeBlendT = e.Command.GetIntegerValue();
 				        break;
-			        case ProjectorCommand.RightBlend:
+			        case ProjectorCommand.EdgeBlendRight:
 				        _edgeBlendR = e.Command.GetIntegerValue();
 				        break;
-			        case ProjectorCommand.BottomBlend:
+			        case ProjectorCommand.EdgeBlendBottom:
 				        _edgeBlendB = e.Command.GetIntegerValue();
 				        break;
 			        // The four colour blend commands fill the "Blu" fields: ColorRedBlend to T,
 			        // ColorGreenBlend to B, ColorBlueBlend to L and ColorAllBlack to R, matched
 			        // again in the reply cases.
-			        case ProjectorCommand.ColorRedBlend:
+			        case ProjectorCommand.EdgeBlendBLUTop:
                         _edgeBlendBluT = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.ColorGreenBlend:
+                    case ProjectorCommand.EdgeBlendBLUBottom:
                         _edgeBlendBluB = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.ColorBlueBlend:
+                    case ProjectorCommand.EdgeBlendBLULeft:
                         _edgeBlendBluL = e.Command.GetIntegerValue();
 				        break;
-			        case ProjectorCommand.ColorAllBlack:
+			        case ProjectorCommand.EdgeBlendBLURight:
                         _edgeBlendBluR = e.Command.GetIntegerValue();
 				        break;
 				    // These three brightness values are also what EdgeBlendIncrement and
 				    // EdgeBlendDecrement change by one.
-				    case ProjectorCommand.EdgeBlendRedBrightness:
+				    case ProjectorCommand.EdgeBlendBLURed:
                         _edgeBlendBluRed = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.EdgeBlendGreenBrightness:
+                    case ProjectorCommand.EdgeBlendBLUGreen:
                         _edgeBlendBluGreen = e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.EdgeBlendBlueBrightness:
+                    case ProjectorCommand.EdgeBlendBLUBlue:
                         _edgeBlendBluBlue = e.Command.GetIntegerValue();
 				        break;
                     case ProjectorCommand.Sharpness:
@@ -832,33 +838,33 @@ namespace DRATEREX.Projector.HighLiteLaser2
 				        break;
                     // Noise-reduction levels are enums cast from the sent integer; ResetDatabase
                     // and ResetDefaults restore all five.
-                    case ProjectorCommand.NoiseReductionTemporal:
+                    case ProjectorCommand.TemporalNoiseReduction:
                         _nrTemporal = (NoiseReduction)e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.NoiseReductionBlock:
+                    case ProjectorCommand.BlockNoiseReduction:
                         _nrBlock = (NoiseReduction)e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.NoiseReductionMosquito:
+                    case ProjectorCommand.MosquitoNoiseReduction:
                         _nrMosquito = (NoiseReduction)e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.NoiseReductionHorz:
+                    case ProjectorCommand.HorizontalNoiseReduction:
                         _nrHorz = (NoiseReduction)e.Command.GetIntegerValue();
 				        break;
-                    case ProjectorCommand.NoiseReductionVert:
+                    case ProjectorCommand.VerticalNoiseReduction:
                         _nrVert = (NoiseReduction)e.Command.GetIntegerValue();
 				        break;
 			        // Top, Bottom, Left and Right set the blanking margins that the Reset command
 			        // restores.
-			        case ProjectorCommand.Top:
+			        case ProjectorCommand.BlankingTop:
 				        _blankingT = e.Command.GetIntegerValue();
 				        break;
-			        case ProjectorCommand.Bottom:
+			        case ProjectorCommand.BlankingBottom:
 				        _blankingB = e.Command.GetIntegerValue();
 				        break;
-			        case ProjectorCommand.Left:
+			        case ProjectorCommand.BlankingLeft:
 				        _blankingL = e.Command.GetIntegerValue();
 				        break;
-			        case ProjectorCommand.Right:
+			        case ProjectorCommand.BlankingRight:
 				        _blankingR = e.Command.GetIntegerValue();
 				        break;
 			        case ProjectorCommand.Orientation:
@@ -869,7 +875,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
 			            break;
                     // ShutterMode writes _blankScreen, which is separate from the picture mute
                     // that the Shutter property exposes, so the two never affect each other.
-                    case ProjectorCommand.ShutterMode:
+                    case ProjectorCommand.BlankScreen:
                         _blankScreen = (BlankScreen)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Trigger1:
@@ -878,22 +884,22 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.Trigger2:
                         _trigger2 = (Trigger)e.Command.GetIntegerValue();
 			            break;
-                    case ProjectorCommand.IsAutoSource:
+                    case ProjectorCommand.AutoSource:
                         _autoSource = e.Command.GetBoolValue();
 			            break;
                     // Mode3D stores into _screenSetting, which the Mode3D query and the
                     // ScreenSetting property read.
-                    case ProjectorCommand.Mode3D:
+                    case ProjectorCommand.ScreenSetting:
                         _screenSetting = (ScreenSetting)e.Command.GetIntegerValue();
 			            break;
-                    case ProjectorCommand.HighAltitudeMode:
+                    case ProjectorCommand.HighAltitude:
                         _highAltitude = (Altitude)e.Command.GetIntegerValue();
 			            break;
 				    // IR enable and IR code are independent; IrCodeReset restores only the code.
-				    case ProjectorCommand.IrEnable:
+				    case ProjectorCommand.IREnable:
                         _irEnable = e.Command.GetBoolValue();
                         break;
-                    case ProjectorCommand.IrCode:
+                    case ProjectorCommand.IRCode:
                         _irCode = e.Command.GetIntegerValue();
                         break;
                     // OSD settings are enums cast from the integer value; the message box flag is
@@ -901,7 +907,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.OSDLanguage:
                         _osdLanguage = (OSDLanguage)e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.OSDPosition:
+                    case ProjectorCommand.OSDMenuPos:
                         _osdMenuPos = (OSDMenuPosition)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.OSDTransparency:
@@ -910,7 +916,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.OSDTimer:
                         _osdTimer = (OSDTimer)e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.OSDMessage:
+                    case ProjectorCommand.OSDMessageBox:
                         _osdMessageBox = e.Command.GetBoolValue();
                         break;
                     // LAN address fields are stored as whatever text arrives, with no format
@@ -918,7 +924,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.LanMode:
                         _lanMode = (LanMode)e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.LanIp:
+                    case ProjectorCommand.LanIP:
                         _lanIP = e.Command.GetStringValue();
                         break;
                     case ProjectorCommand.LanSubnet:
@@ -927,10 +933,10 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.LanGateway:
                         _lanGateway = e.Command.GetStringValue();
                         break;
-                    case ProjectorCommand.LanDns:
+                    case ProjectorCommand.LanDNS:
                         _lanDNS = e.Command.GetStringValue();
                         break;
-                    case ProjectorCommand.LanDhcp:
+                    case ProjectorCommand.LanDHCP:
                         _lanDHCP = e.Command.GetBoolValue();
                         break;
                     // A write here updates _recallPreset, which the RecallPreset query then
@@ -965,52 +971,52 @@ namespace DRATEREX.Projector.HighLiteLaser2
                         break;
                     // Sets the source reported by ActiveInput; it is independent of the Input
                     // command.
-                    case ProjectorCommand.ActiveInput:
+                    case ProjectorCommand.ActiveSource:
                         _activeSource = (Input)e.Command.GetIntegerValue();
                         break;
                     // Signal and timing information is stored as text, so values such as refresh
                     // rates keep whatever units or formatting the sender used.
-                    case ProjectorCommand.CurrentInfoSignal:
+                    case ProjectorCommand.Signal:
                         _signal = e.Command.GetStringValue();
                         break;
-                    case ProjectorCommand.CurrentInfoHRefresh:
+                    case ProjectorCommand.HRefresh:
                         _hRefresh = e.Command.GetStringValue();
                         break;
-                    case ProjectorCommand.CurrentInfoVRefresh:
+                    case ProjectorCommand.VRefresh:
                         _vRefresh = e.Command.GetStringValue();
                         break;
-                    case ProjectorCommand.CurrentInfoPixelClk:
+                    case ProjectorCommand.PixelClock:
                         _pixelClock = e.Command.GetStringValue();
                         break;
                     // This command feeds _totalHours, an integer, while LaserHours3 keeps a
                     // separate text value.
-                    case ProjectorCommand.Hd2kInfoActualLampHours:
+                    case ProjectorCommand.TotalHours:
                         _totalHours = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.Hd2kInfoAcInVoltage:
+                    case ProjectorCommand.ACVoltage:
                         _acVoltage = e.Command.GetStringValue();
                         break;
-                    case ProjectorCommand.AtmosInfoAltitude:
+                    case ProjectorCommand.AtmosphereAltitude:
                         _atmosAltitude = e.Command.GetStringValue();
                         break;
-                    case ProjectorCommand.AtmosInfoPressure:
+                    case ProjectorCommand.AtmospherePressure:
                         _atmosPressure = e.Command.GetStringValue();
                         break;
                     // AltitudeInfo is an enum and laser power, power-condition temperature and DMD
                     // temperature are integers; the fan speed and atmosphere readings are strings.
-                    case ProjectorCommand.Hd2kInfoAltitudeAtmos:
+                    case ProjectorCommand.AltitudeInfo:
                         _altitudeInfo = (AltitudeInfo)e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.Hd2kInfoLaserPower:
+                    case ProjectorCommand.LaserPowerInfo:
                         _laserPowerInfo = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.Hd2kInfoTempPowCond:
+                    case ProjectorCommand.PowerInTemperature:
                         _powerInTemp = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.Hd2kInfoTempDmd:
+                    case ProjectorCommand.DmdTemperature:
                         _dmdTemp = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.Hd2kInfoFanSpeed:
+                    case ProjectorCommand.FanSpeedInfo:
                         _fanSpeedInfo = e.Command.GetStringValue();
                         break;
                     // Error status and code are stored as sent so a tester can inject error states
@@ -1040,46 +1046,46 @@ namespace DRATEREX.Projector.HighLiteLaser2
                         break;
                     // The schedule enable flag is separate from the two schedules' day and time
                     // strings.
-                    case ProjectorCommand.SchedulePowerMode:
+                    case ProjectorCommand.SchedulePower:
                         _schedulePower = e.Command.GetBoolValue();
                         break;
                     // Spaces are trimmed from both ends and every "0x" is removed, so " 0xAB " is
                     // stored as "AB". The Schedule1ActiveDays query adds the prefix back.
-                    case ProjectorCommand.Schedule1ActiveDays:
+                    case ProjectorCommand.Schedule1OnDay:
                         string sched1adTxt = e.Command.GetStringValue();
                         _schedule1OnDay = sched1adTxt.Trim(new char[] { ' ' }).Replace("0x", "");
                         break;
                     // Trimming comes first, so " 0:0 " also becomes "00:00"; other times such as
                     // "8:0" are stored unchanged, with no zero padding.
-                    case ProjectorCommand.Schedule1ActivateTime:
+                    case ProjectorCommand.Schedule1OnTime:
                         string sched1atTxt = e.Command.GetStringValue().Trim(new char[] { ' ' });
                         _schedule1OnTime = sched1atTxt.Equals("0:0") ? "00:00" : sched1atTxt;
                         break;
                     // Same stripping as for the activation days: spaces trimmed, every "0x"
                     // removed.
-                    case ProjectorCommand.Schedule1DeactiveDays:
+                    case ProjectorCommand.Schedule1OffDay:
                         string sched1ddTxt = e.Command.GetStringValue();
                         _schedule1OffDay = sched1ddTxt.Trim(new char[] { ' ' }).Replace("0x", "");
                         break;
                     // Same "0:0" to "00:00" rule as the activation time.
-                    case ProjectorCommand.Schedule1DeactivateTime:
+                    case ProjectorCommand.Schedule1OffTime:
                         string sched1dtTxt = e.Command.GetStringValue().Trim(new char[] { ' ' });
                         _schedule1OffTime = sched1dtTxt.Equals("0:0") ? "00:00" : sched1dtTxt;
                         break;
                     // Schedule 2 repeats schedule 1's handling with its own four fields.
-                    case ProjectorCommand.Schedule2ActiveDays:
+                    case ProjectorCommand.Schedule2OnDay:
                         string sched2adTxt = e.Command.GetStringValue();
                         _schedule2OnDay = sched2adTxt.Trim(new char[] { ' ' }).Replace("0x", "");
                         break;
-                    case ProjectorCommand.Schedule2ActivateTime:
+                    case ProjectorCommand.Schedule2OnTime:
                         string sched2atTxt = e.Command.GetStringValue().Trim(new char[] { ' ' });
                         _schedule2OnTime = sched2atTxt.Equals("0:0") ? "00:00" : sched2atTxt;
                         break;
-                    case ProjectorCommand.Schedule2DeactiveDays:
+                    case ProjectorCommand.Schedule2OffDay:
                         string sched2ddTxt = e.Command.GetStringValue();
                         _schedule2OffDay = sched2ddTxt.Trim(new char[] { ' ' }).Replace("0x", "");
                         break;
-                    case ProjectorCommand.Schedule2DeactivateTime:
+                    case ProjectorCommand.Schedule2OffTime:
                         string sched2dtTxt = e.Command.GetStringValue().Trim(new char[] { ' ' });
                         _schedule2OffTime = sched2dtTxt.Equals("0:0") ? "00:00" : sched2dtTxt;
                         break;
@@ -1092,7 +1098,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                         _time = e.Command.GetStringValue();
                         break;
                     // Time zone is a plain integer with a table default.
-                    case ProjectorCommand.SetTimeZone:
+                    case ProjectorCommand.TimeZone:
                         _timeZone = e.Command.GetIntegerValue();
                         break;
                 }
@@ -1152,7 +1158,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.ColorSpace:
                     e.Response = new DataPacket(e.Command.Command, (int)_colorSpace, _mac);
                     break;
-                case ProjectorCommand.ColorTemp:
+                case ProjectorCommand.ColorTemperature:
                     e.Response = new DataPacket(e.Command.Command, (int)_colorTemp, _mac);
                     break;
                 case ProjectorCommand.ColorMode:
@@ -1170,23 +1176,23 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.BlueLift:
                     e.Response = new DataPacket(e.Command.Command, _blueLift, _mac);
                     break;
-                case ProjectorCommand.GainRed:
+                case ProjectorCommand.RedGain:
                     e.Response = new DataPacket(e.Command.Command, _redGain, _mac);
                     break;
-                case ProjectorCommand.GainGreen:
+                case ProjectorCommand.GreenGain:
                     e.Response = new DataPacket(e.Command.Command, _greenGain, _mac);
                     break;
-                case ProjectorCommand.GainBlue:
+                case ProjectorCommand.BlueGain:
                     e.Response = new DataPacket(e.Command.Command, _blueGain, _mac);
                     break;
                 #endregion // Input - Video - Adjust - Color
 
                 #region Input - Video - Screen - Aspect Ratio
 
-                case ProjectorCommand.ImageAspect:
+                case ProjectorCommand.AspectRatio:
                     e.Response = new DataPacket(e.Command.Command, (int)_aspectRatio, _mac);
                     break;
-                case ProjectorCommand.OverScan:
+                case ProjectorCommand.Overscan:
                     e.Response = new DataPacket(e.Command.Command, (int)_overScan, _mac);
                     break;
                     
@@ -1200,7 +1206,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.DigitalZoomPan:
                     e.Response = new DataPacket(e.Command.Command, _digitalZoomPan, _mac);
                     break;
-                case ProjectorCommand.DigitalZoomPanBounds:
+                case ProjectorCommand.DigitalPanBounds:
                     // The bounds reply is one string of the form "low / high", for example "-320 /
                     // 320" with the constructor values.
                     e.Response = new DataPacket(e.Command.Command, _digitalZoomPanBoundsLow.ToString() + " / " + _digitalZoomPanBoundsHigh.ToString(), _mac);
@@ -1208,7 +1214,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.DigitalZoomScan:
                     e.Response = new DataPacket(e.Command.Command, _digitalZoomScan, _mac);
                     break;
-                case ProjectorCommand.DigitalZoomScanBounds:
+                case ProjectorCommand.DigitalScanBounds:
                     e.Response = new DataPacket(e.Command.Command, _digitalZoomScanBoundsLow.ToString() + " / " + _digitalZoomScanBoundsHigh.ToString(), _mac);
                     break;
                 // Resets zoom level, pan and scan to their defaults and reloads the bounds. Pan
@@ -1216,26 +1222,26 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 // give -320 / 320; both scan bounds take the DigitalZoomScanBounds default
                 // unchanged. The reply is an acknowledgement without a value.
                 case ProjectorCommand.DigitalZoomReset:
-                    _digitalZoom = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoom].Default;
-                    _digitalZoomPan = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoomPan].Default;
-                    _digitalZoomScan = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoomScan].Default;
-                    _digitalZoomPanBoundsLow = -ProjectorParameters.Parameters[ProjectorParameter.DigitalZoomPanBounds].Default;
-                    _digitalZoomPanBoundsHigh = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoomPanBounds].Default;
-                    _digitalZoomScanBoundsLow = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoomScanBounds].Default;
-                    _digitalZoomScanBoundsHigh = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoomScanBounds].Default;
+                    _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
+                    _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
+                    _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalScan].Default;
+                    _digitalZoomPanBoundsLow = -ProjectorParameters.Parameters[ProjectorCommand.DigitalPanBounds].Default;
+                    _digitalZoomPanBoundsHigh = ProjectorParameters.Parameters[ProjectorCommand.DigitalPanBounds].Default;
+                    _digitalZoomScanBoundsLow = ProjectorParameters.Parameters[ProjectorCommand.DigitalScanBounds].Default;
+                    _digitalZoomScanBoundsHigh = ProjectorParameters.Parameters[ProjectorCommand.DigitalScanBounds].Default;
                     // A DataPacket built with only the command and MAC is the acknowledgement form
                     // used by every reset and step command.
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
                 // Restores warp mode, keystone, rotation, pin/barrel and all four corners; image
                 // position and blanking are not touched.
-                case ProjectorCommand.ResetAllAdjusts:
-                    _activeWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorParameter.ActiveWarpMode].Default;
-                    _horzKeystone = ProjectorParameters.Parameters[ProjectorParameter.KeystoneHorz].Default;
-                    _vertKeystone = ProjectorParameters.Parameters[ProjectorParameter.KeystoneVert].Default;
-                    _rotation = ProjectorParameters.Parameters[ProjectorParameter.Rotation].Default;
-                    _horzPinBarrel = ProjectorParameters.Parameters[ProjectorParameter.HorzPinBarrel].Default;
-                    _vertPinBarrel = ProjectorParameters.Parameters[ProjectorParameter.VertPinBarrel].Default;
+                case ProjectorCommand.WarpReset:
+                    _activeWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+                    _horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HKeyStone].Default;
+                    _vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VKeyStone].Default;
+                    _rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
+                    _horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.HPinBarrel].Default;
+                    _vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VPinBarrel].Default;
                     // Point.Empty is (0, 0), so every corner offset goes back to zero.
                     _4cornerUL = Point.Empty;
                     _4cornerUR = Point.Empty;
@@ -1249,35 +1255,35 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 
                 // 3D replies read the same fields the first switch writes: format, dark time, sync
                 // offset, dominance, 24p mode and emitter output.
-                case ProjectorCommand.InputFormat3D:
+                case ProjectorCommand.Format3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_3dFormat, _mac);
                     break;
-                case ProjectorCommand.EmitterControl3D:
+                case ProjectorCommand.DarkTime3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_3dDarkTime, _mac);
                     break;
-                case ProjectorCommand.Adjust3DDelay:
+                case ProjectorCommand.SynchOffset3D:
                     e.Response = new DataPacket(e.Command.Command, _3dSynchOffset, _mac);
                     break;
-                case ProjectorCommand.Invert3DLR:
+                case ProjectorCommand.Dominance3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_3dDominance, _mac);
                     break;
-                case ProjectorCommand.Mode24P3D:
+                case ProjectorCommand.Mode24p3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_mode24p3D, _mac);
                     break;
-                case ProjectorCommand.EmitterOutControl3D:
+                case ProjectorCommand.SyncRef3D:
                     e.Response = new DataPacket(e.Command.Command, (int)_3dSyncRef, _mac);
                     break;
                 #endregion // Input - Video - Screen - 3D
                 
                 #region Input - Video - Screen - Warping
                 
-                case ProjectorCommand.ActiveWarpMode:
+                case ProjectorCommand.ActiveWarp:
                     e.Response = new DataPacket(e.Command.Command, (int)_activeWarp, _mac);
                     break;
-                case ProjectorCommand.KeystoneHorz:
+                case ProjectorCommand.HorzKeystone:
                     e.Response = new DataPacket(e.Command.Command, _horzKeystone, _mac);
                     break;
-                case ProjectorCommand.KeystoneVert:
+                case ProjectorCommand.VertKeystone:
                     e.Response = new DataPacket(e.Command.Command, _vertKeystone, _mac);
                     break;
                 case ProjectorCommand.HorzPinBarrel:
@@ -1288,28 +1294,28 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     break;
                 // Each corner query returns a single coordinate, matching how the corners are set
                 // one coordinate per command.
-                case ProjectorCommand.Corner4Ul_X:
+                case ProjectorCommand.Corner4ULX:
                     e.Response = new DataPacket(e.Command.Command, _4cornerUL.X, _mac);
                     break;
-                case ProjectorCommand.Corner4Ul_Y:
+                case ProjectorCommand.Corner4ULY:
                     e.Response = new DataPacket(e.Command.Command, _4cornerUL.Y, _mac);
                     break;
-                case ProjectorCommand.Corner4Ur_X:
+                case ProjectorCommand.Corner4URX:
                     e.Response = new DataPacket(e.Command.Command, _4cornerUR.X, _mac);
                     break;
-                case ProjectorCommand.Corner4Ur_Y:
+                case ProjectorCommand.Corner4URY:
                     e.Response = new DataPacket(e.Command.Command, _4cornerUR.Y, _mac);
                     break;
-                case ProjectorCommand.Corner4Ll_X:
+                case ProjectorCommand.Corner4LLX:
                     e.Response = new DataPacket(e.Command.Command, _4cornerLL.X, _mac);
                     break;
-                case ProjectorCommand.Corner4Ll_Y:
+                case ProjectorCommand.Corner4LLY:
                     e.Response = new DataPacket(e.Command.Command, _4cornerLL.Y, _mac);
                     break;
-                case ProjectorCommand.Corner4Lr_X:
+                case ProjectorCommand.Corner4LRX:
                     e.Response = new DataPacket(e.Command.Command, _4cornerLR.X, _mac);
                     break;
-                case ProjectorCommand.Corner4Lr_Y:
+                case ProjectorCommand.Corner4LRY:
                     e.Response = new DataPacket(e.Command.Command, _4cornerLR.Y, _mac);
                     break;
                 case ProjectorCommand.Rotation:
@@ -1322,41 +1328,41 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.Sharpness:
                     e.Response = new DataPacket(e.Command.Command, _sharpness, _mac);
                     break;
-                case ProjectorCommand.NoiseReductionTemporal:
+                case ProjectorCommand.TemporalNoiseReduction:
                     // Convert.ToInt32 on the NoiseReduction enum returns its underlying number,
                     // the same as the (int) cast used for the other enums.
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_nrTemporal), _mac);
                     break;
-                case ProjectorCommand.NoiseReductionBlock:
+                case ProjectorCommand.BlockNoiseReduction:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_nrBlock), _mac);
                     break;
-                case ProjectorCommand.NoiseReductionMosquito:
+                case ProjectorCommand.MosquitoNoiseReduction:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_nrMosquito), _mac);
                     break;
-                case ProjectorCommand.NoiseReductionHorz:
+                case ProjectorCommand.HorizontalNoiseReduction:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_nrHorz), _mac);
                     break;
-                case ProjectorCommand.NoiseReductionVert:
+                case ProjectorCommand.VerticalNoiseReduction:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_nrVert), _mac);
                     break;
                 // Despite its command name, this reset restores only the five noise-reduction
                 // levels and leaves all other settings as they are.
-                case ProjectorCommand.ResetDatabase:                    
-                    _nrTemporal = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionTemporal].Default;
-                    _nrBlock = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionBlock].Default;
-                    _nrMosquito = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionMosquito].Default;
-                    _nrHorz = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionHorz].Default;
-                    _nrVert = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionVert].Default;
+                case ProjectorCommand.ResetNoiseReduction:                    
+                    _nrTemporal = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.TemporalNoiseReduction].Default;
+                    _nrBlock = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.MosquitoNoiseReduction].Default;
+                    _nrMosquito = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.BlockNoiseReduction].Default;
+                    _nrHorz = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.HorizontalNoiseReduction].Default;
+                    _nrVert = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.VerticalNoiseReduction].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
                 #endregion // Input - Video - Screen - Noise Reduction
 
                 #region Input - Video - Screen - Position
 
-                case ProjectorCommand.HorzPosition:
+                case ProjectorCommand.HPosition:
                     e.Response = new DataPacket(e.Command.Command, _horzPosition, _mac);
                     break;
-                case ProjectorCommand.VertPosition:
+                case ProjectorCommand.VPosition:
                     e.Response = new DataPacket(e.Command.Command, _vertPosition, _mac);
                     break;
                 #endregion // Input - Video - Screen - Position
@@ -1376,7 +1382,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     break;
 			    // Returns the laser hours text, which Connect seeds with "20" unless a write has
 			    // replaced it since.
-			    case ProjectorCommand.LaserHours3:
+			    case ProjectorCommand.LaserHours:
                     e.Response = new DataPacket(e.Command.Command, _laserHours, _mac);							
                     break;
                 #endregion // Settings - Laser
@@ -1385,22 +1391,21 @@ namespace DRATEREX.Projector.HighLiteLaser2
 
                 // Restores edge-blend enable, alignment pattern, the four blend widths, the four
                 // colour blend values and the three brightness values. The fields follow the same
-                // command-to-field pairing as the set cases, except that _edgeBlendBluB takes the
-                // ColorRedBlack default.
+                // command-to-field pairing as the set cases.
                 case ProjectorCommand.EdgeBlendReset:
-                    _edgeBlendStatus = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendStatus].Default);
-                    _edgeBlendAlignPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendAlignPattern].Default);
-                    _edgeBlendT = ProjectorParameters.Parameters[ProjectorParameter.LeftBlend].Default;
-                    _edgeBlendB = ProjectorParameters.Parameters[ProjectorParameter.BottomBlend].Default;
-                    _edgeBlendL = ProjectorParameters.Parameters[ProjectorParameter.ColorAllBlend].Default;
-                    _edgeBlendR = ProjectorParameters.Parameters[ProjectorParameter.RightBlend].Default;
-                    _edgeBlendBluT = ProjectorParameters.Parameters[ProjectorParameter.ColorRedBlend].Default;
-                    _edgeBlendBluB = ProjectorParameters.Parameters[ProjectorParameter.ColorRedBlack].Default;
-                    _edgeBlendBluL = ProjectorParameters.Parameters[ProjectorParameter.ColorBlueBlend].Default;
-                    _edgeBlendBluR = ProjectorParameters.Parameters[ProjectorParameter.ColorAllBlack].Default;
-                    _edgeBlendBluRed = ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendRedBrightness].Default;
-                    _edgeBlendBluGreen = ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendGreenBrightness].Default;
-                    _edgeBlendBluBlue = ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendBlueBrightness].Default;
+                    _edgeBlendStatus = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendStatus].Default);
+                    _edgeBlendAlignPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendAlignPattern].Default);
+                    _edgeBlendT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendTop].Default;
+                    _edgeBlendB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBottom].Default;
+                    _edgeBlendL = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendLeft].Default;
+                    _edgeBlendR = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendRight].Default;
+                    _edgeBlendBluT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUTop].Default;
+                    _edgeBlendBluB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUBottom].Default;
+                    _edgeBlendBluL = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLULeft].Default;
+                    _edgeBlendBluR = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLURight].Default;
+                    _edgeBlendBluRed = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLURed].Default;
+                    _edgeBlendBluGreen = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUGreen].Default;
+                    _edgeBlendBluBlue = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUBlue].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
 			        break;
                 case ProjectorCommand.EdgeBlendStatus:
@@ -1410,43 +1415,43 @@ namespace DRATEREX.Projector.HighLiteLaser2
             case ProjectorCommand.EdgeBlendAlignPattern:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_edgeBlendAlignPattern), _mac);                    
 			        break;
-                case ProjectorCommand.ColorAllBlend:
+                case ProjectorCommand.EdgeBlendLeft:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendL, _mac);
 			        break;
-                case ProjectorCommand.LeftBlend:
+                case ProjectorCommand.EdgeBlendTop:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendT, _mac);
 			        break;
-                case ProjectorCommand.RightBlend:
+                case ProjectorCommand.EdgeBlendRight:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendR, _mac);
 			        break;
-                case ProjectorCommand.BottomBlend:
+                case ProjectorCommand.EdgeBlendBottom:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendB, _mac);
 			        break;
-                case ProjectorCommand.ColorRedBlend:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluT, _mac);
 			        break;
-                case ProjectorCommand.ColorGreenBlend:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluB, _mac);
 			        break;
-                case ProjectorCommand.ColorBlueBlend:
+                case ProjectorCommand.EdgeBlendBLULeft:
 	                e.Response = new DataPacket(e.Command.Command, _edgeBlendBluL, _mac);
 			        break;
-                case ProjectorCommand.ColorAllBlack:
+                case ProjectorCommand.EdgeBlendBLURight:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluR, _mac);
 			        break;
-                case ProjectorCommand.EdgeBlendRedBrightness:
+                case ProjectorCommand.EdgeBlendBLURed:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluRed, _mac);
 			        break;
-                case ProjectorCommand.EdgeBlendGreenBrightness:
+                case ProjectorCommand.EdgeBlendBLUGreen:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluGreen, _mac);
 			        break;
-                case ProjectorCommand.EdgeBlendBlueBrightness:
+                case ProjectorCommand.EdgeBlendBLUBlue:
                     e.Response = new DataPacket(e.Command.Command, _edgeBlendBluBlue, _mac);
 			        break;
                 // Adds one to all three blend brightness values at once with no upper limit; a red
                 // of 5 becomes 6. The reply is only an acknowledgement, so the new values must be
                 // queried separately.
-                case ProjectorCommand.EdgeBlendIncrement:
+                case ProjectorCommand.EdgeBlendBLUAllIncrement:
                     _edgeBlendBluRed++;
                     _edgeBlendBluGreen++;
                     _edgeBlendBluBlue++;
@@ -1454,7 +1459,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
 			        break;
                 // Subtracts one from all three brightness values with no lower limit, so repeated
                 // decrements can go below zero, for example 0 to -1.
-                case ProjectorCommand.EdgeBlendDecrement:
+                case ProjectorCommand.EdgeBlendBLUAllDecrement:
                     _edgeBlendBluRed--;
                     _edgeBlendBluGreen--;
                     _edgeBlendBluBlue--;
@@ -1466,11 +1471,11 @@ namespace DRATEREX.Projector.HighLiteLaser2
 
                 // Reports the power flag, which the PowerMode command, the Power property and
                 // Connect's status push all share.
-                case ProjectorCommand.PowerMode:
+                case ProjectorCommand.Power:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_power), _mac);
                     break;
 
-                case ProjectorCommand.PictureMute:
+                case ProjectorCommand.Shutter:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_pictureMute), _mac);
                     break;
                 #endregion // Input - Video - Projection - Status
@@ -1479,13 +1484,13 @@ namespace DRATEREX.Projector.HighLiteLaser2
 
                 // VGA tracking, sync level and phase are returned as stored; ResetDefaults
                 // restores all three.
-                case ProjectorCommand.VgaTracking:
+                case ProjectorCommand.VGATracking:
                     e.Response = new DataPacket(e.Command.Command, _vgaTracking, _mac);
                     break;
-                case ProjectorCommand.VgaSyncLevel:
+                case ProjectorCommand.VGASyncLevel:
                     e.Response = new DataPacket(e.Command.Command, _vgaSyncLevel, _mac);							
                     break;
-                case ProjectorCommand.VgaPhase:
+                case ProjectorCommand.VGAPhase:
                     e.Response = new DataPacket(e.Command.Command, _vgaPhase, _mac);							
                     break;
                 
@@ -1496,29 +1501,29 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 // Reset restores only the four blanking margins and answers with an
                 // acknowledgement.
                 case ProjectorCommand.Reset:			
-			        _blankingT = ProjectorParameters.Parameters[ProjectorParameter.Top].Default;
-			        _blankingB = ProjectorParameters.Parameters[ProjectorParameter.Bottom].Default;
-			        _blankingL = ProjectorParameters.Parameters[ProjectorParameter.Left].Default;
-			        _blankingR = ProjectorParameters.Parameters[ProjectorParameter.Right].Default;
+			        _blankingT = ProjectorParameters.Parameters[ProjectorCommand.BlankingTop].Default;
+			        _blankingB = ProjectorParameters.Parameters[ProjectorCommand.BlankingBottom].Default;
+			        _blankingL = ProjectorParameters.Parameters[ProjectorCommand.BlankingLeft].Default;
+			        _blankingR = ProjectorParameters.Parameters[ProjectorCommand.BlankingRight].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);							
 			        break;
-                case ProjectorCommand.Top:
+                case ProjectorCommand.BlankingTop:
                     e.Response = new DataPacket(e.Command.Command, _blankingT, _mac);							
                     break;
-                case ProjectorCommand.Bottom:
+                case ProjectorCommand.BlankingBottom:
                     e.Response = new DataPacket(e.Command.Command, _blankingB, _mac);							
                     break;
-                case ProjectorCommand.Left:
+                case ProjectorCommand.BlankingLeft:
                     e.Response = new DataPacket(e.Command.Command, _blankingL, _mac);							
                     break;
-                case ProjectorCommand.Right:
+                case ProjectorCommand.BlankingRight:
                     e.Response = new DataPacket(e.Command.Command, _blankingR, _mac);							
                     break;
 
                 // Runs ResetDefaults, which reloads table defaults for most settings but keeps
                 // power, picture mute, MAC, zoom bounds and any string field that is already
                 // non-null, then acknowledges.
-                case ProjectorCommand.FactoryResetAll:
+                case ProjectorCommand.FactoryReset:
                     ResetDefaults();
                     e.Response = new DataPacket(e.Command.Command, _mac);							
                     break;
@@ -1529,7 +1534,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_startupLogo), _mac);							
                     break;
                 // Answers with the blank-screen mode, not the picture mute flag.
-                case ProjectorCommand.ShutterMode:
+                case ProjectorCommand.BlankScreen:
                     e.Response = new DataPacket(e.Command.Command, (int)_blankScreen, _mac);							
                     break;
                 case ProjectorCommand.Trigger1:
@@ -1538,13 +1543,13 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.Trigger2:
                     e.Response = new DataPacket(e.Command.Command, (int)_trigger2, _mac);							
                     break;
-                case ProjectorCommand.IsAutoSource:
+                case ProjectorCommand.AutoSource:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_autoSource), _mac);							
                     break;
-                case ProjectorCommand.Mode3D:
+                case ProjectorCommand.ScreenSetting:
                     e.Response = new DataPacket(e.Command.Command, (int)_screenSetting, _mac);							
                     break;
-                case ProjectorCommand.HighAltitudeMode:
+                case ProjectorCommand.HighAltitude:
                     e.Response = new DataPacket(e.Command.Command, (int)_highAltitude, _mac);							
                     break;
                     
@@ -1556,7 +1561,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.OSDLanguage:
                     e.Response = new DataPacket(e.Command.Command, (int)_osdLanguage, _mac);							
 			        break;
-                case ProjectorCommand.OSDPosition:
+                case ProjectorCommand.OSDMenuPos:
                     e.Response = new DataPacket(e.Command.Command, (int)_osdMenuPos, _mac);							
 			        break;
                 case ProjectorCommand.OSDTransparency:
@@ -1565,18 +1570,18 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.OSDTimer:
                     e.Response = new DataPacket(e.Command.Command, (int)_osdTimer, _mac);							
 			        break;
-			    case ProjectorCommand.OSDMessage:
+			    case ProjectorCommand.OSDMessageBox:
 				    e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_osdMessageBox), _mac);
 				    break;
 			    case ProjectorCommand.LanMode:
                     e.Response = new DataPacket(e.Command.Command, (int)_lanMode, _mac);							
 			        break;
-			    case ProjectorCommand.LanDhcp:
+			    case ProjectorCommand.LanDHCP:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_lanDHCP), _mac);							
 			        break;
 			    // LAN address replies send the stored text as it was set, starting from the
 			    // constructor values.
-			    case ProjectorCommand.LanIp:
+			    case ProjectorCommand.LanIP:
                     e.Response = new DataPacket(e.Command.Command, _lanIP, _mac);							
 			        break;
 			    case ProjectorCommand.LanSubnet:
@@ -1585,7 +1590,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
 			    case ProjectorCommand.LanGateway:
                     e.Response = new DataPacket(e.Command.Command, _lanGateway, _mac);							
 			        break;
-			    case ProjectorCommand.LanDns:
+			    case ProjectorCommand.LanDNS:
                     e.Response = new DataPacket(e.Command.Command, _lanDNS, _mac);							
 			        break;
 			    // Reads the preset stored by the MemoryPreset command, which itself only
@@ -1622,47 +1627,47 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     e.Response = new DataPacket(e.Command.Command, _serialNo, _mac);							
 			        break;
 			    // Reports _activeSource, which the Input command does not change.
-			    case ProjectorCommand.ActiveInput:
+			    case ProjectorCommand.ActiveSource:
                     e.Response = new DataPacket(e.Command.Command, (int)_activeSource, _mac);							
 			        break;
-			    case ProjectorCommand.CurrentInfoSignal:
+			    case ProjectorCommand.Signal:
                     e.Response = new DataPacket(e.Command.Command, _signal, _mac);							
 			        break;
-			    case ProjectorCommand.CurrentInfoHRefresh:
+			    case ProjectorCommand.HRefresh:
                     e.Response = new DataPacket(e.Command.Command, _hRefresh, _mac);							
 			        break;
-			    case ProjectorCommand.CurrentInfoVRefresh:
+			    case ProjectorCommand.VRefresh:
                     e.Response = new DataPacket(e.Command.Command, _vRefresh, _mac);							
 			        break;
-			    case ProjectorCommand.CurrentInfoPixelClk:
+			    case ProjectorCommand.PixelClock:
                     e.Response = new DataPacket(e.Command.Command, _pixelClock, _mac);							
 			        break;
 			    // Returns _totalHours as an integer, separate from the LaserHours3 text.
-			    case ProjectorCommand.Hd2kInfoActualLampHours:
+			    case ProjectorCommand.TotalHours:
                     e.Response = new DataPacket(e.Command.Command, _totalHours, _mac);							
 			        break;
-			    case ProjectorCommand.Hd2kInfoAcInVoltage:
+			    case ProjectorCommand.ACVoltage:
                     e.Response = new DataPacket(e.Command.Command, _acVoltage, _mac);							
 			        break;
-			    case ProjectorCommand.AtmosInfoAltitude:
+			    case ProjectorCommand.AtmosphereAltitude:
                     e.Response = new DataPacket(e.Command.Command, _atmosAltitude, _mac);							
 			        break;
-			    case ProjectorCommand.AtmosInfoPressure:
+			    case ProjectorCommand.AtmospherePressure:
                     e.Response = new DataPacket(e.Command.Command, _atmosPressure, _mac);							
 			        break;
-			    case ProjectorCommand.Hd2kInfoAltitudeAtmos:
+			    case ProjectorCommand.AltitudeInfo:
                     e.Response = new DataPacket(e.Command.Command, (int)_altitudeInfo, _mac);							
 			        break;
-			    case ProjectorCommand.Hd2kInfoLaserPower:
+			    case ProjectorCommand.LaserPowerInfo:
                     e.Response = new DataPacket(e.Command.Command, _laserPowerInfo, _mac);							
 			        break;
-			    case ProjectorCommand.Hd2kInfoTempPowCond:
+			    case ProjectorCommand.PowerInTemperature:
                     e.Response = new DataPacket(e.Command.Command, _powerInTemp, _mac);							
 			        break;
-			    case ProjectorCommand.Hd2kInfoTempDmd:
+			    case ProjectorCommand.DmdTemperature:
                     e.Response = new DataPacket(e.Command.Command, _dmdTemp, _mac);							
 			        break;
-			    case ProjectorCommand.Hd2kInfoFanSpeed:
+			    case ProjectorCommand.FanSpeedInfo:
                     e.Response = new DataPacket(e.Command.Command, _fanSpeedInfo, _mac);							
 			        break;
 			    // Error status and code come straight from fields a tester can set through the
@@ -1681,180 +1686,180 @@ namespace DRATEREX.Projector.HighLiteLaser2
 			    // Scaling back multiplies by P7_SCALE_FACTOR and casts to int, which truncates
 			    // toward zero instead of rounding: a stored 0.25f replies 250, and a stored -1.5f
 			    // replies -1500.
-			    case ProjectorCommand.TcgdMcgd0Set0:
+			    case ProjectorCommand.UserMCGDGX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[0]*P7_SCALE_FACTOR), _mac);
 				    break;
-			    case ProjectorCommand.TcgdMcgd0Set1:
+			    case ProjectorCommand.UserMCGDGY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[1]*P7_SCALE_FACTOR), _mac);
 				    break;
-			    case ProjectorCommand.TcgdMcgd1Set0:
+			    case ProjectorCommand.UserMCGDRX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[2]*P7_SCALE_FACTOR), _mac);
 				    break;
-			    case ProjectorCommand.TcgdMcgd1Set1:
+			    case ProjectorCommand.UserMCGDRY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[3]*P7_SCALE_FACTOR), _mac);
 				    break;
-			    case ProjectorCommand.TcgdMcgd2Set0:
+			    case ProjectorCommand.UserMCGDBX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[4]*P7_SCALE_FACTOR), _mac);
 				    break;
-			    case ProjectorCommand.TcgdMcgd2Set1:
+			    case ProjectorCommand.UserMCGDBY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[5]*P7_SCALE_FACTOR), _mac);
 				    break;
-			    case ProjectorCommand.TcgdMcgd3Set0:
+			    case ProjectorCommand.UserMCGDWX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[6]*P7_SCALE_FACTOR), _mac);
 				    break;
-			    case ProjectorCommand.TcgdMcgd3Set1:
+			    case ProjectorCommand.UserMCGDWY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_mcgdData[7]*P7_SCALE_FACTOR), _mac);
 				    break;
 		        // Red, green and blue replies read the same _tcgd1Data indices the set cases
 		        // write, so each command answers its own slot.
-		        case ProjectorCommand.TcgdRed0Set0:
+		        case ProjectorCommand.UserTCGDGX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[0]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdRed0Set1:
+		        case ProjectorCommand.UserTCGDGY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[1]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdRed1Set0:
+		        case ProjectorCommand.UserTCGDRX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[2]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdRed1Set1:
+		        case ProjectorCommand.UserTCGDRY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[3]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdRed2Set0:
+		        case ProjectorCommand.UserTCGDBX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[4]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdRed2Set1:
+		        case ProjectorCommand.UserTCGDBY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[5]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdRed3Set0:
+		        case ProjectorCommand.UserTCGDWX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[6]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdRed3Set1:
+		        case ProjectorCommand.UserTCGDWY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[7]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdGreen0Set0:
+		        case ProjectorCommand.UserTCGDMX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[8]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdGreen0Set1:
+		        case ProjectorCommand.UserTCGDMY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[9]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdGreen1Set0:
+		        case ProjectorCommand.UserTCGDYX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[10]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdGreen1Set1:
+		        case ProjectorCommand.UserTCGDYY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[11]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdBlue0Set0:
+		        case ProjectorCommand.UserTCGDCX:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[12]*P7_SCALE_FACTOR), _mac);
 				    break;
-		        case ProjectorCommand.TcgdBlue0Set1:
+		        case ProjectorCommand.UserTCGDCY:
 				    e.Response = new DataPacket(e.Command.Command, (int)(_tcgd1Data[13]*P7_SCALE_FACTOR), _mac);
 				    break;
 
                 // HSG replies return the stored integers with no scaling, unlike the gamut tables
                 // above.
-                case ProjectorCommand.HsgHueRed:
+                case ProjectorCommand.HSGHueRed:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueRed, _mac);
                     break;
-                case ProjectorCommand.HsgHueGreen:
+                case ProjectorCommand.HSGHueGreen:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueGreen, _mac);
                     break;
-                case ProjectorCommand.HsgHueBlue:
+                case ProjectorCommand.HSGHueBlue:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueBlue, _mac);
                     break;
-                case ProjectorCommand.HsgHueCyan:
+                case ProjectorCommand.HSGHueCyan:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueCyan, _mac);
                     break;
-                case ProjectorCommand.HsgHueMagenta:
+                case ProjectorCommand.HSGHueMagenta:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueMagenta, _mac);
                     break;
-                case ProjectorCommand.HsgHueYellow:
+                case ProjectorCommand.HSGHueYellow:
                     e.Response = new DataPacket(e.Command.Command, _hsgHueYellow, _mac);
                     break;
-                case ProjectorCommand.HsgSaturationRed:
+                case ProjectorCommand.HSGSaturationRed:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationRed, _mac);
                     break;
-                case ProjectorCommand.HsgSaturationGreen:
+                case ProjectorCommand.HSGSaturationGreen:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationGreen, _mac);
                     break;
-                case ProjectorCommand.HsgSaturationBlue:
+                case ProjectorCommand.HSGSaturationBlue:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationBlue, _mac);
                     break;
-                case ProjectorCommand.HsgSaturationCyan:
+                case ProjectorCommand.HSGSaturationCyan:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationCyan, _mac);
                     break;
-                case ProjectorCommand.HsgSaturationMagenta:
+                case ProjectorCommand.HSGSaturationMagenta:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationMagenta, _mac);
                     break;
-                case ProjectorCommand.HsgSaturationYellow:
+                case ProjectorCommand.HSGSaturationYellow:
                     e.Response = new DataPacket(e.Command.Command, _hsgSaturationYellow, _mac);
                     break;
-                case ProjectorCommand.HsgGainRed:
+                case ProjectorCommand.HSGGainRed:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainRed, _mac);
                     break;
-                case ProjectorCommand.HsgGainGreen:
+                case ProjectorCommand.HSGGainGreen:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainGreen, _mac);
                     break;
-                case ProjectorCommand.HsgGainBlue:
+                case ProjectorCommand.HSGGainBlue:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainBlue, _mac);
                     break;
-                case ProjectorCommand.HsgGainCyan:
+                case ProjectorCommand.HSGGainCyan:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainCyan, _mac);
                     break;
-                case ProjectorCommand.HsgGainMagenta:
+                case ProjectorCommand.HSGGainMagenta:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainMagenta, _mac);
                     break;
-                case ProjectorCommand.HsgGainYellow:
+                case ProjectorCommand.HSGGainYellow:
                     e.Response = new DataPacket(e.Command.Command, _hsgGainYellow, _mac);
                     break;
-                case ProjectorCommand.HsgWhiteBalanceRed:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     e.Response = new DataPacket(e.Command.Command, _hsgWhiteBalanceRed, _mac);
                     break;
-                case ProjectorCommand.HsgWhiteBalanceGreen:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     e.Response = new DataPacket(e.Command.Command, _hsgWhiteBalanceGreen, _mac);
                     break;
-                case ProjectorCommand.HsgWhiteBalanceBlue:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     e.Response = new DataPacket(e.Command.Command, _hsgWhiteBalanceBlue, _mac);
                     break;
                 // Restores all twenty-one hue, saturation, gain and white-balance values from the
                 // table, then acknowledges; other colour settings stay as they are.
-                case ProjectorCommand.ResetHsg:
-                    _hsgHueRed = ProjectorParameters.Parameters[ProjectorParameter.HsgHueRed].Default;
-                    _hsgHueGreen = ProjectorParameters.Parameters[ProjectorParameter.HsgHueGreen].Default;
-                    _hsgHueBlue = ProjectorParameters.Parameters[ProjectorParameter.HsgHueBlue].Default;
-                    _hsgHueCyan = ProjectorParameters.Parameters[ProjectorParameter.HsgHueCyan].Default;
-                    _hsgHueMagenta = ProjectorParameters.Parameters[ProjectorParameter.HsgHueMagenta].Default;
-                    _hsgHueYellow = ProjectorParameters.Parameters[ProjectorParameter.HsgHueYellow].Default;
-                    _hsgSaturationRed = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationRed].Default;
-                    _hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationGreen].Default;
-                    _hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationBlue].Default;
-                    _hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationCyan].Default;
-                    _hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationMagenta].Default;
-                    _hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationYellow].Default;
-                    _hsgGainRed = ProjectorParameters.Parameters[ProjectorParameter.HsgGainRed].Default;
-                    _hsgGainGreen = ProjectorParameters.Parameters[ProjectorParameter.HsgGainGreen].Default;
-                    _hsgGainBlue = ProjectorParameters.Parameters[ProjectorParameter.HsgGainBlue].Default;
-                    _hsgGainCyan = ProjectorParameters.Parameters[ProjectorParameter.HsgGainCyan].Default;
-                    _hsgGainMagenta = ProjectorParameters.Parameters[ProjectorParameter.HsgGainMagenta].Default;
-                    _hsgGainYellow = ProjectorParameters.Parameters[ProjectorParameter.HsgGainYellow].Default;
-                    _hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorParameter.HsgWhiteBalanceRed].Default;
-                    _hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorParameter.HsgWhiteBalanceGreen].Default;
-                    _hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorParameter.HsgWhiteBalanceBlue].Default;
+                case ProjectorCommand.HSGReset:
+                    _hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedHue].Default;
+                    _hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenHue].Default;
+                    _hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueHue].Default;
+                    _hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanHue].Default;
+                    _hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaHue].Default;
+                    _hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowHue].Default;
+                    _hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedSaturation].Default;
+                    _hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenSaturation].Default;
+                    _hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueSaturation].Default;
+                    _hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanSaturation].Default;
+                    _hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaSaturation].Default;
+                    _hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowSaturation].Default;
+                    _hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedGain].Default;
+                    _hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenGain].Default;
+                    _hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueGain].Default;
+                    _hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanGain].Default;
+                    _hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaGain].Default;
+                    _hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowGain].Default;
+                    _hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceRed].Default;
+                    _hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceGreen].Default;
+                    _hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceBlue].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
                 #endregion // Settings - Picture - Color Decoders
 
                 #region Settings - IR Settings
 
-                case ProjectorCommand.IrEnable:
+                case ProjectorCommand.IREnable:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_irEnable), _mac);
                     break;
-                case ProjectorCommand.IrCode:
+                case ProjectorCommand.IRCode:
                     // _irCode is already an int, so Convert.ToInt32 returns it unchanged.
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_irCode), _mac);
                     break;
                 // Restores only the IR code; the IR enable flag keeps its value.
-                case ProjectorCommand.IrCodeReset:
-                    _irCode = ProjectorParameters.Parameters[ProjectorParameter.IrCode].Default;
+                case ProjectorCommand.ResetIRCode:
+                    _irCode = ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
                 #endregion // Settings - IR Settings
@@ -1883,47 +1888,47 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.AutoPowerOff:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_autoPowerOff), _mac);
                     break;
-                case ProjectorCommand.SchedulePowerMode:
+                case ProjectorCommand.SchedulePower:
                     e.Response = new DataPacket(e.Command.Command, Convert.ToInt32(_schedulePower), _mac);
                     break;
                 // Puts "0x" back in front of the stored day mask before replying and writes that
                 // form back into the field, so "AB" is sent and kept as "0xAB" until the next
                 // write strips it. Contains needs a non-null field; ResetDefaults gives it "0x00"
                 // when it was null.
-                case ProjectorCommand.Schedule1ActiveDays:
+                case ProjectorCommand.Schedule1OnDay:
                     if (!_schedule1OnDay.Contains("0x")) 
                         _schedule1OnDay = "0x" + _schedule1OnDay;
                     e.Response = new DataPacket(e.Command.Command, _schedule1OnDay, _mac);
                     break;
                 // Sends the time as stored: "00:00" after a "0:0" write, or the ResetDefaults text
                 // "8:0" if never written.
-                case ProjectorCommand.Schedule1ActivateTime:
+                case ProjectorCommand.Schedule1OnTime:
                     e.Response = new DataPacket(e.Command.Command, _schedule1OnTime, _mac);
                     break;
                 // Same prefix restoring as the activation days, applied to the deactivation mask.
-                case ProjectorCommand.Schedule1DeactiveDays:
+                case ProjectorCommand.Schedule1OffDay:
                     if (!_schedule1OffDay.Contains("0x")) 
                         _schedule1OffDay = "0x" + _schedule1OffDay;
                     e.Response = new DataPacket(e.Command.Command, _schedule1OffDay, _mac);
                     break;
-                case ProjectorCommand.Schedule1DeactivateTime:
+                case ProjectorCommand.Schedule1OffTime:
                     e.Response = new DataPacket(e.Command.Command, _schedule1OffTime, _mac);
                     break;
                 // Schedule 2 replies repeat schedule 1's prefix handling on their own fields.
-                case ProjectorCommand.Schedule2ActiveDays:
+                case ProjectorCommand.Schedule2OnDay:
                     if (!_schedule2OnDay.Contains("0x"))
                         _schedule2OnDay = "0x" + _schedule2OnDay;
                     e.Response = new DataPacket(e.Command.Command, _schedule2OnDay, _mac);
                     break;
-                case ProjectorCommand.Schedule2ActivateTime:
+                case ProjectorCommand.Schedule2OnTime:
                     e.Response = new DataPacket(e.Command.Command, _schedule2OnTime, _mac);
                     break;
-                case ProjectorCommand.Schedule2DeactiveDays:
+                case ProjectorCommand.Schedule2OffDay:
                     if (!_schedule2OffDay.Contains("0x"))
                         _schedule2OffDay = "0x" + _schedule2OffDay;
                     e.Response = new DataPacket(e.Command.Command, _schedule2OffDay, _mac);
                     break;
-                case ProjectorCommand.Schedule2DeactivateTime:
+                case ProjectorCommand.Schedule2OffTime:
                     e.Response = new DataPacket(e.Command.Command, _schedule2OffTime, _mac);
                     break;
                 // Date and time are sent as stored text, by default in the yyyy/MM/dd and HH:mm
@@ -1934,27 +1939,30 @@ namespace DRATEREX.Projector.HighLiteLaser2
                 case ProjectorCommand.Time:
                     e.Response = new DataPacket(e.Command.Command, _time, _mac);
                     break;
-                case ProjectorCommand.SetTimeZone:
+                case ProjectorCommand.TimeZone:
                     e.Response = new DataPacket(e.Command.Command, _timeZone, _mac);
                     break;
                 #endregion // Settings - Power Settings
 
                 #region Privacy - Network
 
+#if false
 			    // Suppress
                 case ProjectorCommand.NetAddr:
                 // These four queries always answer 0, whatever the stored LAN values or the value
                 // sent.
                 case ProjectorCommand.NetSubMask:
-                case ProjectorCommand.NetGateway:
-                case ProjectorCommand.NetDNS:
+                case ProjectorCommand.NetworkGateway:
+                case ProjectorCommand.LanDNS:
                     e.Response = new DataPacket(e.Command.Command, 0, _mac);							
                     break;
+#endif
 
                 #endregion // Privacy - Network
 
                 #region Extra Network - To Avoid Error Response
 
+#if false
                 // These commands keep no state: they get an acknowledgement with no value so the
                 // caller does not receive an error.
                 case ProjectorCommand.DetectMode:
@@ -1976,26 +1984,29 @@ namespace DRATEREX.Projector.HighLiteLaser2
 			    case ProjectorCommand.NetWarrningOccurStatus:
 			    case ProjectorCommand.NetAbnormalityStatus:
 			    case ProjectorCommand.NetSerialSpeed:
+#endif
                 // MemoryPreset is acknowledged here; its value was already stored in _recallPreset
                 // by the first switch.
                 case ProjectorCommand.MemoryPreset:
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
+#if false
                 // Sends back whatever value came with the command, so a query without a value gets
                 // an empty echo and nothing is stored.
                 case ProjectorCommand.NetMailServer:
                     e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac);
                     break;
+#endif
 
                 #endregion // Extra Network - To Avoid Error Response
 
                 #region Other - To Avoid Error Response
 
                 // Any command with no case above gets a reply whose text says it is unknown and
-                // whose error flag is set to UnknownCommand.
+                // whose error flag is set to Invalid.
                 default:
 				    e.Response = new DataPacket(e.Command.Command, "Unknown command", _mac);
-				    e.Response.SetPacketError(DataPacket.PacketError.UnknownCommand);
+				    e.Response.SetPacketError(DataPacket.PacketError.Invalid);
                     break;
                 #endregion // Other - To Avoid Error Response
             }
@@ -2057,137 +2068,137 @@ namespace DRATEREX.Projector.HighLiteLaser2
             // Each Default is an integer from the shared parameter table; enum fields cast it and
             // boolean fields pass it through Convert.ToBoolean, where any non-zero default becomes
             // true.
-            _3dDominance = (Dominance3D)ProjectorParameters.Parameters[ProjectorParameter.Invert3DLR].Default;
-            _3dFormat = (Format3D)ProjectorParameters.Parameters[ProjectorParameter.InputFormat3D].Default;
-            _3dDarkTime = (DarkTime3D)ProjectorParameters.Parameters[ProjectorParameter.EmitterControl3D].Default;
-            _3dSyncRef = (EmitterOutControl3D)ProjectorParameters.Parameters[ProjectorParameter.EmitterOutControl3D].Default;
+            _3dDominance = (Dominance3D)ProjectorParameters.Parameters[ProjectorCommand.Dominance3D].Default;
+            _3dFormat = (Format3D)ProjectorParameters.Parameters[ProjectorCommand.Format3D].Default;
+            _3dDarkTime = (DarkTime3D)ProjectorParameters.Parameters[ProjectorCommand.DarkTime3D].Default;
+            _3dSyncRef = (EmitterOutControl3D)ProjectorParameters.Parameters[ProjectorCommand.SyncRef3D].Default;
             
-            _testPattern = (TestPattern)ProjectorParameters.Parameters[ProjectorParameter.TestPattern].Default;
-            _colorTemp = (ColorTemp)ProjectorParameters.Parameters[ProjectorParameter.ColorTemp].Default;
-            _colorMode = (ColorMode)ProjectorParameters.Parameters[ProjectorParameter.ColorMode].Default;
-            _colorMax = (ColorMax)ProjectorParameters.Parameters[ProjectorParameter.ColorMax].Default;
-            _aspectRatio = (AspectRatio)ProjectorParameters.Parameters[ProjectorParameter.ImageAspect].Default;
-            _orientation = (Orientation)ProjectorParameters.Parameters[ProjectorParameter.Orientation].Default;
-            _overScan = (Overscan)ProjectorParameters.Parameters[ProjectorParameter.OverScan].Default;
-            _input = (Input)ProjectorParameters.Parameters[ProjectorParameter.Input].Default;            
-            _laserMode = (LaserMode)ProjectorParameters.Parameters[ProjectorParameter.LaserMode].Default;
+            _testPattern = (TestPattern)ProjectorParameters.Parameters[ProjectorCommand.TestPattern].Default;
+            _colorTemp = (ColorTemp)ProjectorParameters.Parameters[ProjectorCommand.ColorTemperature].Default;
+            _colorMode = (ColorMode)ProjectorParameters.Parameters[ProjectorCommand.ColorMode].Default;
+            _colorMax = (ColorMax)ProjectorParameters.Parameters[ProjectorCommand.ColorMax].Default;
+            _aspectRatio = (AspectRatio)ProjectorParameters.Parameters[ProjectorCommand.AspectRatio].Default;
+            _orientation = (Orientation)ProjectorParameters.Parameters[ProjectorCommand.Orientation].Default;
+            _overScan = (Overscan)ProjectorParameters.Parameters[ProjectorCommand.Overscan].Default;
+            _input = (Input)ProjectorParameters.Parameters[ProjectorCommand.Input].Default;            
+            _laserMode = (LaserMode)ProjectorParameters.Parameters[ProjectorCommand.LaserMode].Default;
             
-            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorParameter.Adjust3DDelay].Default;
-            _brightness = ProjectorParameters.Parameters[ProjectorParameter.Brightness].Default;
-            _contrast = ProjectorParameters.Parameters[ProjectorParameter.Contrast].Default;
-            _gamma = ProjectorParameters.Parameters[ProjectorParameter.Gamma].Default;
-            _hue = ProjectorParameters.Parameters[ProjectorParameter.Hue].Default;
-            _saturation = ProjectorParameters.Parameters[ProjectorParameter.Saturation].Default;
-            _sharpness = ProjectorParameters.Parameters[ProjectorParameter.Sharpness].Default;
-            _redLift = ProjectorParameters.Parameters[ProjectorParameter.RedLift].Default;
-            _greenLift = ProjectorParameters.Parameters[ProjectorParameter.GreenLift].Default;
-            _blueLift = ProjectorParameters.Parameters[ProjectorParameter.BlueLift].Default;
-            _redGain = ProjectorParameters.Parameters[ProjectorParameter.GainRed].Default;
-            _greenGain = ProjectorParameters.Parameters[ProjectorParameter.GainGreen].Default;
-            _blueGain = ProjectorParameters.Parameters[ProjectorParameter.GainBlue].Default;		
-            _horzPosition = ProjectorParameters.Parameters[ProjectorParameter.HorzPosition].Default;
-            _vertPosition = ProjectorParameters.Parameters[ProjectorParameter.VertPosition].Default;
-            _horzKeystone = ProjectorParameters.Parameters[ProjectorParameter.KeystoneHorz].Default;
-            _vertKeystone = ProjectorParameters.Parameters[ProjectorParameter.KeystoneVert].Default;
-            _horzPinBarrel = ProjectorParameters.Parameters[ProjectorParameter.HorzPinBarrel].Default;
-            _vertPinBarrel = ProjectorParameters.Parameters[ProjectorParameter.VertPinBarrel].Default;
-            _rotation = ProjectorParameters.Parameters[ProjectorParameter.Rotation].Default;
-            _vgaPhase = ProjectorParameters.Parameters[ProjectorParameter.VgaPhase].Default;		
-            _laserPower = ProjectorParameters.Parameters[ProjectorParameter.LaserPower].Default;
+            _3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SyncOffset3D].Default;
+            _brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
+            _contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
+            _gamma = ProjectorParameters.Parameters[ProjectorCommand.Gamma].Default;
+            _hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
+            _saturation = ProjectorParameters.Parameters[ProjectorCommand.Saturation].Default;
+            _sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
+            _redLift = ProjectorParameters.Parameters[ProjectorCommand.RedLift].Default;
+            _greenLift = ProjectorParameters.Parameters[ProjectorCommand.GreenLift].Default;
+            _blueLift = ProjectorParameters.Parameters[ProjectorCommand.BlueLift].Default;
+            _redGain = ProjectorParameters.Parameters[ProjectorCommand.RedGain].Default;
+            _greenGain = ProjectorParameters.Parameters[ProjectorCommand.GreenGain].Default;
+            _blueGain = ProjectorParameters.Parameters[ProjectorCommand.BlueGain].Default;		
+            _horzPosition = ProjectorParameters.Parameters[ProjectorCommand.HPosition].Default;
+            _vertPosition = ProjectorParameters.Parameters[ProjectorCommand.VPosition].Default;
+            _horzKeystone = ProjectorParameters.Parameters[ProjectorCommand.HKeyStone].Default;
+            _vertKeystone = ProjectorParameters.Parameters[ProjectorCommand.VKeyStone].Default;
+            _horzPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.HPinBarrel].Default;
+            _vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VPinBarrel].Default;
+            _rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
+            _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;		
+            _laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
             // The blend fields take defaults in the same command-to-field pairing used by the
             // handler and EdgeBlendReset.
-            _edgeBlendT = ProjectorParameters.Parameters[ProjectorParameter.LeftBlend].Default;
-            _edgeBlendB = ProjectorParameters.Parameters[ProjectorParameter.BottomBlend].Default;
-            _edgeBlendL = ProjectorParameters.Parameters[ProjectorParameter.ColorAllBlend].Default;
-            _edgeBlendR = ProjectorParameters.Parameters[ProjectorParameter.RightBlend].Default;
-            _edgeBlendBluT = ProjectorParameters.Parameters[ProjectorParameter.ColorRedBlend].Default;
-            _edgeBlendBluL = ProjectorParameters.Parameters[ProjectorParameter.ColorBlueBlend].Default;
-            _edgeBlendBluR = ProjectorParameters.Parameters[ProjectorParameter.ColorAllBlack].Default;
-            _edgeBlendBluB = ProjectorParameters.Parameters[ProjectorParameter.ColorRedBlack].Default;
-		    _vgaTracking = ProjectorParameters.Parameters[ProjectorParameter.VgaTracking].Default;
-            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorParameter.VgaSyncLevel].Default;
-            _colorSpace = (ColorSpace)ProjectorParameters.Parameters[ProjectorParameter.ColorSpace].Default;            
+            _edgeBlendT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendTop].Default;
+            _edgeBlendB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBottom].Default;
+            _edgeBlendL = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendLeft].Default;
+            _edgeBlendR = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendRight].Default;
+            _edgeBlendBluT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUTop].Default;
+            _edgeBlendBluL = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLULeft].Default;
+            _edgeBlendBluR = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLURight].Default;
+            _edgeBlendBluB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUBottom].Default;
+		    _vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VGATracking].Default;
+            _vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGASyncLevel].Default;
+            _colorSpace = (ColorSpace)ProjectorParameters.Parameters[ProjectorCommand.ColorSpace].Default;            
             // Convert.ToBoolean on an integer yields false only for 0, so a default of 2 would
             // still mean enabled.
-            _edgeBlendStatus = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendStatus].Default);
-            _edgeBlendAlignPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendAlignPattern].Default);
-            _edgeBlendBluRed = ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendRedBrightness].Default;
-            _edgeBlendBluGreen = ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendGreenBrightness].Default;
-            _edgeBlendBluBlue = ProjectorParameters.Parameters[ProjectorParameter.EdgeBlendBlueBrightness].Default;
-            _highAltitude = (Altitude)ProjectorParameters.Parameters[ProjectorParameter.HighAltitudeMode].Default;            
-            _autoPowerOn = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.AutoPowerOn].Default);
-            _autoPowerOff = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.AutoPowerOff].Default);
-            _startupLogo = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.StartupLogo].Default);
-            _blankScreen = (BlankScreen)ProjectorParameters.Parameters[ProjectorParameter.ShutterMode].Default;            
-            _trigger1 = (Trigger)ProjectorParameters.Parameters[ProjectorParameter.Trigger1].Default;
-            _trigger2 = (Trigger)ProjectorParameters.Parameters[ProjectorParameter.Trigger2].Default;
-            _autoSource = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.IsAutoSource].Default);
-            _irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.IrEnable].Default);
-            _irCode = ProjectorParameters.Parameters[ProjectorParameter.IrCode].Default;            
-            _lanDHCP = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.LanDhcp].Default);            
+            _edgeBlendStatus = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendStatus].Default);
+            _edgeBlendAlignPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendAlignPattern].Default);
+            _edgeBlendBluRed = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLURed].Default;
+            _edgeBlendBluGreen = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUGreen].Default;
+            _edgeBlendBluBlue = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBLUBlue].Default;
+            _highAltitude = (Altitude)ProjectorParameters.Parameters[ProjectorCommand.HighAltitude].Default;            
+            _autoPowerOn = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOn].Default);
+            _autoPowerOff = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoPowerOff].Default);
+            _startupLogo = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.StartupLogo].Default);
+            _blankScreen = (BlankScreen)ProjectorParameters.Parameters[ProjectorCommand.BlankScreen].Default;            
+            _trigger1 = (Trigger)ProjectorParameters.Parameters[ProjectorCommand.Trigger1].Default;
+            _trigger2 = (Trigger)ProjectorParameters.Parameters[ProjectorCommand.Trigger2].Default;
+            _autoSource = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoSource].Default);
+            _irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.IREnable].Default);
+            _irCode = ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;            
+            _lanDHCP = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.NetworkDhcp].Default);            
             // The preset default lands in _recallPreset, the field that the RecallPreset query
             // reports.
-            _recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorParameter.MemoryPreset].Default;
-            _activeSource = (Input)ProjectorParameters.Parameters[ProjectorParameter.ActiveInput].Default;            
-            _osdLanguage = (OSDLanguage)ProjectorParameters.Parameters[ProjectorParameter.OSDLanguage].Default;
-            _osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorParameter.OSDPosition].Default;
-            _osdTransparency = (OSDTransparency)ProjectorParameters.Parameters[ProjectorParameter.OSDTransparency].Default;
-            _osdTimer = (OSDTimer)ProjectorParameters.Parameters[ProjectorParameter.OSDTimer].Default;
-            _osdMessageBox = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.OSDMessage].Default);
-            _lensLock = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.LensLock].Default);
-            _freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.Freeze].Default);
+            _recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallPreset].Default;
+            _activeSource = (Input)ProjectorParameters.Parameters[ProjectorCommand.ActiveSource].Default;            
+            _osdLanguage = (OSDLanguage)ProjectorParameters.Parameters[ProjectorCommand.OSDLanguage].Default;
+            _osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorCommand.OSDMenuPos].Default;
+            _osdTransparency = (OSDTransparency)ProjectorParameters.Parameters[ProjectorCommand.OSDTransparency].Default;
+            _osdTimer = (OSDTimer)ProjectorParameters.Parameters[ProjectorCommand.OSDTimer].Default;
+            _osdMessageBox = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.OSDMessageBox].Default);
+            _lensLock = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LensLock].Default);
+            _freeze = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.Freeze].Default);
             // Zoom level, pan and scan are reset, but their bounds keep whatever values they had.
-            _digitalZoom = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoom].Default;
-            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoomPan].Default;
-            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorParameter.DigitalZoomScan].Default;			
-            _activeWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorParameter.ActiveWarpMode].Default;
-            _dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.DynamicBlack].Default);
-            _nrTemporal = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionTemporal].Default;
-            _nrBlock = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionBlock].Default;
-            _nrMosquito = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionMosquito].Default;
-            _nrHorz = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionHorz].Default;
-            _nrVert = (NoiseReduction)ProjectorParameters.Parameters[ProjectorParameter.NoiseReductionVert].Default;
-            _screenSetting = (ScreenSetting)ProjectorParameters.Parameters[ProjectorParameter.Mode3D].Default;            
-		   	_pipMode = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.PipMode].Default);
-            _pipInput = (PipInput)ProjectorParameters.Parameters[ProjectorParameter.PipInput].Default;
-            _pipPosition = (PipPosition)ProjectorParameters.Parameters[ProjectorParameter.PipPosition].Default;
-		    _lanMode = (LanMode)ProjectorParameters.Parameters[ProjectorParameter.LanMode].Default;
-		    _lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.LanAmxControl].Default);
-		    _lanPower = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.LanPower].Default);
+            _digitalZoom = ProjectorParameters.Parameters[ProjectorCommand.DigitalZoom].Default;
+            _digitalZoomPan = ProjectorParameters.Parameters[ProjectorCommand.DigitalPan].Default;
+            _digitalZoomScan = ProjectorParameters.Parameters[ProjectorCommand.DigitalScan].Default;			
+            _activeWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+            _dynamicBlack = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.DynamicBlack].Default);
+            _nrTemporal = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.TemporalNoiseReduction].Default;
+            _nrBlock = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.MosquitoNoiseReduction].Default;
+            _nrMosquito = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.BlockNoiseReduction].Default;
+            _nrHorz = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.HorizontalNoiseReduction].Default;
+            _nrVert = (NoiseReduction)ProjectorParameters.Parameters[ProjectorCommand.VerticalNoiseReduction].Default;
+            _screenSetting = (ScreenSetting)ProjectorParameters.Parameters[ProjectorCommand.ScreenSetting].Default;            
+		   	_pipMode = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.PipMode].Default);
+            _pipInput = (PipInput)ProjectorParameters.Parameters[ProjectorCommand.PipInput].Default;
+            _pipPosition = (PipPosition)ProjectorParameters.Parameters[ProjectorCommand.PipPosition].Default;
+		    _lanMode = (LanMode)ProjectorParameters.Parameters[ProjectorCommand.NetworkControl].Default;
+		    _lanAmxControl = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanAmxControl].Default);
+		    _lanPower = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanPower].Default);
             // Total hours, error state and sensor readings are reset to table defaults, clearing
             // any values injected through commands.
-            _totalHours = ProjectorParameters.Parameters[ProjectorParameter.Hd2kInfoActualLampHours].Default;
-		    _errorStatus = (ErrorStatus)ProjectorParameters.Parameters[ProjectorParameter.ErrorStatus].Default;
-            _errorCode = ProjectorParameters.Parameters[ProjectorParameter.ErrorCode].Default;            
-		    _altitudeInfo = (AltitudeInfo)ProjectorParameters.Parameters[ProjectorParameter.Hd2kInfoAltitudeAtmos].Default;
-            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorParameter.Hd2kInfoLaserPower].Default;
-            _powerInTemp = ProjectorParameters.Parameters[ProjectorParameter.Hd2kInfoTempPowCond].Default;
-            _dmdTemp = ProjectorParameters.Parameters[ProjectorParameter.Hd2kInfoTempDmd].Default;
-            _hsgHueRed = ProjectorParameters.Parameters[ProjectorParameter.HsgHueRed].Default;
-            _hsgHueGreen = ProjectorParameters.Parameters[ProjectorParameter.HsgHueGreen].Default;
-            _hsgHueBlue = ProjectorParameters.Parameters[ProjectorParameter.HsgHueBlue].Default;
-            _hsgHueCyan = ProjectorParameters.Parameters[ProjectorParameter.HsgHueCyan].Default;
-            _hsgHueMagenta = ProjectorParameters.Parameters[ProjectorParameter.HsgHueMagenta].Default;
-            _hsgHueYellow = ProjectorParameters.Parameters[ProjectorParameter.HsgHueYellow].Default;
-            _hsgSaturationRed = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationRed].Default;
-            _hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationGreen].Default;
-            _hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationBlue].Default;
-            _hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationCyan].Default;
-            _hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationMagenta].Default;
-            _hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorParameter.HsgSaturationYellow].Default;
-            _hsgGainRed = ProjectorParameters.Parameters[ProjectorParameter.HsgGainRed].Default;
-            _hsgGainGreen = ProjectorParameters.Parameters[ProjectorParameter.HsgGainGreen].Default;
-            _hsgGainBlue = ProjectorParameters.Parameters[ProjectorParameter.HsgGainBlue].Default;
-            _hsgGainCyan = ProjectorParameters.Parameters[ProjectorParameter.HsgGainCyan].Default;
-            _hsgGainMagenta = ProjectorParameters.Parameters[ProjectorParameter.HsgGainMagenta].Default;
-            _hsgGainYellow = ProjectorParameters.Parameters[ProjectorParameter.HsgGainYellow].Default;
-            _hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorParameter.HsgWhiteBalanceRed].Default;
-            _hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorParameter.HsgWhiteBalanceGreen].Default;
-            _hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorParameter.HsgWhiteBalanceBlue].Default;
+            _totalHours = ProjectorParameters.Parameters[ProjectorCommand.TotalHours].Default;
+		    _errorStatus = (ErrorStatus)ProjectorParameters.Parameters[ProjectorCommand.ErrorStatus].Default;
+            _errorCode = ProjectorParameters.Parameters[ProjectorCommand.ErrorCode].Default;            
+		    _altitudeInfo = (AltitudeInfo)ProjectorParameters.Parameters[ProjectorCommand.AltitudeInfo].Default;
+            _laserPowerInfo = ProjectorParameters.Parameters[ProjectorCommand.LaserPowerInfo].Default;
+            _powerInTemp = ProjectorParameters.Parameters[ProjectorCommand.PowerInTemperature].Default;
+            _dmdTemp = ProjectorParameters.Parameters[ProjectorCommand.DMDTemp].Default;
+            _hsgHueRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedHue].Default;
+            _hsgHueGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenHue].Default;
+            _hsgHueBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueHue].Default;
+            _hsgHueCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanHue].Default;
+            _hsgHueMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaHue].Default;
+            _hsgHueYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowHue].Default;
+            _hsgSaturationRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedSaturation].Default;
+            _hsgSaturationGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenSaturation].Default;
+            _hsgSaturationBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueSaturation].Default;
+            _hsgSaturationCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanSaturation].Default;
+            _hsgSaturationMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaSaturation].Default;
+            _hsgSaturationYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowSaturation].Default;
+            _hsgGainRed = ProjectorParameters.Parameters[ProjectorCommand.ColorRedGain].Default;
+            _hsgGainGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorGreenGain].Default;
+            _hsgGainBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorBlueGain].Default;
+            _hsgGainCyan = ProjectorParameters.Parameters[ProjectorCommand.ColorCyanGain].Default;
+            _hsgGainMagenta = ProjectorParameters.Parameters[ProjectorCommand.ColorMagentaGain].Default;
+            _hsgGainYellow = ProjectorParameters.Parameters[ProjectorCommand.ColorYellowGain].Default;
+            _hsgWhiteBalanceRed = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceRed].Default;
+            _hsgWhiteBalanceGreen = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceGreen].Default;
+            _hsgWhiteBalanceBlue = ProjectorParameters.Parameters[ProjectorCommand.ColorWhiteBalanceBlue].Default;
             // The time zone and schedule enable flag are reset, but the schedule day and time
             // strings are filled only when null.
-            _timeZone = ProjectorParameters.Parameters[ProjectorParameter.SetTimeZone].Default;
-            _schedulePower = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorParameter.SchedulePowerMode].Default);
+            _timeZone = ProjectorParameters.Parameters[ProjectorCommand.TimeZone].Default;
+            _schedulePower = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.SchedulePower].Default);
 
             // Placeholder for string fields that have never been set; only null fields take it, so
             // a value set by the constructor or a command survives every reset.

@@ -11,10 +11,10 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DRATEREX.Shared;
+using DRATEREX.Tools;
 using DRATEREX.Projector;
 
-namespace DRATEREX.Controls.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
 	/// <summary>
 	/// Represents the tasks pane which lists various configuration settings a user can control.
@@ -74,13 +74,13 @@ namespace DRATEREX.Controls.Insight4KLaser
 			// The read must have been started with an AsyncStateData as its state, because the as
 			// cast yields null for any other object and the next line dereferences it at once.
 			AsyncStateData state = asyncResult.AsyncState as AsyncStateData; 
-			Projector.Projector p = state.ViewElement.Projector;
+			DRATEREX.Projector.Projector p = state.ViewElement.Projector;
 			// The End call is paired with the read that was started and completes it before the
 			// displayed parameters are rebuilt from the projector.
 			p.EndReadCategorySettings(asyncResult);
 			// A read of one category clears the view's Busy flag and sets the panel's Enabled
 			// state. A read of All does neither and only redraws.
-			if (state.Category != ProjectorParameterCategory.All) {
+			if (state.Category != CommandCategory.All) {
 				state.ViewElement.Busy = false;
 				// The user may have chosen another view while the read ran. For a view that is no
 				// longer selected, only its Busy flag changes and the panes are left alone.
@@ -430,7 +430,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="e">The event parameters.</param>
 		private void buttonAutoVGA_Clicked(object sender, EventArgs e) {
 			// Uses the Begin form of the send, while the lens buttons below use SendCommand.
-			_selectedProjector.BeginSendCommand(ProjectorCommand.AutoAdjust);
+			_selectedProjector.BeginSendCommand(ProjectorCommand.AutoVGA);
 		}
 
 		/// <summary>
@@ -461,7 +461,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		private void buttonZoom_MouseUp(object sender, MouseEventArgs e) {
 			// ZoomMoveStop is the single stop command used for zoom, focus and lens movement;
 			// every mouse-up and stop handler in this region sends it.
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -492,7 +492,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		private void buttonFocusStop_Click(object sender, EventArgs e) {
 			// There is no separate focus stop command here, so the focus stop button sends
 			// ZoomMoveStop.
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -501,7 +501,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonFocus_MouseUp(object sender, MouseEventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -510,7 +510,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonZoomStop_Click(object sender, EventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -521,7 +521,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		private void buttonZoomCalibrate_Click(object sender, EventArgs e) {
 			// Single-axis calibration, sent synchronously. buttonLensCalibrate_Click can instead
 			// queue several calibrations based on settings.
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomCalibrate);
+			_selectedProjector.SendCommand(ProjectorCommand.CalibrateZoom);
 		}
 
 		/// <summary>
@@ -530,7 +530,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonFocusCalibrate_Click(object sender, EventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.FocusCalibrate);
+			_selectedProjector.SendCommand(ProjectorCommand.CalibrateFocus);
 		}
 
 		/// <summary>
@@ -541,7 +541,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		private void buttonNudgeUp_Click(object sender, EventArgs e) {
 			// A nudge is a single step per click of _appSettings.LensNudgeSize using a Shift
 			// command. The held-arrow handlers further down use Move commands with LensMoveSpeed.
-			_selectedProjector.SendCommand(ProjectorCommand.ShiftUp, _appSettings.LensNudgeSize);
+			_selectedProjector.SendCommand(ProjectorCommand.SHIFT_UP, _appSettings.LensNudgeSize);
 		}
 
 		/// <summary>
@@ -550,7 +550,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonNudgeLeft_Click(object sender, EventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ShiftLeft, _appSettings.LensNudgeSize);
+			_selectedProjector.SendCommand(ProjectorCommand.SHIFT_LEFT, _appSettings.LensNudgeSize);
 		}
 
 		/// <summary>
@@ -559,7 +559,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonNudgeRight_Click(object sender, EventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ShiftRight, _appSettings.LensNudgeSize);
+			_selectedProjector.SendCommand(ProjectorCommand.SHIFT_RIGHT, _appSettings.LensNudgeSize);
 		}
 
 		/// <summary>
@@ -568,7 +568,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonNudgeDown_Click(object sender, EventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ShiftDown, _appSettings.LensNudgeSize);
+			_selectedProjector.SendCommand(ProjectorCommand.SHIFT_DOWN, _appSettings.LensNudgeSize);
 		}
 
 		/// <summary>
@@ -578,7 +578,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensCentre_Click(object sender, EventArgs e) {
 			// Centring sends no size or speed argument.
-			_selectedProjector.SendCommand(ProjectorCommand.ShiftCenter);
+			_selectedProjector.SendCommand(ProjectorCommand.LensCentre);
 		}
 
 		/// <summary>
@@ -587,7 +587,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensStop_Click(object sender, EventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -598,7 +598,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		private void buttonLensUp_MouseDown(object sender, MouseEventArgs e) {
 			// The lens moves while the button is held, at _appSettings.LensMoveSpeed, until the
 			// matching MouseUp handler sends ZoomMoveStop.
-			_selectedProjector.SendCommand(ProjectorCommand.UpMove, _appSettings.LensMoveSpeed);
+			_selectedProjector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
 		}
 
 		/// <summary>
@@ -607,7 +607,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.LeftMove, _appSettings.LensMoveSpeed);
+			_selectedProjector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
 		}
 
 		/// <summary>
@@ -616,7 +616,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensRight_MouseDown(object sender, MouseEventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.RightMove, _appSettings.LensMoveSpeed);
+			_selectedProjector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
 		}
 
 		/// <summary>
@@ -625,7 +625,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensDown_MouseDown(object sender, MouseEventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.DownMove, _appSettings.LensMoveSpeed);
+			_selectedProjector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
 		}
 
 		/// <summary>
@@ -634,7 +634,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensMoveStop_Click(object sender, EventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -644,7 +644,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensUp_MouseUp(object sender, MouseEventArgs e) {
 			// Each direction has its own mouse-up handler, but all of them send the same stop.
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -653,7 +653,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensLeft_MouseUp(object sender, MouseEventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -662,7 +662,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensRight_MouseUp(object sender, MouseEventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -671,7 +671,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The event parameters.</param>
 		private void buttonLensDown_MouseUp(object sender, MouseEventArgs e) {
-			_selectedProjector.SendCommand(ProjectorCommand.ZoomMoveStop);
+			_selectedProjector.SendCommand(ProjectorCommand.LensStop);
 		}
 
 		/// <summary>
@@ -695,13 +695,13 @@ namespace DRATEREX.Controls.Insight4KLaser
 			// centre. With all three flags off the click sends nothing. The Begin calls are issued
 			// one after another without waiting for the previous one.
 			if (_appSettings.LensCalibrateFocus)
-				_selectedProjector.BeginSendCommand(ProjectorCommand.FocusCalibrate);
+				_selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
 
 			if (_appSettings.LensCalibrateZoom)
-				_selectedProjector.BeginSendCommand(ProjectorCommand.ZoomCalibrate);
+				_selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
 
 			if (_appSettings.LensCalibrateCentre)
-				_selectedProjector.BeginSendCommand(ProjectorCommand.LensCalibrate);
+				_selectedProjector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
 
 		}
 
@@ -714,7 +714,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 			// The NumericUpDown value is a decimal and the cast drops any fraction; a value of 3
 			// saves the current lens position into memory slot 3.
 			int lensPosition = (int) nudLensMemory.Value;
-			_selectedProjector.SendCommand(ProjectorCommand.LensMemSave, lensPosition);
+			_selectedProjector.SendCommand(ProjectorCommand.LensSave, lensPosition);
 		}
 
 		/// <summary>
@@ -726,7 +726,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 			// Recall reads the same slot control, so a save and a recall at one slot value address
 			// the same memory.
 			int lensPosition = (int) nudLensMemory.Value;
-			_selectedProjector.SendCommand(ProjectorCommand.LensMemRecal, lensPosition);
+			_selectedProjector.SendCommand(ProjectorCommand.LensRecall, lensPosition);
 		}
 
 		/// <summary>
@@ -738,7 +738,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 		{
 			// Collects only the array settings that differ from the projector's stored values, so
 			// unchanged ones are not written again.
-			List<ProjectorParameter> parameters = new List<ProjectorParameter>();
+			List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
 			// The new value is stored on the projector object before the write, because
 			// BeginWriteParameter receives only parameter identifiers and the values travel on the
@@ -746,22 +746,22 @@ namespace DRATEREX.Controls.Insight4KLaser
 			// ArrayHeight.
 			if (_selectedProjector.ArrayHeight != paramEBArrayHeight.Value) {
 				_selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
-				parameters.Add(ProjectorParameter.ArrayHeight);
+				parameters.Add(ProjectorCommand.ArrayHeight);
 			}
 			
 			if (_selectedProjector.ArrayWidth != paramEBArrayWidth.Value) {
 				_selectedProjector.ArrayWidth = paramEBArrayWidth.Value;
-				parameters.Add(ProjectorParameter.ArrayWidth);
+				parameters.Add(ProjectorCommand.ArrayWidth);
 			}
 
 			if (_selectedProjector.ArrayHSet != paramEBHPosition.Value) {
 				_selectedProjector.ArrayHSet = paramEBHPosition.Value;
-				parameters.Add(ProjectorParameter.ArrayHSet);
+				parameters.Add(ProjectorCommand.ArrayHSet);
 			}
 
 			if (_selectedProjector.ArrayVSet != paramEBVPosition.Value) {
 				_selectedProjector.ArrayVSet = paramEBVPosition.Value;
-				parameters.Add(ProjectorParameter.ArrayVSet);
+				parameters.Add(ProjectorCommand.ArrayVSet);
 			}
 			
 			// When nothing changed, no freeze and no write are sent. Otherwise the write is placed
@@ -794,7 +794,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 				_selectedProjector.LanIP = paramLanIP.Value;
 				_selectedProjector.LanSubnet = paramLanSubnet.Value;
 				_selectedProjector.LanDHCP = paramLanDHCP.Value;
-				ProjectorParameter[] parameters = {ProjectorParameter.LanIP, ProjectorParameter.LanSubnet, ProjectorParameter.LanDHCP};
+				ProjectorCommand[] parameters = {ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP};
 				_selectedProjector.BeginWriteParameter(parameters);
 			}
 		}
@@ -816,7 +816,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 				_selectedProjector.ControlIP = paramControlIP.Value;
 				_selectedProjector.ControlSubnet = paramControlSubnet.Value;
 				_selectedProjector.ControlDHCP = paramControlDHCP.Value;
-				ProjectorParameter[] parameters = {ProjectorParameter.ControlIP, ProjectorParameter.ControlSubnet, ProjectorParameter.ControlDHCP};
+				ProjectorCommand[] parameters = {ProjectorCommand.ControlIP, ProjectorCommand.ControlSubnet, ProjectorCommand.ControlDHCP};
 				_selectedProjector.BeginWriteParameter(parameters);
 			}
 		}
@@ -840,7 +840,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 			_selectedProjector.Tcgd1Data[7] = (float) nudTCGDWY1.Value;
 			// Only Tcgd1 is written, identified by parameter; Tcgd2 and Mcgd keep whatever they
 			// held.
-			_selectedProjector.BeginWriteParameter(ProjectorParameter.Tcgd1);
+			_selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD1Data);
 		}
 
 		/// <summary>
@@ -859,7 +859,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 			_selectedProjector.Tcgd2Data[5] = (float)nudTCGDBY2.Value;
 			_selectedProjector.Tcgd2Data[6] = (float)nudTCGDWX2.Value;
 			_selectedProjector.Tcgd2Data[7] = (float)nudTCGDWY2.Value;
-			_selectedProjector.BeginWriteParameter(ProjectorParameter.Tcgd2);
+			_selectedProjector.BeginWriteParameter(ProjectorCommand.TCGD2Data);
 		}
 
 		/// <summary>
@@ -878,7 +878,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 			_selectedProjector.McgdData[5] = (float) nudMCGDBY.Value;
 			_selectedProjector.McgdData[6] = (float) nudMCGDWX.Value;
 			_selectedProjector.McgdData[7] = (float) nudMCGDWY.Value;
-			_selectedProjector.BeginWriteParameter(ProjectorParameter.Mcgd);
+			_selectedProjector.BeginWriteParameter(ProjectorCommand.MCGDData);
 		}		
 
 		/// <summary>
@@ -899,7 +899,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 				_selectedView.TimeStamp = DateTime.Now;
 				// The visible panel is disabled only when Setup is the selected category; other
 				// categories keep their panel enabled.
-				if (_selectedcategory == ProjectorParameterCategory.Setup)
+				if (_selectedcategory == CommandCategory.Setup)
 					panelGroupContainer.SelectedPanel.Enabled = false;
 				// Sent with the Begin form after the view is already locked, so the lock is in
 				// place for the whole reset.

@@ -13,16 +13,13 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DRATEREX.Shared;
+using DRATEREX.Tools;
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Insight4KLaser;
-using DRATEREX.Custom.Controls;
+using DRATEREX.Controls;
 
-namespace DRATEREX.Controls.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
-    using Projector = DRATEREX.Projector.Insight4KLaser.Projector;
-    using Orientation = DRATEREX.Projector.Insight4KLaser.Orientation;
 
     public partial class TasksControl : UserControl, ITasksControl
     {
@@ -54,110 +51,109 @@ namespace DRATEREX.Controls.Insight4KLaser
                         // Both the input selector and the source-video control set the same Input
                         // property. BeginWriteParameter is then called with whichever of the two
                         // parameters raised the event.
-                        case ProjectorParameter.Input:
-                        case ProjectorParameter.SourceVideo:
+                        case ProjectorCommand.Input:
                             _selectedProjector.Input = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.TpMode:
+                        case ProjectorCommand.TestPattern:
                             _selectedProjector.TestPattern = (TestPattern)param.Value;
                             break;
 
-                        case ProjectorParameter.Brightness:
+                        case ProjectorCommand.Brightness:
                             _selectedProjector.Brightness = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Contrast:
+                        case ProjectorCommand.Contrast:
                             _selectedProjector.Contrast = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Gamma:
+                        case ProjectorCommand.Gamma:
                             _selectedProjector.Gamma = (Gamma)param.Value;
                             break;
 
                         // Color is stored in Hue and Tint in Saturation; the pairing is kept as
                         // written.
-                        case ProjectorParameter.Color:
+                        case ProjectorCommand.COLOR:
                             _selectedProjector.Hue = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Tint:
+                        case ProjectorCommand.Saturation:
                             _selectedProjector.Saturation = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.BlackLevelOffset:
+                        case ProjectorCommand.BlackLevelOffset:
                             _selectedProjector.BlackLevelOffset = (BlackLevelOffset)param.Value;
                             break;
 
-                        case ProjectorParameter.Sharpness:
+                        case ProjectorCommand.Sharpness:
                             _selectedProjector.Sharpness = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.ColorTemp:
+                        case ProjectorCommand.ColorTemp:
                             _selectedProjector.ColorTemp = (ColorTemp)param.Value;
                             break;
 
-                        case ProjectorParameter.RedLift:
+                        case ProjectorCommand.RedLift:
                             _selectedProjector.RedLift = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.GreenLift:
+                        case ProjectorCommand.GreenLift:
                             _selectedProjector.GreenLift = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.BlueLift:
+                        case ProjectorCommand.BlueLift:
                             _selectedProjector.BlueLift = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.RedGain:
+                        case ProjectorCommand.RedGain:
                             _selectedProjector.RedGain = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.GreenGain:
+                        case ProjectorCommand.GreenGain:
                             _selectedProjector.GreenGain = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.BlueGain:
+                        case ProjectorCommand.BlueGain:
                             _selectedProjector.BlueGain = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.RedDmd:
+                        case ProjectorCommand.RedDmd:
                             _selectedProjector.RedDMD = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.GreenDmd:
+                        case ProjectorCommand.GreenDmd:
                             _selectedProjector.GreenDMD = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.BlueDmd:
+                        case ProjectorCommand.BlueDmd:
                             _selectedProjector.BlueDMD = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.AspectRatio:
+                        case ProjectorCommand.AspectRatio:
                             _selectedProjector.AspectRatio = (AspectRatio)param.Value;
                             break;
 
-                        case ProjectorParameter.HorzPosition:
+                        case ProjectorCommand.HPosition:
                             _selectedProjector.HorzPosition = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.VertPosition:
+                        case ProjectorCommand.VPosition:
                             _selectedProjector.VertPosition = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.GeometryEngine:
+                        case ProjectorCommand.GeometryEngine:
                             _selectedProjector.GeometryEngine = (GeometryEngine)param.Value;
                             break;
 
-                        case ProjectorParameter.HorzKeystone:
+                        case ProjectorCommand.HorzKeystone:
                             _selectedProjector.HorzKeystone = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.VertKeystone:
+                        case ProjectorCommand.VertKeystone:
                             _selectedProjector.VertKeystone = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.PinBarrel:
+                        case ProjectorCommand.PinBarrel:
                             _selectedProjector.PinBarrel = (int)param.Value;
                             break;
 
@@ -165,35 +161,35 @@ namespace DRATEREX.Controls.Insight4KLaser
                         // rebuilds the Point from both named controls' current values, and the
                         // write uses the parameter of the control that changed. Example: changing
                         // the upper-left Y to 12 while X reads 5 sets Corner4UL to (5, 12).
-                        case ProjectorParameter.Corner4UlX:
-                        case ProjectorParameter.Corner4UlY:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
                             _selectedProjector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
 
-                        case ProjectorParameter.Corner4UrX:
-                        case ProjectorParameter.Corner4UrY:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
                             _selectedProjector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
 
-                        case ProjectorParameter.Corner4LlX:
-                        case ProjectorParameter.Corner4LlY:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
                             _selectedProjector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
 
-                        case ProjectorParameter.Corner4LrX:
-                        case ProjectorParameter.Corner4LrY:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
                             _selectedProjector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
 
-                        case ProjectorParameter.Rotation:
+                        case ProjectorCommand.Rotation:
                             _selectedProjector.Rotation = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.WarpSlot:
+                        case ProjectorCommand.WarpSlot:
                             _selectedProjector.WarpSlot = (WarpSlot)param.Value;
                             break;
 
-                        case ProjectorParameter.Enable3d:
+                        case ProjectorCommand.Enable3D:
                             _selectedProjector.Enable3D = (bool)param.Value;
                             break;
 
@@ -201,78 +197,77 @@ namespace DRATEREX.Controls.Insight4KLaser
                         // value whose underlying number is 0 is sent as 1, and 2 is sent as 3.
                         // Removing the offset would shift every written multiplier down by one
                         // step.
-                        case ProjectorParameter.FrameMuliplier3d:
+                        case ProjectorCommand.FrameMultiplier3D:
                             FrameMultiplier3D fm = (FrameMultiplier3D)param.Value;
                             _selectedProjector.FrameMultiplier3D = fm + 1;
                             break;
 
-                        case ProjectorParameter.Format3d:
+                        case ProjectorCommand.Format3D:
                             _selectedProjector.Format3D = (Format3D)param.Value;
                             break;
 
-                        case ProjectorParameter.DarkTime3d:
+                        case ProjectorCommand.DarkTime3D:
                             _selectedProjector.DarkTime3D = (DarkTime3D)param.Value;
                             break;
 
-                        case ProjectorParameter.SyncOffset3d:
+                        case ProjectorCommand.SyncOffset3D:
                             _selectedProjector.SynchOffset3D = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.SyncPolarity3d:
+                        case ProjectorCommand.SynchPolarity3D:
                             _selectedProjector.SynchPolarity3D = (SynchPolarity3D)param.Value;
                             break;
 
-                        case ProjectorParameter.Dominance3d:
+                        case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D)param.Value;
                             break;
 
                         // Both lamp-mode parameters set the same LampMode property.
-                        case ProjectorParameter.LampMode:
-                        case ProjectorParameter.Ap_lampmode:
+                        case ProjectorCommand.LampMode:
                             _selectedProjector.LampMode = (int)param.Value;
                             break;
 
                         // The requested lamp power is raised to a model-dependent minimum before
-                        // it is stored: 60 for the G60 and E60 models and 85 for all others.
+                        // it is stored: 60 for the G60 model and 85 for all others.
                         // Example: 50 on a G60 becomes 60, 70 on any other model becomes 85, and
                         // 90 stays 90 on both. Values are only raised, never lowered.
-                        case ProjectorParameter.LampPower:
+                        case ProjectorCommand.LampPower:
                             int v = (int)param.Value;
-                            if (_selectedProjector.Information.ModelID == ModelType.G60 || _selectedProjector.Information.ModelID == ModelType.E60)
+                            if (_selectedProjector.Information.ModelID == ModelType.G60)
                                 _selectedProjector.LampPower = Math.Max(v, 60);
                             else
                                 _selectedProjector.LampPower = Math.Max(v, 85);
                             break;
 
-                        case ProjectorParameter.Orientation:
+                        case ProjectorCommand.Orientation:
                             _selectedProjector.Orientation = (Orientation)param.Value;
                             break;
 
-                        case ProjectorParameter.DviBoostEq:
+                        case ProjectorCommand.DviBoostEq:
                             _selectedProjector.DviBoostEq = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.DigitalColorSpace:
+                        case ProjectorCommand.DigitalColorSpace:
                             _selectedProjector.DigitalColorSpace = (DigitalColorSpace)param.Value;
                             break;
 
-                        case ProjectorParameter.DigitalRange:
+                        case ProjectorCommand.DigitalRange:
                             _selectedProjector.DigitalRange = (DigitalRange)param.Value;
                             break;
 
-                        case ProjectorParameter.DviPort:
+                        case ProjectorCommand.DviPort:
                             _selectedProjector.DviPort = (DviPort)param.Value;
                             break;
 
-                        case ProjectorParameter.ComponentColorSpace:
+                        case ProjectorCommand.ComponentColorSpace:
                             _selectedProjector.ComponentColorSpace = (ComponentColorSpace)param.Value;
                             break;
 
-                        case ProjectorParameter.ComponentSyncType:
+                        case ProjectorCommand.ComponentSyncType:
                             _selectedProjector.ComponentSyncType = (ComponentSyncType)param.Value;
                             break;
 
-                        case ProjectorParameter.Stream3gSdi:
+                        case ProjectorCommand.Stream3GSDI:
                             _selectedProjector.Stream3GSDI = (Stream3GSDI)param.Value;
                             break;
 
@@ -280,7 +275,7 @@ namespace DRATEREX.Controls.Insight4KLaser
                         // current one, so an unchanged value leaves the property untouched.
                         // validParameter stays true, so BeginWriteParameter still runs in both
                         // cases.
-                        case ProjectorParameter.Douser2:
+                        case ProjectorCommand.Shutter:
                             bool bshutter = (bool)param.Value;
                             if (bshutter != _selectedProjector.Shutter)
                                 _selectedProjector.Shutter = bshutter;
@@ -288,73 +283,73 @@ namespace DRATEREX.Controls.Insight4KLaser
 
                         // Follows the shutter pattern: Power is assigned only on a real change,
                         // but the write below starts regardless.
-                        case ProjectorParameter.Lamp2:      //lamp
+                        case ProjectorCommand.Power:      //lamp
                             bool bpower = (bool)param.Value;
                             if (bpower != _selectedProjector.Power)
                                 _selectedProjector.Power = bpower;
                             break;
 
-                        case ProjectorParameter.GamutTable:
+                        case ProjectorCommand.Gamut:
                             _selectedProjector.GamutTable = (Gamut)param.Value;
                             break;
 
-                        case ProjectorParameter.FormatterPattern:
+                        case ProjectorCommand.FormatterPattern:
                             _selectedProjector.FormatterPattern = (FormatterPattern)param.Value;
                             break;
 
-                        case ProjectorParameter.Freeze:
+                        case ProjectorCommand.Freeze:
                             _selectedProjector.Freeze = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.El:
+                        case ProjectorCommand.EdgeBlendLeft:
                             _selectedProjector.EdgeBlendL = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Et:
+                        case ProjectorCommand.EdgeBlendTop:
                             _selectedProjector.EdgeBlendT = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Er:
+                        case ProjectorCommand.EdgeBlendRight:
                             _selectedProjector.EdgeBlendR = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Eb:
+                        case ProjectorCommand.EdgeBlendBottom:
                             _selectedProjector.EdgeBlendB = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluB:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _selectedProjector.EdgeBlendBluB = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluBL:
+                        case ProjectorCommand.EdgeBlendBLUBottomLeft:
                             _selectedProjector.EdgeBlendBluBL = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluBR:
+                        case ProjectorCommand.EdgeBlendBLUBottomRight:
                             _selectedProjector.EdgeBlendBluBR = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluUnblended:
+                        case ProjectorCommand.EdgeBlendBLUUnBlended:
                             _selectedProjector.EdgeBlendBluUnblended = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluMiddleL:
+                        case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                             _selectedProjector.EdgeBlendBluMiddleL = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluMiddleR:
+                        case ProjectorCommand.EdgeBlendBLUMiddleRight:
                             _selectedProjector.EdgeBlendBluMiddleR = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluT:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _selectedProjector.EdgeBlendBluT = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluTL:
+                        case ProjectorCommand.EdgeBlendBLUTopLeft:
                             _selectedProjector.EdgeBlendBluTL = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.EbluTR:
+                        case ProjectorCommand.EdgeBlendBLUTopRight:
                             _selectedProjector.EdgeBlendBluTR = (int)param.Value;
                             break;
 
@@ -362,101 +357,101 @@ namespace DRATEREX.Controls.Insight4KLaser
                         // Y controls, so changing either coordinate sends both. The two enum
                         // members in each pair are routed together although their names differ in
                         // form.
-                        case ProjectorParameter.EblurtlX1:
-                        case ProjectorParameter.Ebluapup_reducedtliy1:
+                        case ProjectorCommand.EdgeBlendBLUX1:
+                        case ProjectorCommand.EdgeBlendBLUY1:
                                 _selectedProjector.EdgeBlendBluReducedTLXY1 = new Point(paramEBBLURTLX1.Value, paramEBBLURTLY1.Value);
                             break;
 
-                        case ProjectorParameter.EblurtrX2:
-                        case ProjectorParameter.Ebluapup_reducedtriy2:
+                        case ProjectorCommand.EdgeBlendBLUX2:
+                        case ProjectorCommand.EdgeBlendBLUY2:
                             _selectedProjector.EdgeBlendBluReducedTRXY2= new Point(paramEBBLURTRX2.Value, paramEBBLURTRY2.Value);
                             break;
                         
-                        case ProjectorParameter.EblurblX3:
-                        case ProjectorParameter.Ebluapup_reducedbliy3:
+                        case ProjectorCommand.EdgeBlendBLUX3:
+                        case ProjectorCommand.EdgeBlendBLUY3:
                             _selectedProjector.EdgeBlendBluReducedBLXY3= new Point(paramEBBLURBLX3.Value, paramEBBLURBLY3.Value);
                             break;
 
-                        case ProjectorParameter.EblurbrX4:
-                        case ProjectorParameter.Ebluapup_reducedbriy4:
+                        case ProjectorCommand.EdgeBlendBLUX4:
+                        case ProjectorCommand.EdgeBlendBLUY4:
                             _selectedProjector.EdgeBlendBluReducedBRXY4= new Point(paramEBBLURBRX4.Value, paramEBBLURBRY4.Value);
                             break;
 
-                        case ProjectorParameter.EbBlend:
+                        case ProjectorCommand.EdgeBlendBlending:
                             _selectedProjector.EdgeBlendBlending = (EdgeBlendBlending)param.Value;
                             break;
 
-                        case ProjectorParameter.Segmentation:
+                        case ProjectorCommand.Segmentation:
                             _selectedProjector.Segmentation = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.VgaSamples:
+                        case ProjectorCommand.VGASamples:
                             _selectedProjector.VGASamples = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.VgaPhase:
+                        case ProjectorCommand.VGAPhase:
                             _selectedProjector.VGAPhase = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Overscan:
+                        case ProjectorCommand.Overscan:
                             _selectedProjector.OverScan = (Overscan)param.Value;
                             break;
 
-                        case ProjectorParameter.PipInput:
+                        case ProjectorCommand.PipInput:
                             _selectedProjector.PipInput = (PipInput)param.Value;
                             break;
 
-                        case ProjectorParameter.PipMode:
+                        case ProjectorCommand.PipMode:
                             _selectedProjector.PipMode = (PipMode)param.Value;
                             break;
 
-                        case ProjectorParameter.PipSize:
+                        case ProjectorCommand.PipSize:
                             _selectedProjector.PipSize = (PipSize)param.Value;
                             break;
 
-                        case ProjectorParameter.PipPosition:
+                        case ProjectorCommand.PipPosition:
                             _selectedProjector.PipPosition = (PipPosition)param.Value;
                             break;
 
-                        case ProjectorParameter.PipHpos:
+                        case ProjectorCommand.PipHPosition:
                             _selectedProjector.PipHposition = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.PipVpos:
+                        case ProjectorCommand.PipVPosition:
                             _selectedProjector.PipVposition = (int)param.Value;
                             break;
 
                         // Sharpness2 sets the Detail property, which is separate from the
                         // Sharpness property above.
-                        case ProjectorParameter.Sharpness2:
+                        case ProjectorCommand.Detail:
                             _selectedProjector.Detail = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.LtiLevel:
+                        case ProjectorCommand.LumaSharpness:
                             _selectedProjector.LtiLevel = (LumaSharpness)param.Value;
                             break;
 
-                        case ProjectorParameter.CtiLevel:
+                        case ProjectorCommand.ChromaSharpness:
                             _selectedProjector.CtiLevel = (ChromaSharpness)param.Value;
                             break;
 
-                        case ProjectorParameter.TrnrLevel:
+                        case ProjectorCommand.RecursiveNR:
                             _selectedProjector.TrnrLevel = (RecursiveNR)param.Value;
                             break;
 
-                        case ProjectorParameter.MnrLevel:
+                        case ProjectorCommand.MosquitoNR:
                             _selectedProjector.MnrLevel = (MosquitoNR)param.Value;
                             break;
 
-                        case ProjectorParameter.CcsEnable:
+                        case ProjectorCommand.CCSEnabled:
                             _selectedProjector.CcsEnabled = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.Latency:
+                        case ProjectorCommand.Latency:
                             _selectedProjector.Latency = (Latency)param.Value;
                             break;
 
-                        case ProjectorParameter.ScurvePower:
+                        case ProjectorCommand.SCurvePower:
                             _selectedProjector.ScurvePower = (int)param.Value;
                             break;
 
@@ -464,7 +459,7 @@ namespace DRATEREX.Controls.Insight4KLaser
                         // with "Rebooting..." and locked, with LockInterval 40 and TimeStamp set
                         // to now. While Locked is true, UpdateStatus stops copying power and
                         // shutter into the controls, and SelectTaskView skips reading settings.
-                        case ProjectorParameter.SystemConfig:
+                        case ProjectorCommand.SystemConfig:
                             _selectedProjector.SystemConfig = (SystemConfig)param.Value;
                             _selectedView.BusyText = "Rebooting...";
                             _selectedView.Locked = true;
@@ -472,63 +467,63 @@ namespace DRATEREX.Controls.Insight4KLaser
                             _selectedView.TimeStamp = DateTime.Now;
                             // Only the setup pane is disabled here, and only if it is showing.
                             // Other panes keep their state until UpdateStatus recomputes it.
-                            if (_selectedcategory == ProjectorParameterCategory.Setup)
+                            if (_selectedcategory == CommandCategory.Setup)
                                 panelGroupContainer.SelectedPanel.Enabled = false;
                             break;
 
-                        case ProjectorParameter.SizePosEnable:
+                        case ProjectorCommand.SizePosEnable:
                             _selectedProjector.SizePosistionEnable = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.SizePosScope:
+                        case ProjectorCommand.SizePosScope:
                             _selectedProjector.SizePositionScope = (SizePosScope)param.Value;
                             break;
 
-                        case ProjectorParameter.SpAspectLock:
+                        case ProjectorCommand.SizePosAspectLock:
                             _selectedProjector.SizePositionAspectLock = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.Hsize:
+                        case ProjectorCommand.HSize:
                             _selectedProjector.HorzSize = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Vsize:
+                        case ProjectorCommand.VSize:
                             _selectedProjector.VertSize = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.BlankEnable:
+                        case ProjectorCommand.BlankingEnable:
                             _selectedProjector.EnableBlanking = (bool)param.Value;
                             break;
 
-                        case ProjectorParameter.BlankT:
+                        case ProjectorCommand.BlankingTop:
                             _selectedProjector.BlankingT = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.BlankB:
+                        case ProjectorCommand.BlankingBottom:
                             _selectedProjector.BlankingB = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.BlankL:
+                        case ProjectorCommand.BlankingLeft:
                             _selectedProjector.BlankingL = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.BlankR:
+                        case ProjectorCommand.BlankingRight:
                             _selectedProjector.BlankingR = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.IrAddr:
+                        case ProjectorCommand.IRAddress:
                             _selectedProjector.IrAddress = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.CompMode:
+                        case ProjectorCommand.CompensationMode:
                             _selectedProjector.CompensationMode = (CompensationMode)param.Value;
                             break;
 
-                        case ProjectorParameter.Compensation:
+                        case ProjectorCommand.Compensation:
                             _selectedProjector.Compensation = (int)param.Value;
                             break;
 
-                        case ProjectorParameter.Conditioning:
+                        case ProjectorCommand.Conditioning:
                             _selectedProjector.Conditioning = (bool)param.Value;
                             break;
 
@@ -556,22 +551,22 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         private void paramEBHPosition_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
         }
 
         private void paramEBVPosition_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
         }
 
         private void paramEBArrayHeight_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
         }
 
         private void paramEBArrayWidth_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
         }
 
         /// <summary>
@@ -580,18 +575,18 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         internal void paramInput_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.Input);
+            UpdateTaskPaneUI(CommandCategory.Input);
             _selectedProjector.ResetCategoryCache();    //input change will affect the source setting 
         }
 
         internal void paramWarpMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.Warp);
+            UpdateTaskPaneUI(CommandCategory.Warp);
         }
 
         internal void paramSystemConfig_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.Configuration);
+            UpdateTaskPaneUI(CommandCategory.Configuration);
         }
 
         /// <summary>
@@ -600,12 +595,12 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         internal void paramGamut_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.ColorAdjustment);
+            UpdateTaskPaneUI(CommandCategory.Color);
         }
 
         internal void paramEBCurveType_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
         }
 
         /// <summary>
@@ -613,7 +608,7 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         private void paramSizePosEnable_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.SizePosition);
+            UpdateTaskPaneUI(CommandCategory.SizePosition);
         }
 
         /// <summary>
@@ -621,12 +616,12 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         private void paramLampCompMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.Lamps);
+            UpdateTaskPaneUI(CommandCategory.Lamps);
         }
 
         private void paramAspectLock_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.SizePosition);
+            UpdateTaskPaneUI(CommandCategory.SizePosition);
         }
 
         /// <summary>
@@ -634,12 +629,12 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         private void paramPIPMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.Pip);
+            UpdateTaskPaneUI(CommandCategory.PIP);
         }
 
         private void paramPIPPosition_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(ProjectorParameterCategory.Pip);
+            UpdateTaskPaneUI(CommandCategory.PIP);
         }
 
         /// <summary>
@@ -683,7 +678,7 @@ namespace DRATEREX.Controls.Insight4KLaser
         {
             _selectedView = null;
             _selectedProjector = null;
-            _selectedcategory = ProjectorParameterCategory.None;
+            _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
             // Disabling after the selection means this value wins over the one
             // panelGroupContainer_SelectedPanelChanged computed when the home pane was selected.
@@ -697,7 +692,7 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         public override void Refresh()
         {
-            if (panelGroupContainer.SelectedPanel != null && _selectedcategory != ProjectorParameterCategory.None)
+            if (panelGroupContainer.SelectedPanel != null && _selectedcategory != CommandCategory.None)
                 RefreshTaskPane(panelGroupContainer.SelectedPanel);
         }
 
@@ -730,72 +725,72 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// settings. A category without a case here, such as Configuration, leaves taskPane null,
         /// and the call does nothing. Selecting a pane directly discards any stored previous pane.
         /// </summary>
-        public void SelectTaskPane(ProjectorParameterCategory category)
+        public void SelectTaskPane(CommandCategory category)
         {
             Panel taskPane = null;
             switch (category)
             {
-                case ProjectorParameterCategory.None:
+                case CommandCategory.None:
                     taskPane = taskPaneHome;
                     break;
-                case ProjectorParameterCategory.Input:
+                case CommandCategory.Input:
                     taskPane = taskPaneInput;
                     break;
-                case ProjectorParameterCategory.Lens:
+                case CommandCategory.Lens:
                     taskPane = taskPaneLens;
                     break;
-                case ProjectorParameterCategory.Image:
+                case CommandCategory.Image:
                     taskPane = taskPaneImage;
                     break;
-                case ProjectorParameterCategory.ColorAdjustment:
+                case CommandCategory.Color:
                     taskPane = taskPaneColor;
                     break;
-                case ProjectorParameterCategory.ColorManagement:
+                case CommandCategory.ColorMax:
                     taskPane = taskPaneColorMax;
                     break;
-                case ProjectorParameterCategory.Geometry:
+                case CommandCategory.Geometry:
                     taskPane = taskPaneGeometry;
                     break;
-                case ProjectorParameterCategory.SizePosition:
+                case CommandCategory.SizePosition:
                     taskPane = taskPaneSizePos;
                     break;
-                case ProjectorParameterCategory.Blanking:
+                case CommandCategory.Blanking:
                     taskPane = taskPaneBlanking;
                     break;
-                case ProjectorParameterCategory.EdgeBlend:
+                case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
                     break;
-                case ProjectorParameterCategory.Warp:
+                case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
                     break;
-                case ProjectorParameterCategory.Pip:
+                case CommandCategory.PIP:
                     taskPane = taskPanePIP;
                     break;
-                case ProjectorParameterCategory.Projector3D:
+                case CommandCategory.Settings3D:
                     taskPane = taskPane3D;
                     break;
-                case ProjectorParameterCategory.Lamps:
+                case CommandCategory.Lamps:
                     taskPane = taskPaneLamps;
                     break;
-                case ProjectorParameterCategory.VideoFilters:
+                case CommandCategory.VideoFilters:
                     taskPane = taskPaneVideoFilters;
                     break;
-                case ProjectorParameterCategory.InputConfig:
+                case CommandCategory.InputConfig:
                     taskPane = taskPaneInputConfig;
                     break;
-                case ProjectorParameterCategory.Information:
+                case CommandCategory.Information:
                     taskPane = taskPaneInformation;
                     break;
-                case ProjectorParameterCategory.VgaSetup:
+                case CommandCategory.VGASetup:
                     taskPane = taskPaneVGASetup;
                     break;
-                case ProjectorParameterCategory.Diagnostics:
+                case CommandCategory.Diagnostics:
                     taskPane = taskPaneDiagnostics;
                     break;
-                case ProjectorParameterCategory.Setup:
+                case CommandCategory.Setup:
                     taskPane = taskPaneSetup;
                     break;
-                case ProjectorParameterCategory.NetworkSetup:
+                case CommandCategory.Network:
                     taskPane = taskPaneNetworkSetup;
                     break;
             }
@@ -819,7 +814,7 @@ namespace DRATEREX.Controls.Insight4KLaser
                 // connected and unlocked. _internalChanging is raised around the copy so
                 // Paramater_ValueChanged drops the resulting ValueChanged events and does not send
                 // the values back.
-                if (viewElement.IsConnected && !viewElement.Locked)
+                if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     this._internalChanging = true;
                     paramPower.Value = viewElement.Power;
@@ -864,7 +859,7 @@ namespace DRATEREX.Controls.Insight4KLaser
                 // read first, then the panes are initialised for this view, and then the current
                 // pane is displayed again so its category is read from the newly selected
                 // projector. The home pane has no category and is skipped.
-                if (viewElement.IsConnected && !viewElement.Locked)
+                if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     ReadProjectorConfiguration();
                     InitializeTaskPanes(viewElement);
@@ -885,7 +880,7 @@ namespace DRATEREX.Controls.Insight4KLaser
         private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
         {
             if (panelGroupContainer.SelectedPanel.Tag != null)
-                _selectedcategory = (ProjectorParameterCategory)panelGroupContainer.SelectedPanel.Tag;
+                _selectedcategory = (CommandCategory)panelGroupContainer.SelectedPanel.Tag;
             panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
@@ -901,13 +896,13 @@ namespace DRATEREX.Controls.Insight4KLaser
                 return;
             // The state data captures the view at request time; no pane is passed because
             // configuration is read outside any pane.
-            AsyncStateData data = new AsyncStateData(ProjectorParameterCategory.Configuration, _selectedView, null);
+            AsyncStateData data = new AsyncStateData(CommandCategory.Configuration, _selectedView, null);
             // Read the configuration parameters
-            if (_selectedProjector.BeginReadCategorySettings(ProjectorParameterCategory.Configuration,
+            if (_selectedProjector.BeginReadCategorySettings(CommandCategory.Configuration,
                 new AsyncCallback(Projector_ReadCategoryAsyncCallback), data))
             {
-                DisplayTaskPaneParameters(ProjectorParameterCategory.Configuration);
-                UpdateTaskPaneUI(ProjectorParameterCategory.Configuration);
+                DisplayTaskPaneParameters(CommandCategory.Configuration);
+                UpdateTaskPaneUI(CommandCategory.Configuration);
             }
         }
 
@@ -917,11 +912,11 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         internal void DisplayTaskPane(Panel taskPane)
         {
-            ProjectorParameterCategory category = (ProjectorParameterCategory)taskPane.Tag;
+            CommandCategory category = (CommandCategory)taskPane.Tag;
             panelGroupContainer.SelectedPanel = taskPane;
 
             // The home pane is tagged None and has no settings to read.
-            if (category != ProjectorParameterCategory.None)
+            if (category != CommandCategory.None)
             {
                 // The state data carries the category, the view and the pane, so the completion
                 // callback receives what was requested.
@@ -954,7 +949,7 @@ namespace DRATEREX.Controls.Insight4KLaser
             if (_selectedProjector == null)
                 return;
 
-            ProjectorParameterCategory category = (ProjectorParameterCategory)taskPane.Tag;
+            CommandCategory category = (CommandCategory)taskPane.Tag;
             panelGroupContainer.SelectedPanel = taskPane;
             // The busy text has the same form as in DisplayTaskPane, for example "Reading
             // Lamps..." for the Lamps category.

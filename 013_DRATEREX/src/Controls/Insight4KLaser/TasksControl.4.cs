@@ -10,17 +10,14 @@
  */
 using System;
 using System.Drawing;
+using DRATEREX.Controls;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using DRATEREX.Controls.Insight4KLaser.Properties;
-using DRATEREX.Custom.Controls.D3;
-using DRATEREX.Projector.Insight4KLaser;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.LEP;
-using DRATEREX.Shared;
+using DRATEREX.Tools;
 
-namespace DRATEREX.Controls.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
     /// <summary>
     /// User Control that contains the Task panes of the plugin.
@@ -41,7 +38,7 @@ namespace DRATEREX.Controls.Insight4KLaser
             {
                 // Generic mode allows rotation and pincushion; the keystone, four-corner and
                 // warp-map controls are disabled.
-                case GeometryEngine.Generic:
+                case GeometryEngine.Rotation:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -84,7 +81,7 @@ namespace DRATEREX.Controls.Insight4KLaser
                 // Four-corner mode is the only mode that enables the eight corner coordinates (X
                 // and Y for upper-left, upper-right, lower-left and lower-right). It also disables
                 // pincushion, along with keystone and rotation.
-                case GeometryEngine.FourCorner:
+                case GeometryEngine.Corner4:
                     paramWarpMap.Enabled = false;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -104,7 +101,7 @@ namespace DRATEREX.Controls.Insight4KLaser
                     break;
                 // Warp-map mode enables only the warp map selector and turns off every parametric
                 // control.
-                case GeometryEngine.WarpMap:
+                case GeometryEngine.Warp:
                     paramWarpMap.Enabled = true;
                     headingKeystone.Enabled = false;
                     paramHKeyStone.Enabled = false;
@@ -209,7 +206,7 @@ namespace DRATEREX.Controls.Insight4KLaser
             // Reads the selected projector's SystemConfig, not the paramSystemConfig control that
             // UpdateSystemConfigTaskPaneUI reads. When the projector isn't in EdgeBlend
             // configuration, the method returns without changing any control.
-            if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
+            if (_selectedProjector.SystemConfig == SystemConfig.ArrayMode)
             {
                 // Any edge-blend mode other than Off turns the group on.
                 bool ebGrpOn = (paramEBMode.Value != (int)EdgeBlendEnum.Off);
@@ -1026,7 +1023,7 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// </summary>
         /// <param name="callBack">The callback to invoke.</param>
         /// <param name="args">The callback arguments.</param>
-        internal void ThreadSafeCallback(Delegate callBack, object[] args)
+        internal void ThreadSafeCallback(Delegate callBack, params object[] args)
         {
             // Invoke blocks the calling thread until the callback has run on the UI thread. The
             // handle and disposal checks keep Invoke from running on a control that has no window

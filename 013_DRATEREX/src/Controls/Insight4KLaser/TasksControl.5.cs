@@ -1,6 +1,6 @@
 /*
  * Turns a container of task panes into a settings panel driven by category. InitializeControl
- * gives every pane a caption and a ProjectorParameterCategory in its Tag, opens on the home pane,
+ * gives every pane a caption and a CommandCategory in its Tag, opens on the home pane,
  * and wires each parameter control's ValueChanged event. A few controls get their own handler
  * first and then the shared Paramater_ValueChanged handler, while the rest report only to the
  * shared one. Hosts steer the panel through SelectedCategory and SelectedView, whose setters pass
@@ -12,11 +12,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Insight4KLaser;
-using DRATEREX.Shared;
-using DRATEREX.PlugIn;
+using DRATEREX.Tools;
 
-namespace DRATEREX.Controls.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
@@ -33,7 +31,7 @@ namespace DRATEREX.Controls.Insight4KLaser
             // The home pane is the starting page. Its NA tag marks it as belonging to no parameter
             // category, unlike every pane labelled below.
             this.taskPaneHome.Text = "Select Task";
-            this.taskPaneHome.Tag = ProjectorParameterCategory.NA;
+            this.taskPaneHome.Tag = CommandCategory.None;
 
             // The handler is subscribed before the next assignment, so a SelectedPanelChanged
             // raised by selecting the home pane already reaches
@@ -46,77 +44,77 @@ namespace DRATEREX.Controls.Insight4KLaser
             // Each pane below gets a caption and a category tag. No category value is used twice
             // in this method, so among these panes a category matches exactly one pane.
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = ProjectorParameterCategory.ThreeD;
+            taskPane3D.Tag = CommandCategory.ThreeD;
 
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = ProjectorParameterCategory.Geometry;
+            taskPaneGeometry.Tag = CommandCategory.Geometry;
 
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = ProjectorParameterCategory.Image;
+            taskPaneImage.Tag = CommandCategory.Image;
 
             taskPaneInputConfig.Text = "Input Configuration";
-            taskPaneInputConfig.Tag = ProjectorParameterCategory.InputConfig;
+            taskPaneInputConfig.Tag = CommandCategory.InputConfig;
 
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = ProjectorParameterCategory.Setup;
+            taskPaneSetup.Tag = CommandCategory.Setup;
 
             taskPaneNetworkSetup.Text = "Network";
-            taskPaneNetworkSetup.Tag = ProjectorParameterCategory.Network;
+            taskPaneNetworkSetup.Tag = CommandCategory.Network;
 
             taskPaneVGASetup.Text = "VGA Setup";
-            taskPaneVGASetup.Tag = ProjectorParameterCategory.VGASetup;
+            taskPaneVGASetup.Tag = CommandCategory.VGASetup;
 
             taskPaneVideoFilters.Text = "Video Filters";
-            taskPaneVideoFilters.Tag = ProjectorParameterCategory.VideoFilters;
+            taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
 
             taskPaneWarp.Text = "Warp";
-            taskPaneWarp.Tag = ProjectorParameterCategory.Warp;
+            taskPaneWarp.Tag = CommandCategory.Warp;
 
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = ProjectorParameterCategory.Color;
+            taskPaneColor.Tag = CommandCategory.Color;
 
             // Edge Blend has its own category, and its three related pages below (width, uplift,
             // uplift reduction) each get a separate category rather than sharing EdgeBlend.
             taskPaneEB.Text = "Edge Blend";
-            taskPaneEB.Tag = ProjectorParameterCategory.EdgeBlend;
+            taskPaneEB.Tag = CommandCategory.EdgeBlend;
 
             taskPaneEBWidth.Text = "Blend Width";
-            taskPaneEBWidth.Tag = ProjectorParameterCategory.EBWidth;
+            taskPaneEBWidth.Tag = CommandCategory.EdgeBlendWidth;
 
             taskPaneEBBLU.Text = "Black Level Uplift";
-            taskPaneEBBLU.Tag = ProjectorParameterCategory.EBBLU;
+            taskPaneEBBLU.Tag = CommandCategory.EdgeBlendBLU;
 
             taskPaneEBBLUR.Text = "Reduce Black Level Uplift";
-            taskPaneEBBLUR.Tag = ProjectorParameterCategory.EBBLUReduce;
+            taskPaneEBBLUR.Tag = CommandCategory.EdgeBlendBLUR;
 
             taskPanePIP.Text = "PIP Settings";
-            taskPanePIP.Tag = ProjectorParameterCategory.PIP;
+            taskPanePIP.Tag = CommandCategory.PIP;
 
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = ProjectorParameterCategory.Input;
+            taskPaneInput.Tag = CommandCategory.Input;
 
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = ProjectorParameterCategory.Information;
+            taskPaneInformation.Tag = CommandCategory.Information;
 
             taskPaneDiagnostics.Text = "Diagnostics";
-            taskPaneDiagnostics.Tag = ProjectorParameterCategory.Diagnostics;
+            taskPaneDiagnostics.Tag = CommandCategory.Diagnostics;
 
             taskPaneLens.Text = "Lens";
-            taskPaneLens.Tag = ProjectorParameterCategory.Lens;
+            taskPaneLens.Tag = CommandCategory.Lens;
 
             taskPaneLamps.Text = "Lamps";
-            taskPaneLamps.Tag = ProjectorParameterCategory.Lamps;
+            taskPaneLamps.Tag = CommandCategory.Lamps;
 
             // The caption reads ColorMax while the tag is the Maxel category. The tag, not the
             // caption, is what pairs this pane with a category.
             taskPaneColorMax.Text = "ColorMax Configuration";
-            taskPaneColorMax.Tag = ProjectorParameterCategory.Maxel;
+            taskPaneColorMax.Tag = CommandCategory.ColorMax;
 
             taskPaneSizePos.Text = "Size and Position";
-            taskPaneSizePos.Tag = ProjectorParameterCategory.SizePos;
+            taskPaneSizePos.Tag = CommandCategory.SizePos;
 
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = ProjectorParameterCategory.Blanking;
+            taskPaneBlanking.Tag = CommandCategory.Blanking;
 
 
             // Dedicated handlers come first, for settings whose change needs its own reaction. A
@@ -297,7 +295,7 @@ namespace DRATEREX.Controls.Insight4KLaser
         }
 
         [Browsable(false)]
-        public ProjectorParameterCategory SelectedCategory
+        public CommandCategory SelectedCategory
         {
             set
             {
@@ -349,6 +347,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 
         #region Support Classes
 
+#if false
         /// <summary>
         /// A data structure to encapsulate the various pieces of asynchronous operation state.
         /// </summary>
@@ -362,8 +361,8 @@ namespace DRATEREX.Controls.Insight4KLaser
             /// construction.
             /// </summary>
             private ProjectorViewElement _viewElement = null;
-            private ProjectorParameterCategory _category =
-                ProjectorParameterCategory.Input;
+            private CommandCategory _category =
+                CommandCategory.Input;
             private Panel _taskPane = null;
 
             #endregion
@@ -374,7 +373,7 @@ namespace DRATEREX.Controls.Insight4KLaser
             /// Stores the three values as given, with no checks, so a null viewElement or taskPane
             /// is kept as null.
             /// </summary>
-            public AsyncStateData(ProjectorParameterCategory category,
+            public AsyncStateData(CommandCategory category,
                 ProjectorViewElement viewElement, Panel taskPane)
             {
                 _category = category;
@@ -400,7 +399,7 @@ namespace DRATEREX.Controls.Insight4KLaser
             /// Plain stored category, returned exactly as last set by the constructor or this
             /// setter.
             /// </summary>
-            public ProjectorParameterCategory Category
+            public CommandCategory Category
             {
                 get { return _category; }
                 set { _category = value; }
@@ -418,6 +417,7 @@ namespace DRATEREX.Controls.Insight4KLaser
 
             #endregion
         }
+#endif
 
         #endregion
     }

@@ -7,15 +7,13 @@
  * group holds headings, parameter controls and ParameterLink entries that name other panes. Every
  * control field here has no initializer, so each stays null until something assigns it.
  */
-using DRATEREX.Controls.Com.PlugIn;
-using DRATEREX.Custom.Controls;
+using DRATEREX.Controls;
 using DRATEREX.Projector;
-using DRATEREX.Projector.Insight4KLaser;
-using DRATEREX.Shared;
+using DRATEREX.Tools;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace DRATEREX.Controls.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
     [ToolboxItem(false)]
     public partial class TasksControl : UserControl, ITasksControl
@@ -605,7 +603,7 @@ namespace DRATEREX.Controls.Insight4KLaser
         /// is currently focused on. It is null until assigned.
         /// </summary>
         private ProjectorViewElement _selectedView;
-        private ProjectorParameterCategory _selectedcategory;
+        private CommandCategory _selectedcategory;
         private Insight4KLaser.Projector _selectedProjector;
         /// <summary>
         /// Typed by the IAppSettings interface, so any implementation can be supplied. It starts

@@ -12,10 +12,14 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
 
-namespace DRATEREX.Projector.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
     public sealed class Projector : DRATEREX.Projector.Projector, IGamutData, IReonVXWarpProjector, IWarpProjector, IGroupProjector
     {
@@ -411,7 +415,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         }
 
         /// <summary>
-        /// For example, GroupTestPattern.Crosshatch selects SMPTE, numeric value 5. A group pattern
+        /// For example, GroupTestPattern.AlignmentGrid selects SMPTE, numeric value 5. A group pattern
         /// not listed leaves the current pattern in place.
         /// </summary>
         void IGroupProjector.SetGroupParameter(GroupTestPattern parameter)
@@ -429,13 +433,13 @@ namespace DRATEREX.Projector.Insight4KLaser
                 case GroupTestPattern.CheckerBoard:
                     _testPattern = Insight4KLaser.TestPattern.CheckerBoard;
                     break;
-                case GroupTestPattern.Crosshatch:
+                case GroupTestPattern.ColourBar:
                     _testPattern = Insight4KLaser.TestPattern.SMPTE;
                     break;
-                case GroupTestPattern.HGrey:
+                case GroupTestPattern.GreyHorizontal:
                     _testPattern = Insight4KLaser.TestPattern.GreyHBars;
                     break;
-                case GroupTestPattern.VGrey:
+                case GroupTestPattern.GreyVertical:
                     _testPattern = Insight4KLaser.TestPattern.GreyVBars;
                     break;
                 case GroupTestPattern.White:
@@ -460,11 +464,11 @@ namespace DRATEREX.Projector.Insight4KLaser
                     return (int)Insight4KLaser.TestPattern.BlackField;
                 case GroupTestPattern.CheckerBoard:
                     return (int)Insight4KLaser.TestPattern.CheckerBoard;
-                case GroupTestPattern.Crosshatch:
+                case GroupTestPattern.ColourBar:
                     return (int)Insight4KLaser.TestPattern.SMPTE;
-                case GroupTestPattern.HGrey:
+                case GroupTestPattern.GreyHorizontal:
                     return (int)Insight4KLaser.TestPattern.GreyHBars;
-                case GroupTestPattern.VGrey:
+                case GroupTestPattern.GreyVertical:
                     return (int)Insight4KLaser.TestPattern.GreyVBars;
                 case GroupTestPattern.White:
                     return (int)Insight4KLaser.TestPattern.WhiteField;
@@ -483,10 +487,10 @@ namespace DRATEREX.Projector.Insight4KLaser
             {
 				// Enums match the Blu projector (same as 4K Laser Projector) enums.
                 case GroupInput.DVI:		//GroupInput.Hdmi1
-                    _input = (int)InputBlu.HDMI1;
+                    _input = (int)Input3D.HDMIA;
                     break;
-                case GroupInput.Camera:		//GroupInput.Hdmi2
-                    _input = (int)InputBlu.HDMI2;
+                case GroupInput.HDMI2:		//GroupInput.Hdmi2
+                    _input = (int)Input3D.HDMIB;
                     break;
             }
         }
@@ -500,9 +504,9 @@ namespace DRATEREX.Projector.Insight4KLaser
             {
                 // Enums match the Blu projector (same as 4K Laser Projector) enums.
                 case GroupInput.DVI:		//GroupInput.Hdmi1
-                    return (int)InputBlu.HDMI1;
-                case GroupInput.Camera:		//GroupInput.Hdmi2
-                    return (int)InputBlu.HDMI2;
+                    return (int)Input3D.HDMIA;
+                case GroupInput.HDMI2:		//GroupInput.Hdmi2
+                    return (int)Input3D.HDMIB;
                 default:
                     return -1;
             }
@@ -681,19 +685,19 @@ namespace DRATEREX.Projector.Insight4KLaser
             switch (parameter)
             {
                 // Enums match the Blu projector (same as 4K Laser Projector) enums.
-                case GroupGamut.C3200:
+                case GroupGamut.C3200K:
                     _gamutTable = Gamut.C3200K;
                     break;
-                case GroupGamut.C5400:
+                case GroupGamut.C5400K:
                     _gamutTable = Gamut.C5400K;
                     break;
-                case GroupGamut.C6500:
+                case GroupGamut.C6500K:
                     _gamutTable = Gamut.C6500K;
                     break;
-                case GroupGamut.C8000:
+                case GroupGamut.C8000K:
                     _gamutTable = Gamut.C8000K;
                     break;
-                case GroupGamut.C9300:
+                case GroupGamut.C9300K:
                     _gamutTable = Gamut.C9000K;
                     break;
                 case GroupGamut.HDTV:
@@ -724,15 +728,15 @@ namespace DRATEREX.Projector.Insight4KLaser
             switch (parameter)
             {
                 // Enums match the Blu projector (same as 4K Laser Projector) enums.
-                case GroupGamut.C3200:
+                case GroupGamut.C3200K:
                     return (int)Gamut.C3200K;
-                case GroupGamut.C5400:
+                case GroupGamut.C5400K:
                     return (int)Gamut.C5400K;
-                case GroupGamut.C6500:
+                case GroupGamut.C6500K:
                     return (int)Gamut.C6500K;
-                case GroupGamut.C8000:
+                case GroupGamut.C8000K:
                     return (int)Gamut.C8000K;
-                case GroupGamut.C9300:
+                case GroupGamut.C9300K:
                     return (int)Gamut.C9000K;
                 case GroupGamut.HDTV:
                     return (int)Gamut.HDTV;
@@ -765,7 +769,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				case GroupFormat3D.FramePack:
 					_3dFormat = Insight4KLaser.Format3D.FramePack;
 					break;
-				case GroupFormat3D.OneFrameSequential:
+				case GroupFormat3D.Sequential:
 					_3dFormat = Insight4KLaser.Format3D.Sequential;
 					break;
 				case GroupFormat3D.SideBySide:
@@ -790,7 +794,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 					return (int)Insight4KLaser.Format3D.Auto;
 				case GroupFormat3D.FramePack:
 					return (int)Insight4KLaser.Format3D.FramePack;
-				case GroupFormat3D.OneFrameSequential:
+				case GroupFormat3D.Sequential:
 					return (int)Insight4KLaser.Format3D.Sequential;
 				case GroupFormat3D.SideBySide:
 					return (int)Insight4KLaser.Format3D.SideBySide;
@@ -853,20 +857,22 @@ namespace DRATEREX.Projector.Insight4KLaser
 			switch (parameter)
 			{
 				// Enums match the Blu projector (same as 4K Laser Projector) enums.
-				case GroupDarkTime3D.t0GroupDarkTime3D:
+				case GroupDarkTime3D.t0µs:
 					_3dDarkTime = Insight4KLaser.DarkTime3D.t0us;
 					break;
-				case GroupDarkTime3D.t650GroupDarkTime3D:
+				case GroupDarkTime3D.t650µs:
 					_3dDarkTime = Insight4KLaser.DarkTime3D.t650us;
 					break;
-				case GroupDarkTime3D.t1300GroupDarkTime3D:
+				case GroupDarkTime3D.t1300µs:
 					_3dDarkTime = Insight4KLaser.DarkTime3D.t1300us;
 					break;
-				case GroupDarkTime3D.t7500GroupDarkTime3D:
+				case GroupDarkTime3D.t7500µs:
 					_3dDarkTime = Insight4KLaser.DarkTime3D.t7500us;
 					break;
+#if false
 				case GroupDarkTime3D.t3170GroupDarkTime3D:
 					break;							
+#endif
 			}
 		}
 
@@ -881,16 +887,18 @@ namespace DRATEREX.Projector.Insight4KLaser
 			switch (parameter)
 			{
 				// Enums match the Blu projector (same as 4K Laser Projector) enums.
-				case GroupDarkTime3D.t0GroupDarkTime3D:
+				case GroupDarkTime3D.t0µs:
 					return (int)Insight4KLaser.DarkTime3D.t0us;
-				case GroupDarkTime3D.t650GroupDarkTime3D:
+				case GroupDarkTime3D.t650µs:
 					return (int)Insight4KLaser.DarkTime3D.t650us;
-				case GroupDarkTime3D.t1300GroupDarkTime3D:
+				case GroupDarkTime3D.t1300µs:
 					return (int)Insight4KLaser.DarkTime3D.t1300us;
-				case GroupDarkTime3D.t7500GroupDarkTime3D:
+				case GroupDarkTime3D.t7500µs:
 					return (int)Insight4KLaser.DarkTime3D.t7500us;
+#if false
 				case GroupDarkTime3D.t3170GroupDarkTime3D:
 					break;							
+#endif
             }
             return -1;
         }
@@ -984,255 +992,255 @@ namespace DRATEREX.Projector.Insight4KLaser
                 {
                     // Integer replies are stored as they come. Enum fields are cast without a
                     // range check, so an out-of-range number becomes an unnamed member.
-                    case ProjectorCommand.INPUT:
+                    case ProjectorCommand.Input:
                         _input = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.TEST_PATTERN:
+                    case ProjectorCommand.TestPattern:
                         _testPattern = (TestPattern)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.BRIGHTNESS:
+                    case ProjectorCommand.Brightness:
                         _brightness = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.CONTRAST:
+                    case ProjectorCommand.Contrast:
                         _contrast = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.GAMMA:
+                    case ProjectorCommand.Gamma:
                         _gamma = (Gamma)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HUE:
+                    case ProjectorCommand.Hue:
                         _hue = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.SATURATION:
+                    case ProjectorCommand.Saturation:
                         _saturation = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.BLACK_LEVEL_OFFSET:
+                    case ProjectorCommand.BlackLevelOffset:
                         _blackLevelOffset = (BlackLevelOffset)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.SHARPNESS_LEVEL:
+                    case ProjectorCommand.Sharpness:
                         _sharpness = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.COLOR_TEMP:
+                    case ProjectorCommand.ColorTemp:
                         _colorTemp = (ColorTemp)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.RED_LIFT:
+                    case ProjectorCommand.RedLift:
                         _redLift = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.GREEN_LIFT:
+                    case ProjectorCommand.GreenLift:
                         _greenLift = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.BLUE_LIFT:
+                    case ProjectorCommand.BlueLift:
                         _blueLift = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.RED_GAIN:
+                    case ProjectorCommand.RedGain:
                         _redGain = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.GREEN_GAIN:
+                    case ProjectorCommand.GreenGain:
                         _greenGain = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.BLUE_GAIN:
+                    case ProjectorCommand.BlueGain:
                         _blueGain = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.ASPECT_RATIO:
+                    case ProjectorCommand.AspectRatio:
                         _aspectRatio = (AspectRatio)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HORZ_POSITION:
+                    case ProjectorCommand.HPosition:
                         _horzPosition = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.VERT_POSITION:
+                    case ProjectorCommand.VPosition:
                         _vertPosition = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.GEOMETRY_ENGINE:
+                    case ProjectorCommand.GeometryEngine:
                         _geometryEngine = (GeometryEngine)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.HORZ_KEYSTONE:
+                    case ProjectorCommand.HKeyStone:
                         _horzKeystone = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.VERT_KEYSTONE:
+                    case ProjectorCommand.VKeyStone:
                         _vertKeystone = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PIN_BARREL:
+                    case ProjectorCommand.PinBarrel:
                         _pinBarrel = e.Response.GetIntegerValue();
                         break;
                     // Each reply updates one coordinate of a Point field. Point is a struct, and
                     // because it is held in a field rather than a property, X and Y can be changed
                     // in place.
-                    case ProjectorCommand._4CORNER_UL_X:
+                    case ProjectorCommand.Corner4ULX:
                         _4cornerUL.X = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4CORNER_UL_Y:
+                    case ProjectorCommand.Corner4ULY:
                         _4cornerUL.Y = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4CORNER_UR_X:
+                    case ProjectorCommand.Corner4URX:
                         _4cornerUR.X = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4CORNER_UR_Y:
+                    case ProjectorCommand.Corner4URY:
                         _4cornerUR.Y = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4CORNER_LL_X:
+                    case ProjectorCommand.Corner4LLX:
                         _4cornerLL.X = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4CORNER_LL_Y:
+                    case ProjectorCommand.Corner4LLY:
                         _4cornerLL.Y = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4CORNER_LR_X:
+                    case ProjectorCommand.Corner4LRX:
                         _4cornerLR.X = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4CORNER_LR_Y:
+                    case ProjectorCommand.Corner4LRY:
                         _4cornerLR.Y = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.ROTATION:
+                    case ProjectorCommand.Rotation:
                         _rotation = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.WARP_SLOT:
+                    case ProjectorCommand.WarpSlot:
                         _warpSlot = (WarpSlot)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._3D_ENABLE:
+                    case ProjectorCommand.Enable3D:
                         _3dEnable = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand._3D_FRAME_MULTIPLIER:
+                    case ProjectorCommand.FrameMultiplier3D:
                         _3dFrameMultiplier = (FrameMultiplier3D)e.Response.GetIntegerValue();
                         break;
                     // These replies carry text from a device value list. GetEnumValue turns the
                     // text into its position in that list, and the write side indexes the same
                     // list by member position, so enum order and list order must agree.
-                    case ProjectorCommand._3D_FORMAT:
+                    case ProjectorCommand.Format3D:
                         _3dFormat = (Format3D)e.Response.GetEnumValue(
-                            ProjectorParameters.GetParameterValues(ProjectorParameter._3D_FORMAT_4K));
+                            ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D));
                         break;
-                    case ProjectorCommand._3D_DARK_TIME:
+                    case ProjectorCommand.DarkTime3D:
                         _3dDarkTime = (DarkTime3D)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._3D_SYNC_OFFSET:
+                    case ProjectorCommand.SynchOffset3D:
                         _3dSynchOffset = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._3D_SYNC_POLARITY:
+                    case ProjectorCommand.SynchPolarity3D:
                         _3dSynchPolarity = (SynchPolarity3D)e.Response.GetEnumValue(
-                            ProjectorParameters.GetParameterValues(ProjectorParameter.GROUP_3D_SYNC_POL_4K));
+                            ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
-                    case ProjectorCommand._3D_DOMINANCE:
+                    case ProjectorCommand.Dominance3D:
 						_3dDominance = (Dominance3D)e.Response.GetEnumValue(
-                            ProjectorParameters.GetParameterValues(ProjectorParameter.GROUP_3D_DOMINANCE_4K));
+                            ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
-                    case ProjectorCommand.LAMP_MODE:
+                    case ProjectorCommand.LampMode:
                         _lampMode = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.LAMP_POWER:
+                    case ProjectorCommand.LampPower:
                         _lampPower = e.Response.GetIntegerValue();
                         break;
                     // Hours stay as the raw reply string.
-                    case ProjectorCommand.LAMP_1_HOURS:
+                    case ProjectorCommand.Lamp1Hours:
                         _lamp1Hours = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.LAMP_2_HOURS:
+                    case ProjectorCommand.Lamp2Hours:
                         _lamp2Hours = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.LAMP_3_HOURS:
+                    case ProjectorCommand.Lamp3Hours:
                         _lamp3Hours = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.LAMP_4_HOURS:
+                    case ProjectorCommand.Lamp4Hours:
                         _lamp4Hours = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.LAMP_1_STRIKES:
+                    case ProjectorCommand.Lamp1Starts:
                         _lamp1Strikes = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.LAMP_2_STRIKES:
+                    case ProjectorCommand.Lamp2Starts:
                         _lamp2Strikes = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.LAMP_3_STRIKES:
+                    case ProjectorCommand.Lamp3Starts:
                         _lamp3Strikes = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.LAMP_4_STRIKES:
+                    case ProjectorCommand.Lamp4Starts:
                         _lamp4Strikes = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._4K_LAMP_1_SERIAL_NO_READ:
+                    case ProjectorCommand.Lamp1Serial:
                         _lamp1SerialNo = e.Response.GetStringValue();
 						break;
-                    case ProjectorCommand._4K_LAMP_2_SERIAL_NO_READ:
+                    case ProjectorCommand.Lamp2Serial:
                         _lamp2SerialNo = e.Response.GetStringValue();
 						break;
-                    case ProjectorCommand._4K_LAMP_3_SERIAL_NO_READ:
+                    case ProjectorCommand.Lamp3Serial:
                         _lamp3SerialNo = e.Response.GetStringValue();
 						break;
-                    case ProjectorCommand._4K_LAMP_4_SERIAL_NO_READ:
+                    case ProjectorCommand.Lamp4Serial:
                         _lamp4SerialNo = e.Response.GetStringValue();
 						break;
-                    case ProjectorCommand.ORIENTATION:
+                    case ProjectorCommand.Orientation:
                         _orientation = (Insight4KLaser.Orientation)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.DVIBOOST_EQ:
+                    case ProjectorCommand.DviBoostEq:
                         _dviBoostEq = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.DIG_COLOR_SPACE:
+                    case ProjectorCommand.DigitalColorSpace:
                         _digitalColorSpace = (DigitalColorSpace)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.DIG_RANGE:
+                    case ProjectorCommand.DigitalRange:
                         _digitalRange = (DigitalRange)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.DVI_PORT:
+                    case ProjectorCommand.DviPort:
                         _dviPort = (DviPort)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.COMPONENT_COLOR_SPACE:
+                    case ProjectorCommand.ComponentColorSpace:
                         _componentColorSpace = (ComponentColorSpace)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.COMPONENT_MODE:
+                    case ProjectorCommand.ComponentSyncType:
                         _componentMode = (ComponentSyncType)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._3GSDI_STREAM:
+                    case ProjectorCommand.Stream3GSDI:
                         _3gsdiStream = (Stream3GSDI)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PICTURE_MUTE:
-                        _pictureMute = e.Response.GetBoolValue();
+                    case ProjectorCommand.Shutter:
+                        Shutter = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.POWER:
-                        _power = e.Response.GetBoolValue();
+                    case ProjectorCommand.Power:
+                        Power = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.SW_VERSION:
+                    case ProjectorCommand.SoftwareVersion:
                         _swVersion = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.FW_VERSION:
+                    case ProjectorCommand.FirmwareVersion:
                         _fwVersion = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.FW_3D_VERSION:
+                    case ProjectorCommand.FirmwareVersion3D:
                         _fwVersion3d = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.ROM_VERSION:
+                    case ProjectorCommand.FactoryROMVersion:
                         _romVersion = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.LENS_VERSION:
+                    case ProjectorCommand.LensVersion:
                         _lensVersion = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.BOARD_ID:
+                    case ProjectorCommand.BoardID:
                         _boardID = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.BOARD_3D_ID:
+                    case ProjectorCommand.BoardID3D:
                         _boardID3d = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.SEQ_VERSION:
+                    case ProjectorCommand.SequenceVersion:
                         _seqVersion = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.MODEL_NAME:
+                    case ProjectorCommand.ModelName:
                         _modelName = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.SERIAL_NUMBER:
+                    case ProjectorCommand.Serial:
                         _serialNo = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.RED_CHANNEL_DMD:
+                    case ProjectorCommand.RedDmd:
                         _redDMD = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.GREEN_CHANNEL_DMD:
+                    case ProjectorCommand.GreenDmd:
                         _greenDMD = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.BLUE_CHANNEL_DMD:
+                    case ProjectorCommand.BlueDmd:
                         _blueDMD = e.Response.GetBoolValue();
                         break;
                     // Comma-separated floats. Array.Copy takes at most eight values: a longer
                     // reply is cut, a shorter one overwrites only the leading entries and keeps
                     // the rest, and an empty reply changes nothing.
-                    case ProjectorCommand.GAMUT_MCGD:
+                    case ProjectorCommand.MCGDData:
                         floatValues = e.Response.GetFloatValues(',');
                         Array.Copy(floatValues, _mcgdData, Math.Min(floatValues.Length, MCGD_TABLE_SIZE));
                         break;
-                    case ProjectorCommand.GAMUT_TCGD1:
+                    case ProjectorCommand.TCGD1Data:
                         floatValues = e.Response.GetFloatValues(',');
 
 						// 4K-Laser TCGD doesn't match PG30K TCGD data, and warpDesigner depends upon
@@ -1255,7 +1263,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 						// holds the unswapped order of a full-length reply.
 						Array.Copy(floatValues, _tcgd1Data, Math.Min(floatValues.Length, TCGD_TABLE_SIZE));
                         break;
-                    case ProjectorCommand.GAMUT_TCGD2:
+                    case ProjectorCommand.TCGD2Data:
                         floatValues = e.Response.GetFloatValues(',');
 
 						// 4K-Laser TCGD doesn't match PG30K TCGD data, and warpDesigner depends upon
@@ -1274,25 +1282,25 @@ namespace DRATEREX.Projector.Insight4KLaser
 
 						Array.Copy(floatValues, _tcgd2Data, Math.Min(floatValues.Length, TCGD_TABLE_SIZE));
                         break;
-                    case ProjectorCommand.GAMUT_PRESET:
+                    case ProjectorCommand.Gamut:
                         _gamutTable = (Gamut)e.Response.GetIntegerValue();
                         break;
                     // Formatter pattern text is turned into its position in the chess-pattern
                     // value list.
-                    case ProjectorCommand.FORMATTER_PATTERN:
+                    case ProjectorCommand.FormatterPattern:
                         _formatterPattern = (FormatterPattern)e.Response.GetEnumValue(
-                            ProjectorParameters.GetParameterValues(ProjectorParameter.CHESS_PATTERN));
+                            ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern));
                         break;
-                    case ProjectorCommand.TEST_IDENTIFY:
+                    case ProjectorCommand.Indentify:
                         _identify = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.TEST_FREEZE:
+                    case ProjectorCommand.Freeze:
                         _freeze = e.Response.GetBoolValue();
                         break;
                     // The reply text is cut at the first '?' if there is one, then parsed. For
                     // example, "41?" gives 41 and "41" also gives 41. A failed parse is swallowed
                     // and keeps the previous temperature.
-                    case ProjectorCommand.TEMP_INLET:
+                    case ProjectorCommand.InLetTemp:
                         string numberstr = e.Response.GetStringValue();
                         int endindex = numberstr.IndexOf('?');
                         try
@@ -1302,7 +1310,7 @@ namespace DRATEREX.Projector.Insight4KLaser
                         catch { }
                         break;
                     // Same parsing and failure handling as the inlet temperature.
-                    case ProjectorCommand.TEMP_DMD:
+                    case ProjectorCommand.DMDTemp:
                         string numberstr1 = e.Response.GetStringValue();
                         int endindex1 = numberstr1.IndexOf('?');
                         try
@@ -1313,244 +1321,244 @@ namespace DRATEREX.Projector.Insight4KLaser
                         break;
                     // Image border inset replies fill the edge-blend size fields. The matching
                     // writes use the _2D_BLENDSIZE parameters.
-                    case ProjectorCommand._2D_ARRAY_IMAGEBORDER_LEFT_INSET:
+                    case ProjectorCommand.EdgeBlendLeft:
                         _edgeBlendL = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_ARRAY_IMAGEBORDER_TOP_INSET:
+                    case ProjectorCommand.EdgeBlendTop:
                         _edgeBlendT = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_ARRAY_IMAGEBORDER_RIGHT_INSET:
+                    case ProjectorCommand.EdgeBlendRight:
                         _edgeBlendR = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_ARRAY_PROJECTORIAMGE_BOTTOM_INSET:
+                    case ProjectorCommand.EdgeBlendBottom:
                         _edgeBlendB = e.Response.GetIntegerValue();
                         break;
                     // Black-level replies fill the EdgeBlendBlu fields. The middle left and right
                     // values go back out through the TOP_MIDDLE parameters.
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_BOTTOM:
+                    case ProjectorCommand.EdgeBlendBLUBottom:
                         _edgeBlendBluB = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_BOTTOM_LEFT:
+                    case ProjectorCommand.EdgeBlendBLUBottomLeft:
                         _edgeBlendBluBL = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_BOTTOM_RIGHT:
+                    case ProjectorCommand.EdgeBlendBLUBottomRight:
                         _edgeBlendBluBR = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_UNBLENDED_WIDTH:
+                    case ProjectorCommand.EdgeBlendBLUUnBlended:
                         _edgeBlendBluUnblended = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_MIDDLE_LEFT:
+                    case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                         _edgeBlendBluML = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_MIDDLE_RIGHT:
+                    case ProjectorCommand.EdgeBlendBLUMiddleRight:
                         _edgeBlendBluMR = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_TOP:
+                    case ProjectorCommand.EdgeBlendBLUTop:
                         _edgeBlendBluT = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_TOP_LEFT:
+                    case ProjectorCommand.EdgeBlendBLUTopLeft:
                         _edgeBlendBluTL = e.Response.GetIntegerValue();
 						break;
-                    case ProjectorCommand._2D_EDGEBLENDING_BLACKLEVEL_TOP_RIGHT:
+                    case ProjectorCommand.EdgeBlendBLUTopRight:
                         _edgeBlendBluTR = e.Response.GetIntegerValue();
 						break;
                     // Reduced-region replies give X and Y for the four corners: top-left,
                     // top-right, bottom-left, bottom-right.
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCEDREGION1:
+                    case ProjectorCommand.EdgeBlendBLUX1:
                         _edgeBlendBluReducedTLXY1.X = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCEDREGION1_1:
+                    case ProjectorCommand.EdgeBlendBLUY1:
                         _edgeBlendBluReducedTLXY1.Y = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCEDREGION1_2:
+                    case ProjectorCommand.EdgeBlendBLUX2:
                         _edgeBlendBluReducedTRXY2.X = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCEDREGION2_2:
+                    case ProjectorCommand.EdgeBlendBLUY2:
                         _edgeBlendBluReducedTRXY2.Y = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCEDREGION1_3:
+                    case ProjectorCommand.EdgeBlendBLUX3:
                         _edgeBlendBluReducedBLXY3.X = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCEDREGION3_3:
+                    case ProjectorCommand.EdgeBlendBLUY3:
                         _edgeBlendBluReducedBLXY3.Y = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCEDREGION1_4:
+                    case ProjectorCommand.EdgeBlendBLUX4:
                         _edgeBlendBluReducedBRXY4.X = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCEDREGION4_4:
+                    case ProjectorCommand.EdgeBlendBLUY4:
                         _edgeBlendBluReducedBRXY4.Y = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_EDGEBLENDING_REDUCED_BLENDING:
+                    case ProjectorCommand.EdgeBlendBlending:
                         _edgeBlendBlending = (EdgeBlendBlending)e.Response.GetIntegerValue();
                         break;
                     // The one-display-scale reply sets the segmentation flag, which is written
                     // back by _2D_ARRAY_SEGMENTATION.
-                    case ProjectorCommand._2D_ARRAY_IMAGE_ONE_DISPLAY_SCALE:
+                    case ProjectorCommand.Segmentation:
                         _segmentation = e.Response.GetBoolValue();
                         break;
                     // The column count goes to _arrayHeight and the row count to _arrayWidth. The
                     // projector and screen indices go to the H and V set fields.
-                    case ProjectorCommand._2D_ARRAY_COLUMN:
+                    case ProjectorCommand.ArrayHeight:
                         _arrayHeight = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_ARRAY_ROW:
+                    case ProjectorCommand.ArrayWidth:
                         _arrayWidth = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_ARRAY_PROJECTOR:
+                    case ProjectorCommand.ArrayHSet:
                         _arrayHSet = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_ARRAY_SCREEN:
+                    case ProjectorCommand.ArrayVSet:
                         _arrayVSet = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.VGA_SAMPLES:
+                    case ProjectorCommand.VGASamples:
                         _vgaSamples = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.VGA_PHASE:
+                    case ProjectorCommand.VGAPhase:
                         _vgaPhase = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.OVER_SCAN:
+                    case ProjectorCommand.Overscan:
                         _overScan = (Overscan)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PIP_INPUT:
+                    case ProjectorCommand.PipInput:
                         _pipInput = (PipInput)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PIP_MODE:
+                    case ProjectorCommand.PipMode:
                         _pipMode = (PipMode)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PIP_SIZE:
+                    case ProjectorCommand.PipSize:
                         _pipSize = (PipSize)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PIP_POSITION:
+                    case ProjectorCommand.PipPosition:
                         _pipPosition = (PipPosition)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PIP_COOR_H:
+                    case ProjectorCommand.PipHPosition:
                         _pipHposition = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.PIP_COOR_V:
+                    case ProjectorCommand.PipVPosition:
                         _pipVposition = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.SYSTEMCONFIG:
+                    case ProjectorCommand.SystemConfig:
                         _systemConfig = (SystemConfig)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.DETAIL:
+                    case ProjectorCommand.Detail:
                         _detail = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.LTI_LEVEL:
+                    case ProjectorCommand.LumaSharpness:
 						_ltiLevel = (LumaSharpness)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.CTI_LEVEL:
+                    case ProjectorCommand.ChromaSharpness:
                         _ctiLevel = (ChromaSharpness)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.TRNR_LEVEL:
+                    case ProjectorCommand.RecursiveNR:
                         _trnrLevel = (RecursiveNR)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.MNR_LEVEL:
+                    case ProjectorCommand.MosquitoNR:
                         _mnrLevel = (MosquitoNR)e.Response.GetIntegerValue();
                         break;
                     // CCS arrives as an integer, and only exactly 1 counts as enabled; 0, 2 or any
                     // other value reads as disabled.
-                    case ProjectorCommand.CCS_ENABLE:
+                    case ProjectorCommand.CCSEnabled:
                         _ccsEnabled = (e.Response.GetIntegerValue() == 1);
                         break;
-                    case ProjectorCommand.LATENCY:
+                    case ProjectorCommand.Latency:
                         _displayMode = (Latency)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.SCURVE_POWER:
+                    case ProjectorCommand.SCurvePower:
                         _scurvePower = e.Response.GetIntegerValue();
                         break;
                     // Status numbers are cast to LampStage, so 2 gives On and 4 gives Standby.
-                    case ProjectorCommand._4K_LAMP_1_STATUS:
+                    case ProjectorCommand.Lamp1Status:
                         _lamp1Stage = (LampStage)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4K_LAMP_2_STATUS:
+                    case ProjectorCommand.Lamp2Status:
                         _lamp2Stage = (LampStage)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4K_LAMP_3_STATUS:
+                    case ProjectorCommand.Lamp3Status:
                         _lamp3Stage = (LampStage)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._4K_LAMP_4_STATUS:
+                    case ProjectorCommand.Lamp4Status:
                         _lamp4Stage = (LampStage)e.Response.GetIntegerValue();
 					    break;
-                    case ProjectorCommand._2D_IN_SIZE_POSITION:
+                    case ProjectorCommand.SizePosEnable:
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_POSITION_SETTING:
+                    case ProjectorCommand.SizePosScope:
 					    _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_POSITION_LOCK:
+                    case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_H_SIZE:
+                    case ProjectorCommand.HSize:
                         _horzSize = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_V_SIZE:
+                    case ProjectorCommand.VSize:
                         _vertSize = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_BLANKING:
+                    case ProjectorCommand.BlankingEnable:
                         _enableBlanking = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_BLANK_TOP:
+                    case ProjectorCommand.BlankingTop:
                         _blankingT = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_BLANK_BOTTOM:
+                    case ProjectorCommand.BlankingBottom:
                         _blankingB = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_BLANK_LEFT:
+                    case ProjectorCommand.BlankingLeft:
                         _blankingL = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_BLANK_RIGHT:
+                    case ProjectorCommand.BlankingRight:
                         _blankingR = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand._2D_IN_SIZE_IR_POSITION:
+                    case ProjectorCommand.IRAddress:
                         _irAddress = e.Response.GetIntegerValue();
                         break;
                     // Lamp brightness mode and target fill the compensation fields, and the
                     // cooling mode reply sets the conditioning flag.
-                    case ProjectorCommand.LAMP_BRIGHTNESS_MODE:
+                    case ProjectorCommand.CompensationMode:
                         _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.LAMP_BRIGHTNESS_TARGET:
+                    case ProjectorCommand.Compensation:
                         _compensation = e.Response.GetIntegerValue();
                         break;
-                    case ProjectorCommand.LAMP_COOLING_MODE:
+                    case ProjectorCommand.Conditioning:
                         _conditioning = e.Response.GetBoolValue();
                         break;
                     // The 2D mode reply selects a VerticalMode member by its position in the 2D
                     // mode value list.
-                    case ProjectorCommand._2D_MODE:
-					    _verticalMode = (VerticalMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorParameter._2D_MODE));
+                    case ProjectorCommand.VerticalMode:
+					    _verticalMode = (VerticalMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode));
                         break;
                     // Network replies are stored as received text. The LAN address also becomes
                     // the warp connection address.
-                    case ProjectorCommand.SYSTEM_CONTROL_IP_ADDR:
+                    case ProjectorCommand.ControlIP:
                         _controlIP = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.SYSTEM_CONTROL_IP_ADDR_SM:
+                    case ProjectorCommand.ControlSubnet:
                         _controlSubnet = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.SYSTEM_CONTROL_IP_ADDR_DHCP:
+                    case ProjectorCommand.ControlDHCP:
                         _controlDHCP = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.SYSTEM_LAN_IP_ADDR:
+                    case ProjectorCommand.LanIP:
                         _lanIP = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.SYSTEM_LAN_IP_ADDR_SM:
+                    case ProjectorCommand.LanSubnet:
                         _lanSubnet = e.Response.GetStringValue();
                         break;
-                    case ProjectorCommand.SYSTEM_LAN_IP_ADDR_DHCP:
+                    case ProjectorCommand.LanDHCP:
                         _lanDHCP = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.WARP_FREEZE:
+                    case ProjectorCommand.WarpFreeze:
                         _warpFreeze = e.Response.GetBoolValue();
                         break;
-                    case ProjectorCommand.WARP_OVERLAY:
+                    case ProjectorCommand.WarpOverlay:
                         _warpOverlay = e.Response.GetBoolValue();
                         break;
                     // Warp input text is matched against the 4K warp input value list, the same
                     // list the write indexes.
-                    case ProjectorCommand.WARP_INPUT:
+                    case ProjectorCommand.WarpInput:
                         _warpInput = (WarpInput)e.Response.GetEnumValue(
-                            ProjectorParameters.GetParameterValues(ProjectorParameter.WARP_INPUT_4K));
+                            ProjectorParameters.GetParameterValues(ProjectorCommand.WarpInput));
                         break;
                 }
             }
@@ -1638,7 +1646,7 @@ namespace DRATEREX.Projector.Insight4KLaser
             _pipVposition = 50;
             _detail = 0;
             _scurvePower = 0;
-            _warpSlot = WarpSlot.Flat;
+            _warpSlot = WarpSlot.Off;
             _inletTemp = 0;
             _dmdTemp = 0;
             // Lamp power starts at 100.
@@ -1721,8 +1729,8 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// <summary>
         /// Gets the list of supported parameters.  This <see cref="Projector">Projector</see> object does not store the indivisual projector parameters.
         /// </summary>
-        /// <returns><see cref="DRATEREX.Projector.ProjectorParameter">ProjectorParameter</see> Enumeration containing a list of supported parameters</returns>
-        public override List<ProjectorParameter> GetParameters(ParameterFlags flags)
+        /// <returns><see cref="DRATEREX.Projector.ProjectorCommand">ProjectorCommand</see> Enumeration containing a list of supported parameters</returns>
+        public override List<ProjectorCommand> GetParameters(ParameterFlags flags)
         {
             // Result comes entirely from the shared parameter table filtered by flags; no state of
             // this instance affects it.
@@ -1734,93 +1742,93 @@ namespace DRATEREX.Projector.Insight4KLaser
 		/// this model and its lamp count. Every category returns a list, and categories not named
 		/// below fall back to the table lookup.
 		/// </summary>
-		public override List<ProjectorParameter> GetCategoryParameters(ProjectorParameterCategory category)
+		public override List<ProjectorCommand> GetCategoryParameters(CommandCategory category)
 		{
-			List<ProjectorParameter> parameters = null;
+			List<ProjectorCommand> parameters = null;
 			switch(category)
 			{
-				case ProjectorParameterCategory.ANYGROUP:
+				case CommandCategory.Input:
 					// Is3DProjector is always true for this class, so this branch always returns
 					// SOURCE alone.
 					if(Is3DProjector)
 					{
-						parameters = new List<ProjectorParameter>(new ProjectorParameter[]{ProjectorParameter.SOURCE});
+						parameters = new List<ProjectorCommand>(new ProjectorCommand[]{ProjectorCommand.Input});
 					}else{
-						parameters = new List<ProjectorParameter>(new ProjectorParameter[]{ProjectorParameter.INPUT});
+						parameters = new List<ProjectorCommand>(new ProjectorCommand[]{ProjectorCommand.Input});
                     }
 					break;
 
-				case ProjectorParameterCategory.EDGE_BLEND_BLACK_LEVEL:
-				case ProjectorParameterCategory.EDGE_BLEND_REDUCED_MODE:
-				case ProjectorParameterCategory.EDGE_BLEND_SIZE:
+				case CommandCategory.EdgeBlendBLU:
+				case CommandCategory.EdgeBlendBLUR:
+				case CommandCategory.EdgeBlendWidth:
 					// All three edge-blend categories also get the array row, column, screen and
 					// projector parameters appended to the list returned for the category.
 					parameters = ProjectorParameters.GetParameters(category);
-					parameters.Add(ProjectorParameter._2D_ARRAY_ROW);
-					parameters.Add(ProjectorParameter._2D_ARRAY_COLUMN);
-					parameters.Add(ProjectorParameter._2D_SCREEN);
-					parameters.Add(ProjectorParameter._2D_PROJECTOR);
+					parameters.Add(ProjectorCommand.ArrayWidth);
+					parameters.Add(ProjectorCommand.ArrayHeight);
+					parameters.Add(ProjectorCommand.ArrayVSet);
+					parameters.Add(ProjectorCommand.ArrayHSet);
 					break;
 
-				case ProjectorParameterCategory.LAMP_OPERATOR:
+				case CommandCategory.LampMode:
                     // Lamp count chooses the list: 0 or 1 lamp gives the one-lamp list, 2 the
                     // two-lamp list, and 3 or more the four-lamp list, which uses LAMP_MODE_4K
                     // instead of LAMP_MODE. This reads Information.LampCount, while the LampCount
                     // property reads Information.Status.LampCount.
                     if (Information.LampCount <= 1)
                     {
-                        parameters = new List<ProjectorParameter>(new ProjectorParameter[]{
-                            ProjectorParameter.LAMP_MODE,
-                            ProjectorParameter.LAMP_POWER,
-                            ProjectorParameter.LAMP_BRIGHTNESSMODE_4K,
-                            ProjectorParameter.LAMP_TARGET_4K,
-                            ProjectorParameter.LAMP_COOLING_MODE_4K,
-                            ProjectorParameter.LAMP_1_HOURS_4K,
-                            ProjectorParameter.LAMP_1_STRIKES_4K,
-                            ProjectorParameter.LAMP_1_SERIAL_NO_4K
+                        parameters = new List<ProjectorCommand>(new ProjectorCommand[]{
+                            ProjectorCommand.LampMode,
+                            ProjectorCommand.LampPower,
+                            ProjectorCommand.CompensationMode,
+                            ProjectorCommand.Compensation,
+                            ProjectorCommand.Conditioning,
+                            ProjectorCommand.Lamp1Hours,
+                            ProjectorCommand.Lamp1Starts,
+                            ProjectorCommand.Lamp1Serial
                             });
                     }
                     else if (Information.LampCount <= 2)
                     {
-                        parameters = new List<ProjectorParameter>(new ProjectorParameter[]{
-                            ProjectorParameter.LAMP_MODE,
-                            ProjectorParameter.LAMP_POWER,
-                            ProjectorParameter.LAMP_BRIGHTNESSMODE_4K,
-                            ProjectorParameter.LAMP_TARGET_4K,
-                            ProjectorParameter.LAMP_COOLING_MODE_4K,
-                            ProjectorParameter.LAMP_1_HOURS_4K,
-                            ProjectorParameter.LAMP_2_HOURS_4K,
-                            ProjectorParameter.LAMP_1_STRIKES_4K,
-                            ProjectorParameter.LAMP_2_STRIKES_4K,
-                            ProjectorParameter.LAMP_1_SERIAL_NO_4K,
-                            ProjectorParameter.LAMP_2_SERIAL_NO_4K
+                        parameters = new List<ProjectorCommand>(new ProjectorCommand[]{
+                            ProjectorCommand.LampMode,
+                            ProjectorCommand.LampPower,
+                            ProjectorCommand.CompensationMode,
+                            ProjectorCommand.Compensation,
+                            ProjectorCommand.Conditioning,
+                            ProjectorCommand.Lamp1Hours,
+                            ProjectorCommand.Lamp2Hours,
+                            ProjectorCommand.Lamp1Starts,
+                            ProjectorCommand.Lamp2Starts,
+                            ProjectorCommand.Lamp1Serial,
+                            ProjectorCommand.Lamp2Serial
                             });
                     }
                     else
                     {
-                        parameters = new List<ProjectorParameter>(new ProjectorParameter[]{
-                            ProjectorParameter.LAMP_MODE_4K,
-                            ProjectorParameter.LAMP_POWER,
-                            ProjectorParameter.LAMP_BRIGHTNESSMODE_4K,
-                            ProjectorParameter.LAMP_TARGET_4K,
-                            ProjectorParameter.LAMP_COOLING_MODE_4K,
-                            ProjectorParameter.LAMP_1_HOURS_4K,
-                            ProjectorParameter.LAMP_2_HOURS_4K,
-                            ProjectorParameter.LAMP_3_HOURS_4K,
-                            ProjectorParameter.LAMP_4_HOURS_4K,
-                            ProjectorParameter.LAMP_1_STRIKES_4K,
-                            ProjectorParameter.LAMP_2_STRIKES_4K,
-                            ProjectorParameter.LAMP_3_STRIKES_4K,
-                            ProjectorParameter.LAMP_4_STRIKES_4K,
-                            ProjectorParameter.LAMP_1_SERIAL_NO_4K,
-                            ProjectorParameter.LAMP_2_SERIAL_NO_4K,
-                            ProjectorParameter.LAMP_3_SERIAL_NO_4K,
-                            ProjectorParameter.LAMP_4_SERIAL_NO_4K
+                        parameters = new List<ProjectorCommand>(new ProjectorCommand[]{
+                            ProjectorCommand.LampMode,
+                            ProjectorCommand.LampPower,
+                            ProjectorCommand.CompensationMode,
+                            ProjectorCommand.Compensation,
+                            ProjectorCommand.Conditioning,
+                            ProjectorCommand.Lamp1Hours,
+                            ProjectorCommand.Lamp2Hours,
+                            ProjectorCommand.Lamp3Hours,
+                            ProjectorCommand.Lamp4Hours,
+                            ProjectorCommand.Lamp1Starts,
+                            ProjectorCommand.Lamp2Starts,
+                            ProjectorCommand.Lamp3Starts,
+                            ProjectorCommand.Lamp4Starts,
+                            ProjectorCommand.Lamp1Serial,
+                            ProjectorCommand.Lamp2Serial,
+                            ProjectorCommand.Lamp3Serial,
+                            ProjectorCommand.Lamp4Serial
                             });
                     }
 					break;
 
-				case ProjectorParameterCategory.LAMP_NUMBER:
+				case CommandCategory.Lamps:
 					// Starts from the full table list and removes serial numbers for lamps beyond
 					// the count. With 1 lamp, the lamp 2, 3 and 4 serials go; with 2 lamps, the 3
 					// and 4 serials. List.Remove does nothing for entries that are absent.
@@ -1829,18 +1837,18 @@ namespace DRATEREX.Projector.Insight4KLaser
                     // Fewer lamps than max supported could be present
                     if (Information.LampCount < 4)
                     {
-                        parameters.Remove(ProjectorParameter.LAMP_4_SERIAL_NO_4K);
-                        parameters.Remove(ProjectorParameter.LAMP_3_SERIAL_NO_4K);
+                        parameters.Remove(ProjectorCommand.Lamp4Serial);
+                        parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
                     {
-                        parameters.Remove(ProjectorParameter.LAMP_2_SERIAL_NO_4K);
+                        parameters.Remove(ProjectorCommand.Lamp2Serial);
                     }
 					break;
 
-				case ProjectorParameterCategory.SYSTEM_CONFIG:
+				case CommandCategory.SYSTEM_CONFIG:
 					// Only the system configuration parameter is offered for this category.
-					parameters = new List<ProjectorParameter>(new ProjectorParameter[]{ProjectorParameter.SYSTEM_CONFIG});
+					parameters = new List<ProjectorCommand>(new ProjectorCommand[]{ProjectorCommand.SystemConfig});
 					break;
 
 				default:
@@ -1853,9 +1861,9 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// <summary>
         /// Gets a list of supported parameters for command packet generation.
         /// </summary>
-        /// <param name="parameters"><see cref="DRATEREX.Projector.ProjectorParameterCategory">ProjectorParameterCategory</see> </param>
+        /// <param name="parameters"><see cref="DRATEREX.Projector.CommandCategory">CommandCategory</see> </param>
         /// <returns><see cref="System.Collections.Generic.List`1">List`1</see> The generated list of supported parameters</returns>
-        protected override DataPacket[] CreateReadPackets(ProjectorParameter[] parameters)
+        protected override DataPacket[] CreateReadPackets(ProjectorCommand[] parameters)
         {
             // Builds one query per readable parameter, in input order, holding only the command
             // and the MAC. Write-only parameters are skipped silently, so the result can be
@@ -1873,7 +1881,7 @@ namespace DRATEREX.Projector.Insight4KLaser
             return packets.ToArray();
         }
 
-        protected override DataPacket[] CreateWritePackets(ProjectorParameter[] parameters)
+        protected override DataPacket[] CreateWritePackets(ProjectorCommand[] parameters)
         {
             // Builds one packet per writable parameter, holding its command, the cached value and
             // the MAC. Read-only parameters are skipped. A writable parameter without a case
@@ -1888,454 +1896,450 @@ namespace DRATEREX.Projector.Insight4KLaser
                     switch (parameters[i])
                     {
                         #region 2K/4K
-                        // INPUT and SOURCE send the same stored number, so either parameter writes
-                        // the current input.
-                        case ProjectorParameter.INPUT:
-                        case ProjectorParameter.SOURCE:
+                        // Input sends the stored input number.
+                        case ProjectorCommand.Input:
                             packet = new DataPacket(info.Command, _input, _mac);
                             break;
                         // The explicit TestPattern number is sent, so WhiteField sends 7 and
                         // BlackField 8.
-                        case ProjectorParameter.TEST_PATTERN_4K:
+                        case ProjectorCommand.TestPattern:
                             packet = new DataPacket(info.Command, (int)_testPattern, _mac);
                             break;
-                        case ProjectorParameter.BRIGHTNESS:
+                        case ProjectorCommand.Brightness:
                             packet = new DataPacket(info.Command, _brightness, _mac);
                             break;
-                        case ProjectorParameter.CONTRAST:
+                        case ProjectorCommand.Contrast:
                             packet = new DataPacket(info.Command, _contrast, _mac);
                             break;
-                        case ProjectorParameter.GAMMA:
+                        case ProjectorCommand.Gamma:
                             // Gamma is sent as its member position, 0 for G10 up to 6 for G28.
                             packet = new DataPacket(info.Command, (int)_gamma, _mac);
                             break;
-                        case ProjectorParameter.HUE:
+                        case ProjectorCommand.Hue:
                             packet = new DataPacket(info.Command, _hue, _mac);
                             break;
-                        case ProjectorParameter.SATURATION:
+                        case ProjectorCommand.Saturation:
                             packet = new DataPacket(info.Command, _saturation, _mac);
                             break;
-                        case ProjectorParameter.BLACK_LEVEL_OFFSET_4K:
+                        case ProjectorCommand.BlackLevelOffset:
                             packet = new DataPacket(info.Command, (int)_blackLevelOffset, _mac);
                             break;
-                        case ProjectorParameter.SHARPNESS:
+                        case ProjectorCommand.Sharpness:
                             packet = new DataPacket(info.Command, _sharpness, _mac);
                             break;
-                        case ProjectorParameter.COLOR_TEMP_4K:
+                        case ProjectorCommand.ColorTemp:
                             packet = new DataPacket(info.Command, (int)_colorTemp, _mac);
                             break;
-                        case ProjectorParameter.LIFT_RED_4K:
+                        case ProjectorCommand.RedLift:
                             packet = new DataPacket(info.Command, _redLift, _mac);
                             break;
-                        case ProjectorParameter.LIFT_GREEN_4K:
+                        case ProjectorCommand.GreenLift:
                             packet = new DataPacket(info.Command, _greenLift, _mac);
                             break;
-                        case ProjectorParameter.LIFT_BLUE_4K:
+                        case ProjectorCommand.BlueLift:
                             packet = new DataPacket(info.Command, _blueLift, _mac);
                             break;
-                        case ProjectorParameter.GAIN_RED_4K:
+                        case ProjectorCommand.RedGain:
                             packet = new DataPacket(info.Command, _redGain, _mac);
                             break;
-                        case ProjectorParameter.GAIN_GREEN_4K:
+                        case ProjectorCommand.GreenGain:
                             packet = new DataPacket(info.Command, _greenGain, _mac);
                             break;
-                        case ProjectorParameter.GAIN_BLUE_4K:
+                        case ProjectorCommand.BlueGain:
                             packet = new DataPacket(info.Command, _blueGain, _mac);
                             break;
-                        case ProjectorParameter.ASPECT_RATIO_4K:
+                        case ProjectorCommand.AspectRatio:
                             packet = new DataPacket(info.Command, (int)_aspectRatio, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_H_POSITION:
+                        case ProjectorCommand.HPosition:
                             packet = new DataPacket(info.Command, _horzPosition, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_V_POSITION:
+                        case ProjectorCommand.VPosition:
                             packet = new DataPacket(info.Command, _vertPosition, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_ENGINE_4K:
+                        case ProjectorCommand.GeometryEngine:
                             packet = new DataPacket(info.Command, (int)_geometryEngine, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_H_KEYSTONE:
+                        case ProjectorCommand.HKeyStone:
                             packet = new DataPacket(info.Command, _horzKeystone, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_V_KEYSTONE:
+                        case ProjectorCommand.VKeyStone:
                             packet = new DataPacket(info.Command, _vertKeystone, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_PINCUSHION_4K:
+                        case ProjectorCommand.PinBarrel:
                             packet = new DataPacket(info.Command, _pinBarrel, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_CORNER_4C_UL_X:
+                        case ProjectorCommand.Corner4ULX:
                             packet = new DataPacket(info.Command, _4cornerUL.X, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_CORNER_4C_UL_Y:
+                        case ProjectorCommand.Corner4ULY:
                             packet = new DataPacket(info.Command, _4cornerUL.Y, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_CORNER_4C_UR_X:
+                        case ProjectorCommand.Corner4URX:
                             packet = new DataPacket(info.Command, _4cornerUR.X, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_CORNER_4C_UR_Y:
+                        case ProjectorCommand.Corner4URY:
                             packet = new DataPacket(info.Command, _4cornerUR.Y, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_CORNER_4C_LL_X:
+                        case ProjectorCommand.Corner4LLX:
                             packet = new DataPacket(info.Command, _4cornerLL.X, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_CORNER_4C_LL_Y:
+                        case ProjectorCommand.Corner4LLY:
                             packet = new DataPacket(info.Command, _4cornerLL.Y, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_CORNER_4C_LR_X:
+                        case ProjectorCommand.Corner4LRX:
                             packet = new DataPacket(info.Command, _4cornerLR.X, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_CORNER_4C_LR_Y:
+                        case ProjectorCommand.Corner4LRY:
                             packet = new DataPacket(info.Command, _4cornerLR.Y, _mac);
                             break;
-                        case ProjectorParameter.GEOMETRY_ROTATION_4K:
+                        case ProjectorCommand.Rotation:
                             packet = new DataPacket(info.Command, _rotation, _mac);
                             break;
-                        case ProjectorParameter.WARP_SLOT:
+                        case ProjectorCommand.WarpSlot:
                             packet = new DataPacket(info.Command, (int)_warpSlot, _mac);
                             break;
                         // Bool fields use the DataPacket bool overload; the int fields above use
                         // the int overload.
-                        case ProjectorParameter.GROUP_3D_ENABLE:
+                        case ProjectorCommand.Enable3D:
                             packet = new DataPacket(info.Command, _3dEnable, _mac);
                             break;
-                        case ProjectorParameter._3D_FRAME_RATE_MULTIPLIER_4K:
+                        case ProjectorCommand.FrameMultiplier3D:
                             packet = new DataPacket(info.Command, (int)_3dFrameMultiplier, _mac);
                             break;
                         // Text-valued parameters send the string at the enum's position in that
                         // parameter's value list. For example, TopAndBottom sends index 3. The
                         // list needs at least as many entries as the enum, otherwise the indexing
                         // throws IndexOutOfRangeException.
-                        case ProjectorParameter._3D_FORMAT_4K:
-                            string[] format_vals = ProjectorParameters.GetParameterValues(ProjectorParameter._3D_FORMAT_4K);
+                        case ProjectorCommand.Format3D:
+                            string[] format_vals = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
                             packet = new DataPacket(info.Command, format_vals[(int)_3dFormat], _mac);
                             break;
-                        case ProjectorParameter._3D_DARK_TIME_4K:
+                        case ProjectorCommand.DarkTime3D:
                             packet = new DataPacket(info.Command, (int)_3dDarkTime, _mac);
                             break;
-                        case ProjectorParameter.GROUP_3D_SYNC_OS:
+                        case ProjectorCommand.SynchOffset3D:
                             packet = new DataPacket(info.Command, _3dSynchOffset, _mac);
                             break;
-                        case ProjectorParameter.GROUP_3D_SYNC_POL_4K:
+                        case ProjectorCommand.SynchPolarity3D:
                             // Same lookup for polarity: Positive sends the first entry and
                             // Negative the second.
-                            string[] polarity_vals = ProjectorParameters.GetParameterValues(ProjectorParameter.GROUP_3D_SYNC_POL_4K);
+                            string[] polarity_vals = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
                             packet = new DataPacket(info.Command, polarity_vals[(int)_3dSynchPolarity], _mac);
                             break;
-                        case ProjectorParameter.GROUP_3D_DOMINANCE_4K:
-                            string[] domin_vals = ProjectorParameters.GetParameterValues(ProjectorParameter.GROUP_3D_DOMINANCE_4K);
+                        case ProjectorCommand.Dominance3D:
+                            string[] domin_vals = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
                             packet = new DataPacket(info.Command, domin_vals[(int)_3dDominance], _mac);
                             break;
-                        // Both lamp mode parameters send the same field. Which one a caller sees
-                        // depends on the lamp count in GetCategoryParameters.
-                        case ProjectorParameter.LAMP_MODE:
-						case ProjectorParameter.LAMP_MODE_4K:
+                        // LampMode sends the stored lamp mode, whatever the lamp count.
+                        case ProjectorCommand.LampMode:
 							packet = new DataPacket(info.Command, _lampMode, _mac);
 							break;
-                        case ProjectorParameter.LAMP_POWER:
+                        case ProjectorCommand.LampPower:
                             packet = new DataPacket(info.Command, _lampPower, _mac);
                             break;
-                        case ProjectorParameter.ORIENTATION:
+                        case ProjectorCommand.Orientation:
 							packet = new DataPacket(info.Command, (int)_orientation, _mac);
                             break;
-						case ProjectorParameter.DIG_DVIBOOST_EQ:
+						case ProjectorCommand.DviBoostEq:
 							packet = new DataPacket(info.Command, _dviBoostEq, _mac);
 							break;
-						case ProjectorParameter.DIG_COLOR_SPACE_4K:
+						case ProjectorCommand.DigitalColorSpace:
 							packet = new DataPacket(info.Command, (int)_digitalColorSpace, _mac);
 							break;
-						case ProjectorParameter.DIG_RANGE_4K:
+						case ProjectorCommand.DigitalRange:
 							packet = new DataPacket(info.Command, (int)_digitalRange, _mac);
 							break;
-						case ProjectorParameter.DIG_PORT_4K:
+						case ProjectorCommand.DviPort:
 							packet = new DataPacket(info.Command, (int)_dviPort, _mac);
 							break;
-						case ProjectorParameter.COLOR_SPACE_COMPRONENT_4K:
+						case ProjectorCommand.ComponentColorSpace:
 							packet = new DataPacket(info.Command, (int)_componentColorSpace, _mac);
 							break;
-						case ProjectorParameter.COMPONENT_MODE:
+						case ProjectorCommand.ComponentSyncType:
 							packet = new DataPacket(info.Command, (int)_componentMode, _mac);
 							break;
-                        case ProjectorParameter.GROUP_3D_STREAM_4K:
+                        case ProjectorCommand.Stream3GSDI:
                             packet = new DataPacket(info.Command, (int)_3gsdiStream, _mac);
                             break;
 						// SHUTTER sends the picture mute flag, which also follows the shutter
 						// state from status.
-						case ProjectorParameter.SHUTTER:
-							packet = new DataPacket(info.Command, _pictureMute, _mac);
+						case ProjectorCommand.Shutter:
+							packet = new DataPacket(info.Command, Shutter, _mac);
 							break;
-						case ProjectorParameter.POWER:
-							packet = new DataPacket(info.Command, _power, _mac);
+						case ProjectorCommand.Power:
+							packet = new DataPacket(info.Command, Power, _mac);
 							break;
-						case ProjectorParameter.DEBUG_RGB_DMD_RED_STATUS:           
+						case ProjectorCommand.RedDmd:           
 							packet = new DataPacket(info.Command, _redDMD, _mac);
 							break;
-						case ProjectorParameter.DEBUG_RGB_DMD_GREEN_STATUS:        
+						case ProjectorCommand.GreenDmd:        
 							packet = new DataPacket(info.Command, _greenDMD, _mac);
 							break;
-						case ProjectorParameter.DEBUG_RGB_DMD_BLUE_STATUS:  
+						case ProjectorCommand.BlueDmd:  
 							packet = new DataPacket(info.Command, _blueDMD, _mac);
 							break;
 
 						// Sends the first eight MCGD values as one comma-separated string, each
 						// with three decimals; for example, 0.5 becomes 0.500.
-						case ProjectorParameter.EXTERNAL_MCGD_CONTROL:
+						case ProjectorCommand.MCGDData:
 							string macsData = $"{ _mcgdData[0]:F3},{ _mcgdData[1]:F3},{ _mcgdData[2]:F3},{ _mcgdData[3]:F3},{ _mcgdData[4]:F3},{ _mcgdData[5]:F3},{ _mcgdData[6]:F3},{ _mcgdData[7]:F3}";
 							packet = new DataPacket(info.Command, macsData, _mac);
 							break;
 						// TCGD writes use the same eight-value, three-decimal form, taken from
 						// indexes 0 to 7 of each buffer.
-						case ProjectorParameter.EXTERNAL_TCGD1_CONTROL:
+						case ProjectorCommand.TCGD1Data:
 							string tcgd1Ddata = $"{ _tcgd1Data[0]:F3},{ _tcgd1Data[1]:F3},{ _tcgd1Data[2]:F3},{ _tcgd1Data[3]:F3},{ _tcgd1Data[4]:F3},{ _tcgd1Data[5]:F3},{ _tcgd1Data[6]:F3},{ _tcgd1Data[7]:F3}";
 							packet = new DataPacket(info.Command, tcgd1Ddata, _mac);
 							break;
-						case ProjectorParameter.EXTERNAL_TCGD2_CONTROL:
+						case ProjectorCommand.TCGD2Data:
 							string tcgd2Data = $"{ _tcgd2Data[0]:F3},{ _tcgd2Data[1]:F3},{ _tcgd2Data[2]:F3},{ _tcgd2Data[3]:F3},{ _tcgd2Data[4]:F3},{ _tcgd2Data[5]:F3},{ _tcgd2Data[6]:F3},{ _tcgd2Data[7]:F3}";
 							packet = new DataPacket(info.Command, tcgd2Data, _mac);
 							break;
-						case ProjectorParameter.GAMUT_TABLE_SELECT:
+						case ProjectorCommand.Gamut:
 							packet = new DataPacket(info.Command, (int)_gamutTable, _mac);
 							break;
 						// Formatter pattern goes out as text. For example, Crosshatch sends the
 						// sixth value-list entry, index 5.
-						case ProjectorParameter.CHESS_PATTERN:
-							string[] underline_value =  ProjectorParameters.GetParameterValues(ProjectorParameter.CHESS_PATTERN);
+						case ProjectorCommand.FormatterPattern:
+							string[] underline_value =  ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern);
 							packet = new DataPacket(info.Command, underline_value[(int)_formatterPattern], _mac);
 							break;
-						case ProjectorParameter.PICTURE_FREEZE:
+						case ProjectorCommand.Freeze:
 							packet = new DataPacket(info.Command, _freeze, _mac);
 							break;
 						// Edge-blend sizes and black levels are sent as plain integers.
-						case ProjectorParameter._2D_BLENDSIZE_LEFT:
+						case ProjectorCommand.EdgeBlendLeft:
 							packet = new DataPacket(info.Command, _edgeBlendL, _mac);
 							break;
-						case ProjectorParameter._2D_BLENDSIZE_TOP:
+						case ProjectorCommand.EdgeBlendTop:
 							packet = new DataPacket(info.Command, _edgeBlendT, _mac);
 							break;
-						case ProjectorParameter._2D_BLENDSIZE_RIGHT:
+						case ProjectorCommand.EdgeBlendRight:
 							packet = new DataPacket(info.Command, _edgeBlendR, _mac);
 							break;
-						case ProjectorParameter._2D_BLENDSIZE_BOTTOM:
+						case ProjectorCommand.EdgeBlendBottom:
 							packet = new DataPacket(info.Command, _edgeBlendB, _mac);
 							break;
-						case ProjectorParameter._2D_BLACKLEVEL_TOP:
+						case ProjectorCommand.EdgeBlendBLUTop:
 							packet = new DataPacket(info.Command, _edgeBlendBluT, _mac);
 							break;
-						case ProjectorParameter._2D_BLACKLEVEL_TOP_LEFT:
+						case ProjectorCommand.EdgeBlendBLUTopLeft:
 							packet = new DataPacket(info.Command, _edgeBlendBluTL, _mac);
 							break;
-						case ProjectorParameter._2D_BLACKLEVEL_TOP_RIGHT:
+						case ProjectorCommand.EdgeBlendBLUTopRight:
 							packet = new DataPacket(info.Command, _edgeBlendBluTR, _mac);
 							break;
 						// The middle-left and middle-right black levels are written through the
 						// TOP_MIDDLE parameters.
-						case ProjectorParameter._2D_BLACKLEVEL_TOP_MIDDLE_LEFT:
+						case ProjectorCommand.EdgeBlendBLUMiddleLeft:
 							packet = new DataPacket(info.Command, _edgeBlendBluML, _mac);
 							break;
-						case ProjectorParameter._2D_BLACKLEVEL_TOP_MIDDLE_RIGHT:
+						case ProjectorCommand.EdgeBlendBLUMiddleRight:
 							packet = new DataPacket(info.Command, _edgeBlendBluMR, _mac);
 							break;						
-						case ProjectorParameter._2D_BLACKLEVEL_BOTTOM:
+						case ProjectorCommand.EdgeBlendBLUBottom:
 							packet = new DataPacket(info.Command, _edgeBlendBluB, _mac);
 							break;
-						case ProjectorParameter._2D_BLACKLEVEL_BOTTOM_LEFT:
+						case ProjectorCommand.EdgeBlendBLUBottomLeft:
 							packet = new DataPacket(info.Command, _edgeBlendBluBL, _mac);
 							break;
-						case ProjectorParameter._2D_BLACKLEVEL_BOTTOM_RIGHT:
+						case ProjectorCommand.EdgeBlendBLUBottomRight:
 							packet = new DataPacket(info.Command, _edgeBlendBluBR, _mac);
 							break;
                         // Reduced-region corners go out one coordinate per packet, X and Y for
                         // each corner separately.
-                        case ProjectorParameter._2D_MODE_REDUCED_REGION_TL_X:
+                        case ProjectorCommand.EdgeBlendBLUX1:
 							packet = new DataPacket(info.Command, _edgeBlendBluReducedTLXY1.X, _mac);
 							break;
-                        case ProjectorParameter._2D_MODE_REDUCED_REGION_TL_Y:
+                        case ProjectorCommand.EdgeBlendBLUY1:
 							packet = new DataPacket(info.Command, _edgeBlendBluReducedTLXY1.Y, _mac);
 							break;
-                        case ProjectorParameter._2D_MODE_REDUCED_REGION_TR_X:
+                        case ProjectorCommand.EdgeBlendBLUX2:
 							packet = new DataPacket(info.Command, _edgeBlendBluReducedTRXY2.X, _mac);
 							break;
-                        case ProjectorParameter._2D_MODE_REDUCED_REGION_TR_Y:
+                        case ProjectorCommand.EdgeBlendBLUY2:
 							packet = new DataPacket(info.Command, _edgeBlendBluReducedTRXY2.Y, _mac);
 							break;
-                        case ProjectorParameter._2D_MODE_REDUCED_REGION_BL_X:
+                        case ProjectorCommand.EdgeBlendBLUX3:
 							packet = new DataPacket(info.Command, _edgeBlendBluReducedBLXY3.X, _mac);
 							break;
-                        case ProjectorParameter._2D_MODE_REDUCED_REGION_BL_Y:
+                        case ProjectorCommand.EdgeBlendBLUY3:
 							packet = new DataPacket(info.Command, _edgeBlendBluReducedBLXY3.Y, _mac);
 							break;
-                        case ProjectorParameter._2D_MODE_REDUCED_REGION_BR_X:
+                        case ProjectorCommand.EdgeBlendBLUX4:
 							packet = new DataPacket(info.Command, _edgeBlendBluReducedBRXY4.X, _mac);
 							break;
-                        case ProjectorParameter._2D_MODE_REDUCED_REGION_BR_Y:
+                        case ProjectorCommand.EdgeBlendBLUY4:
 							packet = new DataPacket(info.Command, _edgeBlendBluReducedBRXY4.Y, _mac);
 							break;
-                        case ProjectorParameter._2D_MODE_REDUCED_WIDTH:
+                        case ProjectorCommand.EdgeBlendBLUUnBlended:
                             packet = new DataPacket(info.Command, _edgeBlendBluUnblended, _mac);
                             break;
-						case ProjectorParameter._2D_MODE_REDUCED_BLEND:
+						case ProjectorCommand.EdgeBlendBlending:
 							packet = new DataPacket(info.Command, (int)_edgeBlendBlending, _mac);
 							break;
-						case ProjectorParameter._2D_ARRAY_SEGMENTATION:
+						case ProjectorCommand.Segmentation:
 							packet = new DataPacket(info.Command, _segmentation, _mac);
 							break;
 						// Row sends _arrayWidth and column sends _arrayHeight, the same pairing
 						// used on the reply side.
-						case ProjectorParameter._2D_ARRAY_ROW:
+						case ProjectorCommand.ArrayWidth:
 							packet = new DataPacket(info.Command, _arrayWidth, _mac);
 							break;
-						case ProjectorParameter._2D_ARRAY_COLUMN:
+						case ProjectorCommand.ArrayHeight:
 							packet = new DataPacket(info.Command, _arrayHeight, _mac);
 							break;
                         // _2D_PROJECTOR carries _arrayHSet and _2D_SCREEN carries _arrayVSet.
-                        case ProjectorParameter._2D_PROJECTOR:
+                        case ProjectorCommand.ArrayHSet:
 							packet = new DataPacket(info.Command, _arrayHSet, _mac);
 							break;
-                        case ProjectorParameter._2D_SCREEN:
+                        case ProjectorCommand.ArrayVSet:
 							packet = new DataPacket(info.Command, _arrayVSet, _mac);
 							break;
-						case ProjectorParameter.VGA_SAMPLES:
+						case ProjectorCommand.VGASamples:
 							packet = new DataPacket(info.Command, _vgaSamples, _mac);
 							break;
-						case ProjectorParameter.VGA_PHASE:
+						case ProjectorCommand.VGAPhase:
 							packet = new DataPacket(info.Command, _vgaPhase, _mac);
 							break;
-						case ProjectorParameter.OVER_SCAN:
+						case ProjectorCommand.Overscan:
 							packet = new DataPacket(info.Command, (int)_overScan, _mac);
 							break;
-						case ProjectorParameter.PIP_INPUT:
+						case ProjectorCommand.PipInput:
 							packet = new DataPacket(info.Command, (int)_pipInput, _mac);
 							break;
-						case ProjectorParameter.PIP_MODE:
+						case ProjectorCommand.PipMode:
 							packet = new DataPacket(info.Command, (int)_pipMode, _mac);
 							break;
-						case ProjectorParameter.PIP_SIZE:
+						case ProjectorCommand.PipSize:
 							packet = new DataPacket(info.Command, (int)_pipSize, _mac);
 							break;
-						case ProjectorParameter.PIP_POSITION:
+						case ProjectorCommand.PipPosition:
 							packet = new DataPacket(info.Command, (int)_pipPosition, _mac);
 							break;
-						case ProjectorParameter.PIP_POSITION_H:
+						case ProjectorCommand.PipHPosition:
 							packet = new DataPacket(info.Command, _pipHposition, _mac);
 							break;
-						case ProjectorParameter.PIP_POSITION_V:
+						case ProjectorCommand.PipVPosition:
 							packet = new DataPacket(info.Command, _pipVposition, _mac);
 							break;
-						case ProjectorParameter.SYSTEM_CONFIG:
+						case ProjectorCommand.SystemConfig:
 							packet = new DataPacket(info.Command, (int)_systemConfig, _mac);
 							break;
-						case ProjectorParameter.DEBUG_ADJUST_DETAIL:
+						case ProjectorCommand.Detail:
 							packet = new DataPacket(info.Command, _detail, _mac);
 							break;
 						// Luma sharpness goes out under the sharpness mode parameter as its member
 						// position.
-						case ProjectorParameter.SHARPNESSMODE_4K:
+						case ProjectorCommand.LumaSharpness:
                             packet = new DataPacket(info.Command, (int)_ltiLevel, _mac);
 							break;    
-						case ProjectorParameter.CTI_LEVEL_4K:
+						case ProjectorCommand.ChromaSharpness:
 							packet = new DataPacket(info.Command, (int)_ctiLevel, _mac);
 							break;
-						case ProjectorParameter.TNR_LEVEL_4K:
+						case ProjectorCommand.RecursiveNR:
 							packet = new DataPacket(info.Command, (int)_trnrLevel, _mac);
 							break;
-						case ProjectorParameter.MTR_LEVEL_4K:
+						case ProjectorCommand.MosquitoNR:
 							packet = new DataPacket(info.Command, (int)_mnrLevel, _mac);
 							break;
 						// CCS is sent as 1 or 0, matching the reply side, which treats only 1 as
 						// enabled.
-						case ProjectorParameter.CCS_ENABLE:
+						case ProjectorCommand.CCSEnabled:
 							packet = new DataPacket(info.Command, _ccsEnabled ? 1 : 0, _mac);
 							break;
-						case ProjectorParameter.LATENCY:
+						case ProjectorCommand.Latency:
 							packet = new DataPacket(info.Command, (int)_displayMode, _mac);
 							break;
 						// S-curve power goes out under the SAG control parameter.
-						case ProjectorParameter.SAGCONTROL:
+						case ProjectorCommand.SCurvePower:
 							packet = new DataPacket(info.Command, _scurvePower, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_POSITION_ENABLE:
+						case ProjectorCommand.SizePosEnable:
 							packet = new DataPacket(info.Command, _sizeposEnable, _mac);
 							break;
 						// Scope goes out as a value-list string: Global sends the first entry and
 						// PerInput the second.
-						case ProjectorParameter._2D_IN_SIZE_POSITION_SETTING:
-							string[] sizePosVal =  ProjectorParameters.GetParameterValues(ProjectorParameter._2D_IN_SIZE_POSITION_SETTING);
+						case ProjectorCommand.SizePosScope:
+							string[] sizePosVal =  ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
 							packet = new DataPacket(info.Command, sizePosVal[(int)_sizePosScope], _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_POSITION_LOCK:
+						case ProjectorCommand.SizePosAspectLock:
 							packet = new DataPacket(info.Command, _sizePosAspectLock, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_H_SIZE:
+						case ProjectorCommand.HSize:
 							packet = new DataPacket(info.Command, _horzSize, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_V_SIZE:
+						case ProjectorCommand.VSize:
 							packet = new DataPacket(info.Command, _vertSize, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_BLANKING:
+						case ProjectorCommand.BlankingEnable:
 							packet = new DataPacket(info.Command, _enableBlanking, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_BLANK_TOP:
+						case ProjectorCommand.BlankingTop:
 							packet = new DataPacket(info.Command, _blankingT, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_BLANK_BOTTOM:
+						case ProjectorCommand.BlankingBottom:
 							packet = new DataPacket(info.Command, _blankingB, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_BLANK_LEFT:
+						case ProjectorCommand.BlankingLeft:
 							packet = new DataPacket(info.Command, _blankingL, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_BLANK_RIGHT:
+						case ProjectorCommand.BlankingRight:
 							packet = new DataPacket(info.Command, _blankingR, _mac);
 							break;
-						case ProjectorParameter._2D_IN_SIZE_IR_POSITION:
+						case ProjectorCommand.IRAddress:
 							packet = new DataPacket(info.Command, _irAddress, _mac);
 							break;
 						// Brightness mode goes out as value-list text indexed by the
 						// CompensationMode number, so that number must stay within the list.
-						case ProjectorParameter.LAMP_BRIGHTNESSMODE_4K:
-							string[] brightnessModeval = ProjectorParameters.GetParameterValues(ProjectorParameter.LAMP_BRIGHTNESSMODE_4K);
+						case ProjectorCommand.CompensationMode:
+							string[] brightnessModeval = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
 							packet = new DataPacket(info.Command, brightnessModeval[(int)_compensationMode], _mac);
 							break;
-						case ProjectorParameter.LAMP_TARGET_4K:
+						case ProjectorCommand.Compensation:
 							packet = new DataPacket(info.Command, _compensation, _mac);
 							break;
-						case ProjectorParameter.LAMP_COOLING_MODE_4K:
+						case ProjectorCommand.Conditioning:
 							packet = new DataPacket(info.Command, _conditioning, _mac);
 							break;
 						// For example, VerticalBend sends the second entry of the 2D mode value
 						// list.
-						case ProjectorParameter._2D_MODE:
-							string[] vertModeVal =  ProjectorParameters.GetParameterValues(ProjectorParameter._2D_MODE);
+						case ProjectorCommand.VerticalMode:
+							string[] vertModeVal =  ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
 							packet = new DataPacket(info.Command, vertModeVal[(int)_verticalMode], _mac);
 							break;
 						// Network values are sent as stored. An address never read or set is the
 						// empty string after ResetDefaults.
-						case ProjectorParameter.SYSTEM_CONTROL_IP_ADDR:
+						case ProjectorCommand.ControlIP:
 							packet = new DataPacket(info.Command, _controlIP, _mac);
 							break;
-						case ProjectorParameter.SYSTEM_CONTROL_IP_ADDR_SM:
+						case ProjectorCommand.ControlSubnet:
 							packet = new DataPacket(info.Command, _controlSubnet, _mac);
 							break;
-						case ProjectorParameter.SYSTEM_CONTROL_IP_ADDR_DHCP:
+						case ProjectorCommand.ControlDHCP:
 							packet = new DataPacket(info.Command, _controlDHCP, _mac);
 							break;
-						case ProjectorParameter.SYSTEM_LAN_IP_ADDR:
+						case ProjectorCommand.LanIP:
 							packet = new DataPacket(info.Command, _lanIP, _mac);
 							break;
-						case ProjectorParameter.SYSTEM_LAN_IP_ADDR_SM:
+						case ProjectorCommand.LanSubnet:
 							packet = new DataPacket(info.Command, _lanSubnet, _mac);
 							break;
-						case ProjectorParameter.SYSTEM_LAN_IP_ADDR_DHCP:
+						case ProjectorCommand.LanDHCP:
 							packet = new DataPacket(info.Command, _lanDHCP, _mac);
 							break;
 						// Warp input text comes from the same value list the reply side matches
 						// against.
-						case ProjectorParameter.WARP_INPUT_4K:
-							string[] warpInputVal = ProjectorParameters.GetParameterValues(ProjectorParameter.WARP_INPUT_4K);
+						case ProjectorCommand.WarpInput:
+							string[] warpInputVal = ProjectorParameters.GetParameterValues(ProjectorCommand.WarpInput);
 							packet = new DataPacket(info.Command, warpInputVal[(int)_warpInput], _mac);
 							break;
-                        case ProjectorParameter.WARPFREEZE:
+                        case ProjectorCommand.WarpFreeze:
 							packet = new DataPacket(info.Command, _warpFreeze, _mac);
 							break;
-						case ProjectorParameter.WARPOVERLAY:
+						case ProjectorCommand.WarpOverlay:
 							packet = new DataPacket(info.Command, _warpOverlay, _mac);
 							break;
 						#endregion
@@ -2384,13 +2388,13 @@ namespace DRATEREX.Projector.Insight4KLaser
 			// Only power and shutter are taken from status. Checking before assigning gives the
 			// same result as assigning directly. Other fields change only through replies, setters
 			// and group mappings.
-			if (_power != status.Power) 
+			if (Power != status.Power) 
 			{
-				_power = status.Power;
+				Power = status.Power;
 			}
-			if (_pictureMute != status.Shutter) 
+			if (Shutter != status.Shutter) 
             {
-                _pictureMute = status.Shutter;
+                Shutter = status.Shutter;
             }
 		}
         #endregion
@@ -2398,6 +2402,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 
 
 		#region Properties
+#if false
 		/// <summary>
 		/// Gets the <see cref="P:DRATEREX.Projector.Projector.MAC"/> address of the projector.
 		/// </summary>
@@ -2406,6 +2411,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 			// Null for an instance created without projector information.
 			get { return _mac; }
 		}
+#endif
 
 		/// <summary>
 		/// Gets a boolean value indicating whether the projector is a 3D device.
@@ -2613,6 +2619,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 			get { return _lamp4Strikes; }
 		}
 
+#if false
 		/// <summary>
 		/// Gets or sets a value indicating whether the projector is in the ON state.
 		/// </summary>
@@ -2623,6 +2630,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 			get { return _power; }
 			set { _power = value; }
 		}
+#endif
 
 		/// <summary>
 		/// Gets or Sets the 3D Frame multiplier mode
@@ -2804,6 +2812,7 @@ namespace DRATEREX.Projector.Insight4KLaser
             set { _3gsdiStream = value; }
         }
 
+#if false
 		/// <summary>
 		/// Gets or Sets a value indicating whether the image is muted (hidden).
 		/// </summary>
@@ -2814,6 +2823,7 @@ namespace DRATEREX.Projector.Insight4KLaser
             get { return _pictureMute; }
             set { _pictureMute = value; }
         }
+#endif
 
 		/// <summary>
 		/// Gets or Sets a value indicating the MCGD/TCGD preset color gamut.
@@ -2826,6 +2836,7 @@ namespace DRATEREX.Projector.Insight4KLaser
             set { _gamutTable = value; }
         }
 
+#if false
 		/// <summary>
 		/// Gets the model name of the projector.
 		/// </summary>
@@ -2835,7 +2846,9 @@ namespace DRATEREX.Projector.Insight4KLaser
 			// reply.
 			get { return _modelName; }
 		}
+#endif
 
+#if false
 		/// <summary>
 		/// Gets the model of the projector.
 		/// </summary>
@@ -2843,7 +2856,9 @@ namespace DRATEREX.Projector.Insight4KLaser
 		{
 			get { return _modelType; }
 		}
+#endif
 
+#if false
 		/// <summary>
         /// Gets the serial number of the projector.
         /// </summary>
@@ -2851,6 +2866,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         {
             get { return _serialNo; }
         }
+#endif
 
 		/// <summary>
 		/// Gets or sets the upper left point of the 4 corner geometry adjustment.

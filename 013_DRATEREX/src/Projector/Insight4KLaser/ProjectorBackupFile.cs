@@ -11,8 +11,10 @@
 using System;
 using System.Text;
 using System.Xml;
+using DRATEREX.Tools;
+using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
     /// <summary>
     /// Handles functionality to backup and restore projector settings
@@ -136,104 +138,104 @@ namespace DRATEREX.Projector.Insight4KLaser
             // This Mac attribute is the one value ReadSettings checks before applying any setting.
             writer.WriteAttributeString(ATTRIBUTE_PROJ_MAC, projector.Information.MAC);
             //
-            WriteParameter(writer, ProjectorParameter.SYSCONF, projector.SystemConfig);
+            WriteParameter(writer, ProjectorCommand.SystemConfig, projector.SystemConfig);
             // Input is an int here, so the int overload writes it as a number; ReadSettings turns
             // that number back through Enum.Parse with Input3D.
-            WriteParameter(writer, ProjectorParameter.INPUT, projector.Input);
-            WriteParameter(writer, ProjectorParameter.GAMUT_SEL, projector.GamutTable);
-            WriteParameter(writer, ProjectorParameter.ORIENTATION, projector.Orientation);
-            WriteParameter(writer, ProjectorParameter.PATTERN_GEN, projector.FormatterPattern);
-            WriteParameter(writer, ProjectorParameter.PATTERN, projector.TestPattern);
+            WriteParameter(writer, ProjectorCommand.Input, projector.Input);
+            WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
+            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.FormatterPattern, projector.FormatterPattern);
+            WriteParameter(writer, ProjectorCommand.TestPattern, projector.TestPattern);
             // The lamp mode goes under a different parameter name depending on LampCount, and
             // ReadSettings repeats the same test to pick the matching name and enum type.
             if (projector.LampCount == 4)
-                WriteParameter(writer, ProjectorParameter.LAMP_MODE_4, projector.LampMode);
+                WriteParameter(writer, ProjectorCommand.LampCount, projector.LampMode);
             else
-                WriteParameter(writer, ProjectorParameter.LAMP_MODE_2, projector.LampMode);
-            WriteParameter(writer, ProjectorParameter.LAMP_POWER, projector.LampPower);
-            WriteParameter(writer, ProjectorParameter.RED_DMD, projector.RedDMD);
-            WriteParameter(writer, ProjectorParameter.GREEN_DMD, projector.GreenDMD);
-            WriteParameter(writer, ProjectorParameter.BLUE_DMD, projector.BlueDMD);
+                WriteParameter(writer, ProjectorCommand.LampMode, projector.LampMode);
+            WriteParameter(writer, ProjectorCommand.LampPower, projector.LampPower);
+            WriteParameter(writer, ProjectorCommand.RedDmd, projector.RedDMD);
+            WriteParameter(writer, ProjectorCommand.GreenDmd, projector.GreenDMD);
+            WriteParameter(writer, ProjectorCommand.BlueDmd, projector.BlueDMD);
             // The 3D block is conditional, so files from 3D and non-3D units contain different
             // element sequences from this point on.
             if (projector.Is3DProjector)
             {
-                WriteParameter(writer, ProjectorParameter.DT_3D, projector.DarkTime3D);
-                WriteParameter(writer, ProjectorParameter.OFF_3D, projector.SynchOffset3D);
-                WriteParameter(writer, ProjectorParameter.POL_3D, projector.SynchPolarity3D);
+                WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
+                WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+                WriteParameter(writer, ProjectorCommand.SynchPolarity3D, projector.SynchPolarity3D);
             }
-            WriteParameter(writer, ProjectorParameter.GAMMA, projector.Gamma);
-            WriteParameter(writer, ProjectorParameter.SIZE_POS_SCOPE, projector.SizePositionScope);
-            WriteParameter(writer, ProjectorParameter.OFFSET_H, projector.HorzKeystone);
-            WriteParameter(writer, ProjectorParameter.OFFSET_V, projector.VertKeystone);
-            WriteParameter(writer, ProjectorParameter.GEOM_ENGINE, projector.GeometryEngine);
-            WriteParameter(writer, ProjectorParameter.WARP_SLOT, projector.WarpSlot);
-            WriteParameter(writer, ProjectorParameter.PINBARREL, projector.PinBarrel);
-            WriteParameter(writer, ProjectorParameter.ROTN_IMAGE, projector.Rotation);
+            WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
+            WriteParameter(writer, ProjectorCommand.SizePosScope, projector.SizePositionScope);
+            WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
+            WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
+            WriteParameter(writer, ProjectorCommand.GeometryEngine, projector.GeometryEngine);
+            WriteParameter(writer, ProjectorCommand.WarpSlot, projector.WarpSlot);
+            WriteParameter(writer, ProjectorCommand.PinBarrel, projector.PinBarrel);
+            WriteParameter(writer, ProjectorCommand.Rotation, projector.Rotation);
             // Each corner point is split into separate horizontal and vertical int parameters;
             // ReadSettings rebuilds the Point from each consecutive pair.
-            WriteParameter(writer, ProjectorParameter.IMAGE_1_POS_HORZ, projector.Corner4UL.X);
-            WriteParameter(writer, ProjectorParameter.IMAGE_1_POS_VERT, projector.Corner4UL.Y);
-            WriteParameter(writer, ProjectorParameter.IMAGE_2_POS_HORZ, projector.Corner4UR.X);
-            WriteParameter(writer, ProjectorParameter.IMAGE_2_POS_VERT, projector.Corner4UR.Y);
-            WriteParameter(writer, ProjectorParameter.IMAGE_3_POS_HORZ, projector.Corner4LL.X);
-            WriteParameter(writer, ProjectorParameter.IMAGE_3_POS_VERT, projector.Corner4LL.Y);
-            WriteParameter(writer, ProjectorParameter.IMAGE_4_POS_HORZ, projector.Corner4LR.X);
-            WriteParameter(writer, ProjectorParameter.IMAGE_4_POS_VERT, projector.Corner4LR.Y);
-            WriteParameter(writer, ProjectorParameter.DVI_BOOST_EQ, projector.DviBoostEq);
-            WriteParameter(writer, ProjectorParameter.DVI_COLOR_SPACE, projector.DigitalColorSpace);
-            WriteParameter(writer, ProjectorParameter.DVI_SYNC_TYPE, projector.DigitalRange);
-            WriteParameter(writer, ProjectorParameter.DVI_PORT, projector.DviPort);
-            WriteParameter(writer, ProjectorParameter.COMP_COLOR_SPACE, projector.ComponentColorSpace);
-            WriteParameter(writer, ProjectorParameter.COMP_SYNC_TYPE, projector.ComponentSyncType);
-            WriteParameter(writer, ProjectorParameter.SDI_3G, projector.Stream3GSDI);
-            WriteParameter(writer, ProjectorParameter.EB_TOP, projector.EdgeBlendT);
-            WriteParameter(writer, ProjectorParameter.EB_BOTTOM, projector.EdgeBlendB);
-            WriteParameter(writer, ProjectorParameter.EB_LEFT, projector.EdgeBlendL);
-            WriteParameter(writer, ProjectorParameter.EB_RIGHT, projector.EdgeBlendR);
-            WriteParameter(writer, ProjectorParameter.BEB_TOP, projector.EdgeBlendBluT);
-            WriteParameter(writer, ProjectorParameter.BEB_TOPLEFT, projector.EdgeBlendBluTL);
-            WriteParameter(writer, ProjectorParameter.BEB_TOPRIGHT, projector.EdgeBlendBluTR);
-            WriteParameter(writer, ProjectorParameter.BEB_BOTTOM, projector.EdgeBlendBluB);
-            WriteParameter(writer, ProjectorParameter.BEB_BOTTOMLEFT, projector.EdgeBlendBluBL);
-            WriteParameter(writer, ProjectorParameter.BEB_BOTTOMRIGHT, projector.EdgeBlendBluBR);
-            WriteParameter(writer, ProjectorParameter.BEB_UNBLENDED, projector.EdgeBlendBluUnblended);
-            WriteParameter(writer, ProjectorParameter.BEB_MIDDLE_L, projector.EdgeBlendBluMiddleL);
-            WriteParameter(writer, ProjectorParameter.BEB_MIDDLE_R, projector.EdgeBlendBluMiddleR);
+            WriteParameter(writer, ProjectorCommand.Corner4ULX, projector.Corner4UL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4ULY, projector.Corner4UL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4URX, projector.Corner4UR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4URY, projector.Corner4UR.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LLX, projector.Corner4LL.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LLY, projector.Corner4LL.Y);
+            WriteParameter(writer, ProjectorCommand.Corner4LRX, projector.Corner4LR.X);
+            WriteParameter(writer, ProjectorCommand.Corner4LRY, projector.Corner4LR.Y);
+            WriteParameter(writer, ProjectorCommand.DviBoostEq, projector.DviBoostEq);
+            WriteParameter(writer, ProjectorCommand.DigitalColorSpace, projector.DigitalColorSpace);
+            WriteParameter(writer, ProjectorCommand.DigitalRange, projector.DigitalRange);
+            WriteParameter(writer, ProjectorCommand.DviPort, projector.DviPort);
+            WriteParameter(writer, ProjectorCommand.ComponentColorSpace, projector.ComponentColorSpace);
+            WriteParameter(writer, ProjectorCommand.ComponentSyncType, projector.ComponentSyncType);
+            WriteParameter(writer, ProjectorCommand.Stream3GSDI, projector.Stream3GSDI);
+            WriteParameter(writer, ProjectorCommand.EB_Top, projector.EdgeBlendT);
+            WriteParameter(writer, ProjectorCommand.EB_Bottom, projector.EdgeBlendB);
+            WriteParameter(writer, ProjectorCommand.EB_Left, projector.EdgeBlendL);
+            WriteParameter(writer, ProjectorCommand.EB_Right, projector.EdgeBlendR);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTop, projector.EdgeBlendBluT);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopLeft, projector.EdgeBlendBluTL);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUTopRight, projector.EdgeBlendBluTR);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottom, projector.EdgeBlendBluB);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomLeft, projector.EdgeBlendBluBL);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUBottomRight, projector.EdgeBlendBluBR);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUUnBlended, projector.EdgeBlendBluUnblended);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleLeft, projector.EdgeBlendBluMiddleL);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUMiddleRight, projector.EdgeBlendBluMiddleR);
             // The reduced blend corners use the same X-then-Y pairing as the image corners.
-            WriteParameter(writer, ProjectorParameter.BEB_REDUCED_TL_X, projector.EdgeBlendBluReducedTLXY1.X);
-            WriteParameter(writer, ProjectorParameter.BEB_REDUCED_TL_Y, projector.EdgeBlendBluReducedTLXY1.Y);
-            WriteParameter(writer, ProjectorParameter.BEB_REDUCED_TR_X, projector.EdgeBlendBluReducedTRXY2.X);
-            WriteParameter(writer, ProjectorParameter.BEB_REDUCED_TR_Y, projector.EdgeBlendBluReducedTRXY2.Y);
-            WriteParameter(writer, ProjectorParameter.BEB_REDUCED_BL_X, projector.EdgeBlendBluReducedBLXY3.X);
-            WriteParameter(writer, ProjectorParameter.BEB_REDUCED_BL_Y, projector.EdgeBlendBluReducedBLXY3.Y);
-            WriteParameter(writer, ProjectorParameter.BEB_REDUCED_BR_X, projector.EdgeBlendBluReducedBRXY4.X);
-            WriteParameter(writer, ProjectorParameter.BEB_REDUCED_BR_Y, projector.EdgeBlendBluReducedBRXY4.Y);
-            WriteParameter(writer, ProjectorParameter.BLENDING, projector.EdgeBlendBlending);
-            WriteParameter(writer, ProjectorParameter.SCURVE_WP, projector.ScurvePower);
-            WriteParameter(writer, ProjectorParameter.SEGMENTATION, projector.Segmentation);
-            WriteParameter(writer, ProjectorParameter.ARRAY_HEIGHT, projector.ArrayHeight);
-            WriteParameter(writer, ProjectorParameter.ARRAY_WIDTH, projector.ArrayWidth);
-            WriteParameter(writer, ProjectorParameter.ARRAY_H_SET, projector.ArrayHSet);
-            WriteParameter(writer, ProjectorParameter.ARRAY_V_SET, projector.ArrayVSet);
-            WriteParameter(writer, ProjectorParameter.PIP_INPUT, projector.PipInput);
-            WriteParameter(writer, ProjectorParameter.PIP_MODE, projector.PipMode);
-            WriteParameter(writer, ProjectorParameter.PIP_SIZE, projector.PipSize);
-            WriteParameter(writer, ProjectorParameter.PIP_POSN, projector.PipPosition);
-            WriteParameter(writer, ProjectorParameter.PIP_H_POSN, projector.PipHposition);
-            WriteParameter(writer, ProjectorParameter.PIP_V_POSN, projector.PipVposition);
-            WriteParameter(writer, ProjectorParameter.IMAGE_LATENCY, projector.Latency);
-            WriteParameter(writer, ProjectorParameter.ENABLE_BLANKING, projector.EnableBlanking);
-            WriteParameter(writer, ProjectorParameter.BLANKING_T, projector.BlankingT);
-            WriteParameter(writer, ProjectorParameter.BLANKING_B, projector.BlankingB);
-            WriteParameter(writer, ProjectorParameter.BLANKING_L, projector.BlankingL);
-            WriteParameter(writer, ProjectorParameter.BLANKING_R, projector.BlankingR);
-            WriteParameter(writer, ProjectorParameter.VERTICAL_MODE, projector.VerticalMode);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX1, projector.EdgeBlendBluReducedTLXY1.X);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY1, projector.EdgeBlendBluReducedTLXY1.Y);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX2, projector.EdgeBlendBluReducedTRXY2.X);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY2, projector.EdgeBlendBluReducedTRXY2.Y);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX3, projector.EdgeBlendBluReducedBLXY3.X);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY3, projector.EdgeBlendBluReducedBLXY3.Y);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUX4, projector.EdgeBlendBluReducedBRXY4.X);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBLUY4, projector.EdgeBlendBluReducedBRXY4.Y);
+            WriteParameter(writer, ProjectorCommand.EdgeBlendBlending, projector.EdgeBlendBlending);
+            WriteParameter(writer, ProjectorCommand.SCurvePower, projector.ScurvePower);
+            WriteParameter(writer, ProjectorCommand.Segmentation, projector.Segmentation);
+            WriteParameter(writer, ProjectorCommand.ArrayHeight, projector.ArrayHeight);
+            WriteParameter(writer, ProjectorCommand.ArrayWidth, projector.ArrayWidth);
+            WriteParameter(writer, ProjectorCommand.ArrayHSet, projector.ArrayHSet);
+            WriteParameter(writer, ProjectorCommand.ArrayVSet, projector.ArrayVSet);
+            WriteParameter(writer, ProjectorCommand.PipInput, projector.PipInput);
+            WriteParameter(writer, ProjectorCommand.PipMode, projector.PipMode);
+            WriteParameter(writer, ProjectorCommand.PipSize, projector.PipSize);
+            WriteParameter(writer, ProjectorCommand.PipPosition, projector.PipPosition);
+            WriteParameter(writer, ProjectorCommand.PipHPosition, projector.PipHposition);
+            WriteParameter(writer, ProjectorCommand.PipVPosition, projector.PipVposition);
+            WriteParameter(writer, ProjectorCommand.Latency, projector.Latency);
+            WriteParameter(writer, ProjectorCommand.BlankingEnable, projector.EnableBlanking);
+            WriteParameter(writer, ProjectorCommand.BlankingT, projector.BlankingT);
+            WriteParameter(writer, ProjectorCommand.BlankingB, projector.BlankingB);
+            WriteParameter(writer, ProjectorCommand.BlankingL, projector.BlankingL);
+            WriteParameter(writer, ProjectorCommand.BlankingR, projector.BlankingR);
+            WriteParameter(writer, ProjectorCommand.VerticalMode, projector.VerticalMode);
             // The three gain tables are float arrays and use the array overload, which packs each
             // table into Count plus numbered attributes on one element.
-            WriteParameter(writer, ProjectorParameter.TI_TCGD_GAIN_LUT, projector.Tcgd1Data);
-            WriteParameter(writer, ProjectorParameter.TI2_TCGD_GAIN_LUT, projector.Tcgd2Data);
-            WriteParameter(writer, ProjectorParameter.MTX_CPIPE_GAIN_LUT, projector.McgdData);
+            WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
             // Closing Projector here lets SaveSettings close Backup with its own WriteEndElement.
             writer.WriteEndElement();
         }
@@ -258,25 +260,25 @@ namespace DRATEREX.Projector.Insight4KLaser
                     reader.Read();
                     // From here each line consumes the next Parameter, so this sequence must match
                     // WriteSettings element for element.
-                    projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorParameter.SYSCONF, typeof(SystemConfig));
+                    projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
                     // The value was saved as a plain number; Enum.Parse accepts numeric text,
                     // giving an Input3D that is cast back to int for the property.
-                    projector.Input = (int)ReadEnumParameter(reader, ProjectorParameter.INPUT, typeof(Input3D));
-                    projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorParameter.GAMUT_SEL, typeof(Gamut));
-                    projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorParameter.ORIENTATION, typeof(Orientation));
-                    projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader, ProjectorParameter.PATTERN_GEN, typeof(FormatterPattern));
-                    projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorParameter.PATTERN, typeof(TestPattern));
+                    projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(Input3D));
+                    projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(Gamut));
+                    projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
+                    projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader, ProjectorCommand.FormatterPattern, typeof(FormatterPattern));
+                    projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern));
                     // Uses the restoring projector's LampCount to choose the parameter name and
                     // enum. It must agree with the unit that saved the file; otherwise the names
                     // differ and the helper returns null instead of a parsed mode.
                     if (projector.LampCount == 4)
-                        projector.LampMode = (int)ReadEnumParameter(reader, ProjectorParameter.LAMP_MODE_4, typeof(Lamp4Mode));
+                        projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.LampCount, typeof(Lamp4Mode));
                     else
-                        projector.LampMode = (int)ReadEnumParameter(reader, ProjectorParameter.LAMP_MODE_2, typeof(Lamp2Mode));
-                    projector.LampPower = ReadIntParameter(reader, ProjectorParameter.LAMP_POWER);
-                    projector.RedDMD = ReadBoolParameter(reader, ProjectorParameter.RED_DMD);
-                    projector.GreenDMD = ReadBoolParameter(reader, ProjectorParameter.GREEN_DMD);
-                    projector.BlueDMD = ReadBoolParameter(reader, ProjectorParameter.BLUE_DMD);
+                        projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.LampMode, typeof(Lamp2Mode));
+                    projector.LampPower = ReadIntParameter(reader, ProjectorCommand.LampPower);
+                    projector.RedDMD = ReadBoolParameter(reader, ProjectorCommand.RedDmd);
+                    projector.GreenDMD = ReadBoolParameter(reader, ProjectorCommand.GreenDmd);
+                    projector.BlueDMD = ReadBoolParameter(reader, ProjectorCommand.BlueDmd);
                     // Same condition as in WriteSettings. If Is3DProjector disagrees with the
                     // saved file, later reads fall out of step. For example, a file saved by a 3D
                     // unit and read by a non-3D one gives the GAMMA read the DT_3D element, and
@@ -284,91 +286,91 @@ namespace DRATEREX.Projector.Insight4KLaser
                     // default.
                     if (projector.Is3DProjector)
                     {
-                        projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(reader, ProjectorParameter.DT_3D, typeof(DarkTime3D));
-                        projector.SynchOffset3D = ReadIntParameter(reader, ProjectorParameter.OFF_3D);
-                        projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorParameter.POL_3D, typeof(SynchPolarity3D));
+                        projector.DarkTime3D = (DarkTime3D)ReadEnumParameter(reader, ProjectorCommand.DarkTime3D, typeof(DarkTime3D));
+                        projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+                        projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                     }
-                    projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorParameter.GAMMA, typeof(Gamma));
-                    projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorParameter.SIZE_POS_SCOPE, typeof(SizePosScope));
-                    projector.HorzKeystone = ReadIntParameter(reader, ProjectorParameter.OFFSET_H);
-                    projector.VertKeystone = ReadIntParameter(reader, ProjectorParameter.OFFSET_V);
-                    projector.GeometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)ReadEnumParameter(reader, ProjectorParameter.GEOM_ENGINE, typeof(DRATEREX.Projector.Warp.GeometryEngine));
-                    projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)ReadEnumParameter(reader, ProjectorParameter.WARP_SLOT, typeof(DRATEREX.Projector.Warp.WarpSlot));
-                    projector.PinBarrel = ReadIntParameter(reader, ProjectorParameter.PINBARREL);
-                    projector.Rotation = ReadIntParameter(reader, ProjectorParameter.ROTN_IMAGE);
+                    projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
+                    projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
+                    projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
+                    projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
+                    projector.GeometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(DRATEREX.Projector.Warp.GeometryEngine));
+                    projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(DRATEREX.Projector.Warp.WarpSlot));
+                    projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
+                    projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
                     // Point is a value type, so one local is reused for every corner. Each
                     // assignment to a projector property copies the current X and Y, and
                     // overwriting p afterwards leaves corners already set unchanged.
                     System.Drawing.Point p = System.Drawing.Point.Empty;
-                    p.X = ReadIntParameter(reader, ProjectorParameter.IMAGE_1_POS_HORZ);
-                    p.Y = ReadIntParameter(reader, ProjectorParameter.IMAGE_1_POS_VERT);
+                    p.X = ReadIntParameter(reader, ProjectorCommand.Corner4ULX);
+                    p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4ULY);
                     projector.Corner4UL = p;
-                    p.X = ReadIntParameter(reader, ProjectorParameter.IMAGE_2_POS_HORZ);
-                    p.Y = ReadIntParameter(reader, ProjectorParameter.IMAGE_2_POS_VERT);
+                    p.X = ReadIntParameter(reader, ProjectorCommand.Corner4URX);
+                    p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4URY);
                     projector.Corner4UR = p;
-                    p.X = ReadIntParameter(reader, ProjectorParameter.IMAGE_3_POS_HORZ);
-                    p.Y = ReadIntParameter(reader, ProjectorParameter.IMAGE_3_POS_VERT);
+                    p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LLX);
+                    p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LLY);
                     projector.Corner4LL = p;
-                    p.X = ReadIntParameter(reader, ProjectorParameter.IMAGE_4_POS_HORZ);
-                    p.Y = ReadIntParameter(reader, ProjectorParameter.IMAGE_4_POS_VERT);
+                    p.X = ReadIntParameter(reader, ProjectorCommand.Corner4LRX);
+                    p.Y = ReadIntParameter(reader, ProjectorCommand.Corner4LRY);
                     projector.Corner4LR = p;
-                    projector.DviBoostEq = ReadBoolParameter(reader, ProjectorParameter.DVI_BOOST_EQ);
-                    projector.DigitalColorSpace = (DigitalColorSpace)ReadEnumParameter(reader, ProjectorParameter.DVI_COLOR_SPACE, typeof(DigitalColorSpace));
-                    projector.DigitalRange = (DigitalRange)ReadEnumParameter(reader, ProjectorParameter.DVI_SYNC_TYPE, typeof(DigitalRange));
-                    projector.DviPort = (DviPort)ReadEnumParameter(reader, ProjectorParameter.DVI_PORT, typeof(DviPort));
-                    projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader, ProjectorParameter.COMP_COLOR_SPACE, typeof(ComponentColorSpace));
-                    projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader, ProjectorParameter.COMP_SYNC_TYPE, typeof(ComponentSyncType));
-                    projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorParameter.SDI_3G, typeof(Stream3GSDI));
-                    projector.EdgeBlendT = ReadIntParameter(reader, ProjectorParameter.EB_TOP);
-                    projector.EdgeBlendB = ReadIntParameter(reader, ProjectorParameter.EB_BOTTOM);
-                    projector.EdgeBlendL = ReadIntParameter(reader, ProjectorParameter.EB_LEFT);
-                    projector.EdgeBlendR = ReadIntParameter(reader, ProjectorParameter.EB_RIGHT);
-                    projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorParameter.BEB_TOP);
-                    projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorParameter.BEB_TOPLEFT);
-                    projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorParameter.BEB_TOPRIGHT);
-                    projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorParameter.BEB_BOTTOM);
-                    projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorParameter.BEB_BOTTOMLEFT);
-                    projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorParameter.BEB_BOTTOMRIGHT);
-                    projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorParameter.BEB_UNBLENDED);
-                    projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorParameter.BEB_MIDDLE_L);
-                    projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorParameter.BEB_MIDDLE_R);
-                    p.X = ReadIntParameter(reader, ProjectorParameter.BEB_REDUCED_TL_X);
-                    p.Y = ReadIntParameter(reader, ProjectorParameter.BEB_REDUCED_TL_Y);
+                    projector.DviBoostEq = ReadBoolParameter(reader, ProjectorCommand.DviBoostEq);
+                    projector.DigitalColorSpace = (DigitalColorSpace)ReadEnumParameter(reader, ProjectorCommand.DigitalColorSpace, typeof(DigitalColorSpace));
+                    projector.DigitalRange = (DigitalRange)ReadEnumParameter(reader, ProjectorCommand.DigitalRange, typeof(DigitalRange));
+                    projector.DviPort = (DviPort)ReadEnumParameter(reader, ProjectorCommand.DviPort, typeof(DviPort));
+                    projector.ComponentColorSpace = (ComponentColorSpace)ReadEnumParameter(reader, ProjectorCommand.ComponentColorSpace, typeof(ComponentColorSpace));
+                    projector.ComponentSyncType = (ComponentSyncType)ReadEnumParameter(reader, ProjectorCommand.ComponentSyncType, typeof(ComponentSyncType));
+                    projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI));
+                    projector.EdgeBlendT = ReadIntParameter(reader, ProjectorCommand.EB_Top);
+                    projector.EdgeBlendB = ReadIntParameter(reader, ProjectorCommand.EB_Bottom);
+                    projector.EdgeBlendL = ReadIntParameter(reader, ProjectorCommand.EB_Left);
+                    projector.EdgeBlendR = ReadIntParameter(reader, ProjectorCommand.EB_Right);
+                    projector.EdgeBlendBluT = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTop);
+                    projector.EdgeBlendBluTL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopLeft);
+                    projector.EdgeBlendBluTR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUTopRight);
+                    projector.EdgeBlendBluB = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottom);
+                    projector.EdgeBlendBluBL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomLeft);
+                    projector.EdgeBlendBluBR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUBottomRight);
+                    projector.EdgeBlendBluUnblended = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUUnBlended);
+                    projector.EdgeBlendBluMiddleL = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleLeft);
+                    projector.EdgeBlendBluMiddleR = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUMiddleRight);
+                    p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX1);
+                    p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY1);
                     projector.EdgeBlendBluReducedTLXY1 = p;
-                    p.X = ReadIntParameter(reader, ProjectorParameter.BEB_REDUCED_TR_X);
-                    p.Y = ReadIntParameter(reader, ProjectorParameter.BEB_REDUCED_TR_Y);
+                    p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX2);
+                    p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY2);
                     projector.EdgeBlendBluReducedTRXY2 = p;
-                    p.X = ReadIntParameter(reader, ProjectorParameter.BEB_REDUCED_BL_X);
-                    p.Y = ReadIntParameter(reader, ProjectorParameter.BEB_REDUCED_BL_Y);
+                    p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX3);
+                    p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY3);
                     projector.EdgeBlendBluReducedBLXY3 = p;
-                    p.X = ReadIntParameter(reader, ProjectorParameter.BEB_REDUCED_BR_X);
-                    p.Y = ReadIntParameter(reader, ProjectorParameter.BEB_REDUCED_BR_Y);
+                    p.X = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUX4);
+                    p.Y = ReadIntParameter(reader, ProjectorCommand.EdgeBlendBLUY4);
                     projector.EdgeBlendBluReducedBRXY4 = p;
-                    projector.EdgeBlendBlending = (EdgeBlendBlending)ReadEnumParameter(reader, ProjectorParameter.BLENDING, typeof(EdgeBlendBlending));
-                    projector.ScurvePower = ReadIntParameter(reader, ProjectorParameter.SCURVE_WP);
-                    projector.Segmentation = ReadBoolParameter(reader, ProjectorParameter.SEGMENTATION);
-                    projector.ArrayHeight = ReadIntParameter(reader, ProjectorParameter.ARRAY_HEIGHT);
-                    projector.ArrayWidth = ReadIntParameter(reader, ProjectorParameter.ARRAY_WIDTH);
-                    projector.ArrayHSet = ReadIntParameter(reader, ProjectorParameter.ARRAY_H_SET);
-                    projector.ArrayVSet = ReadIntParameter(reader, ProjectorParameter.ARRAY_V_SET);
-                    projector.PipInput = (PipInput)ReadEnumParameter(reader, ProjectorParameter.PIP_INPUT, typeof(PipInput));
-                    projector.PipMode = (PipMode)ReadEnumParameter(reader, ProjectorParameter.PIP_MODE, typeof(PipMode));
-                    projector.PipSize = (PipSize)ReadEnumParameter(reader, ProjectorParameter.PIP_SIZE, typeof(PipSize));
-                    projector.PipPosition = (PipPosition)ReadEnumParameter(reader, ProjectorParameter.PIP_POSN, typeof(PipPosition));
-                    projector.PipHposition = ReadIntParameter(reader, ProjectorParameter.PIP_H_POSN);
-                    projector.PipVposition = ReadIntParameter(reader, ProjectorParameter.PIP_V_POSN);
-                    projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorParameter.IMAGE_LATENCY, typeof(Latency));
-                    projector.EnableBlanking = ReadBoolParameter(reader, ProjectorParameter.ENABLE_BLANKING);
-                    projector.BlankingT = ReadIntParameter(reader, ProjectorParameter.BLANKING_T);
-                    projector.BlankingB = ReadIntParameter(reader, ProjectorParameter.BLANKING_B);
-                    projector.BlankingL = ReadIntParameter(reader, ProjectorParameter.BLANKING_L);
-                    projector.BlankingR = ReadIntParameter(reader, ProjectorParameter.BLANKING_R);
-                    projector.VerticalMode = (VerticalMode)ReadEnumParameter(reader, ProjectorParameter.VERTICAL_MODE, typeof(VerticalMode));
+                    projector.EdgeBlendBlending = (EdgeBlendBlending)ReadEnumParameter(reader, ProjectorCommand.EdgeBlendBlending, typeof(EdgeBlendBlending));
+                    projector.ScurvePower = ReadIntParameter(reader, ProjectorCommand.SCurvePower);
+                    projector.Segmentation = ReadBoolParameter(reader, ProjectorCommand.Segmentation);
+                    projector.ArrayHeight = ReadIntParameter(reader, ProjectorCommand.ArrayHeight);
+                    projector.ArrayWidth = ReadIntParameter(reader, ProjectorCommand.ArrayWidth);
+                    projector.ArrayHSet = ReadIntParameter(reader, ProjectorCommand.ArrayHSet);
+                    projector.ArrayVSet = ReadIntParameter(reader, ProjectorCommand.ArrayVSet);
+                    projector.PipInput = (PipInput)ReadEnumParameter(reader, ProjectorCommand.PipInput, typeof(PipInput));
+                    projector.PipMode = (PipMode)ReadEnumParameter(reader, ProjectorCommand.PipMode, typeof(PipMode));
+                    projector.PipSize = (PipSize)ReadEnumParameter(reader, ProjectorCommand.PipSize, typeof(PipSize));
+                    projector.PipPosition = (PipPosition)ReadEnumParameter(reader, ProjectorCommand.PipPosition, typeof(PipPosition));
+                    projector.PipHposition = ReadIntParameter(reader, ProjectorCommand.PipHPosition);
+                    projector.PipVposition = ReadIntParameter(reader, ProjectorCommand.PipVPosition);
+                    projector.Latency = (Latency)ReadEnumParameter(reader, ProjectorCommand.Latency, typeof(Latency));
+                    projector.EnableBlanking = ReadBoolParameter(reader, ProjectorCommand.BlankingEnable);
+                    projector.BlankingT = ReadIntParameter(reader, ProjectorCommand.BlankingT);
+                    projector.BlankingB = ReadIntParameter(reader, ProjectorCommand.BlankingB);
+                    projector.BlankingL = ReadIntParameter(reader, ProjectorCommand.BlankingL);
+                    projector.BlankingR = ReadIntParameter(reader, ProjectorCommand.BlankingR);
+                    projector.VerticalMode = (VerticalMode)ReadEnumParameter(reader, ProjectorCommand.VerticalMode, typeof(VerticalMode));
                     // The gain tables are filled in place inside the arrays the projector already
                     // holds; no array property is assigned.
-                    ReadArrayParameter(reader, ProjectorParameter.TI_TCGD_GAIN_LUT, projector.Tcgd1Data);
-                    ReadArrayParameter(reader, ProjectorParameter.TI2_TCGD_GAIN_LUT, projector.Tcgd2Data);
-                    ReadArrayParameter(reader, ProjectorParameter.MTX_CPIPE_GAIN_LUT, projector.McgdData);
+                    ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+                    ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+                    ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
                 }
             }
             // Consumes the closing Projector tag; after a complete matching read, the last helper
@@ -383,7 +385,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// element, so one unexpected element costs only that setting's value and does not stop the
         /// restore.
         /// </summary>
-        internal int ReadIntParameter(XmlTextReader reader, ProjectorParameter parameter)
+        internal int ReadIntParameter(XmlTextReader reader, ProjectorCommand parameter)
         {
             int value = 0;
             if (reader.IsStartElement(ELEMENT_PARAMETER))
@@ -407,7 +409,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// accepts both member names, as written by the Enum overload, and numeric text, as written
         /// by the int overload for Input and LampMode.
         /// </summary>
-        internal object ReadEnumParameter(XmlTextReader reader, ProjectorParameter parameter, Type enumType)
+        internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
             object value = null;
             if (reader.IsStartElement(ELEMENT_PARAMETER))
@@ -425,7 +427,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// Same pattern for bool: Value must be an XML boolean such as true, false, 1 or 0, and a
         /// Name mismatch yields false.
         /// </summary>
-        internal bool ReadBoolParameter(XmlTextReader reader, ProjectorParameter parameter)
+        internal bool ReadBoolParameter(XmlTextReader reader, ProjectorCommand parameter)
         {
             bool value = false;
             if (reader.IsStartElement(ELEMENT_PARAMETER))
@@ -445,7 +447,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// values must hold at least Count items. Entries at or beyond Count keep their old
         /// contents, and on a Name mismatch the whole array does.
         /// </summary>
-        internal void ReadArrayParameter(XmlTextReader reader, ProjectorParameter parameter, float[] values)
+        internal void ReadArrayParameter(XmlTextReader reader, ProjectorCommand parameter, float[] values)
         {
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
@@ -469,7 +471,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// Writes one self-closing Parameter element; XmlConvert formats the int
         /// culture-invariantly so ReadIntParameter can parse it back on any machine.
         /// </summary>
-        internal void WriteParameter(XmlTextWriter writer, ProjectorParameter parameter, int value)
+        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, int value)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
@@ -481,7 +483,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// XmlConvert writes a bool as lowercase true or false, both of which ReadBoolParameter
         /// accepts.
         /// </summary>
-        internal void WriteParameter(XmlTextWriter writer, ProjectorParameter parameter, bool value)
+        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, bool value)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
@@ -494,7 +496,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// member name, which ReadEnumParameter parses back with Enum.Parse; a value with no named
         /// member is written as its number.
         /// </summary>
-        internal void WriteParameter(XmlTextWriter writer, ProjectorParameter parameter, Enum value)
+        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, Enum value)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());
@@ -508,7 +510,7 @@ namespace DRATEREX.Projector.Insight4KLaser
         /// Count="3" plus Array0 to Array2, and an empty array writes Count="0" with no Array
         /// attributes.
         /// </summary>
-        internal void WriteParameter(XmlTextWriter writer, ProjectorParameter parameter, float[] values)
+        internal void WriteParameter(XmlTextWriter writer, ProjectorCommand parameter, float[] values)
         {
             writer.WriteStartElement(ELEMENT_PARAMETER);
             writer.WriteAttributeString(ATTRIBUTE_PARAM_NAME, parameter.ToString());

@@ -12,10 +12,13 @@ using System.IO.Ports;
 using System.IO;
 using System.Drawing;
 using DRATEREX.Projector;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
 using DRATEREX.Projector.Warp;
-using DRATEREX.Projector.Levels;
 
-namespace DRATEREX.Projector.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
 	///<summary>A plugin for the Insight 4K Laser projector</summary>
 	public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData, IReonVXWarpProjector, IWarpProjector
@@ -90,7 +93,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 			switch(e.Command.Command)
 			{
 				// Picture Mute
-				case ProjectorCommand.ShutterControl:
+				case ProjectorCommand.Shutter:
 				{
 					// Picture mute, power and lamp mode form the triple sent to
 					// UpdateProjectorStatus. Each of these three cases pushes the triple right
@@ -102,7 +105,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Power
-				case ProjectorCommand.PowerControl:
+				case ProjectorCommand.Power:
 				{
 					this._power = e.Command.GetBoolValue();
 					this.UpdateProjectorStatus(_power, _pictureMute, _lampMode);
@@ -110,7 +113,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Input Source
-				case ProjectorCommand.InputSource:
+				case ProjectorCommand.Input:
 				{
 					// Integer settings are stored exactly as received, with no range check, and
 					// the reply switch returns the same number.
@@ -119,12 +122,12 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Test Pattern No
-				case ProjectorCommand.TestPatternNo:
+				case ProjectorCommand.TestPattern:
 				{
 					// The accepted names for this command come from ProjectorParameters and are
 					// passed to GetEnumValue. The result is cast to TestPattern, and the reply
 					// sends it back as its integer, not as a name.
-					this._testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPatternNo));
+					this._testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
 					break;
 				}
 
@@ -164,7 +167,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Black Level/Offset
-				case ProjectorCommand.BlacklevelOrOffset:
+				case ProjectorCommand.BlackLevelOffset:
 				{
 					// Casting an integer to an enum does no validation. A number outside the
 					// enum's defined values is stored anyway and echoed back as the same integer.
@@ -231,26 +234,26 @@ namespace DRATEREX.Projector.Insight4KLaser
 				// Aspect Ratio
 				case ProjectorCommand.AspectRatio:
 				{
-					this._aspectRatio = (DRATEREX.Projector.Insight4KLaser.AspectRatio)e.Command.GetIntegerValue();
+					this._aspectRatio = (DRATEREX.Projector.Model.Insight4KLaser.AspectRatio)e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Horz Position
-				case ProjectorCommand.LensPositionShiftHorz:
+				case ProjectorCommand.HPosition:
 				{
 					this._horzPosition = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Vert Position
-				case ProjectorCommand.LensPositionShiftVert:
+				case ProjectorCommand.VPosition:
 				{
 					this._vertPosition = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// WarproCore
-				case ProjectorCommand.GeometryCorrection:
+				case ProjectorCommand.GeometryEngine:
 				{
 					// The stored engine value is the same field the GeometryEngine property
 					// exposes, so a packet and the property always agree.
@@ -259,28 +262,28 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Horz Keystone
-				case ProjectorCommand.LensKeystonePositionHoriz:
+				case ProjectorCommand.HKeyStone:
 				{
 					this._horzKeystone = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Vert Keystone
-				case ProjectorCommand.LensKeystonePositionVert:
+				case ProjectorCommand.VKeyStone:
 				{
 					this._vertKeystone = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Pin/Barrel
-				case ProjectorCommand.PinAndBarrel:
+				case ProjectorCommand.PinBarrel:
 				{
 					this._pinBarrel = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// UL X
-				case ProjectorCommand.CornerShiftUpperLeftX:
+				case ProjectorCommand.Corner4ULX:
 				{
 					// Each corner point is changed one axis per command and the other axis keeps
 					// its value. Moving a corner diagonally therefore takes two packets, one for X
@@ -290,63 +293,63 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// UL Y
-				case ProjectorCommand.CornerShiftUpperLeftY:
+				case ProjectorCommand.Corner4ULY:
 				{
 					this._4cornerUL.Y = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// UR X
-				case ProjectorCommand.CornerShiftUpperRightX:
+				case ProjectorCommand.Corner4URX:
 				{
 					this._4cornerUR.X = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// UR Y
-				case ProjectorCommand.CornerShiftUpperRightY:
+				case ProjectorCommand.Corner4URY:
 				{
 					this._4cornerUR.Y = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// LL X
-				case ProjectorCommand.CornerShiftLowerLeftX:
+				case ProjectorCommand.Corner4LLX:
 				{
 					this._4cornerLL.X = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// LL Y
-				case ProjectorCommand.CornerShiftLowerLeftY:
+				case ProjectorCommand.Corner4LLY:
 				{
 					this._4cornerLL.Y = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// LR X
-				case ProjectorCommand.CornerShiftLowerRightX:
+				case ProjectorCommand.Corner4LRX:
 				{
 					this._4cornerLR.X = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// LR Y
-				case ProjectorCommand.CornerShiftLowerRightY:
+				case ProjectorCommand.Corner4LRY:
 				{
 					this._4cornerLR.Y = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Rotation
-				case ProjectorCommand.LensRotation:
+				case ProjectorCommand.Rotation:
 				{
 					this._rotation = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Warp Save/Load Slot
-				case ProjectorCommand.GeometryCorrectionSaveLoad:
+				case ProjectorCommand.WarpSlot:
 				{
 					// Only the slot number is recorded here; no warp data is saved or loaded by
 					// this case.
@@ -355,7 +358,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// 3D Enable
-				case ProjectorCommand.FormatConvert3DEnable:
+				case ProjectorCommand.Enable3D:
 				{
 					this._3dEnable = e.Command.GetBoolValue();
 					break;
@@ -369,12 +372,12 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// 3D Format
-				case ProjectorCommand.InputFormat3D:
+				case ProjectorCommand.Format3D:
 				{
 					// Set parses the 3D format from names, but the reply indexes its own
 					// five-entry name array by this value. Format3D values must therefore stay
 					// within 0 to 4 for a later query to succeed.
-					this._3dFormat = (DRATEREX.Projector.Insight4KLaser.Format3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.InputFormat3D));
+					this._3dFormat = (DRATEREX.Projector.Model.Insight4KLaser.Format3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Format3D));
 					break;
 				}
 				// 3D Dark Time
@@ -432,7 +435,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Lamp 1 Hours
-				case ProjectorCommand.LampHours1:
+				case ProjectorCommand.Lamp1Hours:
 				{
 					// Lamp hours are kept as the text received, whereas lamp starts are parsed to
 					// integers. A query returns the hours string unchanged.
@@ -441,28 +444,28 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Lamp 2 Hours
-				case ProjectorCommand.LampHours2:
+				case ProjectorCommand.Lamp2Hours:
 				{
 					this._lamp2Hours = e.Command.GetStringValue();
 					break;
 				}
 
 				// Lamp 3 Hours
-				case ProjectorCommand.LampHours3:
+				case ProjectorCommand.Lamp3Hours:
 				{
 					this._lamp3Hours = e.Command.GetStringValue();
 					break;
 				}
 
 				// Lamp 4 Hours
-				case ProjectorCommand.LampHours4:
+				case ProjectorCommand.Lamp4Hours:
 				{
 					this._lamp4Hours = e.Command.GetStringValue();
 					break;
 				}
 
 				// Lamp 1 Starts
-				case ProjectorCommand.LampStarts1:
+				case ProjectorCommand.Lamp1Starts:
 				{
 					// A received start count replaces the value Connect assigned for this lamp
 					// until the next Connect overwrites it again.
@@ -471,28 +474,28 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Lamp 2 Starts
-				case ProjectorCommand.LampStarts2:
+				case ProjectorCommand.Lamp2Starts:
 				{
 					this._lamp2Starts = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Lamp 3 Starts
-				case ProjectorCommand.LampStarts3:
+				case ProjectorCommand.Lamp3Starts:
 				{
 					this._lamp3Starts = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Lamp 4 Starts
-				case ProjectorCommand.LampStarts4:
+				case ProjectorCommand.Lamp4Starts:
 				{
 					this._lamp4Starts = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Lamp 1 Serial
-				case ProjectorCommand.LampSerialNo1:
+				case ProjectorCommand.Lamp1Serial:
 				{
 					// A serial sent here replaces the random one Connect generated, and the
 					// Lamp1SerialNo property reports the new text.
@@ -501,77 +504,77 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Lamp Serial 2
-				case ProjectorCommand.LampSerialNo2:
+				case ProjectorCommand.Lamp2Serial:
 				{
 					this._lamp2SerialNo = e.Command.GetStringValue();
 					break;
 				}
 
 				// Lamp Serial 3
-				case ProjectorCommand.LampSerialNo3:
+				case ProjectorCommand.Lamp3Serial:
 				{
 					this._lamp3SerialNo = e.Command.GetStringValue();
 					break;
 				}
 
 				// Lamp Serial 4
-				case ProjectorCommand.LampSerialNo4:
+				case ProjectorCommand.Lamp4Serial:
 				{
 					this._lamp4SerialNo = e.Command.GetStringValue();
 					break;
 				}
 
 				// Orientation
-				case ProjectorCommand.OrientationSettings:
+				case ProjectorCommand.Orientation:
 				{
 					this._orientation = (Orientation)e.Command.GetIntegerValue();
 					break;
 				}
 
 				// DVI Boost Equalization
-				case ProjectorCommand.DviBoostEqualization:
+				case ProjectorCommand.DviBoostEq:
 				{
 					this._dviBoostEq = e.Command.GetBoolValue();
 					break;
 				}
 
 				// Digital Color Space
-				case ProjectorCommand.DigitalInputSetting:
+				case ProjectorCommand.DigitalColorSpace:
 				{
 					this._digitalColorSpace = (DigitalColorSpace)e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Digital Range
-				case ProjectorCommand.DigitalVideoRange:
+				case ProjectorCommand.DigitalRange:
 				{
 					this._digitalRange = (DigitalRange)e.Command.GetIntegerValue();
 					break;
 				}
 
 				// DVI Port
-				case ProjectorCommand.DviPortSelect:
+				case ProjectorCommand.DviPort:
 				{
 					this._dviPort = (DviPort)e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Component Color Space
-				case ProjectorCommand.ColorCpace:
+				case ProjectorCommand.ComponentColorSpace:
 				{
 					this._componentColorSpace = (ComponentColorSpace)e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Component Mode
-				case ProjectorCommand.ComponentSynchType:
+				case ProjectorCommand.ComponentSyncType:
 				{
 					this._componentMode = (ComponentSyncType)e.Command.GetIntegerValue();
 					break;
 				}
 
 				// 3GSDI Stream
-				case ProjectorCommand.ActiveDataStream3GSDI:
+				case ProjectorCommand.Stream3GSDI:
 				{
 					this._3gsdiStream = (Stream3GSDI)e.Command.GetIntegerValue();
 					break;
@@ -587,21 +590,21 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Board ID
-				case ProjectorCommand.BoardId:
+				case ProjectorCommand.BoardID:
 				{
 					this._boardID = e.Command.GetStringValue();
 					break;
 				}
 
 				// FW Version
-				case ProjectorCommand.FmVersion:
+				case ProjectorCommand.FirmwareVersion:
 				{
 					this._fwVersion = e.Command.GetStringValue();
 					break;
 				}
 
 				// ROM Version
-				case ProjectorCommand.RomVersion:
+				case ProjectorCommand.FactoryROMVersion:
 				{
 					this._romVersion = e.Command.GetStringValue();
 					break;
@@ -615,7 +618,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// 3D BoardID
-				case ProjectorCommand.BoardId3D:
+				case ProjectorCommand.BoardID3D:
 				{
 					// The 3D board and firmware strings are also set by Connect, which runs
 					// whenever Is3DProjector is true; a packet replaces them until the next
@@ -625,7 +628,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// 3D FW Version
-				case ProjectorCommand.FmVersion3D:
+				case ProjectorCommand.FirmwareVersion3D:
 				{
 					this._fwVersion3d = e.Command.GetStringValue();
 					break;
@@ -648,14 +651,14 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Serial No
-				case ProjectorCommand.SerialNo:
+				case ProjectorCommand.Serial:
 				{
 					this._serialNo = e.Command.GetStringValue();
 					break;
 				}
 
 				// Red DMD
-				case ProjectorCommand.RedDmdControl:
+				case ProjectorCommand.RedDmd:
 				{
 					// The three DMD flags reset to true, so after Connect a query reports each
 					// colour as on until a packet clears it.
@@ -664,21 +667,21 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Green DMD
-				case ProjectorCommand.GreenDmdControl:
+				case ProjectorCommand.GreenDmd:
 				{
 					this._greenDMD = e.Command.GetBoolValue();
 					break;
 				}
 
 				// Blue DMD
-				case ProjectorCommand.BlueDmdControl:
+				case ProjectorCommand.BlueDmd:
 				{
 					this._blueDMD = e.Command.GetBoolValue();
 					break;
 				}
 
 				// MCGD
-				case ProjectorCommand.McgdDataUpload:
+				case ProjectorCommand.MCGDData:
 				{
 					// Math.Min bounds the copy. A short list overwrites only the leading entries
 					// and keeps the rest, and values past the eighth are dropped. For example,
@@ -689,7 +692,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// TCGD1
-				case ProjectorCommand.TcgdDataUpload1:
+				case ProjectorCommand.TCGD1Data:
 				{
 					float[] floats = e.Command.GetFloatValues(',');
 					// Only a full fourteen-value upload has its pairs at positions 6,7 and 12,13
@@ -712,7 +715,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// TCGD2
-				case ProjectorCommand.TcgdDataUpload2:
+				case ProjectorCommand.TCGD2Data:
 				{
 					// Same swap and bounded copy as TCGD1, but into the second table. A shorter
 					// list leaves the trailing entries of _tcgd2Data as they were.
@@ -731,7 +734,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Gamut Table
-				case ProjectorCommand.GamutTable:
+				case ProjectorCommand.Gamut:
 				{
 					// The Gamut and GamutTable properties both read and write this one field, so a
 					// packet changes what each of them reports.
@@ -747,7 +750,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Identify
-				case ProjectorCommand.IdentifyMode:
+				case ProjectorCommand.Indentify:
 				{
 					// Identify and freeze are never touched by ResetDefaults, so they keep their
 					// values across reconnects.
@@ -763,7 +766,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Inlet Temperature
-				case ProjectorCommand.InletTemperature:
+				case ProjectorCommand.InLetTemp:
 				{
 					// The received text must contain a '?', and everything before the first one is
 					// parsed as the integer. For example, "27?" gives Substring(0, 2) and stores
@@ -776,7 +779,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// DMD Temperature
-				case ProjectorCommand.DmdTemperature:
+				case ProjectorCommand.DMDTemp:
 				{
 					string temp = e.Command.GetStringValue();
 					this._dmdTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
@@ -784,95 +787,95 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 				// Edge-blend widths for each side and region are plain integers kept in separate
 				// fields, stored with no range check.
-				case InsightCommand.BlendL:
+				case ProjectorCommand.EdgeBlendLeft:
 					this._edgeBlendL = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BlendT:
+				case ProjectorCommand.EdgeBlendTop:
 					this._edgeBlendT = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BlendR:
+				case ProjectorCommand.EdgeBlendRight:
 					this._edgeBlendR = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BlendB:
+				case ProjectorCommand.EdgeBlendBottom:
 					this._edgeBlendB = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluB:
+				case ProjectorCommand.EdgeBlendBLUBottom:
 					this._edgeBlendBluB = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluBL:
+				case ProjectorCommand.EdgeBlendBLUBottomLeft:
 					this._edgeBlendBluBL = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluBR:
+				case ProjectorCommand.EdgeBlendBLUBottomRight:
 					this._edgeBlendBluBR = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluUnBlended:
+				case ProjectorCommand.EdgeBlendBLUUnBlended:
 					this._edgeBlendBluUnblended = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluMidL:
+				case ProjectorCommand.EdgeBlendBLUMiddleLeft:
 					this._edgeBlendBluML = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluMidR:
+				case ProjectorCommand.EdgeBlendBLUMiddleRight:
 					this._edgeBlendBluMR = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluT:
+				case ProjectorCommand.EdgeBlendBLUTop:
 					this._edgeBlendBluT = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluTL:
+				case ProjectorCommand.EdgeBlendBLUTopLeft:
 					this._edgeBlendBluTL = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.BluTR:
+				case ProjectorCommand.EdgeBlendBLUTopRight:
 					this._edgeBlendBluTR = e.Command.GetIntegerValue();
 					break;
 				// Each reduced blend corner is a Point split into separate X and Y commands,
 				// following the same one-axis-per-packet pattern as the corner shift values.
-				case InsightCommand.RedBluTLX:
+				case ProjectorCommand.EdgeBlendBLUX1:
 					this._edgeBlendBluReducedTLXY1.X = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.RedBluTLY:
+				case ProjectorCommand.EdgeBlendBLUY1:
 					this._edgeBlendBluReducedTLXY1.Y = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.RedBluTRX:
+				case ProjectorCommand.EdgeBlendBLUX2:
 					this._edgeBlendBluReducedTRXY2.X = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.RedBluTRY:
+				case ProjectorCommand.EdgeBlendBLUY2:
 					this._edgeBlendBluReducedTRXY2.Y = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.RedBluBLX:
+				case ProjectorCommand.EdgeBlendBLUX3:
 					this._edgeBlendBluReducedBLXY3.X = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.RedBluBLY:
+				case ProjectorCommand.EdgeBlendBLUY3:
 					this._edgeBlendBluReducedBLXY3.Y = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.RedBluBRX:
+				case ProjectorCommand.EdgeBlendBLUX4:
 					this._edgeBlendBluReducedBRXY4.X = e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.RedBluBRY:
+				case ProjectorCommand.EdgeBlendBLUY4:
 					this._edgeBlendBluReducedBRXY4.Y = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.EdgeBlendingBlending:
+				case ProjectorCommand.EdgeBlendBlending:
 					this._edgeBlendBlending = (EdgeBlendBlending)e.Command.GetIntegerValue();
 					break;
 				// Segmentation and the array size and set indices are independent fields. Nothing
 				// here checks that a set index stays below the array width or height.
-				case ProjectorCommand.ArraySegmentationMode:
+				case ProjectorCommand.Segmentation:
 					this._segmentation = e.Command.GetBoolValue();
 					break;
-				case ProjectorCommand.ArrayHeightN:
+				case ProjectorCommand.ArrayHeight:
 					this._arrayHeight = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.ArrayWidthM:
+				case ProjectorCommand.ArrayWidth:
 					this._arrayWidth = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.ArrayHsetN:
+				case ProjectorCommand.ArrayHSet:
 					this._arrayHSet = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.ArrayVsetM:
+				case ProjectorCommand.ArrayVSet:
 					this._arrayVSet = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.VgaSamples:
+				case ProjectorCommand.VGASamples:
 					this._vgaSamples = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.VgaPhase:
+				case ProjectorCommand.VGAPhase:
 					this._vgaPhase = e.Command.GetIntegerValue();
 					break;
 				case ProjectorCommand.Overscan:
@@ -903,22 +906,22 @@ namespace DRATEREX.Projector.Insight4KLaser
 				case ProjectorCommand.SystemConfig:
 					this._systemConfig = (SystemConfig)e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.DeltaDetail:
+				case ProjectorCommand.Detail:
 					this._detail = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.LtiLevel:
+				case ProjectorCommand.LumaSharpness:
 					this._ltiLevel = (LumaSharpness)e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.CtiLevel:
+				case ProjectorCommand.ChromaSharpness:
 					this._ctiLevel = (ChromaSharpness)e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.TrnrLevel:
+				case ProjectorCommand.RecursiveNR:
 					this._trnrLevel = (RecursiveNR)e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.MnrLevel:
+				case ProjectorCommand.MosquitoNR:
 					this._mnrLevel = (MosquitoNR)e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.CCS:
+				case ProjectorCommand.CCSEnabled:
 					// Only exactly 1 enables CCS; 0, 2 or any other integer stores false. The
 					// reply maps back to 1 or 0, so sending 2 is echoed as 0.
 					this._ccsEnabled = (1 == e.Command.GetIntegerValue());
@@ -926,27 +929,27 @@ namespace DRATEREX.Projector.Insight4KLaser
 				case ProjectorCommand.Latency:
 					this._displayMode = (Latency)e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.Scurve:
+				case ProjectorCommand.SCurvePower:
 					this._scurvePower = e.Command.GetIntegerValue();
 					break;
 				// Lamp stages can only be changed by these packets, because the Lamp1Stage to
 				// Lamp4Stage properties are read-only. ResetDefaults returns every stage to
-				// NoChange.
-				case InsightCommand.LampStage1:
+				// Off.
+				case ProjectorCommand.Lamp1Status:
 					this._lamp1Stage = (LampStage)e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.LampStage2:
+				case ProjectorCommand.Lamp2Status:
 					this._lamp2Stage = (LampStage)e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.LampStage3:
+				case ProjectorCommand.Lamp3Status:
 					this._lamp3Stage = (LampStage)e.Command.GetIntegerValue();
 					break;
-				case InsightCommand.LampStage4:
+				case ProjectorCommand.Lamp4Status:
 					this._lamp4Stage = (LampStage)e.Command.GetIntegerValue();
 					break;
 
 				// Size Position Enable
-				case ProjectorCommand.SizePositionEnable:
+				case ProjectorCommand.SizePosEnable:
 				{
 					// Size-position values start from ResetDefaults: disabled, global scope,
 					// aspect lock on and both sizes at 100.
@@ -955,28 +958,28 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Size Position Scope
-				case ProjectorCommand.SizePositionScope:
+				case ProjectorCommand.SizePosScope:
 				{
 					this._sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Size Position Aspect Lock
-				case ProjectorCommand.SizePositionAspectLock:
+				case ProjectorCommand.SizePosAspectLock:
 				{
 					this._sizePosAspectLock = e.Command.GetBoolValue();
 					break;
 				}
 
 				// Horz Size
-				case ProjectorCommand.SizePositionHorzSize:
+				case ProjectorCommand.HSize:
 				{
 					this._horzSize = e.Command.GetIntegerValue();
 					break;
 				}
 
 				// Vert Size
-				case ProjectorCommand.SizePositionVertSize:
+				case ProjectorCommand.VSize:
 				{
 					this._vertSize = e.Command.GetIntegerValue();
 					break;
@@ -988,64 +991,64 @@ namespace DRATEREX.Projector.Insight4KLaser
 				case ProjectorCommand.BlankingEnable:
 					this._enableBlanking = e.Command.GetBoolValue();
 					break;
-				case ProjectorCommand.BlankingT:
+				case ProjectorCommand.BlankingTop:
 					this._blankingT = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.BlankingB:
+				case ProjectorCommand.BlankingBottom:
 					this._blankingB = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.BlankingL:
+				case ProjectorCommand.BlankingLeft:
 					this._blankingL = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.BlankingR:
+				case ProjectorCommand.BlankingRight:
 					this._blankingR = e.Command.GetIntegerValue();
 					break;
 				case ProjectorCommand.IRAddress:
 					this._irAddress = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.LuminanceMaintain:
+				case ProjectorCommand.CompensationMode:
 					this._compensationMode = (CompensationMode)e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.LuminanceMaintainRange:
+				case ProjectorCommand.Compensation:
 					this._compensation = e.Command.GetIntegerValue();
 					break;
-				case ProjectorCommand.LuminanceMaintainSwitch:
+				case ProjectorCommand.Conditioning:
 					this._conditioning = e.Command.GetBoolValue();
 					break;
-				case ProjectorCommand.VerticalFrequencyMode:
+				case ProjectorCommand.VerticalMode:
 					// Vertical mode is parsed by name from the command's value list, and the reply
 					// indexes the same list, so a set echoes back the name it received.
-					this._verticalMode = (VerticalMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.VerticalFrequencyMode));
+					this._verticalMode = (VerticalMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.VerticalMode));
 					break;
 				// Network strings are stored without any format check. NetworkIP also changes
 				// ConnectionIP, which returns _lanIP.
-				case ProjectorCommand.NetworkIP:
+				case ProjectorCommand.LanIP:
 					this._lanIP = e.Command.GetStringValue();
 					break;
-				case ProjectorCommand.NetworkSubnetMask:
+				case ProjectorCommand.LanSubnet:
 					this._lanSubnet = e.Command.GetStringValue();
 					break;
-				case ProjectorCommand.NetworkDHCP:
+				case ProjectorCommand.LanDHCP:
 					this._lanDHCP = e.Command.GetBoolValue();
 					break;
-				case ProjectorCommand.ControllerIP:
+				case ProjectorCommand.ControlIP:
 					this._controlIP = e.Command.GetStringValue();
 					break;
-				case ProjectorCommand.ControllerSubnetMask:
+				case ProjectorCommand.ControlSubnet:
 					this._controlSubnet = e.Command.GetStringValue();
 					break;
-				case ProjectorCommand.ContollerDHCP:
+				case ProjectorCommand.ControlDHCP:
 					this._controlDHCP = e.Command.GetBoolValue();
 					break;
 				// Warp input is parsed by name, and the reply looks the name up by index in the
 				// same list, so the WarpInput enum's order must match that list.
-				case ProjectorCommand.WarpingSwitchingInput:
-					this._warpInput = (WarpInput)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.WarpingSwitchingInput));
+				case ProjectorCommand.WarpInput:
+					this._warpInput = (WarpInput)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.WarpInput));
 					break;
-				case ProjectorCommand.WarpingFreeze:
+				case ProjectorCommand.WarpFreeze:
 					this._warpFreeze = e.Command.GetBoolValue();
 					break;
-				case ProjectorCommand.WarpingOverlay:
+				case ProjectorCommand.WarpOverlay:
 					this._warpOverlay = e.Command.GetBoolValue();
 					break;
 			}
@@ -1055,7 +1058,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 			switch(e.Command.Command)
 			{
 				// Input
-				case ProjectorCommand.InputSource:
+				case ProjectorCommand.Input:
 				{
 					// The reply switch runs for every packet. Most cases send the field's integer,
 					// bool or string with the command and _mac. Cases whose value is a name look
@@ -1065,7 +1068,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Test Pattern
-				case ProjectorCommand.TestPatternNo:
+				case ProjectorCommand.TestPattern:
 				{
 					// Enum settings go out as their integer, which is the same number a set
 					// stored, even when the set path parsed a name.
@@ -1109,7 +1112,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Black Level/Offset
-				case ProjectorCommand.BlacklevelOrOffset:
+				case ProjectorCommand.BlackLevelOffset:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._blackLevelOffset, this._mac);
 					break;
@@ -1179,119 +1182,119 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Horz Position
-				case ProjectorCommand.LensPositionShiftHorz:
+				case ProjectorCommand.HPosition:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._horzPosition, this._mac);
 					break;
 				}
 
 				// Vert Position
-				case ProjectorCommand.LensPositionShiftVert:
+				case ProjectorCommand.VPosition:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._vertPosition, this._mac);
 					break;
 				}
 
 				// Warp Engine
-				case ProjectorCommand.GeometryCorrection:
+				case ProjectorCommand.GeometryEngine:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._geometryEngine, this._mac);
 					break;
 				}
 
 				// Horz Keystone
-				case ProjectorCommand.LensKeystonePositionHoriz:
+				case ProjectorCommand.HKeyStone:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._horzKeystone, this._mac);
 					break;
 				}
 
 				// Vert Keystone
-				case ProjectorCommand.LensKeystonePositionVert:
+				case ProjectorCommand.VKeyStone:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._vertKeystone, this._mac);
 					break;
 				}
 
 				// Pin/Barrel
-				case ProjectorCommand.PinAndBarrel:
+				case ProjectorCommand.PinBarrel:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._pinBarrel, this._mac);
 					break;
 				}
 
 				// UL X
-				case ProjectorCommand.CornerShiftUpperLeftX:
+				case ProjectorCommand.Corner4ULX:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._4cornerUL.X, this._mac);
 					break;
 				}
 
 				// UL Y
-				case ProjectorCommand.CornerShiftUpperLeftY:
+				case ProjectorCommand.Corner4ULY:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._4cornerUL.Y, this._mac);
 					break;
 				}
 
 				// UR X
-				case ProjectorCommand.CornerShiftUpperRightX:
+				case ProjectorCommand.Corner4URX:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._4cornerUR.X, this._mac);
 					break;
 				}
 
 				// UR Y
-				case ProjectorCommand.CornerShiftUpperRightY:
+				case ProjectorCommand.Corner4URY:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._4cornerUR.Y, this._mac);
 					break;
 				}
 
 				// LL X
-				case ProjectorCommand.CornerShiftLowerLeftX:
+				case ProjectorCommand.Corner4LLX:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._4cornerLL.X, this._mac);
 					break;
 				}
 
 				// LL Y
-				case ProjectorCommand.CornerShiftLowerLeftY:
+				case ProjectorCommand.Corner4LLY:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._4cornerLL.Y, this._mac);
 					break;
 				}
 
 				// LR X
-				case ProjectorCommand.CornerShiftLowerRightX:
+				case ProjectorCommand.Corner4LRX:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._4cornerLR.X, this._mac);
 					break;
 				}
 
 				// LR Y
-				case ProjectorCommand.CornerShiftLowerRightY:
+				case ProjectorCommand.Corner4LRY:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._4cornerLR.Y, this._mac);
 					break;
 				}
 
 				// Rotation
-				case ProjectorCommand.LensRotation:
+				case ProjectorCommand.Rotation:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._rotation, this._mac);
 					break;
 				}
 
 				// Warp Save/Load Slot
-				case ProjectorCommand.GeometryCorrectionSaveLoad:
+				case ProjectorCommand.WarpSlot:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._warpSlot, this._mac);
 					break;
 				}
 
 				// 3D Enable
-				case ProjectorCommand.FormatConvert3DEnable:
+				case ProjectorCommand.Enable3D:
 				{
 					// Bool fields are passed to DataPacket as bool. Power below is the exception:
 					// it is sent as a lowercase string.
@@ -1307,7 +1310,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// 3D Format
-				case ProjectorCommand.InputFormat3D:
+				case ProjectorCommand.Format3D:
 				{
 					// The lookup is by position, so "auto" is sent only when the stored value is
 					// 0. A value outside 0 to 4 makes the index throw IndexOutOfRangeException, so
@@ -1335,7 +1338,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				{
 					// The stored enum value is used as an index into the parameter list. A value
 					// past the list's end throws instead of producing a reply.
-					string[] polarityValues = ProjectorParameters.GetParameterValues(ProjectorParameter.SynchPolarity3D);
+					string[] polarityValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
 					e.Response = new DataPacket(e.Command.Command, polarityValues[(int)this._3dSynchPolarity], this._mac);
 					break;
 				}
@@ -1343,20 +1346,20 @@ namespace DRATEREX.Projector.Insight4KLaser
 				// 3D Dominance
 				case ProjectorCommand.Dominance3D:
 				{
-					string[] dominanceValues = ProjectorParameters.GetParameterValues(ProjectorParameter.Dominance3D);
+					string[] dominanceValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
 					e.Response = new DataPacket(e.Command.Command, dominanceValues[(int)this._3dDominance], this._mac);
 					break;
 				}
 
 				// Picture Mute
-				case ProjectorCommand.ShutterControl:
+				case ProjectorCommand.Shutter:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._pictureMute, this._mac);
 					break;
 				}
 
 				// Power
-				case ProjectorCommand.PowerControl:
+				case ProjectorCommand.Power:
 				{
 					// bool.ToString gives "True" or "False", and ToLowerInvariant turns that into
 					// "true" or "false" without depending on culture.
@@ -1383,84 +1386,84 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Orientation
-				case ProjectorCommand.OrientationSettings:
+				case ProjectorCommand.Orientation:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._orientation, this._mac);
 					break;
 				}
 
 				// DVI Boost Equalization
-				case ProjectorCommand.DviBoostEqualization:
+				case ProjectorCommand.DviBoostEq:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._dviBoostEq, this._mac);
 					break;
 				}
 
 				// Digital Color Space
-				case ProjectorCommand.DigitalInputSetting:
+				case ProjectorCommand.DigitalColorSpace:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._digitalColorSpace, this._mac);
 					break;
 				}
 
 				// Digital Range
-				case ProjectorCommand.DigitalVideoRange:
+				case ProjectorCommand.DigitalRange:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._digitalRange, this._mac);
 					break;
 				}
 
 				// DVI Port
-				case ProjectorCommand.DviPortSelect:
+				case ProjectorCommand.DviPort:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._dviPort, this._mac);
 					break;
 				}
 
 				// Component Color Space
-				case ProjectorCommand.ColorCpace:
+				case ProjectorCommand.ComponentColorSpace:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._componentColorSpace, this._mac);
 					break;
 				}
 
 				// Component Mode
-				case ProjectorCommand.ComponentSynchType:
+				case ProjectorCommand.ComponentSyncType:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._componentMode, this._mac);
 					break;
 				}
 
 				// 3GSDI Stream
-				case ProjectorCommand.ActiveDataStream3GSDI:
+				case ProjectorCommand.Stream3GSDI:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._3gsdiStream, this._mac);
 					break;
 				}
 
 				// Red DMD
-				case ProjectorCommand.RedDmdControl:
+				case ProjectorCommand.RedDmd:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._redDMD, this._mac);
 					break;
 				}
 
 				// Green DMD
-				case ProjectorCommand.GreenDmdControl:
+				case ProjectorCommand.GreenDmd:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._greenDMD, this._mac);
 					break;
 				}
 
 				// Blue DMD
-				case ProjectorCommand.BlueDmdControl:
+				case ProjectorCommand.BlueDmd:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._blueDMD, this._mac);
 					break;
 				}
 
 				// Gamut Table
-				case ProjectorCommand.GamutTable:
+				case ProjectorCommand.Gamut:
 				{
 					e.Response = new DataPacket(e.Command.Command, (int)this._gamutTable, this._mac);
 					break;
@@ -1474,7 +1477,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Identify
-				case ProjectorCommand.IdentifyMode:
+				case ProjectorCommand.Indentify:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._identify, this._mac);
 					break;
@@ -1495,21 +1498,21 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Board ID
-				case ProjectorCommand.BoardId:
+				case ProjectorCommand.BoardID:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._boardID, this._mac);
 					break;
 				}
 
 				// FW Version
-				case ProjectorCommand.FmVersion:
+				case ProjectorCommand.FirmwareVersion:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._fwVersion, this._mac);
 					break;
 				}
 
 				// ROM Version
-				case ProjectorCommand.RomVersion:
+				case ProjectorCommand.FactoryROMVersion:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._romVersion, this._mac);
 					break;
@@ -1523,14 +1526,14 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// 3D Board ID
-				case ProjectorCommand.BoardId3D:
+				case ProjectorCommand.BoardID3D:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._boardID3d, this._mac);
 					break;
 				}
 
 				// 3D FW Version
-				case ProjectorCommand.FmVersion3D:
+				case ProjectorCommand.FirmwareVersion3D:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._fwVersion3d, this._mac);
 					break;
@@ -1551,98 +1554,98 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Serial No
-				case ProjectorCommand.SerialNo:
+				case ProjectorCommand.Serial:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._serialNo, this._mac);
 					break;
 				}
 
 				// Lamp Serial No 1
-				case ProjectorCommand.LampSerialNo1:
+				case ProjectorCommand.Lamp1Serial:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp1SerialNo, this._mac);
 					break;
 				}
 
 				// Lamp Serial No 2
-				case ProjectorCommand.LampSerialNo2:
+				case ProjectorCommand.Lamp2Serial:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp2SerialNo, this._mac);
 					break;
 				}
 
 				// Lamp Serial No 3
-				case ProjectorCommand.LampSerialNo3:
+				case ProjectorCommand.Lamp3Serial:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp3SerialNo, this._mac);
 					break;
 				}
 
 				// Lamp Serial No 4
-				case ProjectorCommand.LampSerialNo4:
+				case ProjectorCommand.Lamp4Serial:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp4SerialNo, this._mac);
 					break;
 				}
 
 				// Lamp Hours 1
-				case ProjectorCommand.LampHours1:
+				case ProjectorCommand.Lamp1Hours:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp1Hours, this._mac);
 					break;
 				}
 
 				// Lamp Hours 2
-				case ProjectorCommand.LampHours2:
+				case ProjectorCommand.Lamp2Hours:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp2Hours, this._mac);
 					break;
 				}
 
 				// Lamp Hours 3
-				case ProjectorCommand.LampHours3:
+				case ProjectorCommand.Lamp3Hours:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp3Hours, this._mac);
 					break;
 				}
 
 				// Lamp Hours 4
-				case ProjectorCommand.LampHours4:
+				case ProjectorCommand.Lamp4Hours:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp4Hours, this._mac);
 					break;
 				}
 
 				// Lamp Starts 1
-				case ProjectorCommand.LampStarts1:
+				case ProjectorCommand.Lamp1Starts:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp1Starts, this._mac);
 					break;
 				}
 
 				// Lamp Starts 2
-				case ProjectorCommand.LampStarts2:
+				case ProjectorCommand.Lamp2Starts:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp2Starts, this._mac);
 					break;
 				}
 
 				// Lamp Starts 3
-				case ProjectorCommand.LampStarts3:
+				case ProjectorCommand.Lamp3Starts:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp3Starts, this._mac);
 					break;
 				}
 
 				// Lamp Starts 4
-				case ProjectorCommand.LampStarts4:
+				case ProjectorCommand.Lamp4Starts:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._lamp4Starts, this._mac);
 					break;
 				}
 
 				// Inlet Temp
-				case ProjectorCommand.InletTemperature:
+				case ProjectorCommand.InLetTemp:
 				{
 					// Temperature replies send the parsed integer, not the text received, so a set
 					// of "27?" comes back as 27.
@@ -1651,182 +1654,182 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// DMD Temp
-				case ProjectorCommand.DmdTemperature:
+				case ProjectorCommand.DMDTemp:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._dmdTemp, this._mac);
 					break;
 				}
 
                 // Edge Blend Left
-                case InsightCommand.BlendL:
+                case ProjectorCommand.EdgeBlendLeft:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendL, this._mac);
                         break;
                     }
 
                 // Edge Blend Top
-                case InsightCommand.BlendT:
+                case ProjectorCommand.EdgeBlendTop:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendT, this._mac);
                         break;
                     }
 
                 // Edge Blend Right
-                case InsightCommand.BlendR:
+                case ProjectorCommand.EdgeBlendRight:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendR, this._mac);
                         break;
                     }
 
                 // Edge Blend Bottom
-                case InsightCommand.BlendB:
+                case ProjectorCommand.EdgeBlendBottom:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendB, this._mac);
                         break;
                     }
 
                 // Edge Blend Blu Bottom
-                case InsightCommand.BluB:
+                case ProjectorCommand.EdgeBlendBLUBottom:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluB, this._mac);
                         break;
                     }
                 // Edge Blend Blu Bottom Left
-                case InsightCommand.BluBL:
+                case ProjectorCommand.EdgeBlendBLUBottomLeft:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluBL, this._mac);
                         break;
                     }
                 // Edge Blend Blu Bottom Right
-                case InsightCommand.BluBR:
+                case ProjectorCommand.EdgeBlendBLUBottomRight:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluBR, this._mac);
                         break;
                     }
                 // Edge Blend Blu Unblended
-                case InsightCommand.BluUnBlended:
+                case ProjectorCommand.EdgeBlendBLUUnBlended:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluUnblended, this._mac);
                         break;
                     }
                 // Edge Blend Blu Middle Left
-                case InsightCommand.BluMidL:
+                case ProjectorCommand.EdgeBlendBLUMiddleLeft:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluML, this._mac);
                         break;
                     }
                 // Edge Blend Blu Middle Right
-                case InsightCommand.BluMidR:
+                case ProjectorCommand.EdgeBlendBLUMiddleRight:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluMR, this._mac);
                         break;
                     }
 
                 // Edge Blend Blu Top
-                case InsightCommand.BluT:
+                case ProjectorCommand.EdgeBlendBLUTop:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluT, this._mac);
                         break;
                     }
                 // Edge Blend Blu Top Left
-                case InsightCommand.BluTL:
+                case ProjectorCommand.EdgeBlendBLUTopLeft:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluTL, this._mac);
                         break;
                     }
                 // Edge Blend Blu Top Right
-                case InsightCommand.BluTR:
+                case ProjectorCommand.EdgeBlendBLUTopRight:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluTR, this._mac);
                         break;
                     }
 
                 // Edge Blend Blu Reduced Top Left X
-                case InsightCommand.RedBluTLX:
+                case ProjectorCommand.EdgeBlendBLUX1:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluReducedTLXY1.X, this._mac);
                         break;
                     }
                 // Edge Blend Blu Reduced Top Left Y
-                case InsightCommand.RedBluTLY:
+                case ProjectorCommand.EdgeBlendBLUY1:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluReducedTLXY1.Y, this._mac);
                         break;
                     }
                 // Edge Blend Blu Reduced Top Right X
-                case InsightCommand.RedBluTRX:
+                case ProjectorCommand.EdgeBlendBLUX2:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluReducedTRXY2.X, this._mac);
                         break;
                     }
                 // Edge Blend Blu Reduced Top Right Y
-                case InsightCommand.RedBluTRY:
+                case ProjectorCommand.EdgeBlendBLUY2:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluReducedTRXY2.Y, this._mac);
                         break;
                     }
                 // Edge Blend Blu Reduced Bottom Left X
-                case InsightCommand.RedBluBLX:
+                case ProjectorCommand.EdgeBlendBLUX3:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluReducedBLXY3.X, this._mac);
                         break;
                     }
                 // Edge Blend Blu Reduced Bottom Left Y
-                case InsightCommand.RedBluBLY:
+                case ProjectorCommand.EdgeBlendBLUY3:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluReducedBLXY3.Y, this._mac);
                         break;
                     }
                 // Edge Blend Blu Reduced Bottom Right X
-                case InsightCommand.RedBluBRX:
+                case ProjectorCommand.EdgeBlendBLUX4:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluReducedBRXY4.X, this._mac);
                         break;
                     }
                 // Edge Blend Blu Reduced Bottom Right Y
-                case InsightCommand.RedBluBRY:
+                case ProjectorCommand.EdgeBlendBLUY4:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._edgeBlendBluReducedBRXY4.Y, this._mac);
                         break;
                     }
-                case ProjectorCommand.EdgeBlendingBlending:
+                case ProjectorCommand.EdgeBlendBlending:
                     {
                         // Edge blending was set from an integer, so the reply returns that same
                         // integer.
                         e.Response = new DataPacket(e.Command.Command, (int)this._edgeBlendBlending, this._mac);
                         break;
                     }
-                case ProjectorCommand.ArraySegmentationMode:
+                case ProjectorCommand.Segmentation:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._segmentation, this._mac);
                         break;
                     }
-                case ProjectorCommand.ArrayHeightN:
+                case ProjectorCommand.ArrayHeight:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._arrayHeight, this._mac);
                         break;
                     }
-                case ProjectorCommand.ArrayWidthM:
+                case ProjectorCommand.ArrayWidth:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._arrayWidth, this._mac);
                         break;
                     }
-                case ProjectorCommand.ArrayHsetN:
+                case ProjectorCommand.ArrayHSet:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._arrayHSet, this._mac);
                         break;
                     }
-                case ProjectorCommand.ArrayVsetM:
+                case ProjectorCommand.ArrayVSet:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._arrayVSet, this._mac);
                         break;
                     }
-                case ProjectorCommand.VgaSamples:
+                case ProjectorCommand.VGASamples:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._vgaSamples, this._mac);
                         break;
                     }
-                case ProjectorCommand.VgaPhase:
+                case ProjectorCommand.VGAPhase:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._vgaPhase, this._mac);
                         break;
@@ -1871,32 +1874,32 @@ namespace DRATEREX.Projector.Insight4KLaser
                         e.Response = new DataPacket(e.Command.Command, (int)this._systemConfig, this._mac);
                         break;
                     }
-                case ProjectorCommand.DeltaDetail:
+                case ProjectorCommand.Detail:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._detail, this._mac);
                         break;
                     }
-                case ProjectorCommand.LtiLevel:
+                case ProjectorCommand.LumaSharpness:
                     {
                         e.Response = new DataPacket(e.Command.Command, (int)this._ltiLevel, this._mac);
                         break;
                     }
-                case ProjectorCommand.CtiLevel:
+                case ProjectorCommand.ChromaSharpness:
                     {
                         e.Response = new DataPacket(e.Command.Command, (int)this._ctiLevel, this._mac);
                         break;
                     }
-                case ProjectorCommand.TrnrLevel:
+                case ProjectorCommand.RecursiveNR:
                     {
                         e.Response = new DataPacket(e.Command.Command, (int)this._trnrLevel, this._mac);
                         break;
                     }
-                case ProjectorCommand.MnrLevel:
+                case ProjectorCommand.MosquitoNR:
                     {
                         e.Response = new DataPacket(e.Command.Command, (int)this._mnrLevel, this._mac);
                         break;
                     }
-                case ProjectorCommand.CCS:
+                case ProjectorCommand.CCSEnabled:
                     {
                         // The bool is converted back to 1 or 0 to mirror the integer accepted on
                         // set.
@@ -1908,20 +1911,20 @@ namespace DRATEREX.Projector.Insight4KLaser
                         e.Response = new DataPacket(e.Command.Command, (int)this._displayMode, this._mac);
                         break;
                     }
-                case ProjectorCommand.Scurve:
+                case ProjectorCommand.SCurvePower:
                     {
                         e.Response = new DataPacket(e.Command.Command, this._scurvePower, this._mac);
                         break;
                     }                
 				// Size Position Enable
-				case ProjectorCommand.SizePositionEnable:
+				case ProjectorCommand.SizePosEnable:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._sizeposEnable, this._mac);
 					break;
 				}
 
 				// Size Position Scope
-				case ProjectorCommand.SizePositionScope:
+				case ProjectorCommand.SizePosScope:
 				{
 					// The set path stores an integer, but the reply sends the name at that
 					// position in the command's value list. A stored 0 goes out as the list's
@@ -1932,21 +1935,21 @@ namespace DRATEREX.Projector.Insight4KLaser
 				}
 
 				// Size Position Aspect Lock
-				case ProjectorCommand.SizePositionAspectLock:
+				case ProjectorCommand.SizePosAspectLock:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._sizePosAspectLock, this._mac);
 					break;
 				}
 
 				// Horz Size
-				case ProjectorCommand.SizePositionHorzSize:
+				case ProjectorCommand.HSize:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._horzSize, this._mac);
 					break;
 				}
 
 				// Vert Size
-				case ProjectorCommand.SizePositionVertSize:
+				case ProjectorCommand.VSize:
 				{
 					e.Response = new DataPacket(e.Command.Command, this._vertSize, this._mac);
 					break;
@@ -1955,22 +1958,22 @@ namespace DRATEREX.Projector.Insight4KLaser
 				case ProjectorCommand.BlankingEnable:
 					e.Response = new DataPacket(e.Command.Command, this._enableBlanking, this._mac);
 					break;
-				case ProjectorCommand.BlankingT:
+				case ProjectorCommand.BlankingTop:
 					e.Response = new DataPacket(e.Command.Command, this._blankingT, this._mac);
 					break;
-				case ProjectorCommand.BlankingB:
+				case ProjectorCommand.BlankingBottom:
 					e.Response = new DataPacket(e.Command.Command, this._blankingB, this._mac);
 					break;
-				case ProjectorCommand.BlankingL:
+				case ProjectorCommand.BlankingLeft:
 					e.Response = new DataPacket(e.Command.Command, this._blankingL, this._mac);
 					break;
-				case ProjectorCommand.BlankingR:
+				case ProjectorCommand.BlankingRight:
 					e.Response = new DataPacket(e.Command.Command, this._blankingR, this._mac);
 					break;
 				case ProjectorCommand.IRAddress:
 					e.Response = new DataPacket(e.Command.Command, this._irAddress, this._mac);
 					break;
-				case ProjectorCommand.LuminanceMaintain:
+				case ProjectorCommand.CompensationMode:
 				{
 					// Compensation mode is also stored from an integer and answered with the name
 					// at that index in the command's value list.
@@ -1978,49 +1981,49 @@ namespace DRATEREX.Projector.Insight4KLaser
 					e.Response = new DataPacket(e.Command.Command, sources[(int)this._compensationMode], this._mac);
 					break;
 				}
-				case ProjectorCommand.LuminanceMaintainRange:
+				case ProjectorCommand.Compensation:
 					e.Response = new DataPacket(e.Command.Command, this._compensation, this._mac);
 					break;
-				case ProjectorCommand.LuminanceMaintainSwitch:
+				case ProjectorCommand.Conditioning:
 					e.Response = new DataPacket(e.Command.Command, this._conditioning, this._mac);
 					break;
-				case ProjectorCommand.VerticalFrequencyMode:
+				case ProjectorCommand.VerticalMode:
 				{
 					string[] sources = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DataPacket(e.Command.Command, sources[(int)this._verticalMode], this._mac);
 					break;
 				}
-				case InsightCommand.LampStage1:
+				case ProjectorCommand.Lamp1Status:
 					e.Response = new DataPacket(e.Command.Command, (int)this._lamp1Stage, this._mac);
 					break;
-				case InsightCommand.LampStage2:
+				case ProjectorCommand.Lamp2Status:
 					e.Response = new DataPacket(e.Command.Command, (int)this._lamp2Stage, this._mac);
 					break;
-				case InsightCommand.LampStage3:
+				case ProjectorCommand.Lamp3Status:
 					e.Response = new DataPacket(e.Command.Command, (int)this._lamp3Stage, this._mac);
 					break;
-				case InsightCommand.LampStage4:
+				case ProjectorCommand.Lamp4Status:
 					e.Response = new DataPacket(e.Command.Command, (int)this._lamp4Stage, this._mac);
 					break;
-				case ProjectorCommand.NetworkIP:
+				case ProjectorCommand.LanIP:
 					e.Response = new DataPacket(e.Command.Command, this._lanIP, this._mac);
 					break;
-				case ProjectorCommand.NetworkSubnetMask:
+				case ProjectorCommand.LanSubnet:
 					e.Response = new DataPacket(e.Command.Command, this._lanSubnet, this._mac);
 					break;
-				case ProjectorCommand.NetworkDHCP:
+				case ProjectorCommand.LanDHCP:
 					e.Response = new DataPacket(e.Command.Command, this._lanDHCP, this._mac);
 					break;
-				case ProjectorCommand.ControllerIP:
+				case ProjectorCommand.ControlIP:
 					e.Response = new DataPacket(e.Command.Command, this._controlIP, this._mac);
 					break;
-				case ProjectorCommand.ControllerSubnetMask:
+				case ProjectorCommand.ControlSubnet:
 					e.Response = new DataPacket(e.Command.Command, this._controlSubnet, this._mac);
 					break;
-				case ProjectorCommand.ContollerDHCP:
+				case ProjectorCommand.ControlDHCP:
 					e.Response = new DataPacket(e.Command.Command, this._controlDHCP, this._mac);
 					break;
-				case ProjectorCommand.WarpingSwitchingInput:
+				case ProjectorCommand.WarpInput:
 				{
 					// The reply indexes the same list GetEnumValue used on set, so a round trip
 					// returns the name that was sent.
@@ -2028,13 +2031,14 @@ namespace DRATEREX.Projector.Insight4KLaser
 					e.Response = new DataPacket(e.Command.Command, sources[(int)this._warpInput], this._mac);
 					break;
 				}
-				case ProjectorCommand.WarpingFreeze:
+				case ProjectorCommand.WarpFreeze:
 					e.Response = new DataPacket(e.Command.Command, this._warpFreeze, this._mac);
 					break;
-				case ProjectorCommand.WarpingOverlay:
+				case ProjectorCommand.WarpOverlay:
 					e.Response = new DataPacket(e.Command.Command, this._warpOverlay, this._mac);
 					break;
 
+#if false
 				// Unsupported commands
 				case ProjectorCommand.SourceDestTransfer:
 				case ProjectorCommand.SourceDestTransferTarg:
@@ -2068,7 +2072,8 @@ namespace DRATEREX.Projector.Insight4KLaser
 					e.Response = new DataPacket(e.Command.Command, e.Command.Value, this._mac);
 					break;
 				}
-				case ProjectorCommand.McgdDataUpload:
+#endif
+				case ProjectorCommand.MCGDData:
 				{
 					// F3 writes each float with three decimals, so 1.5 becomes "1.500".
 					// string.Format without a provider uses the current culture, which picks the
@@ -2086,7 +2091,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 					e.Response = new DataPacket(e.Command.Command, mcgdData, this._mac);
 					break;
 				}
-				case ProjectorCommand.TcgdDataUpload1:
+				case ProjectorCommand.TCGD1Data:
 				{
 					// Only the first eight of the fourteen stored values go into the reply. After
 					// a full upload, positions 6 and 7 hold the values received at 12 and 13.
@@ -2103,7 +2108,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 					e.Response = new DataPacket(e.Command.Command, tcgdData1, this._mac);
 					break;
 				}
-				case ProjectorCommand.TcgdDataUpload2:
+				case ProjectorCommand.TCGD2Data:
 				{
 					string strTemplate = "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}";
 					string tcgdData2 = string.Format(strTemplate,
@@ -2226,7 +2231,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 			this._3dDominance = Insight4KLaser.Dominance3D.Left;
 			this._3dFormat = Insight4KLaser.Format3D.Auto;
 			this._3dDarkTime = Insight4KLaser.DarkTime3D.t0us;
-			this._geometryEngine = DRATEREX.Projector.Warp.GeometryEngine.Disabled;
+			this._geometryEngine = DRATEREX.Projector.Warp.GeometryEngine.Off;
 			this._testPattern = Insight4KLaser.TestPattern.GreyVBars;
 			this._colorTemp = Insight4KLaser.ColorTemp.C5500K;
 			this._aspectRatio = Insight4KLaser.AspectRatio.Source;
@@ -2239,7 +2244,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 			this._pipPosition = Insight4KLaser.PipPosition.TopLeft;
 			this._systemConfig = Insight4KLaser.SystemConfig.PIP;
 			this._3gsdiStream = Insight4KLaser.Stream3GSDI.Stream1;
-			this._gamutTable = DRATEREX.Projector.Insight4KLaser.Gamut.Peak;
+			this._gamutTable = DRATEREX.Projector.Model.Insight4KLaser.Gamut.Peak;
 			this._ltiLevel = LumaSharpness.Off;
 			this._ctiLevel = ChromaSharpness.Off;
 			this._trnrLevel = RecursiveNR.Off;
@@ -2303,7 +2308,7 @@ namespace DRATEREX.Projector.Insight4KLaser
 			this._pipVposition		= 50;
 			this._detail			= 0;
 			this._scurvePower		= 0;
-			this._warpSlot			= DRATEREX.Projector.Warp.WarpSlot.Slot1;
+			this._warpSlot			= DRATEREX.Projector.Warp.WarpSlot.Map1;
 			this._inletTemp			= 21;
 			this._dmdTemp			= 33;
 			this._lampPower			= 100;
@@ -2343,10 +2348,10 @@ namespace DRATEREX.Projector.Insight4KLaser
 			this._segmentation		= false;
 
 			// LampStages
-			this._lamp1Stage		= LampStage.NoChange;
-			this._lamp2Stage		= LampStage.NoChange;
-			this._lamp3Stage		= LampStage.NoChange;
-			this._lamp4Stage		= LampStage.NoChange;
+			this._lamp1Stage		= LampStage.Off;
+			this._lamp2Stage		= LampStage.Off;
+			this._lamp3Stage		= LampStage.Off;
+			this._lamp4Stage		= LampStage.Off;
 			// Size position resets to disabled with aspect lock on and both sizes at 100.
 			this._sizeposEnable		= false;
 			this._sizePosScope		= SizePosScope.Global;
@@ -2661,13 +2666,13 @@ namespace DRATEREX.Projector.Insight4KLaser
 		/// <summary> Describes the warp capabilities of the connected device (None, Interior Warp, or Exterior Warp)</summary>
 		public WarpProcessor Processor
 		{
-			get { return(WarpProcessor.InteriorWarp); }
+			get { return(WarpProcessor.ReonVX); }
 		}
 
 		/// <summary> The connection type this projector is using</summary>
 		public WarpConnectionType ConnectionType
 		{
-			get { return(WarpConnectionType.Lan); }
+			get { return(WarpConnectionType.LAN); }
 		}
 
 		/// <summary> What IP address the warp device resides on</summary>
@@ -2808,12 +2813,12 @@ namespace DRATEREX.Projector.Insight4KLaser
 			get { return (this._colorTemp); }
 			set { this._colorTemp = value; }
 		}
-		public DRATEREX.Projector.Insight4KLaser.AspectRatio AspectRatio
+		public DRATEREX.Projector.Model.Insight4KLaser.AspectRatio AspectRatio
 		{
 			get { return (this._aspectRatio); }
 			set { this._aspectRatio = value; }
 		}
-		public DRATEREX.Projector.Insight4KLaser.Orientation Orientation
+		public DRATEREX.Projector.Model.Insight4KLaser.Orientation Orientation
 		{
 			get { return (this._orientation); }
 			set { this._orientation = value; }

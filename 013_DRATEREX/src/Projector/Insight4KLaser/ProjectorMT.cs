@@ -8,7 +8,7 @@
  */
 using DRATEREX.Projector.Warp;
 
-namespace DRATEREX.Projector.Insight4KLaser
+namespace DRATEREX.Projector.Model.Insight4KLaser
 {
     public enum BlackLevelOffset
     {
@@ -298,5 +298,40 @@ namespace DRATEREX.Projector.Insight4KLaser
         Vertical,
         VerticalBend,
         VerticalBow,
+    }
+
+    // Input2D, Input3D and CompensationMode as the Insight 4K family (Insight4KHead) numbers them.
+    public enum Input2D
+    {
+        HDMIA = 0,
+        HDMIB = 1,
+        DisplayPortA = 2,
+        DisplayPortB = 3,
+        OptionSlotA = 4,
+        OptionSlotB = 5,
+        DisplayPortDuelPipe = 6
+    }
+
+    public enum Input3D
+    {
+        HDMIA = 0,
+        HDMIB = 1,
+        DisplayPortA = 2,
+        DisplayPortB = 3,
+        OptionSlotA = 4,
+        OptionSlotB = 5,
+        DisplayPortDualPipe = 6
+    }
+
+    public enum CompensationMode
+    {
+        Auto = 0,
+        Manual = 1
+    }
+
+    public enum EdgeBlendEnum
+    {
+        Off,
+        SoftCurve,
     }
 }

@@ -1,0 +1,1503 @@
+// Designer layout (InitializeComponent, part 6 of 6) of the task panes, taken from Insight4KLED's ProjectorModel.TasksControl.cs:
+// Insight4KQuad declares the same controls and had no piece that creates them.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DRATEREX.Projector.Model.Insight4KQuad
+{
+	using System.CodeDom;
+	using System.ComponentModel.Design;
+	using System.Drawing;
+	using DRATEREX.Tools;
+
+    public partial class TasksControl : UserControl, ITasksControl
+    {
+        #region Designer Generated Code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponentPart6()
+        {
+	        var resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
+	        this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingEBSettings.Size = new System.Drawing.Size(283, 37);
+	        this.headingEBSettings.TabIndex = 0;
+	        this.headingEBSettings.TabStop = false;
+	        // 
+	        // taskPaneDiagnostics
+	        // 
+	        this.taskPaneDiagnostics.Controls.Add(this.groupDiagnostics);
+	        this.taskPaneDiagnostics.Dock = System.Windows.Forms.DockStyle.Fill;
+	        this.taskPaneDiagnostics.Location = new System.Drawing.Point(0, 0);
+	        this.taskPaneDiagnostics.Name = "taskPaneDiagnostics";
+	        this.taskPaneDiagnostics.Size = new System.Drawing.Size(287, 822);
+	        this.taskPaneDiagnostics.TabIndex = 21;
+	        // 
+	        // groupDiagnostics
+	        // 
+	        this.groupDiagnostics.AutoScroll = true;
+	        this.groupDiagnostics.Controls.Add(this.paramDMDTemp);
+	        this.groupDiagnostics.Controls.Add(this.paramInletTemp);
+	        this.groupDiagnostics.Controls.Add(this.headingDiagnostics);
+	        this.groupDiagnostics.Dock = System.Windows.Forms.DockStyle.Fill;
+	        this.groupDiagnostics.Location = new System.Drawing.Point(0, 0);
+	        this.groupDiagnostics.Name = "groupDiagnostics";
+	        this.groupDiagnostics.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+	        this.groupDiagnostics.Size = new System.Drawing.Size(287, 822);
+	        this.groupDiagnostics.TabIndex = 0;
+	        // 
+	        // paramDMDTemp
+	        // 
+	        this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
+	        this.paramDMDTemp.Caption = "DMD";
+	        this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramDMDTemp.Indent1 = EBMASK_M;
+	        this.paramDMDTemp.Indent2 = 118;
+	        this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
+	        this.paramDMDTemp.Name = "paramDMDTemp";
+	        this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
+	        this.paramDMDTemp.Size = new System.Drawing.Size(283, 38);
+	        this.paramDMDTemp.TabIndex = EBMASK_O;
+	        this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
+	        // 
+	        // paramInletTemp
+	        // 
+	        this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
+	        this.paramInletTemp.Caption = "Inlet ";
+	        this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramInletTemp.Indent1 = EBMASK_M;
+	        this.paramInletTemp.Indent2 = 118;
+	        this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
+	        this.paramInletTemp.Name = "paramInletTemp";
+	        this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
+	        this.paramInletTemp.Size = new System.Drawing.Size(283, 26);
+	        this.paramInletTemp.TabIndex = EBMASK_N;
+	        this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
+	        // 
+	        // headingDiagnostics
+	        // 
+	        this.headingDiagnostics.BackColor = System.Drawing.Color.Transparent;
+	        this.headingDiagnostics.Caption = "Temperature";
+	        this.headingDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.headingDiagnostics.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.headingDiagnostics.Image = (System.Drawing.Image)(resources.GetObject("headingDiagnostics.Image"));
+	        this.headingDiagnostics.Indent1 = 3;
+	        this.headingDiagnostics.Indent2 = 0;
+	        this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
+	        this.headingDiagnostics.Name = "headingDiagnostics";
+	        this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingDiagnostics.Size = new System.Drawing.Size(283, 38);
+	        this.headingDiagnostics.TabIndex = EBMASK_M;
+	        // 
+	        // taskPaneColorMax
+	        // 
+	        this.taskPaneColorMax.Controls.Add(this.groupColorMax);
+	        this.taskPaneColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
+	        this.taskPaneColorMax.Location = new System.Drawing.Point(0, 0);
+	        this.taskPaneColorMax.Name = "taskPaneColorMax";
+	        this.taskPaneColorMax.Size = new System.Drawing.Size(287, 822);
+	        this.taskPaneColorMax.TabIndex = 22;
+	        this.taskPaneColorMax.Visible = false;
+	        // 
+	        // groupColorMax
+	        // 
+	        this.groupColorMax.AutoScroll = true;
+	        this.groupColorMax.Controls.Add(this.panelMCGD);
+	        this.groupColorMax.Controls.Add(this.headingMCGD);
+	        this.groupColorMax.Controls.Add(this.panelTCGD1);
+	        this.groupColorMax.Controls.Add(this.headingTCGD1);
+	        this.groupColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
+	        this.groupColorMax.Location = new System.Drawing.Point(0, 0);
+	        this.groupColorMax.Name = "groupColorMax";
+	        this.groupColorMax.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+	        this.groupColorMax.Size = new System.Drawing.Size(287, 822);
+	        this.groupColorMax.TabIndex = 0;
+	        // 
+	        // panelMCGD
+	        // 
+	        this.panelMCGD.BackColor = System.Drawing.Color.Transparent;
+	        this.panelMCGD.Controls.Add(this.tableLayoutMCGD);
+	        this.panelMCGD.Controls.Add(this.btnSendMCGD);
+	        this.panelMCGD.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.panelMCGD.Location = new System.Drawing.Point(2, 228);
+	        this.panelMCGD.Name = "panelMCGD";
+	        this.panelMCGD.Size = new System.Drawing.Size(283, 165);
+	        this.panelMCGD.TabIndex = 5;
+	        // 
+	        // tableLayoutMCGD
+	        // 
+	        this.tableLayoutMCGD.BackColor = System.Drawing.SystemColors.Window;
+	        this.tableLayoutMCGD.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+	        this.tableLayoutMCGD.ColumnCount = 3;
+	        this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+	        this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+	        this.tableLayoutMCGD.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+	        this.tableLayoutMCGD.Controls.Add(this.nudMCGDWY, 2, 3);
+	        this.tableLayoutMCGD.Controls.Add(this.nudMCGDBY, 2, 2);
+	        this.tableLayoutMCGD.Controls.Add(this.nudMCGDGY, 2, 1);
+	        this.tableLayoutMCGD.Controls.Add(this.lblMCGDR, 0, 0);
+	        this.tableLayoutMCGD.Controls.Add(this.nudMCGDWX, 1, 3);
+	        this.tableLayoutMCGD.Controls.Add(this.lblMCGDG, 0, 1);
+	        this.tableLayoutMCGD.Controls.Add(this.nudMCGDBX, 1, 2);
+	        this.tableLayoutMCGD.Controls.Add(this.lblMCGDW, 0, 3);
+	        this.tableLayoutMCGD.Controls.Add(this.nudMCGDGX, 1, 1);
+	        this.tableLayoutMCGD.Controls.Add(this.lblMCGDB, 0, 2);
+	        this.tableLayoutMCGD.Controls.Add(this.nudMCGDRX, 1, 0);
+	        this.tableLayoutMCGD.Controls.Add(this.nudMCGDRY, 2, 0);
+	        this.tableLayoutMCGD.Location = new System.Drawing.Point(24, 8);
+	        this.tableLayoutMCGD.Name = "tableLayoutMCGD";
+	        this.tableLayoutMCGD.RowCount = 4;
+	        this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutMCGD.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutMCGD.Size = new System.Drawing.Size(217, 123);
+	        this.tableLayoutMCGD.TabIndex = 46;
+	        this.tableLayoutMCGD.Tag = "XC";
+	        // 
+	        // nudMCGDWY
+	        // 
+	        this.nudMCGDWY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudMCGDWY.DecimalPlaces = 3;
+	        this.nudMCGDWY.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudMCGDWY.Location = new System.Drawing.Point(150, 94);
+	        this.nudMCGDWY.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudMCGDWY.Name = "nudMCGDWY";
+	        this.nudMCGDWY.Size = new System.Drawing.Size(58, 23);
+	        this.nudMCGDWY.TabIndex = 27;
+	        // 
+	        // nudMCGDBY
+	        // 
+	        this.nudMCGDBY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudMCGDBY.DecimalPlaces = 3;
+	        this.nudMCGDBY.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudMCGDBY.Location = new System.Drawing.Point(150, 64);
+	        this.nudMCGDBY.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudMCGDBY.Name = "nudMCGDBY";
+	        this.nudMCGDBY.Size = new System.Drawing.Size(58, 23);
+	        this.nudMCGDBY.TabIndex = 25;
+	        // 
+	        // nudMCGDGY
+	        // 
+	        this.nudMCGDGY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudMCGDGY.DecimalPlaces = 3;
+	        this.nudMCGDGY.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudMCGDGY.Location = new System.Drawing.Point(150, 34);
+	        this.nudMCGDGY.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudMCGDGY.Name = "nudMCGDGY";
+	        this.nudMCGDGY.Size = new System.Drawing.Size(58, 23);
+	        this.nudMCGDGY.TabIndex = 23;
+	        // 
+	        // lblMCGDR
+	        // 
+	        this.lblMCGDR.Location = new System.Drawing.Point(4, 1);
+	        this.lblMCGDR.Name = "lblMCGDR";
+	        this.lblMCGDR.Size = new System.Drawing.Size(74, 26);
+	        this.lblMCGDR.TabIndex = 33;
+	        this.lblMCGDR.Text = "Red";
+	        this.lblMCGDR.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+	        // 
+	        // nudMCGDWX
+	        // 
+	        this.nudMCGDWX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudMCGDWX.DecimalPlaces = 3;
+	        this.nudMCGDWX.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudMCGDWX.Location = new System.Drawing.Point(85, 94);
+	        this.nudMCGDWX.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudMCGDWX.Name = "nudMCGDWX";
+	        this.nudMCGDWX.Size = new System.Drawing.Size(58, 23);
+	        this.nudMCGDWX.TabIndex = 26;
+	        // 
+	        // lblMCGDG
+	        // 
+	        this.lblMCGDG.Location = new System.Drawing.Point(4, 31);
+	        this.lblMCGDG.Name = "lblMCGDG";
+	        this.lblMCGDG.Size = new System.Drawing.Size(73, 26);
+	        this.lblMCGDG.TabIndex = 36;
+	        this.lblMCGDG.Text = "Green";
+	        this.lblMCGDG.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+	        // 
+	        // nudMCGDBX
+	        // 
+	        this.nudMCGDBX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudMCGDBX.DecimalPlaces = 3;
+	        this.nudMCGDBX.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudMCGDBX.Location = new System.Drawing.Point(85, 64);
+	        this.nudMCGDBX.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudMCGDBX.Name = "nudMCGDBX";
+	        this.nudMCGDBX.Size = new System.Drawing.Size(58, 23);
+	        this.nudMCGDBX.TabIndex = 24;
+	        // 
+	        // lblMCGDW
+	        // 
+	        this.lblMCGDW.Location = new System.Drawing.Point(4, 91);
+	        this.lblMCGDW.Name = "lblMCGDW";
+	        this.lblMCGDW.Size = new System.Drawing.Size(74, 21);
+	        this.lblMCGDW.TabIndex = 42;
+	        this.lblMCGDW.Text = "White";
+	        this.lblMCGDW.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+	        // 
+	        // nudMCGDGX
+	        // 
+	        this.nudMCGDGX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudMCGDGX.DecimalPlaces = 3;
+	        this.nudMCGDGX.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudMCGDGX.Location = new System.Drawing.Point(85, 34);
+	        this.nudMCGDGX.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudMCGDGX.Name = "nudMCGDGX";
+	        this.nudMCGDGX.Size = new System.Drawing.Size(58, 23);
+	        this.nudMCGDGX.TabIndex = 22;
+	        // 
+	        // lblMCGDB
+	        // 
+	        this.lblMCGDB.Location = new System.Drawing.Point(4, 61);
+	        this.lblMCGDB.Name = "lblMCGDB";
+	        this.lblMCGDB.Size = new System.Drawing.Size(74, 26);
+	        this.lblMCGDB.TabIndex = 39;
+	        this.lblMCGDB.Text = "Blue";
+	        this.lblMCGDB.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+	        // 
+	        // nudMCGDRX
+	        // 
+	        this.nudMCGDRX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudMCGDRX.DecimalPlaces = 3;
+	        this.nudMCGDRX.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudMCGDRX.Location = new System.Drawing.Point(85, 4);
+	        this.nudMCGDRX.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudMCGDRX.Name = "nudMCGDRX";
+	        this.nudMCGDRX.Size = new System.Drawing.Size(58, 23);
+	        this.nudMCGDRX.TabIndex = 20;
+	        // 
+	        // nudMCGDRY
+	        // 
+	        this.nudMCGDRY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudMCGDRY.DecimalPlaces = 3;
+	        this.nudMCGDRY.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudMCGDRY.Location = new System.Drawing.Point(150, 4);
+	        this.nudMCGDRY.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudMCGDRY.Name = "nudMCGDRY";
+	        this.nudMCGDRY.Size = new System.Drawing.Size(58, 23);
+	        this.nudMCGDRY.TabIndex = 21;
+	        // 
+	        // btnSendMCGD
+	        // 
+	        this.btnSendMCGD.Location = new System.Drawing.Point(160, 137);
+	        this.btnSendMCGD.Name = "btnSendMCGD";
+	        this.btnSendMCGD.Size = new System.Drawing.Size(81, 23);
+	        this.btnSendMCGD.TabIndex = 28;
+	        this.btnSendMCGD.Text = "Send MCGD";
+	        this.btnSendMCGD.UseVisualStyleBackColor = true;
+	        this.btnSendMCGD.Click += new System.EventHandler(this.btnSendMCGD_Click);
+	        // 
+	        // headingMCGD
+	        // 
+	        this.headingMCGD.BackColor = System.Drawing.Color.Transparent;
+	        this.headingMCGD.Caption = "MCGD Data";
+	        this.headingMCGD.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.headingMCGD.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.headingMCGD.Image = (System.Drawing.Image)(resources.GetObject("headingMCGD.Image"));
+	        this.headingMCGD.Indent1 = 3;
+	        this.headingMCGD.Indent2 = 0;
+	        this.headingMCGD.Location = new System.Drawing.Point(2, 200);
+	        this.headingMCGD.Name = "headingMCGD";
+	        this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingMCGD.Size = new System.Drawing.Size(283, 28);
+	        this.headingMCGD.TabIndex = 4;
+	        this.headingMCGD.TabStop = false;
+	        // 
+	        // panelTCGD1
+	        // 
+	        this.panelTCGD1.BackColor = System.Drawing.Color.Transparent;
+	        this.panelTCGD1.Controls.Add(this.tableLayoutTCGD1);
+	        this.panelTCGD1.Controls.Add(this.btnSendTCGD1);
+	        this.panelTCGD1.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.panelTCGD1.Location = new System.Drawing.Point(2, 37);
+	        this.panelTCGD1.Name = "panelTCGD1";
+	        this.panelTCGD1.Size = new System.Drawing.Size(283, 163);
+	        this.panelTCGD1.TabIndex = 1;
+	        // 
+	        // tableLayoutTCGD1
+	        // 
+	        this.tableLayoutTCGD1.BackColor = System.Drawing.SystemColors.Window;
+	        this.tableLayoutTCGD1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+	        this.tableLayoutTCGD1.ColumnCount = 3;
+	        this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+	        this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+	        this.tableLayoutTCGD1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+	        this.tableLayoutTCGD1.Controls.Add(this.lblTCGDR1, 0, 0);
+	        this.tableLayoutTCGD1.Controls.Add(this.nudTCGDWY1, 2, 3);
+	        this.tableLayoutTCGD1.Controls.Add(this.nudTCGDRX1, 1, 0);
+	        this.tableLayoutTCGD1.Controls.Add(this.nudTCGDWX1, 1, 3);
+	        this.tableLayoutTCGD1.Controls.Add(this.nudTCGDRY1, 2, 0);
+	        this.tableLayoutTCGD1.Controls.Add(this.lblTCGDW1, 0, 3);
+	        this.tableLayoutTCGD1.Controls.Add(this.lblTCGDG1, 0, 1);
+	        this.tableLayoutTCGD1.Controls.Add(this.nudTCGDBY1, 2, 2);
+	        this.tableLayoutTCGD1.Controls.Add(this.nudTCGDGX1, 1, 1);
+	        this.tableLayoutTCGD1.Controls.Add(this.nudTCGDBX1, 1, 2);
+	        this.tableLayoutTCGD1.Controls.Add(this.nudTCGDGY1, 2, 1);
+	        this.tableLayoutTCGD1.Controls.Add(this.lblTCGDB1, 0, 2);
+	        this.tableLayoutTCGD1.Location = new System.Drawing.Point(24, 6);
+	        this.tableLayoutTCGD1.Name = "tableLayoutTCGD1";
+	        this.tableLayoutTCGD1.RowCount = 4;
+	        this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+	        this.tableLayoutTCGD1.Size = new System.Drawing.Size(217, 122);
+	        this.tableLayoutTCGD1.TabIndex = 6;
+	        this.tableLayoutTCGD1.Tag = "XC";
+	        // 
+	        // lblTCGDR1
+	        // 
+	        this.lblTCGDR1.Location = new System.Drawing.Point(4, 1);
+	        this.lblTCGDR1.Name = "lblTCGDR1";
+	        this.lblTCGDR1.Size = new System.Drawing.Size(74, 26);
+	        this.lblTCGDR1.TabIndex = 0;
+	        this.lblTCGDR1.Text = "Red";
+	        this.lblTCGDR1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+	        // 
+	        // nudTCGDWY1
+	        // 
+	        this.nudTCGDWY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudTCGDWY1.DecimalPlaces = 3;
+	        this.nudTCGDWY1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudTCGDWY1.Location = new System.Drawing.Point(150, 94);
+	        this.nudTCGDWY1.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudTCGDWY1.Name = "nudTCGDWY1";
+	        this.nudTCGDWY1.Size = new System.Drawing.Size(58, 23);
+	        this.nudTCGDWY1.TabIndex = 8;
+	        // 
+	        // nudTCGDRX1
+	        // 
+	        this.nudTCGDRX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudTCGDRX1.DecimalPlaces = 3;
+	        this.nudTCGDRX1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudTCGDRX1.Location = new System.Drawing.Point(85, 4);
+	        this.nudTCGDRX1.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudTCGDRX1.Name = "nudTCGDRX1";
+	        this.nudTCGDRX1.Size = new System.Drawing.Size(58, 23);
+	        this.nudTCGDRX1.TabIndex = 0;
+	        // 
+	        // nudTCGDWX1
+	        // 
+	        this.nudTCGDWX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudTCGDWX1.DecimalPlaces = 3;
+	        this.nudTCGDWX1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudTCGDWX1.Location = new System.Drawing.Point(85, 94);
+	        this.nudTCGDWX1.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudTCGDWX1.Name = "nudTCGDWX1";
+	        this.nudTCGDWX1.Size = new System.Drawing.Size(58, 23);
+	        this.nudTCGDWX1.TabIndex = 7;
+	        // 
+	        // nudTCGDRY1
+	        // 
+	        this.nudTCGDRY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudTCGDRY1.DecimalPlaces = 3;
+	        this.nudTCGDRY1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudTCGDRY1.Location = new System.Drawing.Point(150, 4);
+	        this.nudTCGDRY1.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudTCGDRY1.Name = "nudTCGDRY1";
+	        this.nudTCGDRY1.Size = new System.Drawing.Size(58, 23);
+	        this.nudTCGDRY1.TabIndex = 1;
+	        // 
+	        // lblTCGDW1
+	        // 
+	        this.lblTCGDW1.Location = new System.Drawing.Point(4, 91);
+	        this.lblTCGDW1.Name = "lblTCGDW1";
+	        this.lblTCGDW1.Size = new System.Drawing.Size(74, 26);
+	        this.lblTCGDW1.TabIndex = 29;
+	        this.lblTCGDW1.Text = "White";
+	        this.lblTCGDW1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+	        // 
+	        // lblTCGDG1
+	        // 
+	        this.lblTCGDG1.Location = new System.Drawing.Point(4, 31);
+	        this.lblTCGDG1.Name = "lblTCGDG1";
+	        this.lblTCGDG1.Size = new System.Drawing.Size(74, 26);
+	        this.lblTCGDG1.TabIndex = 23;
+	        this.lblTCGDG1.Text = "Green";
+	        this.lblTCGDG1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+	        // 
+	        // nudTCGDBY1
+	        // 
+	        this.nudTCGDBY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudTCGDBY1.DecimalPlaces = 3;
+	        this.nudTCGDBY1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudTCGDBY1.Location = new System.Drawing.Point(150, 64);
+	        this.nudTCGDBY1.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudTCGDBY1.Name = "nudTCGDBY1";
+	        this.nudTCGDBY1.Size = new System.Drawing.Size(58, 23);
+	        this.nudTCGDBY1.TabIndex = 6;
+	        // 
+	        // nudTCGDGX1
+	        // 
+	        this.nudTCGDGX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudTCGDGX1.DecimalPlaces = 3;
+	        this.nudTCGDGX1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudTCGDGX1.Location = new System.Drawing.Point(85, 34);
+	        this.nudTCGDGX1.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudTCGDGX1.Name = "nudTCGDGX1";
+	        this.nudTCGDGX1.Size = new System.Drawing.Size(58, 23);
+	        this.nudTCGDGX1.TabIndex = 3;
+	        // 
+	        // nudTCGDBX1
+	        // 
+	        this.nudTCGDBX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudTCGDBX1.DecimalPlaces = 3;
+	        this.nudTCGDBX1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudTCGDBX1.Location = new System.Drawing.Point(85, 64);
+	        this.nudTCGDBX1.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudTCGDBX1.Name = "nudTCGDBX1";
+	        this.nudTCGDBX1.Size = new System.Drawing.Size(58, 23);
+	        this.nudTCGDBX1.TabIndex = 5;
+	        // 
+	        // nudTCGDGY1
+	        // 
+	        this.nudTCGDGY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudTCGDGY1.DecimalPlaces = 3;
+	        this.nudTCGDGY1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        131072});
+	        this.nudTCGDGY1.Location = new System.Drawing.Point(150, 34);
+	        this.nudTCGDGY1.Maximum = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.nudTCGDGY1.Name = "nudTCGDGY1";
+	        this.nudTCGDGY1.Size = new System.Drawing.Size(58, 23);
+	        this.nudTCGDGY1.TabIndex = 4;
+	        // 
+	        // lblTCGDB1
+	        // 
+	        this.lblTCGDB1.Location = new System.Drawing.Point(4, 61);
+	        this.lblTCGDB1.Name = "lblTCGDB1";
+	        this.lblTCGDB1.Size = new System.Drawing.Size(74, 26);
+	        this.lblTCGDB1.TabIndex = 26;
+	        this.lblTCGDB1.Text = "Blue";
+	        this.lblTCGDB1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+	        // 
+	        // btnSendTCGD1
+	        // 
+	        this.btnSendTCGD1.Location = new System.Drawing.Point(160, 134);
+	        this.btnSendTCGD1.Name = "btnSendTCGD1";
+	        this.btnSendTCGD1.Size = new System.Drawing.Size(81, 23);
+	        this.btnSendTCGD1.TabIndex = 9;
+	        this.btnSendTCGD1.Text = "Send TCGD";
+	        this.btnSendTCGD1.UseVisualStyleBackColor = true;
+	        this.btnSendTCGD1.Click += new System.EventHandler(this.btnSendTCGD1_Click);
+	        // 
+	        // headingTCGD1
+	        // 
+	        this.headingTCGD1.BackColor = System.Drawing.Color.Transparent;
+	        this.headingTCGD1.Caption = "TCGD Data";
+	        this.headingTCGD1.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.headingTCGD1.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.headingTCGD1.Image = (System.Drawing.Image)(resources.GetObject("headingTCGD1.Image"));
+	        this.headingTCGD1.Indent1 = 3;
+	        this.headingTCGD1.Indent2 = 0;
+	        this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
+	        this.headingTCGD1.Name = "headingTCGD1";
+	        this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingTCGD1.Size = new System.Drawing.Size(283, 28);
+	        this.headingTCGD1.TabIndex = 0;
+	        this.headingTCGD1.TabStop = false;
+	        // 
+	        // taskPaneColor
+	        // 
+	        this.taskPaneColor.Controls.Add(this.groupColor);
+	        this.taskPaneColor.Dock = System.Windows.Forms.DockStyle.Fill;
+	        this.taskPaneColor.Location = new System.Drawing.Point(0, 0);
+	        this.taskPaneColor.Name = "taskPaneColor";
+	        this.taskPaneColor.Size = new System.Drawing.Size(287, 822);
+	        this.taskPaneColor.TabIndex = 5;
+	        // 
+	        // groupColor
+	        // 
+	        this.groupColor.AutoScroll = true;
+	        this.groupColor.Controls.Add(this.paramBlueDMD);
+	        this.groupColor.Controls.Add(this.paramGreenDMD);
+	        this.groupColor.Controls.Add(this.paramRedDMD);
+	        this.groupColor.Controls.Add(this.headingRGBDMD);
+	        this.groupColor.Controls.Add(this.paramBlueGain);
+	        this.groupColor.Controls.Add(this.paramGreenGain);
+	        this.groupColor.Controls.Add(this.paramRedGain);
+	        this.groupColor.Controls.Add(this.headingRGBGain);
+	        this.groupColor.Controls.Add(this.paramBlueLift);
+	        this.groupColor.Controls.Add(this.paramGreenLift);
+	        this.groupColor.Controls.Add(this.paramRedLift);
+	        this.groupColor.Controls.Add(this.headingRGBLifts);
+	        this.groupColor.Controls.Add(this.panelColorSpaceMatrix);
+	        this.groupColor.Controls.Add(this.headingColor);
+	        this.groupColor.Controls.Add(this.linkColorColorMax);
+	        this.groupColor.Controls.Add(this.paramGamutTable);
+	        this.groupColor.Controls.Add(this.parameterHeading4);
+	        this.groupColor.Dock = System.Windows.Forms.DockStyle.Fill;
+	        this.groupColor.Location = new System.Drawing.Point(0, 0);
+	        this.groupColor.Name = "groupColor";
+	        this.groupColor.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+	        this.groupColor.Size = new System.Drawing.Size(287, 822);
+	        this.groupColor.TabIndex = 0;
+	        // 
+	        // paramBlueDMD
+	        // 
+	        this.paramBlueDMD.BackColor = System.Drawing.Color.Transparent;
+	        this.paramBlueDMD.Caption = "Blue DMD";
+	        this.paramBlueDMD.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramBlueDMD.Indent1 = 16;
+	        this.paramBlueDMD.Indent2 = 0;
+	        this.paramBlueDMD.Location = new System.Drawing.Point(2, 709);
+	        this.paramBlueDMD.Name = "paramBlueDMD";
+	        this.paramBlueDMD.Parameter = ProjectorCommand.BlueDmd;
+	        this.paramBlueDMD.Size = new System.Drawing.Size(283, 33);
+	        this.paramBlueDMD.TabIndex = 8;
+	        this.paramBlueDMD.Visible = false;
+	        // 
+	        // paramGreenDMD
+	        // 
+	        this.paramGreenDMD.BackColor = System.Drawing.Color.Transparent;
+	        this.paramGreenDMD.Caption = "Green DMD";
+	        this.paramGreenDMD.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramGreenDMD.Indent1 = 16;
+	        this.paramGreenDMD.Indent2 = 0;
+	        this.paramGreenDMD.Location = new System.Drawing.Point(2, 688);
+	        this.paramGreenDMD.Name = "paramGreenDMD";
+	        this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
+	        this.paramGreenDMD.Size = new System.Drawing.Size(283, 21);
+	        this.paramGreenDMD.TabIndex = 7;
+	        this.paramGreenDMD.Visible = false;
+	        // 
+	        // paramRedDMD
+	        // 
+	        this.paramRedDMD.BackColor = System.Drawing.Color.Transparent;
+	        this.paramRedDMD.Caption = "Red DMD";
+	        this.paramRedDMD.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramRedDMD.Indent1 = 16;
+	        this.paramRedDMD.Indent2 = 0;
+	        this.paramRedDMD.Location = new System.Drawing.Point(2, 667);
+	        this.paramRedDMD.Name = "paramRedDMD";
+	        this.paramRedDMD.Parameter = ProjectorCommand.RedDmd;
+	        this.paramRedDMD.Size = new System.Drawing.Size(283, 21);
+	        this.paramRedDMD.TabIndex = 6;
+	        this.paramRedDMD.Visible = false;
+	        // 
+	        // headingRGBDMD
+	        // 
+	        this.headingRGBDMD.BackColor = System.Drawing.Color.Transparent;
+	        this.headingRGBDMD.Caption = "RGB DMD";
+	        this.headingRGBDMD.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.headingRGBDMD.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.headingRGBDMD.Image = (System.Drawing.Image)(resources.GetObject("headingRGBDMD.Image"));
+	        this.headingRGBDMD.Indent1 = 3;
+	        this.headingRGBDMD.Indent2 = 0;
+	        this.headingRGBDMD.Location = new System.Drawing.Point(2, 635);
+	        this.headingRGBDMD.Name = "headingRGBDMD";
+	        this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingRGBDMD.Size = new System.Drawing.Size(283, 32);
+	        this.headingRGBDMD.TabIndex = EBMASK_L;
+	        this.headingRGBDMD.TabStop = false;
+	        this.headingRGBDMD.Visible = false;
+	        // 
+	        // paramBlueGain
+	        // 
+	        this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
+	        this.paramBlueGain.Caption = "Blue";
+	        this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramBlueGain.Indent1 = EBMASK_M;
+	        this.paramBlueGain.Indent2 = 17;
+	        this.paramBlueGain.Indent3 = 225;
+	        this.paramBlueGain.Location = new System.Drawing.Point(2, 588);
+	        this.paramBlueGain.Name = "paramBlueGain";
+	        this.paramBlueGain.NUDIncrement = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.paramBlueGain.Parameter = ProjectorCommand.BlueGain;
+	        this.paramBlueGain.Size = new System.Drawing.Size(283, 47);
+	        this.paramBlueGain.TabIndex = 5;
+	        // 
+	        // paramGreenGain
+	        // 
+	        this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
+	        this.paramGreenGain.Caption = "Green";
+	        this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramGreenGain.Indent1 = EBMASK_M;
+	        this.paramGreenGain.Indent2 = 17;
+	        this.paramGreenGain.Indent3 = 225;
+	        this.paramGreenGain.Location = new System.Drawing.Point(2, 551);
+	        this.paramGreenGain.Name = "paramGreenGain";
+	        this.paramGreenGain.NUDIncrement = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.paramGreenGain.Parameter = ProjectorCommand.GreenGain;
+	        this.paramGreenGain.Size = new System.Drawing.Size(283, 37);
+	        this.paramGreenGain.TabIndex = 4;
+	        // 
+	        // paramRedGain
+	        // 
+	        this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
+	        this.paramRedGain.Caption = "Red";
+	        this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramRedGain.Indent1 = EBMASK_M;
+	        this.paramRedGain.Indent2 = 17;
+	        this.paramRedGain.Indent3 = 225;
+	        this.paramRedGain.Location = new System.Drawing.Point(2, 514);
+	        this.paramRedGain.Name = "paramRedGain";
+	        this.paramRedGain.NUDIncrement = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.paramRedGain.Parameter = ProjectorCommand.RedGain;
+	        this.paramRedGain.Size = new System.Drawing.Size(283, 37);
+	        this.paramRedGain.TabIndex = 3;
+	        // 
+	        // headingRGBGain
+	        // 
+	        this.headingRGBGain.BackColor = System.Drawing.Color.Transparent;
+	        this.headingRGBGain.Caption = "RGB Gain";
+	        this.headingRGBGain.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.headingRGBGain.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.headingRGBGain.Image = (System.Drawing.Image)(resources.GetObject("headingRGBGain.Image"));
+	        this.headingRGBGain.Indent1 = 3;
+	        this.headingRGBGain.Indent2 = 0;
+	        this.headingRGBGain.Location = new System.Drawing.Point(2, 482);
+	        this.headingRGBGain.Name = "headingRGBGain";
+	        this.headingRGBGain.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+	        this.headingRGBGain.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingRGBGain.Size = new System.Drawing.Size(283, 32);
+	        this.headingRGBGain.TabIndex = 6;
+	        this.headingRGBGain.TabStop = false;
+	        // 
+	        // paramBlueLift
+	        // 
+	        this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
+	        this.paramBlueLift.Caption = "Blue";
+	        this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramBlueLift.Indent1 = EBMASK_M;
+	        this.paramBlueLift.Indent2 = 17;
+	        this.paramBlueLift.Indent3 = 225;
+	        this.paramBlueLift.Location = new System.Drawing.Point(2, 435);
+	        this.paramBlueLift.Name = "paramBlueLift";
+	        this.paramBlueLift.NUDIncrement = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.paramBlueLift.Parameter = ProjectorCommand.BlueLift;
+	        this.paramBlueLift.Size = new System.Drawing.Size(283, 47);
+	        this.paramBlueLift.TabIndex = 2;
+	        // 
+	        // paramGreenLift
+	        // 
+	        this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
+	        this.paramGreenLift.Caption = "Green";
+	        this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramGreenLift.Indent1 = EBMASK_M;
+	        this.paramGreenLift.Indent2 = 17;
+	        this.paramGreenLift.Indent3 = 225;
+	        this.paramGreenLift.Location = new System.Drawing.Point(2, 398);
+	        this.paramGreenLift.Name = "paramGreenLift";
+	        this.paramGreenLift.NUDIncrement = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.paramGreenLift.Parameter = ProjectorCommand.GreenLift;
+	        this.paramGreenLift.Size = new System.Drawing.Size(283, 37);
+	        this.paramGreenLift.TabIndex = 1;
+	        // 
+	        // paramRedLift
+	        // 
+	        this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
+	        this.paramRedLift.Caption = "Red";
+	        this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramRedLift.Indent1 = EBMASK_M;
+	        this.paramRedLift.Indent2 = 17;
+	        this.paramRedLift.Indent3 = 225;
+	        this.paramRedLift.Location = new System.Drawing.Point(2, 361);
+	        this.paramRedLift.Name = "paramRedLift";
+	        this.paramRedLift.NUDIncrement = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        0});
+	        this.paramRedLift.Parameter = ProjectorCommand.RedLift;
+	        this.paramRedLift.Size = new System.Drawing.Size(283, 37);
+	        this.paramRedLift.TabIndex = 0;
+	        // 
+	        // headingRGBLifts
+	        // 
+	        this.headingRGBLifts.BackColor = System.Drawing.Color.Transparent;
+	        this.headingRGBLifts.Caption = "RGB Lifts";
+	        this.headingRGBLifts.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.headingRGBLifts.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.headingRGBLifts.Image = (System.Drawing.Image)(resources.GetObject("headingRGBLifts.Image"));
+	        this.headingRGBLifts.Indent1 = 3;
+	        this.headingRGBLifts.Indent2 = 0;
+	        this.headingRGBLifts.Location = new System.Drawing.Point(2, 329);
+	        this.headingRGBLifts.Name = "headingRGBLifts";
+	        this.headingRGBLifts.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+	        this.headingRGBLifts.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingRGBLifts.Size = new System.Drawing.Size(283, 32);
+	        this.headingRGBLifts.TabIndex = 2;
+	        this.headingRGBLifts.TabStop = false;
+	        // 
+	        // panelColorSpaceMatrix
+	        // 
+	        this.panelColorSpaceMatrix.Controls.Add(this.labelCSCr);
+	        this.panelColorSpaceMatrix.Controls.Add(this.labelCSCb);
+	        this.panelColorSpaceMatrix.Controls.Add(this.labelCSy);
+	        this.panelColorSpaceMatrix.Controls.Add(this.cboCSPresets);
+	        this.panelColorSpaceMatrix.Controls.Add(this.labelCSPreset);
+	        this.panelColorSpaceMatrix.Controls.Add(this.labelEnterCS);
+	        this.panelColorSpaceMatrix.Controls.Add(this.tableLayoutCSCMatrix);
+	        this.panelColorSpaceMatrix.Controls.Add(this.buttonApplyCSC);
+	        this.panelColorSpaceMatrix.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.panelColorSpaceMatrix.Location = new System.Drawing.Point(2, 132);
+	        this.panelColorSpaceMatrix.Name = "panelColorSpaceMatrix";
+	        this.panelColorSpaceMatrix.Size = new System.Drawing.Size(283, 197);
+	        this.panelColorSpaceMatrix.TabIndex = 16;
+	        // 
+	        // labelCSCr
+	        // 
+	        this.labelCSCr.AutoSize = true;
+	        this.labelCSCr.Font = new System.Drawing.Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
+	        this.labelCSCr.Location = new System.Drawing.Point(259, 103);
+	        this.labelCSCr.Name = "labelCSCr";
+	        this.labelCSCr.Size = new System.Drawing.Size(18, EBMASK_N);
+	        this.labelCSCr.TabIndex = 17;
+	        this.labelCSCr.Text = "Cr";
+	        // 
+	        // labelCSCb
+	        // 
+	        this.labelCSCb.AutoSize = true;
+	        this.labelCSCb.Font = new System.Drawing.Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
+	        this.labelCSCb.Location = new System.Drawing.Point(259, 70);
+	        this.labelCSCb.Name = "labelCSCb";
+	        this.labelCSCb.Size = new System.Drawing.Size(21, EBMASK_N);
+	        this.labelCSCb.TabIndex = 16;
+	        this.labelCSCb.Text = "Cb";
+	        // 
+	        // labelCSy
+	        // 
+	        this.labelCSy.AutoSize = true;
+	        this.labelCSy.Font = new System.Drawing.Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
+	        this.labelCSy.Location = new System.Drawing.Point(259, 38);
+	        this.labelCSy.Name = "labelCSy";
+	        this.labelCSy.Size = new System.Drawing.Size(EBMASK_M, EBMASK_N);
+	        this.labelCSy.TabIndex = EBMASK_ALL;
+	        this.labelCSy.Text = "Y";
+	        // 
+	        // cboCSPresets
+	        // 
+	        this.cboCSPresets.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+	        this.cboCSPresets.FormattingEnabled = true;
+	        this.cboCSPresets.Items.AddRange(new object[] {
+	        "User",
+	        "RGB",
+	        "Rec601 Full",
+	        "Rec601 Limited",
+	        "Rec709 Limited"});
+	        this.cboCSPresets.Location = new System.Drawing.Point(95, 134);
+	        this.cboCSPresets.Name = "cboCSPresets";
+	        this.cboCSPresets.Size = new System.Drawing.Size(161, 23);
+	        this.cboCSPresets.TabIndex = EBMASK_N;
+	        this.cboCSPresets.SelectedIndexChanged += new System.EventHandler(this.cboCSPresets_SelectedIndexChanged);
+	        // 
+	        // labelCSPreset
+	        // 
+	        this.labelCSPreset.Location = new System.Drawing.Point(3, 142);
+	        this.labelCSPreset.Name = "labelCSPreset";
+	        this.labelCSPreset.Size = new System.Drawing.Size(86, EBMASK_ALL);
+	        this.labelCSPreset.TabIndex = EBMASK_M;
+	        this.labelCSPreset.Text = "Select preset:";
+	        // 
+	        // labelEnterCS
+	        // 
+	        this.labelEnterCS.AutoSize = true;
+	        this.labelEnterCS.Location = new System.Drawing.Point(3, 5);
+	        this.labelEnterCS.Name = "labelEnterCS";
+	        this.labelEnterCS.Size = new System.Drawing.Size(167, EBMASK_ALL);
+	        this.labelEnterCS.TabIndex = EBMASK_L;
+	        this.labelEnterCS.Text = "Enter color space coefficients: ";
+	        // 
+	        // tableLayoutCSCMatrix
+	        // 
+	        this.tableLayoutCSCMatrix.BackColor = System.Drawing.SystemColors.Window;
+	        this.tableLayoutCSCMatrix.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+	        this.tableLayoutCSCMatrix.ColumnCount = 4;
+	        this.tableLayoutCSCMatrix.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+	        this.tableLayoutCSCMatrix.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+	        this.tableLayoutCSCMatrix.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+	        this.tableLayoutCSCMatrix.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSCb, 3, 1);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC7, 0, 3);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC9, 2, 3);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC8, 1, 3);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC1, 0, 0);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC4, 0, 1);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC6, 2, 1);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC2, 1, 0);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC3, 2, 0);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSy, 3, 0);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSCr, 3, 3);
+	        this.tableLayoutCSCMatrix.Controls.Add(this.nudCSC5, 1, 1);
+	        this.tableLayoutCSCMatrix.Location = new System.Drawing.Point(6, 29);
+	        this.tableLayoutCSCMatrix.Name = "tableLayoutCSCMatrix";
+	        this.tableLayoutCSCMatrix.RowCount = 4;
+	        this.tableLayoutCSCMatrix.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutCSCMatrix.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutCSCMatrix.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutCSCMatrix.RowStyles.Add(new System.Windows.Forms.RowStyle());
+	        this.tableLayoutCSCMatrix.Size = new System.Drawing.Size(250, 99);
+	        this.tableLayoutCSCMatrix.TabIndex = EBMASK_K;
+	        this.tableLayoutCSCMatrix.Tag = "XC";
+	        // 
+	        // nudCSCb
+	        // 
+	        this.nudCSCb.Location = new System.Drawing.Point(199, 36);
+	        this.nudCSCb.Maximum = new decimal(new int[] {
+	        255,
+	        0,
+	        0,
+	        0});
+	        this.nudCSCb.Name = "nudCSCb";
+	        this.nudCSCb.Size = new System.Drawing.Size(48, 23);
+	        this.nudCSCb.TabIndex = EBMASK_K;
+	        // 
+	        // nudCSC7
+	        // 
+	        this.nudCSC7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC7.DecimalPlaces = 4;
+	        this.nudCSC7.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC7.Location = new System.Drawing.Point(4, 70);
+	        this.nudCSC7.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC7.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC7.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC7.Name = "nudCSC7";
+	        this.nudCSC7.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC7.TabIndex = 7;
+	        // 
+	        // nudCSC9
+	        // 
+	        this.nudCSC9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC9.DecimalPlaces = 4;
+	        this.nudCSC9.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC9.Location = new System.Drawing.Point(134, 70);
+	        this.nudCSC9.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC9.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC9.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC9.Name = "nudCSC9";
+	        this.nudCSC9.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC9.TabIndex = 8;
+	        // 
+	        // nudCSC8
+	        // 
+	        this.nudCSC8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC8.DecimalPlaces = 4;
+	        this.nudCSC8.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC8.Location = new System.Drawing.Point(69, 70);
+	        this.nudCSC8.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC8.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC8.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC8.Name = "nudCSC8";
+	        this.nudCSC8.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC8.TabIndex = 7;
+	        // 
+	        // nudCSC1
+	        // 
+	        this.nudCSC1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC1.DecimalPlaces = 4;
+	        this.nudCSC1.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC1.Location = new System.Drawing.Point(4, 5);
+	        this.nudCSC1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC1.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC1.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC1.Name = "nudCSC1";
+	        this.nudCSC1.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC1.TabIndex = 1;
+	        // 
+	        // nudCSC4
+	        // 
+	        this.nudCSC4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC4.DecimalPlaces = 4;
+	        this.nudCSC4.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC4.Location = new System.Drawing.Point(4, 37);
+	        this.nudCSC4.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC4.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC4.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC4.Name = "nudCSC4";
+	        this.nudCSC4.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC4.TabIndex = 4;
+	        // 
+	        // nudCSC6
+	        // 
+	        this.nudCSC6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC6.DecimalPlaces = 4;
+	        this.nudCSC6.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC6.Location = new System.Drawing.Point(134, 37);
+	        this.nudCSC6.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC6.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC6.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC6.Name = "nudCSC6";
+	        this.nudCSC6.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC6.TabIndex = 6;
+	        // 
+	        // nudCSC2
+	        // 
+	        this.nudCSC2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC2.DecimalPlaces = 4;
+	        this.nudCSC2.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC2.Location = new System.Drawing.Point(69, 5);
+	        this.nudCSC2.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC2.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC2.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC2.Name = "nudCSC2";
+	        this.nudCSC2.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC2.TabIndex = 2;
+	        // 
+	        // nudCSC3
+	        // 
+	        this.nudCSC3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC3.DecimalPlaces = 4;
+	        this.nudCSC3.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC3.Location = new System.Drawing.Point(134, 5);
+	        this.nudCSC3.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC3.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC3.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC3.Name = "nudCSC3";
+	        this.nudCSC3.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC3.TabIndex = 1;
+	        // 
+	        // nudCSy
+	        // 
+	        this.nudCSy.Location = new System.Drawing.Point(199, 4);
+	        this.nudCSy.Maximum = new decimal(new int[] {
+	        255,
+	        0,
+	        0,
+	        0});
+	        this.nudCSy.Name = "nudCSy";
+	        this.nudCSy.Size = new System.Drawing.Size(48, 23);
+	        this.nudCSy.TabIndex = 9;
+	        // 
+	        // nudCSCr
+	        // 
+	        this.nudCSCr.Location = new System.Drawing.Point(199, 69);
+	        this.nudCSCr.Maximum = new decimal(new int[] {
+	        255,
+	        0,
+	        0,
+	        0});
+	        this.nudCSCr.Name = "nudCSCr";
+	        this.nudCSCr.Size = new System.Drawing.Size(48, 23);
+	        this.nudCSCr.TabIndex = EBMASK_L;
+	        // 
+	        // nudCSC5
+	        // 
+	        this.nudCSC5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+	        this.nudCSC5.DecimalPlaces = 4;
+	        this.nudCSC5.Increment = new decimal(new int[] {
+	        1,
+	        0,
+	        0,
+	        196608});
+	        this.nudCSC5.Location = new System.Drawing.Point(69, 37);
+	        this.nudCSC5.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+	        this.nudCSC5.Maximum = new decimal(new int[] {
+	        39999,
+	        0,
+	        0,
+	        262144});
+	        this.nudCSC5.Minimum = new decimal(new int[] {
+	        40000,
+	        0,
+	        0,
+	        -2147221504});
+	        this.nudCSC5.Name = "nudCSC5";
+	        this.nudCSC5.Size = new System.Drawing.Size(58, 23);
+	        this.nudCSC5.TabIndex = 5;
+	        // 
+	        // buttonApplyCSC
+	        // 
+	        this.buttonApplyCSC.Location = new System.Drawing.Point(170, 163);
+	        this.buttonApplyCSC.Name = "buttonApplyCSC";
+	        this.buttonApplyCSC.Size = new System.Drawing.Size(86, 23);
+	        this.buttonApplyCSC.TabIndex = 0;
+	        this.buttonApplyCSC.Text = "Apply";
+	        this.buttonApplyCSC.UseVisualStyleBackColor = true;
+	        this.buttonApplyCSC.Click += new System.EventHandler(this.buttonApplyCSC_Click);
+	        // 
+	        // headingColor
+	        // 
+	        this.headingColor.BackColor = System.Drawing.Color.Transparent;
+	        this.headingColor.Caption = "Color Space Converter";
+	        this.headingColor.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.headingColor.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.headingColor.Image = (System.Drawing.Image)(resources.GetObject("headingColor.Image"));
+	        this.headingColor.Indent1 = 3;
+	        this.headingColor.Indent2 = 0;
+	        this.headingColor.Location = new System.Drawing.Point(2, 105);
+	        this.headingColor.Name = "headingColor";
+	        this.headingColor.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+	        this.headingColor.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingColor.Size = new System.Drawing.Size(283, 27);
+	        this.headingColor.TabIndex = 0;
+	        this.headingColor.TabStop = false;
+	        // 
+	        // linkColorColorMax
+	        // 
+	        this.linkColorColorMax.BackColor = System.Drawing.Color.Transparent;
+	        this.linkColorColorMax.Caption = "ColorMax Settings";
+	        this.linkColorColorMax.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.linkColorColorMax.Image = (System.Drawing.Image)(resources.GetObject("linkColorColorMax.Image"));
+	        this.linkColorColorMax.Indent1 = 16;
+	        this.linkColorColorMax.Indent2 = 0;
+	        this.linkColorColorMax.Location = new System.Drawing.Point(2, 68);
+	        this.linkColorColorMax.Name = "linkColorColorMax";
+	        this.linkColorColorMax.Size = new System.Drawing.Size(283, 37);
+	        this.linkColorColorMax.TabIndex = EBMASK_K;
+	        this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
+	        // 
+	        // paramGamutTable
+	        // 
+	        this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
+	        this.paramGamutTable.Caption = "Gamut table";
+	        this.paramGamutTable.DisplayNames = new string[] {
+	        "Peak",
+	        "REC709",
+	        "REC601",
+	        "C3200K",
+	        "C5400K",
+	        "C6500K",
+	        "C8000K",
+	        "C9000K",
+	        " "};
+	        this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramGamutTable.Indent1 = EBMASK_M;
+	        this.paramGamutTable.Indent2 = 109;
+	        this.paramGamutTable.Indent3 = 248;
+	        this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
+	        this.paramGamutTable.Name = "paramGamutTable";
+	        this.paramGamutTable.Parameter = ProjectorCommand.Gamut;
+	        this.paramGamutTable.Size = new System.Drawing.Size(283, 32);
+	        this.paramGamutTable.TabIndex = 9;
+	        // 
+	        // parameterHeading4
+	        // 
+	        this.parameterHeading4.BackColor = System.Drawing.Color.Transparent;
+	        this.parameterHeading4.Caption = "Color Settings";
+	        this.parameterHeading4.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.parameterHeading4.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.parameterHeading4.Image = (System.Drawing.Image)(resources.GetObject("parameterHeading4.Image"));
+	        this.parameterHeading4.Indent1 = 3;
+	        this.parameterHeading4.Indent2 = 0;
+	        this.parameterHeading4.Location = new System.Drawing.Point(2, 9);
+	        this.parameterHeading4.Name = "parameterHeading4";
+	        this.parameterHeading4.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+	        this.parameterHeading4.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.parameterHeading4.Size = new System.Drawing.Size(283, 27);
+	        this.parameterHeading4.TabIndex = 18;
+	        this.parameterHeading4.TabStop = false;
+	        // 
+	        // taskPaneBlanking
+	        // 
+	        this.taskPaneBlanking.Controls.Add(this.groupBlanking);
+	        this.taskPaneBlanking.Dock = System.Windows.Forms.DockStyle.Fill;
+	        this.taskPaneBlanking.Location = new System.Drawing.Point(0, 0);
+	        this.taskPaneBlanking.Name = "taskPaneBlanking";
+	        this.taskPaneBlanking.Size = new System.Drawing.Size(287, 822);
+	        this.taskPaneBlanking.TabIndex = 24;
+	        this.taskPaneBlanking.Visible = false;
+	        // 
+	        // groupBlanking
+	        // 
+	        this.groupBlanking.AutoScroll = true;
+	        this.groupBlanking.Controls.Add(this.paramBlankingCoords);
+	        this.groupBlanking.Controls.Add(this.headingBlanking);
+	        this.groupBlanking.Dock = System.Windows.Forms.DockStyle.Fill;
+	        this.groupBlanking.Location = new System.Drawing.Point(0, 0);
+	        this.groupBlanking.Name = "groupBlanking";
+	        this.groupBlanking.Padding = new System.Windows.Forms.Padding(2, 9, 2, 2);
+	        this.groupBlanking.Size = new System.Drawing.Size(287, 822);
+	        this.groupBlanking.TabIndex = 0;
+	        // 
+	        // paramBlankingCoords
+	        // 
+	        this.paramBlankingCoords.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.paramBlankingCoords.Indent1 = EBMASK_M;
+	        this.paramBlankingCoords.Indent2 = 160;
+	        this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
+	        this.paramBlankingCoords.Name = "paramBlankingCoords";
+	        this.paramBlankingCoords.Parameter = ProjectorCommand.BlankingCoordinates;
+	        this.paramBlankingCoords.RangeX = 4095;
+	        this.paramBlankingCoords.RangeY = 2159;
+	        this.paramBlankingCoords.ResetButtonIndent = 202;
+	        this.paramBlankingCoords.SelectButtonIndent = 96;
+	        this.paramBlankingCoords.Size = new System.Drawing.Size(283, 156);
+	        this.paramBlankingCoords.TabIndex = 16;
+	        this.paramBlankingCoords.VerticalIndent = 30;
+	        // 
+	        // headingBlanking
+	        // 
+	        this.headingBlanking.BackColor = System.Drawing.Color.Transparent;
+	        this.headingBlanking.Caption = "Blanking";
+	        this.headingBlanking.Dock = System.Windows.Forms.DockStyle.Top;
+	        this.headingBlanking.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)(0));
+	        this.headingBlanking.Image = (System.Drawing.Image)(resources.GetObject("headingBlanking.Image"));
+	        this.headingBlanking.Indent1 = 3;
+	        this.headingBlanking.Indent2 = 0;
+	        this.headingBlanking.Location = new System.Drawing.Point(2, 9);
+	        this.headingBlanking.Name = "headingBlanking";
+	        this.headingBlanking.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+	        this.headingBlanking.SeperatorColor = System.Drawing.SystemColors.ControlDark;
+	        this.headingBlanking.Size = new System.Drawing.Size(283, 32);
+	        this.headingBlanking.TabIndex = 0;
+	        // 
+	        // TasksControl
+	        // 
+	        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+	        this.BackColor = System.Drawing.SystemColors.Control;
+	        this.Controls.Add(this.panelGroupContainer);
+	        this.Font = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
+	        this.Name = "TasksControl";
+	        this.Size = new System.Drawing.Size(287, 822);
+	        this.panelGroupContainer.ResumeLayout(false);
+	        this.taskPaneLamps.ResumeLayout(false);
+	        this.groupLamps.ResumeLayout(false);
+	        this.groupLampAdvanced.ResumeLayout(false);
+	        this.groupLamp4.ResumeLayout(false);
+	        this.groupLamp3.ResumeLayout(false);
+	        this.groupLamp2.ResumeLayout(false);
+	        this.groupLamp1.ResumeLayout(false);
+	        this.taskPaneHome.ResumeLayout(false);
+	        this.groupTasks.ResumeLayout(false);
+	        this.taskPane3D.ResumeLayout(false);
+	        this.group3D.ResumeLayout(false);
+	        this.taskPaneGeometry.ResumeLayout(false);
+	        this.groupGeometry.ResumeLayout(false);
+	        this.taskPaneWarp.ResumeLayout(false);
+	        this.groupWarp.ResumeLayout(false);
+	        this.taskPaneVideoFilters.ResumeLayout(false);
+	        this.groupVideoFilters.ResumeLayout(false);
+	        this.taskPaneVGASetup.ResumeLayout(false);
+	        this.groupVGASetup.ResumeLayout(false);
+	        this.taskPaneTOD.ResumeLayout(false);
+	        this.groupTOD.ResumeLayout(false);
+	        this.panelTODPresets.ResumeLayout(false);
+	        this.tableLayoutPanelTODPresets.ResumeLayout(false);
+	        this.tableLayoutPanelTODPresets.PerformLayout();
+	        this.taskPaneSizePos.ResumeLayout(false);
+	        this.groupSizePos.ResumeLayout(false);
+	        this.taskPaneSetup.ResumeLayout(false);
+	        this.groupSetup.ResumeLayout(false);
+	        this.taskPanePIP.ResumeLayout(false);
+	        this.groupPIP.ResumeLayout(false);
+	        this.taskPaneNetworkSetup.ResumeLayout(false);
+	        this.groupNetworkSetup.ResumeLayout(false);
+	        this.taskPaneLens.ResumeLayout(false);
+	        this.groupLens.ResumeLayout(false);
+	        this.panelLensSaveRecall.ResumeLayout(false);
+	        this.panelLensSaveRecall.PerformLayout();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudLensMemory)).EndInit();
+	        this.panelLensMove.ResumeLayout(false);
+	        this.panelLensNudge.ResumeLayout(false);
+	        this.panelLensFocus.ResumeLayout(false);
+	        this.panelLensZoom.ResumeLayout(false);
+	        this.taskPaneInputConfig.ResumeLayout(false);
+	        this.groupInputConfig.ResumeLayout(false);
+	        this.taskPaneInput.ResumeLayout(false);
+	        this.groupInput.ResumeLayout(false);
+	        this.taskPaneInformation.ResumeLayout(false);
+	        this.groupInformation.ResumeLayout(false);
+	        this.groupInfoLamps.ResumeLayout(false);
+	        this.group3DInformation.ResumeLayout(false);
+	        this.taskPaneImage.ResumeLayout(false);
+	        this.groupImage.ResumeLayout(false);
+	        this.taskPaneEBWidth.ResumeLayout(false);
+	        this.groupEBWidth.ResumeLayout(false);
+	        this.taskPaneEBBLUR.ResumeLayout(false);
+	        this.groupEBBLUR.ResumeLayout(false);
+	        this.taskPaneEBBLU.ResumeLayout(false);
+	        this.groupEBBLU.ResumeLayout(false);
+	        this.taskPaneEB.ResumeLayout(false);
+	        this.groupEB.ResumeLayout(false);
+	        this.taskPaneDiagnostics.ResumeLayout(false);
+	        this.groupDiagnostics.ResumeLayout(false);
+	        this.taskPaneColorMax.ResumeLayout(false);
+	        this.groupColorMax.ResumeLayout(false);
+	        this.panelMCGD.ResumeLayout(false);
+	        this.tableLayoutMCGD.ResumeLayout(false);
+	        ((System.ComponentModel.ISupportInitialize)(this.nudMCGDWY)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudMCGDBY)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudMCGDGY)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudMCGDWX)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudMCGDBX)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudMCGDGX)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudMCGDRX)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudMCGDRY)).EndInit();
+	        this.panelTCGD1.ResumeLayout(false);
+	        this.tableLayoutTCGD1.ResumeLayout(false);
+	        ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWY1)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRX1)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudTCGDWX1)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudTCGDRY1)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBY1)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGX1)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudTCGDBX1)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudTCGDGY1)).EndInit();
+	        this.taskPaneColor.ResumeLayout(false);
+	        this.groupColor.ResumeLayout(false);
+	        this.panelColorSpaceMatrix.ResumeLayout(false);
+	        this.panelColorSpaceMatrix.PerformLayout();
+	        this.tableLayoutCSCMatrix.ResumeLayout(false);
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSCb)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC7)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC9)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC8)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC1)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC4)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC6)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC2)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC3)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSy)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSCr)).EndInit();
+	        ((System.ComponentModel.ISupportInitialize)(this.nudCSC5)).EndInit();
+	        this.taskPaneBlanking.ResumeLayout(false);
+	        this.groupBlanking.ResumeLayout(false);
+	        this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
