@@ -2,11 +2,14 @@
 # Runs the program and two emulators of different models together, each in a network namespace of its own joined to the
 # program's by a veth pair (10.77.1.0/24 and 10.77.2.0/24), under one Xvfb display; takes a screenshot of each window and
 # keeps the logs. Usage: tests/both.sh [OUTDIR] [SECONDS] [MODEL1 MODEL2]   (after the build; needs root, xdotool, imagemagick)
+# BIN=<folder> runs a copy of out/ (its own user.config; a log4net.Config app setting there prints the programs' logs).
 set -uo pipefail
-cd "$(dirname "$0")/../out"
+cd "${BIN:-$(dirname "$0")/../out}"
 dir=${1:-/tmp/drat-both}; secs=${2:-40}; m1=${3:-5}; m2=${4:-16}
 mkdir -p "$dir"; export MONO_IOMAP=all
-p=drat-prog; cleanup() { pkill -f DRATEREX.Virtual.Projector.exe; pkill -f DRATEREX.Application.exe; kill $xvfb 2>/dev/null; for n in $p drat-emu1 drat-emu2; do ip netns del $n 2>/dev/null; done; }
+# Mono restarts an interrupted recvfrom with its full timeout; frequent GCs would then keep discovery's 1 s receive waiting.
+export MONO_GC_PARAMS=${MONO_GC_PARAMS:-nursery-size=256m}
+p=drat-prog; cleanup() { for n in $p drat-emu1 drat-emu2; do kill $(ip netns pids $n) 2>/dev/null; ip netns del $n 2>/dev/null; done; kill ${xvfb:-} 2>/dev/null; }
 trap cleanup EXIT
 ip netns add $p; ip netns exec $p ip link set lo up
 for i in 1 2; do

@@ -567,6 +567,9 @@ namespace DRATEREX.Application
         private static void RunProcess(ProcessStartInfo startInfo)
         {
             log.Debug("RunProcess: " + startInfo.Arguments);
+            // Mono starts a program only by a path with its own separators; on Windows this changes nothing.
+            startInfo.FileName = startInfo.FileName.Replace('\\', Path.DirectorySeparatorChar);
+            startInfo.WorkingDirectory = startInfo.WorkingDirectory.Replace('\\', Path.DirectorySeparatorChar);
 
             var process = new Process();
             process.StartInfo = startInfo;

@@ -93,11 +93,8 @@ namespace DRATEREX.Application
             try
             {
                 log.Debug("GetFirewallManager");
-                // The firewall manager is a Windows COM class; elsewhere (Mono on Linux) there is
-                // none, and creating a COM object there ends the runtime instead of throwing.
-                if (Environment.OSVersion.Platform != PlatformID.Win32NT)
-                    return null;
-                Type objectType = Type.GetTypeFromCLSID(new Guid(CLSID_FIREWALL_MANAGER));
+                // The class of this CLSID comes from the NetFwTypeLib stand-in (stubs/NetFwTypeLib).
+                Type objectType = NetFwTypeLib.ComClasses.GetTypeFromCLSID(new Guid(CLSID_FIREWALL_MANAGER));
                 // Returns null if the COM class cannot be created, so callers must handle a null
                 // manager.
                 return Activator.CreateInstance(objectType) as NetFwTypeLib.INetFwMgr;

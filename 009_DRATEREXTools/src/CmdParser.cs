@@ -40,7 +40,7 @@ namespace DRATEREX.Tools
         public string IP2 => Get("ip2");
         public string IPForVP => Get("ipvp");
         public int Port => GetInt("port", 7000);
-        public int PortForVP => GetInt("portvp", 0);
+        public int PortForVP => GetInt("portvp", Port);
         public AppThemeStyle Theme => (AppThemeStyle)GetInt("theme", 0);
         public string Monitor => Get("monitor");
         public int Slot => GetInt("slot", 0);

@@ -888,6 +888,8 @@ namespace DRATEREX.Tools
         NoHistory = 0x800000,
         Development = 0x1000000,
         User = UserOrInstaller,
+        CanRead = Read,
+        CanWrite = Write,
     }
 
     /// <summary>

@@ -183,7 +183,7 @@ namespace Divelements.SandRibbon
         public bool Visible
         {
             get { return _visible; }
-            set { _visible = value; if (_item != null) _item.Available = value; else OnVisibleChanged(); }
+            set { if (_visible == value) return; _visible = value; if (_item != null) _item.Available = value; else OnVisibleChanged(); }
         }
 
         public SuperToolTip ToolTip

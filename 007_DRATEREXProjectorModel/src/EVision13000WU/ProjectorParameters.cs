@@ -314,10 +314,10 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             parameterInfo[ProjectorCommand.NetworkMode] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetworkMode, typeof(NetworkMode), "Net Mode", ParameterFlags.All);
             parameterInfo[ProjectorCommand.DHCP] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.DHCP, typeof(bool), "DHCP", ParameterFlags.All);
             // The network addresses are typed as strings with no range.
-            parameterInfo[ProjectorCommand.NetIP] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetIP, typeof(string), "Net IP", (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", (ParameterFlags.Read | ParameterFlags.Save));
-            parameterInfo[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.NetDNS, typeof(string), "Net DNS",(ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.LanIP, typeof(string), "Net IP", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", (ParameterFlags.Read | ParameterFlags.Save));
+            parameterInfo[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.LanDNS, typeof(string), "Net DNS",(ParameterFlags.Read | ParameterFlags.Save));
             parameterInfo[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control",ParameterFlags.All);
             parameterInfo[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.NetworkCommands, ProjectorCommand.LanMac, typeof(string), "Net MAC", (ParameterFlags.Read | ParameterFlags.Save));
             

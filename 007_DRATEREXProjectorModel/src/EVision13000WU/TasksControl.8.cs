@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
+			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
 			this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingR.TabIndex = 4;
 			this.paramBlankingR.ValueEnum = 0;
@@ -880,7 +880,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
+			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
 			this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingL.TabIndex = 3;
 			this.paramBlankingL.ValueEnum = 0;
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
+			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
 			this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingB.TabIndex = 2;
 			this.paramBlankingB.ValueEnum = 0;
@@ -918,7 +918,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
+			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
 			this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingT.TabIndex = 1;
 			this.paramBlankingT.ValueEnum = 0;
@@ -1336,7 +1336,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.paramMemoryPreset.Indent3 = 248;
 			this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
 			this.paramMemoryPreset.Name = "paramMemoryPreset";
-			this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.MemoryPreset;
+			this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.RecallPreset;
 			this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
 			this.paramMemoryPreset.TabIndex = 2;
 			this.paramMemoryPreset.ValueEnum = 0;

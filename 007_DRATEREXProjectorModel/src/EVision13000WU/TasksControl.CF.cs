@@ -355,7 +355,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTH_RIGHT;
+        this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
         this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
         this.paramEBWidthR.TabIndex = 19;
         this.paramEBWidthR.ValueEnum = 0;
@@ -374,7 +374,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTH_LEFT;
+        this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
         this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
         this.paramEBWidthL.TabIndex = 18;
         this.paramEBWidthL.ValueEnum = 0;
@@ -393,7 +393,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTH_BOTTOM;
+        this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
         this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
         this.paramEBWidthB.TabIndex = 17;
         this.paramEBWidthB.ValueEnum = 0;
@@ -412,7 +412,7 @@ public partial class TasksControl : UserControl, ITasksControl
                     0,
                     0});
         this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-        this.paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTH_TOP;
+        this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
         this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
         this.paramEBWidthT.TabIndex = 16;
         this.paramEBWidthT.ValueEnum = 0;
@@ -598,7 +598,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramDmdTemp.Indent2 = 120;
         this.paramDmdTemp.Location = new System.Drawing.Point(2, 68);
         this.paramDmdTemp.Name = "paramDmdTemp";
-        this.paramDmdTemp.Parameter = ProjectorCommand.DmdTemperature;
+        this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
         this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
         this.paramDmdTemp.TabIndex = 4;
         this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

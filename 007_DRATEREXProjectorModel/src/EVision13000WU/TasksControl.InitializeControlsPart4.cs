@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramClockTimeZone.Location		 = new Point(2, 95);
 			paramClockTimeZone.Name			 = "paramClockTimeZone";
 			paramClockTimeZone.NUDIncrement	 = 1M;
-			paramClockTimeZone.Parameter	 = ProjectorCommand.ClockTimeZone;
+			paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
 			paramClockTimeZone.Size			 = new Size(275, 24);
 			paramClockTimeZone.TabIndex		 = 25;
 			paramClockTimeZone.ValueEnum	 = 0;
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramClockTime.Indent2			 = 130;
 			paramClockTime.Location			 = new Point(2, 68);
 			paramClockTime.Name				 = "paramClockTime";
-			paramClockTime.Parameter		 = ProjectorCommand.ClockTime;
+			paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
 			paramClockTime.Size				 = new Size(275, 27);
 			paramClockTime.TabIndex			 = 24;
 			paramClockTime.ValueEnum		 = 0;
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			paramClockDate.Indent2			 = 130;
 			paramClockDate.Location			 = new Point(2, 41);
 			paramClockDate.Name				 = "paramClockDate";
-			paramClockDate.Parameter		 = ProjectorCommand.ClockDate;
+			paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
 			paramClockDate.Size				 = new Size(275, 27);
 			paramClockDate.TabIndex			 = 23;
 			paramClockDate.ValueEnum		 = 0;

@@ -309,9 +309,9 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // The network address entries are typed as strings with no limits, so this table
             // applies no format check to them.
             results[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", ParameterFlags.READ_SETTABLE | ParameterFlags.OBTAIN_STATE | ParameterFlags.SAVE_STATE);
             results[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
 
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             results[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.System, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.READ_ONLY);
             // Two read-only entries share the label "Altitude": a string here and an AltitudeInfo
             // value further down.
-            results[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.System, ProjectorCommand.AltitudeInfo, typeof(string), "Altitude", ParameterFlags.READ_ONLY);
+            results[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.System, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.READ_ONLY);
             results[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.System, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.READ_ONLY);
             results[ProjectorCommand.TiltDegree] = new ParameterInfo(CommandCategory.System, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.READ_ONLY);
             results[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.System, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.READ_ONLY);

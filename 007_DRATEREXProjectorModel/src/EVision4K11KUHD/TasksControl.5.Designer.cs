@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramColorTemp.Indent3 = 248;
 			this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
 			this.paramColorTemp.Name = "paramColorTemp";
-			this.paramColorTemp.Parameter = ProjectorCommand.ColorTemperature;
+			this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
 			this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
 			this.paramColorTemp.TabIndex = 1;
 			this.paramColorTemp.ValueEnum = 0;
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramAtmosAltitude.Indent2 = 109;
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosphereAltitude;
+			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorWBBlue.Parameter = ProjectorCommand.WhiteBalanceBlue;
+			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
 			this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBBlue.TabIndex = 57;
 			this.paramColorWBBlue.ValueEnum = 0;
@@ -570,7 +570,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorWBGreen.Parameter = ProjectorCommand.WhiteBalanceGreen;
+			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
 			this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBGreen.TabIndex = 56;
 			this.paramColorWBGreen.ValueEnum = 0;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorWBRed.Parameter = ProjectorCommand.WhiteBalanceRed;
+			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
 			this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBRed.TabIndex = 55;
 			this.paramColorWBRed.ValueEnum = 0;
@@ -619,7 +619,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorYellowGain.Parameter = ProjectorCommand.ColorYellowGain;
+			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
 			this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowGain.TabIndex = 57;
 			this.paramColorYellowGain.ValueEnum = 0;
@@ -637,7 +637,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorYellowSaturation.Parameter = ProjectorCommand.ColorYellowSaturation;
+			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
 			this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowSaturation.TabIndex = 56;
 			this.paramColorYellowSaturation.ValueEnum = 0;
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorYellowHue.Parameter = ProjectorCommand.ColorYellowHue;
+			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorMagentaGain.Parameter = ProjectorCommand.ColorMagentaGain;
+			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -704,7 +704,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorMagentaSaturation.Parameter = ProjectorCommand.ColorMagentaSaturation;
+			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -722,7 +722,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorMagentaHue.Parameter = ProjectorCommand.ColorMagentaHue;
+			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorCyanGain.Parameter = ProjectorCommand.ColorCyanGain;
+			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorCyanSaturation.Parameter = ProjectorCommand.ColorCyanSaturation;
+			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -789,7 +789,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorCyanHue.Parameter = ProjectorCommand.ColorCyanHue;
+			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorBlueGain.Parameter = ProjectorCommand.ColorBlueGain;
+			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
 			this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueGain.TabIndex = 57;
 			this.paramColorBlueGain.ValueEnum = 0;
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorBlueSaturation.Parameter = ProjectorCommand.ColorBlueSaturation;
+			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
 			this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueSaturation.TabIndex = 56;
 			this.paramColorBlueSaturation.ValueEnum = 0;
@@ -856,7 +856,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorBlueHue.Parameter = ProjectorCommand.ColorBlueHue;
+			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
 			this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueHue.TabIndex = 55;
 			this.paramColorBlueHue.ValueEnum = 0;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorGreenGain.Parameter = ProjectorCommand.ColorGreenGain;
+			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
 			this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenGain.TabIndex = 57;
 			this.paramColorGreenGain.ValueEnum = 0;
@@ -905,7 +905,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorGreenSaturation.Parameter = ProjectorCommand.ColorGreenSaturation;
+			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
 			this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenSaturation.TabIndex = 56;
 			this.paramColorGreenSaturation.ValueEnum = 0;
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorGreenHue.Parameter = ProjectorCommand.ColorGreenHue;
+			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
 			this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenHue.TabIndex = 55;
 			this.paramColorGreenHue.ValueEnum = 0;
@@ -954,7 +954,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorRedGain.Parameter = ProjectorCommand.ColorRedGain;
+			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
 			this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedGain.TabIndex = 57;
 			this.paramColorRedGain.ValueEnum = 0;
@@ -972,7 +972,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorRedSaturation.Parameter = ProjectorCommand.ColorRedSaturation;
+			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
 			this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedSaturation.TabIndex = 56;
 			this.paramColorRedSaturation.ValueEnum = 0;
@@ -990,7 +990,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				0,
 				0
 			});
-			this.paramColorRedHue.Parameter = ProjectorCommand.ColorRedHue;
+			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
 			this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedHue.TabIndex = 55;
 			this.paramColorRedHue.ValueEnum = 0;

@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             0});
-            paramBlankingT.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlankingT;
+            paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             paramBlankingT.Size = new System.Drawing.Size(275, 44);
             paramBlankingT.TabIndex = 1;
             paramBlankingT.ValueEnum = 0;

@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         private void InitializeComponentPart3()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(TasksControl));
-            this.paramSchedule1OffDay.Parameter  = ProjectorCommand.POWER_SCHEDULE1_OFF_DAY;;
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffDay;;
             this.paramSchedule1OffDay.Size  = new Size( 275 , 37 );
             this.paramSchedule1OffDay.TabIndex  = 30;
             this.paramSchedule1OffDay.ValueEnum  = 0;
@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule1OnTime.Indent2  = 130;
             this.paramSchedule1OnTime.Location  = new Point( 2 , 240 );
             this.paramSchedule1OnTime.Name  = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter  = ProjectorCommand.POWER_SCHEDULE1_ON_TIME;;
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnTime;;
             this.paramSchedule1OnTime.Size  = new Size( 275 , 27 );
             this.paramSchedule1OnTime.TabIndex  = 25;
             this.paramSchedule1OnTime.ValueEnum  = 0;
@@ -47,7 +47,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedule1OnDay.Indent2  = 130;
             this.paramSchedule1OnDay.Location  = new Point( 2 , 203 );
             this.paramSchedule1OnDay.Name  = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter  = ProjectorCommand.POWER_SCHEDULE1_ON_DAY;;
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnDay;;
             this.paramSchedule1OnDay.Size  = new Size( 275 , 37 );
             this.paramSchedule1OnDay.TabIndex  = 29;
             this.paramSchedule1OnDay.ValueEnum  = 0;
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramSchedulePower.Indent2  = 0;
             this.paramSchedulePower.Location  = new Point( 2 , 135 );
             this.paramSchedulePower.Name  = "paramSchedulePower";
-            this.paramSchedulePower.Parameter  = ProjectorCommand.PowerSchedule;;
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;;
             this.paramSchedulePower.Size  = new Size( 275 , 36 );
             this.paramSchedulePower.TabIndex  = 34;
             this.paramSchedulePower.ValueEnum  = 0;
@@ -359,7 +359,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBWidthR.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBWidthR.Parameter  = ProjectorCommand.EdgeBlendWidthRight;;
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;;
             this.paramEBWidthR.Size  = new Size( 275 , 43 );
             this.paramEBWidthR.TabIndex  = 19;
             this.paramEBWidthR.ValueEnum  = 0;
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBWidthL.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBWidthL.Parameter  = ProjectorCommand.EdgeBlendWidthLeft;;
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;;
             this.paramEBWidthL.Size  = new Size( 275 , 43 );
             this.paramEBWidthL.TabIndex  = 18;
             this.paramEBWidthL.ValueEnum  = 0;
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBWidthB.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBWidthB.Parameter  = ProjectorCommand.EdgeBlendWidthBottom;;
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;;
             this.paramEBWidthB.Size  = new Size( 275 , 43 );
             this.paramEBWidthB.TabIndex  = 17;
             this.paramEBWidthB.ValueEnum  = 0;
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 0,
                 0});
             this.paramEBWidthT.Padding  = new Padding( 0, 8, 0, 0 );
-            this.paramEBWidthT.Parameter  = ProjectorCommand.EdgeBlendWidthTop;;
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;;
             this.paramEBWidthT.Size  = new Size( 275 , 43 );
             this.paramEBWidthT.TabIndex  = 16;
             this.paramEBWidthT.ValueEnum  = 0;
@@ -451,7 +451,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramEBStatus.Indent2  = 0;
             this.paramEBStatus.Location  = new Point( 2 , 46 );
             this.paramEBStatus.Name  = "paramEBStatus";
-            this.paramEBStatus.Parameter  = ProjectorCommand.EdgeBlendReset;;
+            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendStatus;;
             this.paramEBStatus.Size  = new Size( 275 , 23 );
             this.paramEBStatus.TabIndex  = 58;
             this.paramEBStatus.ValueEnum  = 0;
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanAmxControl.Indent2  = 0;
             this.paramLanAmxControl.Location  = new Point( 2 , 237 );
             this.paramLanAmxControl.Name  = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter  = ProjectorCommand.AmxControl;;
+            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;;
             this.paramLanAmxControl.Size  = new Size( 275 , 22 );
             this.paramLanAmxControl.TabIndex  = 7;
             this.paramLanAmxControl.ValueEnum  = 0;
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanDHCP.Indent2  = 0;
             this.paramLanDHCP.Location  = new Point( 2 , 215 );
             this.paramLanDHCP.Name  = "paramLanDHCP";
-            this.paramLanDHCP.Parameter  = ProjectorCommand.NetworkDhcp;;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;;
             this.paramLanDHCP.Size  = new Size( 275 , 22 );
             this.paramLanDHCP.TabIndex  = 2;
             this.paramLanDHCP.ValueEnum  = 0;
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanMac.Indent2  = 109;
             this.paramLanMac.Location  = new Point( 2 , 153 );
             this.paramLanMac.Name  = "paramLanMac";
-            this.paramLanMac.Parameter  = ProjectorCommand.NETWORK_MAC;;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;;
             this.paramLanMac.ReadOnly = false;;
             this.paramLanMac.Size  = new Size( 275 , 28 );
             this.paramLanMac.TabIndex  = 11;
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLanGateway.Indent2  = 109;
             this.paramLanGateway.Location  = new Point( 2 , 97 );
             this.paramLanGateway.Name  = "paramLanGateway";
-            this.paramLanGateway.Parameter  = ProjectorCommand.NetworkGateway;;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;;
             this.paramLanGateway.ReadOnly = false;;
             this.paramLanGateway.Size  = new Size( 275 , 28 );
             this.paramLanGateway.TabIndex  = 4;
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramAspectRatio.Indent3  = 248;
             this.paramAspectRatio.Location  = new Point( 2 , 41 );
             this.paramAspectRatio.Name  = "paramAspectRatio";
-            this.paramAspectRatio.Parameter  = ProjectorCommand.DisplayMode;;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;;
             this.paramAspectRatio.Size  = new Size( 275 , 27 );
             this.paramAspectRatio.TabIndex  = 0;
             this.paramAspectRatio.ValueEnum  = 0;
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLaserHours.Indent2  = 130;
             this.paramLaserHours.Location  = new Point( 2 , 172 );
             this.paramLaserHours.Name  = "paramLaserHours";
-            this.paramLaserHours.Parameter  = ProjectorCommand.LaserStatus;;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;;
             this.paramLaserHours.Size  = new Size( 275 , 32 );
             this.paramLaserHours.TabIndex  = 3;
             this.paramLaserHours.TabStop = false;;
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLaserPower.Location  = new Point( 2 , 76 );
             this.paramLaserPower.Name  = "paramLaserPower";
             this.paramLaserPower.NUDIncrement  = new decimal( new int[] { 1, 0, 0, 0 });
-            this.paramLaserPower.Parameter  = ProjectorCommand.LampPower;;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;;
             this.paramLaserPower.Size  = new Size( 275 , 42 );
             this.paramLaserPower.TabIndex  = 1;
             this.paramLaserPower.ValueEnum  = 0;
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramLaserMode.Indent3  = 248;
             this.paramLaserMode.Location  = new Point( 2 , 41 );
             this.paramLaserMode.Name  = "paramLaserMode";
-            this.paramLaserMode.Parameter  = ProjectorCommand.LampPowerMode;;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;;
             this.paramLaserMode.Size  = new Size( 275 , 35 );
             this.paramLaserMode.TabIndex  = 0;
             this.paramLaserMode.ValueEnum  = 0;

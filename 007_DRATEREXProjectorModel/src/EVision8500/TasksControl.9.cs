@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramLaserHours.Location = new System.Drawing.Point(2, 150);
       this.paramLaserHours.MultiLineHeight = 23;
       this.paramLaserHours.Name = "paramLaserHours";
-      this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
+      this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
       this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
       this.paramLaserHours.TabIndex = 3;
       this.paramLaserHours.TabStop = false;
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             0});
-      this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
+      this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
       this.paramLaserPower.Size = new System.Drawing.Size(275, 48);
       this.paramLaserPower.TabIndex = 1;
       this.paramLaserPower.ValueEnum = 0;
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       this.paramLaserMode.Indent3 = 248;
       this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
       this.paramLaserMode.Name = "paramLaserMode";
-      this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LampMode;
+      this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
       this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
       this.paramLaserMode.TabIndex = 0;
       this.paramLaserMode.ValueEnum = 0;

@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramColorTemp.Indent3 = 248;
 			paramColorTemp.Location = new System.Drawing.Point(2, 95);
 			paramColorTemp.Name = "paramColorTemp";
-			paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemperature;
+			paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
 			paramColorTemp.Size = new System.Drawing.Size(275, 35);
 			paramColorTemp.TabIndex = 1;
 			paramColorTemp.ValueEnum = 0;
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingR.Location = new System.Drawing.Point(2, 173);
 			paramBlankingR.Name = "paramBlankingR";
 			paramBlankingR.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
+			paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
 			paramBlankingR.Size = new System.Drawing.Size(275, 44);
 			paramBlankingR.TabIndex = 4;
 			paramBlankingR.ValueEnum = 0;
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingL.Location = new System.Drawing.Point(2, 129);
 			paramBlankingL.Name = "paramBlankingL";
 			paramBlankingL.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
+			paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
 			paramBlankingL.Size = new System.Drawing.Size(275, 44);
 			paramBlankingL.TabIndex = 3;
 			paramBlankingL.ValueEnum = 0;
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingB.Location = new System.Drawing.Point(2, 85);
 			paramBlankingB.Name = "paramBlankingB";
 			paramBlankingB.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
+			paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
 			paramBlankingB.Size = new System.Drawing.Size(275, 44);
 			paramBlankingB.TabIndex = 2;
 			paramBlankingB.ValueEnum = 0;
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingT.Location = new System.Drawing.Point(2, 41);
 			paramBlankingT.Name = "paramBlankingT";
 			paramBlankingT.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-			paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
+			paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
 			paramBlankingT.Size = new System.Drawing.Size(275, 44);
 			paramBlankingT.TabIndex = 1;
 			paramBlankingT.ValueEnum = 0;

@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // covers the mode setting.
             table[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.AllDefaults);
             table[ProjectorCommand.IpAddress] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.IpAddress, typeof(string), "Net IP", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.Gateway] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.Gateway, typeof(string), "Net Gateway", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             // A bool that defaults to 1, which is enabled.

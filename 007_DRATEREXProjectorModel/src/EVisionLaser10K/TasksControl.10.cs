@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 236);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = ProjectorCommand.EnableDhcp;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLanPower.Indent2 = 0;
             this.paramLanPower.Location = new System.Drawing.Point(2, 214);
             this.paramLanPower.Name = "paramLanPower";
-            this.paramLanPower.Parameter = ProjectorCommand.StandbyPower;
+            this.paramLanPower.Parameter = DRATEREX.Tools.ProjectorCommand.LanPower;
             this.paramLanPower.Size = new System.Drawing.Size(275, 22);
             this.paramLanPower.TabIndex = 14;
             this.paramLanPower.ValueEnum = 0;
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = ProjectorCommand.Warp_Arc_Right;
+            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
             this.paramArcRight.ValueEnum = 0;
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = ProjectorCommand.Warp_Arc_Left;
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             this.paramArcLeft.ValueEnum = 0;
@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = ProjectorCommand.Warp_Arc_Bottom;
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             this.paramArcBottom.ValueEnum = 0;
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         0,
         0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = ProjectorCommand.Warp_Arc_Top;
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.paramArcTop.ValueEnum = 0;
@@ -846,7 +846,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = ProjectorCommand.Language;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
             this.paramOSDLanguage.TabIndex = 4;
             this.paramOSDLanguage.ValueEnum = 0;

@@ -718,7 +718,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLaserHours.Location = new System.Drawing.Point(2, 178);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 124);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_CONSTANT_BRIGHTNESS;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
             this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
             this.paramConstantBrightness.TabIndex = 15;
             this.paramConstantBrightness.ValueEnum = 0;
@@ -772,7 +772,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(275, 48);
             this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = 0;

@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramEBStatus.Indent2 = 0;
             this.paramEBStatus.Location = new Point(2, 46);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = ProjectorCommand.EBStatus;
+            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendStatus;
             this.paramEBStatus.Size = new Size(275, 23);
             this.paramEBStatus.TabIndex = 58;
             this.paramEBStatus.ValueEnum = 0;

@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			parameters[ProjectorCommand.DigitalShift] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.DigitalShift, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite);
 			parameters[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.Signal, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.SyncLevel] = new ParameterInfo(CommandCategory.Signal, ProjectorCommand.SyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.VGA_Phase] = new ParameterInfo(CommandCategory.Signal, ProjectorCommand.VGA_Phase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.CanRead | ParameterFlags.CanWrite);
+			parameters[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.Signal, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.CanRead | ParameterFlags.CanWrite);
 			// Write7SegmentRequest is set only on V-Position and H-Position, so only these two
 			// match a filter that asks for that flag.
 			parameters[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.Format, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Write7SegmentRequest);
@@ -200,8 +200,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			parameters[ProjectorCommand.WarpMode] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.WarpMode, typeof(WarpMode), "Warp mode", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			// Keystone, rotation and corner limits are not symmetric between axes: horizontal ±600
 			// against vertical ±400, and corner X ±192 against Y ±120.
-			parameters[ProjectorCommand.HKeystone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.VKeystone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			// The pin barrel range is lopsided, -150..300, so 0 is the default but not the
 			// midpoint.
@@ -248,10 +248,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			parameters[ProjectorCommand.EB_Green] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.EB_Green, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.EB_Blue] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.EB_Blue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.EB_Value] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.EB_Value, typeof(int), "EB All", 0, 255, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.Blanking_Top] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.Blanking_Top, typeof(int), "Top blanking", 0, 390, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.Blanking_Bottom] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.Blanking_Bottom, typeof(int), "Bottom blanking", 0, 390, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.Blanking_Left] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.Blanking_Left, typeof(int), "Left blanking", 0, 710, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.Blanking_Right] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.Blanking_Right, typeof(int), "Right blanking", 0, 710, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 0, 390, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 0, 390, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.BlankingLeft, typeof(int), "Left blanking", 0, 710, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.BlankingEB, ProjectorCommand.BlankingRight, typeof(int), "Right blanking", 0, 710, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 
 			// Sharpness defaults to 10 within 0..15, so the default is not the midpoint.
 			parameters[ProjectorCommand.SharpnessLevel] = new ParameterInfo(CommandCategory.PictureAdvanced, ProjectorCommand.SharpnessLevel, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.CanRead | ParameterFlags.CanWrite);
@@ -278,10 +278,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             parameters[ProjectorCommand.PictureMuteConfig] = new ParameterInfo(CommandCategory.Setup, ProjectorCommand.PictureMuteConfig, typeof(PicMuteConfig), "Pic mute config", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
             
 
-			parameters[ProjectorCommand.OSD_Language] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSD_Language, typeof(OSDLanguage), "OSD Language", ParameterFlags.CanRead | ParameterFlags.CanWrite);
+			parameters[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.CanRead | ParameterFlags.CanWrite);
 			parameters[ProjectorCommand.OSD_MenuPosition] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSD_MenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.CanRead | ParameterFlags.CanWrite);
-			parameters[ProjectorCommand.OSD_Transparency] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSD_Transparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.CanRead | ParameterFlags.CanWrite);
-			parameters[ProjectorCommand.OSD_Timer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSD_Timer, typeof(OSDTimer), "OSD Timer", ParameterFlags.CanRead | ParameterFlags.CanWrite);
+			parameters[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.CanRead | ParameterFlags.CanWrite);
+			parameters[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.CanRead | ParameterFlags.CanWrite);
 			// A bool that still carries a 0..1 range with default 1, so the setting starts out on.
 			// DHCP and IREnable use the same pattern with their own defaults.
 			parameters[ProjectorCommand.OSD_Message] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSD_Message, typeof(bool), "OSD Messages", 0, 1, 1, ParameterFlags.CanRead | ParameterFlags.CanWrite);
@@ -344,27 +344,27 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             parameters[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.Remote, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			// Codes run 0..99, so at most 100 distinct remote codes.
 			parameters[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.Remote, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.PIP_Mode] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PIP_Mode, typeof(bool), "PIP Mode", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.PIP_Input] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PIP_Input, typeof(PipInputEV), "PIP Input", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.PIP_Position] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PIP_Position, typeof(PipPosition), "PIP Position", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipInput, typeof(PipInputEV), "PIP Input", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.AutoPowerOff_Enabled] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.AutoPowerOff_Enabled, typeof(bool), "Auto Power Off", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.AutoPowerOn_Enabled] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.AutoPowerOn_Enabled, typeof(bool), "Auto Power On", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.SchedulePower_Enabled] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.SchedulePower_Enabled, typeof(bool), "Schedule Power", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			// Schedule days and times are strings with no range, so this table checks nothing
 			// about their content.
 			parameters[ProjectorCommand.Schedule1_OnDays] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule1_OnDays, typeof(string), "Schedule 1 On Day", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.Schedule1_OnTime] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule1_OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.Schedule1_OffDays] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule1_OffDays, typeof(string), "Schedule 1 Off Day", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.Schedule1_OffTime] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule1_OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.Schedule2_OnDays] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule2_OnDays, typeof(string), "Schedule 2 On Day", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.Schedule2_OnTime] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule2_OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.Schedule2_OffDays] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule2_OffDays, typeof(string), "Schedule 2 Off Day", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
-			parameters[ProjectorCommand.Schedule2_OffTime] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule2_OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.Scheduling, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			// -11..12 covers 24 whole-hour offsets. With default 0, offsets such as +5:30 cannot
 			// be expressed.
-			parameters[ProjectorCommand.Timezone] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Timezone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
+			parameters[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			
             return parameters;
 		}

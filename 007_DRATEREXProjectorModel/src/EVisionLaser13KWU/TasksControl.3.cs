@@ -311,22 +311,22 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
 
-                        case ProjectorCommand.Arc_Top:
+                        case ProjectorCommand.ArcTop:
 
                             _projector.ArcTop = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.Arc_Bottom:
+                        case ProjectorCommand.ArcBottom:
                             _projector.ArcBottom = (int)param.Value;
 
                             break;
 
-                        case ProjectorCommand.Arc_Left:
+                        case ProjectorCommand.ArcLeft:
                             _projector.ArcLeft = (int)param.Value;
 
                             break;
 
-                        case ProjectorCommand.Arc_Right:
+                        case ProjectorCommand.ArcRight:
                             _projector.ArcRight = (int)param.Value;
 
                             break;
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.SyncRef3D = (SyncRef3D)param.Value;
                             break;
 
-                        case ProjectorCommand.DLPLink3D:
+                        case ProjectorCommand.DLPlink3D:
                             _projector.DLPLink3D = (bool)param.Value;
                             break;
 

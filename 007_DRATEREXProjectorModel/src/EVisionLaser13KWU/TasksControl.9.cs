@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SERIAL_NUMBER;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.MODEL_NAME;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 41);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_MAX;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(275, 35);
             this.paramColorMax.TabIndex = 1;
             this.paramColorMax.ValueEnum = 0;
@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 415);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.FREEZE;
+            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 393);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DYNAMIC_BLACK;
+            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0});
-            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SATURATION;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0});
-            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.HUE;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -503,7 +503,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0});
-            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.CONTRAST;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0});
-            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.BRIGHTNESS;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 297);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.STARTUP_LOGO;
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 28);
             this.paramStartupLogo.TabIndex = 49;
             this.paramStartupLogo.ValueEnum = 0;
@@ -808,7 +808,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramStandbyModeSetup.Indent3 = 248;
             this.paramStandbyModeSetup.Location = new System.Drawing.Point(2, 209);
             this.paramStandbyModeSetup.Name = "paramStandbyModeSetup";
-            this.paramStandbyModeSetup.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_MODE;
+            this.paramStandbyModeSetup.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyMode;
             this.paramStandbyModeSetup.Size = new System.Drawing.Size(275, 28);
             this.paramStandbyModeSetup.TabIndex = 51;
             this.paramStandbyModeSetup.ValueEnum = 0;
@@ -841,7 +841,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 153);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ASPECT_RATIO;
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramScreenSetting.Size = new System.Drawing.Size(275, 28);
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;
@@ -916,7 +916,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new System.Drawing.Point(2, 69);
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.TRIGGER1;
+            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger1.TabIndex = 10;
             this.paramTrigger1.ValueEnum = 0;
@@ -1194,7 +1194,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramPIPMode.Indent2 = 0;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_MODE;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
             this.paramPIPMode.ValueEnum = 0;

@@ -663,7 +663,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramDmdTemp.Indent2 = 120;
 			this.paramDmdTemp.Location = new System.Drawing.Point(2, 68);
 			this.paramDmdTemp.Name = "paramDmdTemp";
-			this.paramDmdTemp.Parameter = ProjectorCommand.DMD_TEMP;
+			this.paramDmdTemp.Parameter = ProjectorCommand.DMDTemp;
 			this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramDmdTemp.TabIndex = 4;
 			this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramPortraitDegree.Indent2 = 109;
 			this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
 			this.paramPortraitDegree.Name = "paramPortraitDegree";
-			this.paramPortraitDegree.Parameter = ProjectorCommand.PORTRAIT_DEGREE;
+			this.paramPortraitDegree.Parameter = ProjectorCommand.PortraitDegree;
 			this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
 			this.paramPortraitDegree.TabIndex = 30;
 			this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -732,7 +732,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramTiltDegree.Indent2 = 109;
 			this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
 			this.paramTiltDegree.Name = "paramTiltDegree";
-			this.paramTiltDegree.Parameter = ProjectorCommand.TILT_DEGREE;
+			this.paramTiltDegree.Parameter = ProjectorCommand.TiltDegree;
 			this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
 			this.paramTiltDegree.TabIndex = 29;
 			this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramTilt.Indent2 = 109;
 			this.paramTilt.Location = new System.Drawing.Point(2, 216);
 			this.paramTilt.Name = "paramTilt";
-			this.paramTilt.Parameter = ProjectorCommand.TILT;
+			this.paramTilt.Parameter = ProjectorCommand.Tilt;
 			this.paramTilt.Size = new System.Drawing.Size(275, 27);
 			this.paramTilt.TabIndex = 28;
 			this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramLaserPowerInfo.Indent2 = 109;
 			this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-			this.paramLaserPowerInfo.Parameter = ProjectorCommand.LASER_POWER_INFO;
+			this.paramLaserPowerInfo.Parameter = ProjectorCommand.LaserPowerInfo;
 			this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserPowerInfo.TabIndex = 26;
 			this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -777,7 +777,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramAltitudeInfo.Indent2 = 109;
 			this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
 			this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-			this.paramAltitudeInfo.Parameter = ProjectorCommand.ALTITUDE_INFO;
+			this.paramAltitudeInfo.Parameter = ProjectorCommand.AltitudeInfo;
 			this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
 			this.paramAltitudeInfo.TabIndex = 25;
 			this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramACVoltage.Indent2 = 109;
 			this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
 			this.paramACVoltage.Name = "paramACVoltage";
-			this.paramACVoltage.Parameter = ProjectorCommand.AC_VOLTAGE;
+			this.paramACVoltage.Parameter = ProjectorCommand.ACVoltage;
 			this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
 			this.paramACVoltage.TabIndex = 19;
 			this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -799,7 +799,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramAtmosPressure.Indent2 = 109;
 			this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
 			this.paramAtmosPressure.Name = "paramAtmosPressure";
-			this.paramAtmosPressure.Parameter = ProjectorCommand.ATMOS_PRESSURE;
+			this.paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			this.paramAtmosAltitude.Indent2 = 109;
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = ProjectorCommand.ATMOS_ALTITUDE;
+			this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);

@@ -38,6 +38,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// </summary>
         private const int WARP_IP_PORTNO = 8000;
 
+        public Projector() : base()
+        {
+            Init();
+        }
+
+        public Projector(ProjectorInformation information) : base(information)
+        {
+            Init();
+        }
+
         /// <summary>
         /// Ties this instance to the EVisionLaser4K model type.
         /// </summary>
@@ -530,16 +540,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// Get/SetCommandValue index entries 0 to 7, so this array must exist and hold at least
         /// MCGD_TABLE_SIZE entries before any MCGD command is handled. A null array throws.
         /// </summary>
-        public float[] McgdData { get; protected set; }
+        public float[] McgdData { get; protected set; } = new float[MCGD_TABLE_SIZE];
         /// <summary>
         /// Entries 0 to 13 are used, so TCGD_TABLE_SIZE entries are needed before any TCGD 1
         /// command is handled.
         /// </summary>
-        public float[] Tcgd1Data { get; protected set; }
+        public float[] Tcgd1Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
         /// <summary>
         /// The same 14-entry rule applies to the second TCGD table.
         /// </summary>
-        public float[] Tcgd2Data { get; protected set; }
+        public float[] Tcgd2Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
 
         #endregion
 

@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             // Colour (4)
             table[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Colour, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.Colour, ProjectorCommand.ColorMode, typeof(ColorMode), "Colour Mode", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.ColorTemperature] = new ParameterInfo(CommandCategory.Colour, ProjectorCommand.ColorTemperature, typeof(ColorTemp), "Colour Temperature", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.ColorTemp] = new ParameterInfo(CommandCategory.Colour, ProjectorCommand.ColorTemp, typeof(ColorTemp), "Colour Temperature", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // ColorMax (5)
             table[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // MCGD (41)
@@ -110,15 +110,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGGainRed] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGGainGreen] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGGainBlue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WhiteBalanceRed] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.WhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WhiteBalanceGreen] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.WhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.WhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.WhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGWhiteBalanceRed] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGWhiteBalanceGreen] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
+            table[ProjectorCommand.HSGWhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorMgmt, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // WhiteBalance (40)
             table[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.WhiteBalance, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageSetting2, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             table[ProjectorCommand.DigitalScan] = new ParameterInfo(CommandCategory.ImageSetting2, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -720, 720, 0, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // Input (24)
-            table[ProjectorCommand.Tracking] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Tracking, typeof(int), "Tracking", 0, 200, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
             // Warping (13)
@@ -200,10 +200,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Blanking here runs from 100 to 500. The default of 199 is not a round figure or the
             // midpoint, so it is kept exactly as given.
-            table[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BlankingLeft, typeof(int), "Left blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.BlankingRight, typeof(int), "Right blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendTop, typeof(int), "Top blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBottom, typeof(int), "Bottom blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendLeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendLeft, typeof(int), "Left blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendRight, typeof(int), "Right blanking", 100, 500, 199, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 32, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Sharpness (18)
             table[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 10, 10, (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly));
-            table[ProjectorCommand.NoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.NoiseReduction, typeof(NoiseReduction), "Noise reduction level", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.NoiseReductionLevel] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.NoiseReductionLevel, typeof(NoiseReduction), "Noise reduction level", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // ProjSetting (26)
             table[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.BlankingTop, typeof(int), "Top Blanking", 0, 360, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.ProjSetting, ProjectorCommand.BlankingBottom, typeof(int), "Bottom Blanking", 0, 360, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             // Temprature (35)
             table[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
             table[ProjectorCommand.RadiatorInTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.RadiatorInTemperature, typeof(int), "Radiator In Temp", ParameterFlags.ReadOnly);
-            table[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
+            table[ProjectorCommand.DmdTemperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DmdTemperature, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
             table[ProjectorCommand.LaserBank1Temperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank1Temperature, typeof(int), "Laser Bank 1 Temp", ParameterFlags.ReadOnly);
             table[ProjectorCommand.LaserBank2Temperature] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.LaserBank2Temperature, typeof(int), "Laser Bank 2 Temp", ParameterFlags.ReadOnly);
             table[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed", ParameterFlags.ReadOnly);
@@ -296,7 +296,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.IRSetting, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // PiPSetting (14)
             table[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.Input, typeof(PipInputEV1), "PIP Input", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipInput, typeof(PipInputEV1), "PIP Input", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Schedule (39)
             table[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.ClockDate] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.ClockDate, typeof(string), "Date", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.ClockTime] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.ClockTime, typeof(string), "Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Time zone offsets run from -11 to 12, with default 0.
-            table[ProjectorCommand.ClockTimeZone] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.ClockTimeZone, typeof(int), "Timezone", -11, 12, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.RTC, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             return table;
         }
         

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 	        this.paramEBStatus.Indent2 = 0;
 	        this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
 	        this.paramEBStatus.Name = "paramEBStatus";
-	        this.paramEBStatus.Parameter = ((DRATEREX.Tools.ProjectorCommand)(206));
+	        this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendStatus;
 	        this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
 	        this.paramEBStatus.TabIndex = 58;
 	        this.paramEBStatus.ValueEnum = 0;
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramWaterPumpSpeed.Indent2 = 120;
 			this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 176);
 			this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-			this.paramWaterPumpSpeed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(481));
+			this.paramWaterPumpSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
 			this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
 			this.paramWaterPumpSpeed.TabIndex = 8;
 			this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLaserBank2Temp.Indent2 = 120;
 			this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-			this.paramLaserBank2Temp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(474));
+			this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank2Temperature;
 			this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
 			this.paramLaserBank2Temp.TabIndex = 6;
 			this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -111,7 +111,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLaserBank1Temp.Indent2 = 120;
 			this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 122);
 			this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-			this.paramLaserBank1Temp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(473));
+			this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserBank1Temperature;
 			this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
 			this.paramLaserBank1Temp.TabIndex = 5;
 			this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramDmdTemp.Indent2 = 120;
 			this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
 			this.paramDmdTemp.Name = "paramDmdTemp";
-			this.paramDmdTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(468));
+			this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
 			this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramDmdTemp.TabIndex = 4;
 			this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramRadiatorInTemp.Indent2 = 120;
 			this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
 			this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-			this.paramRadiatorInTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(467));
+			this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RadiatorInTemperature;
 			this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramRadiatorInTemp.TabIndex = 3;
 			this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramPowerInTemp.Indent2 = 120;
 			this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
 			this.paramPowerInTemp.Name = "paramPowerInTemp";
-			this.paramPowerInTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(466));
+			this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
 			this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
 			this.paramPowerInTemp.TabIndex = 2;
 			this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLanAmxControl.Indent2 = 0;
 			this.paramLanAmxControl.Location = new System.Drawing.Point(2, 237);
 			this.paramLanAmxControl.Name = "paramLanAmxControl";
-			this.paramLanAmxControl.Parameter = ((DRATEREX.Tools.ProjectorCommand)(306));
+			this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
 			this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
 			this.paramLanAmxControl.TabIndex = 7;
 			this.paramLanAmxControl.ValueEnum = 0;
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 215);
 			this.paramLanDHCP.Name = "paramLanDHCP";
-			this.paramLanDHCP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(299));
+			this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
 			this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
 			this.paramLanDHCP.TabIndex = 2;
 			this.paramLanDHCP.ValueEnum = 0;
@@ -257,7 +257,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramStandbyPowerNetwork.Indent3 = 248;
 			this.paramStandbyPowerNetwork.Location = new System.Drawing.Point(2, 181);
 			this.paramStandbyPowerNetwork.Name = "paramStandbyPowerNetwork";
-			this.paramStandbyPowerNetwork.Parameter = ((DRATEREX.Tools.ProjectorCommand)(554));
+			this.paramStandbyPowerNetwork.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPower;
 			this.paramStandbyPowerNetwork.Size = new System.Drawing.Size(275, 34);
 			this.paramStandbyPowerNetwork.TabIndex = 33;
 			this.paramStandbyPowerNetwork.ValueEnum = 0;
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLanMac.Indent2 = 109;
 			this.paramLanMac.Location = new System.Drawing.Point(2, 153);
 			this.paramLanMac.Name = "paramLanMac";
-			this.paramLanMac.Parameter = ((DRATEREX.Tools.ProjectorCommand)(305));
+			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
 			this.paramLanMac.ReadOnly = false;
 			this.paramLanMac.Size = new System.Drawing.Size(275, 28);
 			this.paramLanMac.TabIndex = 11;
@@ -288,7 +288,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLanDNS.Indent2 = 109;
 			this.paramLanDNS.Location = new System.Drawing.Point(2, 125);
 			this.paramLanDNS.Name = "paramLanDNS";
-			this.paramLanDNS.Parameter = ((DRATEREX.Tools.ProjectorCommand)(303));
+			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
 			this.paramLanDNS.ReadOnly = false;
 			this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
 			this.paramLanDNS.TabIndex = 5;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLanGateway.Indent2 = 109;
 			this.paramLanGateway.Location = new System.Drawing.Point(2, 97);
 			this.paramLanGateway.Name = "paramLanGateway";
-			this.paramLanGateway.Parameter = ((DRATEREX.Tools.ProjectorCommand)(302));
+			this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
 			this.paramLanGateway.ReadOnly = false;
 			this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
 			this.paramLanGateway.TabIndex = 4;
@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLanSubnet.Indent2 = 109;
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 69);
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = ((DRATEREX.Tools.ProjectorCommand)(301));
+			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
 			this.paramLanSubnet.TabIndex = 1;
@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLanIP.Indent2 = 109;
 			this.paramLanIP.Location = new System.Drawing.Point(2, 41);
 			this.paramLanIP.Name = "paramLanIP";
-			this.paramLanIP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(300));
+			this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size(275, 28);
 			this.paramLanIP.TabIndex = 0;
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramOSDMessageBox.Indent2 = 0;
 			this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
 			this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-			this.paramOSDMessageBox.Parameter = ((DRATEREX.Tools.ProjectorCommand)(353));
+			this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
 			this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDMessageBox.TabIndex = 3;
 			this.paramOSDMessageBox.ValueEnum = 0;
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramOSDTimer.Indent3 = 248;
 			this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
 			this.paramOSDTimer.Name = "paramOSDTimer";
-			this.paramOSDTimer.Parameter = ((DRATEREX.Tools.ProjectorCommand)(351));
+			this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
 			this.paramOSDTimer.Size = new System.Drawing.Size(275, 41);
 			this.paramOSDTimer.TabIndex = 2;
 			this.paramOSDTimer.ValueEnum = 0;
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramOSDTransparency.Indent3 = 248;
 			this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
 			this.paramOSDTransparency.Name = "paramOSDTransparency";
-			this.paramOSDTransparency.Parameter = ((DRATEREX.Tools.ProjectorCommand)(350));
+			this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
 			this.paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDTransparency.TabIndex = 1;
 			this.paramOSDTransparency.ValueEnum = 0;
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramOSDMenuPos.Indent3 = 248;
 			this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
 			this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-			this.paramOSDMenuPos.Parameter = ((DRATEREX.Tools.ProjectorCommand)(348));
+			this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
 			this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDMenuPos.TabIndex = 0;
 			this.paramOSDMenuPos.ValueEnum = 0;
@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramOSDLanguage.Indent3 = 248;
 			this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
 			this.paramOSDLanguage.Name = "paramOSDLanguage";
-			this.paramOSDLanguage.Parameter = ((DRATEREX.Tools.ProjectorCommand)(347));
+			this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
 			this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
 			this.paramOSDLanguage.TabIndex = 4;
 			this.paramOSDLanguage.ValueEnum = 0;
@@ -579,7 +579,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramPortraitDegree.Indent2 = 109;
 			this.paramPortraitDegree.Location = new System.Drawing.Point(2, 270);
 			this.paramPortraitDegree.Name = "paramPortraitDegree";
-			this.paramPortraitDegree.Parameter = ((DRATEREX.Tools.ProjectorCommand)(458));
+			this.paramPortraitDegree.Parameter = DRATEREX.Tools.ProjectorCommand.PortraitDegree;
 			this.paramPortraitDegree.Size = new System.Drawing.Size(275, 35);
 			this.paramPortraitDegree.TabIndex = 30;
 			this.paramPortraitDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramTiltDegree.Indent2 = 109;
 			this.paramTiltDegree.Location = new System.Drawing.Point(2, 243);
 			this.paramTiltDegree.Name = "paramTiltDegree";
-			this.paramTiltDegree.Parameter = ((DRATEREX.Tools.ProjectorCommand)(457));
+			this.paramTiltDegree.Parameter = DRATEREX.Tools.ProjectorCommand.TiltDegree;
 			this.paramTiltDegree.Size = new System.Drawing.Size(275, 27);
 			this.paramTiltDegree.TabIndex = 29;
 			this.paramTiltDegree.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramTilt.Indent2 = 109;
 			this.paramTilt.Location = new System.Drawing.Point(2, 216);
 			this.paramTilt.Name = "paramTilt";
-			this.paramTilt.Parameter = ((DRATEREX.Tools.ProjectorCommand)(459));
+			this.paramTilt.Parameter = DRATEREX.Tools.ProjectorCommand.Tilt;
 			this.paramTilt.Size = new System.Drawing.Size(275, 27);
 			this.paramTilt.TabIndex = 28;
 			this.paramTilt.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -636,7 +636,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramLaserPowerInfo.Indent2 = 109;
 			this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-			this.paramLaserPowerInfo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(465));
+			this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
 			this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserPowerInfo.TabIndex = 26;
 			this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramAltitudeInfo.Indent2 = 109;
 			this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
 			this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-			this.paramAltitudeInfo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(464));
+			this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
 			this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
 			this.paramAltitudeInfo.TabIndex = 25;
 			this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -664,7 +664,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramACVoltage.Indent2 = 109;
 			this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
 			this.paramACVoltage.Name = "paramACVoltage";
-			this.paramACVoltage.Parameter = ((DRATEREX.Tools.ProjectorCommand)(452));
+			this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
 			this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
 			this.paramACVoltage.TabIndex = 19;
 			this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -678,7 +678,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramAtmosPressure.Indent2 = 109;
 			this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
 			this.paramAtmosPressure.Name = "paramAtmosPressure";
-			this.paramAtmosPressure.Parameter = ((DRATEREX.Tools.ProjectorCommand)(450));
+			this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this.paramAtmosAltitude.Indent2 = 109;
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = ((DRATEREX.Tools.ProjectorCommand)(449));
+			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorWBBlue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(507));
+			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
 			this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBBlue.TabIndex = 57;
 			this.paramColorWBBlue.ValueEnum = 0;
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorWBGreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(506));
+			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
 			this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBGreen.TabIndex = 56;
 			this.paramColorWBGreen.ValueEnum = 0;
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorWBRed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(505));
+			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
 			this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBRed.TabIndex = 55;
 			this.paramColorWBRed.ValueEnum = 0;
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorYellowGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(504));
+			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
 			this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowGain.TabIndex = 57;
 			this.paramColorYellowGain.ValueEnum = 0;
@@ -880,7 +880,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorYellowSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(498));
+			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
 			this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowSaturation.TabIndex = 56;
 			this.paramColorYellowSaturation.ValueEnum = 0;
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorYellowHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(492));
+			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorMagentaGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(503));
+			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorMagentaSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(497));
+			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -972,7 +972,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorMagentaHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(491));
+			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorCyanGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(502));
+			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -1026,7 +1026,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorCyanSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(496));
+			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorCyanHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(490));
+			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;
@@ -1080,7 +1080,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(501));
+			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
 			this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueGain.TabIndex = 57;
 			this.paramColorBlueGain.ValueEnum = 0;
@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorBlueSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(495));
+			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
 			this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueSaturation.TabIndex = 56;
 			this.paramColorBlueSaturation.ValueEnum = 0;
@@ -1118,7 +1118,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorBlueHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(489));
+			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
 			this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueHue.TabIndex = 55;
 			this.paramColorBlueHue.ValueEnum = 0;
@@ -1153,7 +1153,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorGreenGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(500));
+			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
 			this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenGain.TabIndex = 57;
 			this.paramColorGreenGain.ValueEnum = 0;
@@ -1172,7 +1172,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorGreenSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(494));
+			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
 			this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenSaturation.TabIndex = 56;
 			this.paramColorGreenSaturation.ValueEnum = 0;
@@ -1191,7 +1191,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorGreenHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(488));
+			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
 			this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenHue.TabIndex = 55;
 			this.paramColorGreenHue.ValueEnum = 0;
@@ -1226,7 +1226,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorRedGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(499));
+			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
 			this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedGain.TabIndex = 57;
 			this.paramColorRedGain.ValueEnum = 0;
@@ -1245,7 +1245,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorRedSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(493));
+			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
 			this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedSaturation.TabIndex = 56;
 			this.paramColorRedSaturation.ValueEnum = 0;
@@ -1264,7 +1264,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         0,
         0,
         0});
-			this.paramColorRedHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(487));
+			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
 			this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
 		}
         #endregion Designer generated code

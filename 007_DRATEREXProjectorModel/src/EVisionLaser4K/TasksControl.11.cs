@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(57));
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(279, 45);
             this.paramBlueGain.TabIndex = 24;
             this.paramBlueGain.ValueEnum = 0;
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(56));
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(279, 35);
             this.paramGreenGain.TabIndex = 23;
             this.paramGreenGain.ValueEnum = 0;
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramRedGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(55));
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(279, 35);
             this.paramRedGain.TabIndex = 21;
             this.paramRedGain.ValueEnum = 0;
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(54));
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
             this.paramBlueLift.TabIndex = 20;
             this.paramBlueLift.ValueEnum = 0;
@@ -203,7 +203,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(53));
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
             this.paramGreenLift.TabIndex = 19;
             this.paramGreenLift.ValueEnum = 0;
@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramRedLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(52));
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(279, 35);
             this.paramRedLift.TabIndex = 18;
             this.paramRedLift.ValueEnum = 0;
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramInfraredCode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(281));
+            this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
             this.paramInfraredCode.Size = new System.Drawing.Size(275, 44);
             this.paramInfraredCode.TabIndex = 2;
             this.paramInfraredCode.ValueEnum = 0;
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = ((DRATEREX.Tools.ProjectorCommand)(280));
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
             this.paramInfraredEnable.TabIndex = 1;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramErrorCode.Indent2 = 109;
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(455));
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
             this.paramErrorCode.TabIndex = 27;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramErrorStatus.Indent2 = 109;
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = ((DRATEREX.Tools.ProjectorCommand)(454));
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
             this.paramErrorStatus.TabIndex = 26;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramClockTimeZone.Parameter = ((DRATEREX.Tools.ProjectorCommand)(511));
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             this.paramClockTimeZone.TabIndex = 25;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(510));
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.ClockTime;
             this.paramClockTime.Size = new System.Drawing.Size(275, 27);
             this.paramClockTime.TabIndex = 24;
             this.paramClockTime.ValueEnum = 0;
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = ((DRATEREX.Tools.ProjectorCommand)(509));
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.ClockDate;
             this.paramClockDate.Size = new System.Drawing.Size(275, 27);
             this.paramClockDate.TabIndex = 23;
             this.paramClockDate.ValueEnum = 0;
@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(277));
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = 0;
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(276));
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = 0;
@@ -595,7 +595,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(275));
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingB.ValueEnum = 0;
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(274));
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             this.paramBlankingT.ValueEnum = 0;

@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(40));
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
             this.paramColorTemp.ValueEnum = 0;
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 68);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(35));
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(275, 27);
             this.paramColorMode.TabIndex = 2;
             this.paramColorMode.ValueEnum = 0;
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = ((DRATEREX.Tools.ProjectorCommand)(34));
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramColorSpace.TabIndex = 0;
             this.paramColorSpace.ValueEnum = 0;
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 41);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = ((DRATEREX.Tools.ProjectorCommand)(36));
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(275, 35);
             this.paramColorMax.TabIndex = 1;
             this.paramColorMax.ValueEnum = 0;
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramLensType.Indent3 = 248;
             this.paramLensType.Location = new System.Drawing.Point(2, 489);
             this.paramLensType.Name = "paramLensType";
-            this.paramLensType.Parameter = ((DRATEREX.Tools.ProjectorCommand)(182));
+            this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.LensType;
             this.paramLensType.Size = new System.Drawing.Size(275, 26);
             this.paramLensType.TabIndex = 12;
             this.paramLensType.ValueEnum = 0;
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = ((DRATEREX.Tools.ProjectorCommand)(195));
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             this.paramLensLock.ValueEnum = 0;
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramVGASyncLevel.Parameter = ((DRATEREX.Tools.ProjectorCommand)(321));
+            this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
             this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             this.paramVGASyncLevel.TabIndex = 21;
             this.paramVGASyncLevel.ValueEnum = 0;
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramVGATracking.Parameter = ((DRATEREX.Tools.ProjectorCommand)(320));
+            this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
             this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
             this.paramVGATracking.TabIndex = 1;
             this.paramVGATracking.ValueEnum = 0;
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             0});
-            this.paramVGAPhase.Parameter = ((DRATEREX.Tools.ProjectorCommand)(239));
+            this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
             this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
             this.paramVGAPhase.TabIndex = 0;
             this.paramVGAPhase.ValueEnum = 0;
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(520));
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -733,7 +733,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = ((DRATEREX.Tools.ProjectorCommand)(519));
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(518));
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = ((DRATEREX.Tools.ProjectorCommand)(517));
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -789,7 +789,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(516));
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -802,7 +802,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = ((DRATEREX.Tools.ProjectorCommand)(515));
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -815,7 +815,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(514));
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = ((DRATEREX.Tools.ProjectorCommand)(513));
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -859,7 +859,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = ((DRATEREX.Tools.ProjectorCommand)(512));
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             this.paramSchedulePower.TabIndex = 34;
             this.paramSchedulePower.ValueEnum = 0;
@@ -890,7 +890,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = ((DRATEREX.Tools.ProjectorCommand)(327));
+            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = ((DRATEREX.Tools.ProjectorCommand)(328));
+            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(211));
+            this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBlue;
             this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -1006,7 +1006,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(210));
+            this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUGreen;
             this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -1027,7 +1027,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(209));
+            this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURed;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -1067,7 +1067,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(213));
+            this.paramEBBLUR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLURight;
             this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(212));
+            this.paramEBBLUL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLULeft;
             this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(221));
+            this.paramEBBLUB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -1133,7 +1133,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(218));
+            this.paramEBBLUT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;
@@ -1173,7 +1173,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(217));
+            this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -1195,7 +1195,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(216));
+            this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -1217,7 +1217,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(215));
+            this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -1239,7 +1239,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0});
             this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(214));
+            this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -1269,7 +1269,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = ((DRATEREX.Tools.ProjectorCommand)(207));
+            this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendAlignPattern;
             this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;

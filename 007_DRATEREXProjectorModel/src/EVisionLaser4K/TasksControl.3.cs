@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                             break;
                         #endregion
                         #region panel Color
-                        case (ProjectorCommand.ColorTemperature):
+                        case (ProjectorCommand.ColorTemp):
                             _projector.ColorTemp = (ColorTemp)ctrl.ValueEnum;
                             break;
                         case (ProjectorCommand.ColorSpace):
@@ -231,7 +231,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         case (ProjectorCommand.Sharpness):
                             _projector.Sharpness = (int)ctrl.Value;
                             break;
-                        case (ProjectorCommand.NoiseReduction):
+                        case (ProjectorCommand.NoiseReductionLevel):
                             _projector.NoiseLevel = (NoiseReduction)ctrl.ValueEnum;
                             break;
                         case (ProjectorCommand.VGATracking):

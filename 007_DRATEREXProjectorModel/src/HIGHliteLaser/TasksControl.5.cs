@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = ProjectorCommand.Source;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramPixelClock.Indent2 = 109;
             this.paramPixelClock.Location = new Point(2, 259);
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = ProjectorCommand.GetPixelClock;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new Size(275, 48);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramSignalInfo.Indent2 = 109;
             this.paramSignalInfo.Location = new Point(2, 178);
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = ProjectorCommand.SignalInfo;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUBlue.Name = "paramEBBLUBlue";
             this.paramEBBLUBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUBlue.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = ProjectorCommand.EBBLUBlue;
+            this.paramEBBLUBlue.Parameter = ProjectorCommand.EdgeBlendBLUBlue;
             this.paramEBBLUBlue.Size = new Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUGreen.Name = "paramEBBLUGreen";
             this.paramEBBLUGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUGreen.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = ProjectorCommand.EBBLUGreen;
+            this.paramEBBLUGreen.Parameter = ProjectorCommand.EdgeBlendBLUGreen;
             this.paramEBBLUGreen.Size = new Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLURed.Name = "paramEBBLURed";
             this.paramEBBLURed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLURed.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = ProjectorCommand.EBBLURed;
+            this.paramEBBLURed.Parameter = ProjectorCommand.EdgeBlendBLURed;
             this.paramEBBLURed.Size = new Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -723,7 +723,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBBLUAll.Name = "paramEBBLUAll";
             this.paramEBBLUAll.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBBLUAll.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBBLUAll.Parameter = ProjectorCommand.EBBLUAll;
+            this.paramEBBLUAll.Parameter = ProjectorCommand.EdgeBlendBLUAll;
             this.paramEBBLUAll.Size = new Size(275, 43);
             this.paramEBBLUAll.TabIndex = 17;
             this.paramEBBLUAll.ValueEnum = 0;
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBWidthR.Name = "paramEBWidthR";
             this.paramEBWidthR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthR.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTHR;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBWidthL.Name = "paramEBWidthL";
             this.paramEBWidthL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthL.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTHL;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBWidthB.Name = "paramEBWidthB";
             this.paramEBWidthB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthB.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTHB;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBWidthT.Name = "paramEBWidthT";
             this.paramEBWidthT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             this.paramEBWidthT.Padding = new Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTHT;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = ProjectorCommand.EBAlignPattern;
+            this.paramEBAlignPattern.Parameter = ProjectorCommand.EdgeBlendAlignPattern;
             this.paramEBAlignPattern.Size = new Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;

@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     0, 
                     0
                 });
-            paramHPos.Parameter = ProjectorCommand.HPos;
+            paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             paramHPos.Size = new Size(275, 42);
             paramHPos.TabIndex = 13;
             paramHPos.ValueEnum = 0;

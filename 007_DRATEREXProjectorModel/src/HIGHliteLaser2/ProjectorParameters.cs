@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
 
             //Thermostat
-            parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AltitudeInfo, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.ReadOnly);

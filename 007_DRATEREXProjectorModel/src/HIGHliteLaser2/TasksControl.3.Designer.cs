@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramLaserHours.Location = new System.Drawing.Point(2, 150);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(275, 48);
             this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = 0;
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LampMode;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
             this.paramLaserMode.ValueEnum = 0;
@@ -827,7 +827,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.SignalInfo;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;

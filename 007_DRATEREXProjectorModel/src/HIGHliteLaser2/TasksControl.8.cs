@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramDmdTemp.Location = new System.Drawing.Point( 2, 68 );
 			this.paramDmdTemp.MultiLineHeight = 23;
 			this.paramDmdTemp.Name = "paramDmdTemp";
-			this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.TempDMD;
+			this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
 			this.paramDmdTemp.Size = new System.Drawing.Size( 275, 27 );
 			this.paramDmdTemp.TabIndex = 4;
 			this.paramDmdTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramAtmosAltitude.Location = new System.Drawing.Point( 2, 41 );
 			this.paramAtmosAltitude.MultiLineHeight = 23;
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
+			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size( 275, 27 );
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		0,
 		0,
 		0} );
-			this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPos;
+			this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
 			this.paramHPos.Size = new System.Drawing.Size( 275, 42 );
 			this.paramHPos.TabIndex = 13;
 			this.paramHPos.ValueEnum = 0;
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramMemoryPreset.Indent3 = 248;
 			this.paramMemoryPreset.Location = new System.Drawing.Point( 2, 46 );
 			this.paramMemoryPreset.Name = "paramMemoryPreset";
-			this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.MemoryPreset;
+			this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.RecallPreset;
 			this.paramMemoryPreset.Size = new System.Drawing.Size( 275, 40 );
 			this.paramMemoryPreset.TabIndex = 2;
 			this.paramMemoryPreset.ValueEnum = 0;
@@ -1075,7 +1075,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanMac.Location = new System.Drawing.Point( 2, 181 );
 			this.paramLanMac.MultiLineHeight = 21;
 			this.paramLanMac.Name = "paramLanMac";
-			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.Net_MAC;
+			this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
 			this.paramLanMac.ReadOnly = false;
 			this.paramLanMac.Size = new System.Drawing.Size( 275, 33 );
 			this.paramLanMac.TabIndex = 11;
@@ -1093,7 +1093,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanDNS.Location = new System.Drawing.Point( 2, 153 );
 			this.paramLanDNS.MultiLineHeight = 21;
 			this.paramLanDNS.Name = "paramLanDNS";
-			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.NetDNS;
+			this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
 			this.paramLanDNS.ReadOnly = false;
 			this.paramLanDNS.Size = new System.Drawing.Size( 275, 28 );
 			this.paramLanDNS.TabIndex = 5;
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramLanSubnet.Location = new System.Drawing.Point( 2, 97 );
 			this.paramLanSubnet.MultiLineHeight = 21;
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.NetSubnet;
+			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size( 275, 28 );
 			this.paramLanSubnet.TabIndex = 1;

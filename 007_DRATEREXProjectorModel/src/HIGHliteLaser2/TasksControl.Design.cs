@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramBlankingT.Location  = new System.Drawing.Point(2, 41);
 			this.paramBlankingT.Name  = "paramBlankingT";
 			this.paramBlankingT.NUDIncrement  = new decimal(new int[] {1, 0, 0, 0});
-			this.paramBlankingT.Parameter  = DRATEREX.Tools.ProjectorCommand.BlankingT;
+			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
 			this.paramBlankingT.Size  = new System.Drawing.Size(275, 44);
 			this.paramBlankingT.TabIndex  = 1;
 			this.paramBlankingT.ValueEnum  = 0;

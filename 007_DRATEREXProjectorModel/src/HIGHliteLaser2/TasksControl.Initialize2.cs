@@ -18,7 +18,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		private void InitializeComponentPart2()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
-			this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_OFF;
+			this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRightStart;
 			this.paramEBStartR.Size = new System.Drawing.Size(275, 43);
 			this.paramEBStartR.TabIndex = 19;
 			this.paramEBStartR.ValueEnum = 0;

@@ -336,7 +336,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             this.paramPIPMode.Location = new Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = ProjectorCommand.PIPStatus;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
 
             this.paramPIPMode.Size = new Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramLaserHours.Location = new Point(2, 144);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = ProjectorCommand.LaserStatus;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
 
             this.paramLaserHours.Size = new Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
@@ -731,7 +731,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramAtmosPressure.Location = new Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
+            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
 
             this.paramAtmosPressure.Size = new Size(275, 27);
             this.paramAtmosPressure.TabIndex = 24;
@@ -1166,7 +1166,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramHue.Location = new Point(2, 212);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = 1M;
-            this.paramHue.Parameter = ProjectorCommand.COLOR;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
 
             this.paramHue.Size = new Size(275, 38);
             this.paramHue.TabIndex = 3;

@@ -1065,7 +1065,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneVertical;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -1085,7 +1085,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             0,
             0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneHorizontal;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -1152,7 +1152,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 41);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOM_WARP;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
             this.paramCustomWarp.TabIndex = 58;
             this.paramCustomWarp.ValueEnum = 0;

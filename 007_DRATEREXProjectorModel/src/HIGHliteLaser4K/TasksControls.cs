@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             this.paramStandbyPowerSetup.Indent3 = 248;
             this.paramStandbyPowerSetup.Location = new System.Drawing.Point(2, 209);
             this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.STANDBY_POWER_SETUP;
+            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPower;
             this.paramStandbyPowerSetup.Size = new System.Drawing.Size(275, 28);
             this.paramStandbyPowerSetup.TabIndex = 32;
             this.paramStandbyPowerSetup.ValueEnum = 0;

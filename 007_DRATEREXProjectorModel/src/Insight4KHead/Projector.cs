@@ -1116,7 +1116,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 					break;
 				case (int)ProjectorCommand.VerticalMode:
 					{
-						// Vertical mode goes out as list text, and command 283 reads it back
+						// Vertical mode goes out as list text, and VerticalMode reads it back
 						// through the same list.
 						string[] parameterValues2 = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
 						packet.SetValue(parameterValues2[(int)_verticalMode]);
@@ -1805,8 +1805,8 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 		}
 
 		/// <summary>
-		/// Only simulates effects for an offline unit. Command 127 raises a warning and a 4K
-		/// signal, and command 128 clears both. Every packet is answered with an empty value and
+		/// Only simulates effects for an offline unit. AlarmOn raises a warning and a 4K
+		/// signal, and AlarmOff clears both. Every packet is answered with an empty value and
 		/// reports success.
 		/// </summary>
 		public override bool ExeCommandOnly(DataPacket packet)

@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingProjectorInfo.Size = new System.Drawing.Size(282, 32);
             this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
-            this.headingProjectorInfo.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingProjectorInfo.ValueEnum = 0;
             // 
             // taskPaneInput
             // 
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramPattern.Parameter = DRATEREX.Tools.ProjectorCommand.paramPattern;
             this.paramPattern.Size = new System.Drawing.Size(282, 32);
             this.paramPattern.TabIndex = 23;
-            this.paramPattern.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramPattern.ValueEnum = 0;
             // 
             // paramTestPattern2
             // 
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramTestPattern2.Parameter = DRATEREX.Tools.ProjectorCommand.paramTestPattern2;
             this.paramTestPattern2.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern2.TabIndex = 24;
-            this.paramTestPattern2.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramTestPattern2.ValueEnum = 0;
             // 
             // headingInputFutherOptions
             // 
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingInputFutherOptions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingInputFutherOptions.Size = new System.Drawing.Size(282, 32);
             this.headingInputFutherOptions.TabIndex = 17;
-            this.headingInputFutherOptions.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingInputFutherOptions.ValueEnum = 0;
             // 
             // paramUpconvert
             // 
@@ -120,7 +120,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramUpconvert.Parameter = DRATEREX.Tools.ProjectorCommand.paramUpconvert;
             this.paramUpconvert.Size = new System.Drawing.Size(282, 47);
             this.paramUpconvert.TabIndex = 21;
-            this.paramUpconvert.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramUpconvert.ValueEnum = 0;
             // 
             // paramRGBRange
             // 
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramRGBRange.Parameter = DRATEREX.Tools.ProjectorCommand.paramRGBRange;
             this.paramRGBRange.Size = new System.Drawing.Size(282, 30);
             this.paramRGBRange.TabIndex = 19;
-            this.paramRGBRange.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramRGBRange.ValueEnum = 0;
             // 
             // paramInputTransFormat
             // 
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInputTransFormat.Parameter = DRATEREX.Tools.ProjectorCommand.paramInputTransFormat;
             this.paramInputTransFormat.Size = new System.Drawing.Size(282, 30);
             this.paramInputTransFormat.TabIndex = 20;
-            this.paramInputTransFormat.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramInputTransFormat.ValueEnum = 0;
             // 
             // paramInputFormat
             // 
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInputFormat.Parameter = DRATEREX.Tools.ProjectorCommand.paramInputFormat;
             this.paramInputFormat.Size = new System.Drawing.Size(282, 30);
             this.paramInputFormat.TabIndex = 18;
-            this.paramInputFormat.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramInputFormat.ValueEnum = 0;
             // 
             // paramInput
             // 
@@ -176,7 +176,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.paramInput;
             this.paramInput.Size = new System.Drawing.Size(282, 30);
             this.paramInput.TabIndex = 0;
-            this.paramInput.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramInput.ValueEnum = 0;
             // 
             // paramInputCaption
             // 
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInputCaption.Size = new System.Drawing.Size(282, 32);
             this.paramInputCaption.TabIndex = 0;
             this.paramInputCaption.TabStop = false;
-            this.paramInputCaption.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramInputCaption.ValueEnum = 0;
             // 
             // taskPaneLaser
             // 
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramFilterHours.TabIndex = 14;
             this.paramFilterHours.TabStop = false;
             this.paramFilterHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramFilterHours.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramFilterHours.ValueEnum = 0;
             // 
             // paramLaserHours
             // 
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLaserHours.TabIndex = 12;
             this.paramLaserHours.TabStop = false;
             this.paramLaserHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserHours.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLaserHours.ValueEnum = 0;
             // 
             // headingLamp1
             // 
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingLamp1.Size = new System.Drawing.Size(282, 26);
             this.headingLamp1.TabIndex = 13;
             this.headingLamp1.TabStop = false;
-            this.headingLamp1.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingLamp1.ValueEnum = 0;
             // 
             // paramLaserPower
             // 
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.paramLaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPower.TabIndex = 1;
-            this.paramLaserPower.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLaserPower.ValueEnum = 0;
             // 
             // paramLaserMode
             //             
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.paramLaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 5;
-            this.paramLaserMode.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLaserMode.ValueEnum = 0;
             // 
             // headingLampMode
             // 
@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingLampMode.Size = new System.Drawing.Size(282, 32);
             this.headingLampMode.TabIndex = 0;
             this.headingLampMode.TabStop = false;
-            this.headingLampMode.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingLampMode.ValueEnum = 0;
             // 
             // taskPaneNetworkSetup
             // 
@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.buttonApplyLan.Name = "buttonApplyLan";
             this.buttonApplyLan.Size = new System.Drawing.Size(282, 38);
             this.buttonApplyLan.TabIndex = 3;
-            this.buttonApplyLan.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.buttonApplyLan.ValueEnum = 0;
             this.buttonApplyLan.Visible = false;
             this.buttonApplyLan.Clicked += new System.EventHandler(this.buttonApplyLan_Clicked);
             // 
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanAmxControl;
             this.paramLanAmxControl.Size = new System.Drawing.Size(282, 22);
             this.paramLanAmxControl.TabIndex = 8;
-            this.paramLanAmxControl.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLanAmxControl.ValueEnum = 0;
             // 
             // paramLanMac
             // 
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TabStop = false;
             this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanMac.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLanMac.ValueEnum = 0;
             // 
             // paramLanDNS
             // 
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TabStop = false;
             this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanDNS.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLanDNS.ValueEnum = 0;
             // 
             // paramLanGateway
             // 
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TabStop = false;
             this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanGateway.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLanGateway.ValueEnum = 0;
             // 
             // paramLanSubnet
             // 
@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TabStop = false;
             this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanSubnet.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLanSubnet.ValueEnum = 0;
             // 
             // paramLanIP
             // 
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TabStop = false;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanIP.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLanIP.ValueEnum = 0;
             // 
             // paramLanDHCP
             // 
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
-            this.paramLanDHCP.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramLanDHCP.ValueEnum = 0;
             // 
             // headingLanInterface
             // 
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingLanInterface.Size = new System.Drawing.Size(282, 32);
             this.headingLanInterface.TabIndex = 1;
             this.headingLanInterface.TabStop = false;
-            this.headingLanInterface.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingLanInterface.ValueEnum = 0;
             // 
             // taskPaneHome
             // 
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkSysSetup.Name = "linkSysSetup";
             this.linkSysSetup.Size = new System.Drawing.Size(282, 24);
             this.linkSysSetup.TabIndex = 19;
-            this.linkSysSetup.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkSysSetup.ValueEnum = 0;
             this.linkSysSetup.Clicked += new System.EventHandler(this.linkSysSetup_Clicked);
             // 
             // linkNetworkSetup
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkNetworkSetup.Name = "linkNetworkSetup";
             this.linkNetworkSetup.Size = new System.Drawing.Size(282, 22);
             this.linkNetworkSetup.TabIndex = 18;
-            this.linkNetworkSetup.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkNetworkSetup.ValueEnum = 0;
             this.linkNetworkSetup.Visible = false;
             this.linkNetworkSetup.Clicked += new System.EventHandler(this.linkNetworkSetup_Clicked);
             // 
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingTasksSetup.Size = new System.Drawing.Size(282, 31);
             this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
-            this.headingTasksSetup.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingTasksSetup.ValueEnum = 0;
             // 
             // linkInformation
             // 
@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkInformation.Name = "linkInformation";
             this.linkInformation.Size = new System.Drawing.Size(282, 24);
             this.linkInformation.TabIndex = 15;
-            this.linkInformation.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkInformation.ValueEnum = 0;
             this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
             // 
             // link3DSettings
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.link3DSettings.Name = "link3DSettings";
             this.link3DSettings.Size = new System.Drawing.Size(282, 24);
             this.link3DSettings.TabIndex = 13;
-            this.link3DSettings.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.link3DSettings.ValueEnum = 0;
             this.link3DSettings.Visible = false;
             this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             // 
@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkLaser.Name = "linkLaser";
             this.linkLaser.Size = new System.Drawing.Size(282, 24);
             this.linkLaser.TabIndex = 12;
-            this.linkLaser.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkLaser.ValueEnum = 0;
             this.linkLaser.Clicked += new System.EventHandler(this.linkLaser_Clicked);
             // 
             // linkBlanking
@@ -653,7 +653,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkBlanking.Name = "linkBlanking";
             this.linkBlanking.Size = new System.Drawing.Size(282, 24);
             this.linkBlanking.TabIndex = 20;
-            this.linkBlanking.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkBlanking.ValueEnum = 0;
             this.linkBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // linkGeometry
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkGeometry.Name = "linkGeometry";
             this.linkGeometry.Size = new System.Drawing.Size(282, 24);
             this.linkGeometry.TabIndex = 6;
-            this.linkGeometry.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkGeometry.ValueEnum = 0;
             this.linkGeometry.Visible = false;
             this.linkGeometry.Clicked += new System.EventHandler(this.linkGeometry_Clicked);
             // 
@@ -684,7 +684,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkColorMax.Name = "linkColorMax";
             this.linkColorMax.Size = new System.Drawing.Size(282, 24);
             this.linkColorMax.TabIndex = 5;
-            this.linkColorMax.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkColorMax.ValueEnum = 0;
             this.linkColorMax.Visible = false;
             this.linkColorMax.Clicked += new System.EventHandler(this.linkColorMax_Clicked);
             // 
@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkColor.Name = "linkColor";
             this.linkColor.Size = new System.Drawing.Size(282, 24);
             this.linkColor.TabIndex = 4;
-            this.linkColor.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkColor.ValueEnum = 0;
             this.linkColor.Clicked += new System.EventHandler(this.linkColor_Clicked);
             // 
             // linkImage
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkImage.Name = "linkImage";
             this.linkImage.Size = new System.Drawing.Size(282, 24);
             this.linkImage.TabIndex = 3;
-            this.linkImage.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkImage.ValueEnum = 0;
             this.linkImage.Clicked += new System.EventHandler(this.linkImage_Clicked);
             // 
             // linkLens
@@ -730,7 +730,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkLens.Name = "linkLens";
             this.linkLens.Size = new System.Drawing.Size(282, 24);
             this.linkLens.TabIndex = 2;
-            this.linkLens.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkLens.ValueEnum = 0;
             this.linkLens.Clicked += new System.EventHandler(this.linkLens_Clicked);
             // 
             // linkInput
@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkInput.Name = "linkInput";
             this.linkInput.Size = new System.Drawing.Size(282, 24);
             this.linkInput.TabIndex = 0;
-            this.linkInput.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkInput.ValueEnum = 0;
             this.linkInput.Clicked += new System.EventHandler(this.linkInput_Clicked);
             // 
             // taskPaneOSD
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.paramOSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 41);
             this.paramOSDTimer.TabIndex = 8;
-            this.paramOSDTimer.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramOSDTimer.ValueEnum = 0;
             // 
             // paramOSDTransparency
             // 
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.paramOSDTransparency;
             this.paramOSDTransparency.Size = new System.Drawing.Size(282, 32);
             this.paramOSDTransparency.TabIndex = 7;
-            this.paramOSDTransparency.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramOSDTransparency.ValueEnum = 0;
             // 
             // paramOSDMenuPos
             // 
@@ -831,7 +831,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.paramOSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 32);
             this.paramOSDMenuPos.TabIndex = 5;
-            this.paramOSDMenuPos.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramOSDMenuPos.ValueEnum = 0;
             // 
             // paramOSDLanguage
             // 
@@ -855,7 +855,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.paramOSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 32);
             this.paramOSDLanguage.TabIndex = 9;
-            this.paramOSDLanguage.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramOSDLanguage.ValueEnum = 0;
             this.paramOSDLanguage.Visible = false;
             // 
             // headingOSDSetup
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingOSDSetup.Size = new System.Drawing.Size(282, 32);
             this.headingOSDSetup.TabIndex = 6;
             this.headingOSDSetup.TabStop = false;
-            this.headingOSDSetup.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingOSDSetup.ValueEnum = 0;
             // 
             // taskPaneBlanking
             // 
@@ -914,7 +914,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.buttonBlankingReset.Name = "buttonBlankingReset";
             this.buttonBlankingReset.Size = new System.Drawing.Size(282, 30);
             this.buttonBlankingReset.TabIndex = 21;
-            this.buttonBlankingReset.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.buttonBlankingReset.ValueEnum = 0;
             this.buttonBlankingReset.Clicked += new System.EventHandler(this.buttonBlankingReset_Clicked);
             // 
             // paramBlankingR
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.paramBlankingR;
             this.paramBlankingR.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingR.TabIndex = 20;
-            this.paramBlankingR.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramBlankingR.ValueEnum = 0;
             // 
             // paramBlankingL
             // 
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.paramBlankingL;
             this.paramBlankingL.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingL.TabIndex = 19;
-            this.paramBlankingL.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramBlankingL.ValueEnum = 0;
             // 
             // paramBlankingB
             // 
@@ -972,7 +972,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.paramBlankingB;
             this.paramBlankingB.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingB.TabIndex = 18;
-            this.paramBlankingB.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramBlankingB.ValueEnum = 0;
             // 
             // paramBlankingT
             // 
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.paramBlankingT;
             this.paramBlankingT.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingT.TabIndex = 17;
-            this.paramBlankingT.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.paramBlankingT.ValueEnum = 0;
             // 
             // headingBlanking
             // 
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingBlanking.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingBlanking.Size = new System.Drawing.Size(282, 32);
             this.headingBlanking.TabIndex = 0;
-            this.headingBlanking.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingBlanking.ValueEnum = 0;
             // 
             // taskPaneGeometry
             // 
@@ -1043,7 +1043,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.linkGeometryBlanking.Name = "linkGeometryBlanking";
             this.linkGeometryBlanking.Size = new System.Drawing.Size(282, 24);
             this.linkGeometryBlanking.TabIndex = 10;
-            this.linkGeometryBlanking.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.linkGeometryBlanking.ValueEnum = 0;
             this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // headingGeometryGeneral
@@ -1062,7 +1062,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.headingGeometryGeneral.Size = new System.Drawing.Size(282, 32);
             this.headingGeometryGeneral.TabIndex = 0;
             this.headingGeometryGeneral.TabStop = false;
-            this.headingGeometryGeneral.ValueEnum = DRATEREX.Tools.EnumControlUpdate.Read;
+            this.headingGeometryGeneral.ValueEnum = 0;
             this.headingGeometryGeneral.Visible = false;
             // 
             // taskPaneColorMax

@@ -1339,8 +1339,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
 
                 case ProjectorCommand.Shutter:
-                // AMute and BlankScreen both report the picture mute flag, which is the Shutter
-                // value. BlankScreen2 further down is the separate blank-screen enum.
+                // Shutter and PictureMute both report the picture mute flag, which is the Shutter
+                // value. BlankScreen further down is the separate blank-screen enum.
                 case ProjectorCommand.PictureMute:
                     packet.SetValue01(PictureMute);
                     break;
@@ -1409,7 +1409,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.NoSignalLightOff);
                     break;
 
-                // BlankScreen2 is the blank-screen enum. It is separate from the BlankScreen
+                // BlankScreen is the blank-screen enum. It is separate from the PictureMute
                 // command, which is the picture mute flag.
                 case Tools.ProjectorCommand.BlankScreen:
                     packet.SetValue((int)this.BlankScreen);

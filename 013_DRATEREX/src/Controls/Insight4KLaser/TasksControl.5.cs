@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
             // Each pane below gets a caption and a category tag. No category value is used twice
             // in this method, so among these panes a category matches exactly one pane.
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.ThreeD;
+            taskPane3D.Tag = CommandCategory.Settings3D;
 
             taskPaneGeometry.Text = "Geometry";
             taskPaneGeometry.Tag = CommandCategory.Geometry;
@@ -111,7 +111,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
             taskPaneColorMax.Tag = CommandCategory.ColorMax;
 
             taskPaneSizePos.Text = "Size and Position";
-            taskPaneSizePos.Tag = CommandCategory.SizePos;
+            taskPaneSizePos.Tag = CommandCategory.SizePosition;
 
             taskPaneBlanking.Text = "Blanking";
             taskPaneBlanking.Tag = CommandCategory.Blanking;

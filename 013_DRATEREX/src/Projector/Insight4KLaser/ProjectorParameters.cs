@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // the enum that bounds them. Of the three, only InputSourceForPip appears in Is3DParameter, so
     // the projector-aware filters drop it for a non-3D projector and keep the other two.
     parameters[ProjectorCommand.Input] = new ParameterInfo(
-       CommandCategory.InputSource, ProjectorCommand.Input,
+       CommandCategory.Input, ProjectorCommand.Input,
        typeof(Input3D), "Input source", (int)Input3D.HDMIA,
        (int)Input3D.DisplayPortDualPipe, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly
            | ParameterFlags.Gui3D);
@@ -79,13 +79,13 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // Takes its range from Input2D rather than Input3D, so the two entries can allow different
     // numbers of sources under the same command.
     parameters[ProjectorCommand.Input] = new ParameterInfo(
-      CommandCategory.InputSource, ProjectorCommand.Input,
+      CommandCategory.Input, ProjectorCommand.Input,
       typeof(Input2D), "Input source", (int)Input2D.HDMIA,
       (int)Input2D.DisplayPortDuelPipe, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly
           | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.Input] = new ParameterInfo(
-      CommandCategory.InputSource, ProjectorCommand.Input,
+      CommandCategory.Input, ProjectorCommand.Input,
        typeof(Input3D), "Input source", (int)Input3D.HDMIA,
   (int)Input3D.DisplayPortDualPipe, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly
           | ParameterFlags.Gui3D);
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // follow changes to the TestPattern enum. The option strings for this entry come from
     // GetParameterValues and from GetCommandValues for SetPattern.
     parameters[ProjectorCommand.TestPattern] = new ParameterInfo(
-      CommandCategory.InputSource, ProjectorCommand.TestPattern,
+      CommandCategory.Input, ProjectorCommand.TestPattern,
             typeof(TestPattern), "Test pattern", 0,
       9, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly
           | ParameterFlags.Gui3D);
@@ -103,43 +103,43 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // Begins the AdvVideo group. Every entry in it carries HasAdmin, WriteOnly and Gui3D, so a
     // filter on all three bits returns the whole group.
     parameters[ProjectorCommand.ComponentColorSpace] = new ParameterInfo(
-          CommandCategory.VideoFilters, ProjectorCommand.ComponentColorSpace,
+          CommandCategory.InputConfig, ProjectorCommand.ComponentColorSpace,
         typeof(ComponentColorSpace), "Comp Colour Space",
            (int)ComponentColorSpace.RGB, (int)ComponentColorSpace.YPrPb,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.ComponentSyncType] = new ParameterInfo(
-      CommandCategory.VideoFilters, ProjectorCommand.ComponentSyncType,
+      CommandCategory.InputConfig, ProjectorCommand.ComponentSyncType,
         typeof(ComponentSyncType), "Component Mode", (int)ComponentSyncType.ThreeWire,
         (int)ComponentSyncType.SyncOnGreen, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     // Boolean settings use the shorter constructor with no bounds. Any range check applied
     // elsewhere has no numbers from this table for these entries.
     parameters[ProjectorCommand.DviBoostEq] = new ParameterInfo(
-       CommandCategory.VideoFilters, ProjectorCommand.DviBoostEq, typeof(bool),
+       CommandCategory.InputConfig, ProjectorCommand.DviBoostEq, typeof(bool),
        "DVI Boost EQ", ParameterFlags.HasAdmin | ParameterFlags.WriteOnly |
        ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.DviPort] = new ParameterInfo(
-        CommandCategory.VideoFilters, ProjectorCommand.DviPort, typeof(DviPort),
+        CommandCategory.InputConfig, ProjectorCommand.DviPort, typeof(DviPort),
         "DVI port", (int)DviPort.Digital, (int)DviPort.UltraBlack,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.DigitalColorSpace] = new ParameterInfo(
-          CommandCategory.VideoFilters, ProjectorCommand.DigitalColorSpace,
+          CommandCategory.InputConfig, ProjectorCommand.DigitalColorSpace,
           typeof(DigitalColorSpace), "HDMI/DVI Colour space", (int)DigitalColorSpace.RGB,
           (int)DigitalColorSpace.YCbCr, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly |
           ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.DigitalRange] = new ParameterInfo(
-          CommandCategory.VideoFilters, ProjectorCommand.DigitalRange,
+          CommandCategory.InputConfig, ProjectorCommand.DigitalRange,
           typeof(DigitalRange), "HDMI/DVI Range", (int)DigitalRange.Full,
           (int)DigitalRange.Limited, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly |
           ParameterFlags.Gui3D);
 
     // Bounded by the literals 0 and 1 instead of Stream3GSDI enum members, like TestPattern above.
     parameters[ProjectorCommand.Stream3GSDI] = new ParameterInfo(
-          CommandCategory.VideoFilters, ProjectorCommand.Stream3GSDI,
+          CommandCategory.InputConfig, ProjectorCommand.Stream3GSDI,
           typeof(Stream3GSDI), "3G SDI Stream", 0,
           1, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly |
           ParameterFlags.Gui3D);
@@ -147,31 +147,31 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // The Colour group's adjustments are signed and centred on zero (-50..50). Unlike most later
     // groups, they are flagged HasAdmin and WriteOnly without Gui3D.
     parameters[ProjectorCommand.Brightness] = new ParameterInfo(
-        CommandCategory.Colour, ProjectorCommand.Brightness,
+        CommandCategory.Image, ProjectorCommand.Brightness,
         typeof(int), "Brightness", -50, 50, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.Contrast] = new ParameterInfo(
-      CommandCategory.Colour, ProjectorCommand.Contrast, typeof(int),
+      CommandCategory.Image, ProjectorCommand.Contrast, typeof(int),
         "Contrast", -50, 50, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.Saturation] = new ParameterInfo(
-    CommandCategory.Colour, ProjectorCommand.Saturation, typeof(int), "Saturation", -50,
+    CommandCategory.Image, ProjectorCommand.Saturation, typeof(int), "Saturation", -50,
       50, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.Hue] = new ParameterInfo(
-      CommandCategory.Colour, ProjectorCommand.Hue, typeof(int), "Hue",
+      CommandCategory.Image, ProjectorCommand.Hue, typeof(int), "Hue",
         -50, 50, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     // Uses an enum whose bounds are Off and On instead of a bool, so it goes through the range
     // constructor.
     parameters[ProjectorCommand.BlackLevelOffset] = new ParameterInfo(
-    CommandCategory.Colour, ProjectorCommand.BlackLevelOffset,
+    CommandCategory.Image, ProjectorCommand.BlackLevelOffset,
         typeof(BlackLevelOffset), "Black level offset", (int)BlackLevelOffset.IRE,
         (int)BlackLevelOffset.Video, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     // Bounded from Gamma.lnv up to Gamma.G27, using the enum member names as they stand.
     parameters[ProjectorCommand.Gamma] = new ParameterInfo(
-    CommandCategory.Colour, ProjectorCommand.Gamma, typeof(Gamma),
+    CommandCategory.Image, ProjectorCommand.Gamma, typeof(Gamma),
         "Gamma", (int)Gamma.G10, (int)Gamma.G28,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
@@ -257,30 +257,30 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // Detail enhancement runs 0..100 and starts at zero. The sharpness entry after it is signed
     // -50..50.
     parameters[ProjectorCommand.Detail] = new ParameterInfo(
-      CommandCategory.Sharpness, ProjectorCommand.Detail,
+      CommandCategory.VideoFilters, ProjectorCommand.Detail,
     typeof(int), "Detail Enhancement", 0, 100, ParameterFlags.HasAdmin |
         ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.Sharpness] = new ParameterInfo(
-    CommandCategory.Sharpness, ProjectorCommand.Sharpness, typeof(int),
+    CommandCategory.VideoFilters, ProjectorCommand.Sharpness, typeof(int),
         "Sharpness", -50, 50, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     // The luma, chroma, MPEG and TRNR filter levels all run from their enum's Off member to its
     // High member.
     parameters[ProjectorCommand.LumaSharpness] = new ParameterInfo(
-    CommandCategory.Sharpness, ProjectorCommand.LumaSharpness,
+    CommandCategory.VideoFilters, ProjectorCommand.LumaSharpness,
         typeof(LumaSharpness), "Luma Filter level",
         (int)LumaSharpness.Off, (int)LumaSharpness.High,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.ChromaSharpness] = new ParameterInfo(
-    CommandCategory.Sharpness, ProjectorCommand.ChromaSharpness,
+    CommandCategory.VideoFilters, ProjectorCommand.ChromaSharpness,
         typeof(ChromaSharpness), "Chroma Filter Level",
         (int)ChromaSharpness.Off, (int)ChromaSharpness.On,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.MosquitoNoiseReduction] = new ParameterInfo(
-          CommandCategory.Sharpness, ProjectorCommand.MosquitoNoiseReduction,
+          CommandCategory.VideoFilters, ProjectorCommand.MosquitoNoiseReduction,
           typeof(MosquitoNR), "MPEG Filter Level",
           (int)MosquitoNR.Off, (int)MosquitoNR.Max,
           ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
@@ -288,12 +288,12 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // Typed bool but still given the OnOff bounds through the range constructor, unlike the other
     // bool entries, which pass no range.
     parameters[ProjectorCommand.CCSEnabled] = new ParameterInfo(
-    CommandCategory.Sharpness, ProjectorCommand.CCSEnabled,
+    CommandCategory.VideoFilters, ProjectorCommand.CCSEnabled,
         typeof(bool), "Cross Colour Suppression",
         (int)OnOff.Off, (int)OnOff.On, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.RecursiveNR] = new ParameterInfo(
-    CommandCategory.Sharpness, ProjectorCommand.RecursiveNR,
+    CommandCategory.VideoFilters, ProjectorCommand.RecursiveNR,
         typeof(RecursiveNR), "TRNR Filter Level",
         (int)RecursiveNR.Off, (int)RecursiveNR.Max,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
@@ -302,37 +302,37 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // SyncOffset3D and SyncPolarity3D are all named in Is3DParameter, so non-3D projectors never
     // see them through the projector-aware queries.
     parameters[ProjectorCommand.Enable3D] = new ParameterInfo(
-          CommandCategory.Input, ProjectorCommand.Enable3D,
+          CommandCategory.Settings3D, ProjectorCommand.Enable3D,
           typeof(bool), "Enables 3D", ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     // The range runs Auto..SideBySide. GetParameterValues supplies five matching strings ("auto"
     // through "sbs") for this key, and GetCommandValues supplies the same five for InputFormat3D.
     parameters[ProjectorCommand.Format3D] = new ParameterInfo(
-          CommandCategory.Input, ProjectorCommand.Format3D,
+          CommandCategory.Settings3D, ProjectorCommand.Format3D,
           typeof(Format3D), "3D format", (int)Format3D.Auto, (int)Format3D.SideBySide,
           ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.FrameMultiplier3D] = new ParameterInfo(
-    CommandCategory.Input, ProjectorCommand.FrameMultiplier3D,
+    CommandCategory.Settings3D, ProjectorCommand.FrameMultiplier3D,
         typeof(FrameMultiplier3D), "3D Frame rate multiplier",
         (int)FrameMultiplier3D.X1, (int)FrameMultiplier3D.X3,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     parameters[ProjectorCommand.DarkTime3D] = new ParameterInfo(
-    CommandCategory.Input, ProjectorCommand.DarkTime3D,
+    CommandCategory.Settings3D, ProjectorCommand.DarkTime3D,
         typeof(DarkTime3D), "3D Dark time", (int)DarkTime3D.t0us,
         (int)DarkTime3D.t7500us, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly |
         ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.Dominance3D] = new ParameterInfo(
-          CommandCategory.Input, ProjectorCommand.Dominance3D,
+          CommandCategory.Settings3D, ProjectorCommand.Dominance3D,
           typeof(Dominance3D), "3D Dominance", (int)Dominance3D.Left,
           (int)Dominance3D.Right, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     // Declared as int, but its bounds come from the SynchOffset3D enum members m15 and p15. The
     // value is handled as a plain number, bounded by those members' underlying values.
     parameters[ProjectorCommand.SynchOffset3D] = new ParameterInfo(
-    CommandCategory.Input, ProjectorCommand.SynchOffset3D,
+    CommandCategory.Settings3D, ProjectorCommand.SynchOffset3D,
         typeof(int), "3D sync offset",
         -15, 15,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
@@ -340,44 +340,44 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // The range Positive..Negative is paired with the two strings "pos" and "neg" in both
     // option-string methods.
     parameters[ProjectorCommand.SynchPolarity3D] = new ParameterInfo(
-    CommandCategory.Input, ProjectorCommand.SynchPolarity3D,
+    CommandCategory.Settings3D, ProjectorCommand.SynchPolarity3D,
         typeof(SynchPolarity3D), "3D sync polarity",
         (int)SynchPolarity3D.Positive, (int)SynchPolarity3D.Negative,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     // Begins the PiP group. Every entry carries HasAdmin, WriteOnly and Gui3D.
     parameters[ProjectorCommand.PipInput] = new ParameterInfo(
-          CommandCategory.PiP, ProjectorCommand.PipInput,
+          CommandCategory.PIP, ProjectorCommand.PipInput,
           typeof(PipInput), "PIP Input", (int)PipInput.HDMI1,
           (int)PipInput.SVideo1, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly
           | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.PipMode] = new ParameterInfo(
-    CommandCategory.PiP, ProjectorCommand.PipMode, typeof(PipMode),
+    CommandCategory.PIP, ProjectorCommand.PipMode, typeof(PipMode),
         "PIP Mode", (int)PipMode.Off,
         (int)PipMode.PBP, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly |
         ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.PipPosition] = new ParameterInfo(
-    CommandCategory.PiP, ProjectorCommand.PipPosition, typeof(PipPosition),
+    CommandCategory.PIP, ProjectorCommand.PipPosition, typeof(PipPosition),
         "PIP Position", (int)PipPosition.BottomLeft,
         (int)PipPosition.TopLeft, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly |
         ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.PipSize] = new ParameterInfo(
-          CommandCategory.PiP, ProjectorCommand.PipSize, typeof(PipSize), "PIP Size",
+          CommandCategory.PIP, ProjectorCommand.PipSize, typeof(PipSize), "PIP Size",
           (int)PipSize.Small, (int)PipSize.Large,
           ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     // The PiP position entries pass a third number, 50, after the bounds 0..100, which is the
     // midpoint of that range. The H-position entry below does the same.
     parameters[ProjectorCommand.PipVPosition] = new ParameterInfo(
-    CommandCategory.PiP, ProjectorCommand.PipVPosition, typeof(int),
+    CommandCategory.PIP, ProjectorCommand.PipVPosition, typeof(int),
         "PIP V-position", 0, 100, 50,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.PipHPosition] = new ParameterInfo(
-    CommandCategory.PiP, ProjectorCommand.PipHPosition, typeof(int),
+    CommandCategory.PIP, ProjectorCommand.PipHPosition, typeof(int),
         "PIP H-position", 0, 100, 50,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
         "Bottom blend width", 0, 720, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.MosquitoNR] = new ParameterInfo(
-    CommandCategory.Sharpness, ProjectorCommand.MosquitoNR, typeof(MosquitoNR),
+    CommandCategory.VideoFilters, ProjectorCommand.MosquitoNR, typeof(MosquitoNR),
         "MPEG Filter Level", (int)MosquitoNR.Off, (int)MosquitoNR.Max, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.HKeyStone] = new ParameterInfo(
@@ -664,40 +664,40 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
     // All nine BLU matrix cells share the range 0..63.
     parameters[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(
-    CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBLUTop, typeof(int),
+    CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUTop, typeof(int),
         "BLU Top", 0, 63, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.EdgeBlendBLUTopLeft] = new ParameterInfo(
-    CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBLUTopLeft,
+    CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUTopLeft,
         typeof(int), "BLU Top-Left", 0, 63, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.EdgeBlendBLUTopRight] = new ParameterInfo(
-          CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBLUTopRight,
+          CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUTopRight,
           typeof(int), "BLU Top-Right", 0, 63, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(
-    CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBLUBottom,
+    CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUBottom,
         typeof(int), "BLU Bottom", 0, 63, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.EdgeBlendBLUBottomLeft] = new ParameterInfo(
-          CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBLUBottomLeft,
+          CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUBottomLeft,
           typeof(int), "BLU Bottom-Left", 0, 63, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.EdgeBlendBLUBottomRight] = new ParameterInfo(
-          CommandCategory.EdgeBlend,
+          CommandCategory.EdgeBlendBLU,
           ProjectorCommand.EdgeBlendBLUBottomRight, typeof(int), "BLU Bottom-Right", 0, 63,
           ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.EdgeBlendBLUUnBlended] = new ParameterInfo(
-    CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBLUUnBlended,
+    CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUUnBlended,
         typeof(int), "BLU Middle", 0, 63, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.EdgeBlendBLUMiddleLeft] = new ParameterInfo(
-          CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBLUMiddleLeft,
+          CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUMiddleLeft,
           typeof(int), "BLU Middle-Left", 0, 63, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     parameters[ProjectorCommand.EdgeBlendBLUMiddleRight] = new ParameterInfo(
-          CommandCategory.EdgeBlend, ProjectorCommand.EdgeBlendBLUMiddleRight,
+          CommandCategory.EdgeBlendBLU, ProjectorCommand.EdgeBlendBLUMiddleRight,
           typeof(int), "BLU Middle-Right", 0, 63, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
     
     // The blur offsets take their sign from the side. Left-hand entries (TopLeft, BottomLeft) run
@@ -884,49 +884,49 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
     // The temperature readings are int, ReadOnly and carry no range.
     parameters[ProjectorCommand.DMDTemp] = new ParameterInfo(
-      CommandCategory.Temperature, ProjectorCommand.DMDTemp,
+      CommandCategory.Diagnostics, ProjectorCommand.DMDTemp,
     typeof(int), "DMD temperature", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.InLetTemp] = new ParameterInfo(
-    CommandCategory.Temperature, ProjectorCommand.InLetTemp,
+    CommandCategory.Diagnostics, ProjectorCommand.InLetTemp,
         typeof(int), "Inlet temperature", ParameterFlags.ReadOnly);
 
     // Bounded by the literals 0 and 1 rather than SystemConfig members.
     parameters[ProjectorCommand.SystemConfig] = new ParameterInfo(
-    CommandCategory.System, ProjectorCommand.SystemConfig,
+    CommandCategory.Setup, ProjectorCommand.SystemConfig,
         typeof(SystemConfig), "Configuration", 0,
         1, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     // The display processing range runs Latency.Slow..Fast under the GeoCompMode command.
     parameters[ProjectorCommand.Latency] = new ParameterInfo(
-        CommandCategory.System, ProjectorCommand.Latency,
+        CommandCategory.Setup, ProjectorCommand.Latency,
     typeof(Latency), "Display processing", (int)Latency.LowLatency,
         (int)Latency.HighFidelity, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
 
     // Bounded from Orientation.FrontDesktop to Orientation.RearCeiling.
     parameters[ProjectorCommand.Orientation] = new ParameterInfo(
-    CommandCategory.System, ProjectorCommand.Orientation,
+    CommandCategory.Setup, ProjectorCommand.Orientation,
         typeof(Orientation), "Orientation", (int)Orientation.DesktopFront,
         (int)Orientation.CeilingRear,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
     
     // The IR address runs 0..255 and is sent through the RemoteIdEnable command.
     parameters[ProjectorCommand.IRAddress] = new ParameterInfo(
-    CommandCategory.System, ProjectorCommand.IRAddress,
+    CommandCategory.Setup, ProjectorCommand.IRAddress,
         typeof(int), "IR Address", 0, 255,
         ParameterFlags.HasAdmin | ParameterFlags.WriteOnly);
 
     // The range runs VerticalMode.Vertical..Normal with the third number 0. It pairs with the
     // strings "vertical" and "normal".
     parameters[ProjectorCommand.VerticalMode] = new ParameterInfo(
-          CommandCategory.System, ProjectorCommand.VerticalMode,
+          CommandCategory.Setup, ProjectorCommand.VerticalMode,
         typeof(VerticalMode), "Vertical Mode", (int)VerticalMode.Vertical,
           (int)VerticalMode.VerticalBow, 0, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
     
     // The bounds 0..21 cover exactly the 22 strings that GetParameterValues returns for this key,
     // from "white" at index 0 to "off" at index 21.
     parameters[ProjectorCommand.FormatterPattern] = new ParameterInfo(
-          CommandCategory.System, ProjectorCommand.FormatterPattern,
+          CommandCategory.Setup, ProjectorCommand.FormatterPattern,
           typeof(FormatterPattern), "Formatter pattern",
           0, 21,
           ParameterFlags.HasAdmin | ParameterFlags.WriteOnly | ParameterFlags.Gui3D);
@@ -934,64 +934,64 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
     // The Version entries are all ReadOnly and have no range. Those listed here are also named in
     // IsReadOnlyParameter.
     parameters[ProjectorCommand.ModelName] = new ParameterInfo(
-    CommandCategory.Version, ProjectorCommand.ModelName,
+    CommandCategory.Information, ProjectorCommand.ModelName,
         typeof(string), "Model name", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.LensVersion] = new ParameterInfo(
-    CommandCategory.Version, ProjectorCommand.LensVersion,
+    CommandCategory.Information, ProjectorCommand.LensVersion,
         typeof(string), "Lens version", ParameterFlags.ReadOnly);
 
     // The lamp serial entries sit in the Version category, not Lamp. The lamp-count branch in the
     // projector-aware queries therefore never looks at them: they are returned on flags and the 3D
     // check alone, even though the lamp-count lists name them.
     parameters[ProjectorCommand.Lamp4Serial] = new ParameterInfo(
-          CommandCategory.Version, ProjectorCommand.Lamp4Serial,
+          CommandCategory.Information, ProjectorCommand.Lamp4Serial,
           typeof(string), "Lamp4 serial no", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.Lamp3Serial] = new ParameterInfo(
-          CommandCategory.Version, ProjectorCommand.Lamp3Serial,
+          CommandCategory.Information, ProjectorCommand.Lamp3Serial,
           typeof(string), "Lamp3 serial no", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.Lamp2Serial] = new ParameterInfo(
-          CommandCategory.Version, ProjectorCommand.Lamp2Serial,
+          CommandCategory.Information, ProjectorCommand.Lamp2Serial,
           typeof(string), "Lamp2 serial no", ParameterFlags.ReadOnly);
 
     // The board IDs are typed int and the other Version entries are string. BoardInfo3DID and
     // BoardInfo3DVER are also in Is3DParameter.
     parameters[ProjectorCommand.BoardID] = new ParameterInfo(
-    CommandCategory.Version, ProjectorCommand.BoardID,
+    CommandCategory.Information, ProjectorCommand.BoardID,
         typeof(int), "Board ID", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.BoardID3D] = new ParameterInfo(
-    CommandCategory.Version, ProjectorCommand.BoardID3D,
+    CommandCategory.Information, ProjectorCommand.BoardID3D,
         typeof(int), "3D board ID", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.SequenceVersion] = new ParameterInfo(
-          CommandCategory.Version, ProjectorCommand.SequenceVersion,
+          CommandCategory.Information, ProjectorCommand.SequenceVersion,
           typeof(string), "Formatter seq version", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.Serial] = new ParameterInfo(
-    CommandCategory.Version, ProjectorCommand.Serial,
+    CommandCategory.Information, ProjectorCommand.Serial,
         typeof(string), "Serial number", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.SoftwareVersion] = new ParameterInfo(
-          CommandCategory.Version, ProjectorCommand.SoftwareVersion,
+          CommandCategory.Information, ProjectorCommand.SoftwareVersion,
           typeof(string), "Software version", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.FactoryROMVersion] = new ParameterInfo(
-          CommandCategory.Version, ProjectorCommand.FactoryROMVersion,
+          CommandCategory.Information, ProjectorCommand.FactoryROMVersion,
           typeof(string), "Factory ROM version", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.FirmwareVersion] = new ParameterInfo(
-          CommandCategory.Version, ProjectorCommand.FirmwareVersion,
+          CommandCategory.Information, ProjectorCommand.FirmwareVersion,
           typeof(string), "Firmware version", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.FirmwareVersion3D] = new ParameterInfo(
-    CommandCategory.Version, ProjectorCommand.FirmwareVersion3D,
+    CommandCategory.Information, ProjectorCommand.FirmwareVersion3D,
         typeof(string), "3D firmware version", ParameterFlags.ReadOnly);
 
     parameters[ProjectorCommand.Lamp1Serial] = new ParameterInfo(
-          CommandCategory.Version,
+          CommandCategory.Information,
           ProjectorCommand.Lamp1Serial,
           typeof(string), "Lamp1 serial no", ParameterFlags.ReadOnly);
 
