@@ -59,8 +59,8 @@ namespace DRATEREX.Controls
 			_lvGroup.stateMask	= NativeMethods.LVGS_COLLAPSIBLE;
 
 			// The native group ID is not public on ListViewGroup, so it is read from the
-			// non-public ID property by reflection.
-			int groupID = (int)_lvGroupType.InvokeMember("ID", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, group, null);
+			// non-public ID property by reflection. Mono's ListViewGroup has none, and no message is sent there.
+			int groupID = Environment.OSVersion.Platform != PlatformID.Win32NT ? 0 : (int)_lvGroupType.InvokeMember("ID", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, group, null);
 			NativeMethods.SendMessageW(Handle, NativeMethods.LVM_SETGROUPINFO, groupID, _lvGroup);
 		}
 
@@ -72,7 +72,7 @@ namespace DRATEREX.Controls
 			// Listing the same three bits in stateMask makes all of them take effect together.
 			_lvGroup.stateMask	= NativeMethods.LVGS_HIDDEN | NativeMethods.LVGS_COLLAPSED | NativeMethods.LVGS_NOHEADER;
 
-			int groupID			= (int)_lvGroupType.InvokeMember("ID", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, group, null);
+			int groupID			= Environment.OSVersion.Platform != PlatformID.Win32NT ? 0 : (int)_lvGroupType.InvokeMember("ID", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, group, null);
 			NativeMethods.SendMessageW(Handle, NativeMethods.LVM_SETGROUPINFO, groupID, _lvGroup);
 		}
 
@@ -83,7 +83,7 @@ namespace DRATEREX.Controls
 			_lvGroup.state	= 0;
 			_lvGroup.stateMask	= 0;
 
-			int groupID			= (int)_lvGroupType.InvokeMember("ID", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, group, null);		
+			int groupID			= Environment.OSVersion.Platform != PlatformID.Win32NT ? 0 : (int)_lvGroupType.InvokeMember("ID", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, group, null);		
 			NativeMethods.SendMessageW(Handle, NativeMethods.LVM_SETGROUPINFO, groupID, _lvGroup);
 		}
 

@@ -119,7 +119,17 @@ namespace JobTests
                 WaitIdle();
                 int left = Items("listViewComms") + Items("listViewErrors") + Items("listViewDiagnostics");
                 // The program keeps polling, so a line may come in right after the clear.
-                return left <= 2 ? "" : "Clear Log left " + left + " lines";
+                if (left > 2)
+                    return "Clear Log left " + left + " lines";
+
+                // The emulator goes away: the next command fails, and the error reaches the Error log and ERROR.LOG.
+                long errorsBefore = File.Exists(LogManager.ErrorLogPath) ? new FileInfo(LogManager.ErrorLogPath).Length : 0;
+                host.Close();
+                Click("White");
+                if (!SpinWait.SpinUntil(() => Items("listViewErrors") > 0, 40000))
+                    return "no error reached the Error log\n" + LogTail(40);
+                string errors = File.Exists(LogManager.ErrorLogPath) ? Read(LogManager.ErrorLogPath).Substring((int)errorsBefore) : "";
+                return errors.Contains(Mac) ? "" : "ERROR.LOG holds: " + errors;
             }
             finally
             {
