@@ -4,6 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+# Mono's GC signals restart the discovery receive with its full timeout; a large nursery keeps them rare (see both.sh).
+export MONO_GC_PARAMS=${MONO_GC_PARAMS:-nursery-size=256m}
 dotnet build DRATEREX.sln
 ns=drat-tests-$$
 ip netns add $ns
