@@ -47,6 +47,7 @@ namespace DRATEREX.Tools
         Altitude5500 = 3,
         Altitude2800 = 4,
         Altitude1 = 5,
+        Altitude = 6,
     }
 
     public enum AltitudeInfoMV
@@ -139,6 +140,7 @@ namespace DRATEREX.Tools
         Unscaled =  8,
         vHighResZoom = 9,
         Native = 10,
+        Auto = 11,
     }
 
     public enum Corrections { off, on, auto }

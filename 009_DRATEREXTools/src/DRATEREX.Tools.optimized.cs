@@ -39,6 +39,7 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "4.0s")]
         SEC_4_0 = 0x06,
+        Disabled = 7,
     }
 
     /// <summary>
@@ -890,6 +891,9 @@ namespace DRATEREX.Tools
         User = UserOrInstaller,
         CanRead = Read,
         CanWrite = Write,
+        Write7SegmentRequest = 0x2000000,
+        Current = Read,
+        SyncParameter = Write,
     }
 
     /// <summary>

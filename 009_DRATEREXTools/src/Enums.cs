@@ -75,7 +75,8 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "HDBaseT")]
         HDBaseT,
         [ParamAttr(Label = "DisplayPort")]
-        DisplayPort
+        DisplayPort,
+        No = 3,
     }
     /// <summary>
     /// Shares values 0 to 3 and 6 to 7 with InputMLS and extends them with 8 and 9, so a raw value
@@ -123,6 +124,8 @@ namespace DRATEREX.Tools
         ConnectionTimeOut = 7,
         Detected = 8,
         None = 9,
+        UnknownError = 10,
+        Inactive = 11,
     }
 
     public enum HdmiEQ
@@ -359,6 +362,7 @@ namespace DRATEREX.Tools
         BrightCinema = 25,
         G2_25 = 26,
         G2_4 = 27,
+        Standard = 28,
     }
     /// <summary>
     /// Values 0 to 7 match Gamma and the HDR curves follow as 8 to 11, so a value valid in Gamma
@@ -420,6 +424,7 @@ namespace DRATEREX.Tools
         [ParamAttr(Label = "REC 709")] ITU709 = Rec709,
         [ParamAttr(Label = " ")] Advanced = Empty,
         [ParamAttr(Label = "User")] User = 100,
+        Native = 101,
     }
 
     /// <summary>
@@ -1830,6 +1835,7 @@ namespace DRATEREX.Tools
         Chiometer = 1310,
         Attribute = 1311,
         AdvanceImage = 1312,
+        Format = 1313,
     }
 
     public enum Direction
@@ -2655,6 +2661,7 @@ namespace DRATEREX.Tools
         AmbBright,
         [ParamAttr(Label = "FREEZE")]
         Freeze,
+        Default = 5,
     }
 
     public enum HotKey1

@@ -9,6 +9,7 @@ namespace DRATEREX.Tools
         Original,
         User,
         Orange = 3,
+        On = 4,
     }
 
 }

@@ -275,6 +275,38 @@ namespace DRATEREX.Controls
         }
 
         /// <summary>
+        /// Gets or sets the enum value of the selected item: its key in ComboBoxDataSource, else the value of the
+        /// parameter's enum member at that index (the index itself when the parameter is no enum).
+        /// </summary>
+        [Browsable(false)]
+        public override int ValueEnum
+        {
+            set
+            {
+                // The designer sets it before the control has its parameter: that value is only kept.
+                base.ValueEnum = value;
+                if (ParameterInfo == null) return;
+                int index = _dataSource != null ? _dataSource.FindIndex(kv => kv.Key == value) : Array.IndexOf(EnumValues(), value);
+                Value = index >= 0 ? index : value;
+            }
+            get
+            {
+                int index = cboValues.SelectedIndex;
+                if (ParameterInfo == null) return base.ValueEnum;
+                if (index < 0) return index;
+                if (_dataSource != null) return _dataSource[index].Key;
+                int[] values = EnumValues();
+                return index < values.Length ? values[index] : index;
+            }
+        }
+
+        private int[] EnumValues()
+        {
+            return ParameterInfo.Type.IsEnum
+                ? Enum.GetValues(ParameterInfo.Type).Cast<object>().Select(v => Convert.ToInt32(v)).ToArray() : new int[0];
+        }
+
+        /// <summary>
         /// Clean up any resources being used
         /// </summary>
         /// <param name="disposing"></param>

@@ -292,8 +292,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter =
-                (global::DRATEREX.Tools.ProjectorCommand) (((global::DRATEREX.Tools.ProjectorCommand) (((global::DRATEREX.Tools.ProjectorCommand.ExecuteMemoryPreset | global::DRATEREX.Tools.ProjectorCommand.SetMemoryPreset) | global::DRATEREX.Tools.ProjectorCommand.GetMemoryPreset))));
+            this.paramMemoryPreset.Parameter = global::DRATEREX.Tools.ProjectorCommand.RecallPreset;
             this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
             this.paramMemoryPreset.TabIndex = 2;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -374,7 +373,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorWBBlue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorWBBlue;
+            this.paramColorWBBlue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -390,7 +389,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorWBGreen.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorWBGreen;
+            this.paramColorWBGreen.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -406,7 +405,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorWBRed.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorWBRed;
+            this.paramColorWBRed.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -435,7 +434,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorYellowGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorYellowGain;
+            this.paramColorYellowGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -451,7 +450,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorYellowSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorYellowSaturation;
+            this.paramColorYellowSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -467,7 +466,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorYellowHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorYellowHue;
+            this.paramColorYellowHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -496,7 +495,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorMagentaGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorMagentaGain;
+            this.paramColorMagentaGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -512,7 +511,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorMagentaSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorMagentaSaturation;
+            this.paramColorMagentaSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -528,7 +527,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorMagentaHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorMagentaHue;
+            this.paramColorMagentaHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -557,7 +556,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorCyanGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorCyanGain;
+            this.paramColorCyanGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -573,7 +572,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorCyanSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorCyanSaturation;
+            this.paramColorCyanSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -589,7 +588,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorCyanHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorCyanHue;
+            this.paramColorCyanHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -618,7 +617,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorBlueGain;
+            this.paramColorBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -634,7 +633,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorBlueSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorBlueSaturation;
+            this.paramColorBlueSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -650,7 +649,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorBlueHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorBlueHue;
+            this.paramColorBlueHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -679,7 +678,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorGreenGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorGreenGain;
+            this.paramColorGreenGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -695,7 +694,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorGreenSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorGreenSaturation;
+            this.paramColorGreenSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -711,7 +710,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorGreenHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorGreenHue;
+            this.paramColorGreenHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -740,7 +739,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorRedGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorRedGain;
+            this.paramColorRedGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -756,7 +755,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorRedSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorRedSaturation;
+            this.paramColorRedSaturation.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -772,7 +771,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramColorRedHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorRedHue;
+            this.paramColorRedHue.Parameter = global::DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;
@@ -782,11 +781,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramAutoTestPattern.Indent2 = 0;
             this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
             this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-            this.paramAutoTestPattern.Parameter
-                =
-                (global::DRATEREX.Tools.ProjectorCommand)
-                (global::DRATEREX.Tools.ProjectorCommand.TestPattern | global::DRATEREX.Tools.ProjectorCommand.GetTestPattern |
-                 global::DRATEREX.Tools.ProjectorCommand.SetTestPattern);
+            this.paramAutoTestPattern.Parameter = global::DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
             this.paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
             this.paramAutoTestPattern.TabIndex = 61;
             this.paramAutoTestPattern.ValueEnum = 0;
@@ -855,7 +850,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GainBlue;
+            this.paramBlueGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(279, 45);
             this.paramBlueGain.TabIndex = 24;
             this.paramBlueGain.ValueEnum = 0;
@@ -871,7 +866,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramGreenGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GainGreen;
+            this.paramGreenGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(279, 35);
             this.paramGreenGain.TabIndex = 23;
             this.paramGreenGain.ValueEnum = 0;
@@ -887,7 +882,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramRedGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.GainRed;
+            this.paramRedGain.Parameter = global::DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(279, 35);
             this.paramRedGain.TabIndex = 21;
             this.paramRedGain.ValueEnum = 0;
@@ -919,7 +914,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramBlueLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorBlue;
+            this.paramBlueLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
             this.paramBlueLift.TabIndex = 20;
             this.paramBlueLift.ValueEnum = 0;
@@ -935,7 +930,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramGreenLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorGreen;
+            this.paramGreenLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
             this.paramGreenLift.TabIndex = 19;
             this.paramGreenLift.ValueEnum = 0;
@@ -951,7 +946,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         0,
         0,
         0});
-            this.paramRedLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorRed;
+            this.paramRedLift.Parameter = global::DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(279, 35);
             this.paramRedLift.TabIndex = 18;
             this.paramRedLift.ValueEnum = 0;

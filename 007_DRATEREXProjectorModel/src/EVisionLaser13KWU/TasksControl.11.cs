@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0});
-            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.CLOCKADJ_UTC_OFFSET;
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             this.paramClockTimeZone.TabIndex = 25;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -619,7 +619,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.CLOCKADJ_SET_TIME;
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
             this.paramClockTime.Size = new System.Drawing.Size(275, 27);
             this.paramClockTime.TabIndex = 24;
             this.paramClockTime.ValueEnum = 0;
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.CLOCKADJ_SET_DATE;
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
             this.paramClockDate.Size = new System.Drawing.Size(275, 27);
             this.paramClockDate.TabIndex = 23;
             this.paramClockDate.ValueEnum = 0;
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0});
-            this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.STEREO_DELAY;
+            this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncDelay.TabIndex = 6;
             this.param3DSyncDelay.ValueEnum = 0;
@@ -711,7 +711,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.param3DEmitterOutControl.Indent3 = 248;
             this.param3DEmitterOutControl.Location = new System.Drawing.Point(2, 190);
             this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            this.param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.EMITTER_FREQ;
+            this.param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.SyncRef;
             this.param3DEmitterOutControl.Size = new System.Drawing.Size(275, 36);
             this.param3DEmitterOutControl.TabIndex = 7;
             this.param3DEmitterOutControl.ValueEnum = 0;
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.param3DEyeSwap.Indent3 = 248;
             this.param3DEyeSwap.Location = new System.Drawing.Point(2, 164);
             this.param3DEyeSwap.Name = "param3DEyeSwap";
-            this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.STEREO_EYE;
+            this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
             this.param3DEyeSwap.TabIndex = 5;
             this.param3DEyeSwap.ValueEnum = 0;
@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 138);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.STEREO_DARKTIME;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
             this.param3DDarktime.TabIndex = 4;
             this.param3DDarktime.ValueEnum = 0;
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.param3DDLPLink.Indent2 = 0;
             this.param3DDLPLink.Location = new System.Drawing.Point(2, 116);
             this.param3DDLPLink.Name = "param3DDLPLink";
-            this.param3DDLPLink.Parameter = DRATEREX.Tools.ProjectorCommand.STEREO_DLPLINK;
+            this.param3DDLPLink.Parameter = DRATEREX.Tools.ProjectorCommand.DLPlink3D;
             this.param3DDLPLink.Size = new System.Drawing.Size(275, 22);
             this.param3DDLPLink.TabIndex = 8;
             this.param3DDLPLink.ValueEnum = 0;
@@ -792,7 +792,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 41);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.STEREO_FORMAT;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(275, 43);
             this.param3DFormat.TabIndex = 2;
             this.param3DFormat.ValueEnum = 0;

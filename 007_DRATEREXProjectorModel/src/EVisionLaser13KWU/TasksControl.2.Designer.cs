@@ -14,7 +14,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(TasksControl));
 
 			// paramHorzNoiseReduction (parent: groupImageQuality)
-			paramHorzNoiseReduction.Parameter = (ProjectorCommand)443;
+			paramHorzNoiseReduction.Parameter = ProjectorCommand.HorizontalNoiseReduction;
 			paramHorzNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			paramHorzNoiseReduction.TabIndex = 33;
 			paramHorzNoiseReduction.ValueEnum = 0;
@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramMosquitoNoiseReduction.Indent3 = 245;
 			paramMosquitoNoiseReduction.Location = new System.Drawing.Point(2, 233);
 			paramMosquitoNoiseReduction.Name = "paramMosquitoNoiseReduction";
-			paramMosquitoNoiseReduction.Parameter = (ProjectorCommand)442;
+			paramMosquitoNoiseReduction.Parameter = ProjectorCommand.MosquitoNoiseReduction;
 			paramMosquitoNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			paramMosquitoNoiseReduction.TabIndex = 32;
 			paramMosquitoNoiseReduction.ValueEnum = 0;
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramBlockNoiseReduction.Indent3 = 245;
 			paramBlockNoiseReduction.Location = new System.Drawing.Point(2, 207);
 			paramBlockNoiseReduction.Name = "paramBlockNoiseReduction";
-			paramBlockNoiseReduction.Parameter = (ProjectorCommand)441;
+			paramBlockNoiseReduction.Parameter = ProjectorCommand.BlockNoiseReduction;
 			paramBlockNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			paramBlockNoiseReduction.TabIndex = 31;
 			paramBlockNoiseReduction.ValueEnum = 0;
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramTemporalNoiseReduction.Indent3 = 245;
 			paramTemporalNoiseReduction.Location = new System.Drawing.Point(2, 181);
 			paramTemporalNoiseReduction.Name = "paramTemporalNoiseReduction";
-			paramTemporalNoiseReduction.Parameter = (ProjectorCommand)440;
+			paramTemporalNoiseReduction.Parameter = ProjectorCommand.TemporalNoiseReduction;
 			paramTemporalNoiseReduction.Size = new System.Drawing.Size(275, 26);
 			paramTemporalNoiseReduction.TabIndex = 30;
 			paramTemporalNoiseReduction.ValueEnum = 0;
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramNoiseReduction.Parameter = (ProjectorCommand)319;
+			paramNoiseReduction.Parameter = ProjectorCommand.NoiseReduction;
 			paramNoiseReduction.Size = new System.Drawing.Size(275, 51);
 			paramNoiseReduction.TabIndex = 37;
 			paramNoiseReduction.ValueEnum = 0;
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramSharpness.Parameter = (ProjectorCommand)31;
+			paramSharpness.Parameter = ProjectorCommand.Sharpness;
 			paramSharpness.Size = new System.Drawing.Size(275, 51);
 			paramSharpness.TabIndex = 1;
 			paramSharpness.ValueEnum = 0;
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramVPos.Parameter = (ProjectorCommand)60;
+			paramVPos.Parameter = ProjectorCommand.VPosition;
 			paramVPos.Size = new System.Drawing.Size(275, 52);
 			paramVPos.TabIndex = 15;
 			paramVPos.ValueEnum = 0;
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramHPos.Parameter = (ProjectorCommand)59;
+			paramHPos.Parameter = ProjectorCommand.HPosition;
 			paramHPos.Size = new System.Drawing.Size(275, 42);
 			paramHPos.TabIndex = 13;
 			paramHPos.ValueEnum = 0;
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramVGASyncLevel.Parameter = (ProjectorCommand)321;
+			paramVGASyncLevel.Parameter = ProjectorCommand.VGASyncLevel;
 			paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
 			paramVGASyncLevel.TabIndex = 21;
 			paramVGASyncLevel.ValueEnum = 0;
@@ -296,7 +296,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramVGATracking.Parameter = (ProjectorCommand)320;
+			paramVGATracking.Parameter = ProjectorCommand.Tracking;
 			paramVGATracking.Size = new System.Drawing.Size(275, 44);
 			paramVGATracking.TabIndex = 1;
 			paramVGATracking.ValueEnum = 0;
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramVGAPhase.Parameter = (ProjectorCommand)239;
+			paramVGAPhase.Parameter = ProjectorCommand.VGAPhase;
 			paramVGAPhase.Size = new System.Drawing.Size(275, 44);
 			paramVGAPhase.TabIndex = 0;
 			paramVGAPhase.ValueEnum = 0;
@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramColorTemp.Indent3 = 248;
 			paramColorTemp.Location = new System.Drawing.Point(2, 95);
 			paramColorTemp.Name = "paramColorTemp";
-			paramColorTemp.Parameter = (ProjectorCommand)40;
+			paramColorTemp.Parameter = ProjectorCommand.ColorTemp;
 			paramColorTemp.Size = new System.Drawing.Size(275, 35);
 			paramColorTemp.TabIndex = 1;
 			paramColorTemp.ValueEnum = 0;
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramColorMode.Indent3 = 248;
 			paramColorMode.Location = new System.Drawing.Point(2, 68);
 			paramColorMode.Name = "paramColorMode";
-			paramColorMode.Parameter = (ProjectorCommand)35;
+			paramColorMode.Parameter = ProjectorCommand.ColorMode;
 			paramColorMode.Size = new System.Drawing.Size(275, 27);
 			paramColorMode.TabIndex = 2;
 			paramColorMode.ValueEnum = 0;
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramColorSpace.Indent3 = 248;
 			paramColorSpace.Location = new System.Drawing.Point(2, 41);
 			paramColorSpace.Name = "paramColorSpace";
-			paramColorSpace.Parameter = (ProjectorCommand)34;
+			paramColorSpace.Parameter = ProjectorCommand.ColorSpace;
 			paramColorSpace.Size = new System.Drawing.Size(275, 27);
 			paramColorSpace.TabIndex = 0;
 			paramColorSpace.ValueEnum = 0;
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramBlankingR.Parameter = (ProjectorCommand)277;
+			paramBlankingR.Parameter = ProjectorCommand.BlankingRight;
 			paramBlankingR.Size = new System.Drawing.Size(275, 44);
 			paramBlankingR.TabIndex = 4;
 			paramBlankingR.ValueEnum = 0;
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramBlankingL.Parameter = (ProjectorCommand)276;
+			paramBlankingL.Parameter = ProjectorCommand.BlankingLeft;
 			paramBlankingL.Size = new System.Drawing.Size(275, 44);
 			paramBlankingL.TabIndex = 3;
 			paramBlankingL.ValueEnum = 0;
@@ -581,7 +581,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramBlankingB.Parameter = (ProjectorCommand)275;
+			paramBlankingB.Parameter = ProjectorCommand.BlankingBottom;
 			paramBlankingB.Size = new System.Drawing.Size(275, 44);
 			paramBlankingB.TabIndex = 2;
 			paramBlankingB.ValueEnum = 0;
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramBlankingT.Parameter = (ProjectorCommand)274;
+			paramBlankingT.Parameter = ProjectorCommand.BlankingTop;
 			paramBlankingT.Size = new System.Drawing.Size(275, 44);
 			paramBlankingT.TabIndex = 1;
 			paramBlankingT.ValueEnum = 0;
@@ -682,7 +682,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			paramArcRight.Parameter = (ProjectorCommand)531;
+			paramArcRight.Parameter = ProjectorCommand.ArcRight;
 			paramArcRight.Size = new System.Drawing.Size(275, 51);
 			paramArcRight.TabIndex = 11;
 			paramArcRight.ValueEnum = 0;
@@ -704,7 +704,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			paramArcLeft.Parameter = (ProjectorCommand)530;
+			paramArcLeft.Parameter = ProjectorCommand.ArcLeft;
 			paramArcLeft.Size = new System.Drawing.Size(275, 51);
 			paramArcLeft.TabIndex = 10;
 			paramArcLeft.ValueEnum = 0;
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			paramArcBottom.Parameter = (ProjectorCommand)529;
+			paramArcBottom.Parameter = ProjectorCommand.ArcBottom;
 			paramArcBottom.Size = new System.Drawing.Size(275, 51);
 			paramArcBottom.TabIndex = 9;
 			paramArcBottom.ValueEnum = 0;
@@ -748,7 +748,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			paramArcTop.Parameter = (ProjectorCommand)528;
+			paramArcTop.Parameter = ProjectorCommand.ArcTop;
 			paramArcTop.Size = new System.Drawing.Size(275, 51);
 			paramArcTop.TabIndex = 8;
 			paramArcTop.ValueEnum = 0;
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0,
 				0
 			});
-			paramVertPinBarrel.Parameter = (ProjectorCommand)67;
+			paramVertPinBarrel.Parameter = ProjectorCommand.VPinBarrel;
 			paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
 			paramVertPinBarrel.TabIndex = 55;
 			paramVertPinBarrel.ValueEnum = 0;
@@ -806,7 +806,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			paramHorzPinBarrel.Parameter = (ProjectorCommand)66;
+			paramHorzPinBarrel.Parameter = ProjectorCommand.HPinBarrel;
 			paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
 			paramHorzPinBarrel.TabIndex = 7;
 			paramHorzPinBarrel.ValueEnum = 0;
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			paramRotation.Parameter = (ProjectorCommand)79;
+			paramRotation.Parameter = ProjectorCommand.Rotation;
 			paramRotation.Size = new System.Drawing.Size(275, 44);
 			paramRotation.TabIndex = 6;
 			paramRotation.ValueEnum = 0;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			param4CornerLRY.Parameter = (ProjectorCommand)78;
+			param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
 			param4CornerLRY.Size = new System.Drawing.Size(275, 44);
 			param4CornerLRY.TabIndex = 29;
 			param4CornerLRY.ValueEnum = 0;
@@ -909,7 +909,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			param4CornerLRX.Parameter = (ProjectorCommand)77;
+			param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
 			param4CornerLRX.Size = new System.Drawing.Size(275, 44);
 			param4CornerLRX.TabIndex = 28;
 			param4CornerLRX.ValueEnum = 0;
@@ -931,7 +931,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			param4CornerLLY.Parameter = (ProjectorCommand)76;
+			param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
 			param4CornerLLY.Size = new System.Drawing.Size(275, 44);
 			param4CornerLLY.TabIndex = 27;
 			param4CornerLLY.ValueEnum = 0;
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			param4CornerLLX.Parameter = (ProjectorCommand)75;
+			param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
 			param4CornerLLX.Size = new System.Drawing.Size(275, 44);
 			param4CornerLLX.TabIndex = 26;
 			param4CornerLLX.ValueEnum = 0;
@@ -974,7 +974,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			param4CornerURY.Parameter = (ProjectorCommand)74;
+			param4CornerURY.Parameter = ProjectorCommand.Corner4URY;
 			param4CornerURY.Size = new System.Drawing.Size(275, 44);
 			param4CornerURY.TabIndex = 25;
 			param4CornerURY.ValueEnum = 0;
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			param4CornerURX.Parameter = (ProjectorCommand)73;
+			param4CornerURX.Parameter = ProjectorCommand.Corner4URX;
 			param4CornerURX.Size = new System.Drawing.Size(275, 44);
 			param4CornerURX.TabIndex = 24;
 			param4CornerURX.ValueEnum = 0;
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			param4CornerULY.Parameter = (ProjectorCommand)72;
+			param4CornerULY.Parameter = ProjectorCommand.Corner4ULY;
 			param4CornerULY.Size = new System.Drawing.Size(275, 44);
 			param4CornerULY.TabIndex = 23;
 			param4CornerULY.ValueEnum = 0;
@@ -1038,7 +1038,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			param4CornerULX.Parameter = (ProjectorCommand)71;
+			param4CornerULX.Parameter = ProjectorCommand.Corner4ULX;
 			param4CornerULX.Size = new System.Drawing.Size(275, 44);
 			param4CornerULX.TabIndex = 22;
 			param4CornerULX.ValueEnum = 0;
@@ -1076,7 +1076,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			paramVKeystone.Parameter = (ProjectorCommand)63;
+			paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
 			paramVKeystone.Size = new System.Drawing.Size(275, 44);
 			paramVKeystone.TabIndex = 9;
 			paramVKeystone.ValueEnum = 0;
@@ -1097,7 +1097,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				0
 			});
 			paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			paramHKeystone.Parameter = (ProjectorCommand)62;
+			paramHKeystone.Parameter = ProjectorCommand.HKeyStone;
 			paramHKeystone.Size = new System.Drawing.Size(275, 44);
 			paramHKeystone.TabIndex = 8;
 			paramHKeystone.ValueEnum = 0;
@@ -1147,7 +1147,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramCustomWarp.Indent3 = 0;
 			paramCustomWarp.Location = new System.Drawing.Point(2, 41);
 			paramCustomWarp.Name = "paramCustomWarp";
-			paramCustomWarp.Parameter = (ProjectorCommand)340;
+			paramCustomWarp.Parameter = ProjectorCommand.WarpCustomMode;
 			paramCustomWarp.Size = new System.Drawing.Size(275, 26);
 			paramCustomWarp.TabIndex = 58;
 			paramCustomWarp.ValueEnum = 0;
@@ -1200,7 +1200,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramOSDMessageBox.Indent2 = 0;
 			paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
 			paramOSDMessageBox.Name = "paramOSDMessageBox";
-			paramOSDMessageBox.Parameter = (ProjectorCommand)353;
+			paramOSDMessageBox.Parameter = ProjectorCommand.OSDMessageBox;
 			paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
 			paramOSDMessageBox.TabIndex = 3;
 			paramOSDMessageBox.ValueEnum = 0;
@@ -1221,7 +1221,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramOSDTimer.Indent3 = 248;
 			paramOSDTimer.Location = new System.Drawing.Point(2, 137);
 			paramOSDTimer.Name = "paramOSDTimer";
-			paramOSDTimer.Parameter = (ProjectorCommand)351;
+			paramOSDTimer.Parameter = ProjectorCommand.OSDTimer;
 			paramOSDTimer.Size = new System.Drawing.Size(275, 41);
 			paramOSDTimer.TabIndex = 2;
 			paramOSDTimer.ValueEnum = 0;
@@ -1242,7 +1242,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramOSDTransparency.Indent3 = 248;
 			paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
 			paramOSDTransparency.Name = "paramOSDTransparency";
-			paramOSDTransparency.Parameter = (ProjectorCommand)350;
+			paramOSDTransparency.Parameter = ProjectorCommand.OSDTransparency;
 			paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
 			paramOSDTransparency.TabIndex = 1;
 			paramOSDTransparency.ValueEnum = 0;
@@ -1264,7 +1264,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramOSDMenuPos.Indent3 = 248;
 			paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
 			paramOSDMenuPos.Name = "paramOSDMenuPos";
-			paramOSDMenuPos.Parameter = (ProjectorCommand)348;
+			paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
 			paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
 			paramOSDMenuPos.TabIndex = 0;
 			paramOSDMenuPos.ValueEnum = 0;
@@ -1289,7 +1289,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramOSDLanguage.Indent3 = 248;
 			paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
 			paramOSDLanguage.Name = "paramOSDLanguage";
-			paramOSDLanguage.Parameter = (ProjectorCommand)347;
+			paramOSDLanguage.Parameter = ProjectorCommand.OSDLanguage;
 			paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
 			paramOSDLanguage.TabIndex = 4;
 			paramOSDLanguage.ValueEnum = 0;

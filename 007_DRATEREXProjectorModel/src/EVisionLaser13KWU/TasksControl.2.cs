@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData asyncStateData = asyncResult.AsyncState as AsyncStateData;
-            Projector.Projector projector = asyncStateData.ViewElement.Projector;
+            DRATEREX.Projector.Projector projector = asyncStateData.ViewElement.Projector;
             projector.EndReadCategorySettings(asyncResult);
 
             // A PictureMode read leaves the view's Busy flag and the pane's enabled state as they
@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData asyncStateData = asyncResult.AsyncState as AsyncStateData;
-            Projector.Projector projector = asyncStateData.ViewElement.Projector;
+            DRATEREX.Projector.Projector projector = asyncStateData.ViewElement.Projector;
             projector.EndReadParameter(asyncResult);
             DisplayTaskPaneParameters(asyncStateData.Category);
         }
@@ -347,7 +347,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
             // The two flags are passed to BeginSendCommand as they stand.
-            _projector.BeginSendCommand(ProjectorCommand.LensReset, true, false);
+            _projector.BeginSendCommand(ProjectorCommand.LensCenter, true, false);
         }
 
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                 commands.Add(ProjectorCommand.LanGateway);
                 // DNS is sent only when the projector object's NetworkMode is Manual. That is the
                 // mode already held on the object, not the DHCP value just set above.
-                if (_projector.NetworkMode == NetworkMode.Manual) commands.Add(ProjectorCommand.LanDNS);
+                if (_projector.NetworkMode == NetworkMode.Service) commands.Add(ProjectorCommand.LanDNS);
                 // LanDHCP and LanAmxControl are set on the projector object but are not in this
                 // command list.
                 _projector.BeginWriteParameter(commands.ToArray());
@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                     MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes) {
                 // The colour mode is set to MCGD and written before the gamut data, so the mode
                 // write is queued first.
-                _projector.ColorMode = ColorMode.MCGD;
+                _projector.ColorMode = ColorMode.ManualColorMatching;
                 _projector.BeginWriteParameter(ProjectorCommand.ColorMode);
                 // McgdData layout: 0-1 green x,y; 2-3 red x,y; 4-5 blue x,y; 6-7 white x,y. The
                 // command list below follows the same order, so keep the two in step.
@@ -450,14 +450,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                 _projector.McgdData[6] = (float) nudMCGDWX.Value;
                 _projector.McgdData[7] = (float) nudMCGDWY.Value;
                 _projector.BeginWriteParameter(
-                    ProjectorCommand.McgdPhosphorLevelGreenX,
-                    ProjectorCommand.McgdPhosphorLevelGreenY,
-                    ProjectorCommand.McgdPhosphorLevelRedX,
-                    ProjectorCommand.McgdPhosphorLevelRedY,
-                    ProjectorCommand.McgdPhosphorLevelBlueX,
-                    ProjectorCommand.McgdPhosphorLevelBlueY,
-                    ProjectorCommand.McgdPhosphorLevelWhiteX,
-                    ProjectorCommand.McgdPhosphorLevelWhiteY);
+                    ProjectorCommand.UserMCGDGX,
+                    ProjectorCommand.UserMCGDGY,
+                    ProjectorCommand.UserMCGDRX,
+                    ProjectorCommand.UserMCGDRY,
+                    ProjectorCommand.UserMCGDBX,
+                    ProjectorCommand.UserMCGDBY,
+                    ProjectorCommand.UserMCGDWX,
+                    ProjectorCommand.UserMCGDWY);
             }
         }
 
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         /// </summary>
         private void btnResetMCGD_Click(object sender, EventArgs e) {
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes) {
-                ExecuteCommand(ProjectorCommand.McgdInit);
+                ExecuteCommand(ProjectorCommand.UserMCGDReset);
                 RefreshTaskPane(taskPaneColorMaxMCGD);
             }
         }
@@ -556,20 +556,20 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             // Write TCGD Values
             //
             _projector.BeginWriteParameter(
-                ProjectorCommand.Tcgd1PhosphorLevelGreenX,
-                ProjectorCommand.Tcgd1PhosphorLevelGreenY,
-                ProjectorCommand.Tcgd1PhosphorLevelRedX,
-                ProjectorCommand.Tcgd1PhosphorLevelRedY,
-                ProjectorCommand.Tcgd1PhosphorLevelBlueX,
-                ProjectorCommand.Tcgd1PhosphorLevelBlueY,
-                ProjectorCommand.Tcgd1PhosphorLevelWhiteX,
-                ProjectorCommand.Tcgd1PhosphorLevelWhiteY,
-                ProjectorCommand.Tcgd1PhosphorLevelMagentaX,
-                ProjectorCommand.Tcgd1PhosphorLevelMagentaY,
-                ProjectorCommand.Tcgd1PhosphorLevelYellowX,
-                ProjectorCommand.Tcgd1PhosphorLevelYellowY,
-                ProjectorCommand.Tcgd1PhosphorLevelCyanX,
-                ProjectorCommand.Tcgd1PhosphorLevelCyanY
+                ProjectorCommand.UserTCGDGX,
+                ProjectorCommand.UserTCGDGY,
+                ProjectorCommand.UserTCGDRX,
+                ProjectorCommand.UserTCGDRY,
+                ProjectorCommand.UserTCGDBX,
+                ProjectorCommand.UserTCGDBY,
+                ProjectorCommand.UserTCGDWX,
+                ProjectorCommand.UserTCGDWY,
+                ProjectorCommand.UserTCGDMX,
+                ProjectorCommand.UserTCGDMY,
+                ProjectorCommand.UserTCGDYX,
+                ProjectorCommand.UserTCGDYY,
+                ProjectorCommand.UserTCGDCX,
+                ProjectorCommand.UserTCGDCY
                 );
         }
 
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         /// Unlike the MCGD reset, this sends TcgdData1Init without asking first.
         /// </summary>
         private void btnResetTCGD1_Click(object sender, EventArgs e) {
-            ExecuteCommand(ProjectorCommand.TcgdData1Init);
+            ExecuteCommand(ProjectorCommand.UserTCGDReset);
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
 
@@ -658,20 +658,20 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             //	Write TCGD Values
             //
             _projector.BeginWriteParameter(
-                ProjectorCommand.Tcgd2PhosphorLevelGreenX,
-                ProjectorCommand.Tcgd2PhosphorLevelGreenY,
-                ProjectorCommand.Tcgd2PhosphorLevelRedX,
-                ProjectorCommand.Tcgd2PhosphorLevelRedY,
-                ProjectorCommand.Tcgd2PhosphorLevelBlueX,
-                ProjectorCommand.Tcgd2PhosphorLevelBlueY,
-                ProjectorCommand.Tcgd2PhosphorLevelWhiteX,
-                ProjectorCommand.Tcgd2PhosphorLevelWhiteY,
-                ProjectorCommand.Tcgd2PhosphorLevelMagentaX,
-                ProjectorCommand.Tcgd2PhosphorLevelMagentaY,
-                ProjectorCommand.Tcgd2PhosphorLevelYellowX,
-                ProjectorCommand.Tcgd2PhosphorLevelYellowY,
-                ProjectorCommand.Tcgd2PhosphorLevelCyanX,
-                ProjectorCommand.Tcgd2PhosphorLevelCyanY
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDWX2,
+                ProjectorCommand.UserTCGDWY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2
                 );
         }
 
@@ -679,7 +679,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         /// Sends TcgdData2Init without asking first, then reloads the TCGD2 pane.
         /// </summary>
         private void btnResetTCGD2_Click(object sender, EventArgs e) {
-            ExecuteCommand(ProjectorCommand.TcgdData2Init);
+            ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
 
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         {
             // The cast to int drops any fraction toward zero; for example, 2.9 becomes 2.
             int preset = (int) nudLensMemory.Value;
-            _projector.BeginSendCommand(ProjectorCommand.LensLoad, preset);
+            _projector.BeginSendCommand(ProjectorCommand.LensSaveShort, preset);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
@@ -798,13 +798,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
         private void buttonResetNoiseReduction_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.NoiseReductionSharpnessReset);
+            _projector.BeginSendCommand(ProjectorCommand.ResetNoiseReduction);
             RefreshTaskPane(taskPaneVideoFilters);
         }
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ControlPanelResetInfrared);
+            _projector.BeginSendCommand(ProjectorCommand.ResetIRCode);
             RefreshTaskPane(taskPaneIR);
         }
 
@@ -821,19 +821,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
         private void buttonEdgeBlendBluIncAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ControlPanelBlueIncAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllIncrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonEdgeBlendBluDecAll_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ControlPanelBlueDecAll);
+            _projector.BeginSendCommand(ProjectorCommand.EdgeBlendBLUAllDecrement);
             RefreshTaskPane(taskPaneEB);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.LiftsGainsReset);
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 

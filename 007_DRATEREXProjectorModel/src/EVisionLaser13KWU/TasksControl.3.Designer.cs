@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0} );
-            this.paramInfraredCode.Parameter = ProjectorCommand.InfraredCode;
+            this.paramInfraredCode.Parameter = ProjectorCommand.IRCode;
             this.paramInfraredCode.Size = new System.Drawing.Size( 275, 44 );
             this.paramInfraredCode.TabIndex = 2;
             this.paramInfraredCode.ValueEnum = 0;
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point( 2, 40 );
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = ProjectorCommand.InfraredPowerStatus;
+            this.paramInfraredEnable.Parameter = ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size( 275, 36 );
             this.paramInfraredEnable.TabIndex = 1;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0} );
-            this.paramDigitalScan.Parameter = ProjectorCommand.DigitalScanRenderMode;
+            this.paramDigitalScan.Parameter = ProjectorCommand.DigitalScan;
             this.paramDigitalScan.Size = new System.Drawing.Size( 275, 40 );
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;
@@ -496,7 +496,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0} );
-            this.paramDigitalPan.Parameter = ProjectorCommand.DigitalScanY;
+            this.paramDigitalPan.Parameter = ProjectorCommand.DigitalPan;
             this.paramDigitalPan.Size = new System.Drawing.Size( 275, 40 );
             this.paramDigitalPan.TabIndex = 15;
             this.paramDigitalPan.ValueEnum = 0;
@@ -515,7 +515,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0} );
-            this.paramDigitalZoom.Parameter = ProjectorCommand.DigitalScanZoomEnable;
+            this.paramDigitalZoom.Parameter = ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size( 275, 40 );
             this.paramDigitalZoom.TabIndex = 14;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramErrorStatus.Indent2 = 109;
             this.paramErrorStatus.Location = new System.Drawing.Point( 2, 41 );
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = ProjectorCommand.Status;
+            this.paramErrorStatus.Parameter = ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size( 275, 27 );
             this.paramErrorStatus.TabIndex = 26;
             this.paramErrorStatus.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,

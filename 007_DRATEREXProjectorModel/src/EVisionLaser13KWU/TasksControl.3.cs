@@ -31,12 +31,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                     // skips the write.
                     switch (param.Parameter)
                     {
-                        case ProjectorCommand.InputSource:
+                        case ProjectorCommand.Input:
                             _projector.Input = (InputEV)param.Value;
                             break;
 
                         case ProjectorCommand.TestPattern:
-                            _projector.TestPattern = (TestPattern1)param.Value;
+                            _projector.TestPattern = (TestPattern2)param.Value;
                             break;
 
                         // The lens controls are enabled from the projector's LensLock as read back
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.ColorSpace = (ColorSpace)param.Value;
                             break;
 
-                        case ProjectorCommand.ColorWheel:
+                        case ProjectorCommand.ColorMode:
                             _projector.ColorMode = (ColorMode)param.Value;
 
                             break;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                         case ProjectorCommand.Freeze:
                             _projector.Freeze = (bool)param.Value;
                             break;
-                        case ProjectorCommand.Mode:
+                        case ProjectorCommand.PictureMode:
                             _projector.PictureMode = (PicMode)param.Value;
                             break;
                         case ProjectorCommand.LightOffTimer:
@@ -200,17 +200,17 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.DynamicBlack = (bool)param.Value;
                             break;
 
-                        case ProjectorCommand.LampMode:
+                        case ProjectorCommand.LaserMode:
                             _projector.LaserMode = (LaserMode)param.Value;
                             break;
 
-                        case ProjectorCommand.LampSettings:
+                        case ProjectorCommand.LaserPower:
                             _projector.LaserPower = (int)param.Value;
                             break;
 
                         // Changing constant brightness alters which laser settings apply, so the
                         // Laser pane is re-evaluated right after the value is stored.
-                        case ProjectorCommand.ConstBrightness:
+                        case ProjectorCommand.ConstantBrightness:
                             _projector.ConstantBrightness = (bool)param.Value;
                             UpdateTaskPaneUI(CommandCategory.Laser);
                             break;
@@ -223,13 +223,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.OverScan = (Overscan)param.Value;
 
                             break;
-                        case ProjectorCommand.Zoom:
+                        case ProjectorCommand.DigitalZoom:
                             _projector.DigitalZoom = (int)param.Value;
                             break;
-                        case ProjectorCommand.PanScan:
+                        case ProjectorCommand.DigitalPan:
                             _projector.DigitalZoomPan = (int)param.Value;
                             break;
-                        case ProjectorCommand.ScanRange:
+                        case ProjectorCommand.DigitalScan:
                             _projector.DigitalZoomScan = (int)param.Value;
                             break;
 
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                         case ProjectorCommand.NoiseReduction:
                             _projector.NoiseReduction = (int)param.Value;
                             break;
-                        case ProjectorCommand.VGATracking:
+                        case ProjectorCommand.Tracking:
                             _projector.VGATracking = (int)param.Value;
                             break;
                         case ProjectorCommand.VGASyncLevel:
@@ -250,36 +250,36 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.VGAPhase = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.VerSync:
+                        case ProjectorCommand.VPosition:
                             _projector.VertPosition = (int)param.Value;
                             break;
-                        case ProjectorCommand.HorSync:
+                        case ProjectorCommand.HPosition:
                             _projector.HorzPosition = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.SelectWarpMode:
+                        case ProjectorCommand.WarpCustomMode:
                             _projector.WarpCustomMode = (WarpCustomMode2)param.Value;
                             break;
                         case ProjectorCommand.ActiveWarp:
                             _projector.ActiveWarp = (WarpMode)param.Value;
                             break;
-                        case ProjectorCommand.HorKeystone:
+                        case ProjectorCommand.HKeyStone:
                             _projector.HorzKeystone = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.VerKeystone:
+                        case ProjectorCommand.VKeyStone:
                             _projector.VertKeystone = (int)param.Value;
                             break;
                         case ProjectorCommand.Rotation:
                             _projector.Rotation= (int)param.Value;
                             break;
 
-                        case ProjectorCommand.HorPincushion:
+                        case ProjectorCommand.HPinBarrel:
 
                             _projector.HorzPinBarrel = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.VerPincushion:
+                        case ProjectorCommand.VPinBarrel:
                             _projector.VertPinBarrel = (int)param.Value;
 
                             break;
@@ -287,26 +287,26 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                         // X and Y of one corner share a case. Either edit sends the whole point,
                         // built from both controls' current values, so the other coordinate is
                         // resent unchanged.
-                        case ProjectorCommand.X1Pos:
-                        case ProjectorCommand.Y1Pos:
+                        case ProjectorCommand.Corner4ULX:
+                        case ProjectorCommand.Corner4ULY:
 
                             _projector.Corner4UL = new Point(param4CornerULX.Value, param4CornerULY.Value);
                             break;
 
-                        case ProjectorCommand.X2Pos:
-                        case ProjectorCommand.Y2Pos:
+                        case ProjectorCommand.Corner4URX:
+                        case ProjectorCommand.Corner4URY:
 
                             _projector.Corner4UR = new Point(param4CornerURX.Value, param4CornerURY.Value);
                             break;
 
-                        case ProjectorCommand.X3Pos:
-                        case ProjectorCommand.Y3Pos:
+                        case ProjectorCommand.Corner4LLX:
+                        case ProjectorCommand.Corner4LLY:
 
                             _projector.Corner4LL = new Point(param4CornerLLX.Value, param4CornerLLY.Value);
                             break;
 
-                        case ProjectorCommand.X4Pos:
-                        case ProjectorCommand.Y4Pos:
+                        case ProjectorCommand.Corner4LRX:
+                        case ProjectorCommand.Corner4LRY:
 
                             _projector.Corner4LR = new Point(param4CornerLRX.Value, param4CornerLRY.Value);
                             break;
@@ -347,84 +347,84 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.SynchOffset3D = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.SyncRef3D:
+                        case ProjectorCommand.SyncRef:
                             _projector.SyncRef3D = (SyncRef3D)param.Value;
                             break;
 
                         case ProjectorCommand.DLPlink3D:
-                            _projector.DLPLink3D = (bool)param.Value;
+                            _projector.DLPlink3D = (bool)param.Value;
                             break;
 
-                        case ProjectorCommand.EBAlign:
+                        case ProjectorCommand.EdgeBlendStatus:
                             _projector.EdgeBlendStatus = (bool)param.Value;
                             break;
 
-                        case ProjectorCommand.EBPattern:
+                        case ProjectorCommand.EdgeBlendAlignPattern:
                             _projector.EdgeBlendAlignPattern = (bool)param.Value;
                             break;
 
                         // zero value 'Off' for Edge Blending Top/Bottom/Left/Right
-                        case ProjectorCommand.TopWidth:
+                        case ProjectorCommand.EdgeBlendTop:
                             _projector.EdgeBlendTop = (((int)param.Value) == EB_WIDTH_OFF ? 0 : (int) param.Value);
                             break;
 
-                        case ProjectorCommand.BottomWidth:
+                        case ProjectorCommand.EdgeBlendBottom:
                             _projector.EdgeBlendBottom = (((int)param.Value) == EB_WIDTH_OFF ? 0 : (int)param.Value);
                             break;
 
-                        case ProjectorCommand.LeftWidth:
+                        case ProjectorCommand.EdgeBlendLeft:
                             _projector.EdgeBlendLeft = (((int)param.Value) == EB_WIDTH_OFF ? 0 : (int)param.Value);
                             break;
 
-                        case ProjectorCommand.RightWidth:
+                        case ProjectorCommand.EdgeBlendRight:
                             _projector.EdgeBlendRight = (((int)param.Value) == EB_WIDTH_OFF ? 0 : (int)param.Value);
                             break;
 
-                        case ProjectorCommand.BluTopWidth:
+                        case ProjectorCommand.EdgeBlendBLUTop:
                             _projector.EdgeBlendBluTop = (int) param.Value;
                             break;
 
-                        case ProjectorCommand.BluBottomWidth:
+                        case ProjectorCommand.EdgeBlendBLUBottom:
                             _projector.EdgeBlendBluBottom = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.BluLeftWidth:
+                        case ProjectorCommand.EdgeBlendBLULeft:
                             _projector.EdgeBlendBluLeft = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.BluRightWidth:
+                        case ProjectorCommand.EdgeBlendBLURight:
                             _projector.EdgeBlendBluRight = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.BluRed:
+                        case ProjectorCommand.EdgeBlendBLURed:
                             _projector.EdgeBlendBluRed = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.BluGreen:
+                        case ProjectorCommand.EdgeBlendBLUGreen:
                             _projector.EdgeBlendBluGreen = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.BluBlue:
+                        case ProjectorCommand.EdgeBlendBLUBlue:
                             _projector.EdgeBlendBluBlue = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.BluAll:
+                        case ProjectorCommand.EdgeBlendBLUAll:
                             _projector.EdgeBlendBluAll = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.LeftEBStart:
+                        case ProjectorCommand.EdgeBlendLeftStart:
                             _projector.EdgeBlendLeftStart = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.RightEBStart:
+                        case ProjectorCommand.EdgeBlendRightStart:
                             _projector.EdgeBlendRightStart = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.TopEBStart:
+                        case ProjectorCommand.EdgeBlendTopStart:
                             _projector.EdgeBlendTopStart = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.BottomEBStart:
+                        case ProjectorCommand.EdgeBlendBottomStart:
                             _projector.EdgeBlendBottomStart = (int)param.Value;
                             break;
 
@@ -456,23 +456,23 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.BlankScreen = (BlankScreen)param.Value;
                             break;
 
-                        case ProjectorCommand.StandbyModeEV:
+                        case ProjectorCommand.StandbyMode:
                             _projector.StandbyMode = (StandbyModeEV)param.Value;
                             break;
 
-                        case ProjectorCommand.LowLatency:
+                        case ProjectorCommand.Latency:
                             _projector.ImageLatency = (ImageLatency)param.Value;
                             break;
 
-                        case ProjectorCommand.Trigger1Out:
+                        case ProjectorCommand.Trigger1:
                             _projector.Trigger1 = (Trigger)param.Value;
                             break;
 
-                        case ProjectorCommand.Trigger2Out:
+                        case ProjectorCommand.Trigger2:
                             _projector.Trigger2 = (Trigger)param.Value;
                             break;
 
-                        case ProjectorCommand.AutoSourceSearch:
+                        case ProjectorCommand.AutoSource:
                             _projector.AutoSource = (bool)param.Value;
                             break;
 
@@ -488,23 +488,23 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.PicMuteConfig = (PicMuteConfig)param.Value;
                             break;
 
-                        case ProjectorCommand.Language:
+                        case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguage = (OSDLanguage)param.Value;
                             break;
 
-                        case ProjectorCommand.MenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _projector.OSDMenuPos = (OSDMenuPosition)param.Value;
                             break;
 
-                        case ProjectorCommand.MenuTransparency:
+                        case ProjectorCommand.OSDTransparency:
                             _projector.OSDTransparency = (OSDTransparency)param.Value;
                             break;
 
-                        case ProjectorCommand.MenuTimer:
+                        case ProjectorCommand.OSDTimer:
                             _projector.OSDTimer = (OSDTimer)param.Value;
                             break;
 
-                        case ProjectorCommand.MessageBox:
+                        case ProjectorCommand.OSDMessageBox:
                             _projector.OSDMessageBox = (bool)param.Value;
                             break;
 
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.LanDNS = (string)param.Value;
                             break;
 
-                        case ProjectorCommand.LanDHCP:
+                        case ProjectorCommand.DHCP:
                             _projector.LanDHCP = (bool)param.Value;
                             break;
 
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                                 _projector.Power = pwr;
                             break;
 
-                        case ProjectorCommand.IrFunction:
+                        case ProjectorCommand.IREnable:
                             _projector.IREnable = (bool)param.Value;
                             break;
 
@@ -566,15 +566,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.IRCode = (int)param.Value;
                             break;
 
-                        case ProjectorCommand.PIP:
+                        case ProjectorCommand.PipMode:
                             _projector.PipMode = (bool)param.Value;
                             break;
 
-                        case ProjectorCommand.PIPSource:
+                        case ProjectorCommand.PipInput:
                             _projector.PipInput = (PipInputEV)param.Value;
                             break;
 
-                        case ProjectorCommand.PIPPos:
+                        case ProjectorCommand.PipPosition:
                             _projector.PipPosition = (PipPosition)param.Value;
                             break;
 
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.AutoPowerOff = (bool)param.Value;
                             break;
 
-                        case ProjectorCommand.SchedulePower:
+                        case ProjectorCommand.PowerSchedule:
                             _projector.SchedulePower = (bool)param.Value;
                             break;
 
@@ -622,11 +622,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                             _projector.Schedule2OffTime = (string)param.Value;
                             break;
 
-                        case ProjectorCommand.ProjectorCalendar:
+                        case ProjectorCommand.Date:
                             _projector.Date = (string)param.Value;
                             break;
 
-                        case ProjectorCommand.ProjectorClock:
+                        case ProjectorCommand.Time:
                             _projector.Time = (string)param.Value;
                             break;
 
@@ -746,11 +746,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
             // DHCP and AMX control are editable only in Normal mode. The test reads _projector,
             // which must not be null.
-            paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Normal;
-            paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Normal;
+            paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Control;
+            paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Control;
             // Crestron mode forces DHCP and AMX off in the UI. The flag is raised around the
             // assignments so Parameter_ValueChanged does not send them to the projector.
-            if (_projector.NetworkMode == NetworkMode.Crestron)
+            if (_projector.NetworkMode == NetworkMode.Service)
             {
                 _internalChanging = true;
                 paramLanDHCP.Value = false;

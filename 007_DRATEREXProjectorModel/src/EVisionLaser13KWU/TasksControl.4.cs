@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                     param3DEyeSwap.Value = (int)_projector.Dominance3D;
                     param3DSyncDelay.Value = _projector.SynchOffset3D;
                     param3DEmitterOutControl.Value = (int)_projector.SyncRef3D;
-                    param3DDLPLink.Value = _projector.DLPLink3D;
+                    param3DDLPLink.Value = _projector.DLPlink3D;
                     break;
 
                 case CommandCategory.EdgeBlend:
@@ -555,10 +555,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
             // Laser power is editable only in BRILLIANT mode with constant brightness off. Any
             // other mode, or constant brightness on, disables it.
-            paramLaserPower.Enabled = mode == LaserMode.BRILLIANT && !b ? true : false;
+            paramLaserPower.Enabled = mode == LaserMode.Normal && !b ? true : false;
 
             // Constant brightness applies only to BRILLIANT mode.
-            paramConstantBrightness.Enabled = mode == LaserMode.BRILLIANT ? true : false;
+            paramConstantBrightness.Enabled = mode == LaserMode.Normal ? true : false;
         }
 
         internal void UpdateInputTaskPaneUI()
@@ -591,7 +591,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             Format3D mode3D = (Format3D)param3DFormat.Value;
             // Any 3D format other than OFF or frame sequential disables color temperature, color
             // mode, the color sub-pane links and the auto test pattern.
-            if (mode3D != Format3D.OFF && mode3D != Format3D.FRAME_SEQUENTIAL)
+            if (mode3D != Format3D.Off && mode3D != Format3D.FrameSequential)
             {
                 paramColorTemp.Enabled = false;
                 paramColorMode.Enabled  = false;
@@ -660,20 +660,20 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             // USER1, and TCGD2 only for USER2. An unlisted value leaves all three links unchanged.
             switch (maxType)
             {
-                case ColorMax.BRIGHT:
-                case ColorMax.CINEMA:
+                case ColorMax.Peak:
+                case ColorMax.HDTV:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
 
-                case ColorMax.USER1:
+                case ColorMax.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
 
-                case ColorMax.USER2:
+                case ColorMax.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;

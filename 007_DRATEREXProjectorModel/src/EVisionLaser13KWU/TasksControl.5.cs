@@ -65,7 +65,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				case WarpMode.Rotation:
 					EnableWarpSettings(expandableContainerRotation);
 					break;
-				case WarpMode.Corner4:
+				case WarpMode.Cornerstone:
 					EnableWarpSettings(expandableContainerCornerstone);
 					break;
 				case WarpMode.Pincushion:
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             {
     			// The per-side BLU controls are only enabled in Physical mode, and each side
     			// follows its own width: a side whose width is EB_WIDTH_OFF stays disabled.
-    			if (this.GetEdgeBlendMode() == EdgeBlendMode.Physical)
+    			if (this.GetEdgeBlendMode() == EdgeBlendMode.BlackLevel)
 	    		{
                     this.EnableEdgeBlendBLUMode(true);
 					paramEBBLUT.Enabled = !edgeBlendTopOff;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			if (_projector.ErrorStatus == ErrorStatus.Error)
 			{
 				AsyncStateData asyncStateDataOut = new AsyncStateData(CommandCategory.StatisticsInformation, _selectedView, taskPaneErrorInformation);
-				_projector.BeginReadParameter(ProjectorCommand.ReadErrorInformation, new AsyncCallback(Projector_ReadParameterAsyncCallback), asyncStateDataOut);
+				_projector.BeginReadParameter(ProjectorCommand.ErrorStatus, new AsyncCallback(Projector_ReadParameterAsyncCallback), asyncStateDataOut);
 			}
 		}
 
@@ -231,11 +231,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
 			// The non-short-circuit & still works as a logical and. The warp mode itself is only
 			// reset on a hard reset; the other warp values below are always reset.
-			if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarpMode].Default) & hardReset)
+			if ((cboWarpMode.SelectedIndex != ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default) & hardReset)
 			{
 				changed = true;
-				cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarpMode].Default;
-				_projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarpMode].Default;
+				cboWarpMode.SelectedIndex = ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
+				_projector.ActiveWarp = (WarpMode)ProjectorParameters.Parameters[ProjectorCommand.ActiveWarp].Default;
 			}
 
 			if (paramCustomWarp.Value != ProjectorParameters.Parameters[ProjectorCommand.WarpCustomMode].Default)
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			// A warp command is sent only if at least one value actually changed, so resetting
 			// values that are already at their defaults sends nothing.
 			if (changed)
-				this.ExecuteCommand(ProjectorCommand.WarpCommand);
+				this.ExecuteCommand(ProjectorCommand.WarpReset);
 		}
 
 		internal void ResetEdgeBlendSettings()
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			if (_projector == null)
 				return;
 
-			AsyncStateData asyncStateDataOut = new AsyncStateData(CommandCategory.CurrentConfiguration, _selectedView);
+			AsyncStateData asyncStateDataOut = new AsyncStateData(CommandCategory.CurrentConfiguration, _selectedView, null);
 
 			// The task pane is only refreshed when the asynchronous read was actually started. The
 			// read result itself arrives later in the callback.
@@ -488,44 +488,44 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                 (paramEBWidthB.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthL.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.Disabled;	
+                return EdgeBlendMode.Off;	
             else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && 
                 (paramEBWidthB.Value !=  EB_WIDTH_OFF) && 
                 (paramEBWidthL.Value != EB_WIDTH_OFF) && 
                 (paramEBWidthR.Value != EB_WIDTH_OFF))
-                return EdgeBlendMode.Electronic;			
+                return EdgeBlendMode.FourSide;			
             else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && 
                 (paramEBWidthB.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthL.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.Physical;			
+                return EdgeBlendMode.BlackLevel;			
             else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthB.Value != EB_WIDTH_OFF) && 
                 (paramEBWidthL.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.Physical;			
+                return EdgeBlendMode.BlackLevel;			
             else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthB.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthL.Value != EB_WIDTH_OFF) && 
                 (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.Physical;			
+                return EdgeBlendMode.BlackLevel;			
             else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthB.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthL.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthR.Value != EB_WIDTH_OFF))
-                return EdgeBlendMode.Physical;			
+                return EdgeBlendMode.BlackLevel;			
             else if ((paramEBWidthT.Value != EB_WIDTH_OFF) && 
                 (paramEBWidthB.Value != EB_WIDTH_OFF) && 
                 (paramEBWidthL.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthR.Value == EB_WIDTH_OFF))
-                return EdgeBlendMode.Physical;			
+                return EdgeBlendMode.BlackLevel;			
             else if ((paramEBWidthT.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthB.Value == EB_WIDTH_OFF) && 
                 (paramEBWidthL.Value != EB_WIDTH_OFF) && 
                 (paramEBWidthR.Value != EB_WIDTH_OFF))
-                return EdgeBlendMode.Physical;			
+                return EdgeBlendMode.BlackLevel;			
             else
-                return EdgeBlendMode.Custom;
+                return EdgeBlendMode.TwoSide;
 		}
 
 		internal void ExecuteCommand(ProjectorCommand command)

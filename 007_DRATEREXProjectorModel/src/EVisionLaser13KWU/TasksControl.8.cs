@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBStartL.Name = "paramEBStartL";
             paramEBStartL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBStartL.Padding = new Padding(0, 8, 0, 0);
-            paramEBStartL.Parameter = (ProjectorCommand)198;
+            paramEBStartL.Parameter = ProjectorCommand.EdgeBlendLeftStart;
             paramEBStartL.Size = new Size(275, 43);
             paramEBStartL.TabIndex = 18;
             paramEBStartL.ValueEnum = 0;
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBStartB.Name = "paramEBStartB";
             paramEBStartB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBStartB.Padding = new Padding(0, 8, 0, 0);
-            paramEBStartB.Parameter = (ProjectorCommand)201;
+            paramEBStartB.Parameter = ProjectorCommand.EdgeBlendBottomStart;
             paramEBStartB.Size = new Size(275, 43);
             paramEBStartB.TabIndex = 17;
             paramEBStartB.ValueEnum = 0;
@@ -786,7 +786,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBBLUAll.Name = "paramEBBLUAll";
             paramEBBLUAll.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUAll.Padding = new Padding(0, 8, 0, 0);
-            paramEBBLUAll.Parameter = (ProjectorCommand)208;
+            paramEBBLUAll.Parameter = ProjectorCommand.EdgeBlendBLUAll;
             paramEBBLUAll.Size = new Size(275, 43);
             paramEBBLUAll.TabIndex = 20;
             paramEBBLUAll.ValueEnum = 0;
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBBLUBlue.Name = "paramEBBLUBlue";
             paramEBBLUBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUBlue.Padding = new Padding(0, 8, 0, 0);
-            paramEBBLUBlue.Parameter = (ProjectorCommand)211;
+            paramEBBLUBlue.Parameter = ProjectorCommand.EdgeBlendBLUBlue;
             paramEBBLUBlue.Size = new Size(275, 43);
             paramEBBLUBlue.TabIndex = 14;
             paramEBBLUBlue.ValueEnum = 0;
@@ -815,7 +815,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBBLUGreen.Name = "paramEBBLUGreen";
             paramEBBLUGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUGreen.Padding = new Padding(0, 8, 0, 0);
-            paramEBBLUGreen.Parameter = (ProjectorCommand)210;
+            paramEBBLUGreen.Parameter = ProjectorCommand.EdgeBlendBLUGreen;
             paramEBBLUGreen.Size = new Size(275, 43);
             paramEBBLUGreen.TabIndex = 16;
             paramEBBLUGreen.ValueEnum = 0;
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBBLURed.Name = "paramEBBLURed";
             paramEBBLURed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLURed.Padding = new Padding(0, 8, 0, 0);
-            paramEBBLURed.Parameter = (ProjectorCommand)209;
+            paramEBBLURed.Parameter = ProjectorCommand.EdgeBlendBLURed;
             paramEBBLURed.Size = new Size(275, 43);
             paramEBBLURed.TabIndex = 15;
             paramEBBLURed.ValueEnum = 0;
@@ -859,7 +859,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBBLUR.Name = "paramEBBLUR";
             paramEBBLUR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUR.Padding = new Padding(0, 8, 0, 0);
-            paramEBBLUR.Parameter = (ProjectorCommand)213;
+            paramEBBLUR.Parameter = ProjectorCommand.EdgeBlendBLURight;
             paramEBBLUR.Size = new Size(275, 43);
             paramEBBLUR.TabIndex = 9;
             paramEBBLUR.ValueEnum = 0;
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBBLUL.Name = "paramEBBLUL";
             paramEBBLUL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUL.Padding = new Padding(0, 8, 0, 0);
-            paramEBBLUL.Parameter = (ProjectorCommand)212;
+            paramEBBLUL.Parameter = ProjectorCommand.EdgeBlendBLULeft;
             paramEBBLUL.Size = new Size(275, 43);
             paramEBBLUL.TabIndex = 8;
             paramEBBLUL.ValueEnum = 0;
@@ -889,7 +889,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBBLUB.Name = "paramEBBLUB";
             paramEBBLUB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUB.Padding = new Padding(0, 8, 0, 0);
-            paramEBBLUB.Parameter = (ProjectorCommand)221;
+            paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             paramEBBLUB.Size = new Size(275, 43);
             paramEBBLUB.TabIndex = 7;
             paramEBBLUB.ValueEnum = 0;
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBBLUT.Name = "paramEBBLUT";
             paramEBBLUT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBBLUT.Padding = new Padding(0, 8, 0, 0);
-            paramEBBLUT.Parameter = (ProjectorCommand)218;
+            paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             paramEBBLUT.Size = new Size(275, 43);
             paramEBBLUT.TabIndex = 6;
             paramEBBLUT.ValueEnum = 0;
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBWidthR.Name = "paramEBWidthR";
             paramEBWidthR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBWidthR.Padding = new Padding(0, 8, 0, 0);
-            paramEBWidthR.Parameter = (ProjectorCommand)217;
+            paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             paramEBWidthR.Size = new Size(275, 43);
             paramEBWidthR.TabIndex = 19;
             paramEBWidthR.ValueEnum = 0;
@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             paramEBWidthL.Name = "paramEBWidthL";
             paramEBWidthL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBWidthL.Padding = new Padding(0, 8, 0, 0);
-            paramEBWidthL.Parameter = (ProjectorCommand)216;
+            paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             paramEBWidthL.Size = new Size(275, 43);
             paramEBWidthL.TabIndex = 18;
             paramEBWidthL.ValueEnum = 0;

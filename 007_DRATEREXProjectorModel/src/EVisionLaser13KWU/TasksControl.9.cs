@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramTotalHours.Indent2 = 109;
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_HOUR;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramActiveSource.Indent2 = 109;
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ACTIVE_INPUT;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -366,7 +366,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramPictureMode.Indent3 = 245;
             this.paramPictureMode.Location = new System.Drawing.Point(2, 355);
             this.paramPictureMode.Name = "paramPictureMode";
-            this.paramPictureMode.Parameter = DRATEREX.Tools.ProjectorCommand.COLOR_PROFILE;
+            this.paramPictureMode.Parameter = DRATEREX.Tools.ProjectorCommand.PictureMode;
             this.paramPictureMode.Size = new System.Drawing.Size(275, 38);
             this.paramPictureMode.TabIndex = 11;
             this.paramPictureMode.ValueEnum = 0;
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramLightOffTimer.Indent3 = 245;
             this.paramLightOffTimer.Location = new System.Drawing.Point(2, 329);
             this.paramLightOffTimer.Name = "paramLightOffTimer";
-            this.paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.CWIPBU_LIGHT_OUTPUT_CONTROL;
+            this.paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.LightOffTimer;
             this.paramLightOffTimer.Size = new System.Drawing.Size(275, 26);
             this.paramLightOffTimer.TabIndex = 15;
             this.paramLightOffTimer.ValueEnum = 0;
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 131);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GAMMA;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 44);
             this.paramGamma.TabIndex = 2;
             this.paramGamma.ValueEnum = 0;
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, TCGDCX_MAXIMUM);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AUTOSRC;
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 24);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramPicMuteConfig.Indent3 = 0;
             this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 265);
             this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-            this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.BLACK_AND_FREEZE;
+            this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
             this.paramPicMuteConfig.Size = new System.Drawing.Size(275, 32);
             this.paramPicMuteConfig.TabIndex = 32;
             this.paramPicMuteConfig.ValueEnum = 0;
@@ -794,7 +794,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramImageLatency.Indent3 = 248;
             this.paramImageLatency.Location = new System.Drawing.Point(2, 237);
             this.paramImageLatency.Name = "paramImageLatency";
-            this.paramImageLatency.Parameter = DRATEREX.Tools.ProjectorCommand.LOW_LATENCY;
+            this.paramImageLatency.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramImageLatency.Size = new System.Drawing.Size(275, 28);
             this.paramImageLatency.TabIndex = TCGDMY_MINIMUM;
             this.paramImageLatency.ValueEnum = 0;
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 181);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HIGH_ALTITUDE__FAN_CONTROL;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(275, 28);
             this.paramHighAltitude.TabIndex = 31;
             this.paramHighAltitude.ValueEnum = 0;
@@ -856,7 +856,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, TCGDCX_MINIMUM);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.WARNINGLIGHTCHECK;
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
             this.paramBlankScreen.TabIndex = 13;
             this.paramBlankScreen.ValueEnum = 0;
@@ -886,7 +886,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramTrigger2.Indent3 = 248;
             this.paramTrigger2.Location = new System.Drawing.Point(2, 97);
             this.paramTrigger2.Name = "paramTrigger2";
-            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.TRIGGER2;
+            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger2;
             this.paramTrigger2.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger2.TabIndex = 1;
             this.paramTrigger2.ValueEnum = 0;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.PROJ_MODE;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
             this.paramSetupOrientation.TabIndex = 0;
             this.paramSetupOrientation.ValueEnum = 0;
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramLaserStatus.Indent2 = 130;
             this.paramLaserStatus.Location = new System.Drawing.Point(2, 210);
             this.paramLaserStatus.Name = "paramLaserStatus";
-            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_STATUS;
+            this.paramLaserStatus.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
             this.paramLaserStatus.Size = new System.Drawing.Size(275, 32);
             this.paramLaserStatus.TabIndex = 12;
             this.paramLaserStatus.TabStop = false;
@@ -1012,7 +1012,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramLaserHours.Indent2 = 130;
             this.paramLaserHours.Location = new System.Drawing.Point(2, 178);
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_STATUS;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 124);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_AUTO_ADJUST;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
             this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
             this.paramConstantBrightness.TabIndex = 16;
             this.paramConstantBrightness.ValueEnum = 0;
@@ -1066,7 +1066,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.WARNING_LIGHT;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(275, 48);
             this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = 0;
@@ -1081,7 +1081,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LIGHT_POWER_ARBITRATOR;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
             this.paramLaserMode.ValueEnum = 0;
@@ -1159,7 +1159,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramPIPPosition.Indent3 = 245;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_LOCATION;
+            this.paramPIPPosition.Parameter = DRATEREX.Tools.ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPPosition.ValueEnum = 0;
@@ -1181,7 +1181,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramPIPInput.Indent3 = 245;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_INPUT_SELECTION;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
             this.paramPIPInput.ValueEnum = 0;
@@ -1276,7 +1276,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramVertNoiseReduction.Indent3 = 245;
             this.paramVertNoiseReduction.Location = new System.Drawing.Point(2, 285);
             this.paramVertNoiseReduction.Name = "paramVertNoiseReduction";
-            this.paramVertNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.VERT_NOISE_REDUCTION;
+            this.paramVertNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.VerticalNoiseReduction;
             this.paramVertNoiseReduction.Size = new System.Drawing.Size(275, 31);
             this.paramVertNoiseReduction.TabIndex = 34;
             this.paramVertNoiseReduction.ValueEnum = 0;

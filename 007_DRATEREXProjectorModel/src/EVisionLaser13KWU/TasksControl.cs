@@ -75,15 +75,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         /// <summary>
         /// Instance field initializers run before the constructor body, so this list and
         /// CustWarpModeList are already assigned when InitializeComponent and InitializeControl
-        /// run. Each instance reads WarpModehelper.WarpModeList once, at construction.
+        /// run. Each instance reads EVision8500.WarpModehelper.WarpModeList once, at construction.
         /// </summary>
-        List<KeyValuePair<int, string>> WarpModeList = WarpModehelper.WarpModeList;
+        List<KeyValuePair<int, string>> WarpModeList = EVision8500.WarpModehelper.WarpModeList;
 
         /// <summary>
-        /// This list is read from WarpModehelper.CustomWarpList, separately from WarpModeList, once
+        /// This list is read from EVision8500.WarpModehelper.CustomWarpList, separately from WarpModeList, once
         /// per instance and before the constructor body runs.
         /// </summary>
-        List<KeyValuePair<int, string>> CustWarpModeList = WarpModehelper.CustomWarpList;
+        List<KeyValuePair<int, string>> CustWarpModeList = EVision8500.WarpModehelper.CustomWarpList;
 
         #endregion
 

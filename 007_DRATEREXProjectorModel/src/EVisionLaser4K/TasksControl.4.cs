@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
             switch (category)
             {
-                case CommandCategory.InputSource:
+                case CommandCategory.Input:
                     {
                         paramInput.ValueEnum = (int)_projector.Input;
                         paramTestPattern.Value = (int)_projector.TestPattern;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.McgdData:
+                case CommandCategory.ColorMaxMCGD:
 
                     // Each value is clamped into the control's Minimum..Maximum range first,
                     // because assigning an out-of-range Value to a NumericUpDown throws. For
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_projector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
                     break;
 
-                case CommandCategory.Tcgd1Data:
+                case CommandCategory.ColorMaxTCGD1:
 
                     nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[0], (float)nudTCGDGX1.Maximum), (float)nudTCGDGX1.Minimum);
                     nudTCGDGY1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[1], (float)nudTCGDGY1.Maximum), (float)nudTCGDGY1.Minimum);
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
 
-                case CommandCategory.Tcgd2Data:
+                case CommandCategory.ColorMaxTCGD2:
 
                     nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
                     nudTCGDGY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[1], (float)nudTCGDGY2.Maximum), (float)nudTCGDGY2.Minimum);
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.ColorLiftsAndGains:
+                case CommandCategory.LiftsAndGains:
                     {
                         paramRedGain.Value = _projector.RedGain;
                         paramGreenGain.Value = _projector.GreenGain;
@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.PictureAdjust:
+                case CommandCategory.Image:
                     {
                         paramBrightness.Value = _projector.Brightness;
                         paramContrast.Value = _projector.Contrast;
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
                 // Both categories fill the same laser controls, so reading either one refreshes
                 // the whole laser group.
-                case CommandCategory.LampSettings:
+                case CommandCategory.Laser:
                 case CommandCategory.SourceInfo:
                     {
                         paramLaserMode.Value = (int)_projector.LaserMode;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.AspectOverscan:
+                case CommandCategory.Geometry:
                     {
                         paramOverscan.ValueEnum = (int)_projector.OverScan;
                         paramAspectRatio.ValueEnum = (int)_projector.AspectRatio;
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.VGADataPhase:
+                case CommandCategory.VGASetup:
                     {
                         paramVGATracking.Value = _projector.VGATracking;
                         paramVGASyncLevel.Value = _projector.VGASyncLevel;
@@ -359,7 +359,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.DPIP:
+                case CommandCategory.ThreeD:
                     {
                         param3DFormat.ValueEnum = (int)_projector.Format3D;
                         param3DDarktime.ValueEnum = (int)_projector.DarkTime3D;
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.SharpnessNoiseReduction:
+                case CommandCategory.VideoFilters:
                     {
                         paramSharpness.Value = _projector.Sharpness;
                         paramNoiseReductionLevel.ValueEnum = (int)_projector.NoiseLevel;
@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.SystemSetup:
+                case CommandCategory.Setup:
                     {
                         paramSetupOrientation.ValueEnum = (int)_projector.Orientation;
                         paramStartupLogo.Value = _projector.StartupLogo;
@@ -426,13 +426,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.MemoryPresets:
+                case CommandCategory.Preset:
                     {
                         paramMemoryPreset.ValueEnum = (int)_projector.RecallPreset;
                     }
                     break;
 
-                case CommandCategory.NetworkSetup:
+                case CommandCategory.Network:
                     {
                         paramLanIP.Value = _projector.LanIP;
                         paramLanSubnet.Value = _projector.LanSubnet;
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.KeyGlobal:
+                case CommandCategory.Information:
                     {
                         paramSoftVersion.Value = _projector.SoftVersion;
                         paramProjectorSerial.Value = _projector.SerialNo;
@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.HardwareStatus:
+                case CommandCategory.SystemInformation:
                     {
                         paramACVoltage.Value = _projector.ACVoltage;
                         paramAtmosAltitude.Value = _projector.AtmosAltitude;
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.ThermalStatus:
+                case CommandCategory.ThermalInformation:
                     {
                         paramPowerInTemp.Value = _projector.PowerInTemp.ToString();
                         paramRadiatorInTemp.Value = _projector.RadiatorInTemp.ToString();
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.InfraredControl:
+                case CommandCategory.IR:
                     {
                         paramInfraredEnable.Value = _projector.IREnable;
                         paramInfraredCode.Value = _projector.IRCode;
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     {
                         paramAutoPowerOn.Value = _projector.AutoPowerOn;
                         paramAutoPowerOff.Value = _projector.AutoPowerOff;
@@ -542,7 +542,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                     }
                     break;
 
-                case CommandCategory.SystemClock:
+                case CommandCategory.ClockAdjust:
                     {
                         paramClockDate.Value = _projector.Date;
                         paramClockTime.Value = _projector.Time;

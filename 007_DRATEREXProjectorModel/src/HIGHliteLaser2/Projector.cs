@@ -1291,7 +1291,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.Freeze: packet.SetValue01(this._freeze); break;
                 case ProjectorCommand.DynamicBlack: packet.SetValue01(this._dynamicBlack); break;
                 case ProjectorCommand.ColorSpace: packet.SetValue((int)this.ColorSpace); break;
-                case ProjectorCommand.ColorTemp: packet.SetValue((int)this.ColorTemp); break;
+                case ProjectorCommand.ColorTemperature: packet.SetValue((int)this.ColorTemp); break;
                 case ProjectorCommand.ColorMode: packet.SetValue((int)this.ColorMode); break;
                 case ProjectorCommand.ColorMax: packet.SetValue((int)this.ColorMax); break;
                 case ProjectorCommand.RedLift: packet.SetValue(this.RedLift); break;
@@ -1598,7 +1598,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.LensLock: this._lensLock = dat.GetBoolValue(); break;
 
                 case ProjectorCommand.ColorSpace: this.ColorSpace = (DRATEREX.Tools.ColorSpace)dat.GetEnum(typeof(DRATEREX.Tools.ColorSpace)); break;
-                case ProjectorCommand.ColorTemp: this.ColorTemp = (DRATEREX.Tools.ColorTemp)dat.GetEnum(typeof(DRATEREX.Tools.ColorTemp)); break;
+                case ProjectorCommand.ColorTemperature: this.ColorTemp = (DRATEREX.Tools.ColorTemp)dat.GetEnum(typeof(DRATEREX.Tools.ColorTemp)); break;
                 case ProjectorCommand.ColorMode: this.ColorMode = (DRATEREX.Tools.ColorMode)dat.GetEnum(typeof(DRATEREX.Tools.ColorMode)); break;
                 case ProjectorCommand.ColorMax: this.ColorMax = (DRATEREX.Tools.ColorMax1)dat.GetEnum(typeof(DRATEREX.Tools.ColorMax1)); break;
 

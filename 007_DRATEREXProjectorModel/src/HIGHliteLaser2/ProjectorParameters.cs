@@ -35,11 +35,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.Projector, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
 
             // Source
-            parameters[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Source, ProjectorCommand.Input, typeof(InputHL), "Input source", ParameterFlags.Basic);
-            parameters[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Source, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(InputHL), "Input source", ParameterFlags.Basic);
+            parameters[ProjectorCommand.TestPattern] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPattern1), "Test pattern", ParameterFlags.Basic);
 
             // Lens
-            parameters[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.Screen, ProjectorCommand.LensLock, typeof(bool), "Lens lock", 0, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.LensLock, ProjectorCommand.LensLock, typeof(bool), "Lens lock", 0, 1, ParameterFlags.Basic);
 
             // Color
             parameters[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.Basic);
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.ColorTemperature] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorTemperature, typeof(ColorTemp), "Colour Temperature", ParameterFlags.InstallerOnly);
             // Registered under ColorMaxMode, not ColorMax, so a category query for ColorMax
             // returns only the coordinate entries below and not this mode selector.
-            parameters[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorMaxMode, ProjectorCommand.ColorMax, typeof(ColorMax1), "ColorMax", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.ColorMax, typeof(ColorMax1), "ColorMax", ParameterFlags.InstallerOnly);
 
             // ColorMax
             parameters[ProjectorCommand.UserMCGDRX] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.UserMCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.InstallerOnly);
@@ -123,13 +123,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.ColorWhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorManagement, ProjectorCommand.ColorWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 200, 100, ParameterFlags.InstallerOnly);
 
             // DCI
-            parameters[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.ManualColor, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 100, ParameterFlags.InstallerOnly);
             // The DCI gain and lift values share the 0..200 range with default 100.
-            parameters[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.DCIWhite, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.ManualColor, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.ManualColor, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.ManualColor, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.ManualColor, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.ManualColor, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 100, ParameterFlags.InstallerOnly);
 
             // Image
             parameters[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Brightness, typeof(int), "Brightness", 0, 200, 100, ParameterFlags.InstallerOnly);
@@ -141,94 +141,94 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic black", 0, 1, 0, ParameterFlags.Basic);
 
             // Laser
-            parameters[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.Basic);
+            parameters[ProjectorCommand.LaserMode] = new ParameterInfo(CommandCategory.LaserPower, ProjectorCommand.LaserMode, typeof(LaserMode), "Laser mode", ParameterFlags.Basic);
             // The lower bound is 30, not 0, so the laser power range is 30..100 with default 100
             // at the top.
-            parameters[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserPower, typeof(int), "Laser power", 30, 100, 100, ParameterFlags.Basic);
-            parameters[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.Laser, ProjectorCommand.LaserHours, typeof(int), "Laser Hours", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.LaserPower, ProjectorCommand.LaserPower, typeof(int), "Laser power", 30, 100, 100, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LaserHours] = new ParameterInfo(CommandCategory.LaserPower, ProjectorCommand.LaserHours, typeof(int), "Laser Hours", ParameterFlags.ReadOnly);
 
             // Image Transform
             parameters[ProjectorCommand.DigitalPanBounds] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalPanBounds, typeof(int), "Digital Pan Bounds", -1000, 1000, 320, ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.DigitalScanBounds] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalScanBounds, typeof(int), "Digital Shift Bounds", -1000, 1000, 200, ParameterFlags.InstallerOnly);
 
-            parameters[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Overscan] = new ParameterInfo(CommandCategory.Image2, ProjectorCommand.Overscan, typeof(Overscan), "Overscan percentage", ParameterFlags.Basic);
 
-            parameters[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.Basic);
+            parameters[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.Image2, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect Ratio", ParameterFlags.Basic);
 
-            parameters[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.Image2, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.InstallerOnly);
             // Symmetric range: 641 steps from -320 to 320, centred on default 0.
             parameters[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -320, 320, 0, ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.DigitalScan] = new ParameterInfo(CommandCategory.ImageTransform, ProjectorCommand.DigitalScan, typeof(int), "Digital Shift", -200, 200, 0, ParameterFlags.InstallerOnly);
 
             // VGA
-            parameters[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Basic);
-            parameters[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Basic);
-            parameters[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.VGA, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.VGATracking] = new ParameterInfo(CommandCategory.VGASetup, ProjectorCommand.VGATracking, typeof(int), "Tracking", 0, 200, 100, ParameterFlags.Basic);
+            parameters[ProjectorCommand.VGASyncLevel] = new ParameterInfo(CommandCategory.VGASetup, ProjectorCommand.VGASyncLevel, typeof(int), "Sync Level", 0, 200, 100, ParameterFlags.Basic);
+            parameters[ProjectorCommand.VGAPhase] = new ParameterInfo(CommandCategory.VGASetup, ProjectorCommand.VGAPhase, typeof(int), "VGA Phase", 0, 200, 100, ParameterFlags.InstallerOnly);
             // The position entries are filed under Position, not VGA, even though they sit with
             // the VGA block. They carry Getable rather than Basic or InstallerOnly.
-            parameters[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.Getable);
-            parameters[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.Position, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Getable);
+            parameters[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.HVPosition, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.Getable);
+            parameters[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.HVPosition, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Getable);
 
             // Geometry
             parameters[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.ActiveWarp, typeof(WarpMode), "Warp mode", ParameterFlags.Basic);
             parameters[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Basic);
             parameters[ProjectorCommand.VKeyStone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VKeyStone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.Basic);
             // The pin barrel range is asymmetric, -150..300, so the default 0 is not the midpoint.
             parameters[ProjectorCommand.HPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.Basic);
             parameters[ProjectorCommand.VPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.Basic);
             // Corner X offsets use ±192 and Y offsets use ±120. Each corner uses both ranges, one
             // per axis.
-            parameters[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.Basic);
 
             // 3D
-            parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Setting3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Setting3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Setting3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.SyncOffset3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Basic);
-            parameters[ProjectorCommand.SyncRef3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.SyncRef3D] = new ParameterInfo(CommandCategory.Setting3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.InstallerOnly);
 
             // Expandable
-            parameters[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendStatus] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendStatus, typeof(bool), "EB Enabled", ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendAlignPattern] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendAlignPattern, typeof(bool), "EB Pattern", ParameterFlags.Basic);
             // The blanking widths allow 0..500. The BLU values below allow 0..32, and the colour
             // values allow 0..255.
-            parameters[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.BlankingRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLURight] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLURed] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLUGreen] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLUAll] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUAll, typeof(int), "EB All", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankingTop] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingTop, typeof(int), "Top blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankingBottom] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingBottom, typeof(int), "Bottom blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankingLeft] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingLeft, typeof(int), "Left blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankingRight] = new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingRight, typeof(int), "Right blanking", 0, 500, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUTop] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUTop, typeof(int), "BLU Top", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUBottom] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBottom, typeof(int), "BLU Bottom", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLULeft] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLULeft, typeof(int), "BLU Left", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLURight] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLURight, typeof(int), "BLU Right", 0, 32, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLURed] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLURed, typeof(int), "EB Red", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUGreen] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUGreen, typeof(int), "EB Green", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUBlue] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUBlue, typeof(int), "EB Blue", 0, 255, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUAll] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUAll, typeof(int), "EB All", 0, 255, 0, ParameterFlags.Basic);
             // The left and right start values allow 0..710, while top and bottom allow 0..390.
-            parameters[ProjectorCommand.EdgeBlendLeftStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendLeftStart, typeof(int), "EB Left Start", 0, 710, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendRightStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendRightStart, typeof(int), "EB Right Start", 0, 710, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendTopStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendTopStart, typeof(int), "EB Top Start", 0, 390, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBottomStart] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBottomStart, typeof(int), "EB Bottom Start", 0, 390, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendGammaAdjust] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendGammaAdjust, typeof(int), "EB Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.EdgeBlendBLUGammaAdjust] = new ParameterInfo(CommandCategory.Expandable, ProjectorCommand.EdgeBlendBLUGammaAdjust, typeof(int), "EB BLU Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendLeftStart] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendLeftStart, typeof(int), "EB Left Start", 0, 710, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendRightStart] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendRightStart, typeof(int), "EB Right Start", 0, 710, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendTopStart] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendTopStart, typeof(int), "EB Top Start", 0, 390, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBottomStart] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBottomStart, typeof(int), "EB Bottom Start", 0, 390, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendGammaAdjust] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendGammaAdjust, typeof(int), "EB Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.EdgeBlendBLUGammaAdjust] = new ParameterInfo(CommandCategory.EdgeBlending, ProjectorCommand.EdgeBlendBLUGammaAdjust, typeof(int), "EB BLU Gamma Adjust", -100, 100, 0, ParameterFlags.Basic);
 
             //Sharpness
-            parameters[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Image3, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 15, 10, ParameterFlags.InstallerOnly);
 
             //Noise Reduction
-            parameters[ProjectorCommand.TemporalNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.TemporalNoiseReduction, typeof(NoiseReduction), "Temporal", ParameterFlags.Basic);
-            parameters[ProjectorCommand.BlockNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.BlockNoiseReduction, typeof(NoiseReduction), "Block", ParameterFlags.Basic);
-            parameters[ProjectorCommand.MosquitoNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.MosquitoNoiseReduction, typeof(NoiseReduction), "Mosquito", ParameterFlags.Basic);
-            parameters[ProjectorCommand.HorizontalNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.HorizontalNoiseReduction, typeof(NoiseReduction), "Horizontal", ParameterFlags.Basic);
-            parameters[ProjectorCommand.VerticalNoiseReduction] = new ParameterInfo(CommandCategory.Sharpness, ProjectorCommand.VerticalNoiseReduction, typeof(NoiseReduction), "Vertical", ParameterFlags.Basic);
+            parameters[ProjectorCommand.TemporalNoiseReduction] = new ParameterInfo(CommandCategory.Image3, ProjectorCommand.TemporalNoiseReduction, typeof(NoiseReduction), "Temporal", ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlockNoiseReduction] = new ParameterInfo(CommandCategory.Image3, ProjectorCommand.BlockNoiseReduction, typeof(NoiseReduction), "Block", ParameterFlags.Basic);
+            parameters[ProjectorCommand.MosquitoNoiseReduction] = new ParameterInfo(CommandCategory.Image3, ProjectorCommand.MosquitoNoiseReduction, typeof(NoiseReduction), "Mosquito", ParameterFlags.Basic);
+            parameters[ProjectorCommand.HorizontalNoiseReduction] = new ParameterInfo(CommandCategory.Image3, ProjectorCommand.HorizontalNoiseReduction, typeof(NoiseReduction), "Horizontal", ParameterFlags.Basic);
+            parameters[ProjectorCommand.VerticalNoiseReduction] = new ParameterInfo(CommandCategory.Image3, ProjectorCommand.VerticalNoiseReduction, typeof(NoiseReduction), "Vertical", ParameterFlags.Basic);
 
             //Screen Mask
             parameters[ProjectorCommand.EdgeBlendTop] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.EdgeBlendTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Basic);
@@ -239,22 +239,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.EdgeBlendRight] = new ParameterInfo(CommandCategory.ScreenMask, ProjectorCommand.EdgeBlendRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.Basic);
 
             //Installation
-            parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Orientation, typeof(Orientation1), "Orientation", ParameterFlags.Basic);
-            parameters[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", 0, 1, 1, ParameterFlags.Basic);
-            parameters[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Trigger1] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", ParameterFlags.Basic);
-            parameters[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.ScreenSetting, typeof(ScreenSetting1), "Screen setting", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.HighAltitude, typeof(Altitude), "High  Altitude", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.SetupOrientation, ProjectorCommand.Orientation, typeof(Orientation1), "Orientation", ParameterFlags.Basic);
+            parameters[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.SetupOrientation, ProjectorCommand.StartupLogo, typeof(bool), "Startup Logo", 0, 1, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.SetupOrientation, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Trigger1] = new ParameterInfo(CommandCategory.SetupOrientation, ProjectorCommand.Trigger1, typeof(Trigger), "Trigger 1", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Trigger2] = new ParameterInfo(CommandCategory.SetupOrientation, ProjectorCommand.Trigger2, typeof(Trigger), "Trigger 2", ParameterFlags.Basic);
+            parameters[ProjectorCommand.AutoSource] = new ParameterInfo(CommandCategory.SetupOrientation, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.SetupOrientation, ProjectorCommand.ScreenSetting, typeof(ScreenSetting1), "Screen setting", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.SetupOrientation, ProjectorCommand.HighAltitude, typeof(Altitude), "High  Altitude", ParameterFlags.Basic);
             parameters[ProjectorCommand.WarpCustom] = new ParameterInfo(CommandCategory.Installation, ProjectorCommand.WarpCustom, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.Basic);
 
             //OSD
-            parameters[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage2), "OSD Language", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDLanguage, typeof(OSDLanguage2), "OSD Language", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.InstallerOnly);
 
             //MemoryPreset
             parameters[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.InstallerOnly);
@@ -267,12 +267,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.NetworkDhcp] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkDhcp, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Basic);
             // String-typed entries have no numeric range. Their format is left to the value text.
             parameters[ProjectorCommand.NetworkIpAddress] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkIpAddress, typeof(string), "Net IP", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.NetworkGateway] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkGateway, typeof(string), "Net Gateway", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.Basic);
             parameters[ProjectorCommand.LanPower] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanPower, typeof(bool), "Net Power", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.InstallerOnly);
 
             //Lamp
             parameters[ProjectorCommand.ShutterState] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.ShutterState, typeof(bool), "Shutter state", 0, 1, 0, ParameterFlags.Basic);
@@ -281,58 +281,58 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             //Parameters
             parameters[ProjectorCommand.Version] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.Version, typeof(string), "S/W version", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Parameters, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.ReadOnly);
 
             //Power Supply
-            parameters[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
 
             //Thermostat
-            parameters[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
             // These two temperature readings are filed under CoolingFan, although they appear in
             // the thermostat block.
             parameters[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.CoolingFan, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.CoolingFan, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.InformationPwrDMDTemp, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
 
             //Error State
-            parameters[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.ErrorState, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.ErrorState, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.InformationErrorStatus, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.InformationErrorStatus, ProjectorCommand.ErrorCode, typeof(string), "Error Code", ParameterFlags.ReadOnly);
 
             //Remote
-            parameters[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.Basic);
-            parameters[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.RemoteControl, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.IREnable] = new ParameterInfo(CommandCategory.InfraredControl, ProjectorCommand.IREnable, typeof(bool), "IR Enable", 0, 1, 1, ParameterFlags.Basic);
+            parameters[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.InfraredControl, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.Basic);
 
             //Picture in Picture
-            parameters[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.Basic);
-            parameters[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipInput, typeof(PipInputEV), "PIP Input", ParameterFlags.Basic);
-            parameters[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PictureInPicture, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.Basic);
+            parameters[ProjectorCommand.PipMode] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipMode, typeof(bool), "PIP Mode", ParameterFlags.Basic);
+            parameters[ProjectorCommand.PipInput] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipInput, typeof(PipInputEV), "PIP Input", ParameterFlags.Basic);
+            parameters[ProjectorCommand.PipPosition] = new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", ParameterFlags.Basic);
 
             //Timers
-            parameters[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.SchedulePower] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.Timers, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.AutoPowerOff, typeof(bool), "Auto Power Off", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.AutoPowerOn, typeof(bool), "Auto Power On", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.SchedulePower] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.SchedulePower, typeof(bool), "Schedule Power", 0, 1, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule1OnDay, typeof(string), "Schedule 1 On Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule1OnTime, typeof(string), "Schedule 1 On Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule1OffDay, typeof(string), "Schedule 1 Off Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule1OffTime, typeof(string), "Schedule 1 Off Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule2OnDay, typeof(string), "Schedule 2 On Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule2OnTime, typeof(string), "Schedule 2 On Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.Schedule, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.Basic);
             
             //DateTime
-            parameters[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.Basic);
-            parameters[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.SystemClock, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.Basic);
+            parameters[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.SystemClock, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.Basic);
             // Timezone allows -11..12, which is 24 whole-hour values, with default 0.
-            parameters[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.DateTime, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Basic);
+            parameters[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.SystemClock, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.Basic);
 
             // Custom mask
             parameters[ProjectorCommand.CustomMask] = new ParameterInfo(CommandCategory.CustomMask, ProjectorCommand.CustomMask, typeof(CustomMask), "Custom Mask", ParameterFlags.Basic);

@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new Point( 2, 183 );
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.CoolingCondition;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new Size( 275, 35 );
             this.paramHighAltitude.TabIndex = 31;
             this.paramHighAltitude.ValueEnum = 0;
@@ -338,7 +338,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new Point( 2, 153 );
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new Size( 275, 30 );
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;

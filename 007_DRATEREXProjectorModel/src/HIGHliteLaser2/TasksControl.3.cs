@@ -67,7 +67,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 					        buttonLensRight.Enabled = _selectedProjector.LensLock == false;
                             break;
 
-						case ProjectorCommand.ColorTemp:
+						case ProjectorCommand.ColorTemperature:
 							_selectedProjector.ColorTemp = (ColorTemp)control.Value;
 							break;
 
@@ -502,9 +502,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 						#region Setup
 
 						case ProjectorCommand.Orientation:
-							// Orientation reads ValueEnum rather than Value, unlike the other enum
-							// commands here.
-							_selectedProjector.Orientation = (Orientation1)control.ValueEnum;
+							_selectedProjector.Orientation = (Orientation1)control.Value;
 							break;
 
 						case ProjectorCommand.StartupLogo:
@@ -538,11 +536,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 							_selectedProjector.WarpDB9Mode = (Warp.WarpDB9Mode)control.Value;
 							break;
 
-						case ProjectorCommand.HighAltitude:
+						case ProjectorCommand.ScreenSetting:
 							_selectedProjector.ScreenSetting = (ScreenSetting1)control.Value;
 							break;
 
-						case ProjectorCommand.CoolingCondition:
+						case ProjectorCommand.HighAltitude:
 							_selectedProjector.HighAltitude = (Altitude1)control.Value;
 							break;
 

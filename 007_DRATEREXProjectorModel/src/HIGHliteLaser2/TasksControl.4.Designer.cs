@@ -1670,7 +1670,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemperature;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
             this.paramColorTemp.ValueEnum = 0;

@@ -267,8 +267,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 					break;
 
 				case CommandCategory.SetupOrientation:
-					// This control is set through ValueEnum, not Value.
-					paramSetupOrientation.ValueEnum = (int)_selectedProjector.Orientation;
+					paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
 					paramStartupLogo.Value = _selectedProjector.StartupLogo;
 					paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
 					paramTrigger1.Value = (int)_selectedProjector.Trigger1;

@@ -4704,5 +4704,16 @@ namespace DRATEREX.Tools
         Sync3DOutput = 3583,
         Need3DSignal = 3584,
         Signal3D = 3585,
+        HdmiEQ = 3586,
+        ScreenPosition = 3587,
+        ColorFormat = 3588,
+        HdrFormat = 3589,
+        ResolutionX = 3590,
+        ResolutionY = 3591,
+        DmdRedTemp = 3592,
+        DmdGreenTemp = 3593,
+        DmdBlueTemp = 3594,
+        WaterPumpSpeed3 = 3595,
+        LaserColorCal = 3596,
     }
 }
