@@ -36,6 +36,10 @@ namespace DRATEREX.Controls
 		/// use the trackbar's limits in place of ParameterInfo.
 		/// </summary>
 		private bool	_unBound;
+		/// <summary>
+		/// The value last given by DPSetValue or DPClearControl; IsModified compares against it.
+		/// </summary>
+		private int		_dpValue;
 
 
 		/// <summary>
@@ -500,6 +504,52 @@ namespace DRATEREX.Controls
 
 		}
 		#endregion	// Value
+
+		#region UpdateValue
+		/// <summary>
+		/// Raises ValueChanged for the current Value, so subscribers send it as a user change would.
+		/// </summary>
+		public void UpdateValue()
+		{
+			OnValueChanged(this, System.EventArgs.Empty);
+		}
+		#endregion	// UpdateValue
+
+		#region DPClearControl
+		/// <summary>
+		/// Puts the slider back at its minimum, as DisplayParameter leaves it, and takes that as the
+		/// unmodified value. The slider has no check box, so clearCheckState changes nothing here.
+		/// </summary>
+		public void DPClearControl(bool clearCheckState)
+		{
+			EventsEnabled = false;
+			trackBarValue.Value = trackBarValue.Minimum;
+			EventsEnabled = true;
+			_dpValue = trackBarValue.Value;
+		}
+		#endregion	// DPClearControl
+
+		#region DPSetValue
+		/// <summary>
+		/// Parses the text as an integer and sets Value from it (clamped as Value clamps), then takes
+		/// the result as the unmodified value.
+		/// </summary>
+		public void DPSetValue(string value)
+		{
+			Value = int.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+			_dpValue = Value;
+		}
+		#endregion	// DPSetValue
+
+		#region IsModified
+		/// <summary>
+		/// Whether Value differs from the value last set by DPSetValue or DPClearControl.
+		/// </summary>
+		public bool IsModified()
+		{
+			return Value != _dpValue;
+		}
+		#endregion	// IsModified
 
 		#region Resources
 

@@ -465,37 +465,37 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// CMPoint
 			// red gain
 			parameters[ProjectorCommand.RedGain] =
-				new ParameterInfo(CommandCategory.CmPoint, 
+				new ParameterInfo(CommandCategory.LiftsAndGains, 
 					ProjectorCommand.RedGain, typeof(Int32), 
 					"Red gain", 0, 200, 100,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// green gain
 			parameters[ProjectorCommand.GreenGain] =
-				new ParameterInfo(CommandCategory.CmPoint, 
+				new ParameterInfo(CommandCategory.LiftsAndGains, 
 					ProjectorCommand.GreenGain, typeof(Int32), 
 					"Green gain", 0, 200, 100,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// blue gain
 			parameters[ProjectorCommand.BlueGain] =
-				new ParameterInfo(CommandCategory.CmPoint, 
+				new ParameterInfo(CommandCategory.LiftsAndGains, 
 					ProjectorCommand.BlueGain, typeof(Int32), 
 					"Blue gain", 0, 200, 100,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// red lift
 			parameters[ProjectorCommand.RedLift] =
-				new ParameterInfo(CommandCategory.CmPoint, 
+				new ParameterInfo(CommandCategory.LiftsAndGains, 
 					ProjectorCommand.RedLift, typeof(Int32), 
 					"Red lift", 0, 200, 100,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// green lift
 			parameters[ProjectorCommand.GreenLift] =
-				new ParameterInfo(CommandCategory.CmPoint, 
+				new ParameterInfo(CommandCategory.LiftsAndGains, 
 					ProjectorCommand.GreenLift, typeof(Int32), 
 					"Green lift", 0, 200, 100,
 					ParameterFlags.Get | ParameterFlags.Preset);
 			// blue lift
 			parameters[ProjectorCommand.BlueLift] =
-				new ParameterInfo(CommandCategory.CmPoint, 
+				new ParameterInfo(CommandCategory.LiftsAndGains, 
 					ProjectorCommand.BlueLift, typeof(Int32), 
 					"Blue lift", 0, 200, 100,
 					ParameterFlags.Get | ParameterFlags.Preset);
@@ -1015,80 +1015,80 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// setup
 			// orientation
 			parameters[ProjectorCommand.Orientation] =
-				new ParameterInfo(CommandCategory.Installation, 
+				new ParameterInfo(CommandCategory.Setup, 
 					ProjectorCommand.Orientation, typeof(Orientation), 
 					"Orientation", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 
 			// SetupMenu
 			// LogoMode
 			parameters[ProjectorCommand.StartupLogo] =
-				new ParameterInfo(CommandCategory.Installation,
+				new ParameterInfo(CommandCategory.Setup,
 					ProjectorCommand.StartupLogo, typeof(StartupLogo),
 					"Startup Logo",
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// blank
 			parameters[ProjectorCommand.BlankScreen] =
-				new ParameterInfo(CommandCategory.Installation,
+				new ParameterInfo(CommandCategory.Setup,
 					ProjectorCommand.BlankScreen, typeof(BlankScreen1),
 					"Blank Screen",
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// trigger1
 			parameters[ProjectorCommand.Trigger1] =
-				new ParameterInfo(CommandCategory.Installation,
+				new ParameterInfo(CommandCategory.Setup,
 					ProjectorCommand.Trigger1, typeof(Trigger),
 					"Trigger 1",
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// trigger2
 			parameters[ProjectorCommand.Trigger2] =
-				new ParameterInfo(CommandCategory.Installation,
+				new ParameterInfo(CommandCategory.Setup,
 					ProjectorCommand.Trigger2, typeof(Trigger),
 					"Trigger 2",
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//auto source
 			parameters[ProjectorCommand.AutoSource] =
-				new ParameterInfo(CommandCategory.Installation,
+				new ParameterInfo(CommandCategory.Setup,
 					ProjectorCommand.AutoSource,
 					typeof(Boolean), "Auto Source",
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// screen setting
 			parameters[ProjectorCommand.ScreenSetting] =
-				new ParameterInfo(CommandCategory.Installation,
+				new ParameterInfo(CommandCategory.Setup,
 					ProjectorCommand.ScreenSetting, typeof(ScreenSetting1),
 					"Screen setting", ParameterFlags.Get | ParameterFlags.Preset);
 			// high altitude mode
 			parameters[ProjectorCommand.HighAltitude] =
-				new ParameterInfo(CommandCategory.Installation,
+				new ParameterInfo(CommandCategory.Setup,
 					ProjectorCommand.HighAltitude, typeof(Altitude2),
 					"High Altitude",
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//standby power
 			parameters[ProjectorCommand.StandbyPower] =
-				new ParameterInfo(CommandCategory.Installation,
+				new ParameterInfo(CommandCategory.Setup,
 					ProjectorCommand.StandbyPower, typeof(StandbyPower),
 					"Standby power", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//standby period
 			parameters[ProjectorCommand.StandbyPeriod] =
-				new ParameterInfo(CommandCategory.Installation, 
+				new ParameterInfo(CommandCategory.Setup, 
 					ProjectorCommand.StandbyPeriod, typeof(StandbyPeriod),
 					"Standby period", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//instant startup
 			parameters[ProjectorCommand.InstantStartup] =
-				new ParameterInfo(CommandCategory.Installation, 
+				new ParameterInfo(CommandCategory.Setup, 
 					ProjectorCommand.InstantStartup, typeof(Boolean),
 					"Instant startup", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//key backlight
 			parameters[ProjectorCommand.KeyBacklight] =
-				new ParameterInfo(CommandCategory.Installation, 
+				new ParameterInfo(CommandCategory.Setup, 
 					ProjectorCommand.KeyBacklight, typeof(Boolean),
 					"Key Backlight", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//smear reduction
 			parameters[ProjectorCommand.SmearReduction] =
-				new ParameterInfo(CommandCategory.Installation, 
+				new ParameterInfo(CommandCategory.Setup, 
 					ProjectorCommand.SmearReduction, typeof(SmearReduction),
 					"Smear reduction", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			//framerate
 			parameters[ProjectorCommand.Framerate] =
-				new ParameterInfo(CommandCategory.Installation, 
+				new ParameterInfo(CommandCategory.Setup, 
 					ProjectorCommand.Framerate, typeof(OutputFramerate),
 					"Output framerate", ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 				

@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new Point( 2, 125 );
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = ProjectorCommand.Trigger3Function;
+            this.paramBlankScreen.Parameter = ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new Size( 275, 28 );
             this.paramBlankScreen.TabIndex = 13;
             this.paramBlankScreen.ValueEnum = 0;
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramTrigger2.Indent3 = 248;
             this.paramTrigger2.Location = new Point( 2, 97 );
             this.paramTrigger2.Name = "paramTrigger2";
-            this.paramTrigger2.Parameter = ProjectorCommand.Trigger2Function;
+            this.paramTrigger2.Parameter = ProjectorCommand.Trigger2;
             this.paramTrigger2.Size = new Size( 275, 28 );
             this.paramTrigger2.TabIndex = 1;
             this.paramTrigger2.ValueEnum = 0;
@@ -76,7 +76,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new Point( 2, 69 );
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = ProjectorCommand.Trigger1Function;
+            this.paramTrigger1.Parameter = ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new Size( 275, 28 );
             this.paramTrigger1.TabIndex = 10;
             this.paramTrigger1.ValueEnum = 0;
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramSharpness.Location = new Point( 2, 44 );
             this.paramSharpness.Name = "paramSharpness";
             this.paramSharpness.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            this.paramSharpness.Parameter = ProjectorCommand.RequestImageSharpness;
+            this.paramSharpness.Parameter = ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new Size( 275, 51 );
             this.paramSharpness.TabIndex = 1;
             this.paramSharpness.ValueEnum = 0;
@@ -248,7 +248,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new Point( 2, 46 );
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = ProjectorCommand.SavedState;
+            this.paramMemoryPreset.Parameter = ProjectorCommand.LoadSetting;
             this.paramMemoryPreset.Size = new Size( 275, 40 );
             this.paramMemoryPreset.TabIndex = 2;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -296,7 +296,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramHotkey3.Indent3 = 248;
             this.paramHotkey3.Location = new Point( 2, 93 );
             this.paramHotkey3.Name = "paramHotkey3";
-            this.paramHotkey3.Parameter = ProjectorCommand.Key3;
+            this.paramHotkey3.Parameter = ProjectorCommand.Hotkey3;
             this.paramHotkey3.Size = new Size( 275, 26 );
             this.paramHotkey3.TabIndex = 12;
             this.paramHotkey3.ValueEnum = 0;
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramHotkey2.Indent3 = 248;
             this.paramHotkey2.Location = new Point( 2, 67 );
             this.paramHotkey2.Name = "paramHotkey2";
-            this.paramHotkey2.Parameter = ProjectorCommand.Key2;
+            this.paramHotkey2.Parameter = ProjectorCommand.Hotkey2;
             this.paramHotkey2.Size = new Size( 275, 26 );
             this.paramHotkey2.TabIndex = 12;
             this.paramHotkey2.ValueEnum = 0;
@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramHotkey1.Indent3 = 248;
             this.paramHotkey1.Location = new Point( 2, 41 );
             this.paramHotkey1.Name = "paramHotkey1";
-            this.paramHotkey1.Parameter = ProjectorCommand.Key1;
+            this.paramHotkey1.Parameter = ProjectorCommand.Hotkey1;
             this.paramHotkey1.Size = new Size( 275, 26 );
             this.paramHotkey1.TabIndex = 12;
             this.paramHotkey1.ValueEnum = 0;
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param3DSyncRefStatus.Location = new Point( 2, 251 );
             this.param3DSyncRefStatus.MultiLineHeight = 23;
             this.param3DSyncRefStatus.Name = "param3DSyncRefStatus";
-            this.param3DSyncRefStatus.Parameter = ProjectorCommand.SyncRefStatusValue;
+            this.param3DSyncRefStatus.Parameter = ProjectorCommand.Sync3DRef2;
             this.param3DSyncRefStatus.Size = new Size( 275, 32 );
             this.param3DSyncRefStatus.TabIndex = 13;
             this.param3DSyncRefStatus.TextFont = new Font( "Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0 );
@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param3DSyncDelay.Location = new Point( 2, 204 );
             this.param3DSyncDelay.Name = "param3DSyncDelay";
             this.param3DSyncDelay.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            this.param3DSyncDelay.Parameter = ProjectorCommand.SyncDelayTime;
+            this.param3DSyncDelay.Parameter = ProjectorCommand.Sync3DOffset;
             this.param3DSyncDelay.Size = new Size( 275, 47 );
             this.param3DSyncDelay.TabIndex = 6;
             this.param3DSyncDelay.ValueEnum = 0;
@@ -399,7 +399,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param3DEmitterOutControl.Indent3 = 248;
             this.param3DEmitterOutControl.Location = new Point( 2, 168 );
             this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            this.param3DEmitterOutControl.Parameter = ProjectorCommand.EmitterOutControl;
+            this.param3DEmitterOutControl.Parameter = ProjectorCommand.SyncRef3D;
             this.param3DEmitterOutControl.Size = new Size( 275, 36 );
             this.param3DEmitterOutControl.TabIndex = 7;
             this.param3DEmitterOutControl.ValueEnum = 0;
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param3DEyeSwap.Indent3 = 248;
             this.param3DEyeSwap.Location = new Point( 2, 142 );
             this.param3DEyeSwap.Name = "param3DEyeSwap";
-            this.param3DEyeSwap.Parameter = ProjectorCommand.EyeSwapMode;
+            this.param3DEyeSwap.Parameter = ProjectorCommand.Dominance3D;
             this.param3DEyeSwap.Size = new Size( 275, 26 );
             this.param3DEyeSwap.TabIndex = 5;
             this.param3DEyeSwap.ValueEnum = 0;
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new Point( 2, 116 );
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = ProjectorCommand.DarkTimeMode;
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new Size( 275, 26 );
             this.param3DDarktime.TabIndex = 4;
             this.param3DDarktime.ValueEnum = 0;
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new Point( 2, 41 );
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = ProjectorCommand.ThreeDFormat;
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
             this.param3DFormat.Size = new Size( 275, 43 );
             this.param3DFormat.TabIndex = 2;
             this.param3DFormat.ValueEnum = 0;
@@ -543,7 +543,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new Point( 2, 41 );
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = ProjectorCommand.ColorMax;
+            this.paramColorMax.Parameter = ProjectorCommand.FunctionFilter;
             this.paramColorMax.Size = new Size( 275, 35 );
             this.paramColorMax.TabIndex = 1;
             this.paramColorMax.ValueEnum = 0;
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramDigitalScan.Location = new Point( 2, 215 );
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            this.paramDigitalScan.Parameter = ProjectorCommand.DigitalScan;
+            this.paramDigitalScan.Parameter = ProjectorCommand.Digital_shift;
             this.paramDigitalScan.Size = new Size( 275, 40 );
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;
@@ -719,7 +719,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new Point( 2, 68 );
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = ProjectorCommand.ImageOverscan;
+            this.paramOverscan.Parameter = ProjectorCommand.Overscan;
             this.paramOverscan.Size = new Size( 275, 35 );
             this.paramOverscan.TabIndex = 12;
             this.paramOverscan.ValueEnum = 0;
@@ -731,7 +731,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new Point( 2, 41 );
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = ProjectorCommand.ImageAspectRatio;
+            this.paramAspectRatio.Parameter = ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new Size( 275, 27 );
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.ValueEnum = 0;

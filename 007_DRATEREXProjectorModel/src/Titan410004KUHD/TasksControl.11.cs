@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBStartR.Name = "paramEBStartR";
 			this.paramEBStartR.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBStartR.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBStartR.Parameter = (ProjectorCommand)EB_WIDTH_OFF;
+			this.paramEBStartR.Parameter = ProjectorCommand.BluRightHsw;
 			this.paramEBStartR.Size = new Size(275, 43);
 			this.paramEBStartR.TabIndex = 19;
 			this.paramEBStartR.ValueEnum = 0;
@@ -146,7 +146,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBStartL.Name = "paramEBStartL";
 			this.paramEBStartL.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBStartL.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBStartL.Parameter = (ProjectorCommand)198;
+			this.paramEBStartL.Parameter = ProjectorCommand.BluLeftHsw;
 			this.paramEBStartL.Size = new Size(275, 43);
 			this.paramEBStartL.TabIndex = 18;
 			this.paramEBStartL.ValueEnum = 0;
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBStartB.Name = "paramEBStartB";
 			this.paramEBStartB.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBStartB.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBStartB.Parameter = (ProjectorCommand)201;
+			this.paramEBStartB.Parameter = ProjectorCommand.BluBottomVsw;
 			this.paramEBStartB.Size = new Size(275, 43);
 			this.paramEBStartB.TabIndex = 17;
 			this.paramEBStartB.ValueEnum = 0;
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBStartT.Name = "paramEBStartT";
 			this.paramEBStartT.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBStartT.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBStartT.Parameter = (ProjectorCommand)TCGDMX_MINIMUM;
+			this.paramEBStartT.Parameter = ProjectorCommand.BluTopVsw;
 			this.paramEBStartT.Size = new Size(275, 43);
 			this.paramEBStartT.TabIndex = 16;
 			this.paramEBStartT.ValueEnum = 0;
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBBLUBlue.Name = "paramEBBLUBlue";
 			this.paramEBBLUBlue.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBBLUBlue.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBBLUBlue.Parameter = (ProjectorCommand)211;
+			this.paramEBBLUBlue.Parameter = ProjectorCommand.EbBlueGainColor;
 			this.paramEBBLUBlue.Size = new Size(275, 43);
 			this.paramEBBLUBlue.TabIndex = 14;
 			this.paramEBBLUBlue.ValueEnum = 0;
@@ -263,7 +263,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBBLUGreen.Name = "paramEBBLUGreen";
 			this.paramEBBLUGreen.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBBLUGreen.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBBLUGreen.Parameter = (ProjectorCommand)210;
+			this.paramEBBLUGreen.Parameter = ProjectorCommand.EbGreenGainColor;
 			this.paramEBBLUGreen.Size = new Size(275, 43);
 			this.paramEBBLUGreen.TabIndex = 16;
 			this.paramEBBLUGreen.ValueEnum = 0;
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBBLURed.Name = "paramEBBLURed";
 			this.paramEBBLURed.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBBLURed.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBBLURed.Parameter = (ProjectorCommand)209;
+			this.paramEBBLURed.Parameter = ProjectorCommand.EbRedGainColor;
 			this.paramEBBLURed.Size = new Size(275, 43);
 			this.paramEBBLURed.TabIndex = 15;
 			this.paramEBBLURed.ValueEnum = 0;
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBBLUR.Name = "paramEBBLUR";
 			this.paramEBBLUR.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBBLUR.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBBLUR.Parameter = (ProjectorCommand)213;
+			this.paramEBBLUR.Parameter = ProjectorCommand.EbBluRightHsw;
 			this.paramEBBLUR.Size = new Size(275, 43);
 			this.paramEBBLUR.TabIndex = 9;
 			this.paramEBBLUR.ValueEnum = 0;
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBBLUL.Name = "paramEBBLUL";
 			this.paramEBBLUL.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBBLUL.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBBLUL.Parameter = (ProjectorCommand)212;
+			this.paramEBBLUL.Parameter = ProjectorCommand.EbBluLeftHsw;
 			this.paramEBBLUL.Size = new Size(275, 43);
 			this.paramEBBLUL.TabIndex = 8;
 			this.paramEBBLUL.ValueEnum = 0;
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBBLUB.Name = "paramEBBLUB";
 			this.paramEBBLUB.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBBLUB.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBBLUB.Parameter = (ProjectorCommand)221;
+			this.paramEBBLUB.Parameter = ProjectorCommand.EbBluBottomVsw;
 			this.paramEBBLUB.Size = new Size(275, 43);
 			this.paramEBBLUB.TabIndex = 7;
 			this.paramEBBLUB.ValueEnum = 0;
@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBBLUT.Name = "paramEBBLUT";
 			this.paramEBBLUT.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBBLUT.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBBLUT.Parameter = (ProjectorCommand)218;
+			this.paramEBBLUT.Parameter = ProjectorCommand.EbBluTopVsw;
 			this.paramEBBLUT.Size = new Size(275, 43);
 			this.paramEBBLUT.TabIndex = 6;
 			this.paramEBBLUT.ValueEnum = 0;
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBWidthR.Name = "paramEBWidthR";
 			this.paramEBWidthR.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBWidthR.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBWidthR.Parameter = (ProjectorCommand)217;
+			this.paramEBWidthR.Parameter = ProjectorCommand.EbRightHsw;
 			this.paramEBWidthR.Size = new Size(275, 43);
 			this.paramEBWidthR.TabIndex = 19;
 			this.paramEBWidthR.ValueEnum = 0;
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBWidthL.Name = "paramEBWidthL";
 			this.paramEBWidthL.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBWidthL.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBWidthL.Parameter = (ProjectorCommand)216;
+			this.paramEBWidthL.Parameter = ProjectorCommand.EbLeftHsw;
 			this.paramEBWidthL.Size = new Size(275, 43);
 			this.paramEBWidthL.TabIndex = 18;
 			this.paramEBWidthL.ValueEnum = 0;
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBWidthB.Name = "paramEBWidthB";
 			this.paramEBWidthB.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBWidthB.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBWidthB.Parameter = (ProjectorCommand)215;
+			this.paramEBWidthB.Parameter = ProjectorCommand.EbBottomVsw;
 			this.paramEBWidthB.Size = new Size(275, 43);
 			this.paramEBWidthB.TabIndex = 17;
 			this.paramEBWidthB.ValueEnum = 0;
@@ -461,7 +461,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBWidthT.Name = "paramEBWidthT";
 			this.paramEBWidthT.NUDIncrement = new decimal(new int[] {1,0,0,0});
 			this.paramEBWidthT.Padding = new Padding(0, 8, 0, 0);
-			this.paramEBWidthT.Parameter = (ProjectorCommand)214;
+			this.paramEBWidthT.Parameter = ProjectorCommand.EbTopVsw;
 			this.paramEBWidthT.Size = new Size(275, 43);
 			this.paramEBWidthT.TabIndex = 16;
 			this.paramEBWidthT.ValueEnum = 0;
@@ -493,7 +493,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBAlignPattern.Indent2 = 0;
 			this.paramEBAlignPattern.Location = new Point(2, 69);
 			this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-			this.paramEBAlignPattern.Parameter = (ProjectorCommand)207;
+			this.paramEBAlignPattern.Parameter = ProjectorCommand.EB_Pattern;
 			this.paramEBAlignPattern.Size = new Size(275, 23);
 			this.paramEBAlignPattern.TabIndex = 2;
 			this.paramEBAlignPattern.ValueEnum = 0;
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramEBStatus.Indent2 = 0;
 			this.paramEBStatus.Location = new Point(2, 46);
 			this.paramEBStatus.Name = "paramEBStatus";
-			this.paramEBStatus.Parameter = (ProjectorCommand)206;
+			this.paramEBStatus.Parameter = ProjectorCommand.EbEnabled;
 			this.paramEBStatus.Size = new Size(275, 23);
 			this.paramEBStatus.TabIndex = 58;
 			this.paramEBStatus.ValueEnum = 0;
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramPIPPosition.Indent3 = 245;
 			this.paramPIPPosition.Location = new Point(2, 96);
 			this.paramPIPPosition.Name = "paramPIPPosition";
-			this.paramPIPPosition.Parameter = (ProjectorCommand)244;
+			this.paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
 			this.paramPIPPosition.Size = new Size(275, 30);
 			this.paramPIPPosition.TabIndex = 3;
 			this.paramPIPPosition.ValueEnum = 0;
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramPIPInput.Indent3 = 245;
 			this.paramPIPInput.Location = new Point(2, 66);
 			this.paramPIPInput.Name = "paramPIPInput";
-			this.paramPIPInput.Parameter = (ProjectorCommand)241;
+			this.paramPIPInput.Parameter = ProjectorCommand.PipSource;
 			this.paramPIPInput.Size = new Size(275, 30);
 			this.paramPIPInput.TabIndex = 2;
 			this.paramPIPInput.ValueEnum = 0;
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramPIPMode.Indent2 = 0;
 			this.paramPIPMode.Location = new Point(2, 40);
 			this.paramPIPMode.Name = "paramPIPMode";
-			this.paramPIPMode.Parameter = (ProjectorCommand)242;
+			this.paramPIPMode.Parameter = ProjectorCommand.PipEnable;
 			this.paramPIPMode.Size = new Size(275, 26);
 			this.paramPIPMode.TabIndex = 1;
 			this.paramPIPMode.ValueEnum = 0;
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedule2OffTime.Indent2 = 130;
 			this.paramSchedule2OffTime.Location = new Point(2, 472);
 			this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-			this.paramSchedule2OffTime.Parameter = (ProjectorCommand)520;
+			this.paramSchedule2OffTime.Parameter = ProjectorCommand.OffTime2;
 			this.paramSchedule2OffTime.Size = new Size(275, 27);
 			this.paramSchedule2OffTime.TabIndex = 28;
 			this.paramSchedule2OffTime.ValueEnum = 0;
@@ -680,7 +680,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedule2OffDay.Indent2 = 130;
 			this.paramSchedule2OffDay.Location = new Point(2, 435);
 			this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-			this.paramSchedule2OffDay.Parameter = (ProjectorCommand)519;
+			this.paramSchedule2OffDay.Parameter = ProjectorCommand.OffDay2;
 			this.paramSchedule2OffDay.Size = new Size(275, 37);
 			this.paramSchedule2OffDay.TabIndex = 32;
 			this.paramSchedule2OffDay.ValueEnum = 0;
@@ -693,7 +693,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedule2OnTime.Indent2 = 130;
 			this.paramSchedule2OnTime.Location = new Point(2, 408);
 			this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-			this.paramSchedule2OnTime.Parameter = (ProjectorCommand)518;
+			this.paramSchedule2OnTime.Parameter = ProjectorCommand.OnTime2;
 			this.paramSchedule2OnTime.Size = new Size(275, 27);
 			this.paramSchedule2OnTime.TabIndex = 27;
 			this.paramSchedule2OnTime.ValueEnum = 0;
@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedule2OnDay.Indent2 = 130;
 			this.paramSchedule2OnDay.Location = new Point(2, 371);
 			this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-			this.paramSchedule2OnDay.Parameter = (ProjectorCommand)517;
+			this.paramSchedule2OnDay.Parameter = ProjectorCommand.OnDay2;
 			this.paramSchedule2OnDay.Size = new Size(275, 37);
 			this.paramSchedule2OnDay.TabIndex = 31;
 			this.paramSchedule2OnDay.ValueEnum = 0;
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedule1OffTime.Indent2 = 130;
 			this.paramSchedule1OffTime.Location = new Point(2, 304);
 			this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-			this.paramSchedule1OffTime.Parameter = (ProjectorCommand)516;
+			this.paramSchedule1OffTime.Parameter = ProjectorCommand.OffTime;
 			this.paramSchedule1OffTime.Size = new Size(275, 35);
 			this.paramSchedule1OffTime.TabIndex = 26;
 			this.paramSchedule1OffTime.ValueEnum = 0;
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedule1OffDay.Indent2 = 130;
 			this.paramSchedule1OffDay.Location = new Point(2, 267);
 			this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-			this.paramSchedule1OffDay.Parameter = (ProjectorCommand)515;
+			this.paramSchedule1OffDay.Parameter = ProjectorCommand.OffDay;
 			this.paramSchedule1OffDay.Size = new Size(275, 37);
 			this.paramSchedule1OffDay.TabIndex = 30;
 			this.paramSchedule1OffDay.ValueEnum = 0;
@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedule1OnTime.Indent2 = 130;
 			this.paramSchedule1OnTime.Location = new Point(2, 240);
 			this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-			this.paramSchedule1OnTime.Parameter = (ProjectorCommand)514;
+			this.paramSchedule1OnTime.Parameter = ProjectorCommand.OnTime;
 			this.paramSchedule1OnTime.Size = new Size(275, 27);
 			this.paramSchedule1OnTime.TabIndex = 25;
 			this.paramSchedule1OnTime.ValueEnum = 0;
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedule1OnDay.Indent2 = 130;
 			this.paramSchedule1OnDay.Location = new Point(2, 203);
 			this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-			this.paramSchedule1OnDay.Parameter = (ProjectorCommand)513;
+			this.paramSchedule1OnDay.Parameter = ProjectorCommand.OnDay;
 			this.paramSchedule1OnDay.Size = new Size(275, 37);
 			this.paramSchedule1OnDay.TabIndex = 29;
 			this.paramSchedule1OnDay.ValueEnum = 0;
@@ -806,7 +806,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramSchedulePower.Indent2 = 0;
 			this.paramSchedulePower.Location = new Point(2, 135);
 			this.paramSchedulePower.Name = "paramSchedulePower";
-			this.paramSchedulePower.Parameter = (ProjectorCommand)512;
+			this.paramSchedulePower.Parameter = ProjectorCommand.SchedulePower;
 			this.paramSchedulePower.Size = new Size(275, 36);
 			this.paramSchedulePower.TabIndex = 34;
 			this.paramSchedulePower.ValueEnum = 0;
@@ -837,7 +837,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramAutoPowerOff.Indent2 = 0;
 			this.paramAutoPowerOff.Location = new Point(2, 67);
 			this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-			this.paramAutoPowerOff.Parameter = (ProjectorCommand)327;
+			this.paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOff;
 			this.paramAutoPowerOff.Size = new Size(275, 36);
 			this.paramAutoPowerOff.TabIndex = 19;
 			this.paramAutoPowerOff.ValueEnum = 0;
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramAutoPowerOn.Indent2 = 0;
 			this.paramAutoPowerOn.Location = new Point(2, 41);
 			this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-			this.paramAutoPowerOn.Parameter = (ProjectorCommand)328;
+			this.paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOn;
 			this.paramAutoPowerOn.Size = new Size(275, 26);
 			this.paramAutoPowerOn.TabIndex = 18;
 			this.paramAutoPowerOn.ValueEnum = 0;
@@ -931,7 +931,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new Point(2, 176);
 			this.paramTestPattern.Name = "paramTestPattern";
-			this.paramTestPattern.Parameter = (ProjectorCommand)11;
+			this.paramTestPattern.Parameter = ProjectorCommand.TestPattern;
 			this.paramTestPattern.Size = new Size(275, 32);
 			this.paramTestPattern.TabIndex = 2;
 			this.paramTestPattern.ValueEnum = 0;
@@ -1037,7 +1037,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramMubcRefreshTime.Location = new Point(2, 432);
 			this.paramMubcRefreshTime.Name = "paramMubcRefreshTime";
 			this.paramMubcRefreshTime.NUDIncrement = new decimal(new int[] {1,0,0,0});
-			this.paramMubcRefreshTime.Parameter = (ProjectorCommand)573;
+			this.paramMubcRefreshTime.Parameter = ProjectorCommand.MubcRefreshTime;
 			this.paramMubcRefreshTime.Size = new Size(275, 44);
 			this.paramMubcRefreshTime.TabIndex = 0;
 			this.paramMubcRefreshTime.ValueEnum = 0;
@@ -1052,7 +1052,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramMubcGroup.Location = new Point(2, 385);
 			this.paramMubcGroup.Name = "paramMubcGroup";
 			this.paramMubcGroup.NUDIncrement = new decimal(new int[] {1,0,0,0});
-			this.paramMubcGroup.Parameter = (ProjectorCommand)572;
+			this.paramMubcGroup.Parameter = ProjectorCommand.MubcGroup;
 			this.paramMubcGroup.Size = new Size(275, 47);
 			this.paramMubcGroup.TabIndex = 13;
 			this.paramMubcGroup.ValueEnum = 0;
@@ -1067,7 +1067,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramMubcEnable.Indent3 = 245;
 			this.paramMubcEnable.Location = new Point(2, 341);
 			this.paramMubcEnable.Name = "paramMubcEnable";
-			this.paramMubcEnable.Parameter = (ProjectorCommand)571;
+			this.paramMubcEnable.Parameter = ProjectorCommand.MubcEnable;
 			this.paramMubcEnable.Size = new Size(275, 44);
 			this.paramMubcEnable.TabIndex = 2;
 			this.paramMubcEnable.ValueEnum = 0;
@@ -1117,7 +1117,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramLaserHours.Location = new Point(2, 251);
 			this.paramLaserHours.MultiLineHeight = 23;
 			this.paramLaserHours.Name = "paramLaserHours";
-			this.paramLaserHours.Parameter = (ProjectorCommand)112;
+			this.paramLaserHours.Parameter = ProjectorCommand.LaserHours;
 			this.paramLaserHours.Size = new Size(275, 32);
 			this.paramLaserHours.TabIndex = 3;
 			this.paramLaserHours.TabStop = false;
@@ -1152,7 +1152,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramConstantBrightnessTarget.Location = new Point(2, 178);
 			this.paramConstantBrightnessTarget.Name = "paramConstantBrightnessTarget";
 			this.paramConstantBrightnessTarget.NUDIncrement = new decimal(new int[] {1,0,0,0});
-			this.paramConstantBrightnessTarget.Parameter = (ProjectorCommand)569;
+			this.paramConstantBrightnessTarget.Parameter = ProjectorCommand.ConstantBrightnessTarget;
 			this.paramConstantBrightnessTarget.Size = new Size(275, 47);
 			this.paramConstantBrightnessTarget.TabIndex = 13;
 			this.paramConstantBrightnessTarget.ValueEnum = 0;
@@ -1167,7 +1167,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramConstantBrightnessState.Location = new Point(2, 146);
 			this.paramConstantBrightnessState.MultiLineHeight = 23;
 			this.paramConstantBrightnessState.Name = "paramConstantBrightnessState";
-			this.paramConstantBrightnessState.Parameter = (ProjectorCommand)570;
+			this.paramConstantBrightnessState.Parameter = ProjectorCommand.ConstantBrightnessState;
 			this.paramConstantBrightnessState.Size = new Size(275, 32);
 			this.paramConstantBrightnessState.TabIndex = 13;
 			this.paramConstantBrightnessState.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1181,7 +1181,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramConstantBrightness.Indent2 = 0;
 			this.paramConstantBrightness.Location = new Point(2, 118);
 			this.paramConstantBrightness.Name = "paramConstantBrightness";
-			this.paramConstantBrightness.Parameter = (ProjectorCommand)568;
+			this.paramConstantBrightness.Parameter = ProjectorCommand.ConstantBrightness;
 			this.paramConstantBrightness.Size = new Size(275, 28);
 			this.paramConstantBrightness.TabIndex = 13;
 			this.paramConstantBrightness.ValueEnum = 0;

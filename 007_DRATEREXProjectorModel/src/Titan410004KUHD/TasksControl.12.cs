@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.GETVGASyncLevel;
+			this.paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Sync_Level;
 			this.paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
 			this.paramVGASyncLevel.TabIndex = 21;
 			this.paramVGASyncLevel.ValueEnum = 0;
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.GETVGATracking;
+			this.paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.TrackingAdjust;
 			this.paramVGATracking.Size = new System.Drawing.Size(275, 44);
 			this.paramVGATracking.TabIndex = 1;
 			this.paramVGATracking.ValueEnum = 0;
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.GETVGAPhase;
+			this.paramVGAPhase.Parameter = DRATEREX.Tools.ProjectorCommand.VGAPhase;
 			this.paramVGAPhase.Size = new System.Drawing.Size(275, 44);
 			this.paramVGAPhase.TabIndex = 0;
 			this.paramVGAPhase.ValueEnum = 0;
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
 			this.paramLaserPowerInfo.MultiLineHeight = 23;
 			this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-			this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GETLaserPowerInfo;
+			this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.SensorLaserPower;
 			this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
 			this.paramLaserPowerInfo.TabIndex = 26;
 			this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
 			this.paramAltitudeInfo.MultiLineHeight = 23;
 			this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-			this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GETAltitudeInfo;
+			this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.SensorSensorAltitude;
 			this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
 			this.paramAltitudeInfo.TabIndex = 25;
 			this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -215,7 +215,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
 			this.paramACVoltage.MultiLineHeight = 23;
 			this.paramACVoltage.Name = "paramACVoltage";
-			this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.GETACVoltage;
+			this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
 			this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
 			this.paramACVoltage.TabIndex = 19;
 			this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
 			this.paramAtmosPressure.MultiLineHeight = 23;
 			this.paramAtmosPressure.Name = "paramAtmosPressure";
-			this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.GETAtomosphericPressure;
+			this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.SensorPressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.MultiLineHeight = 23;
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.GETAtomosphericAltitude;
+			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.SensorAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -344,7 +344,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorWBBlue;
+			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceBlue;
 			this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBBlue.TabIndex = 57;
 			this.paramColorWBBlue.ValueEnum = 0;
@@ -363,7 +363,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorWBGreen;
+			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceGreen;
 			this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBGreen.TabIndex = 56;
 			this.paramColorWBGreen.ValueEnum = 0;
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorWBRed;
+			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceRed;
 			this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
 			this.paramColorWBRed.TabIndex = 55;
 			this.paramColorWBRed.ValueEnum = 0;
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorYellowGain;
+			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.EmYellowGain;
 			this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowGain.TabIndex = 57;
 			this.paramColorYellowGain.ValueEnum = 0;
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorYellowSaturation;
+			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.EmYellowSat;
 			this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowSaturation.TabIndex = 56;
 			this.paramColorYellowSaturation.ValueEnum = 0;
@@ -455,7 +455,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorYellowHue;
+			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.EmYellowHue;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorMagentaGain;
+			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.EmMagentaGain;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorMagentaSaturation;
+			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.EmMagentaSat;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorMagentaHue;
+			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.EmMagentaHue;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorCyanGain;
+			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.EmCyanGain;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorCyanSaturation;
+			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.EmCyanSat;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorCyanHue;
+			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.EmCyanHue;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;
@@ -636,7 +636,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorBlueGain;
+			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.EmBlueGain;
 			this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueGain.TabIndex = 57;
 			this.paramColorBlueGain.ValueEnum = 0;
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorBlueSaturation;
+			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.EmBlueSat;
 			this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueSaturation.TabIndex = 56;
 			this.paramColorBlueSaturation.ValueEnum = 0;
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorBlueHue;
+			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.EmBlueHue;
 			this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorBlueHue.TabIndex = 55;
 			this.paramColorBlueHue.ValueEnum = 0;
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorGreenGain;
+			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.EmGreenGain;
 			this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenGain.TabIndex = 57;
 			this.paramColorGreenGain.ValueEnum = 0;
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorGreenSaturation;
+			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.EmGreenSat;
 			this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenSaturation.TabIndex = 56;
 			this.paramColorGreenSaturation.ValueEnum = 0;
@@ -747,7 +747,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorGreenHue;
+			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.EmGreenHue;
 			this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorGreenHue.TabIndex = 55;
 			this.paramColorGreenHue.ValueEnum = 0;
@@ -782,7 +782,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorRedGain;
+			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.EmRedGain;
 			this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedGain.TabIndex = 57;
 			this.paramColorRedGain.ValueEnum = 0;
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorRedSaturation;
+			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.EmRedSat;
 			this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedSaturation.TabIndex = 56;
 			this.paramColorRedSaturation.ValueEnum = 0;
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.SETColorRedHue;
+			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.EmRedHue;
 			this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
 			this.paramColorRedHue.TabIndex = 55;
 			this.paramColorRedHue.ValueEnum = 0;
@@ -833,7 +833,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramAutoTestPattern.Indent2 = 0;
 			this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
 			this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-			this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.SETAutoTestPattern;
+			this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EmAutoTestPattern;
 			this.paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
 			this.paramAutoTestPattern.TabIndex = 61;
 			this.paramAutoTestPattern.ValueEnum = 0;
@@ -917,7 +917,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETParamBlueGain;
+			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new System.Drawing.Size(279, 45);
 			this.paramBlueGain.TabIndex = 24;
 			this.paramBlueGain.ValueEnum = 0;
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETParamGreenGain;
+			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new System.Drawing.Size(279, 35);
 			this.paramGreenGain.TabIndex = 23;
 			this.paramGreenGain.ValueEnum = 0;
@@ -955,7 +955,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.SETParamRedGain;
+			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new System.Drawing.Size(279, 35);
 			this.paramRedGain.TabIndex = 21;
 			this.paramRedGain.ValueEnum = 0;
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.SETParamBlueLift;
+			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
 			this.paramBlueLift.TabIndex = 20;
 			this.paramBlueLift.ValueEnum = 0;
@@ -1011,7 +1011,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.SETParamGreenLift;
+			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
 			this.paramGreenLift.TabIndex = 19;
 			this.paramGreenLift.ValueEnum = 0;
@@ -1030,7 +1030,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.SETParamRedLift;
+			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new System.Drawing.Size(279, 35);
 			this.paramRedLift.TabIndex = 18;
 			this.paramRedLift.ValueEnum = 0;
@@ -1110,7 +1110,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.SETInfraredCode;
+			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
 			this.paramInfraredCode.Size = new System.Drawing.Size(275, 44);
 			this.paramInfraredCode.TabIndex = 2;
 			this.paramInfraredCode.ValueEnum = 0;
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramInfraredEnable.Indent2 = 0;
 			this.paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
 			this.paramInfraredEnable.Name = "paramInfraredEnable";
-			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SETInfraredEnable;
+			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
 			this.paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
 			this.paramInfraredEnable.TabIndex = 1;
 			this.paramInfraredEnable.ValueEnum = 0;
@@ -1193,7 +1193,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
 			this.paramErrorCode.MultiLineHeight = 23;
 			this.paramErrorCode.Name = "paramErrorCode";
-			this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.GETErrorCode;
+			this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.SensorErrorCode;
 			this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
 			this.paramErrorCode.TabIndex = 27;
 			this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1208,7 +1208,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
 			this.paramErrorStatus.MultiLineHeight = 23;
 			this.paramErrorStatus.Name = "paramErrorStatus";
-			this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.GETErrorStatus;
+			this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.SensorErrorStatus;
 			this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
 			this.paramErrorStatus.TabIndex = 26;
 			this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1273,7 +1273,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-			this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.GETClockTimeZone;
+			this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
 			this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
 			this.paramClockTimeZone.TabIndex = 25;
 			this.paramClockTimeZone.ValueEnum = 0;
@@ -1286,7 +1286,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramClockTime.Indent2 = 130;
 			this.paramClockTime.Location = new System.Drawing.Point(2, 68);
 			this.paramClockTime.Name = "paramClockTime";
-			this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.GETClockTime;
+			this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.SystemTime;
 			this.paramClockTime.Size = new System.Drawing.Size(275, 27);
 			this.paramClockTime.TabIndex = 24;
 			this.paramClockTime.ValueEnum = 0;
@@ -1299,7 +1299,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramClockDate.Indent2 = 130;
 			this.paramClockDate.Location = new System.Drawing.Point(2, 41);
 			this.paramClockDate.Name = "paramClockDate";
-			this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.GETClockDate;
+			this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.SystemDate;
 			this.paramClockDate.Size = new System.Drawing.Size(275, 27);
 			this.paramClockDate.TabIndex = 23;
 			this.paramClockDate.ValueEnum = 0;

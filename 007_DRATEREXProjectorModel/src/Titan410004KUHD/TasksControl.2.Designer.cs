@@ -9,7 +9,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramLaserPower.Parameter = ProjectorCommand.LaserGainLevel;
+            this.paramLaserPower.Parameter = ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new global::System.Drawing.Size(275, 42);
             this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = 0;
@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new global::System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = ProjectorCommand.LaserGainMode;
+            this.paramLaserMode.Parameter = ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new global::System.Drawing.Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
             this.paramLaserMode.ValueEnum = 0;
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramEdidModeHdmi4.Indent3 = 248;
             this.paramEdidModeHdmi4.Location = new global::System.Drawing.Point(2, 119);
             this.paramEdidModeHdmi4.Name = "paramEdidModeHdmi4";
-            this.paramEdidModeHdmi4.Parameter = ProjectorCommand.EdidModeHdmi4;
+            this.paramEdidModeHdmi4.Parameter = ProjectorCommand.EdidModeHdmi3d2;
             this.paramEdidModeHdmi4.Size = new global::System.Drawing.Size(275, 26);
             this.paramEdidModeHdmi4.TabIndex = 12;
             this.paramEdidModeHdmi4.ValueEnum = 0;
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramEdidModeHdmi3.Indent3 = 248;
             this.paramEdidModeHdmi3.Location = new global::System.Drawing.Point(2, 93);
             this.paramEdidModeHdmi3.Name = "paramEdidModeHdmi3";
-            this.paramEdidModeHdmi3.Parameter = ProjectorCommand.EdidModeHdmi3;
+            this.paramEdidModeHdmi3.Parameter = ProjectorCommand.EdidModeHdmi3d;
             this.paramEdidModeHdmi3.Size = new global::System.Drawing.Size(275, 26);
             this.paramEdidModeHdmi3.TabIndex = 12;
             this.paramEdidModeHdmi3.ValueEnum = 0;
@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramEdidModeHdmi1.Indent3 = 248;
             this.paramEdidModeHdmi1.Location = new global::System.Drawing.Point(2, 41);
             this.paramEdidModeHdmi1.Name = "paramEdidModeHdmi1";
-            this.paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHDMI1;
+            this.paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHdmi;
             this.paramEdidModeHdmi1.Size = new global::System.Drawing.Size(275, 26);
             this.paramEdidModeHdmi1.TabIndex = 12;
             this.paramEdidModeHdmi1.ValueEnum = 0;
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramWaterPumpSpeed.Location = new global::System.Drawing.Point(2, 176);
             this.paramWaterPumpSpeed.MultiLineHeight = 23;
             this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-            this.paramWaterPumpSpeed.Parameter = ProjectorCommand.WaterPumpSpeed;
+            this.paramWaterPumpSpeed.Parameter = ProjectorCommand.SensorPumpSpeed;
             this.paramWaterPumpSpeed.Size = new global::System.Drawing.Size(275, 27);
             this.paramWaterPumpSpeed.TabIndex = 8;
             this.paramWaterPumpSpeed.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLaserBank2Temp.Location = new global::System.Drawing.Point(2, 149);
             this.paramLaserBank2Temp.MultiLineHeight = 23;
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = ProjectorCommand.RequestLaserBank2Temp;
+            this.paramLaserBank2Temp.Parameter = ProjectorCommand.SensorBank2;
             this.paramLaserBank2Temp.Size = new global::System.Drawing.Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLaserBank1Temp.Location = new global::System.Drawing.Point(2, 122);
             this.paramLaserBank1Temp.MultiLineHeight = 23;
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = ProjectorCommand.RequestLaserBank1Temp;
+            this.paramLaserBank1Temp.Parameter = ProjectorCommand.SensorBank1;
             this.paramLaserBank1Temp.Size = new global::System.Drawing.Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramDmdTemp.Location = new global::System.Drawing.Point(2, 95);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = ProjectorCommand.DMDTemp;
+            this.paramDmdTemp.Parameter = ProjectorCommand.SensorDmd;
             this.paramDmdTemp.Size = new global::System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramRadiatorInTemp.Location = new global::System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.MultiLineHeight = 23;
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = ProjectorCommand.RequestRadiatorInTemp;
+            this.paramRadiatorInTemp.Parameter = ProjectorCommand.SensorRadiatorIn;
             this.paramRadiatorInTemp.Size = new global::System.Drawing.Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramPowerInTemp.Location = new global::System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = ProjectorCommand.RequestPowerInTemp;
+            this.paramPowerInTemp.Parameter = ProjectorCommand.SensorPowerIn;
             this.paramPowerInTemp.Size = new global::System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramPixelClock.Location = new global::System.Drawing.Point(2, 297);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = ProjectorCommand.InformationHorizontalFrequencyClock;
+            this.paramPixelClock.Parameter = ProjectorCommand.Is_Pixel;
             this.paramPixelClock.Size = new global::System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramVRefresh.Location = new global::System.Drawing.Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = ProjectorCommand.InformationVerticalFrequency;
+            this.paramVRefresh.Parameter = ProjectorCommand.Is_VFreq;
             this.paramVRefresh.Size = new global::System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramHRefresh.Location = new global::System.Drawing.Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = ProjectorCommand.InformationHorizontalFrequency;
+            this.paramHRefresh.Parameter = ProjectorCommand.Is_HFreq;
             this.paramHRefresh.Size = new global::System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramSignalInfo.Location = new global::System.Drawing.Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = ProjectorCommand.InformationSourceDisplay;
+            this.paramSignalInfo.Parameter = ProjectorCommand.Is_Signal;
             this.paramSignalInfo.Size = new global::System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramTotalHours.Location = new global::System.Drawing.Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = ProjectorCommand.LampTotalHoursAmnt;
+            this.paramTotalHours.Parameter = ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new global::System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
@@ -422,7 +422,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramActiveSource.Location = new global::System.Drawing.Point(2, 95);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = ProjectorCommand.InformationSource;
+            this.paramActiveSource.Parameter = ProjectorCommand.Is_Input;
             this.paramActiveSource.Size = new global::System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramProjectorSerial.Location = new global::System.Drawing.Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = ProjectorCommand.SerialNumber;
+            this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new global::System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramProjectorModel.Location = new global::System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
+            this.paramProjectorModel.Parameter = ProjectorCommand.ProjectorId;
             this.paramProjectorModel.Size = new global::System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -618,7 +618,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new global::System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = ProjectorCommand.LensAC;
+            this.paramLensLock.Parameter = ProjectorCommand.LensLockEnable;
             this.paramLensLock.Size = new global::System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             this.paramLensLock.ValueEnum = 0;
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new global::System.Drawing.Point(2, 237);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = ProjectorCommand.LanAmxControl;
+            this.paramLanAmxControl.Parameter = ProjectorCommand.AmxControl;
             this.paramLanAmxControl.Size = new global::System.Drawing.Size(275, 22);
             this.paramLanAmxControl.TabIndex = 7;
             this.paramLanAmxControl.ValueEnum = 0;
@@ -830,7 +830,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new global::System.Drawing.Point(2, 215);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = ProjectorCommand.LanDHCP;
+            this.paramLanDHCP.Parameter = ProjectorCommand.DHCP;
             this.paramLanDHCP.Size = new global::System.Drawing.Size(275, 22);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -841,7 +841,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramStandbyPowerNetwork.Indent3 = 248;
             this.paramStandbyPowerNetwork.Location = new global::System.Drawing.Point(2, 181);
             this.paramStandbyPowerNetwork.Name = "paramStandbyPowerNetwork";
-            this.paramStandbyPowerNetwork.Parameter = ProjectorCommand.FunctionStandbyPowerNetwork;
+            this.paramStandbyPowerNetwork.Parameter = ProjectorCommand.StandbyPower;
             this.paramStandbyPowerNetwork.Size = new global::System.Drawing.Size(275, 34);
             this.paramStandbyPowerNetwork.TabIndex = 33;
             this.paramStandbyPowerNetwork.ValueEnum = 0;
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanMac.Location = new global::System.Drawing.Point(2, 153);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = ProjectorCommand.LanMac;
+            this.paramLanMac.Parameter = ProjectorCommand.Mac;
             this.paramLanMac.ReadOnly = false;
             this.paramLanMac.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanMac.TabIndex = 11;
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanDNS.Location = new global::System.Drawing.Point(2, 125);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = ProjectorCommand.LanDNS;
+            this.paramLanDNS.Parameter = ProjectorCommand.Dns;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanDNS.TabIndex = 5;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanGateway.Location = new global::System.Drawing.Point(2, 97);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = ProjectorCommand.LanGateway;
+            this.paramLanGateway.Parameter = ProjectorCommand.Gateway;
             this.paramLanGateway.ReadOnly = false;
             this.paramLanGateway.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanGateway.TabIndex = 4;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanSubnet.Location = new global::System.Drawing.Point(2, 69);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
+            this.paramLanSubnet.Parameter = ProjectorCommand.Subnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanIP.Location = new global::System.Drawing.Point(2, 41);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = ProjectorCommand.LanIP;
+            this.paramLanIP.Parameter = ProjectorCommand.Ip;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;

@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankNtscRunxyl;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.ServiceRightHsw;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = 0;
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankNtscLunxyl;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.ServiceLeftHsw;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = 0;
@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankNtscBuxyl;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.ServiceBottomVsw;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingB.ValueEnum = 0;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankNtscTuxyl;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.ServiceTopVsw;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             this.paramBlankingT.ValueEnum = 0;

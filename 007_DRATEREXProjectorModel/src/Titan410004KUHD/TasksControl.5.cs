@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
 
                     break;
-                case CommandCategory.TrueColorSynergy:
+                case CommandCategory.LiftsAndGains:
                     paramRedGain.Value = _projector.RedGain;
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
@@ -137,12 +137,12 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramGreenLift.Value = _projector.GreenLift;
                     paramBlueLift.Value = _projector.BlueLift;
                     break;
-                case CommandCategory.PictureAdjust:
+                case CommandCategory.Image:
                     paramBrightness.Value = _projector.Brightness;
                     paramContrast.Value = _projector.Contrast;
                     paramGamma.Value = (int)_projector.Gamma;
                     paramHdr.Value = (int)_projector.Hdr;
-                    paramBrightness.Value = (int)_projector.BrightnessCorrection;
+                    paramBrightnessCorrection.Value = (int)_projector.BrightnessCorrection;
                     paramHue.Value = _projector.Hue;
                     paramSaturation.Value = _projector.Saturation;
                     paramFreeze.Value = _projector.Freeze;

@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
             this.paramVertPinBarrel.Name = "paramVertPinBarrel";
             this.paramVertPinBarrel.NUDIncrement = 1M;
-            this.paramVertPinBarrel.Parameter = ProjectorCommand.VERTICAL_PIN_BARREL;
+            this.paramVertPinBarrel.Parameter = ProjectorCommand.Pin_Barrel_V;
             this.paramVertPinBarrel.Size = new Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramHorzPinBarrel.Name = "paramHorzPinBarrel";
             this.paramHorzPinBarrel.NUDIncrement = 1M;
             this.paramHorzPinBarrel.Padding = new Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = ProjectorCommand.HORIZONTAL_PIN_BARREL;
+            this.paramHorzPinBarrel.Parameter = ProjectorCommand.Pin_Barrel_H;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;
@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param4CornerLRY.Name = "param4CornerLRY";
             this.param4CornerLRY.NUDIncrement = 1M;
             this.param4CornerLRY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = ProjectorCommand.PARAM_4CORNER_LRY;
+            this.param4CornerLRY.Parameter = ProjectorCommand.Lower_Right_Y;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = 0;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param4CornerLRX.Name = "param4CornerLRX";
             this.param4CornerLRX.NUDIncrement = 1M;
             this.param4CornerLRX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = ProjectorCommand.PARAM_4CORNER_LRX;
+            this.param4CornerLRX.Parameter = ProjectorCommand.Lower_Right_X;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = 0;
@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param4CornerLLY.Name = "param4CornerLLY";
             this.param4CornerLLY.NUDIncrement = 1M;
             this.param4CornerLLY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = ProjectorCommand.PARAM_4CORNER_LLY;
+            this.param4CornerLLY.Parameter = ProjectorCommand.Lower_Left_Y;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = 0;
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param4CornerLLX.Name = "param4CornerLLX";
             this.param4CornerLLX.NUDIncrement = 1M;
             this.param4CornerLLX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = ProjectorCommand.PARAM_4CORNER_LLX;
+            this.param4CornerLLX.Parameter = ProjectorCommand.Lower_Left_X;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = 0;
@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param4CornerURY.Name = "param4CornerURY";
             this.param4CornerURY.NUDIncrement = 1M;
             this.param4CornerURY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = ProjectorCommand.PARAM_4CORNER_URY;
+            this.param4CornerURY.Parameter = ProjectorCommand.Up_Right_Y;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = 0;
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param4CornerURX.Name = "param4CornerURX";
             this.param4CornerURX.NUDIncrement = 1M;
             this.param4CornerURX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = ProjectorCommand.PARAM_4CORNER_URX;
+            this.param4CornerURX.Parameter = ProjectorCommand.Up_Right_X;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = 0;
@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param4CornerULY.Name = "param4CornerULY";
             this.param4CornerULY.NUDIncrement = 1M;
             this.param4CornerULY.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = ProjectorCommand.PARAM_4CORNER_ULY;
+            this.param4CornerULY.Parameter = ProjectorCommand.Up_Left_Y;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = 0;
@@ -263,7 +263,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.param4CornerULX.Name = "param4CornerULX";
             this.param4CornerULX.NUDIncrement = 1M;
             this.param4CornerULX.Padding = new Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = ProjectorCommand.PARAM_4CORNER_ULX;
+            this.param4CornerULX.Parameter = ProjectorCommand.Up_Left_X;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = 0;
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramVKeystone.Name = "paramVKeystone";
             this.paramVKeystone.NUDIncrement = 1M;
             this.paramVKeystone.Padding = new Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = ProjectorCommand.VERTICAL_KEYSTONE;
+            this.paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -366,7 +366,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramHKeystone.Name = "paramHKeystone";
             this.paramHKeystone.NUDIncrement = 1M;
             this.paramHKeystone.Padding = new Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = ProjectorCommand.HORIZONTAL_KEYSTONE;
+            this.paramHKeystone.Parameter = ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new Point(2, 116);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = ProjectorCommand.CUSTOM_WARP;
+            this.paramCustomWarp.Parameter = ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 52);
             this.paramCustomWarp.TabIndex = 58;
             this.paramCustomWarp.ValueEnum = 0;
@@ -666,7 +666,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramSaturation.Location = new System.Drawing.Point(2, 338);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = 1M;
-            this.paramSaturation.Parameter = ProjectorCommand.COLOR;
+            this.paramSaturation.Parameter = ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -857,7 +857,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDRotation.Indent3 = 248;
             this.paramOSDRotation.Location = new System.Drawing.Point(2, 210);
             this.paramOSDRotation.Name = "paramOSDRotation";
-            this.paramOSDRotation.Parameter = ProjectorCommand.OSD_MENU_ROTATION;
+            this.paramOSDRotation.Parameter = ProjectorCommand.OSDRotation;
             this.paramOSDRotation.Size = new System.Drawing.Size(275, 41);
             this.paramOSDRotation.TabIndex = 2;
             this.paramOSDRotation.ValueEnum = 0;
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDMessageBox.Indent2 = 0;
             this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
             this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-            this.paramOSDMessageBox.Parameter = ProjectorCommand.OSDMessageBox;
+            this.paramOSDMessageBox.Parameter = ProjectorCommand.OsdMessages;
             this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMessageBox.TabIndex = 3;
             this.paramOSDMessageBox.ValueEnum = 0;
@@ -889,7 +889,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = ProjectorCommand.OSD_MENU_TIMER;
+            this.paramOSDTimer.Parameter = ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(275, 41);
             this.paramOSDTimer.TabIndex = 2;
             this.paramOSDTimer.ValueEnum = 0;
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
+            this.paramOSDMenuPos.Parameter = ProjectorCommand.OsdMenuPosition;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = ProjectorCommand.OSDLanguage;
+            this.paramOSDLanguage.Parameter = ProjectorCommand.Language;
             this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
             this.paramOSDLanguage.TabIndex = 4;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -1248,7 +1248,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramOutputFramerate.Indent3 = 248;
             this.paramOutputFramerate.Location = new System.Drawing.Point(2, 419);
             this.paramOutputFramerate.Name = "paramOutputFramerate";
-            this.paramOutputFramerate.Parameter = ProjectorCommand.OutputFramerate;
+            this.paramOutputFramerate.Parameter = ProjectorCommand.Framerate;
             this.paramOutputFramerate.Size = new System.Drawing.Size(275, 26);
             this.paramOutputFramerate.TabIndex = 12;
             this.paramOutputFramerate.ValueEnum = 0;
@@ -1329,7 +1329,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 271);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = ProjectorCommand.AUTO_SOURCE_INPUT;
+            this.paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -1361,7 +1361,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramStandbyPowerSetup.Indent3 = 248;
             this.paramStandbyPowerSetup.Location = new System.Drawing.Point(2, 209);
             this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            this.paramStandbyPowerSetup.Parameter = ProjectorCommand.STANDBY_POWER_SETUP;
+            this.paramStandbyPowerSetup.Parameter = ProjectorCommand.StandbyPower;
             this.paramStandbyPowerSetup.Size = new System.Drawing.Size(275, 28);
             this.paramStandbyPowerSetup.TabIndex = 32;
             this.paramStandbyPowerSetup.ValueEnum = 0;

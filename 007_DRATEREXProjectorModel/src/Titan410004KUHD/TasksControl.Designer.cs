@@ -848,7 +848,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0});
             this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcRight.Parameter = ((DRATEREX.Tools.ProjectorCommand)(531));
+            this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
             this.paramArcRight.Size = new System.Drawing.Size(275, 51);
             this.paramArcRight.TabIndex = 11;
             this.paramArcRight.ValueEnum = 0;
@@ -869,7 +869,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0});
             this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcLeft.Parameter = ((DRATEREX.Tools.ProjectorCommand)(530));
+            this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
             this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
             this.paramArcLeft.TabIndex = 10;
             this.paramArcLeft.ValueEnum = 0;
@@ -890,7 +890,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0});
             this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcBottom.Parameter = ((DRATEREX.Tools.ProjectorCommand)(529));
+            this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
             this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
             this.paramArcBottom.TabIndex = 9;
             this.paramArcBottom.ValueEnum = 0;
@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0});
             this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramArcTop.Parameter = ((DRATEREX.Tools.ProjectorCommand)(528));
+            this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
             this.paramArcTop.Size = new System.Drawing.Size(275, 51);
             this.paramArcTop.TabIndex = 8;
             this.paramArcTop.ValueEnum = 0;
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-            this.paramPinBarrelRotation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(70));
+            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PincushionRotation;
             this.paramPinBarrelRotation.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelRotation.TabIndex = 58;
             this.paramPinBarrelRotation.ValueEnum = 0;
@@ -1004,7 +1004,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneV.Parameter = ((DRATEREX.Tools.ProjectorCommand)(69));
+            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PincushionVKeystone;
             this.paramPinBarrelKeystoneV.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneV.TabIndex = 57;
             this.paramPinBarrelKeystoneV.ValueEnum = 0;
@@ -1023,7 +1023,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneH.Parameter = ((DRATEREX.Tools.ProjectorCommand)(68));
+            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PincushionHKeystone;
             this.paramPinBarrelKeystoneH.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneH.TabIndex = 56;
             this.paramPinBarrelKeystoneH.ValueEnum = 0;

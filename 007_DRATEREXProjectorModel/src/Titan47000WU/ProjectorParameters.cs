@@ -749,9 +749,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.SHUTTER_STATUS] = new ParameterInfo(
+			parameters[ProjectorCommand.Freeze] = new ParameterInfo(
 				CommandCategory.ColourAdjustment,
-				ProjectorCommand.SHUTTER_STATUS,
+				ProjectorCommand.Freeze,
 				typeof(bool),
 				"Freeze",
 				ParameterFlags.ReadWrite

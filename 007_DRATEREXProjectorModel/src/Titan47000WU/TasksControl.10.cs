@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramEdidModeHdbt.Indent3 = 248;
             paramEdidModeHdbt.Location = new Point(2, 171);
             paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            paramEdidModeHdbt.Parameter = ProjectorCommand.EdidModeHdbaseT;
+            paramEdidModeHdbt.Parameter = ProjectorCommand.HDBT_EDID_MODE;
             paramEdidModeHdbt.Size = new Size(275, 26);
             paramEdidModeHdbt.TabIndex = 12;
             paramEdidModeHdbt.ValueEnum = 0;
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramEdidModeDp.Indent3 = 248;
             paramEdidModeDp.Location = new Point(2, 145);
             paramEdidModeDp.Name = "paramEdidModeDp";
-            paramEdidModeDp.Parameter = ProjectorCommand.EdidModeDisplayPort;
+            paramEdidModeDp.Parameter = ProjectorCommand.DP_EDID_MODE;
             paramEdidModeDp.Size = new Size(275, 26);
             paramEdidModeDp.TabIndex = 12;
             paramEdidModeDp.ValueEnum = 0;
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramEdidModeHdmi4.Indent3 = 248;
             paramEdidModeHdmi4.Location = new Point(2, 119);
             paramEdidModeHdmi4.Name = "paramEdidModeHdmi4";
-            paramEdidModeHdmi4.Parameter = ProjectorCommand.EdidModeHdmi4;
+            paramEdidModeHdmi4.Parameter = ProjectorCommand.HDMI_EDID_3D_MODE_2;
             paramEdidModeHdmi4.Size = new Size(275, 26);
             paramEdidModeHdmi4.TabIndex = 12;
             paramEdidModeHdmi4.ValueEnum = 0;
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramEdidModeHdmi3.Indent3 = 248;
             paramEdidModeHdmi3.Location = new Point(2, 93);
             paramEdidModeHdmi3.Name = "paramEdidModeHdmi3";
-            paramEdidModeHdmi3.Parameter = ProjectorCommand.EdidModeHdmi3;
+            paramEdidModeHdmi3.Parameter = ProjectorCommand.HDMI_EDID_3D_MODE_1;
             paramEdidModeHdmi3.Size = new Size(275, 26);
             paramEdidModeHdmi3.TabIndex = 12;
             paramEdidModeHdmi3.ValueEnum = 0;
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramEdidModeHdmi2.Indent3 = 248;
             paramEdidModeHdmi2.Location = new Point(2, 67);
             paramEdidModeHdmi2.Name = "paramEdidModeHdmi2";
-            paramEdidModeHdmi2.Parameter = ProjectorCommand.EdidModeHdmi2;
+            paramEdidModeHdmi2.Parameter = ProjectorCommand.HDMI_EDID_MODE_2;
             paramEdidModeHdmi2.Size = new Size(275, 26);
             paramEdidModeHdmi2.TabIndex = 12;
             paramEdidModeHdmi2.ValueEnum = 0;
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramEdidModeHdmi1.Indent3 = 248;
             paramEdidModeHdmi1.Location = new Point(2, 41);
             paramEdidModeHdmi1.Name = "paramEdidModeHdmi1";
-            paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHDMI1;
+            paramEdidModeHdmi1.Parameter = ProjectorCommand.HDMI_EDID_MODE_1;
             paramEdidModeHdmi1.Size = new Size(275, 26);
             paramEdidModeHdmi1.TabIndex = 12;
             paramEdidModeHdmi1.ValueEnum = 0;
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramWaterPumpSpeed.Location = new Point(2, 176);
             paramWaterPumpSpeed.MultiLineHeight = 23;
             paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-            paramWaterPumpSpeed.Parameter = ProjectorCommand.WaterPumpSpeed;
+            paramWaterPumpSpeed.Parameter = ProjectorCommand.WATERPUMP_SPEED_READ;
             paramWaterPumpSpeed.Size = new Size(275, 27);
             paramWaterPumpSpeed.TabIndex = 8;
             paramWaterPumpSpeed.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLaserBank2Temp.Location = new Point(2, 149);
             paramLaserBank2Temp.MultiLineHeight = 23;
             paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            paramLaserBank2Temp.Parameter = ProjectorCommand.LaserBank2Temperature;
+            paramLaserBank2Temp.Parameter = ProjectorCommand.LASER1_2_TEMP_780U_READ;
             paramLaserBank2Temp.Size = new Size(275, 27);
             paramLaserBank2Temp.TabIndex = 6;
             paramLaserBank2Temp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLaserBank1Temp.Location = new Point(2, 122);
             paramLaserBank1Temp.MultiLineHeight = 23;
             paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            paramLaserBank1Temp.Parameter = ProjectorCommand.LaserBank1Temperature;
+            paramLaserBank1Temp.Parameter = ProjectorCommand.LASER1_1_TEMP_780U_READ;
             paramLaserBank1Temp.Size = new Size(275, 27);
             paramLaserBank1Temp.TabIndex = 5;
             paramLaserBank1Temp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramDmdTemp.Location = new Point(2, 95);
             paramDmdTemp.MultiLineHeight = 23;
             paramDmdTemp.Name = "paramDmdTemp";
-            paramDmdTemp.Parameter = ProjectorCommand.DmdTemperature;
+            paramDmdTemp.Parameter = ProjectorCommand.DMD_TEMP_LS9000_READ;
             paramDmdTemp.Size = new Size(275, 27);
             paramDmdTemp.TabIndex = 4;
             paramDmdTemp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramRadiatorInTemp.Location = new Point(2, 68);
             paramRadiatorInTemp.MultiLineHeight = 23;
             paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            paramRadiatorInTemp.Parameter = ProjectorCommand.RadiatorInTemperature;
+            paramRadiatorInTemp.Parameter = ProjectorCommand.RADIATOR_IN_TEMP_LS9000_READ;
             paramRadiatorInTemp.Size = new Size(275, 27);
             paramRadiatorInTemp.TabIndex = 3;
             paramRadiatorInTemp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramPowerInTemp.Location = new Point(2, 41);
             paramPowerInTemp.MultiLineHeight = 23;
             paramPowerInTemp.Name = "paramPowerInTemp";
-            paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemperature;
+            paramPowerInTemp.Parameter = ProjectorCommand.POWER_IN_TEMP_LS9000_READ;
             paramPowerInTemp.Size = new Size(275, 27);
             paramPowerInTemp.TabIndex = 2;
             paramPowerInTemp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramVRefresh.Location = new Point(2, 270);
             paramVRefresh.MultiLineHeight = 23;
             paramVRefresh.Name = "paramVRefresh";
-            paramVRefresh.Parameter = ProjectorCommand.VerticalRefresh;
+            paramVRefresh.Parameter = ProjectorCommand.VRefreshRate;
             paramVRefresh.Size = new Size(275, 27);
             paramVRefresh.TabIndex = 7;
             paramVRefresh.TabStop = false;
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramHRefresh.Location = new Point(2, 243);
             paramHRefresh.MultiLineHeight = 23;
             paramHRefresh.Name = "paramHRefresh";
-            paramHRefresh.Parameter = ProjectorCommand.HorizontalRefresh;
+            paramHRefresh.Parameter = ProjectorCommand.HRefreshRate;
             paramHRefresh.Size = new Size(275, 27);
             paramHRefresh.TabIndex = 6;
             paramHRefresh.TabStop = false;
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramSignalInfo.Location = new Point(2, 216);
             paramSignalInfo.MultiLineHeight = 23;
             paramSignalInfo.Name = "paramSignalInfo";
-            paramSignalInfo.Parameter = ProjectorCommand.SignalInfo;
+            paramSignalInfo.Parameter = ProjectorCommand.Signal;
             paramSignalInfo.Size = new Size(275, 27);
             paramSignalInfo.TabIndex = 5;
             paramSignalInfo.TabStop = false;
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramTotalHours.Location = new Point(2, 122);
             paramTotalHours.MultiLineHeight = 23;
             paramTotalHours.Name = "paramTotalHours";
-            paramTotalHours.Parameter = ProjectorCommand.TotalHours;
+            paramTotalHours.Parameter = ProjectorCommand.TotalUsageHours;
             paramTotalHours.Size = new Size(275, 27);
             paramTotalHours.TabIndex = 25;
             paramTotalHours.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLanAmxControl.Indent2 = 0;
             paramLanAmxControl.Location = new Point(2, 237);
             paramLanAmxControl.Name = "paramLanAmxControl";
-            paramLanAmxControl.Parameter = ProjectorCommand.AmxControl;
+            paramLanAmxControl.Parameter = ProjectorCommand.AMX_ControI;
             paramLanAmxControl.Size = new Size(275, 22);
             paramLanAmxControl.TabIndex = 7;
             paramLanAmxControl.ValueEnum = 0;
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLanDHCP.Indent2 = 0;
             paramLanDHCP.Location = new Point(2, 215);
             paramLanDHCP.Name = "paramLanDHCP";
-            paramLanDHCP.Parameter = ProjectorCommand.NetworkDhcp;
+            paramLanDHCP.Parameter = ProjectorCommand.DHCP;
             paramLanDHCP.Size = new Size(275, 22);
             paramLanDHCP.TabIndex = 2;
             paramLanDHCP.ValueEnum = 0;
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramStandbyPowerNetwork.Indent3 = 248;
             paramStandbyPowerNetwork.Location = new Point(2, 181);
             paramStandbyPowerNetwork.Name = "paramStandbyPowerNetwork";
-            paramStandbyPowerNetwork.Parameter = ProjectorCommand.StandbyPowerNetwork;
+            paramStandbyPowerNetwork.Parameter = ProjectorCommand.StandbyPower;
             paramStandbyPowerNetwork.Size = new Size(275, 34);
             paramStandbyPowerNetwork.TabIndex = 33;
             paramStandbyPowerNetwork.ValueEnum = 0;
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLanMac.Location = new Point(2, 153);
             paramLanMac.MultiLineHeight = 21;
             paramLanMac.Name = "paramLanMac";
-            paramLanMac.Parameter = ProjectorCommand.NetworkMacAddress;
+            paramLanMac.Parameter = ProjectorCommand.Net_MAC;
             paramLanMac.ReadOnly = false;
             paramLanMac.Size = new Size(275, 28);
             paramLanMac.TabIndex = 11;
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLanDNS.Location = new Point(2, 125);
             paramLanDNS.MultiLineHeight = 21;
             paramLanDNS.Name = "paramLanDNS";
-            paramLanDNS.Parameter = ProjectorCommand.NetworkDns;
+            paramLanDNS.Parameter = ProjectorCommand.NetDNS;
             paramLanDNS.ReadOnly = false;
             paramLanDNS.Size = new Size(275, 28);
             paramLanDNS.TabIndex = 5;
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLanGateway.Location = new Point(2, 97);
             paramLanGateway.MultiLineHeight = 21;
             paramLanGateway.Name = "paramLanGateway";
-            paramLanGateway.Parameter = ProjectorCommand.NetworkGateway;
+            paramLanGateway.Parameter = ProjectorCommand.NetGateway;
             paramLanGateway.ReadOnly = false;
             paramLanGateway.Size = new Size(275, 28);
             paramLanGateway.TabIndex = 4;
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLanSubnet.Location = new Point(2, 69);
             paramLanSubnet.MultiLineHeight = 21;
             paramLanSubnet.Name = "paramLanSubnet";
-            paramLanSubnet.Parameter = ProjectorCommand.NetworkSubnetMask;
+            paramLanSubnet.Parameter = ProjectorCommand.NetSubnet;
             paramLanSubnet.ReadOnly = false;
             paramLanSubnet.Size = new Size(275, 28);
             paramLanSubnet.TabIndex = 1;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLanIP.Location = new Point(2, 41);
             paramLanIP.MultiLineHeight = 21;
             paramLanIP.Name = "paramLanIP";
-            paramLanIP.Parameter = ProjectorCommand.NetworkIpAddress;
+            paramLanIP.Parameter = ProjectorCommand.NetIP;
             paramLanIP.ReadOnly = false;
             paramLanIP.Size = new Size(275, 28);
             paramLanIP.TabIndex = 0;

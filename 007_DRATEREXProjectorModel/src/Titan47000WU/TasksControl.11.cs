@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramVGASyncLevel.Location = new System.Drawing.Point(2, 129);
             paramVGASyncLevel.Name = "paramVGASyncLevel";
             paramVGASyncLevel.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.VGASyncLevel;
+            paramVGASyncLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Sync_Level;
             paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             paramVGASyncLevel.TabIndex = 21;
             paramVGASyncLevel.ValueEnum = ParameterControlValues.Default;
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramVGATracking.Location = new System.Drawing.Point(2, 85);
             paramVGATracking.Name = "paramVGATracking";
             paramVGATracking.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.VGATracking;
+            paramVGATracking.Parameter = DRATEREX.Tools.ProjectorCommand.Tracking;
             paramVGATracking.Size = new System.Drawing.Size(275, 44);
             paramVGATracking.TabIndex = 1;
             paramVGATracking.ValueEnum = ParameterControlValues.Default;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             paramLaserPowerInfo.MultiLineHeight = 23;
             paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
+            paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_CURRENT_EOS_READ;
             paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             paramLaserPowerInfo.TabIndex = 26;
             paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             paramAltitudeInfo.MultiLineHeight = 23;
             paramAltitudeInfo.Name = "paramAltitudeInfo";
-            paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
+            paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphericPressureInFeet;
             paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             paramAltitudeInfo.TabIndex = 25;
             paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -197,7 +197,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramACVoltage.Location = new System.Drawing.Point(2, 95);
             paramACVoltage.MultiLineHeight = 23;
             paramACVoltage.Name = "paramACVoltage";
-            paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
+            paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.VoltageAC;
             paramACVoltage.Size = new System.Drawing.Size(275, 27);
             paramACVoltage.TabIndex = 19;
             paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             paramAtmosPressure.MultiLineHeight = 23;
             paramAtmosPressure.Name = "paramAtmosPressure";
-            paramAtmosPressure.Parameter = ProjectorCommand.AtmospherePressure;
+            paramAtmosPressure.Parameter = ProjectorCommand.Pressure_info;
             paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
             paramAtmosPressure.TabIndex = 24;
             paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             paramAtmosAltitude.MultiLineHeight = 23;
             paramAtmosAltitude.Name = "paramAtmosAltitude";
-            paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
+            paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.control_58_read;
             paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
             paramAtmosAltitude.TabIndex = 23;
             paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
             paramColorWBBlue.Name = "paramColorWBBlue";
             paramColorWBBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_WB_Blue;
+            paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceBlue;
             paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
             paramColorWBBlue.TabIndex = 57;
             paramColorWBBlue.ValueEnum = ParameterControlValues.Default;
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
             paramColorWBGreen.Name = "paramColorWBGreen";
             paramColorWBGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_WB_Green;
+            paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceGreen;
             paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
             paramColorWBGreen.TabIndex = 56;
             paramColorWBGreen.ValueEnum = ParameterControlValues.Default;
@@ -349,7 +349,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorWBRed.Location = new System.Drawing.Point(0, 26);
             paramColorWBRed.Name = "paramColorWBRed";
             paramColorWBRed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_WB_Red;
+            paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceRed;
             paramColorWBRed.Size = new System.Drawing.Size(275, 44);
             paramColorWBRed.TabIndex = 55;
             paramColorWBRed.ValueEnum = ParameterControlValues.Default;
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
             paramColorYellowGain.Name = "paramColorYellowGain";
             paramColorYellowGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Gain_Yellow;
+            paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.Yellow_Gain;
             paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
             paramColorYellowGain.TabIndex = 57;
             paramColorYellowGain.ValueEnum = ParameterControlValues.Default;
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             paramColorYellowSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Colors_Yellow;
+            paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Yellow_Saturation;
             paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorYellowSaturation.TabIndex = 56;
             paramColorYellowSaturation.ValueEnum = ParameterControlValues.Default;
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
             paramColorYellowHue.Name = "paramColorYellowHue";
             paramColorYellowHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Hues_Yellow;
+            paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.Yellow_Hue;
             paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
             paramColorYellowHue.TabIndex = 55;
             paramColorYellowHue.ValueEnum = ParameterControlValues.Default;
@@ -441,7 +441,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
             paramColorMagentaGain.Name = "paramColorMagentaGain";
             paramColorMagentaGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Gain_Magenta;
+            paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.Magenta_Gain;
             paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaGain.TabIndex = 57;
             paramColorMagentaGain.ValueEnum = ParameterControlValues.Default;
@@ -456,7 +456,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Colors_Magenta;
+            paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Magenta_Saturation;
             paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaSaturation.TabIndex = 56;
             paramColorMagentaSaturation.ValueEnum = ParameterControlValues.Default;
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
             paramColorMagentaHue.Name = "paramColorMagentaHue";
             paramColorMagentaHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Hues_Magenta;
+            paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.Magenta_Hue;
             paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaHue.TabIndex = 55;
             paramColorMagentaHue.ValueEnum = ParameterControlValues.Default;
@@ -502,7 +502,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
             paramColorCyanGain.Name = "paramColorCyanGain";
             paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Gain_Cyan;
+            paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.Cyan_Gain;
             paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
             paramColorCyanGain.TabIndex = 57;
             paramColorCyanGain.ValueEnum = ParameterControlValues.Default;
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Colors_Cyan;
+            paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Cyan_Saturation;
             paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorCyanSaturation.TabIndex = 56;
             paramColorCyanSaturation.ValueEnum = ParameterControlValues.Default;
@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
             paramColorCyanHue.Name = "paramColorCyanHue";
             paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Hues_Cyan;
+            paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.Cyan_Hue;
             paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
             paramColorCyanHue.TabIndex = 55;
             paramColorCyanHue.ValueEnum = ParameterControlValues.Default;
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
             paramColorBlueGain.Name = "paramColorBlueGain";
             paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Gain_Blue;
+            paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
             paramColorBlueGain.TabIndex = 57;
             paramColorBlueGain.ValueEnum = ParameterControlValues.Default;
@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Colors_Blue;
+            paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Blue_Saturation;
             paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorBlueSaturation.TabIndex = 56;
             paramColorBlueSaturation.ValueEnum = ParameterControlValues.Default;
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Hues_Blue;
+            paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.Blue_Hue;
             paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
             paramColorBlueHue.TabIndex = 55;
             paramColorBlueHue.ValueEnum = ParameterControlValues.Default;
@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Gain_Green;
+            paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = ParameterControlValues.Default;
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Colors_Green;
+            paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Green_Saturation;
             paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorGreenSaturation.TabIndex = 56;
             paramColorGreenSaturation.ValueEnum = ParameterControlValues.Default;
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Hues_Green;
+            paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.Green_Hue;
             paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
             paramColorGreenHue.TabIndex = 55;
             paramColorGreenHue.ValueEnum = ParameterControlValues.Default;
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorRedGain.Location = new System.Drawing.Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Gain_Red;
+            paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             paramColorRedGain.Size = new System.Drawing.Size(275, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = ParameterControlValues.Default;
@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Colors_Red;
+            paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Red_Saturation;
             paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorRedSaturation.TabIndex = 56;
             paramColorRedSaturation.ValueEnum = ParameterControlValues.Default;
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorRedHue.Location = new System.Drawing.Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.Temp_Color_Hues_Red;
+            paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.Red_Hue;
             paramColorRedHue.Size = new System.Drawing.Size(275, 44);
             paramColorRedHue.TabIndex = 55;
             paramColorRedHue.ValueEnum = ParameterControlValues.Default;
@@ -999,7 +999,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramInfraredEnable.Indent2 = 0;
             paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
             paramInfraredEnable.Name = "paramInfraredEnable";
-            paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IR_Setting;
+            paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
             paramInfraredEnable.TabIndex = 1;
             paramInfraredEnable.ValueEnum = ParameterControlValues.Default;
@@ -1051,7 +1051,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramErrorCode.Location = new System.Drawing.Point(2, 68);
             paramErrorCode.MultiLineHeight = 23;
             paramErrorCode.Name = "paramErrorCode";
-            paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus_Inquiry;
+            paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             paramErrorCode.Size = new System.Drawing.Size(275, 35);
             paramErrorCode.TabIndex = 27;
             paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1124,7 +1124,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             paramClockTimeZone.Name = "paramClockTimeZone";
             paramClockTimeZone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.ClockTimeZone;
+            paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             paramClockTimeZone.TabIndex = 25;
             paramClockTimeZone.ValueEnum = ParameterControlValues.Default;
@@ -1137,7 +1137,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramClockTime.Indent2 = 130;
             paramClockTime.Location = new System.Drawing.Point(2, 68);
             paramClockTime.Name = "paramClockTime";
-            paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.ClockTime;
+            paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.TimeofForm;
             paramClockTime.Size = new System.Drawing.Size(275, 27);
             paramClockTime.TabIndex = 24;
             paramClockTime.ValueEnum = ParameterControlValues.Default;
@@ -1150,7 +1150,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramClockDate.Indent2 = 130;
             paramClockDate.Location = new System.Drawing.Point(2, 41);
             paramClockDate.Name = "paramClockDate";
-            paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.ClockDate;
+            paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Dateget;
             paramClockDate.Size = new System.Drawing.Size(275, 27);
             paramClockDate.TabIndex = 23;
             paramClockDate.ValueEnum = ParameterControlValues.Default;

@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                         0,
                         0,
                         0});
-      paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
+      paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.Right_Blanking;
       paramBlankingR.Size = new Size(275, 44);
       paramBlankingR.TabIndex = 4;
       paramBlankingR.ValueEnum = 0;
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                         0,
                         0,
                         0});
-      paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
+      paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.Left_Blanking;
       paramBlankingL.Size = new Size(275, 44);
       paramBlankingL.TabIndex = 3;
       paramBlankingL.ValueEnum = 0;
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                         0,
                         0,
                         0});
-      paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
+      paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.Bottom_Blanking;
       paramBlankingB.Size = new Size(275, 44);
       paramBlankingB.TabIndex = 2;
       paramBlankingB.ValueEnum = 0;
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                         0,
                         0,
                         0});
-      paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
+      paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.Top_Blanking;
       paramBlankingT.Size = new Size(275, 44);
       paramBlankingT.TabIndex = 1;
       paramBlankingT.ValueEnum = 0;

@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramVertPinBarrel.Parameter = ProjectorCommand.PINCUSHION_VERT;
+            this.paramVertPinBarrel.Parameter = ProjectorCommand.Pin_Barrel_V;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = ProjectorCommand.PINCUSHION_HORZ;
+            this.paramHorzPinBarrel.Parameter = ProjectorCommand.Pin_Barrel_H;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = ProjectorCommand.ROTATION_ANGLE;
+            this.paramRotation.Parameter = ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             this.paramRotation.ValueEnum = 0;
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = ProjectorCommand.C_STONE_LR_Y_WARP;
+            this.param4CornerLRY.Parameter = ProjectorCommand.Lower_Right_Y;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = 0;
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = ProjectorCommand.C_STONE_LR_X_WARP;
+            this.param4CornerLRX.Parameter = ProjectorCommand.Lower_Right_X;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = 0;
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = ProjectorCommand.C_STONE_LL_Y_WARP;
+            this.param4CornerLLY.Parameter = ProjectorCommand.Lower_Left_Y;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = 0;
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = ProjectorCommand.C_STONE_LL_X_WARP;
+            this.param4CornerLLX.Parameter = ProjectorCommand.Lower_Left_X;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = 0;
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = ProjectorCommand.C_STONE_UR_Y_WARP;
+            this.param4CornerURY.Parameter = ProjectorCommand.Up_Right_Y;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = 0;
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = ProjectorCommand.C_STONE_UR_X_WARP;
+            this.param4CornerURX.Parameter = ProjectorCommand.Up_Right_X;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = 0;
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = ProjectorCommand.C_STONE_UL_Y_WARP;
+            this.param4CornerULY.Parameter = ProjectorCommand.Up_Left_Y;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = 0;
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = ProjectorCommand.C_STONE_UL_X_WARP;
+            this.param4CornerULX.Parameter = ProjectorCommand.Up_Left_X;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = 0;
@@ -366,7 +366,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = ProjectorCommand.V_KEYSTONE_CORRECTION;
+            this.paramVKeystone.Parameter = ProjectorCommand.Keystone_V;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0});
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = ProjectorCommand.H_KEYSTONE_CORRECTION;
+            this.paramHKeystone.Parameter = ProjectorCommand.Keystone_H;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 116);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = ProjectorCommand.CUSTOM_WARP_BUTTON;
+            this.paramCustomWarp.Parameter = ProjectorCommand.WarpCustomMode;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 52);
             this.paramCustomWarp.TabIndex = 58;
             this.paramCustomWarp.ValueEnum = 0;
@@ -583,7 +583,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 521);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = ProjectorCommand.FREEZE_SET_GET;
+            this.paramFreeze.Parameter = ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;
@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramSaturation.Parameter = ProjectorCommand.Saturation;
+            this.paramSaturation.Parameter = ProjectorCommand.Satutation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -711,7 +711,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramBrightnessCorrection.Indent3 = 245;
             this.paramBrightnessCorrection.Location = new System.Drawing.Point(2, 219);
             this.paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-            this.paramBrightnessCorrection.Parameter = ProjectorCommand.BrightnessCorrection;
+            this.paramBrightnessCorrection.Parameter = ProjectorCommand.Brightness_Mode;
             this.paramBrightnessCorrection.Size = new System.Drawing.Size(275, 44);
             this.paramBrightnessCorrection.TabIndex = 2;
             this.paramBrightnessCorrection.ValueEnum = 0;
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramHdr.Indent3 = 245;
             this.paramHdr.Location = new System.Drawing.Point(2, 175);
             this.paramHdr.Name = "paramHdr";
-            this.paramHdr.Parameter = ProjectorCommand.HDR_PARAM;
+            this.paramHdr.Parameter = ProjectorCommand.Gamma_flaggingEOTF;
             this.paramHdr.Size = new System.Drawing.Size(275, 44);
             this.paramHdr.TabIndex = 2;
             this.paramHdr.ValueEnum = 0;
@@ -741,7 +741,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 131);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = ProjectorCommand.GAMMA_MODE;
+            this.paramGamma.Parameter = ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(275, 44);
             this.paramGamma.TabIndex = 2;
             this.paramGamma.ValueEnum = 0;
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramOSDRotation.Indent3 = 248;
             this.paramOSDRotation.Location = new System.Drawing.Point(2, 210);
             this.paramOSDRotation.Name = "paramOSDRotation";
-            this.paramOSDRotation.Parameter = ProjectorCommand.ON_SCREEN_DISPLAY_MENU_ROTATION;
+            this.paramOSDRotation.Parameter = ProjectorCommand.OSDRotation;
             this.paramOSDRotation.Size = new System.Drawing.Size(275, 41);
             this.paramOSDRotation.TabIndex = 2;
             this.paramOSDRotation.ValueEnum = 0;
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramOSDMessageBox.Indent2 = 0;
             this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
             this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-            this.paramOSDMessageBox.Parameter = ProjectorCommand.ON_SCREEN_DISPLAY_MESSAGE_BOX;
+            this.paramOSDMessageBox.Parameter = ProjectorCommand.Display_Messages;
             this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMessageBox.TabIndex = 3;
             this.paramOSDMessageBox.ValueEnum = 0;
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = ProjectorCommand.ON_SCREEN_DISPLAY_TIMER;
+            this.paramOSDTimer.Parameter = ProjectorCommand.Menu_Timer;
             this.paramOSDTimer.Size = new System.Drawing.Size(275, 41);
             this.paramOSDTimer.TabIndex = 2;
             this.paramOSDTimer.ValueEnum = 0;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramOSDTransparency.Indent3 = 248;
             this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
             this.paramOSDTransparency.Name = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter = ProjectorCommand.ON_SCREEN_DISPLAY_TRANSPARENCY;
+            this.paramOSDTransparency.Parameter = ProjectorCommand.Background;
             this.paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
             this.paramOSDTransparency.TabIndex = 1;
             this.paramOSDTransparency.ValueEnum = 0;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = ProjectorCommand.ON_SCREEN_DISPLAY_MENU_POSITION;
+            this.paramOSDMenuPos.Parameter = ProjectorCommand.Menu_Location;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = ProjectorCommand.ON_SCREEN_DISPLAY_LANGUAGE;
+            this.paramOSDLanguage.Parameter = ProjectorCommand.Language;
             this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
             this.paramOSDLanguage.TabIndex = 4;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -1215,7 +1215,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramKeyBacklight.Indent2 = 0;
             this.paramKeyBacklight.Location = new System.Drawing.Point(2, 361);
             this.paramKeyBacklight.Name = "paramKeyBacklight";
-            this.paramKeyBacklight.Parameter = ProjectorCommand.KEY_BACKLIGHT_CTRL;
+            this.paramKeyBacklight.Parameter = ProjectorCommand.KeyBacklight;
             this.paramKeyBacklight.Size = new System.Drawing.Size(275, 32);
             this.paramKeyBacklight.TabIndex = 33;
             this.paramKeyBacklight.ValueEnum = 0;
@@ -1244,7 +1244,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 297);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
+            this.paramStartupLogo.Parameter = ProjectorCommand.Logo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 32);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -1258,7 +1258,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 271);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = ProjectorCommand.AUTO_SOURCE_INPUT;
+            this.paramAutoSourceInput.Parameter = ProjectorCommand.PowerOnSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -1300,7 +1300,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 181);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ProjectorCommand.HighAltitude;
+            this.paramHighAltitude.Parameter = ProjectorCommand.Altitude1;
         }
 
         #endregion

@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 153);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.SET_SCREEN_SETTING;
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new System.Drawing.Size(275, 28);
             this.paramScreenSetting.TabIndex = 27;
             this.paramScreenSetting.ValueEnum = 0;
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.TRIGGER_BLANKSCREEN;
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.Blank;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
             this.paramBlankScreen.TabIndex = 13;
             this.paramBlankScreen.ValueEnum = 0;
@@ -59,7 +59,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramTrigger2.Indent3 = 248;
             this.paramTrigger2.Location = new System.Drawing.Point(2, 97);
             this.paramTrigger2.Name = "paramTrigger2";
-            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.TRIGGER_TRIGGER_2;
+            this.paramTrigger2.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger2;
             this.paramTrigger2.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger2.TabIndex = 1;
             this.paramTrigger2.ValueEnum = 0;
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramTrigger1.Indent3 = 248;
             this.paramTrigger1.Location = new System.Drawing.Point(2, 69);
             this.paramTrigger1.Name = "paramTrigger1";
-            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.TRIGGER_TRIGGER_1;
+            this.paramTrigger1.Parameter = DRATEREX.Tools.ProjectorCommand.Trigger1;
             this.paramTrigger1.Size = new System.Drawing.Size(275, 28);
             this.paramTrigger1.TabIndex = 10;
             this.paramTrigger1.ValueEnum = 0;
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.SET_ROOM_DESIGN;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.projectorrotation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(275, 28);
             this.paramSetupOrientation.TabIndex = 0;
             this.paramSetupOrientation.ValueEnum = 0;
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramNoiseReductionLevel.Indent3 = 245;
             this.paramNoiseReductionLevel.Location = new System.Drawing.Point(2, 130);
             this.paramNoiseReductionLevel.Name = "paramNoiseReductionLevel";
-            this.paramNoiseReductionLevel.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_AUTO_NOISEREDUCTIONLEVEL_LEVEL;
+            this.paramNoiseReductionLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Noise_Recuction;
             this.paramNoiseReductionLevel.Size = new System.Drawing.Size(275, 26);
             this.paramNoiseReductionLevel.TabIndex = 30;
             this.paramNoiseReductionLevel.ValueEnum = 0;
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_ADJUST_SHARPNESSANDFILTERS_PICTURESHARPNESS;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(275, 51);
             this.paramSharpness.TabIndex = 1;
             this.paramSharpness.ValueEnum = 0;
@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.GET_AUTO_PRESET_PRESETNUMBER;
+            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.Load;
             this.paramMemoryPreset.Size = new System.Drawing.Size(275, 40);
             this.paramMemoryPreset.TabIndex = 2;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramHotkey3.Indent3 = 248;
             this.paramHotkey3.Location = new System.Drawing.Point(2, 93);
             this.paramHotkey3.Name = "paramHotkey3";
-            this.paramHotkey3.Parameter = DRATEREX.Tools.ProjectorCommand.SET_HOTKEY_3;
+            this.paramHotkey3.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey3;
             this.paramHotkey3.Size = new System.Drawing.Size(275, 26);
             this.paramHotkey3.TabIndex = 12;
             this.paramHotkey3.ValueEnum = 0;
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramHotkey2.Indent3 = 248;
             this.paramHotkey2.Location = new System.Drawing.Point(2, 67);
             this.paramHotkey2.Name = "paramHotkey2";
-            this.paramHotkey2.Parameter = DRATEREX.Tools.ProjectorCommand.SET_HOTKEY_2;
+            this.paramHotkey2.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey2;
             this.paramHotkey2.Size = new System.Drawing.Size(275, 26);
             this.paramHotkey2.TabIndex = 12;
             this.paramHotkey2.ValueEnum = 0;
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramHotkey1.Indent3 = 248;
             this.paramHotkey1.Location = new System.Drawing.Point(2, 41);
             this.paramHotkey1.Name = "paramHotkey1";
-            this.paramHotkey1.Parameter = DRATEREX.Tools.ProjectorCommand.SET_HOTKEY_1;
+            this.paramHotkey1.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey1;
             this.paramHotkey1.Size = new System.Drawing.Size(275, 26);
             this.paramHotkey1.TabIndex = 12;
             this.paramHotkey1.ValueEnum = 0;
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.param3DSyncRefStatus.Location = new System.Drawing.Point(2, 251);
             this.param3DSyncRefStatus.MultiLineHeight = 23;
             this.param3DSyncRefStatus.Name = "param3DSyncRefStatus";
-            this.param3DSyncRefStatus.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_3DSYNC_REFERENCE_STATUS;
+            this.param3DSyncRefStatus.Parameter = DRATEREX.Tools.ProjectorCommand.D3Sync_ref;
             this.param3DSyncRefStatus.Size = new System.Drawing.Size(275, 32);
             this.param3DSyncRefStatus.TabIndex = 13;
             this.param3DSyncRefStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_3DSYNC_DELAY;
+            this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.Vsync_offset;
             this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncDelay.TabIndex = 6;
             this.param3DSyncDelay.ValueEnum = 0;
@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.param3DEmitterOutControl.Indent3 = 248;
             this.param3DEmitterOutControl.Location = new System.Drawing.Point(2, 168);
             this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            this.param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_3DSYNC;
+            this.param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.SyncRef3D;
             this.param3DEmitterOutControl.Size = new System.Drawing.Size(275, 36);
             this.param3DEmitterOutControl.TabIndex = 7;
             this.param3DEmitterOutControl.ValueEnum = 0;
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.param3DEyeSwap.Indent3 = 248;
             this.param3DEyeSwap.Location = new System.Drawing.Point(2, 142);
             this.param3DEyeSwap.Name = "param3DEyeSwap";
-            this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_3DSYNC_EYESWAP;
+            this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance_3D;
             this.param3DEyeSwap.Size = new System.Drawing.Size(275, 26);
             this.param3DEyeSwap.TabIndex = 5;
             this.param3DEyeSwap.ValueEnum = 0;
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 116);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_3D_DARKTIME;
+            this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.dark_time_3D;
             this.param3DDarktime.Size = new System.Drawing.Size(275, 26);
             this.param3DDarktime.TabIndex = 4;
             this.param3DDarktime.ValueEnum = 0;
@@ -513,7 +513,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 41);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_3D_FORMAT;
+            this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format_3D4K;
             this.param3DFormat.Size = new System.Drawing.Size(275, 43);
             this.param3DFormat.TabIndex = 2;
             this.param3DFormat.ValueEnum = 0;
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 41);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_COLOR_COLORMAX;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(275, 35);
             this.paramColorMax.TabIndex = 1;
             this.paramColorMax.ValueEnum = 0;
@@ -761,7 +761,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_ADVANCED_DIGITALZOOM_SCAN;
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.Digital_shift;
             this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalScan.TabIndex = 16;
             this.paramDigitalScan.ValueEnum = 0;
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_ADVANCED_DIGITALZOOM_PAN;
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.Digital_Pan_Movex;
             this.paramDigitalPan.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalPan.TabIndex = 15;
             this.paramDigitalPan.ValueEnum = 0;
@@ -799,7 +799,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             0,
             0,
             0});
-            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_ADVANCED_DIGITALZOOM_ZOOM;
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(275, 40);
             this.paramDigitalZoom.TabIndex = 14;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.GET_SCREEN_GEOMETRY_OVERSCAN;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan_percentage;
             this.paramOverscan.Size = new System.Drawing.Size(275, 35);
             this.paramOverscan.TabIndex = 12;
             this.paramOverscan.ValueEnum = 0;
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.GET_ADJUSTMENT_SCREEN_GEOMETRY_ASPECTMODE;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(275, 27);
             this.paramAspectRatio.TabIndex = 0;
             this.paramAspectRatio.ValueEnum = 0;
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 95);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_COLOR_COLORTEMP;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.White_Balance;
             this.paramColorTemp.Size = new System.Drawing.Size(275, 35);
             this.paramColorTemp.TabIndex = 1;
             this.paramColorTemp.ValueEnum = 0;
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 68);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_COLOR_COLORMODE;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.Color_Mode1;
             this.paramColorMode.Size = new System.Drawing.Size(275, 27);
             this.paramColorMode.TabIndex = 2;
             this.paramColorMode.ValueEnum = 0;
@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 41);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.PICTURE_COLOR_COLORSPACE;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.Color_Space1;
             this.paramColorSpace.Size = new System.Drawing.Size(275, 27);
             this.paramColorSpace.TabIndex = 0;
             this.paramColorSpace.ValueEnum = 0;

@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBStartR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartR.Parameter = ProjectorCommand.EB_WIDTH_RIGHT;
+            this.paramEBStartR.Parameter = ProjectorCommand.Current_right_blanking;
             this.paramEBStartR.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartR.TabIndex = 19;
             this.paramEBStartR.ValueEnum = 0;
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartL.Parameter = ProjectorCommand.EB_WIDTH_LEFT;
+            this.paramEBStartL.Parameter = ProjectorCommand.Current_left_blanking;
             this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartL.TabIndex = 18;
             this.paramEBStartL.ValueEnum = 0;
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartB.Parameter = ProjectorCommand.EB_WIDTH_BOTTOM;
+            this.paramEBStartB.Parameter = ProjectorCommand.Current_bottom_blanking;
             this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartB.TabIndex = 17;
             this.paramEBStartB.ValueEnum = 0;
@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartT.Parameter = ProjectorCommand.EB_WIDTH_TOP;
+            this.paramEBStartT.Parameter = ProjectorCommand.Current_top_blanking;
             this.paramEBStartT.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartT.TabIndex = 16;
             this.paramEBStartT.ValueEnum = 0;
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = ProjectorCommand.EB_EBU_LEVEL_BLUE;
+            this.paramEBBLUBlue.Parameter = ProjectorCommand.EB_B;
             this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -296,7 +296,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = ProjectorCommand.EB_EBU_LEVEL_GREEN;
+            this.paramEBBLUGreen.Parameter = ProjectorCommand.EB_G;
             this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = ProjectorCommand.EB_EBU_LEVEL_RED;
+            this.paramEBBLURed.Parameter = ProjectorCommand.EB_R;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = ProjectorCommand.EB_EBU_AREA_RIGHT;
+            this.paramEBBLUR.Parameter = ProjectorCommand.EB_Right_BLU;
             this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = ProjectorCommand.EB_EBU_AREA_LEFT;
+            this.paramEBBLUL.Parameter = ProjectorCommand.EB_Left_BLU;
             this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = ProjectorCommand.EB_EBU_AREA_BOTTOM;
+            this.paramEBBLUB.Parameter = ProjectorCommand.EB_Bottom_BLU;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = ProjectorCommand.EB_EBU_AREA_TOP;
+            this.paramEBBLUT.Parameter = ProjectorCommand.EB_Top_BLU;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;
@@ -463,7 +463,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = ProjectorCommand.EB_BLEND_RIGHT;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EB_Right;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = ProjectorCommand.EB_BLEND_LEFT;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EB_Left;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = ProjectorCommand.EB_BLEND_BOTTOM;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EB_Bottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0});
             this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = ProjectorCommand.EB_BLEND_TOP;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EB_Top;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -559,7 +559,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EB_TEST_PATTERN;
+            this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EB_Pattern;
             this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramEBStatus.Indent2 = 0;
             this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlend;
+            this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EB_Enables;
             this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
             this.paramEBStatus.TabIndex = 58;
             this.paramEBStatus.ValueEnum = 0;
@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPIPInput.Indent3 = 245;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_AND_PBP_SELECTED_INPUT;
+            this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
             this.paramPIPInput.ValueEnum = 0;
@@ -672,7 +672,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPIPMode.Indent2 = 0;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIP_AND_PBP_SETTINGS;
+            this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipOn;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
             this.paramPIPMode.ValueEnum = 0;
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_OFF_TIME;
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.poweroff_scheduletime2_index;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_OFF_DAY;
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.poweroff_scheduleday2_index;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_ON_TIME;
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.poweron_scheduletime2_index;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -777,7 +777,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE2_ON_DAY;
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.poweron_scheduleday2_index;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_OFF_TIME;
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.poweroff_scheduletime1_index;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_OFF_DAY;
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.poweroff_scheduleday1_index;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -833,7 +833,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_ON_TIME;
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.poweron_scheduletime1_index;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -846,7 +846,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE1_ON_DAY;
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.poweron_scheduleday1_index;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_SCHEDULE_ENABLE;
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.schedule_power_onoff;
             this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             this.paramSchedulePower.TabIndex = 34;
             this.paramSchedulePower.ValueEnum = 0;
@@ -1051,7 +1051,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Source1;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -1120,7 +1120,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0,
             0});
-            this.paramMubcRefreshTime.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_MUBC_REFRESH_TIME;
+            this.paramMubcRefreshTime.Parameter = DRATEREX.Tools.ProjectorCommand.MubcTime;
             this.paramMubcRefreshTime.Size = new System.Drawing.Size(275, 44);
             this.paramMubcRefreshTime.TabIndex = 0;
             this.paramMubcRefreshTime.ValueEnum = 0;
@@ -1139,7 +1139,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0,
             0});
-            this.paramMubcGroup.Parameter = DRATEREX.Tools.ProjectorCommand.DECK_MUBC_GROUP;
+            this.paramMubcGroup.Parameter = DRATEREX.Tools.ProjectorCommand.MubcGroup;
             this.paramMubcGroup.Size = new System.Drawing.Size(275, 47);
             this.paramMubcGroup.TabIndex = 13;
             this.paramMubcGroup.ValueEnum = 0;
@@ -1154,7 +1154,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramMubcEnable.Indent3 = 245;
             this.paramMubcEnable.Location = new System.Drawing.Point(2, 341);
             this.paramMubcEnable.Name = "paramMubcEnable";
-            this.paramMubcEnable.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_MUBC_ENABLE;
+            this.paramMubcEnable.Parameter = DRATEREX.Tools.ProjectorCommand.MubcEnable;
             this.paramMubcEnable.Size = new System.Drawing.Size(275, 44);
             this.paramMubcEnable.TabIndex = 2;
             this.paramMubcEnable.ValueEnum = 0;
@@ -1204,7 +1204,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramLaserHours.Location = new System.Drawing.Point(2, 251);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -1243,7 +1243,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0,
             0});
-            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_CONSTANT_BRIGHTNESS_TARGET;
+            this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessTarget;
             this.paramConstantBrightnessTarget.Size = new System.Drawing.Size(275, 47);
             this.paramConstantBrightnessTarget.TabIndex = 13;
             this.paramConstantBrightnessTarget.ValueEnum = 0;
@@ -1258,7 +1258,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramConstantBrightnessState.Location = new System.Drawing.Point(2, 146);
             this.paramConstantBrightnessState.MultiLineHeight = 23;
             this.paramConstantBrightnessState.Name = "paramConstantBrightnessState";
-            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_CONSTANT_BRIGHTNESS;
+            this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessState;
             this.paramConstantBrightnessState.Size = new System.Drawing.Size(275, 32);
             this.paramConstantBrightnessState.TabIndex = 13;
             this.paramConstantBrightnessState.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1272,7 +1272,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramConstantBrightness.Indent2 = 0;
             this.paramConstantBrightness.Location = new System.Drawing.Point(2, 118);
             this.paramConstantBrightness.Name = "paramConstantBrightness";
-            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LASER_CONSTANT_BRIGHTNESS_ENABLE;
+            this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
             this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
             this.paramConstantBrightness.TabIndex = 13;
             this.paramConstantBrightness.ValueEnum = 0;

@@ -729,7 +729,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPicMuteFadeOut.Indent3 = 248;
             this.paramPicMuteFadeOut.Location = new System.Drawing.Point(2, 93);
             this.paramPicMuteFadeOut.Name = "paramPicMuteFadeOut";
-            this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeOut;
+            this.paramPicMuteFadeOut.Parameter = DRATEREX.Tools.ProjectorCommand.fade_out_picmute;
             this.paramPicMuteFadeOut.Size = new System.Drawing.Size(275, 26);
             this.paramPicMuteFadeOut.TabIndex = 12;
             this.paramPicMuteFadeOut.ValueEnum = 0;
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPicMuteFadeIn.Indent3 = 248;
             this.paramPicMuteFadeIn.Location = new System.Drawing.Point(2, 67);
             this.paramPicMuteFadeIn.Name = "paramPicMuteFadeIn";
-            this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteFadeIn;
+            this.paramPicMuteFadeIn.Parameter = DRATEREX.Tools.ProjectorCommand.fade_in_picmute;
             this.paramPicMuteFadeIn.Size = new System.Drawing.Size(275, 26);
             this.paramPicMuteFadeIn.TabIndex = 12;
             this.paramPicMuteFadeIn.ValueEnum = 0;
@@ -757,7 +757,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPicMuteConfig.Indent3 = 248;
             this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 41);
             this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-            this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
+            this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.freeze_black_picmute;
             this.paramPicMuteConfig.Size = new System.Drawing.Size(275, 26);
             this.paramPicMuteConfig.TabIndex = 12;
             this.paramPicMuteConfig.ValueEnum = 0;
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0,
             0});
-            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PincushionRotation;
+            this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelRotation;
             this.paramPinBarrelRotation.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelRotation.TabIndex = 58;
             this.paramPinBarrelRotation.ValueEnum = 0;
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PincushionVKeystone;
+            this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneV;
             this.paramPinBarrelKeystoneV.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneV.TabIndex = 57;
             this.paramPinBarrelKeystoneV.ValueEnum = 0;
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             0,
             0,
             0});
-            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PincushionHKeystone;
+            this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelKeystoneH;
             this.paramPinBarrelKeystoneH.Size = new System.Drawing.Size(275, 44);
             this.paramPinBarrelKeystoneH.TabIndex = 56;
             this.paramPinBarrelKeystoneH.ValueEnum = 0;

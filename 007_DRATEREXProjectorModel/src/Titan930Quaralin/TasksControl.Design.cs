@@ -21,6 +21,11 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
 		#region Instance Properties
 
+		/// <summary>
+		/// The panel's own check state; DPClearControl(true) unchecks it.
+		/// </summary>
+		public System.Windows.Forms.CheckState CheckState { get; set; }
+
 		#endregion Instance Properties
 
 		#region Instance methods methods

@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensCenter;
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             this.paramLensLock.ValueEnum = DRATEREX.Projector.Model.TitanLaser260004KUHD.StateSetting.Disable;

@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramFreeze.Indent2 = 0;
             paramFreeze.Location = new Point(2, 521);
             paramFreeze.Name = "paramFreeze";
-            paramFreeze.Parameter = ProjectorCommand.PictureFreeze;
+            paramFreeze.Parameter = ProjectorCommand.Freeze;
             paramFreeze.Size = new Size(275, 38);
             paramFreeze.TabIndex = 10;
             paramFreeze.ValueEnum = 0;
@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramHdr.Indent3 = 245;
             paramHdr.Location = new Point(2, 175);
             paramHdr.Name = "paramHdr";
-            paramHdr.Parameter = ProjectorCommand.Hdr;
+            paramHdr.Parameter = ProjectorCommand.GammaHDR;
             paramHdr.Size = new Size(275, 44);
             paramHdr.TabIndex = 2;
             paramHdr.ValueEnum = 0;
@@ -374,7 +374,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramOSDMessageBox.Indent2 = 0;
             paramOSDMessageBox.Location = new Point(2, 178);
             paramOSDMessageBox.Name = "paramOSDMessageBox";
-            paramOSDMessageBox.Parameter = ProjectorCommand.OSDMessageBox;
+            paramOSDMessageBox.Parameter = ProjectorCommand.OsdMessages;
             paramOSDMessageBox.Size = new Size(275, 32);
             paramOSDMessageBox.TabIndex = 3;
             paramOSDMessageBox.ValueEnum = 0;
@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramOSDMenuPos.Indent3 = 248;
             paramOSDMenuPos.Location = new Point(2, 73);
             paramOSDMenuPos.Name = "paramOSDMenuPos";
-            paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
+            paramOSDMenuPos.Parameter = ProjectorCommand.OsdMenuPosition;
             paramOSDMenuPos.Size = new Size(275, 32);
             paramOSDMenuPos.TabIndex = 0;
             paramOSDMenuPos.ValueEnum = 0;
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramOutputFramerate.Indent3 = 248;
             paramOutputFramerate.Location = new Point(2, 419);
             paramOutputFramerate.Name = "paramOutputFramerate";
-            paramOutputFramerate.Parameter = ProjectorCommand.PP_OutputFramerate;
+            paramOutputFramerate.Parameter = ProjectorCommand.OutputFramerate;
             paramOutputFramerate.Size = new Size(275, 26);
             paramOutputFramerate.TabIndex = 12;
             paramOutputFramerate.ValueEnum = 0;
@@ -723,7 +723,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramSmearReduction.Indent3 = 248;
             paramSmearReduction.Location = new Point(2, 393);
             paramSmearReduction.Name = "paramSmearReduction";
-            paramSmearReduction.Parameter = ProjectorCommand.PP_SmearReduction;
+            paramSmearReduction.Parameter = ProjectorCommand.SmearReduction;
             paramSmearReduction.Size = new Size(275, 26);
             paramSmearReduction.TabIndex = 12;
             paramSmearReduction.ValueEnum = 0;
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramInstantStartup.Indent2 = 0;
             paramInstantStartup.Location = new Point(2, 329);
             paramInstantStartup.Name = "paramInstantStartup";
-            paramInstantStartup.Parameter = ProjectorCommand.SetupInstantStartup;
+            paramInstantStartup.Parameter = ProjectorCommand.InstantStartup;
             paramInstantStartup.Size = new Size(275, 32);
             paramInstantStartup.TabIndex = 33;
             paramInstantStartup.ValueEnum = 0;
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramStartupLogo.Indent3 = 248;
             paramStartupLogo.Location = new Point(2, 297);
             paramStartupLogo.Name = "paramStartupLogo";
-            paramStartupLogo.Parameter = ProjectorCommand.SetupStartupLogo;
+            paramStartupLogo.Parameter = ProjectorCommand.StartupLogo;
             paramStartupLogo.Size = new Size(275, 32);
             paramStartupLogo.TabIndex = 14;
             paramStartupLogo.ValueEnum = 0;
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramAutoSourceInput.Indent2 = 0;
             paramAutoSourceInput.Location = new Point(2, 271);
             paramAutoSourceInput.Name = "paramAutoSourceInput";
-            paramAutoSourceInput.Parameter = ProjectorCommand.SetupAutoSourceScan;
+            paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             paramAutoSourceInput.Size = new Size(275, 26);
             paramAutoSourceInput.TabIndex = 15;
             paramAutoSourceInput.ValueEnum = 0;
@@ -794,7 +794,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramStandbyPeriod.Indent3 = 248;
             paramStandbyPeriod.Location = new Point(2, 237);
             paramStandbyPeriod.Name = "paramStandbyPeriod";
-            paramStandbyPeriod.Parameter = ProjectorCommand.LampStandbyTimer;
+            paramStandbyPeriod.Parameter = ProjectorCommand.StandbyPeriod;
             paramStandbyPeriod.Size = new Size(275, 34);
             paramStandbyPeriod.TabIndex = 34;
             paramStandbyPeriod.ValueEnum = 0;
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramBlankScreen.Indent3 = 248;
             paramBlankScreen.Location = new Point(2, 125);
             paramBlankScreen.Name = "paramBlankScreen";
-            paramBlankScreen.Parameter = ProjectorCommand.SetupBlankScreen;
+            paramBlankScreen.Parameter = ProjectorCommand.BlankScreen;
             paramBlankScreen.Size = new Size(275, 28);
             paramBlankScreen.TabIndex = 13;
             paramBlankScreen.ValueEnum = 0;
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramTrigger2.Indent3 = 248;
             paramTrigger2.Location = new Point(2, 97);
             paramTrigger2.Name = "paramTrigger2";
-            paramTrigger2.Parameter = ProjectorCommand.SetupTrigger2;
+            paramTrigger2.Parameter = ProjectorCommand.Trigger2;
             paramTrigger2.Size = new Size(275, 28);
             paramTrigger2.TabIndex = 1;
             paramTrigger2.ValueEnum = 0;
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramTrigger1.Indent3 = 248;
             paramTrigger1.Location = new Point(2, 69);
             paramTrigger1.Name = "paramTrigger1";
-            paramTrigger1.Parameter = ProjectorCommand.SetupTrigger1;
+            paramTrigger1.Parameter = ProjectorCommand.Trigger1;
             paramTrigger1.Size = new Size(275, 28);
             paramTrigger1.TabIndex = 10;
             paramTrigger1.ValueEnum = 0;
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramSetupOrientation.Indent3 = 248;
             paramSetupOrientation.Location = new Point(2, 41);
             paramSetupOrientation.Name = "paramSetupOrientation";
-            paramSetupOrientation.Parameter = ProjectorCommand.SetupOrientation;
+            paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             paramSetupOrientation.Size = new Size(275, 28);
             paramSetupOrientation.TabIndex = 0;
             paramSetupOrientation.ValueEnum = 0;
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramMemoryPreset.Indent3 = 248;
             paramMemoryPreset.Location = new Point(2, 46);
             paramMemoryPreset.Name = "paramMemoryPreset";
-            paramMemoryPreset.Parameter = ProjectorCommand.MemoryPreset;
+            paramMemoryPreset.Parameter = ProjectorCommand.MemoryRecall;
             paramMemoryPreset.Size = new Size(275, 40);
             paramMemoryPreset.TabIndex = 2;
             paramMemoryPreset.ValueEnum = 0;
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             param3DSyncRefStatus.Location = new Point(2, 251);
             param3DSyncRefStatus.MultiLineHeight = 23;
             param3DSyncRefStatus.Name = "param3DSyncRefStatus";
-            param3DSyncRefStatus.Parameter = ProjectorCommand.RequestSyncRefStatus;
+            param3DSyncRefStatus.Parameter = ProjectorCommand.StereoscopicSyncRefGr3;
             param3DSyncRefStatus.Size = new Size(275, 32);
             param3DSyncRefStatus.TabIndex = 13;
             param3DSyncRefStatus.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -1146,7 +1146,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             param3DSyncDelay.Location = new Point(2, 204);
             param3DSyncDelay.Name = "param3DSyncDelay";
             param3DSyncDelay.NUDIncrement = 1;
-            param3DSyncDelay.Parameter = ProjectorCommand.SyncDelay;
+            param3DSyncDelay.Parameter = ProjectorCommand.StereoscopicSyncOffset;
             param3DSyncDelay.Size = new Size(275, 47);
             param3DSyncDelay.TabIndex = 6;
             param3DSyncDelay.ValueEnum = 0;
@@ -1160,7 +1160,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             param3DEmitterOutControl.Indent3 = 248;
             param3DEmitterOutControl.Location = new Point(2, 168);
             param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            param3DEmitterOutControl.Parameter = ProjectorCommand.EmitterOutControl;
+            param3DEmitterOutControl.Parameter = ProjectorCommand.StereoscopicSyncRef;
             param3DEmitterOutControl.Size = new Size(275, 36);
             param3DEmitterOutControl.TabIndex = 7;
             param3DEmitterOutControl.ValueEnum = 0;
@@ -1175,7 +1175,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             param3DEyeSwap.Indent3 = 248;
             param3DEyeSwap.Location = new Point(2, 142);
             param3DEyeSwap.Name = "param3DEyeSwap";
-            param3DEyeSwap.Parameter = ProjectorCommand.EyeSwap;
+            param3DEyeSwap.Parameter = ProjectorCommand.StereoscopicDominance;
             param3DEyeSwap.Size = new Size(275, 26);
             param3DEyeSwap.TabIndex = 5;
             param3DEyeSwap.ValueEnum = 0;
@@ -1190,7 +1190,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             param3DDarktime.Indent3 = 248;
             param3DDarktime.Location = new Point(2, 116);
             param3DDarktime.Name = "param3DDarktime";
-            param3DDarktime.Parameter = ProjectorCommand.DarkTime;
+            param3DDarktime.Parameter = ProjectorCommand.StereoscopicDarkTime;
             param3DDarktime.Size = new Size(275, 26);
             param3DDarktime.TabIndex = 4;
             param3DDarktime.ValueEnum = 0;
@@ -1223,7 +1223,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             param3DFormat.Indent3 = 248;
             param3DFormat.Location = new Point(2, 41);
             param3DFormat.Name = "param3DFormat";
-            param3DFormat.Parameter = ProjectorCommand.Format3D;
+            param3DFormat.Parameter = ProjectorCommand.StereoscopicFormat;
             param3DFormat.Size = new Size(275, 43);
             param3DFormat.TabIndex = 2;
             param3DFormat.ValueEnum = 0;

@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_RIGHT;
+			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.Right_Blanking;
 			this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingR.TabIndex = 4;
 			this.paramBlankingR.ValueEnum = 0;
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_LEFT;
+			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.Left_Blanking;
 			this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingL.TabIndex = 3;
 			this.paramBlankingL.ValueEnum = 0;
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_BOTTOM;
+			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.Bottom_Blanking;
 			this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingB.TabIndex = 2;
 			this.paramBlankingB.ValueEnum = 0;
@@ -120,7 +120,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_TOP;
+			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.Top_Blanking;
 			this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
 			this.paramBlankingT.TabIndex = 1;
 			this.paramBlankingT.ValueEnum = 0;

@@ -570,7 +570,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramPicMuteConfig.Indent3 = 248;
 			this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 41);
 			this.paramPicMuteConfig.Name = @"paramPicMuteConfig";
-			this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMute;
+			this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
 			this.paramPicMuteConfig.Size = new System.Drawing.Size(275, 26);
 			this.paramPicMuteConfig.TabIndex = 12;
 			this.paramPicMuteConfig.ValueEnum = 0;
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.PCArcArea4;
+			this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
 			this.paramArcRight.Size = new System.Drawing.Size(275, 51);
 			this.paramArcRight.TabIndex = 11;
 			this.paramArcRight.ValueEnum = 0;
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.PCArcArea3;
+			this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
 			this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
 			this.paramArcLeft.TabIndex = 10;
 			this.paramArcLeft.ValueEnum = 0;
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.PCArcArea2;
+			this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
 			this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
 			this.paramArcBottom.TabIndex = 9;
 			this.paramArcBottom.ValueEnum = 0;
@@ -717,7 +717,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.PCArcArea1;
+			this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
 			this.paramArcTop.Size = new System.Drawing.Size(275, 51);
 			this.paramArcTop.TabIndex = 8;
 			this.paramArcTop.ValueEnum = 0;
@@ -848,7 +848,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			  0,
 			  0,
 			  0});
-			this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.Pin_Barrel_V;
+			this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VPinBarrel;
 			this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
 			this.paramVertPinBarrel.TabIndex = 55;
 			this.paramVertPinBarrel.ValueEnum = 0;
@@ -869,7 +869,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.Pin_Barrel_H;
+			this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HPinBarrel;
 			this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
 			this.paramHorzPinBarrel.TabIndex = 7;
 			this.paramHorzPinBarrel.ValueEnum = 0;
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.ROTATION_ANGLE;
+			this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
 			this.paramRotation.Size = new System.Drawing.Size(275, 44);
 			this.paramRotation.TabIndex = 6;
 			this.paramRotation.ValueEnum = 0;
@@ -950,7 +950,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Geom4CornerLR2;
+			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Lower_Right_Y;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLRY.TabIndex = 29;
 			this.param4CornerLRY.ValueEnum = 0;
@@ -971,7 +971,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Geom4CornerLR1;
+			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Lower_Right_X;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLRX.TabIndex = 28;
 			this.param4CornerLRX.ValueEnum = 0;
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Geom4CornerLL2;
+			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Lower_Left_Y;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLLY.TabIndex = 27;
 			this.param4CornerLLY.ValueEnum = 0;
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Geom4CornerLL1;
+			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Lower_Left_X;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLLX.TabIndex = 26;
 			this.param4CornerLLX.ValueEnum = 0;
@@ -1033,7 +1033,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Geom4CornerUR2;
+			this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Up_Right_Y;
 			this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerURY.TabIndex = 25;
 			this.param4CornerURY.ValueEnum = 0;
@@ -1053,7 +1053,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Geom4CornerUR1;
+			this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Up_Right_X;
 			this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerURX.TabIndex = 24;
 			this.param4CornerURX.ValueEnum = 0;
@@ -1073,7 +1073,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Geom4CornerUL2;
+			this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Up_Left_Y;
 			this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerULY.TabIndex = 23;
 			this.param4CornerULY.ValueEnum = 0;
@@ -1094,7 +1094,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Geom4CornerUL1;
+			this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Up_Left_X;
 			this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerULX.TabIndex = 22;
 			this.param4CornerULX.ValueEnum = 0;
@@ -1189,7 +1189,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneVertical;
+			this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
 			this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramVKeystone.TabIndex = 9;
 			this.paramVKeystone.ValueEnum = 0;
@@ -1209,7 +1209,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			0,
 			0});
 			this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.KeystoneHorizontal;
+			this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
 			this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramHKeystone.TabIndex = 8;
 			this.paramHKeystone.ValueEnum = 0;
@@ -1223,7 +1223,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramCustomWarp.Indent3 = 0;
 			this.paramCustomWarp.Location = new System.Drawing.Point(2, 116);
 			this.paramCustomWarp.Name = @"paramCustomWarp";
-			this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.CUSTOM_WARP;
+			this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustomMode;
 			this.paramCustomWarp.Size = new System.Drawing.Size(275, 52);
 			this.paramCustomWarp.TabIndex = 58;
 			this.paramCustomWarp.ValueEnum = 0;

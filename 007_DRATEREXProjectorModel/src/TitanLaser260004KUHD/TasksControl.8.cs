@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                                                         0,
                                                                         0
                                                                 });
-            paramMubcRefreshTime.Parameter = ProjectorCommand.TitanLaserMubcRefreshTime;
+            paramMubcRefreshTime.Parameter = ProjectorCommand.MubcRefreshTime;
             paramMubcRefreshTime.Size = new Size(275, 44);
             paramMubcRefreshTime.TabIndex = 0;
             paramMubcRefreshTime.ValueEnum = 0;
@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                                                   0,
                                                                   0
                                                           });
-            paramMubcGroup.Parameter = ProjectorCommand.TitanLaserMubcGroup;
+            paramMubcGroup.Parameter = ProjectorCommand.MubcGroup;
             paramMubcGroup.Size = new Size(275, 47);
             paramMubcGroup.TabIndex = 13;
             paramMubcGroup.ValueEnum = 0;
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramMubcEnable.Indent3 = 245;
             paramMubcEnable.Location = new Point(2, 341);
             paramMubcEnable.Name = "paramMubcEnable";
-            paramMubcEnable.Parameter = ProjectorCommand.TitanLaserMubcEnable;
+            paramMubcEnable.Parameter = ProjectorCommand.MubcEnable;
             paramMubcEnable.Size = new Size(275, 44);
             paramMubcEnable.TabIndex = 2;
             paramMubcEnable.ValueEnum = 0;
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLaserHours.Location = new Point(2, 251);
             paramLaserHours.MultiLineHeight = 23;
             paramLaserHours.Name = "paramLaserHours";
-            paramLaserHours.Parameter = ProjectorCommand.PowerOnTailTime;
+            paramLaserHours.Parameter = ProjectorCommand.LaserHours;
             paramLaserHours.Size = new Size(275, 32);
             paramLaserHours.TabIndex = 3;
             paramLaserHours.TabStop = false;
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                                                                      0,
                                                                                      0
                                                                              });
-            paramConstantBrightnessTarget.Parameter = ProjectorCommand.TitanLaserConstantBrightnessTarget;
+            paramConstantBrightnessTarget.Parameter = ProjectorCommand.ConstantBrightnessTarget;
             paramConstantBrightnessTarget.Size = new Size(275, 47);
             paramConstantBrightnessTarget.TabIndex = 13;
             paramConstantBrightnessTarget.ValueEnum = 0;
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramConstantBrightnessState.Location = new Point(2, 146);
             paramConstantBrightnessState.MultiLineHeight = 23;
             paramConstantBrightnessState.Name = "paramConstantBrightnessState";
-            paramConstantBrightnessState.Parameter = ProjectorCommand.TitanLaserConstantBrightnessState;
+            paramConstantBrightnessState.Parameter = ProjectorCommand.ConstantBrightnessState;
             paramConstantBrightnessState.Size = new Size(275, 32);
             paramConstantBrightnessState.TabIndex = 13;
             paramConstantBrightnessState.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramConstantBrightness.Indent2 = 0;
             paramConstantBrightness.Location = new Point(2, 118);
             paramConstantBrightness.Name = "paramConstantBrightness";
-            paramConstantBrightness.Parameter = ProjectorCommand.TitanLaserConstantBrightness;
+            paramConstantBrightness.Parameter = ProjectorCommand.ConstantBrightnessOnOff;
             paramConstantBrightness.Size = new Size(275, 28);
             paramConstantBrightness.TabIndex = 13;
             paramConstantBrightness.ValueEnum = 0;
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                                                        0,
                                                                        0
                                                                });
-            paramLaserPower.Parameter = ProjectorCommand.TitanLaserPowerLevel;
+            paramLaserPower.Parameter = ProjectorCommand.LaserPower;
             paramLaserPower.Size = new Size(275, 42);
             paramLaserPower.TabIndex = 1;
             paramLaserPower.ValueEnum = 0;
@@ -197,7 +197,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLaserMode.Indent3 = 248;
             paramLaserMode.Location = new Point(2, 41);
             paramLaserMode.Name = "paramLaserMode";
-            paramLaserMode.Parameter = ProjectorCommand.TitanLaserPowerMode;
+            paramLaserMode.Parameter = ProjectorCommand.LaserMode;
             paramLaserMode.Size = new Size(275, 35);
             paramLaserMode.TabIndex = 0;
             paramLaserMode.ValueEnum = 0;
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramEdidModeHdbt.Indent3 = 248;
             paramEdidModeHdbt.Location = new Point(2, 171);
             paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            paramEdidModeHdbt.Parameter = ProjectorCommand.TitanLaserEdidModeHdBaseT;
+            paramEdidModeHdbt.Parameter = ProjectorCommand.EdidModeHdbt;
             paramEdidModeHdbt.Size = new Size(275, 26);
             paramEdidModeHdbt.TabIndex = 12;
             paramEdidModeHdbt.ValueEnum = 0;
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramEdidModeDp.Indent3 = 248;
             paramEdidModeDp.Location = new Point(2, 145);
             paramEdidModeDp.Name = "paramEdidModeDp";
-            paramEdidModeDp.Parameter = ProjectorCommand.TitanLaserEdidModeDisplayPort;
+            paramEdidModeDp.Parameter = ProjectorCommand.EdidModeDp;
             paramEdidModeDp.Size = new Size(275, 26);
             paramEdidModeDp.TabIndex = 12;
             paramEdidModeDp.ValueEnum = 0;
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramEdidModeHdmi4.Indent3 = 248;
             paramEdidModeHdmi4.Location = new Point(2, 119);
             paramEdidModeHdmi4.Name = "paramEdidModeHdmi4";
-            paramEdidModeHdmi4.Parameter = ProjectorCommand.TitanLaserEdidModeHdmi4;
+            paramEdidModeHdmi4.Parameter = ProjectorCommand.EdidModeHdmi4;
             paramEdidModeHdmi4.Size = new Size(275, 26);
             paramEdidModeHdmi4.TabIndex = 12;
             paramEdidModeHdmi4.ValueEnum = 0;
@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramEdidModeHdmi3.Indent3 = 248;
             paramEdidModeHdmi3.Location = new Point(2, 93);
             paramEdidModeHdmi3.Name = "paramEdidModeHdmi3";
-            paramEdidModeHdmi3.Parameter = ProjectorCommand.TitanLaserEdidModeHdmi3;
+            paramEdidModeHdmi3.Parameter = ProjectorCommand.EdidModeHdmi3;
             paramEdidModeHdmi3.Size = new Size(275, 26);
             paramEdidModeHdmi3.TabIndex = 12;
             paramEdidModeHdmi3.ValueEnum = 0;
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramEdidModeHdmi2.Indent3 = 248;
             paramEdidModeHdmi2.Location = new Point(2, 67);
             paramEdidModeHdmi2.Name = "paramEdidModeHdmi2";
-            paramEdidModeHdmi2.Parameter = ProjectorCommand.TitanLaserEdidModeHdmi2;
+            paramEdidModeHdmi2.Parameter = ProjectorCommand.EdidModeHdmi2;
             paramEdidModeHdmi2.Size = new Size(275, 26);
             paramEdidModeHdmi2.TabIndex = 12;
             paramEdidModeHdmi2.ValueEnum = 0;
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramEdidModeHdmi1.Indent3 = 248;
             paramEdidModeHdmi1.Location = new Point(2, 41);
             paramEdidModeHdmi1.Name = "paramEdidModeHdmi1";
-            paramEdidModeHdmi1.Parameter = ProjectorCommand.TitanLaserEdidModeHdmi1;
+            paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHDMI1;
             paramEdidModeHdmi1.Size = new Size(275, 26);
             paramEdidModeHdmi1.TabIndex = 12;
             paramEdidModeHdmi1.ValueEnum = 0;
@@ -344,7 +344,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramWaterPumpSpeed.Location = new Point(2, 176);
             paramWaterPumpSpeed.MultiLineHeight = 23;
             paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-            paramWaterPumpSpeed.Parameter = ProjectorCommand.TitanLaserWaterPumpSpeed;
+            paramWaterPumpSpeed.Parameter = ProjectorCommand.WaterPumpSpeed;
             paramWaterPumpSpeed.Size = new Size(275, 27);
             paramWaterPumpSpeed.TabIndex = 8;
             paramWaterPumpSpeed.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLaserBank2Temp.Location = new Point(2, 149);
             paramLaserBank2Temp.MultiLineHeight = 23;
             paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            paramLaserBank2Temp.Parameter = ProjectorCommand.TitanLaserLaserBank2Temp;
+            paramLaserBank2Temp.Parameter = ProjectorCommand.TempLaserBank2;
             paramLaserBank2Temp.Size = new Size(275, 27);
             paramLaserBank2Temp.TabIndex = 6;
             paramLaserBank2Temp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLaserBank1Temp.Location = new Point(2, 122);
             paramLaserBank1Temp.MultiLineHeight = 23;
             paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            paramLaserBank1Temp.Parameter = ProjectorCommand.TitanLaserLaserBank1Temp;
+            paramLaserBank1Temp.Parameter = ProjectorCommand.TempLaserBank1;
             paramLaserBank1Temp.Size = new Size(275, 27);
             paramLaserBank1Temp.TabIndex = 5;
             paramLaserBank1Temp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramDmdTemp.Location = new Point(2, 95);
             paramDmdTemp.MultiLineHeight = 23;
             paramDmdTemp.Name = "paramDmdTemp";
-            paramDmdTemp.Parameter = ProjectorCommand.TitanLaserDmdTemp;
+            paramDmdTemp.Parameter = ProjectorCommand.TempDMD;
             paramDmdTemp.Size = new Size(275, 27);
             paramDmdTemp.TabIndex = 4;
             paramDmdTemp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramRadiatorInTemp.Location = new Point(2, 68);
             paramRadiatorInTemp.MultiLineHeight = 23;
             paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            paramRadiatorInTemp.Parameter = ProjectorCommand.TitanLaserRadiatorInTemp;
+            paramRadiatorInTemp.Parameter = ProjectorCommand.TempRadiatorIn;
             paramRadiatorInTemp.Size = new Size(275, 27);
             paramRadiatorInTemp.TabIndex = 3;
             paramRadiatorInTemp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramPowerInTemp.Location = new Point(2, 41);
             paramPowerInTemp.MultiLineHeight = 23;
             paramPowerInTemp.Name = "paramPowerInTemp";
-            paramPowerInTemp.Parameter = ProjectorCommand.TitanLaserPowerInTemp;
+            paramPowerInTemp.Parameter = ProjectorCommand.TempPowerIn;
             paramPowerInTemp.Size = new Size(275, 27);
             paramPowerInTemp.TabIndex = 2;
             paramPowerInTemp.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramVRefresh.Location = new Point(2, 270);
             paramVRefresh.MultiLineHeight = 23;
             paramVRefresh.Name = "paramVRefresh";
-            paramVRefresh.Parameter = ProjectorCommand.VerticalFrequency;
+            paramVRefresh.Parameter = ProjectorCommand.VRefresh;
             paramVRefresh.Size = new Size(275, 27);
             paramVRefresh.TabIndex = 7;
             paramVRefresh.TabStop = false;
@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramHRefresh.Location = new Point(2, 243);
             paramHRefresh.MultiLineHeight = 23;
             paramHRefresh.Name = "paramHRefresh";
-            paramHRefresh.Parameter = ProjectorCommand.HorizontalFrequency;
+            paramHRefresh.Parameter = ProjectorCommand.HRefresh;
             paramHRefresh.Size = new Size(275, 27);
             paramHRefresh.TabIndex = 6;
             paramHRefresh.TabStop = false;
@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramSignalInfo.Location = new Point(2, 216);
             paramSignalInfo.MultiLineHeight = 23;
             paramSignalInfo.Name = "paramSignalInfo";
-            paramSignalInfo.Parameter = ProjectorCommand.SignalFormat;
+            paramSignalInfo.Parameter = ProjectorCommand.Signal;
             paramSignalInfo.Size = new Size(275, 27);
             paramSignalInfo.TabIndex = 5;
             paramSignalInfo.TabStop = false;
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramTotalHours.Location = new Point(2, 122);
             paramTotalHours.MultiLineHeight = 23;
             paramTotalHours.Name = "paramTotalHours";
-            paramTotalHours.Parameter = ProjectorCommand.LampUsage;
+            paramTotalHours.Parameter = ProjectorCommand.TotalHours;
             paramTotalHours.Size = new Size(275, 27);
             paramTotalHours.TabIndex = 25;
             paramTotalHours.TextFont = new Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramActiveSource.Location = new Point(2, 95);
             paramActiveSource.MultiLineHeight = 23;
             paramActiveSource.Name = "paramActiveSource";
-            paramActiveSource.Parameter = ProjectorCommand.SourceSelection;
+            paramActiveSource.Parameter = ProjectorCommand.ActiveSource;
             paramActiveSource.Size = new Size(275, 27);
             paramActiveSource.TabIndex = 17;
             paramActiveSource.TabStop = false;
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramProjectorModel.Location = new Point(2, 41);
             paramProjectorModel.MultiLineHeight = 23;
             paramProjectorModel.Name = "paramProjectorModel";
-            paramProjectorModel.Parameter = ProjectorCommand.ModelType;
+            paramProjectorModel.Parameter = ProjectorCommand.ProjectorName;
             paramProjectorModel.Size = new Size(275, 27);
             paramProjectorModel.TabIndex = 12;
             paramProjectorModel.TabStop = false;
@@ -768,7 +768,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanAmxControl.Indent2 = 0;
             paramLanAmxControl.Location = new Point(2, 237);
             paramLanAmxControl.Name = "paramLanAmxControl";
-            paramLanAmxControl.Parameter = ProjectorCommand.AmxControl;
+            paramLanAmxControl.Parameter = ProjectorCommand.AmxControlEnCode;
             paramLanAmxControl.Size = new Size(275, 22);
             paramLanAmxControl.TabIndex = 7;
             paramLanAmxControl.ValueEnum = 0;
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanDHCP.Indent2 = 0;
             paramLanDHCP.Location = new Point(2, 215);
             paramLanDHCP.Name = "paramLanDHCP";
-            paramLanDHCP.Parameter = ProjectorCommand.LanDHCP;
+            paramLanDHCP.Parameter = ProjectorCommand.DHCP;
             paramLanDHCP.Size = new Size(275, 22);
             paramLanDHCP.TabIndex = 2;
             paramLanDHCP.ValueEnum = 0;
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramStandbyPowerNetwork.Indent3 = 248;
             paramStandbyPowerNetwork.Location = new Point(2, 181);
             paramStandbyPowerNetwork.Name = "paramStandbyPowerNetwork";
-            paramStandbyPowerNetwork.Parameter = ProjectorCommand.TitanLaserStandbyPower;
+            paramStandbyPowerNetwork.Parameter = ProjectorCommand.StandbyPower;
             paramStandbyPowerNetwork.Size = new Size(275, 34);
             paramStandbyPowerNetwork.TabIndex = 33;
             paramStandbyPowerNetwork.ValueEnum = 0;
@@ -802,7 +802,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanMac.Location = new Point(2, 153);
             paramLanMac.MultiLineHeight = 21;
             paramLanMac.Name = "paramLanMac";
-            paramLanMac.Parameter = ProjectorCommand.LanMacAddress;
+            paramLanMac.Parameter = ProjectorCommand.Net_MAC;
             paramLanMac.ReadOnly = false;
             paramLanMac.Size = new Size(275, 28);
             paramLanMac.TabIndex = 11;
@@ -817,7 +817,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanDNS.Location = new Point(2, 125);
             paramLanDNS.MultiLineHeight = 21;
             paramLanDNS.Name = "paramLanDNS";
-            paramLanDNS.Parameter = ProjectorCommand.LanDNS;
+            paramLanDNS.Parameter = ProjectorCommand.NetDNS;
             paramLanDNS.ReadOnly = false;
             paramLanDNS.Size = new Size(275, 28);
             paramLanDNS.TabIndex = 5;
@@ -832,7 +832,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanGateway.Location = new Point(2, 97);
             paramLanGateway.MultiLineHeight = 21;
             paramLanGateway.Name = "paramLanGateway";
-            paramLanGateway.Parameter = ProjectorCommand.LanGateway;
+            paramLanGateway.Parameter = ProjectorCommand.NetGateway;
             paramLanGateway.ReadOnly = false;
             paramLanGateway.Size = new Size(275, 28);
             paramLanGateway.TabIndex = 4;
@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanSubnet.Location = new Point(2, 69);
             paramLanSubnet.MultiLineHeight = 21;
             paramLanSubnet.Name = "paramLanSubnet";
-            paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
+            paramLanSubnet.Parameter = ProjectorCommand.NetSubnet;
             paramLanSubnet.ReadOnly = false;
             paramLanSubnet.Size = new Size(275, 28);
             paramLanSubnet.TabIndex = 1;
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanIP.Location = new Point(2, 41);
             paramLanIP.MultiLineHeight = 21;
             paramLanIP.Name = "paramLanIP";
-            paramLanIP.Parameter = ProjectorCommand.LanIpAddress;
+            paramLanIP.Parameter = ProjectorCommand.NetIP;
             paramLanIP.ReadOnly = false;
             paramLanIP.Size = new Size(275, 28);
             paramLanIP.TabIndex = 0;
@@ -943,7 +943,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                                                          0,
                                                                          0
                                                                  });
-            paramVGASyncLevel.Parameter = ProjectorCommand.VGASyncLevel;
+            paramVGASyncLevel.Parameter = ProjectorCommand.PCSyncLevel;
             paramVGASyncLevel.Size = new Size(275, 44);
             paramVGASyncLevel.TabIndex = 21;
             paramVGASyncLevel.ValueEnum = 0;
@@ -962,7 +962,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                                                         0,
                                                                         0
                                                                 });
-            paramVGATracking.Parameter = ProjectorCommand.VgaTrackingLevel;
+            paramVGATracking.Parameter = ProjectorCommand.PCTracking;
             paramVGATracking.Size = new Size(275, 44);
             paramVGATracking.TabIndex = 1;
             paramVGATracking.ValueEnum = 0;
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                                                                      0,
                                                                      0
                                                              });
-            paramVGAPhase.Parameter = ProjectorCommand.VgaPhaseLevel;
+            paramVGAPhase.Parameter = ProjectorCommand.VGAPhase;
             paramVGAPhase.Size = new Size(275, 44);
             paramVGAPhase.TabIndex = 0;
             paramVGAPhase.ValueEnum = 0;

@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.NC_LaserPowerInfo;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             this.paramLaserPowerInfo.TabIndex = 26;
             this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.NC_AltitudeInfo;
+            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeDisplay;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             this.paramAltitudeInfo.TabIndex = 25;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramACVoltage.Location = new System.Drawing.Point(2, 95);
             this.paramACVoltage.MultiLineHeight = 23;
             this.paramACVoltage.Name = "paramACVoltage";
-            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ACVoltage;
+            this.paramACVoltage.Parameter = DRATEREX.Tools.ProjectorCommand.ACVoltage;
             this.paramACVoltage.Size = new System.Drawing.Size(275, 27);
             this.paramACVoltage.TabIndex = 19;
             this.paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.NC_AtmosphericPressure;
+            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.Pressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosPressure.TabIndex = 24;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.NC_AtmosphericAltitude;
+            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.RequestAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosAltitude.TabIndex = 23;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -186,7 +186,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorWhiteBalanceBlueGain;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorWhiteBalanceGreenGain;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorWhiteBalanceRedGain;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.WhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(275, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -259,7 +259,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorYellowGain;
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.Yellow_Gain;
             this.paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorYellowSaturation;
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Yellow_Saturation;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -297,7 +297,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorYellowHue;
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.Yellow_Hue;
             this.paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorMagentaGain;
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.Magenta_Gain;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorMagentaSaturation;
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Magenta_Saturation;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorMagentaHue;
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.Magenta_Hue;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorCyanGain;
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.Cyan_Gain;
             this.paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorCyanSaturation;
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Cyan_Saturation;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorCyanHue;
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.Cyan_Hue;
             this.paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorBlueGain;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorBlueSaturation;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Blue_Saturation;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorBlueHue;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.Blue_Hue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -551,7 +551,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorGreenGain;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -570,7 +570,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorGreenSaturation;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Green_Saturation;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorGreenHue;
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.Green_Hue;
             this.paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorRedGain;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramColorRedGain.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -643,7 +643,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorRedSaturation;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Red_Saturation;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -662,7 +662,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ColorRedHue;
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.Red_Hue;
             this.paramColorRedHue.Size = new System.Drawing.Size(275, 44);
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramAutoTestPattern.Indent2 = 0;
             this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
             this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-            this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.NC_LQTestPattern;
+            this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
             this.paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
             this.paramAutoTestPattern.TabIndex = 61;
             this.paramAutoTestPattern.ValueEnum = 0;
@@ -756,7 +756,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_BlueGain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGainInputWhite;
             this.paramBlueGain.Size = new System.Drawing.Size(279, 45);
             this.paramBlueGain.TabIndex = 24;
             this.paramBlueGain.ValueEnum = 0;
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_GreenGain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGainInputWhite;
             this.paramGreenGain.Size = new System.Drawing.Size(279, 35);
             this.paramGreenGain.TabIndex = 23;
             this.paramGreenGain.ValueEnum = 0;
@@ -794,7 +794,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.NC_RedGain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGainInputWhite;
             this.paramRedGain.Size = new System.Drawing.Size(279, 35);
             this.paramRedGain.TabIndex = 21;
             this.paramRedGain.ValueEnum = 0;
@@ -831,7 +831,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.NC_BlueLift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLiftInputWhite;
             this.paramBlueLift.Size = new System.Drawing.Size(279, 45);
             this.paramBlueLift.TabIndex = 20;
             this.paramBlueLift.ValueEnum = 0;
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.NC_GreenLift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLiftInputWhite;
             this.paramGreenLift.Size = new System.Drawing.Size(279, 35);
             this.paramGreenLift.TabIndex = 19;
             this.paramGreenLift.ValueEnum = 0;
@@ -869,7 +869,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.NC_RedLift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLiftInputWhite;
             this.paramRedLift.Size = new System.Drawing.Size(279, 35);
             this.paramRedLift.TabIndex = 18;
             this.paramRedLift.ValueEnum = 0;
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.NC_InfraredControlCode;
+            this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
             this.paramInfraredCode.Size = new System.Drawing.Size(275, 44);
             this.paramInfraredCode.TabIndex = 2;
             this.paramInfraredCode.ValueEnum = 0;
@@ -974,7 +974,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.NC_SystemInfrared;
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
             this.paramInfraredEnable.TabIndex = 1;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -1047,7 +1047,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.NC_TestPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             this.paramTestPattern.ValueEnum = 0;
@@ -1093,7 +1093,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.NC_InputSource;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_SOURCE;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -1148,7 +1148,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.MultiLineHeight = 23;
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ErrorCode;
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(275, 35);
             this.paramErrorCode.TabIndex = 27;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1163,7 +1163,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ErrorStatus;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(275, 27);
             this.paramErrorStatus.TabIndex = 26;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1225,7 +1225,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ClockTimeZone;
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(275, 24);
             this.paramClockTimeZone.TabIndex = 25;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -1238,7 +1238,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ClockTime;
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
             this.paramClockTime.Size = new System.Drawing.Size(275, 27);
             this.paramClockTime.TabIndex = 24;
             this.paramClockTime.ValueEnum = 0;
@@ -1251,7 +1251,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.NC_ClockDate;
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
             this.paramClockDate.Size = new System.Drawing.Size(275, 27);
             this.paramClockDate.TabIndex = 23;
             this.paramClockDate.ValueEnum = 0;

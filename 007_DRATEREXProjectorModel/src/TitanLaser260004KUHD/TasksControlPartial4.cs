@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramColorMax.Indent3 = 248;
       this.paramColorMax.Location = new System.Drawing.Point(2, 41);
       this.paramColorMax.Name = "paramColorMax";
-      this.paramColorMax.Parameter = ProjectorCommand.ColorMaxState;
+      this.paramColorMax.Parameter = ProjectorCommand.ColorMaxmode;
       this.paramColorMax.Size = new System.Drawing.Size(275, 35);
       this.paramColorMax.TabIndex = 1;
       this.paramColorMax.ValueEnum = 0;
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             0});
-      this.paramDigitalScan.Parameter = ProjectorCommand.DigitalScan;
+      this.paramDigitalScan.Parameter = ProjectorCommand.Digital_shift;
       this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
       this.paramDigitalScan.TabIndex = 16;
       this.paramDigitalScan.ValueEnum = 0;
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramOverscan.Indent3 = 248;
       this.paramOverscan.Location = new System.Drawing.Point(2, 68);
       this.paramOverscan.Name = "paramOverscan";
-      this.paramOverscan.Parameter = ProjectorCommand.OverscanState;
+      this.paramOverscan.Parameter = ProjectorCommand.Overscan;
       this.paramOverscan.Size = new System.Drawing.Size(275, 35);
       this.paramOverscan.TabIndex = 12;
       this.paramOverscan.ValueEnum = 0;
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBStartR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBStartR.Parameter = (ProjectorCommand)EB_WIDTH_OFF;
+      this.paramEBStartR.Parameter = ProjectorCommand.EBRightBlankingLocation;
       this.paramEBStartR.Size = new System.Drawing.Size(275, 43);
       this.paramEBStartR.TabIndex = 19;
       this.paramEBStartR.ValueEnum = 0;
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBStartL.Parameter = ProjectorCommand.EBStartLeft;
+      this.paramEBStartL.Parameter = ProjectorCommand.EBLeftBlankingLocation;
       this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
       this.paramEBStartL.TabIndex = 18;
       this.paramEBStartL.ValueEnum = 0;
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBStartB.Parameter = ProjectorCommand.EBStartBottom;
+      this.paramEBStartB.Parameter = ProjectorCommand.EBBottomBlankingLocation;
       this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
       this.paramEBStartB.TabIndex = 17;
       this.paramEBStartB.ValueEnum = 0;
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBStartT.Parameter = (ProjectorCommand)TCGDMX_MINIMUM;
+      this.paramEBStartT.Parameter = ProjectorCommand.EBTopBlankingLocation;
       this.paramEBStartT.Size = new System.Drawing.Size(275, 43);
       this.paramEBStartT.TabIndex = 16;
       this.paramEBStartT.ValueEnum = 0;
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBBLUBlue.Parameter = ProjectorCommand.eBBlackLevelUpliftBlue;
+      this.paramEBBLUBlue.Parameter = ProjectorCommand.EBBlueGain;
       this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
       this.paramEBBLUBlue.TabIndex = 14;
       this.paramEBBLUBlue.ValueEnum = 0;
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBBLUGreen.Parameter = ProjectorCommand.eBBlackLevelUpliftGreen;
+      this.paramEBBLUGreen.Parameter = ProjectorCommand.EBGreenGain;
       this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
       this.paramEBBLUGreen.TabIndex = 16;
       this.paramEBBLUGreen.ValueEnum = 0;
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBBLURed.Parameter = ProjectorCommand.eBBlackLevelUpliftRed;
+      this.paramEBBLURed.Parameter = ProjectorCommand.EBRedGain;
       this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
       this.paramEBBLURed.TabIndex = 15;
       this.paramEBBLURed.ValueEnum = 0;
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBBLUR.Parameter = ProjectorCommand.EBBlackLevelUpliftRight;
+      this.paramEBBLUR.Parameter = ProjectorCommand.BLRightThickness;
       this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
       this.paramEBBLUR.TabIndex = 9;
       this.paramEBBLUR.ValueEnum = 0;
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBBLUL.Parameter = ProjectorCommand.EBBlackLevelUpliftLeft;
+      this.paramEBBLUL.Parameter = ProjectorCommand.BLLeftThickness;
       this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
       this.paramEBBLUL.TabIndex = 8;
       this.paramEBBLUL.ValueEnum = 0;
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBBLUB.Parameter = ProjectorCommand.EBBlackLevelUpliftBottom;
+      this.paramEBBLUB.Parameter = ProjectorCommand.BLBottomThickness;
       this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
       this.paramEBBLUB.TabIndex = 7;
       this.paramEBBLUB.ValueEnum = 0;
@@ -815,7 +815,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBBLUT.Parameter = ProjectorCommand.EBBlackLevelUpliftTop;
+      this.paramEBBLUT.Parameter = ProjectorCommand.BLTopThickness;
       this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
       this.paramEBBLUT.TabIndex = 6;
       this.paramEBBLUT.ValueEnum = 0;
@@ -855,7 +855,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTH_RIGHT;
+      this.paramEBWidthR.Parameter = ProjectorCommand.EBRightBlankingLength;
       this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
       this.paramEBWidthR.TabIndex = 19;
       this.paramEBWidthR.ValueEnum = 0;
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTH_LEFT;
+      this.paramEBWidthL.Parameter = ProjectorCommand.EBLeftBlankingLength;
       this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
       this.paramEBWidthL.TabIndex = 18;
       this.paramEBWidthL.ValueEnum = 0;
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTH_BOTTOM;
+      this.paramEBWidthB.Parameter = ProjectorCommand.EBBottomBlankingLength;
       this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
       this.paramEBWidthB.TabIndex = 17;
       this.paramEBWidthB.ValueEnum = 0;
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0});
       this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-      this.paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTH_TOP;
+      this.paramEBWidthT.Parameter = ProjectorCommand.EBTopBlankingLength;
       this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
       this.paramEBWidthT.TabIndex = 16;
       this.paramEBWidthT.ValueEnum = 0;
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramEBAlignPattern.Indent2 = 0;
       this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
       this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-      this.paramEBAlignPattern.Parameter = ProjectorCommand.eBAlignmentPattern;
+      this.paramEBAlignPattern.Parameter = ProjectorCommand.EB_Pattern;
       this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
       this.paramEBAlignPattern.TabIndex = 2;
       this.paramEBAlignPattern.ValueEnum = 0;
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramEBStatus.Indent2 = 0;
       this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
       this.paramEBStatus.Name = "paramEBStatus";
-      this.paramEBStatus.Parameter = ProjectorCommand.EBState;
+      this.paramEBStatus.Parameter = ProjectorCommand.EbEnabled;
       this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
       this.paramEBStatus.TabIndex = 58;
       this.paramEBStatus.ValueEnum = 0;
@@ -1169,7 +1169,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramSchedulePower.Indent2 = 0;
       this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
       this.paramSchedulePower.Name = "paramSchedulePower";
-      this.paramSchedulePower.Parameter = ProjectorCommand.ScheduleSettings;
+      this.paramSchedulePower.Parameter = ProjectorCommand.SchedulePower;
       this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
       this.paramSchedulePower.TabIndex = 34;
       this.paramSchedulePower.ValueEnum = 0;
@@ -1200,7 +1200,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramAutoPowerOff.Indent2 = 0;
       this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
       this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-      this.paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOffState;
+      this.paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOff;
       this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 36);
       this.paramAutoPowerOff.TabIndex = 19;
       this.paramAutoPowerOff.ValueEnum = 0;
@@ -1214,7 +1214,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramAutoPowerOn.Indent2 = 0;
       this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
       this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-      this.paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOnState;
+      this.paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOn;
       this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
       this.paramAutoPowerOn.TabIndex = 18;
       this.paramAutoPowerOn.ValueEnum = 0;

@@ -179,7 +179,7 @@ this.paramEBStartR.NUDIncrement = new decimal(new int[] {
 this.paramEBStartR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
 // The caption and the command must be kept in step by hand. The row captioned Right is bound to
 // EBRightStart, while its position in the add order only decides where it is drawn.
-this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EBRightStart;
+this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
 this.paramEBStartR.Size = new System.Drawing.Size(275, 43);
 this.paramEBStartR.TabIndex = 19;
 this.paramEBStartR.ValueEnum = 0;
@@ -201,7 +201,7 @@ this.paramEBStartL.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.EBLeftStart;
+this.paramEBStartL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
 this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
 this.paramEBStartL.TabIndex = 18;
 this.paramEBStartL.ValueEnum = 0;
@@ -223,7 +223,7 @@ this.paramEBStartB.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.EBBottomStart;
+this.paramEBStartB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
 this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
 this.paramEBStartB.TabIndex = 17;
 this.paramEBStartB.ValueEnum = 0;
@@ -245,7 +245,7 @@ this.paramEBStartT.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.EBTopStart;
+this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
 this.paramEBStartT.Size = new System.Drawing.Size(275, 43);
 this.paramEBStartT.TabIndex = 16;
 this.paramEBStartT.ValueEnum = 0;
@@ -319,7 +319,7 @@ this.paramEBBLUBlue.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUBlue;
+this.paramEBBLUBlue.Parameter = DRATEREX.Tools.ProjectorCommand.EbBlue;
 this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
 this.paramEBBLUBlue.TabIndex = 14;
 this.paramEBBLUBlue.ValueEnum = 0;
@@ -340,7 +340,7 @@ this.paramEBBLUGreen.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLUGreen;
+this.paramEBBLUGreen.Parameter = DRATEREX.Tools.ProjectorCommand.EbGreen;
 this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
 this.paramEBBLUGreen.TabIndex = 16;
 this.paramEBBLUGreen.ValueEnum = 0;
@@ -361,7 +361,7 @@ this.paramEBBLURed.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EBBLURed;
+this.paramEBBLURed.Parameter = DRATEREX.Tools.ProjectorCommand.EbRed;
 this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
 this.paramEBBLURed.TabIndex = 15;
 this.paramEBBLURed.ValueEnum = 0;
@@ -511,7 +511,7 @@ this.paramEBWidthR.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EBRightBlend;
+this.paramEBWidthR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_Right;
 this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
 this.paramEBWidthR.TabIndex = 19;
 this.paramEBWidthR.ValueEnum = 0;
@@ -533,7 +533,7 @@ this.paramEBWidthL.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EBLeftBlend;
+this.paramEBWidthL.Parameter = DRATEREX.Tools.ProjectorCommand.EB_Left;
 this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
 this.paramEBWidthL.TabIndex = 18;
 this.paramEBWidthL.ValueEnum = 0;
@@ -555,7 +555,7 @@ this.paramEBWidthB.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EBBottomBlend;
+this.paramEBWidthB.Parameter = DRATEREX.Tools.ProjectorCommand.EB_Bottom;
 this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
 this.paramEBWidthB.TabIndex = 17;
 this.paramEBWidthB.ValueEnum = 0;
@@ -577,7 +577,7 @@ this.paramEBWidthT.NUDIncrement = new decimal(new int[] {
 0,
 0});
 this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EBTopBlend;
+this.paramEBWidthT.Parameter = DRATEREX.Tools.ProjectorCommand.EB_Top;
 this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
 this.paramEBWidthT.TabIndex = 16;
 this.paramEBWidthT.ValueEnum = 0;
@@ -607,7 +607,7 @@ this.paramEBAlignPattern.Indent1 = 15;
 this.paramEBAlignPattern.Indent2 = 0;
 this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
 this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EBAlignPattern;
+this.paramEBAlignPattern.Parameter = DRATEREX.Tools.ProjectorCommand.EB_Pattern;
 this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
 this.paramEBAlignPattern.TabIndex = 2;
 this.paramEBAlignPattern.ValueEnum = 0;
@@ -621,7 +621,7 @@ this.paramEBStatus.Indent1 = 15;
 this.paramEBStatus.Indent2 = 0;
 this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
 this.paramEBStatus.Name = "paramEBStatus";
-this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EBStatus;
+this.paramEBStatus.Parameter = DRATEREX.Tools.ProjectorCommand.EbEnable;
 this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
 this.paramEBStatus.TabIndex = 58;
 this.paramEBStatus.ValueEnum = 0;
@@ -714,7 +714,7 @@ this.paramPIPInput.Indent2 = 135;
 this.paramPIPInput.Indent3 = 245;
 this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
 this.paramPIPInput.Name = "paramPIPInput";
-this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipSource;
+this.paramPIPInput.Parameter = DRATEREX.Tools.ProjectorCommand.PipInput;
 this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
 this.paramPIPInput.TabIndex = 2;
 this.paramPIPInput.ValueEnum = 0;
@@ -727,7 +727,7 @@ this.paramPIPMode.Indent1 = 16;
 this.paramPIPMode.Indent2 = 0;
 this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
 this.paramPIPMode.Name = "paramPIPMode";
-this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PIPActive;
+this.paramPIPMode.Parameter = DRATEREX.Tools.ProjectorCommand.PipMode;
 this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
 this.paramPIPMode.TabIndex = 1;
 this.paramPIPMode.ValueEnum = 0;
@@ -937,7 +937,7 @@ this.paramSchedulePower.Indent1 = 17;
 this.paramSchedulePower.Indent2 = 0;
 this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
 this.paramSchedulePower.Name = "paramSchedulePower";
-this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePowerStatus;
+this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
 this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
 this.paramSchedulePower.TabIndex = 34;
 this.paramSchedulePower.ValueEnum = 0;
@@ -1216,7 +1216,7 @@ this.paramMubcGroup.NUDIncrement = new decimal(new int[] {
 0,
 0,
 0});
-this.paramMubcGroup.Parameter = DRATEREX.Tools.ProjectorCommand.MubcGroups;
+this.paramMubcGroup.Parameter = DRATEREX.Tools.ProjectorCommand.MubcGroup;
 this.paramMubcGroup.Size = new System.Drawing.Size(275, 47);
 this.paramMubcGroup.TabIndex = 13;
 this.paramMubcGroup.ValueEnum = 0;
@@ -1233,7 +1233,7 @@ this.paramMubcEnable.Indent3 = 245;
 // at 385, and Group is 47 high, so the refresh time row is at 432.
 this.paramMubcEnable.Location = new System.Drawing.Point(2, 341);
 this.paramMubcEnable.Name = "paramMubcEnable";
-this.paramMubcEnable.Parameter = DRATEREX.Tools.ProjectorCommand.MubcMode;
+this.paramMubcEnable.Parameter = DRATEREX.Tools.ProjectorCommand.MubcEnable;
 this.paramMubcEnable.Size = new System.Drawing.Size(275, 44);
 this.paramMubcEnable.TabIndex = 2;
 this.paramMubcEnable.ValueEnum = 0;
@@ -1291,7 +1291,7 @@ this.paramLaserHours.MultiLineHeight = 23;
 this.paramLaserHours.Name = "paramLaserHours";
 // This row and the status row below are both bound to the LaserStatus command, so both are filled
 // from that one parameter.
-this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserStatus;
+this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LampHours;
 this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
 this.paramLaserHours.TabIndex = 3;
 this.paramLaserHours.TabStop = false;
@@ -1332,7 +1332,7 @@ this.paramConstantBrightnessTarget.NUDIncrement = new decimal(new int[] {
 0,
 0,
 0});
-this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.LaserCBCTarget;
+this.paramConstantBrightnessTarget.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessTarget;
 this.paramConstantBrightnessTarget.Size = new System.Drawing.Size(275, 47);
 this.paramConstantBrightnessTarget.TabIndex = 13;
 this.paramConstantBrightnessTarget.ValueEnum = 0;
@@ -1347,7 +1347,7 @@ this.paramConstantBrightnessState.Indent2 = 130;
 this.paramConstantBrightnessState.Location = new System.Drawing.Point(2, 146);
 this.paramConstantBrightnessState.MultiLineHeight = 23;
 this.paramConstantBrightnessState.Name = "paramConstantBrightnessState";
-this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.LaserCBCState;
+this.paramConstantBrightnessState.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightnessState;
 this.paramConstantBrightnessState.Size = new System.Drawing.Size(275, 32);
 this.paramConstantBrightnessState.TabIndex = 13;
 this.paramConstantBrightnessState.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1361,7 +1361,7 @@ this.paramConstantBrightness.Indent1 = 16;
 this.paramConstantBrightness.Indent2 = 0;
 this.paramConstantBrightness.Location = new System.Drawing.Point(2, 118);
 this.paramConstantBrightness.Name = "paramConstantBrightness";
-this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.LaserCBCMode;
+this.paramConstantBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.ConstantBrightness;
 this.paramConstantBrightness.Size = new System.Drawing.Size(275, 28);
 this.paramConstantBrightness.TabIndex = 13;
 this.paramConstantBrightness.ValueEnum = 0;

@@ -18,7 +18,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       ComponentResourceManager resources = new ComponentResourceManager(typeof(TasksControl));
       this.paramLaserPower.Name = "paramLaserPower";
       this.paramLaserPower.NUDIncrement = 1M;
-      this.paramLaserPower.Parameter = ProjectorCommand.LaserPower;
+      this.paramLaserPower.Parameter = ProjectorCommand.LampPower;
       this.paramLaserPower.Size = new Size(275, 42);
       this.paramLaserPower.TabIndex = 1;
       this.paramLaserPower.ValueEnum = 0;
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramEdidModeHdmi4.Indent3 = 248;
       this.paramEdidModeHdmi4.Location = new Point(2, 119);
       this.paramEdidModeHdmi4.Name = "paramEdidModeHdmi4";
-      this.paramEdidModeHdmi4.Parameter = ProjectorCommand.EdidModeHdmi4;
+      this.paramEdidModeHdmi4.Parameter = ProjectorCommand.EdidModeHdmi3d2;
       this.paramEdidModeHdmi4.Size = new Size(275, 26);
       this.paramEdidModeHdmi4.TabIndex = 12;
       this.paramEdidModeHdmi4.ValueEnum = 0;
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramEdidModeHdmi3.Indent3 = 248;
       this.paramEdidModeHdmi3.Location = new Point(2, 93);
       this.paramEdidModeHdmi3.Name = "paramEdidModeHdmi3";
-      this.paramEdidModeHdmi3.Parameter = ProjectorCommand.EdidModeHdmi3;
+      this.paramEdidModeHdmi3.Parameter = ProjectorCommand.EdidModeHdmi3d;
       this.paramEdidModeHdmi3.Size = new Size(275, 26);
       this.paramEdidModeHdmi3.TabIndex = 12;
       this.paramEdidModeHdmi3.ValueEnum = 0;
@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramEdidModeHdmi1.Indent3 = 248;
       this.paramEdidModeHdmi1.Location = new Point(2, 41);
       this.paramEdidModeHdmi1.Name = "paramEdidModeHdmi1";
-      this.paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHDMI1;
+      this.paramEdidModeHdmi1.Parameter = ProjectorCommand.EdidModeHdmi;
       this.paramEdidModeHdmi1.Size = new Size(275, 26);
       this.paramEdidModeHdmi1.TabIndex = 12;
       this.paramEdidModeHdmi1.ValueEnum = 0;
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramWaterPumpSpeed.Location = new Point(2, 176);
       this.paramWaterPumpSpeed.MultiLineHeight = 23;
       this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-      this.paramWaterPumpSpeed.Parameter = ProjectorCommand.WaterPumpSpeed;
+      this.paramWaterPumpSpeed.Parameter = ProjectorCommand.DiagWaterPumpSpeed;
       this.paramWaterPumpSpeed.Size = new Size(275, 27);
       this.paramWaterPumpSpeed.TabIndex = 8;
       this.paramWaterPumpSpeed.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLaserBank2Temp.Location = new Point(2, 149);
       this.paramLaserBank2Temp.MultiLineHeight = 23;
       this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-      this.paramLaserBank2Temp.Parameter = ProjectorCommand.RequestLaserBank2Temp;
+      this.paramLaserBank2Temp.Parameter = ProjectorCommand.DiagLaserBank2Temp;
       this.paramLaserBank2Temp.Size = new Size(275, 27);
       this.paramLaserBank2Temp.TabIndex = 6;
       this.paramLaserBank2Temp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLaserBank1Temp.Location = new Point(2, 122);
       this.paramLaserBank1Temp.MultiLineHeight = 23;
       this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-      this.paramLaserBank1Temp.Parameter = ProjectorCommand.RequestLaserBank1Temp;
+      this.paramLaserBank1Temp.Parameter = ProjectorCommand.DiagLaserBank1Temp;
       this.paramLaserBank1Temp.Size = new Size(275, 27);
       this.paramLaserBank1Temp.TabIndex = 5;
       this.paramLaserBank1Temp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -281,7 +281,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramDmdTemp.Location = new Point(2, 95);
       this.paramDmdTemp.MultiLineHeight = 23;
       this.paramDmdTemp.Name = "paramDmdTemp";
-      this.paramDmdTemp.Parameter = ProjectorCommand.DMDTemp;
+      this.paramDmdTemp.Parameter = ProjectorCommand.DiagDmdTemp;
       this.paramDmdTemp.Size = new Size(275, 27);
       this.paramDmdTemp.TabIndex = 4;
       this.paramDmdTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -297,7 +297,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramRadiatorInTemp.Location = new Point(2, 68);
       this.paramRadiatorInTemp.MultiLineHeight = 23;
       this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-      this.paramRadiatorInTemp.Parameter = ProjectorCommand.RequestRadiatorInTemp;
+      this.paramRadiatorInTemp.Parameter = ProjectorCommand.DiagRadiatorInTemp;
       this.paramRadiatorInTemp.Size = new Size(275, 27);
       this.paramRadiatorInTemp.TabIndex = 3;
       this.paramRadiatorInTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramPowerInTemp.Location = new Point(2, 41);
       this.paramPowerInTemp.MultiLineHeight = 23;
       this.paramPowerInTemp.Name = "paramPowerInTemp";
-      this.paramPowerInTemp.Parameter = ProjectorCommand.RequestPowerInTemp;
+      this.paramPowerInTemp.Parameter = ProjectorCommand.DiagPowerInTemp;
       this.paramPowerInTemp.Size = new Size(275, 27);
       this.paramPowerInTemp.TabIndex = 2;
       this.paramPowerInTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramPixelClock.Location = new Point(2, 297);
       this.paramPixelClock.MultiLineHeight = 23;
       this.paramPixelClock.Name = "paramPixelClock";
-      this.paramPixelClock.Parameter = ProjectorCommand.HPos;
+      this.paramPixelClock.Parameter = ProjectorCommand.DiagPixelClock;
       this.paramPixelClock.Size = new Size(275, 35);
       this.paramPixelClock.TabIndex = 14;
       this.paramPixelClock.TabStop = false;
@@ -463,7 +463,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramVRefresh.Location = new Point(2, 270);
       this.paramVRefresh.MultiLineHeight = 23;
       this.paramVRefresh.Name = "paramVRefresh";
-      this.paramVRefresh.Parameter = ProjectorCommand.VRefreshStatus;
+      this.paramVRefresh.Parameter = ProjectorCommand.DiagVRefresh;
       this.paramVRefresh.Size = new Size(275, 27);
       this.paramVRefresh.TabIndex = 7;
       this.paramVRefresh.TabStop = false;
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramHRefresh.Location = new Point(2, 243);
       this.paramHRefresh.MultiLineHeight = 23;
       this.paramHRefresh.Name = "paramHRefresh";
-      this.paramHRefresh.Parameter = ProjectorCommand.HRefreshStatus;
+      this.paramHRefresh.Parameter = ProjectorCommand.DiagHRefresh;
       this.paramHRefresh.Size = new Size(275, 27);
       this.paramHRefresh.TabIndex = 6;
       this.paramHRefresh.TabStop = false;
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramSignalInfo.Location = new Point(2, 216);
       this.paramSignalInfo.MultiLineHeight = 23;
       this.paramSignalInfo.Name = "paramSignalInfo";
-      this.paramSignalInfo.Parameter = ProjectorCommand.Signal;
+      this.paramSignalInfo.Parameter = ProjectorCommand.DiagSignal;
       this.paramSignalInfo.Size = new Size(275, 27);
       this.paramSignalInfo.TabIndex = 5;
       this.paramSignalInfo.TabStop = false;
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramTotalHours.Location = new Point(2, 122);
       this.paramTotalHours.MultiLineHeight = 23;
       this.paramTotalHours.Name = "paramTotalHours";
-      this.paramTotalHours.Parameter = ProjectorCommand.LampHours;
+      this.paramTotalHours.Parameter = ProjectorCommand.DiagTotalHours;
       this.paramTotalHours.Size = new Size(275, 27);
       this.paramTotalHours.TabIndex = 25;
       this.paramTotalHours.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -567,7 +567,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramActiveSource.Location = new Point(2, 95);
       this.paramActiveSource.MultiLineHeight = 23;
       this.paramActiveSource.Name = "paramActiveSource";
-      this.paramActiveSource.Parameter = ProjectorCommand.PortStatus;
+      this.paramActiveSource.Parameter = ProjectorCommand.DiagActiveSource;
       this.paramActiveSource.Size = new Size(275, 27);
       this.paramActiveSource.TabIndex = 17;
       this.paramActiveSource.TabStop = false;
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramProjectorSerial.Location = new Point(2, 68);
       this.paramProjectorSerial.MultiLineHeight = 23;
       this.paramProjectorSerial.Name = "paramProjectorSerial";
-      this.paramProjectorSerial.Parameter = ProjectorCommand.ProductCode;
+      this.paramProjectorSerial.Parameter = ProjectorCommand.SerialNumber;
       this.paramProjectorSerial.Size = new Size(275, 27);
       this.paramProjectorSerial.TabIndex = 13;
       this.paramProjectorSerial.TabStop = false;
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramProjectorModel.Location = new Point(2, 41);
       this.paramProjectorModel.MultiLineHeight = 23;
       this.paramProjectorModel.Name = "paramProjectorModel";
-      this.paramProjectorModel.Parameter = ProjectorCommand.ProjectorModel;
+      this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
       this.paramProjectorModel.Size = new Size(275, 27);
       this.paramProjectorModel.TabIndex = 12;
       this.paramProjectorModel.TabStop = false;
@@ -1108,7 +1108,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanAmxControl.Indent2 = 0;
       this.paramLanAmxControl.Location = new Point(2, 237);
       this.paramLanAmxControl.Name = "paramLanAmxControl";
-      this.paramLanAmxControl.Parameter = ProjectorCommand.Amx;
+      this.paramLanAmxControl.Parameter = ProjectorCommand.AmxControl;
       this.paramLanAmxControl.Size = new Size(275, 22);
       this.paramLanAmxControl.TabIndex = 7;
       this.paramLanAmxControl.ValueEnum = 0;
@@ -1123,7 +1123,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanDHCP.Indent2 = 0;
       this.paramLanDHCP.Location = new Point(2, 215);
       this.paramLanDHCP.Name = "paramLanDHCP";
-      this.paramLanDHCP.Parameter = ProjectorCommand.EnableDhcp;
+      this.paramLanDHCP.Parameter = ProjectorCommand.DHCP;
       this.paramLanDHCP.Size = new Size(275, 22);
       this.paramLanDHCP.TabIndex = 2;
       this.paramLanDHCP.ValueEnum = 0;
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramStandbyPowerNetwork.Indent3 = 248;
       this.paramStandbyPowerNetwork.Location = new Point(2, 181);
       this.paramStandbyPowerNetwork.Name = "paramStandbyPowerNetwork";
-      this.paramStandbyPowerNetwork.Parameter = ProjectorCommand.PowerMode;
+      this.paramStandbyPowerNetwork.Parameter = ProjectorCommand.StandbyPower;
       this.paramStandbyPowerNetwork.Size = new Size(275, 34);
       this.paramStandbyPowerNetwork.TabIndex = 33;
       this.paramStandbyPowerNetwork.ValueEnum = 0;
@@ -1154,7 +1154,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanMac.Location = new Point(2, 153);
       this.paramLanMac.MultiLineHeight = 21;
       this.paramLanMac.Name = "paramLanMac";
-      this.paramLanMac.Parameter = ProjectorCommand.MacAddress;
+      this.paramLanMac.Parameter = ProjectorCommand.Net_MAC;
       this.paramLanMac.ReadOnly = false;
       this.paramLanMac.Size = new Size(275, 28);
       this.paramLanMac.TabIndex = 11;
@@ -1173,7 +1173,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanDNS.Location = new Point(2, 125);
       this.paramLanDNS.MultiLineHeight = 21;
       this.paramLanDNS.Name = "paramLanDNS";
-      this.paramLanDNS.Parameter = ProjectorCommand.DnsAddress;
+      this.paramLanDNS.Parameter = ProjectorCommand.NetDNS;
       this.paramLanDNS.ReadOnly = false;
       this.paramLanDNS.Size = new Size(275, 28);
       this.paramLanDNS.TabIndex = 5;
@@ -1192,7 +1192,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanGateway.Location = new Point(2, 97);
       this.paramLanGateway.MultiLineHeight = 21;
       this.paramLanGateway.Name = "paramLanGateway";
-      this.paramLanGateway.Parameter = ProjectorCommand.GateWayAddress;
+      this.paramLanGateway.Parameter = ProjectorCommand.NetGateway;
       this.paramLanGateway.ReadOnly = false;
       this.paramLanGateway.Size = new Size(275, 28);
       this.paramLanGateway.TabIndex = 4;
@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanSubnet.Location = new Point(2, 69);
       this.paramLanSubnet.MultiLineHeight = 21;
       this.paramLanSubnet.Name = "paramLanSubnet";
-      this.paramLanSubnet.Parameter = ProjectorCommand.SubnetMask;
+      this.paramLanSubnet.Parameter = ProjectorCommand.NetSubnet;
       this.paramLanSubnet.ReadOnly = false;
       this.paramLanSubnet.Size = new Size(275, 28);
       this.paramLanSubnet.TabIndex = 1;
@@ -1230,7 +1230,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanIP.Location = new Point(2, 41);
       this.paramLanIP.MultiLineHeight = 21;
       this.paramLanIP.Name = "paramLanIP";
-      this.paramLanIP.Parameter = ProjectorCommand.IpAddress;
+      this.paramLanIP.Parameter = ProjectorCommand.NetIP;
       this.paramLanIP.ReadOnly = false;
       this.paramLanIP.Size = new Size(275, 28);
       this.paramLanIP.TabIndex = 0;

@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new System.Decimal(new int[] {1, 0, 0, 0});
-            this.paramBlankingR.Parameter = ProjectorCommand.BLKR;
+            this.paramBlankingR.Parameter = ProjectorCommand.M2RightSlideBlankingRight;
             this.paramBlankingR.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = ProjectorExecutionState.ResetState;
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new System.Decimal(new int[] {1, 0, 0, 0});
-            this.paramBlankingL.Parameter = ProjectorCommand.BLKL;
+            this.paramBlankingL.Parameter = ProjectorCommand.M2LeftSlideBlankingLeft;
             this.paramBlankingL.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = ProjectorExecutionState.ResetState;
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new System.Decimal(new int[] {1, 0, 0, 0});
-            this.paramBlankingB.Parameter = ProjectorCommand.BLKB;
+            this.paramBlankingB.Parameter = ProjectorCommand.M2DownwardSlideBlankingBottom;
             this.paramBlankingB.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingB.ValueEnum = ProjectorExecutionState.ResetState;
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new System.Decimal(new int[] {1, 0, 0, 0});
-            this.paramBlankingT.Parameter = ProjectorCommand.BLKT;
+            this.paramBlankingT.Parameter = ProjectorCommand.M2UpwardSlideBlankingTop;
             this.paramBlankingT.Size = new System.Drawing.Size(275, 44);
             this.paramBlankingT.TabIndex = 1;
             this.paramBlankingT.ValueEnum = ProjectorExecutionState.ResetState;

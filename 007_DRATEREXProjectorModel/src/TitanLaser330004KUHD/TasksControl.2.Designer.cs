@@ -15,7 +15,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
             this.paramVertPinBarrel.Name = "paramVertPinBarrel";
             this.paramVertPinBarrel.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
-            this.paramVertPinBarrel.Parameter = (DRATEREX.Tools.ProjectorCommand)67;
+            this.paramVertPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.VPinBarrel;
             this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
             this.paramVertPinBarrel.TabIndex = 55;
             this.paramVertPinBarrel.ValueEnum = 0;
@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramHorzPinBarrel.Name = "paramHorzPinBarrel";
             this.paramHorzPinBarrel.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHorzPinBarrel.Parameter = (DRATEREX.Tools.ProjectorCommand)66;
+            this.paramHorzPinBarrel.Parameter = DRATEREX.Tools.ProjectorCommand.HPinBarrel;
             this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
             this.paramHorzPinBarrel.TabIndex = 7;
             this.paramHorzPinBarrel.ValueEnum = 0;
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramRotation.Name = "paramRotation";
             this.paramRotation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramRotation.Parameter = (DRATEREX.Tools.ProjectorCommand)79;
+            this.paramRotation.Parameter = DRATEREX.Tools.ProjectorCommand.Rotation;
             this.paramRotation.Size = new System.Drawing.Size(275, 44);
             this.paramRotation.TabIndex = 6;
             this.paramRotation.ValueEnum = 0;
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.param4CornerLRY.Name = "param4CornerLRY";
             this.param4CornerLRY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRY.Parameter = (DRATEREX.Tools.ProjectorCommand)78;
+            this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Lower_Right_Y;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRY.TabIndex = 29;
             this.param4CornerLRY.ValueEnum = 0;
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.param4CornerLRX.Name = "param4CornerLRX";
             this.param4CornerLRX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLRX.Parameter = (DRATEREX.Tools.ProjectorCommand)77;
+            this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Lower_Right_X;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLRX.TabIndex = 28;
             this.param4CornerLRX.ValueEnum = 0;
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.param4CornerLLY.Name = "param4CornerLLY";
             this.param4CornerLLY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLY.Parameter = (DRATEREX.Tools.ProjectorCommand)76;
+            this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Lower_Left_Y;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLY.TabIndex = 27;
             this.param4CornerLLY.ValueEnum = 0;
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.param4CornerLLX.Name = "param4CornerLLX";
             this.param4CornerLLX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerLLX.Parameter = (DRATEREX.Tools.ProjectorCommand)75;
+            this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Lower_Left_X;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerLLX.TabIndex = 26;
             this.param4CornerLLX.ValueEnum = 0;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.param4CornerURY.Name = "param4CornerURY";
             this.param4CornerURY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURY.Parameter = (DRATEREX.Tools.ProjectorCommand)74;
+            this.param4CornerURY.Parameter = DRATEREX.Tools.ProjectorCommand.Up_Right_Y;
             this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURY.TabIndex = 25;
             this.param4CornerURY.ValueEnum = 0;
@@ -158,7 +158,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.param4CornerURX.Name = "param4CornerURX";
             this.param4CornerURX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerURX.Parameter = (DRATEREX.Tools.ProjectorCommand)73;
+            this.param4CornerURX.Parameter = DRATEREX.Tools.ProjectorCommand.Up_Right_X;
             this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerURX.TabIndex = 24;
             this.param4CornerURX.ValueEnum = 0;
@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.param4CornerULY.Name = "param4CornerULY";
             this.param4CornerULY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULY.Parameter = (DRATEREX.Tools.ProjectorCommand)72;
+            this.param4CornerULY.Parameter = DRATEREX.Tools.ProjectorCommand.Up_Left_Y;
             this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULY.TabIndex = 23;
             this.param4CornerULY.ValueEnum = 0;
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.param4CornerULX.Name = "param4CornerULX";
             this.param4CornerULX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.param4CornerULX.Parameter = (DRATEREX.Tools.ProjectorCommand)71;
+            this.param4CornerULX.Parameter = DRATEREX.Tools.ProjectorCommand.Up_Left_X;
             this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
             this.param4CornerULX.TabIndex = 22;
             this.param4CornerULX.ValueEnum = 0;
@@ -231,7 +231,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramKeystoneRotation.Name = "paramKeystoneRotation";
             this.paramKeystoneRotation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.paramKeystoneRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramKeystoneRotation.Parameter = (DRATEREX.Tools.ProjectorCommand)64;
+            this.paramKeystoneRotation.Parameter = DRATEREX.Tools.ProjectorCommand.KeyStoneRotation;
             this.paramKeystoneRotation.Size = new System.Drawing.Size(275, 44);
             this.paramKeystoneRotation.TabIndex = 10;
             this.paramKeystoneRotation.ValueEnum = 0;
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramVKeystone.Name = "paramVKeystone";
             this.paramVKeystone.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramVKeystone.Parameter = (DRATEREX.Tools.ProjectorCommand)63;
+            this.paramVKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.VKeyStone;
             this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramVKeystone.TabIndex = 9;
             this.paramVKeystone.ValueEnum = 0;
@@ -258,7 +258,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramHKeystone.Name = "paramHKeystone";
             this.paramHKeystone.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
             this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramHKeystone.Parameter = (DRATEREX.Tools.ProjectorCommand)62;
+            this.paramHKeystone.Parameter = DRATEREX.Tools.ProjectorCommand.HKeyStone;
             this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
             this.paramHKeystone.TabIndex = 8;
             this.paramHKeystone.ValueEnum = 0;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramCustomWarp.Indent3 = 0;
             this.paramCustomWarp.Location = new System.Drawing.Point(2, 116);
             this.paramCustomWarp.Name = "paramCustomWarp";
-            this.paramCustomWarp.Parameter = (DRATEREX.Tools.ProjectorCommand)340;
+            this.paramCustomWarp.Parameter = DRATEREX.Tools.ProjectorCommand.WarpCustom;
             this.paramCustomWarp.Size = new System.Drawing.Size(275, 52);
             this.paramCustomWarp.TabIndex = 58;
             this.paramCustomWarp.ValueEnum = 0;
@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 521);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = (DRATEREX.Tools.ProjectorCommand)172;
+            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(275, 38);
             this.paramFreeze.TabIndex = 10;
             this.paramFreeze.ValueEnum = 0;
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 499);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = (DRATEREX.Tools.ProjectorCommand)316;
+            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(275, 22);
             this.paramDynamicBlack.TabIndex = 12;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramSmoothPicture.Indent3 = 245;
             this.paramSmoothPicture.Location = new System.Drawing.Point(2, 461);
             this.paramSmoothPicture.Name = "paramSmoothPicture";
-            this.paramSmoothPicture.Parameter = (DRATEREX.Tools.ProjectorCommand)550;
+            this.paramSmoothPicture.Parameter = DRATEREX.Tools.ProjectorCommand.SmoothPicture;
             this.paramSmoothPicture.Size = new System.Drawing.Size(275, 38);
             this.paramSmoothPicture.TabIndex = 14;
             this.paramSmoothPicture.ValueEnum = 0;
@@ -441,7 +441,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramLightOffTimer.Indent3 = 245;
             this.paramLightOffTimer.Location = new System.Drawing.Point(2, 417);
             this.paramLightOffTimer.Name = "paramLightOffTimer";
-            this.paramLightOffTimer.Parameter = (DRATEREX.Tools.ProjectorCommand)581;
+            this.paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.LightOffTimer;
             this.paramLightOffTimer.Size = new System.Drawing.Size(275, 44);
             this.paramLightOffTimer.TabIndex = 2;
             this.paramLightOffTimer.ValueEnum = 0;
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramSaturation.Location = new System.Drawing.Point(2, 338);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
-            this.paramSaturation.Parameter = (DRATEREX.Tools.ProjectorCommand)29;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(275, 47);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramHue.Location = new System.Drawing.Point(2, 300);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
-            this.paramHue.Parameter = (DRATEREX.Tools.ProjectorCommand)28;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(275, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -504,7 +504,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBrightnessCorrection.Indent3 = 245;
             this.paramBrightnessCorrection.Location = new System.Drawing.Point(2, 219);
             this.paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-            this.paramBrightnessCorrection.Parameter = (DRATEREX.Tools.ProjectorCommand)16;
+            this.paramBrightnessCorrection.Parameter = DRATEREX.Tools.ProjectorCommand.BrightnessCorrection;
             this.paramBrightnessCorrection.Size = new System.Drawing.Size(275, 44);
             this.paramBrightnessCorrection.TabIndex = 2;
             this.paramBrightnessCorrection.ValueEnum = 0;
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramHdr.Indent3 = 245;
             this.paramHdr.Location = new System.Drawing.Point(2, 175);
             this.paramHdr.Name = "paramHdr";
-            this.paramHdr.Parameter = (DRATEREX.Tools.ProjectorCommand)157;
+            this.paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.Hdr;
             this.paramHdr.Size = new System.Drawing.Size(275, 44);
             this.paramHdr.TabIndex = 2;
             this.paramHdr.ValueEnum = 0;
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
-            this.paramContrast.Parameter = (DRATEREX.Tools.ProjectorCommand)17;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(275, 47);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] {1, 0, 0, 0} );
-            this.paramBrightness.Parameter = (DRATEREX.Tools.ProjectorCommand)15;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(275, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramOSDRotation.Indent3 = 248;
             this.paramOSDRotation.Location = new System.Drawing.Point(2, 210);
             this.paramOSDRotation.Name = "paramOSDRotation";
-            this.paramOSDRotation.Parameter = (DRATEREX.Tools.ProjectorCommand)358;
+            this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDRotation;
             this.paramOSDRotation.Size = new System.Drawing.Size(275, 41);
             this.paramOSDRotation.TabIndex = 2;
             this.paramOSDRotation.ValueEnum = 0;
@@ -611,7 +611,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramOSDMessageBox.Indent2 = 0;
             this.paramOSDMessageBox.Location = new System.Drawing.Point(2, 178);
             this.paramOSDMessageBox.Name = "paramOSDMessageBox";
-            this.paramOSDMessageBox.Parameter = (DRATEREX.Tools.ProjectorCommand)353;
+            this.paramOSDMessageBox.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMessages;
             this.paramOSDMessageBox.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMessageBox.TabIndex = 3;
             this.paramOSDMessageBox.ValueEnum = 0;
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = (DRATEREX.Tools.ProjectorCommand)351;
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(275, 41);
             this.paramOSDTimer.TabIndex = 2;
             this.paramOSDTimer.ValueEnum = 0;
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramOSDTransparency.Indent3 = 248;
             this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
             this.paramOSDTransparency.Name = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter = (DRATEREX.Tools.ProjectorCommand)350;
+            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
             this.paramOSDTransparency.Size = new System.Drawing.Size(275, 32);
             this.paramOSDTransparency.TabIndex = 1;
             this.paramOSDTransparency.ValueEnum = 0;
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = (DRATEREX.Tools.ProjectorCommand)348;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = (DRATEREX.Tools.ProjectorCommand)347;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(275, 32);
             this.paramOSDLanguage.TabIndex = 4;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramOutputFramerate.Indent3 = 248;
             this.paramOutputFramerate.Location = new System.Drawing.Point(2, 419);
             this.paramOutputFramerate.Name = "paramOutputFramerate";
-            this.paramOutputFramerate.Parameter = (DRATEREX.Tools.ProjectorCommand)577;
+            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.OutputFramerate;
             this.paramOutputFramerate.Size = new System.Drawing.Size(275, 26);
             this.paramOutputFramerate.TabIndex = 12;
             this.paramOutputFramerate.ValueEnum = 0;
@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramSmearReduction.Indent3 = 248;
             this.paramSmearReduction.Location = new System.Drawing.Point(2, 393);
             this.paramSmearReduction.Name = "paramSmearReduction";
-            this.paramSmearReduction.Parameter = (DRATEREX.Tools.ProjectorCommand)576;
+            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SmearReduction;
             this.paramSmearReduction.Size = new System.Drawing.Size(275, 26);
             this.paramSmearReduction.TabIndex = 12;
             this.paramSmearReduction.ValueEnum = 0;
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramKeyBacklight.Indent2 = 0;
             this.paramKeyBacklight.Location = new System.Drawing.Point(2, 361);
             this.paramKeyBacklight.Name = "paramKeyBacklight";
-            this.paramKeyBacklight.Parameter = (DRATEREX.Tools.ProjectorCommand)575;
+            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.KeyBacklight;
             this.paramKeyBacklight.Size = new System.Drawing.Size(275, 32);
             this.paramKeyBacklight.TabIndex = 33;
             this.paramKeyBacklight.ValueEnum = 0;
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 329);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = (DRATEREX.Tools.ProjectorCommand)551;
+            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(275, 32);
             this.paramInstantStartup.TabIndex = 33;
             this.paramInstantStartup.ValueEnum = 0;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 297);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = (DRATEREX.Tools.ProjectorCommand)329;
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(275, 32);
             this.paramStartupLogo.TabIndex = 14;
             this.paramStartupLogo.ValueEnum = 0;
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 271);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = (DRATEREX.Tools.ProjectorCommand)333;
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 26);
             this.paramAutoSourceInput.TabIndex = 15;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 237);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = (DRATEREX.Tools.ProjectorCommand)552;
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(275, 34);
             this.paramStandbyPeriod.TabIndex = 34;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -960,7 +960,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramStandbyPowerSetup.Indent3 = 248;
             this.paramStandbyPowerSetup.Location = new System.Drawing.Point(2, 209);
             this.paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            this.paramStandbyPowerSetup.Parameter = (DRATEREX.Tools.ProjectorCommand)554;
+            this.paramStandbyPowerSetup.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPower;
             this.paramStandbyPowerSetup.Size = new System.Drawing.Size(275, 28);
             this.paramStandbyPowerSetup.TabIndex = 32;
             this.paramStandbyPowerSetup.ValueEnum = 0;
@@ -971,7 +971,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 181);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = (DRATEREX.Tools.ProjectorCommand)555;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
         }
     }
 }

@@ -58,7 +58,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramVGASyncLevel.Parameter = ProjectorCommand.Sync_Level;
+            paramVGASyncLevel.Parameter = ProjectorCommand.VGASyncLevel;
             paramVGASyncLevel.Size = new System.Drawing.Size(275, 44);
             paramVGASyncLevel.TabIndex = 21;
             paramVGASyncLevel.ValueEnum = 0;
@@ -76,7 +76,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramVGATracking.Parameter = ProjectorCommand.Tracking;
+            paramVGATracking.Parameter = ProjectorCommand.VGATracking;
             paramVGATracking.Size = new System.Drawing.Size(275, 44);
             paramVGATracking.TabIndex = 1;
             paramVGATracking.ValueEnum = 0;
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramVGAPhase.Parameter = ProjectorCommand.Phase;
+            paramVGAPhase.Parameter = ProjectorCommand.VGAPhase;
             paramVGAPhase.Size = new System.Drawing.Size(275, 44);
             paramVGAPhase.TabIndex = 0;
             paramVGAPhase.ValueEnum = 0;
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             paramLaserPowerInfo.MultiLineHeight = 23;
             paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            paramLaserPowerInfo.Parameter = ProjectorCommand.GETLaserPowerInfo;
+            paramLaserPowerInfo.Parameter = ProjectorCommand.DiagLampPower;
             paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             paramLaserPowerInfo.TabIndex = 26;
             paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             paramAltitudeInfo.MultiLineHeight = 23;
             paramAltitudeInfo.Name = "paramAltitudeInfo";
-            paramAltitudeInfo.Parameter = ProjectorCommand.GETAltitudeInfo;
+            paramAltitudeInfo.Parameter = ProjectorCommand.DiagAltitude2;
             paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             paramAltitudeInfo.TabIndex = 25;
             paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramACVoltage.Location = new System.Drawing.Point(2, 95);
             paramACVoltage.MultiLineHeight = 23;
             paramACVoltage.Name = "paramACVoltage";
-            paramACVoltage.Parameter = ProjectorCommand.GETACVoltage;
+            paramACVoltage.Parameter = ProjectorCommand.DiagAcVoltage;
             paramACVoltage.Size = new System.Drawing.Size(275, 27);
             paramACVoltage.TabIndex = 19;
             paramACVoltage.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             paramAtmosPressure.MultiLineHeight = 23;
             paramAtmosPressure.Name = "paramAtmosPressure";
-            paramAtmosPressure.Parameter = ProjectorCommand.Get_AtmosPressure;
+            paramAtmosPressure.Parameter = ProjectorCommand.DiagPressure;
             paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
             paramAtmosPressure.TabIndex = 24;
             paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             paramAtmosAltitude.MultiLineHeight = 23;
             paramAtmosAltitude.Name = "paramAtmosAltitude";
-            paramAtmosAltitude.Parameter = ProjectorCommand.Get_AtmosAltitude;
+            paramAtmosAltitude.Parameter = ProjectorCommand.DiagAltitude;
             paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
             paramAtmosAltitude.TabIndex = 23;
             paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorWBBlue.Parameter = ProjectorCommand.WhiteBalanceBlue;
+            paramColorWBBlue.Parameter = ProjectorCommand.WbBlue;
             paramColorWBBlue.Size = new System.Drawing.Size(275, 44);
             paramColorWBBlue.TabIndex = 57;
             paramColorWBBlue.ValueEnum = 0;
@@ -297,7 +297,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorWBGreen.Parameter = ProjectorCommand.WhiteBalanceGreen;
+            paramColorWBGreen.Parameter = ProjectorCommand.WbGreen;
             paramColorWBGreen.Size = new System.Drawing.Size(275, 44);
             paramColorWBGreen.TabIndex = 56;
             paramColorWBGreen.ValueEnum = 0;
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorWBRed.Parameter = ProjectorCommand.WhiteBalanceRed;
+            paramColorWBRed.Parameter = ProjectorCommand.WbRed;
             paramColorWBRed.Size = new System.Drawing.Size(275, 44);
             paramColorWBRed.TabIndex = 55;
             paramColorWBRed.ValueEnum = 0;
@@ -345,7 +345,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorYellowGain.Parameter = ProjectorCommand.Yellow_Gain;
+            paramColorYellowGain.Parameter = ProjectorCommand.GainYellow;
             paramColorYellowGain.Size = new System.Drawing.Size(275, 44);
             paramColorYellowGain.TabIndex = 57;
             paramColorYellowGain.ValueEnum = 0;
@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorYellowSaturation.Parameter = ProjectorCommand.Yellow_Saturation;
+            paramColorYellowSaturation.Parameter = ProjectorCommand.SatYellow;
             paramColorYellowSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorYellowSaturation.TabIndex = 56;
             paramColorYellowSaturation.ValueEnum = 0;
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorYellowHue.Parameter = ProjectorCommand.Yellow_Hue;
+            paramColorYellowHue.Parameter = ProjectorCommand.HueYellow;
             paramColorYellowHue.Size = new System.Drawing.Size(275, 44);
             paramColorYellowHue.TabIndex = 55;
             paramColorYellowHue.ValueEnum = 0;
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorMagentaGain.Parameter = ProjectorCommand.Magenta_Gain;
+            paramColorMagentaGain.Parameter = ProjectorCommand.GainMagenta;
             paramColorMagentaGain.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaGain.TabIndex = 57;
             paramColorMagentaGain.ValueEnum = 0;
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorMagentaSaturation.Parameter = ProjectorCommand.Magenta_Saturation;
+            paramColorMagentaSaturation.Parameter = ProjectorCommand.SatMagenta;
             paramColorMagentaSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaSaturation.TabIndex = 56;
             paramColorMagentaSaturation.ValueEnum = 0;
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorMagentaHue.Parameter = ProjectorCommand.Magenta_Hue;
+            paramColorMagentaHue.Parameter = ProjectorCommand.HueMagenta;
             paramColorMagentaHue.Size = new System.Drawing.Size(275, 44);
             paramColorMagentaHue.TabIndex = 55;
             paramColorMagentaHue.ValueEnum = 0;
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorCyanGain.Parameter = ProjectorCommand.Cyan_Gain;
+            paramColorCyanGain.Parameter = ProjectorCommand.GainCyan;
             paramColorCyanGain.Size = new System.Drawing.Size(275, 44);
             paramColorCyanGain.TabIndex = 57;
             paramColorCyanGain.ValueEnum = 0;
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorCyanSaturation.Parameter = ProjectorCommand.Cyan_Saturation;
+            paramColorCyanSaturation.Parameter = ProjectorCommand.SatCyan;
             paramColorCyanSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorCyanSaturation.TabIndex = 56;
             paramColorCyanSaturation.ValueEnum = 0;
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorCyanHue.Parameter = ProjectorCommand.Cyan_Hue;
+            paramColorCyanHue.Parameter = ProjectorCommand.HueCyan;
             paramColorCyanHue.Size = new System.Drawing.Size(275, 44);
             paramColorCyanHue.TabIndex = 55;
             paramColorCyanHue.ValueEnum = 0;
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorBlueGain.Parameter = ProjectorCommand.BlueGain;
+            paramColorBlueGain.Parameter = ProjectorCommand.GainBlue;
             paramColorBlueGain.Size = new System.Drawing.Size(275, 44);
             paramColorBlueGain.TabIndex = 57;
             paramColorBlueGain.ValueEnum = 0;
@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorBlueSaturation.Parameter = ProjectorCommand.Blue_Saturation;
+            paramColorBlueSaturation.Parameter = ProjectorCommand.SatBlue;
             paramColorBlueSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorBlueSaturation.TabIndex = 56;
             paramColorBlueSaturation.ValueEnum = 0;
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorBlueHue.Parameter = ProjectorCommand.Blue_Hue;
+            paramColorBlueHue.Parameter = ProjectorCommand.HueBlue;
             paramColorBlueHue.Size = new System.Drawing.Size(275, 44);
             paramColorBlueHue.TabIndex = 55;
             paramColorBlueHue.ValueEnum = 0;
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorGreenGain.Parameter = ProjectorCommand.GreenGain;
+            paramColorGreenGain.Parameter = ProjectorCommand.GainGreen;
             paramColorGreenGain.Size = new System.Drawing.Size(275, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = 0;
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorGreenSaturation.Parameter = ProjectorCommand.Green_Saturation;
+            paramColorGreenSaturation.Parameter = ProjectorCommand.SatGreen;
             paramColorGreenSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorGreenSaturation.TabIndex = 56;
             paramColorGreenSaturation.ValueEnum = 0;
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorGreenHue.Parameter = ProjectorCommand.Green_Hue;
+            paramColorGreenHue.Parameter = ProjectorCommand.HueGreen;
             paramColorGreenHue.Size = new System.Drawing.Size(275, 44);
             paramColorGreenHue.TabIndex = 55;
             paramColorGreenHue.ValueEnum = 0;
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorRedGain.Parameter = ProjectorCommand.RedGain;
+            paramColorRedGain.Parameter = ProjectorCommand.GainRed;
             paramColorRedGain.Size = new System.Drawing.Size(275, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = 0;
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorRedSaturation.Parameter = ProjectorCommand.Red_Saturation;
+            paramColorRedSaturation.Parameter = ProjectorCommand.SatRed;
             paramColorRedSaturation.Size = new System.Drawing.Size(275, 44);
             paramColorRedSaturation.TabIndex = 56;
             paramColorRedSaturation.ValueEnum = 0;
@@ -704,7 +704,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramColorRedHue.Parameter = ProjectorCommand.Red_Hue;
+            paramColorRedHue.Parameter = ProjectorCommand.HueRed;
             paramColorRedHue.Size = new System.Drawing.Size(275, 44);
             paramColorRedHue.TabIndex = 55;
             paramColorRedHue.ValueEnum = 0;
@@ -786,7 +786,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramBlueGain.Parameter = ProjectorCommand.Set_BlueGain;
+            paramBlueGain.Parameter = ProjectorCommand.BlueGain;
             paramBlueGain.Size = new System.Drawing.Size(279, 45);
             paramBlueGain.TabIndex = 24;
             paramBlueGain.ValueEnum = 0;
@@ -803,7 +803,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramGreenGain.Parameter = ProjectorCommand.Set_GreenGain;
+            paramGreenGain.Parameter = ProjectorCommand.GreenGain;
             paramGreenGain.Size = new System.Drawing.Size(279, 35);
             paramGreenGain.TabIndex = 23;
             paramGreenGain.ValueEnum = 0;
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramRedGain.Parameter = ProjectorCommand.Set_RedGain;
+            paramRedGain.Parameter = ProjectorCommand.RedGain;
             paramRedGain.Size = new System.Drawing.Size(279, 35);
             paramRedGain.TabIndex = 21;
             paramRedGain.ValueEnum = 0;
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramBlueLift.Parameter = ProjectorCommand.Set_BlueLift;
+            paramBlueLift.Parameter = ProjectorCommand.BlueLift;
             paramBlueLift.Size = new System.Drawing.Size(279, 45);
             paramBlueLift.TabIndex = 20;
             paramBlueLift.ValueEnum = 0;
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramGreenLift.Parameter = ProjectorCommand.Set_GreenLift;
+            paramGreenLift.Parameter = ProjectorCommand.GreenLift;
             paramGreenLift.Size = new System.Drawing.Size(279, 35);
             paramGreenLift.TabIndex = 19;
             paramGreenLift.ValueEnum = 0;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramRedLift.Parameter = ProjectorCommand.Set_RedLift;
+            paramRedLift.Parameter = ProjectorCommand.RedLift;
             paramRedLift.Size = new System.Drawing.Size(279, 35);
             paramRedLift.TabIndex = 18;
             paramRedLift.ValueEnum = 0;
@@ -954,7 +954,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             0,
             0,
             0});
-            paramInfraredCode.Parameter = ProjectorCommand.INFRARED_CODE;
+            paramInfraredCode.Parameter = ProjectorCommand.IRCode;
             paramInfraredCode.Size = new System.Drawing.Size(275, 44);
             paramInfraredCode.TabIndex = 2;
             paramInfraredCode.ValueEnum = 0;
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramInfraredEnable.Indent2 = 0;
             paramInfraredEnable.Location = new System.Drawing.Point(2, 40);
             paramInfraredEnable.Name = "paramInfraredEnable";
-            paramInfraredEnable.Parameter = ProjectorCommand.INFRARED_ENABLE;
+            paramInfraredEnable.Parameter = ProjectorCommand.IREnable;
             paramInfraredEnable.Size = new System.Drawing.Size(275, 36);
             paramInfraredEnable.TabIndex = 1;
             paramInfraredEnable.ValueEnum = 0;
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramErrorCode.Location = new System.Drawing.Point(2, 68);
             paramErrorCode.MultiLineHeight = 23;
             paramErrorCode.Name = "paramErrorCode";
-            paramErrorCode.Parameter = ProjectorCommand.ErrorCode;
+            paramErrorCode.Parameter = ProjectorCommand.DiagErrorCode;
             paramErrorCode.Size = new System.Drawing.Size(275, 35);
             paramErrorCode.TabIndex = 27;
             paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD {
             paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             paramErrorStatus.MultiLineHeight = 23;
             paramErrorStatus.Name = "paramErrorStatus";
-            paramErrorStatus.Parameter = ProjectorCommand.ErrorStatus;
+            paramErrorStatus.Parameter = ProjectorCommand.DiagErrorStatus;
             paramErrorStatus.Size = new System.Drawing.Size(275, 27);
             paramErrorStatus.TabIndex = 26;
             paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

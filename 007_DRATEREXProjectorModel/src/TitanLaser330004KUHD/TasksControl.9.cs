@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramScreenSetting.Indent3 = 248;
       this.paramScreenSetting.Location = new System.Drawing.Point( 2, 153 );
       this.paramScreenSetting.Name = "paramScreenSetting";
-      this.paramScreenSetting.Parameter = ProjectorCommand.DisplayMode;
+      this.paramScreenSetting.Parameter = ProjectorCommand.ScreenSetting;
       this.paramScreenSetting.Size = new System.Drawing.Size( 275, 28 );
       this.paramScreenSetting.TabIndex = 27;
       this.paramScreenSetting.ValueEnum = 0;
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramSetupOrientation.Indent3 = 248;
       this.paramSetupOrientation.Location = new System.Drawing.Point( 2, 41 );
       this.paramSetupOrientation.Name = "paramSetupOrientation";
-      this.paramSetupOrientation.Parameter = ProjectorCommand.MountSetting;
+      this.paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
       this.paramSetupOrientation.Size = new System.Drawing.Size( 275, 28 );
       this.paramSetupOrientation.TabIndex = 0;
       this.paramSetupOrientation.ValueEnum = 0;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramNoiseReductionLevel.Indent3 = 245;
       this.paramNoiseReductionLevel.Location = new System.Drawing.Point( 2, 130 );
       this.paramNoiseReductionLevel.Name = "paramNoiseReductionLevel";
-      this.paramNoiseReductionLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Filter5Strength;
+      this.paramNoiseReductionLevel.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReductionLevel;
       this.paramNoiseReductionLevel.Size = new System.Drawing.Size( 275, 26 );
       this.paramNoiseReductionLevel.TabIndex = 30;
       this.paramNoiseReductionLevel.ValueEnum = 0;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramSharpness.Location = new System.Drawing.Point( 2, 44 );
       this.paramSharpness.Name = "paramSharpness";
       this.paramSharpness.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-      this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Filter1Strength;
+      this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
       this.paramSharpness.Size = new System.Drawing.Size( 275, 51 );
       this.paramSharpness.TabIndex = 1;
       this.paramSharpness.ValueEnum = 0;
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramMemoryPreset.Indent3 = 248;
       this.paramMemoryPreset.Location = new System.Drawing.Point( 2, 46 );
       this.paramMemoryPreset.Name = "paramMemoryPreset";
-      this.paramMemoryPreset.Parameter = ProjectorCommand.MemoryStore;
+      this.paramMemoryPreset.Parameter = ProjectorCommand.Recall;
       this.paramMemoryPreset.Size = new System.Drawing.Size( 275, 40 );
       this.paramMemoryPreset.TabIndex = 2;
       this.paramMemoryPreset.ValueEnum = 0;
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.param3DSyncRefStatus.Location = new System.Drawing.Point( 2, 251 );
       this.param3DSyncRefStatus.MultiLineHeight = 23;
       this.param3DSyncRefStatus.Name = "param3DSyncRefStatus";
-      this.param3DSyncRefStatus.Parameter = DRATEREX.Tools.ProjectorCommand.RequestSyncRefStatus;
+      this.param3DSyncRefStatus.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInvert;
       this.param3DSyncRefStatus.Size = new System.Drawing.Size( 275, 32 );
       this.param3DSyncRefStatus.TabIndex = 13;
       this.param3DSyncRefStatus.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.param3DSyncDelay.Location = new System.Drawing.Point( 2, 204 );
       this.param3DSyncDelay.Name = "param3DSyncDelay";
       this.param3DSyncDelay.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-      this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SyncDelay;
+      this.param3DSyncDelay.Parameter = DRATEREX.Tools.ProjectorCommand.SyncPhase;
       this.param3DSyncDelay.Size = new System.Drawing.Size( 275, 47 );
       this.param3DSyncDelay.TabIndex = 6;
       this.param3DSyncDelay.ValueEnum = 0;
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.param3DEmitterOutControl.Indent3 = 248;
       this.param3DEmitterOutControl.Location = new System.Drawing.Point( 2, 168 );
       this.param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-      this.param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.EmitterOutputMode;
+      this.param3DEmitterOutControl.Parameter = DRATEREX.Tools.ProjectorCommand.SyncRef;
       this.param3DEmitterOutControl.Size = new System.Drawing.Size( 275, 36 );
       this.param3DEmitterOutControl.TabIndex = 7;
       this.param3DEmitterOutControl.ValueEnum = 0;
@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.param3DEyeSwap.Indent3 = 248;
       this.param3DEyeSwap.Location = new System.Drawing.Point( 2, 142 );
       this.param3DEyeSwap.Name = "param3DEyeSwap";
-      this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.TB3DEyeSwap;
+      this.param3DEyeSwap.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance;
       this.param3DEyeSwap.Size = new System.Drawing.Size( 275, 26 );
       this.param3DEyeSwap.TabIndex = 5;
       this.param3DEyeSwap.ValueEnum = 0;
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.param3DFormat.Indent3 = 248;
       this.param3DFormat.Location = new System.Drawing.Point( 2, 41 );
       this.param3DFormat.Name = "param3DFormat";
-      this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.TwoK_Emitter;
+      this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
       this.param3DFormat.Size = new System.Drawing.Size( 275, 43 );
       this.param3DFormat.TabIndex = 2;
       this.param3DFormat.ValueEnum = 0;
@@ -608,7 +608,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramColorMax.Indent3 = 248;
       this.paramColorMax.Location = new System.Drawing.Point( 2, 41 );
       this.paramColorMax.Name = "paramColorMax";
-      this.paramColorMax.Parameter = ProjectorCommand.ColorMaxOnOff;
+      this.paramColorMax.Parameter = ProjectorCommand.ColorMax;
       this.paramColorMax.Size = new System.Drawing.Size( 275, 35 );
       this.paramColorMax.TabIndex = 1;
       this.paramColorMax.ValueEnum = 0;
@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramDigitalScan.Location = new System.Drawing.Point( 2, 215 );
       this.paramDigitalScan.Name = "paramDigitalScan";
       this.paramDigitalScan.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-      this.paramDigitalScan.Parameter = ProjectorCommand.ElectronicZoomScan;
+      this.paramDigitalScan.Parameter = ProjectorCommand.Digital_shift;
       this.paramDigitalScan.Size = new System.Drawing.Size( 275, 40 );
       this.paramDigitalScan.TabIndex = 16;
       this.paramDigitalScan.ValueEnum = 0;
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramDigitalPan.Location = new System.Drawing.Point( 2, 175 );
       this.paramDigitalPan.Name = "paramDigitalPan";
       this.paramDigitalPan.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-      this.paramDigitalPan.Parameter = ProjectorCommand.ElectronicZoomHpos;
+      this.paramDigitalPan.Parameter = ProjectorCommand.DigitalPan;
       this.paramDigitalPan.Size = new System.Drawing.Size( 275, 40 );
       this.paramDigitalPan.TabIndex = 15;
       this.paramDigitalPan.ValueEnum = 0;
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramDigitalZoom.Location = new System.Drawing.Point( 2, 135 );
       this.paramDigitalZoom.Name = "paramDigitalZoom";
       this.paramDigitalZoom.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-      this.paramDigitalZoom.Parameter = ProjectorCommand.ElectronicZoomSpeed;
+      this.paramDigitalZoom.Parameter = ProjectorCommand.DigitalZoom;
       this.paramDigitalZoom.Size = new System.Drawing.Size( 275, 40 );
       this.paramDigitalZoom.TabIndex = 14;
       this.paramDigitalZoom.ValueEnum = 0;
@@ -809,7 +809,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramOverscan.Indent3 = 248;
       this.paramOverscan.Location = new System.Drawing.Point( 2, 68 );
       this.paramOverscan.Name = "paramOverscan";
-      this.paramOverscan.Parameter = ProjectorCommand.OverscanOnOff;
+      this.paramOverscan.Parameter = ProjectorCommand.Overscan;
       this.paramOverscan.Size = new System.Drawing.Size( 275, 35 );
       this.paramOverscan.TabIndex = 12;
       this.paramOverscan.ValueEnum = 0;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramColorTemp.Indent3 = 248;
       this.paramColorTemp.Location = new System.Drawing.Point( 2, 95 );
       this.paramColorTemp.Name = "paramColorTemp";
-      this.paramColorTemp.Parameter = ProjectorCommand.ColorTemperature;
+      this.paramColorTemp.Parameter = ProjectorCommand.ColorTemp;
       this.paramColorTemp.Size = new System.Drawing.Size( 275, 35 );
       this.paramColorTemp.TabIndex = 1;
       this.paramColorTemp.ValueEnum = 0;

@@ -844,7 +844,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             0,
             0});
 			this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ImageWarping_3D_ArcRight_Value;
+			this.paramArcRight.Parameter = DRATEREX.Tools.ProjectorCommand.ArcRight;
 			this.paramArcRight.Size = new System.Drawing.Size(275, 51);
 			this.paramArcRight.TabIndex = 11;
 			this.paramArcRight.ValueEnum = 0;
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             0,
             0});
 			this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ImageWarping_3D_ArcLeft_Value;
+			this.paramArcLeft.Parameter = DRATEREX.Tools.ProjectorCommand.ArcLeft;
 			this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
 			this.paramArcLeft.TabIndex = 10;
 			this.paramArcLeft.ValueEnum = 0;
@@ -886,7 +886,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             0,
             0});
 			this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ImageWarping_3D_ArcBottom_Value;
+			this.paramArcBottom.Parameter = DRATEREX.Tools.ProjectorCommand.ArcBottom;
 			this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
 			this.paramArcBottom.TabIndex = 9;
 			this.paramArcBottom.ValueEnum = 0;
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             0,
             0});
 			this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ImageWarping_3D_ArcTop_Value;
+			this.paramArcTop.Parameter = DRATEREX.Tools.ProjectorCommand.ArcTop;
 			this.paramArcTop.Size = new System.Drawing.Size(275, 51);
 			this.paramArcTop.TabIndex = 8;
 			this.paramArcTop.ValueEnum = 0;
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             0,
             0,
             0});
-			this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.ImageWarping_3D_PBRotation_Value;
+			this.paramPinBarrelRotation.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelRotation;
 			this.paramPinBarrelRotation.Size = new System.Drawing.Size(275, 44);
 			this.paramPinBarrelRotation.TabIndex = 58;
 			this.paramPinBarrelRotation.ValueEnum = 0;
@@ -1000,7 +1000,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             0,
             0,
             0});
-			this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.ImageWarping_3D_PBKeyV_Value;
+			this.paramPinBarrelKeystoneV.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelVKeystone;
 			this.paramPinBarrelKeystoneV.Size = new System.Drawing.Size(275, 44);
 			this.paramPinBarrelKeystoneV.TabIndex = 57;
 			this.paramPinBarrelKeystoneV.ValueEnum = 0;
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             0,
             0,
             0});
-			this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.ImageWarping_3D_PBKeyH_Value;
+			this.paramPinBarrelKeystoneH.Parameter = DRATEREX.Tools.ProjectorCommand.PinBarrelHKeystone;
 			this.paramPinBarrelKeystoneH.Size = new System.Drawing.Size(275, 44);
 			this.paramPinBarrelKeystoneH.TabIndex = 56;
 			this.paramPinBarrelKeystoneH.ValueEnum = 0;

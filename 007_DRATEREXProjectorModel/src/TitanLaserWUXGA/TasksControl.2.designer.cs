@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramArcRight.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcRight.Parameter = ProjectorCommand.WarpRightArc;
+			this.paramArcRight.Parameter = ProjectorCommand.ArcRight;
 			this.paramArcRight.Size = new System.Drawing.Size(275, 51);
 			this.paramArcRight.TabIndex = 11;
 			this.paramArcRight.ValueEnum = 0;
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramArcLeft.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcLeft.Parameter = ProjectorCommand.WarpLeftArc;
+			this.paramArcLeft.Parameter = ProjectorCommand.ArcLeft;
 			this.paramArcLeft.Size = new System.Drawing.Size(275, 51);
 			this.paramArcLeft.TabIndex = 10;
 			this.paramArcLeft.ValueEnum = 0;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramArcBottom.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcBottom.Parameter = ProjectorCommand.WarpBottomArc;
+			this.paramArcBottom.Parameter = ProjectorCommand.ArcBottom;
 			this.paramArcBottom.Size = new System.Drawing.Size(275, 51);
 			this.paramArcBottom.TabIndex = 9;
 			this.paramArcBottom.ValueEnum = 0;
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramArcTop.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramArcTop.Parameter = ProjectorCommand.WarpTopArc;
+			this.paramArcTop.Parameter = ProjectorCommand.ArcTop;
 			this.paramArcTop.Size = new System.Drawing.Size(275, 51);
 			this.paramArcTop.TabIndex = 8;
 			this.paramArcTop.ValueEnum = 0;
@@ -284,7 +284,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-			this.paramPinBarrelRotation.Parameter = ProjectorCommand.BarrelPinRotation;
+			this.paramPinBarrelRotation.Parameter = ProjectorCommand.PinBarrelRotation;
 			this.paramPinBarrelRotation.Size = new System.Drawing.Size(275, 44);
 			this.paramPinBarrelRotation.TabIndex = 58;
 			this.paramPinBarrelRotation.ValueEnum = 0;
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-			this.paramPinBarrelKeystoneV.Parameter = ProjectorCommand.BarrelPinVKeystone;
+			this.paramPinBarrelKeystoneV.Parameter = ProjectorCommand.PinBarrelVKeystone;
 			this.paramPinBarrelKeystoneV.Size = new System.Drawing.Size(275, 44);
 			this.paramPinBarrelKeystoneV.TabIndex = 57;
 			this.paramPinBarrelKeystoneV.ValueEnum = 0;
@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-			this.paramPinBarrelKeystoneH.Parameter = ProjectorCommand.BarrelPinHKeystone;
+			this.paramPinBarrelKeystoneH.Parameter = ProjectorCommand.PinBarrelHKeystone;
 			this.paramPinBarrelKeystoneH.Size = new System.Drawing.Size(275, 44);
 			this.paramPinBarrelKeystoneH.TabIndex = 56;
 			this.paramPinBarrelKeystoneH.ValueEnum = 0;
@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-			this.paramVertPinBarrel.Parameter = ProjectorCommand.BarrelVerticalPincushion;
+			this.paramVertPinBarrel.Parameter = ProjectorCommand.VPinBarrelKs;
 			this.paramVertPinBarrel.Size = new System.Drawing.Size(275, 44);
 			this.paramVertPinBarrel.TabIndex = 55;
 			this.paramVertPinBarrel.ValueEnum = 0;
@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramHorzPinBarrel.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHorzPinBarrel.Parameter = ProjectorCommand.BarrelHorizontalPincushion;
+			this.paramHorzPinBarrel.Parameter = ProjectorCommand.HPinBarrelKs;
 			this.paramHorzPinBarrel.Size = new System.Drawing.Size(275, 51);
 			this.paramHorzPinBarrel.TabIndex = 7;
 			this.paramHorzPinBarrel.ValueEnum = 0;
@@ -399,7 +399,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramRotation.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramRotation.Parameter = ProjectorCommand.WarpRotation;
+			this.paramRotation.Parameter = ProjectorCommand.Rotation;
 			this.paramRotation.Size = new System.Drawing.Size(275, 44);
 			this.paramRotation.TabIndex = 6;
 			this.paramRotation.ValueEnum = 0;
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.param4CornerLRY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLRY.Parameter = ProjectorCommand.WarpLowRightY;
+			this.param4CornerLRY.Parameter = ProjectorCommand.Lower_Right_Y;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLRY.TabIndex = 29;
 			this.param4CornerLRY.ValueEnum = 0;
@@ -464,7 +464,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.param4CornerLRX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLRX.Parameter = ProjectorCommand.WarpLowRightX;
+			this.param4CornerLRX.Parameter = ProjectorCommand.Lower_Right_X;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLRX.TabIndex = 28;
 			this.param4CornerLRX.ValueEnum = 0;
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.param4CornerLLY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLLY.Parameter = ProjectorCommand.WarpLowLeftY;
+			this.param4CornerLLY.Parameter = ProjectorCommand.Lower_Left_Y;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLLY.TabIndex = 27;
 			this.param4CornerLLY.ValueEnum = 0;
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.param4CornerLLX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerLLX.Parameter = ProjectorCommand.WarpLowLeftX;
+			this.param4CornerLLX.Parameter = ProjectorCommand.Lower_Left_X;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerLLX.TabIndex = 26;
 			this.param4CornerLLX.ValueEnum = 0;
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.param4CornerURY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerURY.Parameter = ProjectorCommand.WarpUpRightY;
+			this.param4CornerURY.Parameter = ProjectorCommand.Up_Right_Y;
 			this.param4CornerURY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerURY.TabIndex = 25;
 			this.param4CornerURY.ValueEnum = 0;
@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.param4CornerURX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerURX.Parameter = ProjectorCommand.WarpUpRightX;
+			this.param4CornerURX.Parameter = ProjectorCommand.Up_Right_X;
 			this.param4CornerURX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerURX.TabIndex = 24;
 			this.param4CornerURX.ValueEnum = 0;
@@ -566,7 +566,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.param4CornerULY.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerULY.Parameter = ProjectorCommand.WarpUpLeftY;
+			this.param4CornerULY.Parameter = ProjectorCommand.Up_Left_Y;
 			this.param4CornerULY.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerULY.TabIndex = 23;
 			this.param4CornerULY.ValueEnum = 0;
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.param4CornerULX.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.param4CornerULX.Parameter = ProjectorCommand.WarpUpLeftX;
+			this.param4CornerULX.Parameter = ProjectorCommand.Up_Left_X;
 			this.param4CornerULX.Size = new System.Drawing.Size(275, 44);
 			this.param4CornerULX.TabIndex = 22;
 			this.param4CornerULX.ValueEnum = 0;
@@ -682,7 +682,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramVKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramVKeystone.Parameter = ProjectorCommand.VKeyStone;
+			this.paramVKeystone.Parameter = ProjectorCommand.Vertical;
 			this.paramVKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramVKeystone.TabIndex = 9;
 			this.paramVKeystone.ValueEnum = 0;
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
 			this.paramHKeystone.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-			this.paramHKeystone.Parameter = ProjectorCommand.KeystoneHorizontal;
+			this.paramHKeystone.Parameter = ProjectorCommand.Horizontal;
 			this.paramHKeystone.Size = new System.Drawing.Size(275, 44);
 			this.paramHKeystone.TabIndex = 8;
 			this.paramHKeystone.ValueEnum = 0;
@@ -716,7 +716,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramCustomWarp.Indent3 = 0;
 			this.paramCustomWarp.Location = new System.Drawing.Point(2, 116);
 			this.paramCustomWarp.Name = "paramCustomWarp";
-			this.paramCustomWarp.Parameter = ProjectorCommand.CUSTOM_WARP;
+			this.paramCustomWarp.Parameter = ProjectorCommand.WarpCustomMode;
 			this.paramCustomWarp.Size = new System.Drawing.Size(275, 26);
 			this.paramCustomWarp.TabIndex = 58;
 			this.paramCustomWarp.ValueEnum = 0;
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-			this.paramDigitalScan.Parameter = ProjectorCommand.DigitalScan;
+			this.paramDigitalScan.Parameter = ProjectorCommand.Digital_shift;
 			this.paramDigitalScan.Size = new System.Drawing.Size(275, 40);
 			this.paramDigitalScan.TabIndex = 16;
 			this.paramDigitalScan.ValueEnum = 0;
@@ -931,7 +931,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-			this.paramDigitalPan.Parameter = ProjectorCommand.DigitalPan;
+			this.paramDigitalPan.Parameter = ProjectorCommand.DigitalPanning;
 			this.paramDigitalPan.Size = new System.Drawing.Size(275, 40);
 			this.paramDigitalPan.TabIndex = 15;
 			this.paramDigitalPan.ValueEnum = 0;
@@ -979,7 +979,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramOverscan.Indent3 = 248;
 			this.paramOverscan.Location = new System.Drawing.Point(2, 68);
 			this.paramOverscan.Name = "paramOverscan";
-			this.paramOverscan.Parameter = ProjectorCommand.Overscan;
+			this.paramOverscan.Parameter = ProjectorCommand.Overscan_percentage;
 			this.paramOverscan.Size = new System.Drawing.Size(275, 35);
 			this.paramOverscan.TabIndex = 12;
 			this.paramOverscan.ValueEnum = 0;
@@ -1169,7 +1169,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramLightOffTimer.Indent3 = 245;
 			this.paramLightOffTimer.Location = new System.Drawing.Point(2, 417);
 			this.paramLightOffTimer.Name = "paramLightOffTimer";
-			this.paramLightOffTimer.Parameter = ProjectorCommand.LightTimerOff;
+			this.paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimeout;
 			this.paramLightOffTimer.Size = new System.Drawing.Size(275, 44);
 			this.paramLightOffTimer.TabIndex = 2;
 			this.paramLightOffTimer.ValueEnum = 0;
@@ -1203,7 +1203,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             0});
-			this.paramSaturation.Parameter = ProjectorCommand.Saturation;
+			this.paramSaturation.Parameter = ProjectorCommand.Chroma;
 			this.paramSaturation.Size = new System.Drawing.Size(275, 47);
 			this.paramSaturation.TabIndex = 4;
 			this.paramSaturation.ValueEnum = 0;
@@ -1255,7 +1255,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramBrightnessCorrection.Indent3 = 245;
 			this.paramBrightnessCorrection.Location = new System.Drawing.Point(2, 219);
 			this.paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-			this.paramBrightnessCorrection.Parameter = ProjectorCommand.AmbBrightCorrection;
+			this.paramBrightnessCorrection.Parameter = ProjectorCommand.BrightnessAuto;
 			this.paramBrightnessCorrection.Size = new System.Drawing.Size(275, 44);
 			this.paramBrightnessCorrection.TabIndex = 2;
 			this.paramBrightnessCorrection.ValueEnum = 0;
@@ -1270,7 +1270,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramHdr.Indent3 = 245;
 			this.paramHdr.Location = new System.Drawing.Point(2, 175);
 			this.paramHdr.Name = "paramHdr";
-			this.paramHdr.Parameter = ProjectorCommand.RequestHDRMode;
+			this.paramHdr.Parameter = ProjectorCommand.Hdr;
 			this.paramHdr.Size = new System.Drawing.Size(275, 44);
 			this.paramHdr.TabIndex = 2;
 			this.paramHdr.ValueEnum = 0;
@@ -1286,7 +1286,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramGamma.Indent3 = 245;
 			this.paramGamma.Location = new System.Drawing.Point(2, 131);
 			this.paramGamma.Name = "paramGamma";
-			this.paramGamma.Parameter = ProjectorCommand.GAMMA_MODE;
+			this.paramGamma.Parameter = ProjectorCommand.Gamma;
 			this.paramGamma.Size = new System.Drawing.Size(275, 44);
 			this.paramGamma.TabIndex = 2;
 			this.paramGamma.ValueEnum = 0;

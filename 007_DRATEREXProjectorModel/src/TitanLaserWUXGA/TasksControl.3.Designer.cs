@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramOSDMessageBox.Indent2 = 0;
             paramOSDMessageBox.Location = new Point(2, 178);
             paramOSDMessageBox.Name = "paramOSDMessageBox";
-            paramOSDMessageBox.Parameter = ProjectorCommand.OsdMessageboxStatus;
+            paramOSDMessageBox.Parameter = ProjectorCommand.OsdMessages;
             paramOSDMessageBox.Size = new Size(275, 32);
             paramOSDMessageBox.TabIndex = 3;
             paramOSDMessageBox.ValueEnum = 0;
@@ -111,7 +111,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramOSDMenuPos.Indent3 = 248;
             paramOSDMenuPos.Location = new Point(2, 73);
             paramOSDMenuPos.Name = "paramOSDMenuPos";
-            paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
+            paramOSDMenuPos.Parameter = ProjectorCommand.MenuPosition;
             paramOSDMenuPos.Size = new Size(275, 32);
             paramOSDMenuPos.TabIndex = 0;
             paramOSDMenuPos.ValueEnum = 0;
@@ -402,7 +402,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramAutoSourceInput.Indent2 = 0;
             paramAutoSourceInput.Location = new Point(2, 271);
             paramAutoSourceInput.Name = "paramAutoSourceInput";
-            paramAutoSourceInput.Parameter = ProjectorCommand.AUTO_SOURCE_INPUT;
+            paramAutoSourceInput.Parameter = ProjectorCommand.AutoSource;
             paramAutoSourceInput.Size = new Size(275, 26);
             paramAutoSourceInput.TabIndex = 15;
             paramAutoSourceInput.ValueEnum = 0;
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramStandbyPowerSetup.Indent3 = 248;
             paramStandbyPowerSetup.Location = new Point(2, 209);
             paramStandbyPowerSetup.Name = "paramStandbyPowerSetup";
-            paramStandbyPowerSetup.Parameter = ProjectorCommand.STANDBY_POWER_SETUP;
+            paramStandbyPowerSetup.Parameter = ProjectorCommand.StandbyPower;
             paramStandbyPowerSetup.Size = new Size(275, 28);
             paramStandbyPowerSetup.TabIndex = 32;
             paramStandbyPowerSetup.ValueEnum = 0;
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramSetupOrientation.Indent3 = 248;
             paramSetupOrientation.Location = new Point(2, 41);
             paramSetupOrientation.Name = "paramSetupOrientation";
-            paramSetupOrientation.Parameter = ProjectorCommand.Rotate;
+            paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             paramSetupOrientation.Size = new Size(275, 28);
             paramSetupOrientation.TabIndex = 0;
             paramSetupOrientation.ValueEnum = 0;
@@ -537,7 +537,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramNoiseReductionLevel.Indent3 = 245;
             paramNoiseReductionLevel.Location = new Point(2, 130);
             paramNoiseReductionLevel.Name = "paramNoiseReductionLevel";
-            paramNoiseReductionLevel.Parameter = ProjectorCommand.NoiseReductionLevel;
+            paramNoiseReductionLevel.Parameter = ProjectorCommand.NoiseReduction;
             paramNoiseReductionLevel.Size = new Size(275, 26);
             paramNoiseReductionLevel.TabIndex = 30;
             paramNoiseReductionLevel.ValueEnum = 0;
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 0,
                 0
             });
-            paramSharpness.Parameter = ProjectorCommand.SharpnessLevel;
+            paramSharpness.Parameter = ProjectorCommand.Sharpness;
             paramSharpness.Size = new Size(275, 51);
             paramSharpness.TabIndex = 1;
             paramSharpness.ValueEnum = 0;
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 0,
                 0
             });
-            paramVGASyncLevel.Parameter = ProjectorCommand.VGASyncLevel;
+            paramVGASyncLevel.Parameter = ProjectorCommand.SyncLevelAdjust;
             paramVGASyncLevel.Size = new Size(275, 44);
             paramVGASyncLevel.TabIndex = 21;
             paramVGASyncLevel.ValueEnum = 0;
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 0,
                 0
             });
-            paramVGATracking.Parameter = ProjectorCommand.VGATracking;
+            paramVGATracking.Parameter = ProjectorCommand.TrackingAdjust;
             paramVGATracking.Size = new Size(275, 44);
             paramVGATracking.TabIndex = 1;
             paramVGATracking.ValueEnum = 0;
@@ -660,7 +660,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 0,
                 0
             });
-            paramVGAPhase.Parameter = ProjectorCommand.VgaPhaseValue;
+            paramVGAPhase.Parameter = ProjectorCommand.FineSync;
             paramVGAPhase.Size = new Size(275, 44);
             paramVGAPhase.TabIndex = 0;
             paramVGAPhase.ValueEnum = 0;
@@ -733,7 +733,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramMemoryPreset.Indent3 = 248;
             paramMemoryPreset.Location = new Point(2, 46);
             paramMemoryPreset.Name = "paramMemoryPreset";
-            paramMemoryPreset.Parameter = ProjectorCommand.CurrentMemoryPreset;
+            paramMemoryPreset.Parameter = ProjectorCommand.RecallPreset;
             paramMemoryPreset.Size = new Size(275, 40);
             paramMemoryPreset.TabIndex = 2;
             paramMemoryPreset.ValueEnum = 0;
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramHotkey3.Indent3 = 248;
             paramHotkey3.Location = new Point(2, 93);
             paramHotkey3.Name = "paramHotkey3";
-            paramHotkey3.Parameter = ProjectorCommand.HotkeySetup3Key;
+            paramHotkey3.Parameter = ProjectorCommand.Hotkey3;
             paramHotkey3.Size = new Size(275, 26);
             paramHotkey3.TabIndex = 12;
             paramHotkey3.ValueEnum = 0;
@@ -787,7 +787,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramHotkey2.Indent3 = 248;
             paramHotkey2.Location = new Point(2, 67);
             paramHotkey2.Name = "paramHotkey2";
-            paramHotkey2.Parameter = ProjectorCommand.HotkeySetup2Key;
+            paramHotkey2.Parameter = ProjectorCommand.Hotkey2;
             paramHotkey2.Size = new Size(275, 26);
             paramHotkey2.TabIndex = 12;
             paramHotkey2.ValueEnum = 0;
@@ -798,7 +798,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramHotkey1.Indent3 = 248;
             paramHotkey1.Location = new Point(2, 41);
             paramHotkey1.Name = "paramHotkey1";
-            paramHotkey1.Parameter = ProjectorCommand.HotkeySetup1Key;
+            paramHotkey1.Parameter = ProjectorCommand.Hotkey1;
             paramHotkey1.Size = new Size(275, 26);
             paramHotkey1.TabIndex = 12;
             paramHotkey1.ValueEnum = 0;
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             param3DSyncRefStatus.Location = new Point(2, 251);
             param3DSyncRefStatus.MultiLineHeight = 23;
             param3DSyncRefStatus.Name = "param3DSyncRefStatus";
-            param3DSyncRefStatus.Parameter = ProjectorCommand.Sync3DRefStatus;
+            param3DSyncRefStatus.Parameter = ProjectorCommand.InvertSignalGet;
             param3DSyncRefStatus.Size = new Size(275, 32);
             param3DSyncRefStatus.TabIndex = 13;
             param3DSyncRefStatus.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 0,
                 0
             });
-            param3DSyncDelay.Parameter = ProjectorCommand.Sync3DDelay;
+            param3DSyncDelay.Parameter = ProjectorCommand.NumericSync;
             param3DSyncDelay.Size = new Size(275, 47);
             param3DSyncDelay.TabIndex = 6;
             param3DSyncDelay.ValueEnum = 0;
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             param3DEmitterOutControl.Indent3 = 248;
             param3DEmitterOutControl.Location = new Point(2, 168);
             param3DEmitterOutControl.Name = "param3DEmitterOutControl";
-            param3DEmitterOutControl.Parameter = ProjectorCommand.EmitterOutControl;
+            param3DEmitterOutControl.Parameter = ProjectorCommand.InvertSignal;
             param3DEmitterOutControl.Size = new Size(275, 36);
             param3DEmitterOutControl.TabIndex = 7;
             param3DEmitterOutControl.ValueEnum = 0;
@@ -888,7 +888,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             param3DEyeSwap.Indent3 = 248;
             param3DEyeSwap.Location = new Point(2, 142);
             param3DEyeSwap.Name = "param3DEyeSwap";
-            param3DEyeSwap.Parameter = ProjectorCommand.EyeSwap;
+            param3DEyeSwap.Parameter = ProjectorCommand.Dominantdata;
             param3DEyeSwap.Size = new Size(275, 26);
             param3DEyeSwap.TabIndex = 5;
             param3DEyeSwap.ValueEnum = 0;
@@ -900,7 +900,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             param3DDarktime.Indent3 = 248;
             param3DDarktime.Location = new Point(2, 116);
             param3DDarktime.Name = "param3DDarktime";
-            param3DDarktime.Parameter = ProjectorCommand.IrLedDarkTime;
+            param3DDarktime.Parameter = ProjectorCommand.DarkTimeNP;
             param3DDarktime.Size = new Size(275, 26);
             param3DDarktime.TabIndex = 4;
             param3DDarktime.ValueEnum = 0;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             param3DFormat.Indent3 = 248;
             param3DFormat.Location = new Point(2, 41);
             param3DFormat.Name = "param3DFormat";
-            param3DFormat.Parameter = ProjectorCommand.IrStatus3d;
+            param3DFormat.Parameter = ProjectorCommand.Format_3D4K;
             param3DFormat.Size = new Size(275, 43);
             param3DFormat.TabIndex = 2;
             param3DFormat.ValueEnum = 0;

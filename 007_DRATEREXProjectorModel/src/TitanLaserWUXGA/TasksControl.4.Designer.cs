@@ -7,7 +7,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             // 
             this.paramEdidModeDp.Location = new System.Drawing.Point(2, 145);
             this.paramEdidModeDp.Name = "paramEdidModeDp";
-            this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.LAYOUT_EDID_SELECT_DP_MODE;
+            this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeDp;
             this.paramEdidModeDp.Size = new System.Drawing.Size(275, 26);
             this.paramEdidModeDp.TabIndex = 12;
             this.paramEdidModeDp.ValueEnum = 0;
@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramEdidModeHdmi4.Indent3 = 248;
             this.paramEdidModeHdmi4.Location = new System.Drawing.Point(2, 119);
             this.paramEdidModeHdmi4.Name = "paramEdidModeHdmi4";
-            this.paramEdidModeHdmi4.Parameter = DRATEREX.Tools.ProjectorCommand.LAYOUT_EDID_SELECT_HDMI_4_MODE;
+            this.paramEdidModeHdmi4.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdmi4;
             this.paramEdidModeHdmi4.Size = new System.Drawing.Size(275, 26);
             this.paramEdidModeHdmi4.TabIndex = 12;
             this.paramEdidModeHdmi4.ValueEnum = 0;
@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramEdidModeHdmi3.Indent3 = 248;
             this.paramEdidModeHdmi3.Location = new System.Drawing.Point(2, 93);
             this.paramEdidModeHdmi3.Name = "paramEdidModeHdmi3";
-            this.paramEdidModeHdmi3.Parameter = DRATEREX.Tools.ProjectorCommand.LAYOUT_EDID_SELECT_HDMI_3_MODE;
+            this.paramEdidModeHdmi3.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdmi3;
             this.paramEdidModeHdmi3.Size = new System.Drawing.Size(275, 26);
             this.paramEdidModeHdmi3.TabIndex = 12;
             this.paramEdidModeHdmi3.ValueEnum = 0;
@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramEdidModeHdmi2.Indent3 = 248;
             this.paramEdidModeHdmi2.Location = new System.Drawing.Point(2, 67);
             this.paramEdidModeHdmi2.Name = "paramEdidModeHdmi2";
-            this.paramEdidModeHdmi2.Parameter = DRATEREX.Tools.ProjectorCommand.LAYOUT_EDID_SELECT_HDMI_2_MODE;
+            this.paramEdidModeHdmi2.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdmi2;
             this.paramEdidModeHdmi2.Size = new System.Drawing.Size(275, 26);
             this.paramEdidModeHdmi2.TabIndex = 12;
             this.paramEdidModeHdmi2.ValueEnum = 0;
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramEdidModeHdmi1.Indent3 = 248;
             this.paramEdidModeHdmi1.Location = new System.Drawing.Point(2, 41);
             this.paramEdidModeHdmi1.Name = "paramEdidModeHdmi1";
-            this.paramEdidModeHdmi1.Parameter = DRATEREX.Tools.ProjectorCommand.LAYOUT_EDID_SELECT_HDMI_1_MODE;
+            this.paramEdidModeHdmi1.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHDMI1;
             this.paramEdidModeHdmi1.Size = new System.Drawing.Size(275, 26);
             this.paramEdidModeHdmi1.TabIndex = 12;
             this.paramEdidModeHdmi1.ValueEnum = 0;
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramWaterPumpSpeed.Location = new System.Drawing.Point(2, 176);
             this.paramWaterPumpSpeed.MultiLineHeight = 23;
             this.paramWaterPumpSpeed.Name = "paramWaterPumpSpeed";
-            this.paramWaterPumpSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_WATER_PUMP_SPEED;
+            this.paramWaterPumpSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
             this.paramWaterPumpSpeed.Size = new System.Drawing.Size(275, 27);
             this.paramWaterPumpSpeed.TabIndex = 8;
             this.paramWaterPumpSpeed.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLaserBank2Temp.Location = new System.Drawing.Point(2, 149);
             this.paramLaserBank2Temp.MultiLineHeight = 23;
             this.paramLaserBank2Temp.Name = "paramLaserBank2Temp";
-            this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_LASER_BANK_TEMP_2;
+            this.paramLaserBank2Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LampTemp_2;
             this.paramLaserBank2Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank2Temp.TabIndex = 6;
             this.paramLaserBank2Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLaserBank1Temp.Location = new System.Drawing.Point(2, 122);
             this.paramLaserBank1Temp.MultiLineHeight = 23;
             this.paramLaserBank1Temp.Name = "paramLaserBank1Temp";
-            this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_LASER_BANK_TEMP_1;
+            this.paramLaserBank1Temp.Parameter = DRATEREX.Tools.ProjectorCommand.LampTemp_1;
             this.paramLaserBank1Temp.Size = new System.Drawing.Size(275, 27);
             this.paramLaserBank1Temp.TabIndex = 5;
             this.paramLaserBank1Temp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -166,7 +166,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 95);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_DMD_TEMP;
+            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTempInfo;
             this.paramDmdTemp.Size = new System.Drawing.Size(275, 27);
             this.paramDmdTemp.TabIndex = 4;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramRadiatorInTemp.Location = new System.Drawing.Point(2, 68);
             this.paramRadiatorInTemp.MultiLineHeight = 23;
             this.paramRadiatorInTemp.Name = "paramRadiatorInTemp";
-            this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_RADIATOR_IN_TEMP;
+            this.paramRadiatorInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.RadiatorInTempInfo;
             this.paramRadiatorInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramRadiatorInTemp.TabIndex = 3;
             this.paramRadiatorInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_POWER_IN_TEMP;
+            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.AmbientTempInfo;
             this.paramPowerInTemp.Size = new System.Drawing.Size(275, 27);
             this.paramPowerInTemp.TabIndex = 2;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramPixelClock.Location = new System.Drawing.Point(2, 297);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_PIXELCLOCK;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.HorizontalFrequency;
             this.paramPixelClock.Size = new System.Drawing.Size(275, 35);
             this.paramPixelClock.TabIndex = 14;
             this.paramPixelClock.TabStop = false;
@@ -337,7 +337,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramVRefresh.Location = new System.Drawing.Point(2, 270);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_VREFRESH;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramVRefresh.TabIndex = 7;
             this.paramVRefresh.TabStop = false;
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramHRefresh.Location = new System.Drawing.Point(2, 243);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_HREFRESH;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(275, 27);
             this.paramHRefresh.TabIndex = 6;
             this.paramHRefresh.TabStop = false;
@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 216);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_SIGNAL_INFORMATION;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.CurrentResolution;
             this.paramSignalInfo.Size = new System.Drawing.Size(275, 27);
             this.paramSignalInfo.TabIndex = 5;
             this.paramSignalInfo.TabStop = false;
@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramTotalHours.Location = new System.Drawing.Point(2, 122);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_TOTAL_PROJECTOR_HOURS;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.CumulativeLightSource;
             this.paramTotalHours.Size = new System.Drawing.Size(275, 27);
             this.paramTotalHours.TabIndex = 25;
             this.paramTotalHours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramActiveSource.Location = new System.Drawing.Point(2, 95);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_ACTIVE_SOURCE;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.CurrentSource;
             this.paramActiveSource.Size = new System.Drawing.Size(275, 27);
             this.paramActiveSource.TabIndex = 17;
             this.paramActiveSource.TabStop = false;
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_SERIAL_NUMBER;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_MODEL;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -569,7 +569,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLensType.Indent3 = 248;
             this.paramLensType.Location = new System.Drawing.Point(2, 489);
             this.paramLensType.Name = "paramLensType";
-            this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.LENS_LENS_TYPE;
+            this.paramLensType.Parameter = DRATEREX.Tools.ProjectorCommand.LensType;
             this.paramLensType.Size = new System.Drawing.Size(275, 26);
             this.paramLensType.TabIndex = 12;
             this.paramLensType.ValueEnum = 0;
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(15, 63);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LENS_PARK_LOCK_SETTING;
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 5;
             this.paramLensLock.ValueEnum = 0;
@@ -964,7 +964,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 237);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_AMX_CONTROL;
+            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.AmxControl;
             this.paramLanAmxControl.Size = new System.Drawing.Size(275, 22);
             this.paramLanAmxControl.TabIndex = 7;
             this.paramLanAmxControl.ValueEnum = 0;
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 215);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_USE_DHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.DHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(275, 22);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -992,7 +992,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramStandbyPowerNetwork.Indent3 = 248;
             this.paramStandbyPowerNetwork.Location = new System.Drawing.Point(2, 181);
             this.paramStandbyPowerNetwork.Name = "paramStandbyPowerNetwork";
-            this.paramStandbyPowerNetwork.Parameter = DRATEREX.Tools.ProjectorCommand.LAYOUT_STANDBY_POWER_MODE;
+            this.paramStandbyPowerNetwork.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPower;
             this.paramStandbyPowerNetwork.Size = new System.Drawing.Size(275, 34);
             this.paramStandbyPowerNetwork.TabIndex = 33;
             this.paramStandbyPowerNetwork.ValueEnum = 0;
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanMac.Location = new System.Drawing.Point(2, 153);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_MAC_ADDRESS;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.Net_MAC;
             this.paramLanMac.ReadOnly = false;
             this.paramLanMac.Size = new System.Drawing.Size(275, 28);
             this.paramLanMac.TabIndex = 11;
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanDNS.Location = new System.Drawing.Point(2, 125);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_DNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.NetDNS;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(275, 28);
             this.paramLanDNS.TabIndex = 5;
@@ -1043,7 +1043,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanGateway.Location = new System.Drawing.Point(2, 97);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_GATEWAY;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.NetGateway;
             this.paramLanGateway.ReadOnly = false;
             this.paramLanGateway.Size = new System.Drawing.Size(275, 28);
             this.paramLanGateway.TabIndex = 4;
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 69);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_SUBNET;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.NetSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;
@@ -1079,7 +1079,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.NETWORK_LAN_IP_ADDRESS;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.NetIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;
@@ -1176,7 +1176,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 149);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_LASER_POWER_INFO;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(275, 35);
             this.paramLaserPowerInfo.TabIndex = 26;
             this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1191,7 +1191,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 122);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.THERMAL_ALTITUDE_INFO;
+            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(275, 27);
             this.paramAltitudeInfo.TabIndex = 25;
         }

@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramACVoltage.Location = new Point(2, 95);
             paramACVoltage.MultiLineHeight = 23;
             paramACVoltage.Name = "paramACVoltage";
-            paramACVoltage.Parameter = ProjectorCommand.ACVoltage;
+            paramACVoltage.Parameter = ProjectorCommand.VoltageInfo;
             paramACVoltage.Size = new Size(275, 27);
             paramACVoltage.TabIndex = 19;
             paramACVoltage.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramAtmosPressure.Location = new Point(2, 68);
             paramAtmosPressure.MultiLineHeight = 23;
             paramAtmosPressure.Name = "paramAtmosPressure";
-            paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
+            paramAtmosPressure.Parameter = ProjectorCommand.AirPressureInfo;
             paramAtmosPressure.Size = new Size(275, 27);
             paramAtmosPressure.TabIndex = 24;
             paramAtmosPressure.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramAtmosAltitude.Location = new Point(2, 41);
             paramAtmosAltitude.MultiLineHeight = 23;
             paramAtmosAltitude.Name = "paramAtmosAltitude";
-            paramAtmosAltitude.Parameter = ProjectorCommand.AtmosAltitude;
+            paramAtmosAltitude.Parameter = ProjectorCommand.AltitudeReading;
             paramAtmosAltitude.Size = new Size(275, 27);
             paramAtmosAltitude.TabIndex = 23;
             paramAtmosAltitude.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorWBBlue.Location = new Point(0, 114);
             paramColorWBBlue.Name = "paramColorWBBlue";
             paramColorWBBlue.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorWBBlue.Parameter = ProjectorCommand.ColorWhiteBalanceBlue;
+            paramColorWBBlue.Parameter = ProjectorCommand.WhiteBalanceBlueOffset;
             paramColorWBBlue.Size = new Size(275, 44);
             paramColorWBBlue.TabIndex = 57;
             paramColorWBBlue.ValueEnum = ProjectorEnum.Average;
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorWBGreen.Location = new Point(0, 70);
             paramColorWBGreen.Name = "paramColorWBGreen";
             paramColorWBGreen.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorWBGreen.Parameter = ProjectorCommand.ColorWhiteBalanceGreen;
+            paramColorWBGreen.Parameter = ProjectorCommand.WhiteBalanceGreenOffset;
             paramColorWBGreen.Size = new Size(275, 44);
             paramColorWBGreen.TabIndex = 56;
             paramColorWBGreen.ValueEnum = ProjectorEnum.Average;
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorWBRed.Location = new Point(0, 26);
             paramColorWBRed.Name = "paramColorWBRed";
             paramColorWBRed.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorWBRed.Parameter = ProjectorCommand.ColorWhiteBalanceRed;
+            paramColorWBRed.Parameter = ProjectorCommand.WhiteBalanceRedOffset;
             paramColorWBRed.Size = new Size(275, 44);
             paramColorWBRed.TabIndex = 55;
             paramColorWBRed.ValueEnum = ProjectorEnum.Average;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorYellowGain.Location = new Point(0, 114);
             paramColorYellowGain.Name = "paramColorYellowGain";
             paramColorYellowGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorYellowGain.Parameter = ProjectorCommand.ColorYellowGain;
+            paramColorYellowGain.Parameter = ProjectorCommand.YellowGainOffset;
             paramColorYellowGain.Size = new Size(275, 44);
             paramColorYellowGain.TabIndex = 57;
             paramColorYellowGain.ValueEnum = ProjectorEnum.Average;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorYellowSaturation.Location = new Point(0, 70);
             paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             paramColorYellowSaturation.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorYellowSaturation.Parameter = ProjectorCommand.ColorYellowSaturation;
+            paramColorYellowSaturation.Parameter = ProjectorCommand.YellowSaturationOffset;
             paramColorYellowSaturation.Size = new Size(275, 44);
             paramColorYellowSaturation.TabIndex = 56;
             paramColorYellowSaturation.ValueEnum = ProjectorEnum.Average;
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorYellowHue.Location = new Point(0, 26);
             paramColorYellowHue.Name = "paramColorYellowHue";
             paramColorYellowHue.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorYellowHue.Parameter = ProjectorCommand.ColorYellowHue;
+            paramColorYellowHue.Parameter = ProjectorCommand.YellowHueOffset;
             paramColorYellowHue.Size = new Size(275, 44);
             paramColorYellowHue.TabIndex = 55;
             paramColorYellowHue.ValueEnum = ProjectorEnum.Average;
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorMagentaGain.Location = new Point(0, 114);
             paramColorMagentaGain.Name = "paramColorMagentaGain";
             paramColorMagentaGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorMagentaGain.Parameter = ProjectorCommand.ColorMagentaGain;
+            paramColorMagentaGain.Parameter = ProjectorCommand.MagentaGainOffset;
             paramColorMagentaGain.Size = new Size(275, 44);
             paramColorMagentaGain.TabIndex = 57;
             paramColorMagentaGain.ValueEnum = ProjectorEnum.Average;
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorMagentaSaturation.Location = new Point(0, 70);
             paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             paramColorMagentaSaturation.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorMagentaSaturation.Parameter = ProjectorCommand.ColorMagentaSaturation;
+            paramColorMagentaSaturation.Parameter = ProjectorCommand.MagentaSaturationOffset;
             paramColorMagentaSaturation.Size = new Size(275, 44);
             paramColorMagentaSaturation.TabIndex = 56;
             paramColorMagentaSaturation.ValueEnum = ProjectorEnum.Average;
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorMagentaHue.Location = new Point(0, 26);
             paramColorMagentaHue.Name = "paramColorMagentaHue";
             paramColorMagentaHue.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorMagentaHue.Parameter = ProjectorCommand.ColorMagentaHue;
+            paramColorMagentaHue.Parameter = ProjectorCommand.MagentaHueOffset;
             paramColorMagentaHue.Size = new Size(275, 44);
             paramColorMagentaHue.TabIndex = 55;
             paramColorMagentaHue.ValueEnum = ProjectorEnum.Average;
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorCyanGain.Location = new Point(0, 114);
             paramColorCyanGain.Name = "paramColorCyanGain";
             paramColorCyanGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorCyanGain.Parameter = ProjectorCommand.ColorCyanGain;
+            paramColorCyanGain.Parameter = ProjectorCommand.CyanGainOffset;
             paramColorCyanGain.Size = new Size(275, 44);
             paramColorCyanGain.TabIndex = 57;
             paramColorCyanGain.ValueEnum = ProjectorEnum.Average;
@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorCyanSaturation.Location = new Point(0, 70);
             paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             paramColorCyanSaturation.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorCyanSaturation.Parameter = ProjectorCommand.ColorCyanSaturation;
+            paramColorCyanSaturation.Parameter = ProjectorCommand.CyanSaturationOffset;
             paramColorCyanSaturation.Size = new Size(275, 44);
             paramColorCyanSaturation.TabIndex = 56;
             paramColorCyanSaturation.ValueEnum = ProjectorEnum.Average;
@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorCyanHue.Location = new Point(0, 26);
             paramColorCyanHue.Name = "paramColorCyanHue";
             paramColorCyanHue.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorCyanHue.Parameter = ProjectorCommand.ColorCyanHue;
+            paramColorCyanHue.Parameter = ProjectorCommand.CyanHueOffset;
             paramColorCyanHue.Size = new Size(275, 44);
             paramColorCyanHue.TabIndex = 55;
             paramColorCyanHue.ValueEnum = ProjectorEnum.Average;
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorBlueGain.Location = new Point(0, 114);
             paramColorBlueGain.Name = "paramColorBlueGain";
             paramColorBlueGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorBlueGain.Parameter = ProjectorCommand.ColorBlueGain;
+            paramColorBlueGain.Parameter = ProjectorCommand.BlueGainOffset;
             paramColorBlueGain.Size = new Size(275, 44);
             paramColorBlueGain.TabIndex = 57;
             paramColorBlueGain.ValueEnum = ProjectorEnum.Average;
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorBlueSaturation.Location = new Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorBlueSaturation.Parameter = ProjectorCommand.ColorBlueSaturation;
+            paramColorBlueSaturation.Parameter = ProjectorCommand.BlueSaturationOffset;
             paramColorBlueSaturation.Size = new Size(275, 44);
             paramColorBlueSaturation.TabIndex = 56;
             paramColorBlueSaturation.ValueEnum = ProjectorEnum.Average;
@@ -338,7 +338,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorBlueHue.Location = new Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorBlueHue.Parameter = ProjectorCommand.ColorBlueHue;
+            paramColorBlueHue.Parameter = ProjectorCommand.BlueHueOffset;
             paramColorBlueHue.Size = new Size(275, 44);
             paramColorBlueHue.TabIndex = 55;
             paramColorBlueHue.ValueEnum = ProjectorEnum.Average;
@@ -363,7 +363,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorGreenGain.Location = new Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorGreenGain.Parameter = ProjectorCommand.ColorGreenGain;
+            paramColorGreenGain.Parameter = ProjectorCommand.GreenGainOffset;
             paramColorGreenGain.Size = new Size(275, 44);
             paramColorGreenGain.TabIndex = 57;
             paramColorGreenGain.ValueEnum = ProjectorEnum.Average;
@@ -375,7 +375,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorGreenSaturation.Location = new Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorGreenSaturation.Parameter = ProjectorCommand.ColorGreenSaturation;
+            paramColorGreenSaturation.Parameter = ProjectorCommand.GreenSaturationOffset;
             paramColorGreenSaturation.Size = new Size(275, 44);
             paramColorGreenSaturation.TabIndex = 56;
             paramColorGreenSaturation.ValueEnum = ProjectorEnum.Average;
@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorGreenHue.Location = new Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorGreenHue.Parameter = ProjectorCommand.ColorGreenHue;
+            paramColorGreenHue.Parameter = ProjectorCommand.GreenHueOffset;
             paramColorGreenHue.Size = new Size(275, 44);
             paramColorGreenHue.TabIndex = 55;
             paramColorGreenHue.ValueEnum = ProjectorEnum.Average;
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorRedGain.Location = new Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorRedGain.Parameter = ProjectorCommand.ColorRedGain;
+            paramColorRedGain.Parameter = ProjectorCommand.RedGainOffset;
             paramColorRedGain.Size = new Size(275, 44);
             paramColorRedGain.TabIndex = 57;
             paramColorRedGain.ValueEnum = ProjectorEnum.Average;
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorRedSaturation.Location = new Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorRedSaturation.Parameter = ProjectorCommand.ColorRedSaturation;
+            paramColorRedSaturation.Parameter = ProjectorCommand.RedSaturationOffset;
             paramColorRedSaturation.Size = new Size(275, 44);
             paramColorRedSaturation.TabIndex = 56;
             paramColorRedSaturation.ValueEnum = ProjectorEnum.Average;
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramColorRedHue.Location = new Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramColorRedHue.Parameter = ProjectorCommand.ColorRedHue;
+            paramColorRedHue.Parameter = ProjectorCommand.RedHueOffset;
             paramColorRedHue.Size = new Size(275, 44);
             paramColorRedHue.TabIndex = 55;
             paramColorRedHue.ValueEnum = ProjectorEnum.Average;
@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramAutoTestPattern.Indent2 = 0;
             paramAutoTestPattern.Location = new Point(2, 41);
             paramAutoTestPattern.Name = "paramAutoTestPattern";
-            paramAutoTestPattern.Parameter = ProjectorCommand.ColorAutoTestPattern;
+            paramAutoTestPattern.Parameter = ProjectorCommand.AutoTestPattern;
             paramAutoTestPattern.Size = new Size(275, 30);
             paramAutoTestPattern.TabIndex = 61;
             paramAutoTestPattern.ValueEnum = ProjectorEnum.Average;
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramBlueGain.Location = new Point(0, 249);
             paramBlueGain.Name = "paramBlueGain";
             paramBlueGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramBlueGain.Parameter = ProjectorCommand.GainBlue;
+            paramBlueGain.Parameter = ProjectorCommand.ColorGainBlue;
             paramBlueGain.Size = new Size(279, 45);
             paramBlueGain.TabIndex = 24;
             paramBlueGain.ValueEnum = ProjectorEnum.Average;
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramGreenGain.Location = new Point(0, 214);
             paramGreenGain.Name = "paramGreenGain";
             paramGreenGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramGreenGain.Parameter = ProjectorCommand.GainGreen;
+            paramGreenGain.Parameter = ProjectorCommand.ColorGainGreen;
             paramGreenGain.Size = new Size(279, 35);
             paramGreenGain.TabIndex = 23;
             paramGreenGain.ValueEnum = ProjectorEnum.Average;
@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramRedGain.Location = new Point(0, 179);
             paramRedGain.Name = "paramRedGain";
             paramRedGain.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramRedGain.Parameter = ProjectorCommand.GainRed;
+            paramRedGain.Parameter = ProjectorCommand.ColorGainRed;
             paramRedGain.Size = new Size(279, 35);
             paramRedGain.TabIndex = 21;
             paramRedGain.ValueEnum = ProjectorEnum.Average;
@@ -559,7 +559,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramBlueLift.Location = new Point(0, 102);
             paramBlueLift.Name = "paramBlueLift";
             paramBlueLift.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramBlueLift.Parameter = ProjectorCommand.LiftBlue;
+            paramBlueLift.Parameter = ProjectorCommand.ColorLiftBlue;
             paramBlueLift.Size = new Size(279, 45);
             paramBlueLift.TabIndex = 20;
             paramBlueLift.ValueEnum = ProjectorEnum.Average;
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramGreenLift.Location = new Point(0, 67);
             paramGreenLift.Name = "paramGreenLift";
             paramGreenLift.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramGreenLift.Parameter = ProjectorCommand.LiftGreen;
+            paramGreenLift.Parameter = ProjectorCommand.ColorLiftGreen;
             paramGreenLift.Size = new Size(279, 35);
             paramGreenLift.TabIndex = 19;
             paramGreenLift.ValueEnum = ProjectorEnum.Average;
@@ -583,7 +583,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramRedLift.Location = new Point(0, 32);
             paramRedLift.Name = "paramRedLift";
             paramRedLift.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramRedLift.Parameter = ProjectorCommand.LiftRed;
+            paramRedLift.Parameter = ProjectorCommand.ColorLiftRed;
             paramRedLift.Size = new Size(279, 35);
             paramRedLift.TabIndex = 18;
             paramRedLift.ValueEnum = ProjectorEnum.Average;
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramInfraredCode.Location = new Point(2, 108);
             paramInfraredCode.Name = "paramInfraredCode";
             paramInfraredCode.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramInfraredCode.Parameter = ProjectorCommand.INFRARED_CODE;
+            paramInfraredCode.Parameter = ProjectorCommand.IRChannel;
             paramInfraredCode.Size = new Size(275, 44);
             paramInfraredCode.TabIndex = 2;
             paramInfraredCode.ValueEnum = ProjectorEnum.Average;
@@ -663,7 +663,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramInfraredEnable.Indent2 = 0;
             paramInfraredEnable.Location = new Point(2, 40);
             paramInfraredEnable.Name = "paramInfraredEnable";
-            paramInfraredEnable.Parameter = ProjectorCommand.INFRARED_ENABLE;
+            paramInfraredEnable.Parameter = ProjectorCommand.IRFunction;
             paramInfraredEnable.Size = new Size(275, 36);
             paramInfraredEnable.TabIndex = 1;
             paramInfraredEnable.ValueEnum = ProjectorEnum.Average;
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramClockTimeZone.Location = new Point(2, 95);
             paramClockTimeZone.Name = "paramClockTimeZone";
             paramClockTimeZone.NUDIncrement = new decimal(new[] { 1, 0, 0, 0 });
-            paramClockTimeZone.Parameter = ProjectorCommand.ClockTimeZone;
+            paramClockTimeZone.Parameter = ProjectorCommand.TimeZone;
             paramClockTimeZone.Size = new Size(275, 24);
             paramClockTimeZone.TabIndex = 25;
             paramClockTimeZone.ValueEnum = ProjectorEnum.Average;
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramClockTime.Indent2 = 130;
             paramClockTime.Location = new Point(2, 68);
             paramClockTime.Name = "paramClockTime";
-            paramClockTime.Parameter = ProjectorCommand.ClockTime;
+            paramClockTime.Parameter = ProjectorCommand.TimeSetting;
             paramClockTime.Size = new Size(275, 27);
             paramClockTime.TabIndex = 24;
             paramClockTime.ValueEnum = ProjectorEnum.Average;
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramClockDate.Indent2 = 130;
             paramClockDate.Location = new Point(2, 41);
             paramClockDate.Name = "paramClockDate";
-            paramClockDate.Parameter = ProjectorCommand.ClockDate;
+            paramClockDate.Parameter = ProjectorCommand.DateSetting;
             paramClockDate.Size = new Size(275, 27);
             paramClockDate.TabIndex = 23;
             paramClockDate.ValueEnum = ProjectorEnum.Average;

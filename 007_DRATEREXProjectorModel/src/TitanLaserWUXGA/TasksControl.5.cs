@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
                         break;
                     }
-                case CommandCategory.ColorLiftGain:
+                case CommandCategory.AdvancedColorMatching:
                     {
                         paramRedGain.Value = _projector.RedGain;
                         paramGreenGain.Value = _projector.GreenGain;
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramBlueLift.Value = _projector.BlueLift;
                         break;
                     }
-                case CommandCategory.ColorImage:
+                case CommandCategory.CatImage:
                     {
                         paramBrightness.Value = _projector.Brightness;
                         paramContrast.Value = _projector.Contrast;
@@ -350,7 +350,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramBlankingR.Value = _projector.BlankingRight;
                         break;
                     }
-                case CommandCategory.SetupUser1:
+                case CommandCategory.Setup:
                     {
 						paramSetupOrientation.Value = (int)_projector.Orientation;
                         paramStartupLogo.Value = (int)_projector.StartupLogo;

@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 68);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorModeExtended;
             this.paramColorMode.Size = new System.Drawing.Size(275, 27);
             this.paramColorMode.TabIndex = 2;
             this.paramColorMode.ValueEnum = PPT_Control.ComboType.OnChange;
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramMubcEnable.Indent3 = 245;
             this.paramMubcEnable.Location = new System.Drawing.Point(2, 341);
             this.paramMubcEnable.Name = "paramMubcEnable";
-            this.paramMubcEnable.Parameter = DRATEREX.Tools.ProjectorCommand.MubcEnable;
+            this.paramMubcEnable.Parameter = DRATEREX.Tools.ProjectorCommand.MubcEnableState;
             this.paramMubcEnable.Size = new System.Drawing.Size(275, 44);
             this.paramMubcEnable.TabIndex = 2;
             this.paramMubcEnable.ValueEnum = PPT_Control.ComboType.OnChange;
@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramLaserHours.Location = new System.Drawing.Point(2, 251);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LAMP_STATUS;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.CumulativeSourceTime;
             this.paramLaserHours.Size = new System.Drawing.Size(275, 32);
             this.paramLaserHours.TabIndex = 3;
             this.paramLaserHours.TabStop = false;
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LampMode;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(275, 35);
             this.paramLaserMode.TabIndex = 0;
             this.paramLaserMode.ValueEnum = PPT_Control.ComboType.OnChange;

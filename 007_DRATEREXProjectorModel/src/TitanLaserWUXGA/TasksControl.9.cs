@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBStartR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EB_WIDTH_OFF;
+            this.paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRightBottom;
             this.paramEBStartR.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartR.TabIndex = 19;
             this.paramEBStartR.ValueEnum = 0;
@@ -453,7 +453,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBStartL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartL.Parameter = ProjectorCommand.EB_STARTL;
+            this.paramEBStartL.Parameter = ProjectorCommand.BlankingLeftTop;
             this.paramEBStartL.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartL.TabIndex = 18;
             this.paramEBStartL.ValueEnum = 0;
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBStartB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartB.Parameter = ProjectorCommand.EB_STARTB;
+            this.paramEBStartB.Parameter = ProjectorCommand.BlankingBottomRight;
             this.paramEBStartB.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartB.TabIndex = 17;
             this.paramEBStartB.ValueEnum = 0;
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBStartT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.TCGDMX_MINIMUM;
+            this.paramEBStartT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTopLeft;
             this.paramEBStartT.Size = new System.Drawing.Size(275, 43);
             this.paramEBStartT.TabIndex = 16;
             this.paramEBStartT.ValueEnum = 0;
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUBlue.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUBlue.Parameter = ProjectorCommand.EB_LEVELB;
+            this.paramEBBLUBlue.Parameter = ProjectorCommand.EbPatternBlue;
             this.paramEBBLUBlue.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUBlue.TabIndex = 14;
             this.paramEBBLUBlue.ValueEnum = 0;
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUGreen.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUGreen.Parameter = ProjectorCommand.EB_LEVELG;
+            this.paramEBBLUGreen.Parameter = ProjectorCommand.EbPatternGreen;
             this.paramEBBLUGreen.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUGreen.TabIndex = 16;
             this.paramEBBLUGreen.ValueEnum = 0;
@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLURed.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLURed.Parameter = ProjectorCommand.EB_LEVELRF;
+            this.paramEBBLURed.Parameter = ProjectorCommand.EbPatternRed;
             this.paramEBBLURed.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLURed.TabIndex = 15;
             this.paramEBBLURed.ValueEnum = 0;
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUR.Parameter = ProjectorCommand.EB_LEVELR;
+            this.paramEBBLUR.Parameter = ProjectorCommand.EbBluBlockRight;
             this.paramEBBLUR.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUR.TabIndex = 9;
             this.paramEBBLUR.ValueEnum = 0;
@@ -669,7 +669,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUL.Parameter = ProjectorCommand.EB_LEVELL;
+            this.paramEBBLUL.Parameter = ProjectorCommand.EbBluBlockLeft;
             this.paramEBBLUL.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUL.TabIndex = 8;
             this.paramEBBLUL.ValueEnum = 0;
@@ -691,7 +691,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUB.Parameter = ProjectorCommand.EB_LEVELBOTTOM;
+            this.paramEBBLUB.Parameter = ProjectorCommand.EbBluBlockBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUB.TabIndex = 7;
             this.paramEBBLUB.ValueEnum = 0;
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBBLUT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBBLUT.Parameter = ProjectorCommand.EB_LEVELT;
+            this.paramEBBLUT.Parameter = ProjectorCommand.EbBluBlockTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(275, 43);
             this.paramEBBLUT.TabIndex = 6;
             this.paramEBBLUT.ValueEnum = 0;
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBWidthR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthR.Parameter = ProjectorCommand.EB_WIDTHR;
+            this.paramEBWidthR.Parameter = ProjectorCommand.EbBlankingRightBottom;
             this.paramEBWidthR.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthR.TabIndex = 19;
             this.paramEBWidthR.ValueEnum = 0;
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBWidthL.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthL.Parameter = ProjectorCommand.EB_WIDTHL;
+            this.paramEBWidthL.Parameter = ProjectorCommand.EbBlankingLeftTop;
             this.paramEBWidthL.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthL.TabIndex = 18;
             this.paramEBWidthL.ValueEnum = 0;
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBWidthB.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthB.Parameter = ProjectorCommand.EB_WIDTHB;
+            this.paramEBWidthB.Parameter = ProjectorCommand.EbBlankingBottomRight;
             this.paramEBWidthB.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthB.TabIndex = 17;
             this.paramEBWidthB.ValueEnum = 0;
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0});
             this.paramEBWidthT.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            this.paramEBWidthT.Parameter = ProjectorCommand.EB_WIDTHT;
+            this.paramEBWidthT.Parameter = ProjectorCommand.EbBlankingTopLeft;
             this.paramEBWidthT.Size = new System.Drawing.Size(275, 43);
             this.paramEBWidthT.TabIndex = 16;
             this.paramEBWidthT.ValueEnum = 0;
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramEBAlignPattern.Indent2 = 0;
             this.paramEBAlignPattern.Location = new System.Drawing.Point(2, 69);
             this.paramEBAlignPattern.Name = "paramEBAlignPattern";
-            this.paramEBAlignPattern.Parameter = ProjectorCommand.BLEND_PATTERN;
+            this.paramEBAlignPattern.Parameter = ProjectorCommand.EB_Pattern;
             this.paramEBAlignPattern.Size = new System.Drawing.Size(275, 23);
             this.paramEBAlignPattern.TabIndex = 2;
             this.paramEBAlignPattern.ValueEnum = 0;
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramEBStatus.Indent2 = 0;
             this.paramEBStatus.Location = new System.Drawing.Point(2, 46);
             this.paramEBStatus.Name = "paramEBStatus";
-            this.paramEBStatus.Parameter = ProjectorCommand.ENABLE_BLEND;
+            this.paramEBStatus.Parameter = ProjectorCommand.EbEnable;
             this.paramEBStatus.Size = new System.Drawing.Size(275, 23);
             this.paramEBStatus.TabIndex = 58;
             this.paramEBStatus.ValueEnum = 0;
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 145);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = ProjectorCommand.BUILT_IN_TEST_PATTERN_VECTOR;
+            this.paramTestPattern.Parameter = ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(275, 32);
             this.paramTestPattern.TabIndex = 2;
             this.paramTestPattern.ValueEnum = 0;
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = ProjectorCommand.SELECT_INPUT_VECTOR;
+            this.paramInput.Parameter = ProjectorCommand.INPUT_SOURCE;
             this.paramInput.Size = new System.Drawing.Size(275, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -1057,7 +1057,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramPIPPosition.Indent3 = 245;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 96);
             this.paramPIPPosition.Name = "paramPIPPosition";
-            this.paramPIPPosition.Parameter = ProjectorCommand.select_pos_vector;
+            this.paramPIPPosition.Parameter = ProjectorCommand.PipPosition;
             this.paramPIPPosition.Size = new System.Drawing.Size(275, 30);
             this.paramPIPPosition.TabIndex = 3;
             this.paramPIPPosition.ValueEnum = 0;
@@ -1071,7 +1071,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramPIPInput.Indent3 = 245;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 66);
             this.paramPIPInput.Name = "paramPIPInput";
-            this.paramPIPInput.Parameter = ProjectorCommand.SELECT_PIPINPUT_VECTOR;
+            this.paramPIPInput.Parameter = ProjectorCommand.PipInput;
             this.paramPIPInput.Size = new System.Drawing.Size(275, 30);
             this.paramPIPInput.TabIndex = 2;
             this.paramPIPInput.ValueEnum = 0;
@@ -1084,7 +1084,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramPIPMode.Indent2 = 0;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 40);
             this.paramPIPMode.Name = "paramPIPMode";
-            this.paramPIPMode.Parameter = ProjectorCommand.enable_pip_vector;
+            this.paramPIPMode.Parameter = ProjectorCommand.PipModeExtended;
             this.paramPIPMode.Size = new System.Drawing.Size(275, 26);
             this.paramPIPMode.TabIndex = 1;
             this.paramPIPMode.ValueEnum = 0;
@@ -1150,7 +1150,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 472);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = ProjectorCommand.PWR_WEEKLY2_MR_OFF_TIME;
+            this.paramSchedule2OffTime.Parameter = ProjectorCommand.ScheduleOffTimeTwo;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OffTime.TabIndex = 28;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -1163,7 +1163,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 435);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = ProjectorCommand.PWR_WEEKLY2_MR_OFF_DAY;
+            this.paramSchedule2OffDay.Parameter = ProjectorCommand.ScheduleOffDayTwo;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OffDay.TabIndex = 32;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -1176,7 +1176,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 408);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = ProjectorCommand.PWR_WEEKLY2_MR_ON_TIME;
+            this.paramSchedule2OnTime.Parameter = ProjectorCommand.ScheduleOnTimeTwo;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule2OnTime.TabIndex = 27;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -1189,7 +1189,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 371);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = ProjectorCommand.PWR_WEEKLY2_MR_ON_DAY;
+            this.paramSchedule2OnDay.Parameter = ProjectorCommand.ScheduleOnDayTwo;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule2OnDay.TabIndex = 31;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -1219,7 +1219,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 304);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = ProjectorCommand.PWR_WEEKLY1_MR_OFF_TIME;
+            this.paramSchedule1OffTime.Parameter = ProjectorCommand.ScheduleOffTimeOne;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(275, 35);
             this.paramSchedule1OffTime.TabIndex = 26;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -1232,7 +1232,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 267);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = ProjectorCommand.PWR_WEEKLY1_MR_OFF_DAY;
+            this.paramSchedule1OffDay.Parameter = ProjectorCommand.ScheduleOffDayOne;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OffDay.TabIndex = 30;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -1245,7 +1245,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 240);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = ProjectorCommand.PWR_WEEKLY1_MR_ON_TIME;
+            this.paramSchedule1OnTime.Parameter = ProjectorCommand.ScheduleOnTimeOne;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(275, 27);
             this.paramSchedule1OnTime.TabIndex = 25;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -1258,7 +1258,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 203);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = ProjectorCommand.PWR_WEEKLY1_MR_ON_DAY;
+            this.paramSchedule1OnDay.Parameter = ProjectorCommand.ScheduleOnDayOne;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(275, 37);
             this.paramSchedule1OnDay.TabIndex = 29;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -1289,7 +1289,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 135);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = ProjectorCommand.PWR_WEEKLY_MR_ENABLE;
+            this.paramSchedulePower.Parameter = ProjectorCommand.ScheduleOn;
             this.paramSchedulePower.Size = new System.Drawing.Size(275, 36);
             this.paramSchedulePower.TabIndex = 34;
             this.paramSchedulePower.ValueEnum = 0;
@@ -1320,7 +1320,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramAutoPowerOff.Indent2 = 0;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = ProjectorCommand.START_END_VECTOR;
+            this.paramAutoPowerOff.Parameter = ProjectorCommand.AutomaticPowerSaving;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 36);
             this.paramAutoPowerOff.TabIndex = 19;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -1334,7 +1334,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = ProjectorCommand.START_MODE_VECTOR;
+            this.paramAutoPowerOn.Parameter = ProjectorCommand.AutomaticPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
             this.paramAutoPowerOn.TabIndex = 18;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -1391,7 +1391,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramEdidModeHdbt.Indent3 = 248;
             this.paramEdidModeHdbt.Location = new System.Drawing.Point(2, 171);
             this.paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            this.paramEdidModeHdbt.Parameter = ProjectorCommand.EDID_HDBT;
+            this.paramEdidModeHdbt.Parameter = ProjectorCommand.EdidModeHdbt;
             this.paramEdidModeHdbt.Size = new System.Drawing.Size(275, 26);
             this.paramEdidModeHdbt.TabIndex = 12;
             this.paramEdidModeHdbt.ValueEnum = 0;

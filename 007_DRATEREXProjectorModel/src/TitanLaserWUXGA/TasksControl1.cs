@@ -34,7 +34,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramBlankingR.Location = new Point(2, 0xad);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRightBottom3D;
             this.paramBlankingR.Size = new Size(0x113, 0x2c);
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingR.ValueEnum = 0;
@@ -47,7 +47,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramBlankingL.Location = new Point(2, 0x81);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeftTop3D;
             this.paramBlankingL.Size = new Size(0x113, 0x2c);
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingL.ValueEnum = 0;
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramBlankingB.Location = new Point(2, 0x55);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottomRight3D;
             this.paramBlankingB.Size = new Size(0x113, 0x2c);
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingB.ValueEnum = 0;
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramBlankingT.Location = new Point(2, 0x29);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTopLeft3D;
             this.paramBlankingT.Size = new Size(0x113, 0x2c);
             this.paramBlankingT.TabIndex = 1;
             this.paramBlankingT.ValueEnum = 0;
