@@ -89,6 +89,28 @@ namespace DRATEREX.Controls
 			}
 		}
 		
+		/// <summary>
+		/// Scrolls the items of every panel back to the top, their default position.
+		/// </summary>
+		public void RepositionItemsToDefault()
+		{
+			foreach (Control control in Controls)
+			{
+				if (control is Panel)
+				{
+					foreach (Control item in control.Controls)
+					{
+						ScrollableControl scrollable = item as ScrollableControl;
+
+						if (scrollable != null)
+						{
+							scrollable.AutoScrollPosition = new System.Drawing.Point(0, 0);
+						}
+					}
+				}
+			}
+		}
+
 		#region Design-Time Methods
 
 		internal void OnDesignerAddPanel(object sender, EventArgs args)

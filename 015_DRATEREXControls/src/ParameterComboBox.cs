@@ -21,7 +21,7 @@ namespace DRATEREX.Controls
 	/// <summary>
     /// A ParameterControl showing a multi-valued parameter
 	/// </summary>
-    public class ParameterComboBox : ParameterControl
+    public class ParameterComboBox : ParameterControl, ISupportInitialize
     {
         /// <summary>
         /// When set, these names take precedence over the metadata's enumeration names. They are
@@ -36,6 +36,7 @@ namespace DRATEREX.Controls
         private bool _initDefaultValue;
         private int _indent3;
         private List<KeyValuePair<int, string>> _dataSource;
+        private bool _bound;
         private IContainer components;
         private Label lblCaption;
         private ComboBox cboValues;
@@ -215,6 +216,43 @@ namespace DRATEREX.Controls
         {
             if (_dataSource == null || index < 0 || index >= _dataSource.Count) return -1;
             return _dataSource[index].Key;
+        }
+
+        /// <summary>
+        /// Adds an entry bound to value to ComboBoxDataSource and the list. The first call replaces the entries
+        /// given before.
+        /// </summary>
+        public void RuntimeBind(int value, string text = null)
+        {
+            if (!_bound)
+            {
+                _dataSource = new List<KeyValuePair<int, string>>();
+                cboValues.Items.Clear();
+                _bound = true;
+            }
+            _dataSource.Add(new KeyValuePair<int, string>(value, text ?? string.Empty));
+            cboValues.Items.Add(text ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Orders the ComboBoxDataSource entries by their bound value (entries of equal value keep their order)
+        /// and refills the list.
+        /// </summary>
+        public void Sort()
+        {
+            if (_dataSource == null) return;
+            _dataSource = _dataSource.OrderBy(kv => kv.Key).ToList();
+            RedrawList();
+        }
+
+        public void BeginInit()
+        {
+            cboValues.BeginUpdate();
+        }
+
+        public void EndInit()
+        {
+            cboValues.EndUpdate();
         }
 
         /// <summary>

@@ -340,5 +340,60 @@ namespace DRATEREX.Application.Properties
             get { return ((global::DRATEREX.Tools.AppThemeStyle)(this["DefaultTheme"])); }
             set { this["DefaultTheme"] = value; }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ProjectorName
+        {
+            get { return ((string)(this["ProjectorName"])); }
+            set { this["ProjectorName"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool IsLampMode
+        {
+            get { return ((bool)(this["IsLampMode"])); }
+            set { this["IsLampMode"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool InformationItemLaserLampHours
+        {
+            get { return ((bool)(this["InformationItemLaserLampHours"])); }
+            set { this["InformationItemLaserLampHours"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool InformationItemLaserLampState
+        {
+            get { return ((bool)(this["InformationItemLaserLampState"])); }
+            set { this["InformationItemLaserLampState"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int EthernetType
+        {
+            get { return ((int)(this["EthernetType"])); }
+            set { this["EthernetType"] = value; }
+        }
+
+        /// <summary>
+        /// The view selected in the main window's projector list (not stored; null without a main window).
+        /// </summary>
+        public global::DRATEREX.Projector.ProjectorViewElement ProjectorViewSelected
+        {
+            get
+            {
+                foreach (global::System.Windows.Forms.Form form in global::System.Windows.Forms.Application.OpenForms)
+                    foreach (global::System.Windows.Forms.Control control in form.Controls.Find("projectorDiscoveryView", true))
+                        if (control is global::DRATEREX.Application.Controls.ProjectorTileView)
+                            return ((global::DRATEREX.Application.Controls.ProjectorTileView)control).SelectedView;
+                return null;
+            }
+        }
     }
 }

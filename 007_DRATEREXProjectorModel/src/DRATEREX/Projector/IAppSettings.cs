@@ -143,5 +143,29 @@ namespace DRATEREX.Projector
         /// Gets or sets the time between checking for new projectors appearing on the network.
         /// </summary>
         int DhcpPollTimer { get; set; }
+        /// <summary>
+        /// Gets the projector name shown in a task pane's title (empty: the default name).
+        /// </summary>
+        string ProjectorName { get; }
+        /// <summary>
+        /// Gets the projector view selected in the main window's projector list.
+        /// </summary>
+        ProjectorViewElement ProjectorViewSelected { get; }
+        /// <summary>
+        /// Gets a flag telling whether the light source is shown as a lamp rather than a laser.
+        /// </summary>
+        bool IsLampMode { get; }
+        /// <summary>
+        /// Gets a flag telling whether the laser/lamp hours information item is shown.
+        /// </summary>
+        bool InformationItemLaserLampHours { get; }
+        /// <summary>
+        /// Gets a flag telling whether the laser/lamp state information item is shown.
+        /// </summary>
+        bool InformationItemLaserLampState { get; }
+        /// <summary>
+        /// Gets the network connection type (0 LAN, 1 COM, 2 RS232C, 3 Mixed, 4 RS422).
+        /// </summary>
+        int EthernetType { get; }
     }
 }
