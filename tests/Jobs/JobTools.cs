@@ -88,6 +88,9 @@ namespace JobTests
                     try { result = script(); }
                     catch (Exception ex) { result = ex.ToString(); }
                     try { window.BeginInvoke((Action)(() => window.Close())); } catch { }
+                    // A dialog left open keeps the window from closing: the loop is ended, so the test reports instead of waiting.
+                    Thread.Sleep(20000);
+                    try { window.BeginInvoke((Action)(() => System.Windows.Forms.Application.ExitThread())); } catch { }
                 }) { IsBackground = true }.Start();
             };
             System.Windows.Forms.Application.Idle += idle;
