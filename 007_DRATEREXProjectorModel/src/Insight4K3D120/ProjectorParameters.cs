@@ -66,15 +66,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         parameters[ProjectorCommand.Stream3GSDI] = new ParameterInfo(CommandCategory.InputConfig, ProjectorCommand.Stream3GSDI, typeof(Stream3GSDI), "3G SDI Stream", 0, 1, ParameterFlags.AllFormats);
 
         // Image adjustment
-        parameters[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.ImageAdjustment, ProjectorCommand.Brightness, typeof(int), "Brightness", -50, 50, 0, ParameterFlags.ReadOnly | ParameterFlags.Write);
+        parameters[ProjectorCommand.Brightness] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Brightness, typeof(int), "Brightness", -50, 50, 0, ParameterFlags.ReadOnly | ParameterFlags.Write);
         // Overload with a default: min -50, max 50, default 0. The default sits at the middle of
         // the range.
-        parameters[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.ImageAdjustment, ProjectorCommand.Contrast, typeof(int), "Contrast", -50, 50, 0, ParameterFlags.ReadOnly | ParameterFlags.Write);
+        parameters[ProjectorCommand.Contrast] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Contrast, typeof(int), "Contrast", -50, 50, 0, ParameterFlags.ReadOnly | ParameterFlags.Write);
         // No default is given, so whatever ParameterInfo uses when none is passed applies here.
-        parameters[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.ImageAdjustment, ProjectorCommand.Gamma, typeof(int), "Gamma", 10, 30, ParameterFlags.AllFormats);
-        parameters[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.ImageAdjustment, ProjectorCommand.Saturation, typeof(int), "Saturation", -50, 50, ParameterFlags.ReadOnly | ParameterFlags.Write);
-        parameters[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.ImageAdjustment, ProjectorCommand.Hue, typeof(int), "Hue", -50, 50, ParameterFlags.ReadOnly | ParameterFlags.Write);
-        parameters[ProjectorCommand.BlackLevelOffset] = new ParameterInfo(CommandCategory.ImageAdjustment, ProjectorCommand.BlackLevelOffset, typeof(BlackLevelOffset), "Black level offset", 0, 1, ParameterFlags.ReadOnly | ParameterFlags.Write);
+        parameters[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Gamma, typeof(int), "Gamma", 10, 30, ParameterFlags.AllFormats);
+        parameters[ProjectorCommand.Saturation] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Saturation, typeof(int), "Saturation", -50, 50, ParameterFlags.ReadOnly | ParameterFlags.Write);
+        parameters[ProjectorCommand.Hue] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Hue, typeof(int), "Hue", -50, 50, ParameterFlags.ReadOnly | ParameterFlags.Write);
+        parameters[ProjectorCommand.BlackLevelOffset] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.BlackLevelOffset, typeof(BlackLevelOffset), "Black level offset", 0, 1, ParameterFlags.ReadOnly | ParameterFlags.Write);
 
         // White balance parameters
         parameters[ProjectorCommand.CSCMatrix] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.CSCMatrix, typeof(float[]), "Colorspace Matrix", ParameterFlags.AllFormats);

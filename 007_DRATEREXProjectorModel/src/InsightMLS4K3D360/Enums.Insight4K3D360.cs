@@ -4,7 +4,7 @@
  */
 using System;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     public enum AspectRatio { Source, FillDisplay, FillCrop, Anamorphic, TheatreScope }
     public enum ChromaSharpness { Off, Low, High }

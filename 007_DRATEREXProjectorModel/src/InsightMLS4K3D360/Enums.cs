@@ -5,7 +5,7 @@
  * dual-pipe choices at 6, 7 and 8. Inserting or reordering a member shifts the value of every
  * member after it.
  */
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     /// <summary>Gamut options</summary>
     public enum Gamut

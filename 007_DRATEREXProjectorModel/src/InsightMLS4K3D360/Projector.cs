@@ -20,7 +20,7 @@ using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     /// <summary>
     /// Most state lives in auto-properties declared further down. The inherited class supplies
@@ -208,9 +208,9 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
         /// Both constructors call InitModel with the same model type, so the object is tagged the
         /// same way whether it is created empty or from existing projector information.
         /// </summary>
-        public Projector() { InitModel(ModelType.InsightMLS4K3D360); }
+        public Projector() { InitModel(ModelType.SatelliteInsightHead4K3D360); }
 
-        public Projector(ProjectorInformation information) : base(information) { InitModel(ModelType.InsightMLS4K3D360); }
+        public Projector(ProjectorInformation information) : base(information) { InitModel(ModelType.SatelliteInsightHead4K3D360); }
 
         #region IGroupProjector Members
 
@@ -292,16 +292,16 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             switch (parameter)
             {
                 case GroupInput.HDMI1:
-                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMIA;
+                    this.Input = (int)DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Input.HDMIA;
                     break;
                 case GroupInput.HDMI2:
-                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMIB;
+                    this.Input = (int)DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Input.HDMIB;
                     break;
                 case GroupInput.DisplayPort1:
-                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPortA;
+                    this.Input = (int)DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Input.DisplayPortA;
                     break;
                 case GroupInput.DisplayPort2:
-                    this.Input = (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPortB;
+                    this.Input = (int)DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Input.DisplayPortB;
                     break;
             }
         }
@@ -314,13 +314,13 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             switch (parameter)
             {
                 case GroupInput.HDMI1:
-                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMIA;
+                    return (int)DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Input.HDMIA;
                 case GroupInput.HDMI2:
-                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.HDMIB;
+                    return (int)DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Input.HDMIB;
                 case GroupInput.DisplayPort1:
-                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPortA;
+                    return (int)DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Input.DisplayPortA;
                 case GroupInput.DisplayPort2:
-                    return (int)DRATEREX.Projector.Model.InsightMLS4K3D360.Input.DisplayPortB;
+                    return (int)DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Input.DisplayPortB;
                 default:
                     return -1;
             }

@@ -14,7 +14,7 @@ using System.Xml;
 using System.Drawing;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     // Class to interface with a backup file containing projector settings
     public sealed class ProjectorBackupFile

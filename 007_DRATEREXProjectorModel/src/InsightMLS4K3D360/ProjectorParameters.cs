@@ -9,7 +9,7 @@
  * them runs.
  */
 using DRATEREX.Tools;
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     using System;
     using System.Collections.Generic;

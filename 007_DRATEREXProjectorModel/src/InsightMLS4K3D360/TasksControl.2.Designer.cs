@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramContrast.Parameter = ((DRATEREX.Tools.ProjectorCommand)(17));
+            this.paramContrast.Parameter = ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(282, 56);
             this.paramContrast.TabIndex = 1;
             // 
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramBrightness.Parameter = ((DRATEREX.Tools.ProjectorCommand)(16));
+            this.paramBrightness.Parameter = ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(282, 38);
             this.paramBrightness.TabIndex = 0;
             // 
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBWidthR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(217));
+            this.paramEBWidthR.Parameter = ProjectorCommand.EdgeBlendRight;
             this.paramEBWidthR.Size = new System.Drawing.Size(282, 50);
             this.paramEBWidthR.TabIndex = 3;
             // 
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBWidthL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(216));
+            this.paramEBWidthL.Parameter = ProjectorCommand.EdgeBlendLeft;
             this.paramEBWidthL.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthL.TabIndex = 2;
             // 
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBWidthB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(215));
+            this.paramEBWidthB.Parameter = ProjectorCommand.EdgeBlendBottom;
             this.paramEBWidthB.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthB.TabIndex = 1;
             // 
@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBWidthT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(214));
+            this.paramEBWidthT.Parameter = ProjectorCommand.EdgeBlendTop;
             this.paramEBWidthT.Size = new System.Drawing.Size(282, 42);
             this.paramEBWidthT.TabIndex = 0;
             // 
@@ -248,7 +248,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLURBRY4.Parameter = ((DRATEREX.Tools.ProjectorCommand)(234));
+            this.paramEBBLURBRY4.Parameter = ProjectorCommand.EdgeBlendBLUY4;
             this.paramEBBLURBRY4.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLURBRY4.TabIndex = 7;
             // 
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLURBRX4.Parameter = ((DRATEREX.Tools.ProjectorCommand)(233));
+            this.paramEBBLURBRX4.Parameter = ProjectorCommand.EdgeBlendBLUX4;
             this.paramEBBLURBRX4.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLURBRX4.TabIndex = 6;
             // 
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLURBLY3.Parameter = ((DRATEREX.Tools.ProjectorCommand)(232));
+            this.paramEBBLURBLY3.Parameter = ProjectorCommand.EdgeBlendBLUY3;
             this.paramEBBLURBLY3.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLURBLY3.TabIndex = 5;
             // 
@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLURBLX3.Parameter = ((DRATEREX.Tools.ProjectorCommand)(231));
+            this.paramEBBLURBLX3.Parameter = ProjectorCommand.EdgeBlendBLUX3;
             this.paramEBBLURBLX3.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLURBLX3.TabIndex = 4;
             // 
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLURTRY2.Parameter = ((DRATEREX.Tools.ProjectorCommand)(230));
+            this.paramEBBLURTRY2.Parameter = ProjectorCommand.EdgeBlendBLUY2;
             this.paramEBBLURTRY2.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLURTRY2.TabIndex = 3;
             // 
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLURTRX2.Parameter = ((DRATEREX.Tools.ProjectorCommand)(229));
+            this.paramEBBLURTRX2.Parameter = ProjectorCommand.EdgeBlendBLUX2;
             this.paramEBBLURTRX2.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLURTRX2.TabIndex = 2;
             // 
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLURTLY1.Parameter = ((DRATEREX.Tools.ProjectorCommand)(228));
+            this.paramEBBLURTLY1.Parameter = ProjectorCommand.EdgeBlendBLUY1;
             this.paramEBBLURTLY1.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLURTLY1.TabIndex = 1;
             // 
@@ -432,7 +432,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLURTLX1.Parameter = ((DRATEREX.Tools.ProjectorCommand)(227));
+            this.paramEBBLURTLX1.Parameter = ProjectorCommand.EdgeBlendBLUX1;
             this.paramEBBLURTLX1.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLURTLX1.TabIndex = 0;
             // 
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUBR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(223));
+            this.paramEBBLUBR.Parameter = ProjectorCommand.EdgeBlendBLUBottomRight;
             this.paramEBBLUBR.Size = new System.Drawing.Size(282, 49);
             this.paramEBBLUBR.TabIndex = 8;
             // 
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUBL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(222));
+            this.paramEBBLUBL.Parameter = ProjectorCommand.EdgeBlendBLUBottomLeft;
             this.paramEBBLUBL.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUBL.TabIndex = 7;
             // 
@@ -537,7 +537,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(221));
+            this.paramEBBLUB.Parameter = ProjectorCommand.EdgeBlendBLUBottom;
             this.paramEBBLUB.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUB.TabIndex = 6;
             // 
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUMR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(226));
+            this.paramEBBLUMR.Parameter = ProjectorCommand.EdgeBlendBLUMiddleRight;
             this.paramEBBLUMR.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLUMR.TabIndex = 5;
             // 
@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUML.Parameter = ((DRATEREX.Tools.ProjectorCommand)(225));
+            this.paramEBBLUML.Parameter = ProjectorCommand.EdgeBlendBLUMiddleLeft;
             this.paramEBBLUML.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUML.TabIndex = 4;
             // 
@@ -611,7 +611,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUUnBlended.Parameter = ((DRATEREX.Tools.ProjectorCommand)(224));
+            this.paramEBBLUUnBlended.Parameter = ProjectorCommand.EdgeBlendBLUUnBlended;
             this.paramEBBLUUnBlended.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUUnBlended.TabIndex = 3;
             // 
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUTR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(220));
+            this.paramEBBLUTR.Parameter = ProjectorCommand.EdgeBlendBLUTopRight;
             this.paramEBBLUTR.Size = new System.Drawing.Size(282, 50);
             this.paramEBBLUTR.TabIndex = 2;
             // 
@@ -666,7 +666,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUTL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(219));
+            this.paramEBBLUTL.Parameter = ProjectorCommand.EdgeBlendBLUTopLeft;
             this.paramEBBLUTL.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUTL.TabIndex = 1;
             // 
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBBLUT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(218));
+            this.paramEBBLUT.Parameter = ProjectorCommand.EdgeBlendBLUTop;
             this.paramEBBLUT.Size = new System.Drawing.Size(282, 38);
             this.paramEBBLUT.TabIndex = 0;
             // 
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBVPosition.Parameter = ((DRATEREX.Tools.ProjectorCommand)(263));
+            this.paramEBVPosition.Parameter = ProjectorCommand.ArrayVSet;
             this.paramEBVPosition.Size = new System.Drawing.Size(282, 46);
             this.paramEBVPosition.TabIndex = 6;
             // 
@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBHPosition.Parameter = ((DRATEREX.Tools.ProjectorCommand)(262));
+            this.paramEBHPosition.Parameter = ProjectorCommand.ArrayHSet;
             this.paramEBHPosition.Size = new System.Drawing.Size(282, 38);
             this.paramEBHPosition.TabIndex = 5;
             // 
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBArrayHeight.Parameter = ((DRATEREX.Tools.ProjectorCommand)(260));
+            this.paramEBArrayHeight.Parameter = ProjectorCommand.ArrayHeight;
             this.paramEBArrayHeight.Size = new System.Drawing.Size(282, 38);
             this.paramEBArrayHeight.TabIndex = 4;
             // 
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBArrayWidth.Parameter = ((DRATEREX.Tools.ProjectorCommand)(261));
+            this.paramEBArrayWidth.Parameter = ProjectorCommand.ArrayWidth;
             this.paramEBArrayWidth.Size = new System.Drawing.Size(282, 38);
             this.paramEBArrayWidth.TabIndex = 3;
             // 
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             this.paramEBSegmentation.Indent2 = 0;
             this.paramEBSegmentation.Location = new System.Drawing.Point(2, 127);
             this.paramEBSegmentation.Name = "paramEBSegmentation";
-            this.paramEBSegmentation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(259));
+            this.paramEBSegmentation.Parameter = ProjectorCommand.Segmentation;
             this.paramEBSegmentation.Size = new System.Drawing.Size(282, 41);
             this.paramEBSegmentation.TabIndex = 2;
             this.paramEBSegmentation.Visible = false;
@@ -935,7 +935,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-            this.paramEBSCurveLevel.Parameter = ((DRATEREX.Tools.ProjectorCommand)(258));
+            this.paramEBSCurveLevel.Parameter = ProjectorCommand.SCurvePower;
             this.paramEBSCurveLevel.Size = new System.Drawing.Size(282, 43);
             this.paramEBSCurveLevel.TabIndex = 1;
             // 
@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
             this.paramEBMode.Name = "paramEBMode";
-            this.paramEBMode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(236));
+            this.paramEBMode.Parameter = ProjectorCommand.EdgeBlendBlending;
             this.paramEBMode.Size = new System.Drawing.Size(282, 38);
             this.paramEBMode.TabIndex = 0;
             // 
@@ -1001,7 +1001,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(463));
+            this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(282, 38);
             this.paramDMDTemp.TabIndex = 15;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1015,7 +1015,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
-            this.paramInletTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(461));
+            this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(282, 26);
             this.paramInletTemp.TabIndex = 14;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     public partial class TasksControl : UserControl, ITasksControl
     {

@@ -13,7 +13,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     public partial class TasksControl : System.Windows.Forms.UserControl, ITasksControl
     {
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             _selectedView = viewElement;
             // The cast expects this model's Projector type, since the events and properties used
             // throughout the panel belong to it.
-            _selectedProjector = viewElement.Projector as DRATEREX.Projector.Model.InsightMLS4K3D360.Projector;
+            _selectedProjector = viewElement.Projector as DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Projector;
             _selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
             _selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
             if (viewElement.IsProjectorConnected && !viewElement.Locked)

@@ -17,7 +17,7 @@ using DRATEREX.Projector.Properties;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360 {
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
 	public partial class TasksControl : UserControl, ITasksControl {
 		#region ITasksControl Interface
 		/// <summary>

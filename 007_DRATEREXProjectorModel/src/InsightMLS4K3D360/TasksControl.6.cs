@@ -10,10 +10,10 @@
 using System.Windows.Forms;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     /// <summary>
-    /// Tasks control for the InsightMLS4K3D360 projector device type.
+    /// Tasks control for the SatelliteInsightHead4K3D360 projector device type.
     /// </summary>
     public partial class TasksControl : UserControl, ITasksControl
     {

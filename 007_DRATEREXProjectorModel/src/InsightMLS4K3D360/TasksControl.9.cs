@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Windows.Forms; 
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     /// <summary>
     /// Summary description for TasksControl.

@@ -2,7 +2,7 @@
 // model's folder lacks; every control field it creates is declared in this folder's TasksControl.cs.
 // Where a control's Parameter or a pane's Tag named no command or category of this model,
 // it was pointed at the one this model's own panes read and write for that control.
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     using DRATEREX.Controls;
     using System.ComponentModel;

@@ -2,7 +2,7 @@
 // UpdateEdgeBlendTaskPaneUI calls and this model's folder lacks.
 using System;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     public partial class TasksControl
     {

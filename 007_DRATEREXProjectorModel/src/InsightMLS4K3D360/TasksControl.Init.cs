@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
     public partial class TasksControl : UserControl, ITasksControl
     {

@@ -14,7 +14,7 @@ using System.Xml.XPath;
 using DRATEREX.Controls;
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
 	[ToolboxItem(false)]
 	public partial class TasksControl : UserControl, ITasksControl

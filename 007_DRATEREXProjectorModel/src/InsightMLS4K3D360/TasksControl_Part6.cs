@@ -10,7 +10,7 @@ using System.ComponentModel;
 
 using DRATEREX.Tools;
 
-namespace DRATEREX.Projector.Model.InsightMLS4K3D360
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
 	public partial class TasksControl : UserControl, ITasksControl
     {
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 			paramBlueDMD.Indent2 = 0;
 			paramBlueDMD.Location = new System.Drawing.Point(2, 709);
 			paramBlueDMD.Name = "paramBlueDMD";
-			paramBlueDMD.Parameter = ((DRATEREX.Tools.ProjectorCommand)(164));
+			paramBlueDMD.Parameter = ProjectorCommand.BlueDmd;
 			paramBlueDMD.Size = new System.Drawing.Size(282, 33);
 			paramBlueDMD.TabIndex = 8;
 			paramBlueDMD.Visible = false;
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 			paramGreenDMD.Indent2 = 0;
 			paramGreenDMD.Location = new System.Drawing.Point(2, 688);
 			paramGreenDMD.Name = "paramGreenDMD";
-			paramGreenDMD.Parameter = ((DRATEREX.Tools.ProjectorCommand)(163));
+			paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
 			paramGreenDMD.Size = new System.Drawing.Size(282, 21);
 			paramGreenDMD.TabIndex = 7;
 			paramGreenDMD.Visible = false;
@@ -211,7 +211,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 			paramRedDMD.Indent2 = 0;
 			paramRedDMD.Location = new System.Drawing.Point(2, 667);
 			paramRedDMD.Name = "paramRedDMD";
-			paramRedDMD.Parameter = ((DRATEREX.Tools.ProjectorCommand)(162));
+			paramRedDMD.Parameter = ProjectorCommand.RedDmd;
 			paramRedDMD.Size = new System.Drawing.Size(282, 21);
 			paramRedDMD.TabIndex = 6;
 			paramRedDMD.Visible = false;
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-			paramBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(57));
+			paramBlueGain.Parameter = ProjectorCommand.BlueGain;
 			paramBlueGain.Size = new System.Drawing.Size(282, 47);
 			paramBlueGain.TabIndex = 5;
 			paramGreenGain.BackColor = System.Drawing.Color.Transparent;
@@ -259,7 +259,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-			paramGreenGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(56));
+			paramGreenGain.Parameter = ProjectorCommand.GreenGain;
 			paramGreenGain.Size = new System.Drawing.Size(282, 37);
 			paramGreenGain.TabIndex = 4;
 			paramRedGain.BackColor = System.Drawing.Color.Transparent;
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-			paramRedGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(55));
+			paramRedGain.Parameter = ProjectorCommand.RedGain;
 			paramRedGain.Size = new System.Drawing.Size(282, 37);
 			paramRedGain.TabIndex = 3;
 			headingRGBGain.BackColor = System.Drawing.Color.Transparent;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-			paramBlueLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(54));
+			paramBlueLift.Parameter = ProjectorCommand.BlueLift;
 			paramBlueLift.Size = new System.Drawing.Size(282, 47);
 			paramBlueLift.TabIndex = 2;
 			paramGreenLift.BackColor = System.Drawing.Color.Transparent;
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-			paramGreenLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(53));
+			paramGreenLift.Parameter = ProjectorCommand.GreenLift;
 			paramGreenLift.Size = new System.Drawing.Size(282, 37);
 			paramGreenLift.TabIndex = 1;
 			paramRedLift.BackColor = System.Drawing.Color.Transparent;
@@ -337,7 +337,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
             0,
             0,
             0});
-			paramRedLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(52));
+			paramRedLift.Parameter = ProjectorCommand.RedLift;
 			paramRedLift.Size = new System.Drawing.Size(282, 37);
 			paramRedLift.TabIndex = 0;
 			headingRGBLifts.BackColor = System.Drawing.Color.Transparent;
@@ -716,7 +716,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 			paramGamutTable.Indent3 = 248;
 			paramGamutTable.Location = new System.Drawing.Point(2, 36);
 			paramGamutTable.Name = "paramGamutTable";
-			paramGamutTable.Parameter = ((DRATEREX.Tools.ProjectorCommand)(169));
+			paramGamutTable.Parameter = ProjectorCommand.Gamut;
 			paramGamutTable.Size = new System.Drawing.Size(282, 32);
 			paramGamutTable.TabIndex = 9;
 			parameterHeading4.BackColor = System.Drawing.Color.Transparent;
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.InsightMLS4K3D360
 			paramBlankingCoords.Indent2 = 160;
 			paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
 			paramBlankingCoords.Name = "paramBlankingCoords";
-			paramBlankingCoords.Parameter = ((DRATEREX.Tools.ProjectorCommand)(527));
+			paramBlankingCoords.Parameter = ProjectorCommand.BlankingCoordinates;
 			paramBlankingCoords.RangeX = 4095;
 			paramBlankingCoords.RangeY = 2159;
 			paramBlankingCoords.ResetButtonIndent = 202;

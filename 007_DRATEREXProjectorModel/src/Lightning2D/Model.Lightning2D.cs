@@ -140,9 +140,9 @@ namespace DRATEREX.Projector.Model.Lightning2D
                     case ProjectorCommand.LampMode: _lampMode = e.Command.GetIntegerValue(); UpdateProjectorStatus(_power, _pictureMute, _lampMode); break;
                     case ProjectorCommand.Input: _input = e.Command.GetIntegerValue(); break;
                     // Text-valued enums pass the command's allowed-value list to GetEnumValue and
-                    // cast the result. Integer-valued enums elsewhere are cast straight from
-                    // GetIntegerValue.
-                    case ProjectorCommand.TestPattern: _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern)); break;
+                    // cast the result. Integer-valued enums, the test pattern among them (the
+                    // projector sends it as its integer code), are cast from GetIntegerValue.
+                    case ProjectorCommand.TestPattern: _testPattern = (TestPattern)e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Brightness: _brightness = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Contrast: _contrast = e.Command.GetIntegerValue(); break;
                     // The Gamma command is stored in _degammaTable, which the Gamma property also

@@ -34,32 +34,32 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // Each setting is stored under the command that reads it from the device, which gives
             // every entry a stable key that ReadSettings uses to find it again.
-            WriteParameter(writer, ProjectorCommand.CMD_GET_INPUT, projector.Input);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_CLE_ORIENTATION, projector.Orientation);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_ALTITUDE, projector.Altitude);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_IR_ENABLE, projector.IREnable);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_MENUH4K_POSITION, projector.OSDMenuPosition);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_GAMMA, projector.Gamma);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_HDR, projector.Hdr);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_BRIGHTNESS, projector.Brightness);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_CONTRAST, projector.Contrast);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_SATURATION, projector.Saturation);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_HUE, projector.Hue);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_SHARPNESS, projector.Sharpness);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_VSM, projector.NoiseReductionLevel);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_SVECSEL, projector.SmoothPicture);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_BRIGHTNESS_CORRECTION, projector.BrightCorrection);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_POWER_SAVING, projector.LightOffTimer);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_HDMI_EQ, projector.HdmiEQ);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_COLOR_SPACE, projector.ColorSpace);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_DISPLAY_SIGNAL_SELECT, projector.ColorMode);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_COLOR_MAX, projector.ColorMax);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_COLOR_TEMP, projector.ColorTemp);
+            WriteParameter(writer, ProjectorCommand.Input, projector.Input);
+            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.AltitudeSetting, projector.Altitude);
+            WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
+            WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDMenuPosition);
+            WriteParameter(writer, ProjectorCommand.GAMMA, projector.Gamma);
+            WriteParameter(writer, ProjectorCommand.Hdr, projector.Hdr);
+            WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
+            WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
+            WriteParameter(writer, ProjectorCommand.Saturation, projector.Saturation);
+            WriteParameter(writer, ProjectorCommand.Hue, projector.Hue);
+            WriteParameter(writer, ProjectorCommand.Sharpness, projector.Sharpness);
+            WriteParameter(writer, ProjectorCommand.NoiseReductionLevel, projector.NoiseReductionLevel);
+            WriteParameter(writer, ProjectorCommand.SmoothPicture, projector.SmoothPicture);
+            WriteParameter(writer, ProjectorCommand.BrightnessCorrection, projector.BrightCorrection);
+            WriteParameter(writer, ProjectorCommand.LightOffTimer, projector.LightOffTimer);
+            WriteParameter(writer, ProjectorCommand.HdmiEQ, projector.HdmiEQ);
+            WriteParameter(writer, ProjectorCommand.ColorSpace, projector.ColorSpace);
+            WriteParameter(writer, ProjectorCommand.ColorMode, projector.ColorMode);
+            WriteParameter(writer, ProjectorCommand.ColorMax, projector.ColorMax);
+            WriteParameter(writer, ProjectorCommand.ColorTemp, projector.ColorTemp);
             // The two colour-temperature tables and the colour management table are stored as
             // whole arrays and not as single values.
-            WriteParameter(writer, ProjectorCommand.CMD_GET_COLOR_TEMP1, projector.Tcgd1Data);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_COLOR_TEMP2, projector.Tcgd2Data);
-            WriteParameter(writer, ProjectorCommand.CMD_GET_CMS, projector.McgdData);
+            WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
         }
 
         /// <summary>
@@ -78,34 +78,34 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // Each value is looked up by the same command key that WriteSettings stored it under,
             // so renaming or swapping a key on one side alone breaks restoring that setting.
-            projector.Input = (InputMLS4K)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_INPUT, typeof(InputMLS4K));
-            projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_COLOR_GAMUT_INFO, typeof(GamutMLS));
-            projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_CLE_ORIENTATION, typeof(Orientation));
-            projector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_ALTITUDE, typeof(Altitude3));
-            projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.CMD_GET_IR_ENABLE);
-            projector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_MENUH4K_POSITION, typeof(OSDMenuPosition));
-            projector.Gamma = (Gamma2)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_GAMMA, typeof(Gamma2));
-            projector.Hdr = (Hdr)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_HDR, typeof(Hdr));
-            projector.Brightness = ReadIntParameter(reader, ProjectorCommand.CMD_GET_BRIGHTNESS);
-            projector.Contrast = ReadIntParameter(reader, ProjectorCommand.CMD_GET_CONTRAST);
-            projector.Saturation = ReadIntParameter(reader, ProjectorCommand.CMD_GET_SATURATION);
-            projector.Hue = ReadIntParameter(reader, ProjectorCommand.CMD_GET_HUE);
-            projector.Sharpness = ReadIntParameter(reader, ProjectorCommand.CMD_GET_SHARPNESS);
-            projector.NoiseReductionLevel = (NoiseReduction)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_VSM, typeof(NoiseReduction));
-            projector.SmoothPicture = (SmoothPicture)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_SVECSEL, typeof(SmoothPicture));
-            projector.BrightCorrection = (BrightnessCorrection)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_BRIGHTNESS_CORRECTION, typeof(BrightnessCorrection));
-            projector.LightOffTimer = (LightOffTimer)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_POWER_SAVING, typeof(LightOffTimer));
-            projector.HdmiEQ = (HdmiEQ)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_HDMI_EQ, typeof(HdmiEQ));
-            projector.ColorSpace = (ColorSpace)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_COLOR_SPACE, typeof(ColorSpace));
-            projector.ColorMode = (ColorMode)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_DISPLAY_SIGNAL_SELECT, typeof(ColorMode));
-            projector.ColorMax = (ColorMax2)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_COLOR_MAX, typeof(ColorMax2));
-            projector.ColorTemp = (ColorTemp)ReadEnumParameter(reader, ProjectorCommand.CMD_GET_COLOR_TEMP, typeof(ColorTemp));
+            projector.Input = (InputMLS4K)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputMLS4K));
+            projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
+            projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
+            projector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.AltitudeSetting, typeof(Altitude3));
+            projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
+            projector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition));
+            projector.Gamma = (Gamma2)ReadEnumParameter(reader, ProjectorCommand.GAMMA, typeof(Gamma2));
+            projector.Hdr = (Hdr)ReadEnumParameter(reader, ProjectorCommand.Hdr, typeof(Hdr));
+            projector.Brightness = ReadIntParameter(reader, ProjectorCommand.Brightness);
+            projector.Contrast = ReadIntParameter(reader, ProjectorCommand.Contrast);
+            projector.Saturation = ReadIntParameter(reader, ProjectorCommand.Saturation);
+            projector.Hue = ReadIntParameter(reader, ProjectorCommand.Hue);
+            projector.Sharpness = ReadIntParameter(reader, ProjectorCommand.Sharpness);
+            projector.NoiseReductionLevel = (NoiseReduction)ReadEnumParameter(reader, ProjectorCommand.NoiseReductionLevel, typeof(NoiseReduction));
+            projector.SmoothPicture = (SmoothPicture)ReadEnumParameter(reader, ProjectorCommand.SmoothPicture, typeof(SmoothPicture));
+            projector.BrightCorrection = (BrightnessCorrection)ReadEnumParameter(reader, ProjectorCommand.BrightnessCorrection, typeof(BrightnessCorrection));
+            projector.LightOffTimer = (LightOffTimer)ReadEnumParameter(reader, ProjectorCommand.LightOffTimer, typeof(LightOffTimer));
+            projector.HdmiEQ = (HdmiEQ)ReadEnumParameter(reader, ProjectorCommand.HdmiEQ, typeof(HdmiEQ));
+            projector.ColorSpace = (ColorSpace)ReadEnumParameter(reader, ProjectorCommand.ColorSpace, typeof(ColorSpace));
+            projector.ColorMode = (ColorMode)ReadEnumParameter(reader, ProjectorCommand.ColorMode, typeof(ColorMode));
+            projector.ColorMax = (ColorMax2)ReadEnumParameter(reader, ProjectorCommand.ColorMax, typeof(ColorMax2));
+            projector.ColorTemp = (ColorTemp)ReadEnumParameter(reader, ProjectorCommand.ColorTemp, typeof(ColorTemp));
             // The three calibration tables are loaded into the arrays the projector already holds
             // rather than assigned, so each stored table fills the existing buffer in place and
             // the projector property keeps the same array instance.
-            ReadArrayParameter(reader, ProjectorCommand.CMD_GET_COLOR_TEMP1, projector.Tcgd1Data);
-            ReadArrayParameter(reader, ProjectorCommand.CMD_GET_COLOR_TEMP2, projector.Tcgd2Data);
-            ReadArrayParameter(reader, ProjectorCommand.CMD_GET_CMS, projector.McgdData);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
         }
     }
 }

@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the noise reduction level.
         /// </summary>
-        public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.OFF;
+        public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.NR_0;
 
         /// <summary>
         /// Gets or sets a value indicating whether the projector's picture is frozen.
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the light off timer delay.
         /// </summary>
-        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.OFF;
+        public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.DISABLE;
 
         /// <summary>
         /// Gets or sets the color space.
@@ -343,7 +343,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the overscan value.
         /// </summary>
-        public Overscan Overscan { get; set; } = Overscan.OFF;
+        public Overscan Overscan { get; set; } = Overscan.Off;
 
         /// <summary>
         /// Gets or sets the digital zoom value.
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the projection method.
         /// </summary>
-        public Orientation Orientation { get; set; } = Orientation.AUTO;
+        public Orientation Orientation { get; set; } = Orientation.FrontAuto;
 
         /// <summary>
         /// Gets or sets the air pressure setting.
@@ -393,12 +393,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the start-up screen setting.
         /// </summary>
-        public StartupLogo StartupLogo { get; set; } = StartupLogo.ON;
+        public StartupLogo StartupLogo { get; set; } = StartupLogo.Original;
 
         /// <summary>
         /// Gets or sets the blank screen setting.
         /// </summary>
-        public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.OFF;
+        public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.Black;
 
         /// <summary>
         /// Gets or sets the motion picture playback setting.
@@ -570,12 +570,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the OSD language.
         /// </summary>
-        public OSDLanguageUFT OSDLanguageUFT { get; set; } = OSDLanguageUFT.ENGLISH;
+        public OSDLanguageUFT OSDLanguageUFT { get; set; } = OSDLanguageUFT.English;
 
         /// <summary>
         /// Gets or sets the OSD screen position.
         /// </summary>
-        public OSDMenuPosition OSDMenuPosition { get; set; } = OSDMenuPosition.CENTER;
+        public OSDMenuPosition OSDMenuPosition { get; set; } = OSDMenuPosition.Center;
 
         /// <summary>
         /// Gets or sets the OSD screen disappearance time.
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the OSD rotation setting.
         /// </summary>
-        public OSDRotation OSDRotation { get; set; } = OSDRotation.OFF;
+        public OSDRotation OSDRotation { get; set; } = OSDRotation.Off;
 
         /// <summary>
         /// Gets or sets the read setting data.
@@ -740,12 +740,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Both constructors register this class as the SatelliteHIGHlite UHD4K model.
         /// </summary>
-        public Projector() : base() => this.InitModel(ModelType.SatelliteHIGHlite_series_UHD4K);
+        public Projector() : base() => this.InitModel(ModelType.SatelliteHIGHliteHead4KUHD);
 
         /// <summary>
         /// The information object goes to the base class before the model type is set.
         /// </summary>
-        public Projector(ProjectorInformation information) : base(information) => this.InitModel(ModelType.SatelliteHIGHlite_series_UHD4K);
+        public Projector(ProjectorInformation information) : base(information) => this.InitModel(ModelType.SatelliteHIGHliteHead4KUHD);
 
         /// <summary>
         /// The readout fields and LAN settings get fixed values, so a virtual projector shows
@@ -885,8 +885,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             {
                 case GroupOrientation.DesktopFront: this.Orientation = Orientation.FRONT_DESK; break;
                 case GroupOrientation.DesktopRear: this.Orientation = Orientation.REAR; break;
-                case GroupOrientation.CeilingFront: this.Orientation = Orientation.FRONT_CEILING; break;
-                case GroupOrientation.CeilingRear: this.Orientation = Orientation.REAR_CEILING; break;
+                case GroupOrientation.CeilingFront: this.Orientation = Orientation.FrontCeiling; break;
+                case GroupOrientation.CeilingRear: this.Orientation = Orientation.RearCeiling; break;
             }
         } // IGroupProjector.SetGroupParameter(GroupOrientation parameter)
 
@@ -895,8 +895,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         {
             GroupOrientation.DesktopFront => (int)Orientation.FRONT_DESK,
             GroupOrientation.DesktopRear => (int)Orientation.REAR,
-            GroupOrientation.CeilingFront => (int)Orientation.FRONT_CEILING,
-            GroupOrientation.CeilingRear => (int)Orientation.REAR_CEILING,
+            GroupOrientation.CeilingFront => (int)Orientation.FrontCeiling,
+            GroupOrientation.CeilingRear => (int)Orientation.RearCeiling,
             _ => -1
         }; // IGroupProjector.GetGroupParameter(GroupOrientation parameter)
 
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // wins. A value outside the eight listed leaves GamutTable unchanged.
             switch (parameter)
             {
-                case GroupGamut.Peak: this.GamutTable = GamutMLS.PEAK; break;
+                case GroupGamut.Peak: this.GamutTable = GamutMLS.Peak; break;
                 case GroupGamut.C3200K: this.GamutTable = GamutMLS.C3200K; break;
                 case GroupGamut.C5400K: this.GamutTable = GamutMLS.C5400K; break;
                 case GroupGamut.C6500K: this.GamutTable = GamutMLS.C6500K; break;
@@ -1028,13 +1028,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             switch (dat.Command)
             {
                 // Input
-                case ProjectorCommand.SET_INPUT_HDMI1: this.Input = (InputMLS4K)dat.GetEnumValue(typeof(InputMLS4K), false); break;
+                case ProjectorCommand.Input: this.Input = (InputMLS4K)dat.GetEnumValue(typeof(InputMLS4K), false); break;
                 case ProjectorCommand.TestPattern: this.TestPattern = (TestPatternMLS4K)dat.GetEnumValue(typeof(TestPatternMLS4K), false); break;
-                case ProjectorCommand.SET_AUTO_INPUT_SEARCH_DETECTID: this.AutoSource = dat.GetBoolValue(); break;
-                case ProjectorCommand.SET_HDR_HDMI: this.EdidModeHdmi = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false); break;
-                case ProjectorCommand.SET_HDR_DP: this.EdidModeDp = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false); break;
-                case ProjectorCommand.SET_HDR_HDBASET: this.EdidModeHdbt = (EdidModeHdbt)dat.GetEnumValue(typeof(EdidModeHdbt), false); break;
-                case ProjectorCommand.SET_LENS_LOCK: this.LensLock = dat.GetBoolValue(); break;
+                case ProjectorCommand.AutoSource: this.AutoSource = dat.GetBoolValue(); break;
+                case ProjectorCommand.EdidModeHdmi: this.EdidModeHdmi = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false); break;
+                case ProjectorCommand.EdidModeDp: this.EdidModeDp = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false); break;
+                case ProjectorCommand.EdidModeHdbt: this.EdidModeHdbt = (EdidModeHdbt)dat.GetEnumValue(typeof(EdidModeHdbt), false); break;
+                case ProjectorCommand.LensLock: this.LensLock = dat.GetBoolValue(); break;
 
                 // Image
                 case ProjectorCommand.GAMMA: this.Gamma = (Gamma2)dat.GetEnumValue(typeof(Gamma2), false); break;
@@ -1046,158 +1046,158 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.Saturation: this.Saturation = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Hue: this.Hue = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Sharpness: this.Sharpness = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_NOISE_REDUCTION: this.NoiseReductionLevel = (NoiseReduction)dat.GetEnumValue(typeof(NoiseReduction), false); break;
+                case ProjectorCommand.NoiseReductionLevel: this.NoiseReductionLevel = (NoiseReduction)dat.GetEnumValue(typeof(NoiseReduction), false); break;
                 case ProjectorCommand.Freeze: this.Freeze = dat.GetBoolValue(); break;
-                case ProjectorCommand.SET_DYNAMIC_BLACK: this.DynamicBlack = dat.GetBoolValue(); break;
-                case ProjectorCommand.LIGHT_OUTPUT_SENSOR: this.SmoothPicture = (SmoothPicture)dat.GetEnumValue(typeof(SmoothPicture), false); break;
+                case ProjectorCommand.DynamicBlack: this.DynamicBlack = dat.GetBoolValue(); break;
+                case ProjectorCommand.SmoothPicture: this.SmoothPicture = (SmoothPicture)dat.GetEnumValue(typeof(SmoothPicture), false); break;
                 case ProjectorCommand.BrightnessCorrection: this.BrightCorrection = (BrightnessCorrection)dat.GetEnumValue(typeof(BrightnessCorrection), false); break;
-                case ProjectorCommand.LIGHT_OFF_TIMER_VALUE: this.LightOffTimer = (LightOffTimer)dat.GetEnumValue(typeof(LightOffTimer), false); break;
+                case ProjectorCommand.LightOffTimer: this.LightOffTimer = (LightOffTimer)dat.GetEnumValue(typeof(LightOffTimer), false); break;
                 case ProjectorCommand.ColorSpace: this.ColorSpace = (ColorSpace)dat.GetEnumValue(typeof(ColorSpace), false); break;
                 case ProjectorCommand.ColorMode: this.ColorMode = (ColorMode)dat.GetEnumValue(typeof(ColorMode), false); break;
                 case ProjectorCommand.ColorMax: this.ColorMax = (ColorMax2)dat.GetEnumValue(typeof(ColorMax2), false); break;
                 case ProjectorCommand.ColorTemp: this.ColorTemp = (ColorTemp)dat.GetEnumValue(typeof(ColorTemp), false); break;
-                case ProjectorCommand.SET_HSG_HUE_RED: this.HSGHueRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_HUE_GREEN: this.HSGHueGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_HUE_BLUE: this.HSGHueBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_HUE_CYAN: this.HSGHueCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_HUE_MAGENTA: this.HSGHueMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_HUE_YELLOW: this.HSGHueYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_SATURATION_RED: this.HSGSaturationRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_SATURATION_GREEN: this.HSGSaturationGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_SATURATION_BLUE: this.HSGSaturationBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_SATURATION_CYAN: this.HSGSaturationCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_SATURATION_MAGENTA: this.HSGSaturationMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_SATURATION_YELLOW: this.HSGSaturationYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_GAIN_RED: this.HSGGainRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_GAIN_GREEN: this.HSGGainGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_GAIN_BLUE: this.HSGGainBlue = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_GAIN_CYAN: this.HSGGainCyan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_GAIN_MAGENTA: this.HSGGainMagenta = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_GAIN_YELLOW: this.HSGGainYellow = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_WHITEBALANCE_RED: this.HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_WHITEBALANCE_GREEN: this.HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_HSG_WHITEBALANCE_BLUE: this.HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueRed: this.HSGHueRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueGreen: this.HSGHueGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueBlue: this.HSGHueBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueCyan: this.HSGHueCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueMagenta: this.HSGHueMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGHueYellow: this.HSGHueYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationRed: this.HSGSaturationRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationGreen: this.HSGSaturationGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationBlue: this.HSGSaturationBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationCyan: this.HSGSaturationCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationMagenta: this.HSGSaturationMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGSaturationYellow: this.HSGSaturationYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainRed: this.HSGGainRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainGreen: this.HSGGainGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainBlue: this.HSGGainBlue = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainCyan: this.HSGGainCyan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainMagenta: this.HSGGainMagenta = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGGainYellow: this.HSGGainYellow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: this.HSGWhiteBalanceRed = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: this.HSGWhiteBalanceGreen = dat.GetIntegerValue(); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: this.HSGWhiteBalanceBlue = dat.GetIntegerValue(); break;
                 // Lift and gain are stored as received. The documented ranges are -200 to 200 for
                 // lift and -999 to 999 for gain.
-                case ProjectorCommand.SET_LCR_LIFT_RED_VALUE: this.RedLift = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_LCR_LIFT_GREEN_VALUE: this.GreenLift = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_LCR_LIFT_BLUE_VALUE: this.BlueLift = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_LCR_GAIN_RED_VALUE: this.RedGain = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_LCR_GAIN_GREEN_VALUE: this.GreenGain = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_LCR_GAIN_BLUE_VALUE: this.BlueGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.RedLift: this.RedLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.GreenLift: this.GreenLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlueLift: this.BlueLift = dat.GetIntegerValue(); break;
+                case ProjectorCommand.RedGain: this.RedGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.GreenGain: this.GreenGain = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlueGain: this.BlueGain = dat.GetIntegerValue(); break;
 
                 // MCGD Values
-                case ProjectorCommand.SET_COLTGT_RED_X: this.McgdData[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.SET_COLTGT_RED_Y: this.McgdData[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.SET_COLTGT_GREEN_X: this.McgdData[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.SET_COLTGT_GREEN_Y: this.McgdData[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.SET_COLTGT_BLUE_X: this.McgdData[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.SET_COLTGT_BLUE_Y: this.McgdData[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.SET_COLTGT_WHITE_X: this.McgdData[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.SET_COLTGT_WHITE_Y: this.McgdData[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdData1: this.McgdData[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdData2: this.McgdData[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdData3: this.McgdData[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdData4: this.McgdData[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdData5: this.McgdData[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdData6: this.McgdData[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdData7: this.McgdData[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.McgdData8: this.McgdData[7] = dat.GetValueP7(); break;
 
                 // TCGD Values
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YR_X: this.Tcgd1Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YR_Y: this.Tcgd1Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YG_X: this.Tcgd1Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YG_Y: this.Tcgd1Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YB_X: this.Tcgd1Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YB_Y: this.Tcgd1Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_R: this.Tcgd1Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_G: this.Tcgd1Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_B: this.Tcgd1Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_C: this.Tcgd1Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_M: this.Tcgd1Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_Y: this.Tcgd1Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data1: this.Tcgd1Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data2: this.Tcgd1Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data3: this.Tcgd1Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data4: this.Tcgd1Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data5: this.Tcgd1Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data6: this.Tcgd1Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data7: this.Tcgd1Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data8: this.Tcgd1Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data9: this.Tcgd1Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data10: this.Tcgd1Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data11: this.Tcgd1Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data12: this.Tcgd1Data[11] = dat.GetValueP7(); break;
                 // CSC_TABLE_SIZE is used as an offset into the 14-entry TCGD table. Entries 0 to
                 // 11 hold the primaries and components, and the white point goes at 12 (X) and 13
                 // (Y), the last two slots.
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_WX: this.Tcgd1Data[CSC_TABLE_SIZE + 0] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_WY: this.Tcgd1Data[CSC_TABLE_SIZE + 1] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data13: this.Tcgd1Data[CSC_TABLE_SIZE + 0] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd1Data14: this.Tcgd1Data[CSC_TABLE_SIZE + 1] = dat.GetValueP7(); break;
 
                 // TCGD Values
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YR_X: this.Tcgd2Data[0] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YR_Y: this.Tcgd2Data[1] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YG_X: this.Tcgd2Data[2] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YG_Y: this.Tcgd2Data[3] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YB_X: this.Tcgd2Data[4] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YB_Y: this.Tcgd2Data[5] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_R: this.Tcgd2Data[6] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_G: this.Tcgd2Data[7] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_B: this.Tcgd2Data[8] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_C: this.Tcgd2Data[9] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_M: this.Tcgd2Data[10] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_Y: this.Tcgd2Data[11] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data1: this.Tcgd2Data[0] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data2: this.Tcgd2Data[1] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data3: this.Tcgd2Data[2] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data4: this.Tcgd2Data[3] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data5: this.Tcgd2Data[4] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data6: this.Tcgd2Data[5] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data7: this.Tcgd2Data[6] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data8: this.Tcgd2Data[7] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data9: this.Tcgd2Data[8] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data10: this.Tcgd2Data[9] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data11: this.Tcgd2Data[10] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data12: this.Tcgd2Data[11] = dat.GetValueP7(); break;
                 // The second table uses the same layout as the first: white X at 12 and white Y at
                 // 13.
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_WX: this.Tcgd2Data[CSC_TABLE_SIZE + 0] = dat.GetValueP7(); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_WY: this.Tcgd2Data[CSC_TABLE_SIZE + 1] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data13: this.Tcgd2Data[CSC_TABLE_SIZE + 0] = dat.GetValueP7(); break;
+                case ProjectorCommand.Tcgd2Data14: this.Tcgd2Data[CSC_TABLE_SIZE + 1] = dat.GetValueP7(); break;
 
                 // Config
                 case ProjectorCommand.AspectRatio: this.AspectRatio = (AspectRatio)dat.GetEnumValue(typeof(AspectRatio), false); break;
                 case ProjectorCommand.Overscan: this.Overscan = (Overscan)dat.GetEnumValue(typeof(Overscan), false); break;
-                case ProjectorCommand.SET_DIGITAL_ZOOM: this.DigitalZoom = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_DIGITAL_ZOOM_PAN: this.DigitalZoomPan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_DIGITAL_ZOOM_SCAN: this.DigitalZoomScan = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_BLANK_T: this.BlankingT = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_BLANK_B: this.BlankingB = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_BLANK_L: this.BlankingL = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_BLANK_R: this.BlankingR = dat.GetIntegerValue(); break;
-                case ProjectorCommand.SET_PROJECTION_METHOD: this.Orientation = (Orientation)dat.GetEnumValue(typeof(Orientation), false); break;
+                case ProjectorCommand.DigitalZoom: this.DigitalZoom = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalZoomPan: this.DigitalZoomPan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.DigitalZoomScan: this.DigitalZoomScan = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingT: this.BlankingT = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingB: this.BlankingB = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingL: this.BlankingL = dat.GetIntegerValue(); break;
+                case ProjectorCommand.BlankingR: this.BlankingR = dat.GetIntegerValue(); break;
+                case ProjectorCommand.Orientation: this.Orientation = (Orientation)dat.GetEnumValue(typeof(Orientation), false); break;
                 case ProjectorCommand.AltitudeSetting: this.Altitude = (Altitude3)dat.GetEnumValue(typeof(Altitude3), false); break;
-                case ProjectorCommand.DISPLAY_BOOTLOGO: this.StartupLogo = (StartupLogo)dat.GetEnumValue(typeof(StartupLogo), false); break;
+                case ProjectorCommand.StartupLogo: this.StartupLogo = (StartupLogo)dat.GetEnumValue(typeof(StartupLogo), false); break;
                 case ProjectorCommand.BlankScreen: this.BlankScreen = (BlankScreen1)dat.GetEnumValue(typeof(BlankScreen1), false); break;
-                case ProjectorCommand.SET_MOTION_FLUENCY_PICTURE: this.SmearReduction = (SmearReduction)dat.GetEnumValue(typeof(SmearReduction), false); break;
-                case ProjectorCommand.SET_OUTPUT_FRAMERATE_H: this.OutputFramerate = (OutputFramerate)dat.GetEnumValue(typeof(OutputFramerate), false); break;
-                case ProjectorCommand.HDMI_EQ: this.HdmiEQ = (HdmiEQ)dat.GetEnumValue(typeof(HdmiEQ), false); break;
+                case ProjectorCommand.SmearReduction: this.SmearReduction = (SmearReduction)dat.GetEnumValue(typeof(SmearReduction), false); break;
+                case ProjectorCommand.OutputFramerate: this.OutputFramerate = (OutputFramerate)dat.GetEnumValue(typeof(OutputFramerate), false); break;
+                case ProjectorCommand.HdmiEQ: this.HdmiEQ = (HdmiEQ)dat.GetEnumValue(typeof(HdmiEQ), false); break;
                 case ProjectorCommand.SET_SCREEN_SETTING: this.ScreenSetting = (ScreenSetting)dat.GetEnumValue(typeof(ScreenSetting), false); break;
-                case ProjectorCommand.SET_STANDBY_PERIODS: this.StandbyPeriod = (StandbyPeriod)dat.GetEnumValue(typeof(StandbyPeriod), false); break;
+                case ProjectorCommand.StandbyPeriod: this.StandbyPeriod = (StandbyPeriod)dat.GetEnumValue(typeof(StandbyPeriod), false); break;
                 case ProjectorCommand.InstantStartup: this.InstantStartup = dat.GetBoolValue(); break;
-                case ProjectorCommand.SET_KEYPAD_BACKLIGHT: this.KeyBacklight = dat.GetBoolValue(); break;
-                case ProjectorCommand.SET_BACKGROUND_COLOR: this.ProjectorColor = (ProjectorColor)dat.GetEnumValue(typeof(ProjectorColor), false); break;
+                case ProjectorCommand.KeyBacklight: this.KeyBacklight = dat.GetBoolValue(); break;
+                case ProjectorCommand.ProjectorColor: this.ProjectorColor = (ProjectorColor)dat.GetEnumValue(typeof(ProjectorColor), false); break;
 
                 // Power
                 case ProjectorCommand.POWER: this.Power = dat.GetBoolValue(); break;
                 // This assigns Shutter through PictureMute.
-                case ProjectorCommand.AVMUTE: this.PictureMute = dat.GetBoolValue(); break;
+                case ProjectorCommand.PictureMute: this.PictureMute = dat.GetBoolValue(); break;
                 case ProjectorCommand.PicMuteConfig: this.PicMuteConfig = (PicMuteConfig)dat.GetEnumValue(typeof(PicMuteConfig), false); break;
-                case ProjectorCommand.SET_AUTO_POWER_ON: this.AutoPowerOn = dat.GetBoolValue(); break;
-                case ProjectorCommand.SET_NO_SIGNAL_AUTO_POWER_OFF: this.AutoPowerOff = (AutoPowerOff)dat.GetEnumValue(typeof(AutoPowerOff), false); break;
-                case ProjectorCommand.SET_SCHEDULE_POWER: this.SchedulePower = dat.GetBoolValue(); break;
+                case ProjectorCommand.AutoPowerOn: this.AutoPowerOn = dat.GetBoolValue(); break;
+                case ProjectorCommand.AutoPowerOff: this.AutoPowerOff = (AutoPowerOff)dat.GetEnumValue(typeof(AutoPowerOff), false); break;
+                case ProjectorCommand.SchedulePower: this.SchedulePower = dat.GetBoolValue(); break;
                 // Each schedule, date and time setter keeps the value it already has when the
                 // parser returns null. A reply that cannot be parsed therefore never blanks a
                 // stored schedule.
-                case ProjectorCommand.SET_POWERON_DAY: this.Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay; break;
-                case ProjectorCommand.SET_POWERON_TIME: this.Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime; break;
-                case ProjectorCommand.SET_POWEROFF_DAY: this.Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay; break;
-                case ProjectorCommand.SET_POWEROFF_TIME: this.Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime; break;
-                case ProjectorCommand.SET_SCHEDULE2_POWERON_DAY: this.Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay; break;
-                case ProjectorCommand.SET_SCHEDULE2_POWERON_TIME: this.Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime; break;
-                case ProjectorCommand.SET_SCHEDULE2_POWEROFF_DAY: this.Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay; break;
-                case ProjectorCommand.SET_SCHEDULE2_POWEROFF_TIME: this.Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
+                case ProjectorCommand.Schedule1OnDay: this.Schedule1OnDay = dat.GetDaysValue() ?? Schedule1OnDay; break;
+                case ProjectorCommand.Schedule1OnTime: this.Schedule1OnTime = dat.GetTimeValue() ?? Schedule1OnTime; break;
+                case ProjectorCommand.Schedule1OffDay: this.Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay; break;
+                case ProjectorCommand.Schedule1OffTime: this.Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime; break;
+                case ProjectorCommand.Schedule2OnDay: this.Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay; break;
+                case ProjectorCommand.Schedule2OnTime: this.Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime; break;
+                case ProjectorCommand.Schedule2OffDay: this.Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay; break;
+                case ProjectorCommand.Schedule2OffTime: this.Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
                 // The date is handled the same way: a null parse keeps the previous Date.
-                case ProjectorCommand.SET_DATE: this.Date = dat.GetDateValue() ?? Date; break;
+                case ProjectorCommand.Date: this.Date = dat.GetDateValue() ?? Date; break;
                 // Present time is parsed with the same time parser as the schedule times.
-                case ProjectorCommand.SET_PRESENT_TIME: this.Time = dat.GetTimeValue() ?? Time; break;
+                case ProjectorCommand.Time: this.Time = dat.GetTimeValue() ?? Time; break;
                 // The time zone is stored as an integer offset, documented as -12 to +14.
-                case ProjectorCommand.SET_TIMEZONE: this.TimeZone = dat.GetIntegerValue(); break;
+                case ProjectorCommand.TimeZone: this.TimeZone = dat.GetIntegerValue(); break;
 
                 // Remote control
-                case ProjectorCommand.SET_REMOCON_DEVICE_CODE_SELECTION: this.IREnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.IREnable: this.IREnable = dat.GetBoolValue(); break;
                 // IRCode is stored as received. It is documented as 0 to 16.
-                case ProjectorCommand.SET_REMOCON_DEVICE_CODE_VALUE: this.IRCode = dat.GetIntegerValue(); break;
+                case ProjectorCommand.IRCode: this.IRCode = dat.GetIntegerValue(); break;
 
                 // Operation
                 case ProjectorCommand.SET_HOTKEY_1: this.HotKey1 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
                 case ProjectorCommand.SET_HOTKEY_2: this.HotKey2 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
                 case ProjectorCommand.SET_HOTKEY_3: this.HotKey3 = (HotKey)dat.GetEnumValue(typeof(HotKey), false); break;
-                case ProjectorCommand.SET_PJ_OSD_LANGUAGE: this.OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false); break;
-                case ProjectorCommand.SET_PJ_OSD_POSITION: this.OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition), false); break;
-                case ProjectorCommand.SET_PJ_OSD_DISPLAY: this.OSDTimer = (OSDTimer)dat.GetEnumValue(typeof(OSDTimer), false); break;
-                case ProjectorCommand.SET_SCREEN_ROTATED: this.OSDRotation = (OSDRotation)dat.GetEnumValue(typeof(OSDRotation), false); break;
+                case ProjectorCommand.OSDLanguage: this.OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false); break;
+                case ProjectorCommand.OSDMenuPos: this.OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition), false); break;
+                case ProjectorCommand.OSDTimer: this.OSDTimer = (OSDTimer)dat.GetEnumValue(typeof(OSDTimer), false); break;
+                case ProjectorCommand.OSDRotation: this.OSDRotation = (OSDRotation)dat.GetEnumValue(typeof(OSDRotation), false); break;
                 // This stores only the number of the chosen preset. The recall itself does not
                 // change any other property here.
-                case ProjectorCommand.SET_PRESET_DATA: this.RecallPreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false); break;
+                case ProjectorCommand.RecallPreset: this.RecallPreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false); break;
                 // This stores only the number of the chosen save slot.
                 case ProjectorCommand.SavePreset: this.SavePreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false); break;
 
@@ -1205,7 +1205,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.LanDHCP: this.LanDHCP = dat.GetBoolValue(); break;
                 case ProjectorCommand.LanIP: this.LanIP = dat.GetStringValue(); break;
                 case ProjectorCommand.LanSubnetMask: this.LanSubnet = dat.GetStringValue(); break;
-                case ProjectorCommand.LAN_DEFAULTGATEWAY: this.LanGateway = dat.GetStringValue(); break;
+                case ProjectorCommand.LanGateway: this.LanGateway = dat.GetStringValue(); break;
                 case ProjectorCommand.LanDnsServer: this.LanDNS = dat.GetStringValue(); break;
 
                 // Information
@@ -1213,36 +1213,36 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.SoftwareVersion1: this.SoftwareVer1 = dat.GetStringValue(); break;
                 case ProjectorCommand.SoftwareVersion2: this.SoftwareVer2 = dat.GetStringValue(); break;
                 case ProjectorCommand.SoftwareVersion3: this.SoftwareVer3 = dat.GetStringValue(); break;
-                case ProjectorCommand.INPUT_SOURCE: this.ActiveSource = dat.GetStringValue(); break;
+                case ProjectorCommand.ActiveSource: this.ActiveSource = dat.GetStringValue(); break;
                 case ProjectorCommand.InputResolution: this.Signal = dat.GetStringValue(); break;
-                case ProjectorCommand.INPUT_HREFRESH: this.HRefresh = dat.GetStringValue(); break;
-                case ProjectorCommand.INPUT_VREFRESH: this.VRefresh = dat.GetStringValue(); break;
-                case ProjectorCommand.INPUT_CLOCKFREQ: this.PixelClock = dat.GetStringValue(); break;
-                case ProjectorCommand.COLOR_FORMAT: this.ColorFormat = dat.GetStringValue(); break;
-                case ProjectorCommand.HDR_FORMAT: this.HdrFormat = dat.GetStringValue(); break;
-                case ProjectorCommand.ALTITUDE: this.AtmosAltitude = dat.GetStringValue(); break;
-                case ProjectorCommand.SET_PRESSURE: this.AtmosPressure = dat.GetStringValue(); break;
-                case ProjectorCommand.ALTITUDE_ABNORMAL: this.AltitudeInfo = (AltitudeInfo)dat.GetEnumValue(typeof(AltitudeInfo), false); break;
-                case ProjectorCommand.LASER_POWER_INFORMATION: this.LaserPowerInfo = dat.GetStringValue(); break;
-                case ProjectorCommand.PANEL_RESOLUTION_X: this.ResolutionX = dat.GetStringValue(); break;
-                case ProjectorCommand.PANEL_RESOLUTION_Y: this.ResolutionY = dat.GetStringValue(); break;
-                case ProjectorCommand.POWERIN_TEMP: this.PowerInTemp = dat.GetStringValue(); break;
+                case ProjectorCommand.HRefresh: this.HRefresh = dat.GetStringValue(); break;
+                case ProjectorCommand.VRefresh: this.VRefresh = dat.GetStringValue(); break;
+                case ProjectorCommand.PixelClock: this.PixelClock = dat.GetStringValue(); break;
+                case ProjectorCommand.ColorFormat: this.ColorFormat = dat.GetStringValue(); break;
+                case ProjectorCommand.HdrFormat: this.HdrFormat = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosPressure: this.AtmosPressure = dat.GetStringValue(); break;
+                case ProjectorCommand.AltitudeInfo: this.AltitudeInfo = (AltitudeInfo)dat.GetEnumValue(typeof(AltitudeInfo), false); break;
+                case ProjectorCommand.LaserPowerInfo: this.LaserPowerInfo = dat.GetStringValue(); break;
+                case ProjectorCommand.ResolutionX: this.ResolutionX = dat.GetStringValue(); break;
+                case ProjectorCommand.ResolutionY: this.ResolutionY = dat.GetStringValue(); break;
+                case ProjectorCommand.PowerInTemperature: this.PowerInTemp = dat.GetStringValue(); break;
                 case ProjectorCommand.DMDTemp: this.DmdTemp = dat.GetStringValue(); break;
-                case ProjectorCommand.SPEED_PUMP1: this.Pump1Speed = dat.GetStringValue(); break;
-                case ProjectorCommand.SPEED_PUMP2: this.Pump2Speed = dat.GetStringValue(); break;
-                case ProjectorCommand.SPEED_PUMP3: this.Pump3Speed = dat.GetStringValue(); break;
+                case ProjectorCommand.WaterPumpSpeed: this.Pump1Speed = dat.GetStringValue(); break;
+                case ProjectorCommand.WaterPumpSpeed2: this.Pump2Speed = dat.GetStringValue(); break;
+                case ProjectorCommand.WaterPumpSpeed3: this.Pump3Speed = dat.GetStringValue(); break;
                 case ProjectorCommand.ErrorStatus: this.ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false); break;
                 case ProjectorCommand.ErrorCode: this.ErrorCode = dat.GetIntegerValue(); break;
 
                 // MLS Colour and Lens
-                case ProjectorCommand.GAMUT_TABLE_NUMBER: this.GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS)); break;
-                case ProjectorCommand.CSC_PRESET: this.CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false); break;
+                case ProjectorCommand.Gamut: this.GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS)); break;
+                case ProjectorCommand.ColorspacePresets: this.CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false); break;
                 // CSC_IN carries the whole colour-space matrix in one comma-separated reply.
                 // Array.Copy needs at least CSC_TABLE_SIZE (12) values. With fewer it throws
                 // ArgumentException and CSCMatrix is left unchanged. Values after the twelfth are
                 // ignored. The array is copied into, not replaced, so references to CSCMatrix held
                 // elsewhere stay valid.
-                case ProjectorCommand.CSC_IN: float[] ft = dat.GetFloatValues(','); Array.Copy(ft, this.CSCMatrix, CSC_TABLE_SIZE); break;
+                case ProjectorCommand.CSCMatrix: float[] ft = dat.GetFloatValues(','); Array.Copy(ft, this.CSCMatrix, CSC_TABLE_SIZE); break;
 
                 // Action commands carry no stored value. They are accepted and the method returns
                 // true without changing any property.
@@ -1277,14 +1277,14 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             switch (packet.Command)
             {
                 // Input
-                case ProjectorCommand.SET_INPUT_HDMI1: packet.SetValue((int)this.Input); break;
+                case ProjectorCommand.Input: packet.SetValue((int)this.Input); break;
                 case ProjectorCommand.TestPattern: packet.SetValue((int)this.TestPattern); break;
                 // Booleans for these commands go out as 0 or 1.
-                case ProjectorCommand.SET_AUTO_INPUT_SEARCH_DETECTID: packet.SetValue01(this.AutoSource); break;
-                case ProjectorCommand.SET_HDR_HDMI: packet.SetValue((int)this.EdidModeHdmi); break;
-                case ProjectorCommand.SET_HDR_DP: packet.SetValue((int)this.EdidModeDp); break;
-                case ProjectorCommand.SET_HDR_HDBASET: packet.SetValue((int)this.EdidModeHdbt); break;
-                case ProjectorCommand.SET_LENS_LOCK: packet.SetValue01(this.LensLock); break;
+                case ProjectorCommand.AutoSource: packet.SetValue01(this.AutoSource); break;
+                case ProjectorCommand.EdidModeHdmi: packet.SetValue((int)this.EdidModeHdmi); break;
+                case ProjectorCommand.EdidModeDp: packet.SetValue((int)this.EdidModeDp); break;
+                case ProjectorCommand.EdidModeHdbt: packet.SetValue((int)this.EdidModeHdbt); break;
+                case ProjectorCommand.LensLock: packet.SetValue01(this.LensLock); break;
 
                 // Image
                 case ProjectorCommand.GAMMA: packet.SetValue((int)this.Gamma); break;
@@ -1294,143 +1294,143 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.Saturation: packet.SetValue(this.Saturation); break;
                 case ProjectorCommand.Hue: packet.SetValue(this.Hue); break;
                 case ProjectorCommand.Sharpness: packet.SetValue(this.Sharpness); break;
-                case ProjectorCommand.SET_NOISE_REDUCTION: packet.SetValue((int)this.NoiseReductionLevel); break;
+                case ProjectorCommand.NoiseReductionLevel: packet.SetValue((int)this.NoiseReductionLevel); break;
                 case ProjectorCommand.Freeze: packet.SetValue(this.Freeze); break;
-                case ProjectorCommand.LIGHT_OUTPUT_SENSOR: packet.SetValue((int)this.SmoothPicture); break;
+                case ProjectorCommand.SmoothPicture: packet.SetValue((int)this.SmoothPicture); break;
                 case ProjectorCommand.BrightnessCorrection: packet.SetValue((int)this.BrightCorrection); break;
-                case ProjectorCommand.SET_DYNAMIC_BLACK: packet.SetValue(this.DynamicBlack); break;
-                case ProjectorCommand.LIGHT_OFF_TIMER_VALUE: packet.SetValue((int)this.LightOffTimer); break;
+                case ProjectorCommand.DynamicBlack: packet.SetValue(this.DynamicBlack); break;
+                case ProjectorCommand.LightOffTimer: packet.SetValue((int)this.LightOffTimer); break;
                 case ProjectorCommand.ColorSpace: packet.SetValue((int)this.ColorSpace); break;
                 case ProjectorCommand.ColorMode: packet.SetValue((int)this.ColorMode); break;
                 case ProjectorCommand.ColorMax: packet.SetValue((int)this.ColorMax); break;
                 case ProjectorCommand.ColorTemp: packet.SetValue((int)this.ColorTemp); break;
-                case ProjectorCommand.SET_HSG_HUE_RED: packet.SetValue(this.HSGHueRed); break;
-                case ProjectorCommand.SET_HSG_HUE_GREEN: packet.SetValue(this.HSGHueGreen); break;
-                case ProjectorCommand.SET_HSG_HUE_BLUE: packet.SetValue(this.HSGHueBlue); break;
-                case ProjectorCommand.SET_HSG_HUE_CYAN: packet.SetValue(this.HSGHueCyan); break;
-                case ProjectorCommand.SET_HSG_HUE_MAGENTA: packet.SetValue(this.HSGHueMagenta); break;
-                case ProjectorCommand.SET_HSG_HUE_YELLOW: packet.SetValue(this.HSGHueYellow); break;
-                case ProjectorCommand.SET_HSG_SATURATION_RED: packet.SetValue(this.HSGSaturationRed); break;
-                case ProjectorCommand.SET_HSG_SATURATION_GREEN: packet.SetValue(this.HSGSaturationGreen); break;
-                case ProjectorCommand.SET_HSG_SATURATION_BLUE: packet.SetValue(this.HSGSaturationBlue); break;
-                case ProjectorCommand.SET_HSG_SATURATION_CYAN: packet.SetValue(this.HSGSaturationCyan); break;
-                case ProjectorCommand.SET_HSG_SATURATION_MAGENTA: packet.SetValue(this.HSGSaturationMagenta); break;
-                case ProjectorCommand.SET_HSG_SATURATION_YELLOW: packet.SetValue(this.HSGSaturationYellow); break;
-                case ProjectorCommand.SET_HSG_GAIN_RED: packet.SetValue(this.HSGGainRed); break;
-                case ProjectorCommand.SET_HSG_GAIN_GREEN: packet.SetValue(this.HSGGainGreen); break;
-                case ProjectorCommand.SET_HSG_GAIN_BLUE: packet.SetValue(this.HSGGainBlue); break;
-                case ProjectorCommand.SET_HSG_GAIN_CYAN: packet.SetValue(this.HSGGainCyan); break;
-                case ProjectorCommand.SET_HSG_GAIN_MAGENTA: packet.SetValue(this.HSGGainMagenta); break;
-                case ProjectorCommand.SET_HSG_GAIN_YELLOW: packet.SetValue(this.HSGGainYellow); break;
-                case ProjectorCommand.SET_HSG_WHITEBALANCE_RED: packet.SetValue(this.HSGWhiteBalanceRed); break;
-                case ProjectorCommand.SET_HSG_WHITEBALANCE_GREEN: packet.SetValue(this.HSGWhiteBalanceGreen); break;
-                case ProjectorCommand.SET_HSG_WHITEBALANCE_BLUE: packet.SetValue(this.HSGWhiteBalanceBlue); break;
-                case ProjectorCommand.SET_LCR_LIFT_RED_VALUE: packet.SetValue(this.RedLift); break;
-                case ProjectorCommand.SET_LCR_LIFT_GREEN_VALUE: packet.SetValue(this.GreenLift); break;
-                case ProjectorCommand.SET_LCR_LIFT_BLUE_VALUE: packet.SetValue(this.BlueLift); break;
-                case ProjectorCommand.SET_LCR_GAIN_RED_VALUE: packet.SetValue(this.RedGain); break;
-                case ProjectorCommand.SET_LCR_GAIN_GREEN_VALUE: packet.SetValue(this.GreenGain); break;
-                case ProjectorCommand.SET_LCR_GAIN_BLUE_VALUE: packet.SetValue(this.BlueGain); break;
+                case ProjectorCommand.HSGHueRed: packet.SetValue(this.HSGHueRed); break;
+                case ProjectorCommand.HSGHueGreen: packet.SetValue(this.HSGHueGreen); break;
+                case ProjectorCommand.HSGHueBlue: packet.SetValue(this.HSGHueBlue); break;
+                case ProjectorCommand.HSGHueCyan: packet.SetValue(this.HSGHueCyan); break;
+                case ProjectorCommand.HSGHueMagenta: packet.SetValue(this.HSGHueMagenta); break;
+                case ProjectorCommand.HSGHueYellow: packet.SetValue(this.HSGHueYellow); break;
+                case ProjectorCommand.HSGSaturationRed: packet.SetValue(this.HSGSaturationRed); break;
+                case ProjectorCommand.HSGSaturationGreen: packet.SetValue(this.HSGSaturationGreen); break;
+                case ProjectorCommand.HSGSaturationBlue: packet.SetValue(this.HSGSaturationBlue); break;
+                case ProjectorCommand.HSGSaturationCyan: packet.SetValue(this.HSGSaturationCyan); break;
+                case ProjectorCommand.HSGSaturationMagenta: packet.SetValue(this.HSGSaturationMagenta); break;
+                case ProjectorCommand.HSGSaturationYellow: packet.SetValue(this.HSGSaturationYellow); break;
+                case ProjectorCommand.HSGGainRed: packet.SetValue(this.HSGGainRed); break;
+                case ProjectorCommand.HSGGainGreen: packet.SetValue(this.HSGGainGreen); break;
+                case ProjectorCommand.HSGGainBlue: packet.SetValue(this.HSGGainBlue); break;
+                case ProjectorCommand.HSGGainCyan: packet.SetValue(this.HSGGainCyan); break;
+                case ProjectorCommand.HSGGainMagenta: packet.SetValue(this.HSGGainMagenta); break;
+                case ProjectorCommand.HSGGainYellow: packet.SetValue(this.HSGGainYellow); break;
+                case ProjectorCommand.HSGWhiteBalanceRed: packet.SetValue(this.HSGWhiteBalanceRed); break;
+                case ProjectorCommand.HSGWhiteBalanceGreen: packet.SetValue(this.HSGWhiteBalanceGreen); break;
+                case ProjectorCommand.HSGWhiteBalanceBlue: packet.SetValue(this.HSGWhiteBalanceBlue); break;
+                case ProjectorCommand.RedLift: packet.SetValue(this.RedLift); break;
+                case ProjectorCommand.GreenLift: packet.SetValue(this.GreenLift); break;
+                case ProjectorCommand.BlueLift: packet.SetValue(this.BlueLift); break;
+                case ProjectorCommand.RedGain: packet.SetValue(this.RedGain); break;
+                case ProjectorCommand.GreenGain: packet.SetValue(this.GreenGain); break;
+                case ProjectorCommand.BlueGain: packet.SetValue(this.BlueGain); break;
 
                 // MCGD Values
-                case ProjectorCommand.SET_COLTGT_RED_X: packet.SetValueP7(this.McgdData[0]); break;
-                case ProjectorCommand.SET_COLTGT_RED_Y: packet.SetValueP7(this.McgdData[1]); break;
-                case ProjectorCommand.SET_COLTGT_GREEN_X: packet.SetValueP7(this.McgdData[2]); break;
-                case ProjectorCommand.SET_COLTGT_GREEN_Y: packet.SetValueP7(this.McgdData[3]); break;
-                case ProjectorCommand.SET_COLTGT_BLUE_X: packet.SetValueP7(this.McgdData[4]); break;
-                case ProjectorCommand.SET_COLTGT_BLUE_Y: packet.SetValueP7(this.McgdData[5]); break;
-                case ProjectorCommand.SET_COLTGT_WHITE_X: packet.SetValueP7(this.McgdData[6]); break;
-                case ProjectorCommand.SET_COLTGT_WHITE_Y: packet.SetValueP7(this.McgdData[7]); break;
+                case ProjectorCommand.McgdData1: packet.SetValueP7(this.McgdData[0]); break;
+                case ProjectorCommand.McgdData2: packet.SetValueP7(this.McgdData[1]); break;
+                case ProjectorCommand.McgdData3: packet.SetValueP7(this.McgdData[2]); break;
+                case ProjectorCommand.McgdData4: packet.SetValueP7(this.McgdData[3]); break;
+                case ProjectorCommand.McgdData5: packet.SetValueP7(this.McgdData[4]); break;
+                case ProjectorCommand.McgdData6: packet.SetValueP7(this.McgdData[5]); break;
+                case ProjectorCommand.McgdData7: packet.SetValueP7(this.McgdData[6]); break;
+                case ProjectorCommand.McgdData8: packet.SetValueP7(this.McgdData[7]); break;
 
                 // TCGD Values
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YR_X: packet.SetValueP7(this.Tcgd1Data[0]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YR_Y: packet.SetValueP7(this.Tcgd1Data[1]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YG_X: packet.SetValueP7(this.Tcgd1Data[2]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YG_Y: packet.SetValueP7(this.Tcgd1Data[3]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YB_X: packet.SetValueP7(this.Tcgd1Data[4]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_PRIMARY_YB_Y: packet.SetValueP7(this.Tcgd1Data[5]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_R: packet.SetValueP7(this.Tcgd1Data[6]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_G: packet.SetValueP7(this.Tcgd1Data[7]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_B: packet.SetValueP7(this.Tcgd1Data[8]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_C: packet.SetValueP7(this.Tcgd1Data[9]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_M: packet.SetValueP7(this.Tcgd1Data[10]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_Y: packet.SetValueP7(this.Tcgd1Data[11]); break;
+                case ProjectorCommand.Tcgd1Data1: packet.SetValueP7(this.Tcgd1Data[0]); break;
+                case ProjectorCommand.Tcgd1Data2: packet.SetValueP7(this.Tcgd1Data[1]); break;
+                case ProjectorCommand.Tcgd1Data3: packet.SetValueP7(this.Tcgd1Data[2]); break;
+                case ProjectorCommand.Tcgd1Data4: packet.SetValueP7(this.Tcgd1Data[3]); break;
+                case ProjectorCommand.Tcgd1Data5: packet.SetValueP7(this.Tcgd1Data[4]); break;
+                case ProjectorCommand.Tcgd1Data6: packet.SetValueP7(this.Tcgd1Data[5]); break;
+                case ProjectorCommand.Tcgd1Data7: packet.SetValueP7(this.Tcgd1Data[6]); break;
+                case ProjectorCommand.Tcgd1Data8: packet.SetValueP7(this.Tcgd1Data[7]); break;
+                case ProjectorCommand.Tcgd1Data9: packet.SetValueP7(this.Tcgd1Data[8]); break;
+                case ProjectorCommand.Tcgd1Data10: packet.SetValueP7(this.Tcgd1Data[9]); break;
+                case ProjectorCommand.Tcgd1Data11: packet.SetValueP7(this.Tcgd1Data[10]); break;
+                case ProjectorCommand.Tcgd1Data12: packet.SetValueP7(this.Tcgd1Data[11]); break;
                 // This mirrors the SetCommandValue indices: 12 + 0 and 12 + 1 address white X and
                 // white Y.
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_WX: packet.SetValueP7(this.Tcgd1Data[CSC_TABLE_SIZE + 0]); break;
-                case ProjectorCommand.TCG_TABLE1_RGB_COMPONENT_WY: packet.SetValueP7(this.Tcgd1Data[CSC_TABLE_SIZE + 1]); break;
+                case ProjectorCommand.Tcgd1Data13: packet.SetValueP7(this.Tcgd1Data[CSC_TABLE_SIZE + 0]); break;
+                case ProjectorCommand.Tcgd1Data14: packet.SetValueP7(this.Tcgd1Data[CSC_TABLE_SIZE + 1]); break;
 
                 // TCGD Values
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YR_X: packet.SetValueP7(this.Tcgd2Data[0]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YR_Y: packet.SetValueP7(this.Tcgd2Data[1]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YG_X: packet.SetValueP7(this.Tcgd2Data[2]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YG_Y: packet.SetValueP7(this.Tcgd2Data[3]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YB_X: packet.SetValueP7(this.Tcgd2Data[4]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_PRIMARY_YB_Y: packet.SetValueP7(this.Tcgd2Data[5]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_R: packet.SetValueP7(this.Tcgd2Data[6]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_G: packet.SetValueP7(this.Tcgd2Data[7]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_B: packet.SetValueP7(this.Tcgd2Data[8]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_C: packet.SetValueP7(this.Tcgd2Data[9]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_M: packet.SetValueP7(this.Tcgd2Data[10]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_Y: packet.SetValueP7(this.Tcgd2Data[11]); break;
+                case ProjectorCommand.Tcgd2Data1: packet.SetValueP7(this.Tcgd2Data[0]); break;
+                case ProjectorCommand.Tcgd2Data2: packet.SetValueP7(this.Tcgd2Data[1]); break;
+                case ProjectorCommand.Tcgd2Data3: packet.SetValueP7(this.Tcgd2Data[2]); break;
+                case ProjectorCommand.Tcgd2Data4: packet.SetValueP7(this.Tcgd2Data[3]); break;
+                case ProjectorCommand.Tcgd2Data5: packet.SetValueP7(this.Tcgd2Data[4]); break;
+                case ProjectorCommand.Tcgd2Data6: packet.SetValueP7(this.Tcgd2Data[5]); break;
+                case ProjectorCommand.Tcgd2Data7: packet.SetValueP7(this.Tcgd2Data[6]); break;
+                case ProjectorCommand.Tcgd2Data8: packet.SetValueP7(this.Tcgd2Data[7]); break;
+                case ProjectorCommand.Tcgd2Data9: packet.SetValueP7(this.Tcgd2Data[8]); break;
+                case ProjectorCommand.Tcgd2Data10: packet.SetValueP7(this.Tcgd2Data[9]); break;
+                case ProjectorCommand.Tcgd2Data11: packet.SetValueP7(this.Tcgd2Data[10]); break;
+                case ProjectorCommand.Tcgd2Data12: packet.SetValueP7(this.Tcgd2Data[11]); break;
                 // Same white-point slots, 12 and 13, for table 2.
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_WX: packet.SetValueP7(this.Tcgd2Data[CSC_TABLE_SIZE + 0]); break;
-                case ProjectorCommand.TCG_TABLE2_RGB_COMPONENT_WY: packet.SetValueP7(this.Tcgd2Data[CSC_TABLE_SIZE + 1]); break;
+                case ProjectorCommand.Tcgd2Data13: packet.SetValueP7(this.Tcgd2Data[CSC_TABLE_SIZE + 0]); break;
+                case ProjectorCommand.Tcgd2Data14: packet.SetValueP7(this.Tcgd2Data[CSC_TABLE_SIZE + 1]); break;
 
                 // Config
                 case ProjectorCommand.AspectRatio: packet.SetValue((int)this.AspectRatio); break;
                 case ProjectorCommand.Overscan: packet.SetValue((int)this.Overscan); break;
-                case ProjectorCommand.SET_DIGITAL_ZOOM: packet.SetValue(this.DigitalZoom); break;
-                case ProjectorCommand.SET_DIGITAL_ZOOM_PAN: packet.SetValue(this.DigitalZoomPan); break;
-                case ProjectorCommand.SET_DIGITAL_ZOOM_SCAN: packet.SetValue(this.DigitalZoomScan); break;
-                case ProjectorCommand.SET_BLANK_T: packet.SetValue(this.BlankingT); break;
-                case ProjectorCommand.SET_BLANK_B: packet.SetValue(this.BlankingB); break;
-                case ProjectorCommand.SET_BLANK_L: packet.SetValue(this.BlankingL); break;
-                case ProjectorCommand.SET_BLANK_R: packet.SetValue(this.BlankingR); break;
-                case ProjectorCommand.SET_PROJECTION_METHOD: packet.SetValue((int)this.Orientation); break;
+                case ProjectorCommand.DigitalZoom: packet.SetValue(this.DigitalZoom); break;
+                case ProjectorCommand.DigitalZoomPan: packet.SetValue(this.DigitalZoomPan); break;
+                case ProjectorCommand.DigitalZoomScan: packet.SetValue(this.DigitalZoomScan); break;
+                case ProjectorCommand.BlankingT: packet.SetValue(this.BlankingT); break;
+                case ProjectorCommand.BlankingB: packet.SetValue(this.BlankingB); break;
+                case ProjectorCommand.BlankingL: packet.SetValue(this.BlankingL); break;
+                case ProjectorCommand.BlankingR: packet.SetValue(this.BlankingR); break;
+                case ProjectorCommand.Orientation: packet.SetValue((int)this.Orientation); break;
                 case ProjectorCommand.AltitudeSetting: packet.SetValue((int)this.Altitude); break;
-                case ProjectorCommand.DISPLAY_BOOTLOGO: packet.SetValue((int)this.StartupLogo); break;
+                case ProjectorCommand.StartupLogo: packet.SetValue((int)this.StartupLogo); break;
                 case ProjectorCommand.BlankScreen: packet.SetValue((int)this.BlankScreen); break;
-                case ProjectorCommand.SET_MOTION_FLUENCY_PICTURE: packet.SetValue((int)this.SmearReduction); break;
-                case ProjectorCommand.SET_OUTPUT_FRAMERATE_H: packet.SetValue((int)this.OutputFramerate); break;
-                case ProjectorCommand.HDMI_EQ: packet.SetValue((int)this.HdmiEQ); break;
+                case ProjectorCommand.SmearReduction: packet.SetValue((int)this.SmearReduction); break;
+                case ProjectorCommand.OutputFramerate: packet.SetValue((int)this.OutputFramerate); break;
+                case ProjectorCommand.HdmiEQ: packet.SetValue((int)this.HdmiEQ); break;
                 case ProjectorCommand.SET_SCREEN_SETTING: packet.SetValue((int)this.ScreenSetting); break;
-                case ProjectorCommand.SET_STANDBY_PERIODS: packet.SetValue((int)this.StandbyPeriod); break;
+                case ProjectorCommand.StandbyPeriod: packet.SetValue((int)this.StandbyPeriod); break;
                 case ProjectorCommand.InstantStartup: packet.SetValue01(this.InstantStartup); break;
-                case ProjectorCommand.SET_KEYPAD_BACKLIGHT: packet.SetValue01(this.KeyBacklight); break;
-                case ProjectorCommand.SET_BACKGROUND_COLOR: packet.SetValue((int)this.ProjectorColor); break;
-                case ProjectorCommand.SET_AUTO_POWER_ON: packet.SetValue01(this.AutoPowerOn); break;
-                case ProjectorCommand.SET_NO_SIGNAL_AUTO_POWER_OFF: packet.SetValue((int)this.AutoPowerOff); break;
-                case ProjectorCommand.SET_SCHEDULE_POWER: packet.SetValue01(this.SchedulePower); break;
+                case ProjectorCommand.KeyBacklight: packet.SetValue01(this.KeyBacklight); break;
+                case ProjectorCommand.ProjectorColor: packet.SetValue((int)this.ProjectorColor); break;
+                case ProjectorCommand.AutoPowerOn: packet.SetValue01(this.AutoPowerOn); break;
+                case ProjectorCommand.AutoPowerOff: packet.SetValue((int)this.AutoPowerOff); break;
+                case ProjectorCommand.SchedulePower: packet.SetValue01(this.SchedulePower); break;
                 // Schedule day strings use the letters M, T, W, R, F, S and U, with "-" for a day
                 // that is not selected.
-                case ProjectorCommand.SET_POWERON_DAY: packet.SetDaysValue(this.Schedule1OnDay); break;
-                case ProjectorCommand.SET_POWERON_TIME: packet.SetTimeValue(this.Schedule1OnTime); break;
-                case ProjectorCommand.SET_POWEROFF_DAY: packet.SetDaysValue(this.Schedule1OffDay); break;
-                case ProjectorCommand.SET_POWEROFF_TIME: packet.SetTimeValue(this.Schedule1OffTime); break;
-                case ProjectorCommand.SET_SCHEDULE2_POWERON_DAY: packet.SetDaysValue(this.Schedule2OnDay); break;
-                case ProjectorCommand.SET_SCHEDULE2_POWERON_TIME: packet.SetTimeValue(this.Schedule2OnTime); break;
-                case ProjectorCommand.SET_SCHEDULE2_POWEROFF_DAY: packet.SetDaysValue(this.Schedule2OffDay); break;
-                case ProjectorCommand.SET_SCHEDULE2_POWEROFF_TIME: packet.SetTimeValue(this.Schedule2OffTime); break;
-                case ProjectorCommand.SET_DATE:             packet.SetDateValue(this.Date); break;
-                case ProjectorCommand.SET_PRESENT_TIME:     packet.SetValue(this.Time); break;
-                case ProjectorCommand.SET_TIMEZONE:         packet.SetValue(this.TimeZone); break;
-                case ProjectorCommand.SET_REMOCON_DEVICE_CODE_SELECTION: packet.SetValue(this.IREnable); break;
-                case ProjectorCommand.SET_REMOCON_DEVICE_CODE_VALUE: packet.SetValue(this.IRCode); break;
+                case ProjectorCommand.Schedule1OnDay: packet.SetDaysValue(this.Schedule1OnDay); break;
+                case ProjectorCommand.Schedule1OnTime: packet.SetTimeValue(this.Schedule1OnTime); break;
+                case ProjectorCommand.Schedule1OffDay: packet.SetDaysValue(this.Schedule1OffDay); break;
+                case ProjectorCommand.Schedule1OffTime: packet.SetTimeValue(this.Schedule1OffTime); break;
+                case ProjectorCommand.Schedule2OnDay: packet.SetDaysValue(this.Schedule2OnDay); break;
+                case ProjectorCommand.Schedule2OnTime: packet.SetTimeValue(this.Schedule2OnTime); break;
+                case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(this.Schedule2OffDay); break;
+                case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(this.Schedule2OffTime); break;
+                case ProjectorCommand.Date:             packet.SetDateValue(this.Date); break;
+                case ProjectorCommand.Time:     packet.SetValue(this.Time); break;
+                case ProjectorCommand.TimeZone:         packet.SetValue(this.TimeZone); break;
+                case ProjectorCommand.IREnable: packet.SetValue(this.IREnable); break;
+                case ProjectorCommand.IRCode: packet.SetValue(this.IRCode); break;
 
                 case ProjectorCommand.SET_HOTKEY_1: packet.SetValue((int)this.HotKey1); break;
                 case ProjectorCommand.SET_HOTKEY_2: packet.SetValue((int)this.HotKey2); break;
                 case ProjectorCommand.SET_HOTKEY_3: packet.SetValue((int)this.HotKey3); break;
-                case ProjectorCommand.SET_PJ_OSD_LANGUAGE: packet.SetValue((int)this.OSDLanguageUFT); break;
-                case ProjectorCommand.SET_PJ_OSD_POSITION: packet.SetValue((int)this.OSDMenuPosition); break;
-                case ProjectorCommand.SET_PJ_OSD_DISPLAY: packet.SetValue((int)this.OSDTimer); break;
-                case ProjectorCommand.SET_SCREEN_ROTATED: packet.SetValue((int)this.OSDRotation); break;
-                case ProjectorCommand.SET_PRESET_DATA: packet.SetValue((int)this.RecallPreset); break;
+                case ProjectorCommand.OSDLanguage: packet.SetValue((int)this.OSDLanguageUFT); break;
+                case ProjectorCommand.OSDMenuPos: packet.SetValue((int)this.OSDMenuPosition); break;
+                case ProjectorCommand.OSDTimer: packet.SetValue((int)this.OSDTimer); break;
+                case ProjectorCommand.OSDRotation: packet.SetValue((int)this.OSDRotation); break;
+                case ProjectorCommand.RecallPreset: packet.SetValue((int)this.RecallPreset); break;
                 case ProjectorCommand.SavePreset: packet.SetValue((int)this.SavePreset); break;
                 case ProjectorCommand.LanDHCP: packet.SetValue(this.LanDHCP); break;
                 case ProjectorCommand.LanIP: packet.SetValue(this.LanIP); break;
                 case ProjectorCommand.LanSubnetMask: packet.SetValue(this.LanSubnet); break;
-                case ProjectorCommand.LAN_DEFAULTGATEWAY: packet.SetValue(this.LanGateway); break;
+                case ProjectorCommand.LanGateway: packet.SetValue(this.LanGateway); break;
                 case ProjectorCommand.LanDnsServer: packet.SetValue(this.LanDNS); break;
                 case ProjectorCommand.MacAddress: packet.SetValue(this.MAC); break;
                 case ProjectorCommand.ModelType:         packet.SetValue(this.ModelName); break;
@@ -1440,26 +1440,26 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.SoftwareVersion2:      packet.SetValue(this.SoftwareVer2); break;
                 case ProjectorCommand.SoftwareVersion3:      packet.SetValue(this.SoftwareVer3); break;
                 case ProjectorCommand.InputResolution:         packet.SetValue(this.Signal); break;
-                case ProjectorCommand.INPUT_SOURCE:             packet.SetValue(this.ActiveSource); break;
-                case ProjectorCommand.INPUT_HREFRESH:           packet.SetValue(this.HRefresh); break;
-                case ProjectorCommand.INPUT_VREFRESH:           packet.SetValue(this.VRefresh); break;
-                case ProjectorCommand.INPUT_CLOCKFREQ:          packet.SetValue(this.PixelClock); break;
-                case ProjectorCommand.COLOR_FORMAT:             packet.SetValue(this.ColorFormat); break;
-                case ProjectorCommand.HDR_FORMAT:             packet.SetValue(this.HdrFormat); break;
-                case ProjectorCommand.ALTITUDE:             packet.SetValue(this.AtmosAltitude); break;
-                case ProjectorCommand.SET_PRESSURE:             packet.SetValue(this.AtmosPressure); break;
-                case ProjectorCommand.ALTITUDE_ABNORMAL:     packet.SetValue((int)this.AltitudeInfo); break;
-                case ProjectorCommand.LASER_POWER_INFORMATION:   packet.SetValue(this.LaserPowerInfo); break;
-                case ProjectorCommand.PANEL_RESOLUTION_X:         packet.SetValue(this.ResolutionX); break;
-                case ProjectorCommand.PANEL_RESOLUTION_Y:         packet.SetValue(this.ResolutionY); break;
+                case ProjectorCommand.ActiveSource:             packet.SetValue(this.ActiveSource); break;
+                case ProjectorCommand.HRefresh:           packet.SetValue(this.HRefresh); break;
+                case ProjectorCommand.VRefresh:           packet.SetValue(this.VRefresh); break;
+                case ProjectorCommand.PixelClock:          packet.SetValue(this.PixelClock); break;
+                case ProjectorCommand.ColorFormat:             packet.SetValue(this.ColorFormat); break;
+                case ProjectorCommand.HdrFormat:             packet.SetValue(this.HdrFormat); break;
+                case ProjectorCommand.AtmosAltitude:             packet.SetValue(this.AtmosAltitude); break;
+                case ProjectorCommand.AtmosPressure:             packet.SetValue(this.AtmosPressure); break;
+                case ProjectorCommand.AltitudeInfo:     packet.SetValue((int)this.AltitudeInfo); break;
+                case ProjectorCommand.LaserPowerInfo:   packet.SetValue(this.LaserPowerInfo); break;
+                case ProjectorCommand.ResolutionX:         packet.SetValue(this.ResolutionX); break;
+                case ProjectorCommand.ResolutionY:         packet.SetValue(this.ResolutionY); break;
                 case ProjectorCommand.POWER: packet.SetValue01(this.Power); break;
-                case ProjectorCommand.AVMUTE: packet.SetValue01(this.PictureMute); break;
+                case ProjectorCommand.PictureMute: packet.SetValue01(this.PictureMute); break;
                 case ProjectorCommand.PicMuteConfig: packet.SetValue((int)this.PicMuteConfig); break;
-                case ProjectorCommand.WARMING_UP: packet.SetValueTF(this.FactoryProtect); break;
-                case ProjectorCommand.GAMUT_TABLE_NUMBER: packet.SetValue((int)this.GamutTable); break;
+                case ProjectorCommand.FactoryProtect: packet.SetValueTF(this.FactoryProtect); break;
+                case ProjectorCommand.Gamut: packet.SetValue((int)this.GamutTable); break;
                 // The CSC preset is sent as its enum name, not as its number.
-                case ProjectorCommand.CSC_PRESET: packet.SetValue(this.CSCPreset.ToString()); break;
-                case ProjectorCommand.CSC_IN:
+                case ProjectorCommand.ColorspacePresets: packet.SetValue(this.CSCPreset.ToString()); break;
+                case ProjectorCommand.CSCMatrix:
                     // This builds the write form of the matrix the same way the read side splits
                     // it: twelve comma-separated values in index order. The first nine are written
                     // with four decimals, so 1.23456 becomes "1.2346". The last three go through
@@ -1469,19 +1469,19 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     string str = $"{CSCMatrix[0]:F4},{CSCMatrix[1]:F4},{CSCMatrix[2]:F4},{CSCMatrix[3]:F4},{CSCMatrix[4]:F4},{CSCMatrix[5]:F4},{CSCMatrix[6]:F4},{CSCMatrix[7]:F4},{CSCMatrix[8]:F4},{Convert.ToInt32(CSCMatrix[9])},{Convert.ToInt32(CSCMatrix[10])},{Convert.ToInt32(CSCMatrix[11])}";
                     packet.SetValue(str);
                     break;
-                case ProjectorCommand.POWERIN_TEMP:    packet.SetValue(this.PowerInTemp); break;
+                case ProjectorCommand.PowerInTemperature:    packet.SetValue(this.PowerInTemp); break;
                 case ProjectorCommand.DMDTemp:        packet.SetValue(this.DmdTemp); break;
-                case ProjectorCommand.SPEED_PUMP1:      packet.SetValue(this.Pump1Speed); break;
-                case ProjectorCommand.SPEED_PUMP2:      packet.SetValue(this.Pump2Speed); break;
-                case ProjectorCommand.SPEED_PUMP3:      packet.SetValue(this.Pump3Speed); break;
+                case ProjectorCommand.WaterPumpSpeed:      packet.SetValue(this.Pump1Speed); break;
+                case ProjectorCommand.WaterPumpSpeed2:      packet.SetValue(this.Pump2Speed); break;
+                case ProjectorCommand.WaterPumpSpeed3:      packet.SetValue(this.Pump3Speed); break;
                 case ProjectorCommand.ErrorStatus:     packet.SetValue((int)this.ErrorStatus); break;
                 case ProjectorCommand.ErrorCode:       packet.SetValue(this.ErrorCode); break;
 
-                case ProjectorCommand.COLOR_TEMPERATURE_GAIN_RESET: ResetGainsLifts(); break;
+                case ProjectorCommand.LiftGainReset: ResetGainsLifts(); break;
                 case ProjectorCommand.HSGReset:                    ResetHSG(); break;
-                case ProjectorCommand.SET_DIGITAL_ZOOM_SET_RESET:   ResetDigiZoom(); break;
-                case ProjectorCommand.SET_BLANKING_RESET:           ResetBlanking(); break;
-                case ProjectorCommand.SET_REMOCON_DEVICE_CODE_RESET:  ResetIR(); break;
+                case ProjectorCommand.DigitalZoomReset:   ResetDigiZoom(); break;
+                case ProjectorCommand.BlankingReset:           ResetBlanking(); break;
+                case ProjectorCommand.ResetIRCode:  ResetIR(); break;
 
                 // Actions return true with the packet left as it is, because there is nothing to
                 // read back for them.

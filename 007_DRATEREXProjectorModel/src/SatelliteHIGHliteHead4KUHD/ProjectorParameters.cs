@@ -95,37 +95,37 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // The TCGD Rx block and the Ry block below use identical labels, for example "TCGD RX"
             // in both. Labels are not unique, so always look entries up by command, never by
             // label.
-            parameters[ProjectorCommand.TcgdRxRedX] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxRedX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxRedY] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxRedY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxGreenX] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxGreenX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxGreenY] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxGreenY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxBlueX] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxBlueX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxBlueY] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxBlueY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxCyanX] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxCyanX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxCyanY] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxCyanY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxMagentaX] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxMagentaX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxMagentaY] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxMagentaY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxYellowX] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxYellowX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxYellowY] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxYellowY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxWhiteX] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxWhiteX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRxWhiteY] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRxWhiteY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdRX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRX1, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdRY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRY1, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdGX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdGX1, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdGY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdGY1, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdBX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdBX1, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdBY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdBY1, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdCX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdCX1, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdCY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdCY1, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdMX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdMX1, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdMY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdMY1, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdYX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdYX1, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdYY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdYY1, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdWX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdWX1, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdWY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdWY1, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
 
             // This block mirrors the Rx block and differs only in category and command, so a label
             // alone cannot tell the two apart.
-            parameters[ProjectorCommand.TcgdRyRedX] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyRedX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyRedY] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyRedY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyGreenX] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyGreenX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyGreenY] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyGreenY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyBlueX] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyBlueX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyBlueY] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyBlueY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyCyanX] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyCyanX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyCyanY] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyCyanY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyMagentaX] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyMagentaX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyMagentaY] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyMagentaY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyYellowX] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyYellowX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyYellowY] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyYellowY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyWhiteX] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyWhiteX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRyWhiteY] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRyWhiteY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdRx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRx2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdRy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRy2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdGx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdGx2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdGy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdGy2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdBx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdBx2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdBy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdBy2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdCx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdCx2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdCy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdCy2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdMx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdMx2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdMy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdMy2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdYx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdYx2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdYy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdYy2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdWx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdWx2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.TcgdWy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdWy2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
 
             // The colour-effect entries all use 0 to 1000 with default 500, the exact midpoint of
             // 1001 values.
@@ -181,12 +181,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.System, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.VisibleInGui);
             // High Altitude is an enum setting in System. It is separate from the read-only
             // Altitude status entries further down.
-            parameters[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.System, ProjectorCommand.HighAltitude, typeof(Altitude3), "High Altitude", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.AltitudeSetting] = new ParameterInfo(CommandCategory.System, ProjectorCommand.AltitudeSetting, typeof(Altitude3), "High Altitude", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.System, ProjectorCommand.StartupLogo, typeof(StartupLogo), "Startup Logo", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.System, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.SmearReduction] = new ParameterInfo(CommandCategory.System, ProjectorCommand.SmearReduction, typeof(SmearReduction), "Smear reduction", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.OutputFramerate] = new ParameterInfo(CommandCategory.System, ProjectorCommand.OutputFramerate, typeof(OutputFramerate), "Output framerate", ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.HdmiEqualizer] = new ParameterInfo(CommandCategory.System, ProjectorCommand.HdmiEqualizer, typeof(HdmiEQ), "Hdmi Equalizer", ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.HdmiEQ] = new ParameterInfo(CommandCategory.System, ProjectorCommand.HdmiEQ, typeof(HdmiEQ), "Hdmi Equalizer", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.System, ProjectorCommand.ScreenSetting, typeof(ScreenSetting), "Screen setting", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.StandbyPeriod] = new ParameterInfo(CommandCategory.System, ProjectorCommand.StandbyPeriod, typeof(StandbyPeriod), "Standby period", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.InstantStartup] = new ParameterInfo(CommandCategory.System, ProjectorCommand.InstantStartup, typeof(bool), "Instant startup", ParameterFlags.VisibleInGui);
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             parameters[ProjectorCommand.ProjectorColor] = new ParameterInfo(CommandCategory.System, ProjectorCommand.ProjectorColor, typeof(ProjectorColor), "Projector Color", ParameterFlags.VisibleInGui);
 
-            parameters[ProjectorCommand.PictureMuteConfig] = new ParameterInfo(CommandCategory.System, ProjectorCommand.PictureMuteConfig, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.PicMuteConfig] = new ParameterInfo(CommandCategory.System, ProjectorCommand.PicMuteConfig, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.VisibleInGui);
             // Power and Picture Mute are plain booleans in the System category, next to the enum
             // settings.
             parameters[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.System, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.VisibleInGui);
@@ -266,7 +266,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             parameters[ProjectorCommand.HdrFormat] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.HdrFormat, typeof(string), "HDR Format", ParameterFlags.ReadOnly);
 
             // Status1 mixes string, enum and int entries, all of them ReadOnly.
-            parameters[ProjectorCommand.Altitude] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.Altitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
 
             // This entry shares the label "Altitude" with the string entry just above it. Only the
@@ -280,9 +280,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             parameters[ProjectorCommand.ResolutionY] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.ResolutionY, typeof(string), "Resolution Y", ParameterFlags.ReadOnly);
 
             // The Status3 readings are ints with no range and are all ReadOnly.
-            parameters[ProjectorCommand.PowerInTemp] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.PowerInTemp, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.DMDTemp] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.WaterPumpSpeed1] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.WaterPumpSpeed1, typeof(int), "Water Pump Speed1", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed1", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.WaterPumpSpeed2] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.WaterPumpSpeed2, typeof(int), "Water Pump Speed2", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.WaterPumpSpeed3] = new ParameterInfo(CommandCategory.Status3, ProjectorCommand.WaterPumpSpeed3, typeof(int), "Water Pump Speed3", ParameterFlags.ReadOnly);
 

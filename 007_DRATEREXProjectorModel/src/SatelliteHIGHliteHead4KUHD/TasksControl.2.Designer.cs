@@ -10,7 +10,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             //
             paramNoiseReduction.Location = new System.Drawing.Point(2, 556);
             paramNoiseReduction.Name = "paramNoiseReduction";
-            paramNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness_NoiseReduction;
+            paramNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReductionLevel;
             paramNoiseReduction.Size = new System.Drawing.Size(282, 46);
             paramNoiseReduction.TabIndex = 44;
             paramNoiseReduction.ValueEnum = 0;
@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramControlFreeze.Indent2 = 0;
             paramControlFreeze.Location = new System.Drawing.Point(2, 526);
             paramControlFreeze.Name = "paramControlFreeze";
-            paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Control_Freeze;
+            paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             paramControlFreeze.Size = new System.Drawing.Size(282, 30);
             paramControlFreeze.TabIndex = 17;
             paramControlFreeze.ValueEnum = 0;
@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramDynamicBlack.Indent2 = 0;
             paramDynamicBlack.Location = new System.Drawing.Point(2, 504);
             paramDynamicBlack.Name = "paramDynamicBlack";
-            paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness_XRCDynamicBlack;
+            paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DynamicBlack;
             paramDynamicBlack.Size = new System.Drawing.Size(282, 22);
             paramDynamicBlack.TabIndex = 41;
             paramDynamicBlack.ValueEnum = 0;
@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramSmoothPicture.Indent3 = 245;
             paramSmoothPicture.Location = new System.Drawing.Point(2, 473);
             paramSmoothPicture.Name = "paramSmoothPicture";
-            paramSmoothPicture.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness_SmoothPicture;
+            paramSmoothPicture.Parameter = DRATEREX.Tools.ProjectorCommand.SmoothPicture;
             paramSmoothPicture.Size = new System.Drawing.Size(282, 31);
             paramSmoothPicture.TabIndex = 42;
             paramSmoothPicture.ValueEnum = 0;
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramLightOffTimer.Indent3 = 245;
             paramLightOffTimer.Location = new System.Drawing.Point(2, 442);
             paramLightOffTimer.Name = "paramLightOffTimer";
-            paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness_XRCLightOff;
+            paramLightOffTimer.Parameter = DRATEREX.Tools.ProjectorCommand.LightOffTimer;
             paramLightOffTimer.Size = new System.Drawing.Size(282, 31);
             paramLightOffTimer.TabIndex = 39;
             paramLightOffTimer.ValueEnum = 0;
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-            paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness_Value;
+            paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             paramSharpness.Size = new System.Drawing.Size(282, 51);
             paramSharpness.TabIndex = 24;
             paramSharpness.ValueEnum = 0;
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-            paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HueSat_Saturation;
+            paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             paramSaturation.Size = new System.Drawing.Size(282, 38);
             paramSaturation.TabIndex = 4;
             paramSaturation.ValueEnum = 0;
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-            paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.HueSat_Hue;
+            paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             paramHue.Size = new System.Drawing.Size(282, 38);
             paramHue.TabIndex = 3;
             paramHue.ValueEnum = 0;
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramBrightnessCorrection.Indent3 = 245;
             paramBrightnessCorrection.Location = new System.Drawing.Point(2, 202);
             paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-            paramBrightnessCorrection.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness_BrightnessMode;
+            paramBrightnessCorrection.Parameter = DRATEREX.Tools.ProjectorCommand.BrightnessCorrection;
             paramBrightnessCorrection.Size = new System.Drawing.Size(282, 44);
             paramBrightnessCorrection.TabIndex = 21;
             paramBrightnessCorrection.ValueEnum = 0;
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramHdr.Indent3 = 245;
             paramHdr.Location = new System.Drawing.Point(2, 171);
             paramHdr.Name = "paramHdr";
-            paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness_XRC;
+            paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.Hdr;
             paramHdr.Size = new System.Drawing.Size(282, 31);
             paramHdr.TabIndex = 20;
             paramHdr.ValueEnum = 0;
@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramGamma.Indent3 = 245;
             paramGamma.Location = new System.Drawing.Point(2, 140);
             paramGamma.Name = "paramGamma";
-            paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness_GammaCorrection;
+            paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.GAMMA;
             paramGamma.Size = new System.Drawing.Size(282, 31);
             paramGamma.TabIndex = 18;
             paramGamma.ValueEnum = 0;
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-            paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness_Contrast;
+            paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             paramContrast.Size = new System.Drawing.Size(282, 56);
             paramContrast.TabIndex = 1;
             paramContrast.ValueEnum = 0;
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-            paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness_Value;
+            paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             paramBrightness.Size = new System.Drawing.Size(282, 38);
             paramBrightness.TabIndex = 0;
             paramBrightness.ValueEnum = 0;
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramAutoPowerOff.Indent3 = 248;
             paramAutoPowerOff.Location = new System.Drawing.Point(2, 67);
             paramAutoPowerOff.Name = "paramAutoPowerOff";
-            paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.PowerSavings;
+            paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOff;
             paramAutoPowerOff.Size = new System.Drawing.Size(282, 45);
             paramAutoPowerOff.TabIndex = 51;
             paramAutoPowerOff.ValueEnum = 0;
@@ -834,7 +834,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             paramAutoPowerOn.Indent2 = 0;
             paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             paramAutoPowerOn.Name = "paramAutoPowerOn";
-            paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.Signal_DirectPower;
+            paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOn;
             paramAutoPowerOn.Size = new System.Drawing.Size(282, 26);
             paramAutoPowerOn.TabIndex = 33;
             paramAutoPowerOn.ValueEnum = 0;

@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         {
             // Sent on release so the zoom motor stops when the operator lets go of either zoom
             // button.
-            _projector.SendCommand(ProjectorCommand.MotorStopZoom);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         {
             // Sent on release of either focus button so focus movement stops when the button is
             // let go.
-            _projector.SendCommand(ProjectorCommand.MotorStopZoom);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonNudgeLeft_Click(object sender, EventArgs e)
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
             // Single click, queued asynchronously, unlike the press-and-hold shift buttons.
-            _projector.BeginSendCommand(ProjectorCommand.LensSetAtCentre, true, true);
+            _projector.BeginSendCommand(ProjectorCommand.LensCentre, true, true);
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
         {
             // Held down, the shift continues until the shared lens MouseUp handler sends the stop.
-            ExecuteMouseCommand(ProjectorCommand.MoveLensLeft);
+            ExecuteMouseCommand(ProjectorCommand.LensLeft);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <param name="e">The <see cref="System.Windows.Forms.MouseEventArgs" /> instance containing the event data.</param>
         private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.MoveLensRight);
+            ExecuteMouseCommand(ProjectorCommand.LensRight);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <param name="e">The <see cref="System.Windows.Forms.MouseEventArgs" /> instance containing the event data.</param>
         private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.MoveLensUp);
+            ExecuteMouseCommand(ProjectorCommand.LensUp);
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <param name="e">The <see cref="System.Windows.Forms.MouseEventArgs" /> instance containing the event data.</param>
         private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
         {
-            ExecuteMouseCommand(ProjectorCommand.MoveLensDown);
+            ExecuteMouseCommand(ProjectorCommand.LensDown);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         {
             // One MouseUp handler serves all four shift buttons and stops the motor when any of
             // them is released.
-            _projector.SendCommand(ProjectorCommand.MotorStopZoom);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         private void buttonLensStop_Click(object sender, EventArgs e)
         {
             // Explicit stop for when a held movement must be halted without a button release.
-            _projector.SendCommand(ProjectorCommand.MotorStopZoom);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -220,11 +220,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // Each enabled calibration step is queued separately, in the order focus, zoom,
             // centre. If none is enabled in settings, nothing is sent.
             if (_appSettings.LensCalibrateFocus)
-                _projector.BeginSendCommand(ProjectorCommand.InitializeFocus);
+                _projector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
             if (_appSettings.LensCalibrateZoom)
-                _projector.BeginSendCommand(ProjectorCommand.InitializeZoom);
+                _projector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
             if (_appSettings.LensCalibrateCentre)
-                _projector.BeginSendCommand(ProjectorCommand.LensSetAtCentre);
+                _projector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -232,19 +232,19 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // NumericUpDown holds a decimal; the cast drops any fraction, and the slot number
             // stays within the control's own Minimum and Maximum.
             int memory = (int)nudLensMemory.Value;
-            _projector.SendCommand(ProjectorCommand.StoreLensMemory, memory);
+            _projector.SendCommand(ProjectorCommand.LensSave, memory);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int memory = (int)nudLensMemory.Value;
-            _projector.SendCommand(ProjectorCommand.RecallLensMemory, memory);
+            _projector.SendCommand(ProjectorCommand.LensRecall, memory);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int memory = (int)nudLensMemory.Value;
-            _projector.SendCommand(ProjectorCommand.ClearLensMemory, memory);
+            _projector.SendCommand(ProjectorCommand.LensClear, memory);
         }
 
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
@@ -275,13 +275,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // IP, subnet and DHCP go out together in one queued write so the network settings
             // change as a set.
-            ProjectorCommand[] commands = {ProjectorCommand.NetworkII, ProjectorCommand.NetworkIISs, ProjectorCommand.NetworkSet};
+            ProjectorCommand[] commands = {ProjectorCommand.LanIP, ProjectorCommand.LanSubnetMask, ProjectorCommand.LanDHCP};
             _projector.BeginWriteParameter(commands);
         }
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.AutoSelfTest);
+            ExecuteCommand(ProjectorCommand.LaserColorCal);
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         {
             // Reset runs first, then the pane is refreshed so it shows the projector's values
             // after the reset.
-            ExecuteCommand(ProjectorCommand.TcgdReset);
+            ExecuteCommand(ProjectorCommand.TCGD1Reset);
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
 
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
             // Queued asynchronously, then the pane is refreshed to show the reset values.
-            _projector.BeginSendCommand(ProjectorCommand.ResetManualColourTemperature);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManColorMatch);
         }
 
@@ -501,18 +501,18 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // Sent last, after the view is locked, so the UI is already blocked when the reset
             // begins.
-            _projector.BeginSendCommand(ProjectorCommand.ResetFactoryDefault, true, true);
+            _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
         }
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.DecLiftGainFactoryDefault);
+            _projector.BeginSendCommand(ProjectorCommand.LiftGainReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 
         private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.DigitalZoomFactoryDefault);
+            _projector.BeginSendCommand(ProjectorCommand.DigitalZoomReset);
             RefreshTaskPane(taskPaneGeometry);
         }
 
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetInfraredSetting);
+            _projector.BeginSendCommand(ProjectorCommand.ResetIRCode);
             RefreshTaskPane(taskPaneIR);
         }
 
@@ -556,14 +556,14 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // Save uses the same selector as recall, so the preset shown is the one that is
             // overwritten.
             _projector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.StoreMemory);
+            _projector.BeginWriteParameter(ProjectorCommand.SavePreset);
         }
 
         private void paramResetErrorInfo_Clicked(object sender, EventArgs e)
         {
             // Clears the projector's error status, then refreshes the pane so it shows the cleared
             // state.
-            _projector.BeginSendCommand(ProjectorCommand.ResetErrorStatus);
+            _projector.BeginSendCommand(ProjectorCommand.ErrorReset);
             RefreshTaskPane(taskPaneErrorInformation);
         }
 

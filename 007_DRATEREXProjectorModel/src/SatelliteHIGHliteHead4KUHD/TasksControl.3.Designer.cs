@@ -9,7 +9,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			global::System.ComponentModel.ComponentResourceManager resources_gui = new global::System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
 			this.paramColorMode.Location = new System.Drawing.Point(2, 64);
 			this.paramColorMode.Name = "paramColorMode";
-			this.paramColorMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_MODE_SET;
+			this.paramColorMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorMode;
 			this.paramColorMode.Size = new System.Drawing.Size(282, 28);
 			this.paramColorMode.TabIndex = 37;
 			this.paramColorMode.ValueEnum = 0;
@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramColorSpace.Indent3 = 248;
 			this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
 			this.paramColorSpace.Name = "paramColorSpace";
-			this.paramColorSpace.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_SPACE_SET;
+			this.paramColorSpace.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorSpace;
 			this.paramColorSpace.Size = new System.Drawing.Size(282, 28);
 			this.paramColorSpace.TabIndex = 36;
 			this.paramColorSpace.ValueEnum = 0;
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramColorMax.Indent3 = 248;
 			this.paramColorMax.Location = new System.Drawing.Point(2, 41);
 			this.paramColorMax.Name = "paramColorMax";
-			this.paramColorMax.Parameter = global::DRATEREX.Tools.ProjectorCommand.COLOR_MAX_DATA_SET;
+			this.paramColorMax.Parameter = global::DRATEREX.Tools.ProjectorCommand.ColorMax;
 			this.paramColorMax.Size = new System.Drawing.Size(278, 46);
 			this.paramColorMax.TabIndex = 42;
 			this.paramColorMax.ValueEnum = 0;
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.param3DSyncOffset.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_SYNC_OFFSET_ADJ_SET;
+			this.param3DSyncOffset.Parameter = global::DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
 			this.param3DSyncOffset.SmallChange = 100;
 			this.param3DSyncOffset.TabIndex = 16;
@@ -215,7 +215,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DSyncOutPolarity.Indent3 = 248;
 			this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 359);
 			this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-			this.param3DSyncOutPolarity.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_SYNC_OUT_POLARITY_SET;
+			this.param3DSyncOutPolarity.Parameter = global::DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
 			this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
 			this.param3DSyncOutPolarity.TabIndex = 17;
 			this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DSyncInPolarity.Indent3 = 248;
 			this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 323);
 			this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-			this.param3DSyncInPolarity.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_SYNC_IN_POLARITY_SET;
+			this.param3DSyncInPolarity.Parameter = global::DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
 			this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
 			this.param3DSyncInPolarity.TabIndex = 19;
 			this.param3DSyncInPolarity.ValueEnum = 0;
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DSyncOutEnable.Indent2 = 0;
 			this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 295);
 			this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-			this.param3DSyncOutEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_SYNC_OUT_ENABLE_SET;
+			this.param3DSyncOutEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
 			this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
 			this.param3DSyncOutEnable.TabIndex = 18;
 			this.param3DSyncOutEnable.ValueEnum = 0;
@@ -256,7 +256,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DSyncInEnable.Indent2 = 0;
 			this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 267);
 			this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-			this.param3DSyncInEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_SYNC_IN_ENABLE_SET;
+			this.param3DSyncInEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
 			this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
 			this.param3DSyncInEnable.TabIndex = 20;
 			this.param3DSyncInEnable.ValueEnum = 0;
@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DDarktime.Indent3 = 248;
 			this.param3DDarktime.Location = new System.Drawing.Point(2, 197);
 			this.param3DDarktime.Name = "param3DDarktime";
-			this.param3DDarktime.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_DARKTIME_SET;
+			this.param3DDarktime.Parameter = global::DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			this.param3DDarktime.Size = new System.Drawing.Size(282, 38);
 			this.param3DDarktime.TabIndex = 23;
 			this.param3DDarktime.ValueEnum = 0;
@@ -304,7 +304,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DFrameRate.Indent3 = 248;
 			this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
 			this.param3DFrameRate.Name = "param3DFrameRate";
-			this.param3DFrameRate.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_FRAME_RATE_SET;
+			this.param3DFrameRate.Parameter = global::DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
 			this.param3DFrameRate.Size = new System.Drawing.Size(282, 32);
 			this.param3DFrameRate.TabIndex = 2;
 			this.param3DFrameRate.ValueEnum = 0;
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DSourceDominance.Indent3 = 248;
 			this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
 			this.param3DSourceDominance.Name = "param3DSourceDominance";
-			this.param3DSourceDominance.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_SOURCE_DOMINANCE_SET;
+			this.param3DSourceDominance.Parameter = global::DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
 			this.param3DSourceDominance.TabIndex = 1;
 			this.param3DSourceDominance.ValueEnum = 0;
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DFormat.Indent3 = 248;
 			this.param3DFormat.Location = new System.Drawing.Point(2, 109);
 			this.param3DFormat.Name = "param3DFormat";
-			this.param3DFormat.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_FORMAT_SET;
+			this.param3DFormat.Parameter = global::DRATEREX.Tools.ProjectorCommand.Format3D;
 			this.param3DFormat.Size = new System.Drawing.Size(282, 28);
 			this.param3DFormat.TabIndex = 22;
 			this.param3DFormat.ValueEnum = 0;
@@ -366,7 +366,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.param3DEnable.Indent2 = 0;
 			this.param3DEnable.Location = new System.Drawing.Point(2, 41);
 			this.param3DEnable.Name = "param3DEnable";
-			this.param3DEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.THREED_ENABLE_SET;
+			this.param3DEnable.Parameter = global::DRATEREX.Tools.ProjectorCommand.Enable3D;
 			this.param3DEnable.Size = new System.Drawing.Size(282, 36);
 			this.param3DEnable.TabIndex = 0;
 			this.param3DEnable.ValueEnum = 0;
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramLaserSerial1.Location = new System.Drawing.Point(2, 201);
 			this.paramLaserSerial1.MultiLineHeight = 23;
 			this.paramLaserSerial1.Name = "paramLaserSerial1";
-			this.paramLaserSerial1.Parameter = global::DRATEREX.Tools.ProjectorCommand.LASER_HOURS_GET;
+			this.paramLaserSerial1.Parameter = global::DRATEREX.Tools.ProjectorCommand.LaserHours;
 			this.paramLaserSerial1.Size = new System.Drawing.Size(282, 32);
 			this.paramLaserSerial1.TabIndex = 29;
 			this.paramLaserSerial1.TabStop = false;
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramLaserStrike1.Location = new System.Drawing.Point(2, 169);
 			this.paramLaserStrike1.MultiLineHeight = 23;
 			this.paramLaserStrike1.Name = "paramLaserStrike1";
-			this.paramLaserStrike1.Parameter = global::DRATEREX.Tools.ProjectorCommand.LASER_STRIKE_GET;
+			this.paramLaserStrike1.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
 			this.paramLaserStrike1.Size = new System.Drawing.Size(282, 32);
 			this.paramLaserStrike1.TabIndex = 28;
 			this.paramLaserStrike1.TabStop = false;
@@ -459,7 +459,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
 			this.paramLaserHours.MultiLineHeight = 23;
 			this.paramLaserHours.Name = "paramLaserHours";
-			this.paramLaserHours.Parameter = global::DRATEREX.Tools.ProjectorCommand.LASER_HOURS_GET;
+			this.paramLaserHours.Parameter = global::DRATEREX.Tools.ProjectorCommand.LaserHours;
 			this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
 			this.paramLaserHours.TabIndex = 26;
 			this.paramLaserHours.TabStop = false;
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramLaserPower.Parameter = global::DRATEREX.Tools.ProjectorCommand.LASER_POWER_SET;
+			this.paramLaserPower.Parameter = global::DRATEREX.Tools.ProjectorCommand.LampPower;
 			this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
 			this.paramLaserPower.TabIndex = 24;
 			this.paramLaserPower.ValueEnum = 0;
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramLaserMode.Indent3 = 248;
 			this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
 			this.paramLaserMode.Name = "paramLaserMode";
-			this.paramLaserMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.LASER_MODE_SET;
+			this.paramLaserMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.LampMode;
 			this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
 			this.paramLaserMode.TabIndex = 25;
 			this.paramLaserMode.ValueEnum = 0;
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramDMDTempDiag.Location = new System.Drawing.Point(2, 73);
 			this.paramDMDTempDiag.MultiLineHeight = 23;
 			this.paramDMDTempDiag.Name = "paramDMDTempDiag";
-			this.paramDMDTempDiag.Parameter = global::DRATEREX.Tools.ProjectorCommand.DMD_TEMPERATURE_GET;
+			this.paramDMDTempDiag.Parameter = global::DRATEREX.Tools.ProjectorCommand.DMDTemp;
 			this.paramDMDTempDiag.Size = new System.Drawing.Size(282, 38);
 			this.paramDMDTempDiag.TabIndex = 14;
 			this.paramDMDTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramInletTempDiag.Location = new System.Drawing.Point(2, 47);
 			this.paramInletTempDiag.MultiLineHeight = 23;
 			this.paramInletTempDiag.Name = "paramInletTempDiag";
-			this.paramInletTempDiag.Parameter = global::DRATEREX.Tools.ProjectorCommand.INP_TEMPERATURE_GET;
+			this.paramInletTempDiag.Parameter = global::DRATEREX.Tools.ProjectorCommand.InLetTemp;
 			this.paramInletTempDiag.Size = new System.Drawing.Size(282, 26);
 			this.paramInletTempDiag.TabIndex = 13;
 			this.paramInletTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramPicMuteConfig.Indent3 = 248;
 			this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 291);
 			this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-			this.paramPicMuteConfig.Parameter = global::DRATEREX.Tools.ProjectorCommand.PIC_MUTE_CONFIG_GET;
+			this.paramPicMuteConfig.Parameter = global::DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
 			this.paramPicMuteConfig.Size = new System.Drawing.Size(282, 29);
 			this.paramPicMuteConfig.TabIndex = 65;
 			this.paramPicMuteConfig.ValueEnum = 0;

@@ -78,7 +78,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                         break;
 
                     // Image specific
-                    case ProjectorCommand.Gamma:
+                    case ProjectorCommand.GAMMA:
                         _projector.Gamma = (Gamma2)param.ValueEnum;
                         break;
                     case ProjectorCommand.Hdr:
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     case ProjectorCommand.SmoothPicture:
                         _projector.SmoothPicture = (SmoothPicture)param.ValueEnum;
                         break;
-                    case ProjectorCommand.BrightCorrection:
+                    case ProjectorCommand.BrightnessCorrection:
                         _projector.BrightCorrection = (BrightnessCorrection)param.ValueEnum;
                         break;
                     case ProjectorCommand.DynamicBlack:
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     case ProjectorCommand.Orientation:
                         _projector.Orientation = (DRATEREX.Tools.Orientation)param.Value;
                         break;
-                    case ProjectorCommand.AltitudeMode:
+                    case ProjectorCommand.AltitudeSetting:
                         _projector.Altitude = (Altitude3)param.Value;
                         break;
                     case ProjectorCommand.StartupLogo:
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                         break;
 
                     // Setup/Screen specific
-                    case ProjectorCommand.ScreenSetting:
+                    case ProjectorCommand.SET_SCREEN_SETTING:
                         _projector.ScreenSetting = (ScreenSetting)param.Value;
                         break;
 
@@ -305,18 +305,18 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                         break;
 
                     // Setup/Preferences specific
-                    case ProjectorCommand.ShutterLampColour:
+                    case ProjectorCommand.ProjectorColor:
                         _projector.ProjectorColor = (ProjectorColor)param.Value;
                         break;
 
                     // Power specific
-                    case ProjectorCommand.Power:
+                    case ProjectorCommand.POWER:
                         _projector.Power = (bool)param.Value;
                         break;
                     case ProjectorCommand.PictureMute:
                         _projector.PictureMute = (bool)param.Value;
                         break;
-                    case ProjectorCommand.PictureMuteConfig:
+                    case ProjectorCommand.PicMuteConfig:
                         _projector.PicMuteConfig = (PicMuteConfig)param.Value;
                         break;
 
@@ -380,21 +380,21 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                         break;
 
                     // Hotkey specific
-                    case ProjectorCommand.Hotkey1:
+                    case ProjectorCommand.SET_HOTKEY_1:
                         _projector.HotKey1 = (HotKey)param.Value;
                         break;
-                    case ProjectorCommand.Hotkey2:
+                    case ProjectorCommand.SET_HOTKEY_2:
                         _projector.HotKey2 = (HotKey)param.Value;
                         break;
-                    case ProjectorCommand.Hotkey3:
+                    case ProjectorCommand.SET_HOTKEY_3:
                         _projector.HotKey3 = (HotKey)param.Value;
                         break;
 
                     // OSD specific
-                    case ProjectorCommand.OSDLanguageUFT:
+                    case ProjectorCommand.OSDLanguage:
                         _projector.OSDLanguageUFT = (OSDLanguageUFT)param.ValueEnum;
                         break;
-                    case ProjectorCommand.OsdMenuPosition:
+                    case ProjectorCommand.OSDMenuPos:
                         _projector.OSDMenuPosition = (OSDMenuPosition)param.Value;
                         break;
                     case ProjectorCommand.OSDTimer:
@@ -411,13 +411,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     case ProjectorCommand.LanIP:
                         _projector.LanIP = (string)param.Value;
                         break;
-                    case ProjectorCommand.LanSubnet:
+                    case ProjectorCommand.LanSubnetMask:
                         _projector.LanSubnet = (string)param.Value;
                         break;
                     case ProjectorCommand.LanGateway:
                         _projector.LanGateway = (string)param.Value;
                         break;
-                    case ProjectorCommand.LanDNS:
+                    case ProjectorCommand.LanDnsServer:
                         _projector.LanDNS = (string)param.Value;
                         break;
                     default:
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             Dictionary<ProjectorCommand, ParameterInfo> pParameterInfo = _projector.GetParameterDictionary();
 
             // CGD-MCGD
-            ParameterInfo pInfo365 = pParameterInfo[ProjectorCommand.MCGDGridBotX1];
+            ParameterInfo pInfo365 = pParameterInfo[ProjectorCommand.MCGD_RX];
             // The division is done in decimal, so a range that is not a whole multiple of the
             // divisor keeps its fractional part.
             decimal minill365 = (decimal)pInfo365.Minimum / WRITE_BUSY_DELAY;
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             nudMCGDWY.Maximum = maxill365;
 
             // TCGD-MCGD-A (Mode1)
-            ParameterInfo pInfo371 = pParameterInfo[ProjectorCommand.TCGDGridBotX1];
+            ParameterInfo pInfo371 = pParameterInfo[ProjectorCommand.TcgdRX1];
             decimal minill371 = (decimal)pInfo371.Minimum / WRITE_BUSY_DELAY;
             decimal maxill371 = (decimal)pInfo371.Maximum / WRITE_BUSY_DELAY;
             nudTCGDGX1.Minimum = minill371;
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             nudTCGDCY1.Maximum = maxill371;
 
             // TCGD-MCGD-B (Mode2)
-            ParameterInfo pInfo386 = pParameterInfo[ProjectorCommand.TCGDGridBotX2];
+            ParameterInfo pInfo386 = pParameterInfo[ProjectorCommand.TcgdRx2];
             decimal minill386 = (decimal)pInfo386.Minimum / WRITE_BUSY_DELAY;
             decimal maxill386 = (decimal)pInfo386.Maximum / WRITE_BUSY_DELAY;
             nudTCGDGX2.Minimum = minill386;

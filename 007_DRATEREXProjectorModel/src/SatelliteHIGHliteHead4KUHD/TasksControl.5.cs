@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(12, 10);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.GetLensLock;
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 10;
             this.paramLensLock.ValueEnum = 0;
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramFormatterPattern.Indent3 = 248;
             this.paramFormatterPattern.Location = new System.Drawing.Point(2, 277);
             this.paramFormatterPattern.Name = "paramFormatterPattern";
-            this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.GetFormatterPattern;
+            this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
             this.paramFormatterPattern.Size = new System.Drawing.Size(282, 32);
             this.paramFormatterPattern.TabIndex = 18;
             this.paramFormatterPattern.ValueEnum = 0;
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 245);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.GetTestPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.ValueEnum = 0;
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 107);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.GetSourceAutoInput;
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(282, 35);
             this.paramAutoSourceInput.TabIndex = 20;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -875,7 +875,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.GetSourceNumber;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramEdidModeHdbt.Indent3 = 248;
             this.paramEdidModeHdbt.Location = new System.Drawing.Point(2, 95);
             this.paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            this.paramEdidModeHdbt.Parameter = DRATEREX.Tools.ProjectorCommand.GetEdidModeHDBT;
+            this.paramEdidModeHdbt.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdbt;
             this.paramEdidModeHdbt.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeHdbt.TabIndex = 9;
             this.paramEdidModeHdbt.ValueEnum = 0;
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramEdidModeDp.Indent3 = 248;
             this.paramEdidModeDp.Location = new System.Drawing.Point(2, 68);
             this.paramEdidModeDp.Name = "paramEdidModeDp";
-            this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.GetEdidModeDP;
+            this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeDp;
             this.paramEdidModeDp.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeDp.TabIndex = 8;
             this.paramEdidModeDp.ValueEnum = 0;
@@ -963,7 +963,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramEdidModeHdmi.Indent3 = 248;
             this.paramEdidModeHdmi.Location = new System.Drawing.Point(2, 41);
             this.paramEdidModeHdmi.Name = "paramEdidModeHdmi";
-            this.paramEdidModeHdmi.Parameter = DRATEREX.Tools.ProjectorCommand.GetEdidModeHDMI;
+            this.paramEdidModeHdmi.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdmi;
             this.paramEdidModeHdmi.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeHdmi.TabIndex = 6;
             this.paramEdidModeHdmi.ValueEnum = 0;
@@ -1011,7 +1011,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramResolutionX.Location = new System.Drawing.Point(2, 182);
             this.paramResolutionX.MultiLineHeight = 23;
             this.paramResolutionX.Name = "paramResolutionX";
-            this.paramResolutionX.Parameter = DRATEREX.Tools.ProjectorCommand.GetResolutionX;
+            this.paramResolutionX.Parameter = DRATEREX.Tools.ProjectorCommand.ResolutionX;
             this.paramResolutionX.Size = new System.Drawing.Size(282, 35);
             this.paramResolutionX.TabIndex = 56;
             this.paramResolutionX.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1026,7 +1026,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramResolutionY.Location = new System.Drawing.Point(2, 157);
             this.paramResolutionY.MultiLineHeight = 23;
             this.paramResolutionY.Name = "paramResolutionY";
-            this.paramResolutionY.Parameter = DRATEREX.Tools.ProjectorCommand.GetResolutionY;
+            this.paramResolutionY.Parameter = DRATEREX.Tools.ProjectorCommand.ResolutionY;
             this.paramResolutionY.Size = new System.Drawing.Size(282, 25);
             this.paramResolutionY.TabIndex = 57;
             this.paramResolutionY.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1041,7 +1041,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 122);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GetLaserPowerInformation;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPowerInfo.TabIndex = 32;
             this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1056,7 +1056,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 95);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.GetAltitudeInformation;
+            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(282, 27);
             this.paramAltitudeInfo.TabIndex = 31;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1071,7 +1071,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.GetSystemAtmosPressure;
+            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosPressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosPressure.TabIndex = 30;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1086,7 +1086,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.GetSystemAtmosAltitude;
+            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosAltitude.TabIndex = 29;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

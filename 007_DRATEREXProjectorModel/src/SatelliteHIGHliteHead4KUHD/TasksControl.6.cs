@@ -158,7 +158,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramSoftwareVer3.Location = new System.Drawing.Point(2, 231);
             this.paramSoftwareVer3.MultiLineHeight = 23;
             this.paramSoftwareVer3.Name = "paramSoftwareVer3";
-            this.paramSoftwareVer3.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVer_3;
+            this.paramSoftwareVer3.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion3;
             this.paramSoftwareVer3.Size = new System.Drawing.Size(282, 35);
             this.paramSoftwareVer3.TabIndex = 66;
             this.paramSoftwareVer3.TabStop = false;
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramSoftwareVer2.Location = new System.Drawing.Point(2, 206);
             this.paramSoftwareVer2.MultiLineHeight = 23;
             this.paramSoftwareVer2.Name = "paramSoftwareVer2";
-            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVer_2;
+            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion2;
             this.paramSoftwareVer2.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer2.TabIndex = 65;
             this.paramSoftwareVer2.TabStop = false;
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramSoftwareVer1.Location = new System.Drawing.Point(2, 181);
             this.paramSoftwareVer1.MultiLineHeight = 23;
             this.paramSoftwareVer1.Name = "paramSoftwareVer1";
-            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVer_1;
+            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion1;
             this.paramSoftwareVer1.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer1.TabIndex = 67;
             this.paramSoftwareVer1.TabStop = false;
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 66);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorSerial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -545,7 +545,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramFansSpeedInfo.MultiLine = true;
             this.paramFansSpeedInfo.MultiLineHeight = 50;
             this.paramFansSpeedInfo.Name = "paramFansSpeedInfo";
-            this.paramFansSpeedInfo.Parameter = ProjectorCommand.FansSpeedInfo;
+            this.paramFansSpeedInfo.Parameter = ProjectorCommand.FanSpeedInfo;
             this.paramFansSpeedInfo.Size = new System.Drawing.Size(282, 60);
             this.paramFansSpeedInfo.TabIndex = 16;
             this.paramFansSpeedInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramPumpSpeed3.Location = new System.Drawing.Point(2, 149);
             this.paramPumpSpeed3.MultiLineHeight = 23;
             this.paramPumpSpeed3.Name = "paramPumpSpeed3";
-            this.paramPumpSpeed3.Parameter = DRATEREX.Tools.ProjectorCommand.PumpSpeed_3;
+            this.paramPumpSpeed3.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed3;
             this.paramPumpSpeed3.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed3.TabIndex = 15;
             this.paramPumpSpeed3.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramPumpSpeed2.Location = new System.Drawing.Point(2, 122);
             this.paramPumpSpeed2.MultiLineHeight = 23;
             this.paramPumpSpeed2.Name = "paramPumpSpeed2";
-            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.PumpSpeed_2;
+            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed2;
             this.paramPumpSpeed2.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed2.TabIndex = 14;
             this.paramPumpSpeed2.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramPumpSpeed1.Location = new System.Drawing.Point(2, 95);
             this.paramPumpSpeed1.MultiLineHeight = 23;
             this.paramPumpSpeed1.Name = "paramPumpSpeed1";
-            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.PumpSpeed_1;
+            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
             this.paramPumpSpeed1.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed1.TabIndex = 13;
             this.paramPumpSpeed1.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ACInputTemperature;
+            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(282, 27);
             this.paramPowerInTemp.TabIndex = 10;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -891,7 +891,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLanMac.Location = new System.Drawing.Point(2, 167);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.InterfaceMac;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.Size = new System.Drawing.Size(282, 25);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TabStop = false;
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLanDNS.Location = new System.Drawing.Point(2, 142);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.InterfaceDns;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 25);
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TabStop = false;
@@ -925,7 +925,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLanGateway.Location = new System.Drawing.Point(2, 117);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.InterfaceGateway;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 25);
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TabStop = false;
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 92);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.InterfaceSubnetMask;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 25);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TabStop = false;
@@ -959,7 +959,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.InterfaceIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 25);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TabStop = false;
@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.InterfaceDhcp;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramOSDPinEnabled.Indent2 = 0;
             this.paramOSDPinEnabled.Location = new System.Drawing.Point(2, 167);
             this.paramOSDPinEnabled.Name = "paramOSDPinEnabled";
-            this.paramOSDPinEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.SetupPinEnabled;
+            this.paramOSDPinEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_PIN_ENABLE;
             this.paramOSDPinEnabled.Size = new System.Drawing.Size(282, 32);
             this.paramOSDPinEnabled.TabIndex = 11;
             this.paramOSDPinEnabled.ValueEnum = 0;
@@ -1145,7 +1145,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramOSDRotation.Indent3 = 248;
             this.paramOSDRotation.Location = new System.Drawing.Point(2, 125);
             this.paramOSDRotation.Name = "paramOSDRotation";
-            this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.SetupRotation;
+            this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDRotation;
             this.paramOSDRotation.Size = new System.Drawing.Size(282, 42);
             this.paramOSDRotation.TabIndex = 10;
             this.paramOSDRotation.ValueEnum = 0;
@@ -1160,7 +1160,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 97);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.SetupTimer;
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 28);
             this.paramOSDTimer.TabIndex = 8;
             this.paramOSDTimer.ValueEnum = 0;
@@ -1175,7 +1175,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 69);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.InstallationSetupMenuPosition;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 28);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -1189,7 +1189,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.SetupOSDLanguage;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 28);
             this.paramOSDLanguage.TabIndex = 9;
             this.paramOSDLanguage.ValueEnum = 0;

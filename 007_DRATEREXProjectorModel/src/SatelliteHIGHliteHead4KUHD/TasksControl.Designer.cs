@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramKeyBacklight.Indent2 = 0;
             this.paramKeyBacklight.Location = new System.Drawing.Point(2, 410);
             this.paramKeyBacklight.Name = "paramKeyBacklight";
-            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.SetKeyBacklight;
+            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.KeyBacklight;
             this.paramKeyBacklight.Size = new System.Drawing.Size(282, 35);
             this.paramKeyBacklight.TabIndex = 50;
             this.paramKeyBacklight.ValueEnum = 0;
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 388);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.SetInstantStartUp;
+            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(282, 22);
             this.paramInstantStartup.TabIndex = 46;
             this.paramInstantStartup.ValueEnum = 0;
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 369);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.SetPicMute;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PictureMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 19);
             this.paramPicMute.TabIndex = 4;
             this.paramPicMute.ValueEnum = 0;
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramProjectorColor.Indent3 = 248;
             this.paramProjectorColor.Location = new System.Drawing.Point(2, 266);
             this.paramProjectorColor.Name = "paramProjectorColor";
-            this.paramProjectorColor.Parameter = DRATEREX.Tools.ProjectorCommand.SetProjectorColor;
+            this.paramProjectorColor.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorColor;
             this.paramProjectorColor.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorColor.TabIndex = 56;
             this.paramProjectorColor.ValueEnum = 0;
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 241);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.SetStandbyModeConfig;
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(282, 25);
             this.paramStandbyPeriod.TabIndex = 47;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramHdmiEQ.Indent3 = 248;
             this.paramHdmiEQ.Location = new System.Drawing.Point(2, 216);
             this.paramHdmiEQ.Name = "paramHdmiEQ";
-            this.paramHdmiEQ.Parameter = DRATEREX.Tools.ProjectorCommand.SetEqualizer;
+            this.paramHdmiEQ.Parameter = DRATEREX.Tools.ProjectorCommand.HdmiEQ;
             this.paramHdmiEQ.Size = new System.Drawing.Size(282, 25);
             this.paramHdmiEQ.TabIndex = 58;
             this.paramHdmiEQ.ValueEnum = 0;
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramOutputFramerate.Indent3 = 248;
             this.paramOutputFramerate.Location = new System.Drawing.Point(2, 191);
             this.paramOutputFramerate.Name = "paramOutputFramerate";
-            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.SetOutputFramerate;
+            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.OutputFramerate;
             this.paramOutputFramerate.Size = new System.Drawing.Size(282, 25);
             this.paramOutputFramerate.TabIndex = 43;
             this.paramOutputFramerate.ValueEnum = 0;
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramSmearReduction.Indent3 = 248;
             this.paramSmearReduction.Location = new System.Drawing.Point(2, 166);
             this.paramSmearReduction.Name = "paramSmearReduction";
-            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SetSmearReduction;
+            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SmearReduction;
             this.paramSmearReduction.Size = new System.Drawing.Size(282, 25);
             this.paramSmearReduction.TabIndex = 42;
             this.paramSmearReduction.ValueEnum = 0;
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 141);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.SetScreenMode;
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new System.Drawing.Size(282, 25);
             this.paramScreenSetting.TabIndex = 44;
             this.paramScreenSetting.ValueEnum = 0;
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 116);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.SetBlankMode;
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(282, 25);
             this.paramBlankScreen.TabIndex = 41;
             this.paramBlankScreen.ValueEnum = 0;
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 91);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.SetStartupLogoMode;
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(282, 25);
             this.paramStartupLogo.TabIndex = 40;
             this.paramStartupLogo.ValueEnum = 0;
@@ -950,7 +950,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 66);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.SetHighAltitude;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeSetting;
             this.paramHighAltitude.Size = new System.Drawing.Size(282, 25);
             this.paramHighAltitude.TabIndex = 38;
             this.paramHighAltitude.ValueEnum = 0;
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.SetOrientation;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(282, 25);
             this.paramSetupOrientation.TabIndex = 16;
             this.paramSetupOrientation.ValueEnum = 0;

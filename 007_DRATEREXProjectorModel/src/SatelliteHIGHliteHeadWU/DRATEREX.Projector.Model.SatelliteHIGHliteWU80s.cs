@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.headingStatus.Size = new System.Drawing.Size(282, 32);
             this.headingStatus.TabIndex = 28;
             this.headingStatus.TabStop = false;
-            this.headingStatus.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.headingStatus.ValueEnum = 0;
             // 
             // taskPaneSystemInformation
             // 
@@ -56,11 +56,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramResolutionX.Location = new System.Drawing.Point(2, 182);
             this.paramResolutionX.MultiLineHeight = 23;
             this.paramResolutionX.Name = "paramResolutionX";
-            this.paramResolutionX.Parameter = DRATEREX.Tools.ProjectorCommand.AM_CAM_RESY;
+            this.paramResolutionX.Parameter = DRATEREX.Tools.ProjectorCommand.ResolutionY;
             this.paramResolutionX.Size = new System.Drawing.Size(282, 35);
             this.paramResolutionX.TabIndex = 56;
             this.paramResolutionX.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramResolutionX.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramResolutionX.ValueEnum = 0;
             // 
             // paramResolutionY
             // 
@@ -71,11 +71,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramResolutionY.Location = new System.Drawing.Point(2, 157);
             this.paramResolutionY.MultiLineHeight = 23;
             this.paramResolutionY.Name = "paramResolutionY";
-            this.paramResolutionY.Parameter = DRATEREX.Tools.ProjectorCommand.AM_CAM_RESX;
+            this.paramResolutionY.Parameter = DRATEREX.Tools.ProjectorCommand.ResolutionX;
             this.paramResolutionY.Size = new System.Drawing.Size(282, 25);
             this.paramResolutionY.TabIndex = 57;
             this.paramResolutionY.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramResolutionY.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramResolutionY.ValueEnum = 0;
             // 
             // paramLaserPowerInfo
             // 
@@ -86,11 +86,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLaserPowerInfo.Location = new System.Drawing.Point(2, 122);
             this.paramLaserPowerInfo.MultiLineHeight = 23;
             this.paramLaserPowerInfo.Name = "paramLaserPowerInfo";
-            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AM_GET_LASER_POWER;
+            this.paramLaserPowerInfo.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerInfo;
             this.paramLaserPowerInfo.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPowerInfo.TabIndex = 32;
             this.paramLaserPowerInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLaserPowerInfo.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramLaserPowerInfo.ValueEnum = 0;
             // 
             // paramAltitudeInfo
             // 
@@ -101,11 +101,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 95);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AM_GET_ALTITUDE;
+            this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(282, 27);
             this.paramAltitudeInfo.TabIndex = 31;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramAltitudeInfo.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramAltitudeInfo.ValueEnum = 0;
             // 
             // paramAtmosPressure
             // 
@@ -116,11 +116,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_ATMOSPRESSURE;
+            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosPressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosPressure.TabIndex = 30;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramAtmosPressure.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramAtmosPressure.ValueEnum = 0;
             // 
             // paramAtmosAltitude
             // 
@@ -131,11 +131,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_ATMOSALTITUDE;
+            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosAltitude.TabIndex = 29;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramAtmosAltitude.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramAtmosAltitude.ValueEnum = 0;
             // 
             // heading
             // 
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.heading.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.heading.Size = new System.Drawing.Size(282, 32);
             this.heading.TabIndex = 27;
-            this.heading.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.heading.ValueEnum = 0;
             // 
             // taskPaneOSD
             // 
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.parameterButton1.Name = "parameterButton1";
             this.parameterButton1.Size = new System.Drawing.Size(282, 30);
             this.parameterButton1.TabIndex = 24;
-            this.parameterButton1.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.parameterButton1.ValueEnum = 0;
             this.parameterButton1.Visible = false;
             // 
             // paramOSDPinEnabled
@@ -201,10 +201,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDPinEnabled.Indent2 = 0;
             this.paramOSDPinEnabled.Location = new System.Drawing.Point(2, 167);
             this.paramOSDPinEnabled.Name = "paramOSDPinEnabled";
-            this.paramOSDPinEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_PINENABLED;
+            this.paramOSDPinEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_PIN_ENABLE;
             this.paramOSDPinEnabled.Size = new System.Drawing.Size(282, 32);
             this.paramOSDPinEnabled.TabIndex = 11;
-            this.paramOSDPinEnabled.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramOSDPinEnabled.ValueEnum = 0;
             this.paramOSDPinEnabled.Visible = false;
             // 
             // paramOSDRotation
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDRotation;
             this.paramOSDRotation.Size = new System.Drawing.Size(282, 42);
             this.paramOSDRotation.TabIndex = 10;
-            this.paramOSDRotation.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramOSDRotation.ValueEnum = 0;
             // 
             // paramOSDTimer
             // 
@@ -235,7 +235,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 28);
             this.paramOSDTimer.TabIndex = 8;
-            this.paramOSDTimer.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramOSDTimer.ValueEnum = 0;
             // 
             // paramOSDMenuPos
             // 
@@ -247,10 +247,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 69);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.MenuPosition;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 28);
             this.paramOSDMenuPos.TabIndex = 5;
-            this.paramOSDMenuPos.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramOSDMenuPos.ValueEnum = 0;
             // 
             // paramOSDLanguage
             // 
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 28);
             this.paramOSDLanguage.TabIndex = 9;
-            this.paramOSDLanguage.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramOSDLanguage.ValueEnum = 0;
             // 
             // headingOSDSetup
             // 
@@ -281,7 +281,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.headingOSDSetup.Size = new System.Drawing.Size(282, 32);
             this.headingOSDSetup.TabIndex = 6;
             this.headingOSDSetup.TabStop = false;
-            this.headingOSDSetup.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.headingOSDSetup.ValueEnum = 0;
             // 
             // taskPaneNetworkSetup
             // 
@@ -325,7 +325,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.buttonApplyLan.Name = "buttonApplyLan";
             this.buttonApplyLan.Size = new System.Drawing.Size(282, 38);
             this.buttonApplyLan.TabIndex = 3;
-            this.buttonApplyLan.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.buttonApplyLan.ValueEnum = 0;
             this.buttonApplyLan.Visible = false;
             this.buttonApplyLan.Clicked += new System.EventHandler(this.buttonApplyLan_Clicked);
             // 
@@ -339,12 +339,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLanMac.Location = new System.Drawing.Point(2, 167);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_MAC_ADDRESS;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.Size = new System.Drawing.Size(282, 25);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TabStop = false;
             this.paramLanMac.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanMac.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramLanMac.ValueEnum = 0;
             // 
             // paramLanDNS
             // 
@@ -356,12 +356,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLanDNS.Location = new System.Drawing.Point(2, 142);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_DNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 25);
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TabStop = false;
             this.paramLanDNS.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanDNS.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramLanDNS.ValueEnum = 0;
             // 
             // paramLanGateway
             // 
@@ -373,12 +373,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLanGateway.Location = new System.Drawing.Point(2, 117);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_GATEWAY;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 25);
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TabStop = false;
             this.paramLanGateway.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanGateway.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramLanGateway.ValueEnum = 0;
             // 
             // paramLanSubnet
             // 
@@ -390,12 +390,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 92);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_SUBNET;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.SubnetMask;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 25);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TabStop = false;
             this.paramLanSubnet.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanSubnet.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramLanSubnet.ValueEnum = 0;
             // 
             // paramLanIP
             // 
@@ -407,12 +407,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_IP_ADDRESS;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 25);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TabStop = false;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paramLanIP.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramLanIP.ValueEnum = 0;
             // 
             // paramLanDHCP
             // 
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
-            this.paramLanDHCP.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramLanDHCP.ValueEnum = 0;
             // 
             // headingLanInterface
             // 
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.headingLanInterface.Size = new System.Drawing.Size(282, 32);
             this.headingLanInterface.TabIndex = 1;
             this.headingLanInterface.TabStop = false;
-            this.headingLanInterface.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.headingLanInterface.ValueEnum = 0;
             // 
             // taskPaneMemPresets
             // 
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.buttonSavePreset.Name = "buttonSavePreset";
             this.buttonSavePreset.Size = new System.Drawing.Size(282, 30);
             this.buttonSavePreset.TabIndex = 7;
-            this.buttonSavePreset.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.buttonSavePreset.ValueEnum = 0;
             this.buttonSavePreset.Clicked += new System.EventHandler(this.buttonSavePreset_Clicked);
             // 
             // buttonRecallPreset
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.buttonRecallPreset.Name = "buttonRecallPreset";
             this.buttonRecallPreset.Size = new System.Drawing.Size(282, 30);
             this.buttonRecallPreset.TabIndex = 6;
-            this.buttonRecallPreset.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.buttonRecallPreset.ValueEnum = 0;
             this.buttonRecallPreset.Clicked += new System.EventHandler(this.buttonRecallPreset_Clicked);
             // 
             // paramMemoryPreset
@@ -505,10 +505,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.PRE_LAST_LOADED_PRESET;
+            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.RecallPreset;
             this.paramMemoryPreset.Size = new System.Drawing.Size(282, 40);
             this.paramMemoryPreset.TabIndex = 5;
-            this.paramMemoryPreset.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramMemoryPreset.ValueEnum = 0;
             // 
             // headingMemoryPresets
             // 
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.headingMemoryPresets.Size = new System.Drawing.Size(282, 37);
             this.headingMemoryPresets.TabIndex = 3;
             this.headingMemoryPresets.TabStop = false;
-            this.headingMemoryPresets.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.headingMemoryPresets.ValueEnum = 0;
             // 
             // taskPaneManColorMatch
             // 
@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.buttonResetManualColorMatch.Name = "buttonResetManualColorMatch";
             this.buttonResetManualColorMatch.Size = new System.Drawing.Size(282, 30);
             this.buttonResetManualColorMatch.TabIndex = 70;
-            this.buttonResetManualColorMatch.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.buttonResetManualColorMatch.ValueEnum = 0;
             this.buttonResetManualColorMatch.Clicked += new System.EventHandler(this.buttonResetManualColorMatch_Clicked);
             // 
             // expandableContainerColorWB
@@ -593,10 +593,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_WB_BLUE;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
-            this.paramColorWBBlue.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorWBBlue.ValueEnum = 0;
             // 
             // paramColorWBGreen
             // 
@@ -612,10 +612,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_WB_GREEN;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
-            this.paramColorWBGreen.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorWBGreen.ValueEnum = 0;
             // 
             // paramColorWBRed
             // 
@@ -631,10 +631,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_WB_RED;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
-            this.paramColorWBRed.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorWBRed.ValueEnum = 0;
             // 
             // expandableContainerColorYellow
             // 
@@ -666,10 +666,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_YELLOW_GAIN;
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
-            this.paramColorYellowGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorYellowGain.ValueEnum = 0;
             // 
             // paramColorYellowSaturation
             // 
@@ -685,10 +685,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_YELLOW_SAT;
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
-            this.paramColorYellowSaturation.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorYellowSaturation.ValueEnum = 0;
             // 
             // paramColorYellowHue
             // 
@@ -704,10 +704,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_YELLOW_HUE;
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
-            this.paramColorYellowHue.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorYellowHue.ValueEnum = 0;
             // 
             // expandableContainerColorMagenta
             // 
@@ -739,10 +739,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_MAGENTA_GAIN;
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
-            this.paramColorMagentaGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorMagentaGain.ValueEnum = 0;
             // 
             // paramColorMagentaSaturation
             // 
@@ -758,10 +758,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_MAGENTA_SAT;
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
-            this.paramColorMagentaSaturation.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorMagentaSaturation.ValueEnum = 0;
             // 
             // paramColorMagentaHue
             // 
@@ -777,10 +777,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_MAGENTA_HUE;
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
-            this.paramColorMagentaHue.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorMagentaHue.ValueEnum = 0;
             // 
             // expandableContainerColorCyan
             // 
@@ -812,10 +812,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_CYAN_GAIN;
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
-            this.paramColorCyanGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorCyanGain.ValueEnum = 0;
             // 
             // paramColorCyanSaturation
             // 
@@ -831,10 +831,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_CYAN_SAT;
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
-            this.paramColorCyanSaturation.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorCyanSaturation.ValueEnum = 0;
             // 
             // paramColorCyanHue
             // 
@@ -850,10 +850,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_CYAN_HUE;
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
-            this.paramColorCyanHue.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorCyanHue.ValueEnum = 0;
             // 
             // expandableContainerColorBlue
             // 
@@ -885,10 +885,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_BLUE_GAIN;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
-            this.paramColorBlueGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorBlueGain.ValueEnum = 0;
             // 
             // paramColorBlueSaturation
             // 
@@ -904,10 +904,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_BLUE_SAT;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
-            this.paramColorBlueSaturation.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorBlueSaturation.ValueEnum = 0;
             // 
             // paramColorBlueHue
             // 
@@ -923,10 +923,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_BLUE_HUE;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
-            this.paramColorBlueHue.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorBlueHue.ValueEnum = 0;
             // 
             // expandableContainerColorGreen
             // 
@@ -958,10 +958,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_GREEN_GAIN;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
-            this.paramColorGreenGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorGreenGain.ValueEnum = 0;
             // 
             // paramColorGreenSaturation
             // 
@@ -977,10 +977,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_GREEN_SAT;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
-            this.paramColorGreenSaturation.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorGreenSaturation.ValueEnum = 0;
             // 
             // paramColorGreenHue
             // 
@@ -996,10 +996,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_GREEN_HUE;
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenHue.TabIndex = 55;
-            this.paramColorGreenHue.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorGreenHue.ValueEnum = 0;
             // 
             // expandableContainerColorRed
             // 
@@ -1032,10 +1032,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_RED_GAIN;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(280, 44);
             this.paramColorRedGain.TabIndex = 57;
-            this.paramColorRedGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorRedGain.ValueEnum = 0;
             // 
             // paramColorRedSaturation
             // 
@@ -1051,10 +1051,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_RED_SAT;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(280, 44);
             this.paramColorRedSaturation.TabIndex = 56;
-            this.paramColorRedSaturation.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorRedSaturation.ValueEnum = 0;
             // 
             // paramColorRedHue
             // 
@@ -1070,10 +1070,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_COLORMATCHING_RED_HUE;
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(280, 44);
             this.paramColorRedHue.TabIndex = 55;
-            this.paramColorRedHue.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramColorRedHue.ValueEnum = 0;
             // 
             // paramAutoTestPattern
             // 
@@ -1083,10 +1083,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramAutoTestPattern.Indent2 = 0;
             this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
             this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-            this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.OSDPR_AUTOTESTPATTERN;
+            this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
             this.paramAutoTestPattern.Size = new System.Drawing.Size(282, 30);
             this.paramAutoTestPattern.TabIndex = 71;
-            this.paramAutoTestPattern.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramAutoTestPattern.ValueEnum = 0;
             this.paramAutoTestPattern.Visible = false;
             // 
             // headingManualColorMatching
@@ -1105,7 +1105,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.headingManualColorMatching.Size = new System.Drawing.Size(282, 32);
             this.headingManualColorMatching.TabIndex = 62;
             this.headingManualColorMatching.TabStop = false;
-            this.headingManualColorMatching.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.headingManualColorMatching.ValueEnum = 0;
             // 
             // taskPaneLiftsAndGains
             // 
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.buttonLiftsGainsReset.Name = "buttonLiftsGainsReset";
             this.buttonLiftsGainsReset.Size = new System.Drawing.Size(282, 30);
             this.buttonLiftsGainsReset.TabIndex = 26;
-            this.buttonLiftsGainsReset.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.buttonLiftsGainsReset.ValueEnum = 0;
             this.buttonLiftsGainsReset.Clicked += new System.EventHandler(this.buttonLiftsGainsReset_Clicked);
             // 
             // paramBlueGain
@@ -1156,10 +1156,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_GAIN_BLUE;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.GainBlue;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 9;
-            this.paramBlueGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramBlueGain.ValueEnum = 0;
             // 
             // paramGreenGain
             // 
@@ -1176,10 +1176,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_GAIN_GREEN;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GainGreen;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 8;
-            this.paramGreenGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramGreenGain.ValueEnum = 0;
             // 
             // paramRedGain
             // 
@@ -1196,10 +1196,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_GAIN_RED;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.GainRed;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 7;
-            this.paramRedGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramRedGain.ValueEnum = 0;
             // 
             // headingRGBGain
             // 
@@ -1217,7 +1217,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.headingRGBGain.Size = new System.Drawing.Size(282, 32);
             this.headingRGBGain.TabIndex = 10;
             this.headingRGBGain.TabStop = false;
-            this.headingRGBGain.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.headingRGBGain.ValueEnum = 0;
             // 
             // paramBlueLift
             // 
@@ -1234,10 +1234,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_LIFT_BLUE;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.LiftBlue;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 5;
-            this.paramBlueLift.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramBlueLift.ValueEnum = 0;
             // 
             // paramGreenLift
             // 
@@ -1254,10 +1254,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_LIFT_GREEN;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.LiftGreen;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 4;
-            this.paramGreenLift.ValueEnum = DRATEREX.Tools.ProjectorCommand.LEN_NONE;
+            this.paramGreenLift.ValueEnum = 0;
             // 
             // paramRedLift
             // 
@@ -1274,7 +1274,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.LEN_LIFT_RED;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.LiftRed;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
         }
     }

@@ -64,31 +64,31 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
     #region public properties that come from commands in ProjectorCommands.cs
 
-    public InputMLS4K Input { get; set; } = InputMLS4K.INPUT_NULL;
-    public TestPatternMLS4K TestPattern { get; set; } = TestPatternMLS4K.TP_OFF;
+    public InputMLS4K Input { get; set; } = InputMLS4K.HDMI;
+    public TestPatternMLS4K TestPattern { get; set; } = TestPatternMLS4K.Off;
     public bool AutoSource { get; set; } = false;
-    public EdidModeHdmi EdidModeHdmi { get; set; } = EdidModeHdmi.ADVANCED;
-    public EdidModeHdmi EdidModeDp { get; set; } = EdidModeHdmi.ADVANCED;
-    public EdidModeHdbt EdidModeHdbt { get; set; } = EdidModeHdbt.ADVANCED;
+    public EdidModeHdmi EdidModeHdmi { get; set; } = EdidModeHdmi.Auto;
+    public EdidModeHdmi EdidModeDp { get; set; } = EdidModeHdmi.Auto;
+    public EdidModeHdbt EdidModeHdbt { get; set; } = EdidModeHdbt.Auto;
     public bool LensLock { get; set; } = false;
-    public Gamma2 Gamma { get; set; } = Gamma2.GAMMA_SRGB;
-    public Hdr Hdr { get; set; } = Hdr.OFF;
+    public Gamma2 Gamma { get; set; } = Gamma2.Gamma2_2;
+    public Hdr Hdr { get; set; } = Hdr.Off;
     public int Brightness { get; set; } = 0;                // Brightness Value - Range: (-100 to 100)
     public int Contrast { get; set; } = 0;                // Contrast Value - Range: (-100 to 100)
     public int Saturation { get; set; } = 0;                // Saturation Value - Range: (-100 to 100)
     public int Hue { get; set; } = 0;                // Hue Value - Range: (-100 to 100)
     public int Sharpness { get; set; } = 0;                // Sharpness Value - Range: (-100 to 100)
-    public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.OFF;    
+    public NoiseReduction NoiseReductionLevel { get; set; } = NoiseReduction.NR_0;    
     public bool Freeze { get; set; } = false;
-    public BrightnessCorrection BrightCorrection { get; set; } = BrightnessCorrection.OFF;
+    public BrightnessCorrection BrightCorrection { get; set; } = BrightnessCorrection.Off;
     public bool DynamicBlack { get; set; } = false;
-    public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.OFF;
-    public ColorSpace ColorSpace { get; set; } = ColorSpace.RGB;
+    public LightOffTimer LightOffTimer { get; set; } = LightOffTimer.DISABLE;
+    public ColorSpace ColorSpace { get; set; } = ColorSpace.RGBPC;
 
-    public ColorMode ColorMode { get; set; } = ColorMode.NORMAL;
-    public ColorMax2 ColorMax { get; set; } = ColorMax2.NORMAL;
+    public ColorMode ColorMode { get; set; } = ColorMode.Normal;
+    public ColorMax2 ColorMax { get; set; } = ColorMax2.REC709;
 
-    public ColorTemp ColorTemp { get; set; } = ColorTemp.K6500;
+    public ColorTemp ColorTemp { get; set; } = ColorTemp.C6500K;
     /// <summary>
     /// HSG values default to 500, the same value ResetHSG restores. This differs from the lift and
     /// gain values, which reset to 0.
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
     public int RedGain { get; set; } = 0;                // Red Gain Value - Range: (-100 to 100)
     public int GreenGain { get; set; } = 0;                // Green Gain Value - Range: (-100 to 100)
     public int BlueGain { get; set; } = 0;                // Blue Gain Value - Range: (-100 to 100)
-    public GamutMLS GamutTable { get; set; } = GamutMLS.USER2;      
+    public GamutMLS GamutTable { get; set; } = GamutMLS.User;      
     
 /// <summary>
 /// The matrix holds twelve values. Entries 0 to 8 are fractional, and entries 9 to 11 are sent as
@@ -145,9 +145,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 /// </summary>
 public float[] CSCMatrix { get; set; } = new float[CSC_TABLE_SIZE];
         
-public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
-    public AspectRatio AspectRatio { get; set; } = AspectRatio.FORMAT_HDTV;
-    public Overscan Overscan { get; set; } = Overscan.OFF;
+public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
+    public AspectRatio AspectRatio { get; set; } = AspectRatio.A169;
+    public Overscan Overscan { get; set; } = Overscan.Off;
     public int DigitalZoom { get; set; } = 0;
     public int DigitalZoomPan { get; set; } = 0;
     public int DigitalZoomScan { get; set; } = 0;
@@ -155,25 +155,25 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
     public int BlankingB { get; set; } = 0;
     public int BlankingL { get; set; } = 0;
     public int BlankingR { get; set; } = 0;
-    public Orientation Orientation { get; set; } = Orientation.AUTO;
-    public Altitude3 Altitude { get; set; } = Altitude3.STANDARD;
-    public StartupLogo StartupLogo { get; set; } = StartupLogo.ON;
-    public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.OFF;      
+    public Orientation Orientation { get; set; } = Orientation.FrontAuto;
+    public Altitude3 Altitude { get; set; } = Altitude3.Off;
+    public StartupLogo StartupLogo { get; set; } = StartupLogo.Original;
+    public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.Black;      
 
-    public SmearReduction SmearReduction { get; set; } = SmearReduction.HIGH;      
+    public SmearReduction SmearReduction { get; set; } = SmearReduction.ms10;      
 
 
-    public OutputFramerate OutputFramerate { get; set; } = OutputFramerate.FAST;      
-    public HdmiEQ HdmiEQ { get; set; } = HdmiEQ.MIN;      
-    public PicMuteConfig PicMuteConfig { get; set; } = PicMuteConfig.OFF;      
-    public ScreenSetting ScreenSetting { get; set; } = ScreenSetting.ORIGINAL;      
-    public StandbyPeriod StandbyPeriod { get; set; } = StandbyPeriod.AUTO;      
+    public OutputFramerate OutputFramerate { get; set; } = OutputFramerate.Auto;      
+    public HdmiEQ HdmiEQ { get; set; } = HdmiEQ.Low;      
+    public PicMuteConfig PicMuteConfig { get; set; } = PicMuteConfig.PictureMute;      
+    public ScreenSetting ScreenSetting { get; set; } = ScreenSetting.A1610;      
+    public StandbyPeriod StandbyPeriod { get; set; } = StandbyPeriod.Off;      
     public bool InstantStartup { get; set; } = false;
     public bool KeyBacklight { get; set; } = true;
-    public ProjectorColor ProjectorColor { get; set; } = ProjectorColor.CLASSIC_GRAPHITE;      
+    public ProjectorColor ProjectorColor { get; set; } = ProjectorColor.All;      
     public string ResolutionX { get; set; } = string.Empty;                // Horizontal resolution 
     public string ResolutionY { get; set; } = string.Empty;                // Vertical resolution
-    public AutoPowerOff AutoPowerOff { get; set; } = AutoPowerOff.DISABLED;      
+    public AutoPowerOff AutoPowerOff { get; set; } = AutoPowerOff.Off;      
     public bool AutoPowerOn { get; set; } = false;
     public bool SchedulePower { get; set; } = false;
     public string Schedule1OnDay { get; set; } = string.Empty;             // Schedule 1 ON Day - Format: 12 character string consisting of only 1s and 0s
@@ -192,15 +192,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
     public int TimeZone { get; set; } = 0;                // Time-Zone setting (-11 to +13 hours). A value of 50 represents 30 minutes.
     public bool IREnable { get; set; } = false;
     public int IRCode { get; set; } = 0;                // IR Code - Range: (0 to 10) 
-    public HotKey HotKey1 { get; set; } = HotKey.OFF;      
-    public HotKey HotKey2 { get; set; } = HotKey.OFF;      
-    public HotKey HotKey3 { get; set; } = HotKey.OFF;      
-    public OSDLanguageUFT OSDLanguageUFT { get; set; } = OSDLanguageUFT.ENGLISH;      
-    public OSDMenuPosition OSDMenuPosition { get; set; } = OSDMenuPosition.CENTER;      
-    public OSDTimer OSDTimer { get; set; } = OSDTimer.OFF;      
-    public OSDRotation OSDRotation { get; set; } = OSDRotation.OFF;      
-    public MemoryPreset RecallPreset { get; set; } = MemoryPreset.OFF;      
-    public MemoryPreset SavePreset { get; set; } = MemoryPreset.OFF;      
+    public HotKey HotKey1 { get; set; } = HotKey.Info;      
+    public HotKey HotKey2 { get; set; } = HotKey.Info;      
+    public HotKey HotKey3 { get; set; } = HotKey.Info;      
+    public OSDLanguageUFT OSDLanguageUFT { get; set; } = OSDLanguageUFT.English;      
+    public OSDMenuPosition OSDMenuPosition { get; set; } = OSDMenuPosition.Center;      
+    public OSDTimer OSDTimer { get; set; } = OSDTimer.On;      
+    public OSDRotation OSDRotation { get; set; } = OSDRotation.Off;      
+    public MemoryPreset RecallPreset { get; set; } = MemoryPreset.PresetOff;      
+    public MemoryPreset SavePreset { get; set; } = MemoryPreset.PresetOff;      
     public bool FactoryProtect { get; set; } = true;
 
     public string SoftwareVer { get; set; } = string.Empty;               // Software Version - Format: Product dependent
@@ -216,9 +216,9 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
     public string HdrFormat { get; set; } = string.Empty;                            // Hdr transfer function
     public string AtmosAltitude { get; set; } = string.Empty;             // Atmospheric altitude - Format: 3 ASCII characters representing the number of meters the projector is located above sea level
     public string AtmosPressure { get; set; } = string.Empty;             // Atmospheric air pressure - Format: 3 ASCII characters representing the atmospheric air pressure in Torr
-    public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.OFF;        // Altitude information
+    public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Normal;        // Altitude information
     public string LaserPowerInfo { get; set; } = string.Empty;        // Laser power information
-    public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.OFF;        // Error status
+    public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;        // Error status
     /// <summary>
     /// For example, -312 has magnitude 312, so the error source is 3 and the detail is 12.
     /// </summary>
@@ -235,11 +235,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
     #region Constructors
     public Projector() : base()
       {
-      InitModel(ModelType.MLS_SATELLITE_HEAD);
+      InitModel(ModelType.SatelliteHIGHliteHeadWU);
       }
     public Projector(ProjectorInformation information) : base(information)
       {
-      InitModel(ModelType.MLS_SATELLITE_HEAD);
+      InitModel(ModelType.SatelliteHIGHliteHeadWU);
       }
     #endregion
 
@@ -264,7 +264,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
       HdrFormat = "hdr format ..";
       ResolutionX = "1920";
       ResolutionY = "1080";
-      AltitudeInfo = AltitudeInfo.METERS;
+      AltitudeInfo = AltitudeInfo.Normal;
       AtmosAltitude = "altitude..";
       AtmosPressure = "pressure..";
       LaserPowerInfo = "laser power..";
@@ -399,16 +399,16 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
       switch (parameter)
         {
         case GroupOrientation.DesktopFront:
-          Orientation = Orientation.FRONT_DESKTOP;
+          Orientation = Orientation.FrontTableTop;
           break;
         case GroupOrientation.DesktopRear:
-          Orientation = Orientation.REAR_DESKTOP;
+          Orientation = Orientation.RearTableTop;
           break;
         case GroupOrientation.CeilingFront:
-          Orientation = Orientation.FRONT_CEILING;
+          Orientation = Orientation.FrontCeiling;
           break;
         case GroupOrientation.CeilingRear:
-          Orientation = Orientation.REAR_CEILING;
+          Orientation = Orientation.RearCeiling;
           break;
         }
       }
@@ -422,13 +422,13 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
       switch (parameter)
         {
         case GroupOrientation.DesktopFront:
-          return (int)Orientation.FRONT_DESKTOP;
+          return (int)Orientation.FrontTableTop;
         case GroupOrientation.DesktopRear:
-          return (int)Orientation.REAR_DESKTOP;
+          return (int)Orientation.RearTableTop;
         case GroupOrientation.CeilingFront:
-          return (int)Orientation.FRONT_CEILING;
+          return (int)Orientation.FrontCeiling;
         case GroupOrientation.CeilingRear:
-          return (int)Orientation.REAR_CEILING;
+          return (int)Orientation.RearCeiling;
         }
       // A return of -1 is used for any group orientation without a mapping.
       return -1;
@@ -501,7 +501,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
       switch (parameter)
         {
         case GroupGamut.Peak:
-          GamutTable = GamutMLS.PEAK;
+          GamutTable = GamutMLS.Peak;
           break;
         case GroupGamut.C3200K:
           GamutTable = GamutMLS.C3200K;
@@ -755,27 +755,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           HSGHueYellow = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_SAT_RED:
+        case ProjectorCommand.HSGSaturationRed:
           HSGSaturationRed = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_SAT_GREEN:
+        case ProjectorCommand.HSGSaturationGreen:
           HSGSaturationGreen = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_SAT_BLUE:
+        case ProjectorCommand.HSGSaturationBlue:
           HSGSaturationBlue = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_SAT_CYAN:
+        case ProjectorCommand.HSGSaturationCyan:
           HSGSaturationCyan = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_SAT_MAGENTA:
+        case ProjectorCommand.HSGSaturationMagenta:
           HSGSaturationMagenta = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_SAT_YELLOW:
+        case ProjectorCommand.HSGSaturationYellow:
           HSGSaturationYellow = dat.GetIntegerValue();
           break;
 
@@ -803,15 +803,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           HSGGainYellow = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_WB_RED:
+        case ProjectorCommand.HSGWhiteBalanceRed:
           HSGWhiteBalanceRed = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_WB_GREEN:
+        case ProjectorCommand.HSGWhiteBalanceGreen:
           HSGWhiteBalanceGreen = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.HSG_WB_BLUE:
+        case ProjectorCommand.HSGWhiteBalanceBlue:
           HSGWhiteBalanceBlue = dat.GetIntegerValue();
           break;
 
@@ -839,43 +839,43 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           BlueGain = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.MCGD1_RED_L:
+        case ProjectorCommand.McgdData1:
           McgdData[0] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.MCGD1_RED_S:
+        case ProjectorCommand.McgdData2:
           McgdData[1] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.MCGD1_RED_X:
+        case ProjectorCommand.McgdData3:
           McgdData[2] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.MCGD1_RED_Y:
+        case ProjectorCommand.McgdData4:
           McgdData[3] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.MCGD1_BLU_L:
+        case ProjectorCommand.McgdData5:
           McgdData[4] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.MCGD1_BLU_S:
+        case ProjectorCommand.McgdData6:
           McgdData[5] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.MCGD1_BLU_X:
+        case ProjectorCommand.McgdData7:
           McgdData[6] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.MCGD1_BLU_Y:
+        case ProjectorCommand.McgdData8:
           McgdData[7] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_RED_L:
+        case ProjectorCommand.Tcgd1Data1:
           Tcgd1Data[0] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_RED_S:
+        case ProjectorCommand.Tcgd1Data2:
           Tcgd1Data[1] = dat.GetValueP7();
           break;
 
@@ -887,51 +887,51 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Tcgd1Data[3] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_GRN_L:
+        case ProjectorCommand.Tcgd1Data5:
           Tcgd1Data[4] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_GRN_S:
+        case ProjectorCommand.Tcgd1Data6:
           Tcgd1Data[5] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_GRN_X:
+        case ProjectorCommand.Tcgd1Data7:
           Tcgd1Data[6] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_GRN_Y:
+        case ProjectorCommand.Tcgd1Data8:
           Tcgd1Data[7] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_BLU_L:
+        case ProjectorCommand.Tcgd1Data9:
           Tcgd1Data[8] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_BLU_S:
+        case ProjectorCommand.Tcgd1Data10:
           Tcgd1Data[9] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_BLU_X:
+        case ProjectorCommand.Tcgd1Data11:
           Tcgd1Data[10] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_BLU_Y:
+        case ProjectorCommand.Tcgd1Data12:
           Tcgd1Data[11] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_WHT_L:
+        case ProjectorCommand.Tcgd1Data13:
           Tcgd1Data[12] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD1_WHT_S:
+        case ProjectorCommand.Tcgd1Data14:
           Tcgd1Data[13] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_RED_L:
+        case ProjectorCommand.Tcgd2Data1:
           Tcgd2Data[0] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_RED_S:
+        case ProjectorCommand.Tcgd2Data2:
           Tcgd2Data[1] = dat.GetValueP7();
           break;
 
@@ -943,43 +943,43 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Tcgd2Data[3] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_GRN_L:
+        case ProjectorCommand.Tcgd2Data5:
           Tcgd2Data[4] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_GRN_S:
+        case ProjectorCommand.Tcgd2Data6:
           Tcgd2Data[5] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_GRN_X:
+        case ProjectorCommand.Tcgd2Data7:
           Tcgd2Data[6] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_GRN_Y:
+        case ProjectorCommand.Tcgd2Data8:
           Tcgd2Data[7] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_BLU_L:
+        case ProjectorCommand.Tcgd2Data9:
           Tcgd2Data[8] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_BLU_S:
+        case ProjectorCommand.Tcgd2Data10:
           Tcgd2Data[9] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_BLU_X:
+        case ProjectorCommand.Tcgd2Data11:
           Tcgd2Data[10] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_BLU_Y:
+        case ProjectorCommand.Tcgd2Data12:
           Tcgd2Data[11] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_WHT_L:
+        case ProjectorCommand.Tcgd2Data13:
           Tcgd2Data[12] = dat.GetValueP7();
           break;
 
-        case ProjectorCommand.TCGD2_WHT_S:
+        case ProjectorCommand.Tcgd2Data14:
           Tcgd2Data[13] = dat.GetValueP7();
           break;
 
@@ -991,7 +991,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           Overscan = (Overscan)dat.GetEnumValue(typeof(Overscan), false);
           break;
 
-        case ProjectorCommand.DIG_ZOOM:
+        case ProjectorCommand.DigitalZoom:
           DigitalZoom = dat.GetIntegerValue();
           break;
 
@@ -1019,11 +1019,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           BlankingR = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.ORIENTATION_MODE:
+        case ProjectorCommand.Orientation:
           Orientation = (Orientation)dat.GetEnumValue(typeof(Orientation), false);
           break;
 
-        case ProjectorCommand.ALTITUDE_MODE:
+        case ProjectorCommand.HighAltitude:
           Altitude = (Altitude3)dat.GetEnumValue(typeof(Altitude3), false);
           break;
 
@@ -1043,7 +1043,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           OutputFramerate = (OutputFramerate)dat.GetEnumValue(typeof(OutputFramerate), false);
           break;
 
-        case ProjectorCommand.HDMIEQ:
+        case ProjectorCommand.HdmiEQ:
           HdmiEQ = (HdmiEQ)dat.GetEnumValue(typeof(HdmiEQ), false);
           break;
 
@@ -1063,11 +1063,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           KeyBacklight = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.PRJCOLOR:
+        case ProjectorCommand.ProjectorColor:
           ProjectorColor = (ProjectorColor)dat.GetEnumValue(typeof(ProjectorColor), false);
           break;
 
-        case ProjectorCommand.POWER_CTRL:
+        case ProjectorCommand.Power:
           // This goes through the Power property, so a reported power change also triggers
           // UpdateStatus.
           Power = dat.GetBoolValue();
@@ -1079,15 +1079,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           PictureMute = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.PICTURE_MUTE_CONFIG:
+        case ProjectorCommand.PicMuteConfig:
           PicMuteConfig = (PicMuteConfig)dat.GetEnumValue(typeof(PicMuteConfig), false);
           break;
 
-        case ProjectorCommand.AUTO_POWERON_ENABLE:
+        case ProjectorCommand.AutoPowerOn:
           AutoPowerOn = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.AUTO_POWEROFF_TIME:
+        case ProjectorCommand.AutoPowerOff:
           AutoPowerOff = (AutoPowerOff)dat.GetEnumValue(typeof(AutoPowerOff), false);
           break;
 
@@ -1163,7 +1163,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           HotKey3 = (HotKey)dat.GetEnumValue(typeof(HotKey), false);
           break;
 
-        case ProjectorCommand.LANGUAGE_UFT:
+        case ProjectorCommand.OSDLanguage:
           OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false);
           break;
 
@@ -1191,7 +1191,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           LanDHCP = dat.GetBoolValue();
           break;
 
-        case ProjectorCommand.IP_ADDR:
+        case ProjectorCommand.LanIP:
           LanIP = dat.GetStringValue();
           break;
 
@@ -1199,27 +1199,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           LanSubnet = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.DEFAULT_GATEWAY:
+        case ProjectorCommand.LanGateway:
           LanGateway = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.DNS_SERVER:
+        case ProjectorCommand.LanDNS:
           LanDNS = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.SOFTWARE_VER:
+        case ProjectorCommand.SoftwareVersion:
           SoftwareVer = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.SOFTWARE_VER1:
+        case ProjectorCommand.SoftwareVersion1:
           SoftwareVer1 = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.SOFTWARE_VER2:
+        case ProjectorCommand.SoftwareVersion2:
           SoftwareVer2 = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.SOFTWARE_VER3:
+        case ProjectorCommand.SoftwareVersion3:
           SoftwareVer3 = dat.GetStringValue();
           break;
 
@@ -1243,11 +1243,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           PixelClock = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.COLORFORMAT:
+        case ProjectorCommand.ColorFormat:
           ColorFormat = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.HDRFORMAT:
+        case ProjectorCommand.HdrFormat:
           HdrFormat = dat.GetStringValue();
           break;
 
@@ -1267,15 +1267,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           LaserPowerInfo = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.RESOLUTION_X:
+        case ProjectorCommand.ResolutionX:
           ResolutionX = dat.GetStringValue();
           break;
         
-        case ProjectorCommand.RESOLUTION_Y:
+        case ProjectorCommand.ResolutionY:
           ResolutionY = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.POWERIN_TEMP:
+        case ProjectorCommand.PowerInTemperature:
           PowerInTemp = dat.GetStringValue();
           break;
 
@@ -1283,15 +1283,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           DmdTemp = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.PUMP1_SPEED:
+        case ProjectorCommand.WaterPumpSpeed:
           Pump1Speed = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.PUMP2_SPEED:
+        case ProjectorCommand.WaterPumpSpeed2:
           Pump2Speed = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.PUMP3_SPEED:
+        case ProjectorCommand.WaterPumpSpeed3:
           Pump3Speed = dat.GetStringValue();
           break;
 
@@ -1303,13 +1303,13 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           ErrorCode = dat.GetIntegerValue();
           break;
 
-        case ProjectorCommand.GAMUT_TABLE:
+        case ProjectorCommand.Gamut:
           // Unlike the other enum cases, this one goes through GetEnum rather than GetEnumValue,
           // so the gamut table value is parsed by a different routine.
           GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS));
           break;
 
-        case ProjectorCommand.CSC_PRESET:
+        case ProjectorCommand.ColorspacePresets:
           CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false);
           break;
 
@@ -1470,27 +1470,27 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(HSGHueYellow);
           break;
 
-        case ProjectorCommand.HSG_SAT_RED:
+        case ProjectorCommand.HSGSaturationRed:
           packet.SetValue(HSGSaturationRed);
           break;
 
-        case ProjectorCommand.HSG_SAT_GREEN:
+        case ProjectorCommand.HSGSaturationGreen:
           packet.SetValue(HSGSaturationGreen);
           break;
 
-        case ProjectorCommand.HSG_SAT_BLUE:
+        case ProjectorCommand.HSGSaturationBlue:
           packet.SetValue(HSGSaturationBlue);
           break;
 
-        case ProjectorCommand.HSG_SAT_CYAN:
+        case ProjectorCommand.HSGSaturationCyan:
           packet.SetValue(HSGSaturationCyan);
           break;
 
-        case ProjectorCommand.HSG_SAT_MAGENTA:
+        case ProjectorCommand.HSGSaturationMagenta:
           packet.SetValue(HSGSaturationMagenta);
           break;
 
-        case ProjectorCommand.HSG_SAT_YELLOW:
+        case ProjectorCommand.HSGSaturationYellow:
           packet.SetValue(HSGSaturationYellow);
           break;
 
@@ -1518,15 +1518,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(HSGGainYellow);
           break;
 
-        case ProjectorCommand.HSG_WB_RED:
+        case ProjectorCommand.HSGWhiteBalanceRed:
           packet.SetValue(HSGWhiteBalanceRed);
           break;
 
-        case ProjectorCommand.HSG_WB_GREEN:
+        case ProjectorCommand.HSGWhiteBalanceGreen:
           packet.SetValue(HSGWhiteBalanceGreen);
           break;
 
-        case ProjectorCommand.HSG_WB_BLUE:
+        case ProjectorCommand.HSGWhiteBalanceBlue:
           packet.SetValue(HSGWhiteBalanceBlue);
           break;
 
@@ -1554,43 +1554,43 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(BlueGain);
           break;
 
-        case ProjectorCommand.MCGD1_RED_L:
+        case ProjectorCommand.McgdData1:
           packet.SetValueP7(McgdData[0]);
           break;
 
-        case ProjectorCommand.MCGD1_RED_S:
+        case ProjectorCommand.McgdData2:
           packet.SetValueP7(McgdData[1]);
           break;
 
-        case ProjectorCommand.MCGD1_RED_X:
+        case ProjectorCommand.McgdData3:
           packet.SetValueP7(McgdData[2]);
           break;
 
-        case ProjectorCommand.MCGD1_RED_Y:
+        case ProjectorCommand.McgdData4:
           packet.SetValueP7(McgdData[3]);
           break;
 
-        case ProjectorCommand.MCGD1_BLU_L:
+        case ProjectorCommand.McgdData5:
           packet.SetValueP7(McgdData[4]);
           break;
 
-        case ProjectorCommand.MCGD1_BLU_S:
+        case ProjectorCommand.McgdData6:
           packet.SetValueP7(McgdData[5]);
           break;
 
-        case ProjectorCommand.MCGD1_BLU_X:
+        case ProjectorCommand.McgdData7:
           packet.SetValueP7(McgdData[6]);
           break;
 
-        case ProjectorCommand.MCGD1_BLU_Y:
+        case ProjectorCommand.McgdData8:
           packet.SetValueP7(McgdData[7]);
           break;
 
-        case ProjectorCommand.TCGD1_RED_L:
+        case ProjectorCommand.Tcgd1Data1:
           packet.SetValueP7(Tcgd1Data[0]);
           break;
 
-        case ProjectorCommand.TCGD1_RED_S:
+        case ProjectorCommand.Tcgd1Data2:
           packet.SetValueP7(Tcgd1Data[1]);
           break;
 
@@ -1602,51 +1602,51 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValueP7(Tcgd1Data[3]);
           break;
 
-        case ProjectorCommand.TCGD1_GRN_L:
+        case ProjectorCommand.Tcgd1Data5:
           packet.SetValueP7(Tcgd1Data[4]);
           break;
 
-        case ProjectorCommand.TCGD1_GRN_S:
+        case ProjectorCommand.Tcgd1Data6:
           packet.SetValueP7(Tcgd1Data[5]);
           break;
 
-        case ProjectorCommand.TCGD1_GRN_X:
+        case ProjectorCommand.Tcgd1Data7:
           packet.SetValueP7(Tcgd1Data[6]);
           break;
 
-        case ProjectorCommand.TCGD1_GRN_Y:
+        case ProjectorCommand.Tcgd1Data8:
           packet.SetValueP7(Tcgd1Data[7]);
           break;
 
-        case ProjectorCommand.TCGD1_BLU_L:
+        case ProjectorCommand.Tcgd1Data9:
           packet.SetValueP7(Tcgd1Data[8]);
           break;
 
-        case ProjectorCommand.TCGD1_BLU_S:
+        case ProjectorCommand.Tcgd1Data10:
           packet.SetValueP7(Tcgd1Data[9]);
           break;
 
-        case ProjectorCommand.TCGD1_BLU_X:
+        case ProjectorCommand.Tcgd1Data11:
           packet.SetValueP7(Tcgd1Data[10]);
           break;
 
-        case ProjectorCommand.TCGD1_BLU_Y:
+        case ProjectorCommand.Tcgd1Data12:
           packet.SetValueP7(Tcgd1Data[11]);
           break;
 
-        case ProjectorCommand.TCGD1_WHT_L:
+        case ProjectorCommand.Tcgd1Data13:
           packet.SetValueP7(Tcgd1Data[12]);
           break;
 
-        case ProjectorCommand.TCGD1_WHT_S:
+        case ProjectorCommand.Tcgd1Data14:
           packet.SetValueP7(Tcgd1Data[13]);
           break;
 
-        case ProjectorCommand.TCGD2_RED_L:
+        case ProjectorCommand.Tcgd2Data1:
           packet.SetValueP7(Tcgd2Data[0]);
           break;
 
-        case ProjectorCommand.TCGD2_RED_S:
+        case ProjectorCommand.Tcgd2Data2:
           packet.SetValueP7(Tcgd2Data[1]);
           break;
 
@@ -1658,43 +1658,43 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValueP7(Tcgd2Data[3]);
           break;
 
-        case ProjectorCommand.TCGD2_GRN_L:
+        case ProjectorCommand.Tcgd2Data5:
           packet.SetValueP7(Tcgd2Data[4]);
           break;
 
-        case ProjectorCommand.TCGD2_GRN_S:
+        case ProjectorCommand.Tcgd2Data6:
           packet.SetValueP7(Tcgd2Data[5]);
           break;
 
-        case ProjectorCommand.TCGD2_GRN_X:
+        case ProjectorCommand.Tcgd2Data7:
           packet.SetValueP7(Tcgd2Data[6]);
           break;
 
-        case ProjectorCommand.TCGD2_GRN_Y:
+        case ProjectorCommand.Tcgd2Data8:
           packet.SetValueP7(Tcgd2Data[7]);
           break;
 
-        case ProjectorCommand.TCGD2_BLU_L:
+        case ProjectorCommand.Tcgd2Data9:
           packet.SetValueP7(Tcgd2Data[8]);
           break;
 
-        case ProjectorCommand.TCGD2_BLU_S:
+        case ProjectorCommand.Tcgd2Data10:
           packet.SetValueP7(Tcgd2Data[9]);
           break;
 
-        case ProjectorCommand.TCGD2_BLU_X:
+        case ProjectorCommand.Tcgd2Data11:
           packet.SetValueP7(Tcgd2Data[10]);
           break;
 
-        case ProjectorCommand.TCGD2_BLU_Y:
+        case ProjectorCommand.Tcgd2Data12:
           packet.SetValueP7(Tcgd2Data[11]);
           break;
 
-        case ProjectorCommand.TCGD2_WHT_L:
+        case ProjectorCommand.Tcgd2Data13:
           packet.SetValueP7(Tcgd2Data[12]);
           break;
 
-        case ProjectorCommand.TCGD2_WHT_S:
+        case ProjectorCommand.Tcgd2Data14:
           packet.SetValueP7(Tcgd2Data[13]);
           break;
 
@@ -1706,7 +1706,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)Overscan);
           break;
 
-        case ProjectorCommand.DIG_ZOOM:
+        case ProjectorCommand.DigitalZoom:
           packet.SetValue(DigitalZoom);
           break;
 
@@ -1734,11 +1734,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(BlankingR);
           break;
 
-        case ProjectorCommand.ORIENTATION_MODE:
+        case ProjectorCommand.Orientation:
           packet.SetValue((int)Orientation);
           break;
 
-        case ProjectorCommand.ALTITUDE_MODE:
+        case ProjectorCommand.HighAltitude:
           packet.SetValue((int)Altitude);
           break;
 
@@ -1758,7 +1758,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)OutputFramerate);
           break;
 
-        case ProjectorCommand.HDMIEQ:
+        case ProjectorCommand.HdmiEQ:
           packet.SetValue((int)HdmiEQ);
           break;
 
@@ -1778,15 +1778,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue01(KeyBacklight);
           break;
 
-        case ProjectorCommand.PRJCOLOR:
+        case ProjectorCommand.ProjectorColor:
           packet.SetValue((int)ProjectorColor);
           break;
 
-        case ProjectorCommand.AUTO_POWERON_ENABLE:
+        case ProjectorCommand.AutoPowerOn:
           packet.SetValue01(AutoPowerOn);
           break;
 
-        case ProjectorCommand.AUTO_POWEROFF_TIME:
+        case ProjectorCommand.AutoPowerOff:
           packet.SetValue((int)AutoPowerOff);
           break;
 
@@ -1860,7 +1860,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue((int)HotKey3);
           break;
 
-        case ProjectorCommand.LANGUAGE_UFT:
+        case ProjectorCommand.OSDLanguage:
           packet.SetValue((int)OSDLanguageUFT);
           break;
 
@@ -1888,7 +1888,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(LanDHCP);
           break;
 
-        case ProjectorCommand.IP_ADDR:
+        case ProjectorCommand.LanIP:
           packet.SetValue(LanIP);
           break;
 
@@ -1896,15 +1896,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(LanSubnet);
           break;
 
-        case ProjectorCommand.DEFAULT_GATEWAY:
+        case ProjectorCommand.LanGateway:
           packet.SetValue(LanGateway);
           break;
 
-        case ProjectorCommand.DNS_SERVER:
+        case ProjectorCommand.LanDNS:
           packet.SetValue(LanDNS);
           break;
 
-        case ProjectorCommand.MACADDR:
+        case ProjectorCommand.LanMac:
           packet.SetValue(MAC);
           break;
 
@@ -1916,19 +1916,19 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(SerialNo);
           break;
 
-        case ProjectorCommand.SOFTWARE_VER:
+        case ProjectorCommand.SoftwareVersion:
           packet.SetValue(SoftwareVer);
           break;
 
-        case ProjectorCommand.SOFTWARE_VER1:
+        case ProjectorCommand.SoftwareVersion1:
           packet.SetValue(SoftwareVer1);
           break;
 
-        case ProjectorCommand.SOFTWARE_VER2:
+        case ProjectorCommand.SoftwareVersion2:
           packet.SetValue(SoftwareVer2);
           break;
 
-        case ProjectorCommand.SOFTWARE_VER3:
+        case ProjectorCommand.SoftwareVersion3:
           packet.SetValue(SoftwareVer3);
           break;
 
@@ -1952,11 +1952,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(PixelClock);
           break;
 
-        case ProjectorCommand.COLORFORMAT:
+        case ProjectorCommand.ColorFormat:
           packet.SetValue(ColorFormat);
           break;
 
-        case ProjectorCommand.HDRFORMAT:
+        case ProjectorCommand.HdrFormat:
           packet.SetValue(HdrFormat);
           break;
 
@@ -1976,15 +1976,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(LaserPowerInfo);
           break;
 
-        case ProjectorCommand.RESOLUTION_X:
+        case ProjectorCommand.ResolutionX:
           packet.SetValue(ResolutionX);
           break;
 
-        case ProjectorCommand.RESOLUTION_Y:
+        case ProjectorCommand.ResolutionY:
           packet.SetValue(ResolutionY);
           break;
 
-        case ProjectorCommand.POWER_CTRL:
+        case ProjectorCommand.Power:
           packet.SetValue01(Power);
           break;
 
@@ -1992,7 +1992,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue01(PictureMute);
           break;
 
-        case ProjectorCommand.PICTURE_MUTE_CONFIG:
+        case ProjectorCommand.PicMuteConfig:
           packet.SetValue((int)PicMuteConfig);
           break;
 
@@ -2002,11 +2002,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValueTF(FactoryProtect);
           break;
 
-        case ProjectorCommand.GAMUT_TABLE:
+        case ProjectorCommand.Gamut:
           packet.SetValue((int)GamutTable);
           break;
 
-        case ProjectorCommand.CSC_PRESET:
+        case ProjectorCommand.ColorspacePresets:
           // The CSC preset is sent as the enum member's name, not its number, while CSC_PRESET is
           // read back with GetEnumValue.
           packet.SetValue(CSCPreset.ToString());
@@ -2036,7 +2036,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           }
           break;
 
-        case ProjectorCommand.POWERIN_TEMP:
+        case ProjectorCommand.PowerInTemperature:
           packet.SetValue(PowerInTemp);
           break;
 
@@ -2044,15 +2044,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
           packet.SetValue(DmdTemp);
           break;
 
-        case ProjectorCommand.PUMP1_SPEED:
+        case ProjectorCommand.WaterPumpSpeed:
           packet.SetValue(Pump1Speed);
           break;
 
-        case ProjectorCommand.PUMP2_SPEED:
+        case ProjectorCommand.WaterPumpSpeed2:
           packet.SetValue(Pump2Speed);
           break;
 
-        case ProjectorCommand.PUMP3_SPEED:
+        case ProjectorCommand.WaterPumpSpeed3:
           packet.SetValue(Pump3Speed);
           break;
 
@@ -2066,23 +2066,23 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
 
         // These reset commands change local state while building the packet, so a write of RESET_*
         // clears the matching model values at the same moment the packet is created.
-        case ProjectorCommand.RESET_LIFTSGAINS:
+        case ProjectorCommand.LiftGainReset:
           ResetGainsLifts();
           break;
 
-        case ProjectorCommand.RESET_HSG:
+        case ProjectorCommand.HSGReset:
           ResetHSG();
           break;
 
-        case ProjectorCommand.RESET_DIGZOOM:
+        case ProjectorCommand.DigitalZoomReset:
           ResetDigiZoom();
           break;
 
-        case ProjectorCommand.RESET_BLANKING:
+        case ProjectorCommand.BlankingReset:
           ResetBlanking();
           break;
 
-        case ProjectorCommand.RESET_IR:
+        case ProjectorCommand.ResetIRCode:
           ResetIR();
           break;
 
@@ -2100,7 +2100,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
             // Marking the packet NULL_CMD is how CreateWritePackets knows to drop it. A virtual
             // projector keeps its command and is not asserted on, because unknown commands are
             // expected there.
-            packet.Command = ProjectorCommand.NULL_CMD;
+            packet.Command = ProjectorCommand.Invalid;
             }
           rc = false;
           break;
@@ -2188,7 +2188,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.USER1;
 
           // Packets that GetCommandValue could not fill are left out, so the write batch only
           // holds commands this model can encode.
-          if (packet.Command != ProjectorCommand.NULL_CMD)
+          if (packet.Command != ProjectorCommand.Invalid)
               packets.Add(packet);
           }
         }

@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             WriteParameter(writer, ProjectorCommand.Input, mls4KProjector.Input);
 
             WriteParameter(writer, ProjectorCommand.Orientation, mls4KProjector.Orientation);
-            WriteParameter(writer, ProjectorCommand.Altitude, mls4KProjector.Altitude);
+            WriteParameter(writer, ProjectorCommand.HighAltitude, mls4KProjector.Altitude);
             WriteParameter(writer, ProjectorCommand.IREnable, mls4KProjector.IREnable);
             WriteParameter(writer, ProjectorCommand.OsdMenuPosition, mls4KProjector.OSDMenuPosition);
 
@@ -53,9 +53,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             WriteParameter(writer, ProjectorCommand.Hue, mls4KProjector.Hue);
             WriteParameter(writer, ProjectorCommand.Sharpness, mls4KProjector.Sharpness);
             WriteParameter(writer, ProjectorCommand.NoiseReductionLevel, mls4KProjector.NoiseReductionLevel);
-            WriteParameter(writer, ProjectorCommand.BrightCorrection, mls4KProjector.BrightCorrection);
+            WriteParameter(writer, ProjectorCommand.BrightnessCorrection, mls4KProjector.BrightCorrection);
             WriteParameter(writer, ProjectorCommand.LightOffTimer, mls4KProjector.LightOffTimer);
-            WriteParameter(writer, ProjectorCommand.HDMIEQ, mls4KProjector.HdmiEQ);
+            WriteParameter(writer, ProjectorCommand.HdmiEQ, mls4KProjector.HdmiEQ);
             WriteParameter(writer, ProjectorCommand.ColorSpace, mls4KProjector.ColorSpace);
             WriteParameter(writer, ProjectorCommand.ColorMode, mls4KProjector.ColorMode);
             WriteParameter(writer, ProjectorCommand.ColorMax, mls4KProjector.ColorMax);
@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // The gamut table is read and assigned here alongside the other installation settings.
             mls4KProjector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
             mls4KProjector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
-            mls4KProjector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.Altitude, typeof(Altitude3));
+            mls4KProjector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.HighAltitude, typeof(Altitude3));
             mls4KProjector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
             mls4KProjector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition));
 
@@ -99,9 +99,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             mls4KProjector.Hue = ReadIntParameter(reader, ProjectorCommand.Hue);
             mls4KProjector.Sharpness = ReadIntParameter(reader, ProjectorCommand.Sharpness);
             mls4KProjector.NoiseReductionLevel = (NoiseReduction)ReadEnumParameter(reader, ProjectorCommand.NoiseReductionLevel, typeof(NoiseReduction));
-            mls4KProjector.BrightCorrection = (BrightnessCorrection)ReadEnumParameter(reader, ProjectorCommand.BrightCorrection, typeof(BrightnessCorrection));
+            mls4KProjector.BrightCorrection = (BrightnessCorrection)ReadEnumParameter(reader, ProjectorCommand.BrightnessCorrection, typeof(BrightnessCorrection));
             mls4KProjector.LightOffTimer = (LightOffTimer)ReadEnumParameter(reader, ProjectorCommand.LightOffTimer, typeof(LightOffTimer));
-            mls4KProjector.HdmiEQ = (HdmiEQ)ReadEnumParameter(reader, ProjectorCommand.HDMIEQ, typeof(HdmiEQ));
+            mls4KProjector.HdmiEQ = (HdmiEQ)ReadEnumParameter(reader, ProjectorCommand.HdmiEQ, typeof(HdmiEQ));
             mls4KProjector.ColorSpace = (ColorSpace)ReadEnumParameter(reader, ProjectorCommand.ColorSpace, typeof(ColorSpace));
             mls4KProjector.ColorMode = (ColorMode)ReadEnumParameter(reader, ProjectorCommand.ColorMode, typeof(ColorMode));
             mls4KProjector.ColorMax = (ColorMax2)ReadEnumParameter(reader, ProjectorCommand.ColorMax, typeof(ColorMax2));

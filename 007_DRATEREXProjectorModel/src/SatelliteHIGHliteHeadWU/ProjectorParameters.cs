@@ -37,20 +37,20 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // Discovery carries only the Current flag, so a query for SyncParameter leaves it out.
             result.Add(ProjectorCommand.Discovery, new ParameterInfo(CommandCategory.None, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.Current));
 
-            result.Add(ProjectorCommand.INPUT_SOURCE, new ParameterInfo(CommandCategory.Input, ProjectorCommand.INPUT_SOURCE, typeof(InputMLS4K), "Input source", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.PermanentTestPattern, new ParameterInfo(CommandCategory.Input, ProjectorCommand.PermanentTestPattern, typeof(TestPatternMLS4K), "Test Pattern", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.Input, new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(InputMLS4K), "Input source", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.TestPattern, new ParameterInfo(CommandCategory.Input, ProjectorCommand.TestPattern, typeof(TestPatternMLS4K), "Test Pattern", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.AutoSource, new ParameterInfo(CommandCategory.Input, ProjectorCommand.AutoSource, typeof(bool), "Auto Source", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
-            result.Add(ProjectorCommand.EdidHdmi, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EdidHdmi, typeof(EdidModeHdmi), "Edid Mode HDMI", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.EdidModeHdmi, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EdidModeHdmi, typeof(EdidModeHdmi), "Edid Mode HDMI", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             // This entry is labelled differently from the HDMI one above but is declared with the
             // same value type, EdidModeHdmi. Any value conversion driven by that type treats the
             // two entries alike.
-            result.Add(ProjectorCommand.EdidDisplayPort, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EdidDisplayPort, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.EDID_HDBT, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EDID_HDBT, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.EdidModeDp, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EdidModeDp, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.EdidModeHdbt, new ParameterInfo(CommandCategory.EDID, ProjectorCommand.EdidModeHdbt, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
             result.Add(ProjectorCommand.LensLock, new ParameterInfo(CommandCategory.Lens, ProjectorCommand.LensLock, typeof(bool), "Lens lock", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
-            result.Add(ProjectorCommand.GammaTable, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.GammaTable, typeof(Gamma2), "Gamma", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.GAMMA, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.GAMMA, typeof(Gamma2), "Gamma", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.Hdr, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Hdr, typeof(Hdr), "Hdr", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             // These integer entries pass minimum, maximum and default in that order. For example,
             // Brightness allows 0 to 200 and starts at 100, the midpoint. Sharpness below uses the
@@ -60,10 +60,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             result.Add(ProjectorCommand.Saturation, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Saturation, typeof(int), "Saturation", 0, 200, 100, ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.Hue, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Hue, typeof(int), "Hue", 0, 200, 100, ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.Sharpness, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 10, 5, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.NoiseReduction, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.NoiseReduction, typeof(NoiseReduction), "NoiseReduction", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.NoiseReductionLevel, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.NoiseReductionLevel, typeof(NoiseReduction), "NoiseReduction", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.Freeze, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
-            result.Add(ProjectorCommand.EdgeBlend, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.EdgeBlend, typeof(BrightnessCorrection), "Brightness Correction", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.BrightnessCorrection, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.BrightnessCorrection, typeof(BrightnessCorrection), "Brightness Correction", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
             result.Add(ProjectorCommand.DynamicBlack, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic Black", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.LightOffTimer, new ParameterInfo(CommandCategory.Picture, ProjectorCommand.LightOffTimer, typeof(LightOffTimer), "Light Off Timer", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
@@ -88,68 +88,68 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // The Tcgd_Off and Tcgd_Def blocks reuse the same "TCGD .." labels. Labels are
             // therefore not unique across the table, and an entry can only be told apart from its
             // twin by its command or its category.
-            result.Add(ProjectorCommand.Tcgd_Off_RX, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_RY, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_GX, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_GY, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_BX, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_BY, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_CX, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_CY, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_MX, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_MY, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_YX, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_YY, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_WX, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Off_WY, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.Tcgd_Off_WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdRX1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdRX1, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdRY1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdRY1, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdGX1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdGX1, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdGY1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdGY1, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdBX1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdBX1, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdBY1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdBY1, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdCX1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdCX1, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdCY1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdCY1, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdMX1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdMX1, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdMY1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdMY1, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdYX1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdYX1, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdYY1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdYY1, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdWX1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdWX1, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdWY1, new ParameterInfo(CommandCategory.Tcgd_Off, ProjectorCommand.TcgdWY1, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
 
-            result.Add(ProjectorCommand.Tcgd_Def_RX, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_RY, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_GX, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_GY, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_BX, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_BY, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_CX, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_CY, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_MX, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_MY, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_YX, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_YY, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_WX, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Tcgd_Def_WY, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.Tcgd_Def_WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdRx2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdRx2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdRy2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdRy2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdGx2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdGx2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdGy2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdGy2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdBx2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdBx2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdBy2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdBy2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdCx2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdCx2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdCy2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdCy2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdMx2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdMx2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdMy2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdMy2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdYx2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdYx2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdYy2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdYy2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdWx2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdWx2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.TcgdWy2, new ParameterInfo(CommandCategory.Tcgd_Def, ProjectorCommand.TcgdWy2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             // Each easy colour adjustment runs from 0 to 1000 with a default of 500, the centre of
             // the range, so a value of 500 sits at the middle of the slider.
-            result.Add(ProjectorCommand.Red_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Red_Hue, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Green_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Green_Hue, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Blue_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Blue_Hue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Cyan_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Cyan_Hue, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Magenta_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Magenta_Hue, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Yellow_Hue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Yellow_Hue, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Red_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Red_Saturation, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Green_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Green_Saturation, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Blue_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Blue_Saturation, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Cyan_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Cyan_Saturation, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Magenta_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Magenta_Saturation, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Yellow_Saturation, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Yellow_Saturation, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.RedGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.GreenGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.BlueGain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Cyan_Gain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Cyan_Gain, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Magenta_Gain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Magenta_Gain, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Yellow_Gain, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.Yellow_Gain, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.WhiteRed, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.WhiteRed, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.WhiteGreen, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.WhiteGreen, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.WhiteBlue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.WhiteBlue, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGHueRed, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGHueGreen, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGHueBlue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGHueCyan, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGHueMagenta, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGHueYellow, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGSaturationRed, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGSaturationGreen, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGSaturationBlue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGSaturationCyan, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGSaturationMagenta, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGSaturationYellow, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGGainRed, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGGainGreen, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGGainBlue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGGainCyan, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGGainMagenta, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGGainYellow, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGWhiteBalanceRed, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGWhiteBalanceGreen, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.HSGWhiteBalanceBlue, new ParameterInfo(CommandCategory.EasyColorAdjustment, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             // These colour correction values default to 0, the bottom of their 0 to 200 range.
             // This differs from the picture sliders, whose default sits at the midpoint.
-            result.Add(ProjectorCommand.RgbGainR, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.RgbGainR, typeof(int), "Red gain", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.RgbSatR, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.RgbSatR, typeof(int), "Red lift", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.RgbGainB, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.RgbGainB, typeof(int), "Blue gain", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.RgbSatB, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.RgbSatB, typeof(int), "Blue lift", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.RgbGainG, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.RgbGainG, typeof(int), "Green gain", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.RgbSatG, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.RgbSatG, typeof(int), "Green lift", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.GainRed, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.GainRed, typeof(int), "Red gain", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.LiftRed, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.LiftRed, typeof(int), "Red lift", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.GainBlue, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.GainBlue, typeof(int), "Blue gain", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.LiftBlue, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.LiftBlue, typeof(int), "Blue lift", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.GainGreen, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.GainGreen, typeof(int), "Green gain", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.LiftGreen, new ParameterInfo(CommandCategory.ColorCorrection, ProjectorCommand.LiftGreen, typeof(int), "Green lift", 0, 200, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             result.Add(ProjectorCommand.AspectRatio, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect ratio", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.Overscan, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.Overscan, typeof(Overscan), "Overscan", ParameterFlags.Current | ParameterFlags.SyncParameter));
@@ -157,22 +157,22 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // Pan runs from -1280 to 1280 and shift from -720 to 720, each with a default of 0 in
             // the middle of its range. Negative values are valid here, unlike most other integer
             // entries.
-            result.Add(ProjectorCommand.DigitalPan, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Digital_shift, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.DigZoomPan, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.DigZoomPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.DigZoomScan, new ParameterInfo(CommandCategory.Scaler, ProjectorCommand.DigZoomScan, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.Current | ParameterFlags.SyncParameter));
 
             // Top and bottom blanking share the range 0 to 360, and left and right share 0 to 534.
             // All four start at 0.
-            result.Add(ProjectorCommand.ImageTop, new ParameterInfo(CommandCategory.ScalerMask, ProjectorCommand.ImageTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.ImageBottom, new ParameterInfo(CommandCategory.ScalerMask, ProjectorCommand.ImageBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.ImageLeft, new ParameterInfo(CommandCategory.ScalerMask, ProjectorCommand.ImageLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.ImageRight, new ParameterInfo(CommandCategory.ScalerMask, ProjectorCommand.ImageRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.BlankingTop, new ParameterInfo(CommandCategory.ScalerMask, ProjectorCommand.BlankingTop, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.BlankingBottom, new ParameterInfo(CommandCategory.ScalerMask, ProjectorCommand.BlankingBottom, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.BlankingLeft, new ParameterInfo(CommandCategory.ScalerMask, ProjectorCommand.BlankingLeft, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.BlankingRight, new ParameterInfo(CommandCategory.ScalerMask, ProjectorCommand.BlankingRight, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
             result.Add(ProjectorCommand.Orientation, new ParameterInfo(CommandCategory.System, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.Altitude, new ParameterInfo(CommandCategory.System, ProjectorCommand.Altitude, typeof(Altitude3), "High Altitude", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.Logo, new ParameterInfo(CommandCategory.System, ProjectorCommand.Logo, typeof(StartupLogo), "Startup Logo", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.HighAltitude, new ParameterInfo(CommandCategory.System, ProjectorCommand.HighAltitude, typeof(Altitude3), "High Altitude", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.StartupLogo, new ParameterInfo(CommandCategory.System, ProjectorCommand.StartupLogo, typeof(StartupLogo), "Startup Logo", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.BlankScreen, new ParameterInfo(CommandCategory.System, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.SmearReduction, new ParameterInfo(CommandCategory.System, ProjectorCommand.SmearReduction, typeof(SmearReduction), "Smear reduction", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.OutputFramerate, new ParameterInfo(CommandCategory.System, ProjectorCommand.OutputFramerate, typeof(OutputFramerate), "Output framerate", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.Framerate, new ParameterInfo(CommandCategory.System, ProjectorCommand.Framerate, typeof(OutputFramerate), "Output framerate", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.HdmiEQ, new ParameterInfo(CommandCategory.System, ProjectorCommand.HdmiEQ, typeof(HdmiEQ), "Hdmi Equalizer", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.ScreenSetting, new ParameterInfo(CommandCategory.System, ProjectorCommand.ScreenSetting, typeof(ScreenSetting), "Screen setting", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.StandbyPeriod, new ParameterInfo(CommandCategory.System, ProjectorCommand.StandbyPeriod, typeof(StandbyPeriod), "Standby period", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
@@ -181,9 +181,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
             result.Add(ProjectorCommand.ProjectorColor, new ParameterInfo(CommandCategory.System, ProjectorCommand.ProjectorColor, typeof(ProjectorColor), "Projector Color", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
-            result.Add(ProjectorCommand.PictureMuteConfig, new ParameterInfo(CommandCategory.System, ProjectorCommand.PictureMuteConfig, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.PicMuteConfig, new ParameterInfo(CommandCategory.System, ProjectorCommand.PicMuteConfig, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
             result.Add(ProjectorCommand.Power, new ParameterInfo(CommandCategory.System, ProjectorCommand.Power, typeof(bool), "Power status", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
-            result.Add(ProjectorCommand.Mute, new ParameterInfo(CommandCategory.System, ProjectorCommand.Mute, typeof(bool), "Picture Mute", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
+            result.Add(ProjectorCommand.PictureMute, new ParameterInfo(CommandCategory.System, ProjectorCommand.PictureMute, typeof(bool), "Picture Mute", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
 
             result.Add(ProjectorCommand.AutoPowerOff, new ParameterInfo(CommandCategory.PowerManagement, ProjectorCommand.AutoPowerOff, typeof(AutoPowerOff), "Auto Power Off", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
@@ -216,18 +216,18 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             result.Add(ProjectorCommand.Hotkey3, new ParameterInfo(CommandCategory.Customize, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
             result.Add(ProjectorCommand.OSDLanguage, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.OSD_Position, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSD_Position, typeof(OSDMenuPosition), "Position", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.MenuPosition, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.MenuPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.OSDTimer, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.OSDRotation, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDRotation, typeof(OSDRotation), "Rotation", ParameterFlags.Current | ParameterFlags.SyncParameter));
 
-            result.Add(ProjectorCommand.MemoryPreset, new ParameterInfo(CommandCategory.Preset, ProjectorCommand.MemoryPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.RecallPreset, new ParameterInfo(CommandCategory.Preset, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Current | ParameterFlags.SyncParameter));
             // Save Preset has SyncParameter but not Current. Any flag query that includes Current
             // leaves it out, even though Recall Preset above is returned.
-            result.Add(ProjectorCommand.MemoryPresetSave, new ParameterInfo(CommandCategory.Preset, ProjectorCommand.MemoryPresetSave, typeof(MemoryPreset), "Save Preset", ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.SavePreset, new ParameterInfo(CommandCategory.Preset, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.SyncParameter));
 
             result.Add(ProjectorCommand.LanDHCP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.SubnetMask, new ParameterInfo(CommandCategory.Network, ProjectorCommand.SubnetMask, typeof(string), "Lan Subnet", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.LanGateway, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.LanDNS, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.Current | ParameterFlags.SyncParameter));
 
@@ -240,30 +240,30 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             result.Add(ProjectorCommand.SoftwareVersion2, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SoftwareVersion2, typeof(string), "Software Version2", ParameterFlags.Current));
             result.Add(ProjectorCommand.SoftwareVersion3, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SoftwareVersion3, typeof(string), "Software Version3", ParameterFlags.Current));
 
-            result.Add(ProjectorCommand.SignalSource, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalSource, typeof(string), "Active Source", ParameterFlags.Current));
-            result.Add(ProjectorCommand.SignalStatus, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalStatus, typeof(string), "Signal", ParameterFlags.Current));
-            result.Add(ProjectorCommand.SignalHRefresh, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalHRefresh, typeof(string), "H-Refresh", ParameterFlags.Current));
-            result.Add(ProjectorCommand.SignalVRefresh, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalVRefresh, typeof(string), "V-Refresh", ParameterFlags.Current));
-            result.Add(ProjectorCommand.SignalPixelClock, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalPixelClock, typeof(string), "Pixel Clock", ParameterFlags.Current));
-            result.Add(ProjectorCommand.SignalColor, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalColor, typeof(string), "Color Format", ParameterFlags.Current));
-            result.Add(ProjectorCommand.SignalHdrFormat, new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalHdrFormat, typeof(string), "HDR Format", ParameterFlags.Current));
+            result.Add(ProjectorCommand.ActiveSource, new ParameterInfo(CommandCategory.Status, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.Current));
+            result.Add(ProjectorCommand.Signal, new ParameterInfo(CommandCategory.Status, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.Current));
+            result.Add(ProjectorCommand.HRefresh, new ParameterInfo(CommandCategory.Status, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.Current));
+            result.Add(ProjectorCommand.VRefresh, new ParameterInfo(CommandCategory.Status, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.Current));
+            result.Add(ProjectorCommand.PixelClock, new ParameterInfo(CommandCategory.Status, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.Current));
+            result.Add(ProjectorCommand.ColorFormat, new ParameterInfo(CommandCategory.Status, ProjectorCommand.ColorFormat, typeof(string), "Color Format", ParameterFlags.Current));
+            result.Add(ProjectorCommand.HdrFormat, new ParameterInfo(CommandCategory.Status, ProjectorCommand.HdrFormat, typeof(string), "HDR Format", ParameterFlags.Current));
 
             //Altitude
-            result.Add(ProjectorCommand.AltitudeId, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AltitudeId, typeof(string), "Altitude", ParameterFlags.Current));
-            result.Add(ProjectorCommand.PressureId, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.PressureId, typeof(string), "Pressure", ParameterFlags.Current));
-            result.Add(ProjectorCommand.AltitudeSetting, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AltitudeSetting, typeof(AltitudeInfo), "Altitude", ParameterFlags.Current));
+            result.Add(ProjectorCommand.AtmosAltitude, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.Current));
+            result.Add(ProjectorCommand.AtmosPressure, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AtmosPressure, typeof(string), "Pressure", ParameterFlags.Current));
+            result.Add(ProjectorCommand.AltitudeInfo, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Current));
             // Laser Power and the temperature and pump values are integers that are given no
             // minimum, maximum or default here.
-            result.Add(ProjectorCommand.LaserPower, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.Current));
+            result.Add(ProjectorCommand.LaserPowerInfo, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.Current));
 
-            result.Add(ProjectorCommand.SettingResX, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.SettingResX, typeof(string), "Resolution X", ParameterFlags.Current));
-            result.Add(ProjectorCommand.SettingResY, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.SettingResY, typeof(string), "Resolution Y", ParameterFlags.Current));
+            result.Add(ProjectorCommand.ResolutionX, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.ResolutionX, typeof(string), "Resolution X", ParameterFlags.Current));
+            result.Add(ProjectorCommand.ResolutionY, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.ResolutionY, typeof(string), "Resolution Y", ParameterFlags.Current));
 
             // This entry belongs to the Temperature category, like the pump speeds below it.
-            result.Add(ProjectorCommand.PowerIn, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerIn, typeof(int), "Power In Temp", ParameterFlags.Current));
+            result.Add(ProjectorCommand.PowerInTemperature, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.Current));
             result.Add(ProjectorCommand.DMDTemp, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.DMDTemp, typeof(int), "DMD Temp", ParameterFlags.Current));
 
-            result.Add(ProjectorCommand.WaterPumpSpeed1, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed1, typeof(int), "Water Pump Speed1", ParameterFlags.Current));
+            result.Add(ProjectorCommand.WaterPumpSpeed, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed1", ParameterFlags.Current));
             result.Add(ProjectorCommand.WaterPumpSpeed2, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed2, typeof(int), "Water Pump Speed2", ParameterFlags.Current));
             result.Add(ProjectorCommand.WaterPumpSpeed3, new ParameterInfo(CommandCategory.Temperature, ProjectorCommand.WaterPumpSpeed3, typeof(int), "Water Pump Speed3", ParameterFlags.Current));
 

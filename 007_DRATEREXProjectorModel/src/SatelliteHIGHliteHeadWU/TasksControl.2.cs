@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.LensHome, true, true);
+            _projector.BeginSendCommand(ProjectorCommand.LensCentre, true, true);
         }
 
         private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             if (_appSettings.LensCalibrateZoom)
                 _projector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
             if (_appSettings.LensCalibrateCentre)
-                _projector.BeginSendCommand(ProjectorCommand.LensHome);
+                _projector.BeginSendCommand(ProjectorCommand.LensCentre);
         }
 
         private void buttonLensSave_Click(object sender, EventArgs e)
@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.PointClockDetect);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
 
         #endregion
@@ -280,20 +280,20 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             _projector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
             // All 14 writes go in one call. The order here pairs each command with slot 0 to 13 of
             // Tcgd1Data.
-            _projector.BeginWriteParameter(ProjectorCommand.TcgdGXValue1, 
-                ProjectorCommand.TcgdGYValue1,
-                ProjectorCommand.TcgdRXValue1,
-                ProjectorCommand.TcgdRYValue1,
-                ProjectorCommand.TcgdBXValue1, 
-                ProjectorCommand.TcgdBYValue1, 
-                ProjectorCommand.TcgdWXValue1, 
-                ProjectorCommand.TcgdWYValue1,
-                ProjectorCommand.TcgdMXValue1,
-                ProjectorCommand.TcgdMYValue1,
-                ProjectorCommand.TcgdYXValue1,
-                ProjectorCommand.TcgdYYValue1,
-                ProjectorCommand.TcgdCXValue1,
-                ProjectorCommand.TcgdCYValue1);
+            _projector.BeginWriteParameter(ProjectorCommand.Tcgd1Data1, 
+                ProjectorCommand.Tcgd1Data2,
+                ProjectorCommand.TCGD1RedX,
+                ProjectorCommand.TCGD1RedY,
+                ProjectorCommand.Tcgd1Data5, 
+                ProjectorCommand.Tcgd1Data6, 
+                ProjectorCommand.Tcgd1Data7, 
+                ProjectorCommand.Tcgd1Data8,
+                ProjectorCommand.Tcgd1Data9,
+                ProjectorCommand.Tcgd1Data10,
+                ProjectorCommand.Tcgd1Data11,
+                ProjectorCommand.Tcgd1Data12,
+                ProjectorCommand.Tcgd1Data13,
+                ProjectorCommand.Tcgd1Data14);
         }
         /// <summary>
         /// Same steps as the first TCGD set, using the controls ending in 2 and Tcgd2Data. Changes
@@ -350,20 +350,20 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             _projector.Tcgd2Data[12] = (float)nudTCGDCX2.Value;
             _projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
             // The command order must match slot 0 to 13 of Tcgd2Data.
-            _projector.BeginWriteParameter(ProjectorCommand.TcgdGXValue2,
-                ProjectorCommand.TcgdGYValue2,
-                ProjectorCommand.TcgdRXValue2,
-                ProjectorCommand.TcgdRYValue2,
-                ProjectorCommand.TcgdBXValue2,
-                ProjectorCommand.TcgdBYValue2,
-                ProjectorCommand.TcgdWXValue2,
-                ProjectorCommand.TcgdWYValue2,
-                ProjectorCommand.TcgdMXValue2,
-                ProjectorCommand.TcgdMYValue2,
-                ProjectorCommand.TcgdYXValue2,
-                ProjectorCommand.TcgdYYValue2,
-                ProjectorCommand.TcgdCXValue2,
-                ProjectorCommand.TcgdCYValue2);
+            _projector.BeginWriteParameter(ProjectorCommand.Tcgd2Data1,
+                ProjectorCommand.Tcgd2Data2,
+                ProjectorCommand.TCGD2RedX,
+                ProjectorCommand.TCGD2RedY,
+                ProjectorCommand.Tcgd2Data5,
+                ProjectorCommand.Tcgd2Data6,
+                ProjectorCommand.Tcgd2Data7,
+                ProjectorCommand.Tcgd2Data8,
+                ProjectorCommand.Tcgd2Data9,
+                ProjectorCommand.Tcgd2Data10,
+                ProjectorCommand.Tcgd2Data11,
+                ProjectorCommand.Tcgd2Data12,
+                ProjectorCommand.Tcgd2Data13,
+                ProjectorCommand.Tcgd2Data14);
         }
 
         private void buttonResetTCGD1_Click(object sender, EventArgs e)
@@ -402,14 +402,14 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             _projector.McgdData[5] = (float)nudMCGDBY.Value;
             _projector.McgdData[6] = (float)nudMCGDWX.Value;
             _projector.McgdData[7] = (float)nudMCGDWY.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.McgdGXValue,
-                ProjectorCommand.McgdGYValue,
-                ProjectorCommand.McgdRXValue,
-                ProjectorCommand.McgdRYValue,
-                ProjectorCommand.McgdBXValue,
-                ProjectorCommand.McgdBYValue,
-                ProjectorCommand.McgdWXValue,
-                ProjectorCommand.McgdWYValue);
+            _projector.BeginWriteParameter(ProjectorCommand.McgdData1,
+                ProjectorCommand.McgdData2,
+                ProjectorCommand.McgdData3,
+                ProjectorCommand.McgdData4,
+                ProjectorCommand.McgdData5,
+                ProjectorCommand.McgdData6,
+                ProjectorCommand.McgdData7,
+                ProjectorCommand.McgdData8);
         }
 
         private void buttonResetMCGD_Click(object sender, EventArgs e)
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
             // The pane is refreshed at once after the send starts.
-            _projector.BeginSendCommand(ProjectorCommand.ManualColorReset);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManColorMatch);
         }
         #endregion
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ClrAdjust);
+            _projector.BeginSendCommand(ProjectorCommand.LiftGainReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 
@@ -500,12 +500,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
         /// </summary>
         internal void ResetBlankingSettings()
         {
-            ExecuteCommand(ProjectorCommand.ResetScreenBlanking);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
         }
 
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetInfraredRange);
+            _projector.BeginSendCommand(ProjectorCommand.ResetIRCode);
             RefreshTaskPane(taskPaneIR);
         }
 
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // The chosen preset is stored on the projector object first. The write then sends that
             // value.
             _projector.RecallPreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.MemoryPresetRecall);
+            _projector.BeginWriteParameter(ProjectorCommand.RecallPreset);
         }
 
         private void buttonSavePreset_Clicked(object sender, EventArgs e)
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // The save uses the same selector as recall, so a recall followed by a save uses the
             // same slot.
             _projector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.MemoryPresetSave);
+            _projector.BeginWriteParameter(ProjectorCommand.SavePreset);
         }
 
         #endregion
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
         private void paramResetErrorInfo_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.ResetErrorInformation);
+            _projector.BeginSendCommand(ProjectorCommand.ErrorReset);
             RefreshTaskPane(taskPaneErrorInformation);
         }
 

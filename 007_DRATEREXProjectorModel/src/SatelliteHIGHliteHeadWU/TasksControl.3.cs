@@ -32,11 +32,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                 switch (pc.Parameter)
                 {
 
-                    case ProjectorCommand.Source:
+                    case ProjectorCommand.Input:
                         _projector.Input = (InputMLS4K)pc.ValueEnum;
                         break;
 
-                    case ProjectorCommand.Pattern:
+                    case ProjectorCommand.TestPattern:
                         _projector.TestPattern = (TestPatternMLS4K)pc.ValueEnum;
                         break;
 
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         LensButton();
                         break;
 
-                    case ProjectorCommand.Gamma:
+                    case ProjectorCommand.GAMMA:
                         _projector.Gamma = (Gamma2)pc.ValueEnum;
                         break;
 
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.Freeze = (bool)pc.Value;
                         break;
 
-                    case ProjectorCommand.BrightCorrection:
+                    case ProjectorCommand.BrightnessCorrection:
                         _projector.BrightCorrection = (BrightnessCorrection)pc.ValueEnum;
                         break;
 
@@ -130,27 +130,27 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.ColorTemp = (ColorTemp)pc.ValueEnum;
                         break;
 
-                    case ProjectorCommand.RedLift:
+                    case ProjectorCommand.LiftRed:
                         _projector.RedLift = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.GreenLift:
+                    case ProjectorCommand.LiftGreen:
                         _projector.GreenLift = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.BlueLift:
+                    case ProjectorCommand.LiftBlue:
                         _projector.BlueLift = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.RedGain:
+                    case ProjectorCommand.GainRed:
                         _projector.RedGain = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.GreenGain:
+                    case ProjectorCommand.GainGreen:
                         _projector.GreenGain = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.BlueGain:
+                    case ProjectorCommand.GainBlue:
                         _projector.BlueGain = (int)pc.Value;
                         break;
 
@@ -246,39 +246,39 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.Overscan = (Overscan)pc.ValueEnum;
                         break;
 
-                    case ProjectorCommand.DZoom:
+                    case ProjectorCommand.DigitalZoom:
                         _projector.DigitalZoom = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.DZoomPan:
+                    case ProjectorCommand.DigZoomPan:
                         _projector.DigitalZoomPan = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.DZoomScan:
+                    case ProjectorCommand.DigZoomScan:
                         _projector.DigitalZoomScan = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.BlankingT:
+                    case ProjectorCommand.BlankingTop:
                         _projector.BlankingT = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.BlankingB:
+                    case ProjectorCommand.BlankingBottom:
                         _projector.BlankingB = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.BlankingL:
+                    case ProjectorCommand.BlankingLeft:
                         _projector.BlankingL = (int)pc.Value;
                         break;
 
-                    case ProjectorCommand.BlankingR:
+                    case ProjectorCommand.BlankingRight:
                         _projector.BlankingR = (int)pc.Value;
                         break;
 
                     case ProjectorCommand.Orientation:
-                        _projector.Orientation = (Orientation)pc.Value;
+                        _projector.Orientation = (DRATEREX.Tools.Orientation)pc.Value;
                         break;
 
-                    case ProjectorCommand.Altitude:
+                    case ProjectorCommand.HighAltitude:
                         _projector.Altitude = (Altitude3)pc.Value;
                         break;
 
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.StartupLogo = (StartupLogo)pc.Value;
                         break;
 
-                    case ProjectorCommand.BustColor:
+                    case ProjectorCommand.BlankScreen:
                         _projector.BlankScreen = (BlankScreen1)pc.Value;
                         break;
 
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.SmearReduction = (SmearReduction)pc.Value;
                         break;
 
-                    case ProjectorCommand.OutputFramerate:
+                    case ProjectorCommand.Framerate:
                         _projector.OutputFramerate = (OutputFramerate)pc.Value;
                         break;
 
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.Power = (bool)pc.Value;
                         break;
 
-                    case ProjectorCommand.Shutter:
+                    case ProjectorCommand.PictureMute:
                         _projector.PictureMute = (bool)pc.Value;
                         break;
 
@@ -413,11 +413,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.HotKey3 = (HotKey)pc.Value;
                         break;
 
-                    case ProjectorCommand.OSDLanguageUFT:
+                    case ProjectorCommand.OSDLanguage:
                         _projector.OSDLanguageUFT = (OSDLanguageUFT)pc.ValueEnum;
                         break;
 
-                    case ProjectorCommand.OsdMenuPosition:
+                    case ProjectorCommand.MenuPosition:
                         _projector.OSDMenuPosition = (OSDMenuPosition)pc.Value;
                         break;
 
@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.LanIP = (string)pc.Value;
                         break;
 
-                    case ProjectorCommand.LanSubnet:
+                    case ProjectorCommand.SubnetMask:
                         _projector.LanSubnet = (string)pc.Value;
                         break;
                     case ProjectorCommand.LanGateway:
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
             // All eight manual gamut inputs (G, R, B and W, x and y) share one range, taken from
             // ManualRegisterPreset.
-            ParameterInfo mcgd = (ParameterInfo)_commands[ProjectorCommand.ManualRegisterPreset];
+            ParameterInfo mcgd = (ParameterInfo)_commands[ProjectorCommand.MCGD_RX];
             // The device's integer limits are divided by WRITE_BUSY_DELAY to give the decimal
             // range shown. A device limit of M appears as M / WRITE_BUSY_DELAY.
             decimal importPresetXmin = (decimal)mcgd.Minimum / WRITE_BUSY_DELAY;
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
             // The first three-colour gamut set (G, R, B, W, M, Y and C, x and y) shares the range
             // of ThreeColorGamutDefineX1.
-            ParameterInfo tcgd1 = (ParameterInfo)_commands[ProjectorCommand.ThreeColorGamutDefineX1];
+            ParameterInfo tcgd1 = (ParameterInfo)_commands[ProjectorCommand.TcgdRX1];
             decimal threecolorgamutX1min = (decimal)tcgd1.Minimum / WRITE_BUSY_DELAY;
             decimal threecolorgamutX1max = (decimal)tcgd1.Maximum / WRITE_BUSY_DELAY;
             nudTCGDGX1.Minimum = threecolorgamutX1min;
@@ -929,7 +929,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             nudTCGDCY1.Maximum = threecolorgamutX1max;
 
             // The second set uses ThreeColorGamutDefineX2 in the same way.
-            ParameterInfo tcgd2 = (ParameterInfo)_commands[ProjectorCommand.ThreeColorGamutDefineX2];
+            ParameterInfo tcgd2 = (ParameterInfo)_commands[ProjectorCommand.TcgdRx2];
             decimal threecolorgamutX2min = (decimal)tcgd2.Minimum / WRITE_BUSY_DELAY;
             decimal threecolorgamutX2max = (decimal)tcgd2.Maximum / WRITE_BUSY_DELAY;
             nudTCGDGX2.Minimum = threecolorgamutX2min;

@@ -81,7 +81,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
                 // The send is asynchronous, so this handler returns at once and the rest of the
                 // work happens outside this method.
-                _projector.BeginSendCommand(ProjectorCommand.McdgFactoryReset, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.Mcgdreset, true, true);
             }
         }
 

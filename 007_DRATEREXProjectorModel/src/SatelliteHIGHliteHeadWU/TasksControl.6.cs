@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramKeyBacklight.Indent2 = 0;
             this.paramKeyBacklight.Location = new System.Drawing.Point(2, 410);
             this.paramKeyBacklight.Name = "paramKeyBacklight";
-            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.SetingsButtonIlluminationState;
+            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.KeyBacklight;
             this.paramKeyBacklight.Size = new System.Drawing.Size(282, 35);
             this.paramKeyBacklight.TabIndex = 50;
             this.paramKeyBacklight.ValueEnum = 0;
@@ -757,7 +757,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 388);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.SetingsInstantStart;
+            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(282, 22);
             this.paramInstantStartup.TabIndex = 46;
             this.paramInstantStartup.ValueEnum = 0;
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 369);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.SettingsPictureMute;
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PictureMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 19);
             this.paramPicMute.TabIndex = 4;
             this.paramPicMute.ValueEnum = 0;
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 350);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.SettingsPower;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(282, 19);
             this.paramPower.TabIndex = 3;
             this.paramPower.ValueEnum = 0;
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramProjectorColor.Indent3 = 248;
             this.paramProjectorColor.Location = new System.Drawing.Point(2, 266);
             this.paramProjectorColor.Name = "paramProjectorColor";
-            this.paramProjectorColor.Parameter = DRATEREX.Tools.ProjectorCommand.ColorProjectorColor;
+            this.paramProjectorColor.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorColor;
             this.paramProjectorColor.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorColor.TabIndex = 56;
             this.paramProjectorColor.ValueEnum = 0;
@@ -823,7 +823,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 241);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.SetingsNoSignalShutoffTime;
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(282, 25);
             this.paramStandbyPeriod.TabIndex = 47;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramHdmiEQ.Indent3 = 248;
             this.paramHdmiEQ.Location = new System.Drawing.Point(2, 216);
             this.paramHdmiEQ.Name = "paramHdmiEQ";
-            this.paramHdmiEQ.Parameter = DRATEREX.Tools.ProjectorCommand.OutputHdmiEqualizer;
+            this.paramHdmiEQ.Parameter = DRATEREX.Tools.ProjectorCommand.HdmiEQ;
             this.paramHdmiEQ.Size = new System.Drawing.Size(282, 25);
             this.paramHdmiEQ.TabIndex = 57;
             this.paramHdmiEQ.ValueEnum = 0;
@@ -848,7 +848,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOutputFramerate.Indent3 = 248;
             this.paramOutputFramerate.Location = new System.Drawing.Point(2, 191);
             this.paramOutputFramerate.Name = "paramOutputFramerate";
-            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.ConfigurationOutputFramerateSelect;
+            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.Framerate;
             this.paramOutputFramerate.Size = new System.Drawing.Size(282, 25);
             this.paramOutputFramerate.TabIndex = 43;
             this.paramOutputFramerate.ValueEnum = 0;
@@ -860,7 +860,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramSmearReduction.Indent3 = 248;
             this.paramSmearReduction.Location = new System.Drawing.Point(2, 166);
             this.paramSmearReduction.Name = "paramSmearReduction";
-            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.ConfigurationNoiseReduction;
+            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SmearReduction;
             this.paramSmearReduction.Size = new System.Drawing.Size(282, 25);
             this.paramSmearReduction.TabIndex = 42;
             this.paramSmearReduction.ValueEnum = 0;
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 141);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ConfigurationProjectionScreenLoad;
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new System.Drawing.Size(282, 25);
             this.paramScreenSetting.TabIndex = 44;
             this.paramScreenSetting.ValueEnum = 0;
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 116);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.SetingsBlankScreen;
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(282, 25);
             this.paramBlankScreen.TabIndex = 41;
             this.paramBlankScreen.ValueEnum = 0;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 91);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.SetingsStartUpLogo;
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(282, 25);
             this.paramStartupLogo.TabIndex = 40;
             this.paramStartupLogo.ValueEnum = 0;
@@ -910,7 +910,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 66);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.SetingsHighAltitude;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(282, 25);
             this.paramHighAltitude.TabIndex = 38;
             this.paramHighAltitude.ValueEnum = 0;
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.OutputFlipAndInvert;
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(282, 25);
             this.paramSetupOrientation.TabIndex = 16;
             this.paramSetupOrientation.ValueEnum = 0;

@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramLensLock.Indent2 = 0;
             paramLensLock.Location = new Point(12, 10);
             paramLensLock.Name = "paramLensLock";
-            paramLensLock.Parameter = (ProjectorCommand)195U;
+            paramLensLock.Parameter = ProjectorCommand.LensLock;
             paramLensLock.Size = new Size(90, 22);
             paramLensLock.TabIndex = 10;
             paramLensLock.ValueEnum = 0;
@@ -487,7 +487,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramNoiseReduction.Indent3 = 245;
             paramNoiseReduction.Location = new Point(2, 525);
             paramNoiseReduction.Name = "paramNoiseReduction";
-            paramNoiseReduction.Parameter = (ProjectorCommand)446U;
+            paramNoiseReduction.Parameter = ProjectorCommand.NoiseReductionLevel;
             paramNoiseReduction.Size = new Size(282, 46);
             paramNoiseReduction.TabIndex = 44;
             paramNoiseReduction.ValueEnum = 0;
@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramControlFreeze.Indent2 = 0;
             paramControlFreeze.Location = new Point(2, 495);
             paramControlFreeze.Name = "paramControlFreeze";
-            paramControlFreeze.Parameter = (ProjectorCommand)172U;
+            paramControlFreeze.Parameter = ProjectorCommand.Freeze;
             paramControlFreeze.Size = new Size(282, 30);
             paramControlFreeze.TabIndex = 17;
             paramControlFreeze.ValueEnum = 0;
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramDynamicBlack.Indent2 = 0;
             paramDynamicBlack.Location = new Point(2, 473);
             paramDynamicBlack.Name = "paramDynamicBlack";
-            paramDynamicBlack.Parameter = (ProjectorCommand)317U;
+            paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
             paramDynamicBlack.Size = new Size(282, 22);
             paramDynamicBlack.TabIndex = 41;
             paramDynamicBlack.ValueEnum = 0;
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramLightOffTimer.Indent3 = 245;
             paramLightOffTimer.Location = new Point(2, 442);
             paramLightOffTimer.Name = "paramLightOffTimer";
-            paramLightOffTimer.Parameter = (ProjectorCommand)581U;
+            paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimer;
             paramLightOffTimer.Size = new Size(282, 31);
             paramLightOffTimer.TabIndex = 39;
             paramLightOffTimer.ValueEnum = 0;
@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSharpness.Location = new Point(2, 359);
             paramSharpness.Name = "paramSharpness";
             paramSharpness.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramSharpness.Parameter = (ProjectorCommand)31U;
+            paramSharpness.Parameter = ProjectorCommand.Sharpness;
             paramSharpness.Size = new Size(282, 51);
             paramSharpness.TabIndex = 24;
             paramSharpness.ValueEnum = 0;
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSaturation.Location = new Point(2, 321);
             paramSaturation.Name = "paramSaturation";
             paramSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramSaturation.Parameter = (ProjectorCommand)29U;
+            paramSaturation.Parameter = ProjectorCommand.Saturation;
             paramSaturation.Size = new Size(282, 38);
             paramSaturation.TabIndex = 4;
             paramSaturation.ValueEnum = 0;
@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramHue.Location = new Point(2, 283);
             paramHue.Name = "paramHue";
             paramHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramHue.Parameter = (ProjectorCommand)28U;
+            paramHue.Parameter = ProjectorCommand.Hue;
             paramHue.Size = new Size(282, 38);
             paramHue.TabIndex = 3;
             paramHue.ValueEnum = 0;
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramBrightnessCorrection.Indent3 = 245;
             paramBrightnessCorrection.Location = new Point(2, 202);
             paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-            paramBrightnessCorrection.Parameter = (ProjectorCommand)16U;
+            paramBrightnessCorrection.Parameter = ProjectorCommand.BrightnessCorrection;
             paramBrightnessCorrection.Size = new Size(282, 44);
             paramBrightnessCorrection.TabIndex = 21;
             paramBrightnessCorrection.ValueEnum = 0;
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramHdr.Indent3 = 245;
             paramHdr.Location = new Point(2, 171);
             paramHdr.Name = "paramHdr";
-            paramHdr.Parameter = (ProjectorCommand)157U;
+            paramHdr.Parameter = ProjectorCommand.Hdr;
             paramHdr.Size = new Size(282, 31);
             paramHdr.TabIndex = 42;
             paramHdr.ValueEnum = 0;
@@ -656,7 +656,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramGamma.Indent3 = 245;
             paramGamma.Location = new Point(2, 140);
             paramGamma.Name = "paramGamma";
-            paramGamma.Parameter = (ProjectorCommand)18U;
+            paramGamma.Parameter = ProjectorCommand.GAMMA;
             paramGamma.Size = new Size(282, 31);
             paramGamma.TabIndex = 18;
             paramGamma.ValueEnum = 0;
@@ -672,7 +672,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramContrast.Location = new Point(2, 84);
             paramContrast.Name = "paramContrast";
             paramContrast.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramContrast.Parameter = (ProjectorCommand)17U;
+            paramContrast.Parameter = ProjectorCommand.Contrast;
             paramContrast.Size = new Size(282, 56);
             paramContrast.TabIndex = 1;
             paramContrast.ValueEnum = 0;
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramBrightness.Location = new Point(2, 46);
             paramBrightness.Name = "paramBrightness";
             paramBrightness.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            paramBrightness.Parameter = (ProjectorCommand)15U;
+            paramBrightness.Parameter = ProjectorCommand.Brightness;
             paramBrightness.Size = new Size(282, 38);
             paramBrightness.TabIndex = 0;
             paramBrightness.ValueEnum = 0;
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramColorMax.Indent3 = 248;
             paramColorMax.Location = new Point(2, 41);
             paramColorMax.Name = "paramColorMax";
-            paramColorMax.Parameter = (ProjectorCommand)36U;
+            paramColorMax.Parameter = ProjectorCommand.ColorMax;
             paramColorMax.Size = new Size(278, 46);
             paramColorMax.TabIndex = 42;
             paramColorMax.ValueEnum = 0;
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramHotkey3.Indent3 = 248;
             paramHotkey3.Location = new Point(2, 97);
             paramHotkey3.Name = "paramHotkey3";
-            paramHotkey3.Parameter = (ProjectorCommand)580U;
+            paramHotkey3.Parameter = ProjectorCommand.Hotkey3;
             paramHotkey3.Size = new Size(282, 26);
             paramHotkey3.TabIndex = 14;
             paramHotkey3.ValueEnum = 0;
@@ -852,7 +852,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramHotkey2.Indent3 = 248;
             paramHotkey2.Location = new Point(2, 69);
             paramHotkey2.Name = "paramHotkey2";
-            paramHotkey2.Parameter = (ProjectorCommand)579U;
+            paramHotkey2.Parameter = ProjectorCommand.Hotkey2;
             paramHotkey2.Size = new Size(282, 28);
             paramHotkey2.TabIndex = 15;
             paramHotkey2.ValueEnum = 0;
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramHotkey1.Indent3 = 248;
             paramHotkey1.Location = new Point(2, 41);
             paramHotkey1.Name = "paramHotkey1";
-            paramHotkey1.Parameter = (ProjectorCommand)578U;
+            paramHotkey1.Parameter = ProjectorCommand.Hotkey1;
             paramHotkey1.Size = new Size(282, 28);
             paramHotkey1.TabIndex = 16;
             paramHotkey1.ValueEnum = 0;
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedule2OffTime.Indent2 = 130;
             paramSchedule2OffTime.Location = new Point(2, 449);
             paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            paramSchedule2OffTime.Parameter = (ProjectorCommand)520U;
+            paramSchedule2OffTime.Parameter = ProjectorCommand.Schedule2OffTime;
             paramSchedule2OffTime.Size = new Size(282, 27);
             paramSchedule2OffTime.TabIndex = 41;
             paramSchedule2OffTime.ValueEnum = 0;
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedule2OffDay.Indent2 = 130;
             paramSchedule2OffDay.Location = new Point(2, 412);
             paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            paramSchedule2OffDay.Parameter = (ProjectorCommand)519U;
+            paramSchedule2OffDay.Parameter = ProjectorCommand.Schedule2OffDay;
             paramSchedule2OffDay.Size = new Size(282, 37);
             paramSchedule2OffDay.TabIndex = 45;
             paramSchedule2OffDay.ValueEnum = 0;
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedule2OnTime.Indent2 = 130;
             paramSchedule2OnTime.Location = new Point(2, 385);
             paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            paramSchedule2OnTime.Parameter = (ProjectorCommand)518U;
+            paramSchedule2OnTime.Parameter = ProjectorCommand.Schedule2OnTime;
             paramSchedule2OnTime.Size = new Size(282, 27);
             paramSchedule2OnTime.TabIndex = 40;
             paramSchedule2OnTime.ValueEnum = 0;
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedule2OnDay.Indent2 = 130;
             paramSchedule2OnDay.Location = new Point(2, 348);
             paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            paramSchedule2OnDay.Parameter = (ProjectorCommand)517U;
+            paramSchedule2OnDay.Parameter = ProjectorCommand.Schedule2OnDay;
             paramSchedule2OnDay.Size = new Size(282, 37);
             paramSchedule2OnDay.TabIndex = 44;
             paramSchedule2OnDay.ValueEnum = 0;
@@ -988,7 +988,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedule1OffTime.Indent2 = 130;
             paramSchedule1OffTime.Location = new Point(2, 281);
             paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            paramSchedule1OffTime.Parameter = (ProjectorCommand)516U;
+            paramSchedule1OffTime.Parameter = ProjectorCommand.Schedule1OffTime;
             paramSchedule1OffTime.Size = new Size(282, 35);
             paramSchedule1OffTime.TabIndex = 39;
             paramSchedule1OffTime.ValueEnum = 0;
@@ -1001,7 +1001,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedule1OffDay.Indent2 = 130;
             paramSchedule1OffDay.Location = new Point(2, 244);
             paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            paramSchedule1OffDay.Parameter = (ProjectorCommand)515U;
+            paramSchedule1OffDay.Parameter = ProjectorCommand.Schedule1OffDay;
             paramSchedule1OffDay.Size = new Size(282, 37);
             paramSchedule1OffDay.TabIndex = 43;
             paramSchedule1OffDay.ValueEnum = 0;
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedule1OnTime.Indent2 = 130;
             paramSchedule1OnTime.Location = new Point(2, 217);
             paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            paramSchedule1OnTime.Parameter = (ProjectorCommand)514U;
+            paramSchedule1OnTime.Parameter = ProjectorCommand.Schedule1OnTime;
             paramSchedule1OnTime.Size = new Size(282, 27);
             paramSchedule1OnTime.TabIndex = 38;
             paramSchedule1OnTime.ValueEnum = 0;
@@ -1027,7 +1027,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedule1OnDay.Indent2 = 130;
             paramSchedule1OnDay.Location = new Point(2, 180);
             paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            paramSchedule1OnDay.Parameter = (ProjectorCommand)513U;
+            paramSchedule1OnDay.Parameter = ProjectorCommand.Schedule1OnDay;
             paramSchedule1OnDay.Size = new Size(282, 37);
             paramSchedule1OnDay.TabIndex = 42;
             paramSchedule1OnDay.ValueEnum = 0;
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramSchedulePower.Indent2 = 0;
             paramSchedulePower.Location = new Point(2, 112);
             paramSchedulePower.Name = "paramSchedulePower";
-            paramSchedulePower.Parameter = (ProjectorCommand)512U;
+            paramSchedulePower.Parameter = ProjectorCommand.SchedulePower;
             paramSchedulePower.Size = new Size(282, 36);
             paramSchedulePower.TabIndex = 46;
             paramSchedulePower.ValueEnum = 0;
@@ -1072,7 +1072,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramAutoPowerOff.Indent3 = 248;
             paramAutoPowerOff.Location = new Point(2, 67);
             paramAutoPowerOff.Name = "paramAutoPowerOff";
-            paramAutoPowerOff.Parameter = (ProjectorCommand)327U;
+            paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOff;
             paramAutoPowerOff.Size = new Size(282, 45);
             paramAutoPowerOff.TabIndex = 51;
             paramAutoPowerOff.ValueEnum = 0;
@@ -1086,7 +1086,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramAutoPowerOn.Indent2 = 0;
             paramAutoPowerOn.Location = new Point(2, 41);
             paramAutoPowerOn.Name = "paramAutoPowerOn";
-            paramAutoPowerOn.Parameter = (ProjectorCommand)328U;
+            paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOn;
             paramAutoPowerOn.Size = new Size(282, 26);
             paramAutoPowerOn.TabIndex = 33;
             paramAutoPowerOn.ValueEnum = 0;
@@ -1134,7 +1134,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramFansSpeedInfo.MultiLine = true;
             paramFansSpeedInfo.MultiLineHeight = 50;
             paramFansSpeedInfo.Name = "paramFansSpeedInfo";
-            paramFansSpeedInfo.Parameter = (ProjectorCommand)536U;
+            paramFansSpeedInfo.Parameter = ProjectorCommand.FanSpeed;
             paramFansSpeedInfo.Size = new Size(282, 60);
             paramFansSpeedInfo.TabIndex = 16;
             paramFansSpeedInfo.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1150,7 +1150,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramPumpSpeed3.Location = new Point(2, 149);
             paramPumpSpeed3.MultiLineHeight = 23;
             paramPumpSpeed3.Name = "paramPumpSpeed3";
-            paramPumpSpeed3.Parameter = (ProjectorCommand)484U;
+            paramPumpSpeed3.Parameter = ProjectorCommand.WaterPumpSpeed3;
             paramPumpSpeed3.Size = new Size(282, 27);
             paramPumpSpeed3.TabIndex = 15;
             paramPumpSpeed3.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1165,7 +1165,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramPumpSpeed2.Location = new Point(2, 122);
             paramPumpSpeed2.MultiLineHeight = 23;
             paramPumpSpeed2.Name = "paramPumpSpeed2";
-            paramPumpSpeed2.Parameter = (ProjectorCommand)483U;
+            paramPumpSpeed2.Parameter = ProjectorCommand.WaterPumpSpeed2;
             paramPumpSpeed2.Size = new Size(282, 27);
             paramPumpSpeed2.TabIndex = 14;
             paramPumpSpeed2.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1180,7 +1180,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramPumpSpeed1.Location = new Point(2, 95);
             paramPumpSpeed1.MultiLineHeight = 23;
             paramPumpSpeed1.Name = "paramPumpSpeed1";
-            paramPumpSpeed1.Parameter = (ProjectorCommand)482U;
+            paramPumpSpeed1.Parameter = ProjectorCommand.WaterPumpSpeed;
             paramPumpSpeed1.Size = new Size(282, 27);
             paramPumpSpeed1.TabIndex = 13;
             paramPumpSpeed1.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -1195,7 +1195,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             paramDmdTemp.Location = new Point(2, 68);
             paramDmdTemp.MultiLineHeight = 23;
             paramDmdTemp.Name = "paramDmdTemp";
-            paramDmdTemp.Parameter = (ProjectorCommand)468U;
+            paramDmdTemp.Parameter = ProjectorCommand.DMDTemp;
             paramDmdTemp.Size = new Size(282, 27);
             paramDmdTemp.TabIndex = 12;
             paramDmdTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);

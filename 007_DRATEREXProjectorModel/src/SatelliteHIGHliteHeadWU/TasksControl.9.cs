@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_R;
+			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingRight;
 			this.paramBlankingR.Size = new System.Drawing.Size(282, 44);
 			this.paramBlankingR.TabIndex = 24;
 			this.paramBlankingR.ValueEnum = 0;
@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_L;
+			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingLeft;
 			this.paramBlankingL.Size = new System.Drawing.Size(282, 44);
 			this.paramBlankingL.TabIndex = 23;
 			this.paramBlankingL.ValueEnum = 0;
@@ -251,7 +251,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_B;
+			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingBottom;
 			this.paramBlankingB.Size = new System.Drawing.Size(282, 44);
 			this.paramBlankingB.TabIndex = 22;
 			this.paramBlankingB.ValueEnum = 0;
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BLANK_T;
+			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingTop;
 			this.paramBlankingT.Size = new System.Drawing.Size(282, 44);
 			this.paramBlankingT.TabIndex = 21;
 			this.paramBlankingT.ValueEnum = 0;
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.INFRARED_IR_CODE;
+			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
 			this.paramInfraredCode.Size = new System.Drawing.Size(282, 44);
 			this.paramInfraredCode.TabIndex = 7;
 			this.paramInfraredCode.ValueEnum = 0;
@@ -363,7 +363,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.paramInfraredEnable.Indent2 = 0;
 			this.paramInfraredEnable.Location = new System.Drawing.Point(2, 41);
 			this.paramInfraredEnable.Name = "paramInfraredEnable";
-			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.INFRARED_ENABLE;
+			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
 			this.paramInfraredEnable.Size = new System.Drawing.Size(282, 36);
 			this.paramInfraredEnable.TabIndex = 6;
 			this.paramInfraredEnable.ValueEnum = 0;
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             0,
             0,
             0});
-			this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_SYNC_OUT_OFFSET;
+			this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
 			this.param3DSyncOffset.SmallChange = 100;
 			this.param3DSyncOffset.TabIndex = 16;
@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DSyncOutPolarity.Indent3 = 248;
 			this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 359);
 			this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-			this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_SYNC_OUT_POLARITY;
+			this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
 			this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
 			this.param3DSyncOutPolarity.TabIndex = 17;
 			this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -462,7 +462,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DSyncInPolarity.Indent3 = 248;
 			this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 323);
 			this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-			this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_SYNC_IN_POLARITY;
+			this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
 			this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
 			this.param3DSyncInPolarity.TabIndex = 19;
 			this.param3DSyncInPolarity.ValueEnum = 0;
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DSyncOutEnable.Indent2 = 0;
 			this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 295);
 			this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-			this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_SYNCOUTENABLE;
+			this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
 			this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
 			this.param3DSyncOutEnable.TabIndex = 18;
 			this.param3DSyncOutEnable.ValueEnum = 0;
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DSyncInEnable.Indent2 = 0;
 			this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 267);
 			this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-			this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_SYNCINENABLE;
+			this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
 			this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
 			this.param3DSyncInEnable.TabIndex = 20;
 			this.param3DSyncInEnable.ValueEnum = 0;
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DDarktime.Indent3 = 248;
 			this.param3DDarktime.Location = new System.Drawing.Point(2, 197);
 			this.param3DDarktime.Name = "param3DDarktime";
-			this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_SYNC_DARKTIME;
+			this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			this.param3DDarktime.Size = new System.Drawing.Size(282, 38);
 			this.param3DDarktime.TabIndex = 23;
 			this.param3DDarktime.ValueEnum = 0;
@@ -536,7 +536,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DFrameRate.Indent3 = 248;
 			this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
 			this.param3DFrameRate.Name = "param3DFrameRate";
-			this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_FRAME_RATE;
+			this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
 			this.param3DFrameRate.Size = new System.Drawing.Size(282, 32);
 			this.param3DFrameRate.TabIndex = 2;
 			this.param3DFrameRate.ValueEnum = 0;
@@ -551,7 +551,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DSourceDominance.Indent3 = 248;
 			this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
 			this.param3DSourceDominance.Name = "param3DSourceDominance";
-			this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_SOURCE_DOMINANCE;
+			this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
 			this.param3DSourceDominance.TabIndex = 1;
 			this.param3DSourceDominance.ValueEnum = 0;
@@ -566,7 +566,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DFormat.Indent3 = 248;
 			this.param3DFormat.Location = new System.Drawing.Point(2, 109);
 			this.param3DFormat.Name = "param3DFormat";
-			this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_FORMAT;
+			this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
 			this.param3DFormat.Size = new System.Drawing.Size(282, 28);
 			this.param3DFormat.TabIndex = 22;
 			this.param3DFormat.ValueEnum = 0;
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 			this.param3DEnable.Indent2 = 0;
 			this.param3DEnable.Location = new System.Drawing.Point(2, 41);
 			this.param3DEnable.Name = "param3DEnable";
-			this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SOURCE_3D_ENABLE;
+			this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
 			this.param3DEnable.Size = new System.Drawing.Size(282, 36);
 			this.param3DEnable.TabIndex = 0;
 			this.param3DEnable.ValueEnum = 0;

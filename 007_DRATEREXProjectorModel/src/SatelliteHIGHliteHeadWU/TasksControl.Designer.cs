@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLaserSerial1.Location = new System.Drawing.Point(2, 201);
             this.paramLaserSerial1.MultiLineHeight = 23;
             this.paramLaserSerial1.Name = "paramLaserSerial1";
-            this.paramLaserSerial1.Parameter = DRATEREX.Tools.ProjectorCommand.LampInfo;
+            this.paramLaserSerial1.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserSerial1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserSerial1.TabIndex = 29;
             this.paramLaserSerial1.TabStop = false;
@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLaserStrike1.Location = new System.Drawing.Point(2, 169);
             this.paramLaserStrike1.MultiLineHeight = 23;
             this.paramLaserStrike1.Name = "paramLaserStrike1";
-            this.paramLaserStrike1.Parameter = DRATEREX.Tools.ProjectorCommand.LampStrikes;
+            this.paramLaserStrike1.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
             this.paramLaserStrike1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserStrike1.TabIndex = 28;
             this.paramLaserStrike1.TabStop = false;
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LampInfo;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 26;
             this.paramLaserHours.TabStop = false;
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramFormatterPattern.Indent3 = 248;
             this.paramFormatterPattern.Location = new System.Drawing.Point(2, 277);
             this.paramFormatterPattern.Name = "paramFormatterPattern";
-            this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.InputFormatterPattern;
+            this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
             this.paramFormatterPattern.Size = new System.Drawing.Size(282, 32);
             this.paramFormatterPattern.TabIndex = 18;
             this.paramFormatterPattern.ValueEnum = 0;
@@ -235,7 +235,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 245);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.GeneralTestPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.ValueEnum = 0;
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 107);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.InputStatusUpdate;
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(282, 35);
             this.paramAutoSourceInput.TabIndex = 20;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -329,7 +329,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.GeneralSourceSelect;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new System.Decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DeDotClockFrequency;
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigZoomScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalScan.TabIndex = 22;
             this.paramDigitalScan.ValueEnum = 0;
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new System.Decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DePixelClockPhase;
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigZoomPan;
             this.paramDigitalPan.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalPan.TabIndex = 21;
             this.paramDigitalPan.ValueEnum = 0;
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new System.Decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DePixelClock;
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalZoom.TabIndex = 20;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.GeneralOverscan;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(282, 35);
             this.paramOverscan.TabIndex = 18;
             this.paramOverscan.ValueEnum = 0;
@@ -512,7 +512,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.GeneralAspectRatio;
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(282, 27);
             this.paramAspectRatio.TabIndex = 17;
             this.paramAspectRatio.ValueEnum = 0;
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramEdidModeHdbt.Indent3 = 248;
             this.paramEdidModeHdbt.Location = new System.Drawing.Point(2, 95);
             this.paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            this.paramEdidModeHdbt.Parameter = DRATEREX.Tools.ProjectorCommand.InputEdidInfoHDbaseT;
+            this.paramEdidModeHdbt.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdbt;
             this.paramEdidModeHdbt.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeHdbt.TabIndex = 9;
             this.paramEdidModeHdbt.ValueEnum = 0;
@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramEdidModeDp.Indent3 = 248;
             this.paramEdidModeDp.Location = new System.Drawing.Point(2, 68);
             this.paramEdidModeDp.Name = "paramEdidModeDp";
-            this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.InputEdidInfoDp;
+            this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeDp;
             this.paramEdidModeDp.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeDp.TabIndex = 8;
             this.paramEdidModeDp.ValueEnum = 0;
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramEdidModeHdmi.Indent3 = 248;
             this.paramEdidModeHdmi.Location = new System.Drawing.Point(2, 41);
             this.paramEdidModeHdmi.Name = "paramEdidModeHdmi";
-            this.paramEdidModeHdmi.Parameter = DRATEREX.Tools.ProjectorCommand.InputEdidInfoHdmi;
+            this.paramEdidModeHdmi.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdmi;
             this.paramEdidModeHdmi.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeHdmi.TabIndex = 6;
             this.paramEdidModeHdmi.ValueEnum = 0;
@@ -656,7 +656,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramDMDTempDiag.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTempDiag.MultiLineHeight = 23;
             this.paramDMDTempDiag.Name = "paramDMDTempDiag";
-            this.paramDMDTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DiagnosticsDmpTemperature;
+            this.paramDMDTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDMDTempDiag.Size = new System.Drawing.Size(282, 38);
             this.paramDMDTempDiag.TabIndex = 14;
             this.paramDMDTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -672,7 +672,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramInletTempDiag.Location = new System.Drawing.Point(2, 47);
             this.paramInletTempDiag.MultiLineHeight = 23;
             this.paramInletTempDiag.Name = "paramInletTempDiag";
-            this.paramInletTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DiagnosticsAmbientTemperature;
+            this.paramInletTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTempDiag.Size = new System.Drawing.Size(282, 26);
             this.paramInletTempDiag.TabIndex = 13;
             this.paramInletTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1023,7 +1023,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 92);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorColorTemperature;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(282, 40);
             this.paramColorTemp.TabIndex = 35;
             this.paramColorTemp.ValueEnum = 0;
@@ -1038,7 +1038,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 64);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorColorMode;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(282, 28);
             this.paramColorMode.TabIndex = 37;
             this.paramColorMode.ValueEnum = 0;
@@ -1053,7 +1053,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorColorSpace;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 28);
             this.paramColorSpace.TabIndex = 36;
             this.paramColorSpace.ValueEnum = 0;
@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             this.paramClockTimeZone.Name = "paramClockTimeZone";
             this.paramClockTimeZone.NUDIncrement = new System.Decimal(new int[] { 1, 0, 0, 0 });
-            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdjustTimeZone;
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(282, 24);
             this.paramClockTimeZone.TabIndex = 29;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -1112,7 +1112,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdjustTime;
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
             this.paramClockTime.Size = new System.Drawing.Size(282, 27);
             this.paramClockTime.TabIndex = 28;
             this.paramClockTime.ValueEnum = 0;
@@ -1125,7 +1125,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.ClockAdjustDate;
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
             this.paramClockDate.Size = new System.Drawing.Size(282, 27);
             this.paramClockDate.TabIndex = 27;
             this.paramClockDate.ValueEnum = 0;

@@ -69,16 +69,16 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 default:
                     return this.SPDisable;
 
-                case ScreenSetting.Scr169:
+                case ScreenSetting.A169:
                     return this.SCR169;
 
-                case ScreenSetting.Scr1610:
+                case ScreenSetting.A1610:
                     return this.SCR1610;
 
-                case ScreenSetting.Scr43:
+                case ScreenSetting.A43:
                     return this.SCR43;
 
-                case ScreenSetting.Scr2351:
+                case ScreenSetting.A2351:
                     // The 2.35:1 range narrows from ±191 to ±130 only when top and bottom blanking
                     // are both non-zero. Blanking on only one edge keeps the full range.
                     return this.BlankingT != 0 && this.BlankingB != 0 ? this.SCR2351_BlankTB : this.SCR2351;
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
         public int BlankingL { get; set; }
         public int BlankingR { get; set; }
 
-        public Orientation Orientation { get; set; } = Orientation.Auto;
+        public Orientation Orientation { get; set; } = Orientation.FrontAuto;
         public Altitude3 Altitude { get; set; } = Altitude3.Auto;
         public StartupLogo StartupLogo { get; set; } = StartupLogo.On;
         public BlankScreen1 BlankScreen { get; set; }
@@ -315,13 +315,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
         public Projector()
         {
-            this.InitModel(ModelType.ProjectorHeadMLS);
+            this.InitModel(ModelType.SatelliteTitanHeadWU);
         }
 
         public Projector(ProjectorInformation information)
             : base(information)
         {
-            this.InitModel(ModelType.ProjectorHeadMLS);
+            this.InitModel(ModelType.SatelliteTitanHeadWU);
         }
 
         #endregion     
@@ -479,19 +479,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    this.Orientation = Orientation.DesktopFront;
+                    this.Orientation = Orientation.FrontTableTop;
                     break;
 
                 case GroupOrientation.DesktopRear:
-                    this.Orientation = Orientation.DesktopRear;
+                    this.Orientation = Orientation.RearTableTop;
                     break;
 
                 case GroupOrientation.CeilingFront:
-                    this.Orientation = Orientation.CeilingFront;
+                    this.Orientation = Orientation.FrontCeiling;
                     break;
 
                 case GroupOrientation.CeilingRear:
-                    this.Orientation = Orientation.CeilingRear;
+                    this.Orientation = Orientation.RearCeiling;
                     break;
 
             }
@@ -506,16 +506,16 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    return (int) Orientation.DesktopFront;
+                    return (int) Orientation.FrontTableTop;
 
                 case GroupOrientation.DesktopRear:
-                    return (int) Orientation.DesktopRear;
+                    return (int) Orientation.RearTableTop;
 
                 case GroupOrientation.CeilingFront:
-                    return (int)Orientation.CeilingFront;
+                    return (int)Orientation.FrontCeiling;
 
                 case GroupOrientation.CeilingRear:
-                    return (int)Orientation.CeilingRear;
+                    return (int)Orientation.RearCeiling;
 
                 default:
                     return -1;
@@ -540,23 +540,23 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             switch (parameter)
             {
                 case GroupColorTemp.C3200K:
-                    this.GamutTable = GamutMLS.T_3200;
+                    this.GamutTable = GamutMLS.C3200K;
                     break;
 
                 case GroupColorTemp.C5400K:
-                    this.GamutTable = GamutMLS.T_5400;
+                    this.GamutTable = GamutMLS.C5400K;
                     break;
 
                 case GroupColorTemp.C6500K:
-                    this.GamutTable = GamutMLS.T_6500;
+                    this.GamutTable = GamutMLS.C6500K;
                     break;
 
                 case GroupColorTemp.C8000K:
-                    this.GamutTable = GamutMLS.T_8000;
+                    this.GamutTable = GamutMLS.C8000K;
                     break;
 
                 case GroupColorTemp.C9000K:
-                    this.GamutTable = GamutMLS.T_9000;
+                    this.GamutTable = GamutMLS.C9000K;
                     break;
             }
 
@@ -571,19 +571,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             switch (parameter)
             {
                 case GroupColorTemp.C3200K:
-                    return (int)GamutMLS.T_3200;
+                    return (int)GamutMLS.C3200K;
 
                 case GroupColorTemp.C5400K:
-                    return (int)GamutMLS.T_5400;
+                    return (int)GamutMLS.C5400K;
 
                 case GroupColorTemp.C6500K:
-                    return (int)GamutMLS.T_6500;
+                    return (int)GamutMLS.C6500K;
 
                 case GroupColorTemp.C8000K:
-                    return (int)GamutMLS.T_8000;
+                    return (int)GamutMLS.C8000K;
 
                 case GroupColorTemp.C9000K:
-                    return (int)GamutMLS.T_9000;
+                    return (int)GamutMLS.C9000K;
 
                 default:
                     return -1;
@@ -604,23 +604,23 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     break;
 
                 case GroupGamut.C3200K:
-                    this.GamutTable = GamutMLS.T_3200;
+                    this.GamutTable = GamutMLS.C3200K;
                     break;
 
                 case GroupGamut.C5400K:
-                    this.GamutTable = GamutMLS.T_5400;
+                    this.GamutTable = GamutMLS.C5400K;
                     break;
 
                 case GroupGamut.C6500K:
-                    this.GamutTable = GamutMLS.T_6500;
+                    this.GamutTable = GamutMLS.C6500K;
                     break;
 
                 case GroupGamut.C8000K:
-                    this.GamutTable = GamutMLS.T_8000;
+                    this.GamutTable = GamutMLS.C8000K;
                     break;
 
                 case GroupGamut.C9000K:
-                    this.GamutTable = GamutMLS.T_9000;
+                    this.GamutTable = GamutMLS.C9000K;
                     break;
 
                 case GroupGamut.REC601:
@@ -660,19 +660,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             switch (parameter)
             {
                 case GroupGamut.C3200K:
-                    return (int)GamutMLS.T_3200;
+                    return (int)GamutMLS.C3200K;
 
                 case GroupGamut.C5400K:
-                    return (int)GamutMLS.T_5400;
+                    return (int)GamutMLS.C5400K;
                     
                 case GroupGamut.C6500K:
-                    return (int)GamutMLS.T_6500;
+                    return (int)GamutMLS.C6500K;
 
                 case GroupGamut.C8000K:
-                    return (int)GamutMLS.T_8000;
+                    return (int)GamutMLS.C8000K;
 
                 case GroupGamut.C9000K:
-                    return (int)GamutMLS.T_9000;
+                    return (int)GamutMLS.C9000K;
 
                 case GroupGamut.REC601:
                     return (int)GamutMLS.Rec601;
@@ -759,11 +759,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 case ProjectorCommand.InputSelect:
                     // Enum replies are cast straight to the property type, so whatever value
                     // GetEnumValue returns is stored as is.
-                    this.Input = (InputMLS4K)dat.GetEnumValue(typeof(InputMLS4K));
+                    this.Input = (InputMLS4K)dat.GetEnumValue(typeof(InputMLS4K), false);
                     break;
 
                 case ProjectorCommand.TestPattern:
-                    this.TestPattern = (TestPatternMLS4K)dat.GetEnumValue(typeof(TestPatternMLS4K));
+                    this.TestPattern = (TestPatternMLS4K)dat.GetEnumValue(typeof(TestPatternMLS4K), false);
                     break;
 
 
@@ -777,17 +777,17 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     break;
 
                 case ProjectorCommand.EdidModeHdmi:
-                    this.EdidModeHdmi = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi));
+                    this.EdidModeHdmi = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false);
                     break;
 
 
                 case ProjectorCommand.EdidModeDp:
                     // The DRATEREX EDID mode uses the same enum as HDMI.
-                    this.EdidModeDp = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi));
+                    this.EdidModeDp = (EdidModeHdmi)dat.GetEnumValue(typeof(EdidModeHdmi), false);
                     break;
 
                 case ProjectorCommand.EdidModeHdbt:
-                    this.EdidModeHdbt = (EdidModeHdbt)dat.GetEnumValue(typeof(EdidModeHdbt));
+                    this.EdidModeHdbt = (EdidModeHdbt)dat.GetEnumValue(typeof(EdidModeHdbt), false);
                     break;
 
                 case ProjectorCommand.LensLock:
@@ -799,11 +799,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 #region A/V
 
                 case ProjectorCommand.Gamma:
-                    this.Gamma = (Gamma2)dat.GetEnumValue(typeof(Gamma2));
+                    this.Gamma = (Gamma2)dat.GetEnumValue(typeof(Gamma2), false);
                     break;
 
                 case ProjectorCommand.Hdr:
-                    this.Hdr = (Hdr)dat.GetEnumValue(typeof(Hdr));
+                    this.Hdr = (Hdr)dat.GetEnumValue(typeof(Hdr), false);
                     break;
 
                 case ProjectorCommand.Brightness:
@@ -827,7 +827,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     break;
 
                 case ProjectorCommand.NoiseReduction:
-                    this.NoiseReductionLevel = (NoiseReduction)dat.GetEnumValue(typeof(NoiseReduction));
+                    this.NoiseReductionLevel = (NoiseReduction)dat.GetEnumValue(typeof(NoiseReduction), false);
                     break;
 
                 case ProjectorCommand.Freeze:
@@ -838,12 +838,12 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.DynamicBlack = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.BrightCorrect:
-                    this.BrightCorrection = (BrightnessCorrection)dat.GetEnumValue(typeof(BrightnessCorrection));
+                case ProjectorCommand.BrightnessCorrection:
+                    this.BrightCorrection = (BrightnessCorrection)dat.GetEnumValue(typeof(BrightnessCorrection), false);
                     break;
 
                 case ProjectorCommand.LightOffTimer:
-                    this.LightOffTimer = (LightOffTimer0)dat.GetEnumValue(typeof(LightOffTimer0));
+                    this.LightOffTimer = (LightOffTimer0)dat.GetEnumValue(typeof(LightOffTimer0), false);
                     break;
 
 
@@ -852,19 +852,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 #region Color Adj
 
                 case ProjectorCommand.ColorSpace:
-                    this.ColorSpace = (ColorSpace)dat.GetEnumValue(typeof(ColorSpace));
+                    this.ColorSpace = (ColorSpace)dat.GetEnumValue(typeof(ColorSpace), false);
                     break;
 
                 case ProjectorCommand.ColorMode:
-                    this.ColorMode =(ColorMode)dat.GetEnumValue(typeof(ColorMode));
+                    this.ColorMode =(ColorMode)dat.GetEnumValue(typeof(ColorMode), false);
                     break;
 
                 case ProjectorCommand.ColorMax:
-                    this.ColorMax = (ColorMax2)dat.GetEnumValue(typeof(ColorMax2));
+                    this.ColorMax = (ColorMax2)dat.GetEnumValue(typeof(ColorMax2), false);
                     break;
 
                 case ProjectorCommand.ColorTemp:
-                    this.ColorTemp =(ColorTemp)dat.GetEnumValue(typeof(ColorTemp));
+                    this.ColorTemp =(ColorTemp)dat.GetEnumValue(typeof(ColorTemp), false);
                     break;
 
                 case ProjectorCommand.HSGHueRed:
@@ -939,39 +939,39 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.HSGGainYellow = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgWhiteBalRed:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     this.HSGWhiteBalanceRed = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgWhiteBalGreen:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     this.HSGWhiteBalanceGreen = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.HsgWhiteBalBlue:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     this.HSGWhiteBalanceBlue = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ManualLiftRed:
+                case ProjectorCommand.RedLift:
                     this.RedLift = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ManualLiftGreen:
+                case ProjectorCommand.GreenLift:
                     this.GreenLift = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ManualLiftBlue:
+                case ProjectorCommand.BlueLift:
                     this.BlueLift = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ManualGainRed:
+                case ProjectorCommand.RedGain:
                     this.RedGain = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ManualGainGreen:
+                case ProjectorCommand.GreenGain:
                     this.GreenGain = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.ManualGainBlue:
+                case ProjectorCommand.BlueGain:
                     this.BlueGain = dat.GetIntegerValue();
                     break;
 
@@ -1009,117 +1009,117 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.McgdData[7] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdRedX:
+                case ProjectorCommand.UserTCGDRX:
                     // The first target table uses slots 0 to 13, in the same colour order as the
                     // second table.
                     this.Tcgd1Data[0] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdRedY:
+                case ProjectorCommand.UserTCGDRY:
                     this.Tcgd1Data[1] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdGreenX:
+                case ProjectorCommand.UserTCGDGX:
                     this.Tcgd1Data[2] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdGreenY:
+                case ProjectorCommand.UserTCGDGY:
                     this.Tcgd1Data[3] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdBlueX:
+                case ProjectorCommand.UserTCGDBX:
                     this.Tcgd1Data[4] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdBlueY:
+                case ProjectorCommand.UserTCGDBY:
                     this.Tcgd1Data[5] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdCyanX:
+                case ProjectorCommand.UserTCGDCX:
                     this.Tcgd1Data[6] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdCyanY:
+                case ProjectorCommand.UserTCGDCY:
                     this.Tcgd1Data[7] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdMagentaX:
+                case ProjectorCommand.UserTCGDMX:
                     this.Tcgd1Data[8] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdMagentaY:
+                case ProjectorCommand.UserTCGDMY:
                     this.Tcgd1Data[9] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdYellowX:
+                case ProjectorCommand.UserTCGDYX:
                     this.Tcgd1Data[10] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdYellowY:
+                case ProjectorCommand.UserTCGDYY:
                     this.Tcgd1Data[11] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdWhiteX:
+                case ProjectorCommand.UserTCGDWX:
                     this.Tcgd1Data[12] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M1tgdWhiteY:
+                case ProjectorCommand.UserTCGDWY:
                     this.Tcgd1Data[13] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdRedX:
+                case ProjectorCommand.UserTCGDRX2:
                     this.Tcgd2Data[0] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdRedY:
+                case ProjectorCommand.UserTCGDRY2:
                     this.Tcgd2Data[1] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdGreenX:
+                case ProjectorCommand.UserTCGDGX2:
                     this.Tcgd2Data[2] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdGreenY:
+                case ProjectorCommand.UserTCGDGY2:
                     this.Tcgd2Data[3] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdBlueX:
+                case ProjectorCommand.UserTCGDBX2:
                     this.Tcgd2Data[4] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdBlueY:
+                case ProjectorCommand.UserTCGDBY2:
                     this.Tcgd2Data[5] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdCyanX:
+                case ProjectorCommand.UserTCGDCX2:
                     this.Tcgd2Data[6] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdCyanY:
+                case ProjectorCommand.UserTCGDCY2:
                     this.Tcgd2Data[7] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdMagentaX:
+                case ProjectorCommand.UserTCGDMX2:
                     this.Tcgd2Data[8] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdMagentaY:
+                case ProjectorCommand.UserTCGDMY2:
                     this.Tcgd2Data[9] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdYellowX:
+                case ProjectorCommand.UserTCGDYX2:
                     this.Tcgd2Data[10] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdYellowY:
+                case ProjectorCommand.UserTCGDYY2:
                     this.Tcgd2Data[11] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdWhiteX:
+                case ProjectorCommand.UserTCGDWX2:
                     this.Tcgd2Data[12] = dat.GetValueP7();
                     break;
 
-                case ProjectorCommand.M2tgdWhiteY:
+                case ProjectorCommand.UserTCGDWY2:
                     this.Tcgd2Data[13] = dat.GetValueP7();
                     break;
 
@@ -1128,67 +1128,67 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 #region Screen
 
                 case ProjectorCommand.AspectRatio:
-                    this.AspectRatio = (AspectRatio)dat.GetEnumValue(typeof(AspectRatio));
+                    this.AspectRatio = (AspectRatio)dat.GetEnumValue(typeof(AspectRatio), false);
                     break;
 
                 case ProjectorCommand.Overscan:
-                    this.Overscan = (Overscan)dat.GetEnumValue(typeof(Overscan));
+                    this.Overscan = (Overscan)dat.GetEnumValue(typeof(Overscan), false);
                     break;
 
-                case ProjectorCommand.DigiZoom:
+                case ProjectorCommand.DigitalZoom:
                     this.DigitalZoom = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.DigiZoomPan:
+                case ProjectorCommand.DigitalZoomPan:
                     this.DigitalZoomPan = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.DigiZoomScan:
+                case ProjectorCommand.DigitalZoomScan:
                     this.DigitalZoomScan = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PositionTop:
+                case ProjectorCommand.BlankingT:
                     this.BlankingT = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PositionBottom:
+                case ProjectorCommand.BlankingB:
                     this.BlankingB = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PositionLeft:
+                case ProjectorCommand.BlankingL:
                     this.BlankingL = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.PositionRight:
+                case ProjectorCommand.BlankingR:
                     this.BlankingR = dat.GetIntegerValue();
                     break;
 
                 case ProjectorCommand.Orientation:
-                    this.Orientation = (Orientation)dat.GetEnumValue(typeof(Orientation));
+                    this.Orientation = (Orientation)dat.GetEnumValue(typeof(Orientation), false);
                     break;
 
-                case ProjectorCommand.Altitude:
-                    this.Altitude = (Altitude3)dat.GetEnumValue(typeof(Altitude3));
+                case ProjectorCommand.HighAltitude:
+                    this.Altitude = (Altitude3)dat.GetEnumValue(typeof(Altitude3), false);
                     break;
 
                 case ProjectorCommand.StartupLogo:
-                    this.StartupLogo = (StartupLogo)dat.GetEnumValue(typeof(StartupLogo));
+                    this.StartupLogo = (StartupLogo)dat.GetEnumValue(typeof(StartupLogo), false);
                     break;
 
                 case ProjectorCommand.BlankScreen:
-                    this.BlankScreen = (BlankScreen1)dat.GetEnumValue(typeof(BlankScreen1));
+                    this.BlankScreen = (BlankScreen1)dat.GetEnumValue(typeof(BlankScreen1), false);
                     break;
 
                 case ProjectorCommand.SmearReduction:
-                    this.SmearReduction = (SmearReduction)dat.GetEnumValue(typeof(SmearReduction));
+                    this.SmearReduction = (SmearReduction)dat.GetEnumValue(typeof(SmearReduction), false);
                     break;
 
                 case ProjectorCommand.OutputFramerate:
-                    this.OutputFramerate = (OutputFramerate)dat.GetEnumValue(typeof(OutputFramerate));
+                    this.OutputFramerate = (OutputFramerate)dat.GetEnumValue(typeof(OutputFramerate), false);
                     break;
 
-                case ProjectorCommand.ScreenType:
-                    this.ScreenSetting = (ScreenSetting)dat.GetEnumValue(typeof(ScreenSetting));
+                case ProjectorCommand.ScreenSetting:
+                    this.ScreenSetting = (ScreenSetting)dat.GetEnumValue(typeof(ScreenSetting), false);
                     break;
 
                 case ProjectorCommand.ScreenPosition:
@@ -1205,10 +1205,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 #region Advanced Menu
 
                 case ProjectorCommand.HdmiEQ:
-                    this.HdmiEQ = (HdmiEQ)dat.GetEnumValue(typeof(HdmiEQ));
+                    this.HdmiEQ = (HdmiEQ)dat.GetEnumValue(typeof(HdmiEQ), false);
                     break;
 
-                case ProjectorCommand.LaserColorCal:
+                case ProjectorCommand.LaserCalibEnable:
                     this.LaserColourCal = dat.GetBoolValue();
                     break;
 
@@ -1226,8 +1226,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.PictureMute = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.ShutterConfig:
-                    this.PicMuteConfig = (PicMuteConfig)dat.GetEnumValue(typeof(PicMuteConfig));
+                case ProjectorCommand.PicMuteConfig:
+                    this.PicMuteConfig = (PicMuteConfig)dat.GetEnumValue(typeof(PicMuteConfig), false);
                     break;
 
                 case ProjectorCommand.AutoPowerOn:
@@ -1235,23 +1235,23 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     break;
 
                 case ProjectorCommand.AutoPowerOff:
-                    this.AutoPowerOff = (AutoPowerOff)dat.GetEnumValue(typeof(AutoPowerOff));
+                    this.AutoPowerOff = (AutoPowerOff)dat.GetEnumValue(typeof(AutoPowerOff), false);
                     break;
 
                 case ProjectorCommand.StandbyMode:
-                    this.StandByMode = (StandbyModeMV)dat.GetEnumValue(typeof(StandbyModeMV));
+                    this.StandByMode = (StandbyModeMV)dat.GetEnumValue(typeof(StandbyModeMV), false);
                     break;
 
 
                 case ProjectorCommand.StandbyPeriod:
-                    this.StandbyPeriod = (StandbyPeriod)dat.GetEnumValue(typeof(StandbyPeriod));
+                    this.StandbyPeriod = (StandbyPeriod)dat.GetEnumValue(typeof(StandbyPeriod), false);
                     break;
 
                 case ProjectorCommand.InstantStartup:
                     this.InstantStartup = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.Scheduler:
+                case ProjectorCommand.SchedulePower:
                     this.SchedulePower = dat.GetBoolValue();
                     break;
 
@@ -1293,7 +1293,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.Date = dat.GetDateValue() ?? this.Date;
                     break;
 
-                case ProjectorCommand.SetTime:
+                case ProjectorCommand.Time:
                     this.Time = dat.GetTimeValue() ?? this.Time;
                     break;
 
@@ -1301,55 +1301,55 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.TimeZone = dat.GetIntegerValue();
                     break;
 
-                case ProjectorCommand.IrCommand:
+                case ProjectorCommand.IREnable:
                     this.IREnable = dat.GetBoolValue();
                     break;
 
-                case ProjectorCommand.IrControl:
+                case ProjectorCommand.IRCode:
                     this.IRCode = dat.GetIntegerValue();
                     break;
 
                 case ProjectorCommand.Hotkey1:
-                    this.HotKey1 = (HotKey)dat.GetEnumValue(typeof(HotKey));
+                    this.HotKey1 = (HotKey)dat.GetEnumValue(typeof(HotKey), false);
                     break;
 
                 case ProjectorCommand.Hotkey2:
-                    this.HotKey2 = (HotKey)dat.GetEnumValue(typeof(HotKey));
+                    this.HotKey2 = (HotKey)dat.GetEnumValue(typeof(HotKey), false);
                     break;
 
                 case ProjectorCommand.Hotkey3:
-                    this.HotKey3 = (HotKey)dat.GetEnumValue(typeof(HotKey));
+                    this.HotKey3 = (HotKey)dat.GetEnumValue(typeof(HotKey), false);
                     break;
 
                 case ProjectorCommand.MenuLanguage:
-                    this.OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT));
+                    this.OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false);
                     break;
 
-                case ProjectorCommand.OSD_Position:
-                    this.OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition));
+                case ProjectorCommand.OsdMenuPosition:
+                    this.OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition), false);
                     break;
 
                 case ProjectorCommand.OSDTimer:
-                    this.OSDTimer = (OSDTimer)dat.GetEnumValue(typeof(OSDTimer));
+                    this.OSDTimer = (OSDTimer)dat.GetEnumValue(typeof(OSDTimer), false);
                     break;
 
                 case ProjectorCommand.OSDRotation:
-                    this.OSDRotation = (OSDRotation)dat.GetEnumValue(typeof(OSDRotation));
+                    this.OSDRotation = (OSDRotation)dat.GetEnumValue(typeof(OSDRotation), false);
                     break;
 
-                case ProjectorCommand.StartupPreset:
-                    this.RecallPreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset));
+                case ProjectorCommand.Load:
+                    this.RecallPreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false);
                     break;
 
-                case ProjectorCommand.MemoryPreset:
-                    this.SavePreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset));
+                case ProjectorCommand.Save:
+                    this.SavePreset = (MemoryPreset)dat.GetEnumValue(typeof(MemoryPreset), false);
                     break;
 
                 #endregion
 
                 #region Setup
 
-                case ProjectorCommand.DHCP:
+                case ProjectorCommand.LanDHCP:
                     this.LanDHCP = dat.GetBoolValue();
                     break;
 
@@ -1374,19 +1374,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
                 #region Info
 
-                case ProjectorCommand.EngineVer:
+                case ProjectorCommand.SoftwareVersion:
                     this.SoftwareVer = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Engine1Ver:
+                case ProjectorCommand.SoftwareVersion1:
                     this.SoftwareVer1 = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Engine2Ver:
+                case ProjectorCommand.SoftwareVersion2:
                     this.SoftwareVer2 = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Engine3Ver:
+                case ProjectorCommand.SoftwareVersion3:
                     this.SoftwareVer3 = dat.GetStringValue();
                     break;
 
@@ -1418,52 +1418,52 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.HdrFormat = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.AtmosAlt:
+                case ProjectorCommand.AtmosAltitude:
                     this.AtmosAltitude = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.AtmosPres:
+                case ProjectorCommand.AtmosPressure:
                     this.AtmosPressure = dat.GetStringValue();
                     break;
 
                 case ProjectorCommand.AltitudeInfo:
-                    this.AltitudeInfo = (AltitudeInfo) dat.GetEnumValue(typeof (AltitudeInfo));
+                    this.AltitudeInfo = (AltitudeInfo) dat.GetEnumValue(typeof(AltitudeInfo), false);
                     break;
 
-                case ProjectorCommand.Resolution:
+                case ProjectorCommand.ResolutionX:
                     this.ResolutionX = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Resolution1:
+                case ProjectorCommand.ResolutionY:
                     this.ResolutionY = dat.GetStringValue();
                     break;
 
                 case ProjectorCommand.ProjectorColor:
-                    this.ProjectorColor = (ProjectorColor)dat.GetEnumValue(typeof(ProjectorColor));
+                    this.ProjectorColor = (ProjectorColor)dat.GetEnumValue(typeof(ProjectorColor), false);
                     break;
 
-                case ProjectorCommand.PowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     this.PowerInTemp = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.TempDmdRed:
+                case ProjectorCommand.DmdRedTemp:
                     this.DmdRedTemp = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.TempDmdGreen:
+                case ProjectorCommand.DmdGreenTemp:
                     this.DmdGreenTemp = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.TempDmdBlue:
+                case ProjectorCommand.DmdBlueTemp:
                     this.DmdBlueTemp = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.Pump1Speed:
+                case ProjectorCommand.WaterPumpSpeed:
                     this.Pump1Speed = dat.GetStringValue();
                     break;
 
                 case ProjectorCommand.ErrorStatus:
-                    this.ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus));
+                    this.ErrorStatus = (ErrorStatus)dat.GetEnumValue(typeof(ErrorStatus), false);
                     break;
 
                 case ProjectorCommand.ErrorCode:
@@ -1474,13 +1474,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
                 #region Gamut
 
-                case ProjectorCommand.GamutTable:
+                case ProjectorCommand.Gamut:
                     // This parses with GetEnum, while the other enum replies use GetEnumValue.
                     this.GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS));
                     break;
 
-                case ProjectorCommand.CSCType:
-                    this.CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS));
+                case ProjectorCommand.ColorspacePresets:
+                    this.CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false);
                     break;
 
                 case ProjectorCommand.CSCMatrix:
@@ -1601,7 +1601,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue01(this.Freeze);
                     break;
 
-                case ProjectorCommand.BrightCorrect:
+                case ProjectorCommand.BrightnessCorrection:
                     packet.SetValue((int)this.BrightCorrection);
                     break;
 
@@ -1706,39 +1706,39 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue(this.HSGGainYellow);
                     break;
 
-                case ProjectorCommand.HsgWhiteBalRed:
+                case ProjectorCommand.HSGWhiteBalanceRed:
                     packet.SetValue(this.HSGWhiteBalanceRed);
                     break;
 
-                case ProjectorCommand.HsgWhiteBalGreen:
+                case ProjectorCommand.HSGWhiteBalanceGreen:
                     packet.SetValue(this.HSGWhiteBalanceGreen);
                     break;
 
-                case ProjectorCommand.HsgWhiteBalBlue:
+                case ProjectorCommand.HSGWhiteBalanceBlue:
                     packet.SetValue(this.HSGWhiteBalanceBlue);
                     break;
 
-                case ProjectorCommand.ManualLiftRed:
+                case ProjectorCommand.RedLift:
                     packet.SetValue(this.RedLift);
                     break;
 
-                case ProjectorCommand.ManualLiftGreen:
+                case ProjectorCommand.GreenLift:
                     packet.SetValue(this.GreenLift);
                     break;
 
-                case ProjectorCommand.ManualLiftBlue:
+                case ProjectorCommand.BlueLift:
                     packet.SetValue(this.BlueLift);
                     break;
 
-                case ProjectorCommand.ManualGainRed:
+                case ProjectorCommand.RedGain:
                     packet.SetValue(this.RedGain);
                     break;
 
-                case ProjectorCommand.ManualGainGreen:
+                case ProjectorCommand.GreenGain:
                     packet.SetValue(this.GreenGain);
                     break;
 
-                case ProjectorCommand.ManualGainBlue:
+                case ProjectorCommand.BlueGain:
                     packet.SetValue(this.BlueGain);
                     break;
 
@@ -1774,115 +1774,115 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValueP7(this.McgdData[7]);
                     break;
 
-                case ProjectorCommand.M1tgdRedX:
+                case ProjectorCommand.UserTCGDRX:
                     packet.SetValueP7(this.Tcgd1Data[0]);
                     break;
 
-                case ProjectorCommand.M1tgdRedY:
+                case ProjectorCommand.UserTCGDRY:
                     packet.SetValueP7(this.Tcgd1Data[1]);
                     break;
 
-                case ProjectorCommand.M1tgdGreenX:
+                case ProjectorCommand.UserTCGDGX:
                     packet.SetValueP7(this.Tcgd1Data[2]);
                     break;
 
-                case ProjectorCommand.M1tgdGreenY:
+                case ProjectorCommand.UserTCGDGY:
                     packet.SetValueP7(this.Tcgd1Data[3]);
                     break;
 
-                case ProjectorCommand.M1tgdBlueX:
+                case ProjectorCommand.UserTCGDBX:
                     packet.SetValueP7(this.Tcgd1Data[4]);
                     break;
 
-                case ProjectorCommand.M1tgdBlueY:
+                case ProjectorCommand.UserTCGDBY:
                     packet.SetValueP7(this.Tcgd1Data[5]);
                     break;
 
-                case ProjectorCommand.M1tgdCyanX:
+                case ProjectorCommand.UserTCGDCX:
                     packet.SetValueP7(this.Tcgd1Data[6]);
                     break;
 
-                case ProjectorCommand.M1tgdCyanY:
+                case ProjectorCommand.UserTCGDCY:
                     packet.SetValueP7(this.Tcgd1Data[7]);
                     break;
 
-                case ProjectorCommand.M1tgdMagentaX:
+                case ProjectorCommand.UserTCGDMX:
                     packet.SetValueP7(this.Tcgd1Data[8]);
                     break;
 
-                case ProjectorCommand.M1tgdMagentaY:
+                case ProjectorCommand.UserTCGDMY:
                     packet.SetValueP7(this.Tcgd1Data[9]);
                     break;
 
-                case ProjectorCommand.M1tgdYellowX:
+                case ProjectorCommand.UserTCGDYX:
                     packet.SetValueP7(this.Tcgd1Data[10]);
                     break;
 
-                case ProjectorCommand.M1tgdYellowY:
+                case ProjectorCommand.UserTCGDYY:
                     packet.SetValueP7(this.Tcgd1Data[11]);
                     break;
 
-                case ProjectorCommand.M1tgdWhiteX:
+                case ProjectorCommand.UserTCGDWX:
                     packet.SetValueP7(this.Tcgd1Data[12]);
                     break;
 
-                case ProjectorCommand.M1tgdWhiteY:
+                case ProjectorCommand.UserTCGDWY:
                     packet.SetValueP7(this.Tcgd1Data[13]);
                     break;
 
-                case ProjectorCommand.M2tgdRedX:
+                case ProjectorCommand.UserTCGDRX2:
                     packet.SetValueP7(this.Tcgd2Data[0]);
                     break;
 
-                case ProjectorCommand.M2tgdRedY:
+                case ProjectorCommand.UserTCGDRY2:
                     packet.SetValueP7(this.Tcgd2Data[1]);
                     break;
 
-                case ProjectorCommand.M2tgdGreenX:
+                case ProjectorCommand.UserTCGDGX2:
                     packet.SetValueP7(this.Tcgd2Data[2]);
                     break;
 
-                case ProjectorCommand.M2tgdGreenY:
+                case ProjectorCommand.UserTCGDGY2:
                     packet.SetValueP7(this.Tcgd2Data[3]);
                     break;
 
-                case ProjectorCommand.M2tgdBlueX:
+                case ProjectorCommand.UserTCGDBX2:
                     packet.SetValueP7(this.Tcgd2Data[4]);
                     break;
 
-                case ProjectorCommand.M2tgdBlueY:
+                case ProjectorCommand.UserTCGDBY2:
                     packet.SetValueP7(this.Tcgd2Data[5]);
                     break;
 
-                case ProjectorCommand.M2tgdCyanX:
+                case ProjectorCommand.UserTCGDCX2:
                     packet.SetValueP7(this.Tcgd2Data[6]);
                     break;
 
-                case ProjectorCommand.M2tgdCyanY:
+                case ProjectorCommand.UserTCGDCY2:
                     packet.SetValueP7(this.Tcgd2Data[7]);
                     break;
 
-                case ProjectorCommand.M2tgdMagentaX:
+                case ProjectorCommand.UserTCGDMX2:
                     packet.SetValueP7(this.Tcgd2Data[8]);
                     break;
 
-                case ProjectorCommand.M2tgdMagentaY:
+                case ProjectorCommand.UserTCGDMY2:
                     packet.SetValueP7(this.Tcgd2Data[9]);
                     break;
 
-                case ProjectorCommand.M2tgdYellowX:
+                case ProjectorCommand.UserTCGDYX2:
                     packet.SetValueP7(this.Tcgd2Data[10]);
                     break;
 
-                case ProjectorCommand.M2tgdYellowY:
+                case ProjectorCommand.UserTCGDYY2:
                     packet.SetValueP7(this.Tcgd2Data[11]);
                     break;
 
-                case ProjectorCommand.M2tgdWhiteX:
+                case ProjectorCommand.UserTCGDWX2:
                     packet.SetValueP7(this.Tcgd2Data[12]);
                     break;
 
-                case ProjectorCommand.M2tgdWhiteY:
+                case ProjectorCommand.UserTCGDWY2:
                     packet.SetValueP7(this.Tcgd2Data[13]);
                     break;
 
@@ -1899,31 +1899,31 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.Overscan);
                     break;
 
-                case ProjectorCommand.DigiZoom:
+                case ProjectorCommand.DigitalZoom:
                     packet.SetValue(this.DigitalZoom);
                     break;
 
-                case ProjectorCommand.DigiZoomPan:
+                case ProjectorCommand.DigitalZoomPan:
                     packet.SetValue(this.DigitalZoomPan);
                     break;
 
-                case ProjectorCommand.DigiZoomScan:
+                case ProjectorCommand.DigitalZoomScan:
                     packet.SetValue(this.DigitalZoomScan);
                     break;
 
-                case ProjectorCommand.PositionTop:
+                case ProjectorCommand.BlankingT:
                     packet.SetValue(this.BlankingT);
                     break;
 
-                case ProjectorCommand.PositionBottom:
+                case ProjectorCommand.BlankingB:
                     packet.SetValue(this.BlankingB);
                     break;
 
-                case ProjectorCommand.PositionLeft:
+                case ProjectorCommand.BlankingL:
                     packet.SetValue(this.BlankingL);
                     break;
 
-                case ProjectorCommand.PositionRight:
+                case ProjectorCommand.BlankingR:
                     packet.SetValue(this.BlankingR);
                     break;
 
@@ -1931,7 +1931,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.Orientation);
                     break;
 
-                case ProjectorCommand.Altitude:
+                case ProjectorCommand.HighAltitude:
                     packet.SetValue((int)this.Altitude);
                     break;
 
@@ -1951,7 +1951,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.OutputFramerate);
                     break;
 
-                case ProjectorCommand.ScreenType:
+                case ProjectorCommand.ScreenSetting:
                     packet.SetValue((int)this.ScreenSetting);
                     break;
 
@@ -1971,7 +1971,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.HdmiEQ);
                     break;
 
-                case ProjectorCommand.LaserColorCal:
+                case ProjectorCommand.LaserCalibEnable:
                     packet.SetValue01(this.LaserColourCal);
                     break;
 
@@ -2000,7 +2000,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     break;
 
 
-                case ProjectorCommand.Scheduler:
+                case ProjectorCommand.SchedulePower:
                     packet.SetValue01(this.SchedulePower);
                     break;
 
@@ -2040,7 +2040,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetDateValue(this.Date);
                     break;
 
-                case ProjectorCommand.SetTime:
+                case ProjectorCommand.Time:
                     packet.SetValue(this.Time);
                     break;
 
@@ -2048,11 +2048,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue(this.TimeZone);
                     break;
 
-                case ProjectorCommand.IrCommand:
+                case ProjectorCommand.IREnable:
                     packet.SetValue(this.IREnable);
                     break;
 
-                case ProjectorCommand.IrControl:
+                case ProjectorCommand.IRCode:
                     packet.SetValue(this.IRCode);
                     break;
 
@@ -2072,7 +2072,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.OSDLanguageUFT);
                     break;
 
-                case ProjectorCommand.OSD_Position:
+                case ProjectorCommand.OsdMenuPosition:
                     packet.SetValue((int)this.OSDMenuPosition);
                     break;
 
@@ -2084,11 +2084,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.OSDRotation);
                     break;
 
-                case ProjectorCommand.StartupPreset:
+                case ProjectorCommand.Load:
                     packet.SetValue((int)this.RecallPreset);
                     break;
 
-                case ProjectorCommand.MemoryPreset:
+                case ProjectorCommand.Save:
                     packet.SetValue((int)this.SavePreset);
                     break;
 
@@ -2096,7 +2096,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
                 #region Setup
 
-                case ProjectorCommand.DHCP:
+                case ProjectorCommand.LanDHCP:
                     packet.SetValue(this.LanDHCP);
                     break;
 
@@ -2116,7 +2116,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue(this.LanDNS);
                     break;
 
-                case ProjectorCommand.GetMac:
+                case ProjectorCommand.LanMac:
                     packet.SetValue(this.MAC);
                     break;
 
@@ -2124,7 +2124,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
                 #region Info
 
-                case ProjectorCommand.ProductName:
+                case ProjectorCommand.ModelName:
                     packet.SetValue(this.ModelName);
                     break;
 
@@ -2132,19 +2132,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue(this.SerialNo);
                     break;
 
-                case ProjectorCommand.EngineVer:
+                case ProjectorCommand.SoftwareVersion:
                     packet.SetValue(this.SoftwareVer);
                     break;
 
-                case ProjectorCommand.Engine1Ver:
+                case ProjectorCommand.SoftwareVersion1:
                     packet.SetValue(this.SoftwareVer1);
                     break;
 
-                case ProjectorCommand.Engine2Ver:
+                case ProjectorCommand.SoftwareVersion2:
                     packet.SetValue(this.SoftwareVer2);
                     break;
 
-                case ProjectorCommand.Engine3Ver:
+                case ProjectorCommand.SoftwareVersion3:
                     packet.SetValue(this.SoftwareVer3);
                     break;
 
@@ -2176,11 +2176,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue(this.HdrFormat);
                     break;
 
-                case ProjectorCommand.AtmosAlt:
+                case ProjectorCommand.AtmosAltitude:
                     packet.SetValue(this.AtmosAltitude);
                     break;
 
-                case ProjectorCommand.AtmosPres:
+                case ProjectorCommand.AtmosPressure:
                     packet.SetValue(this.AtmosPressure);
                     break;
 
@@ -2188,11 +2188,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.AltitudeInfo);
                     break;
 
-                case ProjectorCommand.Resolution:
+                case ProjectorCommand.ResolutionX:
                     packet.SetValue(this.ResolutionX);
                     break;
 
-                case ProjectorCommand.Resolution1:
+                case ProjectorCommand.ResolutionY:
                     packet.SetValue(this.ResolutionY);
                     break;
 
@@ -2208,7 +2208,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue01(this.PictureMute);
                     break;
 
-                case ProjectorCommand.ShutterConfig:
+                case ProjectorCommand.PicMuteConfig:
                     packet.SetValue((int)this.PicMuteConfig);
                     break;
 
@@ -2216,11 +2216,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValueTF(this.FactoryProtect);
                     break;
 
-                case ProjectorCommand.GamutTable:
+                case ProjectorCommand.Gamut:
                     packet.SetValue((int)this.GamutTable);
                     break;
 
-                case ProjectorCommand.CSCType:
+                case ProjectorCommand.ColorspacePresets:
                     // CSCType is sent as the enum name, while other enums are sent as their
                     // number.
                     packet.SetValue(this.CSCPreset.ToString());
@@ -2248,23 +2248,23 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     break;
 
                 
-                case ProjectorCommand.PowerInTemp:
+                case ProjectorCommand.PowerInTemperature:
                     packet.SetValue(this.PowerInTemp);
                     break;
 
-                case ProjectorCommand.TempDmdRed:
+                case ProjectorCommand.DmdRedTemp:
                     packet.SetValue(this.DmdRedTemp);
                     break;
 
-                case ProjectorCommand.TempDmdGreen:
+                case ProjectorCommand.DmdGreenTemp:
                     packet.SetValue(this.DmdGreenTemp);
                     break;
 
-                case ProjectorCommand.TempDmdBlue:
+                case ProjectorCommand.DmdBlueTemp:
                     packet.SetValue(this.DmdBlueTemp);
                     break;
 
-                case ProjectorCommand.Pump1Speed:
+                case ProjectorCommand.WaterPumpSpeed:
                     packet.SetValue(this.Pump1Speed);
                     break;
 
@@ -2282,19 +2282,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
                 // Reading these commands performs the reset on the model. The packet value is not
                 // set here.
-                case ProjectorCommand.PerformReset:
+                case ProjectorCommand.ColorLiftsGainsReset:
                     ResetGainsLifts();
                     break;
 
-                case ProjectorCommand.HsgResetAll:
+                case ProjectorCommand.HSGReset:
                     ResetHSG();
                     break;
 
-                case ProjectorCommand.DigiZoomResetAll:
+                case ProjectorCommand.DigitalZoomReset:
                     ResetDigiZoom();
                     break;
 
-                case ProjectorCommand.PositionRestore:
+                case ProjectorCommand.BlankingReset:
                     ResetBlanking();
                     break;
 
@@ -2348,14 +2348,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                   case ProjectorCommand.None:
                       break;
 
-                  case ProjectorCommand.TurnOn:
+                  case ProjectorCommand.PowerOn:
                       // Power-on in simulation restores the sample signal string used by
                       // InitVirtualProjector.
                       this.ErrorStatus = ErrorStatus.UnknownError;
                       this.Signal = "3840x2160@60Hz";
                       break;
 
-                  case ProjectorCommand.Standby:
+                  case ProjectorCommand.PowerOff:
                       // Standby clears the signal readback and marks the error status inactive.
                       this.ErrorStatus = ErrorStatus.Inactive;
                       this.Signal = string.Empty;

@@ -25,21 +25,21 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             if (projector == null)
                 return;
               
-            WriteParameter(writer, ProjectorCommand.InputSourceSelect, projector.Input);
-            WriteParameter(writer, ProjectorCommand.OrientationFlipScreen, projector.Orientation);
-            WriteParameter(writer, ProjectorCommand.AltitudeSensorSelection, projector.Altitude);
-            WriteParameter(writer, ProjectorCommand.IrCodeSet, projector.IREnable);
-            WriteParameter(writer, ProjectorCommand.OSD_Position, projector.OSDMenuPosition);
-            WriteParameter(writer, ProjectorCommand.GammaCorrection, projector.Gamma);
-            WriteParameter(writer, ProjectorCommand.HdrMode, projector.Hdr);
-            WriteParameter(writer, ProjectorCommand.BrightnessAdjustment, projector.Brightness);
-            WriteParameter(writer, ProjectorCommand.ContrastAdjustment, projector.Contrast);
-            WriteParameter(writer, ProjectorCommand.SaturationAdjustment, projector.Saturation);
-            WriteParameter(writer, ProjectorCommand.HueAdjustment, projector.Hue);
-            WriteParameter(writer, ProjectorCommand.SharpnessAdjustment, projector.Sharpness);
-            WriteParameter(writer, ProjectorCommand.NrLevel, projector.NoiseReductionLevel);
+            WriteParameter(writer, ProjectorCommand.InputSelect, projector.Input);
+            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.HighAltitude, projector.Altitude);
+            WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
+            WriteParameter(writer, ProjectorCommand.OsdMenuPosition, projector.OSDMenuPosition);
+            WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
+            WriteParameter(writer, ProjectorCommand.Hdr, projector.Hdr);
+            WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
+            WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
+            WriteParameter(writer, ProjectorCommand.Saturation, projector.Saturation);
+            WriteParameter(writer, ProjectorCommand.Hue, projector.Hue);
+            WriteParameter(writer, ProjectorCommand.Sharpness, projector.Sharpness);
+            WriteParameter(writer, ProjectorCommand.NoiseReduction, projector.NoiseReductionLevel);
             WriteParameter(writer, ProjectorCommand.BrightnessCorrection, projector.BrightCorrection);
-            WriteParameter(writer, ProjectorCommand.LightOffTimerLongSensibility, projector.LightOffTimer);
+            WriteParameter(writer, ProjectorCommand.LightOffTimer, projector.LightOffTimer);
             WriteParameter(writer, ProjectorCommand.ColorSpace, projector.ColorSpace);
             WriteParameter(writer, ProjectorCommand.ColorMode, projector.ColorMode);
             WriteParameter(writer, ProjectorCommand.ColorMax, projector.ColorMax);
@@ -48,7 +48,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             // above.
             WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
-            WriteParameter(writer, ProjectorCommand.MCGD1Data, projector.McgdData);
+            WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
         }
 
         /// <summary>
@@ -65,26 +65,26 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             if (projector == null)
                 return;
 
-            projector.Input = (InputMLS4K)ReadEnumParameter(reader, ProjectorCommand.InputSourceSelect, typeof(InputMLS4K));
-            projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.UsrGamut, typeof(GamutMLS));
-            projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.OrientationFlipScreen, typeof(Orientation));
-            projector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.AltitudeSensorSelection, typeof(Altitude3));
+            projector.Input = (InputMLS4K)ReadEnumParameter(reader, ProjectorCommand.InputSelect, typeof(InputMLS4K));
+            projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
+            projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
+            projector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.HighAltitude, typeof(Altitude3));
             // IREnable is read as a bool, so the stored value must be in a form ReadBoolParameter
             // accepts.
-            projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IrCodeSet);
-            projector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OSD_Position, typeof(OSDMenuPosition));
-            projector.Gamma = (Gamma2)ReadEnumParameter(reader, ProjectorCommand.GammaCorrection, typeof(Gamma2));
-            projector.Hdr = (Hdr)ReadEnumParameter(reader, ProjectorCommand.HdrMode, typeof(Hdr));
+            projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
+            projector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition));
+            projector.Gamma = (Gamma2)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma2));
+            projector.Hdr = (Hdr)ReadEnumParameter(reader, ProjectorCommand.Hdr, typeof(Hdr));
             // These five adjustments are plain integers, not enums, so they go through
             // ReadIntParameter with no type argument.
-            projector.Brightness = ReadIntParameter(reader, ProjectorCommand.BrightnessAdjustment);
-            projector.Contrast = ReadIntParameter(reader, ProjectorCommand.ContrastAdjustment);
-            projector.Saturation = ReadIntParameter(reader, ProjectorCommand.SaturationAdjustment);
-            projector.Hue = ReadIntParameter(reader, ProjectorCommand.HueAdjustment);
-            projector.Sharpness = ReadIntParameter(reader, ProjectorCommand.SharpnessAdjustment);
-            projector.NoiseReductionLevel = (NoiseReduction)ReadEnumParameter(reader, ProjectorCommand.NrLevel, typeof(NoiseReduction));
+            projector.Brightness = ReadIntParameter(reader, ProjectorCommand.Brightness);
+            projector.Contrast = ReadIntParameter(reader, ProjectorCommand.Contrast);
+            projector.Saturation = ReadIntParameter(reader, ProjectorCommand.Saturation);
+            projector.Hue = ReadIntParameter(reader, ProjectorCommand.Hue);
+            projector.Sharpness = ReadIntParameter(reader, ProjectorCommand.Sharpness);
+            projector.NoiseReductionLevel = (NoiseReduction)ReadEnumParameter(reader, ProjectorCommand.NoiseReduction, typeof(NoiseReduction));
             projector.BrightCorrection = (BrightnessCorrection)ReadEnumParameter(reader, ProjectorCommand.BrightnessCorrection, typeof(BrightnessCorrection));
-            projector.LightOffTimer = (LightOffTimer0)ReadEnumParameter(reader, ProjectorCommand.LightOffTimerLongSensibility, typeof(LightOffTimer0));
+            projector.LightOffTimer = (LightOffTimer0)ReadEnumParameter(reader, ProjectorCommand.LightOffTimer, typeof(LightOffTimer0));
             projector.ColorSpace = (ColorSpace)ReadEnumParameter(reader, ProjectorCommand.ColorSpace, typeof(ColorSpace));
             projector.ColorMode = (ColorMode)ReadEnumParameter(reader, ProjectorCommand.ColorMode, typeof(ColorMode));
             projector.ColorMax = (ColorMax2)ReadEnumParameter(reader, ProjectorCommand.ColorMax, typeof(ColorMax2));
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             // the tables must exist before this call.
             ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
-            ReadArrayParameter(reader, ProjectorCommand.MCGD1Data, projector.McgdData);
+            ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
         }
     }
 }

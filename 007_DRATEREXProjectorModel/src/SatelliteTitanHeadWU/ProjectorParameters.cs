@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 10, 5, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.NR
-            dictionary[ProjectorCommand.NR] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.NR, typeof(NoiseReduction), "NoiseReduction", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.NoiseReduction] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.NoiseReduction, typeof(NoiseReduction), "NoiseReduction", ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.FREEZE
             dictionary[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
@@ -96,13 +96,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.BrightnessCorrection] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.BrightnessCorrection, typeof(BrightnessCorrection), "Brightness Correction", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.DynBlack
-            dictionary[ProjectorCommand.DYN_BLACK] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.DYN_BLACK, typeof(bool), "Dynamic Black", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.DynamicBlack, typeof(bool), "Dynamic Black", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.Light Off Timer
-            dictionary[ProjectorCommand.LIGHT_OFF_TIMER0] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.LIGHT_OFF_TIMER0, typeof(LightOffTimer0), "Light Off Timer", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.LightOffTimer] = new ParameterInfo(CommandCategory.Picture, ProjectorCommand.LightOffTimer, typeof(LightOffTimer0), "Light Off Timer", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.Color Space
-            dictionary[ProjectorCommand.CspaceSet] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.CspaceSet, typeof(ColorSpace), "Color Space", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.Color Mode
             dictionary[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment, ProjectorCommand.ColorMode, typeof(ColorMode), "Color Mode", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
@@ -139,169 +139,169 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.MCGD_WY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_MCGD, ProjectorCommand.MCGD_WY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.RX
-            dictionary[ProjectorCommand.CMS_NCOLOR_RX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDRX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDRX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.RY
-            dictionary[ProjectorCommand.CMS_NCOLOR_RY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDRY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDRY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.GX
-            dictionary[ProjectorCommand.CMS_NCOLOR_GX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDGX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDGX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.GY
-            dictionary[ProjectorCommand.CMS_NCOLOR_GY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDGY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDGY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.BX
-            dictionary[ProjectorCommand.CMS_NCOLOR_BX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDBX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDBX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.BY
-            dictionary[ProjectorCommand.CMS_NCOLOR_BY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDBY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDBY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.CX
-            dictionary[ProjectorCommand.CMS_NCOLOR_CX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDCX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDCX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.CY
-            dictionary[ProjectorCommand.CMS_NCOLOR_CY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDCY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDCY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.MX
-            dictionary[ProjectorCommand.CMS_NCOLOR_MX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDMX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDMX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.MY
-            dictionary[ProjectorCommand.CMS_NCOLOR_MY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDMY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDMY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.YX
-            dictionary[ProjectorCommand.CMS_NCOLOR_YX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDYX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDYX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.YY
-            dictionary[ProjectorCommand.CMS_NCOLOR_YY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDYY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDYY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.WX
-            dictionary[ProjectorCommand.CMS_NCOLOR_WX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDWX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDWX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.NORMAL COLOR.WY
-            dictionary[ProjectorCommand.CMS_NCOLOR_WY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.CMS_NCOLOR_WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDWY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_Normal_Color, ProjectorCommand.UserTCGDWY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.RX
-            dictionary[ProjectorCommand.CMS_VCOLOR_RX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_RX, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDRX2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.RY
-            dictionary[ProjectorCommand.CMS_VCOLOR_RY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_RY, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDRY2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.GX
-            dictionary[ProjectorCommand.CMS_VCOLOR_GX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_GX, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDGX2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.GY
-            dictionary[ProjectorCommand.CMS_VCOLOR_GY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_GY, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDGY2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.BX
-            dictionary[ProjectorCommand.CMS_VCOLOR_BX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_BX, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDBX2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.BY
-            dictionary[ProjectorCommand.CMS_VCOLOR_BY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_BY, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDBY2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.CX
-            dictionary[ProjectorCommand.CMS_VCOLOR_CX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_CX, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDCX2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.CY
-            dictionary[ProjectorCommand.CMS_VCOLOR_CY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_CY, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDCY2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.MX
-            dictionary[ProjectorCommand.CMS_VCOLOR_MX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_MX, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDMX2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.MY
-            dictionary[ProjectorCommand.CMS_VCOLOR_MY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_MY, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDMY2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.YX
-            dictionary[ProjectorCommand.CMS_VCOLOR_YX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_YX, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDYX2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.YY
-            dictionary[ProjectorCommand.CMS_VCOLOR_YY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_YY, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDYY2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.WX
-            dictionary[ProjectorCommand.CMS_VCOLOR_WX] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_WX, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDWX2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.TRUCOLOR.V.BRIGHT COLOR.WY
-            dictionary[ProjectorCommand.CMS_VCOLOR_WY] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.CMS_VCOLOR_WY, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_TruColor_VBright_Color, ProjectorCommand.UserTCGDWY2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.RED HUE
-            dictionary[ProjectorCommand.CMS_RHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_RHUE, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGHueRed] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.GREEN HUE
-            dictionary[ProjectorCommand.CMS_GHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_GHUE, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGHueGreen] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.BLUE HUE
-            dictionary[ProjectorCommand.CMS_BHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_BHUE, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGHueBlue] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.CYAN HUE
-            dictionary[ProjectorCommand.CMS_CHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_CHUE, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGHueCyan] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.MAGENTA HUE
-            dictionary[ProjectorCommand.CMS_MHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_MHUE, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGHueMagenta] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.YELLOW HUE
-            dictionary[ProjectorCommand.CMS_YHUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_YHUE, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGHueYellow] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.RED SATURATION
-            dictionary[ProjectorCommand.CMS_RSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_RSAT, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGSaturationRed] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.GREEN SATURATION
-            dictionary[ProjectorCommand.CMS_GSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_GSAT, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGSaturationGreen] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.BLUE SATURATION
-            dictionary[ProjectorCommand.CMS_BSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_BSAT, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGSaturationBlue] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.CYAN SATURATION
-            dictionary[ProjectorCommand.CMS_CSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_CSAT, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.MAGENTA SATURATION
-            dictionary[ProjectorCommand.CMS_MSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_MSAT, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.YELLOW SATURATION
-            dictionary[ProjectorCommand.CMS_YSAT] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_YSAT, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.RED GAIN
-            dictionary[ProjectorCommand.CMS_RGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_RGAIN, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGGainRed] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.GREEN GAIN
-            dictionary[ProjectorCommand.CMS_GGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_GGAIN, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGGainGreen] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.BLUE GAIN
-            dictionary[ProjectorCommand.CMS_BGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_BGAIN, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGGainBlue] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.CYAN GAIN
-            dictionary[ProjectorCommand.CMS_CGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_CGAIN, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.MAGENTA GAIN
-            dictionary[ProjectorCommand.CMS_MGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_MGAIN, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.YELLOW GAIN
-            dictionary[ProjectorCommand.CMS_YGAIN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_YGAIN, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.WB.RED
-            dictionary[ProjectorCommand.CMS_WBRED] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_WBRED, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGWhiteBalanceRed] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.WB.GREEN
-            dictionary[ProjectorCommand.CMS_WBGREEN] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_WBGREEN, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGWhiteBalanceGreen] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.COLOR ADJUSTMENT.CMS.WB.BLUE
-            dictionary[ProjectorCommand.CMS_WBBLUE] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.CMS_WBBLUE, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.HSGWhiteBalanceBlue] = new ParameterInfo(CommandCategory.Picture_ColorAdjustment_CMS, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.BOTTOM MAPPING.RED GAIN
-            dictionary[ProjectorCommand.CWB_RGAIN] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_RGAIN, typeof(int), "Red gain", 0, 200, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.BOTTOM MAPPING.RED OFFSET
-            dictionary[ProjectorCommand.CWB_ROFFSET] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_ROFFSET, typeof(int), "Red lift", 0, 200, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.BOTTOM MAPPING.BLUE GAIN
-            dictionary[ProjectorCommand.CWB_BGAIN] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_BGAIN, typeof(int), "Blue gain", 0, 200, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.BOTTOM MAPPING.BLUE OFFSET
-            dictionary[ProjectorCommand.CWB_BOFFSET] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_BOFFSET, typeof(int), "Blue lift", 0, 200, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.BOTTOM MAPPING.GREEN GAIN
-            dictionary[ProjectorCommand.CWB_GGAIN] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_GGAIN, typeof(int), "Green gain", 0, 200, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.BOTTOM MAPPING.GREEN OFFSET
-            dictionary[ProjectorCommand.CWB_GOFFSET] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.CWB_GOFFSET, typeof(int), "Green lift", 0, 200, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.Picture_WhiteBalance, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.ASPECTRATIO
             dictionary[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect ratio", ParameterFlags.ReadWrite);
@@ -313,22 +313,22 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.DIGITAL FUNCTION.DIGITAL PAN
-            dictionary[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.DigitalZoomPan] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DigitalZoomPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.PICTURE.DIGITAL FUNCTION.DIGITAL SHIFT
-            dictionary[ProjectorCommand.Digital_shift] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.DigitalZoomScan] = new ParameterInfo(CommandCategory.Picture_AspectRatio, ProjectorCommand.DigitalZoomScan, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.INPUT 1.REGULAR.TOP
-            dictionary[ProjectorCommand.TOP] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.TOP, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.BlankingT] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.BlankingT, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 1.REGULAR.BOTTOM
-            dictionary[ProjectorCommand.BOTTOM] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.BOTTOM, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.BlankingB] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.BlankingB, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 1.REGULAR.LEFT
-            dictionary[ProjectorCommand.LEFT] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.LEFT, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.BlankingL] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.BlankingL, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 1.REGULAR.RIGHT
-            dictionary[ProjectorCommand.RIGHT] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.RIGHT, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.BlankingR] = new ParameterInfo(CommandCategory.FavoriteInput1Regular, ProjectorCommand.BlankingR, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.ORIENTATION
             dictionary[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.ReadWrite | ParameterFlags.Save);
@@ -352,19 +352,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.ScreenSetting, typeof(ScreenSetting), "Screen setting", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.SCREEN POSITION
-            dictionary[ProjectorCommand.SCREEN_POSITION] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.SCREEN_POSITION, typeof(int), "Screen Position", -60, 60, 0, ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.ScreenPosition] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.ScreenPosition, typeof(int), "Screen Position", -60, 60, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.HDMI EQ
-            dictionary[ProjectorCommand.HDMIEQ] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.HDMIEQ, typeof(HdmiEQ), "Hdmi Equalizer", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.HdmiEQ] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.HdmiEQ, typeof(HdmiEQ), "Hdmi Equalizer", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.LASER COLOUR CAL
-            dictionary[ProjectorCommand.COLOUR_CAL] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.COLOUR_CAL, typeof(bool), "Laser Colour Cal", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.LaserCalibEnable] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.LaserCalibEnable, typeof(bool), "Laser Colour Cal", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.PICTURE MUTE CONFIG
-            dictionary[ProjectorCommand.PMUTE_CONFIG] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.PMUTE_CONFIG, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.PicMuteConfig] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.PicMuteConfig, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.PICTURE MUTE
-            dictionary[ProjectorCommand.PicMute] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.PicMute, typeof(bool), "Picture Mute", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.PictureMute] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.PictureMute, typeof(bool), "Picture Mute", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.INPUT 2.REGULAR.POWER STATUS
             dictionary[ProjectorCommand.POWER_STATUS] = new ParameterInfo(CommandCategory.FavoriteInput2Regular, ProjectorCommand.POWER_STATUS, typeof(bool), "Power status", ParameterFlags.ReadWrite | ParameterFlags.Save);
@@ -412,10 +412,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.FavoriteInput3AutoPowerOn, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.EVENT SCHEDULING.DATE
-            dictionary[ProjectorCommand.SystemDate] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.SystemDate, typeof(string), "Date", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.Date, typeof(string), "Date", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.EVENT SCHEDULING.TIME
-            dictionary[ProjectorCommand.SystemTime] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.SystemTime, typeof(string), "Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.Time, typeof(string), "Time", ParameterFlags.ReadWrite | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.EVENT SCHEDULING.TIMEZONE
             dictionary[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.FavoriteEventScheduling, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, ParameterFlags.ReadWrite | ParameterFlags.Save);
@@ -427,19 +427,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.FavoriteIRSetting, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.MISC.KEY BACKLIGHT CONTROL
-            dictionary[ProjectorCommand.KeyBacklightControl] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.KeyBacklightControl, typeof(bool), "Key Backlight", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.KeyBacklight] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.KeyBacklight, typeof(bool), "Key Backlight", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.MISC.Hotkey 1
-            dictionary[ProjectorCommand.HOTKEY1_COMMAND] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.HOTKEY1_COMMAND, typeof(HotKey), "Hotkey 1", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Hotkey1] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.Hotkey1, typeof(HotKey), "Hotkey 1", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.MISC.Hotkey 2
-            dictionary[ProjectorCommand.HOTKEY2_COMMAND] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.HOTKEY2_COMMAND, typeof(HotKey), "Hotkey 2", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Hotkey2] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.Hotkey2, typeof(HotKey), "Hotkey 2", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.MISC.Hotkey 3
-            dictionary[ProjectorCommand.HOTKEY3_COMMAND] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.HOTKEY3_COMMAND, typeof(HotKey), "Hotkey 3", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.Hotkey3] = new ParameterInfo(CommandCategory.FavoriteMisc, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // CATALOG.FAVORITE.OSD.LANGUAGE
-            dictionary[ProjectorCommand.Language] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.Language, typeof(OSDLanguageUFT), "Language", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.MenuLanguage] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.MenuLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.OSD.OSD POSITION
             dictionary[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.ReadWrite);
@@ -466,16 +466,16 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.NET.NET GATEWAY
-            dictionary[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.NET.NET DNS
-            dictionary[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.FavoriteNet, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.ReadWrite);
 
             // CATALOG.PROJECTOR INFO.NAME
-            dictionary[ProjectorCommand.NAME] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.NAME, typeof(string), "Model name", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.SERIAL NO
-            dictionary[ProjectorCommand.SERNO] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SERNO, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.SOFTWARE V
             dictionary[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SoftwareVersion, typeof(string), "Software Version", ParameterFlags.ReadOnly);
@@ -491,55 +491,55 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.SoftwareVersion3] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SoftwareVersion3, typeof(string), "Software Version3", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.INPUT SOURCE
-            dictionary[ProjectorCommand.SOURCE_RGB] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SOURCE_RGB, typeof(string), "Active Source", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.SIGNAL
             dictionary[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.H-REFRESH (khz)
-            dictionary[ProjectorCommand.SIG_HREFRESH] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_HREFRESH, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.V-REFRESH (khz)
-            dictionary[ProjectorCommand.SIG_VREFRESH] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_VREFRESH, typeof(string), "V-Refresh", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.P-CLOCK (MHz)
-            dictionary[ProjectorCommand.SIG_FREQ] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_FREQ, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.COLOR FORMAT
-            dictionary[ProjectorCommand.SIG_COLORSPACE] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_COLORSPACE, typeof(string), "Color Format", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.ColorFormat] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.ColorFormat, typeof(string), "Color Format", ParameterFlags.ReadOnly);
 
             // CATALOG.PROJECTOR INFO.HDR FORMAT
-            dictionary[ProjectorCommand.SIG_HDR_TYPE] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.SIG_HDR_TYPE, typeof(string), "HDR Format", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.HdrFormat] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.HdrFormat, typeof(string), "HDR Format", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.KENKIN
-            dictionary[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AltitudeInfo, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.KIATSU
-            dictionary[ProjectorCommand.ATMOSPHERIC_PRESSURE] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.ATMOSPHERIC_PRESSURE, typeof(string), "Pressure", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.AtmosPressure] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AtmosPressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.ALTITUDE
-            dictionary[ProjectorCommand.FAN_H] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.FAN_H, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.RESOLUTION X
-            dictionary[ProjectorCommand.RESOLUTION_X] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.RESOLUTION_X, typeof(string), "Resolution X", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.ResolutionX] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.ResolutionX, typeof(string), "Resolution X", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.RESOLUTION Y
-            dictionary[ProjectorCommand.RESOLUTION_Y] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.RESOLUTION_Y, typeof(string), "Resolution Y", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.ResolutionY] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.ResolutionY, typeof(string), "Resolution Y", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.COLOR TYPE
-            dictionary[ProjectorCommand.COLOR_TYPE] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.COLOR_TYPE, typeof(ProjectorColor), "Projector Color", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
+            dictionary[ProjectorCommand.ProjectorColor] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.ProjectorColor, typeof(ProjectorColor), "Projector Color", ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Save);
 
             // TEMPERATURE INFORMATION.POWER IN TEMP
-            dictionary[ProjectorCommand.TMP_POW_IN] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_POW_IN, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.PowerInTemperature, typeof(int), "Power In Temp", ParameterFlags.ReadOnly);
 
             // TEMPERATURE INFORMATION.DMD RED TEMP
-            dictionary[ProjectorCommand.TMP_DMD_R] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_DMD_R, typeof(int), "DMD Red Temp", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.DmdRedTemp] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.DmdRedTemp, typeof(int), "DMD Red Temp", ParameterFlags.ReadOnly);
 
             // TEMPERATURE INFORMATION.DMD GREEN TEMP
-            dictionary[ProjectorCommand.TMP_DMD_G] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_DMD_G, typeof(int), "DMD Green Temp", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.DmdGreenTemp] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.DmdGreenTemp, typeof(int), "DMD Green Temp", ParameterFlags.ReadOnly);
 
             // TEMPERATURE INFORMATION.DMD BLUE TEMP
-            dictionary[ProjectorCommand.TMP_DMD_B] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.TMP_DMD_B, typeof(int), "DMD Blue Temp", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.DmdBlueTemp] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.DmdBlueTemp, typeof(int), "DMD Blue Temp", ParameterFlags.ReadOnly);
 
             // TEMPERATURE INFORMATION.WATER PUMP SPEED
             dictionary[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.TemperatureInformation, ProjectorCommand.WaterPumpSpeed, typeof(int), "Water Pump Speed1", ParameterFlags.ReadOnly);

@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 0,
                 0,
                 0});
-                this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOut3DOffset;
+                this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
                 this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
                 this.param3DSyncOffset.SmallChange = 100;
                 this.param3DSyncOffset.TabIndex = 16;
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DSyncOutPolarity.Indent3 = 248;
                 this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 359);
                 this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-                this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOut3DPolarity;
+                this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
                 this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
                 this.param3DSyncOutPolarity.TabIndex = 17;
                 this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -202,7 +202,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DSyncInPolarity.Indent3 = 248;
                 this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 323);
                 this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-                this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncIn3DPolarity;
+                this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
                 this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
                 this.param3DSyncInPolarity.TabIndex = 19;
                 this.param3DSyncInPolarity.ValueEnum = 0;
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DSyncOutEnable.Indent2 = 0;
                 this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 295);
                 this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-                this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOut3DEnable;
+                this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
                 this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
                 this.param3DSyncOutEnable.TabIndex = 18;
                 this.param3DSyncOutEnable.ValueEnum = 0;
@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DSyncInEnable.Indent2 = 0;
                 this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 267);
                 this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-                this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncIn3DEnable;
+                this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
                 this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
                 this.param3DSyncInEnable.TabIndex = 20;
                 this.param3DSyncInEnable.ValueEnum = 0;
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DDarktime.Indent3 = 248;
                 this.param3DDarktime.Location = new System.Drawing.Point(2, 197);
                 this.param3DDarktime.Name = "param3DDarktime";
-                this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDimension_Darktime;
+                this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
                 this.param3DDarktime.Size = new System.Drawing.Size(282, 38);
                 this.param3DDarktime.TabIndex = 23;
                 this.param3DDarktime.ValueEnum = 0;
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DFrameRate.Indent3 = 248;
                 this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
                 this.param3DFrameRate.Name = "param3DFrameRate";
-                this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDimension_Frame_Rate_Multiplier;
+                this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
                 this.param3DFrameRate.Size = new System.Drawing.Size(282, 32);
                 this.param3DFrameRate.TabIndex = 2;
                 this.param3DFrameRate.ValueEnum = 0;
@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DSourceDominance.Indent3 = 248;
                 this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
                 this.param3DSourceDominance.Name = "param3DSourceDominance";
-                this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.SourceFrameDominance;
+                this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
                 this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
                 this.param3DSourceDominance.TabIndex = 1;
                 this.param3DSourceDominance.ValueEnum = 0;
@@ -285,7 +285,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DFormat.Indent3 = 248;
                 this.param3DFormat.Location = new System.Drawing.Point(2, 109);
                 this.param3DFormat.Name = "param3DFormat";
-                this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDimension_Format;
+                this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
                 this.param3DFormat.Size = new System.Drawing.Size(282, 28);
                 this.param3DFormat.TabIndex = 22;
                 this.param3DFormat.ValueEnum = 0;
@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.param3DEnable.Indent2 = 0;
                 this.param3DEnable.Location = new System.Drawing.Point(2, 41);
                 this.param3DEnable.Name = "param3DEnable";
-                this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.ThreeDimensionEnabled;
+                this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
                 this.param3DEnable.Size = new System.Drawing.Size(282, 36);
                 this.param3DEnable.TabIndex = 0;
                 this.param3DEnable.ValueEnum = 0;
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.paramLaserSerial1.Location = new System.Drawing.Point(2, 201);
                 this.paramLaserSerial1.MultiLineHeight = 23;
                 this.paramLaserSerial1.Name = "paramLaserSerial1";
-                this.paramLaserSerial1.Parameter = DRATEREX.Tools.ProjectorCommand.LaserSerialNumber;
+                this.paramLaserSerial1.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
                 this.paramLaserSerial1.Size = new System.Drawing.Size(282, 32);
                 this.paramLaserSerial1.TabIndex = 29;
                 this.paramLaserSerial1.TabStop = false;
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
                 this.paramLaserHours.MultiLineHeight = 23;
                 this.paramLaserHours.Name = "paramLaserHours";
-                this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserSerialNumber;
+                this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Serial;
                 this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
                 this.paramLaserHours.TabIndex = 26;
                 this.paramLaserHours.TabStop = false;
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.paramDMDTempDiag.Location = new System.Drawing.Point(2, 73);
                 this.paramDMDTempDiag.MultiLineHeight = 23;
                 this.paramDMDTempDiag.Name = "paramDMDTempDiag";
-                this.paramDMDTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DiagnosticsTemperatureDMD;
+                this.paramDMDTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
                 this.paramDMDTempDiag.Size = new System.Drawing.Size(282, 38);
                 this.paramDMDTempDiag.TabIndex = 14;
                 this.paramDMDTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -493,7 +493,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 this.paramInletTempDiag.Location = new System.Drawing.Point(2, 47);
                 this.paramInletTempDiag.MultiLineHeight = 23;
                 this.paramInletTempDiag.Name = "paramInletTempDiag";
-                this.paramInletTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.DiagnosticsTemperatureInlet;
+                this.paramInletTempDiag.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
                 this.paramInletTempDiag.Size = new System.Drawing.Size(282, 26);
                 this.paramInletTempDiag.TabIndex = 13;
                 this.paramInletTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

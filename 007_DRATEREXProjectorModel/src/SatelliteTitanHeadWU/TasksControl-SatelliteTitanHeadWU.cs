@@ -23,78 +23,78 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 		/// </summary>
 		void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
 		{
-			ExecuteMouseCommand(ProjectorCommand.ExecZoomIn);
+			ExecuteMouseCommand(ProjectorCommand.ZoomIn);
 		}
 		void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
 		{
-			ExecuteMouseCommand(ProjectorCommand.ExecZoomOut);
+			ExecuteMouseCommand(ProjectorCommand.ZoomOut);
 		}
 		void buttonZoom_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.ExecLensStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 		void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
 		{
-			ExecuteMouseCommand(ProjectorCommand.ExecFocusPlus);
+			ExecuteMouseCommand(ProjectorCommand.FocusFar);
 		}
 		void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
 		{
-			ExecuteMouseCommand(ProjectorCommand.ExecFocusMinus);
+			ExecuteMouseCommand(ProjectorCommand.FocusNear);
 		}
 		void buttonFocus_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.ExecLensStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 		void buttonNudgeLeft_Click(object sender, System.EventArgs e)
 		{
 			// The step size is read on every click, so a change in the lens settings counts from
 			// the next nudge on.
 			int nudge = _appSettings.LensNudgeSize;
-			_projector.SendCommand(ProjectorCommand.ExecLensNudgeLeft, nudge);
+			_projector.SendCommand(ProjectorCommand.NudgeLeft, nudge);
 		}
 		void buttonNudgeRight_Click(object sender, System.EventArgs e)
 		{
 			int nudge = _appSettings.LensNudgeSize;
-			_projector.SendCommand(ProjectorCommand.ExecLensNudgeRight, nudge);
+			_projector.SendCommand(ProjectorCommand.NudgeRight, nudge);
 		}
 		void buttonNudgeUp_Click(object sender, System.EventArgs e)
 		{
 			int nudge = _appSettings.LensNudgeSize;
-			_projector.SendCommand(ProjectorCommand.ExecLensNudgeUp, nudge);
+			_projector.SendCommand(ProjectorCommand.NudgeUp, nudge);
 		}
 		void buttonNudgeDown_Click(object sender, System.EventArgs e)
 		{
 			int nudge = _appSettings.LensNudgeSize;
-			_projector.SendCommand(ProjectorCommand.ExecLensNudgeDown, nudge);
+			_projector.SendCommand(ProjectorCommand.NudgeDown, nudge);
 		}
 
 		void buttonLensCentre_Click(object sender, System.EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.ExecLensCentre, true, true);
+			_projector.BeginSendCommand(ProjectorCommand.LensCentre, true, true);
 		}
 		void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
 		{
-			ExecuteMouseCommand(ProjectorCommand.ExecLensLeft);			
+			ExecuteMouseCommand(ProjectorCommand.LensLeft);			
 		}
 		void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
 		{
-			ExecuteMouseCommand(ProjectorCommand.ExecLensRight);			
+			ExecuteMouseCommand(ProjectorCommand.LensRight);			
 		}
 		void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
 		{
-			ExecuteMouseCommand(ProjectorCommand.ExecLensUp);			
+			ExecuteMouseCommand(ProjectorCommand.LensUp);			
 		}
 		void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
 		{
-			ExecuteMouseCommand(ProjectorCommand.ExecLensDown);						
+			ExecuteMouseCommand(ProjectorCommand.LensDown);						
 		}
 		void buttonLens_MouseUp(object sender, MouseEventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.ExecLensStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 		void buttonLensStop_Click(object sender, System.EventArgs e)
 		{
-			_projector.SendCommand(ProjectorCommand.ExecLensStop);
+			_projector.SendCommand(ProjectorCommand.LensStop);
 		}
 		void buttonLensSettings_Click(object sender, System.EventArgs e)
 		{
@@ -106,28 +106,28 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			// Each checked calibration goes out in the order focus, zoom, centre; with none
 			// checked, nothing is sent.
 			if (_appSettings.LensCalibrateFocus)
-				_projector.BeginSendCommand(ProjectorCommand.ExecFocusCalibrate);
+				_projector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
 			if (_appSettings.LensCalibrateZoom)
-				_projector.BeginSendCommand(ProjectorCommand.ExecZoomCalibrate);	
+				_projector.BeginSendCommand(ProjectorCommand.CalibrateZoom);	
 			if (_appSettings.LensCalibrateCentre)
-				_projector.BeginSendCommand(ProjectorCommand.ExecLensCentre);
+				_projector.BeginSendCommand(ProjectorCommand.LensCentre);
 		}
 		void buttonLensSave_Click(object sender, EventArgs e)
 		{
 			// The lens memory slot number comes from the spinner, and its decimal value is cut to
 			// an int.
 			int mem = (int)nudLensMemory.Value;
-			_projector.SendCommand(ProjectorCommand.ExecSaveLensMemory, mem);
+			_projector.SendCommand(ProjectorCommand.LensSave, mem);
 		}
 		void buttonLensRecall_Click(object sender, EventArgs e)
 		{
 			int mem = (int)nudLensMemory.Value;
-			_projector.SendCommand(ProjectorCommand.ExecRecallLensMemory, mem);
+			_projector.SendCommand(ProjectorCommand.LensRecall, mem);
 		}
 		void buttonLensClear_Click(object sender, EventArgs e)
 		{
 			int mem = (int)nudLensMemory.Value;
-			_projector.SendCommand(ProjectorCommand.ExecClearLensMemory, mem);
+			_projector.SendCommand(ProjectorCommand.LensMemoryClear, mem);
 		}
 
 		#region Lan
@@ -152,14 +152,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			_projector.LanSubnet = paramLanSubnet.Value;
 			_projector.LanDHCP = paramLanDHCP.Value;
 			// The IP, the subnet mask and DHCP go out as one batch, in this order.
-			ProjectorCommand[] commands = { ProjectorCommand.SetLanIP, ProjectorCommand.SetLanSubnetMask, ProjectorCommand.SetLanDHCP };
+			ProjectorCommand[] commands = { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP };
 			_projector.BeginWriteParameter(commands);
 		}
 		#endregion
 
 		void buttonInputReSync_Clicked(object sender, EventArgs e)
 		{
-			ExecuteCommand(ProjectorCommand.ExecInputReSync);
+			ExecuteCommand(ProjectorCommand.Resync);
 		}
 
 		#region Color Match
@@ -228,20 +228,20 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			// this handler.
 			_projector.BeginWriteParameter(new ProjectorCommand[] 
 					{
-						ProjectorCommand.SetTcgd1GreenX,
-						ProjectorCommand.SetTcgd1GreenY,
-						ProjectorCommand.SetTcgd1RedX,
-						ProjectorCommand.SetTcgd1RedY,
-						ProjectorCommand.SetTcgd1BlueX,
-						ProjectorCommand.SetTcgd1BlueY,
-						ProjectorCommand.SetTcgd1WhiteX,
-						ProjectorCommand.SetTcgd1WhiteY,
-						ProjectorCommand.SetTcgd1CyanX,
-						ProjectorCommand.SetTcgd1CyanY,
-						ProjectorCommand.SetTcgd1YellowX,
-						ProjectorCommand.SetTcgd1YellowY,
-						ProjectorCommand.SetTcgd1MagentaX,
-						ProjectorCommand.SetTcgd1MagentaY
+						ProjectorCommand.UserTCGDGX,
+						ProjectorCommand.UserTCGDGY,
+						ProjectorCommand.UserTCGDRX,
+						ProjectorCommand.UserTCGDRY,
+						ProjectorCommand.UserTCGDBX,
+						ProjectorCommand.UserTCGDBY,
+						ProjectorCommand.UserTCGDWX,
+						ProjectorCommand.UserTCGDWY,
+						ProjectorCommand.UserTCGDCX,
+						ProjectorCommand.UserTCGDCY,
+						ProjectorCommand.UserTCGDYX,
+						ProjectorCommand.UserTCGDYY,
+						ProjectorCommand.UserTCGDMX,
+						ProjectorCommand.UserTCGDMY
 					});
 		}
 
@@ -293,20 +293,20 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			_projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 			_projector.BeginWriteParameter(new ProjectorCommand[] 
 					{
-						ProjectorCommand.SetTcgd2GreenX,
-						ProjectorCommand.SetTcgd2GreenY,
-						ProjectorCommand.SetTcgd2RedX,
-						ProjectorCommand.SetTcgd2RedY,
-						ProjectorCommand.SetTcgd2BlueX,
-						ProjectorCommand.SetTcgd2BlueY,
-						ProjectorCommand.SetTcgd2WhiteX,
-						ProjectorCommand.SetTcgd2WhiteY,
-						ProjectorCommand.SetTcgd2CyanX,
-						ProjectorCommand.SetTcgd2CyanY,
-						ProjectorCommand.SetTcgd2YellowX,
-						ProjectorCommand.SetTcgd2YellowY,
-						ProjectorCommand.SetTcgd2MagentaX,
-						ProjectorCommand.SetTcgd2MagentaY
+						ProjectorCommand.UserTCGDGX2,
+						ProjectorCommand.UserTCGDGY2,
+						ProjectorCommand.UserTCGDRX2,
+						ProjectorCommand.UserTCGDRY2,
+						ProjectorCommand.UserTCGDBX2,
+						ProjectorCommand.UserTCGDBY2,
+						ProjectorCommand.UserTCGDWX2,
+						ProjectorCommand.UserTCGDWY2,
+						ProjectorCommand.UserTCGDCX2,
+						ProjectorCommand.UserTCGDCY2,
+						ProjectorCommand.UserTCGDYX2,
+						ProjectorCommand.UserTCGDYY2,
+						ProjectorCommand.UserTCGDMX2,
+						ProjectorCommand.UserTCGDMY2
 					});
 		}
 
@@ -314,13 +314,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 		{
 			// The pane is refreshed after the reset so its fields show the projector's values
 			// again.
-			ExecuteCommand(ProjectorCommand.ExecResetTcgd1);
+			ExecuteCommand(ProjectorCommand.UserTCGDReset);
 			RefreshTaskPane(taskPaneColorMaxTCGD1);
 		}
 
 		void buttonResetTCGD2_Click(object sender, EventArgs e)
 		{
-			ExecuteCommand(ProjectorCommand.ExecResetTcgd2);
+			ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
 			RefreshTaskPane(taskPaneColorMaxTCGD2);
 		}
 
@@ -344,14 +344,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			_projector.McgdData[7] = (float)nudMCGDWY.Value;
 			_projector.BeginWriteParameter(new ProjectorCommand[] 
 			{
-				ProjectorCommand.SetMcgdGreenX,
-				ProjectorCommand.SetMcgdGreenY,
-				ProjectorCommand.SetMcgdRedX,
-				ProjectorCommand.SetMcgdRedY,
-				ProjectorCommand.SetMcgdBlueX,
-				ProjectorCommand.SetMcgdBlueY,
-				ProjectorCommand.SetMcgdWhiteX,
-				ProjectorCommand.SetMcgdWhiteY
+				ProjectorCommand.McgdGreenX,
+				ProjectorCommand.McgdGreenY,
+				ProjectorCommand.McgdRedX,
+				ProjectorCommand.McgdRedY,
+				ProjectorCommand.McgdBlueX,
+				ProjectorCommand.McgdBlueY,
+				ProjectorCommand.McgdWhiteX,
+				ProjectorCommand.McgdWhiteY
 			});
 		}
 
@@ -362,14 +362,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 		{
 			if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD",
 						MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes) return;
-			ExecuteCommand(ProjectorCommand.ExecResetMcgd);
+			ExecuteCommand(ProjectorCommand.UserMCGDReset);
 			RefreshTaskPane(taskPaneColorMaxMCGD);
 		}
 		#endregion
 		#region Manual Color Match
 		void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.ColorResetManualColorMatching);
+			_projector.BeginSendCommand(ProjectorCommand.HSGReset);
 			RefreshTaskPane(taskPaneManColorMatch);
 		}
 		#endregion
@@ -393,21 +393,21 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 				// started while the first is running.
 				if (_selectedcategory == CommandCategory.Setup)
 					this.panelGroupContainer.SelectedPanel.Enabled = false;
-                _projector.BeginSendCommand(ProjectorCommand.ExecRESET_DEFAULTS, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
 			}
 		}
 		#endregion
 		#region Lifts & Gains
 		void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.ExecResetUsrLAG);
+			_projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
 			RefreshTaskPane(taskPaneLiftsAndGains);
 		}
 		#endregion
 		#region Geometry
 		void buttonResetDigitalZoom_Click(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.ExecDigitalZoomReset);
+			_projector.BeginSendCommand(ProjectorCommand.DigitalZoomReset);
 			RefreshTaskPane(taskPaneGeometry);
 		}
 		#endregion
@@ -431,20 +431,20 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 		/// </summary>
 		internal void ResetBlankingSettings()
 		{
-			ExecuteCommand(ProjectorCommand.ExecResetUsrBlanking);
+			ExecuteCommand(ProjectorCommand.BlankingReset);
 		}
 		#endregion
 		#region Infrared
 		void buttonInfraredReset_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.ExecResetIR);
+			_projector.BeginSendCommand(ProjectorCommand.IrReset);
 			RefreshTaskPane(taskPaneIR);
 		}
 		#endregion
 		#region Memory Presets
 		void buttonRecallPreset_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginWriteParameter(ProjectorCommand.Memory);
+			_projector.BeginWriteParameter(ProjectorCommand.Load);
 		}
 
 		void ParamMemoryPreset_ValueChanged(object sender, EventArgs e)
@@ -460,14 +460,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 		{
 			// The same selector picks the slot for saving as for recalling.
 			_projector.SavePreset = (MemoryPreset)this.paramMemoryPreset.Value;
-			_projector.BeginWriteParameter(ProjectorCommand.StoreMemory);
+			_projector.BeginWriteParameter(ProjectorCommand.Save);
 		}
 
 		#endregion
 		#region Error Information
 		void paramResetErrorInfo_Clicked(object sender, EventArgs e)
 		{
-			_projector.BeginSendCommand(ProjectorCommand.ExecResetErrorInfo);
+			_projector.BeginSendCommand(ProjectorCommand.ErrorReset);
 			RefreshTaskPane(taskPaneErrorInformation);
 		}
 		#endregion

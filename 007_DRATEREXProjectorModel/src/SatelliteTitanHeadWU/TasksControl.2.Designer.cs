@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramColorTemp.Enabled = true;
                     break;
 
-                case (int)DRATEREX.Tools.ColorMode.LiftsGains:
+                case (int)DRATEREX.Tools.ColorMode.GainsAndLifts:
                     linkColorLiftsAndGains.Enabled = true;
                     break;
 
@@ -357,22 +357,22 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             DRATEREX.Tools.ColorMax2 colorMaxMode = (DRATEREX.Tools.ColorMax2)(int)paramColorMax.Value;
             switch (colorMaxMode)
             {
-                case DRATEREX.Tools.ColorMax2.MCGD:
-                case DRATEREX.Tools.ColorMax2.OSD:
-                case DRATEREX.Tools.ColorMax2.X_Scene:
-                case DRATEREX.Tools.ColorMax2.Prog_Scene:
+                case DRATEREX.Tools.ColorMax2.REC709:
+                case DRATEREX.Tools.ColorMax2.Extended:
+                case DRATEREX.Tools.ColorMax2.Ultra:
+                case DRATEREX.Tools.ColorMax2.Peak:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
 
-                case DRATEREX.Tools.ColorMax2.TCGD1:
+                case DRATEREX.Tools.ColorMax2.User1:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
 
-                case DRATEREX.Tools.ColorMax2.TCGD2:
+                case DRATEREX.Tools.ColorMax2.User2:
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;

@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
 				// The command is sent asynchronously, so this method returns before the projector
 				// has finished the reset.
-				_projector.BeginSendCommand(ProjectorCommand.CmdResetMCGDFactory, true, true);
+				_projector.BeginSendCommand(ProjectorCommand.MCGDFactory, true, true);
 			}
 		}
 

@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramFansSpeedInfo.MultiLine = true;
 	        this.paramFansSpeedInfo.MultiLineHeight = 80;
 	        this.paramFansSpeedInfo.Name = "paramFansSpeedInfo";
-	        this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_FANS_SPEED_INFO;
+	        this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeedInfo;
 	        this.paramFansSpeedInfo.Size = new System.Drawing.Size( 282, 91 );
 	        this.paramFansSpeedInfo.TabIndex = 16;
 	        this.paramFansSpeedInfo.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramPumpSpeed1.Location = new System.Drawing.Point( 2, 149 );
 	        this.paramPumpSpeed1.MultiLineHeight = 23;
 	        this.paramPumpSpeed1.Name = "paramPumpSpeed1";
-	        this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.LIQUID_PUMP_SPEED_1_READING;
+	        this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
 	        this.paramPumpSpeed1.Size = new System.Drawing.Size( 282, 27 );
 	        this.paramPumpSpeed1.TabIndex = 13;
 	        this.paramPumpSpeed1.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramDmdBlueTemp.Location = new System.Drawing.Point( 2, 122 );
 	        this.paramDmdBlueTemp.MultiLineHeight = 23;
 	        this.paramDmdBlueTemp.Name = "paramDmdBlueTemp";
-	        this.paramDmdBlueTemp.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_THM_DMD_BLUE_C_INFO;
+	        this.paramDmdBlueTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdBlueTemp;
 	        this.paramDmdBlueTemp.Size = new System.Drawing.Size( 282, 27 );
 	        this.paramDmdBlueTemp.TabIndex = 15;
 	        this.paramDmdBlueTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramDmdGreenTemp.Location = new System.Drawing.Point( 2, 95 );
 	        this.paramDmdGreenTemp.MultiLineHeight = 23;
 	        this.paramDmdGreenTemp.Name = "paramDmdGreenTemp";
-	        this.paramDmdGreenTemp.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_THM_DMD_GREEN_C_INFO;
+	        this.paramDmdGreenTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdGreenTemp;
 	        this.paramDmdGreenTemp.Size = new System.Drawing.Size( 282, 27 );
 	        this.paramDmdGreenTemp.TabIndex = 14;
 	        this.paramDmdGreenTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -643,7 +643,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramDmdRedTemp.Location = new System.Drawing.Point( 2, 68 );
 	        this.paramDmdRedTemp.MultiLineHeight = 23;
 	        this.paramDmdRedTemp.Name = "paramDmdRedTemp";
-	        this.paramDmdRedTemp.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_THM_DMD_RED_C_INFO;
+	        this.paramDmdRedTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdRedTemp;
 	        this.paramDmdRedTemp.Size = new System.Drawing.Size( 282, 27 );
 	        this.paramDmdRedTemp.TabIndex = 12;
 	        this.paramDmdRedTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramPowerInTemp.Location = new System.Drawing.Point( 2, 41 );
 	        this.paramPowerInTemp.MultiLineHeight = 23;
 	        this.paramPowerInTemp.Name = "paramPowerInTemp";
-	        this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_THM_POWER_IN_C_INFO;
+	        this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
 	        this.paramPowerInTemp.Size = new System.Drawing.Size( 282, 27 );
 	        this.paramPowerInTemp.TabIndex = 10;
 	        this.paramPowerInTemp.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramProjectorColor.Indent3 = 248;
 	        this.paramProjectorColor.Location = new System.Drawing.Point( 2, 222 );
 	        this.paramProjectorColor.Name = "paramProjectorColor";
-	        this.paramProjectorColor.Parameter = DRATEREX.Tools.ProjectorCommand.CFG_PRODUCT_COLOR;
+	        this.paramProjectorColor.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorColor;
 	        this.paramProjectorColor.Size = new System.Drawing.Size( 282, 35 );
 	        this.paramProjectorColor.TabIndex = 59;
 	        this.paramProjectorColor.ValueEnum = 0;
@@ -719,7 +719,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramResolutionX.Location = new System.Drawing.Point( 2, 193 );
 	        this.paramResolutionX.MultiLineHeight = 23;
 	        this.paramResolutionX.Name = "paramResolutionX";
-	        this.paramResolutionX.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_PROJECTOR_RESOLUTION_X_INFO;
+	        this.paramResolutionX.Parameter = DRATEREX.Tools.ProjectorCommand.ResolutionX;
 	        this.paramResolutionX.Size = new System.Drawing.Size( 282, 29 );
 	        this.paramResolutionX.TabIndex = 56;
 	        this.paramResolutionX.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramResolutionY.Location = new System.Drawing.Point( 2, 168 );
 	        this.paramResolutionY.MultiLineHeight = 23;
 	        this.paramResolutionY.Name = "paramResolutionY";
-	        this.paramResolutionY.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_PROJECTOR_RESOLUTION_Y_INFO;
+	        this.paramResolutionY.Parameter = DRATEREX.Tools.ProjectorCommand.ResolutionY;
 	        this.paramResolutionY.Size = new System.Drawing.Size( 282, 25 );
 	        this.paramResolutionY.TabIndex = 57;
 	        this.paramResolutionY.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramAltitudeInfo.Location = new System.Drawing.Point( 2, 95 );
 	        this.paramAltitudeInfo.MultiLineHeight = 23;
 	        this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-	        this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.CFG_ALTITUDE_DESC;
+	        this.paramAltitudeInfo.Parameter = DRATEREX.Tools.ProjectorCommand.AltitudeInfo;
 	        this.paramAltitudeInfo.Size = new System.Drawing.Size( 282, 41 );
 	        this.paramAltitudeInfo.TabIndex = 31;
 	        this.paramAltitudeInfo.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramAtmosPressure.Location = new System.Drawing.Point( 2, 68 );
 	        this.paramAtmosPressure.MultiLineHeight = 23;
 	        this.paramAtmosPressure.Name = "paramAtmosPressure";
-	        this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_EAT_PRESSURE_INFO;
+	        this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosPressure;
 	        this.paramAtmosPressure.Size = new System.Drawing.Size( 282, 27 );
 	        this.paramAtmosPressure.TabIndex = 30;
 	        this.paramAtmosPressure.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -794,7 +794,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramAtmosAltitude.Location = new System.Drawing.Point( 2, 41 );
 	        this.paramAtmosAltitude.MultiLineHeight = 23;
 	        this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-	        this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.EASSYS_EAT_ALTITUDE_INFO;
+	        this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
 	        this.paramAtmosAltitude.Size = new System.Drawing.Size( 282, 27 );
 	        this.paramAtmosAltitude.TabIndex = 29;
 	        this.paramAtmosAltitude.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)) );
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             0,
             0,
             0} );
-	        this.paramScreenPosition.Parameter = DRATEREX.Tools.ProjectorCommand.CFG_PROJ_SC_POSI;
+	        this.paramScreenPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenPosition;
 	        this.paramScreenPosition.Size = new System.Drawing.Size( 282, 45 );
 	        this.paramScreenPosition.TabIndex = 67;
 	        this.paramScreenPosition.ValueEnum = 0;
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramScreenSetting.Indent3 = 248;
 	        this.paramScreenSetting.Location = new System.Drawing.Point( 2, 409 );
 	        this.paramScreenSetting.Name = "paramScreenSetting";
-	        this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.CFG_PROJ_SC_SET;
+	        this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
 	        this.paramScreenSetting.Size = new System.Drawing.Size( 282, 29 );
 	        this.paramScreenSetting.TabIndex = 44;
 	        this.paramScreenSetting.ValueEnum = 0;
@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 	        this.paramPicMute.Indent2 = 0;
 	        this.paramPicMute.Location = new System.Drawing.Point( 2, 349 );
 	        this.paramPicMute.Name = "paramPicMute";
-	        this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.CFG_PICTURE_MUTE;
+	        this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PictureMute;
 	        this.InitializeComponentPart2();
 	        this.InitializeComponentPart3();
 	        this.InitializeComponentPart4();

@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             paramLaserCal.Indent2 = 0;
             paramLaserCal.Location = new Point(2, 232);
             paramLaserCal.Name = "paramLaserCal";
-            paramLaserCal.Parameter = ProjectorCommand.LaserColorCalibration;
+            paramLaserCal.Parameter = ProjectorCommand.LaserCalibEnable;
             paramLaserCal.Size = new Size(282, 22);
             paramLaserCal.TabIndex = 66;
             paramLaserCal.ValueEnum = 0;
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             paramHdmiEQ.Indent3 = 248;
             paramHdmiEQ.Location = new Point(2, 191);
             paramHdmiEQ.Name = "paramHdmiEQ";
-            paramHdmiEQ.Parameter = ProjectorCommand.HdmiEqualizer;
+            paramHdmiEQ.Parameter = ProjectorCommand.HdmiEQ;
             paramHdmiEQ.Size = new Size(282, 41);
             paramHdmiEQ.TabIndex = 65;
             paramHdmiEQ.ValueEnum = 0;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             paramSetupOrientation.Indent3 = 248;
             paramSetupOrientation.Location = new Point(2, 41);
             paramSetupOrientation.Name = "paramSetupOrientation";
-            paramSetupOrientation.Parameter = ProjectorCommand.SetupOrientation;
+            paramSetupOrientation.Parameter = ProjectorCommand.Orientation;
             paramSetupOrientation.Size = new Size(282, 25);
             paramSetupOrientation.TabIndex = 57;
             paramSetupOrientation.ValueEnum = 0;
@@ -1812,7 +1812,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             paramBrightnessCorrection.Indent3 = 245;
             paramBrightnessCorrection.Location = new Point(2, 468);
             paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-            paramBrightnessCorrection.Parameter = ProjectorCommand.AmbientLightSensitivity;
+            paramBrightnessCorrection.Parameter = ProjectorCommand.BrightnessCorrection;
         }
     }
 }

@@ -11,7 +11,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
 			this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
 			this.paramAspectRatio.Name = "paramAspectRatio";
-			this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.ImageOptionsHeadOffsetHorizontalAndVertical;
+			this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramAspectRatio.Size = new System.Drawing.Size(282, 27);
 			this.paramAspectRatio.TabIndex = 17;
 			this.paramAspectRatio.ValueEnum = 0;
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramColorTemp.Indent3 = 248;
 			this.paramColorTemp.Location = new System.Drawing.Point(2, 186);
 			this.paramColorTemp.Name = "paramColorTemp";
-			this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ImageOptionsColorTemperature;
+			this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
 			this.paramColorTemp.Size = new System.Drawing.Size(282, 34);
 			this.paramColorTemp.TabIndex = 35;
 			this.paramColorTemp.ValueEnum = 0;
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramColorMode.Indent3 = 248;
 			this.paramColorMode.Location = new System.Drawing.Point(2, 64);
 			this.paramColorMode.Name = "paramColorMode";
-			this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ImageOptionsColorMode;
+			this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
 			this.paramColorMode.Size = new System.Drawing.Size(282, 39);
 			this.paramColorMode.TabIndex = 37;
 			this.paramColorMode.ValueEnum = 0;
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramColorSpace.Indent3 = 248;
 			this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
 			this.paramColorSpace.Name = "paramColorSpace";
-			this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ImageOptionsColorSpace;
+			this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
 			this.paramColorSpace.Size = new System.Drawing.Size(282, 28);
 			this.paramColorSpace.TabIndex = 36;
 			this.paramColorSpace.ValueEnum = 0;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramColorMax.Indent3 = 248;
 			this.paramColorMax.Location = new System.Drawing.Point(2, 41);
 			this.paramColorMax.Name = "paramColorMax";
-			this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ImageOptionsColorMax;
+			this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
 			this.paramColorMax.Size = new System.Drawing.Size(278, 46);
 			this.paramColorMax.TabIndex = 42;
 			this.paramColorMax.ValueEnum = 0;
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramLensLock.Indent2 = 0;
 			this.paramLensLock.Location = new System.Drawing.Point(12, 10);
 			this.paramLensLock.Name = "paramLensLock";
-			this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.ConfigurationAdvancedLensLock;
+			this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
 			this.paramLensLock.Size = new System.Drawing.Size(90, 22);
 			this.paramLensLock.TabIndex = 10;
 			this.paramLensLock.ValueEnum = 0;
@@ -830,7 +830,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramEdidModeDp.Indent3 = 248;
 			this.paramEdidModeDp.Location = new System.Drawing.Point(2, 95);
 			this.paramEdidModeDp.Name = "paramEdidModeDp";
-			this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.InputEdidModeDp;
+			this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeDp;
 			this.paramEdidModeDp.Size = new System.Drawing.Size(282, 27);
 			this.paramEdidModeDp.TabIndex = 8;
 			this.paramEdidModeDp.ValueEnum = 0;
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramEdidModeHdbt.Indent3 = 248;
 			this.paramEdidModeHdbt.Location = new System.Drawing.Point(2, 68);
 			this.paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-			this.paramEdidModeHdbt.Parameter = DRATEREX.Tools.ProjectorCommand.InputEdidModeHdbaseT;
+			this.paramEdidModeHdbt.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdbt;
 			this.paramEdidModeHdbt.Size = new System.Drawing.Size(282, 27);
 			this.paramEdidModeHdbt.TabIndex = 9;
 			this.paramEdidModeHdbt.ValueEnum = 0;
@@ -860,7 +860,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramEdidModeHdmi.Indent3 = 248;
 			this.paramEdidModeHdmi.Location = new System.Drawing.Point(2, 41);
 			this.paramEdidModeHdmi.Name = "paramEdidModeHdmi";
-			this.paramEdidModeHdmi.Parameter = DRATEREX.Tools.ProjectorCommand.InputEdidModeHdmi;
+			this.paramEdidModeHdmi.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdmi;
 			this.paramEdidModeHdmi.Size = new System.Drawing.Size(282, 27);
 			this.paramEdidModeHdmi.TabIndex = 6;
 			this.paramEdidModeHdmi.ValueEnum = 0;
@@ -952,7 +952,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramAutoSourceInput.Indent2 = 0;
 			this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 139);
 			this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-			this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.InputAutoSourceInput;
+			this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
 			this.paramAutoSourceInput.Size = new System.Drawing.Size(282, 35);
 			this.paramAutoSourceInput.TabIndex = 20;
 			this.paramAutoSourceInput.ValueEnum = 0;
@@ -967,7 +967,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new System.Drawing.Point(2, 107);
 			this.paramTestPattern.Name = "paramTestPattern";
-			this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.InputTestPattern;
+			this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
 			this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
 			this.paramTestPattern.TabIndex = 1;
 			this.paramTestPattern.ValueEnum = 0;
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new System.Drawing.Point(2, 41);
 			this.paramInput.Name = "paramInput";
-			this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.InputInput;
+			this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
 			this.paramInput.Size = new System.Drawing.Size(282, 30);
 			this.paramInput.TabIndex = 0;
 			this.paramInput.ValueEnum = 0;
@@ -1125,7 +1125,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramHdrFormat.Location = new System.Drawing.Point(2, 423);
 			this.paramHdrFormat.MultiLineHeight = 23;
 			this.paramHdrFormat.Name = "paramHdrFormat";
-			this.paramHdrFormat.Parameter = DRATEREX.Tools.ProjectorCommand.InformationHdrFormat;
+			this.paramHdrFormat.Parameter = DRATEREX.Tools.ProjectorCommand.HdrFormat;
 			this.paramHdrFormat.Size = new System.Drawing.Size(282, 35);
 			this.paramHdrFormat.TabIndex = 73;
 			this.paramHdrFormat.TabStop = false;
@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramColorFormat.Location = new System.Drawing.Point(2, 398);
 			this.paramColorFormat.MultiLineHeight = 23;
 			this.paramColorFormat.Name = "paramColorFormat";
-			this.paramColorFormat.Parameter = DRATEREX.Tools.ProjectorCommand.InformationColorFormat;
+			this.paramColorFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ColorFormat;
 			this.paramColorFormat.Size = new System.Drawing.Size(282, 25);
 			this.paramColorFormat.TabIndex = 55;
 			this.paramColorFormat.TabStop = false;
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.paramPixelClock.Location = new System.Drawing.Point(2, 373);
 			this.paramPixelClock.MultiLineHeight = 23;
 			this.paramPixelClock.Name = "paramPixelClock";
-			this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.InformationFrequency;
+			this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
 			this.paramPixelClock.Size = new System.Drawing.Size(282, 25);
 			this.paramPixelClock.TabIndex = 72;
 			this.paramPixelClock.TabStop = false;

@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramControlFreeze.Indent2 = 0;
             this.paramControlFreeze.Location = new System.Drawing.Point(2, 444);
             this.paramControlFreeze.Name = "paramControlFreeze";
-            this.paramControlFreeze.Parameter = (ProjectorCommand)172;
+            this.paramControlFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramControlFreeze.Size = new System.Drawing.Size(282, 24);
             this.paramControlFreeze.TabIndex = 17;
             this.paramControlFreeze.ValueEnum = 0;
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramNoiseReduction.Indent3 = 245;
             this.paramNoiseReduction.Location = new System.Drawing.Point(2, 366);
             this.paramNoiseReduction.Name = "paramNoiseReduction";
-            this.paramNoiseReduction.Parameter = (ProjectorCommand)446;
+            this.paramNoiseReduction.Parameter = DRATEREX.Tools.ProjectorCommand.NoiseReduction;
             this.paramNoiseReduction.Size = new System.Drawing.Size(282, 46);
             this.paramNoiseReduction.TabIndex = 44;
             this.paramNoiseReduction.ValueEnum = 0;
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSharpness.Location = new System.Drawing.Point(2, 315);
             this.paramSharpness.Name = "paramSharpness";
             this.paramSharpness.NUDIncrement = 1M;
-            this.paramSharpness.Parameter = (ProjectorCommand)31;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(282, 51);
             this.paramSharpness.TabIndex = 24;
             this.paramSharpness.ValueEnum = 0;
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSaturation.Location = new System.Drawing.Point(2, 277);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = 1M;
-            this.paramSaturation.Parameter = (ProjectorCommand)29;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(282, 38);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -105,7 +105,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramHue.Location = new System.Drawing.Point(2, 239);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = 1M;
-            this.paramHue.Parameter = (ProjectorCommand)28;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(282, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramContrast.Location = new System.Drawing.Point(2, 146);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = 1M;
-            this.paramContrast.Parameter = (ProjectorCommand)17;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(282, 56);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramBrightness.Location = new System.Drawing.Point(2, 108);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = 1M;
-            this.paramBrightness.Parameter = (ProjectorCommand)15;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(282, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramHdr.Indent3 = 245;
             this.paramHdr.Location = new System.Drawing.Point(2, 77);
             this.paramHdr.Name = "paramHdr";
-            this.paramHdr.Parameter = (ProjectorCommand)157;
+            this.paramHdr.Parameter = DRATEREX.Tools.ProjectorCommand.Hdr;
             this.paramHdr.Size = new System.Drawing.Size(282, 31);
             this.paramHdr.TabIndex = 20;
             this.paramHdr.ValueEnum = 0;
@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 46);
             this.paramGamma.Name = "paramGamma";
-            this.paramGamma.Parameter = (ProjectorCommand)18;
+            this.paramGamma.Parameter = DRATEREX.Tools.ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 31);
             this.paramGamma.TabIndex = 18;
             this.paramGamma.ValueEnum = 0;
@@ -257,7 +257,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = (ProjectorCommand)335;
+            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.Load;
             this.paramMemoryPreset.Size = new System.Drawing.Size(282, 40);
             this.paramMemoryPreset.TabIndex = 5;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramOSDPinEnabled.Indent2 = 0;
             this.paramOSDPinEnabled.Location = new System.Drawing.Point(2, 167);
             this.paramOSDPinEnabled.Name = "paramOSDPinEnabled";
-            this.paramOSDPinEnabled.Parameter = (ProjectorCommand)353;
+            this.paramOSDPinEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_PIN_ENABLE;
             this.paramOSDPinEnabled.Size = new System.Drawing.Size(282, 32);
             this.paramOSDPinEnabled.TabIndex = 11;
             this.paramOSDPinEnabled.ValueEnum = 0;
@@ -333,7 +333,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramOSDRotation.Indent3 = 248;
             this.paramOSDRotation.Location = new System.Drawing.Point(2, 125);
             this.paramOSDRotation.Name = "paramOSDRotation";
-            this.paramOSDRotation.Parameter = (ProjectorCommand)358;
+            this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDRotation;
             this.paramOSDRotation.Size = new System.Drawing.Size(282, 42);
             this.paramOSDRotation.TabIndex = 10;
             this.paramOSDRotation.ValueEnum = 0;
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 97);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = (ProjectorCommand)351;
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 28);
             this.paramOSDTimer.TabIndex = 8;
             this.paramOSDTimer.ValueEnum = 0;
@@ -359,7 +359,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 69);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = (ProjectorCommand)348;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 28);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = (ProjectorCommand)347;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.MenuLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 28);
             this.paramOSDLanguage.TabIndex = 9;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 532);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = (ProjectorCommand)520;
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(282, 27);
             this.paramSchedule2OffTime.TabIndex = 41;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -432,7 +432,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 495);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = (ProjectorCommand)519;
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(282, 37);
             this.paramSchedule2OffDay.TabIndex = 45;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 468);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = (ProjectorCommand)518;
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(282, 27);
             this.paramSchedule2OnTime.TabIndex = 40;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 431);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = (ProjectorCommand)517;
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(282, 37);
             this.paramSchedule2OnDay.TabIndex = 44;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 364);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = (ProjectorCommand)516;
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(282, 35);
             this.paramSchedule1OffTime.TabIndex = 39;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 327);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = (ProjectorCommand)515;
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(282, 37);
             this.paramSchedule1OffDay.TabIndex = 43;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -502,7 +502,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 300);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = (ProjectorCommand)514;
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(282, 27);
             this.paramSchedule1OnTime.TabIndex = 38;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -513,7 +513,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 263);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = (ProjectorCommand)513;
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(282, 37);
             this.paramSchedule1OnDay.TabIndex = 42;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 201);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = (ProjectorCommand)512;
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new System.Drawing.Size(282, 30);
             this.paramSchedulePower.TabIndex = 46;
             this.paramSchedulePower.ValueEnum = 0;
@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramStandByMode.Indent3 = 248;
             this.paramStandByMode.Location = new System.Drawing.Point(2, 156);
             this.paramStandByMode.Name = "paramStandByMode";
-            this.paramStandByMode.Parameter = (ProjectorCommand)558;
+            this.paramStandByMode.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyMode;
             this.paramStandByMode.Size = new System.Drawing.Size(282, 45);
             this.paramStandByMode.TabIndex = 51;
             this.paramStandByMode.ValueEnum = 0;
@@ -564,7 +564,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 128);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = (ProjectorCommand)552;
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(282, 28);
             this.paramStandbyPeriod.TabIndex = 49;
             this.paramStandbyPeriod.ValueEnum = 0;
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 106);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = (ProjectorCommand)551;
+            this.paramInstantStartup.Parameter = DRATEREX.Tools.ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(282, 22);
             this.paramInstantStartup.TabIndex = 48;
             this.paramInstantStartup.ValueEnum = 0;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramAutoPowerOff.Indent3 = 248;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 61);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = (ProjectorCommand)327;
+            this.paramAutoPowerOff.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(282, 45);
             this.paramAutoPowerOff.TabIndex = 50;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -600,7 +600,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = (ProjectorCommand)328;
+            this.paramAutoPowerOn.Parameter = DRATEREX.Tools.ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(282, 20);
             this.paramAutoPowerOn.TabIndex = 33;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramHotkey3.Indent3 = 248;
             this.paramHotkey3.Location = new System.Drawing.Point(2, 124);
             this.paramHotkey3.Name = "paramHotkey3";
-            this.paramHotkey3.Parameter = (ProjectorCommand)580;
+            this.paramHotkey3.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey3;
             this.paramHotkey3.Size = new System.Drawing.Size(282, 26);
             this.paramHotkey3.TabIndex = 14;
             this.paramHotkey3.ValueEnum = 0;
@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramHotkey2.Indent3 = 248;
             this.paramHotkey2.Location = new System.Drawing.Point(2, 96);
             this.paramHotkey2.Name = "paramHotkey2";
-            this.paramHotkey2.Parameter = (ProjectorCommand)579;
+            this.paramHotkey2.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey2;
             this.paramHotkey2.Size = new System.Drawing.Size(282, 28);
             this.paramHotkey2.TabIndex = 15;
             this.paramHotkey2.ValueEnum = 0;
@@ -663,7 +663,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramHotkey1.Indent3 = 248;
             this.paramHotkey1.Location = new System.Drawing.Point(2, 68);
             this.paramHotkey1.Name = "paramHotkey1";
-            this.paramHotkey1.Parameter = (ProjectorCommand)578;
+            this.paramHotkey1.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey1;
             this.paramHotkey1.Size = new System.Drawing.Size(282, 28);
             this.paramHotkey1.TabIndex = 16;
             this.paramHotkey1.ValueEnum = 0;
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramKeyBacklight.Indent2 = 0;
             this.paramKeyBacklight.Location = new System.Drawing.Point(2, 41);
             this.paramKeyBacklight.Name = "paramKeyBacklight";
-            this.paramKeyBacklight.Parameter = (ProjectorCommand)575;
+            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.KeyBacklight;
             this.paramKeyBacklight.Size = new System.Drawing.Size(282, 27);
             this.paramKeyBacklight.TabIndex = 51;
             this.paramKeyBacklight.ValueEnum = 0;
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = 1M;
-            this.paramBlankingR.Parameter = (ProjectorCommand)277;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
             this.paramBlankingR.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingR.TabIndex = 24;
             this.paramBlankingR.ValueEnum = 0;
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = 1M;
-            this.paramBlankingL.Parameter = (ProjectorCommand)276;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
             this.paramBlankingL.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingL.TabIndex = 23;
             this.paramBlankingL.ValueEnum = 0;
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = 1M;
-            this.paramBlankingB.Parameter = (ProjectorCommand)275;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
             this.paramBlankingB.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingB.TabIndex = 22;
             this.paramBlankingB.ValueEnum = 0;
@@ -777,7 +777,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = 1M;
-            this.paramBlankingT.Parameter = (ProjectorCommand)274;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
             this.paramBlankingT.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingT.TabIndex = 21;
             this.paramBlankingT.ValueEnum = 0;
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = 1M;
-            this.paramDigitalScan.Parameter = (ProjectorCommand)432;
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalScan.TabIndex = 22;
             this.paramDigitalScan.ValueEnum = 0;
@@ -1074,7 +1074,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = 1M;
-            this.paramDigitalPan.Parameter = (ProjectorCommand)430;
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomPan;
             this.paramDigitalPan.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalPan.TabIndex = 21;
             this.paramDigitalPan.ValueEnum = 0;
@@ -1087,7 +1087,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = 1M;
-            this.paramDigitalZoom.Parameter = (ProjectorCommand)434;
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalZoom.TabIndex = 20;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -1112,7 +1112,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = (ProjectorCommand)240;
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(282, 35);
             this.paramOverscan.TabIndex = 18;
             this.paramOverscan.ValueEnum = 0;

@@ -7,7 +7,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadVRefreshRate;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(282, 25);
             this.paramVRefresh.TabIndex = 71;
             this.paramVRefresh.TabStop = false;
@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramHRefresh.Location = new System.Drawing.Point(2, 323);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadHRefreshRate;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(282, 25);
             this.paramHRefresh.TabIndex = 70;
             this.paramHRefresh.TabStop = false;
@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 298);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.CmdAVInputStatus;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(282, 25);
             this.paramSignalInfo.TabIndex = 69;
             this.paramSignalInfo.TabStop = false;
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSoftwareVer3.Location = new System.Drawing.Point(2, 231);
             this.paramSoftwareVer3.MultiLineHeight = 23;
             this.paramSoftwareVer3.Name = "paramSoftwareVer3";
-            this.paramSoftwareVer3.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadWarpFlashVersion;
+            this.paramSoftwareVer3.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion3;
             this.paramSoftwareVer3.Size = new System.Drawing.Size(282, 35);
             this.paramSoftwareVer3.TabIndex = 66;
             this.paramSoftwareVer3.TabStop = false;
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSoftwareVer2.Location = new System.Drawing.Point(2, 206);
             this.paramSoftwareVer2.MultiLineHeight = 23;
             this.paramSoftwareVer2.Name = "paramSoftwareVer2";
-            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadLensFlashVersion;
+            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion2;
             this.paramSoftwareVer2.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer2.TabIndex = 65;
             this.paramSoftwareVer2.TabStop = false;
@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSoftwareVer1.Location = new System.Drawing.Point(2, 181);
             this.paramSoftwareVer1.MultiLineHeight = 23;
             this.paramSoftwareVer1.Name = "paramSoftwareVer1";
-            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadFlashVersion;
+            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion1;
             this.paramSoftwareVer1.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer1.TabIndex = 67;
             this.paramSoftwareVer1.TabStop = false;
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 156);
             this.paramSoftwareVer.MultiLineHeight = 23;
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadActiveFirmVersion;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramActiveSource.Location = new System.Drawing.Point(2, 91);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadI2CActiveSource;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(282, 35);
             this.paramActiveSource.TabIndex = 64;
             this.paramActiveSource.TabStop = false;
@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 66);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadSerialNumber;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadModelName;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -223,7 +223,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.MultiLineHeight = 23;
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadError2;
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(282, 35);
             this.paramErrorCode.TabIndex = 30;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -235,7 +235,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadError1;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(282, 27);
             this.paramErrorStatus.TabIndex = 29;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -304,7 +304,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramLanMac.Location = new System.Drawing.Point(2, 167);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadDeviceMACAddress;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.Size = new System.Drawing.Size(282, 25);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TabStop = false;
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramLanDNS.Location = new System.Drawing.Point(2, 142);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadDNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 25);
             this.paramLanDNS.TabIndex = 13;
             this.paramLanDNS.TabStop = false;
@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramLanGateway.Location = new System.Drawing.Point(2, 117);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadGateway;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 25);
             this.paramLanGateway.TabIndex = 12;
             this.paramLanGateway.TabStop = false;
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 92);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadSubnetMask;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 25);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TabStop = false;
@@ -360,7 +360,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadIPAddress;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 25);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TabStop = false;
@@ -374,7 +374,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.CmdWriteDHCPActivate;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramInfraredCode.Location = new System.Drawing.Point(2, 109);
             this.paramInfraredCode.Name = "paramInfraredCode";
             this.paramInfraredCode.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadInfraredCode;
+            this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
             this.paramInfraredCode.Size = new System.Drawing.Size(282, 44);
             this.paramInfraredCode.TabIndex = 7;
             this.paramInfraredCode.ValueEnum = 0;
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 41);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadIRStatus;
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(282, 36);
             this.paramInfraredEnable.TabIndex = 6;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             this.paramClockTimeZone.Name = "paramClockTimeZone";
             this.paramClockTimeZone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadClockTimeZone;
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(282, 24);
             this.paramClockTimeZone.TabIndex = 29;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadClockTimeOfDay;
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
             this.paramClockTime.Size = new System.Drawing.Size(282, 27);
             this.paramClockTime.TabIndex = 28;
             this.paramClockTime.ValueEnum = 0;
@@ -504,7 +504,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadClockCalendarDate;
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
             this.paramClockDate.Size = new System.Drawing.Size(282, 27);
             this.paramClockDate.TabIndex = 27;
             this.paramClockDate.ValueEnum = 0;
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramBlueGain.Location = new System.Drawing.Point(2, 268);
             this.paramBlueGain.Name = "paramBlueGain";
             this.paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadGainBlue;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 9;
             this.paramBlueGain.ValueEnum = 0;
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramGreenGain.Location = new System.Drawing.Point(2, 231);
             this.paramGreenGain.Name = "paramGreenGain";
             this.paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadGainGreen;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 8;
             this.paramGreenGain.ValueEnum = 0;
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramRedGain.Location = new System.Drawing.Point(2, 194);
             this.paramRedGain.Name = "paramRedGain";
             this.paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadGainRed;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 7;
             this.paramRedGain.ValueEnum = 0;
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramBlueLift.Location = new System.Drawing.Point(2, 115);
             this.paramBlueLift.Name = "paramBlueLift";
             this.paramBlueLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadLiftBlue;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 5;
             this.paramBlueLift.ValueEnum = 0;
@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramGreenLift.Location = new System.Drawing.Point(2, 78);
             this.paramGreenLift.Name = "paramGreenLift";
             this.paramGreenLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadLiftGreen;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 4;
             this.paramGreenLift.ValueEnum = 0;
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramRedLift.Location = new System.Drawing.Point(2, 41);
             this.paramRedLift.Name = "paramRedLift";
             this.paramRedLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadLiftRed;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 3;
             this.paramRedLift.ValueEnum = 0;
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
             this.paramColorWBBlue.Name = "paramColorWBBlue";
             this.paramColorWBBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorWBBlue;
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
             this.paramColorWBGreen.Name = "paramColorWBGreen";
             this.paramColorWBGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorWBGreen;
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorWBRed.Location = new System.Drawing.Point(0, 26);
             this.paramColorWBRed.Name = "paramColorWBRed";
             this.paramColorWBRed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorWBRed;
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -761,7 +761,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorYellowGain.Name = "paramColorYellowGain";
             this.paramColorYellowGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorYellowGain;
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             this.paramColorYellowSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorYellowSaturation;
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -785,7 +785,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorYellowHue.Name = "paramColorYellowHue";
             this.paramColorYellowHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorYellowHue;
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorMagentaGain.Name = "paramColorMagentaGain";
             this.paramColorMagentaGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorMagentaGain;
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             this.paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorMagentaSaturation;
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -834,7 +834,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorMagentaHue.Name = "paramColorMagentaHue";
             this.paramColorMagentaHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorMagentaHue;
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -859,7 +859,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorCyanGain.Name = "paramColorCyanGain";
             this.paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorCyanGain;
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -871,7 +871,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             this.paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorCyanSaturation;
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorCyanHue.Name = "paramColorCyanHue";
             this.paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorCyanHue;
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorBlueGain.Name = "paramColorBlueGain";
             this.paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorBlueGain;
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             this.paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorBlueSaturation;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorBlueHue.Name = "paramColorBlueHue";
             this.paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorBlueHue;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -957,7 +957,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorGreenGain.Name = "paramColorGreenGain";
             this.paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.CmdReadColorGreenGain;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
         }
     }
 }

@@ -67,7 +67,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 		private void OnProjectorReadCategoryCompleted(IAsyncResult asyncResult)
 		{
 			AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-			Projector projector = asyncData.ViewElement.Projector;
+			Projector projector = (Projector)asyncData.ViewElement.Projector;
 
 			projector.EndReadCategorySettings(asyncResult);
 
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
 		{
 			AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
-			Projector projector = asyncData.ViewElement.Projector;
+			Projector projector = (Projector)asyncData.ViewElement.Projector;
 
 			projector.EndReadParameter(asyncResult);
 

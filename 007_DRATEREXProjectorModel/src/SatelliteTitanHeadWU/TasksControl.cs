@@ -73,13 +73,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     case ProjectorCommand.Sharpness:
                         _projector.Sharpness = (int)pc.Value;
                         break;
-                    case ProjectorCommand.NoiseReductionLevel:
+                    case ProjectorCommand.NoiseReduction:
                         _projector.NoiseReductionLevel = (NoiseReduction)pc.ValueEnum;
                         break;
                     case ProjectorCommand.Freeze:
                         _projector.Freeze = (bool)pc.Value;
                         break;
-                    case ProjectorCommand.BrightCorrection:
+                    case ProjectorCommand.BrightnessCorrection:
                         _projector.BrightCorrection = (BrightnessCorrection)pc.ValueEnum;
                         break;
                     case ProjectorCommand.DynamicBlack:
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     case ProjectorCommand.Orientation:
                         _projector.Orientation = (Tools.Orientation)pc.Value;
                         break;
-                    case ProjectorCommand.Altitude:
+                    case ProjectorCommand.HighAltitude:
                         _projector.Altitude = (Altitude3)pc.Value;
                         break;
                     case ProjectorCommand.StartupLogo:
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     case ProjectorCommand.HdmiEQ:
                         _projector.HdmiEQ = (HdmiEQ)pc.ValueEnum;
                         break;
-                    case ProjectorCommand.LaserColourCal:
+                    case ProjectorCommand.LaserCalibEnable:
                         _projector.LaserColourCal = (bool)pc.Value;
                         break;
                     case ProjectorCommand.ScreenSetting:
@@ -337,7 +337,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     case ProjectorCommand.Hotkey3:
                         _projector.HotKey3 = (HotKey)pc.Value;
                         break;
-                    case ProjectorCommand.OSDLanguageUFT:
+                    case ProjectorCommand.MenuLanguage:
                         _projector.OSDLanguageUFT = (OSDLanguageUFT)pc.ValueEnum;
                         break;
                     case ProjectorCommand.OsdMenuPosition:
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
             Dictionary<ProjectorCommand, ParameterInfo> pi = _projector.GetParameterDictionary();
 
             // Color Matching (CM) Settings Min/Max Conversion
-            ParameterInfo cmGD = pi [ProjectorCommand.CMGDGX];
+            ParameterInfo cmGD = pi [ProjectorCommand.MCGD_GX];
             // One parameter's range is applied to all eight gamut fields. Raw values are in
             // hundredths, so a raw range of 0 to 8000 becomes 0.00 to 80.00.
             decimal gdMin = (decimal)cmGD.Minimum / 100M;
@@ -679,7 +679,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
 
 
             // Color Matching (CM) Settings Coordinates Min/Max Conversion
-            ParameterInfo cmTGD = pi [ProjectorCommand.CMTGDGX1];
+            ParameterInfo cmTGD = pi [ProjectorCommand.UserTCGDGX];
             // The target coordinate fields share the range of the first target parameter and use
             // the same hundredths scaling. For example, a raw 7500 becomes 75.00.
             decimal tgdMin = (decimal)cmTGD.Minimum / 100M;
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
             nudTCGDCY1.Maximum = tgdMax;
 
             // Color Matching (CM) Settings Coordinates Offset Min/Max Conversion
-            ParameterInfo cmTGDO = pi [ProjectorCommand.CMTGOGX2];
+            ParameterInfo cmTGDO = pi [ProjectorCommand.UserTCGDGX2];
             // The offset fields share the range of the first offset parameter. A raw minimum of
             // -500 becomes -5.00.
             decimal tgdOMin = (decimal)cmTGDO.Minimum / 100M;

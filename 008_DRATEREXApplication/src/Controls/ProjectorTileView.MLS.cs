@@ -10,6 +10,11 @@ namespace DRATEREX.Application.Controls
 		/// </summary>
 		public event EventHandler AddToMLSGroup;
 
+		private void Control_AddToMLSGroup(object sender, EventArgs e)
+		{
+			AddToMLSGroup?.Invoke(this, EventArgs.Empty);
+		}
+
 		/// <summary>
 		/// Adds a projector view, as CreateView(view) does; the second argument is accepted from the
 		/// callers and does not change what is added.

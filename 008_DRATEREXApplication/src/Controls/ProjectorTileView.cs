@@ -406,6 +406,7 @@ namespace DRATEREX.Application.Controls
 				vc.Copy += new EventHandler(ProjectorViewControl_Copy);
 				vc.AddToGroup += new EventHandler(Control_AddToGroup);
 				vc.AddToWarp += new EventHandler(Control_AddToWarp);
+				vc.AddToMLSGroup += new EventHandler(Control_AddToMLSGroup);
 			}
 
 			// Only the first tile added to an empty panel takes focus.

@@ -1075,7 +1075,13 @@ namespace DRATEREX.Application.Controls
         /// <param name="e">Event arguments.</param>
         private void groupmlsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            AddToMLSGroup?.Invoke(this, System.EventArgs.Empty);
         }
+
+        /// <summary>
+        /// Occurs on MLS group.
+        /// </summary>
+        public event EventHandler AddToMLSGroup;
 
         /// <summary>
         /// Occurs on warp.

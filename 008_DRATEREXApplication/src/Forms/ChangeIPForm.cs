@@ -1,5 +1,5 @@
 /*
- * Changes the LAN address and subnet of SelectedProjector: OK writes both to the projector.
+ * Changes the LAN address and subnet of SelectedProjector: OK sends both through Projector.SetIPAddress.
  */
 using System;
 using System.Drawing;
@@ -60,13 +60,7 @@ namespace DRATEREX.Application.Forms
             }
             if (SelectedProjector != null)
             {
-                SelectedProjector.SetCommandValue(new DRATEREX.Projector.DataPacket(ProjectorCommand.LanIP, textBoxIP.Text, SelectedProjector.MAC));
-                SelectedProjector.SetCommandValue(new DRATEREX.Projector.DataPacket(ProjectorCommand.LanSubnet, textBoxSubnet.Text, SelectedProjector.MAC));
-                if (!SelectedProjector.WriteParameter(new[] { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet }))
-                {
-                    MessageBox.Show("The projector did not accept the new address.", Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    return;
-                }
+                SelectedProjector.SetIPAddress(textBoxIP.Text, textBoxSubnet.Text);
             }
             DialogResult = DialogResult.OK;
         }

@@ -357,7 +357,6 @@ namespace DRATEREX.Application.Forms
             // the form.
             _cancelled = true;
             HandleClosing();
-            this.Close();
         }
         #endregion
 

@@ -771,9 +771,8 @@ namespace DRATEREX.Application.Forms
         {
             ProjectorViewElement viewElement;
 
-            // Uses the same MAC lookup as the status-received path, but makes no connection
-            // attempt. A view that already holds a projector still raises its status-changed
-            // event, so listeners pick up the new state.
+            // Uses the same MAC lookup as the status-received path. A view that already holds a
+            // projector still raises its status-changed event, so listeners pick up the new state.
             viewElement = this.projectorDiscoveryView.FindView(args.Projector.MAC);
             if (viewElement == null)
             {
@@ -789,6 +788,8 @@ namespace DRATEREX.Application.Forms
                 }
                 else
                 {
+                    // A projector that has gone away is disconnected, so it can be removed; one that is back is reconnected.
+                    if (args.Projector.Information.Status.IsActive) ProjectorConnect(args.Projector); else args.Projector.Close();
                     viewElement.RaiseStatusChangedEvent();
                 }
             }

@@ -75,6 +75,7 @@ namespace DRATEREX.Application.Forms
                     continue;
                 }
                 projector.RestoreSettings(file);
+                projector.BeginWriteParameter(projector.GetParameters(DRATEREX.Tools.ParameterFlags.BackupRestore).ToArray());
                 restored++;
             }
             MessageBox.Show(String.Format("{0} projector(s) restored, {1} without a backup file in this folder.", restored, missing), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);

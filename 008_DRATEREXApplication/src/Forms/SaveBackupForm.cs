@@ -269,7 +269,8 @@ namespace DRATEREX.Application.Forms
             parameters.Remove(ProjectorCommand.LeftWarpFile);
             parameters.Remove(ProjectorCommand.CenterWarpFile);
             parameters.Remove(ProjectorCommand.RightWarpFile);
-            parameters.Add(ProjectorCommand.EdgeBlend);
+            if (viewElement.Projector.GetParameters(ParameterFlags.Read).Contains(ProjectorCommand.EdgeBlend))
+                parameters.Add(ProjectorCommand.EdgeBlend);
 
             AsyncStateData asyncStateData = new AsyncStateData(viewElement);
 

@@ -42,8 +42,7 @@ namespace DRATEREX.Application.Forms
 
         private void WritePattern(int pattern)
         {
-            _projector.SetCommandValue(new DRATEREX.Projector.DataPacket(ProjectorCommand.TestPattern, pattern, _projector.MAC));
-            _projector.WriteParameter(ProjectorCommand.TestPattern, WRITE_TIMEOUT);
+            _projector.BeginSendCommand(ProjectorCommand.TestPattern, pattern);
         }
     }
 }

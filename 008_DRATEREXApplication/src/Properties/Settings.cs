@@ -278,7 +278,7 @@ namespace DRATEREX.Application.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("5")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
         public int LensMoveSpeed
         {
             get { return ((int)(this["LensMoveSpeed"])); }
@@ -286,7 +286,7 @@ namespace DRATEREX.Application.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("5")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
         public int LensNudgeSize
         {
             get { return ((int)(this["LensNudgeSize"])); }

@@ -585,7 +585,7 @@ namespace DRATEREX.Projector
                     return false;
                 }
 
-                if (Connection.IsConnected && Information.Status.IsActive && cmd.Count>0)
+                if (IsConnected && Information.Status.IsActive && cmd.Count>0)
                 {
                     BeginReadParameter(cmd.ToArray(), callBack, state);
                     return false;

@@ -1,0 +1,120 @@
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DRATEREX.Application.Controls;
+using DRATEREX.Projector;
+using DRATEREX.Projector.PlugIn;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
+using Xunit;
+
+namespace JobTests
+{
+    /// <summary>
+    /// Job 3: with an emulated Lightning3D selected, each task button of the Home tab (Input, Lens, Image, Color,
+    /// Geometry, Lamps, 3D, Information, Setup) is enabled by the model's TasksControl and brings up that model's pane,
+    /// which is enabled once its settings are read from the emulator.
+    /// </summary>
+    [Collection("Network")]
+    public class TaskButtonTests
+    {
+        [Fact]
+        public void EachTaskButtonOpensTheModelsPane()
+        {
+            string failure = Jobs.Run<TaskButtonScript>();
+            Assert.True(failure == "", failure);
+        }
+    }
+
+    /// <summary>
+    /// A script that starts the model's emulator host (as DRATEREX.Virtual.Projector does) on 10.77.0.2, waits
+    /// until the program lists and connects it, selects its tile and then runs the job.
+    /// </summary>
+    public abstract class SelectedEmulatorScript : ProgramScript
+    {
+        protected ProjectorHost Host;
+        protected ProjectorViewElement View;
+        protected abstract ModelType Model { get; }
+        protected abstract string Mac { get; }
+        protected abstract string Job();
+
+        /// <summary>The emulator host's answer to a query of the command, as the projector would read it.</summary>
+        protected DataPacket HostAnswer(ProjectorCommand command)
+        {
+            var e = new ConnectionDataEventArgs(new DataPacket(command, Mac));
+            typeof(ProjectorHost).GetMethod("OnCommandReceived", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Host, new object[] { Host, e });
+            return e.Response;
+        }
+
+        protected bool WidgetEnabled(string field)
+        {
+            object widget = Field(Main, field);
+            return Ui(() => (bool)widget.GetType().GetProperty("Enabled").GetValue(widget));
+        }
+
+        protected override string Script()
+        {
+            PlugInManager.LoadPlugIns();
+            Host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(Model);
+            Host.Connect(new ProjectorInformation { ModelID = Model, Status = new ProjectorStatus(Model), IpAddress = "10.77.0.2", PortNo = 7192, MAC = Mac, SerialNo = "7700" + Mac.Substring(Mac.Length - 5).Replace(":", "") });
+            try
+            {
+                var tiles = (ProjectorTileView)Field(Main, "projectorDiscoveryView");
+                if (!SpinWait.SpinUntil(() => Ui(() => tiles.ViewElements.Any(v => v.MAC == Mac && v.IsProjectorConnected)), 30000))
+                    return "the emulated " + Model + " was not listed and connected";
+                View = Ui(() => tiles.FindView(Mac));
+                Ui(() => tiles.SelectView(View.Serial));
+                WaitIdle();
+                return Job();
+            }
+            finally
+            {
+                Host.Close();
+            }
+        }
+    }
+
+    public class TaskButtonScript : SelectedEmulatorScript
+    {
+        protected override ModelType Model => ModelType.Lightning3D;
+        protected override string Mac => "00:30:07:00:03:01";
+
+        protected override string Job()
+        {
+            var tasksView = (ProjectorTasksView)Field(Main, "projectorTaskView");
+            var buttons = new[]
+            {
+                new { Field = "btnTasksInput", Pane = CommandCategory.Input },
+                new { Field = "btnTasksLens", Pane = CommandCategory.Lens },
+                new { Field = "btnTasksImage", Pane = CommandCategory.Image },
+                new { Field = "btnTasksColor", Pane = CommandCategory.Color },
+                new { Field = "btnTasksGeometry", Pane = CommandCategory.Geometry },
+                new { Field = "btnTasksLamps", Pane = CommandCategory.Lamps },
+                new { Field = "btnTasks3D", Pane = CommandCategory.Settings3D },
+                new { Field = "btnTasksInfo", Pane = CommandCategory.Information },
+                new { Field = "btnTasksSetup", Pane = CommandCategory.Setup },
+            };
+            var tasks = (ITasksControl)Ui(() => tasksView.Controls[View.ProjectorViewID]);
+            if (tasks == null)
+                return "no tasks control for the emulated projector";
+            string failures = "";
+            foreach (var b in buttons)
+            {
+                if (!SpinWait.SpinUntil(() => WidgetEnabled(b.Field), 10000))
+                {
+                    failures += b.Field + " is disabled (" + Ui(() => "busy " + View.Busy + " '" + View.BusyText + "', connected " + View.IsProjectorConnected + ", locked " + View.UILocked) + "); ";
+                    continue;
+                }
+                ClickWidget(b.Field);
+                WaitIdle();
+                CommandCategory shown = Ui(() => tasksView.SelectedCategory);
+                if (shown != b.Pane)
+                    failures += b.Field + " showed " + shown + "; ";
+                else if (!SpinWait.SpinUntil(() => Ui(() => tasks.SelectedTaskPane.Enabled && tasks.SelectedTaskPane.Visible), 30000))
+                    failures += b.Field + ": the " + shown + " pane stays disabled; ";
+            }
+            return failures == "" ? "" : failures + "\n" + LogTail(40);
+        }
+    }
+}
