@@ -14,13 +14,13 @@ namespace JobTests
     /// <summary>
     /// Job 12: F1 on the ribbon, with no user guide installed, shows the About box (name and version); the hidden
     /// Spectral test shows the test pattern chosen on the emulator and turns it off on Close; the hidden Data test
-    /// (async mode) has the emulator's parameters read. (Exit: see the note; run here it left the test hanging.)
+    /// (async mode) has the emulator's parameters read. Exit is run by the workspace test.
     /// </summary>
     [Collection("Network")]
     public class HelpTests
     {
         [Fact]
-        public void HelpShowsAboutTheHiddenDataAndSpectralTestsWorkTheEmulatorAndExitCloses()
+        public void HelpShowsAboutAndTheHiddenDataAndSpectralTestsWorkTheEmulator()
         {
             string failure = Jobs.Run<HelpScript>();
             Assert.True(failure == "", failure);
