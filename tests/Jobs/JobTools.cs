@@ -94,6 +94,12 @@ namespace JobTests
                 }) { IsBackground = true }.Start();
             };
             System.Windows.Forms.Application.Idle += idle;
+            // A script that never ends (a dialog waiting on the window's thread) fails its test instead of holding the run.
+            new Thread(() =>
+            {
+                Thread.Sleep(180000);
+                try { window.BeginInvoke((Action)(() => System.Windows.Forms.Application.ExitThread())); } catch { }
+            }) { IsBackground = true }.Start();
             System.Windows.Forms.Application.Run(window);
             return result ?? "the script did not end";
         }
