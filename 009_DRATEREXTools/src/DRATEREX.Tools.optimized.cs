@@ -894,6 +894,9 @@ namespace DRATEREX.Tools
         Write7SegmentRequest = 0x2000000,
         Current = Read,
         SyncParameter = Write,
+        DecimalInGui = ReadWrite | 0x4000000,
+        VisibleInGui = ReadWrite | 0x8000000,
+        DecimalOutGui = Write | 0x10000000,
     }
 
     /// <summary>
