@@ -33,18 +33,18 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 
     public Tools.MinMax GetScreenPositionRange()
     {
-      // On HDMI_2 the screen position is disabled whatever the screen setting is. The 0..0 range
+      // With no input the screen position is disabled whatever the screen setting is. The 0..0 range
       // leaves no room for adjustment.
-      if (Input == Tools.InputMLS4K.HDMI_2) return (SPDisable);
+      if (Input == Tools.InputMLS4K.No) return (SPDisable);
 
       switch(ScreenSetting)
       {
-        case Tools.ScreenSetting.Screen1610:  return (SCR1610);
-        case Tools.ScreenSetting.Screen169:   return (SCR169);
-        case Tools.ScreenSetting.Screen43:    return (SCR43);
+        case Tools.ScreenSetting.A1610:  return (SCR1610);
+        case Tools.ScreenSetting.A169:   return (SCR169);
+        case Tools.ScreenSetting.A43:    return (SCR43);
         // With 2.35:1 content, the range narrows from ±191 to ±130 only when both top and bottom
         // blanking are non-zero. A single blanked edge keeps the wide range.
-        case Tools.ScreenSetting.Screen2351:  return (BlankingT != 0 && BlankingB != 0) ? SCR2351_BlankTB : SCR2351;
+        case Tools.ScreenSetting.A2351:  return (BlankingT != 0 && BlankingB != 0) ? SCR2351_BlankTB : SCR2351;
       }
       // A screen setting not listed above falls back to the disabled 0..0 range.
       return (SPDisable);
@@ -64,29 +64,29 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       set { this.Shutter = value; }
     }
 
-    public Tools.InputMLS4K        Input            {get; set;} = Tools.InputMLS4K    .HDMI_1;
+    public Tools.InputMLS4K        Input            {get; set;} = Tools.InputMLS4K    .HDMI;
     public Tools.TestPatternMLS4K  TestPattern      {get; set;} = Tools.TestPatternMLS4K.Off;
     public bool                   AutoSource       {get; set;} = false;
-    public Tools.EdidModeHdmi     EdidModeHdmi     {get; set;} = Tools.EdidModeHdmi    .Standard;
-    public Tools.EdidModeHdmi     EdidModeDp       {get; set;} = Tools.EdidModeHdmi    .Standard;
-    public Tools.EdidModeHdbt     EdidModeHdbt     {get; set;} = Tools.EdidModeHdbt    .Standard;
+    public Tools.EdidModeHdmi     EdidModeHdmi     {get; set;} = Tools.EdidModeHdmi    .Auto;
+    public Tools.EdidModeHdmi     EdidModeDp       {get; set;} = Tools.EdidModeHdmi    .Auto;
+    public Tools.EdidModeHdbt     EdidModeHdbt     {get; set;} = Tools.EdidModeHdbt    .Auto;
     public bool                   LensLock         {get; set;} = false;
-    public Tools.Gamma2           Gamma            {get; set;} = Tools.Gamma2        .P1_23;
+    public Tools.Gamma2           Gamma            {get; set;} = Tools.Gamma2        .Standard;
     public Tools.Hdr              Hdr              {get; set;} = Tools.Hdr           .Off;
     public int                    Brightness       {get; set;} = 100;    
     public int                    Contrast         {get; set;} = 100;   
     public int                    Saturation       {get; set;} = 100;   
     public int                    Hue              {get; set;} = 100;  
     public int                    Sharpness        {get; set;} = 0; 
-    public Tools.NoiseReduction   NoiseReductionLevel {get; set;} = Tools.NoiseReduction.Off;
+    public Tools.NoiseReduction   NoiseReductionLevel {get; set;} = Tools.NoiseReduction.NR_0;
     public bool                   Freeze           {get; set;} = false;
     public Tools.SmoothPicture    SmoothPicture    {get; set;} = Tools.SmoothPicture .Off;
     public Tools.BrightnessCorrection BrightCorrection {get; set;} = Tools.BrightnessCorrection.Off;
     public bool                   DynamicBlack     {get; set;} = false;
-    public Tools.LightOffTimer0    LightOffTimer    {get; set;} = Tools.LightOffTimer0.Off;
-    public Tools.ColorSpace        ColorSpace       {get; set;} = Tools.ColorSpace    .RGB;
-    public Tools.ColorMode         ColorMode        {get; set;} = Tools.ColorMode     .Cinema;
-    public Tools.ColorMax2         ColorMax         {get; set;} = Tools.ColorMax2     .Normal;
+    public Tools.LightOffTimer0    LightOffTimer    {get; set;} = Tools.LightOffTimer0.Disabled;
+    public Tools.ColorSpace        ColorSpace       {get; set;} = Tools.ColorSpace    .RGBPC;
+    public Tools.ColorMode         ColorMode        {get; set;} = Tools.ColorMode     .Normal;
+    public Tools.ColorMax2         ColorMax         {get; set;} = Tools.ColorMax2     .REC709;
     public Tools.ColorTemp         ColorTemp        {get; set;} = Tools.ColorTemp     .C6500K;
     public int                    HSGHueRed          {get; set;} = 500;
     public int                    HSGHueGreen        {get; set;} = 500;
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     /// GetCommandValue.
     /// </summary>
     public float[]                CSCMatrix        {get; set;} = new float[CSC_TABLE_SIZE]; // CSC Table float[0-8] + int[9-11]
-    public Tools.CSCPresetMLS      CSCPreset        {get; set;} = Tools.CSCPresetMLS.None;
+    public Tools.CSCPresetMLS      CSCPreset        {get; set;} = Tools.CSCPresetMLS.Off;
     public Tools.AspectRatio      AspectRatio      {get; set;} = Tools.AspectRatio.Auto;
     public Tools.Overscan         Overscan         {get; set;} = Tools.Overscan.Off;
     public int                   DigitalZoom      {get; set;} = 0;
@@ -134,15 +134,15 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     public int                   BlankingB        {get; set;} = 0;
     public int                   BlankingL        {get; set;} = 0;
     public int                   BlankingR        {get; set;} = 0;
-    public Tools.Orientation       Orientation      {get; set;} = Tools.Orientation.Auto;
+    public Tools.Orientation       Orientation      {get; set;} = Tools.Orientation.FrontAuto;
     public Tools.Altitude3         Altitude         {get; set;} = Tools.Altitude3.Off;
-    public Tools.StartupLogo       StartupLogo      {get; set;} = Tools.StartupLogo.Standard;
-    public Tools.BlankScreen1      BlankScreen      {get; set;} = Tools.BlankScreen1.Off;
-    public Tools.SmearReduction    SmearReduction   {get; set;} = Tools.SmearReduction.Standard;
+    public Tools.StartupLogo       StartupLogo      {get; set;} = Tools.StartupLogo.Original;
+    public Tools.BlankScreen1      BlankScreen      {get; set;} = Tools.BlankScreen1.Black;
+    public Tools.SmearReduction    SmearReduction   {get; set;} = Tools.SmearReduction.Off;
     public Tools.OutputFramerate   OutputFramerate  {get; set;} = Tools.OutputFramerate.Auto;
-    public Tools.HdmiEQ            HdmiEQ           {get; set;} = Tools.HdmiEQ.Normal;
+    public Tools.HdmiEQ            HdmiEQ           {get; set;} = Tools.HdmiEQ.Auto;
     public bool                   LaserColourCal   {get; set;} = false;
-    public Tools.ScreenSetting     ScreenSetting    {get; set;} = Tools.ScreenSetting.Screen1610;
+    public Tools.ScreenSetting     ScreenSetting    {get; set;} = Tools.ScreenSetting.A1610;
     public int                    ScreenPosition   {get; set;} = 0;    
     public bool                   AutoPowerOn      {get; set;} = false;
     public Tools.AutoPowerOff      AutoPowerOff     {get; set;} = Tools.AutoPowerOff.Off;
@@ -164,17 +164,17 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     public bool                   IREnable         {get; set;} = false;
     public int                    IRCode           {get; set;} = 0;
     public bool                   KeyBacklight     {get; set;} = true;
-    public Tools.HotKey            HotKey1          {get; set;} = Tools.HotKey.None;
-    public Tools.HotKey            HotKey2          {get; set;} = Tools.HotKey.None;
-    public Tools.HotKey            HotKey3          {get; set;} = Tools.HotKey.None;
+    public Tools.HotKey            HotKey1          {get; set;} = Tools.HotKey.Default;
+    public Tools.HotKey            HotKey2          {get; set;} = Tools.HotKey.Default;
+    public Tools.HotKey            HotKey3          {get; set;} = Tools.HotKey.Default;
     public Tools.OSDLanguageUFT    OSDLanguageUFT   {get; set;} = Tools.OSDLanguageUFT.English; // MLS4K OSD language
-    public Tools.OSDMenuPosition   OSDMenuPosition  {get; set;} = Tools.OSDMenuPosition.Front;
-    public Tools.OSDTimer          OSDTimer         {get; set;} = Tools.OSDTimer.Always;
-    public Tools.OSDRotation       OSDRotation      {get; set;} = Tools.OSDRotation.Normal;
-    public Tools.MemoryPreset      RecallPreset     {get; set;} = Tools.MemoryPreset.Preset1;
-    public Tools.MemoryPreset      SavePreset       {get; set;} = Tools.MemoryPreset.Preset1;
+    public Tools.OSDMenuPosition   OSDMenuPosition  {get; set;} = Tools.OSDMenuPosition.Center;
+    public Tools.OSDTimer          OSDTimer         {get; set;} = Tools.OSDTimer.On;
+    public Tools.OSDRotation       OSDRotation      {get; set;} = Tools.OSDRotation.Off;
+    public Tools.MemoryPreset      RecallPreset     {get; set;} = Tools.MemoryPreset.PresetA;
+    public Tools.MemoryPreset      SavePreset       {get; set;} = Tools.MemoryPreset.PresetA;
     public bool                   FactoryProtect   {get; set;} = true;
-    public Tools.PicMuteConfig     PicMuteConfig    {get; set;} = Tools.PicMuteConfig.Black;
+    public Tools.PicMuteConfig     PicMuteConfig    {get; set;} = Tools.PicMuteConfig.BlackOnly;
     public string                 SoftwareVer      {get; set;} = string.Empty;
     public string                 SoftwareVer1     {get; set;} = string.Empty;
     public string                 SoftwareVer2     {get; set;} = string.Empty;
@@ -188,12 +188,12 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     public string                 HdrFormat        {get; set;} = string.Empty;     // Signal Info "QMST"
     public string                 AtmosAltitude    {get; set;} = string.Empty;     // atmos info "QULT"
     public string                 AtmosPressure    {get; set;} = string.Empty;     // atmos info "QULT"
-    public Tools.AltitudeInfo      AltitudeInfo     {get; set;} = Tools.AltitudeInfo.Cinema;     // atmos info "QULT" Cinema/Dynamic
+    public Tools.AltitudeInfo      AltitudeInfo     {get; set;} = Tools.AltitudeInfo.Normal;     // atmos info "QULT" Normal/Altitude
     public string                ResolutionX      {get; set;} = string.Empty;     // get H active
     public string                ResolutionY      {get; set;} = string.Empty;     // get V active
-    public Tools.ProjectorColor    ProjectorColor   {get; set;} = Tools.ProjectorColor.White;     // Output color
+    public Tools.ProjectorColor    ProjectorColor   {get; set;} = Tools.ProjectorColor.All;     // Output color
 
-    public Tools.ErrorStatus       ErrorStatus      {get; set;} = Tools.ErrorStatus.Ok;
+    public Tools.ErrorStatus       ErrorStatus      {get; set;} = Tools.ErrorStatus.OK;
     public int                    ErrorCode        {get; set;} = 0;   
     public string                 PowerInTemp      {get; set;} = string.Empty;   
     public string                 DmdRedTemp       {get; set;} = string.Empty;   
@@ -225,10 +225,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     { 
       switch(parameter)
       {
-        case Groups.GroupOrientation.DesktopFront:  this.Orientation = Tools.Orientation.DesktopFront; break;
-        case Groups.GroupOrientation.DesktopRear:   this.Orientation = Tools.Orientation.DesktopRear;  break;
-        case Groups.GroupOrientation.CeilingFront:  this.Orientation = Tools.Orientation.CeilingFront; break;
-        case Groups.GroupOrientation.CeilingRear:   this.Orientation = Tools.Orientation.CeilingRear;  break;
+        case Groups.GroupOrientation.DesktopFront:  this.Orientation = Tools.Orientation.FrontTableTop; break;
+        case Groups.GroupOrientation.DesktopRear:   this.Orientation = Tools.Orientation.RearTableTop;  break;
+        case Groups.GroupOrientation.CeilingFront:  this.Orientation = Tools.Orientation.FrontCeiling; break;
+        case Groups.GroupOrientation.CeilingRear:   this.Orientation = Tools.Orientation.RearCeiling;  break;
       }
     }
     /// <summary>
@@ -239,10 +239,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     {
       switch(parameter)
       {
-        case Groups.GroupOrientation.DesktopFront: return ((int)Tools.Orientation.DesktopFront);
-        case Groups.GroupOrientation.DesktopRear:  return ((int)Tools.Orientation.DesktopRear);
-        case Groups.GroupOrientation.CeilingFront: return ((int)Tools.Orientation.CeilingFront);
-        case Groups.GroupOrientation.CeilingRear:  return ((int)Tools.Orientation.CeilingRear);
+        case Groups.GroupOrientation.DesktopFront: return ((int)Tools.Orientation.FrontTableTop);
+        case Groups.GroupOrientation.DesktopRear:  return ((int)Tools.Orientation.RearTableTop);
+        case Groups.GroupOrientation.CeilingFront: return ((int)Tools.Orientation.FrontCeiling);
+        case Groups.GroupOrientation.CeilingRear:  return ((int)Tools.Orientation.RearCeiling);
         default: break;
       }
       return (-1);
@@ -286,16 +286,16 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     {
       switch(parameter)
       {
-        // The group "Peak" gamut maps to GamutMLS.None. The getter below has no case for Peak, so
+        // The group "Peak" gamut maps to GamutMLS.Peak. The getter below has no case for Peak, so
         // asking for it returns -1.
-        case Groups.GroupGamut.Peak:    this.GamutTable = Tools.GamutMLS.None; break;
+        case Groups.GroupGamut.Peak:    this.GamutTable = Tools.GamutMLS.Peak; break;
         case Groups.GroupGamut.C3200K:  this.GamutTable = Tools.GamutMLS.C3200K; break;
         case Groups.GroupGamut.C5400K:  this.GamutTable = Tools.GamutMLS.C5400K; break;
         case Groups.GroupGamut.C6500K:  this.GamutTable = Tools.GamutMLS.C6500K; break;
         case Groups.GroupGamut.C8000K:  this.GamutTable = Tools.GamutMLS.C8000K; break;
         case Groups.GroupGamut.C9000K:  this.GamutTable = Tools.GamutMLS.C9000K; break;
-        case Groups.GroupGamut.REC601:  this.GamutTable = Tools.GamutMLS.REC_601; break;
-        case Groups.GroupGamut.REC709:  this.GamutTable = Tools.GamutMLS.REC_709; break;
+        case Groups.GroupGamut.REC601:  this.GamutTable = Tools.GamutMLS.Rec601; break;
+        case Groups.GroupGamut.REC709:  this.GamutTable = Tools.GamutMLS.Rec709; break;
       }
     }
     int Groups.IGroupProjector.GetGroupParameter(Groups.GroupGamut parameter)       
@@ -307,8 +307,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Groups.GroupGamut.C6500K: return ((int)Tools.GamutMLS.C6500K);
         case Groups.GroupGamut.C8000K: return ((int)Tools.GamutMLS.C8000K);
         case Groups.GroupGamut.C9000K: return ((int)Tools.GamutMLS.C9000K);
-        case Groups.GroupGamut.REC601: return ((int)Tools.GamutMLS.REC_601);
-        case Groups.GroupGamut.REC709: return ((int)Tools.GamutMLS.REC_709);
+        case Groups.GroupGamut.REC601: return ((int)Tools.GamutMLS.Rec601);
+        case Groups.GroupGamut.REC709: return ((int)Tools.GamutMLS.Rec709);
         default: break;
       }
       return (-1);
@@ -356,8 +356,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       bool bOk = true;
       switch(dat.Command)
       {
-        case Tools.ProjectorCommand.SourceSel:                     { Input = (Tools.InputMLS4K)dat.GetEnumValue(typeof(Tools.InputMLS4K), false); break; }
-        case Tools.ProjectorCommand.InternalTestPattern:           { TestPattern = (Tools.TestPatternMLS4K)dat.GetEnumValue(typeof(Tools.TestPatternMLS4K), false); break; }
+        case Tools.ProjectorCommand.Input:                     { Input = (Tools.InputMLS4K)dat.GetEnumValue(typeof(Tools.InputMLS4K), false); break; }
+        case Tools.ProjectorCommand.TestPattern:           { TestPattern = (Tools.TestPatternMLS4K)dat.GetEnumValue(typeof(Tools.TestPatternMLS4K), false); break; }
         case Tools.ProjectorCommand.AutoSource:                    { AutoSource = dat.GetBoolValue(); break; }
         case Tools.ProjectorCommand.EdidModeHdmi:                  { EdidModeHdmi = (Tools.EdidModeHdmi)dat.GetEnumValue(typeof(Tools.EdidModeHdmi), false); break; }
         case Tools.ProjectorCommand.EdidModeDp:                    { EdidModeDp = (Tools.EdidModeHdmi)dat.GetEnumValue(typeof(Tools.EdidModeHdmi), false); break; }
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.HSGGainYellow:                 { HSGGainYellow = dat.GetIntegerValue(); break; }
         case Tools.ProjectorCommand.HSGWhiteBalanceRed:            { HSGWhiteBalanceRed = dat.GetIntegerValue(); break; }
         case Tools.ProjectorCommand.HSGWhiteBalanceGreen:          { HSGWhiteBalanceGreen = dat.GetIntegerValue(); break; }
-        case Tools.ProjectorCommand.HSGWhiteBaanceBlue:            { HSGWhiteBalanceBlue = dat.GetIntegerValue(); break; }
+        case Tools.ProjectorCommand.HSGWhiteBalanceBlue:            { HSGWhiteBalanceBlue = dat.GetIntegerValue(); break; }
         case Tools.ProjectorCommand.RedLift:                       { RedLift = dat.GetIntegerValue(); break; }
         case Tools.ProjectorCommand.GreenLift:                     { GreenLift = dat.GetIntegerValue(); break; }
         case Tools.ProjectorCommand.BlueLift:                      { BlueLift = dat.GetIntegerValue(); break; }
@@ -410,42 +410,42 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         // Gamut correction entries travel in the P7 number format, both when read here and when
         // written back with SetValueP7. McgdData has 8 slots (0-7), and each Tcgd array has 14
         // slots (0-13).
-        case Tools.ProjectorCommand.MCGD_0:                        { McgdData[0] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.MCGD_1:                        { McgdData[1] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.MCGD_2:                        { McgdData[2] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.MCGD_3:                        { McgdData[3] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.MCGD_4:                        { McgdData[4] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.MCGD_5:                        { McgdData[5] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.MCGD_6:                        { McgdData[6] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.MCGD_7:                        { McgdData[7] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_0:                       { Tcgd1Data[0] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_1:                       { Tcgd1Data[1] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_2:                       { Tcgd1Data[2] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_3:                       { Tcgd1Data[3] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_4:                       { Tcgd1Data[4] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_5:                       { Tcgd1Data[5] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_6:                       { Tcgd1Data[6] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_7:                       { Tcgd1Data[7] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_8:                       { Tcgd1Data[8] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_9:                       { Tcgd1Data[9] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_10:                      { Tcgd1Data[10] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_11:                      { Tcgd1Data[11] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_12:                      { Tcgd1Data[12] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD1_13:                      { Tcgd1Data[13] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_0:                       { Tcgd2Data[0] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_1:                       { Tcgd2Data[1] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_2:                       { Tcgd2Data[2] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_3:                       { Tcgd2Data[3] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_4:                       { Tcgd2Data[4] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_5:                       { Tcgd2Data[5] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_6:                       { Tcgd2Data[6] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_7:                       { Tcgd2Data[7] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_8:                       { Tcgd2Data[8] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_9:                       { Tcgd2Data[9] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_10:                      { Tcgd2Data[10] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_11:                      { Tcgd2Data[11] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_12:                      { Tcgd2Data[12] = dat.GetValueP7(); break; }
-        case Tools.ProjectorCommand.TCGD2_13:                      { Tcgd2Data[13] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.McgdRedX:                        { McgdData[0] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.McgdRedY:                        { McgdData[1] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.McgdGreenX:                        { McgdData[2] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.McgdGreenY:                        { McgdData[3] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.McgdBlueX:                        { McgdData[4] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.McgdBlueY:                        { McgdData[5] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.McgdWhiteX:                        { McgdData[6] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.McgdWhiteY:                        { McgdData[7] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDRX:                       { Tcgd1Data[0] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDRY:                       { Tcgd1Data[1] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDGX:                       { Tcgd1Data[2] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDGY:                       { Tcgd1Data[3] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDBX:                       { Tcgd1Data[4] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDBY:                       { Tcgd1Data[5] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDCX:                       { Tcgd1Data[6] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDCY:                       { Tcgd1Data[7] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDMX:                       { Tcgd1Data[8] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDMY:                       { Tcgd1Data[9] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDYX:                      { Tcgd1Data[10] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDYY:                      { Tcgd1Data[11] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDWX:                      { Tcgd1Data[12] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDWY:                      { Tcgd1Data[13] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDRX2:                       { Tcgd2Data[0] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDRY2:                       { Tcgd2Data[1] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDGX2:                       { Tcgd2Data[2] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDGY2:                       { Tcgd2Data[3] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDBX2:                       { Tcgd2Data[4] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDBY2:                       { Tcgd2Data[5] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDCX2:                       { Tcgd2Data[6] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDCY2:                       { Tcgd2Data[7] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDMX2:                       { Tcgd2Data[8] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDMY2:                       { Tcgd2Data[9] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDYX2:                      { Tcgd2Data[10] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDYY2:                      { Tcgd2Data[11] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDWX2:                      { Tcgd2Data[12] = dat.GetValueP7(); break; }
+        case Tools.ProjectorCommand.UserTCGDWY2:                      { Tcgd2Data[13] = dat.GetValueP7(); break; }
         case Tools.ProjectorCommand.AspectRatio:                   { AspectRatio = (Tools.AspectRatio)dat.GetEnumValue(typeof(Tools.AspectRatio), false); break; }
         case Tools.ProjectorCommand.Overscan:                      { Overscan = (Tools.Overscan)dat.GetEnumValue(typeof(Tools.Overscan), false); break; }
         case Tools.ProjectorCommand.DigitalZoom:                   { DigitalZoom = dat.GetIntegerValue(); break; }
@@ -456,24 +456,24 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.BlankingL:                     { BlankingL = dat.GetIntegerValue(); break; }
         case Tools.ProjectorCommand.BlankingR:                     { BlankingR = dat.GetIntegerValue(); break; }
         case Tools.ProjectorCommand.Orientation:                   { Orientation = (Tools.Orientation)dat.GetEnumValue(typeof(Tools.Orientation), false); break; }
-        case Tools.ProjectorCommand.Altitude:                      { Altitude = (Tools.Altitude3)dat.GetEnumValue(typeof(Tools.Altitude3), false); break; }
+        case Tools.ProjectorCommand.HighAltitude:                      { Altitude = (Tools.Altitude3)dat.GetEnumValue(typeof(Tools.Altitude3), false); break; }
         case Tools.ProjectorCommand.StartupLogo:                   { StartupLogo = (Tools.StartupLogo)dat.GetEnumValue(typeof(Tools.StartupLogo), false); break; }
         case Tools.ProjectorCommand.BlankScreen:                   { BlankScreen = (Tools.BlankScreen1)dat.GetEnumValue(typeof(Tools.BlankScreen1), false); break; }
         case Tools.ProjectorCommand.SmearReduction:                { SmearReduction = (Tools.SmearReduction)dat.GetEnumValue(typeof(Tools.SmearReduction), false); break; }
         case Tools.ProjectorCommand.OutputFramerate:               { OutputFramerate = (Tools.OutputFramerate)dat.GetEnumValue(typeof(Tools.OutputFramerate), false); break; }
         case Tools.ProjectorCommand.ScreenSetting:                 { ScreenSetting = (Tools.ScreenSetting)dat.GetEnumValue(typeof(Tools.ScreenSetting), false); break; }
         case Tools.ProjectorCommand.ScreenPosition:                { ScreenPosition = dat.GetIntegerValue(); break; }
-        // The KeyLock command is stored in KeyBacklight, and GetCommandValue reads it from there
+        // The KeyBacklight command is stored in KeyBacklight, and GetCommandValue reads it from there
         // too, so the two stay paired under these names.
-        case Tools.ProjectorCommand.KeyLock:                       { KeyBacklight = dat.GetBoolValue(); break; }
+        case Tools.ProjectorCommand.KeyBacklight:                       { KeyBacklight = dat.GetBoolValue(); break; }
         case Tools.ProjectorCommand.HdmiEQ:                        { HdmiEQ = (Tools.HdmiEQ)dat.GetEnumValue(typeof(Tools.HdmiEQ), false); break; }
-        case Tools.ProjectorCommand.LaserColourCalibration:        { LaserColourCal = dat.GetBoolValue(); break; }
+        case Tools.ProjectorCommand.LaserCalibEnable:        { LaserColourCal = dat.GetBoolValue(); break; }
         // Assigning through Power also runs UpdateStatus, so a power reply refreshes the status,
         // not just the flag.
         case Tools.ProjectorCommand.Power:                         { Power = dat.GetBoolValue(); break; }
         // PictureMute is the Shutter flag under another name. Writing either one changes the same
         // state.
-        case Tools.ProjectorCommand.Shutter:                       { PictureMute = dat.GetBoolValue(); break; }
+        case Tools.ProjectorCommand.PictureMute:                       { PictureMute = dat.GetBoolValue(); break; }
         case Tools.ProjectorCommand.PicMuteConfig:                 { PicMuteConfig = (Tools.PicMuteConfig)dat.GetEnumValue(typeof(Tools.PicMuteConfig), false); break; }
         case Tools.ProjectorCommand.AutoPowerOn:                   { AutoPowerOn = dat.GetBoolValue(); break; }
         case Tools.ProjectorCommand.AutoPowerOff:                  { AutoPowerOff = (Tools.AutoPowerOff)dat.GetEnumValue(typeof(Tools.AutoPowerOff), false); break; }
@@ -500,12 +500,12 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.Hotkey1:                       { HotKey1 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
         case Tools.ProjectorCommand.Hotkey2:                       { HotKey2 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
         case Tools.ProjectorCommand.Hotkey3:                       { HotKey3 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
-        case Tools.ProjectorCommand.OSDLanguageUFT:                { OSDLanguageUFT = (Tools.OSDLanguageUFT)dat.GetEnumValue(typeof(Tools.OSDLanguageUFT), false); break; }
+        case Tools.ProjectorCommand.MenuLanguage:                { OSDLanguageUFT = (Tools.OSDLanguageUFT)dat.GetEnumValue(typeof(Tools.OSDLanguageUFT), false); break; }
         case Tools.ProjectorCommand.OsdMenuPosition:               { OSDMenuPosition = (Tools.OSDMenuPosition)dat.GetEnumValue(typeof(Tools.OSDMenuPosition), false); break; }
         case Tools.ProjectorCommand.OSDTimer:                      { OSDTimer = (Tools.OSDTimer)dat.GetEnumValue(typeof(Tools.OSDTimer), false); break; }
         case Tools.ProjectorCommand.OSDRotation:                   { OSDRotation = (Tools.OSDRotation)dat.GetEnumValue(typeof(Tools.OSDRotation), false); break; }
-        case Tools.ProjectorCommand.RecallPreset:                  { RecallPreset = (Tools.MemoryPreset)dat.GetEnumValue(typeof(Tools.MemoryPreset), false); break; }
-        case Tools.ProjectorCommand.SavePreset:                    { SavePreset = (Tools.MemoryPreset)dat.GetEnumValue(typeof(Tools.MemoryPreset), false); break; }
+        case Tools.ProjectorCommand.Load:                  { RecallPreset = (Tools.MemoryPreset)dat.GetEnumValue(typeof(Tools.MemoryPreset), false); break; }
+        case Tools.ProjectorCommand.Save:                    { SavePreset = (Tools.MemoryPreset)dat.GetEnumValue(typeof(Tools.MemoryPreset), false); break; }
         case Tools.ProjectorCommand.LanDHCP:                       { LanDHCP = dat.GetBoolValue(); break; }
         case Tools.ProjectorCommand.LanIP:                         { LanIP = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.LanSubnet:                     { LanSubnet = dat.GetStringValue(); break; }
@@ -515,30 +515,30 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.SoftwareVersion1:              { SoftwareVer1 = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.SoftwareVersion2:              { SoftwareVer2 = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.SoftwareVersion3:              { SoftwareVer3 = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.SignalSource:                  { ActiveSource = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.SignalResolution:              { Signal = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.HorzFreq:                      { HRefresh = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.VertFreq:                      { VRefresh = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.ActiveSource:                  { ActiveSource = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.Signal:              { Signal = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.HRefresh:                      { HRefresh = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.VRefresh:                      { VRefresh = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.PixelClock:                    { PixelClock = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.ColorFormat:                   { ColorFormat = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.HdrFormat:                     { HdrFormat = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.Altitude2:                     { AtmosAltitude = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.AtmosAltitude:                     { AtmosAltitude = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.AtmosPressure:                 { AtmosPressure = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.AtmosInfo:                     { AltitudeInfo = (Tools.AltitudeInfo)dat.GetEnumValue(typeof(Tools.AltitudeInfo), false); break; }
+        case Tools.ProjectorCommand.AltitudeInfo:                     { AltitudeInfo = (Tools.AltitudeInfo)dat.GetEnumValue(typeof(Tools.AltitudeInfo), false); break; }
         case Tools.ProjectorCommand.ResolutionX:                   { ResolutionX = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.ResolutionY:                   { ResolutionY = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.ProjColour:                    { ProjectorColor = (Tools.ProjectorColor)dat.GetEnumValue(typeof(Tools.ProjectorColor), false); break; }
-        case Tools.ProjectorCommand.PowerInTemp:                   { PowerInTemp = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.ProjectorColor:                    { ProjectorColor = (Tools.ProjectorColor)dat.GetEnumValue(typeof(Tools.ProjectorColor), false); break; }
+        case Tools.ProjectorCommand.PowerInTemperature:                   { PowerInTemp = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.DmdRedTemp:                    { DmdRedTemp = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.DmdGreenTemp:                  { DmdGreenTemp = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.DmdBlueTemp:                   { DmdBlueTemp = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.Pump1Speed:                    { Pump1Speed = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.WaterPumpSpeed:                    { Pump1Speed = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.ErrorStatus:                   { ErrorStatus = (Tools.ErrorStatus)dat.GetEnumValue(typeof(Tools.ErrorStatus), false); break; }
         case Tools.ProjectorCommand.ErrorCode:                     { ErrorCode = dat.GetIntegerValue(); break; }
         // GamutTable is the only enum here read with GetEnum rather than GetEnumValue(type,
         // false). A change to one parsing helper therefore does not affect the other.
-        case Tools.ProjectorCommand.GamutTable:                    { GamutTable = (Tools.GamutMLS)dat.GetEnum(typeof(Tools.GamutMLS)); break; }
-        case Tools.ProjectorCommand.CSCPreset:                     { CSCPreset = (Tools.CSCPresetMLS)dat.GetEnumValue(typeof(Tools.CSCPresetMLS), false); break; }
+        case Tools.ProjectorCommand.Gamut:                    { GamutTable = (Tools.GamutMLS)dat.GetEnum(typeof(Tools.GamutMLS)); break; }
+        case Tools.ProjectorCommand.ColorspacePresets:                     { CSCPreset = (Tools.CSCPresetMLS)dat.GetEnumValue(typeof(Tools.CSCPresetMLS), false); break; }
         case Tools.ProjectorCommand.CSCMatrix:
         {
           // The reply is a comma-separated list. Array.Copy needs at least CSC_TABLE_SIZE (12)
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         {
           // Action commands are accepted as successful even though no property changes. Any other
           // unmatched command makes the method return false.
-          if(Tools.ProjectorCommands.IsAction(dat.Command)) // other are bypassed without setting any prop.
+          if(ProjectorCommands.IsAction(dat.Command)) // other are bypassed without setting any prop.
           {
             break;
           }
@@ -573,8 +573,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       bool bOk = true;
       switch(packet.Command)
       {
-        case Tools.ProjectorCommand.SourceSel:                     {packet.SetValue((int)Input); break;}
-        case Tools.ProjectorCommand.InternalTestPattern:           {packet.SetValue((int)TestPattern); break;}
+        case Tools.ProjectorCommand.Input:                     {packet.SetValue((int)Input); break;}
+        case Tools.ProjectorCommand.TestPattern:           {packet.SetValue((int)TestPattern); break;}
         case Tools.ProjectorCommand.AutoSource:                    {packet.SetValue01(AutoSource); break;}
         case Tools.ProjectorCommand.EdidModeHdmi:                  {packet.SetValue((int)EdidModeHdmi); break;}
         case Tools.ProjectorCommand.EdidModeDp:                    {packet.SetValue((int)EdidModeDp); break;}
@@ -617,49 +617,49 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.HSGGainYellow:                 {packet.SetValue(HSGGainYellow); break;}
         case Tools.ProjectorCommand.HSGWhiteBalanceRed:            {packet.SetValue(HSGWhiteBalanceRed); break;}
         case Tools.ProjectorCommand.HSGWhiteBalanceGreen:          {packet.SetValue(HSGWhiteBalanceGreen); break;}
-        case Tools.ProjectorCommand.HSGWhiteBaanceBlue:              {packet.SetValue(HSGWhiteBalanceBlue); break;}
+        case Tools.ProjectorCommand.HSGWhiteBalanceBlue:              {packet.SetValue(HSGWhiteBalanceBlue); break;}
         case Tools.ProjectorCommand.RedLift:                       {packet.SetValue(RedLift); break;}
         case Tools.ProjectorCommand.GreenLift:                     {packet.SetValue(GreenLift); break;}
         case Tools.ProjectorCommand.BlueLift:                      {packet.SetValue(BlueLift); break;}
         case Tools.ProjectorCommand.RedGain:                       {packet.SetValue(RedGain); break;}
         case Tools.ProjectorCommand.GreenGain:                     {packet.SetValue(GreenGain); break;}
         case Tools.ProjectorCommand.BlueGain:                      {packet.SetValue(BlueGain); break;}
-        case Tools.ProjectorCommand.MCGD_0:                        {packet.SetValueP7(McgdData[0]); break;}
-        case Tools.ProjectorCommand.MCGD_1:                        {packet.SetValueP7(McgdData[1]); break;}
-        case Tools.ProjectorCommand.MCGD_2:                        {packet.SetValueP7(McgdData[2]); break;}
-        case Tools.ProjectorCommand.MCGD_3:                        {packet.SetValueP7(McgdData[3]); break;}
-        case Tools.ProjectorCommand.MCGD_4:                        {packet.SetValueP7(McgdData[4]); break;}
-        case Tools.ProjectorCommand.MCGD_5:                        {packet.SetValueP7(McgdData[5]); break;}
-        case Tools.ProjectorCommand.MCGD_6:                        {packet.SetValueP7(McgdData[6]); break;}
-        case Tools.ProjectorCommand.MCGD_7:                        {packet.SetValueP7(McgdData[7]); break;}
-        case Tools.ProjectorCommand.TCGD1_0:                       {packet.SetValueP7(Tcgd1Data[0]); break;}
-        case Tools.ProjectorCommand.TCGD1_1:                       {packet.SetValueP7(Tcgd1Data[1]); break;}
-        case Tools.ProjectorCommand.TCGD1_2:                       {packet.SetValueP7(Tcgd1Data[2]); break;}
-        case Tools.ProjectorCommand.TCGD1_3:                       {packet.SetValueP7(Tcgd1Data[3]); break;}
-        case Tools.ProjectorCommand.TCGD1_4:                       {packet.SetValueP7(Tcgd1Data[4]); break;}
-        case Tools.ProjectorCommand.TCGD1_5:                       {packet.SetValueP7(Tcgd1Data[5]); break;}
-        case Tools.ProjectorCommand.TCGD1_6:                       {packet.SetValueP7(Tcgd1Data[6]); break;}
-        case Tools.ProjectorCommand.TCGD1_7:                       {packet.SetValueP7(Tcgd1Data[7]); break;}
-        case Tools.ProjectorCommand.TCGD1_8:                       {packet.SetValueP7(Tcgd1Data[8]); break;}
-        case Tools.ProjectorCommand.TCGD1_9:                       {packet.SetValueP7(Tcgd1Data[9]); break;}
-        case Tools.ProjectorCommand.TCGD1_10:                      {packet.SetValueP7(Tcgd1Data[10]); break;}
-        case Tools.ProjectorCommand.TCGD1_11:                      {packet.SetValueP7(Tcgd1Data[11]); break;}
-        case Tools.ProjectorCommand.TCGD1_12:                      {packet.SetValueP7(Tcgd1Data[12]); break;}
-        case Tools.ProjectorCommand.TCGD1_13:                      {packet.SetValueP7(Tcgd1Data[13]); break;}
-        case Tools.ProjectorCommand.TCGD2_0:                       {packet.SetValueP7(Tcgd2Data[0]); break;}
-        case Tools.ProjectorCommand.TCGD2_1:                       {packet.SetValueP7(Tcgd2Data[1]); break;}
-        case Tools.ProjectorCommand.TCGD2_2:                       {packet.SetValueP7(Tcgd2Data[2]); break;}
-        case Tools.ProjectorCommand.TCGD2_3:                       {packet.SetValueP7(Tcgd2Data[3]); break;}
-        case Tools.ProjectorCommand.TCGD2_4:                       {packet.SetValueP7(Tcgd2Data[4]); break;}
-        case Tools.ProjectorCommand.TCGD2_5:                       {packet.SetValueP7(Tcgd2Data[5]); break;}
-        case Tools.ProjectorCommand.TCGD2_6:                       {packet.SetValueP7(Tcgd2Data[6]); break;}
-        case Tools.ProjectorCommand.TCGD2_7:                       {packet.SetValueP7(Tcgd2Data[7]); break;}
-        case Tools.ProjectorCommand.TCGD2_8:                       {packet.SetValueP7(Tcgd2Data[8]); break;}
-        case Tools.ProjectorCommand.TCGD2_9:                       {packet.SetValueP7(Tcgd2Data[9]); break;}
-        case Tools.ProjectorCommand.TCGD2_10:                      {packet.SetValueP7(Tcgd2Data[10]); break;}
-        case Tools.ProjectorCommand.TCGD2_11:                      {packet.SetValueP7(Tcgd2Data[11]); break;}
-        case Tools.ProjectorCommand.TCGD2_12:                      {packet.SetValueP7(Tcgd2Data[12]); break;}
-        case Tools.ProjectorCommand.TCGD2_13:                      {packet.SetValueP7(Tcgd2Data[13]); break;}
+        case Tools.ProjectorCommand.McgdRedX:                        {packet.SetValueP7(McgdData[0]); break;}
+        case Tools.ProjectorCommand.McgdRedY:                        {packet.SetValueP7(McgdData[1]); break;}
+        case Tools.ProjectorCommand.McgdGreenX:                        {packet.SetValueP7(McgdData[2]); break;}
+        case Tools.ProjectorCommand.McgdGreenY:                        {packet.SetValueP7(McgdData[3]); break;}
+        case Tools.ProjectorCommand.McgdBlueX:                        {packet.SetValueP7(McgdData[4]); break;}
+        case Tools.ProjectorCommand.McgdBlueY:                        {packet.SetValueP7(McgdData[5]); break;}
+        case Tools.ProjectorCommand.McgdWhiteX:                        {packet.SetValueP7(McgdData[6]); break;}
+        case Tools.ProjectorCommand.McgdWhiteY:                        {packet.SetValueP7(McgdData[7]); break;}
+        case Tools.ProjectorCommand.UserTCGDRX:                       {packet.SetValueP7(Tcgd1Data[0]); break;}
+        case Tools.ProjectorCommand.UserTCGDRY:                       {packet.SetValueP7(Tcgd1Data[1]); break;}
+        case Tools.ProjectorCommand.UserTCGDGX:                       {packet.SetValueP7(Tcgd1Data[2]); break;}
+        case Tools.ProjectorCommand.UserTCGDGY:                       {packet.SetValueP7(Tcgd1Data[3]); break;}
+        case Tools.ProjectorCommand.UserTCGDBX:                       {packet.SetValueP7(Tcgd1Data[4]); break;}
+        case Tools.ProjectorCommand.UserTCGDBY:                       {packet.SetValueP7(Tcgd1Data[5]); break;}
+        case Tools.ProjectorCommand.UserTCGDCX:                       {packet.SetValueP7(Tcgd1Data[6]); break;}
+        case Tools.ProjectorCommand.UserTCGDCY:                       {packet.SetValueP7(Tcgd1Data[7]); break;}
+        case Tools.ProjectorCommand.UserTCGDMX:                       {packet.SetValueP7(Tcgd1Data[8]); break;}
+        case Tools.ProjectorCommand.UserTCGDMY:                       {packet.SetValueP7(Tcgd1Data[9]); break;}
+        case Tools.ProjectorCommand.UserTCGDYX:                      {packet.SetValueP7(Tcgd1Data[10]); break;}
+        case Tools.ProjectorCommand.UserTCGDYY:                      {packet.SetValueP7(Tcgd1Data[11]); break;}
+        case Tools.ProjectorCommand.UserTCGDWX:                      {packet.SetValueP7(Tcgd1Data[12]); break;}
+        case Tools.ProjectorCommand.UserTCGDWY:                      {packet.SetValueP7(Tcgd1Data[13]); break;}
+        case Tools.ProjectorCommand.UserTCGDRX2:                       {packet.SetValueP7(Tcgd2Data[0]); break;}
+        case Tools.ProjectorCommand.UserTCGDRY2:                       {packet.SetValueP7(Tcgd2Data[1]); break;}
+        case Tools.ProjectorCommand.UserTCGDGX2:                       {packet.SetValueP7(Tcgd2Data[2]); break;}
+        case Tools.ProjectorCommand.UserTCGDGY2:                       {packet.SetValueP7(Tcgd2Data[3]); break;}
+        case Tools.ProjectorCommand.UserTCGDBX2:                       {packet.SetValueP7(Tcgd2Data[4]); break;}
+        case Tools.ProjectorCommand.UserTCGDBY2:                       {packet.SetValueP7(Tcgd2Data[5]); break;}
+        case Tools.ProjectorCommand.UserTCGDCX2:                       {packet.SetValueP7(Tcgd2Data[6]); break;}
+        case Tools.ProjectorCommand.UserTCGDCY2:                       {packet.SetValueP7(Tcgd2Data[7]); break;}
+        case Tools.ProjectorCommand.UserTCGDMX2:                       {packet.SetValueP7(Tcgd2Data[8]); break;}
+        case Tools.ProjectorCommand.UserTCGDMY2:                       {packet.SetValueP7(Tcgd2Data[9]); break;}
+        case Tools.ProjectorCommand.UserTCGDYX2:                      {packet.SetValueP7(Tcgd2Data[10]); break;}
+        case Tools.ProjectorCommand.UserTCGDYY2:                      {packet.SetValueP7(Tcgd2Data[11]); break;}
+        case Tools.ProjectorCommand.UserTCGDWX2:                      {packet.SetValueP7(Tcgd2Data[12]); break;}
+        case Tools.ProjectorCommand.UserTCGDWY2:                      {packet.SetValueP7(Tcgd2Data[13]); break;}
         case Tools.ProjectorCommand.AspectRatio:                   {packet.SetValue((int)AspectRatio); break;}
         case Tools.ProjectorCommand.Overscan:                      {packet.SetValue((int)Overscan); break;}
         case Tools.ProjectorCommand.DigitalZoom:                   {packet.SetValue(DigitalZoom); break;}
@@ -670,16 +670,16 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.BlankingL:                     {packet.SetValue(BlankingL); break;}
         case Tools.ProjectorCommand.BlankingR:                     {packet.SetValue(BlankingR); break;}
         case Tools.ProjectorCommand.Orientation:                   {packet.SetValue((int)Orientation); break;}
-        case Tools.ProjectorCommand.Altitude:                      {packet.SetValue((int)Altitude); break;}
+        case Tools.ProjectorCommand.HighAltitude:                      {packet.SetValue((int)Altitude); break;}
         case Tools.ProjectorCommand.StartupLogo:                   {packet.SetValue((int)StartupLogo); break;}
         case Tools.ProjectorCommand.BlankScreen:                   {packet.SetValue((int)BlankScreen); break;}
         case Tools.ProjectorCommand.SmearReduction:                {packet.SetValue((int)SmearReduction); break;}
         case Tools.ProjectorCommand.OutputFramerate:               {packet.SetValue((int)OutputFramerate); break;}
         case Tools.ProjectorCommand.ScreenSetting:                 {packet.SetValue((int)ScreenSetting); break;}
         case Tools.ProjectorCommand.ScreenPosition:                {packet.SetValue(ScreenPosition); break;}
-        case Tools.ProjectorCommand.KeyLock:                       {packet.SetValue01(KeyBacklight); break;}
+        case Tools.ProjectorCommand.KeyBacklight:                       {packet.SetValue01(KeyBacklight); break;}
         case Tools.ProjectorCommand.HdmiEQ:                        {packet.SetValue((int)HdmiEQ); break;}
-        case Tools.ProjectorCommand.LaserColourCalibration:        {packet.SetValue01(LaserColourCal); break;}
+        case Tools.ProjectorCommand.LaserCalibEnable:        {packet.SetValue01(LaserColourCal); break;}
         case Tools.ProjectorCommand.AutoPowerOn:                   {packet.SetValue01(AutoPowerOn); break;}
         case Tools.ProjectorCommand.AutoPowerOff:                  {packet.SetValue((int)AutoPowerOff); break;}
         case Tools.ProjectorCommand.StandbyPeriod:                   {packet.SetValue((int)StandbyPeriod); break;}
@@ -702,47 +702,47 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.Hotkey1:                       {packet.SetValue((int)HotKey1); break;}
         case Tools.ProjectorCommand.Hotkey2:                       {packet.SetValue((int)HotKey2); break;}
         case Tools.ProjectorCommand.Hotkey3:                       {packet.SetValue((int)HotKey3); break;}
-        case Tools.ProjectorCommand.OSDLanguageUFT:                {packet.SetValue((int)OSDLanguageUFT); break;}
+        case Tools.ProjectorCommand.MenuLanguage:                {packet.SetValue((int)OSDLanguageUFT); break;}
         case Tools.ProjectorCommand.OsdMenuPosition:               {packet.SetValue((int)OSDMenuPosition); break;}
         case Tools.ProjectorCommand.OSDTimer:                      {packet.SetValue((int)OSDTimer); break;}
         case Tools.ProjectorCommand.OSDRotation:                   {packet.SetValue((int)OSDRotation); break;}
-        case Tools.ProjectorCommand.RecallPreset:                  {packet.SetValue((int)RecallPreset); break;}
-        case Tools.ProjectorCommand.SavePreset:                    {packet.SetValue((int)SavePreset); break;}
+        case Tools.ProjectorCommand.Load:                  {packet.SetValue((int)RecallPreset); break;}
+        case Tools.ProjectorCommand.Save:                    {packet.SetValue((int)SavePreset); break;}
         case Tools.ProjectorCommand.LanDHCP:                       {packet.SetValue(LanDHCP); break;}
         case Tools.ProjectorCommand.LanIP:                         {packet.SetValue(LanIP); break;}
         case Tools.ProjectorCommand.LanSubnet:                     {packet.SetValue(LanSubnet); break;}
         case Tools.ProjectorCommand.LanGateway:                    {packet.SetValue(LanGateway); break;}
         case Tools.ProjectorCommand.LanDNS:                        {packet.SetValue(LanDNS); break;}
-        case Tools.ProjectorCommand.MacAddress:                    {packet.SetValue(MAC); break;}
+        case Tools.ProjectorCommand.LanMac:                    {packet.SetValue(MAC); break;}
         case Tools.ProjectorCommand.ModelName:                     {packet.SetValue(ModelName); break;}                     
-        case Tools.ProjectorCommand.SerialNo:                      {packet.SetValue(SerialNo); break;}
+        case Tools.ProjectorCommand.SerialNumber:                      {packet.SetValue(SerialNo); break;}
         case Tools.ProjectorCommand.SoftwareVersion:               {packet.SetValue(SoftwareVer); break;}
         case Tools.ProjectorCommand.SoftwareVersion1:              {packet.SetValue(SoftwareVer1); break;}
         case Tools.ProjectorCommand.SoftwareVersion2:              {packet.SetValue(SoftwareVer2); break;}
         case Tools.ProjectorCommand.SoftwareVersion3:              {packet.SetValue(SoftwareVer3); break;}
-        case Tools.ProjectorCommand.SignalResolution:              {packet.SetValue(Signal); break;}
-        case Tools.ProjectorCommand.SignalSource:                  {packet.SetValue(ActiveSource); break;}
-        case Tools.ProjectorCommand.HorzFreq:                      {packet.SetValue(HRefresh); break;}
-        case Tools.ProjectorCommand.VertFreq:                      {packet.SetValue(VRefresh); break;}
+        case Tools.ProjectorCommand.Signal:              {packet.SetValue(Signal); break;}
+        case Tools.ProjectorCommand.ActiveSource:                  {packet.SetValue(ActiveSource); break;}
+        case Tools.ProjectorCommand.HRefresh:                      {packet.SetValue(HRefresh); break;}
+        case Tools.ProjectorCommand.VRefresh:                      {packet.SetValue(VRefresh); break;}
         case Tools.ProjectorCommand.PixelClock:                    {packet.SetValue(PixelClock); break;}
         case Tools.ProjectorCommand.ColorFormat:                   {packet.SetValue(ColorFormat); break;}
         case Tools.ProjectorCommand.HdrFormat:                     {packet.SetValue(HdrFormat); break;}
-        case Tools.ProjectorCommand.Altitude2:                     {packet.SetValue(AtmosAltitude); break;}
+        case Tools.ProjectorCommand.AtmosAltitude:                     {packet.SetValue(AtmosAltitude); break;}
         case Tools.ProjectorCommand.AtmosPressure:                 {packet.SetValue(AtmosPressure); break;}
-        case Tools.ProjectorCommand.AtmosInfo:                     {packet.SetValue((int)AltitudeInfo); break;}
+        case Tools.ProjectorCommand.AltitudeInfo:                     {packet.SetValue((int)AltitudeInfo); break;}
         case Tools.ProjectorCommand.ResolutionX:                   {packet.SetValue(ResolutionX); break;}
         case Tools.ProjectorCommand.ResolutionY:                   {packet.SetValue(ResolutionY); break;}
-        case Tools.ProjectorCommand.ProjColour:                    {packet.SetValue((int)ProjectorColor); break;}
+        case Tools.ProjectorCommand.ProjectorColor:                    {packet.SetValue((int)ProjectorColor); break;}
         case Tools.ProjectorCommand.Power:                         {packet.SetValue01(Power); break;}
-        case Tools.ProjectorCommand.Shutter:                       {packet.SetValue01(PictureMute); break;}
+        case Tools.ProjectorCommand.PictureMute:                       {packet.SetValue01(PictureMute); break;}
         case Tools.ProjectorCommand.PicMuteConfig:                 {packet.SetValue((int)PicMuteConfig); break;}
         // FactoryProtect is sent in the T/F form, unlike the other flags, which use SetValue01
         // (0/1). It is never set from a reply.
         case Tools.ProjectorCommand.FactoryProtect:                {packet.SetValueTF(FactoryProtect); break;}
-        case Tools.ProjectorCommand.GamutTable:                    {packet.SetValue((int)GamutTable); break;}
+        case Tools.ProjectorCommand.Gamut:                    {packet.SetValue((int)GamutTable); break;}
         // The CSC preset is sent as the enum name, not its number, unlike the other enums in this
         // switch.
-        case Tools.ProjectorCommand.CSCPreset:                     {packet.SetValue(CSCPreset.ToString()); break;}
+        case Tools.ProjectorCommand.ColorspacePresets:                     {packet.SetValue(CSCPreset.ToString()); break;}
         case Tools.ProjectorCommand.CSCMatrix:
         {
           // Entries 0 to 8 are sent as fixed-point with four decimals, and entries 9 to 11 are
@@ -753,25 +753,25 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
           packet.SetValue(s);
           break;
         }
-        case Tools.ProjectorCommand.PowerInTemp:                 { packet.SetValue(PowerInTemp); break; }
+        case Tools.ProjectorCommand.PowerInTemperature:                 { packet.SetValue(PowerInTemp); break; }
         case Tools.ProjectorCommand.DmdRedTemp:                  { packet.SetValue(DmdRedTemp); break; }
         case Tools.ProjectorCommand.DmdGreenTemp:                { packet.SetValue(DmdGreenTemp); break; }
         case Tools.ProjectorCommand.DmdBlueTemp:                 { packet.SetValue(DmdBlueTemp); break; }
-        case Tools.ProjectorCommand.Pump1Speed:                  { packet.SetValue(Pump1Speed); break; }
+        case Tools.ProjectorCommand.WaterPumpSpeed:                  { packet.SetValue(Pump1Speed); break; }
         case Tools.ProjectorCommand.ErrorStatus:                 { packet.SetValue((int)ErrorStatus); break; }
         case Tools.ProjectorCommand.ErrorCode:                   { packet.SetValue(ErrorCode); break; }
         // These reset commands change local state during a "get" and write nothing into the
         // packet. They still count as handled and return true.
-        case Tools.ProjectorCommand.ResetGainsLifts:             { ResetGainsLifts(); break; }
-        case Tools.ProjectorCommand.ResetHSG:                    { ResetHSG(); break; }
-        case Tools.ProjectorCommand.ResetDigiZoom:               { ResetDigiZoom(); break; }
-        case Tools.ProjectorCommand.ResetBlanking:               { ResetBlanking();  break; }
-        case Tools.ProjectorCommand.ResetIR:                     { ResetIR();  break; }
+        case Tools.ProjectorCommand.ColorLiftsGainsReset:             { ResetGainsLifts(); break; }
+        case Tools.ProjectorCommand.HSGReset:                    { ResetHSG(); break; }
+        case Tools.ProjectorCommand.DigitalZoomReset:               { ResetDigiZoom(); break; }
+        case Tools.ProjectorCommand.BlankingReset:               { ResetBlanking();  break; }
+        case Tools.ProjectorCommand.IrReset:                     { ResetIR();  break; }
         default:  // all bypass packets such as action and misc command....
         {
           // Action commands carry no stored value, so they count as handled and leave the packet
           // untouched.
-          if(Tools.ProjectorCommands.IsAction(packet.Command))  // other commands are bypassed without setting any prop.
+          if(ProjectorCommands.IsAction(packet.Command))  // other commands are bypassed without setting any prop.
           {
             break;
           }
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       this.HdrFormat               = "hdr format ..";
       this.ResolutionX             = "1920";
       this.ResolutionY             = "1080";
-      this.AltitudeInfo            = Tools.AltitudeInfo.Dynamic;
+      this.AltitudeInfo            = Tools.AltitudeInfo.Altitude;
       this.AtmosAltitude           = "altitude..";
       this.AtmosPressure           = "pressure..";
 
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       // Setting power here goes through the Power property, so the virtual unit also runs
       // UpdateStatus while it is being initialised.
       this.Power                   = true;
-      this.ErrorStatus             = Tools.ErrorStatus.Warning;
+      this.ErrorStatus             = Tools.ErrorStatus.UnknownError;
     }
 
     //=========================================================================
@@ -895,12 +895,12 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
       // success and gets an empty reply value.
       switch(packet.Command)          
       {
-        // A simulated power error sets the warning status and fills the signal text. PowerSuccess
-        // below clears both again.
-        case Tools.ProjectorCommand.PowerError                     : ErrorStatus = Tools.ErrorStatus.Warning; 
+        // A simulated power on sets the unknown-error status and fills the signal text. PowerOff
+        // below sets OK and clears the signal again.
+        case Tools.ProjectorCommand.PowerOn                     : ErrorStatus = Tools.ErrorStatus.UnknownError; 
                                                                    Signal  = "3840x2160@60Hz"; 
                                                                    break;
-        case Tools.ProjectorCommand.PowerSuccess                   : ErrorStatus = Tools.ErrorStatus.Ok; 
+        case Tools.ProjectorCommand.PowerOff                   : ErrorStatus = Tools.ErrorStatus.OK; 
                                                                    Signal  = string.Empty; 
                                                                    break;
       }
@@ -1042,14 +1042,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
     #region ContructionDestruction
     public Projector()
     {
-      // Both constructors set the model type to MLS_Head. The second one passes the information to
+      // Both constructors set the model type to SatelliteTitanHead4KUHD. The second one passes the information to
       // the base class first.
-      InitModel(Tools.ModelType.MLS_Head);
+      InitModel(Tools.ModelType.SatelliteTitanHead4KUHD);
     }
 
     public Projector(ProjectorInformation information) : base(information)
     {
-      InitModel(Tools.ModelType.MLS_Head);
+      InitModel(Tools.ModelType.SatelliteTitanHead4KUHD);
     }
     #endregion
     //*************************************************************************

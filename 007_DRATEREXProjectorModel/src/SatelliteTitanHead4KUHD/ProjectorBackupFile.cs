@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 
             this.WriteParameter(writer, ProjectorCommand.Input, projector.Input);
             this.WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
-            this.WriteParameter(writer, ProjectorCommand.Altitude, projector.Altitude);
+            this.WriteParameter(writer, ProjectorCommand.HighAltitude, projector.Altitude);
             this.WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
             this.WriteParameter(writer, ProjectorCommand.OsdMenuPosition, projector.OSDMenuPosition);
             this.WriteParameter(writer, ProjectorCommand.Gamma, projector.Gamma);
@@ -41,9 +41,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.WriteParameter(writer, ProjectorCommand.Saturation, projector.Saturation);
             this.WriteParameter(writer, ProjectorCommand.Hue, projector.Hue);
             this.WriteParameter(writer, ProjectorCommand.Sharpness, projector.Sharpness);
-            this.WriteParameter(writer, ProjectorCommand.NoiseReductionLevel, projector.NoiseReductionLevel);
+            this.WriteParameter(writer, ProjectorCommand.NoiseReduction, projector.NoiseReductionLevel);
             this.WriteParameter(writer, ProjectorCommand.SmoothPicture, projector.SmoothPicture);
-            this.WriteParameter(writer, ProjectorCommand.BrightCorrection, projector.BrightCorrection);
+            this.WriteParameter(writer, ProjectorCommand.BrightnessCorrection, projector.BrightCorrection);
             this.WriteParameter(writer, ProjectorCommand.LightOffTimer, projector.LightOffTimer);
             this.WriteParameter(writer, ProjectorCommand.ColorSpace, projector.ColorSpace);
             this.WriteParameter(writer, ProjectorCommand.ColorMode, projector.ColorMode);
@@ -51,9 +51,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.WriteParameter(writer, ProjectorCommand.ColorTemp, projector.ColorTemp);
             // The three colour calibration tables are written last. ReadSettings reads them in the
             // same order and fills the arrays in place.
-            this.WriteParameter(writer, ProjectorCommand.ColorCalibrationTCGD1, projector.Tcgd1Data);
-            this.WriteParameter(writer, ProjectorCommand.ColorCalibrationTCGD2, projector.Tcgd2Data);
-            this.WriteParameter(writer, ProjectorCommand.ColorCalibrationMCGD, projector.McgdData);
+            this.WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            this.WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            this.WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
         }
 
         /// <summary>
@@ -70,9 +70,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // The property order here differs from the order in WriteSettings. Keep this in mind
             // when adding a parameter, and add it to both methods.
             projector.Input = (InputMLS4K)this.ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputMLS4K));
-            projector.GamutTable = (GamutMLS)this.ReadEnumParameter(reader, ProjectorCommand.GamutTable, typeof(GamutMLS));
+            projector.GamutTable = (GamutMLS)this.ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
             projector.Orientation = (Orientation)this.ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
-            projector.Altitude = (Altitude3)this.ReadEnumParameter(reader, ProjectorCommand.Altitude, typeof(Altitude3));
+            projector.Altitude = (Altitude3)this.ReadEnumParameter(reader, ProjectorCommand.HighAltitude, typeof(Altitude3));
             projector.IREnable = this.ReadBoolParameter(reader, ProjectorCommand.IREnable);
             projector.OSDMenuPosition = (OSDMenuPosition)this.ReadEnumParameter(reader, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition));
             projector.Gamma = (Gamma2)this.ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma2));
@@ -82,9 +82,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             projector.Saturation = this.ReadIntParameter(reader, ProjectorCommand.Saturation);
             projector.Hue = this.ReadIntParameter(reader, ProjectorCommand.Hue);
             projector.Sharpness = this.ReadIntParameter(reader, ProjectorCommand.Sharpness);
-            projector.NoiseReductionLevel = (NoiseReduction)this.ReadEnumParameter(reader, ProjectorCommand.NoiseReductionLevel, typeof(NoiseReduction));
+            projector.NoiseReductionLevel = (NoiseReduction)this.ReadEnumParameter(reader, ProjectorCommand.NoiseReduction, typeof(NoiseReduction));
             projector.SmoothPicture = (SmoothPicture)this.ReadEnumParameter(reader, ProjectorCommand.SmoothPicture, typeof(SmoothPicture));
-            projector.BrightCorrection = (BrightnessCorrection)this.ReadEnumParameter(reader, ProjectorCommand.BrightCorrection, typeof(BrightnessCorrection));
+            projector.BrightCorrection = (BrightnessCorrection)this.ReadEnumParameter(reader, ProjectorCommand.BrightnessCorrection, typeof(BrightnessCorrection));
             projector.LightOffTimer = (LightOffTimer0)this.ReadEnumParameter(reader, ProjectorCommand.LightOffTimer, typeof(LightOffTimer0));
             projector.ColorSpace = (ColorSpace)this.ReadEnumParameter(reader, ProjectorCommand.ColorSpace, typeof(ColorSpace));
             projector.ColorMode = (ColorMode)this.ReadEnumParameter(reader, ProjectorCommand.ColorMode, typeof(ColorMode));
@@ -93,9 +93,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // The calibration tables are not assigned back to the projector. The data can only
             // reach it by being written into the existing Tcgd1Data, Tcgd2Data and McgdData
             // arrays, so these must already exist before reading.
-            this.ReadArrayParameter(reader, ProjectorCommand.ColorCalibrationTCGD1, projector.Tcgd1Data);
-            this.ReadArrayParameter(reader, ProjectorCommand.ColorCalibrationTCGD2, projector.Tcgd2Data);
-            this.ReadArrayParameter(reader, ProjectorCommand.ColorCalibrationMCGD, projector.McgdData);
+            this.ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+            this.ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+            this.ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
         }
     }
 }

@@ -31,13 +31,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // a command not added below throws KeyNotFoundException through the indexer, so
             // callers should use TryGetValue or ContainsKey for commands this model may lack.
             Dictionary<ProjectorCommand, ParameterInfo> p = new Dictionary<ProjectorCommand, ParameterInfo>();
-            // Empty gets an entry of its own through the single-argument constructor. A lookup on
-            // Empty therefore finds an entry instead of failing, and it takes part in the group
+            // None gets an entry of its own through the single-argument constructor. A lookup on
+            // None therefore finds an entry instead of failing, and it takes part in the group
             // and flag listings with whatever category and flags that constructor gives it.
-            p[ProjectorCommand.Empty] = new ParameterInfo(ProjectorCommand.Empty);
+            p[ProjectorCommand.None] = new ParameterInfo(ProjectorCommand.None);
 
             // Discovery
-            p[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.None, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.Readonly);
+            p[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.None, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
 
             // CommandCategory.Control 
             p[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Control, ProjectorCommand.Input, typeof(InputMLS4K), "Input source", ParameterFlags.All);
@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.EdidModeHdbt] = new ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdbt, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.All);
 
             // CommandCategory.Video_Format
-            p[ProjectorCommand.AnamorphicLensLock] = new ParameterInfo(CommandCategory.Video_Format, ProjectorCommand.AnamorphicLensLock, typeof(Boolean), "Lens lock", ParameterFlags.All);
+            p[ProjectorCommand.LensLock] = new ParameterInfo(CommandCategory.Video_Format, ProjectorCommand.LensLock, typeof(Boolean), "Lens lock", ParameterFlags.All);
             p[ProjectorCommand.Gamma] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Gamma, typeof(Gamma2), "Gamma", ParameterFlags.All);
             p[ProjectorCommand.Hdr] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Hdr, typeof(Hdr), "Hdr", ParameterFlags.All);
             // Integer entries pass minimum, maximum and default in that order. Here the range is 0
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.DynamicBlack] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.DynamicBlack, typeof(Boolean), "Dynamic Black", ParameterFlags.All);
             // The label shown to the user does not follow the command name. The value type sets
             // what choices are offered.
-            p[ProjectorCommand.Laser4KRawPowerTimerMin] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.Laser4KRawPowerTimerMin, typeof(LightOffTimer0), "Light Off Timer", ParameterFlags.All);
+            p[ProjectorCommand.LightOffTimer] = new ParameterInfo(CommandCategory.Image, ProjectorCommand.LightOffTimer, typeof(LightOffTimer0), "Light Off Timer", ParameterFlags.All);
 
             p[ProjectorCommand.ColorSpace] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorSpace, typeof(ColorSpace), "Color Space", ParameterFlags.All);
             p[ProjectorCommand.ColorMode] = new ParameterInfo(CommandCategory.Color, ProjectorCommand.ColorMode, typeof(ColorMode), "Color Mode", ParameterFlags.All);
@@ -79,76 +79,76 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // These eight entries share one group and one range of 0 to 999 with a default of 0,
             // giving 1000 values each. They differ only in the command and in the label suffix (RX
             // to WY). A group listing returns them as a set.
-            p[ProjectorCommand.Laser4KRawScanFreqMasterRX] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.Laser4KRawScanFreqMasterRX, typeof(Int32), "MCGD RX", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.Laser4KRawScanFreqMasterRY] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.Laser4KRawScanFreqMasterRY, typeof(Int32), "MCGD RY", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.Laser4KRawScanFreqMasterGX] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.Laser4KRawScanFreqMasterGX, typeof(Int32), "MCGD GX", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.Laser4KRawScanFreqMasterGY] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.Laser4KRawScanFreqMasterGY, typeof(Int32), "MCGD GY", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.Laser4KRawScanFreqMasterBX] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.Laser4KRawScanFreqMasterBX, typeof(Int32), "MCGD BX", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.Laser4KRawScanFreqMasterBY] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.Laser4KRawScanFreqMasterBY, typeof(Int32), "MCGD BY", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.Laser4KRawScanFreqMasterWX] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.Laser4KRawScanFreqMasterWX, typeof(Int32), "MCGD WX", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.Laser4KRawScanFreqMasterWY] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.Laser4KRawScanFreqMasterWY, typeof(Int32), "MCGD WY", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.McgdRedX] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.McgdRedX, typeof(Int32), "MCGD RX", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.McgdRedY] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.McgdRedY, typeof(Int32), "MCGD RY", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.McgdGreenX] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.McgdGreenX, typeof(Int32), "MCGD GX", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.McgdGreenY] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.McgdGreenY, typeof(Int32), "MCGD GY", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.McgdBlueX] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.McgdBlueX, typeof(Int32), "MCGD BX", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.McgdBlueY] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.McgdBlueY, typeof(Int32), "MCGD BY", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.McgdWhiteX] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.McgdWhiteX, typeof(Int32), "MCGD WX", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.McgdWhiteY] = new ParameterInfo(CommandCategory.Master_CGD, ProjectorCommand.McgdWhiteY, typeof(Int32), "MCGD WY", 0,  999,  0, ParameterFlags.Set | ParameterFlags.Get);
 
             // Fourteen entries in the Euro_1 group, each 0 to 999 with a default of 0. The labels
             // repeat exactly in the NTSC group below, so only the group tells apart two entries
             // with the same label.
-            p[ProjectorCommand.CgdEuro1] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro1, typeof(Int32), "TCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro2] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro2, typeof(Int32), "TCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro3] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro3, typeof(Int32), "TCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro4] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro4, typeof(Int32), "TCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro5] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro5, typeof(Int32), "TCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro6] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro6, typeof(Int32), "TCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro7] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro7, typeof(Int32), "TCGD CX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro8] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro8, typeof(Int32), "TCGD CY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro9] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro9, typeof(Int32), "TCGD MX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro10] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro10, typeof(Int32), "TCGD MY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro11] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro11, typeof(Int32), "TCGD YX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro12] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro12, typeof(Int32), "TCGD YY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro13] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro13, typeof(Int32), "TCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdEuro14] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.CgdEuro14, typeof(Int32), "TCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDRX] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDRX, typeof(Int32), "TCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDRY] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDRY, typeof(Int32), "TCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDGX] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDGX, typeof(Int32), "TCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDGY] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDGY, typeof(Int32), "TCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDBX] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDBX, typeof(Int32), "TCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDBY] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDBY, typeof(Int32), "TCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDCX] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDCX, typeof(Int32), "TCGD CX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDCY] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDCY, typeof(Int32), "TCGD CY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDMX] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDMX, typeof(Int32), "TCGD MX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDMY] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDMY, typeof(Int32), "TCGD MY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDYX] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDYX, typeof(Int32), "TCGD YX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDYY] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDYY, typeof(Int32), "TCGD YY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDWX] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDWX, typeof(Int32), "TCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDWY] = new ParameterInfo(CommandCategory.Euro_1, ProjectorCommand.UserTCGDWY, typeof(Int32), "TCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
 
             // Same fourteen labels and the same 0 to 999 range as the Euro_1 group. Changes to one
             // set usually need to be matched in the other.
-            p[ProjectorCommand.CgdNtsc1] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc1, typeof(Int32), "TCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc2, typeof(Int32), "TCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc3] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc3, typeof(Int32), "TCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc4] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc4, typeof(Int32), "TCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc5] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc5, typeof(Int32), "TCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc6] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc6, typeof(Int32), "TCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc7] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc7, typeof(Int32), "TCGD CX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc8] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc8, typeof(Int32), "TCGD CY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc9] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc9, typeof(Int32), "TCGD MX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc10] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc10, typeof(Int32), "TCGD MY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc11] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc11, typeof(Int32), "TCGD YX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc12] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc12, typeof(Int32), "TCGD YY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc13] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc13, typeof(Int32), "TCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CgdNtsc14] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.CgdNtsc14, typeof(Int32), "TCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDRX2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDRX2, typeof(Int32), "TCGD RX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDRY2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDRY2, typeof(Int32), "TCGD RY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDGX2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDGX2, typeof(Int32), "TCGD GX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDGY2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDGY2, typeof(Int32), "TCGD GY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDBX2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDBX2, typeof(Int32), "TCGD BX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDBY2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDBY2, typeof(Int32), "TCGD BY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDCX2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDCX2, typeof(Int32), "TCGD CX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDCY2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDCY2, typeof(Int32), "TCGD CY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDMX2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDMX2, typeof(Int32), "TCGD MX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDMY2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDMY2, typeof(Int32), "TCGD MY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDYX2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDYX2, typeof(Int32), "TCGD YX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDYY2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDYY2, typeof(Int32), "TCGD YY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDWX2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDWX2, typeof(Int32), "TCGD WX", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.UserTCGDWY2] = new ParameterInfo(CommandCategory.NTSC, ProjectorCommand.UserTCGDWY2, typeof(Int32), "TCGD WY", 0, 999, 0, ParameterFlags.Set | ParameterFlags.Get);
 
             // All CMS entries range from 0 to 1000 with 500 as the default, which is the exact
             // midpoint of 1001 values. This differs from the 0 to 200 scale used by the Image
             // group.
-            p[ProjectorCommand.CmsRedHue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsRedHue, typeof(Int32), "Red Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsGreenHue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsGreenHue, typeof(Int32), "Green Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsBlueHue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsBlueHue, typeof(Int32), "Blue Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsCyanHue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsCyanHue, typeof(Int32), "Cyan Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsMagentaHue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsMagentaHue, typeof(Int32), "Magenta Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsYellowHue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsYellowHue, typeof(Int32), "Yellow Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsRedSaturation] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsRedSaturation, typeof(Int32), "Red Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsGreenSaturation] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsGreenSaturation, typeof(Int32), "Green Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsBlueSaturation] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsBlueSaturation, typeof(Int32), "Blue Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsCyanSaturation] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsCyanSaturation, typeof(Int32), "Cyan Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsMagentaSaturation] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsMagentaSaturation, typeof(Int32), "Magenta Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsYellowSaturation] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsYellowSaturation, typeof(Int32), "Yellow Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsRedGain] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsRedGain, typeof(Int32), "Red Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsGreenGain] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsGreenGain, typeof(Int32), "Green Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsBlueGain] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsBlueGain, typeof(Int32), "Blue Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsCyanGain] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsCyanGain, typeof(Int32), "Cyan Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsMagentaGain] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsMagentaGain, typeof(Int32), "Magenta Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.CmsYellowGain] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.CmsYellowGain, typeof(Int32), "Yellow Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGHueRed] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGHueRed, typeof(Int32), "Red Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGHueGreen] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGHueGreen, typeof(Int32), "Green Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGHueBlue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGHueBlue, typeof(Int32), "Blue Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGHueCyan] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGHueCyan, typeof(Int32), "Cyan Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGHueMagenta] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGHueMagenta, typeof(Int32), "Magenta Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGHueYellow] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGHueYellow, typeof(Int32), "Yellow Hue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGSaturationRed] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGSaturationRed, typeof(Int32), "Red Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGSaturationGreen] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGSaturationGreen, typeof(Int32), "Green Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGSaturationBlue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGSaturationBlue, typeof(Int32), "Blue Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGSaturationCyan, typeof(Int32), "Cyan Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGSaturationMagenta, typeof(Int32), "Magenta Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGSaturationYellow, typeof(Int32), "Yellow Saturation", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGGainRed] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGGainRed, typeof(Int32), "Red Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGGainGreen] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGGainGreen, typeof(Int32), "Green Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGGainBlue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGGainBlue, typeof(Int32), "Blue Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGGainCyan, typeof(Int32), "Cyan Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGGainMagenta, typeof(Int32), "Magenta Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGGainYellow, typeof(Int32), "Yellow Gain", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
             // The white balance entries sit in the CMS group and use the same 0 to 1000 scale with
             // a default of 500.
-            p[ProjectorCommand.WhiteBalanceRed] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.WhiteBalanceRed, typeof(Int32), "White Balance Red", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.WhiteBalanceGreen] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.WhiteBalanceGreen, typeof(Int32), "White Balance Green", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.WhiteBalanceBlue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.WhiteBalanceBlue, typeof(Int32), "White Balance Blue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGWhiteBalanceRed] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGWhiteBalanceRed, typeof(Int32), "White Balance Red", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGWhiteBalanceGreen] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGWhiteBalanceGreen, typeof(Int32), "White Balance Green", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HSGWhiteBalanceBlue] = new ParameterInfo(CommandCategory.CMS, ProjectorCommand.HSGWhiteBalanceBlue, typeof(Int32), "White Balance Blue", 0, 1000, 500, ParameterFlags.Set | ParameterFlags.Get);
 
             // These gain and lift entries use 0 to 200 but default to 0, at the bottom of the
             // range. The Image group's 0 to 200 entries default to 100 instead.
@@ -167,22 +167,22 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.DigitalZoom, typeof(Int32), "Digital Zoom", 0, 100, 0, ParameterFlags.Set | ParameterFlags.Get);
             // Digital Pan is the only entry centred on zero with a span of 2561 values, from -1280
             // to 1280. Its default of 0 is the midpoint.
-            p[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.DigitalPan, typeof(Int32), "Digital Pan", -1280, 1280, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.DigitalZoomPan] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.DigitalZoomPan, typeof(Int32), "Digital Pan", -1280, 1280, 0, ParameterFlags.Set | ParameterFlags.Get);
             // Digital Shift runs from -720 to 720, which is 1441 values, with 0 as the centred
             // default.
-            p[ProjectorCommand.Digital_shift] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.Digital_shift, typeof(Int32), "Digital Shift", -720, 720, 0, ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.DigitalZoomScan] = new ParameterInfo(CommandCategory.Display, ProjectorCommand.DigitalZoomScan, typeof(Int32), "Digital Shift", -720, 720, 0, ParameterFlags.Set | ParameterFlags.Get);
 
             // Top and bottom blanking share the limit of 360. Left and right below share 534. Each
             // pair must keep a common maximum for the edges to behave alike.
-            p[ProjectorCommand.Top_Blanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.Top_Blanking, typeof(Int32), "Top Blanking", 0, 360, 0, ParameterFlags.All);
-            p[ProjectorCommand.Bottom_Blanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.Bottom_Blanking, typeof(Int32), "Bottom Blanking", 0, 360, 0, ParameterFlags.All);
+            p[ProjectorCommand.BlankingT] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.BlankingT, typeof(Int32), "Top Blanking", 0, 360, 0, ParameterFlags.All);
+            p[ProjectorCommand.BlankingB] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.BlankingB, typeof(Int32), "Bottom Blanking", 0, 360, 0, ParameterFlags.All);
             // Left and right blanking allow up to 534, a larger limit than the top and bottom
             // entries.
-            p[ProjectorCommand.Left_Blanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.Left_Blanking, typeof(Int32), "Left Blanking", 0, 534, 0, ParameterFlags.All);
-            p[ProjectorCommand.Right_Blanking] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.Right_Blanking, typeof(Int32), "Right Blanking", 0, 534, 0, ParameterFlags.All);
+            p[ProjectorCommand.BlankingL] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.BlankingL, typeof(Int32), "Left Blanking", 0, 534, 0, ParameterFlags.All);
+            p[ProjectorCommand.BlankingR] = new ParameterInfo(CommandCategory.Image_Area_Adjust, ProjectorCommand.BlankingR, typeof(Int32), "Right Blanking", 0, 534, 0, ParameterFlags.All);
 
             p[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.All);
-            p[ProjectorCommand.HighAltitudeMode] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.HighAltitudeMode, typeof(Altitude3), "High Altitude", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.HighAltitude] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.HighAltitude, typeof(Altitude3), "High Altitude", ParameterFlags.Set | ParameterFlags.Get);
             p[ProjectorCommand.StartupLogo] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.StartupLogo, typeof(StartupLogo), "Startup Logo", ParameterFlags.All);
             p[ProjectorCommand.BlankScreen] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.BlankScreen, typeof(BlankScreen1), "Blank Screen", ParameterFlags.All);
             p[ProjectorCommand.SmearReduction] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.SmearReduction, typeof(SmearReduction), "Smear reduction", ParameterFlags.All);
@@ -192,33 +192,33 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // the middle.
             p[ProjectorCommand.ScreenPosition] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.ScreenPosition, typeof(Int32), "Screen Position", -60, 60, 0, ParameterFlags.Set | ParameterFlags.Get);
             p[ProjectorCommand.HdmiEQ] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.HdmiEQ, typeof(HdmiEQ), "Hdmi Equalizer", ParameterFlags.All);
-            p[ProjectorCommand.LaserColourCalibration] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.LaserColourCalibration, typeof(Boolean), "Laser Colour Cal", ParameterFlags.All);
+            p[ProjectorCommand.LaserCalibEnable] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.LaserCalibEnable, typeof(Boolean), "Laser Colour Cal", ParameterFlags.All);
 
             // Picture mute and power status are filed under Installation_Option, not Power. A
             // listing of the Power group does not return them.
-            p[ProjectorCommand.PictureMuteConfig] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.PictureMuteConfig, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.All);
+            p[ProjectorCommand.PicMuteConfig] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.PicMuteConfig, typeof(PicMuteConfig), "Picture Mute Config", ParameterFlags.All);
             p[ProjectorCommand.PictureMute] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.PictureMute, typeof(Boolean), "Picture Mute", ParameterFlags.All);
-            p[ProjectorCommand.PowerState] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.PowerState, typeof(Boolean), "Power status", ParameterFlags.All);
+            p[ProjectorCommand.Power] = new ParameterInfo(CommandCategory.Installation_Option, ProjectorCommand.Power, typeof(Boolean), "Power status", ParameterFlags.All);
 
-            p[ProjectorCommand.AutoPowerOnPC] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.AutoPowerOnPC, typeof(Boolean), "Auto Power On", ParameterFlags.All);
-            p[ProjectorCommand.AutoPowerOffTimer] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.AutoPowerOffTimer, typeof(AutoPowerOff), "Auto Power Off", ParameterFlags.All);
-            p[ProjectorCommand.InstantStart] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.InstantStart, typeof(Boolean), "Instant startup", ParameterFlags.All);
-            p[ProjectorCommand.StartTimer] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.StartTimer, typeof(StandbyPeriod), "Standby period", ParameterFlags.All);
-            p[ProjectorCommand.NetStandby] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.NetStandby, typeof(StandbyModeMV), "Standby Mode", ParameterFlags.All);
+            p[ProjectorCommand.AutoPowerOn] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.AutoPowerOn, typeof(Boolean), "Auto Power On", ParameterFlags.All);
+            p[ProjectorCommand.AutoPowerOff] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.AutoPowerOff, typeof(AutoPowerOff), "Auto Power Off", ParameterFlags.All);
+            p[ProjectorCommand.InstantStartup] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.InstantStartup, typeof(Boolean), "Instant startup", ParameterFlags.All);
+            p[ProjectorCommand.StandbyPeriod] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.StandbyPeriod, typeof(StandbyPeriod), "Standby period", ParameterFlags.All);
+            p[ProjectorCommand.StandbyMode] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.StandbyMode, typeof(StandbyModeMV), "Standby Mode", ParameterFlags.All);
 
             // Schedule enable is a single flag. The on/off day and time entries below are plain
             // strings with no range, so the value format is not checked by this table.
-            p[ProjectorCommand.Schedule0_Enable] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule0_Enable, typeof(Boolean), "Schedule Power", ParameterFlags.All);
-            // The label numbers start at 1 while the command names start at 0. For example,
-            // Schedule0_On_Day is shown as "Schedule 1 On Day".
-            p[ProjectorCommand.Schedule0_On_Day] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule0_On_Day, typeof(String), "Schedule 1 On Day", ParameterFlags.All);
-            p[ProjectorCommand.Schedule0_On_Time] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule0_On_Time, typeof(String), "Schedule 1 On Time", ParameterFlags.All);
-            p[ProjectorCommand.Schedule0_Off_Day] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule0_Off_Day, typeof(String), "Schedule 1 Off Day", ParameterFlags.All);
-            p[ProjectorCommand.Schedule0_Off_Time] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule0_Off_Time, typeof(String), "Schedule 1 Off Time", ParameterFlags.All);
-            p[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OnDay, typeof(String), "Schedule 2 On Day", ParameterFlags.All);
-            p[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OnTime, typeof(String), "Schedule 2 On Time", ParameterFlags.All);
-            p[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OffDay, typeof(String), "Schedule 2 Off Day", ParameterFlags.All);
-            p[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OffTime, typeof(String), "Schedule 2 Off Time", ParameterFlags.All);
+            p[ProjectorCommand.SchedulePower] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.SchedulePower, typeof(Boolean), "Schedule Power", ParameterFlags.All);
+            // The label numbers follow the command names. For example, Schedule1OnDay is shown as
+            // "Schedule 1 On Day".
+            p[ProjectorCommand.Schedule1OnDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OnDay, typeof(String), "Schedule 1 On Day", ParameterFlags.All);
+            p[ProjectorCommand.Schedule1OnTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OnTime, typeof(String), "Schedule 1 On Time", ParameterFlags.All);
+            p[ProjectorCommand.Schedule1OffDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OffDay, typeof(String), "Schedule 1 Off Day", ParameterFlags.All);
+            p[ProjectorCommand.Schedule1OffTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule1OffTime, typeof(String), "Schedule 1 Off Time", ParameterFlags.All);
+            p[ProjectorCommand.Schedule2OnDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule2OnDay, typeof(String), "Schedule 2 On Day", ParameterFlags.All);
+            p[ProjectorCommand.Schedule2OnTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule2OnTime, typeof(String), "Schedule 2 On Time", ParameterFlags.All);
+            p[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule2OffDay, typeof(String), "Schedule 2 Off Day", ParameterFlags.All);
+            p[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule2OffTime, typeof(String), "Schedule 2 Off Time", ParameterFlags.All);
 
             // Date and time are kept as strings with All flags. Any format rule lives outside this
             // table.
@@ -236,16 +236,16 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.Hotkey2] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.Hotkey2, typeof(HotKey), "Hotkey 2", ParameterFlags.All);
             p[ProjectorCommand.Hotkey3] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.All);
 
-            p[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.OSD_Position] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSD_Position, typeof(OSDMenuPosition), "Position", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.MenuLanguage] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.MenuLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.Set | ParameterFlags.Get);
             p[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.Rotation, typeof(OSDRotation), "Rotation", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.OSDRotation] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSDRotation, typeof(OSDRotation), "Rotation", ParameterFlags.Set | ParameterFlags.Get);
 
             // Recall and save use the same preset type.
-            p[ProjectorCommand.RecallMemory] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.RecallMemory, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.Load] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.Load, typeof(MemoryPreset), "Recall Preset", ParameterFlags.Set | ParameterFlags.Get);
             // Save Preset carries only Set. A flag query for Set | Get leaves it out, while a
             // query for Set alone includes it.
-            p[ProjectorCommand.SaveMemory] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.SaveMemory, typeof(MemoryPreset), "Save Preset", ParameterFlags.Set);
+            p[ProjectorCommand.Save] = new ParameterInfo(CommandCategory.Memory, ProjectorCommand.Save, typeof(MemoryPreset), "Save Preset", ParameterFlags.Set);
 
             p[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(Boolean), "Lan DHCP", ParameterFlags.Set | ParameterFlags.Get);
             p[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(String), "Lan IP", ParameterFlags.Set | ParameterFlags.Get);
@@ -255,40 +255,40 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 
             // Info, Status, Sensor and Error_Status entries are mostly Readonly, and most take
             // strings, so their values are shown as text.
-            p[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ModelName, typeof(String), "Model name", ParameterFlags.Readonly);
-            p[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SerialNumber, typeof(String), "Serial number", ParameterFlags.Readonly);
-            p[ProjectorCommand.FirmwareRevisionUFT] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.FirmwareRevisionUFT, typeof(String), "Software Version", ParameterFlags.Readonly);
-            p[ProjectorCommand.FirmwareRevision1] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.FirmwareRevision1, typeof(String), "Software Version1", ParameterFlags.Readonly);
-            p[ProjectorCommand.FirmwareRevision2] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.FirmwareRevision2, typeof(String), "Software Version2", ParameterFlags.Readonly);
-            p[ProjectorCommand.FirmwareRevision3] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.FirmwareRevision3, typeof(String), "Software Version3", ParameterFlags.Readonly);
-            p[ProjectorCommand.INPUT_SOURCE] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.INPUT_SOURCE, typeof(String), "Active Source", ParameterFlags.Readonly);
-            p[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.Signal, typeof(String), "Signal", ParameterFlags.Readonly);
-            p[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.HRefresh, typeof(String), "H-Refresh", ParameterFlags.Readonly);
-            p[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.VRefresh, typeof(String), "V-Refresh", ParameterFlags.Readonly);
-            p[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.PixelClock, typeof(String), "Pixel Clock", ParameterFlags.Readonly);
-            p[ProjectorCommand.ColorFormat] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ColorFormat, typeof(String), "Color Format", ParameterFlags.Readonly);
-            p[ProjectorCommand.HdrFormat] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.HdrFormat, typeof(String), "HDR Format", ParameterFlags.Readonly);
+            p[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ModelName, typeof(String), "Model name", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SerialNumber, typeof(String), "Serial number", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SoftwareVersion, typeof(String), "Software Version", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.SoftwareVersion1] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SoftwareVersion1, typeof(String), "Software Version1", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.SoftwareVersion2] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SoftwareVersion2, typeof(String), "Software Version2", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.SoftwareVersion3] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.SoftwareVersion3, typeof(String), "Software Version3", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ActiveSource, typeof(String), "Active Source", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.Signal, typeof(String), "Signal", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.HRefresh, typeof(String), "H-Refresh", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.VRefresh, typeof(String), "V-Refresh", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.PixelClock, typeof(String), "Pixel Clock", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.ColorFormat] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ColorFormat, typeof(String), "Color Format", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.HdrFormat] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.HdrFormat, typeof(String), "HDR Format", ParameterFlags.ReadOnly);
 
-            p[ProjectorCommand.Altitude] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Altitude, typeof(String), "Altitude", ParameterFlags.Readonly);
-            p[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Pressure, typeof(String), "Pressure", ParameterFlags.Readonly);
-            p[ProjectorCommand.HighAltitudeStatus] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.HighAltitudeStatus, typeof(AltitudeInfo), "Altitude", ParameterFlags.Readonly);
+            p[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.AtmosAltitude, typeof(String), "Altitude", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.AtmosPressure] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.AtmosPressure, typeof(String), "Pressure", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
 
-            p[ProjectorCommand.Resolution_X] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Resolution_X, typeof(String), "Resolution X", ParameterFlags.Readonly);
-            p[ProjectorCommand.Resolution_Y] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Resolution_Y, typeof(String), "Resolution Y", ParameterFlags.Readonly);
+            p[ProjectorCommand.ResolutionX] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ResolutionX, typeof(String), "Resolution X", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.ResolutionY] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ResolutionY, typeof(String), "Resolution Y", ParameterFlags.ReadOnly);
             // Projector Color sits in the Status group but, unlike its neighbours, carries All
             // flags.
             p[ProjectorCommand.ProjectorColor] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ProjectorColor, typeof(ProjectorColor), "Projector Color", ParameterFlags.All);
 
             // Sensor readings are typed Int32 but pass no range or default.
-            p[ProjectorCommand.PowerInTemp] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PowerInTemp, typeof(Int32), "Power In Temp", ParameterFlags.Readonly);
-            p[ProjectorCommand.Laser4K_R_DMDTemp] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.Laser4K_R_DMDTemp, typeof(Int32), "DMD Red Temp", ParameterFlags.Readonly);
-            p[ProjectorCommand.Laser4K_G_DMDTemp] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.Laser4K_G_DMDTemp, typeof(Int32), "DMD Green Temp", ParameterFlags.Readonly);
-            p[ProjectorCommand.Laser4K_B_DMDTemp] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.Laser4K_B_DMDTemp, typeof(Int32), "DMD Blue Temp", ParameterFlags.Readonly);
-            p[ProjectorCommand.WaterPump1Speed] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.WaterPump1Speed, typeof(Int32), "Water Pump Speed1", ParameterFlags.Readonly);
+            p[ProjectorCommand.PowerInTemperature] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PowerInTemperature, typeof(Int32), "Power In Temp", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.DmdRedTemp] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.DmdRedTemp, typeof(Int32), "DMD Red Temp", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.DmdGreenTemp] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.DmdGreenTemp, typeof(Int32), "DMD Green Temp", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.DmdBlueTemp] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.DmdBlueTemp, typeof(Int32), "DMD Blue Temp", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.WaterPumpSpeed] = new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.WaterPumpSpeed, typeof(Int32), "Water Pump Speed1", ParameterFlags.ReadOnly);
 
             // Error status uses its own type, while the error code next to it is a plain string.
-            p[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Error_Status, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.Readonly);
-            p[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Error_Status, ProjectorCommand.ErrorCode, typeof(String), "Error Code", ParameterFlags.Readonly);
+            p[ProjectorCommand.ErrorStatus] = new ParameterInfo(CommandCategory.Error_Status, ProjectorCommand.ErrorStatus, typeof(ErrorStatus), "Error Status", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.ErrorCode] = new ParameterInfo(CommandCategory.Error_Status, ProjectorCommand.ErrorCode, typeof(String), "Error Code", ParameterFlags.ReadOnly);
 
             return p;
         }

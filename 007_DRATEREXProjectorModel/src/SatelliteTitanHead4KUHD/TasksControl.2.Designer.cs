@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
             this.paramColorWBBlue.Name = "paramColorWBBlue";
             this.paramColorWBBlue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorWBBlue.Parameter = ((DRATEREX.Tools.ProjectorCommand) (507));
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -570,7 +570,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
             this.paramColorWBGreen.Name = "paramColorWBGreen";
             this.paramColorWBGreen.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorWBGreen.Parameter = ((DRATEREX.Tools.ProjectorCommand) (506));
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorWBRed.Location = new System.Drawing.Point(0, 26);
             this.paramColorWBRed.Name = "paramColorWBRed";
             this.paramColorWBRed.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorWBRed.Parameter = ((DRATEREX.Tools.ProjectorCommand) (505));
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorYellowGain.Name = "paramColorYellowGain";
             this.paramColorYellowGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorYellowGain.Parameter = ((DRATEREX.Tools.ProjectorCommand) (504));
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -631,7 +631,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             this.paramColorYellowSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorYellowSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand) (498));
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -646,7 +646,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorYellowHue.Name = "paramColorYellowHue";
             this.paramColorYellowHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorYellowHue.Parameter = ((DRATEREX.Tools.ProjectorCommand) (492));
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorMagentaGain.Name = "paramColorMagentaGain";
             this.paramColorMagentaGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorMagentaGain.Parameter = ((DRATEREX.Tools.ProjectorCommand) (503));
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             this.paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorMagentaSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand) (497));
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -707,7 +707,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorMagentaHue.Name = "paramColorMagentaHue";
             this.paramColorMagentaHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorMagentaHue.Parameter = ((DRATEREX.Tools.ProjectorCommand) (491));
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorCyanGain.Name = "paramColorCyanGain";
             this.paramColorCyanGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorCyanGain.Parameter = ((DRATEREX.Tools.ProjectorCommand) (502));
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             this.paramColorCyanSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorCyanSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand) (496));
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -768,7 +768,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorCyanHue.Name = "paramColorCyanHue";
             this.paramColorCyanHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorCyanHue.Parameter = ((DRATEREX.Tools.ProjectorCommand) (490));
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -799,7 +799,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorBlueGain.Name = "paramColorBlueGain";
             this.paramColorBlueGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand) (501));
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -814,7 +814,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             this.paramColorBlueSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorBlueSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand) (495));
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorBlueHue.Name = "paramColorBlueHue";
             this.paramColorBlueHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorBlueHue.Parameter = ((DRATEREX.Tools.ProjectorCommand) (489));
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -860,7 +860,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
             this.paramColorGreenGain.Name = "paramColorGreenGain";
             this.paramColorGreenGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorGreenGain.Parameter = ((DRATEREX.Tools.ProjectorCommand) (500));
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -875,7 +875,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
             this.paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             this.paramColorGreenSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorGreenSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand) (494));
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -890,7 +890,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
             this.paramColorGreenHue.Name = "paramColorGreenHue";
             this.paramColorGreenHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorGreenHue.Parameter = ((DRATEREX.Tools.ProjectorCommand) (488));
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorRedGain.Location = new System.Drawing.Point(2, 114);
             this.paramColorRedGain.Name = "paramColorRedGain";
             this.paramColorRedGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorRedGain.Parameter = ((DRATEREX.Tools.ProjectorCommand) (499));
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(280, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorRedSaturation.Location = new System.Drawing.Point(2, 70);
             this.paramColorRedSaturation.Name = "paramColorRedSaturation";
             this.paramColorRedSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorRedSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand) (493));
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(280, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -952,7 +952,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramColorRedHue.Location = new System.Drawing.Point(2, 26);
             this.paramColorRedHue.Name = "paramColorRedHue";
             this.paramColorRedHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
-            this.paramColorRedHue.Parameter = ((DRATEREX.Tools.ProjectorCommand) (487));
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(280, 44);
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramAutoTestPattern.Indent2 = 0;
             this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
             this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-            this.paramAutoTestPattern.Parameter = ((DRATEREX.Tools.ProjectorCommand) (425));
+            this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.ColorAutoTestPattern;
             this.paramAutoTestPattern.Size = new System.Drawing.Size(282, 30);
             this.paramAutoTestPattern.TabIndex = 71;
             this.paramAutoTestPattern.ValueEnum = 0;
@@ -1023,7 +1023,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedule2OffTime.Indent2 = 130;
             this.paramSchedule2OffTime.Location = new System.Drawing.Point(2, 534);
             this.paramSchedule2OffTime.Name = "paramSchedule2OffTime";
-            this.paramSchedule2OffTime.Parameter = ((DRATEREX.Tools.ProjectorCommand) (520));
+            this.paramSchedule2OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffTime;
             this.paramSchedule2OffTime.Size = new System.Drawing.Size(282, 27);
             this.paramSchedule2OffTime.TabIndex = 41;
             this.paramSchedule2OffTime.ValueEnum = 0;
@@ -1036,7 +1036,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedule2OffDay.Indent2 = 130;
             this.paramSchedule2OffDay.Location = new System.Drawing.Point(2, 497);
             this.paramSchedule2OffDay.Name = "paramSchedule2OffDay";
-            this.paramSchedule2OffDay.Parameter = ((DRATEREX.Tools.ProjectorCommand) (519));
+            this.paramSchedule2OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OffDay;
             this.paramSchedule2OffDay.Size = new System.Drawing.Size(282, 37);
             this.paramSchedule2OffDay.TabIndex = 45;
             this.paramSchedule2OffDay.ValueEnum = 0;
@@ -1049,7 +1049,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedule2OnTime.Indent2 = 130;
             this.paramSchedule2OnTime.Location = new System.Drawing.Point(2, 470);
             this.paramSchedule2OnTime.Name = "paramSchedule2OnTime";
-            this.paramSchedule2OnTime.Parameter = ((DRATEREX.Tools.ProjectorCommand) (518));
+            this.paramSchedule2OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnTime;
             this.paramSchedule2OnTime.Size = new System.Drawing.Size(282, 27);
             this.paramSchedule2OnTime.TabIndex = 40;
             this.paramSchedule2OnTime.ValueEnum = 0;
@@ -1062,7 +1062,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedule2OnDay.Indent2 = 130;
             this.paramSchedule2OnDay.Location = new System.Drawing.Point(2, 433);
             this.paramSchedule2OnDay.Name = "paramSchedule2OnDay";
-            this.paramSchedule2OnDay.Parameter = ((DRATEREX.Tools.ProjectorCommand) (517));
+            this.paramSchedule2OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule2OnDay;
             this.paramSchedule2OnDay.Size = new System.Drawing.Size(282, 37);
             this.paramSchedule2OnDay.TabIndex = 44;
             this.paramSchedule2OnDay.ValueEnum = 0;
@@ -1092,7 +1092,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedule1OffTime.Indent2 = 130;
             this.paramSchedule1OffTime.Location = new System.Drawing.Point(2, 366);
             this.paramSchedule1OffTime.Name = "paramSchedule1OffTime";
-            this.paramSchedule1OffTime.Parameter = ((DRATEREX.Tools.ProjectorCommand) (516));
+            this.paramSchedule1OffTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffTime;
             this.paramSchedule1OffTime.Size = new System.Drawing.Size(282, 35);
             this.paramSchedule1OffTime.TabIndex = 39;
             this.paramSchedule1OffTime.ValueEnum = 0;
@@ -1105,7 +1105,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedule1OffDay.Indent2 = 130;
             this.paramSchedule1OffDay.Location = new System.Drawing.Point(2, 329);
             this.paramSchedule1OffDay.Name = "paramSchedule1OffDay";
-            this.paramSchedule1OffDay.Parameter = ((DRATEREX.Tools.ProjectorCommand) (515));
+            this.paramSchedule1OffDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OffDay;
             this.paramSchedule1OffDay.Size = new System.Drawing.Size(282, 37);
             this.paramSchedule1OffDay.TabIndex = 43;
             this.paramSchedule1OffDay.ValueEnum = 0;
@@ -1118,7 +1118,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedule1OnTime.Indent2 = 130;
             this.paramSchedule1OnTime.Location = new System.Drawing.Point(2, 302);
             this.paramSchedule1OnTime.Name = "paramSchedule1OnTime";
-            this.paramSchedule1OnTime.Parameter = ((DRATEREX.Tools.ProjectorCommand) (514));
+            this.paramSchedule1OnTime.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnTime;
             this.paramSchedule1OnTime.Size = new System.Drawing.Size(282, 27);
             this.paramSchedule1OnTime.TabIndex = 38;
             this.paramSchedule1OnTime.ValueEnum = 0;
@@ -1131,7 +1131,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedule1OnDay.Indent2 = 130;
             this.paramSchedule1OnDay.Location = new System.Drawing.Point(2, 265);
             this.paramSchedule1OnDay.Name = "paramSchedule1OnDay";
-            this.paramSchedule1OnDay.Parameter = ((DRATEREX.Tools.ProjectorCommand) (513));
+            this.paramSchedule1OnDay.Parameter = DRATEREX.Tools.ProjectorCommand.Schedule1OnDay;
             this.paramSchedule1OnDay.Size = new System.Drawing.Size(282, 37);
             this.paramSchedule1OnDay.TabIndex = 42;
             this.paramSchedule1OnDay.ValueEnum = 0;
@@ -1162,7 +1162,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramSchedulePower.Indent2 = 0;
             this.paramSchedulePower.Location = new System.Drawing.Point(2, 203);
             this.paramSchedulePower.Name = "paramSchedulePower";
-            this.paramSchedulePower.Parameter = ((DRATEREX.Tools.ProjectorCommand) (512));
+            this.paramSchedulePower.Parameter = DRATEREX.Tools.ProjectorCommand.SchedulePower;
             this.paramSchedulePower.Size = new System.Drawing.Size(282, 30);
             this.paramSchedulePower.TabIndex = 46;
             this.paramSchedulePower.ValueEnum = 0;
@@ -1176,7 +1176,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramStandByMode.Indent3 = 248;
             this.paramStandByMode.Location = new System.Drawing.Point(2, 158);
             this.paramStandByMode.Name = "paramStandByMode";
-            this.paramStandByMode.Parameter = ((DRATEREX.Tools.ProjectorCommand) (558));
+            this.paramStandByMode.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyMode;
             this.paramStandByMode.Size = new System.Drawing.Size(282, 45);
             this.paramStandByMode.TabIndex = 51;
             this.paramStandByMode.ValueEnum = 0;
@@ -1190,7 +1190,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD {
             this.paramStandbyPeriod.Indent3 = 248;
             this.paramStandbyPeriod.Location = new System.Drawing.Point(2, 130);
             this.paramStandbyPeriod.Name = "paramStandbyPeriod";
-            this.paramStandbyPeriod.Parameter = ((DRATEREX.Tools.ProjectorCommand) (552));
+            this.paramStandbyPeriod.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyPeriod;
             this.paramStandbyPeriod.Size = new System.Drawing.Size(282, 28);
             this.paramStandbyPeriod.TabIndex = 49;
             this.paramStandbyPeriod.ValueEnum = 0;

@@ -12,6 +12,194 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 {
     public partial class TasksControl : UserControl, ITasksControl
     {
+        #region Initialisation
+
+        /// <summary>
+        /// Gives each task pane its caption and the CommandCategory tag that DisplayTaskPane and
+        /// DisplayTaskPaneParameters switch on, then subscribes the setting controls to their change
+        /// handlers. Called once from the constructor.
+        /// </summary>
+        internal void InitializeControl()
+        {
+            this.taskPaneHome.Text = "Select Task";
+            this.taskPaneHome.Tag = CommandCategory.Home;
+            this.panelGroupContainer.SelectedPanelChanged += new System.EventHandler(this.PanelGroupContainer_SelectedPanelChanged);
+            this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
+
+            this.taskPaneInput.Text = "Input Source";
+            this.taskPaneInput.Tag = CommandCategory.Input;
+            this.taskPaneEdid.Text = "EDID Mode";
+            this.taskPaneEdid.Tag = CommandCategory.Edid;
+            this.taskPaneLens.Text = "Lens";
+            this.taskPaneLens.Tag = CommandCategory.Lens;
+            this.taskPaneImage.Text = "Image";
+            this.taskPaneImage.Tag = CommandCategory.Image;
+            this.taskPaneColor.Text = "Color";
+            this.taskPaneColor.Tag = CommandCategory.Color;
+            this.taskPaneColorMax.Text = "ColorMax Settings";
+            this.taskPaneColorMax.Tag = CommandCategory.ColorMax;
+            this.taskPaneColorMaxMCGD.Text = "MCGD";
+            this.taskPaneColorMaxMCGD.Tag = CommandCategory.ColorMaxMCGD;
+            this.taskPaneColorMaxTCGD1.Text = "TCGD1";
+            this.taskPaneColorMaxTCGD1.Tag = CommandCategory.ColorMaxTCGD1;
+            this.taskPaneColorMaxTCGD2.Text = "TCGD2";
+            this.taskPaneColorMaxTCGD2.Tag = CommandCategory.ColorMaxTCGD2;
+            this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
+            this.taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftsAndGains;
+            this.taskPaneManColorMatch.Text = "Manual Color Matching";
+            this.taskPaneManColorMatch.Tag = CommandCategory.ManualColorMatching;
+            this.taskPaneGeometry.Text = "Geometry";
+            this.taskPaneGeometry.Tag = CommandCategory.Geometry;
+            this.taskPaneBlanking.Text = "Blanking";
+            this.taskPaneBlanking.Tag = CommandCategory.Blanking;
+            this.taskPane3D.Text = "3D";
+            this.taskPane3D.Tag = CommandCategory.Projector3D;
+            this.taskPaneLaser.Text = "Laser";
+            this.taskPaneLaser.Tag = CommandCategory.Laser;
+            this.taskPaneSetup.Text = "Setup";
+            this.taskPaneSetup.Tag = CommandCategory.Setup;
+            this.taskPaneOSD.Text = "OSD";
+            this.taskPaneOSD.Tag = CommandCategory.OSD;
+            this.taskPaneIR.Text = "Infrared";
+            this.taskPaneIR.Tag = CommandCategory.IR;
+            this.taskPaneClockAdjust.Text = "Clock Adjust";
+            this.taskPaneClockAdjust.Tag = CommandCategory.ClockAdjust;
+            this.taskPanePower.Text = "Power";
+            this.taskPanePower.Tag = CommandCategory.Power;
+            this.taskPaneHotkey.Text = "Hotkeys";
+            this.taskPaneHotkey.Tag = CommandCategory.Hotkey;
+            this.taskPaneMemPresets.Text = "Memory Presets";
+            this.taskPaneMemPresets.Tag = CommandCategory.Presets;
+            this.taskPaneNetworkSetup.Text = "Network";
+            this.taskPaneNetworkSetup.Tag = CommandCategory.Network;
+            this.taskPaneInformation.Text = "Information";
+            this.taskPaneInformation.Tag = CommandCategory.Information;
+            this.taskPaneSystemInformation.Text = "System Information";
+            this.taskPaneSystemInformation.Tag = CommandCategory.SystemInformation;
+            this.taskPaneThermalInformation.Text = "Thermal Information";
+            this.taskPaneThermalInformation.Tag = CommandCategory.ThermalInformation;
+            this.taskPaneErrorInformation.Text = "Error Information";
+            this.taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;
+            this.taskPaneDiagnostics.Text = "Diagnostics";
+            this.taskPaneDiagnostics.Tag = CommandCategory.DiagnosticsExtras;
+
+            this.paramInput.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramTestPattern.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramAutoSourceInput.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramEdidModeHdmi.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramEdidModeDp.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramEdidModeHdbt.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramLensLock.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramGamma.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramHdr.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBrightness.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramContrast.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSaturation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramHue.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSharpness.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramNoiseReduction.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramControlFreeze.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBrightnessCorrection.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramDynamicBlack.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramLightOffTimer.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorSpace.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorMode.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorMax.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorTemp.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramRedLift.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramGreenLift.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBlueLift.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramRedGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramGreenGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBlueGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorBlueGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorBlueHue.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorBlueSaturation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorCyanGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorCyanHue.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorCyanSaturation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorGreenGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorGreenHue.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorGreenSaturation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorMagentaGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorMagentaHue.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorMagentaSaturation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorRedGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorRedHue.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorRedSaturation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorYellowGain.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorYellowHue.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorYellowSaturation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorWBBlue.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorWBGreen.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramColorWBRed.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramAspectRatio.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramOverscan.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramDigitalZoom.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramDigitalPan.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramDigitalScan.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBlankingL.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBlankingT.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBlankingR.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBlankingB.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DEnable.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DFormat.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DFrameRate.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DDarktime.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DSyncOffset.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DSyncOutEnable.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DSyncOutPolarity.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DSyncInEnable.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DSyncInPolarity.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.param3DSourceDominance.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSetupOrientation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramHighAltitude.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramStartupLogo.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramBlankScreen.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSmearReduction.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramOutputFramerate.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramScreenSetting.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramScreenPosition.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramHdmiEQ.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramLaserCal.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramInfraredEnable.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramInfraredCode.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramAutoPowerOn.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramAutoPowerOff.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramStandbyPeriod.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramStandByMode.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramInstantStartup.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedulePower.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedule1OnDay.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedule1OnTime.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedule1OffDay.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedule1OffTime.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedule2OnDay.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedule2OnTime.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedule2OffDay.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramSchedule2OffTime.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramClockDate.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramClockTime.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramClockTimeZone.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramKeyBacklight.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramHotkey1.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramHotkey2.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramHotkey3.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramOSDLanguage.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramOSDMenuPos.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramOSDTimer.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramOSDRotation.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramMemoryPreset.ValueChanged += new System.EventHandler(this.ParamMemoryPreset_ValueChanged);
+            this.paramPicMuteConfig.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramPicMute.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramPower.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramLaserPower.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramLaserMode.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+            this.paramProjectorColor.ValueChanged += new System.EventHandler(this.Parameter_ValueChanged);
+        }
+
+        #endregion
+
         #region Label events
 
         private void linkGeometryBlanking_Clicked(object sender, EventArgs e)
@@ -35,7 +223,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 
         /// <summary>
         /// Zoom, focus and lens moves start on MouseDown and run until the matching MouseUp sends
-        /// ADJUST_STOP. Removing the MouseUp handler would leave the motion running.
+        /// LensStop. Removing the MouseUp handler would leave the motion running.
         /// </summary>
         private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
         {
@@ -50,7 +238,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
         {
             // Releasing the button stops the adjustment.
-            _projector.SendCommand(ProjectorCommand.ADJUST_STOP);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
@@ -65,34 +253,34 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 
         private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.ADJUST_STOP);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonNudgeLeft_Click(object sender, EventArgs e)
         {
             // Each nudge moves by the nudge size from the app settings on every click; it needs no
             // stop command.
-            _projector.SendCommand(ProjectorCommand.LENSSHIFT_NUDGE_LEFT, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeLeft, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeRight_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LENSSHIFT_NUDGE_RIGHT, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeRight, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeUp_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LENSSHIFT_NUDGE_UP, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeUp, _appSettings.LensNudgeSize);
         }
 
         private void buttonNudgeDown_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.LENSSHIFT_NUDGE_DOWN, _appSettings.LensNudgeSize);
+            _projector.SendCommand(ProjectorCommand.NudgeDown, _appSettings.LensNudgeSize);
         }
 
         private void buttonLensCentre_Click(object sender, EventArgs e)
         {
-            // Centring is started without waiting here; the Stop button sends ADJUST_STOP.
+            // Centring is started without waiting here; the Stop button sends LensStop.
             _projector.BeginSendCommand(ProjectorCommand.LensShiftCentre, true, true);
         }
 
@@ -118,7 +306,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 
         private void buttonLens_MouseUp(object sender, MouseEventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.ADJUST_STOP);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         /// <summary>
@@ -126,7 +314,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         /// </summary>
         private void buttonLensStop_Click(object sender, EventArgs e)
         {
-            _projector.SendCommand(ProjectorCommand.ADJUST_STOP);
+            _projector.SendCommand(ProjectorCommand.LensStop);
         }
 
         private void buttonLensSettings_Click(object sender, EventArgs e)
@@ -138,8 +326,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         {
             // Each calibration runs only if its setting is on, in the order focus, zoom, centre.
             // With all three off, nothing is sent.
-            if (_appSettings.LensCalibrateFocus) _projector.BeginSendCommand(ProjectorCommand.LENSSHIFT_FOCUS_CALIBRATE);
-            if (_appSettings.LensCalibrateZoom) _projector.BeginSendCommand(ProjectorCommand.LENSSHIFT_ZOOM_CALIBRATE);
+            if (_appSettings.LensCalibrateFocus) _projector.BeginSendCommand(ProjectorCommand.CalibrateFocus);
+            if (_appSettings.LensCalibrateZoom) _projector.BeginSendCommand(ProjectorCommand.CalibrateZoom);
             if (_appSettings.LensCalibrateCentre) _projector.BeginSendCommand(ProjectorCommand.LensShiftCentre);
         }
 
@@ -147,20 +335,20 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         {
             // The numeric value is cast to int, so any fractional part is dropped.
             int memory = (int)nudLensMemory.Value;
-            _projector.SendCommand(ProjectorCommand.GEOMETRIC_2D_LENS_MEMORY_SAVE, memory);
+            _projector.SendCommand(ProjectorCommand.LensSave, memory);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e)
         {
             int memory = (int)nudLensMemory.Value;
             // The memory slot number comes from the same control as save and clear.
-            _projector.SendCommand(ProjectorCommand.GEOMETRIC_2D_LENS_MEMORY_RECALL, memory);
+            _projector.SendCommand(ProjectorCommand.LensRecall, memory);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e)
         {
             int memory = (int)nudLensMemory.Value;
-            _projector.SendCommand(ProjectorCommand.GEOMETRIC_2D_LENS_MEMORY_CLEAR, memory);
+            _projector.SendCommand(ProjectorCommand.LensMemoryClear, memory);
         }
 
         #endregion
@@ -203,9 +391,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // Write
             ProjectorCommand[] listCommands = new ProjectorCommand[]
             {
-                ProjectorCommand.OPTIONS_LAN_IP,
-                ProjectorCommand.OPTIONS_LAN_SUBNET,
-                ProjectorCommand.OPTIONS_LAN_DHCP
+                ProjectorCommand.LanIP,
+                ProjectorCommand.LanSubnet,
+                ProjectorCommand.LanDHCP
             };
             // One write carries IP, subnet and DHCP in this order.
             _projector.BeginWriteParameter(listCommands);
@@ -227,7 +415,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         private void buttonSendTCGD1_Click(object sender, EventArgs e)
         {
             // Tcgd1Data slots run green, red, blue and white (0-7), then magenta (8-9), yellow
-            // (10-11) and cyan (12-13). Each slot lines up with COLOR_CMD_TCGD1..14 in the same
+            // (10-11) and cyan (12-13). Each slot lines up with the fourteen commands below in the same
             // order, so reordering either side mismatches the values and the commands.
             _projector.Tcgd1Data[0] = (float)nudTCGDGX1.Value;
             _projector.Tcgd1Data[1] = (float)nudTCGDGY1.Value;
@@ -289,20 +477,20 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // Fourteen commands, one per Tcgd1Data slot, in slot order.
             ProjectorCommand[] listCommands = new ProjectorCommand[]
             {
-                ProjectorCommand.COLOR_CMD_TCGD1,
-                ProjectorCommand.COLOR_CMD_TCGD2,
-                ProjectorCommand.COLOR_CMD_TCGD3,
-                ProjectorCommand.COLOR_CMD_TCGD4,
-                ProjectorCommand.COLOR_CMD_TCGD5,
-                ProjectorCommand.COLOR_CMD_TCGD6,
-                ProjectorCommand.COLOR_CMD_TCGD7,
-                ProjectorCommand.COLOR_CMD_TCGD8,
-                ProjectorCommand.COLOR_CMD_TCGD9,
-                ProjectorCommand.COLOR_CMD_TCGD10,
-                ProjectorCommand.COLOR_CMD_TCGD11,
-                ProjectorCommand.COLOR_CMD_TCGD12,
-                ProjectorCommand.COLOR_CMD_TCGD13,
-                ProjectorCommand.COLOR_CMD_TCGD14
+                ProjectorCommand.UserTCGDRX,
+                ProjectorCommand.UserTCGDRY,
+                ProjectorCommand.UserTCGDGX,
+                ProjectorCommand.UserTCGDGY,
+                ProjectorCommand.UserTCGDBX,
+                ProjectorCommand.UserTCGDBY,
+                ProjectorCommand.UserTCGDCX,
+                ProjectorCommand.UserTCGDCY,
+                ProjectorCommand.UserTCGDMX,
+                ProjectorCommand.UserTCGDMY,
+                ProjectorCommand.UserTCGDYX,
+                ProjectorCommand.UserTCGDYY,
+                ProjectorCommand.UserTCGDWX,
+                ProjectorCommand.UserTCGDWY
             };
             _projector.BeginWriteParameter(listCommands);
         }
@@ -361,20 +549,20 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // Fourteen commands match Tcgd2Data slots 0-13 in order.
             ProjectorCommand[] listCommands = new ProjectorCommand[]
             {
-                ProjectorCommand.COLOR_CMD_TCGD21,
-                ProjectorCommand.COLOR_CMD_TCGD22,
-                ProjectorCommand.COLOR_CMD_TCGD23,
-                ProjectorCommand.COLOR_CMD_TCGD24,
-                ProjectorCommand.COLOR_CMD_TCGD25,
-                ProjectorCommand.COLOR_CMD_TCGD26,
-                ProjectorCommand.COLOR_CMD_TCGD27,
-                ProjectorCommand.COLOR_CMD_TCGD28,
-                ProjectorCommand.COLOR_CMD_TCGD29,
-                ProjectorCommand.COLOR_CMD_TCGD210,
-                ProjectorCommand.COLOR_CMD_TCGD211,
-                ProjectorCommand.COLOR_CMD_TCGD212,
-                ProjectorCommand.COLOR_CMD_TCGD213,
-                ProjectorCommand.COLOR_CMD_TCGD214
+                ProjectorCommand.UserTCGDRX2,
+                ProjectorCommand.UserTCGDRY2,
+                ProjectorCommand.UserTCGDGX2,
+                ProjectorCommand.UserTCGDGY2,
+                ProjectorCommand.UserTCGDBX2,
+                ProjectorCommand.UserTCGDBY2,
+                ProjectorCommand.UserTCGDCX2,
+                ProjectorCommand.UserTCGDCY2,
+                ProjectorCommand.UserTCGDMX2,
+                ProjectorCommand.UserTCGDMY2,
+                ProjectorCommand.UserTCGDYX2,
+                ProjectorCommand.UserTCGDYY2,
+                ProjectorCommand.UserTCGDWX2,
+                ProjectorCommand.UserTCGDWY2
             };
             _projector.BeginWriteParameter(listCommands);
         }
@@ -383,13 +571,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         {
             // The pane is refreshed after the reset so it shows values read back rather than the
             // old entries.
-            ExecuteCommand(ProjectorCommand.COLOR_CMD_TCGD_RESET);
+            ExecuteCommand(ProjectorCommand.UserTCGDReset);
             RefreshTaskPane(taskPaneColorMaxTCGD1);
         }
 
         private void buttonResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.COLOR_CMD_TCGD_RESET2);
+            ExecuteCommand(ProjectorCommand.UserTCGD2Reset);
             RefreshTaskPane(taskPaneColorMaxTCGD2);
         }
 
@@ -399,7 +587,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
                 return;
             // Unlike the TCGD sends, MCGD carries only the red, green, blue and white primaries,
-            // with no derived points. Slot order matches the CIE command list below.
+            // with no derived points. Slot order matches the command list below.
             _projector.McgdData[0] = (float)nudMCGDGX.Value;
             _projector.McgdData[1] = (float)nudMCGDGY.Value;
             _projector.McgdData[2] = (float)nudMCGDRX.Value;
@@ -410,14 +598,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             _projector.McgdData[7] = (float)nudMCGDWY.Value;
             ProjectorCommand[] listCommands = new ProjectorCommand[]
             {
-                ProjectorCommand.COLOR_GREEN_CIE_X,
-                ProjectorCommand.COLOR_GREEN_CIE_Y,
-                ProjectorCommand.COLOR_RED_CIE_X,
-                ProjectorCommand.COLOR_RED_CIE_Y,
-                ProjectorCommand.COLOR_BLUE_CIE_X,
-                ProjectorCommand.COLOR_BLUE_CIE_Y,
-                ProjectorCommand.COLOR_WHITE_CIE_X,
-                ProjectorCommand.COLOR_WHITE_CIE_Y
+                ProjectorCommand.McgdRedX,
+                ProjectorCommand.McgdRedY,
+                ProjectorCommand.McgdGreenX,
+                ProjectorCommand.McgdGreenY,
+                ProjectorCommand.McgdBlueX,
+                ProjectorCommand.McgdBlueY,
+                ProjectorCommand.McgdWhiteX,
+                ProjectorCommand.McgdWhiteY
             };
             _projector.BeginWriteParameter(listCommands);
         }
@@ -427,7 +615,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // The reset asks the same confirmation as a send.
             if (MessageBox.Show("Are you sure you want to modify the MCGD for this projector?", "Modify MCGD", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
                 return;
-            ExecuteCommand(ProjectorCommand.COLOR_CMD_RESET);
+            ExecuteCommand(ProjectorCommand.UserMCGDReset);
             RefreshTaskPane(taskPaneColorMaxMCGD);
         }
 
@@ -441,7 +629,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         /// </summary>
         private void buttonResetManualColorMatch_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginSendCommand(ProjectorCommand.COLOR_MCGD_MANUAL_MATCH_RESET);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManColorMatch);
         }
 
@@ -463,7 +651,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 // The options panel is disabled only while it is the category on show.
                 if (_selectedcategory == CommandCategory.OPTIONS)
                     panelGroupContainer.SelectedPanel.Enabled = false;
-                _projector.BeginSendCommand(ProjectorCommand.OPTIONS_FACTORY, true, true);
+                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
         }
 
@@ -474,7 +662,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         private void buttonLiftsGainsReset_Clicked(object sender, EventArgs e)
         {
             // Lifts and gains are reset, then their pane is reloaded.
-            _projector.BeginSendCommand(ProjectorCommand.PROCESS_LIFT_AND_GAIN_CMD_LAG_RESET_LIFT_GAIN);
+            _projector.BeginSendCommand(ProjectorCommand.ColorLiftsGainsReset);
             RefreshTaskPane(taskPaneLiftsAndGains);
         }
 
@@ -485,7 +673,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         private void buttonResetDigitalZoom_Click(object sender, EventArgs e)
         {
             // The digital zoom reset refreshes the whole geometry pane.
-            _projector.BeginSendCommand(ProjectorCommand.GEOMETRIC_2D_DIGITAL_ZOOM_RESET);
+            _projector.BeginSendCommand(ProjectorCommand.DigitalZoomReset);
             RefreshTaskPane(taskPaneGeometry);
         }
 
@@ -511,7 +699,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         /// </summary>
         internal void ResetBlankingSettings()
         {
-            ExecuteCommand(ProjectorCommand.GEOMETRIC_2D_RESET_BLANKING);
+            ExecuteCommand(ProjectorCommand.BlankingReset);
         }
 
         #endregion
@@ -521,7 +709,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         private void buttonInfraredReset_Clicked(object sender, EventArgs e)
         {
             // The infrared reset is followed by a refresh of the IR pane.
-            _projector.BeginSendCommand(ProjectorCommand.IR_RESET_COMMAND);
+            _projector.BeginSendCommand(ProjectorCommand.IrReset);
             RefreshTaskPane(taskPaneIR);
         }
 
@@ -534,7 +722,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         /// </summary>
         private void buttonRecallPreset_Clicked(object sender, EventArgs e)
         {
-            _projector.BeginWriteParameter(ProjectorCommand.MEMORY_PRESET_RECALL);
+            _projector.BeginWriteParameter(ProjectorCommand.Load);
         }
 
         private void ParamMemoryPreset_ValueChanged(object sender, EventArgs e)
@@ -550,7 +738,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         {
             // SavePreset is set from the selector right before the save write is started.
             _projector.SavePreset = (MemoryPreset)paramMemoryPreset.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.MEMORY_PRESET_SAVE);
+            _projector.BeginWriteParameter(ProjectorCommand.Save);
         }
 
         #endregion
@@ -558,7 +746,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         private void paramResetErrorInfo_Clicked(object sender, EventArgs e)
         {
             // Error info is cleared, then its pane is refreshed to show the result.
-            _projector.BeginSendCommand(ProjectorCommand.PROCESS_ERROR_INFO_CMD_RESET_COMMAND);
+            _projector.BeginSendCommand(ProjectorCommand.ErrorReset);
             RefreshTaskPane(taskPaneErrorInformation);
         }
 

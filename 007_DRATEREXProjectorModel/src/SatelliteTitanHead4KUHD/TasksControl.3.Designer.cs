@@ -14,7 +14,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramInstantStartup.Indent2 = 0;
             this.paramInstantStartup.Location = new System.Drawing.Point(2, 108);
             this.paramInstantStartup.Name = "paramInstantStartup";
-            this.paramInstantStartup.Parameter = ProjectorCommand.PowerInstant;
+            this.paramInstantStartup.Parameter = ProjectorCommand.InstantStartup;
             this.paramInstantStartup.Size = new System.Drawing.Size(282, 22);
             this.paramInstantStartup.TabIndex = 48;
             this.paramInstantStartup.ValueEnum = 0;
@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramAutoPowerOff.Indent3 = 248;
             this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 63);
             this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-            this.paramAutoPowerOff.Parameter = ProjectorCommand.PowerAutoPowerOff;
+            this.paramAutoPowerOff.Parameter = ProjectorCommand.AutoPowerOff;
             this.paramAutoPowerOff.Size = new System.Drawing.Size(282, 45);
             this.paramAutoPowerOff.TabIndex = 50;
             this.paramAutoPowerOff.ValueEnum = 0;
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramAutoPowerOn.Indent2 = 0;
             this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 41);
             this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-            this.paramAutoPowerOn.Parameter = ProjectorCommand.PowerAutoPowerOn;
+            this.paramAutoPowerOn.Parameter = ProjectorCommand.AutoPowerOn;
             this.paramAutoPowerOn.Size = new System.Drawing.Size(282, 22);
             this.paramAutoPowerOn.TabIndex = 33;
             this.paramAutoPowerOn.ValueEnum = 0;
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLightOffTimer.Indent3 = 245;
             this.paramLightOffTimer.Location = new System.Drawing.Point(2, 563);
             this.paramLightOffTimer.Name = "paramLightOffTimer";
-            this.paramLightOffTimer.Parameter = ProjectorCommand.SetupLightOffTimer;
+            this.paramLightOffTimer.Parameter = ProjectorCommand.LightOffTimer;
             this.paramLightOffTimer.Size = new System.Drawing.Size(282, 29);
             this.paramLightOffTimer.TabIndex = 39;
             this.paramLightOffTimer.ValueEnum = 0;
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 541);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = ProjectorCommand.ImageDynamicBlack;
+            this.paramDynamicBlack.Parameter = ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(282, 22);
             this.paramDynamicBlack.TabIndex = 41;
             this.paramDynamicBlack.ValueEnum = 0;
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramBrightnessCorrection.Indent3 = 245;
             this.paramBrightnessCorrection.Location = new System.Drawing.Point(2, 496);
             this.paramBrightnessCorrection.Name = "paramBrightnessCorrection";
-            this.paramBrightnessCorrection.Parameter = ProjectorCommand.AmbBrightCorrect;
+            this.paramBrightnessCorrection.Parameter = ProjectorCommand.BrightnessCorrection;
             this.paramBrightnessCorrection.Size = new System.Drawing.Size(282, 45);
             this.paramBrightnessCorrection.TabIndex = 21;
             this.paramBrightnessCorrection.ValueEnum = 0;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSmoothPicture.Indent3 = 245;
             this.paramSmoothPicture.Location = new System.Drawing.Point(2, 468);
             this.paramSmoothPicture.Name = "paramSmoothPicture";
-            this.paramSmoothPicture.Parameter = ProjectorCommand.ImageSmoothPicture;
+            this.paramSmoothPicture.Parameter = ProjectorCommand.SmoothPicture;
             this.paramSmoothPicture.Size = new System.Drawing.Size(282, 28);
             this.paramSmoothPicture.TabIndex = 42;
             this.paramSmoothPicture.ValueEnum = 0;
@@ -166,7 +166,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramControlFreeze.Indent2 = 0;
             this.paramControlFreeze.Location = new System.Drawing.Point(2, 444);
             this.paramControlFreeze.Name = "paramControlFreeze";
-            this.paramControlFreeze.Parameter = ProjectorCommand.ImageFreeze;
+            this.paramControlFreeze.Parameter = ProjectorCommand.Freeze;
             this.paramControlFreeze.Size = new System.Drawing.Size(282, 24);
             this.paramControlFreeze.TabIndex = 17;
             this.paramControlFreeze.ValueEnum = 0;
@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramNoiseReduction.Indent3 = 245;
             this.paramNoiseReduction.Location = new System.Drawing.Point(2, 366);
             this.paramNoiseReduction.Name = "paramNoiseReduction";
-            this.paramNoiseReduction.Parameter = ProjectorCommand.ImageNoiseReduction;
+            this.paramNoiseReduction.Parameter = ProjectorCommand.NoiseReduction;
             this.paramNoiseReduction.Size = new System.Drawing.Size(282, 46);
             this.paramNoiseReduction.TabIndex = 43;
             this.paramNoiseReduction.ValueEnum = 0;
@@ -211,7 +211,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSharpness.Location = new System.Drawing.Point(2, 315);
             this.paramSharpness.Name = "paramSharpness";
             this.paramSharpness.NUDIncrement = 1M;
-            this.paramSharpness.Parameter = ProjectorCommand.ImageSharpness;
+            this.paramSharpness.Parameter = ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(282, 51);
             this.paramSharpness.TabIndex = 24;
             this.paramSharpness.ValueEnum = 0;
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSaturation.Location = new System.Drawing.Point(2, 277);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = 1M;
-            this.paramSaturation.Parameter = ProjectorCommand.ImageSaturation;
+            this.paramSaturation.Parameter = ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(282, 38);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHue.Location = new System.Drawing.Point(2, 239);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = 1M;
-            this.paramHue.Parameter = ProjectorCommand.ImageHue;
+            this.paramHue.Parameter = ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(282, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -309,7 +309,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHdr.Indent3 = 245;
             this.paramHdr.Location = new System.Drawing.Point(2, 77);
             this.paramHdr.Name = "paramHdr";
-            this.paramHdr.Parameter = ProjectorCommand.ImageHdr;
+            this.paramHdr.Parameter = ProjectorCommand.Hdr;
             this.paramHdr.Size = new System.Drawing.Size(282, 31);
             this.paramHdr.TabIndex = 20;
             this.paramHdr.ValueEnum = 0;
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(12, 10);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = ProjectorCommand.LensCommandsLens;
+            this.paramLensLock.Parameter = ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 10;
             this.paramLensLock.ValueEnum = 0;
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramFansSpeedInfo.MultiLine = true;
             this.paramFansSpeedInfo.MultiLineHeight = 80;
             this.paramFansSpeedInfo.Name = "paramFansSpeedInfo";
-            this.paramFansSpeedInfo.Parameter = ProjectorCommand.LampFansSpeed;
+            this.paramFansSpeedInfo.Parameter = ProjectorCommand.FanSpeedInfo;
             this.paramFansSpeedInfo.Size = new System.Drawing.Size(282, 91);
             this.paramFansSpeedInfo.TabIndex = 16;
             this.paramFansSpeedInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramPumpSpeed1.Location = new System.Drawing.Point(2, 149);
             this.paramPumpSpeed1.MultiLineHeight = 23;
             this.paramPumpSpeed1.Name = "paramPumpSpeed1";
-            this.paramPumpSpeed1.Parameter = ProjectorCommand.LampPump1Speed;
+            this.paramPumpSpeed1.Parameter = ProjectorCommand.WaterPumpSpeed;
             this.paramPumpSpeed1.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed1.TabIndex = 13;
             this.paramPumpSpeed1.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramDmdBlueTemp.Location = new System.Drawing.Point(2, 122);
             this.paramDmdBlueTemp.MultiLineHeight = 23;
             this.paramDmdBlueTemp.Name = "paramDmdBlueTemp";
-            this.paramDmdBlueTemp.Parameter = ProjectorCommand.LampDmdBlueTemp;
+            this.paramDmdBlueTemp.Parameter = ProjectorCommand.DmdBlueTemp;
             this.paramDmdBlueTemp.Size = new System.Drawing.Size(282, 27);
             this.paramDmdBlueTemp.TabIndex = 15;
             this.paramDmdBlueTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramDmdGreenTemp.Location = new System.Drawing.Point(2, 95);
             this.paramDmdGreenTemp.MultiLineHeight = 23;
             this.paramDmdGreenTemp.Name = "paramDmdGreenTemp";
-            this.paramDmdGreenTemp.Parameter = ProjectorCommand.LampDmdGreenTemp;
+            this.paramDmdGreenTemp.Parameter = ProjectorCommand.DmdGreenTemp;
             this.paramDmdGreenTemp.Size = new System.Drawing.Size(282, 27);
             this.paramDmdGreenTemp.TabIndex = 14;
             this.paramDmdGreenTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramDmdRedTemp.Location = new System.Drawing.Point(2, 68);
             this.paramDmdRedTemp.MultiLineHeight = 23;
             this.paramDmdRedTemp.Name = "paramDmdRedTemp";
-            this.paramDmdRedTemp.Parameter = ProjectorCommand.LampDmdRedTemp;
+            this.paramDmdRedTemp.Parameter = ProjectorCommand.DmdRedTemp;
             this.paramDmdRedTemp.Size = new System.Drawing.Size(282, 27);
             this.paramDmdRedTemp.TabIndex = 12;
             this.paramDmdRedTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramPowerInTemp.Location = new System.Drawing.Point(2, 41);
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = ProjectorCommand.LampPowerInTemperature;
+            this.paramPowerInTemp.Parameter = ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(282, 27);
             this.paramPowerInTemp.TabIndex = 10;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1000,7 +1000,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramProjectorColor.Indent3 = 248;
             this.paramProjectorColor.Location = new System.Drawing.Point(2, 222);
             this.paramProjectorColor.Name = "paramProjectorColor";
-            this.paramProjectorColor.Parameter = ProjectorCommand.SysProjectorColor;
+            this.paramProjectorColor.Parameter = ProjectorCommand.ProjectorColor;
             this.paramProjectorColor.Size = new System.Drawing.Size(282, 35);
             this.paramProjectorColor.TabIndex = 59;
             this.paramProjectorColor.ValueEnum = 0;
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramResolutionX.Location = new System.Drawing.Point(2, 193);
             this.paramResolutionX.MultiLineHeight = 23;
             this.paramResolutionX.Name = "paramResolutionX";
-            this.paramResolutionX.Parameter = ProjectorCommand.SysSvAnamorphicStatusY;
+            this.paramResolutionX.Parameter = ProjectorCommand.ResolutionX;
             this.paramResolutionX.Size = new System.Drawing.Size(282, 29);
             this.paramResolutionX.TabIndex = 56;
             this.paramResolutionX.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1029,7 +1029,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramResolutionY.Location = new System.Drawing.Point(2, 168);
             this.paramResolutionY.MultiLineHeight = 23;
             this.paramResolutionY.Name = "paramResolutionY";
-            this.paramResolutionY.Parameter = ProjectorCommand.SysSvAnamorphicStatusX;
+            this.paramResolutionY.Parameter = ProjectorCommand.ResolutionY;
             this.paramResolutionY.Size = new System.Drawing.Size(282, 25);
             this.paramResolutionY.TabIndex = 57;
             this.paramResolutionY.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1059,7 +1059,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramAltitudeInfo.Location = new System.Drawing.Point(2, 95);
             this.paramAltitudeInfo.MultiLineHeight = 23;
             this.paramAltitudeInfo.Name = "paramAltitudeInfo";
-            this.paramAltitudeInfo.Parameter = ProjectorCommand.SysUnknown;
+            this.paramAltitudeInfo.Parameter = ProjectorCommand.AltitudeInfo;
             this.paramAltitudeInfo.Size = new System.Drawing.Size(282, 41);
             this.paramAltitudeInfo.TabIndex = 31;
             this.paramAltitudeInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1074,7 +1074,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = ProjectorCommand.SysAtmosphericPressure;
+            this.paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosPressure.TabIndex = 30;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = ProjectorCommand.SysAtmosphericAltitude;
+            this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosAltitude.TabIndex = 29;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);

@@ -117,7 +117,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramScreenPosition.Location = new System.Drawing.Point(2, 438);
             this.paramScreenPosition.Name = "paramScreenPosition";
             this.paramScreenPosition.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramScreenPosition.Parameter = ((DRATEREX.Tools.ProjectorCommand)(448));
+            this.paramScreenPosition.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenPosition;
             this.paramScreenPosition.Size = new System.Drawing.Size(282, 45);
             this.paramScreenPosition.TabIndex = 67;
             this.paramScreenPosition.ValueEnum = 0;
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 409);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = ((DRATEREX.Tools.ProjectorCommand)(447));
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
             this.paramScreenSetting.Size = new System.Drawing.Size(282, 29);
             this.paramScreenSetting.TabIndex = 44;
             this.paramScreenSetting.ValueEnum = 0;
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramPicMute.Indent2 = 0;
             this.paramPicMute.Location = new System.Drawing.Point(2, 349);
             this.paramPicMute.Name = "paramPicMute";
-            this.paramPicMute.Parameter = ((DRATEREX.Tools.ProjectorCommand)(130));
+            this.paramPicMute.Parameter = DRATEREX.Tools.ProjectorCommand.PictureMute;
             this.paramPicMute.Size = new System.Drawing.Size(282, 28);
             this.paramPicMute.TabIndex = 4;
             this.paramPicMute.ValueEnum = 0;
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramPicMuteConfig.Indent3 = 248;
             this.paramPicMuteConfig.Location = new System.Drawing.Point(2, 314);
             this.paramPicMuteConfig.Name = "paramPicMuteConfig";
-            this.paramPicMuteConfig.Parameter = ((DRATEREX.Tools.ProjectorCommand)(131));
+            this.paramPicMuteConfig.Parameter = DRATEREX.Tools.ProjectorCommand.PicMuteConfig;
             this.paramPicMuteConfig.Size = new System.Drawing.Size(282, 35);
             this.paramPicMuteConfig.TabIndex = 64;
             this.paramPicMuteConfig.ValueEnum = 0;
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 254);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = ((DRATEREX.Tools.ProjectorCommand)(126));
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(282, 28);
             this.paramPower.TabIndex = 3;
             this.paramPower.ValueEnum = 0;
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLaserCal.Indent2 = 0;
             this.paramLaserCal.Location = new System.Drawing.Point(2, 232);
             this.paramLaserCal.Name = "paramLaserCal";
-            this.paramLaserCal.Parameter = ((DRATEREX.Tools.ProjectorCommand)(33));
+            this.paramLaserCal.Parameter = DRATEREX.Tools.ProjectorCommand.LaserCalibEnable;
             this.paramLaserCal.Size = new System.Drawing.Size(282, 22);
             this.paramLaserCal.TabIndex = 66;
             this.paramLaserCal.ValueEnum = 0;
@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHdmiEQ.Indent3 = 248;
             this.paramHdmiEQ.Location = new System.Drawing.Point(2, 191);
             this.paramHdmiEQ.Name = "paramHdmiEQ";
-            this.paramHdmiEQ.Parameter = ((DRATEREX.Tools.ProjectorCommand)(32));
+            this.paramHdmiEQ.Parameter = DRATEREX.Tools.ProjectorCommand.HdmiEQ;
             this.paramHdmiEQ.Size = new System.Drawing.Size(282, 41);
             this.paramHdmiEQ.TabIndex = 65;
             this.paramHdmiEQ.ValueEnum = 0;
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramOutputFramerate.Indent3 = 248;
             this.paramOutputFramerate.Location = new System.Drawing.Point(2, 166);
             this.paramOutputFramerate.Name = "paramOutputFramerate";
-            this.paramOutputFramerate.Parameter = ((DRATEREX.Tools.ProjectorCommand)(577));
+            this.paramOutputFramerate.Parameter = DRATEREX.Tools.ProjectorCommand.OutputFramerate;
             this.paramOutputFramerate.Size = new System.Drawing.Size(282, 25);
             this.paramOutputFramerate.TabIndex = 62;
             this.paramOutputFramerate.ValueEnum = 0;
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSmearReduction.Indent3 = 248;
             this.paramSmearReduction.Location = new System.Drawing.Point(2, 141);
             this.paramSmearReduction.Name = "paramSmearReduction";
-            this.paramSmearReduction.Parameter = ((DRATEREX.Tools.ProjectorCommand)(576));
+            this.paramSmearReduction.Parameter = DRATEREX.Tools.ProjectorCommand.SmearReduction;
             this.paramSmearReduction.Size = new System.Drawing.Size(282, 25);
             this.paramSmearReduction.TabIndex = 61;
             this.paramSmearReduction.ValueEnum = 0;
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramBlankScreen.Indent3 = 248;
             this.paramBlankScreen.Location = new System.Drawing.Point(2, 116);
             this.paramBlankScreen.Name = "paramBlankScreen";
-            this.paramBlankScreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(330));
+            this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(282, 25);
             this.paramBlankScreen.TabIndex = 60;
             this.paramBlankScreen.ValueEnum = 0;
@@ -297,7 +297,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramStartupLogo.Indent3 = 248;
             this.paramStartupLogo.Location = new System.Drawing.Point(2, 91);
             this.paramStartupLogo.Name = "paramStartupLogo";
-            this.paramStartupLogo.Parameter = ((DRATEREX.Tools.ProjectorCommand)(329));
+            this.paramStartupLogo.Parameter = DRATEREX.Tools.ProjectorCommand.StartupLogo;
             this.paramStartupLogo.Size = new System.Drawing.Size(282, 25);
             this.paramStartupLogo.TabIndex = 59;
             this.paramStartupLogo.ValueEnum = 0;
@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHighAltitude.Indent3 = 248;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 66);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = ((DRATEREX.Tools.ProjectorCommand)(325));
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(282, 25);
             this.paramHighAltitude.TabIndex = 58;
             this.paramHighAltitude.ValueEnum = 0;
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
             this.paramSetupOrientation.Name = "paramSetupOrientation";
-            this.paramSetupOrientation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(116));
+            this.paramSetupOrientation.Parameter = DRATEREX.Tools.ProjectorCommand.Orientation;
             this.paramSetupOrientation.Size = new System.Drawing.Size(282, 25);
             this.paramSetupOrientation.TabIndex = 57;
             this.paramSetupOrientation.ValueEnum = 0;
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = ((DRATEREX.Tools.ProjectorCommand)(335));
+            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.Load;
             this.paramMemoryPreset.Size = new System.Drawing.Size(282, 40);
             this.paramMemoryPreset.TabIndex = 5;
             this.paramMemoryPreset.ValueEnum = 0;
@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramOSDPinEnabled.Indent2 = 0;
             this.paramOSDPinEnabled.Location = new System.Drawing.Point(2, 167);
             this.paramOSDPinEnabled.Name = "paramOSDPinEnabled";
-            this.paramOSDPinEnabled.Parameter = ((DRATEREX.Tools.ProjectorCommand)(353));
+            this.paramOSDPinEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.OSD_PIN_ENABLE;
             this.paramOSDPinEnabled.Size = new System.Drawing.Size(282, 32);
             this.paramOSDPinEnabled.TabIndex = 11;
             this.paramOSDPinEnabled.ValueEnum = 0;
@@ -495,7 +495,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramOSDRotation.Indent3 = 248;
             this.paramOSDRotation.Location = new System.Drawing.Point(2, 125);
             this.paramOSDRotation.Name = "paramOSDRotation";
-            this.paramOSDRotation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(358));
+            this.paramOSDRotation.Parameter = DRATEREX.Tools.ProjectorCommand.OSDRotation;
             this.paramOSDRotation.Size = new System.Drawing.Size(282, 42);
             this.paramOSDRotation.TabIndex = 10;
             this.paramOSDRotation.ValueEnum = 0;
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 97);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = ((DRATEREX.Tools.ProjectorCommand)(351));
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 28);
             this.paramOSDTimer.TabIndex = 8;
             this.paramOSDTimer.ValueEnum = 0;
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 69);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = ((DRATEREX.Tools.ProjectorCommand)(348));
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 28);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = ((DRATEREX.Tools.ProjectorCommand)(347));
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.MenuLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 28);
             this.paramOSDLanguage.TabIndex = 9;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHotkey3.Indent3 = 248;
             this.paramHotkey3.Location = new System.Drawing.Point(2, 124);
             this.paramHotkey3.Name = "paramHotkey3";
-            this.paramHotkey3.Parameter = ((DRATEREX.Tools.ProjectorCommand)(580));
+            this.paramHotkey3.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey3;
             this.paramHotkey3.Size = new System.Drawing.Size(282, 26);
             this.paramHotkey3.TabIndex = 14;
             this.paramHotkey3.ValueEnum = 0;
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHotkey2.Indent3 = 248;
             this.paramHotkey2.Location = new System.Drawing.Point(2, 96);
             this.paramHotkey2.Name = "paramHotkey2";
-            this.paramHotkey2.Parameter = ((DRATEREX.Tools.ProjectorCommand)(579));
+            this.paramHotkey2.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey2;
             this.paramHotkey2.Size = new System.Drawing.Size(282, 28);
             this.paramHotkey2.TabIndex = 15;
             this.paramHotkey2.ValueEnum = 0;
@@ -612,7 +612,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHotkey1.Indent3 = 248;
             this.paramHotkey1.Location = new System.Drawing.Point(2, 68);
             this.paramHotkey1.Name = "paramHotkey1";
-            this.paramHotkey1.Parameter = ((DRATEREX.Tools.ProjectorCommand)(578));
+            this.paramHotkey1.Parameter = DRATEREX.Tools.ProjectorCommand.Hotkey1;
             this.paramHotkey1.Size = new System.Drawing.Size(282, 28);
             this.paramHotkey1.TabIndex = 16;
             this.paramHotkey1.ValueEnum = 0;
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramKeyBacklight.Indent2 = 0;
             this.paramKeyBacklight.Location = new System.Drawing.Point(2, 41);
             this.paramKeyBacklight.Name = "paramKeyBacklight";
-            this.paramKeyBacklight.Parameter = ((DRATEREX.Tools.ProjectorCommand)(575));
+            this.paramKeyBacklight.Parameter = DRATEREX.Tools.ProjectorCommand.KeyBacklight;
             this.paramKeyBacklight.Size = new System.Drawing.Size(282, 27);
             this.paramKeyBacklight.TabIndex = 51;
             this.paramKeyBacklight.ValueEnum = 0;
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingR.Parameter = ((DRATEREX.Tools.ProjectorCommand)(277));
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
             this.paramBlankingR.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingR.TabIndex = 24;
             this.paramBlankingR.ValueEnum = 0;
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingL.Parameter = ((DRATEREX.Tools.ProjectorCommand)(276));
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
             this.paramBlankingL.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingL.TabIndex = 23;
             this.paramBlankingL.ValueEnum = 0;
@@ -729,7 +729,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingB.Parameter = ((DRATEREX.Tools.ProjectorCommand)(275));
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
             this.paramBlankingB.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingB.TabIndex = 22;
             this.paramBlankingB.ValueEnum = 0;
@@ -744,7 +744,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlankingT.Parameter = ((DRATEREX.Tools.ProjectorCommand)(274));
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
             this.paramBlankingT.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingT.TabIndex = 21;
             this.paramBlankingT.ValueEnum = 0;
@@ -1070,7 +1070,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDigitalScan.Parameter = ((DRATEREX.Tools.ProjectorCommand)(432));
+            this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomScan;
             this.paramDigitalScan.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalScan.TabIndex = 22;
             this.paramDigitalScan.ValueEnum = 0;
@@ -1085,7 +1085,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDigitalPan.Parameter = ((DRATEREX.Tools.ProjectorCommand)(430));
+            this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomPan;
             this.paramDigitalPan.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalPan.TabIndex = 21;
             this.paramDigitalPan.ValueEnum = 0;
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramDigitalZoom.Parameter = ((DRATEREX.Tools.ProjectorCommand)(434));
+            this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
             this.paramDigitalZoom.Size = new System.Drawing.Size(282, 40);
             this.paramDigitalZoom.TabIndex = 20;
             this.paramDigitalZoom.ValueEnum = 0;
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramOverscan.Indent3 = 248;
             this.paramOverscan.Location = new System.Drawing.Point(2, 68);
             this.paramOverscan.Name = "paramOverscan";
-            this.paramOverscan.Parameter = ((DRATEREX.Tools.ProjectorCommand)(240));
+            this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
             this.paramOverscan.Size = new System.Drawing.Size(282, 35);
             this.paramOverscan.TabIndex = 18;
             this.paramOverscan.ValueEnum = 0;
@@ -1143,7 +1143,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
             this.paramAspectRatio.Name = "paramAspectRatio";
-            this.paramAspectRatio.Parameter = ((DRATEREX.Tools.ProjectorCommand)(58));
+            this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
             this.paramAspectRatio.Size = new System.Drawing.Size(282, 27);
             this.paramAspectRatio.TabIndex = 17;
             this.paramAspectRatio.ValueEnum = 0;
@@ -1219,7 +1219,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 186);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(40));
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(282, 34);
             this.paramColorTemp.TabIndex = 35;
             this.paramColorTemp.ValueEnum = 0;

@@ -21,25 +21,25 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.Category1:
+                case CommandCategory.Input:
                     // Enum-backed controls take the underlying integer through ValueEnum, so the
                     // control's item order must match the enum's numeric values.
                     paramInput.ValueEnum = (int)_projector.Input;
                     paramTestPattern.ValueEnum = (int)_projector.TestPattern;
                     paramAutoSourceInput.Value = _projector.AutoSource;
                     break;
-                case CommandCategory.Category45:
+                case CommandCategory.Edid:
                     paramEdidModeHdmi.ValueEnum = (int)_projector.EdidModeHdmi;
                     paramEdidModeDp.ValueEnum = (int)_projector.EdidModeDp;
                     paramEdidModeHdbt.ValueEnum = (int)_projector.EdidModeHdbt;
                     break;
-                case CommandCategory.Category2:
+                case CommandCategory.Lens:
                     paramLensLock.Value = _projector.LensLock;
                     // The lens button state depends on the lock value that was just assigned, so
                     // this call must come after it.
                     LensButton();
                     break;
-                case CommandCategory.Category3:
+                case CommandCategory.Image:
                     paramGamma.ValueEnum = (int)_projector.Gamma;
                     paramHdr.ValueEnum = (int)_projector.Hdr;
                     paramBrightness.Value = _projector.Brightness;
@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramDynamicBlack.Value = _projector.DynamicBlack;
                     paramLightOffTimer.ValueEnum = (int)_projector.LightOffTimer;
                     break;
-                case CommandCategory.Category4:
+                case CommandCategory.Color:
                     paramColorSpace.ValueEnum = (int)_projector.ColorSpace;
                     paramColorMode.ValueEnum = (int)_projector.ColorMode;
                     paramColorTemp.ValueEnum = (int)_projector.ColorTemp;
@@ -65,7 +65,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     // the next paint cycle.
                     paramColorTemp.Refresh();
                     break;
-                case CommandCategory.Category40:
+                case CommandCategory.ColorLiftsAndGains:
                     paramRedLift.Value = _projector.RedLift;
                     paramGreenLift.Value = _projector.GreenLift;
                     paramBlueLift.Value = _projector.BlueLift;
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
                     break;
-                case CommandCategory.Category7:
+                case CommandCategory.ManualColorMatching:
                     paramColorBlueGain.Value = _projector.HSGGainBlue;
                     paramColorBlueHue.Value = _projector.HSGHueBlue;
                     paramColorBlueSaturation.Value = _projector.HSGSaturationBlue;
@@ -96,10 +96,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramColorWBGreen.Value = _projector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.Category5:
+                case CommandCategory.ColorMax:
                     paramColorMax.Value = (int)_projector.ColorMax;
                     break;
-                case CommandCategory.Category41:
+                case CommandCategory.ColorMaxMCGD:
                     // Each chromaticity coordinate is clamped to the NumericUpDown's own range
                     // before being assigned. Assigning a value outside Minimum..Maximum throws
                     // ArgumentOutOfRangeException. For example, with Maximum 0.8 a reported 0.85
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_projector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_projector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
                     break;
-                case CommandCategory.Category42:
+                case CommandCategory.ColorMaxTCGD1:
                     // Same clamping as the MCGD group, but this table is read up to index 13, so
                     // Tcgd1Data must hold at least fourteen entries.
                     nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[0], (float)nudTCGDGX1.Maximum), (float)nudTCGDGX1.Minimum);
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
                     nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
-                case CommandCategory.Category43:
+                case CommandCategory.ColorMaxTCGD2:
                     // Same clamping as above. Tcgd2Data must likewise hold at least fourteen
                     // entries.
                     nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
@@ -150,22 +150,22 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.Category8:
+                case CommandCategory.Geometry:
                     paramAspectRatio.Value = (int)_projector.AspectRatio;
                     paramOverscan.Value = (int)_projector.Overscan;
                     paramDigitalZoom.Value = _projector.DigitalZoom;
                     paramDigitalPan.Value = _projector.DigitalZoomPan;
                     paramDigitalScan.Value = _projector.DigitalZoomScan;
                     break;
-                case CommandCategory.Category26:
+                case CommandCategory.Blanking:
                     paramBlankingT.Value = _projector.BlankingT;
                     paramBlankingB.Value = _projector.BlankingB;
                     paramBlankingL.Value = _projector.BlankingL;
                     paramBlankingR.Value = _projector.BlankingR;
                     break;
-                case CommandCategory.Category20:
+                case CommandCategory.Status:
                     break;
-                case CommandCategory.Category23:
+                case CommandCategory.Information:
                     paramProjectorModel.Value = _projector.ModelName;
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramSoftwareVer.Value = _projector.SoftwareVer;
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramColorFormat.Value = _projector.ColorFormat;
                     paramHdrFormat.Value = _projector.HdrFormat;
                     break;
-                case CommandCategory.Category27:
+                case CommandCategory.Setup:
                     paramSetupOrientation.Value = (int)_projector.Orientation;
                     paramHighAltitude.Value = (int)_projector.Altitude;
                     paramStartupLogo.Value = (int)_projector.StartupLogo;
@@ -197,7 +197,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramPicMute.Value = _projector.Shutter;
                     paramPower.Value = _projector.Power;
                     break;
-                case CommandCategory.Category39:
+                case CommandCategory.Power:
                     paramAutoPowerOn.Value = _projector.AutoPowerOn;
                     paramAutoPowerOff.Value = (int)_projector.AutoPowerOff;
                     paramStandByMode.Value = (int)_projector.StandByMode;
@@ -213,35 +213,35 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramSchedule2OffDay.Value = _projector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
                     break;
-                case CommandCategory.Category38:
+                case CommandCategory.ClockAdjust:
                     paramClockDate.Value = _projector.Date;
                     paramClockTime.Value = _projector.Time;
                     paramClockTimeZone.Value = _projector.TimeZone;
                     break;
-                case CommandCategory.Category33:
+                case CommandCategory.IR:
                     paramInfraredEnable.Value = _projector.IREnable;
                     paramInfraredCode.Value = _projector.IRCode;
                     break;
-                case CommandCategory.Category47:
+                case CommandCategory.Hotkey:
                     paramKeyBacklight.Value = _projector.KeyBacklight;
                     paramHotkey1.Value = (int)_projector.HotKey1;
                     paramHotkey2.Value = (int)_projector.HotKey2;
                     paramHotkey3.Value = (int)_projector.HotKey3;
                     break;
-                case CommandCategory.Category28:
+                case CommandCategory.OSD:
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
                     paramOSDRotation.Value = (int)_projector.OSDTimer;
                     break;
-                case CommandCategory.Category29:
+                case CommandCategory.Presets:
                     paramMemoryPreset.Value = (int)_projector.RecallPreset;
                     // The handler is called directly with null sender and args so that the
                     // preset's dependent controls refresh while _internalChanging is still set.
                     // The handler must therefore tolerate null arguments.
                     ParamMemoryPreset_ValueChanged(null, null);
                     break;
-                case CommandCategory.Category22:
+                case CommandCategory.Network:
                     paramLanDHCP.Value = _projector.LanDHCP;
                     paramLanIP.Value = _projector.LanIP;
                     paramLanSubnet.Value = _projector.LanSubnet;
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramLanDNS.Value = _projector.LanDNS;
                     paramLanMac.Value = _projector.MAC;
                     break;
-                case CommandCategory.Category34:
+                case CommandCategory.SystemInformation:
                     paramAtmosAltitude.Value = _projector.AtmosAltitude;
                     paramAtmosPressure.Value = _projector.AtmosPressure;
                     // Altitude info is shown as text through ToString, unlike the numeric altitude
@@ -259,14 +259,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramResolutionY.Value = _projector.ResolutionY;
                     paramProjectorColor.Value = (int)_projector.ProjectorColor;
                     break;
-                case CommandCategory.Category35:
+                case CommandCategory.ThermalInformation:
                     paramPowerInTemp.Value = _projector.PowerInTemp;
                     paramDmdRedTemp.Value = _projector.DmdRedTemp;
                     paramDmdGreenTemp.Value = _projector.DmdGreenTemp;
                     paramDmdBlueTemp.Value = _projector.DmdBlueTemp;
                     paramPumpSpeed1.Value = _projector.Pump1Speed;
                     break;
-                case CommandCategory.Category36:
+                case CommandCategory.ErrorInformation:
                     paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                     paramErrorCode.Value = _projector.ErrorCode.ToString();
                     break;
@@ -321,21 +321,21 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         {
             switch (category)
             {
-                case CommandCategory.Category4:
+                case CommandCategory.Color:
                     UpdateColorTaskPaneUI();
                     break;
-                case CommandCategory.Category5:
+                case CommandCategory.ColorMax:
                     UpdateColorMaxTaskPaneUI();
                     break;
-                case CommandCategory.Category39:
+                case CommandCategory.Power:
                     UpdateSchedulePowerDayTime();
                     break;
-                case CommandCategory.Category8:
+                case CommandCategory.Geometry:
                     UpdateGeometryTaskPaneUI();
                     break;
-                case CommandCategory.Category6:
+                case CommandCategory.ColorSpaceCoeff:
                     break;
-                case CommandCategory.Category7:
+                case CommandCategory.ManualColorMatching:
                     break;
                 default:
                     break;
@@ -356,13 +356,13 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // user's selection before it is sent.
             switch (paramColorMode.Value)
             {
-                case (int)(ColorMode.Default):
+                case (int)(ColorMode.ColorMax):
                     linkColorColorMax.Enabled = true;
                     break;
                 case (int)(ColorMode.Native):
                     paramColorTemp.Enabled = true;
                     break;
-                case (int)(ColorMode.StaticContrast):
+                case (int)(ColorMode.GainsAndLifts):
                     linkColorLiftsAndGains.Enabled = true;
                     break;
                 case (int)(ColorMode.ManualColorMatching):
@@ -375,27 +375,27 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
 
         /// <summary>
         /// The MCGD link is enabled for every known ColorMax2 value. The two TCGD links are
-        /// mutually exclusive: DCI_P3 enables TCGD1 and TCGD enables TCGD2.
+        /// mutually exclusive: User1 enables TCGD1 and User2 enables TCGD2.
         /// </summary>
         internal void UpdateColorMaxTaskPaneUI()
         {
             var colourMode = (ColorMax2)paramColorMax.Value;
             switch (colourMode)
             {
-                case ColorMax2.HSG: //colour max 0
-                case ColorMax2.XvYCC: //colour max 1
-                case ColorMax2.DICOM: //colour max 2
-                case ColorMax2.Rec709: //colour max 3
+                case ColorMax2.REC709: //colour max 0
+                case ColorMax2.Extended: //colour max 1
+                case ColorMax2.Ultra: //colour max 2
+                case ColorMax2.Peak: //colour max 3
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax2.DCI_P3: //colour max 4
+                case ColorMax2.User1: //colour max 4
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = true;
                     linkColorMaxTCGD2.Enabled = false;
                     break;
-                case ColorMax2.TCGD: //colour max 5
+                case ColorMax2.User2: //colour max 5
                     linkColorMaxMCGD.Enabled = true;
                     linkColorMaxTCGD1.Enabled = false;
                     linkColorMaxTCGD2.Enabled = true;

@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 64);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.Picture_ColorMode;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(282, 39);
             this.paramColorMode.TabIndex = 37;
             this.paramColorMode.ValueEnum = 0;
@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.Picture_ColorSpace;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 28);
             this.paramColorSpace.TabIndex = 36;
             this.paramColorSpace.ValueEnum = 0;
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 41);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.Picture_ColorMax;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(278, 46);
             this.paramColorMax.TabIndex = 42;
             this.paramColorMax.ValueEnum = 0;
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramEdidModeDp.Indent3 = 248;
             this.paramEdidModeDp.Location = new System.Drawing.Point(2, 95);
             this.paramEdidModeDp.Name = "paramEdidModeDp";
-            this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_EDID_DP;
+            this.paramEdidModeDp.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeDp;
             this.paramEdidModeDp.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeDp.TabIndex = 8;
             this.paramEdidModeDp.ValueEnum = 0;
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramEdidModeHdbt.Indent3 = 248;
             this.paramEdidModeHdbt.Location = new System.Drawing.Point(2, 68);
             this.paramEdidModeHdbt.Name = "paramEdidModeHdbt";
-            this.paramEdidModeHdbt.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_EDID_HDBT;
+            this.paramEdidModeHdbt.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdbt;
             this.paramEdidModeHdbt.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeHdbt.TabIndex = 9;
             this.paramEdidModeHdbt.ValueEnum = 0;
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramEdidModeHdmi.Indent3 = 248;
             this.paramEdidModeHdmi.Location = new System.Drawing.Point(2, 41);
             this.paramEdidModeHdmi.Name = "paramEdidModeHdmi";
-            this.paramEdidModeHdmi.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_EDID_HDMI;
+            this.paramEdidModeHdmi.Parameter = DRATEREX.Tools.ProjectorCommand.EdidModeHdmi;
             this.paramEdidModeHdmi.Size = new System.Drawing.Size(282, 27);
             this.paramEdidModeHdmi.TabIndex = 6;
             this.paramEdidModeHdmi.ValueEnum = 0;
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramAutoSourceInput.Indent2 = 0;
             this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 139);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
-            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.INSTALLATION_INPUT_AUTO;
+            this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(282, 35);
             this.paramAutoSourceInput.TabIndex = 20;
             this.paramAutoSourceInput.ValueEnum = 0;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 107);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_INPUT_TEST_PATTERN;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.ValueEnum = 0;
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_INPUT_ACTIVE;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHdrFormat.Location = new System.Drawing.Point(2, 423);
             this.paramHdrFormat.MultiLineHeight = 23;
             this.paramHdrFormat.Name = "paramHdrFormat";
-            this.paramHdrFormat.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_HDR_FORMAT;
+            this.paramHdrFormat.Parameter = DRATEREX.Tools.ProjectorCommand.HdrFormat;
             this.paramHdrFormat.Size = new System.Drawing.Size(282, 35);
             this.paramHdrFormat.TabIndex = 73;
             this.paramHdrFormat.TabStop = false;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramColorFormat.Location = new System.Drawing.Point(2, 398);
             this.paramColorFormat.MultiLineHeight = 23;
             this.paramColorFormat.Name = "paramColorFormat";
-            this.paramColorFormat.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_COLOR_FORMAT;
+            this.paramColorFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ColorFormat;
             this.paramColorFormat.Size = new System.Drawing.Size(282, 25);
             this.paramColorFormat.TabIndex = 55;
             this.paramColorFormat.TabStop = false;
@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramPixelClock.Location = new System.Drawing.Point(2, 373);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_PIXEL_CLOCK;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new System.Drawing.Size(282, 25);
             this.paramPixelClock.TabIndex = 72;
             this.paramPixelClock.TabStop = false;
@@ -461,7 +461,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramVRefresh.Location = new System.Drawing.Point(2, 348);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_VREF;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(282, 25);
             this.paramVRefresh.TabIndex = 71;
             this.paramVRefresh.TabStop = false;
@@ -476,7 +476,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramHRefresh.Location = new System.Drawing.Point(2, 323);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_HREF;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(282, 25);
             this.paramHRefresh.TabIndex = 70;
             this.paramHRefresh.TabStop = false;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 298);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.InputSignal;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(282, 25);
             this.paramSignalInfo.TabIndex = 69;
             this.paramSignalInfo.TabStop = false;
@@ -519,7 +519,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSoftwareVer3.Location = new System.Drawing.Point(2, 231);
             this.paramSoftwareVer3.MultiLineHeight = 23;
             this.paramSoftwareVer3.Name = "paramSoftwareVer3";
-            this.paramSoftwareVer3.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_WARP_VER;
+            this.paramSoftwareVer3.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion3;
             this.paramSoftwareVer3.Size = new System.Drawing.Size(282, 35);
             this.paramSoftwareVer3.TabIndex = 66;
             this.paramSoftwareVer3.TabStop = false;
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSoftwareVer2.Location = new System.Drawing.Point(2, 206);
             this.paramSoftwareVer2.MultiLineHeight = 23;
             this.paramSoftwareVer2.Name = "paramSoftwareVer2";
-            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_MOTOR_VER;
+            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion2;
             this.paramSoftwareVer2.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer2.TabIndex = 65;
             this.paramSoftwareVer2.TabStop = false;
@@ -547,7 +547,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSoftwareVer1.Location = new System.Drawing.Point(2, 181);
             this.paramSoftwareVer1.MultiLineHeight = 23;
             this.paramSoftwareVer1.Name = "paramSoftwareVer1";
-            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_MCU_VER;
+            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion1;
             this.paramSoftwareVer1.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer1.TabIndex = 67;
             this.paramSoftwareVer1.TabStop = false;
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 156);
             this.paramSoftwareVer.MultiLineHeight = 23;
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_MCU_VERSION;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramActiveSource.Location = new System.Drawing.Point(2, 91);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.INPUT_SIGNAL_ACTIVE;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(282, 35);
             this.paramActiveSource.TabIndex = 64;
             this.paramActiveSource.TabStop = false;
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 66);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_SERIAL;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -618,7 +618,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_MODEL;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.MultiLineHeight = 23;
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.INFO_ERROR_CODE;
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(282, 35);
             this.paramErrorCode.TabIndex = 30;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramInfraredCode.Location = new System.Drawing.Point(2, 109);
             this.paramInfraredCode.Name = "paramInfraredCode";
             this.paramInfraredCode.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.INFRARED_CODE;
+            this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
             this.paramInfraredCode.Size = new System.Drawing.Size(282, 44);
             this.paramInfraredCode.TabIndex = 7;
             this.paramInfraredCode.ValueEnum = 0;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 41);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.INFRARED_COMMAND_ENABLE;
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(282, 36);
             this.paramInfraredEnable.TabIndex = 6;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             this.paramClockTimeZone.Name = "paramClockTimeZone";
             this.paramClockTimeZone.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_CLOCK_TIME_ZONE;
+            this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
             this.paramClockTimeZone.Size = new System.Drawing.Size(282, 24);
             this.paramClockTimeZone.TabIndex = 29;
             this.paramClockTimeZone.ValueEnum = 0;
@@ -931,7 +931,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
-            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_CLOCK_TIME;
+            this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
             this.paramClockTime.Size = new System.Drawing.Size(282, 27);
             this.paramClockTime.TabIndex = 28;
             this.paramClockTime.ValueEnum = 0;
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
-            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.DISPLAY_CLOCK_DATE;
+            this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
             this.paramClockDate.Size = new System.Drawing.Size(282, 27);
             this.paramClockDate.TabIndex = 27;
             this.paramClockDate.ValueEnum = 0;

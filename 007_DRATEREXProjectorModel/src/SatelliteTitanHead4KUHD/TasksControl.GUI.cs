@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             0,
             0,
             0});
-            this.paramBlueGain.Parameter = ProjectorCommand.CommandBlueRGBGain;
+            this.paramBlueGain.Parameter = ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 9;
             this.paramBlueGain.ValueEnum = 0;
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             0,
             0,
             0});
-            this.paramGreenGain.Parameter = ProjectorCommand.CommandGreenRGBGain;
+            this.paramGreenGain.Parameter = ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 8;
             this.paramGreenGain.ValueEnum = 0;
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             0,
             0,
             0});
-            this.paramRedGain.Parameter = ProjectorCommand.CommandRedRGBGain;
+            this.paramRedGain.Parameter = ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 7;
             this.paramRedGain.ValueEnum = 0;
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             0,
             0,
             0});
-            this.paramBlueLift.Parameter = ProjectorCommand.CommandBlueRGBLift;
+            this.paramBlueLift.Parameter = ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 5;
             this.paramBlueLift.ValueEnum = 0;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             0,
             0,
             0});
-            this.paramGreenLift.Parameter = ProjectorCommand.CommandGreenRGBLift;
+            this.paramGreenLift.Parameter = ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 4;
             this.paramGreenLift.ValueEnum = 0;
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             0,
             0,
             0});
-            this.paramRedLift.Parameter = ProjectorCommand.CommandRedRGBLift;
+            this.paramRedLift.Parameter = ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 3;
             this.paramRedLift.ValueEnum = 0;
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = ProjectorCommand.Command3DSyncOutputOffset;
+            this.param3DSyncOffset.Parameter = ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 16;
@@ -259,7 +259,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 359);
             this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-            this.param3DSyncOutPolarity.Parameter = ProjectorCommand.Command3DSyncOutputPolarity;
+            this.param3DSyncOutPolarity.Parameter = ProjectorCommand.SyncOutPolarity3D;
             this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
             this.param3DSyncOutPolarity.TabIndex = 17;
             this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -274,7 +274,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 323);
             this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-            this.param3DSyncInPolarity.Parameter = ProjectorCommand.Command3DSyncInputPolarity;
+            this.param3DSyncInPolarity.Parameter = ProjectorCommand.SyncInPolarity3D;
             this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
             this.param3DSyncInPolarity.TabIndex = 19;
             this.param3DSyncInPolarity.ValueEnum = 0;
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DSyncOutEnable.Indent2 = 0;
             this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 295);
             this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-            this.param3DSyncOutEnable.Parameter = ProjectorCommand.Command3DSyncOutputEnable;
+            this.param3DSyncOutEnable.Parameter = ProjectorCommand.SyncOutEnabled3D;
             this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncOutEnable.TabIndex = 18;
             this.param3DSyncOutEnable.ValueEnum = 0;
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DSyncInEnable.Indent2 = 0;
             this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 267);
             this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-            this.param3DSyncInEnable.Parameter = ProjectorCommand.Command3DSyncInputEnable;
+            this.param3DSyncInEnable.Parameter = ProjectorCommand.SyncInEnabled3D;
             this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
             this.param3DSyncInEnable.TabIndex = 20;
             this.param3DSyncInEnable.ValueEnum = 0;
@@ -333,7 +333,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 197);
             this.param3DDarktime.Name = "param3DDarktime";
-            this.param3DDarktime.Parameter = ProjectorCommand.Command3DDarkTime;
+            this.param3DDarktime.Parameter = ProjectorCommand.DarkTime3D;
             this.param3DDarktime.Size = new System.Drawing.Size(282, 38);
             this.param3DDarktime.TabIndex = 23;
             this.param3DDarktime.ValueEnum = 0;
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
             this.param3DFrameRate.Name = "param3DFrameRate";
-            this.param3DFrameRate.Parameter = ProjectorCommand.Command3DFrameRateMultiplier;
+            this.param3DFrameRate.Parameter = ProjectorCommand.FrameMultiplier3D;
             this.param3DFrameRate.Size = new System.Drawing.Size(282, 32);
             this.param3DFrameRate.TabIndex = 2;
             this.param3DFrameRate.ValueEnum = 0;
@@ -363,7 +363,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = ProjectorCommand.Command3DSourceDominance;
+            this.param3DSourceDominance.Parameter = ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             this.param3DSourceDominance.ValueEnum = 0;
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
             this.param3DFormat.Name = "param3DFormat";
-            this.param3DFormat.Parameter = ProjectorCommand.Command3DFormat;
+            this.param3DFormat.Parameter = ProjectorCommand.Format3D;
             this.param3DFormat.Size = new System.Drawing.Size(282, 28);
             this.param3DFormat.TabIndex = 22;
             this.param3DFormat.ValueEnum = 0;
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
-            this.param3DEnable.Parameter = ProjectorCommand.Command3DEnable;
+            this.param3DEnable.Parameter = ProjectorCommand.Enable3D;
             this.param3DEnable.Size = new System.Drawing.Size(282, 36);
             this.param3DEnable.TabIndex = 0;
             this.param3DEnable.ValueEnum = 0;
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLaserSerial1.Location = new System.Drawing.Point(2, 201);
             this.paramLaserSerial1.MultiLineHeight = 23;
             this.paramLaserSerial1.Name = "paramLaserSerial1";
-            this.paramLaserSerial1.Parameter = ProjectorCommand.CommandLaserSerial;
+            this.paramLaserSerial1.Parameter = ProjectorCommand.Lamp1Serial;
             this.paramLaserSerial1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserSerial1.TabIndex = 29;
             this.paramLaserSerial1.TabStop = false;
@@ -486,7 +486,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLaserStrike1.Location = new System.Drawing.Point(2, 169);
             this.paramLaserStrike1.MultiLineHeight = 23;
             this.paramLaserStrike1.Name = "paramLaserStrike1";
-            this.paramLaserStrike1.Parameter = ProjectorCommand.QueryLaserStrike;
+            this.paramLaserStrike1.Parameter = ProjectorCommand.LampHours;
             this.paramLaserStrike1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserStrike1.TabIndex = 28;
             this.paramLaserStrike1.TabStop = false;
@@ -503,7 +503,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = ProjectorCommand.CommandLaserSerial;
+            this.paramLaserHours.Parameter = ProjectorCommand.Lamp1Serial;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 26;
             this.paramLaserHours.TabStop = false;
@@ -543,7 +543,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = ProjectorCommand.CommandLamp1Power;
+            this.paramLaserPower.Parameter = ProjectorCommand.LampPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPower.TabIndex = 24;
             this.paramLaserPower.ValueEnum = 0;
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = ProjectorCommand.CommandLamp1Mode;
+            this.paramLaserMode.Parameter = ProjectorCommand.LampMode;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 25;
             this.paramLaserMode.ValueEnum = 0;
@@ -618,7 +618,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramDMDTempDiag.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTempDiag.MultiLineHeight = 23;
             this.paramDMDTempDiag.Name = "paramDMDTempDiag";
-            this.paramDMDTempDiag.Parameter = ProjectorCommand.QueryDMDTemp;
+            this.paramDMDTempDiag.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTempDiag.Size = new System.Drawing.Size(282, 38);
             this.paramDMDTempDiag.TabIndex = 14;
             this.paramDMDTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             this.paramInletTempDiag.Location = new System.Drawing.Point(2, 47);
             this.paramInletTempDiag.MultiLineHeight = 23;
             this.paramInletTempDiag.Name = "paramInletTempDiag";
-            this.paramInletTempDiag.Parameter = ProjectorCommand.QueryInletTemp;
+            this.paramInletTempDiag.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTempDiag.Size = new System.Drawing.Size(282, 26);
             this.paramInletTempDiag.TabIndex = 13;
             this.paramInletTempDiag.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
