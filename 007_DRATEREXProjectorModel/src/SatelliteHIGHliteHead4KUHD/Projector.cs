@@ -51,12 +51,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the input source.
         /// </summary>
-        public InputMLS4K Input { get; set; } = InputMLS4K.HDMI1_A;
+        public InputMLS4K Input { get; set; } = InputMLS4K.HDMI;
 
         /// <summary>
         /// Gets or sets the test pattern.
         /// </summary>
-        public TestPatternMLS4K TestPattern { get; set; } = TestPatternMLS4K.OFF;
+        public TestPatternMLS4K TestPattern { get; set; } = TestPatternMLS4K.Off;
 
         /// <summary>
         /// Gets or sets a value indicating whether auto source detection is enabled, default false.
@@ -67,17 +67,17 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the HD-EDID mode assignment 1 - 5, default 1.
         /// </summary>
-        public EdidModeHdmi EdidModeHdmi { get; set; } = EdidModeHdmi.HDMI1_A;
+        public EdidModeHdmi EdidModeHdmi { get; set; } = EdidModeHdmi.Auto;
 
         /// <summary>
         /// Gets or sets the DRATEREX-EDID mode assignment 1 - 5, default 1.
         /// </summary>
-        public EdidModeHdmi EdidModeDp { get; set; } = EdidModeHdmi.HDMI1_A;
+        public EdidModeHdmi EdidModeDp { get; set; } = EdidModeHdmi.Auto;
 
         /// <summary>
         /// Gets or sets the HBT(HDBase-T)-EDID mode assignment 1 - 5, default 1.
         /// </summary>
-        public EdidModeHdbt EdidModeHdbt { get; set; } = EdidModeHdbt.HDBT_A;
+        public EdidModeHdbt EdidModeHdbt { get; set; } = EdidModeHdbt.Auto;
 
         /// <summary>
         /// Gets or sets a value indicating whether the Lens lock feature is enabled, default false.
@@ -87,12 +87,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the gamma setting.
         /// </summary>
-        public Gamma2 Gamma { get; set; } = Gamma2.STANDARD;
+        public Gamma2 Gamma { get; set; } = Gamma2.Standard;
 
         /// <summary>
         /// Gets or sets the HDR setting.
         /// </summary>
-        public Hdr Hdr { get; set; } = Hdr.AUTO;
+        public Hdr Hdr { get; set; } = Hdr.Auto;
 
         /// <summary>
         /// Gets or sets the brightness (-31~31).
@@ -132,12 +132,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the smooth picture level (MLS Only)
         /// </summary>
-        public SmoothPicture SmoothPicture { get; set; } = SmoothPicture.OFF;
+        public SmoothPicture SmoothPicture { get; set; } = SmoothPicture.Off;
 
         /// <summary>
         /// Gets or sets the brightness correction level.
         /// </summary>
-        public BrightnessCorrection BrightCorrection { get; set; } = BrightnessCorrection.EXTENDED;
+        public BrightnessCorrection BrightCorrection { get; set; } = BrightnessCorrection.Off;
 
         /// <summary>
         /// Gets or sets a value indicating whether the Dynamic Black feature is enabled.
@@ -152,17 +152,17 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the color space.
         /// </summary>
-        public ColorSpace ColorSpace { get; set; } = ColorSpace.AUTO;
+        public ColorSpace ColorSpace { get; set; } = ColorSpace.Auto;
 
         /// <summary>
         /// Gets or sets the color mode.
         /// </summary>
-        public ColorMode ColorMode { get; set; } = ColorMode.VIDEO;
+        public ColorMode ColorMode { get; set; } = ColorMode.Normal;
 
         /// <summary>
         /// Gets or sets the color max.
         /// </summary>
-        public ColorMax2 ColorMax { get; set; } = ColorMax2.HIGH;
+        public ColorMax2 ColorMax { get; set; } = ColorMax2.Peak;
 
         /// <summary>
         /// Gets or sets the color temperature.
@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the Gamut setting (SatField,MLS,Digital Cinema only)
         /// </summary>
-        public GamutMLS GamutTable { get; set; } = GamutMLS.OFF;
+        public GamutMLS GamutTable { get; set; } = GamutMLS.Native;
 
         /// <summary>
         /// Gets or sets the Color Multiplier values		(Float values supported, Refer sec. 4.7.1)
@@ -333,12 +333,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the CSC preset setting (MLS only)
         /// </summary>
-        public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.OFF;
+        public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.Off;
 
         /// <summary>
         /// Gets or sets the aspect ratio.
         /// </summary>
-        public AspectRatio AspectRatio { get; set; } = AspectRatio.FULL;
+        public AspectRatio AspectRatio { get; set; } = AspectRatio.Native;
 
         /// <summary>
         /// Gets or sets the overscan value.
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the air pressure setting.
         /// </summary>
-        public Altitude3 Altitude { get; set; } = Altitude3.HIGH;
+        public Altitude3 Altitude { get; set; } = Altitude3.On;
 
         /// <summary>
         /// Gets or sets the start-up screen setting.
@@ -403,32 +403,32 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the motion picture playback setting.
         /// </summary>
-        public SmearReduction SmearReduction { get; set; } = SmearReduction.OFF;
+        public SmearReduction SmearReduction { get; set; } = SmearReduction.Off;
 
         /// <summary>
         /// Gets or sets the output framerate setting.
         /// </summary>
-        public OutputFramerate OutputFramerate { get; set; } = OutputFramerate.OFF;
+        public OutputFramerate OutputFramerate { get; set; } = OutputFramerate.None;
 
         /// <summary>
         /// Gets or sets the short/preserve cable setting.
         /// </summary>
-        public HdmiEQ HdmiEQ { get; set; } = HdmiEQ.OFF;
+        public HdmiEQ HdmiEQ { get; set; } = HdmiEQ.Auto;
 
         /// <summary>
         /// Gets or sets the Pic Mute Config (MLS Only)
         /// </summary>
-        public PicMuteConfig PicMuteConfig { get; set; } = PicMuteConfig.BLACK;
+        public PicMuteConfig PicMuteConfig { get; set; } = PicMuteConfig.BlackOnly;
 
         /// <summary>
         /// Gets or sets the screen setting.
         /// </summary>
-        public ScreenSetting ScreenSetting { get; set; } = ScreenSetting.OFF;
+        public ScreenSetting ScreenSetting { get; set; } = ScreenSetting.A169;
 
         /// <summary>
         /// Gets or sets the standby period.
         /// </summary>
-        public StandbyPeriod StandbyPeriod { get; set; } = StandbyPeriod._120_M;
+        public StandbyPeriod StandbyPeriod { get; set; } = StandbyPeriod.Mins90;
 
         /// <summary>
         /// Gets or sets a value indicating whether an instant start-up setting.
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the OSD background color.
         /// </summary>
-        public ProjectorColor ProjectorColor { get; set; } = ProjectorColor.BLUE;
+        public ProjectorColor ProjectorColor { get; set; } = ProjectorColor.Blue;
 
         /// <summary>
         /// Gets or sets the resolution of X
@@ -468,7 +468,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the no signal auto power off.
         /// </summary>
-        public AutoPowerOff AutoPowerOff { get; set; } = AutoPowerOff.C30_M;
+        public AutoPowerOff AutoPowerOff { get; set; } = AutoPowerOff.Mins20;
 
         /// <summary>
         /// Gets or sets a value indicating whether the auto power on is enabled.
@@ -555,17 +555,17 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the Hot Key 1 setting
         /// </summary>
-        public HotKey HotKey1 { get; set; } = HotKey.ON;
+        public HotKey HotKey1 { get; set; } = HotKey.Info;
 
         /// <summary>
         /// Gets or sets the Hot Key 2 setting
         /// </summary>
-        public HotKey HotKey2 { get; set; } = HotKey.ON;
+        public HotKey HotKey2 { get; set; } = HotKey.Info;
 
         /// <summary>
         /// Gets or sets the Hot Key 3 setting
         /// </summary>
-        public HotKey HotKey3 { get; set; } = HotKey.ON;
+        public HotKey HotKey3 { get; set; } = HotKey.Info;
 
         /// <summary>
         /// Gets or sets the OSD language.
@@ -580,7 +580,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the OSD screen disappearance time.
         /// </summary>
-        public OSDTimer OSDTimer { get; set; } = OSDTimer.SEC_30;
+        public OSDTimer OSDTimer { get; set; } = OSDTimer.T30;
 
         /// <summary>
         /// Gets or sets the OSD rotation setting.
@@ -591,13 +591,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// Gets or sets the read setting data.
         /// </summary>
         /// <remarks>PRESET recall once on the selected preset adjustment values. 1~10 4</remarks>
-        public MemoryPreset RecallPreset { get; set; } = MemoryPreset._1;
+        public MemoryPreset RecallPreset { get; set; } = MemoryPreset.PresetA;
 
         /// <summary>
         /// Gets or sets the save setting data.
         /// </summary>
         /// <remarks>Only in the case of administrator password restriction off. Save setings to the selected memory</remarks>
-        public MemoryPreset SavePreset { get; set; } = MemoryPreset._1;
+        public MemoryPreset SavePreset { get; set; } = MemoryPreset.PresetA;
 
         /// <summary>
         /// Gets or sets a value indicating whether all setting items will be recalled from factory protection. ON factory settings You can not recall
@@ -682,7 +682,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the atmospheric pressure:Displays a value about every 5 minutes.
         /// </summary>
-        public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.NO_ERROR;
+        public AltitudeInfo AltitudeInfo { get; set; } = AltitudeInfo.Normal;
 
         /// <summary>
         /// Gets or sets information of distortion of cooling ducts or dust getting jammed.
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <summary>
         /// Gets or sets the error diagnosis.
         /// </summary>
-        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.NO_ERROR;
+        public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
 
         /// <summary>
         /// Gets or sets the error code.
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.HdrFormat = "hdr format ..";
             this.ResolutionX = "1920";
             this.ResolutionY = "1080";
-            this.AltitudeInfo = AltitudeInfo.ERROR_1;
+            this.AltitudeInfo = AltitudeInfo.Altitude1;
             this.AtmosAltitude = "altitude..";
             this.AtmosPressure = "pressure..";
             this.LaserPowerInfo = "laser power..";
@@ -883,8 +883,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // An orientation not listed here leaves Orientation as it was.
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: this.Orientation = Orientation.FRONT_DESK; break;
-                case GroupOrientation.DesktopRear: this.Orientation = Orientation.REAR; break;
+                case GroupOrientation.DesktopFront: this.Orientation = Orientation.FrontTableTop; break;
+                case GroupOrientation.DesktopRear: this.Orientation = Orientation.RearTableTop; break;
                 case GroupOrientation.CeilingFront: this.Orientation = Orientation.FrontCeiling; break;
                 case GroupOrientation.CeilingRear: this.Orientation = Orientation.RearCeiling; break;
             }
@@ -893,8 +893,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <inheritdoc />
         int IGroupProjector.GetGroupParameter(GroupOrientation parameter) => parameter switch
         {
-            GroupOrientation.DesktopFront => (int)Orientation.FRONT_DESK,
-            GroupOrientation.DesktopRear => (int)Orientation.REAR,
+            GroupOrientation.DesktopFront => (int)Orientation.FrontTableTop,
+            GroupOrientation.DesktopRear => (int)Orientation.RearTableTop,
             GroupOrientation.CeilingFront => (int)Orientation.FrontCeiling,
             GroupOrientation.CeilingRear => (int)Orientation.RearCeiling,
             _ => -1
@@ -947,8 +947,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case GroupGamut.C6500K: this.GamutTable = GamutMLS.C6500K; break;
                 case GroupGamut.C8000K: this.GamutTable = GamutMLS.C8000K; break;
                 case GroupGamut.C9000K: this.GamutTable = GamutMLS.C9000K; break;
-                case GroupGamut.REC601: this.GamutTable = GamutMLS.REC601; break;
-                case GroupGamut.REC709: this.GamutTable = GamutMLS.REC709; break;
+                case GroupGamut.REC601: this.GamutTable = GamutMLS.Rec601; break;
+                case GroupGamut.REC709: this.GamutTable = GamutMLS.Rec709; break;
             }
         } // IGroupProjector.SetGroupParameter(GroupGamut parameter)
 
@@ -960,8 +960,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             GroupGamut.C6500K => (int)GamutMLS.C6500K,
             GroupGamut.C8000K => (int)GamutMLS.C8000K,
             GroupGamut.C9000K => (int)GamutMLS.C9000K,
-            GroupGamut.REC601 => (int)GamutMLS.REC601,
-            GroupGamut.REC709 => (int)GamutMLS.REC709,
+            GroupGamut.REC601 => (int)GamutMLS.Rec601,
+            GroupGamut.REC709 => (int)GamutMLS.Rec709,
             _ => -1
         }; // IGroupProjector.GetGroupParameter(GroupGamut parameter)
 
@@ -1204,9 +1204,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 // LAN
                 case ProjectorCommand.LanDHCP: this.LanDHCP = dat.GetBoolValue(); break;
                 case ProjectorCommand.LanIP: this.LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.LanSubnetMask: this.LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.LanSubnet: this.LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.LanGateway: this.LanGateway = dat.GetStringValue(); break;
-                case ProjectorCommand.LanDnsServer: this.LanDNS = dat.GetStringValue(); break;
+                case ProjectorCommand.LanDNS: this.LanDNS = dat.GetStringValue(); break;
 
                 // Information
                 case ProjectorCommand.SoftwareVersion: this.SoftwareVer = dat.GetStringValue(); break;
@@ -1429,9 +1429,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.SavePreset: packet.SetValue((int)this.SavePreset); break;
                 case ProjectorCommand.LanDHCP: packet.SetValue(this.LanDHCP); break;
                 case ProjectorCommand.LanIP: packet.SetValue(this.LanIP); break;
-                case ProjectorCommand.LanSubnetMask: packet.SetValue(this.LanSubnet); break;
+                case ProjectorCommand.LanSubnet: packet.SetValue(this.LanSubnet); break;
                 case ProjectorCommand.LanGateway: packet.SetValue(this.LanGateway); break;
-                case ProjectorCommand.LanDnsServer: packet.SetValue(this.LanDNS); break;
+                case ProjectorCommand.LanDNS: packet.SetValue(this.LanDNS); break;
                 case ProjectorCommand.MacAddress: packet.SetValue(this.MAC); break;
                 case ProjectorCommand.ModelType:         packet.SetValue(this.ModelName); break;
                 case ProjectorCommand.SerialNo:            packet.SetValue(this.SerialNo); break;

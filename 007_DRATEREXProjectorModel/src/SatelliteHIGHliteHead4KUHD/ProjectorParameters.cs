@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // EDID HDMI
             parameters[ProjectorCommand.EdidModeHdmi] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.EdidModeHdmi, typeof(EdidModeHdmi), "Edid Mode HDMI", ParameterFlags.VisibleInGui);
             // EDID DisplayPort
-            parameters[ProjectorCommand.EdidModeDisplayPort] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.EdidModeDisplayPort, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.EdidModeDp] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.EdidModeDp, typeof(EdidModeHdmi), "Edid Mode DRATEREX", ParameterFlags.VisibleInGui);
 
             // EDID HDBaseT
             parameters[ProjectorCommand.EdidModeHdbt] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.EdidModeHdbt, typeof(EdidModeHdbt), "Edid Mode HDBT", ParameterFlags.VisibleInGui);
@@ -67,7 +67,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             parameters[ProjectorCommand.Sharpness] = new ParameterInfo(CommandCategory.VideoProcessing, ProjectorCommand.Sharpness, typeof(int), "Sharpness", 0, 10, 5, ParameterFlags.DecimalInGui);
             // NoiseReduction is an enum entry, yet it carries DecimalInGui rather than
             // VisibleInGui. Flag-based queries treat it like the numeric entries.
-            parameters[ProjectorCommand.NoiseReduction] = new ParameterInfo(CommandCategory.VideoProcessing, ProjectorCommand.NoiseReduction, typeof(NoiseReduction), "NoiseReduction", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.NoiseReductionLevel] = new ParameterInfo(CommandCategory.VideoProcessing, ProjectorCommand.NoiseReductionLevel, typeof(NoiseReduction), "NoiseReduction", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.Freeze] = new ParameterInfo(CommandCategory.VideoProcessing, ProjectorCommand.Freeze, typeof(bool), "Freeze", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.SmoothPicture] = new ParameterInfo(CommandCategory.VideoProcessing, ProjectorCommand.SmoothPicture, typeof(SmoothPicture), "SmoothPicture", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.BrightnessCorrection] = new ParameterInfo(CommandCategory.VideoProcessing, ProjectorCommand.BrightnessCorrection, typeof(BrightnessCorrection), "Brightness Correction", ParameterFlags.VisibleInGui);
@@ -83,82 +83,82 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // The MCGD coordinates all range from 0 to 999 with default 0, which gives 1000
             // possible values each. The default sits at the bottom of the range, not the middle.
-            parameters[ProjectorCommand.McgdRedX] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdRedX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.McgdRedY] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdRedY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.McgdGreenX] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdGreenX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.McgdGreenY] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdGreenY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.McgdBlueX] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdBlueX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.McgdBlueY] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdBlueY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.McgdWhiteX] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdWhiteX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.McgdWhiteY] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdWhiteY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.McgdData3] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdData3, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.McgdData4] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdData4, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.McgdData1] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdData1, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.McgdData2] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdData2, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.McgdData5] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdData5, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.McgdData6] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdData6, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.McgdData7] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdData7, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.McgdData8] = new ParameterInfo(CommandCategory.ColorMCGDrx, ProjectorCommand.McgdData8, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
 
             // The TCGD Rx block and the Ry block below use identical labels, for example "TCGD RX"
             // in both. Labels are not unique, so always look entries up by command, never by
             // label.
-            parameters[ProjectorCommand.TcgdRX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRX1, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdRY1, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdGX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdGX1, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdGY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdGY1, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdBX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdBX1, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdBY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdBY1, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdCX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdCX1, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdCY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdCY1, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdMX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdMX1, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdMY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdMY1, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdYX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdYX1, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdYY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdYY1, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdWX1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdWX1, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdWY1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.TcgdWY1, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data3] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data3, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data4] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data4, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data1] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data1, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data2] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data5] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data5, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data6] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data6, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data13] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data13, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data14] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data14, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data9] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data9, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data10] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data10, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data11] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data11, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data12] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data12, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data7] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data7, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd1Data8] = new ParameterInfo(CommandCategory.ColorTcgdRx, ProjectorCommand.Tcgd1Data8, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
 
             // This block mirrors the Rx block and differs only in category and command, so a label
             // alone cannot tell the two apart.
-            parameters[ProjectorCommand.TcgdRx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRx2, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdRy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdRy2, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdGx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdGx2, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdGy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdGy2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdBx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdBx2, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdBy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdBy2, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdCx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdCx2, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdCy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdCy2, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdMx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdMx2, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdMy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdMy2, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdYx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdYx2, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdYy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdYy2, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdWx2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdWx2, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.TcgdWy2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.TcgdWy2, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data3] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data3, typeof(int), "TCGD RX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data4] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data4, typeof(int), "TCGD RY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data1] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data1, typeof(int), "TCGD GX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data2] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data2, typeof(int), "TCGD GY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data5] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data5, typeof(int), "TCGD BX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data6] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data6, typeof(int), "TCGD BY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data13] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data13, typeof(int), "TCGD CX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data14] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data14, typeof(int), "TCGD CY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data9] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data9, typeof(int), "TCGD MX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data10] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data10, typeof(int), "TCGD MY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data11] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data11, typeof(int), "TCGD YX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data12] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data12, typeof(int), "TCGD YY", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data7] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data7, typeof(int), "TCGD WX", 0, 999, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.Tcgd2Data8] = new ParameterInfo(CommandCategory.ColorTcgdRy, ProjectorCommand.Tcgd2Data8, typeof(int), "TCGD WY", 0, 999, 0, ParameterFlags.DecimalInGui);
 
             // The colour-effect entries all use 0 to 1000 with default 500, the exact midpoint of
             // 1001 values.
-            parameters[ProjectorCommand.Red_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Red_Hue, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Green_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Green_Hue, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Blue_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Blue_Hue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Cyan_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Cyan_Hue, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Magenta_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Magenta_Hue, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Yellow_Hue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Yellow_Hue, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Red_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Red_Saturation, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Green_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Green_Saturation, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Blue_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Blue_Saturation, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Cyan_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Cyan_Saturation, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Magenta_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Magenta_Saturation, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Yellow_Saturation] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Yellow_Saturation, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.RedGain, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.GreenGain, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.BlueGain, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Cyan_Gain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Cyan_Gain, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Magenta_Gain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Magenta_Gain, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.Yellow_Gain] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.Yellow_Gain, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.WhiteBalanceRed] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.WhiteBalanceRed, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.WhiteBalanceGreen] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.WhiteBalanceGreen, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.WhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.WhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGHueRed] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGHueRed, typeof(int), "Red Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGHueGreen] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGHueGreen, typeof(int), "Green Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGHueBlue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGHueBlue, typeof(int), "Blue Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGHueCyan] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGHueCyan, typeof(int), "Cyan Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGHueMagenta] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGHueMagenta, typeof(int), "Magenta Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGHueYellow] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGHueYellow, typeof(int), "Yellow Hue", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGSaturationRed] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGSaturationRed, typeof(int), "Red Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGSaturationGreen] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGSaturationGreen, typeof(int), "Green Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGSaturationBlue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGSaturationBlue, typeof(int), "Blue Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGSaturationCyan] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGSaturationCyan, typeof(int), "Cyan Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGSaturationMagenta] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGSaturationMagenta, typeof(int), "Magenta Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGSaturationYellow] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGSaturationYellow, typeof(int), "Yellow Saturation", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGGainRed] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGGainRed, typeof(int), "Red Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGGainGreen] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGGainGreen, typeof(int), "Green Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGGainBlue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGGainBlue, typeof(int), "Blue Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGGainCyan] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGGainCyan, typeof(int), "Cyan Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGGainMagenta] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGGainMagenta, typeof(int), "Magenta Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGGainYellow] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGGainYellow, typeof(int), "Yellow Gain", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGWhiteBalanceRed] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGWhiteBalanceRed, typeof(int), "White Balance Red", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGWhiteBalanceGreen] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGWhiteBalanceGreen, typeof(int), "White Balance Green", 0, 1000, 500, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.HSGWhiteBalanceBlue] = new ParameterInfo(CommandCategory.ColorEffect, ProjectorCommand.HSGWhiteBalanceBlue, typeof(int), "White Balance Blue", 0, 1000, 500, ParameterFlags.DecimalInGui);
 
             // Unlike the colour-effect block, these gain and lift entries default to 0, the bottom
             // of their 0 to 200 range, not the midpoint.
-            parameters[ProjectorCommand.GainRed] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.GainRed, typeof(int), "Red gain", 0, 200, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.LiftRed] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.LiftRed, typeof(int), "Red lift", 0, 200, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.GainBlue] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.GainBlue, typeof(int), "Blue gain", 0, 200, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.LiftBlue] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.LiftBlue, typeof(int), "Blue lift", 0, 200, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.GainGreen] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.GainGreen, typeof(int), "Green gain", 0, 200, 0, ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.LiftGreen] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.LiftGreen, typeof(int), "Green lift", 0, 200, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.RedGain] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.RedGain, typeof(int), "Red gain", 0, 200, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.RedLift] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.RedLift, typeof(int), "Red lift", 0, 200, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.BlueGain] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.BlueGain, typeof(int), "Blue gain", 0, 200, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.BlueLift] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.BlueLift, typeof(int), "Blue lift", 0, 200, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.GreenGain] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.GreenGain, typeof(int), "Green gain", 0, 200, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.GreenLift] = new ParameterInfo(CommandCategory.Colorbalance3, ProjectorCommand.GreenLift, typeof(int), "Green lift", 0, 200, 0, ParameterFlags.DecimalInGui);
 
 
             parameters[ProjectorCommand.AspectRatio] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.AspectRatio, typeof(AspectRatio), "Aspect ratio", ParameterFlags.DecimalInGui);
@@ -166,17 +166,17 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // Digital Zoom starts at 0, while Pan and Shift below are signed ranges centred on 0.
             parameters[ProjectorCommand.DigitalZoom] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.DigitalZoom, typeof(int), "Digital Zoom", 0, 100, 0, ParameterFlags.DecimalInGui);
             // The range -1280 to 1280 gives 2561 values, with default 0 in the centre.
-            parameters[ProjectorCommand.DigitalPan] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.DigitalPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.DigitalZoomPan] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.DigitalZoomPan, typeof(int), "Digital Pan", -1280, 1280, 0, ParameterFlags.DecimalInGui);
             // The range -720 to 720 gives 1441 values, with default 0 in the centre.
-            parameters[ProjectorCommand.Digital_shift] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.Digital_shift, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.DigitalZoomScan] = new ParameterInfo(CommandCategory.ImageCorrect, ProjectorCommand.DigitalZoomScan, typeof(int), "Digital Shift", -720, 720, 0, ParameterFlags.DecimalInGui);
 
             // The blanking entries are integers that carry VisibleInGui rather than DecimalInGui.
             // They are returned by VisibleInGui queries, not DecimalInGui queries. Top and bottom
             // allow 0 to 360, while left and right allow 0 to 534.
-            parameters[ProjectorCommand.Top_Blanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.Top_Blanking, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.Bottom_Blanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.Bottom_Blanking, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.Left_Blanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.Left_Blanking, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.Right_Blanking] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.Right_Blanking, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.BlankingT] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.BlankingT, typeof(int), "Top Blanking", 0, 360, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.BlankingB] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.BlankingB, typeof(int), "Bottom Blanking", 0, 360, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.BlankingL] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.BlankingL, typeof(int), "Left Blanking", 0, 534, 0, ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.BlankingR] = new ParameterInfo(CommandCategory.ImageCorrect2, ProjectorCommand.BlankingR, typeof(int), "Right Blanking", 0, 534, 0, ParameterFlags.VisibleInGui);
 
             parameters[ProjectorCommand.Orientation] = new ParameterInfo(CommandCategory.System, ProjectorCommand.Orientation, typeof(Orientation), "Orientation", ParameterFlags.VisibleInGui);
             // High Altitude is an enum setting in System. It is separate from the read-only
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             parameters[ProjectorCommand.SmearReduction] = new ParameterInfo(CommandCategory.System, ProjectorCommand.SmearReduction, typeof(SmearReduction), "Smear reduction", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.OutputFramerate] = new ParameterInfo(CommandCategory.System, ProjectorCommand.OutputFramerate, typeof(OutputFramerate), "Output framerate", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.HdmiEQ] = new ParameterInfo(CommandCategory.System, ProjectorCommand.HdmiEQ, typeof(HdmiEQ), "Hdmi Equalizer", ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.ScreenSetting] = new ParameterInfo(CommandCategory.System, ProjectorCommand.ScreenSetting, typeof(ScreenSetting), "Screen setting", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.SET_SCREEN_SETTING] = new ParameterInfo(CommandCategory.System, ProjectorCommand.SET_SCREEN_SETTING, typeof(ScreenSetting), "Screen setting", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.StandbyPeriod] = new ParameterInfo(CommandCategory.System, ProjectorCommand.StandbyPeriod, typeof(StandbyPeriod), "Standby period", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.InstantStartup] = new ParameterInfo(CommandCategory.System, ProjectorCommand.InstantStartup, typeof(bool), "Instant startup", ParameterFlags.VisibleInGui);
             parameters[ProjectorCommand.KeyBacklight] = new ParameterInfo(CommandCategory.System, ProjectorCommand.KeyBacklight, typeof(bool), "Key Backlight", ParameterFlags.VisibleInGui);
@@ -226,12 +226,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // IR Code allows 0 to 99, which is 100 values with default 0.
             parameters[ProjectorCommand.IRCode] = new ParameterInfo(CommandCategory.IR, ProjectorCommand.IRCode, typeof(int), "IR Code", 0, 99, 0, ParameterFlags.DecimalInGui);
 
-            parameters[ProjectorCommand.Hotkey1] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.Hotkey1, typeof(HotKey), "Hotkey 1", ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.Hotkey2] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.Hotkey2, typeof(HotKey), "Hotkey 2", ParameterFlags.VisibleInGui);
-            parameters[ProjectorCommand.Hotkey3] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.SET_HOTKEY_1] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.SET_HOTKEY_1, typeof(HotKey), "Hotkey 1", ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.SET_HOTKEY_2] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.SET_HOTKEY_2, typeof(HotKey), "Hotkey 2", ParameterFlags.VisibleInGui);
+            parameters[ProjectorCommand.SET_HOTKEY_3] = new ParameterInfo(CommandCategory.Hotkey, ProjectorCommand.SET_HOTKEY_3, typeof(HotKey), "Hotkey 3", ParameterFlags.VisibleInGui);
 
             parameters[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.OSD_Position] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSD_Position, typeof(OSDMenuPosition), "Position", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "Position", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.OSDRotation] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDRotation, typeof(OSDRotation), "Rotation", ParameterFlags.DecimalInGui);
 
@@ -246,19 +246,19 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // validation.
             parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.DecimalInGui);
             parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.DecimalInGui);
-            parameters[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.DecimalInGui);
+            parameters[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Network1, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.DecimalInGui);
 
             // The Device entries are all ReadOnly status strings and take no range.
-            parameters[ProjectorCommand.ModelName] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.ModelName, typeof(string), "Model name", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.ModelType] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.ModelType, typeof(string), "Model name", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.SerialNo] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.SerialNo, typeof(string), "Serial number", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.SoftwareVersion] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.SoftwareVersion, typeof(string), "Software Version", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.SoftwareVersion1] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.SoftwareVersion1, typeof(string), "Software Version1", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.SoftwareVersion2] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.SoftwareVersion2, typeof(string), "Software Version2", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.SoftwareVersion3] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.SoftwareVersion3, typeof(string), "Software Version3", ParameterFlags.ReadOnly);
 
             parameters[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.Signal] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.Signal, typeof(string), "Signal", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.InputResolution] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.InputResolution, typeof(string), "Signal", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.PixelClock] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.PixelClock, typeof(string), "Pixel Clock", ParameterFlags.ReadOnly);
@@ -267,14 +267,14 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // Status1 mixes string, enum and int entries, all of them ReadOnly.
             parameters[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AtmosPressure] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.AtmosPressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
 
             // This entry shares the label "Altitude" with the string entry just above it. Only the
             // command key and the value type distinguish the two.
             parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
             // Laser Power is an int but gives no range or default, unlike the writable integer
             // settings.
-            parameters[ProjectorCommand.LaserPower] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.LaserPower, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.ReadOnly);
 
             parameters[ProjectorCommand.ResolutionX] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.ResolutionX, typeof(string), "Resolution X", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.ResolutionY] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.ResolutionY, typeof(string), "Resolution Y", ParameterFlags.ReadOnly);

@@ -275,13 +275,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // IP, subnet and DHCP go out together in one queued write so the network settings
             // change as a set.
-            ProjectorCommand[] commands = {ProjectorCommand.LanIP, ProjectorCommand.LanSubnetMask, ProjectorCommand.LanDHCP};
+            ProjectorCommand[] commands = {ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP};
             _projector.BeginWriteParameter(commands);
         }
 
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.LaserColorCal);
+            ExecuteCommand(ProjectorCommand.Resync);
         }
 
         /// <summary>
@@ -354,10 +354,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // the full gamut together.
             ProjectorCommand[] commands =
             {
-                ProjectorCommand.TcgdGx, ProjectorCommand.TcgdGy, ProjectorCommand.TcgdRx, ProjectorCommand.TcgdRy,
-                ProjectorCommand.TcgdBx, ProjectorCommand.TcgdBy, ProjectorCommand.TcgdMx, ProjectorCommand.TcgdMy,
-                ProjectorCommand.TcgdYx, ProjectorCommand.TcgdYy, ProjectorCommand.TcgdCx, ProjectorCommand.TcgdCy,
-                ProjectorCommand.TcgdWx, ProjectorCommand.TcgdWy
+                ProjectorCommand.Tcgd1Data1, ProjectorCommand.Tcgd1Data2, ProjectorCommand.Tcgd1Data3, ProjectorCommand.Tcgd1Data4,
+                ProjectorCommand.Tcgd1Data5, ProjectorCommand.Tcgd1Data6, ProjectorCommand.Tcgd1Data9, ProjectorCommand.Tcgd1Data10,
+                ProjectorCommand.Tcgd1Data11, ProjectorCommand.Tcgd1Data12, ProjectorCommand.Tcgd1Data13, ProjectorCommand.Tcgd1Data14,
+                ProjectorCommand.Tcgd1Data7, ProjectorCommand.Tcgd1Data8
             };
             _projector.BeginWriteParameter(commands);
         }
@@ -421,10 +421,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // alone.
             ProjectorCommand[] commands =
             {
-                ProjectorCommand.TcgdGx2, ProjectorCommand.TcgdGy2, ProjectorCommand.TcgdRx2, ProjectorCommand.TcgdRy2,
-                ProjectorCommand.TcgdBx2, ProjectorCommand.TcgdBy2, ProjectorCommand.TcgdMx2, ProjectorCommand.TcgdMy2,
-                ProjectorCommand.TcgdYx2, ProjectorCommand.TcgdYy2, ProjectorCommand.TcgdCx2, ProjectorCommand.TcgdCy2,
-                ProjectorCommand.TcgdWx2, ProjectorCommand.TcgdWy2
+                ProjectorCommand.Tcgd2Data1, ProjectorCommand.Tcgd2Data2, ProjectorCommand.Tcgd2Data3, ProjectorCommand.Tcgd2Data4,
+                ProjectorCommand.Tcgd2Data5, ProjectorCommand.Tcgd2Data6, ProjectorCommand.Tcgd2Data9, ProjectorCommand.Tcgd2Data10,
+                ProjectorCommand.Tcgd2Data11, ProjectorCommand.Tcgd2Data12, ProjectorCommand.Tcgd2Data13, ProjectorCommand.Tcgd2Data14,
+                ProjectorCommand.Tcgd2Data7, ProjectorCommand.Tcgd2Data8
             };
             _projector.BeginWriteParameter(commands);
         }
@@ -461,8 +461,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             ProjectorCommand[] commands =
             {
-                ProjectorCommand.MCGD_GX, ProjectorCommand.MCGD_GY, ProjectorCommand.MCGD_RX, ProjectorCommand.MCGD_RY, 
-                ProjectorCommand.MCGD_BX, ProjectorCommand.MCGD_BY, ProjectorCommand.MCGD_WX, ProjectorCommand.MCGD_WY
+                ProjectorCommand.McgdData1, ProjectorCommand.McgdData2, ProjectorCommand.McgdData3, ProjectorCommand.McgdData4, 
+                ProjectorCommand.McgdData5, ProjectorCommand.McgdData6, ProjectorCommand.McgdData7, ProjectorCommand.McgdData8
             };
             _projector.BeginWriteParameter(commands);
         }

@@ -411,13 +411,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     case ProjectorCommand.LanIP:
                         _projector.LanIP = (string)param.Value;
                         break;
-                    case ProjectorCommand.LanSubnetMask:
+                    case ProjectorCommand.LanSubnet:
                         _projector.LanSubnet = (string)param.Value;
                         break;
                     case ProjectorCommand.LanGateway:
                         _projector.LanGateway = (string)param.Value;
                         break;
-                    case ProjectorCommand.LanDnsServer:
+                    case ProjectorCommand.LanDNS:
                         _projector.LanDNS = (string)param.Value;
                         break;
                     default:
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             Dictionary<ProjectorCommand, ParameterInfo> pParameterInfo = _projector.GetParameterDictionary();
 
             // CGD-MCGD
-            ParameterInfo pInfo365 = pParameterInfo[ProjectorCommand.MCGD_RX];
+            ParameterInfo pInfo365 = pParameterInfo[ProjectorCommand.McgdData3];
             // The division is done in decimal, so a range that is not a whole multiple of the
             // divisor keeps its fractional part.
             decimal minill365 = (decimal)pInfo365.Minimum / WRITE_BUSY_DELAY;
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             nudMCGDWY.Maximum = maxill365;
 
             // TCGD-MCGD-A (Mode1)
-            ParameterInfo pInfo371 = pParameterInfo[ProjectorCommand.TcgdRX1];
+            ParameterInfo pInfo371 = pParameterInfo[ProjectorCommand.Tcgd1Data3];
             decimal minill371 = (decimal)pInfo371.Minimum / WRITE_BUSY_DELAY;
             decimal maxill371 = (decimal)pInfo371.Maximum / WRITE_BUSY_DELAY;
             nudTCGDGX1.Minimum = minill371;
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             nudTCGDCY1.Maximum = maxill371;
 
             // TCGD-MCGD-B (Mode2)
-            ParameterInfo pInfo386 = pParameterInfo[ProjectorCommand.TcgdRx2];
+            ParameterInfo pInfo386 = pParameterInfo[ProjectorCommand.Tcgd2Data3];
             decimal minill386 = (decimal)pInfo386.Minimum / WRITE_BUSY_DELAY;
             decimal maxill386 = (decimal)pInfo386.Maximum / WRITE_BUSY_DELAY;
             nudTCGDGX2.Minimum = minill386;

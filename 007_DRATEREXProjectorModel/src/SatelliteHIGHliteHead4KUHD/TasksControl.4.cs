@@ -13,7 +13,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 		{
 			// With no projector attached, nothing is touched and the controls keep whatever they
 			// showed before.
-			if (_projector.NullReference()) { return; }
+			if (_projector == null) { return; }
 			// While this flag is set, the value assignments below come from the projector and not
 			// from the user. Change handlers that check the flag should not send them back as
 			// commands. The flag is cleared at the end of the method, so every case must fall
@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			{
 				case 0: linkColorColorMax.Enabled = true; break;      //CMaximum Color
 				case (int)ColorMode.ColorTemperature: { paramColorTemp.Enabled = true; } break;
-				case (int)ColorMode.RGBGainAndLift: linkColorLiftsAndGains.Enabled = true; break;
+				case (int)ColorMode.GainsAndLifts: linkColorLiftsAndGains.Enabled = true; break;
 				case (int)ColorMode.ManualColorMatching: linkColorManualColorMatching.Enabled = true; break;
 			}
 		}

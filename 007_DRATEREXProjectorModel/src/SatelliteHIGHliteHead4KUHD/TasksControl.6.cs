@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 298);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.SignalInfo;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.InputResolution;
             this.paramSignalInfo.Size = new System.Drawing.Size(282, 25);
             this.paramSignalInfo.TabIndex = 69;
             this.paramSignalInfo.TabStop = false;
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 66);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNo;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorModel;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelType;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramDmdTemp.Location = new System.Drawing.Point(2, 68);
             this.paramDmdTemp.MultiLineHeight = 23;
             this.paramDmdTemp.Name = "paramDmdTemp";
-            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
+            this.paramDmdTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             this.paramDmdTemp.Size = new System.Drawing.Size(282, 27);
             this.paramDmdTemp.TabIndex = 12;
             this.paramDmdTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -891,7 +891,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramLanMac.Location = new System.Drawing.Point(2, 167);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.MacAddress;
             this.paramLanMac.Size = new System.Drawing.Size(282, 25);
             this.paramLanMac.TabIndex = 14;
             this.paramLanMac.TabStop = false;
@@ -1057,7 +1057,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramMemoryPreset.Indent3 = 248;
             this.paramMemoryPreset.Location = new System.Drawing.Point(2, 46);
             this.paramMemoryPreset.Name = "paramMemoryPreset";
-            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.MemoryPreset;
+            this.paramMemoryPreset.Parameter = DRATEREX.Tools.ProjectorCommand.RecallPreset;
             this.paramMemoryPreset.Size = new System.Drawing.Size(282, 40);
             this.paramMemoryPreset.TabIndex = 5;
             this.paramMemoryPreset.ValueEnum = 0;

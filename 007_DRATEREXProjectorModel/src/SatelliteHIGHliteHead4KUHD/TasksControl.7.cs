@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramDigitalScan.Parameter = ((DRATEREX.Tools.ProjectorCommand)(432));
+			this.paramDigitalScan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomScan;
 			this.paramDigitalScan.Size = new System.Drawing.Size(282, 40);
 			this.paramDigitalScan.TabIndex = 22;
 			this.paramDigitalScan.ValueEnum = 0;
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramDigitalPan.Parameter = ((DRATEREX.Tools.ProjectorCommand)(430));
+			this.paramDigitalPan.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoomPan;
 			this.paramDigitalPan.Size = new System.Drawing.Size(282, 40);
 			this.paramDigitalPan.TabIndex = 21;
 			this.paramDigitalPan.ValueEnum = 0;
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramDigitalZoom.Parameter = ((DRATEREX.Tools.ProjectorCommand)(434));
+			this.paramDigitalZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalZoom;
 			this.paramDigitalZoom.Size = new System.Drawing.Size(282, 40);
 			this.paramDigitalZoom.TabIndex = 20;
 			this.paramDigitalZoom.ValueEnum = 0;
@@ -166,7 +166,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramOverscan.Indent3 = 248;
 			this.paramOverscan.Location = new System.Drawing.Point(2, 68);
 			this.paramOverscan.Name = "paramOverscan";
-			this.paramOverscan.Parameter = ((DRATEREX.Tools.ProjectorCommand)(240));
+			this.paramOverscan.Parameter = DRATEREX.Tools.ProjectorCommand.Overscan;
 			this.paramOverscan.Size = new System.Drawing.Size(282, 35);
 			this.paramOverscan.TabIndex = 18;
 			this.paramOverscan.ValueEnum = 0;
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramAspectRatio.Indent3 = 248;
 			this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
 			this.paramAspectRatio.Name = "paramAspectRatio";
-			this.paramAspectRatio.Parameter = ((DRATEREX.Tools.ProjectorCommand)(58));
+			this.paramAspectRatio.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
 			this.paramAspectRatio.Size = new System.Drawing.Size(282, 27);
 			this.paramAspectRatio.TabIndex = 17;
 			this.paramAspectRatio.ValueEnum = 0;
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramHotkey3.Indent3 = 248;
 			this.paramHotkey3.Location = new System.Drawing.Point(2, 97);
 			this.paramHotkey3.Name = "paramHotkey3";
-			this.paramHotkey3.Parameter = ((DRATEREX.Tools.ProjectorCommand)(580));
+			this.paramHotkey3.Parameter = DRATEREX.Tools.ProjectorCommand.SET_HOTKEY_3;
 			this.paramHotkey3.Size = new System.Drawing.Size(282, 26);
 			this.paramHotkey3.TabIndex = 14;
 			this.paramHotkey3.ValueEnum = 0;
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramHotkey2.Indent3 = 248;
 			this.paramHotkey2.Location = new System.Drawing.Point(2, 69);
 			this.paramHotkey2.Name = "paramHotkey2";
-			this.paramHotkey2.Parameter = ((DRATEREX.Tools.ProjectorCommand)(579));
+			this.paramHotkey2.Parameter = DRATEREX.Tools.ProjectorCommand.SET_HOTKEY_2;
 			this.paramHotkey2.Size = new System.Drawing.Size(282, 28);
 			this.paramHotkey2.TabIndex = 15;
 			this.paramHotkey2.ValueEnum = 0;
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramHotkey1.Indent3 = 248;
 			this.paramHotkey1.Location = new System.Drawing.Point(2, 41);
 			this.paramHotkey1.Name = "paramHotkey1";
-			this.paramHotkey1.Parameter = ((DRATEREX.Tools.ProjectorCommand)(578));
+			this.paramHotkey1.Parameter = DRATEREX.Tools.ProjectorCommand.SET_HOTKEY_1;
 			this.paramHotkey1.Size = new System.Drawing.Size(282, 28);
 			this.paramHotkey1.TabIndex = 16;
 			this.paramHotkey1.ValueEnum = 0;
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramInfraredCode.Parameter = ((DRATEREX.Tools.ProjectorCommand)(281));
+			this.paramInfraredCode.Parameter = DRATEREX.Tools.ProjectorCommand.IRCode;
 			this.paramInfraredCode.Size = new System.Drawing.Size(282, 44);
 			this.paramInfraredCode.TabIndex = 7;
 			this.paramInfraredCode.ValueEnum = 0;
@@ -347,7 +347,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramInfraredEnable.Indent2 = 0;
 			this.paramInfraredEnable.Location = new System.Drawing.Point(2, 41);
 			this.paramInfraredEnable.Name = "paramInfraredEnable";
-			this.paramInfraredEnable.Parameter = ((DRATEREX.Tools.ProjectorCommand)(280));
+			this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
 			this.paramInfraredEnable.Size = new System.Drawing.Size(282, 36);
 			this.paramInfraredEnable.TabIndex = 6;
 			this.paramInfraredEnable.ValueEnum = 0;
@@ -394,7 +394,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramClockTimeZone.Parameter = ((DRATEREX.Tools.ProjectorCommand)(511));
+			this.paramClockTimeZone.Parameter = DRATEREX.Tools.ProjectorCommand.TimeZone;
 			this.paramClockTimeZone.Size = new System.Drawing.Size(282, 24);
 			this.paramClockTimeZone.TabIndex = 29;
 			this.paramClockTimeZone.ValueEnum = 0;
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramClockTime.Indent2 = 130;
 			this.paramClockTime.Location = new System.Drawing.Point(2, 68);
 			this.paramClockTime.Name = "paramClockTime";
-			this.paramClockTime.Parameter = ((DRATEREX.Tools.ProjectorCommand)(510));
+			this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
 			this.paramClockTime.Size = new System.Drawing.Size(282, 27);
 			this.paramClockTime.TabIndex = 28;
 			this.paramClockTime.ValueEnum = 0;
@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramClockDate.Indent2 = 130;
 			this.paramClockDate.Location = new System.Drawing.Point(2, 41);
 			this.paramClockDate.Name = "paramClockDate";
-			this.paramClockDate.Parameter = ((DRATEREX.Tools.ProjectorCommand)(509));
+			this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;
 			this.paramClockDate.Size = new System.Drawing.Size(282, 27);
 			this.paramClockDate.TabIndex = 27;
 			this.paramClockDate.ValueEnum = 0;
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(57));
+			this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
 			this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
 			this.paramBlueGain.TabIndex = 9;
 			this.paramBlueGain.ValueEnum = 0;
@@ -511,7 +511,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramGreenGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(56));
+			this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
 			this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
 			this.paramGreenGain.TabIndex = 8;
 			this.paramGreenGain.ValueEnum = 0;
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramRedGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(55));
+			this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
 			this.paramRedGain.Size = new System.Drawing.Size(282, 37);
 			this.paramRedGain.TabIndex = 7;
 			this.paramRedGain.ValueEnum = 0;
@@ -569,7 +569,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramBlueLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(54));
+			this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
 			this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
 			this.paramBlueLift.TabIndex = 5;
 			this.paramBlueLift.ValueEnum = 0;
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramGreenLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(53));
+			this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
 			this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
 			this.paramGreenLift.TabIndex = 4;
 			this.paramGreenLift.ValueEnum = 0;
@@ -609,7 +609,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramRedLift.Parameter = ((DRATEREX.Tools.ProjectorCommand)(52));
+			this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
 			this.paramRedLift.Size = new System.Drawing.Size(282, 37);
 			this.paramRedLift.TabIndex = 3;
 			this.paramRedLift.ValueEnum = 0;
@@ -697,7 +697,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorWBBlue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(507));
+			this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
 			this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorWBBlue.TabIndex = 57;
 			this.paramColorWBBlue.ValueEnum = 0;
@@ -716,7 +716,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorWBGreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(506));
+			this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
 			this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
 			this.paramColorWBGreen.TabIndex = 56;
 			this.paramColorWBGreen.ValueEnum = 0;
@@ -735,7 +735,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorWBRed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(505));
+			this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
 			this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
 			this.paramColorWBRed.TabIndex = 55;
 			this.paramColorWBRed.ValueEnum = 0;
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorYellowGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(504));
+			this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
 			this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorYellowGain.TabIndex = 57;
 			this.paramColorYellowGain.ValueEnum = 0;
@@ -789,7 +789,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorYellowSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(498));
+			this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
 			this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorYellowSaturation.TabIndex = 56;
 			this.paramColorYellowSaturation.ValueEnum = 0;
@@ -808,7 +808,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorYellowHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(492));
+			this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
 			this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorYellowHue.TabIndex = 55;
 			this.paramColorYellowHue.ValueEnum = 0;
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorMagentaGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(503));
+			this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
 			this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorMagentaGain.TabIndex = 57;
 			this.paramColorMagentaGain.ValueEnum = 0;
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorMagentaSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(497));
+			this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
 			this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorMagentaSaturation.TabIndex = 56;
 			this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorMagentaHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(491));
+			this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
 			this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorMagentaHue.TabIndex = 55;
 			this.paramColorMagentaHue.ValueEnum = 0;
@@ -916,7 +916,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorCyanGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(502));
+			this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
 			this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorCyanGain.TabIndex = 57;
 			this.paramColorCyanGain.ValueEnum = 0;
@@ -935,7 +935,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorCyanSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(496));
+			this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
 			this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorCyanSaturation.TabIndex = 56;
 			this.paramColorCyanSaturation.ValueEnum = 0;
@@ -954,7 +954,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorCyanHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(490));
+			this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
 			this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorCyanHue.TabIndex = 55;
 			this.paramColorCyanHue.ValueEnum = 0;
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(501));
+			this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
 			this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorBlueGain.TabIndex = 57;
 			this.paramColorBlueGain.ValueEnum = 0;
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorBlueSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(495));
+			this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
 			this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorBlueSaturation.TabIndex = 56;
 			this.paramColorBlueSaturation.ValueEnum = 0;
@@ -1027,7 +1027,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorBlueHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(489));
+			this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
 			this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorBlueHue.TabIndex = 55;
 			this.paramColorBlueHue.ValueEnum = 0;
@@ -1062,7 +1062,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorGreenGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(500));
+			this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
 			this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
 			this.paramColorGreenGain.TabIndex = 57;
 			this.paramColorGreenGain.ValueEnum = 0;
@@ -1081,7 +1081,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorGreenSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(494));
+			this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
 			this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
 			this.paramColorGreenSaturation.TabIndex = 56;
 			this.paramColorGreenSaturation.ValueEnum = 0;
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorGreenHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(488));
+			this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
 			this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
 			this.paramColorGreenHue.TabIndex = 55;
 			this.paramColorGreenHue.ValueEnum = 0;
@@ -1136,7 +1136,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorRedGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(499));
+			this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
 			this.paramColorRedGain.Size = new System.Drawing.Size(280, 44);
 			this.paramColorRedGain.TabIndex = 57;
 			this.paramColorRedGain.ValueEnum = 0;
@@ -1155,7 +1155,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorRedSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(493));
+			this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
 			this.paramColorRedSaturation.Size = new System.Drawing.Size(280, 44);
 			this.paramColorRedSaturation.TabIndex = 56;
 			this.paramColorRedSaturation.ValueEnum = 0;
@@ -1174,7 +1174,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             0,
             0,
             0});
-			this.paramColorRedHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(487));
+			this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
 			this.paramColorRedHue.Size = new System.Drawing.Size(280, 44);
 			this.paramColorRedHue.TabIndex = 55;
 			this.paramColorRedHue.ValueEnum = 0;
@@ -1187,7 +1187,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramAutoTestPattern.Indent2 = 0;
 			this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
 			this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-			this.paramAutoTestPattern.Parameter = ((DRATEREX.Tools.ProjectorCommand)(425));
+			this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
 			this.paramAutoTestPattern.Size = new System.Drawing.Size(282, 30);
 			this.paramAutoTestPattern.TabIndex = 71;
 			this.paramAutoTestPattern.ValueEnum = 0;
@@ -1292,7 +1292,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			this.paramColorTemp.Indent3 = 248;
 			this.paramColorTemp.Location = new System.Drawing.Point(2, 92);
 			this.paramColorTemp.Name = "paramColorTemp";
-			this.paramColorTemp.Parameter = ((DRATEREX.Tools.ProjectorCommand)(40));
+			this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
 			this.paramColorTemp.Size = new System.Drawing.Size(282, 40);
 			this.paramColorTemp.TabIndex = 35;
 			this.paramColorTemp.ValueEnum = 0;

@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramScreenSetting.Indent3 = 248;
             this.paramScreenSetting.Location = new System.Drawing.Point(2, 141);
             this.paramScreenSetting.Name = "paramScreenSetting";
-            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.ScreenSetting;
+            this.paramScreenSetting.Parameter = DRATEREX.Tools.ProjectorCommand.SET_SCREEN_SETTING;
             this.paramScreenSetting.Size = new System.Drawing.Size(282, 25);
             this.paramScreenSetting.TabIndex = 44;
             this.paramScreenSetting.ValueEnum = 0;
