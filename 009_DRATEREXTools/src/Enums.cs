@@ -1836,6 +1836,7 @@ namespace DRATEREX.Tools
         Attribute = 1311,
         AdvanceImage = 1312,
         Format = 1313,
+        PaintProTaskPane = 1314,
     }
 
     public enum Direction

@@ -26,69 +26,69 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
       dictionary[ ProjectorCommand.Discovery ] =
         new ParameterInfo( CommandCategory.Lamp, ProjectorCommand.Discovery, typeof( string ), "Discovery", ParameterFlags.Read );
       //Source
-      dictionary[ ProjectorCommand.InputSource ] =
-        new ParameterInfo( CommandCategory.Source, ProjectorCommand.InputSource, typeof( Input8k ), "Input source", 
+      dictionary[ ProjectorCommand.Input ] =
+        new ParameterInfo( CommandCategory.Input, ProjectorCommand.Input, typeof( Input8k ), "Input source", 
         ParameterFlags.ReadOnly );
       dictionary[ ProjectorCommand.InputFormat ] =
-        new ParameterInfo( CommandCategory.Source, ProjectorCommand.InputFormat, typeof( InputFormat ), "Input Format", ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.InputTansFormat ] =
-        new ParameterInfo( CommandCategory.Source, ProjectorCommand.InputTansFormat, typeof( InputTransFormat ), "Transfer Format", ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.RGBRange ] =
-        new ParameterInfo( CommandCategory.Source, ProjectorCommand.RGBRange, typeof( RGBRange ), "RGB Range", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Input, ProjectorCommand.InputFormat, typeof( InputFormat ), "Input Format", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.InputTransFormat ] =
+        new ParameterInfo( CommandCategory.Input, ProjectorCommand.InputTransFormat, typeof( InputTransFormat ), "Transfer Format", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.DigitalRange ] =
+        new ParameterInfo( CommandCategory.Input, ProjectorCommand.DigitalRange, typeof( RGBRange ), "RGB Range", ParameterFlags.ReadOnly );
       dictionary[ ProjectorCommand.UpConvert ] =
-        new ParameterInfo( CommandCategory.Source, ProjectorCommand.UpConvert, typeof( OnOff ), "Up Convert", ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.IFPattern ] =
-        new ParameterInfo( CommandCategory.Source, ProjectorCommand.IFPattern, typeof( PatternIF ), "Pattern", ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.IfPattern2 ] =
-        new ParameterInfo( CommandCategory.Source, ProjectorCommand.IfPattern2, typeof( TestPattern8K ), "IF Pattern2", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Input, ProjectorCommand.UpConvert, typeof( OnOff ), "Up Convert", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.TestPatternIF ] =
+        new ParameterInfo( CommandCategory.Input, ProjectorCommand.TestPatternIF, typeof( PatternIF ), "Pattern", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.PatternIF2 ] =
+        new ParameterInfo( CommandCategory.Input, ProjectorCommand.PatternIF2, typeof( TestPattern8K ), "IF Pattern2", ParameterFlags.ReadOnly );
 
       dictionary[ ProjectorCommand.GammaSel ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.GammaSel, typeof( GammaSel ), "Gamma Sel", ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.GammaSdr ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.GammaSdr, typeof( GammaSDR ), "Gamma SDR", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.GammaSel, typeof( GammaSel ), "Gamma Sel", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.GammaSDR ] =
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.GammaSDR, typeof( GammaSDR ), "Gamma SDR", ParameterFlags.ReadOnly );
       dictionary[ ProjectorCommand.GammaHdrEOTF ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.GammaHdrEOTF, typeof( GammaHDREOTF ), "Gamma HdrEOTF", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.GammaHdrEOTF, typeof( GammaHDREOTF ), "Gamma HdrEOTF", ParameterFlags.ReadOnly );
       dictionary[ ProjectorCommand.GammaHlg ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.GammaHlg, typeof( GammaHLG ), "Gamma HLG", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.GammaHlg, typeof( GammaHLG ), "Gamma HLG", ParameterFlags.ReadOnly );
       dictionary[ ProjectorCommand.GammaHdrRange ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.GammaHdrRange, typeof( GammaHDRRange ), "Gamma HdrRange", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.GammaHdrRange, typeof( GammaHDRRange ), "Gamma HdrRange", ParameterFlags.ReadOnly );
 
       dictionary[ ProjectorCommand.LensLock ] =
         new ParameterInfo( CommandCategory.Lens, ProjectorCommand.LensLock, typeof( bool ), "Lens Lock", ParameterFlags.ReadOnly );
 
       dictionary[ ProjectorCommand.DynamicBlack ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.DynamicBlack, typeof( bool ), "Dynamic Black", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.DynamicBlack, typeof( bool ), "Dynamic Black", ParameterFlags.ReadOnly );
 
       dictionary[ ProjectorCommand.Freeze ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.Freeze, typeof( bool ), "Freeze", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.Freeze, typeof( bool ), "Freeze", ParameterFlags.ReadOnly );
 
       dictionary[ ProjectorCommand.P8Enable ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.P8Enable, typeof( bool ), "P8 Enable", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.P8Enable, typeof( bool ), "P8 Enable", ParameterFlags.ReadOnly );
 
       dictionary[ ProjectorCommand.KneeOn ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.KneeOn, typeof( bool ), "Knee On", ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.KneeOn, typeof( bool ), "Knee On", ParameterFlags.ReadOnly );
       // Integer entries pass three extra numbers after the label; entries that omit them rely on
       // the shorter constructor's defaults.
       dictionary[ ProjectorCommand.KneePoint ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.KneePoint, typeof( int ), "Knee Point", 0, 100, 95, ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.KneePoint, typeof( int ), "Knee Point", 0, 100, 95, ParameterFlags.ReadOnly );
       dictionary[ ProjectorCommand.KneeSlope ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.KneeSlope, typeof( int ), "Knee Slope", 0, 100, 50, ParameterFlags.ReadOnly );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.KneeSlope, typeof( int ), "Knee Slope", 0, 100, 50, ParameterFlags.ReadOnly );
       dictionary[ ProjectorCommand.KneeSmooth ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.KneeSmooth, typeof( int ), "Knee Smooth", 0, 100, 0,
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.KneeSmooth, typeof( int ), "Knee Smooth", 0, 100, 0,
         ParameterFlags.ReadOnly );
 
       //Picture
 
       dictionary[ ProjectorCommand.Brightness ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.Brightness, typeof( int ), "Brightness", 0, 200, 0, ParameterFlags.ReadWrite );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.Brightness, typeof( int ), "Brightness", 0, 200, 0, ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.Contrast ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.Contrast, typeof( int ), "Contrast", 0, 200, 100,  ParameterFlags.ReadWrite );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.Contrast, typeof( int ), "Contrast", 0, 200, 100,  ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.Saturation ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.Saturation, typeof( int ), "Saturation", 0, 200, 100, ParameterFlags.ReadWrite );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.Saturation, typeof( int ), "Saturation", 0, 200, 100, ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.Hue ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.Hue, typeof( int ), "Hue", 0, 200, 100, ParameterFlags.ReadWrite );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.Hue, typeof( int ), "Hue", 0, 200, 100, ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.Sharpness ] =
-        new ParameterInfo( CommandCategory.PictureSettings, ProjectorCommand.Sharpness, typeof( int ), "Sharpness", 0, 10, 0, ParameterFlags.ReadWrite );
+        new ParameterInfo( CommandCategory.Image, ProjectorCommand.Sharpness, typeof( int ), "Sharpness", 0, 10, 0, ParameterFlags.ReadWrite );
 
       dictionary[ ProjectorCommand.RedLift ] =
         new ParameterInfo( CommandCategory.Color, ProjectorCommand.RedLift, typeof( int ), "Red lift", 0, 200, 100, ParameterFlags.ReadWrite );
@@ -105,168 +105,168 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
         new ParameterInfo( CommandCategory.Color, ProjectorCommand.BlueGain, typeof( int ), "Blue gain", 0, 200, 100, ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.ColorSpace ] =
         new ParameterInfo( CommandCategory.Color, ProjectorCommand.ColorSpace, typeof( ColorSpace2 ), "Color Space", ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.ColorTemperature ] =
-        new ParameterInfo( CommandCategory.Color, ProjectorCommand.ColorTemperature, typeof( ColorTemp ), "Colour Temperature", ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.ColorTemp ] =
+        new ParameterInfo( CommandCategory.Color, ProjectorCommand.ColorTemp, typeof( ColorTemp ), "Colour Temperature", ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.ColorMode ] =
         new ParameterInfo( CommandCategory.Color, ProjectorCommand.ColorMode, typeof( ColorMode2 ), "Colour Mode", ParameterFlags.ReadWrite );
 
       dictionary[ ProjectorCommand.ColorMax ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.ColorMax, typeof( ColorMax3 ), "Colour Max", ParameterFlags.ReadWrite );
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.ColorMax, typeof( ColorMax3 ), "Colour Max", ParameterFlags.ReadWrite );
       // All MCGD and TCGD coordinate entries share the span 0 to 999 and start at 0.
-      dictionary[ ProjectorCommand.McgdRx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.McgdRx, typeof( int ), "MCGD RX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.McgdRy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.McgdRy, typeof( int ), "MCGD RY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.McgdGx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.McgdGx, typeof( int ), "MCGD GX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.McgdGy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.McgdGy, typeof( int ), "MCGD GY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.McgdData3 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.McgdData3, typeof( int ), "MCGD RX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.McgdData4 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.McgdData4, typeof( int ), "MCGD RY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.McgdData1 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.McgdData1, typeof( int ), "MCGD GX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.McgdData2 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.McgdData2, typeof( int ), "MCGD GY", 0, 999, 0, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.McgdBx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.McgdBx, typeof( int ), "MCGD BX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.McgdBy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.McgdBy, typeof( int ), "MCGD BY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.McgdWx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.McgdWx, typeof( int ), "MCGD WX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.McgdWy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.McgdWy, typeof( int ), "MCGD WY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdRx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdRx, typeof( int ), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.McgdData5 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.McgdData5, typeof( int ), "MCGD BX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.McgdData6 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.McgdData6, typeof( int ), "MCGD BY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.McgdData7 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.McgdData7, typeof( int ), "MCGD WX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.McgdData8 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.McgdData8, typeof( int ), "MCGD WY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data3 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data3, typeof( int ), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.TcgdRy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdRy, typeof( int ), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdGx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdGx, typeof( int ), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdGy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdGy, typeof( int ), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdBx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdBx, typeof( int ), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data4 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data4, typeof( int ), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data1 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data1, typeof( int ), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data2 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data2, typeof( int ), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data5 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data5, typeof( int ), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.TcgdBy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdBy, typeof( int ), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdCx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdCx, typeof( int ), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdCy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdCy, typeof( int ), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdMx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdMx, typeof( int ), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdMy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdMy, typeof( int ), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data6 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data6, typeof( int ), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data13 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data13, typeof( int ), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data14 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data14, typeof( int ), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data9 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data9, typeof( int ), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data10 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data10, typeof( int ), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.TcgdYx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdYx, typeof( int ), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdYy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdYy, typeof( int ), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdWx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdWx, typeof( int ), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdWy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdWy, typeof( int ), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDrx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDrx, typeof( int ), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data11 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data11, typeof( int ), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data12 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data12, typeof( int ), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data7 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data7, typeof( int ), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd1Data8 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd1Data8, typeof( int ), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data3 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data3, typeof( int ), "TCGD RX", 0, 999, 0, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.TcgdDry ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDry, typeof( int ), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDgx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDgx, typeof( int ), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDgy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDgy, typeof( int ), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDbx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDbx, typeof( int ), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDby ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDby, typeof( int ), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data4 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data4, typeof( int ), "TCGD RY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data1 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data1, typeof( int ), "TCGD GX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data2 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data2, typeof( int ), "TCGD GY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data5 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data5, typeof( int ), "TCGD BX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data6 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data6, typeof( int ), "TCGD BY", 0, 999, 0, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.TcgdDcx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDcx, typeof( int ), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDcy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDcy, typeof( int ), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDmx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDmx, typeof( int ), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDmy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDmy, typeof( int ), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data13 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data13, typeof( int ), "TCGD CX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data14 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data14, typeof( int ), "TCGD CY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data9 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data9, typeof( int ), "TCGD MX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data10 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data10, typeof( int ), "TCGD MY", 0, 999, 0, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.TcgdDyx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDyx, typeof( int ), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDyy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDyy, typeof( int ), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDwx ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDwx, typeof( int ), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.TcgdDwy ] =
-        new ParameterInfo( CommandCategory.Warp, ProjectorCommand.TcgdDwy, typeof( int ), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.RedHue ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.RedHue, typeof( int ), "Red Hue", 0, 200, 100, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.GreenHue ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.GreenHue, typeof( int ), "Green Hue", 0, 200, 100, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.BlueHue ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.BlueHue, typeof( int ), "Blue Hue", 0, 200, 100, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.CyanHue ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.CyanHue, typeof( int ), "Cyan Hue", 0, 200, 100, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.MagentaHue ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.MagentaHue, typeof( int ), "Magenta Hue", 0, 200, 100, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data11 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data11, typeof( int ), "TCGD YX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data12 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data12, typeof( int ), "TCGD YY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data7 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data7, typeof( int ), "TCGD WX", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.Tcgd2Data8 ] =
+        new ParameterInfo( CommandCategory.ColorMax, ProjectorCommand.Tcgd2Data8, typeof( int ), "TCGD WY", 0, 999, 0, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGHueRed ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGHueRed, typeof( int ), "Red Hue", 0, 200, 100, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGHueGreen ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGHueGreen, typeof( int ), "Green Hue", 0, 200, 100, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGHueBlue ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGHueBlue, typeof( int ), "Blue Hue", 0, 200, 100, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGHueCyan ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGHueCyan, typeof( int ), "Cyan Hue", 0, 200, 100, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGHueMagenta ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGHueMagenta, typeof( int ), "Magenta Hue", 0, 200, 100, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.YellowHue ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.YellowHue, typeof( int ), "Yellow Hue", 0, 200, 100, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGHueYellow ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGHueYellow, typeof( int ), "Yellow Hue", 0, 200, 100, ParameterFlags.ReadWrite );
       // The per-colour saturation, gain and white-balance entries use 0 to 100 with 50 in the
       // third position, unlike the hue entries above, which use 0 to 200 with 100.
-      dictionary[ ProjectorCommand.RedSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.RedSat, typeof( int ), "Red Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.GreenSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.GreenSat, typeof( int ), "Green Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.BlueSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.BlueSat, typeof( int ), "Blue Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.CyanSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.CyanSat, typeof( int ), "Cyan Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGSaturationRed ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGSaturationRed, typeof( int ), "Red Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGSaturationGreen ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGSaturationGreen, typeof( int ), "Green Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGSaturationBlue ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGSaturationBlue, typeof( int ), "Blue Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGSaturationCyan ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGSaturationCyan, typeof( int ), "Cyan Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.MagentaSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.MagentaSat, typeof( int ), "Magenta Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.YellowSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.YellowSat, typeof( int ), "Yellow Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.RedGainSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.RedGainSat, typeof( int ), "Red Gain", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.GreenGainSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.GreenGainSat, typeof( int ), "Green Gain", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.BlueGainSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.BlueGainSat, typeof( int ), "Blue Gain", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGSaturationMagenta ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGSaturationMagenta, typeof( int ), "Magenta Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGSaturationYellow ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGSaturationYellow, typeof( int ), "Yellow Saturation", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGGainRed ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGGainRed, typeof( int ), "Red Gain", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGGainGreen ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGGainGreen, typeof( int ), "Green Gain", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGGainBlue ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGGainBlue, typeof( int ), "Blue Gain", 0, 100, 50, ParameterFlags.ReadWrite );
 
-      dictionary[ ProjectorCommand.CyanGainSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.CyanGainSat, typeof( int ), "Cyan Gain", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.MagentaGainSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.MagentaGainSat, typeof( int ), "Magenta Gain", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.YellowGainSat ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.YellowGainSat, typeof( int ), "Yellow Gain", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.RedWhiteBalance ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.RedWhiteBalance, typeof( int ), "White Balance Red", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.GreenWhiteBalance ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.GreenWhiteBalance, typeof( int ), "White Balance Green", 0, 100, 50, ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.BlueWhiteBalance ] =
-        new ParameterInfo( CommandCategory.ExpertSettings, ProjectorCommand.BlueWhiteBalance, typeof( int ), "White Balance Blue", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGGainCyan ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGGainCyan, typeof( int ), "Cyan Gain", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGGainMagenta ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGGainMagenta, typeof( int ), "Magenta Gain", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGGainYellow ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGGainYellow, typeof( int ), "Yellow Gain", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGWhiteBalanceRed ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGWhiteBalanceRed, typeof( int ), "White Balance Red", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGWhiteBalanceGreen ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGWhiteBalanceGreen, typeof( int ), "White Balance Green", 0, 100, 50, ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.HSGWhiteBalanceBlue ] =
+        new ParameterInfo( CommandCategory.ManualColorMatching, ProjectorCommand.HSGWhiteBalanceBlue, typeof( int ), "White Balance Blue", 0, 100, 50, ParameterFlags.ReadWrite );
 
       //Screen
-      dictionary[ ProjectorCommand.TopMask ] =
-        new ParameterInfo( CommandCategory.Screen, ProjectorCommand.TopMask, typeof( int ), "Top Blanking", 0, 1140, 0,
+      dictionary[ ProjectorCommand.BlankingT ] =
+        new ParameterInfo( CommandCategory.Blanking, ProjectorCommand.BlankingT, typeof( int ), "Top Blanking", 0, 1140, 0,
         ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.BottomMask ] =
-        new ParameterInfo( CommandCategory.Screen, ProjectorCommand.BottomMask, typeof( int ), "Bottom Blanking", 0, 1140, 0,
+      dictionary[ ProjectorCommand.BlankingB ] =
+        new ParameterInfo( CommandCategory.Blanking, ProjectorCommand.BlankingB, typeof( int ), "Bottom Blanking", 0, 1140, 0,
         ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.LeftMask ] =
-        new ParameterInfo( CommandCategory.Screen, ProjectorCommand.LeftMask, typeof( int ), "Left Blanking", 0, 2560, 0,
+      dictionary[ ProjectorCommand.BlankingL ] =
+        new ParameterInfo( CommandCategory.Blanking, ProjectorCommand.BlankingL, typeof( int ), "Left Blanking", 0, 2560, 0,
         ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.RightMask ] =
-        new ParameterInfo( CommandCategory.Screen, ProjectorCommand.RightMask, typeof( int ), "Right Blanking", 0, 2560, 0, ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.BlankingR ] =
+        new ParameterInfo( CommandCategory.Blanking, ProjectorCommand.BlankingR, typeof( int ), "Right Blanking", 0, 2560, 0, ParameterFlags.ReadOnly );
 
-      dictionary[ ProjectorCommand.LampMode ] =
-        new ParameterInfo( CommandCategory.LampSettings, ProjectorCommand.LampMode, typeof( LaserMode ), "Laser mode", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.LaserMode ] =
+        new ParameterInfo( CommandCategory.Laser, ProjectorCommand.LaserMode, typeof( LaserMode ), "Laser mode", ParameterFlags.ReadOnly );
       // Laser power is the only integer entry here whose lower number is not zero (40), so a value
       // of zero falls outside what this entry carries.
-      dictionary[ ProjectorCommand.LampPower ] =
-        new ParameterInfo( CommandCategory.LampSettings, ProjectorCommand.LampPower, typeof( int ), "Laser power", 40, 100, 80,
+      dictionary[ ProjectorCommand.LaserPower ] =
+        new ParameterInfo( CommandCategory.Laser, ProjectorCommand.LaserPower, typeof( int ), "Laser power", 40, 100, 80,
         ParameterFlags.ReadOnly );
 
       // These hour counters carry only the User flag, so a filter that asks for Access does not
       // return them.
-      dictionary[ ProjectorCommand.LampHours ] =
-        new ParameterInfo( CommandCategory.LampSettings, ProjectorCommand.LampHours, typeof( string ), "Laser Hours", ParameterFlags.Read );
+      dictionary[ ProjectorCommand.LaserHours ] =
+        new ParameterInfo( CommandCategory.Laser, ProjectorCommand.LaserHours, typeof( string ), "Laser Hours", ParameterFlags.Read );
       dictionary[ ProjectorCommand.FilterHours ] =
-        new ParameterInfo( CommandCategory.LampSettings, ProjectorCommand.FilterHours, typeof( string ), "Filter Hours", ParameterFlags.Read );
+        new ParameterInfo( CommandCategory.Laser, ProjectorCommand.FilterHours, typeof( string ), "Filter Hours", ParameterFlags.Read );
 
       //System
       dictionary[ ProjectorCommand.HighAltitude ] =
@@ -291,33 +291,33 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
       dictionary[ ProjectorCommand.ErrorCode ] =
         new ParameterInfo( CommandCategory.Setup, ProjectorCommand.ErrorCode, typeof( string ), "Error Code", ParameterFlags.Read );
 
-      dictionary[ ProjectorCommand.OSDMenuPosition ] =
-        new ParameterInfo( CommandCategory.Miscellaneous, ProjectorCommand.OSDMenuPosition, typeof( OSDMenuPosition ), "OSD Menu Position",
+      dictionary[ ProjectorCommand.OSDMenuPos ] =
+        new ParameterInfo( CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof( OSDMenuPosition ), "OSD Menu Position",
         ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.OSDTransparency ] =
-        new ParameterInfo( CommandCategory.Miscellaneous, ProjectorCommand.OSDTransparency, typeof( OSDTransparency ), "OSD Transparency",
+        new ParameterInfo( CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof( OSDTransparency ), "OSD Transparency",
         ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.OSDTimer ] =
-        new ParameterInfo( CommandCategory.Miscellaneous, ProjectorCommand.OSDTimer, typeof( OSDTimer ), "OSD Timer",
+        new ParameterInfo( CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof( OSDTimer ), "OSD Timer",
         ParameterFlags.ReadWrite );
 
       //Network
-      dictionary[ ProjectorCommand.LanDhcp ] =
-        new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanDhcp, typeof( bool ), "Lan DHCP", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.LanDHCP ] =
+        new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanDHCP, typeof( bool ), "Lan DHCP", ParameterFlags.ReadOnly );
       // The address entries are plain strings with User | Access but without ReadOnly, unlike the
       // DHCP and AMX switches beside them.
-      dictionary[ ProjectorCommand.LanIp ] =
-        new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanIp, typeof( string ), "Lan IP", ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.LanIP ] =
+        new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanIP, typeof( string ), "Lan IP", ParameterFlags.ReadWrite );
       dictionary[ ProjectorCommand.LanSubnet ] =
         new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanSubnet, typeof( string ), "Lan Subnet", ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.NetGateway ] =
-        new ParameterInfo( CommandCategory.Network, ProjectorCommand.NetGateway, typeof( string ), "Net Gateway", ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.NetDns ] =
-        new ParameterInfo( CommandCategory.Network, ProjectorCommand.NetDns, typeof( string ), "Net DNS", ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.NetMac ] =
-        new ParameterInfo( CommandCategory.Network, ProjectorCommand.NetMac, typeof( string ), "Net MAC", ParameterFlags.ReadWrite );
-      dictionary[ ProjectorCommand.AmxControl ] =
-        new ParameterInfo( CommandCategory.Network, ProjectorCommand.AmxControl, typeof( bool ), "AMX Control", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.LanGateway ] =
+        new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanGateway, typeof( string ), "Net Gateway", ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.LanDNS ] =
+        new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanDNS, typeof( string ), "Net DNS", ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.LanMac ] =
+        new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanMac, typeof( string ), "Net MAC", ParameterFlags.ReadWrite );
+      dictionary[ ProjectorCommand.LanAmxControl ] =
+        new ParameterInfo( CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof( bool ), "AMX Control", ParameterFlags.ReadOnly );
 
       //Information
       dictionary[ ProjectorCommand.ModelName ] =
@@ -331,22 +331,22 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
       dictionary[ ProjectorCommand.InputStatus ] =
         new ParameterInfo( CommandCategory.Information, ProjectorCommand.InputStatus, typeof( string ), "Input Status", ParameterFlags.Read );
 
-      dictionary[ ProjectorCommand.Altitude ] =
-        new ParameterInfo( CommandCategory.Information, ProjectorCommand.Altitude, typeof( string ), "Altitude", ParameterFlags.Read );
+      dictionary[ ProjectorCommand.AtmosAltitude ] =
+        new ParameterInfo( CommandCategory.Information, ProjectorCommand.AtmosAltitude, typeof( string ), "Altitude", ParameterFlags.Read );
       dictionary[ ProjectorCommand.PowerInTemperature ] =
         new ParameterInfo( CommandCategory.Information, ProjectorCommand.PowerInTemperature, typeof( string ), "Power In Temperature", ParameterFlags.Read );
       dictionary[ ProjectorCommand.DmdTemperature ] =
         new ParameterInfo( CommandCategory.Information, ProjectorCommand.DmdTemperature, typeof( string ), "DMD Temperature", ParameterFlags.Read );
-      dictionary[ ProjectorCommand.LampTemperature ] =
-        new ParameterInfo( CommandCategory.Information, ProjectorCommand.LampTemperature, typeof( string ), "Laser Temperature", ParameterFlags.Read );
+      dictionary[ ProjectorCommand.LaserTemp ] =
+        new ParameterInfo( CommandCategory.Information, ProjectorCommand.LaserTemp, typeof( string ), "Laser Temperature", ParameterFlags.Read );
 
       dictionary[ ProjectorCommand.WheelSpeed ] =
         new ParameterInfo( CommandCategory.Information, ProjectorCommand.WheelSpeed, typeof( string ), "Wheel Speed", ParameterFlags.Read );
       dictionary[ ProjectorCommand.FanSpeed ] =
         new ParameterInfo( CommandCategory.Information, ProjectorCommand.FanSpeed, typeof( string ), "Fans Speed", ParameterFlags.Read );
 
-      dictionary[ ProjectorCommand.WaterPumpSpeed1 ] =
-        new ParameterInfo( CommandCategory.Information, ProjectorCommand.WaterPumpSpeed1, typeof( string ), "Water Pump Speed1", ParameterFlags.Read );
+      dictionary[ ProjectorCommand.WaterPumpSpeed ] =
+        new ParameterInfo( CommandCategory.Information, ProjectorCommand.WaterPumpSpeed, typeof( string ), "Water Pump Speed1", ParameterFlags.Read );
       dictionary[ ProjectorCommand.WaterPumpSpeed2 ] =
         new ParameterInfo( CommandCategory.Information, ProjectorCommand.WaterPumpSpeed2, typeof( string ), "Water Pump Speed2", ParameterFlags.Read );
       dictionary[ ProjectorCommand.WaterPumpSpeed3 ] =
@@ -361,8 +361,8 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
       //General
       dictionary[ ProjectorCommand.Blank ] =
         new ParameterInfo( CommandCategory.PowerManagement, ProjectorCommand.Blank, typeof( bool ), "Picture Mute", 0, 1, 0, ParameterFlags.ReadOnly );
-      dictionary[ ProjectorCommand.PowerStatus ] =
-        new ParameterInfo( CommandCategory.PowerManagement, ProjectorCommand.PowerStatus, typeof( bool ), "Power status", ParameterFlags.ReadOnly );
+      dictionary[ ProjectorCommand.PowerState ] =
+        new ParameterInfo( CommandCategory.PowerManagement, ProjectorCommand.PowerState, typeof( bool ), "Power status", ParameterFlags.ReadOnly );
       return dictionary;
     } // CreateParameterTable
 
@@ -493,7 +493,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 
         case ProjectorCommand.DarkImprove:
         case ProjectorCommand.Format3D:
-        case ProjectorCommand.Invert3D:
+        case ProjectorCommand.Invert_3D:
           return true;
       }
 
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
         case ProjectorCommand.ModelName:
         case ProjectorCommand.SerialNumber:
         case ProjectorCommand.Discovery:
-        case ProjectorCommand.ProjectionOrientation:
+        case ProjectorCommand.Orientation:
           return true;
       }
 

@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			switch (parameter)
 			{
 				case GroupInput.SDI3G:
-					InputSrc = Input8k.Sdi3G;
+					InputSrc = Input8k.SDI;
 					break;
 
 				case GroupInput.DisplayPort1:
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 					break;
 
 				case GroupInput.HDMI1:
-					InputSrc = Input8k.Hdmi;
+					InputSrc = Input8k.HDMI;
 					break;
 			}
 		}
@@ -71,13 +71,13 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			switch (parameter)
 			{
 				case GroupInput.SDI3G:
-					return (int)Input8k.Sdi3G;
+					return (int)Input8k.SDI;
 
 				case GroupInput.DisplayPort1:
 					return (int)Input8k.DisplayPort;
 
 				case GroupInput.HDMI1:
-					return (int)Input8k.Hdmi;
+					return (int)Input8k.HDMI;
 			}
 
 			return -1;
@@ -89,19 +89,19 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			switch (parameter)
 			{
 				case GroupOrientation.DesktopFront:
-					Orientation = Orientation1.Desktop;
+					Orientation = Orientation1.FrontDesktop;
 					break;
 
 				case GroupOrientation.DesktopRear:
-					Orientation = Orientation1.DesktopRear;
+					Orientation = Orientation1.RearDesktop;
 					break;
 
 				case GroupOrientation.CeilingFront:
-					Orientation = Orientation1.Ceiling;
+					Orientation = Orientation1.FrontCeiling;
 					break;
 
 				case GroupOrientation.CeilingRear:
-					Orientation = Orientation1.CeilingRear;
+					Orientation = Orientation1.RearCeiling;
 					break;
 			}
 		}
@@ -114,16 +114,16 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			switch (parameter)
 			{
 				case GroupOrientation.DesktopFront:
-					return (int)Orientation1.Desktop;
+					return (int)Orientation1.FrontDesktop;
 
 				case GroupOrientation.DesktopRear:
-					return (int)Orientation1.DesktopRear;
+					return (int)Orientation1.RearDesktop;
 
 				case GroupOrientation.CeilingFront:
-					return (int)Orientation1.Ceiling;
+					return (int)Orientation1.FrontCeiling;
 
 				case GroupOrientation.CeilingRear:
-					return (int)Orientation1.CeilingRear;
+					return (int)Orientation1.RearCeiling;
 			}
 
 			return -1;
@@ -188,17 +188,17 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 		}
 
 		/// <summary>
-		/// Maps the group eye to this model's DominanceEye value. Any other value returns -1.
+		/// Maps the group eye to its Dominance3D value. Any other value returns -1.
 		/// </summary>
 		int IGroupProjector.GetGroupParameter(GroupDominance3D parameter)
 		{
 			switch (parameter)
 			{
 				case GroupDominance3D.Left:
-					return (int)DominanceEye.Left;
+					return (int)Dominance3D.Left;
 
 				case GroupDominance3D.Right:
-					return (int)DominanceEye.Right;
+					return (int)Dominance3D.Right;
 			}
 
 			return -1;
@@ -218,24 +218,24 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 		}
 
 		/// <summary>
-		/// Null marks a value that has not yet been read from the projector.
+		/// These start values hold until a value is read from the projector.
 		/// </summary>
-		public Input8k InputSrc { get; set; } = Input8k.Null;
-		public InputFormat InputFormat { get; set; } = InputFormat.Null;
-		public InputTransFormat InputTransFormat { get; set; } = InputTransFormat.Null;
-		public RGBRange RGBRange { get; set; } = RGBRange.Null;
-		public OnOff UpConvert { get; set; } = OnOff.Null;
-		public PatternIF PatternIF { get; set; } = PatternIF.Null;
-		public TestPattern8K TestPatternIF2 { get; set; } = TestPattern8K.Null;
+		public Input8k InputSrc { get; set; } = Input8k.Auto;
+		public InputFormat InputFormat { get; set; } = InputFormat.Auto;
+		public InputTransFormat InputTransFormat { get; set; } = InputTransFormat.Auto;
+		public RGBRange RGBRange { get; set; } = RGBRange.Auto;
+		public OnOff UpConvert { get; set; } = OnOff.Off;
+		public PatternIF PatternIF { get; set; } = PatternIF.Off;
+		public TestPattern8K TestPatternIF2 { get; set; } = TestPattern8K.Off;
 		public bool LensLock { get; set; } = false;
 		public bool DynamicBlackOn { get; set; } = false;
 		public bool Freeze { get; set; } = false;
 		public bool P8Enable { get; set; } = false;
-		public GammaSel GammaSel { get; set; } = GammaSel.Null;
-		public GammaSDR GammaSDR { get; set; } = GammaSDR.Null;
-		public GammaHDREOTF GammaHDREOTF { get; set; } = GammaHDREOTF.Null;
-		public GammaHLG GammaHLG { get; set; } = GammaHLG.Null;
-		public GammaHDRRange GammaHDRRange { get; set; } = GammaHDRRange.Null;
+		public GammaSel GammaSel { get; set; } = GammaSel.Auto;
+		public GammaSDR GammaSDR { get; set; } = GammaSDR.GSDR_20;
+		public GammaHDREOTF GammaHDREOTF { get; set; } = GammaHDREOTF.HLG;
+		public GammaHLG GammaHLG { get; set; } = GammaHLG.GHLG_0;
+		public GammaHDRRange GammaHDRRange { get; set; } = GammaHDRRange.Auto;
 		public bool KneeOn { get; set; } = false;
 		/// <summary>
 		/// These defaults hold until a read replaces them. They are also what a write would send if
@@ -249,10 +249,10 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 		public int Saturation { get; set; } = 100;
 		public int Hue { get; set; } = 100;
 		public int Sharpness { get; set; } = 0;
-		public ColorSpace2 ColorSpace { get; set; } = ColorSpace2.Null;
-		public ColorTemp ColorTemp { get; set; } = ColorTemp.Ct6500;
-		public ColorMode2 ColorMode { get; set; } = ColorMode2.Null;
-		public ColorMax3 ColorMax { get; set; } = ColorMax3.Ext;
+		public ColorSpace2 ColorSpace { get; set; } = ColorSpace2.Auto;
+		public ColorTemp ColorTemp { get; set; } = ColorTemp.C6500K;
+		public ColorMode2 ColorMode { get; set; } = ColorMode2.ColorMax;
+		public ColorMax3 ColorMax { get; set; } = ColorMax3.REC709;
 		public int RedLift { get; set; } = 100;
 		public int GreenLift { get; set; } = 100;
 		public int BlueLift { get; set; } = 100;
@@ -292,16 +292,16 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 		/// </summary>
 		public string LaserHours { get; set; } = string.Empty;
 		public string FilterHours { get; set; } = string.Empty;
-		public Altitude1 HighAltitude { get; set; } = Altitude1.Normal;
-		public Orientation1 Orientation { get; set; } = Orientation1.Desktop;
+		public Altitude1 HighAltitude { get; set; } = Altitude1.Auto;
+		public Orientation1 Orientation { get; set; } = Orientation1.FrontDesktop;
 		public bool AutoPowerOff { get; set; } = false;
 		public bool AutoPowerOn { get; set; } = false;
 		public bool StartupLogo { get; set; } = true;
-		public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.BgBlack;
+		public BlankScreen1 BlankScreen { get; set; } = BlankScreen1.Black;
 		public bool IREnable { get; set; } = true;
 		public OSDMenuPosition OSDMenuPosition { get; set; } = OSDMenuPosition.Center;
-		public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.Off;
-		public OSDTimer OSDTimer { get; set; } = OSDTimer.S30;
+		public OSDTransparency OSDTransparency { get; set; } = OSDTransparency.P00;
+		public OSDTimer OSDTimer { get; set; } = OSDTimer.T30;
 		public string LanMac { get; set; } = string.Empty;
 		public bool LanAmxControl { get; set; } = true;
 		public string SoftwareVersion { get; set; } = string.Empty;
@@ -319,16 +319,16 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 		public string Pump4Speed { get; set; } = string.Empty;
 		public string Pump5Speed { get; set; } = string.Empty;
 		public string TotalHours { get; set; } = string.Empty;
-		public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.Null;
+		public ErrorStatus ErrorStatus { get; set; } = ErrorStatus.None;
 		public string ErrorCode { get; set; } = string.Empty;
 		/// <summary>
-		/// There are eight MCGD entries, indexed 0 to 7 by McgdTable1 to McgdTable8. The array
+		/// There are eight MCGD entries, indexed 0 to 7 by McgdData1 to McgdData8. The array
 		/// length must stay equal to MCGD_TABLE_SIZE, or those cases will index past the end.
 		/// </summary>
 		public float[] McgdData { get; protected set; } = new float[MCGD_TABLE_SIZE];
 		/// <summary>
-		/// Each TCGD table has 14 entries, indexed 0 to 13 by TcgdTable1_1 to TcgdTable1_14.
-		/// TcgdTable2_n fills the second array in the same way.
+		/// Each TCGD table has 14 entries, indexed 0 to 13 by Tcgd1Data1 to Tcgd1Data14.
+		/// Tcgd2Data1 to Tcgd2Data14 fill the second array in the same way.
 		/// </summary>
 		public float[] Tcgd1Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
 		public float[] Tcgd2Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
@@ -343,7 +343,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 		{
 			// Both constructors tag the instance with this model type, so the shared base code
 			// treats it as this projector.
-			InitModel(ModelType.insightlaser8KG2);
+			InitModel(ModelType.InsightLaser8KG2);
 		}
 
 		/// <summary>
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 		public Projector(ProjectorInformation information)
 			: base(information)
 		{
-			InitModel(ModelType.insightlaser8KG2);
+			InitModel(ModelType.InsightLaser8KG2);
 		}
 
 		#region Methods
@@ -375,74 +375,74 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 				case ProjectorCommand.Input: InputSrc = (Input8k)dat.GetEnum(typeof(Input8k)); break;
 				case ProjectorCommand.InputFormat: InputFormat = (InputFormat)dat.GetEnum(typeof(InputFormat)); break;
 				case ProjectorCommand.InputTransFormat: InputTransFormat = (InputTransFormat)dat.GetEnum(typeof(InputTransFormat)); break;
-				case ProjectorCommand.InputRGBRange: RGBRange = (RGBRange)dat.GetEnum(typeof(RGBRange)); break;
-				case ProjectorCommand.InputUpConv: UpConvert = (OnOff)dat.GetEnum(typeof(OnOff)); break;
-				case ProjectorCommand.PatternIF: PatternIF = (PatternIF)dat.GetEnum(typeof(PatternIF)); break;
+				case ProjectorCommand.DigitalRange: RGBRange = (RGBRange)dat.GetEnum(typeof(RGBRange)); break;
+				case ProjectorCommand.UpConvert: UpConvert = (OnOff)dat.GetEnum(typeof(OnOff)); break;
+				case ProjectorCommand.TestPatternIF: PatternIF = (PatternIF)dat.GetEnum(typeof(PatternIF)); break;
 				case ProjectorCommand.PatternIF2: TestPatternIF2 = (TestPattern8K)dat.GetEnum(typeof(TestPattern8K)); break;
 				case ProjectorCommand.Brightness: Brightness = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Contrast: Contrast = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Saturation: Saturation = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Hue: Hue = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Sharpness: Sharpness = dat.GetIntegerValue(); break;
-				case ProjectorCommand.GammaSelect: GammaSel = (GammaSel)dat.GetEnum(typeof(GammaSel)); break;
+				case ProjectorCommand.GammaSel: GammaSel = (GammaSel)dat.GetEnum(typeof(GammaSel)); break;
 				case ProjectorCommand.GammaSDR: GammaSDR = (GammaSDR)dat.GetEnum(typeof(GammaSDR)); break;
-				case ProjectorCommand.GammaHDREOTF: GammaHDREOTF = (GammaHDREOTF)dat.GetEnum(typeof(GammaHDREOTF)); break;
-				case ProjectorCommand.GammaHLG: GammaHLG = (GammaHLG)dat.GetEnum(typeof(GammaHLG)); break;
-				case ProjectorCommand.GammaHDRRange: GammaHDRRange = (GammaHDRRange)dat.GetEnum(typeof(GammaHDRRange)); break;
-				case ProjectorCommand.DynamicBlackRiSe: DynamicBlackOn = dat.GetBoolValue(); break;
+				case ProjectorCommand.GammaHdrEOTF: GammaHDREOTF = (GammaHDREOTF)dat.GetEnum(typeof(GammaHDREOTF)); break;
+				case ProjectorCommand.GammaHlg: GammaHLG = (GammaHLG)dat.GetEnum(typeof(GammaHLG)); break;
+				case ProjectorCommand.GammaHdrRange: GammaHDRRange = (GammaHDRRange)dat.GetEnum(typeof(GammaHDRRange)); break;
+				case ProjectorCommand.DynamicBlack: DynamicBlackOn = dat.GetBoolValue(); break;
 				case ProjectorCommand.Freeze: Freeze = dat.GetBoolValue(); break;
 				case ProjectorCommand.P8Enable: P8Enable = dat.GetBoolValue(); break;
-				case ProjectorCommand.Advanced1: KneeOn = dat.GetBoolValue(); break;
-				case ProjectorCommand.Advanced2: KneePoint = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Advanced3: KneeSlope = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Advanced4: KneeSmooth = dat.GetIntegerValue(); break;
+				case ProjectorCommand.KneeOn: KneeOn = dat.GetBoolValue(); break;
+				case ProjectorCommand.KneePoint: KneePoint = dat.GetIntegerValue(); break;
+				case ProjectorCommand.KneeSlope: KneeSlope = dat.GetIntegerValue(); break;
+				case ProjectorCommand.KneeSmooth: KneeSmooth = dat.GetIntegerValue(); break;
 				case ProjectorCommand.LensLock: LensLock = dat.GetBoolValue(); break;
-				case ProjectorCommand.Lift_R: RedLift = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Lift_G: GreenLift = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Lift_B: BlueLift = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Gain_R: RedGain = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Gain_G: GreenGain = dat.GetIntegerValue(); break;
-				case ProjectorCommand.Gain_B: BlueGain = dat.GetIntegerValue(); break;
+				case ProjectorCommand.RedLift: RedLift = dat.GetIntegerValue(); break;
+				case ProjectorCommand.GreenLift: GreenLift = dat.GetIntegerValue(); break;
+				case ProjectorCommand.BlueLift: BlueLift = dat.GetIntegerValue(); break;
+				case ProjectorCommand.RedGain: RedGain = dat.GetIntegerValue(); break;
+				case ProjectorCommand.GreenGain: GreenGain = dat.GetIntegerValue(); break;
+				case ProjectorCommand.BlueGain: BlueGain = dat.GetIntegerValue(); break;
 				case ProjectorCommand.ColorSpace: ColorSpace = (ColorSpace2)dat.GetEnum(typeof(ColorSpace2)); break;
 				case ProjectorCommand.ColorTemp: ColorTemp = (ColorTemp)dat.GetEnum(typeof(ColorTemp)); break;
 				case ProjectorCommand.ColorMode: ColorMode = (ColorMode2)dat.GetEnum(typeof(ColorMode2)); break;
 				case ProjectorCommand.ColorMax: ColorMax = (ColorMax3)dat.GetEnum(typeof(ColorMax3)); break;
-				case ProjectorCommand.McgdTable1: McgdData[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdTable2: McgdData[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdTable3: McgdData[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdTable4: McgdData[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdTable5: McgdData[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdTable6: McgdData[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdTable7: McgdData[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.McgdTable8: McgdData[7] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_1: Tcgd1Data[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_2: Tcgd1Data[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_3: Tcgd1Data[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_4: Tcgd1Data[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_5: Tcgd1Data[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_6: Tcgd1Data[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_7: Tcgd1Data[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_8: Tcgd1Data[7] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_9: Tcgd1Data[8] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_10: Tcgd1Data[9] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_11: Tcgd1Data[10] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_12: Tcgd1Data[11] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_13: Tcgd1Data[12] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable1_14: Tcgd1Data[13] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_1: Tcgd2Data[0] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_2: Tcgd2Data[1] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_3: Tcgd2Data[2] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_4: Tcgd2Data[3] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_5: Tcgd2Data[4] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_6: Tcgd2Data[5] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_7: Tcgd2Data[6] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_8: Tcgd2Data[7] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_9: Tcgd2Data[8] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_10: Tcgd2Data[9] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_11: Tcgd2Data[10] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_12: Tcgd2Data[11] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_13: Tcgd2Data[12] = dat.GetValueP7(); break;
-				case ProjectorCommand.TcgdTable2_14: Tcgd2Data[13] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdData1: McgdData[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdData2: McgdData[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdData3: McgdData[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdData4: McgdData[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdData5: McgdData[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdData6: McgdData[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdData7: McgdData[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.McgdData8: McgdData[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data1: Tcgd1Data[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data2: Tcgd1Data[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data3: Tcgd1Data[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data4: Tcgd1Data[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data5: Tcgd1Data[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data6: Tcgd1Data[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data7: Tcgd1Data[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data8: Tcgd1Data[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data9: Tcgd1Data[8] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data10: Tcgd1Data[9] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data11: Tcgd1Data[10] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data12: Tcgd1Data[11] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data13: Tcgd1Data[12] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd1Data14: Tcgd1Data[13] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data1: Tcgd2Data[0] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data2: Tcgd2Data[1] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data3: Tcgd2Data[2] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data4: Tcgd2Data[3] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data5: Tcgd2Data[4] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data6: Tcgd2Data[5] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data7: Tcgd2Data[6] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data8: Tcgd2Data[7] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data9: Tcgd2Data[8] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data10: Tcgd2Data[9] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data11: Tcgd2Data[10] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data12: Tcgd2Data[11] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data13: Tcgd2Data[12] = dat.GetValueP7(); break;
+				case ProjectorCommand.Tcgd2Data14: Tcgd2Data[13] = dat.GetValueP7(); break;
 				case ProjectorCommand.HSGHueRed: HSGHueRed = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HSGHueGreen: HSGHueGreen = dat.GetIntegerValue(); break;
 				case ProjectorCommand.HSGHueBlue: HSGHueBlue = dat.GetIntegerValue(); break;
@@ -472,42 +472,42 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 				case ProjectorCommand.LaserPower: LaserPower = dat.GetIntegerValue(); break;
 				case ProjectorCommand.LaserHours: LaserHours = dat.GetStringValue(); break;
 				case ProjectorCommand.FilterHours: FilterHours = dat.GetStringValue(); break;
-				case ProjectorCommand.LowAltModeAndAlarm: Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1)); break;
-				case ProjectorCommand.Install: HighAltitude = (Altitude1)dat.GetEnum(typeof(Altitude1)); break;
-				case ProjectorCommand.AutoShutdown: AutoPowerOff = dat.GetBoolValue(); break;
+				case ProjectorCommand.Orientation: Orientation = (Orientation1)dat.GetEnum(typeof(Orientation1)); break;
+				case ProjectorCommand.HighAltitude: HighAltitude = (Altitude1)dat.GetEnum(typeof(Altitude1)); break;
+				case ProjectorCommand.AutoPowerOff: AutoPowerOff = dat.GetBoolValue(); break;
 				case ProjectorCommand.AutoPowerOn: AutoPowerOn = dat.GetBoolValue(); break;
 				case ProjectorCommand.StartupLogo: StartupLogo = dat.GetBoolValue(); break;
 				case ProjectorCommand.BlankScreen: BlankScreen = (BlankScreen1)dat.GetEnum(typeof(BlankScreen1)); break;
 				case ProjectorCommand.IREnable: IREnable = dat.GetBoolValue(); break;
-				case ProjectorCommand.OSDMenuPosition: OSDMenuPosition = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+				case ProjectorCommand.OSDMenuPos: OSDMenuPosition = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
 				case ProjectorCommand.OSDTransparency: OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
 				case ProjectorCommand.OSDTimer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
-				case ProjectorCommand.LanDHCPEnable: LanDHCP = dat.GetBoolValue(); break;
-				case ProjectorCommand.LanIPAddress: LanIP = dat.GetStringValue(); break;
-				case ProjectorCommand.LanSubnetMask: LanSubnet = dat.GetStringValue(); break;
+				case ProjectorCommand.LanDHCP: LanDHCP = dat.GetBoolValue(); break;
+				case ProjectorCommand.LanIP: LanIP = dat.GetStringValue(); break;
+				case ProjectorCommand.LanSubnet: LanSubnet = dat.GetStringValue(); break;
 				case ProjectorCommand.LanGateway: LanGateway = dat.GetStringValue(); break;
 				case ProjectorCommand.LanDNS: LanDNS = dat.GetStringValue(); break;
-				case ProjectorCommand.LanMAC: LanMac = dat.GetStringValue(); break;
+				case ProjectorCommand.LanMac: LanMac = dat.GetStringValue(); break;
 				case ProjectorCommand.LanAmxControl: LanAmxControl = dat.GetBoolValue(); break;
 				case ProjectorCommand.SoftwareVersion: SoftwareVersion = dat.GetStringValue(); break;
 				case ProjectorCommand.Signal: Signal = dat.GetStringValue(); break;
-				case ProjectorCommand.InputChStatus: InputChStatus = dat.GetStringValue(); break;
-				case ProjectorCommand.AtosSensor: AtmosAltitude = dat.GetStringValue(); break;
-				case ProjectorCommand.TemperatureSensor: PowerInTemperature = dat.GetStringValue(); break;
-				case ProjectorCommand.DmdTemp: DmdTemp = dat.GetStringValue(); break;
-				case ProjectorCommand.GetLaserTemperatureInfo: LaserTempInfo = dat.GetStringValue(); break;
-				case ProjectorCommand.GetWheelSpeedInfo: WheelSpeedInfo = dat.GetStringValue(); break;
-				case ProjectorCommand.GetFansSpeedInfo: FansSpeedInfo = dat.GetStringValue(); break;
-				case ProjectorCommand.Pump1Speed: Pump1Speed = dat.GetStringValue(); break;
-				case ProjectorCommand.Pump2Speed: Pump2Speed = dat.GetStringValue(); break;
-				case ProjectorCommand.Pump3Speed: Pump3Speed = dat.GetStringValue(); break;
-				case ProjectorCommand.Pump4Speed: Pump4Speed = dat.GetStringValue(); break;
-				case ProjectorCommand.Pump5Speed: Pump5Speed = dat.GetStringValue(); break;
-				// PowerStatus and Operation share one case. Both update the Shutter flag.
-				case ProjectorCommand.PowerStatus:
-				case ProjectorCommand.Operation: Shutter = dat.GetBoolValue(); break;
+				case ProjectorCommand.InputStatus: InputChStatus = dat.GetStringValue(); break;
+				case ProjectorCommand.AtmosAltitude: AtmosAltitude = dat.GetStringValue(); break;
+				case ProjectorCommand.PowerInTemperature: PowerInTemperature = dat.GetStringValue(); break;
+				case ProjectorCommand.DmdTemperature: DmdTemp = dat.GetStringValue(); break;
+				case ProjectorCommand.LaserTemp: LaserTempInfo = dat.GetStringValue(); break;
+				case ProjectorCommand.WheelSpeed: WheelSpeedInfo = dat.GetStringValue(); break;
+				case ProjectorCommand.FanSpeed: FansSpeedInfo = dat.GetStringValue(); break;
+				case ProjectorCommand.WaterPumpSpeed: Pump1Speed = dat.GetStringValue(); break;
+				case ProjectorCommand.WaterPumpSpeed2: Pump2Speed = dat.GetStringValue(); break;
+				case ProjectorCommand.WaterPumpSpeed3: Pump3Speed = dat.GetStringValue(); break;
+				case ProjectorCommand.WaterPumpSpeed4: Pump4Speed = dat.GetStringValue(); break;
+				case ProjectorCommand.WaterPumpSpeed5: Pump5Speed = dat.GetStringValue(); break;
+				// PowerState and Shutter share one case. Both update the Shutter flag.
+				case ProjectorCommand.PowerState:
+				case ProjectorCommand.Shutter: Shutter = dat.GetBoolValue(); break;
 				case ProjectorCommand.PowerOnOff: Power = dat.GetBoolValue(); break;
-				case ProjectorCommand.RuntimeInfo: TotalHours = dat.GetStringValue(); break;
+				case ProjectorCommand.TotalHours: TotalHours = dat.GetStringValue(); break;
 				case ProjectorCommand.ErrorStatus: ErrorStatus = (ErrorStatus)dat.GetEnum(typeof(ErrorStatus)); break;
 				case ProjectorCommand.ErrorCode: ErrorCode = dat.GetStringValue(); break;
 
@@ -543,74 +543,74 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 				case ProjectorCommand.Input: packet.SetValue((int)InputSrc); break;
 				case ProjectorCommand.InputFormat: packet.SetValue((int)InputFormat); break;
 				case ProjectorCommand.InputTransFormat: packet.SetValue((int)InputTransFormat); break;
-				case ProjectorCommand.InputRGBRange: packet.SetValue((int)RGBRange); break;
-				case ProjectorCommand.InputUpConv: packet.SetValue((int)UpConvert); break;
-				case ProjectorCommand.PatternIF: packet.SetValue((int)PatternIF); break;
+				case ProjectorCommand.DigitalRange: packet.SetValue((int)RGBRange); break;
+				case ProjectorCommand.UpConvert: packet.SetValue((int)UpConvert); break;
+				case ProjectorCommand.TestPatternIF: packet.SetValue((int)PatternIF); break;
 				case ProjectorCommand.PatternIF2: packet.SetValue((int)TestPatternIF2); break;
 				case ProjectorCommand.LensLock: packet.SetValue01(LensLock); break;
-				case ProjectorCommand.DynamicBlackRiSe: packet.SetValue01(DynamicBlackOn); break;
+				case ProjectorCommand.DynamicBlack: packet.SetValue01(DynamicBlackOn); break;
 				case ProjectorCommand.Freeze: packet.SetValue01(Freeze); break;
 				case ProjectorCommand.P8Enable: packet.SetValue01(P8Enable); break;
-				case ProjectorCommand.GammaSelect: packet.SetValue((int)GammaSel); break;
+				case ProjectorCommand.GammaSel: packet.SetValue((int)GammaSel); break;
 				case ProjectorCommand.GammaSDR: packet.SetValue((int)GammaSDR); break;
-				case ProjectorCommand.GammaHDREOTF: packet.SetValue((int)GammaHDREOTF); break;
-				case ProjectorCommand.GammaHLG: packet.SetValue((int)GammaHLG); break;
-				case ProjectorCommand.GammaHDRRange: packet.SetValue((int)GammaHDRRange); break;
-				case ProjectorCommand.Advanced1: packet.SetValue01(KneeOn); break;
-				case ProjectorCommand.Advanced2: packet.SetValue(KneePoint); break;
-				case ProjectorCommand.Advanced3: packet.SetValue(KneeSlope); break;
-				case ProjectorCommand.Advanced4: packet.SetValue(KneeSmooth); break;
+				case ProjectorCommand.GammaHdrEOTF: packet.SetValue((int)GammaHDREOTF); break;
+				case ProjectorCommand.GammaHlg: packet.SetValue((int)GammaHLG); break;
+				case ProjectorCommand.GammaHdrRange: packet.SetValue((int)GammaHDRRange); break;
+				case ProjectorCommand.KneeOn: packet.SetValue01(KneeOn); break;
+				case ProjectorCommand.KneePoint: packet.SetValue(KneePoint); break;
+				case ProjectorCommand.KneeSlope: packet.SetValue(KneeSlope); break;
+				case ProjectorCommand.KneeSmooth: packet.SetValue(KneeSmooth); break;
 				case ProjectorCommand.Brightness: packet.SetValue(Brightness); break;
 				case ProjectorCommand.Contrast: packet.SetValue(Contrast); break;
 				case ProjectorCommand.Saturation: packet.SetValue(Saturation); break;
 				case ProjectorCommand.Hue: packet.SetValue(Hue); break;
 				case ProjectorCommand.Sharpness: packet.SetValue(Sharpness); break;
-				case ProjectorCommand.Lift_R: packet.SetValue(RedLift); break;
-				case ProjectorCommand.Lift_G: packet.SetValue(GreenLift); break;
-				case ProjectorCommand.Lift_B: packet.SetValue(BlueLift); break;
-				case ProjectorCommand.Gain_R: packet.SetValue(RedGain); break;
-				case ProjectorCommand.Gain_G: packet.SetValue(GreenGain); break;
-				case ProjectorCommand.Gain_B: packet.SetValue(BlueGain); break;
+				case ProjectorCommand.RedLift: packet.SetValue(RedLift); break;
+				case ProjectorCommand.GreenLift: packet.SetValue(GreenLift); break;
+				case ProjectorCommand.BlueLift: packet.SetValue(BlueLift); break;
+				case ProjectorCommand.RedGain: packet.SetValue(RedGain); break;
+				case ProjectorCommand.GreenGain: packet.SetValue(GreenGain); break;
+				case ProjectorCommand.BlueGain: packet.SetValue(BlueGain); break;
 				case ProjectorCommand.ColorSpace: packet.SetValue((int)ColorSpace); break;
 				case ProjectorCommand.ColorTemp: packet.SetValue((int)ColorTemp); break;
 				case ProjectorCommand.ColorMode: packet.SetValue((int)ColorMode); break;
 				case ProjectorCommand.ColorMax: packet.SetValue((int)ColorMax); break;
-				case ProjectorCommand.McgdTable1: packet.SetValueP7(McgdData[0]); break;
-				case ProjectorCommand.McgdTable2: packet.SetValueP7(McgdData[1]); break;
-				case ProjectorCommand.McgdTable3: packet.SetValueP7(McgdData[2]); break;
-				case ProjectorCommand.McgdTable4: packet.SetValueP7(McgdData[3]); break;
-				case ProjectorCommand.McgdTable5: packet.SetValueP7(McgdData[4]); break;
-				case ProjectorCommand.McgdTable6: packet.SetValueP7(McgdData[5]); break;
-				case ProjectorCommand.McgdTable7: packet.SetValueP7(McgdData[6]); break;
-				case ProjectorCommand.McgdTable8: packet.SetValueP7(McgdData[7]); break;
-				case ProjectorCommand.TcgdTable1_1: packet.SetValueP7(Tcgd1Data[0]); break;
-				case ProjectorCommand.TcgdTable1_2: packet.SetValueP7(Tcgd1Data[1]); break;
-				case ProjectorCommand.TcgdTable1_3: packet.SetValueP7(Tcgd1Data[2]); break;
-				case ProjectorCommand.TcgdTable1_4: packet.SetValueP7(Tcgd1Data[3]); break;
-				case ProjectorCommand.TcgdTable1_5: packet.SetValueP7(Tcgd1Data[4]); break;
-				case ProjectorCommand.TcgdTable1_6: packet.SetValueP7(Tcgd1Data[5]); break;
-				case ProjectorCommand.TcgdTable1_7: packet.SetValueP7(Tcgd1Data[6]); break;
-				case ProjectorCommand.TcgdTable1_8: packet.SetValueP7(Tcgd1Data[7]); break;
-				case ProjectorCommand.TcgdTable1_9: packet.SetValueP7(Tcgd1Data[8]); break;
-				case ProjectorCommand.TcgdTable1_10: packet.SetValueP7(Tcgd1Data[9]); break;
-				case ProjectorCommand.TcgdTable1_11: packet.SetValueP7(Tcgd1Data[10]); break;
-				case ProjectorCommand.TcgdTable1_12: packet.SetValueP7(Tcgd1Data[11]); break;
-				case ProjectorCommand.TcgdTable1_13: packet.SetValueP7(Tcgd1Data[12]); break;
-				case ProjectorCommand.TcgdTable1_14: packet.SetValueP7(Tcgd1Data[13]); break;
-				case ProjectorCommand.TcgdTable2_1: packet.SetValueP7(Tcgd2Data[0]); break;
-				case ProjectorCommand.TcgdTable2_2: packet.SetValueP7(Tcgd2Data[1]); break;
-				case ProjectorCommand.TcgdTable2_3: packet.SetValueP7(Tcgd2Data[2]); break;
-				case ProjectorCommand.TcgdTable2_4: packet.SetValueP7(Tcgd2Data[3]); break;
-				case ProjectorCommand.TcgdTable2_5: packet.SetValueP7(Tcgd2Data[4]); break;
-				case ProjectorCommand.TcgdTable2_6: packet.SetValueP7(Tcgd2Data[5]); break;
-				case ProjectorCommand.TcgdTable2_7: packet.SetValueP7(Tcgd2Data[6]); break;
-				case ProjectorCommand.TcgdTable2_8: packet.SetValueP7(Tcgd2Data[7]); break;
-				case ProjectorCommand.TcgdTable2_9: packet.SetValueP7(Tcgd2Data[8]); break;
-				case ProjectorCommand.TcgdTable2_10: packet.SetValueP7(Tcgd2Data[9]); break;
-				case ProjectorCommand.TcgdTable2_11: packet.SetValueP7(Tcgd2Data[10]); break;
-				case ProjectorCommand.TcgdTable2_12: packet.SetValueP7(Tcgd2Data[11]); break;
-				case ProjectorCommand.TcgdTable2_13: packet.SetValueP7(Tcgd2Data[12]); break;
-				case ProjectorCommand.TcgdTable2_14: packet.SetValueP7(Tcgd2Data[13]); break;
+				case ProjectorCommand.McgdData1: packet.SetValueP7(McgdData[0]); break;
+				case ProjectorCommand.McgdData2: packet.SetValueP7(McgdData[1]); break;
+				case ProjectorCommand.McgdData3: packet.SetValueP7(McgdData[2]); break;
+				case ProjectorCommand.McgdData4: packet.SetValueP7(McgdData[3]); break;
+				case ProjectorCommand.McgdData5: packet.SetValueP7(McgdData[4]); break;
+				case ProjectorCommand.McgdData6: packet.SetValueP7(McgdData[5]); break;
+				case ProjectorCommand.McgdData7: packet.SetValueP7(McgdData[6]); break;
+				case ProjectorCommand.McgdData8: packet.SetValueP7(McgdData[7]); break;
+				case ProjectorCommand.Tcgd1Data1: packet.SetValueP7(Tcgd1Data[0]); break;
+				case ProjectorCommand.Tcgd1Data2: packet.SetValueP7(Tcgd1Data[1]); break;
+				case ProjectorCommand.Tcgd1Data3: packet.SetValueP7(Tcgd1Data[2]); break;
+				case ProjectorCommand.Tcgd1Data4: packet.SetValueP7(Tcgd1Data[3]); break;
+				case ProjectorCommand.Tcgd1Data5: packet.SetValueP7(Tcgd1Data[4]); break;
+				case ProjectorCommand.Tcgd1Data6: packet.SetValueP7(Tcgd1Data[5]); break;
+				case ProjectorCommand.Tcgd1Data7: packet.SetValueP7(Tcgd1Data[6]); break;
+				case ProjectorCommand.Tcgd1Data8: packet.SetValueP7(Tcgd1Data[7]); break;
+				case ProjectorCommand.Tcgd1Data9: packet.SetValueP7(Tcgd1Data[8]); break;
+				case ProjectorCommand.Tcgd1Data10: packet.SetValueP7(Tcgd1Data[9]); break;
+				case ProjectorCommand.Tcgd1Data11: packet.SetValueP7(Tcgd1Data[10]); break;
+				case ProjectorCommand.Tcgd1Data12: packet.SetValueP7(Tcgd1Data[11]); break;
+				case ProjectorCommand.Tcgd1Data13: packet.SetValueP7(Tcgd1Data[12]); break;
+				case ProjectorCommand.Tcgd1Data14: packet.SetValueP7(Tcgd1Data[13]); break;
+				case ProjectorCommand.Tcgd2Data1: packet.SetValueP7(Tcgd2Data[0]); break;
+				case ProjectorCommand.Tcgd2Data2: packet.SetValueP7(Tcgd2Data[1]); break;
+				case ProjectorCommand.Tcgd2Data3: packet.SetValueP7(Tcgd2Data[2]); break;
+				case ProjectorCommand.Tcgd2Data4: packet.SetValueP7(Tcgd2Data[3]); break;
+				case ProjectorCommand.Tcgd2Data5: packet.SetValueP7(Tcgd2Data[4]); break;
+				case ProjectorCommand.Tcgd2Data6: packet.SetValueP7(Tcgd2Data[5]); break;
+				case ProjectorCommand.Tcgd2Data7: packet.SetValueP7(Tcgd2Data[6]); break;
+				case ProjectorCommand.Tcgd2Data8: packet.SetValueP7(Tcgd2Data[7]); break;
+				case ProjectorCommand.Tcgd2Data9: packet.SetValueP7(Tcgd2Data[8]); break;
+				case ProjectorCommand.Tcgd2Data10: packet.SetValueP7(Tcgd2Data[9]); break;
+				case ProjectorCommand.Tcgd2Data11: packet.SetValueP7(Tcgd2Data[10]); break;
+				case ProjectorCommand.Tcgd2Data12: packet.SetValueP7(Tcgd2Data[11]); break;
+				case ProjectorCommand.Tcgd2Data13: packet.SetValueP7(Tcgd2Data[12]); break;
+				case ProjectorCommand.Tcgd2Data14: packet.SetValueP7(Tcgd2Data[13]); break;
 				case ProjectorCommand.HSGHueRed: packet.SetValue(HSGHueRed); break;
 				case ProjectorCommand.HSGHueGreen: packet.SetValue(HSGHueGreen); break;
 				case ProjectorCommand.HSGHueBlue: packet.SetValue(HSGHueBlue); break;
@@ -640,43 +640,43 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 				case ProjectorCommand.LaserPower: packet.SetValue(LaserPower); break;
 				case ProjectorCommand.LaserHours: packet.SetValue(LaserHours); break;
 				case ProjectorCommand.FilterHours: packet.SetValue(FilterHours); break;
-				case ProjectorCommand.Install: packet.SetValue((int)HighAltitude); break;
-				case ProjectorCommand.LowAltModeAndAlarm: packet.SetValue((int)Orientation); break;
-				case ProjectorCommand.AutoShutdown: packet.SetValue01(AutoPowerOff); break;
+				case ProjectorCommand.HighAltitude: packet.SetValue((int)HighAltitude); break;
+				case ProjectorCommand.Orientation: packet.SetValue((int)Orientation); break;
+				case ProjectorCommand.AutoPowerOff: packet.SetValue01(AutoPowerOff); break;
 				case ProjectorCommand.AutoPowerOn: packet.SetValue01(AutoPowerOn); break;
 				case ProjectorCommand.StartupLogo: packet.SetValue01(StartupLogo); break;
 				case ProjectorCommand.BlankScreen: packet.SetValue((int)BlankScreen); break;
 				case ProjectorCommand.IREnable: packet.SetValue01(IREnable); break;
-				case ProjectorCommand.OSDMenuPosition: packet.SetValue((int)OSDMenuPosition); break;
+				case ProjectorCommand.OSDMenuPos: packet.SetValue((int)OSDMenuPosition); break;
 				case ProjectorCommand.OSDTransparency: packet.SetValue((int)OSDTransparency); break;
 				case ProjectorCommand.OSDTimer: packet.SetValue((int)OSDTimer); break;
-				case ProjectorCommand.LanDHCPEnable: packet.SetValue01(LanDHCP); break;
-				case ProjectorCommand.LanIPAddress: packet.SetValue(LanIP); break;
-				case ProjectorCommand.LanSubnetMask: packet.SetValue(LanSubnet); break;
+				case ProjectorCommand.LanDHCP: packet.SetValue01(LanDHCP); break;
+				case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
+				case ProjectorCommand.LanSubnet: packet.SetValue(LanSubnet); break;
 				case ProjectorCommand.LanGateway: packet.SetValue(LanGateway); break;
 				case ProjectorCommand.LanDNS: packet.SetValue(LanDNS); break;
-				case ProjectorCommand.LanMAC: packet.SetValue(LanMac); break;
+				case ProjectorCommand.LanMac: packet.SetValue(LanMac); break;
 				case ProjectorCommand.LanAmxControl: packet.SetValue01(LanAmxControl); break;
 				case ProjectorCommand.ModelName: packet.SetValue(ModelName); break;
-				case ProjectorCommand.SerialNo: packet.SetValue(SerialNo); break;
+				case ProjectorCommand.SerialNumber: packet.SetValue(SerialNo); break;
 				case ProjectorCommand.SoftwareVersion: packet.SetValue(SoftwareVersion); break;
 				case ProjectorCommand.Signal: packet.SetValue(Signal); break;
-				case ProjectorCommand.InputChStatus: packet.SetValue(InputChStatus); break;
-				case ProjectorCommand.AtosSensor: packet.SetValue(AtmosAltitude); break;
-				case ProjectorCommand.TemperatureSensor: packet.SetValue(PowerInTemperature); break;
-				case ProjectorCommand.DmdTemp: packet.SetValue(DmdTemp); break;
-				case ProjectorCommand.GetLaserTemperatureInfo: packet.SetValue(LaserTempInfo); break;
-				case ProjectorCommand.GetWheelSpeedInfo: packet.SetValue(WheelSpeedInfo); break;
-				case ProjectorCommand.GetFansSpeedInfo: packet.SetValue(FansSpeedInfo); break;
-				case ProjectorCommand.Pump1Speed: packet.SetValue(Pump1Speed); break;
-				case ProjectorCommand.Pump2Speed: packet.SetValue(Pump2Speed); break;
-				case ProjectorCommand.Pump3Speed: packet.SetValue(Pump3Speed); break;
-				case ProjectorCommand.Pump4Speed: packet.SetValue(Pump4Speed); break;
-				case ProjectorCommand.Pump5Speed: packet.SetValue(Pump5Speed); break;
-				case ProjectorCommand.RuntimeInfo: packet.SetValue(TotalHours); break;
-				// PowerStatus and Operation share one case here too, matching the read side.
-				case ProjectorCommand.PowerStatus:
-				case ProjectorCommand.Operation: packet.SetValue(Shutter); break;
+				case ProjectorCommand.InputStatus: packet.SetValue(InputChStatus); break;
+				case ProjectorCommand.AtmosAltitude: packet.SetValue(AtmosAltitude); break;
+				case ProjectorCommand.PowerInTemperature: packet.SetValue(PowerInTemperature); break;
+				case ProjectorCommand.DmdTemperature: packet.SetValue(DmdTemp); break;
+				case ProjectorCommand.LaserTemp: packet.SetValue(LaserTempInfo); break;
+				case ProjectorCommand.WheelSpeed: packet.SetValue(WheelSpeedInfo); break;
+				case ProjectorCommand.FanSpeed: packet.SetValue(FansSpeedInfo); break;
+				case ProjectorCommand.WaterPumpSpeed: packet.SetValue(Pump1Speed); break;
+				case ProjectorCommand.WaterPumpSpeed2: packet.SetValue(Pump2Speed); break;
+				case ProjectorCommand.WaterPumpSpeed3: packet.SetValue(Pump3Speed); break;
+				case ProjectorCommand.WaterPumpSpeed4: packet.SetValue(Pump4Speed); break;
+				case ProjectorCommand.WaterPumpSpeed5: packet.SetValue(Pump5Speed); break;
+				case ProjectorCommand.TotalHours: packet.SetValue(TotalHours); break;
+				// PowerState and Shutter share one case here too, matching the read side.
+				case ProjectorCommand.PowerState:
+				case ProjectorCommand.Shutter: packet.SetValue(Shutter); break;
 				case ProjectorCommand.PowerOnOff: packet.SetValue(Power); break;
 				case ProjectorCommand.ErrorCode: packet.SetValue(ErrorCode); break;
 				case ProjectorCommand.ErrorStatus: packet.SetValue((int)ErrorStatus); break;
@@ -694,7 +694,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 								Debug.Assert(false, "Assert: No match parameter command for : " + packet.Command.ToString());
 								// Clearing the command tells CreateWritePackets to leave this
 								// packet out, instead of sending it with no value filled in.
-								packet.Command = ProjectorCommand.Null;
+								packet.Command = ProjectorCommand.Invalid;
 							}
 
 							bRet = false;
@@ -733,15 +733,15 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 
 			switch (category)
 			{
-				case CommandCategory.ColorManagementDatabase:
+				case CommandCategory.ColorManagement:
 					{
 						// Gains are added before lifts, so they are read or written in that order.
-						parms.Add(ProjectorCommand.Gain_R);
-						parms.Add(ProjectorCommand.Gain_G);
-						parms.Add(ProjectorCommand.Gain_B);
-						parms.Add(ProjectorCommand.Lift_R);
-						parms.Add(ProjectorCommand.Lift_G);
-						parms.Add(ProjectorCommand.Lift_B);
+						parms.Add(ProjectorCommand.RedGain);
+						parms.Add(ProjectorCommand.GreenGain);
+						parms.Add(ProjectorCommand.BlueGain);
+						parms.Add(ProjectorCommand.RedLift);
+						parms.Add(ProjectorCommand.GreenLift);
+						parms.Add(ProjectorCommand.BlueLift);
 					}
 					break;
 			}
@@ -793,11 +793,11 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 					// The packet starts with only the command and the MAC. GetCommandValue then
 					// fills in the current cached value.
 					DataPacket dat = new DataPacket(cpi.Command, MAC);
-					// GetCommandValue sets the packet's command to Null when a real projector has
+					// GetCommandValue sets the packet's command to Invalid when a real projector has
 					// no mapping for it. This check is what drops such packets, so only values
 					// this class can supply go on the wire.
 					GetCommandValue(dat);
-					if (dat.Command != ProjectorCommand.Null)
+					if (dat.Command != ProjectorCommand.Invalid)
 						packets.Add(dat);
 				}
 			}

@@ -120,18 +120,18 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			WriteParameter(writer, ProjectorCommand.Input, projector.InputSrc);
 			// Orientation is written here and again in the menu group. ReadSettings relies on both
 			// entries being present.
-			WriteParameter(writer, ProjectorCommand.OrientationCurrent, projector.Orientation);
+			WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
 
-			WriteParameter(writer, ProjectorCommand.DynamicBlackMode, projector.DynamicBlackOn);
+			WriteParameter(writer, ProjectorCommand.DynamicBlack, projector.DynamicBlackOn);
 			WriteParameter(writer, ProjectorCommand.GammaSel, projector.GammaSel);
 			WriteParameter(writer, ProjectorCommand.GammaSDR, projector.GammaSDR);
-			WriteParameter(writer, ProjectorCommand.EOTFSel, projector.GammaHDREOTF);
-			WriteParameter(writer, ProjectorCommand.HLGSel, projector.GammaHLG);
-			WriteParameter(writer, ProjectorCommand.GammaMode, projector.GammaHDRRange);
-			WriteParameter(writer, ProjectorCommand.KneeMode, projector.KneeOn);
-			WriteParameter(writer, ProjectorCommand.KneePointSDR, projector.KneePoint);
-			WriteParameter(writer, ProjectorCommand.KneeSlopeSDR, projector.KneeSlope);
-			WriteParameter(writer, ProjectorCommand.KneeSmoothingSDR, projector.KneeSmooth);
+			WriteParameter(writer, ProjectorCommand.GammaHdrEOTF, projector.GammaHDREOTF);
+			WriteParameter(writer, ProjectorCommand.GammaHlg, projector.GammaHLG);
+			WriteParameter(writer, ProjectorCommand.GammaHdrRange, projector.GammaHDRRange);
+			WriteParameter(writer, ProjectorCommand.KneeOn, projector.KneeOn);
+			WriteParameter(writer, ProjectorCommand.KneePoint, projector.KneePoint);
+			WriteParameter(writer, ProjectorCommand.KneeSlope, projector.KneeSlope);
+			WriteParameter(writer, ProjectorCommand.KneeSmooth, projector.KneeSmooth);
 
 			WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
 			WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
@@ -142,57 +142,57 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			WriteParameter(writer, ProjectorCommand.ColorSpace, projector.ColorSpace);
 			WriteParameter(writer, ProjectorCommand.ColorTemp, projector.ColorTemp);
 			WriteParameter(writer, ProjectorCommand.ColorMode, projector.ColorMode);
-			WriteParameter(writer, ProjectorCommand.ColorMaxOutput, projector.ColorMax);
-			WriteParameter(writer, ProjectorCommand.ColorRedLift, projector.RedLift);
-			WriteParameter(writer, ProjectorCommand.ColorGreenLift, projector.GreenLift);
-			WriteParameter(writer, ProjectorCommand.ColorBlueLift, projector.BlueLift);
+			WriteParameter(writer, ProjectorCommand.ColorMax, projector.ColorMax);
+			WriteParameter(writer, ProjectorCommand.RedLift, projector.RedLift);
+			WriteParameter(writer, ProjectorCommand.GreenLift, projector.GreenLift);
+			WriteParameter(writer, ProjectorCommand.BlueLift, projector.BlueLift);
 			WriteParameter(writer, ProjectorCommand.ColorRedGain, projector.RedGain);
 			WriteParameter(writer, ProjectorCommand.ColorGreenGain, projector.GreenGain);
 			WriteParameter(writer, ProjectorCommand.ColorBlueGain, projector.BlueGain);
 
-			WriteParameter(writer, ProjectorCommand.ColorHueRedAdj, projector.HSGHueRed);
-			WriteParameter(writer, ProjectorCommand.ColorHueGreenAdj, projector.HSGHueGreen);
-			WriteParameter(writer, ProjectorCommand.ColorHueBlueAdj, projector.HSGHueBlue);
-			WriteParameter(writer, ProjectorCommand.ColorHueCyanAdj, projector.HSGHueCyan);
-			WriteParameter(writer, ProjectorCommand.ColorHueMagentaAdj, projector.HSGHueMagenta);
-			WriteParameter(writer, ProjectorCommand.ColorHueYellowAdj, projector.HSGHueYellow);
-			WriteParameter(writer, ProjectorCommand.ColorSaturationRedAdj, projector.HSGSaturationRed);
-			WriteParameter(writer, ProjectorCommand.ColorSaturationGreenAdj, projector.HSGSaturationGreen);
-			WriteParameter(writer, ProjectorCommand.ColorSaturationBlueAdj, projector.HSGSaturationBlue);
-			WriteParameter(writer, ProjectorCommand.ColorSaturationCyanAdj, projector.HSGSaturationCyan);
-			WriteParameter(writer, ProjectorCommand.ColorSaturationMagentaAdj, projector.HSGSaturationMagenta);
-			WriteParameter(writer, ProjectorCommand.ColorSaturationYellowAdj, projector.HSGSaturationYellow);
-			WriteParameter(writer, ProjectorCommand.ColorGainRedAdj, projector.HSGGainRed);
-			WriteParameter(writer, ProjectorCommand.ColorGainGreenAdj, projector.HSGGainGreen);
-			WriteParameter(writer, ProjectorCommand.ColorGainBlueAdj, projector.HSGGainBlue);
-			WriteParameter(writer, ProjectorCommand.ColorGainCyanAdj, projector.HSGGainCyan);
-			WriteParameter(writer, ProjectorCommand.ColorGainMagentaAdj, projector.HSGGainMagenta);
-			WriteParameter(writer, ProjectorCommand.ColorGainYellowAdj, projector.HSGGainYellow);
+			WriteParameter(writer, ProjectorCommand.HSGHueRed, projector.HSGHueRed);
+			WriteParameter(writer, ProjectorCommand.HSGHueGreen, projector.HSGHueGreen);
+			WriteParameter(writer, ProjectorCommand.HSGHueBlue, projector.HSGHueBlue);
+			WriteParameter(writer, ProjectorCommand.HSGHueCyan, projector.HSGHueCyan);
+			WriteParameter(writer, ProjectorCommand.HSGHueMagenta, projector.HSGHueMagenta);
+			WriteParameter(writer, ProjectorCommand.HSGHueYellow, projector.HSGHueYellow);
+			WriteParameter(writer, ProjectorCommand.HSGSaturationRed, projector.HSGSaturationRed);
+			WriteParameter(writer, ProjectorCommand.HSGSaturationGreen, projector.HSGSaturationGreen);
+			WriteParameter(writer, ProjectorCommand.HSGSaturationBlue, projector.HSGSaturationBlue);
+			WriteParameter(writer, ProjectorCommand.HSGSaturationCyan, projector.HSGSaturationCyan);
+			WriteParameter(writer, ProjectorCommand.HSGSaturationMagenta, projector.HSGSaturationMagenta);
+			WriteParameter(writer, ProjectorCommand.HSGSaturationYellow, projector.HSGSaturationYellow);
+			WriteParameter(writer, ProjectorCommand.HSGGainRed, projector.HSGGainRed);
+			WriteParameter(writer, ProjectorCommand.HSGGainGreen, projector.HSGGainGreen);
+			WriteParameter(writer, ProjectorCommand.HSGGainBlue, projector.HSGGainBlue);
+			WriteParameter(writer, ProjectorCommand.HSGGainCyan, projector.HSGGainCyan);
+			WriteParameter(writer, ProjectorCommand.HSGGainMagenta, projector.HSGGainMagenta);
+			WriteParameter(writer, ProjectorCommand.HSGGainYellow, projector.HSGGainYellow);
 			WriteParameter(writer, ProjectorCommand.ColorWhiteBalanceRed, projector.HSGWhiteBalanceRed);
 			WriteParameter(writer, ProjectorCommand.ColorWhiteBalanceGreen, projector.HSGWhiteBalanceGreen);
 			WriteParameter(writer, ProjectorCommand.ColorWhiteBalanceBlue, projector.HSGWhiteBalanceBlue);
 
-			WriteParameter(writer, ProjectorCommand.RegionUpper, projector.BlankingT);
-			WriteParameter(writer, ProjectorCommand.RegionLower, projector.BlankingB);
-			WriteParameter(writer, ProjectorCommand.RegionLeft, projector.BlankingL);
-			WriteParameter(writer, ProjectorCommand.RegionRight, projector.BlankingR);
+			WriteParameter(writer, ProjectorCommand.BlankingT, projector.BlankingT);
+			WriteParameter(writer, ProjectorCommand.BlankingB, projector.BlankingB);
+			WriteParameter(writer, ProjectorCommand.BlankingL, projector.BlankingL);
+			WriteParameter(writer, ProjectorCommand.BlankingR, projector.BlankingR);
 
 			WriteParameter(writer, ProjectorCommand.LaserMode, projector.LaserMode);
 			WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
 
-			WriteParameter(writer, ProjectorCommand.AltitudeMode, projector.HighAltitude);
-			WriteParameter(writer, ProjectorCommand.OrientationCurrent, projector.Orientation);
-			WriteParameter(writer, ProjectorCommand.AutoOff, projector.AutoPowerOff);
-			WriteParameter(writer, ProjectorCommand.AutoOn, projector.AutoPowerOn);
+			WriteParameter(writer, ProjectorCommand.HighAltitude, projector.HighAltitude);
+			WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+			WriteParameter(writer, ProjectorCommand.AutoPowerOff, projector.AutoPowerOff);
+			WriteParameter(writer, ProjectorCommand.AutoPowerOn, projector.AutoPowerOn);
 			WriteParameter(writer, ProjectorCommand.BlankScreen, projector.BlankScreen);
-			WriteParameter(writer, ProjectorCommand.EnableIR, projector.IREnable);
+			WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
 			WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDMenuPosition);
-			WriteParameter(writer, ProjectorCommand.OSDTransparence, projector.OSDTransparency);
+			WriteParameter(writer, ProjectorCommand.OSDTransparency, projector.OSDTransparency);
 			WriteParameter(writer, ProjectorCommand.OSDTimer, projector.OSDTimer);
 
-			WriteParameter(writer, ProjectorCommand.POC_TCGD1, projector.Tcgd1Data);
-			WriteParameter(writer, ProjectorCommand.POC_TCGD2, projector.Tcgd2Data);
-			WriteParameter(writer, ProjectorCommand.POC_MCGD, projector.McgdData);
+			WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+			WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+			WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
 
 			writer.WriteEndElement();		// ELEMENT_PROJECTOR
 			}
@@ -214,18 +214,18 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
            // this sequence must mirror WriteSettings one for one, including the second Orientation
            // entry further down.
            projector.InputSrc = (Input8k)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(Input8k));
-				projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.OrientationCurrent, typeof(Orientation1));
+				projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
 
-				projector.DynamicBlackOn = ReadBoolParameter(reader, ProjectorCommand.DynamicBlackMode);
+				projector.DynamicBlackOn = ReadBoolParameter(reader, ProjectorCommand.DynamicBlack);
 				projector.GammaSel = (GammaSel)ReadEnumParameter(reader, ProjectorCommand.GammaSel, typeof(GammaSel));
 				projector.GammaSDR = (GammaSDR)ReadEnumParameter(reader, ProjectorCommand.GammaSDR, typeof(GammaSDR));
-				projector.GammaHDREOTF = (GammaHDREOTF)ReadEnumParameter(reader, ProjectorCommand.EOTFSel, typeof(GammaHDREOTF));
-				projector.GammaHLG = (GammaHLG)ReadEnumParameter(reader, ProjectorCommand.HLGSel, typeof(GammaHLG));
-				projector.GammaHDRRange = (GammaHDRRange)ReadEnumParameter(reader, ProjectorCommand.GammaMode, typeof(GammaHDRRange));
-				projector.KneeOn = ReadBoolParameter(reader, ProjectorCommand.KneeMode);
-				projector.KneePoint = ReadIntParameter(reader, ProjectorCommand.KneePointSDR);
-				projector.KneeSlope = ReadIntParameter(reader, ProjectorCommand.KneeSlopeSDR);
-				projector.KneeSmooth = ReadIntParameter(reader, ProjectorCommand.KneeSmoothingSDR);
+				projector.GammaHDREOTF = (GammaHDREOTF)ReadEnumParameter(reader, ProjectorCommand.GammaHdrEOTF, typeof(GammaHDREOTF));
+				projector.GammaHLG = (GammaHLG)ReadEnumParameter(reader, ProjectorCommand.GammaHlg, typeof(GammaHLG));
+				projector.GammaHDRRange = (GammaHDRRange)ReadEnumParameter(reader, ProjectorCommand.GammaHdrRange, typeof(GammaHDRRange));
+				projector.KneeOn = ReadBoolParameter(reader, ProjectorCommand.KneeOn);
+				projector.KneePoint = ReadIntParameter(reader, ProjectorCommand.KneePoint);
+				projector.KneeSlope = ReadIntParameter(reader, ProjectorCommand.KneeSlope);
+				projector.KneeSmooth = ReadIntParameter(reader, ProjectorCommand.KneeSmooth);
 
 				projector.Brightness = ReadIntParameter(reader, ProjectorCommand.Brightness);
 				projector.Contrast = ReadIntParameter(reader, ProjectorCommand.Contrast);
@@ -236,62 +236,62 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 				projector.ColorSpace = (ColorSpace2)ReadEnumParameter(reader, ProjectorCommand.ColorSpace, typeof(ColorSpace2));
 				projector.ColorTemp = (ColorTemp)ReadEnumParameter(reader, ProjectorCommand.ColorTemp, typeof(ColorTemp));
 				projector.ColorMode = (ColorMode2)ReadEnumParameter(reader, ProjectorCommand.ColorMode, typeof(ColorMode2));
-				projector.ColorMax = (ColorMax3)ReadEnumParameter(reader, ProjectorCommand.ColorMaxOutput, typeof(ColorMax3));
-				projector.RedLift = ReadIntParameter(reader, ProjectorCommand.ColorRedLift);
-				projector.GreenLift = ReadIntParameter(reader, ProjectorCommand.ColorGreenLift);
-				projector.BlueLift = ReadIntParameter(reader, ProjectorCommand.ColorBlueLift);
+				projector.ColorMax = (ColorMax3)ReadEnumParameter(reader, ProjectorCommand.ColorMax, typeof(ColorMax3));
+				projector.RedLift = ReadIntParameter(reader, ProjectorCommand.RedLift);
+				projector.GreenLift = ReadIntParameter(reader, ProjectorCommand.GreenLift);
+				projector.BlueLift = ReadIntParameter(reader, ProjectorCommand.BlueLift);
 				projector.RedGain = ReadIntParameter(reader, ProjectorCommand.ColorRedGain);
 				projector.GreenGain = ReadIntParameter(reader, ProjectorCommand.ColorGreenGain);
 				projector.BlueGain = ReadIntParameter(reader, ProjectorCommand.ColorBlueGain);
-				projector.HSGHueRed = ReadIntParameter(reader, ProjectorCommand.ColorHueRedAdj);
-				projector.HSGHueGreen = ReadIntParameter(reader, ProjectorCommand.ColorHueGreenAdj);
-				projector.HSGHueBlue = ReadIntParameter(reader, ProjectorCommand.ColorHueBlueAdj);
-				projector.HSGHueCyan = ReadIntParameter(reader, ProjectorCommand.ColorHueCyanAdj);
-				projector.HSGHueMagenta = ReadIntParameter(reader, ProjectorCommand.ColorHueMagentaAdj);
-				projector.HSGHueYellow = ReadIntParameter(reader, ProjectorCommand.ColorHueYellowAdj);
-				projector.HSGSaturationRed = ReadIntParameter(reader, ProjectorCommand.ColorSaturationRedAdj);
-				projector.HSGSaturationGreen = ReadIntParameter(reader, ProjectorCommand.ColorSaturationGreenAdj);
-				projector.HSGSaturationBlue = ReadIntParameter(reader, ProjectorCommand.ColorSaturationBlueAdj);
-				projector.HSGSaturationCyan = ReadIntParameter(reader, ProjectorCommand.ColorSaturationCyanAdj);
-				projector.HSGSaturationMagenta = ReadIntParameter(reader, ProjectorCommand.ColorSaturationMagentaAdj);
-				projector.HSGSaturationYellow = ReadIntParameter(reader, ProjectorCommand.ColorSaturationYellowAdj);
-				projector.HSGGainRed = ReadIntParameter(reader, ProjectorCommand.ColorGainRedAdj);
-				projector.HSGGainGreen = ReadIntParameter(reader, ProjectorCommand.ColorGainGreenAdj);
-				projector.HSGGainBlue = ReadIntParameter(reader, ProjectorCommand.ColorGainBlueAdj);
-				projector.HSGGainCyan = ReadIntParameter(reader, ProjectorCommand.ColorGainCyanAdj);
-				projector.HSGGainMagenta = ReadIntParameter(reader, ProjectorCommand.ColorGainMagentaAdj);
-				projector.HSGGainYellow = ReadIntParameter(reader, ProjectorCommand.ColorGainYellowAdj);
+				projector.HSGHueRed = ReadIntParameter(reader, ProjectorCommand.HSGHueRed);
+				projector.HSGHueGreen = ReadIntParameter(reader, ProjectorCommand.HSGHueGreen);
+				projector.HSGHueBlue = ReadIntParameter(reader, ProjectorCommand.HSGHueBlue);
+				projector.HSGHueCyan = ReadIntParameter(reader, ProjectorCommand.HSGHueCyan);
+				projector.HSGHueMagenta = ReadIntParameter(reader, ProjectorCommand.HSGHueMagenta);
+				projector.HSGHueYellow = ReadIntParameter(reader, ProjectorCommand.HSGHueYellow);
+				projector.HSGSaturationRed = ReadIntParameter(reader, ProjectorCommand.HSGSaturationRed);
+				projector.HSGSaturationGreen = ReadIntParameter(reader, ProjectorCommand.HSGSaturationGreen);
+				projector.HSGSaturationBlue = ReadIntParameter(reader, ProjectorCommand.HSGSaturationBlue);
+				projector.HSGSaturationCyan = ReadIntParameter(reader, ProjectorCommand.HSGSaturationCyan);
+				projector.HSGSaturationMagenta = ReadIntParameter(reader, ProjectorCommand.HSGSaturationMagenta);
+				projector.HSGSaturationYellow = ReadIntParameter(reader, ProjectorCommand.HSGSaturationYellow);
+				projector.HSGGainRed = ReadIntParameter(reader, ProjectorCommand.HSGGainRed);
+				projector.HSGGainGreen = ReadIntParameter(reader, ProjectorCommand.HSGGainGreen);
+				projector.HSGGainBlue = ReadIntParameter(reader, ProjectorCommand.HSGGainBlue);
+				projector.HSGGainCyan = ReadIntParameter(reader, ProjectorCommand.HSGGainCyan);
+				projector.HSGGainMagenta = ReadIntParameter(reader, ProjectorCommand.HSGGainMagenta);
+				projector.HSGGainYellow = ReadIntParameter(reader, ProjectorCommand.HSGGainYellow);
 				projector.HSGWhiteBalanceRed = ReadIntParameter(reader, ProjectorCommand.ColorWhiteBalanceRed);
 				projector.HSGWhiteBalanceGreen = ReadIntParameter(reader, ProjectorCommand.ColorWhiteBalanceGreen);
 				projector.HSGWhiteBalanceBlue = ReadIntParameter(reader, ProjectorCommand.ColorWhiteBalanceBlue);
 
-				projector.BlankingT = ReadIntParameter(reader, ProjectorCommand.RegionUpper);
-				projector.BlankingB = ReadIntParameter(reader, ProjectorCommand.RegionLower);
-				projector.BlankingL = ReadIntParameter(reader, ProjectorCommand.RegionLeft);
-				projector.BlankingR = ReadIntParameter(reader, ProjectorCommand.RegionRight);
+				projector.BlankingT = ReadIntParameter(reader, ProjectorCommand.BlankingT);
+				projector.BlankingB = ReadIntParameter(reader, ProjectorCommand.BlankingB);
+				projector.BlankingL = ReadIntParameter(reader, ProjectorCommand.BlankingL);
+				projector.BlankingR = ReadIntParameter(reader, ProjectorCommand.BlankingR);
 
 			projector.LaserMode = (LaserMode)ReadEnumParameter(reader, ProjectorCommand.LaserMode, typeof(LaserMode));
 			projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
 
-				projector.HighAltitude = (Altitude1)ReadEnumParameter(reader, ProjectorCommand.AltitudeMode, typeof(Altitude1));
+				projector.HighAltitude = (Altitude1)ReadEnumParameter(reader, ProjectorCommand.HighAltitude, typeof(Altitude1));
 				// Orientation is written twice by WriteSettings, so it is read twice here;
 				// dropping either the write or this read shifts every later parameter by one
 				// element.
-				projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.OrientationCurrent, typeof(Orientation1));
-				projector.AutoPowerOff = ReadBoolParameter(reader, ProjectorCommand.AutoOff);
-				projector.AutoPowerOn = ReadBoolParameter(reader, ProjectorCommand.AutoOn);
+				projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
+				projector.AutoPowerOff = ReadBoolParameter(reader, ProjectorCommand.AutoPowerOff);
+				projector.AutoPowerOn = ReadBoolParameter(reader, ProjectorCommand.AutoPowerOn);
 				projector.BlankScreen = (BlankScreen1)ReadEnumParameter(reader, ProjectorCommand.BlankScreen, typeof(BlankScreen1));
-				projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.EnableIR);
+				projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
 				projector.OSDMenuPosition = (OSDMenuPosition)ReadEnumParameter(reader, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition));
-				projector.OSDTransparency = (OSDTransparency)ReadEnumParameter(reader, ProjectorCommand.OSDTransparence, typeof(OSDTransparency));
+				projector.OSDTransparency = (OSDTransparency)ReadEnumParameter(reader, ProjectorCommand.OSDTransparency, typeof(OSDTransparency));
 				projector.OSDTimer = (OSDTimer)ReadEnumParameter(reader, ProjectorCommand.OSDTimer, typeof(OSDTimer));
 
 				// The correction tables are filled in place, so the target arrays must already
 				// exist and hold at least as many items as the file's Count attribute, or indexing
 				// throws.
-				ReadArrayParameter(reader, ProjectorCommand.POC_TCGD1, projector.Tcgd1Data);
-				ReadArrayParameter(reader, ProjectorCommand.POC_TCGD2, projector.Tcgd2Data);
-				ReadArrayParameter(reader, ProjectorCommand.POC_MCGD, projector.McgdData);
+				ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
+				ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
+				ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
 
 				}
 			}

@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                 // The Setup pane holds the reset button, so it is greyed out at once; other panes
                 // get the same result through IsTaskPaneEnabled returning false while the view is
                 // locked.
-                if (_selectedcategory == CommandCategory.SetupTaskPane)
+                if (_selectedcategory == CommandCategory.Setup)
                     panelGroupContainer.SelectedPanel.Enabled = false;
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
         {
             // After the reset command is queued, the pane is read back so its controls show the
             // projector's values and not the old ones.
-            _projector.BeginSendCommand(ProjectorCommand.HSGAllReset);
+            _projector.BeginSendCommand(ProjectorCommand.HSGReset);
             RefreshTaskPane(taskPaneManualColorMatching);
         }
 
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                     {
                         // Changing the source also re-applies the input category through
                         // ParamCatInput, so dependent input settings follow the new source.
-                        case ProjectorCommand.SourceInput:
+                        case ProjectorCommand.Input:
                             _projector.InputSrc = (Input8k)control.ValueEnum;
                             ParamCatInput();
                             break;
@@ -79,16 +79,16 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                         case ProjectorCommand.InputTransFormat:
                             _projector.InputTransFormat = (InputTransFormat)control.ValueEnum;
                             break;
-                        case ProjectorCommand.RGBRange:
+                        case ProjectorCommand.DigitalRange:
                             _projector.RGBRange = (RGBRange)control.ValueEnum;
                             break;
                         case ProjectorCommand.UpConvert:
                             _projector.UpConvert = (OnOff)control.ValueEnum;
                             break;
-                        case ProjectorCommand.PatternIF:
+                        case ProjectorCommand.TestPatternIF:
                             _projector.PatternIF = (PatternIF)control.ValueEnum;
                             break;
-                        case ProjectorCommand.TestPatternIF:
+                        case ProjectorCommand.PatternIF2:
                             _projector.TestPatternIF2 = (TestPattern8K)control.ValueEnum;
                             break;
                         // Lens lock disables focus, zoom and all lens movement buttons, so the
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                             buttonLensLeft.Enabled = !_projector.LensLock;
                             buttonLensRight.Enabled = !_projector.LensLock;
                             break;
-                        case ProjectorCommand.DynamicBlackOn:
+                        case ProjectorCommand.DynamicBlack:
                             _projector.DynamicBlackOn = (bool)control.Value;
                             break;
                         case ProjectorCommand.Freeze:
@@ -133,13 +133,13 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                         case ProjectorCommand.GammaSDR:
                             _projector.GammaSDR = (GammaSDR)control.ValueEnum;
                             break;
-                        case ProjectorCommand.GammaHDREOTF:
+                        case ProjectorCommand.GammaHdrEOTF:
                             _projector.GammaHDREOTF = (GammaHDREOTF)control.ValueEnum;
                             break;
-                        case ProjectorCommand.GammaHLG:
+                        case ProjectorCommand.GammaHlg:
                             _projector.GammaHLG = (GammaHLG)control.ValueEnum;
                             break;
-                        case ProjectorCommand.GammaHDRRange:
+                        case ProjectorCommand.GammaHdrRange:
                             _projector.GammaHDRRange = (GammaHDRRange)control.ValueEnum;
                             break;
                         case ProjectorCommand.KneeOn:
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                         case ProjectorCommand.LaserPower:
                             _projector.LaserPower = (int)control.Value;
                             break;
-                        case ProjectorCommand.OSDMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _projector.OSDMenuPosition = (OSDMenuPosition)control.ValueEnum;
                             break;
                         case ProjectorCommand.OSDTransparency:
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                             if (shutter != _projector.Shutter)
                                 _projector.Shutter = shutter;
                             break;
-                        case ProjectorCommand.PowerState:
+                        case ProjectorCommand.Power:
                             bool power = (bool)control.Value;
                             if (power != _projector.Power)
                                 _projector.Power = power;
@@ -444,66 +444,63 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                     selectdpane = taskPaneHome;
                     break;
 
-                case CommandCategory.InputTaskPane:
+                case CommandCategory.Input:
                     selectdpane = taskPaneInput;
                     break;
 
-                case CommandCategory.LensTaskPane:
+                case CommandCategory.Lens:
                     selectdpane = taskPaneLens;
                     break;
 
-                case CommandCategory.ImageTaskPane:
+                case CommandCategory.Image:
                     selectdpane = taskPaneImage;
                     break;
 
-                case CommandCategory.ColorTaskPane:
+                case CommandCategory.Color:
                     selectdpane = taskPaneColor;
                     break;
 
-                case CommandCategory.ColorMax4TaskPane:
+                case CommandCategory.ColorMax:
                     selectdpane = taskPaneColorMax;
                     break;
 
-                // These two geometry categories do not point at matching pane names; the mapping
-                // is kept as it stands, so both constants must be used the way they are listed
-                // here.
-                case CommandCategory.GeometryCorrectTaskPane:
+                case CommandCategory.ManualColorMatching:
                     selectdpane = taskPaneManualColorMatching;
                     break;
 
-                case CommandCategory.GeometryCorrectTaskPane2:
+                case CommandCategory.Geometry:
                     selectdpane = taskPaneGeometry;
                     break;
 
-                case CommandCategory.BlankingTaskPane:
+                case CommandCategory.Blanking:
                     selectdpane = taskPaneBlanking;
                     break;
 
-                case CommandCategory.Stereo3DTaskPane:
+                case CommandCategory.Settings3D:
                     selectdpane = taskPane3D;
                     break;
 
-                case CommandCategory.LaserTaskPane:
+                case CommandCategory.Laser:
                     selectdpane = taskPaneLaser;
                     break;
 
-                case CommandCategory.InformationTaskPane:
+                case CommandCategory.Information:
                     selectdpane = taskPaneInformation;
                     break;
 
-                case CommandCategory.SetupTaskPane:
+                case CommandCategory.Setup:
                     selectdpane = taskPaneSetup;
                     break;
 
-                case CommandCategory.NetworkSetupTaskPane:
+                case CommandCategory.Network:
                     selectdpane = taskPaneNetworkSetup;
                     break;
 
-                case CommandCategory.TestPatternTaskPane:
-                case CommandCategory.PictureTaskPane:
-                case CommandCategory.CustomGridTaskPane:
-                case CommandCategory.TestTaskPane:
-                case CommandCategory.GeometryTaskPane:
+                case CommandCategory.TestPattern:
+                case CommandCategory.Picture:
+                case CommandCategory.Custom:
+                case CommandCategory.Test:
+                case CommandCategory.GeometryConfig:
                     break;
             }
             if (!IsTaskPaneEnabled(category))
@@ -586,11 +583,11 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
         internal void ReadProjectorConfiguration()
         {
             if (_projector == null) return;
-            AsyncStateData stateData = new AsyncStateData(CommandCategory.ConfigurationTaskPane, _selectedView, null);
-            if (_projector.BeginReadCategorySettings(CommandCategory.ConfigurationTaskPane, Projector_ReadCategoryAsyncCallback, stateData))
+            AsyncStateData stateData = new AsyncStateData(CommandCategory.Configuration, _selectedView, null);
+            if (_projector.BeginReadCategorySettings(CommandCategory.Configuration, Projector_ReadCategoryAsyncCallback, stateData))
             {
-                DisplayTaskPaneParameters(CommandCategory.ConfigurationTaskPane);
-                UpdateTaskPaneUI(CommandCategory.ConfigurationTaskPane);
+                DisplayTaskPaneParameters(CommandCategory.Configuration);
+                UpdateTaskPaneUI(CommandCategory.Configuration);
             }
         }
 
@@ -674,24 +671,24 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                 return false;
             switch (category)
             {
-                case CommandCategory.BlankingTaskPane:
+                case CommandCategory.Blanking:
                     if (!_projector.SupportsBlanking)
                         return false;
                     break;
-                case CommandCategory.Stereo3DTaskPane:
+                case CommandCategory.Settings3D:
                     if (!_projector.Is3DProjector)
                         return false;
                     break;
-                case CommandCategory.CustomGridTaskPane:
+                case CommandCategory.Custom:
                 case CommandCategory.PaintProTaskPane:
-                case CommandCategory.ColorFilterTaskPane:
-                case CommandCategory.AdvancedColorTaskPane:
-                case CommandCategory.GammaSDRTaskPane:
+                case CommandCategory.Filter:
+                case CommandCategory.AdvColor:
+                case CommandCategory.GammaSettings:
                     return false;
-                case CommandCategory.TestTaskPane:
-                case CommandCategory.GeometryTaskPane:
-                case CommandCategory.LaserTaskPane:
-                case CommandCategory.BasicTaskPane:
+                case CommandCategory.Test:
+                case CommandCategory.GeometryConfig:
+                case CommandCategory.Laser:
+                case CommandCategory.Basic:
                     break;
             }
             return true;

@@ -225,10 +225,10 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                     break;
                 #endregion
 
-                #region case CommandCategory.lampMode
+                #region case CommandCategory.LampMode
                 // Lamp mode, Test and Advanced have no controls filled here, so they only pass
                 // through the flag handling.
-                case CommandCategory.lampMode:
+                case CommandCategory.LampMode:
                     break;
                 #endregion
                 #region case CommandCategory.Network
@@ -355,7 +355,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             switch (_projector.InputSrc)
             {
                 case Input8k.HDMI:
-                case Input8k.DP:
+                case Input8k.DisplayPort:
                     paramRGBRange.Enabled = true;
                     break;
                 default:
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.DLP3D;
+            taskPane3D.Tag = CommandCategory.Settings3D;
 
             taskPaneGeometry.Text = "Geometry";
             taskPaneGeometry.Tag = CommandCategory.Geometry;
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             switch (dialog1)
             {
                 case DialogResult.Yes:
-                    ExecuteCommand(ProjectorCommand.CmaxResetMCGD);
+                    ExecuteCommand(ProjectorCommand.ResetUserMcgd);
                     // The ColorMax pane is reloaded so the gamut controls show the reset values.
                     RefreshTaskPane(taskPaneColorMax);
                     break;
@@ -784,13 +784,13 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 
         private void btnResetTCGD1_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.CmaxResetTCGD1);
+            ExecuteCommand(ProjectorCommand.ResetUserTcgd1);
             RefreshTaskPane(taskPaneColorMax);
         }
 
         private void btnResetTCGD2_Click(object sender, EventArgs e)
         {
-            ExecuteCommand(ProjectorCommand.CmaxResetTCGD2);
+            ExecuteCommand(ProjectorCommand.ResetUserTcgd2);
             RefreshTaskPane(taskPaneColorMax);
         }
         #endregion

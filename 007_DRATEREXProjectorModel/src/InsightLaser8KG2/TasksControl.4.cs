@@ -591,7 +591,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 320);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.InfraredEnable;
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(282, 36);
             this.paramInfraredEnable.TabIndex = 36;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramPumpSpeed5.Location = new System.Drawing.Point(2, 659);
             this.paramPumpSpeed5.MultiLineHeight = 23;
             this.paramPumpSpeed5.Name = "paramPumpSpeed5";
-            this.paramPumpSpeed5.Parameter = DRATEREX.Tools.ProjectorCommand.PumpSpeed5;
+            this.paramPumpSpeed5.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed5;
             this.paramPumpSpeed5.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed5.TabIndex = 47;
             this.paramPumpSpeed5.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramPumpSpeed4.Location = new System.Drawing.Point(2, 632);
             this.paramPumpSpeed4.MultiLineHeight = 23;
             this.paramPumpSpeed4.Name = "paramPumpSpeed4";
-            this.paramPumpSpeed4.Parameter = DRATEREX.Tools.ProjectorCommand.PumpSpeed4;
+            this.paramPumpSpeed4.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed4;
             this.paramPumpSpeed4.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed4.TabIndex = 46;
             this.paramPumpSpeed4.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -827,7 +827,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramPumpSpeed3.Location = new System.Drawing.Point(2, 605);
             this.paramPumpSpeed3.MultiLineHeight = 23;
             this.paramPumpSpeed3.Name = "paramPumpSpeed3";
-            this.paramPumpSpeed3.Parameter = DRATEREX.Tools.ProjectorCommand.PumpSpeed3;
+            this.paramPumpSpeed3.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed3;
             this.paramPumpSpeed3.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed3.TabIndex = 45;
             this.paramPumpSpeed3.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramPumpSpeed2.Location = new System.Drawing.Point(2, 578);
             this.paramPumpSpeed2.MultiLineHeight = 23;
             this.paramPumpSpeed2.Name = "paramPumpSpeed2";
-            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.PumpSpeed2;
+            this.paramPumpSpeed2.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed2;
             this.paramPumpSpeed2.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed2.TabIndex = 44;
             this.paramPumpSpeed2.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -857,7 +857,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramPumpSpeed1.Location = new System.Drawing.Point(2, 551);
             this.paramPumpSpeed1.MultiLineHeight = 23;
             this.paramPumpSpeed1.Name = "paramPumpSpeed1";
-            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.PumpSpeed1;
+            this.paramPumpSpeed1.Parameter = DRATEREX.Tools.ProjectorCommand.WaterPumpSpeed;
             this.paramPumpSpeed1.Size = new System.Drawing.Size(282, 27);
             this.paramPumpSpeed1.TabIndex = 43;
             this.paramPumpSpeed1.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramFansSpeedInfo.MultiLine = true;
             this.paramFansSpeedInfo.MultiLineHeight = 50;
             this.paramFansSpeedInfo.Name = "paramFansSpeedInfo";
-            this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.FansSpeed;
+            this.paramFansSpeedInfo.Parameter = DRATEREX.Tools.ProjectorCommand.FanSpeed;
             this.paramFansSpeedInfo.Size = new System.Drawing.Size(282, 60);
             this.paramFansSpeedInfo.TabIndex = 42;
             this.paramFansSpeedInfo.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -905,7 +905,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLaserTemp.MultiLine = true;
             this.paramLaserTemp.MultiLineHeight = 50;
             this.paramLaserTemp.Name = "paramLaserTemp";
-            this.paramLaserTemp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserTemperature;
+            this.paramLaserTemp.Parameter = DRATEREX.Tools.ProjectorCommand.LaserTemp;
             this.paramLaserTemp.Size = new System.Drawing.Size(282, 53);
             this.paramLaserTemp.TabIndex = 39;
             this.paramLaserTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 358);
             this.paramDMDTemp.MultiLineHeight = 23;
             this.paramDMDTemp.Name = "paramDMDTemp";
-            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemperature;
+            this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
             this.paramDMDTemp.Size = new System.Drawing.Size(282, 27);
             this.paramDMDTemp.TabIndex = 38;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1010,7 +1010,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInputChStatus.Location = new System.Drawing.Point(2, 160);
             this.paramInputChStatus.MultiLineHeight = 23;
             this.paramInputChStatus.Name = "paramInputChStatus";
-            this.paramInputChStatus.Parameter = DRATEREX.Tools.ProjectorCommand.InputChannelStatus;
+            this.paramInputChStatus.Parameter = DRATEREX.Tools.ProjectorCommand.InputStatus;
             this.paramInputChStatus.Size = new System.Drawing.Size(282, 39);
             this.paramInputChStatus.TabIndex = 40;
             this.paramInputChStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1026,7 +1026,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 133);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.SignalInfo;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(282, 27);
             this.paramSignalInfo.TabIndex = 33;
             this.paramSignalInfo.TabStop = false;

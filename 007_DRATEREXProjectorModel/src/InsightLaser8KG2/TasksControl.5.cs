@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramPattern.Indent3 = 248;
             this.paramPattern.Location = new System.Drawing.Point(2, 240);
             this.paramPattern.Name = "paramPattern";
-            this.paramPattern.Parameter = DRATEREX.Tools.ProjectorCommand.paramPattern;
+            this.paramPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPatternIF;
             this.paramPattern.Size = new System.Drawing.Size(282, 32);
             this.paramPattern.TabIndex = 23;
             this.paramPattern.ValueEnum = 0;
@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramTestPattern2.Indent3 = 248;
             this.paramTestPattern2.Location = new System.Drawing.Point(2, 272);
             this.paramTestPattern2.Name = "paramTestPattern2";
-            this.paramTestPattern2.Parameter = DRATEREX.Tools.ProjectorCommand.paramTestPattern2;
+            this.paramTestPattern2.Parameter = DRATEREX.Tools.ProjectorCommand.PatternIF2;
             this.paramTestPattern2.Size = new System.Drawing.Size(282, 32);
             this.paramTestPattern2.TabIndex = 24;
             this.paramTestPattern2.ValueEnum = 0;
@@ -117,7 +117,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramUpconvert.Indent3 = 248;
             this.paramUpconvert.Location = new System.Drawing.Point(2, 161);
             this.paramUpconvert.Name = "paramUpconvert";
-            this.paramUpconvert.Parameter = DRATEREX.Tools.ProjectorCommand.paramUpconvert;
+            this.paramUpconvert.Parameter = DRATEREX.Tools.ProjectorCommand.UpConvert;
             this.paramUpconvert.Size = new System.Drawing.Size(282, 47);
             this.paramUpconvert.TabIndex = 21;
             this.paramUpconvert.ValueEnum = 0;
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramRGBRange.Indent3 = 248;
             this.paramRGBRange.Location = new System.Drawing.Point(2, 131);
             this.paramRGBRange.Name = "paramRGBRange";
-            this.paramRGBRange.Parameter = DRATEREX.Tools.ProjectorCommand.paramRGBRange;
+            this.paramRGBRange.Parameter = DRATEREX.Tools.ProjectorCommand.DigitalRange;
             this.paramRGBRange.Size = new System.Drawing.Size(282, 30);
             this.paramRGBRange.TabIndex = 19;
             this.paramRGBRange.ValueEnum = 0;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInputTransFormat.Indent3 = 248;
             this.paramInputTransFormat.Location = new System.Drawing.Point(2, 101);
             this.paramInputTransFormat.Name = "paramInputTransFormat";
-            this.paramInputTransFormat.Parameter = DRATEREX.Tools.ProjectorCommand.paramInputTransFormat;
+            this.paramInputTransFormat.Parameter = DRATEREX.Tools.ProjectorCommand.InputTransFormat;
             this.paramInputTransFormat.Size = new System.Drawing.Size(282, 30);
             this.paramInputTransFormat.TabIndex = 20;
             this.paramInputTransFormat.ValueEnum = 0;
@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInputFormat.Indent3 = 248;
             this.paramInputFormat.Location = new System.Drawing.Point(2, 71);
             this.paramInputFormat.Name = "paramInputFormat";
-            this.paramInputFormat.Parameter = DRATEREX.Tools.ProjectorCommand.paramInputFormat;
+            this.paramInputFormat.Parameter = DRATEREX.Tools.ProjectorCommand.InputFormat;
             this.paramInputFormat.Size = new System.Drawing.Size(282, 30);
             this.paramInputFormat.TabIndex = 18;
             this.paramInputFormat.ValueEnum = 0;
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
             this.paramInput.Name = "paramInput";
-            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.paramInput;
+            this.paramInput.Parameter = DRATEREX.Tools.ProjectorCommand.Input;
             this.paramInput.Size = new System.Drawing.Size(282, 30);
             this.paramInput.TabIndex = 0;
             this.paramInput.ValueEnum = 0;
@@ -231,7 +231,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramFilterHours.Location = new System.Drawing.Point(2, 169);
             this.paramFilterHours.MultiLineHeight = 23;
             this.paramFilterHours.Name = "paramFilterHours";
-            this.paramFilterHours.Parameter = DRATEREX.Tools.ProjectorCommand.paramFilterHours;
+            this.paramFilterHours.Parameter = DRATEREX.Tools.ProjectorCommand.FilterHours;
             this.paramFilterHours.Size = new System.Drawing.Size(282, 32);
             this.paramFilterHours.TabIndex = 14;
             this.paramFilterHours.TabStop = false;
@@ -248,7 +248,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.paramLaserHours;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 12;
             this.paramLaserHours.TabStop = false;
@@ -288,7 +288,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.paramLaserPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 35);
             this.paramLaserPower.TabIndex = 1;
             this.paramLaserPower.ValueEnum = 0;
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLaserMode.Indent3 = 248;
             this.paramLaserMode.Location = new System.Drawing.Point(2, 41);
             this.paramLaserMode.Name = "paramLaserMode";
-            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.paramLaserMode;
+            this.paramLaserMode.Parameter = DRATEREX.Tools.ProjectorCommand.LaserMode;
             this.paramLaserMode.Size = new System.Drawing.Size(282, 35);
             this.paramLaserMode.TabIndex = 5;
             this.paramLaserMode.ValueEnum = 0;
@@ -385,7 +385,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 214);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanAmxControl;
+            this.paramLanAmxControl.Parameter = DRATEREX.Tools.ProjectorCommand.LanAmxControl;
             this.paramLanAmxControl.Size = new System.Drawing.Size(282, 22);
             this.paramLanAmxControl.TabIndex = 8;
             this.paramLanAmxControl.ValueEnum = 0;
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanMac.Location = new System.Drawing.Point(2, 182);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanMac;
+            this.paramLanMac.Parameter = DRATEREX.Tools.ProjectorCommand.LanMac;
             this.paramLanMac.ReadOnly = false;
             this.paramLanMac.Size = new System.Drawing.Size(282, 32);
             this.paramLanMac.TabIndex = 14;
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanDNS.Location = new System.Drawing.Point(2, 154);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanDNS;
+            this.paramLanDNS.Parameter = DRATEREX.Tools.ProjectorCommand.LanDNS;
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 28);
             this.paramLanDNS.TabIndex = 13;
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanGateway.Location = new System.Drawing.Point(2, 126);
             this.paramLanGateway.MultiLineHeight = 21;
             this.paramLanGateway.Name = "paramLanGateway";
-            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanGateway;
+            this.paramLanGateway.Parameter = DRATEREX.Tools.ProjectorCommand.LanGateway;
             this.paramLanGateway.ReadOnly = false;
             this.paramLanGateway.Size = new System.Drawing.Size(282, 28);
             this.paramLanGateway.TabIndex = 12;
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 94);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 32);
             this.paramLanSubnet.TabIndex = 1;
@@ -472,7 +472,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 41);
             this.paramLanDHCP.Name = "paramLanDHCP";
-            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.paramLanDHCP;
+            this.paramLanDHCP.Parameter = DRATEREX.Tools.ProjectorCommand.LanDHCP;
             this.paramLanDHCP.Size = new System.Drawing.Size(282, 26);
             this.paramLanDHCP.TabIndex = 2;
             this.paramLanDHCP.ValueEnum = 0;
@@ -787,7 +787,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramOSDTimer.Indent3 = 248;
             this.paramOSDTimer.Location = new System.Drawing.Point(2, 137);
             this.paramOSDTimer.Name = "paramOSDTimer";
-            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.paramOSDTimer;
+            this.paramOSDTimer.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
             this.paramOSDTimer.Size = new System.Drawing.Size(282, 41);
             this.paramOSDTimer.TabIndex = 8;
             this.paramOSDTimer.ValueEnum = 0;
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramOSDTransparency.Indent3 = 248;
             this.paramOSDTransparency.Location = new System.Drawing.Point(2, 105);
             this.paramOSDTransparency.Name = "paramOSDTransparency";
-            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.paramOSDTransparency;
+            this.paramOSDTransparency.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTransparency;
             this.paramOSDTransparency.Size = new System.Drawing.Size(282, 32);
             this.paramOSDTransparency.TabIndex = 7;
             this.paramOSDTransparency.ValueEnum = 0;
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.paramOSDMenuPos;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 32);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = 0;
@@ -852,7 +852,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramOSDLanguage.Indent3 = 248;
             this.paramOSDLanguage.Location = new System.Drawing.Point(2, 41);
             this.paramOSDLanguage.Name = "paramOSDLanguage";
-            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.paramOSDLanguage;
+            this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
             this.paramOSDLanguage.Size = new System.Drawing.Size(282, 32);
             this.paramOSDLanguage.TabIndex = 9;
             this.paramOSDLanguage.ValueEnum = 0;
@@ -931,7 +931,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.paramBlankingR;
+            this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
             this.paramBlankingR.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingR.TabIndex = 20;
             this.paramBlankingR.ValueEnum = 0;
@@ -950,7 +950,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.paramBlankingL;
+            this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
             this.paramBlankingL.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingL.TabIndex = 19;
             this.paramBlankingL.ValueEnum = 0;
@@ -969,7 +969,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.paramBlankingB;
+            this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
             this.paramBlankingB.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingB.TabIndex = 18;
             this.paramBlankingB.ValueEnum = 0;
@@ -988,7 +988,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.paramBlankingT;
+            this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
             this.paramBlankingT.Size = new System.Drawing.Size(282, 44);
             this.paramBlankingT.TabIndex = 17;
             this.paramBlankingT.ValueEnum = 0;

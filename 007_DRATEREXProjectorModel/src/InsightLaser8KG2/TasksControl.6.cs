@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramColorMax.Indent3 = 248;
             this.paramColorMax.Location = new System.Drawing.Point(2, 9);
             this.paramColorMax.Name = "paramColorMax";
-            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.color_source_mode;
+            this.paramColorMax.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMax;
             this.paramColorMax.Size = new System.Drawing.Size(282, 29);
             this.paramColorMax.TabIndex = 35;
             this.paramColorMax.ValueEnum = 0;
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramBlueGain.Location = new System.Drawing.Point(2, 446);
             this.paramBlueGain.Name = "paramBlueGain";
             this.paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.color_blue_gain;
+            this.paramBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.BlueGain;
             this.paramBlueGain.Size = new System.Drawing.Size(282, 47);
             this.paramBlueGain.TabIndex = 5;
             this.paramBlueGain.ValueEnum = 0;
@@ -704,7 +704,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramGreenGain.Location = new System.Drawing.Point(2, 409);
             this.paramGreenGain.Name = "paramGreenGain";
             this.paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.color_green_gain;
+            this.paramGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.GreenGain;
             this.paramGreenGain.Size = new System.Drawing.Size(282, 37);
             this.paramGreenGain.TabIndex = 4;
             this.paramGreenGain.ValueEnum = 0;
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramRedGain.Location = new System.Drawing.Point(2, 372);
             this.paramRedGain.Name = "paramRedGain";
             this.paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.color_red_gain;
+            this.paramRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.RedGain;
             this.paramRedGain.Size = new System.Drawing.Size(282, 37);
             this.paramRedGain.TabIndex = 3;
             this.paramRedGain.ValueEnum = 0;
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramBlueLift.Location = new System.Drawing.Point(2, 293);
             this.paramBlueLift.Name = "paramBlueLift";
             this.paramBlueLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.color_blue_lift;
+            this.paramBlueLift.Parameter = DRATEREX.Tools.ProjectorCommand.BlueLift;
             this.paramBlueLift.Size = new System.Drawing.Size(282, 47);
             this.paramBlueLift.TabIndex = 2;
             this.paramBlueLift.ValueEnum = 0;
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramGreenLift.Location = new System.Drawing.Point(2, 256);
             this.paramGreenLift.Name = "paramGreenLift";
             this.paramGreenLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.color_green_lift;
+            this.paramGreenLift.Parameter = DRATEREX.Tools.ProjectorCommand.GreenLift;
             this.paramGreenLift.Size = new System.Drawing.Size(282, 37);
             this.paramGreenLift.TabIndex = 1;
             this.paramGreenLift.ValueEnum = 0;
@@ -786,7 +786,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramRedLift.Location = new System.Drawing.Point(2, 219);
             this.paramRedLift.Name = "paramRedLift";
             this.paramRedLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.color_red_lift;
+            this.paramRedLift.Parameter = DRATEREX.Tools.ProjectorCommand.RedLift;
             this.paramRedLift.Size = new System.Drawing.Size(282, 37);
             this.paramRedLift.TabIndex = 0;
             this.paramRedLift.ValueEnum = 0;
@@ -852,7 +852,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramColorMode.Indent3 = 248;
             this.paramColorMode.Location = new System.Drawing.Point(2, 92);
             this.paramColorMode.Name = "paramColorMode";
-            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.color_space_mode;
+            this.paramColorMode.Parameter = DRATEREX.Tools.ProjectorCommand.ColorMode;
             this.paramColorMode.Size = new System.Drawing.Size(282, 38);
             this.paramColorMode.TabIndex = 20;
             this.paramColorMode.ValueEnum = 0;
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramColorTemp.Indent3 = 248;
             this.paramColorTemp.Location = new System.Drawing.Point(2, 63);
             this.paramColorTemp.Name = "paramColorTemp";
-            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.color_temp_select;
+            this.paramColorTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ColorTemp;
             this.paramColorTemp.Size = new System.Drawing.Size(282, 29);
             this.paramColorTemp.TabIndex = 19;
             this.paramColorTemp.ValueEnum = 0;
@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramColorSpace.Indent3 = 248;
             this.paramColorSpace.Location = new System.Drawing.Point(2, 36);
             this.paramColorSpace.Name = "paramColorSpace";
-            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.color_space_select;
+            this.paramColorSpace.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
             this.paramColorSpace.Size = new System.Drawing.Size(282, 27);
             this.paramColorSpace.TabIndex = 18;
             this.paramColorSpace.ValueEnum = 0;
@@ -967,7 +967,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramSaturation.Location = new System.Drawing.Point(2, 667);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.image_saturation;
+            this.paramSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.Saturation;
             this.paramSaturation.Size = new System.Drawing.Size(282, 42);
             this.paramSaturation.TabIndex = 4;
             this.paramSaturation.ValueEnum = 0;
@@ -983,7 +983,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramSharpness.Location = new System.Drawing.Point(2, 631);
             this.paramSharpness.Name = "paramSharpness";
             this.paramSharpness.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.image_sharpness;
+            this.paramSharpness.Parameter = DRATEREX.Tools.ProjectorCommand.Sharpness;
             this.paramSharpness.Size = new System.Drawing.Size(282, 36);
             this.paramSharpness.TabIndex = 4;
             this.paramSharpness.ValueEnum = 0;
@@ -999,7 +999,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramHue.Location = new System.Drawing.Point(2, 593);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.image_hue;
+            this.paramHue.Parameter = DRATEREX.Tools.ProjectorCommand.Hue;
             this.paramHue.Size = new System.Drawing.Size(282, 38);
             this.paramHue.TabIndex = 3;
             this.paramHue.ValueEnum = 0;
@@ -1034,7 +1034,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramKneeSmooth.Location = new System.Drawing.Point(2, 515);
             this.paramKneeSmooth.Name = "paramKneeSmooth";
             this.paramKneeSmooth.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramKneeSmooth.Parameter = DRATEREX.Tools.ProjectorCommand.image_knee_smooth;
+            this.paramKneeSmooth.Parameter = DRATEREX.Tools.ProjectorCommand.KneeSmooth;
             this.paramKneeSmooth.Size = new System.Drawing.Size(282, 47);
             this.paramKneeSmooth.TabIndex = 21;
             this.paramKneeSmooth.ValueEnum = 0;
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramKneeSlope.Location = new System.Drawing.Point(2, 478);
             this.paramKneeSlope.Name = "paramKneeSlope";
             this.paramKneeSlope.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramKneeSlope.Parameter = DRATEREX.Tools.ProjectorCommand.image_knee_slope;
+            this.paramKneeSlope.Parameter = DRATEREX.Tools.ProjectorCommand.KneeSlope;
             this.paramKneeSlope.Size = new System.Drawing.Size(282, 37);
             this.paramKneeSlope.TabIndex = 20;
             this.paramKneeSlope.ValueEnum = 0;
@@ -1066,7 +1066,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramKneePoint.Location = new System.Drawing.Point(2, 441);
             this.paramKneePoint.Name = "paramKneePoint";
             this.paramKneePoint.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramKneePoint.Parameter = DRATEREX.Tools.ProjectorCommand.image_knee_point;
+            this.paramKneePoint.Parameter = DRATEREX.Tools.ProjectorCommand.KneePoint;
             this.paramKneePoint.Size = new System.Drawing.Size(282, 37);
             this.paramKneePoint.TabIndex = 19;
             this.paramKneePoint.ValueEnum = 0;
@@ -1079,7 +1079,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramKneeOn.Indent2 = 0;
             this.paramKneeOn.Location = new System.Drawing.Point(2, 415);
             this.paramKneeOn.Name = "paramKneeOn";
-            this.paramKneeOn.Parameter = DRATEREX.Tools.ProjectorCommand.image_knee_on;
+            this.paramKneeOn.Parameter = DRATEREX.Tools.ProjectorCommand.KneeOn;
             this.paramKneeOn.Size = new System.Drawing.Size(282, 26);
             this.paramKneeOn.TabIndex = 23;
             this.paramKneeOn.ValueEnum = 0;
@@ -1094,7 +1094,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramGammaHdrRange.Indent3 = 245;
             this.paramGammaHdrRange.Location = new System.Drawing.Point(2, 373);
             this.paramGammaHdrRange.Name = "paramGammaHdrRange";
-            this.paramGammaHdrRange.Parameter = DRATEREX.Tools.ProjectorCommand.image_gamma_hdr_range;
+            this.paramGammaHdrRange.Parameter = DRATEREX.Tools.ProjectorCommand.GammaHdrRange;
             this.paramGammaHdrRange.Size = new System.Drawing.Size(282, 42);
             this.paramGammaHdrRange.TabIndex = 18;
             this.paramGammaHdrRange.ValueEnum = 0;
@@ -1109,7 +1109,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramGammaHLG.Indent3 = 245;
             this.paramGammaHLG.Location = new System.Drawing.Point(2, 347);
             this.paramGammaHLG.Name = "paramGammaHLG";
-            this.paramGammaHLG.Parameter = DRATEREX.Tools.ProjectorCommand.image_gamma_hlg;
+            this.paramGammaHLG.Parameter = DRATEREX.Tools.ProjectorCommand.GammaHlg;
             this.paramGammaHLG.Size = new System.Drawing.Size(282, 26);
             this.paramGammaHLG.TabIndex = 17;
             this.paramGammaHLG.ValueEnum = 0;
@@ -1124,7 +1124,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramGammaHdrEOTF.Indent3 = 245;
             this.paramGammaHdrEOTF.Location = new System.Drawing.Point(2, 321);
             this.paramGammaHdrEOTF.Name = "paramGammaHdrEOTF";
-            this.paramGammaHdrEOTF.Parameter = DRATEREX.Tools.ProjectorCommand.image_gamma_hdr_eotf;
+            this.paramGammaHdrEOTF.Parameter = DRATEREX.Tools.ProjectorCommand.GammaHdrEOTF;
             this.paramGammaHdrEOTF.Size = new System.Drawing.Size(282, 26);
             this.paramGammaHdrEOTF.TabIndex = 16;
             this.paramGammaHdrEOTF.ValueEnum = 0;
@@ -1139,7 +1139,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramGammaSDR.Indent3 = 245;
             this.paramGammaSDR.Location = new System.Drawing.Point(2, 295);
             this.paramGammaSDR.Name = "paramGammaSDR";
-            this.paramGammaSDR.Parameter = DRATEREX.Tools.ProjectorCommand.image_gamma_sdr;
+            this.paramGammaSDR.Parameter = DRATEREX.Tools.ProjectorCommand.GammaSDR;
             this.paramGammaSDR.Size = new System.Drawing.Size(282, 26);
             this.paramGammaSDR.TabIndex = 15;
             this.paramGammaSDR.ValueEnum = 0;
@@ -1154,7 +1154,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramGammaSel.Indent3 = 245;
             this.paramGammaSel.Location = new System.Drawing.Point(2, 269);
             this.paramGammaSel.Name = "paramGammaSel";
-            this.paramGammaSel.Parameter = DRATEREX.Tools.ProjectorCommand.image_gamma_sel;
+            this.paramGammaSel.Parameter = DRATEREX.Tools.ProjectorCommand.GammaSel;
             this.paramGammaSel.Size = new System.Drawing.Size(282, 26);
             this.paramGammaSel.TabIndex = 14;
             this.paramGammaSel.ValueEnum = 0;
@@ -1188,7 +1188,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramContrast.Location = new System.Drawing.Point(2, 188);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.image_contrast;
+            this.paramContrast.Parameter = DRATEREX.Tools.ProjectorCommand.Contrast;
             this.paramContrast.Size = new System.Drawing.Size(282, 50);
             this.paramContrast.TabIndex = 1;
             this.paramContrast.ValueEnum = 0;
@@ -1204,7 +1204,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramBrightness.Location = new System.Drawing.Point(2, 150);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.image_brightness;
+            this.paramBrightness.Parameter = DRATEREX.Tools.ProjectorCommand.Brightness;
             this.paramBrightness.Size = new System.Drawing.Size(282, 38);
             this.paramBrightness.TabIndex = 0;
             this.paramBrightness.ValueEnum = 0;
@@ -1236,7 +1236,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramP8.Indent2 = 0;
             this.paramP8.Location = new System.Drawing.Point(2, 87);
             this.paramP8.Name = "paramP8";
-            this.paramP8.Parameter = DRATEREX.Tools.ProjectorCommand.image_p8_enable;
+            this.paramP8.Parameter = DRATEREX.Tools.ProjectorCommand.P8Enable;
             this.paramP8.Size = new System.Drawing.Size(282, 32);
             this.paramP8.TabIndex = 25;
             this.paramP8.ValueEnum = 0;
@@ -1249,7 +1249,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramFreeze.Indent2 = 0;
             this.paramFreeze.Location = new System.Drawing.Point(2, 61);
             this.paramFreeze.Name = "paramFreeze";
-            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.image_freeze_enable;
+            this.paramFreeze.Parameter = DRATEREX.Tools.ProjectorCommand.Freeze;
             this.paramFreeze.Size = new System.Drawing.Size(282, 26);
             this.paramFreeze.TabIndex = 24;
             this.paramFreeze.ValueEnum = 0;
@@ -1262,7 +1262,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramDynamicBlack.Indent2 = 0;
             this.paramDynamicBlack.Location = new System.Drawing.Point(2, 35);
             this.paramDynamicBlack.Name = "paramDynamicBlack";
-            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.image_dynamic_black_on;
+            this.paramDynamicBlack.Parameter = DRATEREX.Tools.ProjectorCommand.DynamicBlack;
             this.paramDynamicBlack.Size = new System.Drawing.Size(282, 26);
             this.paramDynamicBlack.TabIndex = 13;
             this.paramDynamicBlack.ValueEnum = 0;

@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramLensLock.Indent2 = 0;
             this.paramLensLock.Location = new System.Drawing.Point(12, 64);
             this.paramLensLock.Name = "paramLensLock";
-            this.paramLensLock.Parameter = ((DRATEREX.Tools.ProjectorCommand)(195));
+            this.paramLensLock.Parameter = DRATEREX.Tools.ProjectorCommand.LensLock;
             this.paramLensLock.Size = new System.Drawing.Size(90, 22);
             this.paramLensLock.TabIndex = 33;
             this.paramLensLock.ValueEnum = 0;
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(507));
+            this.paramColorWBBlue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceBlue;
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(506));
+            this.paramColorWBGreen.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceGreen;
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(505));
+            this.paramColorWBRed.Parameter = DRATEREX.Tools.ProjectorCommand.HSGWhiteBalanceRed;
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -512,7 +512,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(504));
+            this.paramColorYellowGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainYellow;
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(498));
+            this.paramColorYellowSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationYellow;
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorYellowHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(492));
+            this.paramColorYellowHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueYellow;
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorMagentaGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(503));
+            this.paramColorMagentaGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainMagenta;
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorMagentaSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(497));
+            this.paramColorMagentaSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationMagenta;
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorMagentaHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(491));
+            this.paramColorMagentaHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueMagenta;
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorCyanGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(502));
+            this.paramColorCyanGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainCyan;
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorCyanSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(496));
+            this.paramColorCyanSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationCyan;
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorCyanHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(490));
+            this.paramColorCyanHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueCyan;
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -731,7 +731,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(501));
+            this.paramColorBlueGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainBlue;
             this.paramColorBlueGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueGain.TabIndex = 57;
             this.paramColorBlueGain.ValueEnum = 0;
@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(495));
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationBlue;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -769,7 +769,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorBlueHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(489));
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueBlue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -804,7 +804,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(500));
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainGreen;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -823,7 +823,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(494));
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationGreen;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorGreenHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(488));
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueGreen;
             this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(499));
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.HSGGainRed;
             this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(493));
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.HSGSaturationRed;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.paramColorRedHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(487));
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.HSGHueRed;
             this.paramColorRedHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;
@@ -977,7 +977,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             0,
             0,
             0});
-            this.param3DSyncOffset.Parameter = ((DRATEREX.Tools.ProjectorCommand)(85));
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 16;
@@ -993,7 +993,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.param3DSpeed.Indent3 = 248;
             this.param3DSpeed.Location = new System.Drawing.Point(2, 69);
             this.param3DSpeed.Name = "param3DSpeed";
-            this.param3DSpeed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(92));
+            this.param3DSpeed.Parameter = DRATEREX.Tools.ProjectorCommand.Speed3D;
             this.param3DSpeed.Size = new System.Drawing.Size(282, 50);
             this.param3DSpeed.TabIndex = 23;
             this.param3DSpeed.ValueEnum = 0;
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 41);
             this.param3DSourceDominance.Name = "param3DSourceDominance";
-            this.param3DSourceDominance.Parameter = ((DRATEREX.Tools.ProjectorCommand)(91));
+            this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
             this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
             this.param3DSourceDominance.TabIndex = 1;
             this.param3DSourceDominance.ValueEnum = 0;

@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             AsyncStateData asyncState = asyncResult.AsyncState as AsyncStateData;
             ProjectorViewElement view = asyncState.ViewElement;
 
-            Projector projector = view.Projector;
+            Projector projector = (Projector)view.Projector;
 
             // The read is ended before any pane is redrawn, so the values displayed come from this
             // completed read.
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 
             // Status reads neither clear view.Busy nor change the panel's Enabled state. Every
             // other category does both.
-            if (asyncState.Category == CommandCategory.Pjoector_Status)
+            if (asyncState.Category == CommandCategory.ProjectorStatus)
             {
                 // For status reads, redraw only when the issuing view is still the selected one.
                 if (view == _selectedView)
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             AsyncStateData asyncState = asyncResult.AsyncState as AsyncStateData;
             ProjectorViewElement view = asyncState.ViewElement;
 
-            Projector projector = view.Projector;
+            Projector projector = (Projector)view.Projector;
 
             projector.EndReadParameter(asyncResult);
 
@@ -663,20 +663,20 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             _projector.Tcgd1Data[13] = (float)nudTCGDCY1.Value;
 
             _projector.BeginWriteParameter(
-                ProjectorCommand.HALTcgdSendDataGX1,
-                ProjectorCommand.HALTcgdSendDataGY1,
-                ProjectorCommand.HALTcgdSendDataRX1,
-                ProjectorCommand.HALTcgdSendDataRY1,
-                ProjectorCommand.HALTcgdSendDataBX1,
-                ProjectorCommand.HALTcgdSendDataBY1,
-                ProjectorCommand.HALTcgdSendDataWX1,
-                ProjectorCommand.HALTcgdSendDataWY1,
-                ProjectorCommand.HALTcgdSendDataMX1,
-                ProjectorCommand.HALTcgdSendDataMY1,
-                ProjectorCommand.HALTcgdSendDataYX1,
-                ProjectorCommand.HALTcgdSendDataYY1,
-                ProjectorCommand.HALTcgdSendDataCX1,
-                ProjectorCommand.HALTcgdSendDataCY1
+                ProjectorCommand.Tcgd1Data1,
+                ProjectorCommand.Tcgd1Data2,
+                ProjectorCommand.Tcgd1Data3,
+                ProjectorCommand.Tcgd1Data4,
+                ProjectorCommand.Tcgd1Data5,
+                ProjectorCommand.Tcgd1Data6,
+                ProjectorCommand.Tcgd1Data7,
+                ProjectorCommand.Tcgd1Data8,
+                ProjectorCommand.Tcgd1Data9,
+                ProjectorCommand.Tcgd1Data10,
+                ProjectorCommand.Tcgd1Data11,
+                ProjectorCommand.Tcgd1Data12,
+                ProjectorCommand.Tcgd1Data13,
+                ProjectorCommand.Tcgd1Data14
         );
         }
 
@@ -702,20 +702,20 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             _projector.Tcgd2Data[13] = (float)nudTCGDCY2.Value;
 
             _projector.BeginWriteParameter(
-                ProjectorCommand.HALTcgdSendDataGX2,
-                ProjectorCommand.HALTcgdSendDataGY2,
-                ProjectorCommand.HALTcgdSendDataRX2,
-                ProjectorCommand.HALTcgdSendDataRY2,
-                ProjectorCommand.HALTcgdSendDataBX2,
-                ProjectorCommand.HALTcgdSendDataBY2,
-                ProjectorCommand.HALTcgdSendDataWX2,
-                ProjectorCommand.HALTcgdSendDataWY2,
-                ProjectorCommand.HALTcgdSendDataMX2,
-                ProjectorCommand.HALTcgdSendDataMY2,
-                ProjectorCommand.HALTcgdSendDataYX2,
-                ProjectorCommand.HALTcgdSendDataYY2,
-                ProjectorCommand.HALTcgdSendDataCX2,
-                ProjectorCommand.HALTcgdSendDataCY2
+                ProjectorCommand.Tcgd2Data1,
+                ProjectorCommand.Tcgd2Data2,
+                ProjectorCommand.Tcgd2Data3,
+                ProjectorCommand.Tcgd2Data4,
+                ProjectorCommand.Tcgd2Data5,
+                ProjectorCommand.Tcgd2Data6,
+                ProjectorCommand.Tcgd2Data7,
+                ProjectorCommand.Tcgd2Data8,
+                ProjectorCommand.Tcgd2Data9,
+                ProjectorCommand.Tcgd2Data10,
+                ProjectorCommand.Tcgd2Data11,
+                ProjectorCommand.Tcgd2Data12,
+                ProjectorCommand.Tcgd2Data13,
+                ProjectorCommand.Tcgd2Data14
         );
         }
 
@@ -740,14 +740,14 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                 _projector.McgdData[7] = (float)nudMCGDWY.Value;
 
                 _projector.BeginWriteParameter(
-                    ProjectorCommand.MCGDSendDataGX,
-                    ProjectorCommand.MCGDSendDataGY,
-                    ProjectorCommand.MCGDSendDataRX,
-                    ProjectorCommand.MCGDSendDataRY,
-                    ProjectorCommand.MCGDSendDataBX,
-                    ProjectorCommand.MCGDSendDataBY,
-                    ProjectorCommand.MCGDSendDataWX,
-                    ProjectorCommand.MCGDSendDataWY);
+                    ProjectorCommand.McgdData1,
+                    ProjectorCommand.McgdData2,
+                    ProjectorCommand.McgdData3,
+                    ProjectorCommand.McgdData4,
+                    ProjectorCommand.McgdData5,
+                    ProjectorCommand.McgdData6,
+                    ProjectorCommand.McgdData7,
+                    ProjectorCommand.McgdData8);
             }
         }
         #endregion
