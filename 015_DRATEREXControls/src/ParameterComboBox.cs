@@ -297,10 +297,13 @@ namespace DRATEREX.Controls
                 if (value != cboValues.SelectedIndex)
                 {
                     int newValue = value;
-                    // Clamping happens only once a parameter is chosen. Example with Minimum 0 and
-                    // Maximum 3: assigning 7 stores and selects 3, and assigning -2 selects 0.
-                    if (Parameter != 0)
+                    // Clamped to the parameter's range once its info is loaded, else (a parameter the table
+                    // lacks) to the list's own items. Example with Minimum 0 and Maximum 3: assigning 7
+                    // stores and selects 3, and assigning -2 selects 0.
+                    if (ParameterInfo != null)
                         newValue = Math.Min(Math.Max(value, ParameterInfo.Minimum), ParameterInfo.Maximum);
+                    else
+                        newValue = Math.Min(Math.Max(value, -1), cboValues.Items.Count - 1);
                     base.Value = newValue;
                     // Setting the index fires the selection handler, which stores base Value again
                     // and raises ValueChanged.

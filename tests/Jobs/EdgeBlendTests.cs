@@ -1,0 +1,82 @@
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DRATEREX.Projector;
+using DRATEREX.Tools;
+using Xunit;
+
+namespace JobTests
+{
+    /// <summary>
+    /// Job 6: the Edge Blend editor (EdgeBlendEditorForm and its start/width strategy) on an emulated MercuryQuad:
+    /// it reads the host's edge blend settings, Enabled turns blending and the alignment pattern on in the host,
+    /// and Reset puts the host's widths back to the model's defaults (Fine Tune opens no view for this model: a gap, see
+    /// the note). The dialog is closed through its DialogResult: Close() from outside leaves Mono's modal loop running.
+    /// The projector is reached over TCP (the program's NetworkProtocol setting): in the test namespace each UDP reply,
+    /// a broadcast on a real network, is turned into one datagram that only one of the program's sockets on port 30717
+    /// receives, and while a discovery probe's socket is open it takes the projector's replies.
+    /// </summary>
+    [Collection("Network")]
+    public class EdgeBlendTests
+    {
+        [Fact]
+        public void TheEdgeBlendEditorEnablesAndResetsTheHostsBlend()
+        {
+            string failure = Jobs.Run<EdgeBlendScript>();
+            Assert.True(failure == "", failure);
+        }
+    }
+
+    public class EdgeBlendScript : SelectedEmulatorScript
+    {
+        protected override ModelType Model => ModelType.MercuryQuad;
+        protected override string Mac => "00:30:07:00:06:01";
+
+        protected override string Script()
+        {
+            // Set after the window's start (which reloads the settings), before the emulator is discovered.
+            string protocol = (string)Settings["NetworkProtocol"];
+            Settings["NetworkProtocol"] = "TCP";
+            try { return base.Script(); }
+            finally { Settings["NetworkProtocol"] = protocol; }
+        }
+
+        protected override string Job()
+        {
+            var host = (IEdgeBlendData)Host;
+            host.EdgeBlendStatus = false;
+            host.EdgeBlendAlignPattern = false;
+            host.EdgeBlendLeft = 123;
+            if (!SpinWait.SpinUntil(() => WidgetEnabled("btnTasksEdgeBlendEditor"), 10000))
+                return "Edge Blend is disabled: " + Ui(() => "busy " + View.Busy + " '" + View.BusyText + "', connected " + View.IsProjectorConnected + ", data " + (View.Projector is IEdgeBlendData) + ", pane " + ((DRATEREX.Application.Controls.ProjectorTasksView)Field(Main, "projectorTaskView")).IsTaskPaneEnabled(CommandCategory.EdgeBlending) + ", info " + WidgetEnabled("btnTasksInfo")) + "\n" + LogTail(30);
+            ClickWidget("btnTasksEdgeBlendEditor");
+            Form editor = WaitForDialog();
+            if (editor == null || Ui(() => editor.Text) != "Edge Blend Editor")
+                return "Edge Blend opened " + (editor == null ? "nothing" : editor.Text);
+            try
+            {
+                var enabled = (CheckBox)Field(editor, "checkBoxEdgeBlendEnabled");
+                if (!SpinWait.SpinUntil(() => Ui(() => enabled.Enabled), 15000))
+                    return "the editor did not finish reading the projector\n" + LogTail();
+                var projector = (IEdgeBlendData)View.Projector;
+                if (Ui(() => enabled.Checked) || projector.EdgeBlendLeft != 123)
+                    return "the editor read: enabled " + Ui(() => enabled.Checked) + ", left " + projector.EdgeBlendLeft;
+
+                Ui(() => { enabled.Checked = true; });
+                if (!SpinWait.SpinUntil(() => host.EdgeBlendStatus && host.EdgeBlendAlignPattern, 10000))
+                    return "Enabled: the host has status " + host.EdgeBlendStatus + ", align pattern " + host.EdgeBlendAlignPattern;
+
+                Press(editor, "Reset");
+                if (!SpinWait.SpinUntil(() => host.EdgeBlendLeft != 123 && host.EdgeBlendLeft == projector.EdgeBlendLeft, 10000))
+                    return "Reset: the host's left width is " + host.EdgeBlendLeft + ", the editor's " + projector.EdgeBlendLeft;
+
+                return "";
+            }
+            finally
+            {
+                Ui(() => { editor.DialogResult = DialogResult.Cancel; });
+                SpinWait.SpinUntil(() => !Ui(() => editor.Visible), 10000);
+            }
+        }
+    }
+}

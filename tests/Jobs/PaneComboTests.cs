@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DRATEREX.Controls;
+using DRATEREX.Projector.PlugIn;
+using DRATEREX.Tools;
+using Xunit;
+
+namespace JobTests
+{
+    /// <summary>
+    /// Job 3's panes set their combo boxes from the projector's values. The MVision 18000WU's Image Block pane has a
+    /// combo (paramCustomMask) whose parameter its table lacks: setting it, as the pane does with the projector's
+    /// CustomMask, keeps to the list's items instead of throwing; a combo whose parameter is in the table keeps to the
+    /// parameter's range.
+    /// </summary>
+    [Collection("Network")]
+    public class PaneComboTests
+    {
+        [Fact]
+        public void APaneComboSetsWithinItsParameterOrItsList()
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("PaneCombo", null, setup);
+            try
+            {
+                var check = (PaneComboCheck)domain.CreateInstanceAndUnwrap(typeof(PaneComboCheck).Assembly.FullName, typeof(PaneComboCheck).FullName);
+                Assert.Equal("", check.Run());
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    public class PaneComboCheck : MarshalByRefObject
+    {
+        public string Run()
+        {
+            PlugInManager.LoadPlugIns();
+            using (var pane = (Control)PlugInManager.CreateUIPlugIn((int)ModelType.MVision18000WU))
+            {
+                var combos = pane.Controls.Find("paramCustomMask", true).Concat(pane.Controls.Find("paramColorSpace", true)).Cast<ParameterComboBox>().ToArray();
+                ParameterComboBox unbound = combos[0], bound = combos[1];
+                if (unbound.ParameterInfo != null || bound.ParameterInfo == null)
+                    return "expected CustomMask outside the table and ColorSpace in it";
+                string failures = "";
+                foreach (int value in new[] { 1, 99, -5 })
+                {
+                    unbound.Value = value;
+                    int expected = Math.Min(Math.Max(value, -1), unbound.Items.Count - 1);
+                    if (unbound.Value != expected)
+                        failures += "CustomMask " + value + " selected " + unbound.Value + " of " + unbound.Items.Count + "; ";
+                }
+                bound.Value = 99;
+                if (bound.Value != bound.ParameterInfo.Maximum)
+                    failures += "ColorSpace 99 selected " + bound.Value + ", its maximum is " + bound.ParameterInfo.Maximum + "; ";
+                return failures;
+            }
+        }
+    }
+}
