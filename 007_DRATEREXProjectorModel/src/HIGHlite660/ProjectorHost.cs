@@ -395,10 +395,8 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 						_input = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.TestPattern:
-						// List-based settings such as TestPattern read their value through
-						// GetEnumValue against the command's value list, not as a plain integer.
-						// The result is then cast to the enum.
-						_testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						// The projector sends the test pattern as its integer code, which is cast to the enum.
+						_testPattern = (TestPattern)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Brightness:
 						_brightness = e.Command.GetIntegerValue();

@@ -508,10 +508,8 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                         break;
 
                     case ProjectorCommand.TestPattern:
-                        // For enum settings that arrive as text, the command's value list from
-                        // ProjectorParameters is passed to GetEnumValue, and the returned number
-                        // is cast to the enum.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code, which is cast to the enum.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();

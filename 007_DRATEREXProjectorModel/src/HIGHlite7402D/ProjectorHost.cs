@@ -377,10 +377,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 						_input = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.TestPattern:
-						// Token-valued enums are decoded against the command's value list from
-						// ProjectorParameters. The numeric enums further down are cast straight
-						// from the integer.
-						_testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						// The projector sends the test pattern as its integer code, so it is cast
+						// straight from the integer like the numeric enums further down.
+						_testPattern = (TestPattern)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Brightness:
 						_brightness = e.Command.GetIntegerValue();

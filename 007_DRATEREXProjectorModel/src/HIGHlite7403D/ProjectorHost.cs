@@ -436,12 +436,12 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                     case ProjectorCommand.Input:
                         this._input = e.Command.GetIntegerValue();
                         break;
-                    // Text-valued settings go through GetEnumValue with the command's value list
-                    // from ProjectorParameters instead of a plain integer cast. The same pattern
-                    // is used for Format3D, SynchPolarity3D, Dominance3D, FormatterPattern,
-                    // VerticalMode and WarpInput.
+                    // The projector sends the test pattern as its integer code, cast here to the enum.
+                    // Format3D, SynchPolarity3D, Dominance3D, FormatterPattern, VerticalMode and
+                    // WarpInput go through GetEnumValue with the command's value list from
+                    // ProjectorParameters.
                     case ProjectorCommand.TestPattern:
-                        this._testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        this._testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         this._brightness = e.Command.GetIntegerValue();

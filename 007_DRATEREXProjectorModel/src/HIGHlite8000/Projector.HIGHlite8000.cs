@@ -90,8 +90,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
         // local vars
         private GeometryEngine _geometryEngine;
         /// <summary>
-        /// Decoded against the command's value list on a set but replied as its integer;
-        /// ResetDefaults sets GreyVBars.
+        /// Set and replied as its integer; ResetDefaults sets GreyVBars.
         /// </summary>
         private TestPattern _testPattern;
         private ColorTemp _colorTemp;
@@ -524,12 +523,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                         break;
 
                     case ProjectorCommand.TestPattern:
-                        // Decoded by matching the packet against the command's value list rather
-                        // than read as a raw integer; the reply later sends the enum's integer
-                        // instead of the token.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(
-                            ProjectorParameters.GetCommandValues(ProjectorCommand.
-                            TestPattern));
+                        // The projector sends the test pattern as its integer code, which the
+                        // reply later sends back the same way.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.Brightness:
@@ -1352,7 +1348,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 
                     // * Test Pattern *
                 case ProjectorCommand.TestPattern:
-                    // Replies with the enum's integer, not the token a set is decoded from.
+                    // Replies with the enum's integer, the form a set sends.
                     e.Response = new DataPacket(e.Command.Command,
                         (int)_testPattern, _mac);
                     break;

@@ -422,13 +422,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                         _input = e.Command.GetIntegerValue();
                         break;
 
-                    // Parsed by GetEnumValue against the list from
-                    // ProjectorParameters.GetCommandValues and cast to the enum; the reply below
-                    // sends it back as a plain integer rather than a name from that list.
+                    // The projector sends the test pattern as its integer code, cast to the enum;
+                    // the reply below sends it back as the same plain integer.
                     case ProjectorCommand.TestPattern:
                         _testPattern =
                             (TestPattern)
-                                e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                                e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.Brightness:

@@ -106,8 +106,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
         // Projector
         private GeometryEngine _geometryEngine;
         /// <summary>
-        /// Set through the GetEnumValue lookup over the TestPattern value list and replied as a
-        /// plain integer; ResetDefaults sets TestPattern.GreyVBars.
+        /// Set and replied as a plain integer; ResetDefaults sets TestPattern.GreyVBars.
         /// </summary>
         private TestPattern _testPattern;
         private ColorTemp _colorTemp;
@@ -611,12 +610,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
                     case ProjectorCommand.TestPattern:
                         {
-                            // GetEnumValue is given this command's value list from
-                            // ProjectorParameters, so TestPattern arrives as one of those listed
-                            // values. The reply goes out as the enum's integer instead.
+                            // The projector sends the test pattern as its integer code, and the
+                            // reply goes out as the same integer.
                             this._testPattern =
                                 (TestPattern)
-                                e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                                e.Command.GetIntegerValue();
                             break;
                         }
 

@@ -379,11 +379,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
           case ProjectorCommand.Input:
             _input = e.Command.GetIntegerValue();
             break;
-          // Decoded through GetEnumValue with the command's value list from ProjectorParameters.
-          // Format3D, SynchPolarity3D, Dominance3D, FormatterPattern, VerticalMode and WarpInput
-          // are decoded the same way. Every other enum here is a plain cast of GetIntegerValue.
+          // The projector sends the test pattern as its integer code, a plain cast of GetIntegerValue
+          // like most enums here. Format3D, SynchPolarity3D, Dominance3D, FormatterPattern,
+          // VerticalMode and WarpInput are decoded through GetEnumValue with the command's value
+          // list from ProjectorParameters.
           case ProjectorCommand.TestPattern:
-            _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+            _testPattern = (TestPattern)e.Command.GetIntegerValue();
             break;
           case ProjectorCommand.Brightness:
             _brightness = e.Command.GetIntegerValue();

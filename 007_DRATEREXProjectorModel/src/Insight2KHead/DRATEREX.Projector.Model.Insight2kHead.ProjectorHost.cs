@@ -422,9 +422,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 						_input = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.TestPattern:
-						// Text-valued settings are turned into enums by looking up the command's
-						// value list. The cast relies on the list order matching the enum order.
-						_testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						// The projector sends the test pattern as its integer code, which is cast to the enum.
+						_testPattern = (TestPattern)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Brightness:
 						_brightness = e.Command.GetIntegerValue();

@@ -31,10 +31,10 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
     #region Fields
 
     /// <summary>
-    /// Enum-valued settings. Most are set by casting the packet's integer onto the enum. Test
-    /// pattern, 3D format, the 3D sync polarities, 3D dominance and vertical mode are set through
-    /// GetEnumValue, which looks the received text up in a list of allowed values. Until Connect
-    /// runs ResetDefaults, each holds its enum's zero value.
+    /// Enum-valued settings. Most, the test pattern among them, are set by casting the packet's
+    /// integer onto the enum. 3D format, the 3D sync polarities, 3D dominance and vertical mode
+    /// are set through GetEnumValue, which looks the received text up in a list of allowed
+    /// values. Until Connect runs ResetDefaults, each holds its enum's zero value.
     /// </summary>
     private FrameMultiplier3D _3dFrameMultiplier;
     private FormatterPattern _formatterPattern;
@@ -416,10 +416,9 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 case ProjectorCommand.TestPattern:
                 {
-                    // Parsed by looking the received text up in the command's allowed values list.
-                    // Unlike the 3D settings, the reply sends the enum's integer value rather than
-                    // text from that list.
-                    _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                    // The projector sends the test pattern as its integer code, which is cast to the
+                    // enum. Unlike the 3D settings, the reply sends the enum's integer value too.
+                    _testPattern = (TestPattern)e.Command.GetIntegerValue();
                     break;
                 }
                 case ProjectorCommand.Brightness:

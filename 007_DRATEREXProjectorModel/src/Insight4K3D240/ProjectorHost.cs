@@ -367,8 +367,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         /// </summary>
         private DRATEREX.Projector.Warp.GeometryEngine _geometryEngine;
         /// <summary>
-        /// The test pattern is parsed from text with the command-value list but reported as its
-        /// integer value.
+        /// The test pattern, set and reported as its integer value.
         /// </summary>
         private TestPattern         _testPattern;
 
@@ -1814,10 +1813,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     case ProjectorCommand.Input:
                         _input = e.Command.GetIntegerValue();
                         break;
-                    // The test pattern arrives as text and is mapped through the command-value
-                    // list, while the reply sends the integer value.
+                    // The test pattern arrives as its integer code, and the reply sends the
+                    // integer value.
                     case ProjectorCommand.TestPattern:
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
 
                     // Picture settings are copied as integers with no range check, so out-of-range
@@ -2452,7 +2451,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 case ProjectorCommand.Input:
                     e.Response = new DataPacket(e.Command.Command, _input, _mac);
                     break;
-                // Sent as the enum's integer value, even though the Set side reads text.
+                // Sent as the enum's integer value, the form the Set side reads.
                 case ProjectorCommand.TestPattern:
                     e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     break;

@@ -152,10 +152,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                         break;
 
                     case ProjectorCommand.TestPattern:
-                        // The test pattern goes through GetEnumValue with the command value table
-                        // from ProjectorParameters, and the result is cast to TestPattern. The
-                        // reply sends the enum as its integer, not as a table entry.
-                        this._testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code, which is cast
+                        // to TestPattern. The reply sends the enum as its integer too.
+                        this._testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.Brightness:

@@ -959,11 +959,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             _input = e.Command.GetIntegerValue();
             break;
 
-          // The test pattern value is mapped through the command value list from
-          // ProjectorParameters, while the query reply sends the pattern as its integer value
-          // rather than as a name from that list.
+          // The projector sends the test pattern as its integer code, and the query reply
+          // sends the pattern as its integer value too.
           case ProjectorCommand.TestPattern:
-            _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+            _testPattern = (TestPattern)e.Command.GetIntegerValue();
             break;
 
           // Picture adjustments such as brightness, contrast, gamma, hue and saturation are stored

@@ -404,10 +404,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					case DRATEREX.Tools.ProjectorCommand.Power:						_power					= e.Command.GetBoolValue();			UpdateProjectorStatus(_power, _pictureMute, _lampMode);	break;
 					case DRATEREX.Tools.ProjectorCommand.LampMode:					_lampMode				= e.Command.GetIntegerValue();		UpdateProjectorStatus(_power, _pictureMute, _lampMode);	break;
 					case DRATEREX.Tools.ProjectorCommand.Input:						_input					= e.Command.GetIntegerValue();		break;
-					// TestPattern is resolved against the command's value list from
-					// ProjectorParameters instead of being read as a number; the response then
-					// sends the enum's integer value.
-					case DRATEREX.Tools.ProjectorCommand.TestPattern:					_testPattern			= (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.TestPattern)); break;
+					// The projector sends TestPattern as its integer code; the response
+					// sends the enum's integer value too.
+					case DRATEREX.Tools.ProjectorCommand.TestPattern:					_testPattern			= (TestPattern)e.Command.GetIntegerValue(); break;
 					case DRATEREX.Tools.ProjectorCommand.Brightness:					_brightness				= e.Command.GetIntegerValue();		break;
 					case DRATEREX.Tools.ProjectorCommand.Contrast:					_contrast				= e.Command.GetIntegerValue();		break;
 					case DRATEREX.Tools.ProjectorCommand.Gamma:						_gamma					= e.Command.GetIntegerValue();		break;

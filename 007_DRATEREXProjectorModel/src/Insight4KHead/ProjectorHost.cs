@@ -140,10 +140,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     case ProjectorCommand.TestPattern:
 					{
-						// The value is resolved against the TestPattern command value list from
-						// ProjectorParameters. The reply case sends the stored enum as an integer
-						// rather than as text.
-						_testPattern = (TestPattern) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						// The projector sends the test pattern as its integer code. The reply case
+						// sends the stored enum as an integer too.
+						_testPattern = (TestPattern) e.Command.GetIntegerValue();
 						break;
 					}
 

@@ -68,8 +68,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
     private Format3D                _3dFormat;
     private GeometryEngine          _geometryEngine;
     /// <summary>
-    /// Replied as its enum integer, although it is set through the TestPattern command value list
-    /// rather than by casting the packet's integer.
+    /// Set and replied as its enum integer.
     /// </summary>
     private TestPattern             _testPattern;
     private ColorTemp               _colorTemp;
@@ -445,10 +444,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
           // Input is kept as a raw integer with no mapping to named sources, and the reply echoes
           // the same number.
           case ProjectorCommand.Input:                  _input              = e.Command.GetIntegerValue();                                                break;
-          // Converted through the TestPattern command value list rather than taken as a raw
-          // integer, then cast to the enum. The list order must therefore match the enum
-          // numbering, while the reply sends the enum's integer.
-          case ProjectorCommand.TestPattern:            _testPattern        = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));        break;
+          // The projector sends the test pattern as its integer code, which is cast to the
+          // enum; the reply sends the enum's integer.
+          case ProjectorCommand.TestPattern:            _testPattern        = (TestPattern)e.Command.GetIntegerValue();        break;
           case ProjectorCommand.Brightness:             _brightness         = e.Command.GetIntegerValue();                                                break;
           case ProjectorCommand.Contrast:               _contrast           = e.Command.GetIntegerValue();                                                break;
           case ProjectorCommand.Gamma:                  _gamma              = e.Command.GetIntegerValue();                                                break;

@@ -296,10 +296,9 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         break;
                     case ProjectorCommand.Input: _input = e.Command.GetIntegerValue();
                         break;
-                    // TestPattern arrives as text and is matched against the command's value list.
-                    // The stored enum is later reported as its integer value, not as that text.
-                    case ProjectorCommand.TestPattern: _testPattern = (TestPattern)e.Command.GetEnumValue(
-                        ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                    // TestPattern arrives as its integer code, and the stored enum is later
+                    // reported as that integer value.
+                    case ProjectorCommand.TestPattern: _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness: _brightness = e.Command.GetIntegerValue();
                         break;

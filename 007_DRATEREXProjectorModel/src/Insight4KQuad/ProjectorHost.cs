@@ -599,9 +599,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                         this._input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // TestPattern is read with GetEnumValue against the command value list,
-                        // but the reply sends the enum's integer rather than list text.
-                        this._testPattern = ((TestPattern)(e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern))));
+                        // The projector sends TestPattern as its integer code, and the reply sends
+                        // the enum's integer.
+                        this._testPattern = ((TestPattern)(e.Command.GetIntegerValue()));
                         break;
                     case ProjectorCommand.Brightness:
                         this._brightness = e.Command.GetIntegerValue();

@@ -103,9 +103,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             _input = e.Command.GetIntegerValue();
             break;
           case ProjectorCommand.TestPattern:
-            // The test pattern arrives as text and is resolved to its enum through the command's
-            // value list, while the reply sends the enum as its integer.
-            _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+            // The test pattern arrives as its integer code, cast to the enum, and the reply sends
+            // the enum as its integer.
+            _testPattern = (TestPattern)e.Command.GetIntegerValue();
             break;
           case ProjectorCommand.Brightness:
             // Picture controls such as brightness, contrast, gamma, hue and saturation are stored

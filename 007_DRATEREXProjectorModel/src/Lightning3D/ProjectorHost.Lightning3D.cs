@@ -433,10 +433,10 @@ namespace DRATEREX.Projector.Model.Lightning3D
                         break;
                     case ProjectorCommand.Input:
                         _input = e.Command.GetIntegerValue(); break;
-                    // Decoded by matching the received value against the command's value list. The
-                    // reply sends the stored value back as an integer, not as text from that list.
+                    // The projector sends the test pattern as its integer code. The reply sends the
+                    // stored value back as an integer too.
                     case ProjectorCommand.TestPattern:
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue(); break;
@@ -857,8 +857,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     e.Response = new DataPacket(e.Command.Command, _input, _mac);
                     break;
                 case ProjectorCommand.TestPattern:
-                    // Replies with the integer value of the enum, even though the set path decoded
-                    // it from a value list.
+                    // Replies with the integer value of the enum, the form the set path reads.
                     e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     break;
                 case ProjectorCommand.Brightness:

@@ -465,11 +465,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           case ProjectorCommand.Input:
             _input = e.Command.GetIntegerValue();
             break;
-          // Enum commands with textual values convert the packet through the command's value table
-          // from ProjectorParameters before the cast. Commands read with GetIntegerValue cast the
-          // raw integer instead, with no check that it names a defined member.
+          // The projector sends the test pattern as its integer code. Enum commands with textual
+          // values convert the packet through the command's value table from ProjectorParameters
+          // before the cast. Commands read with GetIntegerValue, as this one, cast the raw integer
+          // instead, with no check that it names a defined member.
           case ProjectorCommand.TestPattern:
-            _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+            _testPattern = (TestPattern)e.Command.GetIntegerValue();
             break;
           case ProjectorCommand.Brightness:
             _brightness = e.Command.GetIntegerValue();

@@ -492,9 +492,9 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 // Stored raw without range checks, and echoed back as the same integer.
                 case ProjectorCommand.Input:        _input = e.Command.GetIntegerValue();                 break;
 
-                // Filled through GetEnumValue with the command's list from ProjectorParameters.
-                // The reply still sends it back as an integer, not as text from that list.
-                case ProjectorCommand.TestPattern:      _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern)); break;
+                // The projector sends the test pattern as its integer code, and the reply
+                // sends it back as that integer.
+                case ProjectorCommand.TestPattern:      _testPattern = (TestPattern)e.Command.GetIntegerValue(); break;
                 case ProjectorCommand.Brightness:       _brightness = e.Command.GetIntegerValue();           break;
                 case ProjectorCommand.Contrast:         _contrast = e.Command.GetIntegerValue();             break;
                 case ProjectorCommand.Gamma:            _degammaTable = e.Command.GetIntegerValue();         break;

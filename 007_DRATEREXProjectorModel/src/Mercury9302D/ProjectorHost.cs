@@ -74,8 +74,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         private DarkTime3D _3dDarkTime;
         private GeometryEngine _geometryEngine;
         /// <summary>
-        /// Test pattern, read on set through GetEnumValue and answered on query as its integer
-        /// value. ResetDefaults sets GreyVBars.
+        /// Test pattern, read on set and answered on query as its integer value. ResetDefaults
+        /// sets GreyVBars.
         /// </summary>
         private TestPattern _testPattern;
         private ColorTemp _colorTemp;
@@ -535,12 +535,12 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                         _input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // The value is read through GetEnumValue with the command's value list
-                        // from ProjectorParameters rather than a raw integer cast. Format3D,
-                        // SynchPolarity3D, Dominance3D, FormatterPattern, VerticalMode and
-                        // WarpInput follow the same pattern.
+                        // The projector sends the test pattern as its integer code, cast to the
+                        // enum. Format3D, SynchPolarity3D, Dominance3D, FormatterPattern,
+                        // VerticalMode and WarpInput are read through GetEnumValue with the
+                        // command's value list from ProjectorParameters.
                         _testPattern =
-                            (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                            (TestPattern)e.Command.GetIntegerValue();
                         break;
                     // Color Group
                     case ProjectorCommand.Brightness:

@@ -497,10 +497,9 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         this._input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // The test pattern arrives as text matched against the accepted values
-                        // from GetCommandValues. The reply in the second switch sends it back as
-                        // an integer.
-                        this._testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The test pattern arrives as its integer code. The reply in the second
+                        // switch sends it back as an integer.
+                        this._testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         this._brightness = e.Command.GetIntegerValue();

@@ -335,12 +335,9 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
                     case ProjectorCommand.TestPattern:
                         {
-                            // For list-valued commands, the allowed values come from
-                            // ProjectorParameters. GetEnumValue turns the received value into a
-                            // number, which is cast to the enum. The reply side sends this setting
-                            // back as its integer value.
-                            string[] vals = ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern);
-                            _testPattern = (TestPattern)e.Command.GetEnumValue(vals);
+                            // The projector sends the test pattern as its integer code, which is
+                            // cast to the enum; the reply side sends it back the same way.
+                            _testPattern = (TestPattern)e.Command.GetIntegerValue();
                             break;
                         }
                     case ProjectorCommand.Brightness:
@@ -1016,8 +1013,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                     break;
 
                 case ProjectorCommand.TestPattern:
-                    // Enum settings are replied as their integer value, including those that were
-                    // set from a text list.
+                    // Enum settings are replied as their integer value.
                     e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     break;
                 case ProjectorCommand.Brightness:

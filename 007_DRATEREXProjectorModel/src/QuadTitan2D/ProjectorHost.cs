@@ -403,10 +403,9 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                         break;
 
                     case ProjectorCommand.TestPattern:
-                        // The packet's value is converted by GetEnumValue using the value list
-                        // that ProjectorParameters gives for TestPattern, and the result is cast
-                        // to the enum. The reply, by contrast, returns the plain integer.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code, which is cast
+                        // to the enum. The reply returns the plain integer too.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.Brightness:

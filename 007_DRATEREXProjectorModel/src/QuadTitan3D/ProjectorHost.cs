@@ -486,9 +486,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                         _input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // TestPattern is decoded through GetEnumValue here, but the reply switch
+                        // The projector sends TestPattern as its integer code, and the reply switch
                         // answers it with its integer value.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();
@@ -1103,8 +1103,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                     e.Response = new DataPacket(e.Command.Command, _input, _mac);
                     break;
                 case ProjectorCommand.TestPattern:
-                    // TestPattern is answered with its integer value even though it was decoded
-                    // from the command value list.
+                    // TestPattern is answered with its integer value, the form it is set with.
                     e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     break;
                 case ProjectorCommand.Brightness:

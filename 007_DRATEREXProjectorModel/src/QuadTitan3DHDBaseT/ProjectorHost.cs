@@ -396,11 +396,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                         _input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // Text-valued settings take the table from
-                        // ProjectorParameters.GetCommandValues for the same command and turn the
-                        // matched entry into the enum; numbered settings are cast straight from
-                        // the integer.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code, so it is cast
+                        // straight from the integer like the other numbered settings.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();

@@ -958,14 +958,11 @@ namespace DRATEREX.Projector.Model.QuadVL
                     case ProjectorCommand.Input:
                         this._input = data.Command.GetIntegerValue();
                         break;
-                    // GetEnumValue is given the list of values ProjectorParameters holds for
-                    // TestPattern, and its result is cast to the enum. The response later sends
-                    // the enum's integer code, not the list text.
+                    // The projector sends the test pattern as its integer code, which is cast to
+                    // the enum. The response later sends the enum's integer code too.
                     case ProjectorCommand.TestPattern:
                         this._testPattern = (TestPattern)
-                            data.Command.GetEnumValue(
-                                ProjectorParameters.GetCommandValues(
-                                    ProjectorCommand.TestPattern));
+                            data.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         // Picture adjustments such as brightness, contrast, hue and saturation are
@@ -1683,8 +1680,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                         this._input,
                         this._mac);
                     break;
-                // The test pattern is set through its named value list but answered as its integer
-                // code.
+                // The test pattern is set and answered as its integer code.
                 case ProjectorCommand.TestPattern:
                     data.Response = new DataPacket(
                         data.Command.Command,

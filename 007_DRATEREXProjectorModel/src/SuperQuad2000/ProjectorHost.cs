@@ -520,11 +520,9 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
                     case ProjectorCommand.TestPattern:
                         {
-                            // Test pattern arrives as one of the command's listed values and is
-                            // decoded with GetEnumValue against GetCommandValues. The reply,
-                            // however, sends the enum's integer, so set and query use different
-                            // forms.
-                            _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                            // The projector sends the test pattern as its integer code, and the
+                            // reply sends the enum's integer, so set and query use the same form.
+                            _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         }
                         break;
 
@@ -1607,8 +1605,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
                 case ProjectorCommand.TestPattern:
                     {
-                        // Sent as the enum's integer, even though the set path decoded a listed
-                        // value.
+                        // Sent as the enum's integer, the form the set path reads.
                         e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     }
                     break;
@@ -3427,8 +3424,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
         }
         
         /// <summary>
-        /// Stores the test pattern directly, bypassing the list decoding the TestPattern command
-        /// uses.
+        /// Stores the test pattern directly, without a TestPattern command.
         /// </summary>
         public TestPattern TestPattern
         {

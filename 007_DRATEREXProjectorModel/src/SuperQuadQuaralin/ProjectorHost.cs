@@ -492,11 +492,10 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                         _input = e.Command.GetIntegerValue();
                         break;
 
-                    // The packet value is converted by GetEnumValue against the list
-                    // ProjectorParameters.GetCommandValues gives for TestPattern, then cast. The
-                    // reply sends the enum's integer rather than the list text.
+                    // The projector sends the test pattern as its integer code, which is cast to
+                    // the enum. The reply sends the enum's integer too.
                     case ProjectorCommand.TestPattern:
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
 
                     // Picture adjustments are stored exactly as received, with no clamping. A

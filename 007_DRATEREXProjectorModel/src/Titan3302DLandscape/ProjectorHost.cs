@@ -354,11 +354,11 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 						_input = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.TestPattern:
-						// Some settings are read through GetEnumValue together with the command's
-						// value list from ProjectorParameters, while most enum settings below are
-						// cast from a plain integer. Replies for several of these look the value
-						// up by index again.
-						_testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						// The projector sends the test pattern as its integer code, cast here like
+						// most enum settings below. A few others are read through GetEnumValue
+						// together with the command's value list from ProjectorParameters, and
+						// their replies look the value up by index again.
+						_testPattern = (TestPattern)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Brightness:
 						_brightness = e.Command.GetIntegerValue();

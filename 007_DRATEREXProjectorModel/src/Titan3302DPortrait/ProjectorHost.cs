@@ -445,11 +445,10 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                     case ProjectorCommand.Input:
                         _input = e.Command.GetIntegerValue();
                         break;
-                    // TestPattern arrives as a word. GetEnumValue is given the list of command
-                    // words for this command, and its result is cast to TestPattern. The reply
-                    // sends the enum back as an integer, not as a word.
+                    // TestPattern arrives as its integer code, which is cast to TestPattern. The
+                    // reply sends the enum back as an integer.
                     case ProjectorCommand.TestPattern:
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();

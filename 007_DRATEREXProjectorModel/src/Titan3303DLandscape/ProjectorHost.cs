@@ -409,11 +409,11 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         break;
 
                     case ProjectorCommand.TestPattern:
-                        // Token-valued enums go through GetEnumValue with the value list
-                        // ProjectorParameters.GetCommandValues gives for the command, and the
-                        // result is cast to the enum. Format3D, SynchPolarity3D, Dominance3D,
-                        // FormatterPattern, VerticalMode and WarpInput are decoded the same way.
-                        _testPattern = ( TestPattern ) e.Command.GetEnumValue( ProjectorParameters.GetCommandValues( ProjectorCommand.TestPattern ) );
+                        // The projector sends the test pattern as its integer code, cast here to
+                        // the enum. Format3D, SynchPolarity3D, Dominance3D, FormatterPattern,
+                        // VerticalMode and WarpInput go through GetEnumValue with the value list
+                        // ProjectorParameters.GetCommandValues gives for the command.
+                        _testPattern = ( TestPattern ) e.Command.GetIntegerValue( );
                         break;
 
                     case ProjectorCommand.Brightness:

@@ -437,10 +437,9 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         _input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // These settings are read with GetEnumValue, which is passed the command's
-                        // value list from ProjectorParameters. Most other enum settings use
-                        // GetIntegerValue and a cast.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code; like most enum
+                        // settings it is read with GetIntegerValue and a cast.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();
@@ -990,8 +989,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                     e.Response = new DataPacket(e.Command.Command, _input, _mac);
                     break;
                 case ProjectorCommand.TestPattern:
-                    // Replied as the enum's integer, even though the set path reads this value
-                    // through GetEnumValue and a value list.
+                    // Replied as the enum's integer, the form the set path reads.
                     e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     break;
                 case ProjectorCommand.Brightness:

@@ -392,9 +392,9 @@ namespace DRATEREX.Projector.Model.Titan6602D
                          UpdateProjectorStatus(_power, _pictureMute, _lampMode); break;
                     // Input is stored as a raw integer with no range check.
                     case ProjectorCommand.Input: _input = e.Command.GetIntegerValue(); break;
-                    // TestPattern is resolved by passing the command's value list to GetEnumValue.
-                    // Its reply, however, sends the enum's integer rather than a name.
-                    case ProjectorCommand.TestPattern: _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern)); break;
+                    // The projector sends TestPattern as its integer code; its reply sends the
+                    // enum's integer too.
+                    case ProjectorCommand.TestPattern: _testPattern = (TestPattern)e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Brightness: _brightness = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Contrast: _contrast = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Gamma: _degammaTable = e.Command.GetIntegerValue(); break;
@@ -675,8 +675,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 // Each reply carries the command, the stored value and the MAC recorded by
                 // Connect. Before any Connect that MAC is null.
                 case ProjectorCommand.Input: e.Response = new DataPacket(e.Command.Command, _input, _mac); break;
-                // TestPattern is answered as its enum number, even though it is stored from a
-                // named value.
+                // TestPattern is answered as its enum number, the form it is set with.
                 case ProjectorCommand.TestPattern: e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac); break;
                 case ProjectorCommand.Brightness: e.Response = new DataPacket(e.Command.Command, _brightness, _mac); break;
                 case ProjectorCommand.Contrast: e.Response = new DataPacket(e.Command.Command, _contrast, _mac); break;

@@ -459,10 +459,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         _input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // The test pattern is chosen from the command's value list through
-                        // GetEnumValue rather than read as a raw number, yet the reply sends it
-                        // back as the enum's integer value.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code, and the reply
+                        // sends it back as the enum's integer value.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();
@@ -2129,7 +2128,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
         /// </summary>
         public TestPattern TestPattern
         {
-            // ResetDefaults sets GreyVBars; the TestPattern command sets it from a value list.
+            // ResetDefaults sets GreyVBars; the TestPattern command sets it from its integer code.
             get { return _testPattern; }
             set { _testPattern = value; }
         }

@@ -392,11 +392,12 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 case ProjectorCommand.Power: { _power = e.Command.GetBoolValue(); UpdateProjectorStatus(_power, _pictureMute, _lampMode); } break;
                 case ProjectorCommand.LampMode: { _lampMode = e.Command.GetIntegerValue(); UpdateProjectorStatus(_power, _pictureMute, _lampMode); } break;
                 case ProjectorCommand.Input: _input = e.Command.GetIntegerValue(); break;
-                // TestPattern, Format3D, SynchPolarity3D, Dominance3D, FormatterPattern,
-                // VerticalMode and WarpInput are resolved by GetEnumValue against the list from
-                // ProjectorParameters.GetCommandValues. The other enum settings are cast straight
-                // from integers, so any integer is stored even if the enum has no such member.
-                case ProjectorCommand.TestPattern: _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern)); break;
+                // Format3D, SynchPolarity3D, Dominance3D, FormatterPattern, VerticalMode and
+                // WarpInput are resolved by GetEnumValue against the list from
+                // ProjectorParameters.GetCommandValues. The other enum settings, TestPattern among
+                // them (the projector sends its integer code), are cast straight from integers,
+                // so any integer is stored even if the enum has no such member.
+                case ProjectorCommand.TestPattern: _testPattern = (TestPattern)e.Command.GetIntegerValue(); break;
                 case ProjectorCommand.Brightness: _brightness = e.Command.GetIntegerValue(); break;
                 case ProjectorCommand.Contrast: _contrast = e.Command.GetIntegerValue(); break;
                 case ProjectorCommand.Gamma: _degammaTable = e.Command.GetIntegerValue(); break;

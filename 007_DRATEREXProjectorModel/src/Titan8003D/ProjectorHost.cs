@@ -364,10 +364,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
 						_input = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.TestPattern:
-						// Text-coded enums are resolved by GetEnumValue against the command's
-						// value list from ProjectorParameters, and the returned integer is cast to
-						// the enum without a range check.
-						_testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						// The projector sends the test pattern as its integer code, which is cast
+						// to the enum without a range check.
+						_testPattern = (TestPattern)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Brightness:
 						_brightness = e.Command.GetIntegerValue();

@@ -380,10 +380,9 @@ namespace DRATEREX.Projector.Model.Titan9303D
 						_input = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.TestPattern:
-						// Converts the received value to an enum index using the command's value
-						// table from ProjectorParameters, rather than reading a plain integer. The
-						// reply still sends the integer.
-						_testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						// The projector sends the test pattern as its integer code, read as a plain
+						// integer. The reply sends the integer too.
+						_testPattern = (TestPattern)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Brightness:
 						_brightness = e.Command.GetIntegerValue();

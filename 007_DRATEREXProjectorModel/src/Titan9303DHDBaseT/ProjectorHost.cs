@@ -180,11 +180,9 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                         _input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // A text value is turned into an enum with GetEnumValue against the value
-                        // list ProjectorParameters gives for this command. The result is cast
-                        // straight to TestPattern, while the reply sends the number back as an
-                        // integer rather than as text.
-                        _testPattern = (TestPattern)(e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern)));
+                        // The projector sends the test pattern as its integer code, cast straight
+                        // to TestPattern; the reply sends the number back as an integer.
+                        _testPattern = (TestPattern)(e.Command.GetIntegerValue());
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();

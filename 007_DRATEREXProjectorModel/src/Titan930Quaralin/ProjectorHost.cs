@@ -454,9 +454,9 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                         _input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // Test pattern arrives as a text token that is mapped through the
-                        // command's value list. The reply sends the enum's integer, not the token.
-                        _testPattern = (DRATEREX.Projector.Model.Titan930Quaralin.TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // Test pattern arrives as its integer code, cast to the enum. The reply
+                        // sends the enum's integer.
+                        _testPattern = (DRATEREX.Projector.Model.Titan930Quaralin.TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();

@@ -398,10 +398,9 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 						_input = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.TestPattern:
-						// GetEnumValue receives this command's value list from
-						// ProjectorParameters, and its result is cast directly to the enum. The
-						// response below sends the enum back as an integer, not as a list entry.
-						_testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						// The projector sends the test pattern as its integer code, which is cast
+						// directly to the enum. The response below sends the enum back as an integer.
+						_testPattern = (TestPattern)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Brightness:
 						_brightness = e.Command.GetIntegerValue();
@@ -953,8 +952,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 					e.Response = new DataPacket(e.Command.Command, _input, _mac);
 					break;
 				case ProjectorCommand.TestPattern:
-					// Answered as the enum's integer value even though it was parsed through
-					// GetEnumValue.
+					// Answered as the enum's integer value, the form it is set with.
 					e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
 					break;
 				case ProjectorCommand.Brightness:

@@ -983,11 +983,9 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 					case ProjectorCommand.Input:	
 						_input = e.Command.GetIntegerValue();
 						break;
-					// Commands sent as text tokens are decoded with GetEnumValue against the
-					// allowed-token list for that command. The result is cast, so the enum's order
-					// must match the list's order.
+					// The projector sends the test pattern as its integer code, which is cast to the enum.
 					case ProjectorCommand.TestPattern:	
-						_testPattern = (TestPattern) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+						_testPattern = (TestPattern) e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.Brightness:	
 						_brightness = e.Command.GetIntegerValue();

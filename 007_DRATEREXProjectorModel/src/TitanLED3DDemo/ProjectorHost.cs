@@ -477,10 +477,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                         break;
 
                     case ProjectorCommand.TestPattern:
-                        // The test pattern goes through GetEnumValue with the TestPattern value
-                        // list instead of a plain integer cast, yet the reply sends it back as an
-                        // integer.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code, a plain integer
+                        // cast, and the reply sends it back as an integer.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.Brightness:

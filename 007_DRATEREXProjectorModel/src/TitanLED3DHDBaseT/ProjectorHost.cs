@@ -535,16 +535,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         UpdateProjectorStatus(_power, _pictureMute, _lampMode);
                         break;
 
-                    // Input is a plain integer here with no lookup, while the test pattern below
-                    // is resolved from a token list.
+                    // Input is a plain integer here with no lookup, as is the test pattern below.
                     case ProjectorCommand.Input:
                         _input = e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.TestPattern:
-                        // GetEnumValue is handed the allowed tokens for this command from
-                        // ProjectorParameters, and its result is cast to the enum.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code, which is cast to the enum.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.Brightness:

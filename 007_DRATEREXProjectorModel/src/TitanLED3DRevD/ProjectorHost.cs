@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
         #region Private Member Variables
         /// <summary>
         /// Enum-valued settings. The command handler fills most of them by casting the received
-        /// integer. Test pattern, 3D format, sync polarity, dominance, formatter pattern, vertical
+        /// integer. 3D format, sync polarity, dominance, formatter pattern, vertical
         /// mode and warp input are instead matched as text against
         /// ProjectorParameters.GetCommandValues. Until ResetDefaults runs, each holds its enum's
         /// zero value, because the constructor does not set them.
@@ -454,10 +454,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                         _input = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.TestPattern:
-                        // The text value is matched against the token list from GetCommandValues
-                        // and cast to TestPattern. The reply switch sends this setting back as its
-                        // integer value, not as a token.
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        // The projector sends the test pattern as its integer code, cast to
+                        // TestPattern. The reply switch sends this setting back as its integer value.
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.Brightness:
                         _brightness = e.Command.GetIntegerValue();
@@ -752,7 +751,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                     case ProjectorCommand.Gamut:
                         _gamutTable = (Gamut)e.Command.GetIntegerValue();
                         break;
-                    // Set from a token but replied as an integer, like the test pattern.
+                    // Set from a token but replied as an integer.
                     case ProjectorCommand.FormatterPattern:
                         _formatterPattern = (FormatterPattern)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.FormatterPattern));
                         break;
@@ -1043,7 +1042,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                     e.Response = new DataPacket(e.Command.Command, _input, _mac);
                     break;
                 case ProjectorCommand.TestPattern:
-                    // Sent as the enum's integer, not the token used when setting it.
+                    // Sent as the enum's integer, the form used when setting it.
                     e.Response = new DataPacket(e.Command.Command, (int)_testPattern, _mac);
                     break;
                 case ProjectorCommand.Brightness:

@@ -465,12 +465,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         _input = e.Command.GetIntegerValue();
                         break;
 
-                    // Decoded with GetEnumValue against the command's value list from
-                    // ProjectorParameters rather than by a direct cast; the reply further down
-                    // sends back the enum's integer.
+                    // The projector sends the test pattern as its integer code, cast directly;
+                    // the reply further down sends back the enum's integer.
                     case ProjectorCommand.TestPattern:
-                        _testPattern = (TestPattern)e.Command.GetEnumValue(
-                            ProjectorParameters.GetCommandValues(ProjectorCommand.TestPattern));
+                        _testPattern = (TestPattern)e.Command.GetIntegerValue();
                         break;
 
                     case ProjectorCommand.Brightness:
@@ -852,8 +850,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         break;
 
                     case ProjectorCommand.FormatterPattern:
-                        // Decoded through the value list like TestPattern, but answered as the
-                        // enum's integer.
+                        // Decoded through the value list, but answered as the enum's integer.
                         _formatterPattern = (FormatterPattern)e.Command.GetEnumValue(
                             ProjectorParameters.GetCommandValues(ProjectorCommand.FormatterPattern));
                         break;
