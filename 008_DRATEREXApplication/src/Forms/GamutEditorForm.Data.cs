@@ -12,22 +12,6 @@ namespace DRATEREX.Application.Forms
   public partial class GamutEditorForm
   {
     /// <summary>
-    /// Chart points as the projector's gamut tables hold them: green, red, blue, white (x, y each),
-    /// comma separated.
-    /// </summary>
-    static string GamutValues(GamutChartElement chart)
-    {
-      PointF[] points = { chart.Green, chart.Red, chart.Blue, chart.White };
-      string[] values = new string[points.Length * 2];
-      for (int i = 0; i < points.Length; i++)
-      {
-        values[i * 2] = points[i].X.ToString(System.Globalization.CultureInfo.InvariantCulture);
-        values[i * 2 + 1] = points[i].Y.ToString(System.Globalization.CultureInfo.InvariantCulture);
-      }
-      return string.Join(",", values);
-    }
-
-    /// <summary>
     /// Reads the MCGD and TCGD tables from the projector; the completion callback draws them.
     /// </summary>
     internal void ReadGamutData(ProjectorViewElement viewElement)
@@ -38,14 +22,13 @@ namespace DRATEREX.Application.Forms
     }
 
     /// <summary>
-    /// Writes the chart's points to the projector's gamut table; the completion callback clears
-    /// the busy state.
+    /// Puts the chart's points in the projector's gamut table (the model writes its tables from
+    /// IGamutData) and writes it; the completion callback clears the busy state.
     /// </summary>
     internal void WriteGamutData(ProjectorViewElement viewElement, GamutChartElement chart, ProjectorCommand table)
     {
-      DataPacket packet = new DataPacket(table, viewElement.Projector.MAC);
-      packet.SetValue(GamutValues(chart));
-      viewElement.Projector.SetCommandValue(packet);
+      IGamutData data = (IGamutData)viewElement.Projector;
+      Array.Copy(chart.ToArray(), table == ProjectorCommand.MCGDData ? data.McgdData : table == ProjectorCommand.TCGD1Data ? data.Tcgd1Data : data.Tcgd2Data, 8);
       viewElement.Busy = true;
       viewElement.Projector.BeginWriteParameter(table, new AsyncCallback(Projector_WriteGamutSettingsAsyncCallback), new AsyncStateData(viewElement));
     }
