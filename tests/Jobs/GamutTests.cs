@@ -20,14 +20,14 @@ namespace JobTests
     [Collection("Network")]
     public class GamutTests
     {
-        [Fact(Skip = "Each passes alone (9 of 9 runs), but with the NetworkProtocol TCP setting the next program started in the same test process hangs before its window shows (3 of 4 runs): see notes/note-s4-job5.md")]
+        [Fact]
         public void TheGamutEditorAndTheCommonGamutToolReadAndWriteTheHostsTables()
         {
             string failure = Jobs.Run<GamutScript>();
             Assert.True(failure == "", failure);
         }
 
-        [Fact(Skip = "Each passes alone (9 of 9 runs), but with the NetworkProtocol TCP setting the next program started in the same test process hangs before its window shows (3 of 4 runs): see notes/note-s4-job5.md")]
+        [Fact]
         public void TheGamutEditorFallsBackOnAnEmptyTableRefusesAFileThatIsNoTableAndLeavesTheHostOnCancel()
         {
             string failure = Jobs.Run<GamutMistakesScript>();

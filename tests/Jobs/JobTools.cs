@@ -79,6 +79,13 @@ namespace JobTests
         {
             string result = null;
             Main = window;
+            // The loop is ended through a control that outlives the window: under Mono the loop may go on after the window is
+            // closed and disposed (its quit message, posted to the disposed window, is dropped), and an Invoke on it throws.
+            // The context then lets go of the window, so that ExitThread's quit message goes to a live window.
+            var pump = new Control();
+            pump.CreateControl();
+            var context = new ApplicationContext(window);
+            Action exit = () => { context.MainForm = null; System.Windows.Forms.Application.ExitThread(); };
             EventHandler idle = null;
             idle = (s, e) =>
             {
@@ -89,8 +96,9 @@ namespace JobTests
                     catch (Exception ex) { result = ex.ToString(); }
                     try { window.BeginInvoke((Action)(() => window.Close())); } catch { }
                     // A dialog left open keeps the window from closing: the loop is ended, so the test reports instead of waiting.
-                    Thread.Sleep(20000);
-                    try { window.BeginInvoke((Action)(() => System.Windows.Forms.Application.ExitThread())); } catch { }
+                    SpinWait.SpinUntil(() => window.IsDisposed, 20000);
+                    Thread.Sleep(2000);
+                    try { pump.BeginInvoke(exit); } catch { }
                 }) { IsBackground = true }.Start();
             };
             System.Windows.Forms.Application.Idle += idle;
@@ -98,9 +106,10 @@ namespace JobTests
             new Thread(() =>
             {
                 Thread.Sleep(180000);
-                try { window.BeginInvoke((Action)(() => System.Windows.Forms.Application.ExitThread())); } catch { }
+                try { pump.BeginInvoke(exit); } catch { }
             }) { IsBackground = true }.Start();
-            System.Windows.Forms.Application.Run(window);
+            System.Windows.Forms.Application.Run(context);
+            pump.Dispose();
             return result ?? "the script did not end";
         }
 

@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramHighAltitude.Value = (int)_projector.HighAltitude;
 					paramLaserHours.Value = _projector.LaserHours;
 					break;
-				case CommandCategory.ImageSettings:
+				case CommandCategory.Geometry:
 					// NOTE: Force the parameter bounds and set the final result.
 					// NOTE 2: Need to invert the scan bounds because boundsHigh is actually negative.
 					int dzpanVal = Math.Max(Math.Min(_projector.DigitalZoomPan, _projector.DigitalZoomPanBoundsHigh), _projector.DigitalZoomPanBoundsLow);

@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
         #endregion
         #region IGamutData Members
         // IGamutData Members
-        public InputMLS InputSrc { get; set; } = InputMLS.Graphics;
+        public InputMLS InputSrc { get; set; } = InputMLS.HDMIA;
 
         public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Off;
 
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
         public GamutMLS GamutTable { get; set; } = GamutMLS.Native;
 
-        public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat.Disabled;
+        public ColorSamplingFormat SamplingFormat { get; set; } = ColorSamplingFormat._auto;
 
         /// <summary>
         /// The array is replaced only by derived classes; device replies fill it in place.
@@ -86,12 +86,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
         public bool Enable3D { get; set; } = false; //(v) 3DMODE
         public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto; //(/) 3DFORMAT
 
-        public FrameMultiplier3D_1 FrameMultiplier3D { get; set; } = FrameMultiplier3D_1.x1; //(v) 3DFR (LDT)
+        public FrameMultiplier3D_1 FrameMultiplier3D { get; set; } = FrameMultiplier3D_1.X1; //(v) 3DFR (LDT)
         public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left; //(v) 3DDOM
-        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0us; //(v) 3DDARK
+        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0µs; //(v) 3DDARK
         public int SynchOffset3D { get; set; } = 0; //(v) 3DSOFF (LDT)
-        public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.Negative; //(v) 3DINVRT
-        public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.Negative; //(v) 3DOUTPO
+        public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.neg; //(v) 3DINVRT
+        public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.neg; //(v) 3DOUTPO
         public bool SyncOutEnable3D { get; set; } = false; //(v) 3DOUTEN
         public bool SyncInEnable3D { get; set; } = false; //(v) 3DINVRTEN
 
@@ -107,11 +107,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
         public event VideoSoftwareVersionChangedEventHandler VideoSoftwareVersionChanged = null;
         public event VideoBoardIdChangedEventHandler VideoBoardIdChanged = null;
 
-        public Orientation1 Orientation { get; set; } = Orientation1.Normal_1;
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
         #endregion
         #region OSD
         public bool OSDEnable { get; set; } = false;
-        public OSDMenuPositionMLS OSDPosition { get; set; } = OSDMenuPositionMLS.LeftTop;
+        public OSDMenuPositionMLS OSDPosition { get; set; } = OSDMenuPositionMLS.UpperLeft;
         public int OSDTimeout { get; set; } = 0;
         public bool OSDNotifications { get; set; } = false;
         public bool OSDInputSource { get; set; } = false;
@@ -273,21 +273,21 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // Any color temperature not listed here leaves GamutTable unchanged.
             switch (parameter)
             {
-                case GroupColorTemp.C3200K: GamutTable = GamutMLS.By3200K; break;
-                case GroupColorTemp.C5400K: GamutTable = GamutMLS.By5400K; break;
-                case GroupColorTemp.C6500K: GamutTable = GamutMLS.By6500K; break;
-                case GroupColorTemp.C8000K: GamutTable = GamutMLS.By8000K; break;
-                case GroupColorTemp.C9000K: GamutTable = GamutMLS.By9000K; break;
+                case GroupColorTemp.C3200K: GamutTable = GamutMLS.C3200K; break;
+                case GroupColorTemp.C5400K: GamutTable = GamutMLS.C5400K; break;
+                case GroupColorTemp.C6500K: GamutTable = GamutMLS.C6500K; break;
+                case GroupColorTemp.C8000K: GamutTable = GamutMLS.C8000K; break;
+                case GroupColorTemp.C9000K: GamutTable = GamutMLS.C9000K; break;
             }
         }
 
         int IGroupProjector.GetGroupParameter(GroupColorTemp parameter) => parameter switch
         {
-            GroupColorTemp.C3200K => (int)GamutMLS.By3200K,
-            GroupColorTemp.C5400K => (int)GamutMLS.By5400K,
-            GroupColorTemp.C6500K => (int)GamutMLS.By6500K,
-            GroupColorTemp.C8000K => (int)GamutMLS.By8000K,
-            GroupColorTemp.C9000K => (int)GamutMLS.By9000K,
+            GroupColorTemp.C3200K => (int)GamutMLS.C3200K,
+            GroupColorTemp.C5400K => (int)GamutMLS.C5400K,
+            GroupColorTemp.C6500K => (int)GamutMLS.C6500K,
+            GroupColorTemp.C8000K => (int)GamutMLS.C8000K,
+            GroupColorTemp.C9000K => (int)GamutMLS.C9000K,
             _ => -1,
         };
 
@@ -297,13 +297,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             switch (parameter)
             {
                 case GroupGamut.Peak: GamutTable = GamutMLS.Peak; break;
-                case GroupGamut.C3200K: GamutTable = GamutMLS.By3200K; break;
-                case GroupGamut.C5400K: GamutTable = GamutMLS.By5400K; break;
-                case GroupGamut.C6500K: GamutTable = GamutMLS.By6500K; break;
-                case GroupGamut.C8000K: GamutTable = GamutMLS.By8000K; break;
-                case GroupGamut.C9000K: GamutTable = GamutMLS.By9000K; break;
-                case GroupGamut.REC601: GamutTable = GamutMLS.REC601; break;
-                case GroupGamut.REC709: GamutTable = GamutMLS.REC709; break;
+                case GroupGamut.C3200K: GamutTable = GamutMLS.C3200K; break;
+                case GroupGamut.C5400K: GamutTable = GamutMLS.C5400K; break;
+                case GroupGamut.C6500K: GamutTable = GamutMLS.C6500K; break;
+                case GroupGamut.C8000K: GamutTable = GamutMLS.C8000K; break;
+                case GroupGamut.C9000K: GamutTable = GamutMLS.C9000K; break;
+                case GroupGamut.REC601: GamutTable = GamutMLS.Rec601; break;
+                case GroupGamut.REC709: GamutTable = GamutMLS.Rec709; break;
             }
         }
 
@@ -312,13 +312,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupGamut parameter) => parameter switch
         {
-            GroupGamut.C3200K => (int)GamutMLS.By3200K,
-            GroupGamut.C5400K => (int)GamutMLS.By5400K,
-            GroupGamut.C6500K => (int)GamutMLS.By6500K,
-            GroupGamut.C8000K => (int)GamutMLS.By8000K,
-            GroupGamut.C9000K => (int)GamutMLS.By9000K,
-            GroupGamut.REC601 => (int)GamutMLS.REC601,
-            GroupGamut.REC709 => (int)GamutMLS.REC709,
+            GroupGamut.C3200K => (int)GamutMLS.C3200K,
+            GroupGamut.C5400K => (int)GamutMLS.C5400K,
+            GroupGamut.C6500K => (int)GamutMLS.C6500K,
+            GroupGamut.C8000K => (int)GamutMLS.C8000K,
+            GroupGamut.C9000K => (int)GamutMLS.C9000K,
+            GroupGamut.REC601 => (int)GamutMLS.Rec601,
+            GroupGamut.REC709 => (int)GamutMLS.Rec709,
             _ => -1,
         };
 
@@ -329,20 +329,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case GroupFormat3D.Auto: Format3D = Format3DMLS.Auto; break;
                 // The group frame-pack setting maps to the half variant of frame packing, both
                 // when setting and when reading.
-                case GroupFormat3D.FramePack: Format3D = Format3DMLS.FramePackingHalf; break;
+                case GroupFormat3D.FramePack: Format3D = Format3DMLS.fpack; break;
                 case GroupFormat3D.Sequential: Format3D = Format3DMLS.Sequential; break;
-                case GroupFormat3D.SideBySide: Format3D = Format3DMLS.SideBySide; break;
-                case GroupFormat3D.TopAndBottom: Format3D = Format3DMLS.TopAndBottom; break;
+                case GroupFormat3D.SideBySide: Format3D = Format3DMLS.sbs; break;
+                case GroupFormat3D.TopAndBottom: Format3D = Format3DMLS.tab; break;
             }
         }
 
         int IGroupProjector.GetGroupParameter(GroupFormat3D parameter) => parameter switch
         {
             GroupFormat3D.Auto => (int)Format3DMLS.Auto,
-            GroupFormat3D.FramePack => (int)Format3DMLS.FramePackingHalf,
+            GroupFormat3D.FramePack => (int)Format3DMLS.fpack,
             GroupFormat3D.Sequential => (int)Format3DMLS.Sequential,
-            GroupFormat3D.SideBySide => (int)Format3DMLS.SideBySide,
-            GroupFormat3D.TopAndBottom => (int)Format3DMLS.TopAndBottom,
+            GroupFormat3D.SideBySide => (int)Format3DMLS.sbs,
+            GroupFormat3D.TopAndBottom => (int)Format3DMLS.tab,
             _ => -1,
         };
 
@@ -351,17 +351,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // A multiplier not listed here leaves FrameMultiplier3D unchanged.
             switch (parameter)
             {
-                case GroupFrameRate3D.X1: FrameMultiplier3D = FrameMultiplier3D_1.x1; break;
-                case GroupFrameRate3D.X2: FrameMultiplier3D = FrameMultiplier3D_1.x2; break;
-                case GroupFrameRate3D.X3: FrameMultiplier3D = FrameMultiplier3D_1.x3; break;
+                case GroupFrameRate3D.X1: FrameMultiplier3D = FrameMultiplier3D_1.X1; break;
+                case GroupFrameRate3D.X2: FrameMultiplier3D = FrameMultiplier3D_1.X2; break;
+                case GroupFrameRate3D.X3: FrameMultiplier3D = FrameMultiplier3D_1.X3; break;
             }
         }
 
         int IGroupProjector.GetGroupParameter(GroupFrameRate3D parameter) => parameter switch
         {
-            GroupFrameRate3D.X1 => (int)FrameMultiplier3D_1.x1,
-            GroupFrameRate3D.X2 => (int)FrameMultiplier3D_1.x2,
-            GroupFrameRate3D.X3 => (int)FrameMultiplier3D_1.x3,
+            GroupFrameRate3D.X1 => (int)FrameMultiplier3D_1.X1,
+            GroupFrameRate3D.X2 => (int)FrameMultiplier3D_1.X2,
+            GroupFrameRate3D.X3 => (int)FrameMultiplier3D_1.X3,
             _ => -1,
         };
 
@@ -370,17 +370,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // A dark time not listed here keeps the current value.
             switch (parameter)
             {
-                case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0us; break;
-                case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000us; break;
-                case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500us; break;
+                case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0µs; break;
+                case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000µs; break;
+                case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500µs; break;
             }
         }
 
         int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter) => parameter switch
         {
-            GroupDarkTime3D.t0µs => (int)DarkTime3DMLS.t0us,
-            GroupDarkTime3D.t1000µs => (int)DarkTime3DMLS.t1000us,
-            GroupDarkTime3D.t1500µs => (int)DarkTime3DMLS.t1500us,
+            GroupDarkTime3D.t0µs => (int)DarkTime3DMLS.t0µs,
+            GroupDarkTime3D.t1000µs => (int)DarkTime3DMLS.t1000µs,
+            GroupDarkTime3D.t1500µs => (int)DarkTime3DMLS.t1500µs,
             _ => -1,
         };
 
@@ -419,17 +419,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             {
                 // Control parameters
                 case ProjectorCommand.Input: InputSrc = (InputMLS)dat.GetEnum(typeof(InputMLS)); break;
-                case ProjectorCommand.PatternMode: TestPattern = (FormatterPatternMLS)dat.GetEnum(typeof(FormatterPatternMLS)); break;
+                case ProjectorCommand.FormatterPattern: TestPattern = (FormatterPatternMLS)dat.GetEnum(typeof(FormatterPatternMLS)); break;
                 // Status parameters
                 case ProjectorCommand.NumberOfMLS: NumberOfMLS = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Brightness: Brightness = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Contrast: Contrast = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Gamma: Gamma = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Freeze: Freeze = dat.GetBoolValue(); break;
-                case ProjectorCommand.GamutTable: GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS)); break;
+                case ProjectorCommand.Gamut: GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS)); break;
                 // This is the only call that passes true to GetEnumValue; the enum is written back
                 // as the enum value itself.
-                case ProjectorCommand.ColorSampling: SamplingFormat = (ColorSamplingFormat)dat.GetEnumValue(typeof(ColorSamplingFormat), true); break;
+                case ProjectorCommand.ColorSamplingFormat: SamplingFormat = (ColorSamplingFormat)dat.GetEnumValue(typeof(ColorSamplingFormat), true); break;
                 case ProjectorCommand.RedGain: RedGain = dat.GetIntegerValue(); break;
                 case ProjectorCommand.GreenGain: GreenGain = dat.GetIntegerValue(); break;
                 case ProjectorCommand.BlueGain: BlueGain = dat.GetIntegerValue(); break;
@@ -437,30 +437,30 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.BlankingB: BlankingB = dat.GetIntegerValue(); break; // Corresponds to BLANKING parameter
                 case ProjectorCommand.BlankingL: BlankingL = dat.GetIntegerValue(); break; // Corresponds to BLANKING parameter
                 case ProjectorCommand.BlankingR: BlankingR = dat.GetIntegerValue(); break; // Corresponds to BLANKING parameter
-                case ProjectorCommand.BlankingCoord11: BlankingCoord = dat.GetStringValue(); break; // Corresponds to BLANKING parameter
-                case ProjectorCommand.ScalarEnable: ScalarEnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.ScalarCoord11: ScalarCoord = dat.GetStringValue(); break;
-                case ProjectorCommand.ThreeDEnable: Enable3D = dat.GetBoolValue(); break;
+                case ProjectorCommand.BlankingCoordinates: BlankingCoord = dat.GetStringValue(); break; // Corresponds to BLANKING parameter
+                case ProjectorCommand.ScalerEnabled: ScalarEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.ScalerCoordinates: ScalarCoord = dat.GetStringValue(); break;
+                case ProjectorCommand.Enable3D: Enable3D = dat.GetBoolValue(); break;
                 // Parsed from the name text written in GetCommandValue, not from an integer.
-                case ProjectorCommand.ThreeDFormat: Format3D = (Format3DMLS)dat.GetEnumValue(typeof(Format3DMLS), false); break;
-                case ProjectorCommand.ThreeDFrameMultiplier: FrameMultiplier3D = (FrameMultiplier3D_1)dat.GetEnum(typeof(FrameMultiplier3D_1)); break;
-                case ProjectorCommand.ThreeD_Dominance: Dominance3D = (Dominance3DMLS)dat.GetEnumValue(typeof(Dominance3DMLS), false); break;
-                case ProjectorCommand.ThreeDDarkTime: DarkTime3D = (DarkTime3DMLS)dat.GetEnum(typeof(DarkTime3DMLS)); break;
-                case ProjectorCommand.ThreeDSynchOffset: SynchOffset3D = dat.GetIntegerValue(); break; // Corresponds to the LDT command SynchOffset
-                case ProjectorCommand.ThreeDSynchInPolarity: SyncInPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false); break;
-                case ProjectorCommand.ThreeDSynchOutPolarity: SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false); break;
-                case ProjectorCommand.ThreeDSynchInEnable: SyncInEnable3D = dat.GetBoolValue(); break;
-                case ProjectorCommand.ThreeDSynchOutEnable: SyncOutEnable3D = dat.GetBoolValue(); break;
+                case ProjectorCommand.Format3D: Format3D = (Format3DMLS)dat.GetEnumValue(typeof(Format3DMLS), false); break;
+                case ProjectorCommand.FrameMultiplier3D: FrameMultiplier3D = (FrameMultiplier3D_1)dat.GetEnum(typeof(FrameMultiplier3D_1)); break;
+                case ProjectorCommand.Dominance3D: Dominance3D = (Dominance3DMLS)dat.GetEnumValue(typeof(Dominance3DMLS), false); break;
+                case ProjectorCommand.DarkTime3D: DarkTime3D = (DarkTime3DMLS)dat.GetEnum(typeof(DarkTime3DMLS)); break;
+                case ProjectorCommand.SynchOffset3D: SynchOffset3D = dat.GetIntegerValue(); break; // Corresponds to the LDT command SynchOffset
+                case ProjectorCommand.SyncInPolarity3D: SyncInPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false); break;
+                case ProjectorCommand.SyncOutPolarity3D: SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false); break;
+                case ProjectorCommand.SyncInEnabled3D: SyncInEnable3D = dat.GetBoolValue(); break;
+                case ProjectorCommand.SyncOutEnabled3D: SyncOutEnable3D = dat.GetBoolValue(); break;
                 // OSD projector Command
-                case ProjectorCommand.OSDEnable: OSDEnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.OsdMenuPosition: OSDPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS)); break;
-                case ProjectorCommand.OSDTimeout: OSDTimeout = dat.GetIntegerValue(); break;
-                case ProjectorCommand.OSDNotifications: OSDNotifications = dat.GetBoolValue(); break;
-                case ProjectorCommand.OSDInputSource: OSDInputSource = dat.GetBoolValue(); break;
-                case ProjectorCommand.OSDVersion: OSDVersion = dat.GetStringValue(); break;
-                case ProjectorCommand.OSDZoom: OSDZoom = dat.GetBoolValue(); break;
-                case ProjectorCommand.OSDPin: OSDPin = dat.GetIntegerValue(); break;
-                case ProjectorCommand.OSDPinEnable: OSDPinEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSDMenuDisplay: OSDEnable = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSDMenuPos: OSDPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS)); break;
+                case ProjectorCommand.OSDTimer: OSDTimeout = dat.GetIntegerValue(); break;
+                case ProjectorCommand.OSDMessageBox: OSDNotifications = dat.GetBoolValue(); break;
+                case ProjectorCommand.EsaystartSettings: OSDInputSource = dat.GetBoolValue(); break;
+                case ProjectorCommand.Easystart: OSDVersion = dat.GetStringValue(); break;
+                case ProjectorCommand.DigtialZoomer: OSDZoom = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSD_PIN: OSDPin = dat.GetIntegerValue(); break;
+                case ProjectorCommand.OSD_PIN_ENABLE: OSDPinEnable = dat.GetBoolValue(); break;
                 // Network Setting
                 case ProjectorCommand.LanDHCP: LanDHCP = dat.GetBoolValue(); break;
                 case ProjectorCommand.LanIP: LanIP = dat.GetStringValue(); break;
@@ -472,13 +472,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.IRAddress: IRAddress = dat.GetIntegerValue(); break;
                 // Info Message Center
                 case ProjectorCommand.ProjectorName: ProjectorName = dat.GetStringValue(); break;
-                case ProjectorCommand.SoftwareVer: SoftwareVer = dat.GetStringValue(); break;
-                case ProjectorCommand.FirmwareVer: FirmwareVer = dat.GetStringValue(); break;
-                case ProjectorCommand.FactoryROM: FactoryROM = dat.GetStringValue(); break;
-                case ProjectorCommand.RouterVer: RouterVer = dat.GetStringValue(); break;
+                case ProjectorCommand.SoftwareVersion: SoftwareVer = dat.GetStringValue(); break;
+                case ProjectorCommand.FirmwareVersion: FirmwareVer = dat.GetStringValue(); break;
+                case ProjectorCommand.FactoryROMVersion: FactoryROM = dat.GetStringValue(); break;
+                case ProjectorCommand.RouterVersion: RouterVer = dat.GetStringValue(); break;
                 case ProjectorCommand.BoardID: BoardId = dat.GetStringValue(); break;
-                case ProjectorCommand.LensVer: LensVer = dat.GetStringValue(); break;
-                case ProjectorCommand.SeqsVer: SeqsVer = dat.GetStringValue(); break;
+                case ProjectorCommand.LensVersion: LensVer = dat.GetStringValue(); break;
+                case ProjectorCommand.SequenceVersion: SeqsVer = dat.GetStringValue(); break;
                 case ProjectorCommand.StandbyHours: StandbyHours = dat.GetStringValue(); break;
                 case ProjectorCommand.InterlockStatus: InterlockStatus = dat.GetStringValue(); break;
                 case ProjectorCommand.PowerCycles: PowerCycles = dat.GetStringValue(); break;
@@ -493,33 +493,33 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 // Factory Service
                 case ProjectorCommand.FactoryProtect: FactoryProtect = dat.GetBoolValue(); break;
                 // Architectural Correction
-                case ProjectorCommand.McgdTable: // Corresponds to GAMUT in writing
+                case ProjectorCommand.MCGDData: // Corresponds to GAMUT in writing
                     var mcgdData = dat.GetFloatValues(',');
                     // Copies only as many values as both arrays hold. A reply with fewer than
                     // eight values leaves the remaining entries unchanged, and extra values are
                     // dropped, so the table length never changes.
                     Array.Copy(mcgdData, McgdData, Math.Min(mcgdData.Length, McgdData.Length));
                     break;
-                case ProjectorCommand.Tcgd1Table: // Corresponds to TCGD in writing
+                case ProjectorCommand.TCGD1Data: // Corresponds to TCGD in writing
                     var tcgd1Table = dat.GetFloatValues(',');
                     // Same bounded copy as the MCGD table. Only Tcgd1Data is filled from the
                     // device; Tcgd2Data is never written by any packet handled here.
                     Array.Copy(tcgd1Table, Tcgd1Data, Math.Min(tcgd1Table.Length, Tcgd1Data.Length));
                     break;
-                case ProjectorCommand.CSCPreset: CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false); break;
+                case ProjectorCommand.ColorspacePresets: CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false); break;
                 case ProjectorCommand.CSCMatrix:
                     var csc = dat.GetFloatValues(',');
                     // A reply with fewer than twelve values updates only the leading entries of
                     // CSCMatrix and keeps the rest.
                     Array.Copy(csc, CSCMatrix, Math.Min(csc.Length, CSCMatrix.Length));
                     break;
-                case ProjectorCommand.OSDVideoSoftwareVersion:
+                case ProjectorCommand.VideoSoftwareVersion:
                     VideoSoftwareVersion = dat.GetStringValue();
                     // The handler is raised only after the property is updated, so subscribers
                     // read the new version.
                     VideoSoftwareVersionChanged?.Invoke();
                     break;
-                case ProjectorCommand.OSDVideoBoardId:
+                case ProjectorCommand.VideoBoardId:
                     VideoBoardId = dat.GetStringValue();
                     // Raised after VideoBoardId is updated.
                     VideoBoardIdChanged?.Invoke();
@@ -550,15 +550,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             {
                 // Control parameters
                 case ProjectorCommand.Input: packet.SetValue((int)InputSrc); break;
-                case ProjectorCommand.PatternMode: packet.SetValue((int)TestPattern); break;
+                case ProjectorCommand.FormatterPattern: packet.SetValue((int)TestPattern); break;
                 // Status parameters
                 case ProjectorCommand.NumberOfMLS: packet.SetValue(NumberOfMLS); break;
                 case ProjectorCommand.Brightness: packet.SetValue(Brightness); break;
                 case ProjectorCommand.Contrast: packet.SetValue(Contrast); break;
                 case ProjectorCommand.Gamma: packet.SetValue(Gamma); break;
                 case ProjectorCommand.Freeze: packet.SetValue(Freeze); break;
-                case ProjectorCommand.GamutTable: packet.SetValue((int)GamutTable); break;
-                case ProjectorCommand.ColorSampling: packet.SetValue(SamplingFormat); break;
+                case ProjectorCommand.Gamut: packet.SetValue((int)GamutTable); break;
+                case ProjectorCommand.ColorSamplingFormat: packet.SetValue(SamplingFormat.ToString()); break;
                 case ProjectorCommand.RedGain: packet.SetValue(RedGain); break;
                 case ProjectorCommand.GreenGain: packet.SetValue(GreenGain); break;
                 case ProjectorCommand.BlueGain: packet.SetValue(BlueGain); break;
@@ -566,41 +566,41 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.BlankingB: packet.SetValue(BlankingB); break; // Corresponds to BLANKING command
                 case ProjectorCommand.BlankingL: packet.SetValue(BlankingL); break; // Corresponds to BLANKING command
                 case ProjectorCommand.BlankingR: packet.SetValue(BlankingR); break; // Corresponds to BLANKING command
-                case ProjectorCommand.BlankingCoord11: packet.SetValue(BlankingCoord); break; // Corresponds to BLANKING command
-                case ProjectorCommand.ScalarEnable: packet.SetValue(ScalarEnable); break;
-                case ProjectorCommand.ScalarCoord11: packet.SetValue(ScalarCoord); break;
+                case ProjectorCommand.BlankingCoordinates: packet.SetValue(BlankingCoord); break; // Corresponds to BLANKING command
+                case ProjectorCommand.ScalerEnabled: packet.SetValue(ScalarEnable); break;
+                case ProjectorCommand.ScalerCoordinates: packet.SetValue(ScalarCoord); break;
 
-                case ProjectorCommand.ThreeDEnable: packet.SetValue(Enable3D); break;
+                case ProjectorCommand.Enable3D: packet.SetValue(Enable3D); break;
                 // Format3D, Dominance3D, the sync polarities and CSCPreset are sent by enum name,
                 // while the other enums are sent as integers. The matching reads parse them with
                 // GetEnumValue, so these two sides must change together.
-                case ProjectorCommand.ThreeDFormat: packet.SetValue(Format3D.ToString()); break;
-                case ProjectorCommand.ThreeDFrameMultiplier: packet.SetValue((int)FrameMultiplier3D); break;
-                case ProjectorCommand.ThreeD_Dominance: packet.SetValue(Dominance3D.ToString()); break;
-                case ProjectorCommand.ThreeDDarkTime: packet.SetValue((int)DarkTime3D); break;
-                case ProjectorCommand.ThreeDSynchOffset: packet.SetValue(SynchOffset3D); break; // Corresponds to the LDT command SynchOffset
-                case ProjectorCommand.ThreeDSynchInPolarity: packet.SetValue(SyncInPolarity3D.ToString()); break;
-                case ProjectorCommand.ThreeDSynchOutPolarity: packet.SetValue(SyncOutPolarity3D.ToString()); break;
-                case ProjectorCommand.ThreeDSynchInEnable: packet.SetValue(SyncInEnable3D); break;
-                case ProjectorCommand.ThreeDSynchOutEnable: packet.SetValue(SyncOutEnable3D); break;
+                case ProjectorCommand.Format3D: packet.SetValue(Format3D.ToString()); break;
+                case ProjectorCommand.FrameMultiplier3D: packet.SetValue((int)FrameMultiplier3D); break;
+                case ProjectorCommand.Dominance3D: packet.SetValue(Dominance3D.ToString()); break;
+                case ProjectorCommand.DarkTime3D: packet.SetValue((int)DarkTime3D); break;
+                case ProjectorCommand.SynchOffset3D: packet.SetValue(SynchOffset3D); break; // Corresponds to the LDT command SynchOffset
+                case ProjectorCommand.SyncInPolarity3D: packet.SetValue(SyncInPolarity3D.ToString()); break;
+                case ProjectorCommand.SyncOutPolarity3D: packet.SetValue(SyncOutPolarity3D.ToString()); break;
+                case ProjectorCommand.SyncInEnabled3D: packet.SetValue(SyncInEnable3D); break;
+                case ProjectorCommand.SyncOutEnabled3D: packet.SetValue(SyncOutEnable3D); break;
                 // LaserMonitor reports LaserPower, but no reply ever sets LaserPower in
                 // SetCommandValue, so it holds only its locally assigned value.
-                case ProjectorCommand.LaserMonitor: packet.SetValue(LaserPower); break;
+                case ProjectorCommand.LaserPower: packet.SetValue(LaserPower); break;
                 // Setup Projector
                 case ProjectorCommand.Orientation: packet.SetValue((int)Orientation); break;
                 case ProjectorCommand.HighAltitude: packet.SetValue(HighAltitude); break;
                 case ProjectorCommand.IREnable: packet.SetValue(IREnable); break;
                 case ProjectorCommand.IRAddress: packet.SetValue(IRAddress); break;
                 // OSD projector Command
-                case ProjectorCommand.OSDEnable: packet.SetValue(OSDEnable); break;
-                case ProjectorCommand.OsdMenuPosition: packet.SetValue((int)OSDPosition); break;
-                case ProjectorCommand.OSDTimeout: packet.SetValue(OSDTimeout); break;
-                case ProjectorCommand.OSDNotifications: packet.SetValue(OSDNotifications); break;
-                case ProjectorCommand.OSDInputSource: packet.SetValue(OSDInputSource); break;
-                case ProjectorCommand.OSDVersion: packet.SetValue(OSDVersion); break;
-                case ProjectorCommand.OSDZoom: packet.SetValue(OSDZoom); break;
-                case ProjectorCommand.OSDPin: packet.SetValue(OSDPin); break;
-                case ProjectorCommand.OSDPinEnable: packet.SetValue(OSDPinEnable); break;
+                case ProjectorCommand.OSDMenuDisplay: packet.SetValue(OSDEnable); break;
+                case ProjectorCommand.OSDMenuPos: packet.SetValue((int)OSDPosition); break;
+                case ProjectorCommand.OSDTimer: packet.SetValue(OSDTimeout); break;
+                case ProjectorCommand.OSDMessageBox: packet.SetValue(OSDNotifications); break;
+                case ProjectorCommand.EsaystartSettings: packet.SetValue(OSDInputSource); break;
+                case ProjectorCommand.Easystart: packet.SetValue(OSDVersion); break;
+                case ProjectorCommand.DigtialZoomer: packet.SetValue(OSDZoom); break;
+                case ProjectorCommand.OSD_PIN: packet.SetValue(OSDPin); break;
+                case ProjectorCommand.OSD_PIN_ENABLE: packet.SetValue(OSDPinEnable); break;
                 // Network Setting
                 case ProjectorCommand.LanDHCP: packet.SetValue(LanDHCP); break;
                 case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
@@ -613,17 +613,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.FactoryProtect: packet.SetValueTF(FactoryProtect); break;
                 // Info Message Center
                 case ProjectorCommand.ProjectorName: packet.SetValue(ProjectorName); break;
-                case ProjectorCommand.ModelNameEx: packet.SetValue(ModelName); break;
-                case ProjectorCommand.SerialNo: packet.SetValue(SerialNo); break;
-                case ProjectorCommand.SoftwareVer: packet.SetValue(SoftwareVer); break;   // Corresponds to SOFTWAREVER parameter
-                case ProjectorCommand.FirmwareVer: packet.SetValue(FirmwareVer); break;   // Corresponds to FIRMWARE parameter
-                case ProjectorCommand.FactoryROM: packet.SetValue(FactoryROM); break;   // Corresponds to FROM parameter
-                case ProjectorCommand.RouterVer: packet.SetValue(RouterVer); break;   // Corresponds to ROUTERVER parameter
-                case ProjectorCommand.OSDVideoSoftwareVersion: packet.SetValue(VideoSoftwareVersion); break;   // Corresponds to OSD_VIDEO_SOFTWAREVER parameter
-                case ProjectorCommand.OSDVideoBoardId: packet.SetValue(VideoBoardId); break;   // Corresponds to OSD_VIDEO_BOARDID parameter
+                case ProjectorCommand.ModelName: packet.SetValue(ModelName); break;
+                case ProjectorCommand.SerialNumber: packet.SetValue(SerialNo); break;
+                case ProjectorCommand.SoftwareVersion: packet.SetValue(SoftwareVer); break;   // Corresponds to SOFTWAREVER parameter
+                case ProjectorCommand.FirmwareVersion: packet.SetValue(FirmwareVer); break;   // Corresponds to FIRMWARE parameter
+                case ProjectorCommand.FactoryROMVersion: packet.SetValue(FactoryROM); break;   // Corresponds to FROM parameter
+                case ProjectorCommand.RouterVersion: packet.SetValue(RouterVer); break;   // Corresponds to ROUTERVER parameter
+                case ProjectorCommand.VideoSoftwareVersion: packet.SetValue(VideoSoftwareVersion); break;   // Corresponds to OSD_VIDEO_SOFTWAREVER parameter
+                case ProjectorCommand.VideoBoardId: packet.SetValue(VideoBoardId); break;   // Corresponds to OSD_VIDEO_BOARDID parameter
                 case ProjectorCommand.BoardID: packet.SetValue(BoardId); break;   // Corresponds to BOARDID parameter
-                case ProjectorCommand.LensVer: packet.SetValue(LensVer); break;   // Corresponds to LENSVER parameter
-                case ProjectorCommand.SeqsVer: packet.SetValue(SeqsVer); break;   // Corresponds to SEQSVER parameter
+                case ProjectorCommand.LensVersion: packet.SetValue(LensVer); break;   // Corresponds to LENSVER parameter
+                case ProjectorCommand.SequenceVersion: packet.SetValue(SeqsVer); break;   // Corresponds to SEQSVER parameter
                 case ProjectorCommand.StandbyHours: packet.SetValue(StandbyHours); break;   // Corresponds to STANDBYHOURS parameter
                 case ProjectorCommand.InterlockStatus: packet.SetValue(InterlockStatus); break;   // Corresponds to INTERLOCKSTATUS parameter
                 case ProjectorCommand.PowerCycles: packet.SetValue(PowerCycles); break;   // Corresponds to POWERCYCLES parameter
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.DMDTemp: packet.SetValue(DmdTemp); break;   // Corresponds to DMDTEMP parameter
                 case ProjectorCommand.ICPTemp: packet.SetValue(ICPTemp); break;   // Corresponds to ICPTEMP parameter
                 // Architectural Correction
-                case ProjectorCommand.McgdTable: // Corresponds to GAMUT in writing
+                case ProjectorCommand.MCGDData: // Corresponds to GAMUT in writing
                     // Always formats exactly eight entries with three decimals, so McgdData must
                     // keep MCGD_TABLE_SIZE at 8 or more; a shorter array would throw
                     // IndexOutOfRangeException here. Example: a value of 1.5f is written as
@@ -640,11 +640,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                     var mcgdvalues = $"{McgdData[0]:F3},{McgdData[1]:F3},{McgdData[2]:F3},{McgdData[3]:F3},{McgdData[4]:F3},{McgdData[5]:F3},{McgdData[6]:F3},{McgdData[7]:F3}";
                     packet.SetValue(mcgdvalues);
                     break;
-                case ProjectorCommand.Tcgd1Table: // Corresponds to TCGD in writing
+                case ProjectorCommand.TCGD1Data: // Corresponds to TCGD in writing
                     var tcgdvalues = $"{Tcgd1Data[0]:F3},{Tcgd1Data[1]:F3},{Tcgd1Data[2]:F3},{Tcgd1Data[3]:F3},{Tcgd1Data[4]:F3},{Tcgd1Data[5]:F3},{Tcgd1Data[6]:F3},{Tcgd1Data[7]:F3}";
                     packet.SetValue(tcgdvalues);
                     break;
-                case ProjectorCommand.CSCPreset: packet.SetValue(CSCPreset.ToString()); break;
+                case ProjectorCommand.ColorspacePresets: packet.SetValue(CSCPreset.ToString()); break;
                 case ProjectorCommand.CSCMatrix:
                     // The first nine entries go out as four-decimal floats, and the last three are
                     // rounded to integers by Convert.ToInt32, which uses banker's rounding, so
@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             switch (category)
             {
                 // Factory Service
-                case CommandCategory.FactoryService: parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.OSDVideoSoftwareVersion, ProjectorCommand.OSDVideoBoardId }); break;
+                case CommandCategory.FactoryService: parameters = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.VideoSoftwareVersion, ProjectorCommand.VideoBoardId }); break;
                 case CommandCategory.Color: parameters = ProjectorParameters.GetParameters(category); break;
                 default: parameters = ProjectorParameters.GetParameters(category); break;
             }

@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
             // The input source goes under the InputMLS command, which is the same key ReadSettings
             // uses to restore it into InputSrc.
-            DRATEREX.Tools.ProjectorCommand Inp = DRATEREX.Tools.ProjectorCommand.InputMLS;
+            DRATEREX.Tools.ProjectorCommand Inp = DRATEREX.Tools.ProjectorCommand.Input;
 
             // Each WriteParameter call pairs a command key with the current property value.
             // ReadSettings must use the same key for a value to come back.
@@ -59,20 +59,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // 3D commands
             if (projector.Is3DProjector)
             {
-                WriteParameter(writer, ProjectorCommand.DarkTime3DMLS, projector.DarkTime3D);
-                WriteParameter(writer, ProjectorCommand.SyncOffset3D, projector.SynchOffset3D);
-                WriteParameter(writer, ProjectorCommand.SyncOutEnable3D, projector.SyncOutEnable3D);
-                WriteParameter(writer, ProjectorCommand.PSyncOut3D, projector.SyncOutPolarity3D);
-                WriteParameter(writer, ProjectorCommand.SyncInEnable3D, projector.SyncInEnable3D);
-                WriteParameter(writer, ProjectorCommand.PSyncIn3D, projector.SyncInPolarity3D);
+                WriteParameter(writer, ProjectorCommand.DarkTime3D, projector.DarkTime3D);
+                WriteParameter(writer, ProjectorCommand.SynchOffset3D, projector.SynchOffset3D);
+                WriteParameter(writer, ProjectorCommand.SyncOutEnabled3D, projector.SyncOutEnable3D);
+                WriteParameter(writer, ProjectorCommand.SyncOutPolarity3D, projector.SyncOutPolarity3D);
+                WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
+                WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
             }
 
             // Laser power is stored under the LampPower command key, which the parameter table
             // labels "Laser power". ReadSettings reads LaserPower back from the same key.
-            WriteParameter(writer, ProjectorCommand.LampPower, projector.LaserPower);
+            WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
             WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
-            WriteParameter(writer, ProjectorCommand.OSD_Position, projector.OSDPosition);
+            WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDPosition);
             // The calibration data is written as whole arrays, one entry per command.
             WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
@@ -103,13 +103,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // by ignoring that command, if so.  
 
             
-            projector.InputSrc = (DRATEREX.Tools.InputMLS)ReadEnumParameter(reader,DRATEREX.Tools.ProjectorCommand.InputMLS, 
+            projector.InputSrc = (DRATEREX.Tools.InputMLS)ReadEnumParameter(reader,DRATEREX.Tools.ProjectorCommand.Input, 
                 typeof(DRATEREX.Tools.InputMLS));
             // Enum values are read by type and cast back. The Type argument must match the enum
             // the property expects, or the cast fails.
             projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
             // LaserPower comes from the LampPower key, matching how WriteSettings stored it.
-            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LampPower);
+            projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
             projector.Brightness = ReadIntParameter(reader, ProjectorCommand.Brightness);
             projector.Contrast = ReadIntParameter(reader, ProjectorCommand.Contrast);
             projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
@@ -123,12 +123,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 // The 3D values are restored only when the projector reports itself as 3D. This
                 // mirrors the gate in WriteSettings, so a 3D backup loaded on a non-3D projector
                 // leaves these properties untouched.
-                projector.DarkTime3D = (DarkTime3DMLS)ReadEnumParameter(reader, ProjectorCommand.DarkTime3DMLS, typeof(DarkTime3DMLS));
-                projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SyncOffset3D);
-                projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnable3D);
-                projector.SyncOutPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.PSyncOut3D, typeof(SyncPolarity3D));
-                projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnable3D);
-                projector.SyncInPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.PSyncIn3D, typeof(SyncPolarity3D));
+                projector.DarkTime3D = (DarkTime3DMLS)ReadEnumParameter(reader, ProjectorCommand.DarkTime3D, typeof(DarkTime3DMLS));
+                projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
+                projector.SyncOutEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncOutEnabled3D);
+                projector.SyncOutPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncOutPolarity3D, typeof(SyncPolarity3D));
+                projector.SyncInEnable3D = ReadBoolParameter(reader, ProjectorCommand.SyncInEnabled3D);
+                projector.SyncInPolarity3D = (SyncPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SyncInPolarity3D, typeof(SyncPolarity3D));
             }
 
             // IREnable is read as a bool, matching the bool it was written from.
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
             // The OSD position is read as an OSDMenuPositionMLS value. This is not the String
             // parameter registered under OSDMenuPositionMLS.
-            projector.OSDPosition = (OSDMenuPositionMLS)ReadEnumParameter(reader, ProjectorCommand.OSD_Position, typeof(OSDMenuPositionMLS));
+            projector.OSDPosition = (OSDMenuPositionMLS)ReadEnumParameter(reader, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPositionMLS));
 
             // The projector's own arrays are passed in as targets rather than replaced from a
             // return value, so the array references the projector holds stay the same.

@@ -459,7 +459,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramLanAmxControl.Indent2 = 0;
             this.paramLanAmxControl.Location = new System.Drawing.Point(2, 210);
             this.paramLanAmxControl.Name = "paramLanAmxControl";
-            this.paramLanAmxControl.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.AmxDiscovery));
+            this.paramLanAmxControl.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.LanAmxControl));
             this.paramLanAmxControl.Size = new System.Drawing.Size(282, 22);
             this.paramLanAmxControl.TabIndex = 8;
             this.paramLanAmxControl.ValueEnum = 0;
@@ -472,7 +472,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramLanMac.Location = new System.Drawing.Point(2, 182);
             this.paramLanMac.MultiLineHeight = 21;
             this.paramLanMac.Name = "paramLanMac";
-            this.paramLanMac.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MACAddress));
+            this.paramLanMac.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.LanMac));
             this.paramLanMac.ReadOnly = false;
             this.paramLanMac.Size = new System.Drawing.Size(282, 28);
             this.paramLanMac.TabIndex = 14;
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramLanDNS.Location = new System.Drawing.Point(2, 154);
             this.paramLanDNS.MultiLineHeight = 21;
             this.paramLanDNS.Name = "paramLanDNS";
-            this.paramLanDNS.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.DNS));
+            this.paramLanDNS.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.LanDNS));
             this.paramLanDNS.ReadOnly = false;
             this.paramLanDNS.Size = new System.Drawing.Size(282, 28);
             this.paramLanDNS.TabIndex = 13;
@@ -535,7 +535,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramLanIP.Location = new System.Drawing.Point(2, 67);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.IPAddress));
+            this.paramLanIP.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.LanIP));
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(282, 27);
             this.paramLanIP.TabIndex = 0;
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramLaserStrike1.Location = new System.Drawing.Point(2, 169);
             this.paramLaserStrike1.MultiLineHeight = 23;
             this.paramLaserStrike1.Name = "paramLaserStrike1";
-            this.paramLaserStrike1.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.LaserStrikes));
+            this.paramLaserStrike1.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.Lamp1Starts));
             this.paramLaserStrike1.Size = new System.Drawing.Size(282, 32);
             this.paramLaserStrike1.TabIndex = 16;
             this.paramLaserStrike1.TabStop = false;
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorWBBlue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchWB_Blue));
+            this.paramColorWBBlue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.HSGWhiteBalanceBlue));
             this.paramColorWBBlue.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBBlue.TabIndex = 57;
             this.paramColorWBBlue.ValueEnum = 0;
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorWBGreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchWB_Green));
+            this.paramColorWBGreen.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.HSGWhiteBalanceGreen));
             this.paramColorWBGreen.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBGreen.TabIndex = 56;
             this.paramColorWBGreen.ValueEnum = 0;
@@ -792,7 +792,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorWBRed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchWB_Red));
+            this.paramColorWBRed.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.HSGWhiteBalanceRed));
             this.paramColorWBRed.Size = new System.Drawing.Size(282, 44);
             this.paramColorWBRed.TabIndex = 55;
             this.paramColorWBRed.ValueEnum = 0;
@@ -823,7 +823,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorYellowGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchYellow_Gain));
+            this.paramColorYellowGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorYellowGain));
             this.paramColorYellowGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowGain.TabIndex = 57;
             this.paramColorYellowGain.ValueEnum = 0;
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorYellowSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchYellow_Saturation));
+            this.paramColorYellowSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorYellowSaturation));
             this.paramColorYellowSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowSaturation.TabIndex = 56;
             this.paramColorYellowSaturation.ValueEnum = 0;
@@ -857,7 +857,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorYellowHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchYellow_Hue));
+            this.paramColorYellowHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorYellowHue));
             this.paramColorYellowHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorYellowHue.TabIndex = 55;
             this.paramColorYellowHue.ValueEnum = 0;
@@ -888,7 +888,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorMagentaGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchMagenta_Gain));
+            this.paramColorMagentaGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorMagentaGain));
             this.paramColorMagentaGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaGain.TabIndex = 57;
             this.paramColorMagentaGain.ValueEnum = 0;
@@ -905,7 +905,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorMagentaSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchMagenta_Saturation));
+            this.paramColorMagentaSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorMagentaSaturation));
             this.paramColorMagentaSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaSaturation.TabIndex = 56;
             this.paramColorMagentaSaturation.ValueEnum = 0;
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorMagentaHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchMagenta_Hue));
+            this.paramColorMagentaHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorMagentaHue));
             this.paramColorMagentaHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorMagentaHue.TabIndex = 55;
             this.paramColorMagentaHue.ValueEnum = 0;
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorCyanGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchCyan_Gain));
+            this.paramColorCyanGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorCyanGain));
             this.paramColorCyanGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanGain.TabIndex = 57;
             this.paramColorCyanGain.ValueEnum = 0;
@@ -970,7 +970,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorCyanSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchCyan_Saturation));
+            this.paramColorCyanSaturation.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorCyanSaturation));
             this.paramColorCyanSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanSaturation.TabIndex = 56;
             this.paramColorCyanSaturation.ValueEnum = 0;
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorCyanHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchCyan_Hue));
+            this.paramColorCyanHue.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorCyanHue));
             this.paramColorCyanHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorCyanHue.TabIndex = 55;
             this.paramColorCyanHue.ValueEnum = 0;
@@ -1018,7 +1018,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.MatchBlue_Gain));
+            this.paramColorBlueGain.Parameter = ((DRATEREX.Tools.ProjectorCommand)(PC.ColorBlueGain));
         }
     }
 }

@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramDMDTemp.Location = new System.Drawing.Point(2, 720);
 			this.paramDMDTemp.MultiLineHeight = 23;
 			this.paramDMDTemp.Name = "paramDMDTemp";
-			this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GET_DMDTEMPERATURE_REARTOP;
+			this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
 			this.paramDMDTemp.Size = new System.Drawing.Size(282, 27);
 			this.paramDMDTemp.TabIndex = 38;
 			this.paramDMDTemp.TabStop = false;
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramExhaustTemp.Location = new System.Drawing.Point(2, 693);
 			this.paramExhaustTemp.MultiLineHeight = 23;
 			this.paramExhaustTemp.Name = "paramExhaustTemp";
-			this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GET_EXHAUST_TEMPERATURE_REARTOP;
+			this.paramExhaustTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ExhaustTemp;
 			this.paramExhaustTemp.Size = new System.Drawing.Size(282, 27);
 			this.paramExhaustTemp.TabIndex = 49;
 			this.paramExhaustTemp.TabStop = false;
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramInletTemp.Location = new System.Drawing.Point(2, 666);
 			this.paramInletTemp.MultiLineHeight = 23;
 			this.paramInletTemp.Name = "paramInletTemp";
-			this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GET_INLET_TEMPERATURE_REARTOP;
+			this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
 			this.paramInletTemp.Size = new System.Drawing.Size(282, 27);
 			this.paramInletTemp.TabIndex = 50;
 			this.paramInletTemp.TabStop = false;
@@ -105,7 +105,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramICPTemp.Location = new System.Drawing.Point(2, 639);
 			this.paramICPTemp.MultiLineHeight = 23;
 			this.paramICPTemp.Name = "paramICPTemp";
-			this.paramICPTemp.Parameter = DRATEREX.Tools.ProjectorCommand.GET_ICP_TEMPERATURE_REARTOP;
+			this.paramICPTemp.Parameter = DRATEREX.Tools.ProjectorCommand.ICPTemp;
 			this.paramICPTemp.Size = new System.Drawing.Size(282, 27);
 			this.paramICPTemp.TabIndex = 55;
 			this.paramICPTemp.TabStop = false;
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramPowerCycles.Location = new System.Drawing.Point(2, 562);
 			this.paramPowerCycles.MultiLineHeight = 23;
 			this.paramPowerCycles.Name = "paramPowerCycles";
-			this.paramPowerCycles.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_POWER_CYCLES;
+			this.paramPowerCycles.Parameter = DRATEREX.Tools.ProjectorCommand.PowerCycles;
 			this.paramPowerCycles.Size = new System.Drawing.Size(282, 45);
 			this.paramPowerCycles.TabIndex = 37;
 			this.paramPowerCycles.TabStop = false;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramInterlockStatus.Location = new System.Drawing.Point(2, 535);
 			this.paramInterlockStatus.MultiLineHeight = 23;
 			this.paramInterlockStatus.Name = "paramInterlockStatus";
-			this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.GET_INLET_TEMPERATURE_REARTOP;
+			this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.InterlockStatus;
 			this.paramInterlockStatus.Size = new System.Drawing.Size(282, 27);
 			this.paramInterlockStatus.TabIndex = 52;
 			this.paramInterlockStatus.TabStop = false;
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramStandbyHours.Location = new System.Drawing.Point(2, 508);
 			this.paramStandbyHours.MultiLineHeight = 23;
 			this.paramStandbyHours.Name = "paramStandbyHours";
-			this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.GET_STANDBY_HOURS;
+			this.paramStandbyHours.Parameter = DRATEREX.Tools.ProjectorCommand.StandbyHours;
 			this.paramStandbyHours.Size = new System.Drawing.Size(282, 27);
 			this.paramStandbyHours.TabIndex = 32;
 			this.paramStandbyHours.TabStop = false;
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramSeqVer.Location = new System.Drawing.Point(2, 431);
 			this.paramSeqVer.MultiLineHeight = 23;
 			this.paramSeqVer.Name = "paramSeqVer";
-			this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.GET_SEQVERSION;
+			this.paramSeqVer.Parameter = DRATEREX.Tools.ProjectorCommand.SequenceVersion;
 			this.paramSeqVer.Size = new System.Drawing.Size(282, 45);
 			this.paramSeqVer.TabIndex = 44;
 			this.paramSeqVer.TabStop = false;
@@ -217,7 +217,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramLensVer.Location = new System.Drawing.Point(2, 404);
 			this.paramLensVer.MultiLineHeight = 23;
 			this.paramLensVer.Name = "paramLensVer";
-			this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.GET_LENSVERSION;
+			this.paramLensVer.Parameter = DRATEREX.Tools.ProjectorCommand.LensVersion;
 			this.paramLensVer.Size = new System.Drawing.Size(282, 27);
 			this.paramLensVer.TabIndex = 45;
 			this.paramLensVer.TabStop = false;
@@ -234,7 +234,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramBoardID.Location = new System.Drawing.Point(2, 377);
 			this.paramBoardID.MultiLineHeight = 23;
 			this.paramBoardID.Name = "paramBoardID";
-			this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.GET_BOARDID;
+			this.paramBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID;
 			this.paramBoardID.Size = new System.Drawing.Size(282, 27);
 			this.paramBoardID.TabIndex = 43;
 			this.paramBoardID.TabStop = false;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 300);
 			this.paramVideoSoftwareVersion.MultiLineHeight = 23;
 			this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
-			this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.GET_VIDEO_SOFTWARE_VERSION;
+			this.paramVideoSoftwareVersion.Parameter = DRATEREX.Tools.ProjectorCommand.VideoSoftwareVersion;
 			this.paramVideoSoftwareVersion.Size = new System.Drawing.Size(282, 45);
 			this.paramVideoSoftwareVersion.TabIndex = 40;
 			this.paramVideoSoftwareVersion.TabStop = false;
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramVideoBoardId.Location = new System.Drawing.Point(2, 273);
 			this.paramVideoBoardId.MultiLineHeight = 23;
 			this.paramVideoBoardId.Name = "paramVideoBoardId";
-			this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.GET_VIDEO_CUSTOM_MODEL_NAME;
+			this.paramVideoBoardId.Parameter = DRATEREX.Tools.ProjectorCommand.VideoBoardId;
 			this.paramVideoBoardId.Size = new System.Drawing.Size(282, 27);
 			this.paramVideoBoardId.TabIndex = 41;
 			this.paramVideoBoardId.TabStop = false;
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramRouterVer.Location = new System.Drawing.Point(2, 246);
 			this.paramRouterVer.MultiLineHeight = 23;
 			this.paramRouterVer.Name = "paramRouterVer";
-			this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.GET_ROUTERVERSION;
+			this.paramRouterVer.Parameter = DRATEREX.Tools.ProjectorCommand.RouterVersion;
 			this.paramRouterVer.Size = new System.Drawing.Size(282, 27);
 			this.paramRouterVer.TabIndex = 51;
 			this.paramRouterVer.TabStop = false;
@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 219);
 			this.paramFactoryROM.MultiLineHeight = 23;
 			this.paramFactoryROM.Name = "paramFactoryROM";
-			this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.GET_FACTORYROM;
+			this.paramFactoryROM.Parameter = DRATEREX.Tools.ProjectorCommand.FactoryROMVersion;
 			this.paramFactoryROM.Size = new System.Drawing.Size(282, 27);
 			this.paramFactoryROM.TabIndex = 46;
 			this.paramFactoryROM.TabStop = false;
@@ -337,7 +337,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramFirmwareVer.Location = new System.Drawing.Point(2, 192);
 			this.paramFirmwareVer.MultiLineHeight = 23;
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
-			this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.GET_FIRMWAREVERSION;
+			this.paramFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion;
 			this.paramFirmwareVer.Size = new System.Drawing.Size(282, 27);
 			this.paramFirmwareVer.TabIndex = 48;
 			this.paramFirmwareVer.TabStop = false;
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramSoftVersion.Location = new System.Drawing.Point(2, 165);
 			this.paramSoftVersion.MultiLineHeight = 23;
 			this.paramSoftVersion.Name = "paramSoftVersion";
-			this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.GET_SOFTWAREVERSION;
+			this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
 			this.paramSoftVersion.Size = new System.Drawing.Size(282, 27);
 			this.paramSoftVersion.TabIndex = 31;
 			this.paramSoftVersion.TabStop = false;
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 95);
 			this.paramProjectorSerial.MultiLineHeight = 23;
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
-			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.GET_SERIAL_NUMBER;
+			this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
 			this.paramProjectorSerial.TabIndex = 13;
 			this.paramProjectorSerial.TabStop = false;
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorModel.MultiLineHeight = 23;
 			this.paramProjectorModel.Name = "paramProjectorModel";
-			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.GET_MODELNAME;
+			this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
 			this.paramProjectorModel.TabIndex = 12;
 			this.paramProjectorModel.TabStop = false;
@@ -422,7 +422,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramProjectorName.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorName.MultiLineHeight = 23;
 			this.paramProjectorName.Name = "paramProjectorName";
-			this.paramProjectorName.Parameter = DRATEREX.Tools.ProjectorCommand.GET_PROJECTOR_NAME;
+			this.paramProjectorName.Parameter = DRATEREX.Tools.ProjectorCommand.ProjectorName;
 			this.paramProjectorName.Size = new System.Drawing.Size(282, 27);
 			this.paramProjectorName.TabIndex = 53;
 			this.paramProjectorName.TabStop = false;
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.parameterOSDVersion.Location = new System.Drawing.Point(2, 276);
 			this.parameterOSDVersion.MultiLineHeight = 23;
 			this.parameterOSDVersion.Name = "parameterOSDVersion";
-			this.parameterOSDVersion.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_OSD_VERSION_ENABLE;
+			this.parameterOSDVersion.Parameter = DRATEREX.Tools.ProjectorCommand.Easystart;
 			this.parameterOSDVersion.Size = new System.Drawing.Size(282, 27);
 			this.parameterOSDVersion.TabIndex = 60;
 			this.parameterOSDVersion.TabStop = false;
@@ -500,7 +500,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.parameterOSDZoom.Indent2 = 0;
 			this.parameterOSDZoom.Location = new System.Drawing.Point(2, 246);
 			this.parameterOSDZoom.Name = "parameterOSDZoom";
-			this.parameterOSDZoom.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_OSD_SHOW_ZOOM;
+			this.parameterOSDZoom.Parameter = DRATEREX.Tools.ProjectorCommand.DigtialZoomer;
 			this.parameterOSDZoom.Size = new System.Drawing.Size(282, 30);
 			this.parameterOSDZoom.TabIndex = 59;
 			this.parameterOSDZoom.ValueEnum = 0;
@@ -513,7 +513,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.parameterOSDInputSource.Indent2 = 0;
 			this.parameterOSDInputSource.Location = new System.Drawing.Point(2, 216);
 			this.parameterOSDInputSource.Name = "parameterOSDInputSource";
-			this.parameterOSDInputSource.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_OSD_SHOW_INPUT_SOURCE;
+			this.parameterOSDInputSource.Parameter = DRATEREX.Tools.ProjectorCommand.EsaystartSettings;
 			this.parameterOSDInputSource.Size = new System.Drawing.Size(282, 30);
 			this.parameterOSDInputSource.TabIndex = 58;
 			this.parameterOSDInputSource.ValueEnum = 0;
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.parameterOSDNotification.Indent2 = 0;
 			this.parameterOSDNotification.Location = new System.Drawing.Point(2, 186);
 			this.parameterOSDNotification.Name = "parameterOSDNotification";
-			this.parameterOSDNotification.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_OSD_CONFIRMATION;
+			this.parameterOSDNotification.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMessageBox;
 			this.parameterOSDNotification.Size = new System.Drawing.Size(282, 30);
 			this.parameterOSDNotification.TabIndex = 56;
 			this.parameterOSDNotification.ValueEnum = 0;
@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-			this.parameterOSDTimeout.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_OSD_TIMEOUT;
+			this.parameterOSDTimeout.Parameter = DRATEREX.Tools.ProjectorCommand.OSDTimer;
 			this.parameterOSDTimeout.Size = new System.Drawing.Size(282, 51);
 			this.parameterOSDTimeout.TabIndex = 57;
 			this.parameterOSDTimeout.ValueEnum = 0;
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.parameterOSDPos.Indent3 = 248;
 			this.parameterOSDPos.Location = new System.Drawing.Point(2, 103);
 			this.parameterOSDPos.Name = "parameterOSDPos";
-			this.parameterOSDPos.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_OSD_POSITION;
+			this.parameterOSDPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
 			this.parameterOSDPos.Size = new System.Drawing.Size(282, 32);
 			this.parameterOSDPos.TabIndex = 55;
 			this.parameterOSDPos.ValueEnum = 0;
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramOSDLanguage.Indent3 = 248;
 			this.paramOSDLanguage.Location = new System.Drawing.Point(2, 71);
 			this.paramOSDLanguage.Name = "paramOSDLanguage";
-			this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_OSD_LANGUAGE;
+			this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
 			this.paramOSDLanguage.Size = new System.Drawing.Size(282, 32);
 			this.paramOSDLanguage.TabIndex = 9;
 			this.paramOSDLanguage.ValueEnum = 0;
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.parameterOSDEnable.Indent2 = 0;
 			this.parameterOSDEnable.Location = new System.Drawing.Point(2, 41);
 			this.parameterOSDEnable.Name = "parameterOSDEnable";
-			this.parameterOSDEnable.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_OSD_ENABLE;
+			this.parameterOSDEnable.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuDisplay;
 			this.parameterOSDEnable.Size = new System.Drawing.Size(282, 30);
 			this.parameterOSDEnable.TabIndex = 38;
 			this.parameterOSDEnable.ValueEnum = 0;
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-			this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_SYNC_OUT_OFFSET;
+			this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
 			this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
 			this.param3DSyncOffset.SmallChange = 100;
 			this.param3DSyncOffset.TabIndex = 16;
@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DSyncOutPolarity.Indent3 = 248;
 			this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 359);
 			this.param3DSyncOutPolarity.Name = "param3DSyncOutPolarity";
-			this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_SYNC_OUT_POLARITY;
+			this.param3DSyncOutPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D;
 			this.param3DSyncOutPolarity.Size = new System.Drawing.Size(282, 40);
 			this.param3DSyncOutPolarity.TabIndex = 32;
 			this.param3DSyncOutPolarity.ValueEnum = 0;
@@ -701,7 +701,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DSyncInPolarity.Indent3 = 248;
 			this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 323);
 			this.param3DSyncInPolarity.Name = "param3DSyncInPolarity";
-			this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_SYNC_IN_POLARITY;
+			this.param3DSyncInPolarity.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D;
 			this.param3DSyncInPolarity.Size = new System.Drawing.Size(282, 36);
 			this.param3DSyncInPolarity.TabIndex = 33;
 			this.param3DSyncInPolarity.ValueEnum = 0;
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DSyncOutEnable.Indent2 = 0;
 			this.param3DSyncOutEnable.Location = new System.Drawing.Point(2, 295);
 			this.param3DSyncOutEnable.Name = "param3DSyncOutEnable";
-			this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_SYNC_OUT_ENABLE;
+			this.param3DSyncOutEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOutEnabled3D;
 			this.param3DSyncOutEnable.Size = new System.Drawing.Size(282, 28);
 			this.param3DSyncOutEnable.TabIndex = 31;
 			this.param3DSyncOutEnable.ValueEnum = 0;
@@ -727,7 +727,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DSyncInEnable.Indent2 = 0;
 			this.param3DSyncInEnable.Location = new System.Drawing.Point(2, 267);
 			this.param3DSyncInEnable.Name = "param3DSyncInEnable";
-			this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_SYNC_IN_ENABLE;
+			this.param3DSyncInEnable.Parameter = DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D;
 			this.param3DSyncInEnable.Size = new System.Drawing.Size(282, 28);
 			this.param3DSyncInEnable.TabIndex = 30;
 			this.param3DSyncInEnable.ValueEnum = 0;
@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DDarktime.Indent3 = 248;
 			this.param3DDarktime.Location = new System.Drawing.Point(2, 197);
 			this.param3DDarktime.Name = "param3DDarktime";
-			this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_DARKTIME;
+			this.param3DDarktime.Parameter = DRATEREX.Tools.ProjectorCommand.DarkTime3D;
 			this.param3DDarktime.Size = new System.Drawing.Size(282, 38);
 			this.param3DDarktime.TabIndex = 34;
 			this.param3DDarktime.ValueEnum = 0;
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DFrameRate.Indent3 = 248;
 			this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
 			this.param3DFrameRate.Name = "param3DFrameRate";
-			this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_FRAME_RATE;
+			this.param3DFrameRate.Parameter = DRATEREX.Tools.ProjectorCommand.FrameMultiplier3D;
 			this.param3DFrameRate.Size = new System.Drawing.Size(282, 32);
 			this.param3DFrameRate.TabIndex = 27;
 			this.param3DFrameRate.ValueEnum = 0;
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DSourceDominance.Indent3 = 248;
 			this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
 			this.param3DSourceDominance.Name = "param3DSourceDominance";
-			this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_SOURCE_DOMINANCE;
+			this.param3DSourceDominance.Parameter = DRATEREX.Tools.ProjectorCommand.Dominance3D;
 			this.param3DSourceDominance.Size = new System.Drawing.Size(282, 28);
 			this.param3DSourceDominance.TabIndex = 1;
 			this.param3DSourceDominance.ValueEnum = 0;
@@ -805,7 +805,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DFormat.Indent3 = 248;
 			this.param3DFormat.Location = new System.Drawing.Point(2, 109);
 			this.param3DFormat.Name = "param3DFormat";
-			this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_FORMAT;
+			this.param3DFormat.Parameter = DRATEREX.Tools.ProjectorCommand.Format3D;
 			this.param3DFormat.Size = new System.Drawing.Size(282, 28);
 			this.param3DFormat.TabIndex = 26;
 			this.param3DFormat.ValueEnum = 0;
@@ -837,7 +837,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.param3DEnable.Indent2 = 0;
 			this.param3DEnable.Location = new System.Drawing.Point(2, 41);
 			this.param3DEnable.Name = "param3DEnable";
-			this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_3D_ENABLE;
+			this.param3DEnable.Parameter = DRATEREX.Tools.ProjectorCommand.Enable3D;
 			this.param3DEnable.Size = new System.Drawing.Size(282, 36);
 			this.param3DEnable.TabIndex = 24;
 			this.param3DEnable.ValueEnum = 0;
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_BLANKING_RIGHT;
+			this.paramBlankingR.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingR;
 			this.paramBlankingR.Size = new System.Drawing.Size(282, 44);
 			this.paramBlankingR.TabIndex = 20;
 			this.paramBlankingR.ValueEnum = 0;
@@ -918,7 +918,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_BLANKING_LEFT;
+			this.paramBlankingL.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingL;
 			this.paramBlankingL.Size = new System.Drawing.Size(282, 44);
 			this.paramBlankingL.TabIndex = 19;
 			this.paramBlankingL.ValueEnum = 0;
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_BLANKING_BOTTOM;
+			this.paramBlankingB.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingB;
 			this.paramBlankingB.Size = new System.Drawing.Size(282, 44);
 			this.paramBlankingB.TabIndex = 18;
 			this.paramBlankingB.ValueEnum = 0;
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_BLANKING_TOP;
+			this.paramBlankingT.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingT;
 			this.paramBlankingT.Size = new System.Drawing.Size(282, 44);
 			this.paramBlankingT.TabIndex = 17;
 			this.paramBlankingT.ValueEnum = 0;
@@ -968,7 +968,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramBlankingCoords.Indent2 = 160;
 			this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
 			this.paramBlankingCoords.Name = "paramBlankingCoords";
-			this.paramBlankingCoords.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_BLANKING_COORDS;
+			this.paramBlankingCoords.Parameter = DRATEREX.Tools.ProjectorCommand.BlankingCoordinates;
 			this.paramBlankingCoords.RangeX = 4095;
 			this.paramBlankingCoords.RangeY = 2159;
 			this.paramBlankingCoords.ResetButtonIndent = 202;
@@ -1018,7 +1018,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 			this.paramCSPresets.Indent3 = 248;
 			this.paramCSPresets.Location = new System.Drawing.Point(2, 211);
 			this.paramCSPresets.Name = "paramCSPresets";
-			this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.CTRL_CSPRESETS;
+			this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.ColorspacePresets;
 			this.paramCSPresets.Size = new System.Drawing.Size(282, 45);
 			this.paramCSPresets.TabIndex = 36;
 			this.paramCSPresets.ValueEnum = 0;

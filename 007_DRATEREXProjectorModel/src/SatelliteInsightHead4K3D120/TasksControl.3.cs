@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.satB1;
+            this.paramColorBlueSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueSaturation;
             this.paramColorBlueSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueSaturation.TabIndex = 56;
             this.paramColorBlueSaturation.ValueEnum = 0;
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.hueB1;
+            this.paramColorBlueHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorBlueHue;
             this.paramColorBlueHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorBlueHue.TabIndex = 55;
             this.paramColorBlueHue.ValueEnum = 0;
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.gainG1;
+            this.paramColorGreenGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenGain;
             this.paramColorGreenGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenGain.TabIndex = 57;
             this.paramColorGreenGain.ValueEnum = 0;
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.satG1;
+            this.paramColorGreenSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenSaturation;
             this.paramColorGreenSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenSaturation.TabIndex = 56;
             this.paramColorGreenSaturation.ValueEnum = 0;
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.hueG1;
+            this.paramColorGreenHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorGreenHue;
             this.paramColorGreenHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorGreenHue.TabIndex = 55;
             this.paramColorGreenHue.ValueEnum = 0;
@@ -158,7 +158,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.gainR1;
+            this.paramColorRedGain.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedGain;
             this.paramColorRedGain.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedGain.TabIndex = 57;
             this.paramColorRedGain.ValueEnum = 0;
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.satR1;
+            this.paramColorRedSaturation.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedSaturation;
             this.paramColorRedSaturation.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedSaturation.TabIndex = 56;
             this.paramColorRedSaturation.ValueEnum = 0;
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.hueR1;
+            this.paramColorRedHue.Parameter = DRATEREX.Tools.ProjectorCommand.ColorRedHue;
             this.paramColorRedHue.Size = new System.Drawing.Size(282, 44);
             this.paramColorRedHue.TabIndex = 55;
             this.paramColorRedHue.ValueEnum = 0;

@@ -545,7 +545,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.RCUAdress;
+            this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(282, 57);
             this.paramIRAddress.TabIndex = 39;
             this.paramIRAddress.ValueEnum = 0;
@@ -556,7 +556,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramInfraredEnable.Indent2 = 0;
             this.paramInfraredEnable.Location = new System.Drawing.Point(2, 266);
             this.paramInfraredEnable.Name = "paramInfraredEnable";
-            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.RCUEnable;
+            this.paramInfraredEnable.Parameter = DRATEREX.Tools.ProjectorCommand.IREnable;
             this.paramInfraredEnable.Size = new System.Drawing.Size(282, 30);
             this.paramInfraredEnable.TabIndex = 36;
             this.paramInfraredEnable.ValueEnum = 0;
@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramPower.Indent2 = 0;
             this.paramPower.Location = new System.Drawing.Point(2, 142);
             this.paramPower.Name = "paramPower";
-            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPowerOffAndCooling;
+            this.paramPower.Parameter = DRATEREX.Tools.ProjectorCommand.Power;
             this.paramPower.Size = new System.Drawing.Size(282, 23);
             this.paramPower.TabIndex = 3;
             this.paramPower.ValueEnum = 0;
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramHighAltitude.Indent2 = 0;
             this.paramHighAltitude.Location = new System.Drawing.Point(2, 80);
             this.paramHighAltitude.Name = "paramHighAltitude";
-            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AirMode;
+            this.paramHighAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.HighAltitude;
             this.paramHighAltitude.Size = new System.Drawing.Size(282, 30);
             this.paramHighAltitude.TabIndex = 40;
             this.paramHighAltitude.ValueEnum = 0;
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramColorSamplingFormat.Indent3 = 248;
             this.paramColorSamplingFormat.Location = new System.Drawing.Point(2, 68);
             this.paramColorSamplingFormat.Name = "paramColorSamplingFormat";
-            this.paramColorSamplingFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSampling;
+            this.paramColorSamplingFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSamplingFormat;
             this.paramColorSamplingFormat.Size = new System.Drawing.Size(282, 32);
             this.paramColorSamplingFormat.TabIndex = 31;
             this.paramColorSamplingFormat.ValueEnum = 0;
@@ -809,7 +809,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
             this.paramGamutTable.Name = "paramGamutTable";
-            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.ColorPreset;
+            this.paramGamutTable.Parameter = DRATEREX.Tools.ProjectorCommand.Gamut;
             this.paramGamutTable.Size = new System.Drawing.Size(282, 32);
             this.paramGamutTable.TabIndex = 29;
             this.paramGamutTable.ValueEnum = 0;
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.MLSCount;
+            this.paramSliderTopMLSCount.Parameter = DRATEREX.Tools.ProjectorCommand.NumberOfMLS;
             this.paramSliderTopMLSCount.Size = new System.Drawing.Size(282, 57);
             this.paramSliderTopMLSCount.TabIndex = 42;
             this.paramSliderTopMLSCount.ValueEnum = 0;
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 178);
             this.paramTestPattern.Name = "paramTestPattern";
-            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.InternalPattern;
+            this.paramTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
             this.paramTestPattern.Size = new System.Drawing.Size(282, 52);
             this.paramTestPattern.TabIndex = 1;
             this.paramTestPattern.ValueEnum = 0;

@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
             // AsyncState must be an AsyncStateData carrying a view element. Any other state makes
             // the next line throw.
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = state.ViewElement.Projector;
+            Projector projector = state.ViewElement.Projector as Projector;
 
             // Complete asynchronous call.
             projector.EndReadCategorySettings(asyncResult);
@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
         /// </summary>
         void OnProjectorReadParameterCompleted(IAsyncResult asyncResult) {
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
-            Projector projector = state.ViewElement.Projector;
+            Projector projector = state.ViewElement.Projector as Projector;
 
             // Complete asynchronous call.
             projector.EndReadParameter(asyncResult);
@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
             _projector.LanDHCP = paramLanDHCP.Value;
 
             // The three settings go in this order: IP, subnet, then DHCP.
-            ProjectorCommand[] commands = { ProjectorCommand.SetLanIP, ProjectorCommand.SetLanSubnet, ProjectorCommand.SetLanDHCP};
+            ProjectorCommand[] commands = { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanDHCP};
             _projector.BeginWriteParameter(commands);
         }
 
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
             _projector.McgdData[5] = (float)nudMCGDBY.Value;
             _projector.McgdData[6] = (float)nudMCGDWX.Value;
             _projector.McgdData[7] = (float)nudMCGDWY.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.McgdColorSpace);
+            _projector.BeginWriteParameter(ProjectorCommand.MCGDData);
         }
 
         void buttonResetDefaults_Clicked(object sender, EventArgs e) {
@@ -600,11 +600,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
 
         void buttonIdentify_Clicked(object sender, EventArgs e) {
             // Unlike the factory reset, this does not lock the view or disable the pane.
-            _projector.BeginSendCommand(ProjectorCommand.Identify, true, false);
+            _projector.BeginSendCommand(ProjectorCommand.Indentify, true, false);
         }
 
         void buttonResetManualColorMatch_Clicked(object sender, EventArgs e) {
-            _projector.BeginSendCommand(ProjectorCommand.Factory_ColorMatch);
+            _projector.BeginSendCommand(ProjectorCommand.MCGDFactory);
             // The refresh is requested right after the reset command is started, so the manual
             // colour matching sliders reread their values from the projector.
             RefreshTaskPane(taskPaneManualColorMatching);

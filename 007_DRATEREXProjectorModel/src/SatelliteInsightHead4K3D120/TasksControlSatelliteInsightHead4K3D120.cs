@@ -1107,7 +1107,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 139);
             this.paramScalerCoords.Name = "paramScalerCoords";
-            this.paramScalerCoords.Parameter = ProjectorCommand.ScalerCoords;
+            this.paramScalerCoords.Parameter = ProjectorCommand.ScalerCoordinates;
             this.paramScalerCoords.RangeX = 4095;
             this.paramScalerCoords.RangeY = 2159;
             this.paramScalerCoords.ResetButtonIndent = 202;
@@ -1125,7 +1125,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 111);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
-            this.paramScalerEnabled.Parameter = ProjectorCommand.ScalerEnable;
+            this.paramScalerEnabled.Parameter = ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
             this.paramScalerEnabled.TabIndex = 18;
             this.paramScalerEnabled.ValueEnum = 0;
@@ -1223,7 +1223,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             0,
             0,
             0});
-            this.paramGamma.Parameter = ProjectorCommand.VideoGamma;
+            this.paramGamma.Parameter = ProjectorCommand.Gamma;
             this.paramGamma.Size = new System.Drawing.Size(282, 56);
             this.paramGamma.TabIndex = 14;
             this.paramGamma.ValueEnum = 0;
@@ -1314,7 +1314,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             this.paramControlFreeze.Indent2 = 0;
             this.paramControlFreeze.Location = new System.Drawing.Point(2, 35);
             this.paramControlFreeze.Name = "paramControlFreeze";
-            this.paramControlFreeze.Parameter = ProjectorCommand.FreezeControl;
+            this.paramControlFreeze.Parameter = ProjectorCommand.Freeze;
             this.paramControlFreeze.Size = new System.Drawing.Size(282, 30);
             this.paramControlFreeze.TabIndex = 15;
             this.paramControlFreeze.ValueEnum = 0;

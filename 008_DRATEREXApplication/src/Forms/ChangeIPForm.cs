@@ -45,6 +45,8 @@ namespace DRATEREX.Application.Forms
             base.OnLoad(e);
             if (SelectedProjector != null)
             {
+                // The projector's LAN settings are read first: nothing else reads them before the form opens.
+                SelectedProjector.ReadParameter(new[] { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet });
                 textBoxIP.Text = SelectedProjector.LanIP;
                 textBoxSubnet.Text = SelectedProjector.LanSubnet;
             }

@@ -789,7 +789,7 @@ namespace DRATEREX.Application.Forms
                 else
                 {
                     // A projector that has gone away is disconnected, so it can be removed; one that is back is reconnected.
-                    if (args.Projector.Information.Status.IsActive) ProjectorConnect(args.Projector); else args.Projector.Close();
+                    if (!args.Projector.Information.Status.IsActive) args.Projector.Close(); else if (!args.Projector.IsConnected) ProjectorConnect(args.Projector);
                     viewElement.RaiseStatusChangedEvent();
                 }
             }

@@ -225,6 +225,14 @@ namespace DRATEREX.Projector
 
 
 						DataPacket inMessage = DataPacket.FromUdpCommand(rec);
+						// A change-IP message ("text;mac;ip;mask", DataPacket.FormatIPMessage) for this device
+						// hands on its subnet, and its address goes on as a LanIP command.
+						string[] ipMessage = DataPacket.GetString(rec).Split(';');
+						if (ipMessage.Length == 4 && string.Compare(ipMessage[1], projectorInfo.MAC, StringComparison.OrdinalIgnoreCase) == 0)
+						{
+							OnCommandReceivedCallBack(new ConnectionDataEventArgs { Command = new DataPacket(ProjectorCommand.LanSubnet, ipMessage[3], ipMessage[1]) });
+							inMessage = new DataPacket(ProjectorCommand.LanIP, ipMessage[2], ipMessage[1]) { Message = DataPacket.GetString(rec) };
+						}
 						
 						// Packets whose MAC differs from this device's are ignored silently. The
 						// comparison ignores case.

@@ -1,0 +1,1258 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DRATEREX.Controls;
+using DRATEREX.Tools;
+
+namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
+{
+    // Task pane handling of the Satellite Insight Head 4K 3D 120, written like the Insight Head 8K120's.
+    public partial class TasksControl
+    {
+        private static readonly DPLogger log = DPLogger.GetLogger(typeof(TasksControl));
+        #region Private Methods
+
+        private void Parameter_ValueChanged(object sender, EventArgs e)
+        {
+            // DisplayTaskPaneParameters and UpdateStatus set this flag while they copy projector
+            // values into the controls. Returning here stops those programmatic changes from being
+            // written straight back to the projector.
+            if (_internalChanging) return;
+
+            // With no projector selected, control changes are ignored.
+            if (_projector != null)
+            {
+                // Starts as true so every handled case is written after the switch. Cases that
+                // must not send anything clear it, and unknown parameters fall to default.
+                bool writeCommand = true;
+                // A sender that is not a ParameterControl gives null here. The exception from the
+                // switch below is then caught, and nothing is written.
+                DRATEREX.Controls.ParameterControl paramControl = sender as DRATEREX.Controls.ParameterControl;
+                // Any exception here is swallowed, whether from an unboxing cast whose type
+                // doesn't match the control's value or from the projector. A setter that already
+                // ran is not rolled back, and the user gets no message.
+                try
+                {
+                    switch (paramControl.Parameter)
+                    {
+                        case ProjectorCommand.Input: _projector.InputSrc = (InputMLS)paramControl.ValueEnum; break;
+                        case ProjectorCommand.FormatterPattern: _projector.TestPattern = (FormatterPatternMLS)paramControl.ValueEnum; break;
+                        case ProjectorCommand.NumberOfMLS: _projector.NumberOfMLS = (int)paramControl.Value; break;
+                        case ProjectorCommand.Brightness: _projector.Brightness = (int)paramControl.Value; break;
+                        case ProjectorCommand.Contrast: _projector.Contrast = (int)paramControl.Value; break;
+                        case ProjectorCommand.Gamma: _projector.Gamma = (int)paramControl.Value; break;
+                        case ProjectorCommand.Freeze: _projector.Freeze = (bool)paramControl.Value; break;
+                        // The preset is stored and the preset UI is updated before the parameter
+                        // is written.
+                        case ProjectorCommand.ColorspacePresets: _projector.CSCPreset = (CSCPresetMLS)paramControl.Value; UpdateCSPreset(); break;
+                        // Selecting User only updates the cached value and sends nothing,
+                        // because writeCommand is false. Any other table is written, and then the
+                        // ColorMax values are read again below.
+                        case ProjectorCommand.Gamut: _projector.GamutTable = (GamutMLS)paramControl.ValueEnum; writeCommand = (_projector.GamutTable != GamutMLS.User); break;
+                        case ProjectorCommand.ColorSamplingFormat: _projector.SamplingFormat = (ColorSamplingFormat)paramControl.Value; break;
+                        case ProjectorCommand.RedGain: _projector.RedGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.GreenGain: _projector.GreenGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlueGain: _projector.BlueGain = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingT: _projector.BlankingT = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingB: _projector.BlankingB = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingL: _projector.BlankingL = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingR: _projector.BlankingR = (int)paramControl.Value; break;
+                        case ProjectorCommand.BlankingCoordinates: _projector.BlankingCoord = (string)paramControl.Value; break;
+                        case ProjectorCommand.ScalerEnabled: _projector.ScalarEnable = (bool)paramControl.Value; break;
+                        case ProjectorCommand.ScalerCoordinates: _projector.ScalarCoord = (string)paramControl.Value; break;
+                        case ProjectorCommand.Enable3D: _projector.Enable3D = (bool)paramControl.Value; break;
+                        case ProjectorCommand.Format3D: _projector.Format3D = (Format3DMLS)paramControl.ValueEnum; break;
+                        case ProjectorCommand.FrameMultiplier3D: _projector.FrameMultiplier3D = (FrameMultiplier3D_1)paramControl.Value; break;
+                        case ProjectorCommand.Dominance3D: _projector.Dominance3D = (Dominance3DMLS)paramControl.Value; break;
+                        case ProjectorCommand.DarkTime3D: _projector.DarkTime3D = (DarkTime3DMLS)paramControl.ValueEnum; break;
+                        case ProjectorCommand.SynchOffset3D: _projector.SynchOffset3D = (int)paramControl.Value; break;
+                        case ProjectorCommand.SyncInPolarity3D: _projector.SyncInPolarity3D = (SyncPolarity3D)paramControl.Value; break;
+                        case ProjectorCommand.SyncOutPolarity3D: _projector.SyncOutPolarity3D = (SyncPolarity3D)paramControl.Value; break;
+                        case ProjectorCommand.SyncInEnabled3D: _projector.SyncInEnable3D = (bool)paramControl.Value; break;
+                        case ProjectorCommand.SyncOutEnabled3D: _projector.SyncOutEnable3D = (bool)paramControl.Value; break;
+                        case ProjectorCommand.LaserPower: _projector.LaserPower = (int)paramControl.Value; break;
+                        case ProjectorCommand.OSDMenuDisplay: _projector.OSDEnable = (bool)paramControl.Value; break;
+                        case ProjectorCommand.OSDMenuPos: _projector.OSDPosition = (OSDMenuPositionMLS)paramControl.Value; break;
+                        case ProjectorCommand.OSDTimer: _projector.OSDTimeout = (int)paramControl.Value; break;
+                        case ProjectorCommand.OSDMessageBox: _projector.OSDNotifications = (bool)paramControl.Value; break;
+                        case ProjectorCommand.EsaystartSettings: _projector.OSDInputSource = (bool)paramControl.Value; break;
+                        case ProjectorCommand.DigtialZoomer: _projector.OSDZoom = (bool)paramControl.Value; break;
+                        case ProjectorCommand.Orientation: _projector.Orientation = (Orientation1)paramControl.ValueEnum; break;
+                        case ProjectorCommand.HighAltitude: _projector.HighAltitude = (bool)paramControl.Value; break;
+                        case ProjectorCommand.IREnable:
+                            _projector.IREnable = (bool)paramControl.Value;
+                            // The setup page UI is re-evaluated as soon as infrared is toggled,
+                            // before the write is issued.
+                            UpdateSetupTaskPaneUI();
+                            break;
+                        case ProjectorCommand.IRAddress: _projector.IRAddress = (int)paramControl.Value; break;
+                        case ProjectorCommand.Shutter:
+                            bool shutter = (bool)paramControl.Value;
+                            // The property is assigned only when the requested state differs from
+                            // the cached one. writeCommand stays true either way, so the parameter
+                            // is still written.
+                            if (shutter != _projector.Shutter) _projector.Shutter = shutter;
+                            break;
+                        case ProjectorCommand.Power:
+                            bool power = (bool)paramControl.Value;
+                            // As with the shutter, the cached power state changes only on a real
+                            // difference, but the write below is still issued.
+                            if (power != _projector.Power) _projector.Power = power;
+                            break;
+                        case ProjectorCommand.ProjectorName: _projector.ProjectorName = (string)paramControl.Value; break;
+                        // Parameters not listed here are never written from this handler.
+                        default: writeCommand = false; break;
+                    }
+
+                    if (writeCommand)
+                    {
+                        _projector.BeginWriteParameter(paramControl.Parameter);
+
+                        // This runs only after a non-Custom gamut table has been written. It
+                        // starts a read of RW_MLS_COLORMAX whose state names the ColorMax page, so
+                        // that page shows what the projector holds after the change.
+                        if (paramControl.Parameter == ProjectorCommand.Gamut)
+                        {
+                            AsyncStateData asyncData = new AsyncStateData(CommandCategory.COLOR_MAX, _selectedView, taskPaneColorMax);
+                            _projector.BeginReadParameter(ProjectorCommand.MCGDData, Projector_ReadParameterAsyncCallback, asyncData);
+                        }
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+        internal void BindParameterControls(Control parent)
+        {
+            // Walks the whole control tree depth-first, so ParameterControls nested inside panels
+            // or group boxes also get the shared parameter list.
+            for (int n = 0; n < parent.Controls.Count; n++)
+            {
+                Control ctrl = parent.Controls[n];
+
+                if (ctrl is DRATEREX.Controls.ParameterControl) (ctrl as DRATEREX.Controls.ParameterControl).ParametersList = ProjectorParameters.Parameters;
+
+                if (ctrl.Controls.Count > 0) BindParameterControls(ctrl);
+            }
+        }
+        #endregion
+
+        #region ITasksControl Implementation
+
+        public void Reset()
+        {
+            log.Debug("Reset");
+            _selectedView = null;
+            _projector = null;
+            _selectedcategory = CommandCategory.Unknown;
+            panelGroupContainer.SelectedPanel = taskPaneHome;
+            // Set explicitly because SelectedPanelChanged fires only on an actual change. If home
+            // was already selected, it would otherwise keep its old Enabled state.
+            panelGroupContainer.SelectedPanel.Enabled = false;
+        }
+
+        public override void Refresh()
+        {
+            log.Debug("Refresh");
+            ReadVideoSoftwareVersionAndBoardId();
+            // The home page has category Unknown and reads only the HOME values, which the line
+            // above already requested.
+            if (panelGroupContainer.SelectedPanel != null && _selectedcategory != CommandCategory.Unknown)
+                RefreshTaskPane(panelGroupContainer.SelectedPanel);
+        }
+
+        public void SelectHomeTaskPane()
+        {
+            panelGroupContainer.SelectedPanel = taskPaneHome;
+        }
+        public void SelectPreviousTaskPane()
+        {
+            // Falls back to home when nothing is remembered or the remembered page is already
+            // showing.
+            if (_previousTaskPane != null && _previousTaskPane != panelGroupContainer.SelectedPanel)
+                panelGroupContainer.SelectedPanel = _previousTaskPane;
+            else
+                panelGroupContainer.SelectedPanel = taskPaneHome;
+            // Cleared after use, so a second call always lands on the home page.
+            _previousTaskPane = null;
+        }
+
+        public void SelectTaskPane(CommandCategory category)
+        {
+            Panel taskpane = null;
+            switch (category)
+            {
+                case CommandCategory.Unknown: taskpane = taskPaneHome; break;
+                case CommandCategory.INPUT_SOURCE: taskpane = taskPaneInput; break;
+                case CommandCategory.LENS: taskpane = taskPaneLens; break;
+                case CommandCategory.IMAGE: taskpane = taskPaneImage; break;
+                case CommandCategory.COLOR: taskpane = taskPaneColor; break;
+                case CommandCategory.COLOR_SPACE_COEFF: taskpane = taskPaneColorCoeff; break;
+                case CommandCategory.COLOR_MAX: taskpane = taskPaneColorMax; break;
+                case CommandCategory.COLOR_MATCH_CAL: taskpane = taskPaneManualColorMatching; break;
+                case CommandCategory.GEOMETRY: taskpane = taskPaneGeometry; break;
+                case CommandCategory.BLANKING: taskpane = taskPaneBlanking; break;
+                case CommandCategory.D3D: taskpane = taskPane3D; break;
+                case CommandCategory.LASER: taskpane = taskPaneLaser; break;
+                case CommandCategory.INFORMATION: taskpane = taskPaneInformation; break;
+                case CommandCategory.SETUP: taskpane = taskPaneSetup; break;
+            }
+            // A category whose page cannot be used right now falls back to the home page.
+            // Categories with no case above, OSD among them, leave taskpane null and do nothing
+            // when they are enabled.
+            if (!IsTaskPaneEnabled(category)) taskpane = taskPaneHome;
+
+            if (taskpane != null)
+            {
+                // An explicit selection discards the remembered page, so SelectPreviousTaskPane
+                // then goes home.
+                _previousTaskPane = null;
+                DisplayTaskPane(taskpane);
+            }
+        }
+
+        public void UpdateStatus(ProjectorViewElement viewElement)
+        {
+            log.Debug("UpdateStatus");
+            // Status for views other than the selected one is ignored. Power and shutter are
+            // mirrored under _internalChanging so the mirror doesn't send them back to the
+            // projector.
+            if (viewElement == _selectedView)
+            {
+                if (viewElement.IsProjectorConnected && !viewElement.Locked)
+                {
+                    _internalChanging = true;
+                    paramPower.Value = viewElement.Power;
+                    paramShutter.Value = viewElement.Shutter;
+                    _internalChanging = false;
+                }
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+            }
+        }
+
+        internal void SelectTaskView(ProjectorViewElement viewElement)
+        {
+            log.Debug("SelectTaskView");
+            if (viewElement == null || viewElement.Projector == null)
+            {
+                _selectedView = null;
+                // The handlers are detached before the reference is dropped so the old projector
+                // no longer calls into this control.
+                if (_projector != null)
+                {
+                    _projector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+                    _projector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+                }
+                _projector = null;
+                panelGroupContainer.SelectedPanel = taskPaneHome;
+                panelGroupContainer.SelectedPanel.Enabled = false;
+            }
+            else
+            {
+                _selectedView = viewElement;
+                _projector = viewElement.Projector as Projector;
+                _projector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
+                _projector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
+
+                // Nothing is read from a disconnected or locked projector; the page is only
+                // disabled below.
+                if (viewElement.IsProjectorConnected && !viewElement.Locked)
+                {
+                    ReadVideoSoftwareVersionAndBoardId();
+                    InitializeTaskPanes(viewElement);
+                    // Re-displaying the current page reads its category from the newly selected
+                    // projector. The home page needs no read beyond the HOME values requested just
+                    // above.
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                        DisplayTaskPane(panelGroupContainer.SelectedPanel);
+                }
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+            }
+        }
+
+        private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
+        {
+            // A page without a Tag keeps the previous category.
+            if (panelGroupContainer.SelectedPanel.Tag != null)
+                _selectedcategory = (CommandCategory)panelGroupContainer.SelectedPanel.Tag;
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+        }
+
+        private void ReadVideoSoftwareVersionAndBoardId()
+        {
+            if (_projector == null) return;
+
+            // "reset' the version and id so they will be read
+            if (_projector.VideoSoftwareVersion == string.Empty || _projector.VideoBoardId == string.Empty)
+                _projector.ResetCategorySettings(CommandCategory.HOME);
+
+            AsyncStateData asyncData = new AsyncStateData(CommandCategory.HOME, _selectedView, null);
+            // Going by the branches in DisplayTaskPane, a true result means the HOME values are
+            // already available and can be shown now. Otherwise
+            // Projector_ReadCategoryAsyncCallback receives them when the read finishes. The state
+            // carries no panel because HOME has no page of its own.
+            if (_projector.BeginReadCategorySettings(CommandCategory.HOME, Projector_ReadCategoryAsyncCallback, asyncData))
+            {
+                DisplayTaskPaneParameters(CommandCategory.HOME);
+                UpdateTaskPaneUI(CommandCategory.HOME);
+            }
+        }
+
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Validate internal method in debug build")]
+        internal void DisplayTaskPane(Panel taskPane)
+        {
+            log.Debug("DisplayTaskPane");
+            // Tag must hold a CommandCategory; InitializeControl sets one on every page. A missing
+            // or different Tag throws here. For any category other than Unknown, a projector must
+            // already be selected, because _projector is used without a check.
+            CommandCategory category = (CommandCategory)taskPane.Tag;
+            panelGroupContainer.SelectedPanel = taskPane;
+            if (category != CommandCategory.Unknown)
+            {
+                AsyncStateData asyncData = new AsyncStateData(category, _selectedView, taskPane);
+                // While the read is in flight the page stays disabled and the view shows a busy
+                // text. The read callback is left to fill and re-enable it.
+                if (!_projector.BeginReadCategorySettings(category, Projector_ReadCategoryAsyncCallback, asyncData))
+                {
+                    _selectedView.BusyText = "Reading " + category.ToString() + "...";
+                    taskPane.Enabled = false;
+                }
+                else
+                {
+                    DisplayTaskPaneParameters(category);
+                    UpdateTaskPaneUI(category);
+                    taskPane.Enabled = IsTaskPaneEnabled(category);
+                }
+                _projector.DiagnoticsMessage("Taskpane :" + taskPane.Name + " enable=" + taskPane.Enabled.ToString());
+            }
+        }
+
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Validate internal method in debug build")]
+        internal void RefreshTaskPane(Panel taskPane)
+        {
+            if (_projector == null) return;
+
+            log.Debug("Refresh TaskPane");
+            CommandCategory category = (CommandCategory)taskPane.Tag;
+            panelGroupContainer.SelectedPanel = taskPane;
+            // A refresh always re-reads from the projector, so the page is disabled and marked
+            // busy before the request instead of waiting for a result.
+            _selectedView.BusyText = "Reading " + category.ToString() + "...";
+            taskPane.Enabled = false;
+            AsyncStateData asyncData = new AsyncStateData(category, _selectedView, taskPane);
+            _projector.RefreshCategorySettings(category, Projector_ReadCategoryAsyncCallback, asyncData);
+        }
+
+        private void InitializeTaskPanes(ProjectorViewElement viewElement)
+        {
+            linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
+        }
+
+        public bool IsTaskPaneEnabled(CommandCategory category)
+        {
+            log.Debug("IsTaskPaneEnabled");
+            // Pages are usable only with a connected, unlocked projector. After that check,
+            // categories not listed below are always enabled.
+            if (_selectedView == null || _projector == null)
+                return false;
+            if (!_selectedView.IsProjectorConnected || _selectedView.Locked)
+                return false;
+            switch (category)
+            {
+                case CommandCategory.BLANKING:
+                    if (!_projector.SupportsBlanking)
+                        return false;
+                    break;
+                case CommandCategory.D3D:
+                    if (!_projector.Is3DProjector)
+                        return false;
+                    break;
+                // These categories are always disabled.
+                case CommandCategory.MENU:// Do not use
+                case CommandCategory.SLIDESHOW:// Do not use
+                case CommandCategory.TEST:// Do not use
+                case CommandCategory.UTILITY:// Do not use
+                    return false;
+                case CommandCategory.LASER:
+                    break;
+                case CommandCategory.SETUP:
+                    break;
+                case CommandCategory.INFORMATION:
+                    break;
+            }
+
+            return true;
+        }
+
+        internal void DisplayTaskPaneParameters(CommandCategory category)
+        {
+            if (_projector == null) return;
+
+            // Must be cleared at the end so user edits are written again. Every assignment between
+            // here and there is ignored by Parameter_ValueChanged.
+            _internalChanging = true;
+            switch (category)
+            {
+                case CommandCategory.INPUT_SOURCE:
+                    paramInput.ValueEnum = (int)_projector.InputSrc;
+                    paramTestPattern.ValueEnum = (int)_projector.TestPattern;
+                    paramSliderTopMLSCount.Value = _projector.NumberOfMLS;
+                    break;
+                case CommandCategory.LENS:
+                    break;
+                case CommandCategory.IMAGE:
+                    paramControlFreeze.Value = _projector.Freeze;
+                    paramBrightness.Value = _projector.Brightness;
+                    paramContrast.Value = _projector.Contrast;
+                    paramGamma.Value = _projector.Gamma;
+                    break;
+                case CommandCategory.COLOR:
+                    paramGamutTable.ValueEnum = (int)_projector.GamutTable;
+                    paramColorSamplingFormat.Value = (int)_projector.SamplingFormat;
+                    paramRedGain.Value = _projector.RedGain;
+                    paramGreenGain.Value = _projector.GreenGain;
+                    paramBlueGain.Value = _projector.BlueGain;
+                    break;
+                case CommandCategory.COLOR_SPACE_COEFF:
+                    // limit CSC values in case they are out of bounds
+                    nudCSC1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[0], 3.9999f), -4.0000f);
+                    nudCSC2.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[1], 3.9999f), -4.0000f);
+                    nudCSC3.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[2], 3.9999f), -4.0000f);
+                    nudCSC4.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[3], 3.9999f), -4.0000f);
+                    nudCSC5.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[4], 3.9999f), -4.0000f);
+                    nudCSC6.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[5], 3.9999f), -4.0000f);
+                    nudCSC7.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[6], 3.9999f), -4.0000f);
+                    nudCSC8.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[7], 3.9999f), -4.0000f);
+                    nudCSC9.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[8], 3.9999f), -4.0000f);
+                    // Indices 9-11 feed the Y, Cb and Cr boxes and are limited to 0..255; for
+                    // example, 300 shows as 255 and -3 shows as 0.
+                    nudCSy.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[9], 255.0f), 0.0f);
+                    nudCSCb.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[10], 255.0f), 0.0f);
+                    nudCSCr.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[11], 255.0f), 0.0f);
+                    paramCSPresets.Value = (int)_projector.CSCPreset;
+                    UpdateCSPreset();
+                    break;
+                case CommandCategory.COLOR_MAX:
+                    // Tcgd1Data and McgdData must each hold at least 8 entries. Each value is
+                    // clamped to 0..1, so 1.2 shows as 1.0. Going by the control names, the pairs
+                    // are ordered G, R, B, W, each as x then y.
+                    nudTCGDGX1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.Tcgd1Data[0], 1.0f), 0.0f);
+                    nudTCGDGY1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.Tcgd1Data[1], 1.0f), 0.0f);
+                    nudTCGDRX1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.Tcgd1Data[2], 1.0f), 0.0f);
+                    nudTCGDRY1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.Tcgd1Data[3], 1.0f), 0.0f);
+                    nudTCGDBX1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.Tcgd1Data[4], 1.0f), 0.0f);
+                    nudTCGDBY1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.Tcgd1Data[5], 1.0f), 0.0f);
+                    nudTCGDWX1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.Tcgd1Data[6], 1.0f), 0.0f);
+                    nudTCGDWY1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.Tcgd1Data[7], 1.0f), 0.0f);
+                    nudMCGDGX.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[0], 1.0f), 0.0f);
+                    nudMCGDGY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[1], 1.0f), 0.0f);
+                    nudMCGDRX.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[2], 1.0f), 0.0f);
+                    nudMCGDRY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[3], 1.0f), 0.0f);
+                    nudMCGDBX.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[4], 1.0f), 0.0f);
+                    nudMCGDBY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[5], 1.0f), 0.0f);
+                    nudMCGDWX.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[6], 1.0f), 0.0f);
+                    nudMCGDWY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[7], 1.0f), 0.0f);
+                    break;
+                case CommandCategory.COLOR_MATCH:
+                    {
+                        // The range of nudMCGDGX is used for all eight boxes, which assumes they
+                        // share the same Minimum and Maximum.
+                        float maximum = (float)(float)nudMCGDGX.Maximum;
+                        float minimum = (float)(float)nudMCGDGX.Minimum;
+                        nudMCGDGX.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[0], maximum), minimum);
+                        nudMCGDGY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[1], maximum), minimum);
+                        nudMCGDRX.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[2], maximum), minimum);
+                        nudMCGDRY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[3], maximum), minimum);
+                        nudMCGDBX.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[4], maximum), minimum);
+                        nudMCGDBY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[5], maximum), minimum);
+                        nudMCGDWX.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[6], maximum), minimum);
+                        nudMCGDWY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[7], maximum), minimum);
+                        break;
+                    }
+                case CommandCategory.GEOMETRY:
+                    paramScalerEnabled.Value = _projector.ScalarEnable;
+                    paramScalerCoords.Value = _projector.ScalarCoord;
+                    break;
+                case CommandCategory.BLANKING:
+                    paramBlankingT.Value = _projector.BlankingT;
+                    paramBlankingB.Value = _projector.BlankingB;
+                    paramBlankingL.Value = _projector.BlankingL;
+                    paramBlankingR.Value = _projector.BlankingR;
+                    paramBlankingCoords.Value = _projector.BlankingCoord;
+                    break;
+                case CommandCategory.D3D:
+                    param3DEnable.Value = _projector.Enable3D;
+                    param3DFormat.ValueEnum = (int)_projector.Format3D;
+                    param3DFrameRate.Value = (int)_projector.FrameMultiplier3D;
+                    param3DDarktime.ValueEnum = (int)_projector.DarkTime3D;
+                    param3DSyncOffset.Value = _projector.SynchOffset3D;
+                    param3DSourceDominance.Value = (int)_projector.Dominance3D;
+                    param3DSyncOutEnable.Value = _projector.SyncOutEnable3D;
+                    param3DSyncOutPolarity.Value = (int)_projector.SyncOutPolarity3D;
+                    param3DSyncInEnable.Value = _projector.SyncInEnable3D;
+                    param3DSyncInPolarity.Value = (int)_projector.SyncInPolarity3D;
+                    break;
+                case CommandCategory.LASER:
+                    paramLaserPower.Value = _projector.LaserPower;
+                    break;
+                case CommandCategory.OSD:
+                    parameterOSDEnable.Value = _projector.OSDEnable;
+                    parameterOSDPos.Value = (int)_projector.OSDPosition;
+                    parameterOSDTimeout.Value = _projector.OSDTimeout;
+                    parameterOSDNotification.Value = _projector.OSDNotifications;
+                    parameterOSDInputSource.Value = _projector.OSDInputSource;
+                    parameterOSDZoom.Value = _projector.OSDZoom;
+                    parameterOSDVersion.Value = _projector.OSDVersion;
+                    break;
+                case CommandCategory.SLIDESHOW:
+                    break;
+                case CommandCategory.INFORMATION:
+                    paramProjectorName.Value = _projector.ProjectorName;
+                    paramProjectorModel.Value = _projector.ModelName;
+                    paramProjectorSerial.Value = _projector.SerialNo;
+                    paramSoftVersion.Value = _projector.SoftwareVer;
+                    paramFirmwareVer.Value = _projector.FirmwareVer;
+                    paramFactoryROM.Value = _projector.FactoryROM;
+                    paramRouterVer.Value = _projector.RouterVer;
+                    paramVideoBoardId.Value = _projector.VideoBoardId;
+                    paramVideoSoftwareVersion.Value = _projector.VideoSoftwareVersion;
+                    paramBoardID.Value = _projector.BoardId;
+                    paramLensVer.Value = _projector.LensVer;
+                    paramSeqVer.Value = _projector.SeqsVer;
+                    paramStandbyHours.Value = _projector.StandbyHours;
+                    paramInterlockStatus.Value = _projector.InterlockStatus;
+                    paramPowerCycles.Value = _projector.PowerCycles;
+                    paramInletTemp.Value = _projector.InletTemp;
+                    paramExhaustTemp.Value = _projector.ExhaustTemp;
+                    paramDMDTemp.Value = _projector.DmdTemp;
+                    paramICPTemp.Value = _projector.ICPTemp;
+                    break;
+                case CommandCategory.MENU:
+                    break;
+                case CommandCategory.TEST:
+                    break;
+                case CommandCategory.UTILITY:
+                    break;
+                case CommandCategory.SETUP:
+                    paramSetupOrientation.ValueEnum = (int)_projector.Orientation;
+                    paramHighAltitude.Value = _projector.HighAltitude;
+                    paramInfraredEnable.Value = _projector.IREnable;
+                    paramIRAddress.Value = _projector.IRAddress;
+                    paramPower.Value = _projector.Power;
+                    paramShutter.Value = _projector.Shutter;
+                    break;
+            }
+            _internalChanging = false;
+        }
+
+        internal void UpdateTaskPaneUI(CommandCategory category)
+        {
+            log.Debug("Update TaskPane UI");
+            switch (category)
+            {
+                case CommandCategory.SETUP:
+                    UpdateSetupTaskPaneUI();
+                    break;
+                case CommandCategory.GEOMETRY:
+                    UpdateGeometryConfigTaskPaneUI();
+                    break;
+                case CommandCategory.HOME:
+                    UpdateSystemConfigTaskPaneUI();
+                    break;
+            }
+        }
+
+        internal void ThreadSafeCallback(Delegate callBack, params object[] args)
+        {
+            // Invoke marshals the callback onto the UI thread and blocks until it has run.
+            // Callbacks that arrive before the handle exists or while the control is being
+            // disposed are dropped without notice.
+            if (IsHandleCreated && !IsDisposed && !Disposing) Invoke(callBack, args);
+        }
+
+        internal void InitializeControl()
+        {
+            // Setup Navigation
+
+            //Select Task
+            taskPaneHome.Text = "Select Task";
+            // The home Tag is set before the handler is attached and home is selected. The handler
+            // then reads Unknown and disables the page while no projector is chosen.
+            taskPaneHome.Tag = CommandCategory.Unknown;
+            panelGroupContainer.SelectedPanelChanged += new EventHandler(panelGroupContainer_SelectedPanelChanged);
+            panelGroupContainer.SelectedPanel = taskPaneHome;
+
+            //3D Settings
+            taskPane3D.Text = "3D Settings";
+            taskPane3D.Tag = CommandCategory.D3D;
+
+            //Geometry
+            taskPaneGeometry.Text = "Geometry";
+            taskPaneGeometry.Tag = CommandCategory.GEOMETRY;
+
+            //Image
+            taskPaneImage.Text = "Image";
+            taskPaneImage.Tag = CommandCategory.IMAGE;
+
+            //Setup
+            taskPaneSetup.Text = "Setup";
+            taskPaneSetup.Tag = CommandCategory.SETUP;
+
+            //OSD
+            taskPaneOSD.Text = "OSD";
+            taskPaneOSD.Tag = CommandCategory.OSD;
+
+            //Color
+            taskPaneColor.Text = "Color";
+            taskPaneColor.Tag = CommandCategory.COLOR;
+
+            //Color Space Coefficients
+            taskPaneColorCoeff.Text = "Color Space Coefficients";
+            taskPaneColorCoeff.Tag = CommandCategory.COLOR_SPACE_COEFF;
+
+            //Input Source
+            taskPaneInput.Text = "Input Source";
+            taskPaneInput.Tag = CommandCategory.INPUT_SOURCE;
+
+            //Information
+            taskPaneInformation.Text = "Information";
+            taskPaneInformation.Tag = CommandCategory.INFORMATION;
+
+            //Lens
+            taskPaneLens.Text = "Lens";
+            taskPaneLens.Tag = CommandCategory.LENS;
+
+            //Laser
+            taskPaneLaser.Text = "Laser";
+            taskPaneLaser.Tag = CommandCategory.LASER;
+
+            //ColorMax Configuration
+            taskPaneColorMax.Text = "ColorMax Configuration";
+            taskPaneColorMax.Tag = CommandCategory.COLOR_MAX;
+
+            //Manual Color Matching
+            taskPaneManualColorMatching.Text = "Manual Color Matching";
+            taskPaneManualColorMatching.Tag = CommandCategory.COLOR_MATCH_CAL;
+
+            //Blanking
+            taskPaneBlanking.Text = "Blanking";
+            taskPaneBlanking.Tag = CommandCategory.BLANKING;
+
+            // The Init methods attach Parameter_ValueChanged to each page's controls. Only
+            // controls wired here send their changes to the projector.
+            InitInputSourceControl();
+            InitLensControl();
+            InitImageControl();
+            InitColorControl();
+            InitGeometryControl();
+            Init3DControl();
+            InitLaserControl();
+            InitSetupControl();
+            InitOSDSetup();
+            InitInfoSetup();
+        }
+
+        private void InitInputSourceControl()
+        {
+            paramInput.ValueChanged += Parameter_ValueChanged;
+            paramTestPattern.ValueChanged += Parameter_ValueChanged;
+        }
+        private void InitLensControl()
+        {
+        }
+        private void InitImageControl()
+        {
+            paramControlFreeze.ValueChanged += Parameter_ValueChanged;
+            paramBrightness.ValueChanged += Parameter_ValueChanged;
+            paramContrast.ValueChanged += Parameter_ValueChanged;
+            paramGamma.ValueChanged += Parameter_ValueChanged;
+        }
+
+        #endregion
+        /// <summary>
+		/// Initializes the MCGD Color Control.
+		/// </summary>
+		private void InitColorControl()
+		{
+            // MCGD/8k120  specific color space editing
+            paramGamutTable.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorSamplingFormat.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramCSPresets.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramRedGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramGreenGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramBlueGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramColorBlueGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorBlueHue.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorBlueSaturation.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramColorCyanGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorCyanHue.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorCyanSaturation.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramColorGreenGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorGreenHue.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorGreenSaturation.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramColorMagentaGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorMagentaHue.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorMagentaSaturation.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramColorRedGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorRedHue.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorRedSaturation.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramColorYellowGain.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorYellowHue.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorYellowSaturation.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramColorWBBlue.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorWBGreen.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramColorWBRed.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+		}
+
+		/// <summary>
+		/// Initializes the MCGD Geometry Setup.
+		/// </summary>
+		private void InitGeometryControl()
+		{
+            paramBlankingCoords.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramBlankingL.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramBlankingT.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramBlankingR.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramBlankingB.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            paramScalerEnabled.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramScalerCoords.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+		}
+
+		/// <summary>
+		/// Initializes the MCGD 3D Setup.
+		/// </summary>
+		private void Init3DControl()
+		{
+            param3DEnable.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            param3DFormat.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            param3DFrameRate.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            param3DDarktime.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            param3DSyncOffset.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+
+            param3DSyncOutEnable.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            param3DSyncOutPolarity.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            param3DSyncInEnable.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            param3DSyncInPolarity.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+
+            param3DSourceDominance.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+        }
+
+		/// <summary>
+		/// Initializes the MCGD Laser Control.
+		/// </summary>
+		private void InitLaserControl()
+		{
+
+            paramLaserPower.ValueChanged += new System.EventHandler(Parameter_ValueChanged);
+            paramLaserMode.ValueChanged += new System.EventHandler(Parameter_ValueChanged);
+		}
+
+		/// <summary>
+		/// Initializes the MCGD Setup Control.
+		/// </summary>
+		private void InitSetupControl()
+		{
+            paramSetupOrientation.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramHighAltitude.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramInfraredEnable.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramIRAddress.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramPower.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            paramShutter.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+ 		}
+
+		/// <summary>
+		/// Initializes OSD Setup.
+		/// </summary>
+		private void InitOSDSetup()
+		{
+            parameterOSDEnable.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            parameterOSDPos.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            parameterOSDTimeout.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            parameterOSDNotification.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            parameterOSDInputSource.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+            parameterOSDZoom.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+		}
+
+		/// <summary>
+		/// Initializes Information Setup
+		/// </summary>
+		private void InitInfoSetup()
+		{
+            paramProjectorName.ValueChanged += new EventHandler(this.Parameter_ValueChanged);
+		}
+
+		/// <summary>
+		/// Handles receipt of Video Software Version event.
+		/// </summary>
+
+		private void _selectedProjector_VideoSoftwareVersionChanged()
+		{
+			if (_selectedcategory == CommandCategory.SystemConfig)
+			{
+				AsyncStateData asyncstate = new AsyncStateData(CommandCategory.SystemConfig, _selectedView, null);
+				_projector.RefreshCategorySettings(CommandCategory.SystemConfig, this.Projector_ReadCategoryAsyncCallback, asyncstate);
+             }
+		}
+
+		/// <summary>
+		/// Handles receipt of Video Board ID event.
+		/// </summary>
+
+		private void _selectedProjector_VideoBoardIdChanged()
+		{
+			if (_selectedcategory == CommandCategory.SystemConfig)
+			{
+				AsyncStateData asyncstate = new AsyncStateData(CommandCategory.SystemConfig, _selectedView, null);
+				_projector.RefreshCategorySettings(CommandCategory.SystemConfig, this.Projector_ReadCategoryAsyncCallback, asyncstate);
+			}
+		}		
+
+		/// <summary>
+		/// Sets the application settings.
+		/// </summary>
+		[Browsable(false)]
+		public IAppSettings ApplicationSettings
+		{ set { _appSettings = value; } }
+
+		/// <summary>Gets the host control for this task pane control view model.</summary>
+		[Browsable(false)]
+		public Control HostControl
+		{ get { return this; } }
+
+		/// <summary>Gets or sets the selected category.</summary>
+		[Browsable(false)]
+		public CommandCategory SelectedCategory
+		{ get { return _selectedcategory; } set { if (value != _selectedcategory) { _selectedcategory = value; this.SelectTaskPane(_selectedcategory); } } }
+
+		/// <summary>Gets the selected task pane.</summary>
+		[Browsable(false)]
+		public Panel SelectedTaskPane
+		{ get { return panelGroupContainer.SelectedPanel; } }
+
+		/// <summary>Gets or sets the selected projector view.</summary>
+		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public ProjectorViewElement SelectedView
+		{ get { return _selectedView; } set { if (value != _selectedView) this.SelectTaskView(value); } }
+
+		/// <summary>
+		/// Executes the specified command.
+		/// </summary>
+		/// <param name="command">The command.</param>
+		internal void ExecuteCommand(ProjectorCommand command)
+		{
+			try
+			{
+				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+				_projector.BeginSendCommand(command);
+			}
+			catch
+			{
+			}
+			finally
+			{
+				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+			}
+		}
+
+		/// <summary>
+		/// Handles the MouseDown event on the buttonZoomIn control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonZoomIn_MouseDown(object sender, MouseEventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.ZoomIn);
+		}
+		/// <summary>
+		/// Handles the MouseDown event on the buttonZoomOut control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonZoomOut_MouseDown(object sender, MouseEventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.ZoomOut);
+		}
+		/// <summary>
+		/// Handles the MouseUp event on the buttonZoom control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonZoom_MouseUp(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.LensStop);
+		}
+
+		/// <summary>
+		/// Handles the MouseDown event on the buttonFocusNear control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonFocusNear_MouseDown(object sender, MouseEventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.FocusNear);
+		}
+		/// <summary>
+		/// Handles the MouseDown event on the buttonFocusFar control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonFocusFar_MouseDown(object sender, MouseEventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.FocusFar);
+		}
+		/// <summary>
+		/// Handles the MouseUp event on the buttonFocus control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonFocus_MouseUp(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.LensStop);
+		}
+
+		/// <summary>
+		/// Handles the Click event on the buttonLensCentre control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensCentre_Click(object sender, System.EventArgs e)
+		{
+			_projector.BeginSendCommand(ProjectorCommand.LensCentre, true, true);
+		}
+		/// <summary>
+		/// Handles the MouseDown event on the buttonLensLeft control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensLeft_MouseDown(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.LensLeft, _appSettings.LensMoveSpeed);
+		}
+		/// <summary>
+		/// Handles the MouseDown event on the buttonLensRight control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensRight_MouseDown(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.LensRight, _appSettings.LensMoveSpeed);
+		}
+		/// <summary>
+		/// Handles the MouseDown event on the buttonLensUp control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensUp_MouseDown(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.LensUp, _appSettings.LensMoveSpeed);
+		}
+		/// <summary>
+		/// Handles the MouseDown event on the buttonLensDown control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensDown_MouseDown(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.LensDown, _appSettings.LensMoveSpeed);
+		}
+		/// <summary>
+		/// Handles the MouseUp event on the buttonLens control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLens_MouseUp(object sender, MouseEventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.LensStop);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonLensSave control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensSave_Click(object sender, System.EventArgs e)
+		{
+			int memorynum = (int)nudLensMemory.Value;
+			_projector.SendCommand(ProjectorCommand.LensSave, memorynum);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonLensRecall control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensRecall_Click(object sender, System.EventArgs e)
+		{
+			int memorynum = (int)nudLensMemory.Value;
+			_projector.SendCommand(ProjectorCommand.LensRecall, memorynum);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonLensSettings control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensSettings_Click(object sender, System.EventArgs e)
+		{
+			this._appSettings.DisplayLensSettings();
+		}
+		/// <summary>
+		/// buttonLensMoveStop Click event handler.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensMoveStop_Click(object sender, System.EventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.LensStop);
+		}
+
+		/// <summary>
+		/// Handles the Click event on the buttonNudgeLeft control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonNudgeLeft_Click(object sender, System.EventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.NudgeLeft, this._appSettings.LensNudgeSize);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonNudgeRight control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonNudgeRight_Click(object sender, System.EventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.NudgeRight, this._appSettings.LensNudgeSize);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonNudgeUp control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonNudgeUp_Click(object sender, System.EventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.NudgeUp, this._appSettings.LensNudgeSize);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonNudgeDown control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonNudgeDown_Click(object sender, System.EventArgs e)
+		{
+			_projector.SendCommand(ProjectorCommand.NudgeDown, this._appSettings.LensNudgeSize);
+		}
+		/// <summary>
+		/// Handles the ButtonClicked event on the buttonInputReSync control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonInputReSync_Clicked(object sender, EventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.INPUT_RESYNC);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonInputPrev control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonInputPrev_Click(object sender, System.EventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.InputPrev);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonInputNext control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonInputNext_Click(object sender, System.EventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.InputNext);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonLensCalibrateFocus control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensCalibrate_Click(object sender, System.EventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.CalibrateFocus);
+		}
+		/// <summary>
+		/// Handles the Click event on the buttonLensCalibrateZoom control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void buttonLensCalibZoom_Click(object sender, System.EventArgs e)
+		{
+			this.ExecuteCommand(ProjectorCommand.CalibrateZoom);
+		}
+
+		/// <summary>
+		/// Handles the Click event on the paramButtonMCGDFactoryReset control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void paramButtonMCGDFactoryReset_Clicked(object sender, System.EventArgs e)
+		{
+			if (MessageBox.Show("Proceed to reset MCDG factory defaults, are you sure?", "Reset MCDG",
+				MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+			{
+				_selectedView.BusyText = "MCDG Factory Reset...";
+				_selectedView.Locked = true;
+				_selectedView.LockInterval = 300;
+				_selectedView.TimeStamp = System.DateTime.Now;
+
+				if (_selectedcategory == CommandCategory.Service)
+					panelGroupContainer.SelectedPanel.Enabled = false;
+
+				_projector.BeginSendCommand(ProjectorCommand.MCGDFactory, true, true);
+			}
+		}
+
+        /// <summary>
+		/// Sets the colour space matrix values and editing state for the selected preset.
+		/// </summary>
+		private void UpdateCSPreset()
+        {
+            switch (_projector.CSCPreset)
+            {
+                case CSCPresetMLS.user:
+                    {
+                        tableLayoutCSCMatrix.Enabled = false;
+                        buttonApplyCSC.Enabled = false;
+                        break;
+                    }
+                case CSCPresetMLS.CSCManualAdaptor:
+                    {
+                        tableLayoutCSCMatrix.Enabled = true;
+                        buttonApplyCSC.Enabled = true;
+                        break;
+                    }
+                case CSCPresetMLS.yuvhd:
+                    {
+                        LoadCSPreset(CSCPresetHelper.CSPreset1);
+                        tableLayoutCSCMatrix.Enabled = false;
+                        buttonApplyCSC.Enabled = false;
+                        break;
+                    }
+                case CSCPresetMLS.CSC2020350CD:
+                    {
+                        LoadCSPreset(CSCPresetHelper.CSPreset3);
+                        tableLayoutCSCMatrix.Enabled = false;
+                        buttonApplyCSC.Enabled = false;
+                        break;
+                    }
+                case CSCPresetMLS.CSC2020280CD:
+                    {
+                        LoadCSPreset(CSCPresetHelper.CSPreset4);
+                        tableLayoutCSCMatrix.Enabled = false;
+                        buttonApplyCSC.Enabled = false;
+                        break;
+                    }
+                default:
+                    {
+                        break;
+                    }
+
+            }
+        }
+
+        /// <summary>
+        /// Load the preset float array into the NUDs
+        /// </summary>
+        /// <param name="cspreset">The preset matrix values.</param>
+        internal void LoadCSPreset(float[] cspreset)
+        {
+            nudCSC1.Value = (decimal)cspreset[0];
+            nudCSC2.Value = (decimal)cspreset[1];
+            nudCSC3.Value = (decimal)cspreset[2];
+
+            nudCSC4.Value = (decimal)cspreset[3];
+            nudCSC5.Value = (decimal)cspreset[4];
+            nudCSC6.Value = (decimal)cspreset[5];
+
+            nudCSC7.Value = (decimal)cspreset[6];
+            nudCSC8.Value = (decimal)cspreset[7];
+            nudCSC9.Value = (decimal)cspreset[8];
+
+            nudCSy.Value = (decimal)cspreset[9];
+            nudCSCb.Value = (decimal)cspreset[10];
+            nudCSCr.Value = (decimal)cspreset[11];
+        }
+
+        /// <summary>
+        /// Send the matrix values to the projector
+        /// </summary>
+        /// <param name="sender">The source of the event.</param>
+        /// <param name="e">An EventArgs that contains the event data.</param>
+        private void buttonApplyCSC_Click(object sender, EventArgs e)
+        {
+            _projector.CSCMatrix[0] = (float)nudCSC1.Value;
+            _projector.CSCMatrix[1] = (float)nudCSC2.Value;
+            _projector.CSCMatrix[2] = (float)nudCSC3.Value;
+
+            _projector.CSCMatrix[3] = (float)nudCSC4.Value;
+            _projector.CSCMatrix[4] = (float)nudCSC5.Value;
+            _projector.CSCMatrix[5] = (float)nudCSC6.Value;
+
+            _projector.CSCMatrix[6] = (float)nudCSC7.Value;
+            _projector.CSCMatrix[7] = (float)nudCSC8.Value;
+            _projector.CSCMatrix[8] = (float)nudCSC9.Value;
+
+            _projector.CSCMatrix[9] = (float)nudCSy.Value;
+            _projector.CSCMatrix[10] = (float)nudCSCb.Value;
+            _projector.CSCMatrix[11] = (float)nudCSCr.Value;
+
+            _projector.BeginWriteParameter(ProjectorCommand.CSCMatrix);
+
+        }
+		/// <summary>
+		/// Handles the ValueChanged event on the paramScalerEnabled control.
+		/// </summary>
+		/// <param name="sender">The source of the event.</param>
+		/// <param name="e">An EventArgs that contains the event data.</param>
+		private void paramScalerEnabled_ValueChanged(object sender, EventArgs e)
+		{
+			this.UpdateGeometryConfigTaskPaneUI();
+		}
+
+		/// <summary>
+		/// Updates the MCGD Geometry task pane with the latest values from the projector.
+		/// </summary>
+		internal void UpdateGeometryConfigTaskPaneUI()
+		{
+			paramScalerCoords.Enabled = paramScalerEnabled.Value;
+		}
+
+		/// <summary>
+		/// Updates the MCGD Setup task pane with the latest values from the projector.
+		/// </summary>
+		internal void UpdateSetupTaskPaneUI()
+		{
+			paramIRAddress.Enabled = paramInfraredEnable.Value;
+		}
+		/// <summary>
+		/// Updates the MCGD Configuration task pane with the latest values from the projector.
+		/// </summary>
+		internal void UpdateSystemConfigTaskPaneUI()
+		{
+			decimal vidSoftVer = CommonHelper.GetVideoSoftwareVersion(_projector.VideoSoftwareVersion);
+			string vidBdId = CommonHelper.GetVideoBoardId(_projector.VideoBoardId);
+
+			paramScalerEnabled.Enabled = (vidSoftVer >= 30.00M || vidBdId.CompareTo("D") >= 0);
+			paramScalerCoords.Enabled = (vidSoftVer >= 30.00M || vidBdId.CompareTo("D") >= 0);
+		}
+    }
+}

@@ -1,0 +1,215 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DRATEREX.Application.Controls;
+using DRATEREX.Projector;
+using DRATEREX.Projector.PlugIn;
+using DRATEREX.Tools;
+using Xunit;
+
+namespace JobTests
+{
+    /// <summary>
+    /// Job 11, the Advanced tab: CPU Details (ProcessorInfoForm) shows the emulated projector's warp connection;
+    /// System Diagnostics reports this machine; the DHCP walkthrough (DhcpHelpForm) opens once at a time; and
+    /// Application Settings, with one value changed on each of its pages (and the DHCP range's end, which a clean
+    /// install leaves empty and the form requires) and two in Advanced DHCP settings
+    /// (AdvancedDhcpSettingsForm), keeps them: the next start of the program shows them again.
+    /// </summary>
+    [Collection("Network")]
+    public class AdvancedTests
+    {
+
+        [Fact]
+        public void TheAdvancedToolsShowTheirDetailsAndTheSettingsOfEveryPageAreReadBackAtTheNextStart()
+        {
+            // The second run is the next start: the same script (so the same settings file), which sees the variable
+            // that the first run left.
+            Environment.SetEnvironmentVariable(AdvancedScript.Variable, null);
+            try
+            {
+                string failure = Jobs.Run<AdvancedScript>();
+                Assert.True(failure == "", failure);
+                failure = Jobs.Run<AdvancedScript>();
+                Assert.True(failure == "", failure);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(AdvancedScript.Variable, null);
+            }
+        }
+    }
+
+    public class AdvancedScript : NestedDialogScript
+    {
+
+        const string Mac = "00:30:07:00:11:01";
+
+        /// <summary>The settings the test changes, as "name=value" pairs, and what the next start must show.</summary>
+        internal const string Variable = "JOBS_SETTINGS";
+
+        protected static T Child<T>(Form form, string name) where T : Control
+        {
+            return (T)AllControls(form).First(c => c.Name == name);
+        }
+
+        protected override string Script()
+        {
+            if (Environment.GetEnvironmentVariable(Variable) != null)
+                return ReadBack();
+            PlugInManager.LoadPlugIns();
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(ModelType.Lightning2D);
+            host.Connect(new ProjectorInformation { ModelID = ModelType.Lightning2D, Status = new ProjectorStatus(ModelType.Lightning2D), IpAddress = "10.77.0.2", PortNo = 7192, MAC = Mac, SerialNo = "77001101" });
+            try
+            {
+                var tiles = (ProjectorTileView)Field(Main, "projectorDiscoveryView");
+                if (!SpinWait.SpinUntil(() => Ui(() => tiles.ViewElements.Any(v => v.MAC == Mac && v.IsProjectorConnected)), 30000))
+                    return "the emulated projector was not listed and connected";
+
+                // CPU Details: Connect shows the warp connection of the selected projector.
+                Click("CPU Details\r\n");
+                Form cpu = WaitForDialog();
+                if (cpu == null || Ui(() => cpu.Text) != "Processor Information")
+                    return "CPU Details opened " + (cpu == null ? "nothing" : Ui(() => cpu.Text));
+                Press(cpu, "Connect");
+                string details = null;
+                SpinWait.SpinUntil(() => !(details = Ui(() => Child<TextBox>(cpu, "txtConnType").Text + " " + Child<TextBox>(cpu, "txtScalerCPU").Text + " " + Child<NumericUpDown>(cpu, "nudPortNo").Value)).StartsWith(" "), 10000);
+                Press(cpu, "Exit");
+                SpinWait.SpinUntil(() => !Ui(() => cpu.Visible), 10000);
+                if (details.StartsWith(" ") || !details.EndsWith(" ReonVX 30000"))
+                    return "CPU Details showed '" + details + "'";
+
+                // System Diagnostics: a window of its own with this machine's details.
+                Click("System\r\nDiagnostics");
+                Form diagnostics = null;
+                SpinWait.SpinUntil(() => (diagnostics = Ui(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "System Diagnostics" && f.Visible))) != null, 10000);
+                if (diagnostics == null)
+                    return "System Diagnostics opened nothing";
+                string report = Ui(() => Child<TextBox>(diagnostics, "textBoxResults").Text);
+                Ui(() => diagnostics.Close());
+                // Mono's System.Management has no WMI: the queries for processor, memory and graphics card throw
+                // NotImplementedException, and the form shows its own "Problem reading" text in place of the report.
+                if (!(report.Contains("Computer Name: " + Environment.MachineName) && report.Contains("Projector Controller Version:"))
+                    && report != "Problem reading system diagnostics: The method or operation is not implemented.")
+                    return "System Diagnostics said: " + report;
+
+                // The DHCP walkthrough opens once; a second click while it is open adds no window.
+                Func<int> helps = () => Ui(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().Count(f => f.Text == "DHCP Server Help" && f.Visible));
+                Click("DHCP\r\nWalkthrough");
+                SpinWait.SpinUntil(() => helps() == 1, 10000);
+                Click("DHCP\r\nWalkthrough");
+                WaitIdle();
+                Form help = Ui(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "DHCP Server Help"));
+                if (helps() != 1 || !Ui(() => AllControls(help).OfType<TextBox>().Single().Text).Contains("DHCP server"))
+                    return "DHCP Walkthrough: " + helps() + " help windows";
+                Press(help, "Close");
+                SpinWait.SpinUntil(() => helps() == 0, 10000);
+                Click("DHCP\r\nWalkthrough");
+                if (!SpinWait.SpinUntil(() => helps() == 1, 10000))
+                    return "DHCP Walkthrough did not open again after its window was closed";
+                Ui(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().First(f => f.Text == "DHCP Server Help").Close());
+
+                // Application Settings: one value on each page, two in Advanced DHCP settings, then OK.
+                // The user's own values, to be put back by the next start.
+                string old = string.Join(";", new[] { "WarnPowerOff", "EmailAlertInterval", "SmtpServer", "DhcpServerName", "DhcpEndingIpAddress", "VirtualProtocol",
+                    "LensMoveSpeed", "DhcpLeaseExpiryMode", "DhcpPollTimer" }.Select(n => n + "=" + Settings[n]));
+                Click("Application\r\nSettings");
+                Form settings = WaitForDialog();
+                if (settings == null || Ui(() => settings.Text) != "Application Settings")
+                    return "Application Settings opened " + (settings == null ? "nothing" : Ui(() => settings.Text));
+                string changed = Ui(() =>
+                {
+                    var warn = Child<CheckBox>(settings, "chkWarnPowerOff");
+                    warn.Checked = !warn.Checked;
+                    var interval = Child<NumericUpDown>(settings, "nudAlertInterval");
+                    interval.Value = interval.Value == 37 ? 38 : 37;
+                    Child<TextBox>(settings, "txtHostname").Text = "smtp.jobs.test";
+                    Child<TextBox>(settings, "textBoxDHCPServerName").Text = "JobsDhcp";
+                    Child<TextBox>(settings, "textBoxDHCPEndIP").Text = "200";
+                    var udp = Child<RadioButton>(settings, "radioUDP");
+                    bool toUdp = !udp.Checked;
+                    (toUdp ? udp : Child<RadioButton>(settings, "radioTCPIP")).Checked = true;
+                    var lens = Child<TrackBar>(settings, "trackBarLensMove");
+                    lens.Value = (lens.Value + 1) % 4;
+                    return "WarnPowerOff=" + warn.Checked + ";EmailAlertInterval=" + interval.Value + ";SmtpServer=smtp.jobs.test;DhcpServerName=JobsDhcp;DhcpEndingIpAddress=200;VirtualProtocol="
+                        + (toUdp ? "UDP" : "TCP") + ";LensMoveSpeed=" + lens.Value;
+                });
+                Ui(() => { Child<TabControl>(settings, "tabControlMain").SelectedTab = Child<TabPage>(settings, "tabPageDHCP"); });
+                Press(settings, "Advanced ...");
+                Form advanced = WaitForDialogOver(Main, settings);
+                if (advanced == null || Ui(() => advanced.Text) != "Advanced DHCP Settings")
+                    return "Advanced ... opened " + (advanced == null ? "nothing" : Ui(() => advanced.Text));
+                changed += Ui(() =>
+                {
+                    var lease = AllControls(advanced).OfType<ComboBox>().Single();
+                    lease.SelectedIndex = lease.SelectedIndex == 2 ? 3 : 2;
+                    var poll = AllControls(advanced).OfType<NumericUpDown>().Single();
+                    poll.Value = poll.Value == 4200 ? 4300 : 4200;
+                    return ";DhcpLeaseExpiryMode=" + lease.SelectedIndex + ";DhcpPollTimer=" + poll.Value;
+                });
+                Press(advanced, "OK");
+                if (!SpinWait.SpinUntil(() => !Ui(() => advanced.Visible), 10000))
+                    return "Advanced DHCP Settings stays open";
+
+                Environment.SetEnvironmentVariable(Variable, changed + "|" + old);
+                Press(settings, "Ok");
+                if (!SpinWait.SpinUntil(() => !Ui(() => settings.Visible), 10000))
+                    return "Application Settings stays open: " + AnswerMessageBoxOver("OK", Main, settings);
+                return "";
+            }
+            finally
+            {
+                CloseDialogs();
+                host.Close();
+            }
+        }
+
+        /// <summary>The next start: the settings form and the advanced DHCP form show what was saved.</summary>
+        string ReadBack()
+        {
+            string[] parts = (Environment.GetEnvironmentVariable(Variable) ?? "|").Split('|');
+            try
+            {
+                Click("Application\r\nSettings");
+                Form settings = WaitForDialog();
+                if (settings == null)
+                    return "Application Settings did not open at the next start";
+                string shown = Ui(() =>
+                {
+                    var udp = Child<RadioButton>(settings, "radioUDP");
+                    return "WarnPowerOff=" + Child<CheckBox>(settings, "chkWarnPowerOff").Checked
+                        + ";EmailAlertInterval=" + Child<NumericUpDown>(settings, "nudAlertInterval").Value
+                        + ";SmtpServer=" + Child<TextBox>(settings, "txtHostname").Text
+                        + ";DhcpServerName=" + Child<TextBox>(settings, "textBoxDHCPServerName").Text
+                        + ";DhcpEndingIpAddress=" + Child<TextBox>(settings, "textBoxDHCPEndIP").Text
+                        + ";VirtualProtocol=" + (udp.Checked ? "UDP" : "TCP")
+                        + ";LensMoveSpeed=" + Child<TrackBar>(settings, "trackBarLensMove").Value;
+                });
+                Ui(() => { Child<TabControl>(settings, "tabControlMain").SelectedTab = Child<TabPage>(settings, "tabPageDHCP"); });
+                Press(settings, "Advanced ...");
+                Form advanced = WaitForDialogOver(Main, settings);
+                if (advanced == null)
+                    return "Advanced DHCP Settings did not open at the next start";
+                shown += Ui(() => ";DhcpLeaseExpiryMode=" + AllControls(advanced).OfType<ComboBox>().Single().SelectedIndex
+                    + ";DhcpPollTimer=" + AllControls(advanced).OfType<NumericUpDown>().Single().Value);
+                Press(advanced, "Cancel");
+                SpinWait.SpinUntil(() => !Ui(() => advanced.Visible), 10000);
+                Press(settings, "Cancel");
+                SpinWait.SpinUntil(() => !Ui(() => settings.Visible), 10000);
+                return shown == parts[0] ? "" : "the next start shows " + shown + "\nsaved were " + parts[0];
+            }
+            finally
+            {
+                CloseDialogs();
+                // The user's own values back.
+                foreach (string pair in parts[1].Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string name = pair.Split('=')[0], value = pair.Substring(name.Length + 1);
+                    Settings[name] = Convert.ChangeType(value, Settings[name].GetType());
+                }
+                Settings.Save();
+            }
+        }
+    }
+}
