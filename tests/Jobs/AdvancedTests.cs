@@ -72,9 +72,13 @@ namespace JobTests
                 Form cpu = WaitForDialog();
                 if (cpu == null || Ui(() => cpu.Text) != "Processor Information")
                     return "CPU Details opened " + (cpu == null ? "nothing" : Ui(() => cpu.Text));
-                Press(cpu, "Connect");
+                // Connect reads the fields one second after its command: under load the reply may come later, and Connect is pressed again.
                 string details = null;
-                SpinWait.SpinUntil(() => !(details = Ui(() => Child<TextBox>(cpu, "txtConnType").Text + " " + Child<TextBox>(cpu, "txtScalerCPU").Text + " " + Child<NumericUpDown>(cpu, "nudPortNo").Value)).StartsWith(" "), 10000);
+                for (int i = 0; i < 3 && (details == null || details.StartsWith(" ")); i++)
+                {
+                    Press(cpu, "Connect");
+                    SpinWait.SpinUntil(() => !(details = Ui(() => Child<TextBox>(cpu, "txtConnType").Text + " " + Child<TextBox>(cpu, "txtScalerCPU").Text + " " + Child<NumericUpDown>(cpu, "nudPortNo").Value)).StartsWith(" "), 5000);
+                }
                 Press(cpu, "Exit");
                 SpinWait.SpinUntil(() => !Ui(() => cpu.Visible), 10000);
                 if (details.StartsWith(" ") || !details.EndsWith(" ReonVX 30000"))

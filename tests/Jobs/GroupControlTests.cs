@@ -20,7 +20,7 @@ namespace JobTests
     [Collection("Network")]
     public class GroupControlTests
     {
-        [Fact(Skip = "flaky in the test namespace: one projector's connection is closed and reopened mid-run (watchdog marks it inactive when its discovery replies land on the projector's own command socket on 10.77.0.1:30717; then UDPClient's socket is disposed under a send), and the setting sent then is lost")]
+        [Fact]
         public void GroupControlSetsBothProjectorsOfTheGroup()
         {
             string failure = Jobs.Run<GroupControlScript>();
@@ -83,6 +83,9 @@ namespace JobTests
 
         protected override string Script()
         {
+            // Over TCP: the discovery replies would otherwise land on a projector's own command socket now and then.
+            object protocol = Settings["NetworkProtocol"];
+            Settings["NetworkProtocol"] = "TCP";
             PlugInManager.LoadPlugIns();
             _hosts = new ProjectorHost[2];
             try
@@ -179,6 +182,7 @@ namespace JobTests
                 foreach (ProjectorHost h in _hosts)
                     h?.Close();
                 Ip("addr del 10.77.0.4/24 dev " + ProgramDevice);
+                Settings["NetworkProtocol"] = protocol;
             }
         }
 

@@ -80,6 +80,16 @@ namespace JobTests
         protected override ModelType Model => ModelType.Lightning3D;
         protected override string Mac => "00:30:07:00:03:01";
 
+        // Over TCP, as the edge blend test: in the test namespace a UDP reply reaches only one of the program's sockets on
+        // port 30717, and a discovery probe's socket takes it at times.
+        protected override string Script()
+        {
+            string protocol = (string)Settings["NetworkProtocol"];
+            Settings["NetworkProtocol"] = "TCP";
+            try { return base.Script(); }
+            finally { Settings["NetworkProtocol"] = protocol; }
+        }
+
         protected override string Job()
         {
             var tasksView = (ProjectorTasksView)Field(Main, "projectorTaskView");

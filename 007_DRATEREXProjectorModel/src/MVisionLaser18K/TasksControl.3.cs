@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		{
 			// The input-dependent panes are laid out again first, then the category cache is
 			// cleared so the next pane display reads its values fresh for the new input.
-			UpdateTaskPaneUI(CommandCategory.INPUT);
+			UpdateTaskPaneUI(CommandCategory.Input);
 			_projector.ResetCategoryCache();
 		}
 
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			// Dropping the projector makes Parameter_ValueChanged ignore control events until a
 			// new view is selected.
 			_projector = null;
-			_selectedcategory = CommandCategory.HOME;
+			_selectedcategory = CommandCategory.Home;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
 			panelGroupContainer.SelectedPanel.Enabled = false;
 		}
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		public override void Refresh()
 		{
 			// The home pane has no projector settings, so it is never re-read.
-			if (panelGroupContainer.SelectedPanel != null && _selectedcategory != CommandCategory.HOME) RefreshTaskPane(panelGroupContainer.SelectedPanel);
+			if (panelGroupContainer.SelectedPanel != null && _selectedcategory != CommandCategory.Home) RefreshTaskPane(panelGroupContainer.SelectedPanel);
 		}
 
 
@@ -921,28 +921,28 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
 			switch (category)
 			{
-				case CommandCategory.HOME: selectedPanel = taskPaneHome; break;
-				case CommandCategory.INPUT: selectedPanel = taskPaneInput; break;
-				case CommandCategory.LENS: selectedPanel = taskPaneLens; break;
-				case CommandCategory.IMAGE_ADJUSTMENT: selectedPanel = taskPaneImage; break;
+				case CommandCategory.Home: selectedPanel = taskPaneHome; break;
+				case CommandCategory.Input: selectedPanel = taskPaneInput; break;
+				case CommandCategory.Lens: selectedPanel = taskPaneLens; break;
+				case CommandCategory.Image: selectedPanel = taskPaneImage; break;
 				case CommandCategory.Color: selectedPanel = taskPaneColor; break;
 				case CommandCategory.ColorMax: selectedPanel = taskPaneColorMax; break;
-				case CommandCategory.MANUAL_COLOR_MATCHING: selectedPanel = taskPaneManualColorMatching; break;
+				case CommandCategory.ManualColorMatching: selectedPanel = taskPaneManualColorMatching; break;
 				case CommandCategory.Optical: selectedPanel = taskPaneGeometry; break;
 				case CommandCategory.SIZE_POSITION: selectedPanel = taskPaneSizePos; break;
-				case CommandCategory.BLANKING: selectedPanel = taskPaneBlanking; break;
+				case CommandCategory.Blanking: selectedPanel = taskPaneBlanking; break;
 				case CommandCategory.EB: selectedPanel = taskPaneEB; break;
 				case CommandCategory.Warp: selectedPanel = taskPaneWarp; break;
 				case CommandCategory.ThreeD: selectedPanel = taskPane3D; break;
 				case CommandCategory.LaserMode:
 				case CommandCategory.LaserPower: selectedPanel = taskPaneLaser; break;
 				case CommandCategory.VideoFilters: selectedPanel = taskPaneVideoFilters; break;
-				case CommandCategory.INFORMATION: selectedPanel = taskPaneInformation; break;
+				case CommandCategory.Information: selectedPanel = taskPaneInformation; break;
 				case CommandCategory.SystemInformation: selectedPanel = taskPaneSystemInformation; break;
 				case CommandCategory.ThermalInformation: selectedPanel = taskPaneThermalInformation; break;
 				case CommandCategory.ErrorInformation: selectedPanel = taskPaneErrorInformation; break;
 				case CommandCategory.VGASetup: selectedPanel = taskPaneVGASetup; break;
-				case CommandCategory.SETUP: selectedPanel = taskPaneSetup; break;
+				case CommandCategory.Setup: selectedPanel = taskPaneSetup; break;
 				case CommandCategory.Preset: selectedPanel = taskPanePresets; break;
 				case CommandCategory.TCPIP: selectedPanel = taskPaneNetworkSetup; break;
 				case CommandCategory.IR: selectedPanel = taskPaneIR; break;
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			// Every pane passed in must have a CommandCategory in its Tag, or this cast throws.
 			CommandCategory category = (CommandCategory)taskPane.Tag;
 			panelGroupContainer.SelectedPanel = taskPane;
-			if (category != CommandCategory.HOME)
+			if (category != CommandCategory.Home)
 			{
 				AsyncStateData asyncData = new AsyncStateData(category, _selectedView, taskPane);
 				// When BeginReadCategorySettings returns false, the read is still running. The

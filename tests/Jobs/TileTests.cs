@@ -1,0 +1,184 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DRATEREX.Application.Controls;
+using DRATEREX.Projector;
+using DRATEREX.Tools;
+using Xunit;
+
+namespace JobTests
+{
+    /// <summary>
+    /// Issue 16 job 8, the tiles: power on/off after the WarnPowerOff question and the shutter change the emulator's
+    /// state; Add to Group and Add to Warp put the tile in the selected group and the warp layout; Add to MLS Group
+    /// reaches MainForm; a second (offline) tile is moved first and deleted.
+    /// </summary>
+    [Collection("Network")]
+    public class TileTests
+    {
+        [Fact]
+        public void TilesPowerShutterAddToAndAreReorderedAndDeleted()
+        {
+            string failure = Jobs.Run<TileScript>();
+            Assert.True(failure == "", failure);
+        }
+    }
+
+    public class TileScript : EmulatorTileScript
+    {
+        protected override string Mac => "00:30:07:00:08:01";
+
+        protected override void BeforeStart()
+        {
+            Settings["WarnPowerOff"] = true;
+        }
+
+        // Over TCP, as the edge blend test: in the test namespace a UDP reply reaches only one of the program's sockets on
+        // port 30717, and a discovery probe's socket takes it at times.
+        protected override string Script()
+        {
+            string protocol = (string)Settings["NetworkProtocol"];
+            Settings["NetworkProtocol"] = "TCP";
+            try { return base.Script(); }
+            finally { Settings["NetworkProtocol"] = protocol; }
+        }
+
+        /// <summary>Calls a private handler of the tile on the window's thread, without waiting (it may ask).</summary>
+        void ClickTile(ProjectorViewControl tile, string handler)
+        {
+            MethodInfo m = typeof(ProjectorViewControl).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            Main.BeginInvoke((Action)(() => m.Invoke(tile, new object[] { tile, EventArgs.Empty })));
+        }
+
+        void ClickItem(object owner, string field)
+        {
+            var item = (ToolStripItem)Field(owner, field);
+            Main.BeginInvoke((Action)(() => item.PerformClick()));
+            WaitIdle();
+            // A message box here would be MainForm refusing the action: its text is the failure.
+            Form box = WaitForDialog(1000);
+            if (box != null)
+                throw new Exception(field + ": " + AnswerMessageBox("OK"));
+        }
+
+        /// <summary>A tile for a projector that is not on the network, made as a workspace file's record makes it.</summary>
+        ProjectorViewElement OfflineTile(string mac, string model)
+        {
+            Type pjtType = Program.GetType("DRATEREX.Application.Pjt");
+            object pjt = Activator.CreateInstance(pjtType);
+            pjtType.GetProperty("Mac").SetValue(pjt, mac);
+            pjtType.GetProperty("Model").SetValue(pjt, model);
+            pjtType.GetProperty("Serial").SetValue(pjt, "77" + mac.Replace(":", "").Substring(6));
+            MethodInfo create = Main.GetType().GetMethod("CreateViewElement", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { pjtType }, null);
+            return Ui(() => (ProjectorViewElement)create.Invoke(Main, new[] { pjt }));
+        }
+
+        /// <summary>Waits until the tile agrees with the emulator and takes clicks: a lost answer closes the connection for a
+        /// while (the tile then ignores clicks, as it does for a user) and drops what was queued.</summary>
+        void Settle()
+        {
+            SpinWait.SpinUntil(() => Ui(() => View.IsProjectorConnected && !View.IsProjectorBusy && View.Power == Host.Power && View.Shutter == Host.Shutter), 20000);
+            Thread.Sleep(500);
+        }
+
+        protected override string Job()
+        {
+            ProjectorViewControl tile = Ui(() => Tiles.GetViewControl(View));
+
+            // Power: No leaves the emulator off; Yes turns it on, then off.
+            bool before = Host.Power;
+            ClickTile(tile, "picPower_Click");
+            string asked = AnswerMessageBox("No");
+            Thread.Sleep(1500);
+            if (asked == null || !asked.Contains("Power " + (before ? "off" : "on") + " this projector") || Host.Power != before)
+                return "power, No: asked '" + asked + "', emulator power " + Host.Power;
+            ClickTile(tile, "picPower_Click");
+            AnswerMessageBox("Yes");
+            if (!SpinWait.SpinUntil(() => Host.Power != before, 10000))
+                return "power, Yes: the emulator's power stays " + Host.Power;
+            Settle();
+            ClickTile(tile, "picPower_Click");
+            asked = AnswerMessageBox("Yes");
+            if (!SpinWait.SpinUntil(() => Host.Power == before, 10000))
+                return "power back: asked '" + asked + "', the emulator's power stays " + Host.Power + "\n" + string.Join("\n", Log.Where(l => l.Contains("ower") || l.Contains("ock")).Take(30));
+
+            // Shutter: closes and opens the emulator's shutter (once the program's view agrees with the emulator).
+            Settle();
+            bool shutter = Host.Shutter;
+            ClickTile(tile, "picShutter_Click");
+            if (!SpinWait.SpinUntil(() => Host.Shutter != shutter, 20000))
+                return "shutter: the emulator's shutter stays " + Host.Shutter + " (view " + Ui(() => View.Shutter + " connected " + View.IsProjectorConnected + " locked " + View.Locked) + ")\n" + LogTail(40);
+            Settle();
+            ClickTile(tile, "picShutter_Click");
+            if (!SpinWait.SpinUntil(() => Host.Shutter == shutter, 20000))
+                return "shutter back: the emulator's shutter stays " + Host.Shutter + " (view " + Ui(() => View.Shutter + " connected " + View.IsProjectorConnected + " locked " + View.Locked + " busy " + View.IsProjectorBusy) + ")\n" + LogTail(40);
+
+            // Add to Group: a group is created on the Groups page first.
+            var tabs = (TabControl)Field(Main, "tabControlMain");
+            Ui(() => { tabs.SelectedTab = (TabPage)Field(Main, "tabPageGroups"); });
+            WaitIdle();
+            Click("Create\r\n");
+            WaitIdle();
+            Ui(() => { tabs.SelectedTab = (TabPage)Field(Main, "tabPageProjectors"); });
+            WaitIdle();
+            Ui(() => Tiles.SelectView(View.Serial));
+            Ui(() => tile.ResetSingleSelectedPopup());
+            ClickItem(tile, "groupToolStripMenuItem");
+            var groups = (ProjectorGroupView)Field(Main, "projectorGroupView");
+            if (!Ui(() => groups.SelectedTab != null && groups.SelectedTab.GroupView.FindView(Mac) != null))
+                return "Add to Group: the tile is not in the selected group";
+
+            // Add to Warp: the Lightning2D is a warp projector.
+            ClickItem(tile, "warpToolStripMenuItem");
+            var warp = (ProjectorTileView)Field(Main, "projectorWarpView");
+            if (Ui(() => warp.FindView(Mac)) == null)
+                return "Add to Warp: the tile is not in the warp layout";
+
+            // Add to MLS Group: an MLS source's tile offers it; with no MLS group selected MainForm says so.
+            ProjectorViewElement source = OfflineTile("00:30:07:00:08:02", "SatelliteInsightSource");
+            if (source == null)
+                return "no tile for the MLS source";
+            ProjectorViewControl sourceTile = Ui(() => Tiles.GetViewControl(source));
+            Ui(() => Tiles.SelectView(source.Serial));
+            Ui(() => sourceTile.ResetSingleSelectedPopup());
+            var mlsItem = (ToolStripItem)Field(sourceTile, "groupmlsToolStripMenuItem");
+            if (!Ui(() => mlsItem.Enabled))
+                return "Add to MLS Group is disabled for an MLS source";
+            var mlsGroups = (ProjectorGroupView)Field(Main, "projectorMLSGroupView");
+            if (Ui(() => mlsGroups.SelectedTab) != null)
+            {
+                // An MLS group is selected: the source's tile joins it.
+                ClickItem(sourceTile, "groupmlsToolStripMenuItem");
+                if (Ui(() => mlsGroups.SelectedTab.GroupView.FindView(source.MAC)) == null)
+                    return "Add to MLS Group: the source is not in the selected MLS group";
+            }
+            else
+            {
+                Main.BeginInvoke((Action)(() => mlsItem.PerformClick()));
+                asked = AnswerMessageBox("OK");
+                if (asked == null || !asked.Contains("First select a MLS Group"))
+                    return "Add to MLS Group: MainForm answered '" + asked + "'";
+            }
+
+            // Reorder: the offline tile (last) is moved first, in the list and on the panel; then deleted.
+            if (Ui(() => Tiles.ViewElements.IndexOf(source)) == 0)
+                return "the new tile is already first";
+            ClickItem(Tiles, "tsButtonMoveFirst");
+            var panel = (Control)Field(Tiles, "flowLayoutPanel");
+            if (Ui(() => Tiles.ViewElements.IndexOf(source)) != 0 || Ui(() => panel.Controls.GetChildIndex(sourceTile)) != 0)
+                return "Move first: list index " + Ui(() => Tiles.ViewElements.IndexOf(source)) + ", panel index " + Ui(() => panel.Controls.GetChildIndex(sourceTile));
+            ClickItem(Tiles, "tsButtonMoveRight");
+            if (Ui(() => Tiles.ViewElements.IndexOf(source)) != 1)
+                return "Move right: list index " + Ui(() => Tiles.ViewElements.IndexOf(source));
+            var delete = (ToolStripItem)Field(Tiles, "tsButtonDelete");
+            Main.BeginInvoke((Action)(() => delete.PerformClick()));
+            asked = AnswerMessageBox("Yes");
+            WaitIdle();
+            if (asked == null || !asked.Contains("Remove selected projector") || Ui(() => Tiles.FindView(source.MAC)) != null || Ui(() => Tiles.FindView(Mac)) == null)
+                return "Delete: asked '" + asked + "', offline tile left " + (Ui(() => Tiles.FindView(source.MAC)) != null);
+            return "";
+        }
+    }
+}
