@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramGreenLift.Value = _projector.GreenLift;
                     paramBlueLift.Value = _projector.BlueLift;
                     break;
-                case CommandCategory.ImageSettings:
+                case CommandCategory.Image:
                     paramBrightness.Value = _projector.Brightness;
                     paramContrast.Value = _projector.Contrast;
                     paramGamma.Value = (int)_projector.Gamma;
@@ -336,7 +336,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramBlankingL.Value = _projector.BlankingLeft;
                     paramBlankingR.Value = _projector.BlankingRight;
                     break;
-                case CommandCategory.SystemSetup:
+                case CommandCategory.Setup:
                     paramSetupOrientation.Value = (int)_projector.Orientation;
                     paramStartupLogo.Value = _projector.StartupLogo;
                     paramBlankScreen.Value = (int)_projector.BlankScreen;
