@@ -27,7 +27,8 @@ namespace DeviceTests
             try
             {
                 string thumbFile = Path.Combine(mailDir, "sink.thumbprint");
-                for (int i = 0; i < 300 && !File.Exists(thumbFile); i++) Thread.Sleep(100);
+                // Read once written whole (a SHA-1 thumbprint is 40 hex digits): the file exists a moment before its text.
+                for (int i = 0; i < 300 && !(File.Exists(thumbFile) && new FileInfo(thumbFile).Length >= 40); i++) Thread.Sleep(100);
                 string thumbprint = File.ReadAllText(thumbFile);
                 // The sink's certificate is self-signed: trusted here by its thumbprint, as a user would install it.
                 ServicePointManager.ServerCertificateValidationCallback = (s, cert, chain, errors) => cert != null && new System.Security.Cryptography.X509Certificates.X509Certificate2(cert).Thumbprint == thumbprint;
