@@ -12,9 +12,6 @@ namespace JobTests
     /// it reads the host's edge blend settings, Enabled turns blending and the alignment pattern on in the host,
     /// and Reset puts the host's widths back to the model's defaults (Fine Tune opens no view for this model: a gap, see
     /// the note). The dialog is closed through its DialogResult: Close() from outside leaves Mono's modal loop running.
-    /// The projector is reached over TCP (the program's NetworkProtocol setting): in the test namespace each UDP reply,
-    /// a broadcast on a real network, is turned into one datagram that only one of the program's sockets on port 30717
-    /// receives, and while a discovery probe's socket is open it takes the projector's replies.
     /// </summary>
     [Collection("Network")]
     public class EdgeBlendTests
@@ -31,15 +28,6 @@ namespace JobTests
     {
         protected override ModelType Model => ModelType.MercuryQuad;
         protected override string Mac => "00:30:07:00:06:01";
-
-        protected override string Script()
-        {
-            // Set after the window's start (which reloads the settings), before the emulator is discovered.
-            string protocol = (string)Settings["NetworkProtocol"];
-            Settings["NetworkProtocol"] = "TCP";
-            try { return base.Script(); }
-            finally { Settings["NetworkProtocol"] = protocol; }
-        }
 
         protected override string Job()
         {

@@ -47,16 +47,6 @@ namespace JobTests
         protected static readonly float[] McgdDefaults = { 0.332f, 0.651f, 0.661f, 0.340f, 0.139f, 0.041f, 0.282f, 0.292f };
         static readonly float[] CommonTarget = { 0.302f, 0.621f, 0.621f, 0.380f, 0.142f, 0.055f, 0.282f, 0.292f };
 
-        /// <summary>The projector is reached over TCP: in the test namespace a UDP reply reaches one of the program's
-        /// sockets on port 30717 only, and while a discovery probe's socket is open that one takes it.</summary>
-        protected override string Script()
-        {
-            string protocol = (string)Settings["NetworkProtocol"];
-            Settings["NetworkProtocol"] = "TCP";
-            try { return base.Script(); }
-            finally { Settings["NetworkProtocol"] = protocol; }
-        }
-
         protected static bool Same(float[] table, float[] expected, float tolerance = 0.0011f)
         {
             return expected.Select((v, i) => Math.Abs(table[i] - v) <= tolerance).All(b => b);

@@ -53,7 +53,18 @@ namespace JobTests
             return Ui(() => (bool)widget.GetType().GetProperty("Enabled").GetValue(widget));
         }
 
+        /// <summary>The projector is reached over TCP (the program's NetworkProtocol setting, set after the window's start
+        /// reloads the settings): in the test namespace a UDP reply reaches one of the program's sockets on port 30717
+        /// only, and while a discovery probe's socket is open that one takes it.</summary>
         protected override string Script()
+        {
+            string protocol = (string)Settings["NetworkProtocol"];
+            Settings["NetworkProtocol"] = "TCP";
+            try { return RunJob(); }
+            finally { Settings["NetworkProtocol"] = protocol; }
+        }
+
+        string RunJob()
         {
             PlugInManager.LoadPlugIns();
             Host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(Model);
@@ -79,16 +90,6 @@ namespace JobTests
     {
         protected override ModelType Model => ModelType.Lightning3D;
         protected override string Mac => "00:30:07:00:03:01";
-
-        // Over TCP, as the edge blend test: in the test namespace a UDP reply reaches only one of the program's sockets on
-        // port 30717, and a discovery probe's socket takes it at times.
-        protected override string Script()
-        {
-            string protocol = (string)Settings["NetworkProtocol"];
-            Settings["NetworkProtocol"] = "TCP";
-            try { return base.Script(); }
-            finally { Settings["NetworkProtocol"] = protocol; }
-        }
 
         protected override string Job()
         {

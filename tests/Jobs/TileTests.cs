@@ -35,7 +35,7 @@ namespace JobTests
             Settings["WarnPowerOff"] = true;
         }
 
-        // Over TCP, as the edge blend test: in the test namespace a UDP reply reaches only one of the program's sockets on
+        // Over TCP, as SelectedEmulatorScript: in the test namespace a UDP reply reaches only one of the program's sockets on
         // port 30717, and a discovery probe's socket takes it at times.
         protected override string Script()
         {
