@@ -45,6 +45,8 @@ namespace JobTests
     {
 
         const string Mac = "00:30:07:00:11:01";
+        // The settings pages save the protocol themselves, and the next start reads it back.
+        protected override bool OverTcp => false;
 
         /// <summary>The settings the test changes, as "name=value" pairs, and what the next start must show.</summary>
         internal const string Variable = "JOBS_SETTINGS";

@@ -83,9 +83,6 @@ namespace JobTests
 
         protected override string Script()
         {
-            // Over TCP: the discovery replies would otherwise land on a projector's own command socket now and then.
-            object protocol = Settings["NetworkProtocol"];
-            Settings["NetworkProtocol"] = "TCP";
             PlugInManager.LoadPlugIns();
             _hosts = new ProjectorHost[2];
             try
@@ -151,6 +148,10 @@ namespace JobTests
                 Choose(pane, "cboGamma", (int)GroupGamma.G24);
                 if ((failure = Both("Gamma", 4)) != "")
                     return failure;
+                // Colour temperature 9000K: Lightning2D keeps it in its gamut table (Gamut.C9000K = 7), sent as COLOR_GAMUT.
+                Choose(pane, "cboColorTemp", (int)GroupColorTemp.C9000K);
+                if ((failure = Both("GamutTable", 7)) != "")
+                    return failure;
                 // Orientation ceiling rear (Orientation.CeilingRear = 3).
                 Choose(pane, "cboOrientation", (int)GroupOrientation.CeilingRear);
                 if ((failure = Both("Orientation", 3)) != "")
@@ -182,7 +183,6 @@ namespace JobTests
                 foreach (ProjectorHost h in _hosts)
                     h?.Close();
                 Ip("addr del 10.77.0.4/24 dev " + ProgramDevice);
-                Settings["NetworkProtocol"] = protocol;
             }
         }
 

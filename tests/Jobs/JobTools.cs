@@ -60,13 +60,31 @@ namespace JobTests
         {
         }
 
+        /// <summary>
+        /// Whether the script reaches the emulator over TCP (the program's NetworkProtocol setting, set once the window's
+        /// start has read the settings, and put back before it closes). In the test namespace a UDP reply, a broadcast on a
+        /// real network, reaches only one of the program's sockets on port 30717, and a discovery probe's socket takes it at
+        /// times; a script that needs UDP says so.
+        /// </summary>
+        protected virtual bool OverTcp => true;
+
+        string ScriptOverProtocol()
+        {
+            if (!OverTcp)
+                return Script();
+            object protocol = Settings["NetworkProtocol"];
+            Settings["NetworkProtocol"] = "TCP";
+            try { return Script(); }
+            finally { Settings["NetworkProtocol"] = protocol; }
+        }
+
         public string Run()
         {
             Program = typeof(DRATEREX.Application.LogManager).Assembly;
             System.Windows.Forms.Application.ThreadException += (s, e) => _uiError = e.Exception;
             DRATEREX.Tools.DPLogger.LogEvent += (s, e) => { lock (Log) Log.Add(e.loglevel + " " + e.logname + ": " + e.logmsg); };
             BeforeStart();
-            string result = RunWindow(NewMainForm(), Script);
+            string result = RunWindow(NewMainForm(), ScriptOverProtocol);
             if (result == "")
                 result = AfterClose();
             if (_uiError != null)

@@ -32,6 +32,8 @@ namespace JobTests
     {
         protected ProjectorHost Host;
         protected const string Mac = "00:30:07:00:10:01";
+        // Over UDP, the command that finds the emulator gone times out, and that error is what the Error log must show.
+        protected override bool OverTcp => false;
         string _opened;
 
         /// <summary>NotePad.exe, which the buttons start, is a stand-in that note their argument.</summary>

@@ -26,6 +26,8 @@ namespace JobTests
     public class NetworkAddressScript : EmulatorTileScript
     {
         protected override string Mac => "00:30:07:00:02:03";
+        // The change-IP message goes out by UDP broadcast, and the projector is found again at its new address over UDP.
+        protected override bool OverTcp => false;
 
         protected override string Job()
         {

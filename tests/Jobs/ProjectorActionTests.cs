@@ -83,16 +83,6 @@ namespace JobTests
     {
         protected override string Mac => "00:30:07:00:02:01";
 
-        // Over TCP, as the tiles test: over UDP, in the test namespace, a reply taken by a discovery probe's socket makes the
-        // connection reopen, at times between the program's Close and Dispose of the projector at exit.
-        protected override string Script()
-        {
-            string protocol = (string)Settings["NetworkProtocol"];
-            Settings["NetworkProtocol"] = "TCP";
-            try { return base.Script(); }
-            finally { Settings["NetworkProtocol"] = protocol; }
-        }
-
         protected override string Job()
         {
             // Lock and Unlock: the tile's UI lock follows, and a locked tile ignores its power click.

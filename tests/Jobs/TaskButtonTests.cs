@@ -53,18 +53,7 @@ namespace JobTests
             return Ui(() => (bool)widget.GetType().GetProperty("Enabled").GetValue(widget));
         }
 
-        /// <summary>The projector is reached over TCP (the program's NetworkProtocol setting, set after the window's start
-        /// reloads the settings): in the test namespace a UDP reply reaches one of the program's sockets on port 30717
-        /// only, and while a discovery probe's socket is open that one takes it.</summary>
         protected override string Script()
-        {
-            string protocol = (string)Settings["NetworkProtocol"];
-            Settings["NetworkProtocol"] = "TCP";
-            try { return RunJob(); }
-            finally { Settings["NetworkProtocol"] = protocol; }
-        }
-
-        string RunJob()
         {
             PlugInManager.LoadPlugIns();
             Host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(Model);

@@ -35,16 +35,6 @@ namespace JobTests
             Settings["WarnPowerOff"] = true;
         }
 
-        // Over TCP, as SelectedEmulatorScript: in the test namespace a UDP reply reaches only one of the program's sockets on
-        // port 30717, and a discovery probe's socket takes it at times.
-        protected override string Script()
-        {
-            string protocol = (string)Settings["NetworkProtocol"];
-            Settings["NetworkProtocol"] = "TCP";
-            try { return base.Script(); }
-            finally { Settings["NetworkProtocol"] = protocol; }
-        }
-
         /// <summary>Calls a private handler of the tile on the window's thread, without waiting (it may ask).</summary>
         void ClickTile(ProjectorViewControl tile, string handler)
         {
