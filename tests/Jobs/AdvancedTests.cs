@@ -41,6 +41,83 @@ namespace JobTests
         }
     }
 
+    /// <summary>
+    /// Job 11, Advanced > Virtual > E-Vision Laser 10K: the program starts DRATEREX.Virtual.Projector for the model,
+    /// which answers on the address and TCP port the program gave it, and the program's exit ends it.
+    /// </summary>
+    [Collection("Network")]
+    public class VirtualProjectorTests
+    {
+        [Fact]
+        public void VirtualStartsTheModelsEmulatorAndExitEndsIt()
+        {
+            string failure = Jobs.Run<VirtualProjectorScript>();
+            Assert.True(failure == "", failure);
+        }
+    }
+
+    public class VirtualProjectorScript : ProgramScript
+    {
+        int _process;
+
+        protected override string Script()
+        {
+            Click(ProjectorLoader.ProjectorList[ModelType.EVisionLaser10K].Name);
+            var started = (System.Collections.Generic.Dictionary<string, int>)typeof(ProjectorManager).GetField("_virtualProjectors", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            if (!SpinWait.SpinUntil(() => started.Count == 1, 30000))
+                return "no emulator was started\n" + LogTail();
+            _process = started.Values.Single();
+            string args = Log.Last(l => l.Contains("CreateVirtualProjector - cmdline"));
+            var found = System.Text.RegularExpressions.Regex.Match(args, "-model=(\\d+) .*-ip=(\\S+) -port=(\\d+)");
+            if (found.Groups[1].Value != ((int)ModelType.EVisionLaser10K).ToString())
+                return "the emulator was started with " + args;
+            // The emulator's window comes up before its host listens.
+            string answer = null;
+            SpinWait.SpinUntil(() => (answer = Ask(found.Groups[2].Value, int.Parse(found.Groups[3].Value))) != null, 30000);
+            return answer != null && answer.StartsWith("ack power") ? "" : "the emulator (" + args + ") answered '" + answer + "'";
+        }
+
+        /// <summary>The emulator's TCP answer to a power query, or null while it does not listen.</summary>
+        static string Ask(string ip, int port)
+        {
+            try
+            {
+                using (var client = new System.Net.Sockets.TcpClient(ip, port))
+                {
+                    var stream = client.GetStream();
+                    byte[] query = new DataPacket(ProjectorCommand.Power).ToTcpIPCommand();
+                    stream.Write(query, 0, query.Length);
+                    stream.ReadTimeout = 5000;
+                    var reply = new byte[256];
+                    return System.Text.Encoding.ASCII.GetString(reply, 0, stream.Read(reply, 0, reply.Length)).Trim();
+                }
+            }
+            catch (Exception)
+            {
+                Thread.Sleep(500);
+                return null;
+            }
+        }
+
+        protected override string AfterClose()
+        {
+            if (_process == 0)
+                return "";
+            try
+            {
+                var process = System.Diagnostics.Process.GetProcessById(_process);
+                if (process.WaitForExit(10000))
+                    return "";
+                process.Kill();
+                return "the emulator still ran after the program's exit";
+            }
+            catch (ArgumentException)
+            {
+                return "";
+            }
+        }
+    }
+
     public class AdvancedScript : NestedDialogScript
     {
 

@@ -523,6 +523,9 @@ namespace DRATEREX.Projector
 
                 // Close all the projector connections.
                 CloseConnections();
+
+                // End the virtual projectors this program started.
+                CloseVirtualProjectors();
             }
         }
 
