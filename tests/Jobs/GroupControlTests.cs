@@ -15,7 +15,8 @@ namespace JobTests
     /// <summary>
     /// Issue 16 job 1, Group Control: two emulated projectors (10.77.0.2 and 10.77.0.3) are added to a group on the
     /// Groups page, Group Control shows the group's GroupTasksControl, and each setting chosen there reaches both
-    /// emulators: input, test pattern, gamma, orientation, power, shutter and the lens's centring.
+    /// emulators: input, test pattern, gamma, colour temperature, orientation, power, shutter and the lens's centring;
+    /// on two emulated Lightning3D, 3D on and its format.
     /// </summary>
     [Collection("Network")]
     public class GroupControlTests
@@ -26,30 +27,56 @@ namespace JobTests
             string failure = Jobs.Run<GroupControlScript>();
             Assert.True(failure == "", failure);
         }
+
+        /// <summary>The 3D settings, which only 3D projectors take: two emulated Lightning3D.</summary>
+        [Fact]
+        public void GroupControlSetsThe3DOfBothProjectors()
+        {
+            string failure = Jobs.Run<GroupControl3DScript>();
+            Assert.True(failure == "", failure);
+        }
+    }
+
+    public class GroupControl3DScript : GroupControlScript
+    {
+        protected override ModelType Model => ModelType.Lightning3D;
+        protected override string[] Macs => new[] { "00:30:07:00:01:21", "00:30:07:00:01:22" };
+
+        protected override string Steps(GroupTasksControl pane)
+        {
+            string failure;
+            // 3D on, then side by side (Lightning3D Format3D.SideBySide = 4).
+            Choose(pane, "cboEnable3D", 1);
+            if ((failure = Both("Enable3D", 1)) != "")
+                return failure;
+            Choose(pane, "cbo3DFormat", (int)GroupFormat3D.SideBySide);
+            return Both("Format3D", 4);
+        }
     }
 
     public class GroupControlScript : ProgramScript
     {
-        static readonly string[] Macs = { "00:30:07:00:01:11", "00:30:07:00:01:12" };
+        protected virtual ModelType Model => ModelType.Lightning2D;
+        protected virtual string[] Macs => new[] { "00:30:07:00:01:11", "00:30:07:00:01:12" };
         static readonly string[] Ips = { "10.77.0.2", "10.77.0.3" };
         ProjectorHost[] _hosts;
 
         /// <summary>Chooses an item of a combo of the group's pane as a user does (its ValueChanged follows).</summary>
-        void Choose(GroupTasksControl pane, string combo, int value)
+        protected void Choose(GroupTasksControl pane, string combo, int value)
         {
             var box = (ComboBoxControl)Field(pane, combo);
             Ui(() => { box.Value = value; });
             WaitIdle();
         }
 
-        /// <summary>A setting of an emulator's host (the Lightning2D host's property), as a number.</summary>
+        /// <summary>A setting of an emulator's host (the model host's property), as a number.</summary>
         static int Setting(ProjectorHost host, string name)
         {
             return Convert.ToInt32(host.GetType().GetProperty(name).GetValue(host));
         }
 
-        /// <summary>Waits until both emulators hold the value (the Lightning2D enum's number); returns the failure text otherwise.</summary>
-        string Both(string setting, int value)
+        /// <summary>Waits until both emulators hold the value (the model enum's number); returns the failure text otherwise.</summary>
+        protected string Both(string setting, int value)
         {
             if (SpinWait.SpinUntil(() => _hosts.All(h => Setting(h, setting) == value), 20000))
                 return "";
@@ -89,8 +116,8 @@ namespace JobTests
             {
                 for (int i = 0; i < 2; i++)
                 {
-                    _hosts[i] = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(ModelType.Lightning2D);
-                    _hosts[i].Connect(new ProjectorInformation { ModelID = ModelType.Lightning2D, Status = new ProjectorStatus(ModelType.Lightning2D), IpAddress = Ips[i], PortNo = 7192, MAC = Macs[i], SerialNo = "7700011" + (i + 1) });
+                    _hosts[i] = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(Model);
+                    _hosts[i].Connect(new ProjectorInformation { ModelID = Model, Status = new ProjectorStatus(Model), IpAddress = Ips[i], PortNo = 7192, MAC = Macs[i], SerialNo = "77" + Macs[i].Replace(":", "").Substring(6) });
                 }
                 var tiles = (ProjectorTileView)Field(Main, "projectorDiscoveryView");
                 if (!SpinWait.SpinUntil(() => Ui(() => Macs.All(m => tiles.ViewElements.Any(v => v.MAC == m && v.IsProjectorConnected))), 40000))
@@ -131,52 +158,7 @@ namespace JobTests
                 GroupTasksControl pane = Ui(() => FindPane(taskView, group));
                 if (pane == null || !Ui(() => pane.Visible && pane.Enabled))
                     return "Group Control showed no pane for the group (" + (pane == null ? "none" : "visible " + Ui(() => pane.Visible)) + ")";
-
-                string failure;
-                // Input HDMI 1 (Lightning2D Input2D.HDMI = 7).
-                Choose(pane, "cboInput", (int)GroupInput.HDMI1);
-                if ((failure = Both("Input", 7)) != "")
-                    return failure;
-                // Test pattern: the test-pattern input (8), then White (TestPattern.WhiteField = 7).
-                Choose(pane, "cboInput", (int)GroupInput.Test_Pattern);
-                if ((failure = Both("Input", 8)) != "")
-                    return failure;
-                Choose(pane, "cboTestPattern", (int)GroupTestPattern.White);
-                if ((failure = Both("TestPattern", 7)) != "")
-                    return failure;
-                // Gamma 2.4 (Gamma.G24 = 4).
-                Choose(pane, "cboGamma", (int)GroupGamma.G24);
-                if ((failure = Both("Gamma", 4)) != "")
-                    return failure;
-                // Colour temperature 9000K: Lightning2D keeps it in its gamut table (Gamut.C9000K = 7), sent as COLOR_GAMUT.
-                Choose(pane, "cboColorTemp", (int)GroupColorTemp.C9000K);
-                if ((failure = Both("GamutTable", 7)) != "")
-                    return failure;
-                // Orientation ceiling rear (Orientation.CeilingRear = 3).
-                Choose(pane, "cboOrientation", (int)GroupOrientation.CeilingRear);
-                if ((failure = Both("Orientation", 3)) != "")
-                    return failure;
-                // Power on, then the shutter closed and open again.
-                Choose(pane, "cboPower", 1);
-                if ((failure = Both("Power", 1)) != "")
-                    return failure;
-                Choose(pane, "cboShutter", 0);
-                if ((failure = Both("Shutter", 1)) != "")
-                    return failure;
-                Choose(pane, "cboShutter", 1);
-                if ((failure = Both("Shutter", 0)) != "")
-                    return failure;
-                // Lens: Centre Lens sends the lens-centre action to both.
-                var centred = new bool[2];
-                for (int i = 0; i < 2; i++)
-                {
-                    int k = i;
-                    _hosts[i].CommandReceived += (s, e) => { if (e.Command.Command == ProjectorCommand.LensCenter) centred[k] = true; };
-                }
-                Choose(pane, "cboLens", (int)GroupLens.CentreLens);
-                if (!SpinWait.SpinUntil(() => centred.All(c => c), 20000))
-                    return "Centre Lens reached the emulators: " + string.Join(", ", centred) + "\n" + LogTail();
-                return "";
+                return Steps(pane);
             }
             finally
             {
@@ -184,6 +166,56 @@ namespace JobTests
                     h?.Close();
                 Ip("addr del 10.77.0.4/24 dev " + ProgramDevice);
             }
+        }
+
+        /// <summary>The settings chosen in the group's pane, each checked on both emulators.</summary>
+        protected virtual string Steps(GroupTasksControl pane)
+        {
+            string failure;
+            // Input HDMI 1 (Lightning2D Input2D.HDMI = 7).
+            Choose(pane, "cboInput", (int)GroupInput.HDMI1);
+            if ((failure = Both("Input", 7)) != "")
+                return failure;
+            // Test pattern: the test-pattern input (8), then White (TestPattern.WhiteField = 7).
+            Choose(pane, "cboInput", (int)GroupInput.Test_Pattern);
+            if ((failure = Both("Input", 8)) != "")
+                return failure;
+            Choose(pane, "cboTestPattern", (int)GroupTestPattern.White);
+            if ((failure = Both("TestPattern", 7)) != "")
+                return failure;
+            // Gamma 2.4 (Gamma.G24 = 4).
+            Choose(pane, "cboGamma", (int)GroupGamma.G24);
+            if ((failure = Both("Gamma", 4)) != "")
+                return failure;
+            // Colour temperature 9000K: Lightning2D keeps it in its gamut table (Gamut.C9000K = 7), sent as COLOR_GAMUT.
+            Choose(pane, "cboColorTemp", (int)GroupColorTemp.C9000K);
+            if ((failure = Both("GamutTable", 7)) != "")
+                return failure;
+            // Orientation ceiling rear (Orientation.CeilingRear = 3).
+            Choose(pane, "cboOrientation", (int)GroupOrientation.CeilingRear);
+            if ((failure = Both("Orientation", 3)) != "")
+                return failure;
+            // Power on, then the shutter closed and open again.
+            Choose(pane, "cboPower", 1);
+            if ((failure = Both("Power", 1)) != "")
+                return failure;
+            Choose(pane, "cboShutter", 0);
+            if ((failure = Both("Shutter", 1)) != "")
+                return failure;
+            Choose(pane, "cboShutter", 1);
+            if ((failure = Both("Shutter", 0)) != "")
+                return failure;
+            // Lens: Centre Lens sends the lens-centre action to both.
+            var centred = new bool[2];
+            for (int i = 0; i < 2; i++)
+            {
+                int k = i;
+                _hosts[i].CommandReceived += (s, e) => { if (e.Command.Command == ProjectorCommand.LensCenter) centred[k] = true; };
+            }
+            Choose(pane, "cboLens", (int)GroupLens.CentreLens);
+            if (!SpinWait.SpinUntil(() => centred.All(c => c), 20000))
+                return "Centre Lens reached the emulators: " + string.Join(", ", centred) + "\n" + LogTail();
+            return "";
         }
 
         static GroupTasksControl FindPane(Control root, ProjectorGroupElement group)

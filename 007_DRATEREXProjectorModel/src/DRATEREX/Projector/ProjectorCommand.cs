@@ -1683,7 +1683,7 @@ namespace DRATEREX.Tools
         [CommandAttr(Cmd = "user.target.reset",IsAction = true)] ResetTCGD1 = UserTCGDReset,
         [CommandAttr(Cmd = "user2.target.reset",IsAction = true)] ResetTCGD2 = UserTCGD2Reset,
         [CommandAttr(Cmd = "warp.file.right")] RightWarpFile = 584,
-        [CommandAttr(Cmd = "segmentation")] SEGMENTED_3D_ENABLE = Segmentation,
+        [CommandAttr(Cmd = "3d.enable")] SEGMENTED_3D_ENABLE = Enable3D,
         [CommandAttr(Cmd = "lens.down", IsAction = true)] SHIFT_DOWN = LensDown,
         [CommandAttr(Cmd = "lens.left", IsAction = true)] SHIFT_LEFT = LensLeft,
         [CommandAttr(Cmd = "lens.centre", IsAction = true)] SHIFT_RESET = LensCentre,
