@@ -327,7 +327,7 @@ namespace DRATEREX.Application
                         IGEOWarpProjector geoProjector = (IGEOWarpProjector)projector;
 
                         //Operate on left-hand warp chip
-                        geoProjector.WarpChipSelect = WarpChipSelect.LeftHand;
+                        geoProjector.WarpChipSelect = WarpChipSelect.WarpChip1;
 
                         if (projector.WriteParameter(ProjectorCommand.WarpChipSelect, WARP_COMMAND_TIMEOUT))
                         {
@@ -342,7 +342,7 @@ namespace DRATEREX.Application
                         }
 
                         //Operate on right-hand warp chip
-                        geoProjector.WarpChipSelect = WarpChipSelect.RightHand;
+                        geoProjector.WarpChipSelect = WarpChipSelect.WarpChip2;
 
                         if (projector.WriteParameter(ProjectorCommand.WarpChipSelect, WARP_COMMAND_TIMEOUT))
                         {

@@ -751,8 +751,6 @@ namespace DRATEREX.Tools
 
         [ParamAttr(Label = "Rear Ceiling")]
         RearCeiling,
-        [ParamAttr(Label = "Front Table Top")] FrontDesktop = FrontTableTop,
-        [ParamAttr(Label = "Rear Table Top")] RearDesktop = RearTableTop,
     }
 
     /// <summary>

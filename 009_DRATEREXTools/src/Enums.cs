@@ -61,11 +61,6 @@ namespace DRATEREX.Tools
         DisplayPortDualPipeLR = 6,
         [ParamAttr(Label = "DisplayPort DualPipe EW")]
         DisplayPortDualPipeEW = 7,
-        [ParamAttr(Label = "HDMI A")] HDMI1 = HDMIA,
-        [ParamAttr(Label = "HDMI B")] HDMI2 = HDMIB,
-        [ParamAttr(Label = "DisplayPort A")] DisplayPort1 = DisplayPortA,
-        [ParamAttr(Label = "DisplayPort B")] DisplayPort2 = DisplayPortB,
-        [ParamAttr(Label = "DisplayPort DualPipe LR")] DualPipe = DisplayPortDualPipeLR,
         LED = 8,
     }
     public enum InputMLS4K
@@ -180,8 +175,6 @@ namespace DRATEREX.Tools
         left,
         [ParamAttr(Label = "Right")]
         right,
-        [ParamAttr(Label = "Left")] Left = left,
-        [ParamAttr(Label = "Right")] Right = right,
     }
 
     public enum Format3D4K
@@ -232,11 +225,6 @@ namespace DRATEREX.Tools
         dplt,
         [ParamAttr(Label = "Dual Pipe East/West")]
         dpew,
-        [ParamAttr(Label = "Auto")] Auto = auto,
-        [ParamAttr(Label = "Sequential")] Sequential = seq,
-        [ParamAttr(Label = "Frame Packing")] Fp1080_24P = fpack,
-        [ParamAttr(Label = "Side by Side")] SideBset24p = sbs,
-        [ParamAttr(Label = "Top and Bottom")] TopAndBottom_24P = tab,
     }
     /// <summary>
     /// Each underlying value equals its delay in milliseconds, so the value can be used as a time
@@ -256,10 +244,6 @@ namespace DRATEREX.Tools
         t1500ms = 1500,
         [ParamAttr(Label = "7000 ms")]
         t7000ms = 7000,
-        [ParamAttr(Label = "0 ms")] t0µs = t0ms,
-        [ParamAttr(Label = "1000 ms")] t1000µs = t1000ms,
-        [ParamAttr(Label = "1500 ms")] t1500µs = t1500ms,
-        [ParamAttr(Label = "7000 ms")] t7000µs = t7000ms,
     }
 
     /// <summary>
@@ -420,9 +404,6 @@ namespace DRATEREX.Tools
         C9000K,
         [ParamAttr(Label = " ")]
         Empty,
-        [ParamAttr(Label = "REC 601")] ITU601 = Rec601,
-        [ParamAttr(Label = "REC 709")] ITU709 = Rec709,
-        [ParamAttr(Label = " ")] Advanced = Empty,
         [ParamAttr(Label = "User")] User = 100,
         Native = 101,
     }

@@ -18,8 +18,6 @@ namespace DRATEREX.Tools
         [Description("WUXGA (1920x1200)")] RES_WUXGA,
         [Description("WQ (2712x1528)")] RES_WQ,
         [Description("4K (3840x2160)")] RES_4K,
-        _1920x1200 = RES_WUXGA,
-        Resolution1920x1080 = RES_1080P,
     }
 
 }

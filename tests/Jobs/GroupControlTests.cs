@@ -46,10 +46,10 @@ namespace JobTests
         {
             string failure;
             // 3D on, then side by side (Lightning3D Format3D.SideBySide = 4).
-            Choose(pane, "cboEnable3D", 1);
+            Choose(pane, "cboEnable3D", "Enabled");
             if ((failure = Both("Enable3D", 1)) != "")
                 return failure;
-            Choose(pane, "cbo3DFormat", (int)GroupFormat3D.SideBySide);
+            Choose(pane, "cbo3DFormat", "SideBySide");
             return Both("Format3D", 4);
         }
     }
@@ -61,11 +61,14 @@ namespace JobTests
         static readonly string[] Ips = { "10.77.0.2", "10.77.0.3" };
         ProjectorHost[] _hosts;
 
-        /// <summary>Chooses an item of a combo of the group's pane as a user does (its ValueChanged follows).</summary>
-        protected void Choose(GroupTasksControl pane, string combo, int value)
+        /// <summary>Chooses the item with this text in a combo of the group's pane, as a user does (its ValueChanged follows).</summary>
+        protected void Choose(GroupTasksControl pane, string combo, string item)
         {
             var box = (ComboBoxControl)Field(pane, combo);
-            Ui(() => { box.Value = value; });
+            int index = Ui(() => box.Enabled ? box.Items.IndexOf(item) : -2);
+            if (index < 0)
+                throw new Exception(combo + (index == -2 ? " is disabled" : " lists no '" + item + "'"));
+            Ui(() => { box.Value = index; });
             WaitIdle();
         }
 
@@ -173,36 +176,43 @@ namespace JobTests
         {
             string failure;
             // Input HDMI 1 (Lightning2D Input2D.HDMI = 7).
-            Choose(pane, "cboInput", (int)GroupInput.HDMI1);
+            Choose(pane, "cboInput", "HDMI1");
             if ((failure = Both("Input", 7)) != "")
                 return failure;
-            // Test pattern: the test-pattern input (8), then White (TestPattern.WhiteField = 7).
-            Choose(pane, "cboInput", (int)GroupInput.Test_Pattern);
+            // Test pattern: the test-pattern input (8), the list's last, then White (TestPattern.WhiteField = 7) and
+            // Alignment Grid (3): an entry that the group's enum lists twice would move every later one.
+            var inputs = (ComboBoxControl)Field(pane, "cboInput");
+            if (Ui(() => inputs.Items[inputs.Items.Count - 1].ToString()) != "TestPattern")
+                return "the input list goes on after TestPattern: " + Ui(() => string.Join(", ", inputs.Items.Cast<object>()));
+            Choose(pane, "cboInput", "TestPattern");
             if ((failure = Both("Input", 8)) != "")
                 return failure;
-            Choose(pane, "cboTestPattern", (int)GroupTestPattern.White);
+            Choose(pane, "cboTestPattern", "White");
             if ((failure = Both("TestPattern", 7)) != "")
                 return failure;
+            Choose(pane, "cboTestPattern", "AlignmentGrid");
+            if ((failure = Both("TestPattern", 3)) != "")
+                return failure;
             // Gamma 2.4 (Gamma.G24 = 4).
-            Choose(pane, "cboGamma", (int)GroupGamma.G24);
+            Choose(pane, "cboGamma", "G24");
             if ((failure = Both("Gamma", 4)) != "")
                 return failure;
             // Colour temperature 9000K: Lightning2D keeps it in its gamut table (Gamut.C9000K = 7), sent as COLOR_GAMUT.
-            Choose(pane, "cboColorTemp", (int)GroupColorTemp.C9000K);
+            Choose(pane, "cboColorTemp", "C9000K");
             if ((failure = Both("GamutTable", 7)) != "")
                 return failure;
             // Orientation ceiling rear (Orientation.CeilingRear = 3).
-            Choose(pane, "cboOrientation", (int)GroupOrientation.CeilingRear);
+            Choose(pane, "cboOrientation", "CeilingRear");
             if ((failure = Both("Orientation", 3)) != "")
                 return failure;
             // Power on, then the shutter closed and open again.
-            Choose(pane, "cboPower", 1);
+            Choose(pane, "cboPower", "On");
             if ((failure = Both("Power", 1)) != "")
                 return failure;
-            Choose(pane, "cboShutter", 0);
+            Choose(pane, "cboShutter", "Closed");
             if ((failure = Both("Shutter", 1)) != "")
                 return failure;
-            Choose(pane, "cboShutter", 1);
+            Choose(pane, "cboShutter", "Open");
             if ((failure = Both("Shutter", 0)) != "")
                 return failure;
             // Lens: Centre Lens sends the lens-centre action to both.
@@ -212,7 +222,7 @@ namespace JobTests
                 int k = i;
                 _hosts[i].CommandReceived += (s, e) => { if (e.Command.Command == ProjectorCommand.LensCenter) centred[k] = true; };
             }
-            Choose(pane, "cboLens", (int)GroupLens.CentreLens);
+            Choose(pane, "cboLens", "Centre Lens");
             if (!SpinWait.SpinUntil(() => centred.All(c => c), 20000))
                 return "Centre Lens reached the emulators: " + string.Join(", ", centred) + "\n" + LogTail();
             return "";

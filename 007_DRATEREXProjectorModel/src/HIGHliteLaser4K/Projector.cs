@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         public AspectRatio AspectRatio { get; set; } = AspectRatio.Source;
 
-        public Orientation1 Orientation { get; set; } = Orientation1.FrontDesktop;
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
 
         public Gamma3 Gamma { get; set; } = Gamma3.G22;
 
@@ -543,10 +543,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    Orientation = Orientation1.FrontDesktop;
+                    Orientation = Orientation1.FrontTableTop;
                     break;
                 case GroupOrientation.DesktopRear:
-                    Orientation = Orientation1.RearDesktop;
+                    Orientation = Orientation1.RearTableTop;
                     break;
                 case GroupOrientation.CeilingFront:
                     Orientation = Orientation1.FrontCeiling;
@@ -562,9 +562,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    return (int)Orientation1.FrontDesktop;
+                    return (int)Orientation1.FrontTableTop;
                 case GroupOrientation.DesktopRear:
-                    return (int)Orientation1.RearDesktop;
+                    return (int)Orientation1.RearTableTop;
                 case GroupOrientation.CeilingFront:
                     return (int)Orientation1.FrontCeiling;
                 case GroupOrientation.CeilingRear:

@@ -89,11 +89,11 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			switch (parameter)
 			{
 				case GroupOrientation.DesktopFront:
-					Orientation = Orientation1.FrontDesktop;
+					Orientation = Orientation1.FrontTableTop;
 					break;
 
 				case GroupOrientation.DesktopRear:
-					Orientation = Orientation1.RearDesktop;
+					Orientation = Orientation1.RearTableTop;
 					break;
 
 				case GroupOrientation.CeilingFront:
@@ -114,10 +114,10 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			switch (parameter)
 			{
 				case GroupOrientation.DesktopFront:
-					return (int)Orientation1.FrontDesktop;
+					return (int)Orientation1.FrontTableTop;
 
 				case GroupOrientation.DesktopRear:
-					return (int)Orientation1.RearDesktop;
+					return (int)Orientation1.RearTableTop;
 
 				case GroupOrientation.CeilingFront:
 					return (int)Orientation1.FrontCeiling;
@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 		public string LaserHours { get; set; } = string.Empty;
 		public string FilterHours { get; set; } = string.Empty;
 		public Altitude1 HighAltitude { get; set; } = Altitude1.Auto;
-		public Orientation1 Orientation { get; set; } = Orientation1.FrontDesktop;
+		public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
 		public bool AutoPowerOff { get; set; } = false;
 		public bool AutoPowerOn { get; set; } = false;
 		public bool StartupLogo { get; set; } = true;

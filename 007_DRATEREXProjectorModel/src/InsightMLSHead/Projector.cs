@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         /// list, and GetCommandValue encodes by indexing that same list with this enum's integer
         /// value.
         /// </summary>
-        public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto;
+        public Format3DMLS Format3D { get; set; } = Format3DMLS.auto;
 
         /// <summary>
         /// Read and written as a plain integer, with BoundsCheck applied on the way in.
@@ -404,28 +404,28 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: InputSrc = InputMLS.HDMI1; break;
-                case GroupInput.HDMI2: InputSrc = InputMLS.HDMI2; break;
-                case GroupInput.DisplayPort1: InputSrc = InputMLS.DisplayPort1; break;
-                case GroupInput.DisplayPort2: InputSrc = InputMLS.DisplayPort2; break;
-                case GroupInput.DualPipe: InputSrc = InputMLS.DualPipe; break;
+                case GroupInput.HDMI1: InputSrc = InputMLS.HDMIA; break;
+                case GroupInput.HDMI2: InputSrc = InputMLS.HDMIB; break;
+                case GroupInput.DisplayPort1: InputSrc = InputMLS.DisplayPortA; break;
+                case GroupInput.DisplayPort2: InputSrc = InputMLS.DisplayPortB; break;
+                case GroupInput.DualPipe: InputSrc = InputMLS.DisplayPortDualPipeLR; break;
             }
         }
 
         /// <summary>
         /// Returns this head's integer code for the given group value, not the current InputSrc.
-        /// For example, GroupInput.HDMI2 always yields (int)InputMLS.HDMI2 whatever input is
+        /// For example, GroupInput.HDMI2 always yields (int)InputMLS.HDMIB whatever input is
         /// selected, and -1 means the group value has no counterpart here.
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupInput parameter)
         {
             switch (parameter)
             {
-                case GroupInput.HDMI1: return (int)InputMLS.HDMI1;
-                case GroupInput.HDMI2: return (int)InputMLS.HDMI2;
-                case GroupInput.DisplayPort1: return (int)InputMLS.DisplayPort1;
-                case GroupInput.DisplayPort2: return (int)InputMLS.DisplayPort2;
-                case GroupInput.DualPipe: return (int)InputMLS.DualPipe;
+                case GroupInput.HDMI1: return (int)InputMLS.HDMIA;
+                case GroupInput.HDMI2: return (int)InputMLS.HDMIB;
+                case GroupInput.DisplayPort1: return (int)InputMLS.DisplayPortA;
+                case GroupInput.DisplayPort2: return (int)InputMLS.DisplayPortB;
+                case GroupInput.DualPipe: return (int)InputMLS.DisplayPortDualPipeLR;
                 default: return -1;
             }
         }
@@ -438,8 +438,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: Orientation = Orientation1.FrontDesktop; break;
-                case GroupOrientation.DesktopRear: Orientation = Orientation1.RearDesktop; break;
+                case GroupOrientation.DesktopFront: Orientation = Orientation1.FrontTableTop; break;
+                case GroupOrientation.DesktopRear: Orientation = Orientation1.RearTableTop; break;
                 case GroupOrientation.CeilingFront: Orientation = Orientation1.FrontCeiling; break;
                 case GroupOrientation.CeilingRear: Orientation = Orientation1.RearCeiling; break;
             }
@@ -453,8 +453,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupOrientation.DesktopFront: return (int)Orientation1.FrontDesktop;
-                case GroupOrientation.DesktopRear: return (int)Orientation1.RearDesktop;
+                case GroupOrientation.DesktopFront: return (int)Orientation1.FrontTableTop;
+                case GroupOrientation.DesktopRear: return (int)Orientation1.RearTableTop;
                 case GroupOrientation.CeilingFront: return (int)Orientation1.FrontCeiling;
                 case GroupOrientation.CeilingRear: return (int)Orientation1.RearCeiling;
                 default: return -1;
@@ -541,8 +541,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 case GroupGamut.C6500K: GamutTable = GamutMLS.C6500K; break;
                 case GroupGamut.C8000K: GamutTable = GamutMLS.C8000K; break;
                 case GroupGamut.C9000K: GamutTable = GamutMLS.C9000K; break;
-                case GroupGamut.REC601: GamutTable = GamutMLS.ITU601; break;
-                case GroupGamut.REC709: GamutTable = GamutMLS.ITU709; break;
+                case GroupGamut.REC601: GamutTable = GamutMLS.Rec601; break;
+                case GroupGamut.REC709: GamutTable = GamutMLS.Rec709; break;
             }
         }
 
@@ -555,8 +555,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 case GroupGamut.C6500K: return (int)GamutMLS.C6500K;
                 case GroupGamut.C8000K: return (int)GamutMLS.C8000K;
                 case GroupGamut.C9000K: return (int)GamutMLS.C9000K;
-                case GroupGamut.REC601: return (int)GamutMLS.ITU601;
-                case GroupGamut.REC709: return (int)GamutMLS.ITU709;
+                case GroupGamut.REC601: return (int)GamutMLS.Rec601;
+                case GroupGamut.REC709: return (int)GamutMLS.Rec709;
                 default: return -1;
             }
         }
@@ -569,11 +569,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupFormat3D.Auto: Format3D = Format3DMLS.Auto; break;
-                case GroupFormat3D.FramePack: Format3D = Format3DMLS.Fp1080_24P; break;
-                case GroupFormat3D.Sequential: Format3D = Format3DMLS.Sequential; break;
-                case GroupFormat3D.SideBySide: Format3D = Format3DMLS.SideBset24p; break;
-                case GroupFormat3D.TopAndBottom: Format3D = Format3DMLS.TopAndBottom_24P; break;
+                case GroupFormat3D.Auto: Format3D = Format3DMLS.auto; break;
+                case GroupFormat3D.FramePack: Format3D = Format3DMLS.fpack; break;
+                case GroupFormat3D.Sequential: Format3D = Format3DMLS.seq; break;
+                case GroupFormat3D.SideBySide: Format3D = Format3DMLS.sbs; break;
+                case GroupFormat3D.TopAndBottom: Format3D = Format3DMLS.tab; break;
             }
         }
 
@@ -585,11 +585,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupFormat3D.Auto: return (int)Format3DMLS.Auto;
-                case GroupFormat3D.FramePack: return (int)Format3DMLS.Fp1080_24P;
-                case GroupFormat3D.Sequential: return (int)Format3DMLS.Sequential;
-                case GroupFormat3D.SideBySide: return (int)Format3DMLS.SideBset24p;
-                case GroupFormat3D.TopAndBottom: return (int)Format3DMLS.TopAndBottom_24P;
+                case GroupFormat3D.Auto: return (int)Format3DMLS.auto;
+                case GroupFormat3D.FramePack: return (int)Format3DMLS.fpack;
+                case GroupFormat3D.Sequential: return (int)Format3DMLS.seq;
+                case GroupFormat3D.SideBySide: return (int)Format3DMLS.sbs;
+                case GroupFormat3D.TopAndBottom: return (int)Format3DMLS.tab;
                 default: return -1;
             }
         }
@@ -624,10 +624,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0µs; break;
-                case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000µs; break;
-                case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500µs; break;
-                case GroupDarkTime3D.t7500µs: DarkTime3D = DarkTime3DMLS.t7000µs; break;
+                case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0ms; break;
+                case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000ms; break;
+                case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500ms; break;
+                case GroupDarkTime3D.t7500µs: DarkTime3D = DarkTime3DMLS.t7000ms; break;
             }
         }
 
@@ -635,10 +635,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t0µs: return (int)DarkTime3DMLS.t0µs;
-                case GroupDarkTime3D.t1000µs: return (int)DarkTime3DMLS.t1000µs;
-                case GroupDarkTime3D.t1500µs: return (int)DarkTime3DMLS.t1500µs;
-                case GroupDarkTime3D.t7500µs: return (int)DarkTime3DMLS.t7000µs;
+                case GroupDarkTime3D.t0µs: return (int)DarkTime3DMLS.t0ms;
+                case GroupDarkTime3D.t1000µs: return (int)DarkTime3DMLS.t1000ms;
+                case GroupDarkTime3D.t1500µs: return (int)DarkTime3DMLS.t1500ms;
+                case GroupDarkTime3D.t7500µs: return (int)DarkTime3DMLS.t7000ms;
                 default: return -1;
             }
         }
@@ -650,8 +650,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupDominance3D.Left: Dominance3D = Dominance3DMLS.Left; break;
-                case GroupDominance3D.Right: Dominance3D = Dominance3DMLS.Right; break;
+                case GroupDominance3D.Left: Dominance3D = Dominance3DMLS.left; break;
+                case GroupDominance3D.Right: Dominance3D = Dominance3DMLS.right; break;
             }
         }
 
@@ -659,8 +659,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                case GroupDominance3D.Left: return (int)Dominance3DMLS.Left;
-                case GroupDominance3D.Right: return (int)Dominance3DMLS.Right;
+                case GroupDominance3D.Left: return (int)Dominance3DMLS.left;
+                case GroupDominance3D.Right: return (int)Dominance3DMLS.right;
                 default: return -1;
             }
         }

@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
               // Choosing Advanced skips both the write and the ColorMax reread below.
               // GetGamutIndex returns Advanced for any list key that is not a defined GamutMLS
               // value, so an unmapped entry also ends here without a write.
-              RefreshOptics = _selectedProjector.GamutTable != DRATEREX.Tools.GamutMLS.Advanced;
+              RefreshOptics = _selectedProjector.GamutTable != DRATEREX.Tools.GamutMLS.Empty;
               break;
             case ProjectorCommand.RedGain:
               _selectedProjector.RedGain = (int)param.Value;
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
       // fall back to Advanced, which Parameter_ValueChanged treats as no write.
       int key = paramGamutTable.GetKeyFromDataSourceIndex(idx);
       if (!typeof(DRATEREX.Tools.GamutMLS).IsEnumDefined(key))
-        return DRATEREX.Tools.GamutMLS.Advanced;
+        return DRATEREX.Tools.GamutMLS.Empty;
       return (DRATEREX.Tools.GamutMLS)key;
     }
 

@@ -330,10 +330,8 @@ namespace DRATEREX.Projector.Model.MercuryQuad
         User1,
         User2,
         /// <summary>
-        /// Appended for the gamut names this model's group code uses: REC709 is the HDTV gamut;
-        /// EBU and SMPTE have no member above.
+        /// Appended for the gamut names this model's group code uses that have no member above.
         /// </summary>
-        REC709 = HDTV,
         EBU = 4,
         SMPTE = 5
     }

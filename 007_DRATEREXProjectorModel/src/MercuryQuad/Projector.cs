@@ -438,7 +438,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 
                 case GroupGamut.REC709:
                     _colorMode = ColorMode.ColorMax;
-                    _colorMax = ColorMax.REC709;
+                    _colorMax = ColorMax.HDTV;
                     break;
 
                 case GroupGamut.EBU:

@@ -84,11 +84,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
         #region 3D
         // Scheduler Members
         public bool Enable3D { get; set; } = false; //(v) 3DMODE
-        public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto; //(/) 3DFORMAT
+        public Format3DMLS Format3D { get; set; } = Format3DMLS.auto; //(/) 3DFORMAT
 
         public FrameMultiplier3D_1 FrameMultiplier3D { get; set; } = FrameMultiplier3D_1.X1; //(v) 3DFR (LDT)
-        public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left; //(v) 3DDOM
-        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0µs; //(v) 3DDARK
+        public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.left; //(v) 3DDOM
+        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0ms; //(v) 3DDARK
         public int SynchOffset3D { get; set; } = 0; //(v) 3DSOFF (LDT)
         public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.neg; //(v) 3DINVRT
         public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.neg; //(v) 3DOUTPO
@@ -326,11 +326,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
         {
             switch (parameter)
             {
-                case GroupFormat3D.Auto: Format3D = Format3DMLS.Auto; break;
+                case GroupFormat3D.Auto: Format3D = Format3DMLS.auto; break;
                 // The group frame-pack setting maps to the half variant of frame packing, both
                 // when setting and when reading.
                 case GroupFormat3D.FramePack: Format3D = Format3DMLS.fpack; break;
-                case GroupFormat3D.Sequential: Format3D = Format3DMLS.Sequential; break;
+                case GroupFormat3D.Sequential: Format3D = Format3DMLS.seq; break;
                 case GroupFormat3D.SideBySide: Format3D = Format3DMLS.sbs; break;
                 case GroupFormat3D.TopAndBottom: Format3D = Format3DMLS.tab; break;
             }
@@ -338,9 +338,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
         int IGroupProjector.GetGroupParameter(GroupFormat3D parameter) => parameter switch
         {
-            GroupFormat3D.Auto => (int)Format3DMLS.Auto,
+            GroupFormat3D.Auto => (int)Format3DMLS.auto,
             GroupFormat3D.FramePack => (int)Format3DMLS.fpack,
-            GroupFormat3D.Sequential => (int)Format3DMLS.Sequential,
+            GroupFormat3D.Sequential => (int)Format3DMLS.seq,
             GroupFormat3D.SideBySide => (int)Format3DMLS.sbs,
             GroupFormat3D.TopAndBottom => (int)Format3DMLS.tab,
             _ => -1,
@@ -370,17 +370,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // A dark time not listed here keeps the current value.
             switch (parameter)
             {
-                case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0µs; break;
-                case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000µs; break;
-                case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500µs; break;
+                case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0ms; break;
+                case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000ms; break;
+                case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500ms; break;
             }
         }
 
         int IGroupProjector.GetGroupParameter(GroupDarkTime3D parameter) => parameter switch
         {
-            GroupDarkTime3D.t0µs => (int)DarkTime3DMLS.t0µs,
-            GroupDarkTime3D.t1000µs => (int)DarkTime3DMLS.t1000µs,
-            GroupDarkTime3D.t1500µs => (int)DarkTime3DMLS.t1500µs,
+            GroupDarkTime3D.t0µs => (int)DarkTime3DMLS.t0ms,
+            GroupDarkTime3D.t1000µs => (int)DarkTime3DMLS.t1000ms,
+            GroupDarkTime3D.t1500µs => (int)DarkTime3DMLS.t1500ms,
             _ => -1,
         };
 
@@ -389,15 +389,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // Only Left and Right are mapped; any other value keeps Dominance3D as it is.
             switch (parameter)
             {
-                case GroupDominance3D.Left: Dominance3D = Dominance3DMLS.Left; break;
-                case GroupDominance3D.Right: Dominance3D = Dominance3DMLS.Right; break;
+                case GroupDominance3D.Left: Dominance3D = Dominance3DMLS.left; break;
+                case GroupDominance3D.Right: Dominance3D = Dominance3DMLS.right; break;
             }
         }
 
         int IGroupProjector.GetGroupParameter(GroupDominance3D parameter) => parameter switch
         {
-            GroupDominance3D.Left => (int)Dominance3DMLS.Left,
-            GroupDominance3D.Right => (int)Dominance3DMLS.Right,
+            GroupDominance3D.Left => (int)Dominance3DMLS.left,
+            GroupDominance3D.Right => (int)Dominance3DMLS.right,
             _ => -1,
         };
         #endregion

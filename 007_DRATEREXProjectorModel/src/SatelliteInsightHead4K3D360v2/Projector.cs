@@ -436,13 +436,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
 
                 case GroupFormat3D.Auto:
-                    Format3D = Format3DMLS.Auto;
+                    Format3D = Format3DMLS.auto;
                     break;
                 case GroupFormat3D.FramePack:
                     Format3D = Format3DMLS.fpack;
                     break;
                 case GroupFormat3D.Sequential:
-                    Format3D = Format3DMLS.Sequential;
+                    Format3D = Format3DMLS.seq;
                     break;
                 case GroupFormat3D.SideBySide:
                     Format3D = Format3DMLS.sbs;
@@ -461,11 +461,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
 
                 case GroupFormat3D.Auto:
-                    return (int)(Format3DMLS.Auto);
+                    return (int)(Format3DMLS.auto);
                 case GroupFormat3D.FramePack:
                     return (int)(Format3DMLS.fpack);
                 case GroupFormat3D.Sequential:
-                    return (int)(Format3DMLS.Sequential);
+                    return (int)(Format3DMLS.seq);
                 case GroupFormat3D.SideBySide:
                     return (int)(Format3DMLS.sbs);
                 case GroupFormat3D.TopAndBottom:
@@ -512,13 +512,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
 
                 case GroupDarkTime3D.t0µs:
-                    DarkTime3D = DarkTime3DMLS.t0µs;
+                    DarkTime3D = DarkTime3DMLS.t0ms;
                     break;
                 case GroupDarkTime3D.t1000µs:
-                    DarkTime3D = DarkTime3DMLS.t1000µs;
+                    DarkTime3D = DarkTime3DMLS.t1000ms;
                     break;
                 case GroupDarkTime3D.t1500µs:
-                    DarkTime3D = DarkTime3DMLS.t1500µs;
+                    DarkTime3D = DarkTime3DMLS.t1500ms;
                     break;
 
             }
@@ -529,11 +529,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
 
                 case GroupDarkTime3D.t0µs:
-                    return (int)(DarkTime3DMLS.t0µs);
+                    return (int)(DarkTime3DMLS.t0ms);
                 case GroupDarkTime3D.t1000µs:
-                    return (int)(DarkTime3DMLS.t1000µs);
+                    return (int)(DarkTime3DMLS.t1000ms);
                 case GroupDarkTime3D.t1500µs:
-                    return (int)(DarkTime3DMLS.t1500µs);
+                    return (int)(DarkTime3DMLS.t1500ms);
             }
             return -1;
         }
@@ -544,10 +544,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
 
                 case GroupDominance3D.Left:
-                    Dominance3D = Dominance3DMLS.Left;
+                    Dominance3D = Dominance3DMLS.left;
                     break;
                 case GroupDominance3D.Right:
-                    Dominance3D = Dominance3DMLS.Right;
+                    Dominance3D = Dominance3DMLS.right;
                     break;
 
             }
@@ -558,9 +558,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             {
 
                 case GroupDominance3D.Left:
-                    return (int)(Dominance3DMLS.Left);
+                    return (int)(Dominance3DMLS.left);
                 case GroupDominance3D.Right:
-                    return (int)(Dominance3DMLS.Right);
+                    return (int)(Dominance3DMLS.right);
 
             }
             return -1;
@@ -662,17 +662,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.pos;
 
         //--------------------------------
-        public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left;
+        public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.left;
 
         //--------------------------------
-        public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto;
+        public Format3DMLS Format3D { get; set; } = Format3DMLS.auto;
 
 
 
 
         //---------------------
         // 3D control off
-        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0µs;
+        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0ms;
 
 
         #endregion

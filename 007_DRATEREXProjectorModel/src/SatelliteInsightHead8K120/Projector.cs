@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         /// <summary>
         /// Gets or sets the 3D format.
         /// </summary>
-        public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto;
+        public Format3DMLS Format3D { get; set; } = Format3DMLS.auto;
 
         /// <summary>
         /// Gets or sets the multiplicative factor for 3D frame rate.
@@ -151,12 +151,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         /// <summary>
         /// Gets or sets the 3D Dominance Setting.
         /// </summary>
-        public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left;
+        public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.left;
 
         /// <summary>
         /// Gets the dark time, in µs.
         /// </summary>
-        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0µs;
+        public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0ms;
 
         /// <summary>
         /// Gets or sets the timing synch offset within the frame.
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 // Each group 3D format maps onto the matching Format3DMLS value. Anything else
                 // leaves Format3D unchanged.
                 case GroupFormat3D.Auto:
-                    Format3D = Format3DMLS.Auto;
+                    Format3D = Format3DMLS.auto;
                     break;
 
                 case GroupFormat3D.FramePack:
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     break;
 
                 case GroupFormat3D.Sequential:
-                    Format3D = Format3DMLS.Sequential;
+                    Format3D = Format3DMLS.seq;
                     break;
 
                 case GroupFormat3D.SideBySide:
@@ -525,9 +525,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         {
             switch (parameter)
             {
-                case GroupFormat3D.Auto:          return (int)Format3DMLS.Auto;
+                case GroupFormat3D.Auto:          return (int)Format3DMLS.auto;
                 case GroupFormat3D.FramePack:     return (int)Format3DMLS.fpack;
-                case GroupFormat3D.Sequential:    return (int)Format3DMLS.Sequential;
+                case GroupFormat3D.Sequential:    return (int)Format3DMLS.seq;
                 case GroupFormat3D.SideBySide:    return (int)Format3DMLS.sbs;
                 case GroupFormat3D.TopAndBottom:  return (int)Format3DMLS.tab;
                 default: break;
@@ -569,9 +569,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             {
                 // Only the 0, 1000 and 1500 µs dark times are mapped. Other values leave
                 // DarkTime3D unchanged.
-                case GroupDarkTime3D.t0µs:    DarkTime3D = DarkTime3DMLS.t0µs;    break;
-                case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000µs; break;
-                case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500µs; break;
+                case GroupDarkTime3D.t0µs:    DarkTime3D = DarkTime3DMLS.t0ms;    break;
+                case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000ms; break;
+                case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500ms; break;
                 default: break;
             }
         }
@@ -580,9 +580,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         {
             switch (parameter)
             {
-                case GroupDarkTime3D.t0µs:    return (int)DarkTime3DMLS.t0µs;
-                case GroupDarkTime3D.t1000µs: return (int)DarkTime3DMLS.t1000µs;
-                case GroupDarkTime3D.t1500µs: return (int)DarkTime3DMLS.t1500µs;
+                case GroupDarkTime3D.t0µs:    return (int)DarkTime3DMLS.t0ms;
+                case GroupDarkTime3D.t1000µs: return (int)DarkTime3DMLS.t1000ms;
+                case GroupDarkTime3D.t1500µs: return (int)DarkTime3DMLS.t1500ms;
                 default: break;
             }
             return -1;
@@ -593,8 +593,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             switch (parameter)
             {
                 // Left and right are the only dominance values. Anything else is ignored.
-                case GroupDominance3D.Left:  Dominance3D = Dominance3DMLS.Left;  break;
-                case GroupDominance3D.Right: Dominance3D = Dominance3DMLS.Right; break;
+                case GroupDominance3D.Left:  Dominance3D = Dominance3DMLS.left;  break;
+                case GroupDominance3D.Right: Dominance3D = Dominance3DMLS.right; break;
                 default: break;
             }
         }
@@ -603,8 +603,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         {
             switch (parameter)
             {
-                case GroupDominance3D.Left:  return (int)Dominance3DMLS.Left;
-                case GroupDominance3D.Right: return (int)Dominance3DMLS.Right;
+                case GroupDominance3D.Left:  return (int)Dominance3DMLS.left;
+                case GroupDominance3D.Right: return (int)Dominance3DMLS.right;
                 default: break;
             }
             return -1;

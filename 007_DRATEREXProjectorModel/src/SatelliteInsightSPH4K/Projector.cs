@@ -56,10 +56,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		
 		// 3D Parameters
 		public bool Enable3D { get; set; } = false;
-		public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto;
+		public Format3DMLS Format3D { get; set; } = Format3DMLS.auto;
 		public FrameMultiplier3D_1 FrameMultiplier3D { get; set; } = FrameMultiplier3D_1.X1;
-		public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left;
-		public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0µs;
+		public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.left;
+		public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0ms;
 		public int SynchOffset3D { get; set; }
 		public SyncPolarity3D SyncInPolarity3D { get; set; } = SyncPolarity3D.pos;
 		public SyncPolarity3D SyncOutPolarity3D { get; set; } = SyncPolarity3D.pos;
@@ -282,9 +282,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		{
 			switch (parameter)
 			{
-				case GroupFormat3D.Auto: Format3D = Format3DMLS.Auto; break;
+				case GroupFormat3D.Auto: Format3D = Format3DMLS.auto; break;
 				case GroupFormat3D.FramePack: Format3D = Format3DMLS.fpack; break;
-				case GroupFormat3D.Sequential: Format3D = Format3DMLS.Sequential; break;
+				case GroupFormat3D.Sequential: Format3D = Format3DMLS.seq; break;
 				case GroupFormat3D.SideBySide: Format3D = Format3DMLS.sbs; break;
 				case GroupFormat3D.TopAndBottom: Format3D = Format3DMLS.tab; break;
 			}
@@ -329,9 +329,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		{
 			switch (parameter)
 			{
-				case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0µs; break;
-				case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000µs; break;
-				case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500µs; break;
+				case GroupDarkTime3D.t0µs: DarkTime3D = DarkTime3DMLS.t0ms; break;
+				case GroupDarkTime3D.t1000µs: DarkTime3D = DarkTime3DMLS.t1000ms; break;
+				case GroupDarkTime3D.t1500µs: DarkTime3D = DarkTime3DMLS.t1500ms; break;
 			}
 		}
 
@@ -352,8 +352,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		{
 			switch (parameter)
 			{
-				case GroupDominance3D.Left: Dominance3D = Dominance3DMLS.Left; break;
-				case GroupDominance3D.Right: Dominance3D = Dominance3DMLS.Right; break;
+				case GroupDominance3D.Left: Dominance3D = Dominance3DMLS.left; break;
+				case GroupDominance3D.Right: Dominance3D = Dominance3DMLS.right; break;
 			}
 		}
 

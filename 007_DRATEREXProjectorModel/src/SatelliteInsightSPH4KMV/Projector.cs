@@ -34,7 +34,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         public InputMLS360 Input { get; set; }
         public FormatterPatternMLS TestPattern { get; set; } = FormatterPatternMLS.Off;
         public int NumberOfMLS { get; set; } = 1;
-        public Orientation1 Orientation { get; set; } = Orientation1.FrontDesktop;
+        public Orientation1 Orientation { get; set; } = Orientation1.FrontTableTop;
         public int Brightness { get; set; }
         public int Contrast { get; set; }
         public int Gamma { get; set; } = 10;
@@ -62,8 +62,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         public bool SyncInEnable3D { get; set; }
         public SyncPolarity3D SyncOutPolarity3D { get; set; }
         public SyncPolarity3D SyncInPolarity3D { get; set; }
-        public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.Left;
-        public Format3DMLS Format3D { get; set; } = Format3DMLS.Auto;
+        public Dominance3DMLS Dominance3D { get; set; } = Dominance3DMLS.left;
+        public Format3DMLS Format3D { get; set; } = Format3DMLS.auto;
         public DarkTime3DMLS DarkTime3D { get; set; } = DarkTime3DMLS.t0ms;
         /// <summary>
         /// Hides the base Power so that every set, including one coming from a device reply or from
@@ -225,10 +225,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    Orientation = Orientation1.FrontDesktop;
+                    Orientation = Orientation1.FrontTableTop;
                     break;
                 case GroupOrientation.DesktopRear:
-                    Orientation = Orientation1.RearDesktop;
+                    Orientation = Orientation1.RearTableTop;
                     break;
                 case GroupOrientation.CeilingFront:
                     Orientation = Orientation1.FrontCeiling;
@@ -248,9 +248,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupOrientation.DesktopFront:
-                    return (int)Orientation1.FrontDesktop;
+                    return (int)Orientation1.FrontTableTop;
                 case GroupOrientation.DesktopRear:
-                    return (int)Orientation1.RearDesktop;
+                    return (int)Orientation1.RearTableTop;
                 case GroupOrientation.CeilingFront:
                     return (int)Orientation1.FrontCeiling;
                 case GroupOrientation.CeilingRear:
@@ -451,13 +451,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch(parameter)
             {
                 case GroupFormat3D.Auto:
-                    Format3D = Format3DMLS.Auto;
+                    Format3D = Format3DMLS.auto;
                     break;
                 case GroupFormat3D.FramePack:
                     Format3D = Format3DMLS.fpack;
                     break;
                 case GroupFormat3D.Sequential:
-                    Format3D = Format3DMLS.Sequential;
+                    Format3D = Format3DMLS.seq;
                     break;
                 case GroupFormat3D.SideBySide:
                     Format3D = Format3DMLS.sbs;
@@ -473,11 +473,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupFormat3D.Auto: 
-                    return (int)Format3DMLS.Auto;
+                    return (int)Format3DMLS.auto;
                 case GroupFormat3D.FramePack: 
                     return (int)Format3DMLS.fpack;
                 case GroupFormat3D.Sequential: 
-                    return (int)Format3DMLS.Sequential;
+                    return (int)Format3DMLS.seq;
                 case GroupFormat3D.SideBySide: 
                     return (int)Format3DMLS.sbs;
                 case GroupFormat3D.TopAndBottom: 
@@ -551,10 +551,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupDominance3D.Left:
-                    Dominance3D = Dominance3DMLS.Left;
+                    Dominance3D = Dominance3DMLS.left;
                     break;
                 case GroupDominance3D.Right:
-                    Dominance3D = Dominance3DMLS.Right;
+                    Dominance3D = Dominance3DMLS.right;
                     break;
             }            
         }
@@ -564,9 +564,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             switch (parameter)
             {
                 case GroupDominance3D.Left:
-                    return (int)Dominance3DMLS.Left;
+                    return (int)Dominance3DMLS.left;
                 case GroupDominance3D.Right:
-                    return (int)Dominance3DMLS.Right;             
+                    return (int)Dominance3DMLS.right;             
             }
             return -1;
         }

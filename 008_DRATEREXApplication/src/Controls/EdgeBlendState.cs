@@ -13,7 +13,7 @@ namespace DRATEREX.Application.Controls
         /// <summary>
         /// Starts at 1920x1080, but the container size is only updated once Resolution is set.
         /// </summary>
-        private static ScreenResolution currentResolution = ScreenResolution.Resolution1920x1080;
+        private static ScreenResolution currentResolution = ScreenResolution.RES_1080P;
         private static bool inverted = false;
         private static int currentSlot = 1;
 

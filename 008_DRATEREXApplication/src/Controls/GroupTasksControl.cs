@@ -102,9 +102,9 @@ namespace DRATEREX.Application.Controls
             {
                 // The test-pattern combo only applies while the input is the test pattern.
                 // Choosing it starts the pattern at Disabled; any other input locks the combo.
-                if (cboInput.Value == (int)GroupInput.Test_Pattern)
+                if (cboInput.Value == (int)GroupInput.TestPattern)
                 {
-                    cboTestPattern.Value = (int)GroupTestPattern.Disabled;
+                    cboTestPattern.Value = (int)GroupTestPattern.Off;
                     cboTestPattern.Enabled = true;
                 }
                 else
@@ -160,19 +160,19 @@ namespace DRATEREX.Application.Controls
                 GroupLens lens = (GroupLens)cboLens.Value;
 
                 // Focus
-                if (lens == GroupLens.Focus)
+                if (lens == GroupLens.CalibrateFocus)
                 {
                     ExecuteProjectorCommand(ProjectorCommand.LENS_AUTO_FOCUS_START);
                 }
 
                 // Zoom
-                else if (lens == GroupLens.Zoom)
+                else if (lens == GroupLens.CalibrateZoom)
                 {
                     ExecuteProjectorCommand(ProjectorCommand.LENS_AUTO_ZOOM_START);
                 }
 
                 // Center
-                else if (lens == GroupLens.Center)
+                else if (lens == GroupLens.CentreLens)
                 {
                     ExecuteProjectorCommand(ProjectorCommand.LENS_CENTER);
                 }
@@ -349,6 +349,7 @@ namespace DRATEREX.Application.Controls
                                             // value uses COLOR_TEMPERATURE_USER_ADJUST.
                                             switch ((GroupGamut)val)
                                             {
+#if false // GroupGamut has no such presets: its list offers none of them
                                                 case GroupGamut.Cinema:
                                                 case GroupGamut.Digital_1:
                                                 case GroupGamut.Digital_2:
@@ -359,6 +360,7 @@ namespace DRATEREX.Application.Controls
                                                 case GroupGamut.Video:
                                                     p.BeginWriteParameter(ProjectorCommand.COLOR_TEMPERATURE_SELECT);
                                                     break;
+#endif
 
                                                 default:
                                                     p.BeginWriteParameter(ProjectorCommand.COLOR_TEMPERATURE_USER_ADJUST);

@@ -63,8 +63,8 @@ namespace DRATEREX.Application.Forms
             // Items are added in the order Enum.GetValues returns, which is sorted by value. So
             // this index matches the enum member only while the ScreenResolution values run from 0
             // upward without gaps.
-            comboBoxResolution.SelectedIndex = (int)ScreenResolution._1920x1200;
-            updateResolution(ScreenResolution._1920x1200);
+            comboBoxResolution.SelectedIndex = (int)ScreenResolution.RES_WUXGA;
+            updateResolution(ScreenResolution.RES_WUXGA);
         }
         private bool promptUserLoseChanges()
         {

@@ -809,27 +809,27 @@ namespace DRATEREX.Application.Forms
 
 		private void menuItemCheckerTP_Activate(object sender, EventArgs e)
 		{
-			DisplayTestPattern(Groups.GroupTestPattern.Check);
+			DisplayTestPattern(Groups.GroupTestPattern.CheckerBoard);
 		}
 
 		private void menuItemGreyVertTP_Activate(object sender, EventArgs e)
 		{
-			DisplayTestPattern(Groups.GroupTestPattern.GreyVert);
+			DisplayTestPattern(Groups.GroupTestPattern.GreyVertical);
 		}
 
 		private void menuItemGreyHorizTP_Activate(object sender, EventArgs e)
 		{
-			DisplayTestPattern(Groups.GroupTestPattern.GreyHoriz);
+			DisplayTestPattern(Groups.GroupTestPattern.GreyHorizontal);
 		}
 
 		private void menuItemColourBarsTP_Activate(object sender, EventArgs e)
 		{
-			DisplayTestPattern(Groups.GroupTestPattern.Bars);
+			DisplayTestPattern(Groups.GroupTestPattern.ColourBar);
 		}
 
 		private void menuItemAlignGridTP_Activate(object sender, EventArgs e)
 		{
-			DisplayTestPattern(Groups.GroupTestPattern.Grid);
+			DisplayTestPattern(Groups.GroupTestPattern.AlignmentGrid);
 		}
 
 		// reusable function for group test patterns

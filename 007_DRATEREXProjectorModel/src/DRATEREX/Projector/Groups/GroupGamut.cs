@@ -24,14 +24,6 @@ namespace DRATEREX.Projector.Groups
         C9300K,
         User1,
         User2,
-        REC601,
-        Cinema = 19,
-        Digital_1 = 20,
-        Digital_2 = 21,
-        Digital_3 = 22,
-        Digital_4 = 23,
-        Meeting = 24,
-        Presentation = 25,
-        Video = 26,
+        REC601
     }
 }

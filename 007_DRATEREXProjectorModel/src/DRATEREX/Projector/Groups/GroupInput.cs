@@ -23,6 +23,5 @@ namespace DRATEREX.Projector.Groups
         DisplayPort1,
         DisplayPort2,
         TestPattern,
-        Test_Pattern = TestPattern,
     }
 }

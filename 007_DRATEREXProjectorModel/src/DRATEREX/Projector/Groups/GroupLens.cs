@@ -8,8 +8,5 @@ namespace DRATEREX.Projector.Groups
         CalibrateZoom,
         CalibrateFocus,
         CentreLens,
-        Center = CentreLens,
-        Focus = CalibrateFocus,
-        Zoom = CalibrateZoom,
     }
 }

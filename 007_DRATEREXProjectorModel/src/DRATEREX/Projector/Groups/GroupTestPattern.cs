@@ -13,11 +13,5 @@ namespace DRATEREX.Projector.Groups
         GreyHorizontal,
         ColourBar,
         AlignmentGrid,
-        Check = CheckerBoard,
-        GreyVert = GreyVertical,
-        GreyHoriz = GreyHorizontal,
-        Bars = ColourBar,
-        Grid = AlignmentGrid,
-        Disabled = Off,
     }
 }

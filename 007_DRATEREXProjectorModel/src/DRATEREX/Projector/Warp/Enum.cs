@@ -100,8 +100,6 @@ namespace DRATEREX.Projector.Warp
         None,
         WarpChip1,
         WarpChip2,
-        LeftHand = WarpChip1,
-        RightHand = WarpChip2,
     }
 
     public enum WarpConnectionType
