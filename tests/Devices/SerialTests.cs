@@ -11,33 +11,40 @@ using Xunit;
 namespace DeviceTests
 {
     /// <summary>
-    /// The COM-port connection (RS232Client, 38400 8N1, '\r' line end) of a projector over a pseudo-terminal made by socat,
-    /// whose other end goes to the emulated projector (the model's ProjectorHost, as the emulator runs it): a value set over
-    /// the serial line is read back.
+    /// Connect > Serial as the program does it: ProjectorManager.GetComDiscoveryStatus probes a COM port with
+    /// "*discovery ?", the projector made from the reply is connected with ConnectionType.SerialPort (RS232Client,
+    /// '\r' line end). The port is the pseudo-terminal of the projector's RS232 stand-in (stubs/SerialProjector), which
+    /// hands the commands to the emulated projector (the model's ProjectorHost, as the emulator runs it).
     /// </summary>
     [Collection("Network")]
     public class SerialTests
     {
         [Fact]
-        public void ProjectorSetsAndGetsAValueOverTheSerialPort()
+        public void SerialDiscoveryFindsTheProjectorWhosePowerIsThenSetOverThatPort()
+        {
+            string failure = InDomain(check => check.FindAndPowerOn(ModelType.Lightning2D, 7194, "00:30:07:00:00:03"));
+            Assert.True(failure == "", failure);
+        }
+
+        [Fact]
+        public void APortThatAnswersNothingFindsNoProjector()
+        {
+            string failure = InDomain(check => check.FindOnSilentPort());
+            Assert.True(failure == "", failure);
+        }
+
+        static string InDomain(Func<SerialCheck, string> job)
         {
             Assert.True(DeviceTools.InPrivateNetworkNamespace(), "run this test inside a network namespace (tests/run.sh)");
             // Mono's SerialPort sets DTR/RTS on open, which a pseudo-terminal refuses without the stand-in for the modem lines.
             Assert.True((Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "").Contains("libptymodem.so"), "run the tests with LD_PRELOAD=<out>/libptymodem.so (stubs/PtyModemLines)");
-            var setup = new AppDomainSetup { ApplicationBase = DeviceTools.OutDir };
-            AppDomain domain = AppDomain.CreateDomain("Serial", null, setup);
-            string cwd = Environment.CurrentDirectory;
+            AppDomain domain = AppDomain.CreateDomain("Serial", null, new AppDomainSetup { ApplicationBase = DeviceTools.OutDir });
             try
             {
-                // Mono opens a port name as a path: "COM7" is the socat link in the current folder.
-                Environment.CurrentDirectory = Path.GetTempPath();
-                var check = (SerialCheck)domain.CreateInstanceAndUnwrap(typeof(SerialCheck).Assembly.FullName, typeof(SerialCheck).FullName);
-                string failure = check.RoundTripOverSerial(ModelType.Lightning2D, 7194, "COM7");
-                Assert.True(failure == "", failure);
+                return job((SerialCheck)domain.CreateInstanceAndUnwrap(typeof(SerialCheck).Assembly.FullName, typeof(SerialCheck).FullName));
             }
             finally
             {
-                Environment.CurrentDirectory = cwd;
                 AppDomain.Unload(domain);
             }
         }
@@ -45,33 +52,41 @@ namespace DeviceTests
 
     public class SerialCheck : MarshalByRefObject
     {
-        public string RoundTripOverSerial(ModelType model, int port, string comPort)
+        /// <summary>A port name of this run (Mono opens a port name as a path).</summary>
+        static string PortName(string tag) { return Path.Combine(Path.GetTempPath(), "drat-" + tag + "-" + Process.GetCurrentProcess().Id); }
+
+        static Process StartAndWait(string file, string args, string link)
+        {
+            File.Delete(link);
+            Process p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false });
+            for (int j = 0; j < 100 && !File.Exists(link); j++) Thread.Sleep(100);
+            return p;
+        }
+
+        static void Stop(Process p)
+        {
+            if (!p.HasExited) DeviceTools.Run("kill", p.Id.ToString());
+            p.WaitForExit();
+        }
+
+        public string FindAndPowerOn(ModelType model, int port, string mac)
         {
             PlugInManager.LoadPlugIns();
             var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(model);
-            host.Connect(new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = port, MAC = "00:30:07:00:00:03" });
-            string link = Path.Combine(Environment.CurrentDirectory, comPort);
-            Process socat = null;
-            var info = new ProjectorInformation
-            {
-                ModelID = model, Status = new ProjectorStatus(model), MAC = "00:30:07:00:00:03", SerialNo = "SERIAL1",
-                ProtocolType = ProjectorInformation.DiscoveryProtocolType.SerialCom, ComPort = comPort, BaudRate = 38400
-            };
-            var projector = (DRATEREX.Projector.Projector)PlugInManager.CreateProjectorPlugIn((int)model, info);
+            host.Connect(new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = port, MAC = mac });
+            string com = PortName("serial");
+            Process standIn = StartAndWait("mono", "\"" + DeviceTools.OutDir + "DRATEREX.SerialProjector.exe\" " + com + " 127.0.0.1 " + port + " " + (int)model + " " + mac + " SERIAL1", com);
+            DRATEREX.Projector.Projector projector = null;
             try
             {
-                // The serial line: a pseudo-terminal named as the program's COM port, whose other end socat joins to the
-                // emulated projector: each '\r'-ended command goes to the projector's TCP port, its answer comes back '\r'-ended.
-                string script = Path.Combine(Path.GetTempPath(), "serial-answer-" + port + ".sh");
-                File.WriteAllText(script, "until exec 3<>/dev/tcp/127.0.0.1/" + port + "; do sleep 0.1; done 2>/dev/null\n" +
-                    "while IFS= read -r -d $'\\r' l; do printf '%s\\r' \"$l\" >&3; IFS= read -r -t 0.3 -d '' r <&3; printf '%s\\r' \"$r\"; done\n");
-                File.Delete(link);
-                socat = Process.Start(new ProcessStartInfo("socat", "pty,link=" + link + ",raw,echo=0 EXEC:'bash " + script + "'") { UseShellExecute = false });
-                for (int j = 0; j < 50 && !File.Exists(link); j++) Thread.Sleep(100);
-                if (!File.Exists(link))
-                    return "no serial line";
-                if (!projector.Connect(ConnectionType.RS232))
-                    return "no serial connection";
+                ProjectorInformation found = ProjectorManager.GetComDiscoveryStatus(com);
+                if (found == null || found.MAC != mac || found.ModelID != model)
+                    return "discovery on " + com + " found " + (found == null ? "nothing" : found.ModelID + " " + found.MAC);
+                // As MainForm's Connection > Serial does it.
+                projector = ProjectorManager.CreateProjector(found, true);
+                if (projector == null)
+                    return "no projector made";
+                projector.Connect(ConnectionType.SerialPort);
                 projector.Power = true;
                 if (!projector.WriteParameter(ProjectorCommand.Power, 15000))
                     return "set not answered";
@@ -82,11 +97,25 @@ namespace DeviceTests
             }
             finally
             {
-                projector.Close();
-                // Ended by SIGTERM, so that socat removes its link.
-                if (socat != null && !socat.HasExited) DeviceTools.Run("kill", socat.Id.ToString());
-                if (socat != null) socat.WaitForExit();
+                projector?.Close();
+                Stop(standIn);
                 host.Close();
+            }
+        }
+
+        public string FindOnSilentPort()
+        {
+            // The port's other end is a second pseudo-terminal that nothing reads or answers.
+            string com = PortName("silent");
+            Process socat = StartAndWait("socat", "pty,link=" + com + ",raw,echo=0 pty,raw,echo=0", com);
+            try
+            {
+                ProjectorInformation found = ProjectorManager.GetComDiscoveryStatus(com);
+                return found == null ? "" : "a projector found on a silent port: " + found.MAC;
+            }
+            finally
+            {
+                Stop(socat);
             }
         }
     }
