@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
@@ -17,6 +17,7 @@ using DRATEREX.Creator.Backend.Type.Projector;
 using DRATEREX.Creator.Backend.Type.Projector.Page;
 using DRATEREX.Creator.Backend.ViewModel;
 using DRATEREX.Projector;
+using DRATEREX.Projector.PlugIn;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using GalaSoft.MvvmLight.Ioc;
@@ -27,22 +28,57 @@ using ParameterControl = DRATEREX.Creator.Backend.Model.ParameterControl;
 namespace GenericTests
 {
     /// <summary>
-    /// The Generic projector (0x9999) reads its pages from the plugins.zip that the Creator back end writes, served by
-    /// the TFTP server stand-in; the projector itself is a small text-protocol stand-in on TCP. Everything on 127.0.0.1,
-    /// run inside a network namespace (tests/run.sh, /work/notes/pt.sh).
+    /// A Generic projector (stubs/GenericProjector) on the test network's second address (tests/run.sh) answers the
+    /// program's discovery with model number 0x42, which ModelType does not define, and serves a plugins.zip that the
+    /// Creator back end wrote for its Creator projector "42". The program's ProjectorManager makes the Generic
+    /// projector; connected over TCP and selected in its TasksControl, it downloads the description and builds its page.
     /// </summary>
-    [Collection("CreatorBackend")]
-    public class GenericProjectorTests : IDisposable
+    [Collection("Network")]
+    public class GenericProjectorTests
     {
-        private const int ProjectorPort = 7192;
-        private readonly string root = Path.Combine(Path.GetTempPath(), "generic-" + Path.GetRandomFileName());
-
-        public GenericProjectorTests()
+        [Fact]
+        public void DiscoveredGenericProjectorShowsTheCreatorPageOfItsModelNumberAndSendsAChangedValue()
         {
+            Assert.Equal("", Run(false));
+        }
+
+        [Fact]
+        public void ProjectorThatCannotHostAPlugInIsUnknown()
+        {
+            Assert.Equal("", Run(true));
+        }
+
+        private static string Run(bool cannotHostPlugIn)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "generic-" + Path.GetRandomFileName());
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain creator = AppDomain.CreateDomain("Creator", null, setup);
+            AppDomain program = AppDomain.CreateDomain("Program", null, setup);
+            try
+            {
+                ((GenericCheck)creator.CreateInstanceAndUnwrap(typeof(GenericCheck).Assembly.FullName, typeof(GenericCheck).FullName)).WritePluginsZip(folder);
+                return ((GenericCheck)program.CreateInstanceAndUnwrap(typeof(GenericCheck).Assembly.FullName, typeof(GenericCheck).FullName)).Run(folder, cannotHostPlugIn);
+            }
+            finally
+            {
+                AppDomain.Unload(program);
+                AppDomain.Unload(creator);
+                try { Directory.Delete(folder, true); Directory.Delete(folder + "-creator", true); } catch { }
+            }
+        }
+    }
+
+    public class GenericCheck : MarshalByRefObject
+    {
+        private const string MAC = "00:30:07:00:00:42";
+
+        /// <summary>The Creator's side: one projector (Id "42") with one page of a checkbox, a range and a list, exported as plugins.zip.</summary>
+        public void WritePluginsZip(string folder)
+        {
+            string root = folder + "-creator";
             FilePaths.APPLICATION_DATA_FOLDER = root;
             FilePaths.APPLICATION_IMAGE_FOLDER = root + "/Images";
             FilePaths.APPLICATION_PDF_FOLDER = root + "/Pdfs";
-            FilePaths.GENERIC_PROJECTOR_TEMP_FOLDER = root + "/GenericTemp/";
             FilePaths.PROJECTORS_FOLDER = root + "/Projectors";
             FilePaths.PROJECTORS_FILE = root + "/Projectors.dpc";
             FilePaths.PARAMETERS_AND_COMMANDS_FILE = root + "/ParametersAndCommands.dpc";
@@ -51,17 +87,9 @@ namespace GenericTests
             FilePaths.PARAMETER_PDF_FILE = root + "/ParametersPdfs.dpc";
             FilePaths.PARAMETER_PROJECTOR_FAMILY_FILE = root + "/ProjectorFamily.dpc";
             Directory.CreateDirectory(root);
-            if (!SimpleIoc.Default.IsRegistered<ProjectorViewModel>()) new ViewModelLocator();
-        }
+            Directory.CreateDirectory(folder);
+            new ViewModelLocator();
 
-        public void Dispose()
-        {
-            try { Directory.Delete(root, true); } catch { }
-        }
-
-        /// <summary>The Creator's side: one projector (Id "42") with one page of a checkbox, a range and a list, archived.</summary>
-        private string WritePluginsZip()
-        {
             var projector = new CreatorProjector("42", "Generic Test", "1.0.0", "made by a test", ProjectorType.LASER, null, new ProjectorFamily("Generic", "test family")) { AllowExport = true };
             SimpleIoc.Default.GetInstance<ProjectorViewModel>().UpdateProjectors(new ObservableCollection<CreatorProjector> { projector });
             // The conditions list that selecting a projector would give its view model (whose setters need WPF's
@@ -86,60 +114,115 @@ namespace GenericTests
             SimpleIoc.Default.GetInstance<ProjectorPageCollectionViewModel>().Collection.Pages.Add(
                 new ProjectorPage("Test page", null, ProjectorPageCategory.INPUT, false, new ObservableCollection<SelectableParameter>(), controls, new ObservableCollection<ProjectorPageCondition>()));
 
-            Assert.True(ProjectorService.Save());
-            Assert.True(ParameterService.Save());
-            Assert.True(ProjectorPageService.Save(projector.Guid));
-            Assert.True(ProjectorCustomTypeService.Save(projector.Guid));
-            Assert.True(ProjectorParameterMappingService.Save(projector.Guid));
-            Assert.True(ProjectorConditionService.Save(projector.Guid));
-
-            // Archive puts plugins.zip into an update package under plugins/; the projector serves that file.
-            string package = Path.Combine(root, "update.dpp");
-            Assert.True(ArchiveService.Archive(package, projector.Guid));
-            string served = Path.Combine(root, "served");
-            Assert.True(ArchiveService.Extract(package, served));
-            Assert.True(File.Exists(Path.Combine(served, "plugins", "plugins.zip")));
-            return Path.Combine(served, "plugins");
+            if (!(ProjectorService.Save() && ParameterService.Save() && ProjectorPageService.Save(projector.Guid) && ProjectorCustomTypeService.Save(projector.Guid) && ProjectorConditionService.Save(projector.Guid)))
+                throw new InvalidOperationException("the back end did not save the projector");
+            ArchiveService.ArchiveStandalonePlugins(Path.Combine(folder, "plugins.zip"), projector.Guid);
         }
 
-        [Fact]
-        public void GenericProjectorBuildsItsPagesFromThePluginsZipOfTheBackEnd()
+        /// <summary>Starts the stand-in serving folder, as the README says, and runs the program's side against it; returns what went wrong.</summary>
+        public string Run(string folder, bool cannotHostPlugIn)
         {
-            string folder = WritePluginsZip();
-            using (var tftp = new TftpServer.TftpServer(IPAddress.Loopback, 69, folder))
-            using (var device = new TextProjector(ProjectorPort))
+            var lines = new StringBuilder();
+            Func<string> got = () => { lock (lines) return lines.ToString(); };
+            string outDir = AppDomain.CurrentDomain.BaseDirectory;
+            Process device = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}DRATEREX.GenericProjector.exe\" 10.77.0.2 66 {1} 77000042 \"{2}\"", outDir, MAC, folder)) { UseShellExecute = false, RedirectStandardOutput = true });
+            try
             {
-                Assembly plugin = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PlugIns", "DRATEREX.Generic.Plugin.dll"));
-                var info = new ProjectorInformation { ModelID = ModelType.Generic, ModelNumber = 0x42, Status = new ProjectorStatus(ModelType.Generic), IpAddress = "127.0.0.1", PortNo = ProjectorPort, MAC = "00:30:07:00:00:42" };
-                var projector = (DRATEREX.Projector.Projector)Activator.CreateInstance(plugin.GetType("DRATEREX.Projector.Generic.Projector"), info);
-                var ui = (Control)Activator.CreateInstance(plugin.GetType("DRATEREX.Controls.Generic.TasksControl"));
-                try
-                {
-                    IntPtr handle = ui.Handle;
-                    projector.Connect(ConnectionType.TcpIP);
-                    Assert.True(Pump(() => projector.IsConnected, 10000), "no TCP connection");
-
-                    // Selecting the projector reads its configuration: canhostplugin, plugin.rcv, then plugins.zip over TFTP.
-                    ui.GetType().GetProperty("SelectedView").SetValue(ui, new ProjectorViewElement(projector));
-                    Control group = null;
-                    Assert.True(Pump(() => (group = PageGroup(ui)) != null, 30000), "no page built; TFTP served: " + string.Join(",", tftp.Served) + "; projector got: " + device.Lines);
-
-                    Assert.Equal(new[] { "plugins.zip" }, tftp.Served);
-                    List<Control> shown = group.Controls.Cast<Control>().Reverse().ToList();
-                    Assert.Equal(new[] { "GenericParameterHeading", "GenericParameterCheckBox", "GenericParameterSlider", "GenericParameterComboBox" }, shown.Select(c => c.GetType().Name));
-                    Assert.Equal("Test page", Prop(shown[0], "Caption"));
-                    Assert.Equal(new[] { "Normal", "Eco" }, (string[])Prop(shown[3], "DisplayNames"));
-
-                    // A value changed on the page reaches the projector.
-                    shown[1].Controls.OfType<CheckBox>().Single().Checked = true;
-                    Assert.True(Pump(() => device.Lines.Contains("*test.enable = on"), 20000), "projector got: " + device.Lines);
-                }
-                finally
-                {
-                    projector.Close();
-                    ui.Dispose();
-                }
+                device.OutputDataReceived += (s, e) => { lock (lines) lines.Append(e.Data).Append('\n'); };
+                device.BeginOutputReadLine();
+                if (!SpinWait.SpinUntil(() => got().Length > 0, 20000))
+                    return "the stand-in did not start";
+                if (cannotHostPlugIn)
+                    using (var client = new TcpClient("10.77.0.2", 7000))
+                    {
+                        byte[] set = Encoding.ASCII.GetBytes("*canhostplugin = false\r");
+                        client.GetStream().Write(set, 0, set.Length);
+                        client.GetStream().Read(new byte[100], 0, 100);
+                    }
+                return cannotHostPlugIn ? Unknown(got) : Job(got);
             }
+            finally
+            {
+                device.Kill();
+            }
+        }
+
+        /// <summary>
+        /// The program's side: its ProjectorManager finds the stand-in; the projector, connected over TCP as the program
+        /// connects it, is selected in the TasksControl of its plug-in. Returns what went wrong.
+        /// </summary>
+        private string Select(Func<string> got, out DRATEREX.Projector.Projector projector, out Control ui, out ProjectorViewElement view)
+        {
+            PlugInManager.LoadPlugIns();
+            ProjectorManager.Start();
+            DRATEREX.Projector.Projector found = null;
+            SpinWait.SpinUntil(() => (found = ProjectorManager.Projectors.FirstOrDefault(p => p.Information.MAC == MAC)) != null, 20000);
+            projector = found;
+            ui = null;
+            view = null;
+            if (found == null)
+                return "the projector was not discovered; the stand-in got: " + got();
+            if (found.ModelType != ModelType.Generic)
+                return "made as " + found.ModelType;
+            found.Connect(ConnectionType.TCP);
+            if (!Pump(() => found.IsConnected, 10000))
+                return "no TCP connection";
+            ui = (Control)PlugInManager.CreateUIPlugIn((int)found.ModelType);
+            IntPtr handle = ui.Handle;
+            view = new ProjectorViewElement(found);
+            ((ITasksControl)ui).SelectedView = view;
+            return "";
+        }
+
+        private string Job(Func<string> got)
+        {
+            string error = Select(got, out DRATEREX.Projector.Projector projector, out Control ui, out ProjectorViewElement view);
+            try
+            {
+                if (error != "")
+                    return error;
+                Control group = null;
+                if (!Pump(() => (group = PageGroup((ITasksControl)ui)) != null, 30000))
+                    return "no page built; the stand-in got: " + got();
+                List<Control> shown = group.Controls.Cast<Control>().Reverse().ToList();
+                string kinds = string.Join(",", shown.Select(c => c.GetType().Name));
+                if (kinds != "GenericParameterHeading,GenericParameterCheckBox,GenericParameterSlider,GenericParameterComboBox")
+                    return "the page shows " + kinds;
+                if ((string)Prop(shown[0], "Caption") != "Test page" || !((string[])Prop(shown[3], "DisplayNames")).SequenceEqual(new[] { "Normal", "Eco" }))
+                    return "the page is not the Creator's";
+
+                // A value changed on the page reaches the projector.
+                shown[1].Controls.OfType<CheckBox>().Single().Checked = true;
+                return Pump(() => got().Contains("*test.enable = on\n"), 20000) ? "" : "the stand-in got: " + got();
+            }
+            finally
+            {
+                Close(projector, ui);
+            }
+        }
+
+        private string Unknown(Func<string> got)
+        {
+            string error = Select(got, out DRATEREX.Projector.Projector projector, out Control ui, out ProjectorViewElement view);
+            try
+            {
+                if (error != "")
+                    return error;
+                if (!Pump(() => view.Model == "UNKNOWN", 20000))
+                    return "shown as " + view.Model + "; the stand-in got: " + got();
+                return got().Contains("plugin.rcv") ? "asked for the plug-in: " + got() : "";
+            }
+            finally
+            {
+                Close(projector, ui);
+            }
+        }
+
+        private static void Close(DRATEREX.Projector.Projector projector, Control ui)
+        {
+            projector?.Close();
+            ui?.Dispose();
+            ProjectorManager.Shutdown();
         }
 
         /// <summary>The most derived public property of that name (the Generic controls hide some of their bases').</summary>
@@ -154,9 +237,9 @@ namespace GenericTests
         }
 
         /// <summary>The ParameterGroup of the page on show (a page panel holds a PanelGroupContainer holding it).</summary>
-        private static Control PageGroup(Control ui)
+        private static Control PageGroup(ITasksControl ui)
         {
-            var pane = (Panel)ui.GetType().GetProperty("SelectedTaskPane").GetValue(ui);
+            Panel pane = ui.SelectedTaskPane;
             if (pane == null || pane.Controls.Count == 0 || pane.Controls[0].Controls.Count == 0)
                 return null;
             Control group = pane.Controls[0].Controls[0];
@@ -174,81 +257,6 @@ namespace GenericTests
                 Thread.Sleep(20);
             }
             return true;
-        }
-
-        /// <summary>
-        /// The projector's side of the text protocol for the Generic projector: it can host a plug-in, takes
-        /// plugin.rcv, and acknowledges every other "key = value" or "key ?" line. Keeps the lines it got.
-        /// </summary>
-        private sealed class TextProjector : IDisposable
-        {
-            private readonly TcpListener _listener;
-            private readonly StringBuilder _lines = new StringBuilder();
-
-            public TextProjector(int port)
-            {
-                _listener = new TcpListener(IPAddress.Loopback, port);
-                _listener.Start();
-                new Thread(Run) { IsBackground = true }.Start();
-            }
-
-            public string Lines { get { lock (_lines) return _lines.ToString(); } }
-
-            private void Run()
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient client = _listener.AcceptTcpClient();
-                        new Thread(() => Answer(client)) { IsBackground = true }.Start();
-                    }
-                }
-                catch (SocketException) { }
-                catch (ObjectDisposedException) { }
-            }
-
-            private void Answer(TcpClient client)
-            {
-                var values = new Dictionary<string, string>();
-                var pending = new StringBuilder();
-                byte[] buffer = new byte[4096];
-                try
-                {
-                    NetworkStream stream = client.GetStream();
-                    int count;
-                    while ((count = stream.Read(buffer, 0, buffer.Length)) > 0)
-                    {
-                        pending.Append(Encoding.ASCII.GetString(buffer, 0, count));
-                        string text = pending.ToString();
-                        int end;
-                        while ((end = text.IndexOf('\r')) >= 0)
-                        {
-                            string line = text.Substring(0, end).Trim();
-                            text = text.Substring(end + 1);
-                            lock (_lines) _lines.Append(line).Append('\n');
-                            string key = line.Split(' ', '=', '?')[0].TrimStart('*');
-                            string value;
-                            if (line.Contains("="))
-                                values[key] = value = line.Substring(line.IndexOf('=') + 1).Trim();
-                            else if (key == "canhostplugin")
-                                value = "true";
-                            else if (!values.TryGetValue(key, out value))
-                                value = "0";
-                            byte[] reply = Encoding.ASCII.GetBytes("ack " + key + " = " + value + "\r");
-                            stream.Write(reply, 0, reply.Length);
-                        }
-                        pending.Clear().Append(text);
-                    }
-                }
-                catch (IOException) { }
-                catch (ObjectDisposedException) { }
-            }
-
-            public void Dispose()
-            {
-                _listener.Stop();
-            }
         }
     }
 }
