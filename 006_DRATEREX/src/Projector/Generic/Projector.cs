@@ -350,7 +350,8 @@ namespace DRATEREX.Projector.Generic
         {
             string[] values = response.Trim().Split(new char[] { '!', '*', '&', '?', '=', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
-            int index = 0;
+            // A UDP reply starts with "&<mac>" before the ack (DataPacket.UdpResponseToCommand).
+            int index = response.Trim().StartsWith("&") ? 1 : 0;
 
             string part = values[index++];
 
