@@ -84,7 +84,7 @@ namespace JobTests
         }
 
         /// <summary>Runs the ip tool of the test namespace and returns what it prints.</summary>
-        static string Ip(string args)
+        internal static string Ip(string args)
         {
             var start = new System.Diagnostics.ProcessStartInfo("ip", args) { UseShellExecute = false, RedirectStandardOutput = true };
             using (var ip = System.Diagnostics.Process.Start(start))
@@ -96,7 +96,7 @@ namespace JobTests
         }
 
         /// <summary>The program's interface (the one holding 10.77.0.1).</summary>
-        static string ProgramDevice => Ip("-o -4 addr show to 10.77.0.1/32").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[1];
+        internal static string ProgramDevice => Ip("-o -4 addr show to 10.77.0.1/32").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[1];
 
         /// <summary>
         /// The second emulator's replies go to 10.77.0.4 (tests/run.sh): the program's sockets of one address share port

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DRATEREX.Application.Controls;
 using DRATEREX.Projector;
+using DRATEREX.Projector.PlugIn;
 using DRATEREX.Tools;
 using Xunit;
 
@@ -23,6 +24,76 @@ namespace JobTests
         {
             string failure = Jobs.Run<TileScript>();
             Assert.True(failure == "", failure);
+        }
+
+        /// <summary>Issue 21: a mouse click on the second of two tiles (an X button press under Xvfb) selects it, and a
+        /// click on its power icon powers that projector, not the first.</summary>
+        [Fact]
+        public void AMouseClickSelectsTheSecondTileAndPowersItsProjector()
+        {
+            string failure = Jobs.Run<TileMouseScript>();
+            Assert.True(failure == "", failure);
+        }
+    }
+
+    /// <summary>Two emulated projectors as in GroupControlScript (10.77.0.2 and 10.77.0.3, replies to 10.77.0.4).</summary>
+    public class TileMouseScript : ProgramScript
+    {
+        static readonly string[] Macs = { "00:30:07:00:08:11", "00:30:07:00:08:12" };
+        static readonly string[] Ips = { "10.77.0.2", "10.77.0.3" };
+
+        protected override void BeforeStart()
+        {
+            Settings["WarnPowerOff"] = false;
+            GroupControlScript.Ip("addr add 10.77.0.4/24 dev " + GroupControlScript.ProgramDevice);
+        }
+
+        /// <summary>Moves the X pointer to the middle of the control and presses the left button there (xdotool).</summary>
+        void MouseClick(Control control)
+        {
+            System.Drawing.Point p = Ui(() => control.PointToScreen(new System.Drawing.Point(control.Width / 2, control.Height / 2)));
+            using (var x = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove " + p.X + " " + p.Y + " click 1") { UseShellExecute = false }))
+                x.WaitForExit();
+            WaitIdle();
+        }
+
+        protected override string Script()
+        {
+            PlugInManager.LoadPlugIns();
+            var hosts = new ProjectorHost[2];
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    hosts[i] = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(ModelType.Lightning2D);
+                    hosts[i].Connect(new ProjectorInformation { ModelID = ModelType.Lightning2D, Status = new ProjectorStatus(ModelType.Lightning2D), IpAddress = Ips[i], PortNo = 7192, MAC = Macs[i], SerialNo = "77" + Macs[i].Replace(":", "").Substring(6) });
+                }
+                var tiles = (ProjectorTileView)Field(Main, "projectorDiscoveryView");
+                if (!SpinWait.SpinUntil(() => Ui(() => tiles.ViewElements.Count(v => Macs.Contains(v.MAC) && v.IsProjectorConnected && !v.IsProjectorBusy) == 2), 40000))
+                    return "the two emulated projectors were not listed and connected";
+                // The window opens small: a user makes it fill the screen (Xvfb has no window manager to maximise it).
+                Ui(() => { Main.Bounds = Screen.PrimaryScreen.WorkingArea; });
+                WaitIdle();
+                var panel = (Control)Field(tiles, "flowLayoutPanel");
+                var second = Ui(() => (ProjectorViewControl)panel.Controls[1]);
+                ProjectorViewElement view = Ui(() => second.ViewElement);
+                ProjectorHost host = hosts[Array.IndexOf(Macs, view.MAC)], other = hosts[1 - Array.IndexOf(Macs, view.MAC)];
+
+                MouseClick((Control)Field(second, "picProjector"));
+                if (Ui(() => tiles.SelectedView) != view)
+                    return "the click on the second tile (" + view.MAC + ") selected " + Ui(() => tiles.SelectedView?.MAC);
+                bool power = host.Power, otherPower = other.Power;
+                MouseClick((Control)Field(second, "picPower"));
+                if (!SpinWait.SpinUntil(() => host.Power != power, 10000) || other.Power != otherPower)
+                    return "the power click on the second tile: its emulator's power " + power + " -> " + host.Power + ", the first's " + otherPower + " -> " + other.Power;
+                return "";
+            }
+            finally
+            {
+                foreach (ProjectorHost h in hosts)
+                    h?.Close();
+                GroupControlScript.Ip("addr del 10.77.0.4/24 dev " + GroupControlScript.ProgramDevice);
+            }
         }
     }
 

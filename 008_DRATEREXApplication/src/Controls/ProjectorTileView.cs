@@ -161,13 +161,14 @@ namespace DRATEREX.Application.Controls
 				if ((message == NativeHelper.WM_LBUTTONDOWN) ||
 					(message == NativeHelper.WM_RBUTTONDOWN))
 				{
-					// The point comes from lParam in client coordinates. The same point is then
-					// used for both hit tests.
-					Point location = NativeHelper.MAKEPOINTS(m.LParam);
+					// The point is the cursor's, in this view's and then the panel's client
+					// coordinates: lParam's point is this view's on Windows and the clicked child's
+					// under Mono.
+					Point location = this.PointToClient(Control.MousePosition);
 					Control control = this.GetChildAtPoint(location, GetChildAtPointSkip.Invisible);
 					if (control == this.flowLayoutPanel)
 					{
-						Control c = flowLayoutPanel.GetChildAtPoint(location, GetChildAtPointSkip.Invisible);
+						Control c = flowLayoutPanel.GetChildAtPoint(flowLayoutPanel.PointToClient(Control.MousePosition), GetChildAtPointSkip.Invisible);
 						if (c is ProjectorViewControl)
 						{
 							Boolean rightClick = (message == NativeHelper.WM_RBUTTONDOWN);
