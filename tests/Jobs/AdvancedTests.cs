@@ -43,7 +43,8 @@ namespace JobTests
 
     /// <summary>
     /// Job 11, Advanced > Virtual > E-Vision Laser 10K: the program starts DRATEREX.Virtual.Projector for the model,
-    /// which answers on the address and TCP port the program gave it, and the program's exit ends it.
+    /// which answers on the address and TCP port the program gave it, and the program's exit ends it. The menu is enabled
+    /// once the program is installed: the test links out/ at the install place, as the README says, unless it is there.
     /// </summary>
     [Collection("Network")]
     public class VirtualProjectorTests
@@ -58,10 +59,45 @@ namespace JobTests
 
     public class VirtualProjectorScript : ProgramScript
     {
+        const string Installed = "/Northwind Displays/Projector Controller";
         int _process;
+        bool _linked, _madeFolder;
+
+        static void Run(string file, string args)
+        {
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(file, args) { UseShellExecute = false }).WaitForExit();
+        }
+
+        /// <summary>The install check runs at the window's start: the link is made before it.</summary>
+        protected override void BeforeStart()
+        {
+            if (System.IO.Directory.Exists(Installed))
+                return;
+            _madeFolder = !System.IO.Directory.Exists("/Northwind Displays");
+            Run("mkdir", "-p \"/Northwind Displays\"");
+            Run("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Installed + "\"");
+            _linked = true;
+        }
 
         protected override string Script()
         {
+            try
+            {
+                return Virtual();
+            }
+            finally
+            {
+                if (_linked)
+                    Run("rm", "\"" + Installed + "\"");
+                if (_madeFolder)
+                    Run("rmdir", "\"/Northwind Displays\"");
+            }
+        }
+
+        string Virtual()
+        {
+            Click("&Advanced");
+            WaitIdle();
             Click(ProjectorLoader.ProjectorList[ModelType.EVisionLaser10K].Name);
             var started = (System.Collections.Generic.Dictionary<string, int>)typeof(ProjectorManager).GetField("_virtualProjectors", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
             if (!SpinWait.SpinUntil(() => started.Count == 1, 30000))
@@ -135,6 +171,8 @@ namespace JobTests
 
         protected override string Script()
         {
+            Click("&Advanced");
+            WaitIdle();
             if (Environment.GetEnvironmentVariable(Variable) != null)
                 return ReadBack();
             PlugInManager.LoadPlugIns();

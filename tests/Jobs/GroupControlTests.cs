@@ -137,8 +137,7 @@ namespace JobTests
                     ProjectorViewControl tile = Ui(() => tiles.GetViewControl(view));
                     Ui(() => tiles.SelectView(view.Serial));
                     Ui(() => tile.ResetSingleSelectedPopup());
-                    var item = (ToolStripItem)Field(tile, "groupToolStripMenuItem");
-                    Main.BeginInvoke((Action)(() => item.PerformClick()));
+                    PerformClick((ToolStripItem)Field(tile, "groupToolStripMenuItem"));
                     WaitIdle();
                     Form box = WaitForDialog(1000);
                     if (box != null)

@@ -37,6 +37,13 @@ namespace JobTests
             return Convert.ToInt32(host.GetType().GetProperty("TestPattern").GetValue(host));
         }
 
+        void RaiseHidden(string field)
+        {
+            object widget = Field(Main, field);
+            var item = (ToolStripItem)widget.GetType().GetProperty("Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(widget);
+            Main.BeginInvoke((Action)(() => item.PerformClick()));
+        }
+
         protected override string Script()
         {
             PlugInManager.LoadPlugIns();
@@ -65,8 +72,10 @@ namespace JobTests
                 if (!System.Text.RegularExpressions.Regex.IsMatch(shown, @"^About: \S.* Version \d+\.\d+"))
                     return "F1 showed '" + shown + "'";
 
-                // Spectral test (its ribbon chunk is hidden), on the projector selected on the Projectors page.
-                ClickWidget("btnTestSpectral");
+                // Spectral test (its ribbon chunk is hidden), on the projector selected on the Projectors page. No user
+                // reaches the hidden Spectral and Data buttons: their clicks are raised past the click helper, to follow
+                // the forms that issue 16 job 12 names.
+                RaiseHidden("btnTestSpectral");
                 Form spectral = WaitForDialog();
                 if (spectral == null || Ui(() => spectral.Text) != "Spectral Test")
                     return "Spectral Test opened " + (spectral == null ? "nothing" : Ui(() => spectral.Text));
@@ -80,7 +89,7 @@ namespace JobTests
                     return "Close left the emulator's test pattern at " + TestPattern(host);
 
                 // Data test (hidden too), in the async mode: every readable parameter is asked for.
-                ClickWidget("btnDataTest");
+                RaiseHidden("btnDataTest");
                 Form data = WaitForDialog();
                 if (data == null || Ui(() => data.Text) != "Data Test")
                     return "Data opened " + (data == null ? "nothing" : Ui(() => data.Text));

@@ -199,16 +199,53 @@ namespace JobTests
             ToolStripItem item = Ui(() => ItemsOf(window).FirstOrDefault(i => i.Text == text));
             if (item == null)
                 throw new Exception("no item '" + text + "' in " + window.Text);
-            // An exception of a BeginInvoke'd call stays in its IAsyncResult, so it is kept here as the window's failure.
-            window.BeginInvoke((Action)(() => { try { item.PerformClick(); } catch (Exception ex) { _uiError = ex; } }));
+            PerformClick(item, window);
         }
 
         /// <summary>Clicks the main window's ribbon widget kept in this field (where two widgets share a text).</summary>
         protected void ClickWidget(string field)
         {
             object widget = Field(Main, field);
-            var item = (ToolStripItem)widget.GetType().GetProperty("Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(widget);
-            Main.BeginInvoke((Action)(() => { try { item.PerformClick(); } catch (Exception ex) { _uiError = ex; } }));
+            PerformClick((ToolStripItem)widget.GetType().GetProperty("Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(widget));
+        }
+
+        /// <summary>
+        /// Throws unless a user can click the item: it and each menu item it drops from are enabled and not hidden, and the
+        /// strip they start from is shown (a hidden ribbon chunk has none; another ribbon tab's is hidden). A right-click
+        /// menu is shown by its owner's click, so only its items are checked. As a user does, it waits a while for a greyed
+        /// item to turn on (the ribbon follows the selected projector's state when the window is idle).
+        /// </summary>
+        protected void CheckClickable(ToolStripItem item)
+        {
+            string refused;
+            for (int waited = 0; (refused = Refusal(item)) != null && waited < 10000; waited += 200)
+                Thread.Sleep(200);
+            if (refused != null)
+                throw new Exception("a user can't click '" + item.Text.Trim() + "': it is " + refused);
+        }
+
+        string Refusal(ToolStripItem item)
+        {
+            return Ui(() =>
+            {
+                for (ToolStripItem i = item, from; i != null; i = from)
+                {
+                    if (!i.Enabled || !i.Available)
+                        return (i.Enabled ? "hidden" : "disabled") + (i == item ? "" : " (in '" + i.Text.Trim() + "')");
+                    from = i.OwnerItem ?? (i.Owner as ToolStripDropDown)?.OwnerItem;
+                    if (from == null && (i.Owner == null || !(i.Owner is ToolStripDropDown) && !i.Owner.Visible))
+                        return "not shown";
+                }
+                return null;
+            });
+        }
+
+        /// <summary>Clicks a strip item as a user does (see CheckClickable), without waiting for what it opens (a dialog may).</summary>
+        protected void PerformClick(ToolStripItem item, Control window = null)
+        {
+            CheckClickable(item);
+            // An exception of a BeginInvoke'd call stays in its IAsyncResult, so it is kept here as the window's failure.
+            (window ?? Main).BeginInvoke((Action)(() => { try { item.PerformClick(); } catch (Exception ex) { _uiError = ex; } }));
         }
 
         /// <summary>Clicks a button of a dialog by its text, without waiting.</summary>

@@ -93,6 +93,8 @@ namespace JobTests
             long commsBefore = File.Exists(LogManager.CommsLogPath) ? new FileInfo(LogManager.CommsLogPath).Length : 0;
             try
             {
+                Click("Logging");
+                WaitIdle();
                 Click("View\r\nLog");
                 WaitIdle();
                 if (!Ui(() => ((Control)Field(Main, "projectorLogView")).Visible))
@@ -101,6 +103,8 @@ namespace JobTests
                 var tiles = (DRATEREX.Application.Controls.ProjectorTileView)Field(Main, "projectorDiscoveryView");
                 if (!SpinWait.SpinUntil(() => Ui(() => tiles.ViewElements.Any(v => v.MAC == Mac && v.IsProjectorConnected)), 30000))
                     return "the emulated projector was not listed and connected";
+                Click("&Home");
+                WaitIdle();
                 Click("White");
                 if (!SpinWait.SpinUntil(() => Items("listViewComms") > 0, 30000))
                     return "no command reached the log view\n" + string.Join("\n", Log.Where(l => l.Contains("MainForm") || l.Contains("ProjectorManager") || l.Contains("Connect")).Take(60));
@@ -109,6 +113,8 @@ namespace JobTests
                 string comms = Read(LogManager.CommsLogPath).Substring((int)commsBefore);
                 if (!comms.Contains("TX: ") || !comms.Contains(Mac))
                     return "COMMS.LOG holds: " + comms;
+                Click("Logging");
+                WaitIdle();
                 Click("Comms\r\nLog");
                 if (!OpenedFor("NotePad.exe", "COMMS.LOG"))
                     return "Comms Log opened: " + Opened();
@@ -126,6 +132,8 @@ namespace JobTests
 
                 // The emulator goes away: the next command fails, and the error reaches the Error log and ERROR.LOG.
                 long errorsBefore = File.Exists(LogManager.ErrorLogPath) ? new FileInfo(LogManager.ErrorLogPath).Length : 0;
+                Click("&Home");
+                WaitIdle();
                 host.Close();
                 Click("White");
                 if (!SpinWait.SpinUntil(() => Items("listViewErrors") > 0, 40000))

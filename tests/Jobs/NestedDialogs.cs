@@ -65,12 +65,13 @@ namespace JobTests
             }
         }
 
-        /// <summary>Clicks the item of a control's right-click menu with this text (it must be enabled, as for a user).</summary>
+        /// <summary>Clicks the item of a control's right-click menu with this text (it must be clickable, as for a user).</summary>
         protected void ContextClick(Control owner, string text)
         {
             ToolStripItem item = Ui(() => owner.ContextMenuStrip == null ? null : MenuItems(owner.ContextMenuStrip.Items).FirstOrDefault(i => i.Text == text));
-            if (item == null || !Ui(() => item.Enabled))
-                throw new System.Exception("no enabled menu item '" + text + "' on " + owner.Name);
+            if (item == null)
+                throw new System.Exception("no menu item '" + text + "' on " + owner.Name);
+            CheckClickable(item);
             Ui(() => item.PerformClick());
         }
 

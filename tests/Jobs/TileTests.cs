@@ -115,8 +115,7 @@ namespace JobTests
 
         void ClickItem(object owner, string field)
         {
-            var item = (ToolStripItem)Field(owner, field);
-            Main.BeginInvoke((Action)(() => item.PerformClick()));
+            PerformClick((ToolStripItem)Field(owner, field));
             WaitIdle();
             // A message box here would be MainForm refusing the action: its text is the failure.
             Form box = WaitForDialog(1000);
@@ -207,17 +206,20 @@ namespace JobTests
             var mlsItem = (ToolStripItem)Field(sourceTile, "groupmlsToolStripMenuItem");
             if (!Ui(() => mlsItem.Enabled))
                 return "Add to MLS Group is disabled for an MLS source";
+            // The item stays hidden (the designer's Visible = false, which nothing changes), so no user reaches it: its
+            // click is raised past the click helper, to follow the handler that issue 16 job 8 names.
             var mlsGroups = (ProjectorGroupView)Field(Main, "projectorMLSGroupView");
-            if (Ui(() => mlsGroups.SelectedTab) != null)
+            bool mlsGroupSelected = Ui(() => mlsGroups.SelectedTab) != null;
+            Main.BeginInvoke((Action)(() => mlsItem.PerformClick()));
+            if (mlsGroupSelected)
             {
                 // An MLS group is selected: the source's tile joins it.
-                ClickItem(sourceTile, "groupmlsToolStripMenuItem");
+                WaitIdle();
                 if (Ui(() => mlsGroups.SelectedTab.GroupView.FindView(source.MAC)) == null)
                     return "Add to MLS Group: the source is not in the selected MLS group";
             }
             else
             {
-                Main.BeginInvoke((Action)(() => mlsItem.PerformClick()));
                 asked = AnswerMessageBox("OK");
                 if (asked == null || !asked.Contains("First select a MLS Group"))
                     return "Add to MLS Group: MainForm answered '" + asked + "'";
@@ -233,8 +235,7 @@ namespace JobTests
             ClickItem(Tiles, "tsButtonMoveRight");
             if (Ui(() => Tiles.ViewElements.IndexOf(source)) != 1)
                 return "Move right: list index " + Ui(() => Tiles.ViewElements.IndexOf(source));
-            var delete = (ToolStripItem)Field(Tiles, "tsButtonDelete");
-            Main.BeginInvoke((Action)(() => delete.PerformClick()));
+            PerformClick((ToolStripItem)Field(Tiles, "tsButtonDelete"));
             asked = AnswerMessageBox("Yes");
             WaitIdle();
             if (asked == null || !asked.Contains("Remove selected projector") || Ui(() => Tiles.FindView(source.MAC)) != null || Ui(() => Tiles.FindView(Mac)) == null)
