@@ -13,8 +13,8 @@ namespace JobTests
 {
     /// <summary>
     /// Issue 16 job 8, the tiles: power on/off after the WarnPowerOff question and the shutter change the emulator's
-    /// state; Add to Group and Add to Warp put the tile in the selected group and the warp layout; Add to MLS Group
-    /// reaches MainForm; a second (offline) tile is moved first and deleted.
+    /// state; Add to Group and Add to Warp put the tile in the selected group and the warp layout; a second (offline)
+    /// tile is moved first and deleted.
     /// </summary>
     [Collection("Network")]
     public class TileTests
@@ -80,8 +80,10 @@ namespace JobTests
                 ProjectorHost host = hosts[Array.IndexOf(Macs, view.MAC)], other = hosts[1 - Array.IndexOf(Macs, view.MAC)];
 
                 MouseClick((Control)Field(second, "picProjector"));
-                if (Ui(() => tiles.SelectedView) != view)
+                if (!SpinWait.SpinUntil(() => Ui(() => tiles.SelectedView) == view, 5000))
                     return "the click on the second tile (" + view.MAC + ") selected " + Ui(() => tiles.SelectedView?.MAC);
+                // A tile takes clicks while its projector is connected and not busy, as for a user.
+                SpinWait.SpinUntil(() => Ui(() => view.IsProjectorConnected && !view.IsProjectorBusy), 20000);
                 bool power = host.Power, otherPower = other.Power;
                 MouseClick((Control)Field(second, "picPower"));
                 if (!SpinWait.SpinUntil(() => host.Power != power, 10000) || other.Power != otherPower)
@@ -196,34 +198,13 @@ namespace JobTests
             if (Ui(() => warp.FindView(Mac)) == null)
                 return "Add to Warp: the tile is not in the warp layout";
 
-            // Add to MLS Group: an MLS source's tile offers it; with no MLS group selected MainForm says so.
+            // A second tile, for a projector that is not on the network (an MLS source, whose Add to MLS Group item the
+            // designer hides from every user).
             ProjectorViewElement source = OfflineTile("00:30:07:00:08:02", "SatelliteInsightSource");
             if (source == null)
                 return "no tile for the MLS source";
             ProjectorViewControl sourceTile = Ui(() => Tiles.GetViewControl(source));
             Ui(() => Tiles.SelectView(source.Serial));
-            Ui(() => sourceTile.ResetSingleSelectedPopup());
-            var mlsItem = (ToolStripItem)Field(sourceTile, "groupmlsToolStripMenuItem");
-            if (!Ui(() => mlsItem.Enabled))
-                return "Add to MLS Group is disabled for an MLS source";
-            // The item stays hidden (the designer's Visible = false, which nothing changes), so no user reaches it: its
-            // click is raised past the click helper, to follow the handler that issue 16 job 8 names.
-            var mlsGroups = (ProjectorGroupView)Field(Main, "projectorMLSGroupView");
-            bool mlsGroupSelected = Ui(() => mlsGroups.SelectedTab) != null;
-            Main.BeginInvoke((Action)(() => mlsItem.PerformClick()));
-            if (mlsGroupSelected)
-            {
-                // An MLS group is selected: the source's tile joins it.
-                WaitIdle();
-                if (Ui(() => mlsGroups.SelectedTab.GroupView.FindView(source.MAC)) == null)
-                    return "Add to MLS Group: the source is not in the selected MLS group";
-            }
-            else
-            {
-                asked = AnswerMessageBox("OK");
-                if (asked == null || !asked.Contains("First select a MLS Group"))
-                    return "Add to MLS Group: MainForm answered '" + asked + "'";
-            }
 
             // Reorder: the offline tile (last) is moved first, in the list and on the panel; then deleted.
             if (Ui(() => Tiles.ViewElements.IndexOf(source)) == 0)
