@@ -2010,7 +2010,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.LanIP);
 					break;
 				}
-				case ProjectorCommand.LanSubnetMask:
+				case ProjectorCommand.LanSubnet:
 				{
 					packet.SetValue(this.LanSubnet);
 					break;
@@ -3178,7 +3178,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.LanIP = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.LanSubnetMask:
+				case ProjectorCommand.LanSubnet:
 				{
 					this.LanSubnet = dat.GetStringValue();
 					break;

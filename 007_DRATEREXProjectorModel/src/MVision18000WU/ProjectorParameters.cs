@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         { ProjectorCommand.LanMode, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMode, typeof(NetworkMode), "Net Mode", ParameterFlags.ReadWrite | ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.LanDHCP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", ParameterFlags.ReadWrite | ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Write | ParameterFlags.Read) },
-        { ProjectorCommand.LanSubnetMask, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnetMask, typeof(string), "Net Subnet", ParameterFlags.Write | ParameterFlags.Read) },
+        { ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.LanGateway, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.LanDNS, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.LanAmxControl, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", ParameterFlags.ReadWrite | ParameterFlags.Write | ParameterFlags.Read) },

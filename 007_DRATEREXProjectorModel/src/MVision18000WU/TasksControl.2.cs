@@ -473,7 +473,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
             commands.Add(ProjectorCommand.LanIP);
-            commands.Add(ProjectorCommand.LanSubnetMask);
+            commands.Add(ProjectorCommand.LanSubnet);
             commands.Add(ProjectorCommand.LanGateway);
             // The test reads NetworkMode from the model; LanDNS is stored above in every mode but
             // only written in this one.
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             _selectedView.LockInterval = 6;
             _selectedView.TimeStamp = DateTime.Now;
             ResetEdgeBlendSettings();
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.Blanking);
             RefreshTaskPane(taskPaneEB);
         }
 

@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //LAN Subnet
-                        case ProjectorCommand.LanSubnetMask:
+                        case ProjectorCommand.LanSubnet:
                             _selectedProjector.LanSubnet = (string)param.Value;
                             break;
 
@@ -910,7 +910,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         /// </summary>
         private void param3DFormat_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.ThreeD);
+            UpdateTaskPaneUI(CommandCategory.Settings3D);
         }
 
         /// <summary>
@@ -919,27 +919,27 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         /// </summary>
         private void paramEBStatus_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlending);
+            UpdateTaskPaneUI(CommandCategory.Blanking);
         }
 
         private void paramEBWidthT_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlending);
+            UpdateTaskPaneUI(CommandCategory.Blanking);
         }
 
         private void paramEBWidthB_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlending);
+            UpdateTaskPaneUI(CommandCategory.Blanking);
         }
 
         private void paramEBWidthL_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlending);
+            UpdateTaskPaneUI(CommandCategory.Blanking);
         }
 
         private void paramEBWidthR_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlending);
+            UpdateTaskPaneUI(CommandCategory.Blanking);
         }
 
         /// <summary>
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         private void paramPIPMode_ValueChanged(object sender, EventArgs e)
         {
             //  update UI to enable/disable the "Position" control if "PIP Mode" is on or off
-            UpdateTaskPaneUI(CommandCategory.PIP);
+            UpdateTaskPaneUI(CommandCategory.PiP);
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     pane = taskPaneWarp;
                     break;
 
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     pane = taskPane3D;
                     break;
 
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                 category != CommandCategory.EB &&
 
                 // Irrelevant if not a 3D projector
-                (category == CommandCategory.ThreeD && !_selectedProjector.Is3DProjector))
+                (category == CommandCategory.Settings3D && !_selectedProjector.Is3DProjector))
             {
                 log.Debug("IsTaskPaneEnabled Is3DProjector=" + _selectedProjector.Is3DProjector.ToString());
                 return false;

@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramColorWBGreen.Value = _selectedProjector.HSGWhiteBalanceGreen;
                     this.paramColorWBRed.Value = _selectedProjector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.LiftsAndGains:
+                case CommandCategory.ColorLiftsAndGains:
                     this.paramRedGain.Value = _selectedProjector.RedGain;
                     this.paramGreenGain.Value = _selectedProjector.GreenGain;
                     this.paramBlueGain.Value = _selectedProjector.BlueGain;
@@ -147,14 +147,14 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramLightOffTimer.Value = (int)_selectedProjector.LightOffTimer;
                     break;
                 // Both light-power categories fill the same laser controls.
-                case CommandCategory.LightControl:
+                case CommandCategory.Laser:
                 case CommandCategory.Driver:
                     this.paramLaserMode.Value = (int)_selectedProjector.LaserMode;
                     this.paramLaserPower.Value = _selectedProjector.LaserPower;
                     this.paramLaserHours.Value = _selectedProjector.LaserHours;
                     this.paramConstantBrightness.Value = _selectedProjector.ConstantBrightness;
                     break;
-                case CommandCategory.OverScanAndAspectRatio:
+                case CommandCategory.Geometry:
                     // The pan value is clamped into the projector's reported pan bounds before it
                     // is handed to SetUnboundLimits, so the initial value passed along with the
                     // limits falls between those two bounds.
@@ -184,13 +184,13 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
                     this.paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
                     break;
-                case CommandCategory.HDMIConfig:
+                case CommandCategory.Edid:
                     this.paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
                     this.paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
                     this.paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
                     this.paramEdidModeHdbt.Value = (int)_selectedProjector.EdidModeHdbt;
                     break;
-                case CommandCategory.VGAConfig:
+                case CommandCategory.Signal:
                     this.paramVGATracking.Value = _selectedProjector.VGATracking;
                     this.paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
                     this.paramVGAPhase.Value = _selectedProjector.VGAPhase;
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramCustomWarp.Enabled = (_selectedProjector.ActiveWarp == WarpMode.Custom);    // selected in the ComboBox
                     this.buttonResetWarp.Enabled = !(_selectedProjector.ActiveWarp == WarpMode.Custom);
                     break;
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     this.param3DFormat.Value = (int)_selectedProjector.Format3D;
                     this.param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
                     this.param3DEyeSwap.Value = (int)_selectedProjector.Dominance3D;
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramSyncRef3D.Value = (int)_selectedProjector.SyncRef3D;
                     this.param3DDLPLink.Value = _selectedProjector.DLPlink3D;
                     break;
-                case CommandCategory.EdgeBlend:
+                case CommandCategory.Blanking:
                     this.paramEBStatus.Value = _selectedProjector.EdgeBlendStatus;
                     this.paramEBAlignPattern.Value = _selectedProjector.EdgeBlendAlignPattern;
                     // A projector width of 0 is shown as the EB_WIDTH_OFF entry rather than as a
@@ -255,17 +255,17 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramEBStartT.Value = _selectedProjector.EdgeBlendTopStart;
                     this.paramEBStartB.Value = _selectedProjector.EdgeBlendBottomStart;
                     break;
-                case CommandCategory.Filter:
+                case CommandCategory.VideoFilters:
                     this.paramSharpness.Value = _selectedProjector.Sharpness;
                     this.paramNoiseReduction.Value = _selectedProjector.NoiseReduction;
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.Keystone:
                     this.paramBlankingT.Value = _selectedProjector.BlankingTop;
                     this.paramBlankingB.Value = _selectedProjector.BlankingBottom;
                     this.paramBlankingL.Value = _selectedProjector.BlankingLeft;
                     this.paramBlankingR.Value = _selectedProjector.BlankingRight;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.Settings:
                     this.paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     this.paramStartupLogo.Value = (int)_selectedProjector.StartupLogo;
                     this.paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
@@ -279,10 +279,10 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramPicMuteConfig.Value = (int)_selectedProjector.PicMuteConfig;
                     this.paramNoSignalLightOff.Value = (int)_selectedProjector.NoSignalLightOff;
                     break;
-                case CommandCategory.MemoryRecall:
+                case CommandCategory.Preset:
                     this.paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
                     break;
-                case CommandCategory.NetworkConfiguration:
+                case CommandCategory.Network:
                     this.paramLanMode.Value = (int)_selectedProjector.NetworkMode;
                     this.paramLanIP.Value = _selectedProjector.LanIP;
                     this.paramLanSubnet.Value = _selectedProjector.LanSubnet;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramLanAmxControl.Value = _selectedProjector.LanAmxControl;
                     this.paramLanMac.Value = _selectedProjector.MAC;
                     break;
-                case CommandCategory.SystemConfig:
+                case CommandCategory.Version:
                     this.paramSoftVersion.Value = _selectedProjector.SoftVersion;
                     this.paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     this.paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramPixelClock.Value = _selectedProjector.PixelClock;
                     this.paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
                     break;
-                case CommandCategory.Status:
+                case CommandCategory.Sensor:
                     this.paramACVoltage.Value = _selectedProjector.ACVoltage;
                     this.paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
                     this.paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramAltitudeInfo.Value = _selectedProjector.AltitudeInfo.ToString();
                     this.paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.Temperatures:
+                case CommandCategory.ThermalInformation:
                     this.paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
                     this.paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
                     this.paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramPWNbr1Temp.Value = _selectedProjector.PWNbr1Temp;
                     this.paramPWNbr2Temp.Value = _selectedProjector.PWNbr2Temp;
                     break;
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Error:
                     paramErrorStatus.Value = _selectedProjector.ErrorStatus.ToString();
                     paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
                     break;
@@ -346,16 +346,16 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramOSDRotation.Value = (int)_selectedProjector.OSDRotation;
                     this.paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
                     break;
-                case CommandCategory.Infrared:
+                case CommandCategory.Remote:
                     this.paramInfraredEnable.Value = _selectedProjector.IREnable;
                     this.paramInfraredCode.Value = _selectedProjector.IRCode;
                     break;
-                case CommandCategory.PIP:
+                case CommandCategory.PiP:
                     this.paramPIPMode.Value = _selectedProjector.PipMode;
                     this.paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     this.paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     this.paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
                     this.paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
                     this.paramSchedulePower.Value = _selectedProjector.SchedulePower;
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     this.paramSchedule2OffDay.Value = _selectedProjector.Schedule2OffDay;
                     this.paramSchedule2OffTime.Value = _selectedProjector.Schedule2OffTime;
                     break;
-                case CommandCategory.SetClock:
+                case CommandCategory.Scheduling:
                     this.paramClockDate.Value = _selectedProjector.Date;
                     this.paramClockTime.Value = _selectedProjector.Time;
                     this.paramClockTimeZone.Value = _selectedProjector.TimeZone;
@@ -404,19 +404,19 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                 case CommandCategory.Warp:
                     UpdateWarpTaskPaneUI();
                     break;
-                case CommandCategory.EdgeBlend:
+                case CommandCategory.Blanking:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.Keystone:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     UpdateSettings3DTaskPaneUI();
                     break;
-                case CommandCategory.PIP:
+                case CommandCategory.PiP:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.NetworkConfiguration:
+                case CommandCategory.Network:
                     UpdateNetworkPanelUI();
                     break;
                 // This branch matches systemSetup, while the value-filling method above uses
@@ -426,16 +426,16 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     break;
                 // Only lightPower refreshes the laser enable state here. laserLedPower falls
                 // through to the default case.
-                case CommandCategory.Driver:
+                case CommandCategory.Laser:
                     UpdateLaserTaskPaneUI();
                     break;
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Error:
                     this.UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     this.UpdateSchedulePowerDayTime();
                     break;
-                case CommandCategory.HDMIConfig:
+                case CommandCategory.Edid:
                     break;
                 default:
                     break;

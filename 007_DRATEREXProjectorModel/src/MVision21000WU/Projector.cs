@@ -1237,7 +1237,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.LanIP:
                          packet.SetValue(LanIP);
                          break;
-                    case ProjectorCommand.LanSubnetMask:
+                    case ProjectorCommand.LanSubnet:
                          packet.SetValue(LanSubnet);
                          break;
                     case ProjectorCommand.LanGateway:
@@ -1952,7 +1952,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.LanIP:
                          LanIP = dat.GetStringValue();
                          break;
-                    case ProjectorCommand.LanSubnetMask:
+                    case ProjectorCommand.LanSubnet:
                          LanSubnet = dat.GetStringValue();
                          break;
                     case ProjectorCommand.LanGateway:

@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			// The network address entries are plain strings. This table defines no format or range
 			// for them.
 			parameters[ProjectorCommand.LanIP]=new ParameterInfo( ( CommandCategory )22, ProjectorCommand.LanIP, ( typeof( string ) ), "Net IP", (ParameterFlags.Read | ParameterFlags.Write) );
-			parameters[ProjectorCommand.LanSubnetMask]=new ParameterInfo( ( CommandCategory )22, ProjectorCommand.LanSubnetMask, ( typeof( string ) ), "Net Subnet", (ParameterFlags.Read | ParameterFlags.Write) );
+			parameters[ProjectorCommand.LanSubnet]=new ParameterInfo( ( CommandCategory )22, ProjectorCommand.LanSubnet, ( typeof( string ) ), "Net Subnet", (ParameterFlags.Read | ParameterFlags.Write) );
 			parameters[ProjectorCommand.LanGateway]=new ParameterInfo( ( CommandCategory )22, ProjectorCommand.LanGateway, ( typeof( string ) ), "Net Gateway", (ParameterFlags.Read | ParameterFlags.Write) );
 			parameters[ProjectorCommand.LanDNS]=new ParameterInfo( ( CommandCategory )22, ProjectorCommand.LanDNS, ( typeof( string ) ), "Net DNS", (ParameterFlags.Read | ParameterFlags.Write) );
 			parameters[ProjectorCommand.LanAmxControl]=new ParameterInfo( ( CommandCategory )22, ProjectorCommand.LanAmxControl, ( typeof( Boolean ) ), "AMX Control", (ParameterFlags.Read | ParameterFlags.ReadWrite | ParameterFlags.Write) );

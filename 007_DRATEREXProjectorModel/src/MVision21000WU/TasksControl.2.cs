@@ -468,7 +468,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
         commands.Add(ProjectorCommand.LanIP);
-        commands.Add(ProjectorCommand.LanSubnetMask);
+        commands.Add(ProjectorCommand.LanSubnet);
         commands.Add(ProjectorCommand.LanGateway);
         // AMX control is written only in Control network mode. DNS and DHCP are stored on the model
         // but not in this command list.

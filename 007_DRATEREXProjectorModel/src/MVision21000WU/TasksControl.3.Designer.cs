@@ -943,7 +943,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             paramEBStartR.Name = "paramEBStartR";
             paramEBStartR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
             paramEBStartR.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
-            paramEBStartR.Parameter = (DRATEREX.Tools.ProjectorCommand)EB_WIDTH_OFF;
+            paramEBStartR.Parameter = DRATEREX.Tools.ProjectorCommand.EdgeBlendRightStart;
             paramEBStartR.Size = new System.Drawing.Size(275, 43);
             paramEBStartR.TabIndex = 19;
             paramEBStartR.ValueEnum = 0;

@@ -45,7 +45,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     taskPane = taskPaneManualColorMatching;
                     break;
 
-                case CommandCategory.Optical:
+                case CommandCategory.Geometry:
                     taskPane = taskPaneGeometry;
                     break;
 
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     taskPane = taskPaneWarp;
                     break;
 
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     taskPane = taskPane3D;
                     break;
 
@@ -301,7 +301,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             {
                 switch (category)
                 {
-                    case CommandCategory.ThreeD:
+                    case CommandCategory.Settings3D:
                         if (!_selectedProjector.Is3DProjector)
                         {
                             log.Debug("IsTaskPaneEnabled Is3DProjector=" + _selectedProjector.Is3DProjector);

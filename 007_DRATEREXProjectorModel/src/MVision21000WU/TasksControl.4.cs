@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramColorWBRed.Value = _selectedProjector.HSGWhiteBalanceRed;
 					break;
 
-				case CommandCategory.LiftsAndGains:
+				case CommandCategory.ColorLiftsAndGains:
 					paramRedGain.Value = _selectedProjector.RedGain;
 					paramGreenGain.Value = _selectedProjector.GreenGain;
 					paramBlueGain.Value = _selectedProjector.BlueGain;
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramBlueLift.Value = _selectedProjector.BlueLift;
 					break;
 
-				case CommandCategory.Picture:
+				case CommandCategory.Image:
 					paramBrightness.Value = _selectedProjector.Brightness;
 					paramContrast.Value = _selectedProjector.Contrast;
 					paramGamma.Value = (int)_selectedProjector.Gamma;
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
 				// LightControl and Driver fill the same laser controls. Driver also refreshes
 				// their enabled state in UpdateTaskPaneUI.
-				case CommandCategory.LightControl:
+				case CommandCategory.Laser:
 				case CommandCategory.Driver:
 					paramLaserMode.Value = (int)_selectedProjector.LaserMode;
 					paramLaserPower.Value = _selectedProjector.LaserPower;
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramConstantBrightness.Value = _selectedProjector.ConstantBrightness;
 					break;
 
-				case CommandCategory.OverScanAndAspectRatio:
+				case CommandCategory.Geometry:
 					// Clamps the current pan into the device's reported bounds before it becomes
 					// the slider's start value. For example, with bounds -50..50 and a reported
 					// pan of 70, the start is 50.
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
 					break;
 
-				case CommandCategory.HDMIConfig:
+				case CommandCategory.Edid:
 					paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
 					paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
 					paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 				case CommandCategory.VGAConfig:
 					break;
 
-				case CommandCategory.VGA_01_VOIP:
+				case CommandCategory.VGASetup:
 					paramVGATracking.Value = _selectedProjector.VGATracking;
 					paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
 					paramVGAPhase.Value = _selectedProjector.VGAPhase;
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					buttonResetWarp.Enabled = _selectedProjector.ActiveWarp != WarpMode.Custom;
 					break;
 
-				case CommandCategory.ThreeD:
+				case CommandCategory.Settings3D:
 					param3DFormat.Value = (int)_selectedProjector.Format3D;
 					param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
 					param3DEyeSwap.Value = (int)_selectedProjector.Dominance3D;
@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramEBStartB.Value = _selectedProjector.EdgeBlendBottomStart;
 					break;
 
-				case CommandCategory.Filter:
+				case CommandCategory.VideoFilters:
 					paramSharpness.Value = _selectedProjector.Sharpness;
 					paramNoiseReduction.Value = _selectedProjector.NoiseReduction;
 					break;
@@ -292,11 +292,11 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramNoSignalLightOff.Value = (int)_selectedProjector.NoSignalLightOff;
 					break;
 
-				case CommandCategory.MemoryRecall:
+				case CommandCategory.Presets:
 					paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
 					break;
 
-				case CommandCategory.NetworkConfiguration:
+				case CommandCategory.Network:
 					paramLanMode.Value = (int)_selectedProjector.NetworkMode;
 					paramLanIP.Value = _selectedProjector.LanIP;
 					paramLanSubnet.Value = _selectedProjector.LanSubnet;
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramLanMac.Value = _selectedProjector.MAC;
 					break;
 
-				case CommandCategory.SystemConfig:
+				case CommandCategory.Information:
 					paramSoftVersion.Value = _selectedProjector.SoftVersion;
 					paramProjectorSerial.Value = _selectedProjector.SerialNo;
 					paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
 					break;
 
-				case CommandCategory.Status:
+				case CommandCategory.SystemInformation:
 					paramACVoltage.Value = _selectedProjector.ACVoltage;
 					paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
 					paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
 					break;
 
-				case CommandCategory.Temperatures:
+				case CommandCategory.ThermalInformation:
 					paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
 					paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
 					paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
@@ -365,7 +365,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
 					break;
 
-				case CommandCategory.Infrared:
+				case CommandCategory.IR:
 					paramInfraredEnable.Value = _selectedProjector.IREnable;
 					paramInfraredCode.Value = _selectedProjector.IRCode;
 					break;
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
 					break;
 
-				case CommandCategory.SchedulePower:
+				case CommandCategory.Power:
 					paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
 					paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
 					paramSchedulePower.Value = _selectedProjector.SchedulePower;
@@ -390,7 +390,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					paramSchedule2OffTime.Value = _selectedProjector.Schedule2OffTime;
 					break;
 
-				case CommandCategory.SetClock:
+				case CommandCategory.ClockAdjust:
 					paramClockDate.Value = _selectedProjector.Date;
 					paramClockTime.Value = _selectedProjector.Time;
 					paramClockTimeZone.Value = _selectedProjector.TimeZone;
@@ -414,7 +414,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			// Check for dependant hidden params first //
 			switch (category)
 			{
-				case CommandCategory.Driver:
+				case CommandCategory.Laser:
 					UpdateLaserTaskPaneUI();
 					break;
 
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					UpdateBlankingTaskPaneUI();
 					break;
 
-				case CommandCategory.ThreeD:
+				case CommandCategory.Settings3D:
 					UpdateSettings3DTaskPaneUI();
 					break;
 
@@ -459,15 +459,15 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					UpdatePIPTaskPaneUI();
 					break;
 
-				case CommandCategory.NetworkConfiguration:
+				case CommandCategory.Network:
 					UpdateNetworkPanelUI();
 					break;
 
-				case CommandCategory.SchedulePower:
+				case CommandCategory.Power:
 					UpdateSchedulePowerDayTime();
 					break;
 
-				case CommandCategory.HDMIConfig:
+				case CommandCategory.Edid:
 					break;
 
 				case CommandCategory.VGAConfig:

@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = (ProjectorCommand.LanSubnetMask);
+            this.paramLanSubnet.Parameter = (ProjectorCommand.LanSubnet);
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;

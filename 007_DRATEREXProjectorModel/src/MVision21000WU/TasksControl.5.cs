@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             // The Tag on each pane is its CommandCategory, which ties the pane to a category. A
             // new pane needs both a caption and a distinct category tag here.
             this.taskPane3D.Text = "3D Settings";
-            this.taskPane3D.Tag = CommandCategory.ThreeD;
+            this.taskPane3D.Tag = CommandCategory.Settings3D;
 
             this.taskPaneGeometry.Text = "Geometry";
             this.taskPaneGeometry.Tag = CommandCategory.Geometry;
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
 
             this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            this.taskPaneLiftsAndGains.Tag = CommandCategory.LiftsAndGains;
+            this.taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftsAndGains;
 
             this.taskPaneEB.Text = "Edge Blend";
             this.taskPaneEB.Tag = CommandCategory.EdgeBlend;
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.taskPaneBlanking.Tag = CommandCategory.Blanking;
 
             this.taskPaneIR.Text = "Infrared";
-            this.taskPaneIR.Tag = CommandCategory.Infrared;
+            this.taskPaneIR.Tag = CommandCategory.IR;
 
             this.taskPanePIP.Text = "PIP";
             this.taskPanePIP.Tag = CommandCategory.PIP;
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             this.taskPaneMaskSetup.Tag = CommandCategory.MaskSetup;
 
             this.taskPaneEdid.Text = "EDID Mode";
-            this.taskPaneEdid.Tag = CommandCategory.EDIDMode;
+            this.taskPaneEdid.Tag = CommandCategory.Edid;
 
             this.taskPaneShutter.Text = "Shutter";
             this.taskPaneShutter.Tag = CommandCategory.Shutter;

@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.LanIP:
 							this._selectedProjector.LanIP = (string)item.Value;
 							break;
-						case ProjectorCommand.LanSubnetMask:
+						case ProjectorCommand.LanSubnet:
 							this._selectedProjector.LanSubnet = (string)item.Value;
 							break;
 						case ProjectorCommand.LanGateway:
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
 		private void param3DFormat_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.ThreeD);
+			UpdateTaskPaneUI(CommandCategory.Settings3D);
 		}
 
 		private void paramEBStatus_ValueChanged(object sender, EventArgs e)

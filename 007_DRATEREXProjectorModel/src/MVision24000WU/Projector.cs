@@ -805,7 +805,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
                 case ProjectorCommand.LanDHCP: packet.SetValue01(LanDHCP); break;
                 case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
-                case ProjectorCommand.LanSubnetMask: packet.SetValue(LanSubnet); break;
+                case ProjectorCommand.LanSubnet: packet.SetValue(LanSubnet); break;
                 case ProjectorCommand.LanGateway: packet.SetValue(LanGateway); break;
                 case ProjectorCommand.LanDNS: packet.SetValue(LanDNS); break;
                 case ProjectorCommand.LanMac: packet.SetValue(MAC); break;
@@ -1120,7 +1120,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.LanMode: NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode)); break;
 
                 case ProjectorCommand.LanIP: LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.LanSubnetMask: LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.LanSubnet: LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.LanGateway: LanGateway = dat.GetStringValue(); break;
                 case ProjectorCommand.LanDNS: LanDNS = dat.GetStringValue(); break;
 
@@ -1270,7 +1270,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             List<ProjectorCommand> parms = null;
             // While the projector is off, Power returns null, so only the power state itself is
             // polled. Once it is on, input, edge-blend status and 3D format are polled as well.
-            if (category == CommandCategory.Power) //just power commands
+            if (category == CommandCategory.CurrentConfiguration) //just power commands
             {
                 if (this.GetPowerStatus())
                 {

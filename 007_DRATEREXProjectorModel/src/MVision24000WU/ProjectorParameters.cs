@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			    { ProjectorCommand.LanMode, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMode, typeof(NetworkMode), "Net Mode", ParameterFlags.All) },
 			    { ProjectorCommand.LanDHCP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", ParameterFlags.All) },
 			    { ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.SetGet) },
-			    { ProjectorCommand.LanSubnetMask, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnetMask, typeof(string), "Net Subnet", ParameterFlags.SetGet) },
+			    { ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.SetGet) },
 			    { ProjectorCommand.LanGateway, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.SetGet) },
 			    { ProjectorCommand.LanDNS, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.SetGet) },
 			    { ProjectorCommand.LanAmxControl, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", ParameterFlags.All) },

@@ -473,7 +473,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             List<ProjectorCommand> list = new List<ProjectorCommand>();
 
             list.Add(ProjectorCommand.LanIP);
-            list.Add(ProjectorCommand.LanSubnetMask);
+            list.Add(ProjectorCommand.LanSubnet);
             list.Add(ProjectorCommand.LanGateway);
             // DNS is written only in Expanded network mode. Otherwise the entered DNS value is
             // stored but not sent.

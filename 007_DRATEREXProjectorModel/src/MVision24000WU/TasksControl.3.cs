@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.LanIP:
                             _selectedProjector.LanIP = (string)param.Value;
                             break;
-                        case ProjectorCommand.LanSubnetMask:
+                        case ProjectorCommand.LanSubnet:
                             _selectedProjector.LanSubnet = (string)param.Value;
                             break;
                         case ProjectorCommand.LanGateway:
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
         private void param3DFormat_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.ThreeD);
+            UpdateTaskPaneUI(CommandCategory.Settings3D);
         }
 
         private void paramEBStatus_ValueChanged(object sender, EventArgs e)

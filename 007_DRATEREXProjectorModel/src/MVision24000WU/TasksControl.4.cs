@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case DRATEREX.Tools.CommandCategory.Lens:
                     taskPane = this.taskPaneLens;
                     break;
-                case DRATEREX.Tools.CommandCategory.image:
+                case DRATEREX.Tools.CommandCategory.Image:
                     taskPane = this.taskPaneImage;
                     break;
                 case DRATEREX.Tools.CommandCategory.Color:
@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case DRATEREX.Tools.CommandCategory.ManualColorMatching:
                     taskPane = this.taskPaneManualColorMatching;
                     break;
-                case DRATEREX.Tools.CommandCategory.Optical:
+                case DRATEREX.Tools.CommandCategory.Geometry:
                     taskPane = this.taskPaneGeometry;
                     break;
                 case DRATEREX.Tools.CommandCategory.SizePosition:
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case DRATEREX.Tools.CommandCategory.Warp:
                     taskPane = this.taskPaneWarp;
                     break;
-                case DRATEREX.Tools.CommandCategory.ThreeD:
+                case DRATEREX.Tools.CommandCategory.Settings3D:
                     taskPane = this.taskPane3D;
                     break;
                 // Both laser function and light settings share a single pane.
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
             // The 3D page is the only page gated by capability. Every other category is enabled
             // whenever a device is selected, connected and unlocked.
-            if (category != DRATEREX.Tools.CommandCategory.EB && category == DRATEREX.Tools.CommandCategory.ThreeD && !_selectedProjector.Is3DProjector)
+            if (category != DRATEREX.Tools.CommandCategory.EB && category == DRATEREX.Tools.CommandCategory.Settings3D && !_selectedProjector.Is3DProjector)
             {
                 log.Debug("IsTaskPaneEnabled Is3DProjector=" + _selectedProjector.Is3DProjector.ToString());
                 return false;

@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramColorWBGreen.Value = _selectedProjector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = _selectedProjector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.LiftsAndGains:
+                case CommandCategory.ColorLiftsAndGains:
                     paramRedGain.Value = _selectedProjector.RedGain;
                     paramGreenGain.Value = _selectedProjector.GreenGain;
                     paramBlueGain.Value = _selectedProjector.BlueGain;
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramGreenLift.Value = _selectedProjector.GreenLift;
                     paramBlueLift.Value = _selectedProjector.BlueLift;
                     break;
-                case CommandCategory.Display:
+                case CommandCategory.Image:
                     paramBrightness.Value = _selectedProjector.Brightness;
                     paramContrast.Value = _selectedProjector.Contrast;
                     paramGamma.Value = (int)_selectedProjector.Gamma;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramDynamicBlack.Value = _selectedProjector.DynamicBlack;
                     paramLightOffTimer.Value = (int)_selectedProjector.LightOffTimer;
                     break;
-                case CommandCategory.LaserMode:
+                case CommandCategory.Laser:
                 // Laser mode and image mode fill the same controls, so either category refreshes
                 // this group.
                 case CommandCategory.Driver:
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramLaserHours.Value = _selectedProjector.LaserHours;
                     paramConstantBrightness.Value = _selectedProjector.ConstantBrightness;
                     break;
-                case CommandCategory.Zoom:
+                case CommandCategory.Geometry:
                     // The pan position is clamped to the projector's own pan bounds. For example,
                     // with bounds of -50 to 50, a stored pan of 70 gives 50.
                     int panPosition = Math.Max(Math.Min(_selectedProjector.DigitalZoomPan,
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
                     paramEdidModeHdbt.Value = (int)_selectedProjector.EdidModeHdbt;
                     break;
-                case CommandCategory.VGAConfig:
+                case CommandCategory.advanced:
                     paramVGATracking.Value = _selectedProjector.VGATracking;
                     paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
                     paramVGAPhase.Value = _selectedProjector.VGAPhase;
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramCustomWarp.Enabled = _selectedProjector.ActiveWarp == WarpMode.CustomWarp;
                     buttonResetWarp.Enabled = _selectedProjector.ActiveWarp == WarpMode.CustomWarp ? false : true;
                     break;
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
                     param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
                     param3DEyeSwap.Value = (int)_selectedProjector.Dominance3D;
@@ -258,7 +258,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramEBStartT.Value = _selectedProjector.EdgeBlendTopStart;
                     paramEBStartB.Value = _selectedProjector.EdgeBlendBottomStart;
                     break;
-                case CommandCategory.Sharpness:
+                case CommandCategory.VideoFilters:
                     paramSharpness.Value = _selectedProjector.Sharpness;
                     paramNoiseReduction.Value = _selectedProjector.NoiseReduction;
                     break;
@@ -268,7 +268,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramBlankingL.Value = _selectedProjector.BlankingLeft;
                     paramBlankingR.Value = _selectedProjector.BlankingRight;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.setup:
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramStartupLogo.Value = (int)_selectedProjector.StartupLogo;
                     paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramPicMuteConfig.Value = (int)_selectedProjector.PicMuteConfig;
                     paramNoSignalLightOff.Value = (int)_selectedProjector.NoSignalLightOff;
                     break;
-                case CommandCategory.Memory:
+                case CommandCategory.Presets:
                     paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
                     break;
                 case CommandCategory.Network:
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramLanAmxControl.Value = _selectedProjector.LanAmxControl;
                     paramLanMac.Value = _selectedProjector.MAC;
                     break;
-                case CommandCategory.StatusInformation:
+                case CommandCategory.Information:
                     paramSoftVersion.Value = _selectedProjector.SoftVersion;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramPixelClock.Value = _selectedProjector.PixelClock;
                     paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
                     break;
-                case CommandCategory.SensorInformation:
+                case CommandCategory.SystemInformation:
                     paramACVoltage.Value = _selectedProjector.ACVoltage;
                     paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
                     paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramAltitudeInfo.Value = _selectedProjector.AltitudeInfo.ToString();
                     paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.TemperatureInformation:
+                case CommandCategory.ThermalInformation:
                     paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
                     paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
                     paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramErrorStatus.Value = _selectedProjector.ErrorStatus.ToString();
                     paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
                     break;
-                case CommandCategory.OSDSetting:
+                case CommandCategory.OSD:
                     paramOSDLanguage.Value = (int)_selectedProjector.OSDLanguage;
                     paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
                     paramOSDTransparency.Value = (int)_selectedProjector.OSDTransparency;
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramOSDRotation.Value = (int)_selectedProjector.OSDRotation;
                     paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
                     break;
-                case CommandCategory.Infrared:
+                case CommandCategory.IR:
                     paramInfraredEnable.Value = _selectedProjector.IREnable;
                     paramInfraredCode.Value = _selectedProjector.IRCode;
                     break;
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
                     paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
                     paramSchedulePower.Value = _selectedProjector.SchedulePower;
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     paramSchedule2OffDay.Value = _selectedProjector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _selectedProjector.Schedule2OffTime;
                     break;
-                case CommandCategory.Clock:
+                case CommandCategory.ClockAdjust:
                     paramClockDate.Value = _selectedProjector.Date;
                     paramClockTime.Value = _selectedProjector.Time;
                     paramClockTimeZone.Value = _selectedProjector.TimeZone;
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     break;
                 // Only ImageMode runs the laser rules here, although DisplayTaskPaneParameters
                 // fills the laser controls for both LaserMode and ImageMode.
-                case CommandCategory.Driver:
+                case CommandCategory.Laser:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Warp:
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case CommandCategory.Blanking:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     UpdateSettings3DTaskPaneUI();
                     break;
                 case CommandCategory.PIP:
@@ -432,7 +432,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case CommandCategory.ErrorInformation:
                     UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     UpdateSchedulePowerDayTime();
                     break;
                 case CommandCategory.Edid:

@@ -25,19 +25,19 @@ namespace DRATEREX.Projector.Model.MVision24000WU {
             this.panelGroupContainer.SelectedPanelChanged += new System.EventHandler(this.panelGroupContainer_SelectedPanelChanged);
             this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
             this.taskPane3D.Text = "3D Settings";
-            this.taskPane3D.Tag = CommandCategory.ThreeD;
+            this.taskPane3D.Tag = CommandCategory.Settings3D;
             this.taskPaneGeometry.Text = "Geometry";
             this.taskPaneGeometry.Tag = CommandCategory.Geometry;
             this.taskPaneImage.Text = "Image";
             this.taskPaneImage.Tag = CommandCategory.Image;
             this.taskPaneSetup.Text = "Setup";
-            this.taskPaneSetup.Tag = CommandCategory.Setup;
+            this.taskPaneSetup.Tag = CommandCategory.setup;
             this.taskPaneOSD.Text = "OSD";
             this.taskPaneOSD.Tag = CommandCategory.OSD;
             this.taskPaneNetworkSetup.Text = "Network";
             this.taskPaneNetworkSetup.Tag = CommandCategory.Network;
             this.taskPaneVGASetup.Text = "VGA Setup";
-            this.taskPaneVGASetup.Tag = CommandCategory.VGASetup;
+            this.taskPaneVGASetup.Tag = CommandCategory.advanced;
             this.taskPaneVideoFilters.Text = "Video Filters";
             this.taskPaneVideoFilters.Tag =
                 CommandCategory.VideoFilters;
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU {
                 "Manual Color Matching";
             this.taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
             this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            this.taskPaneLiftsAndGains.Tag = CommandCategory.LiftGain;
+            this.taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftsAndGains;
             this.taskPaneEB.Text = "Edge Blend";
             this.taskPaneEB.Tag = CommandCategory.EdgeBlend;
             this.taskPaneInput.Text = "Input Source";
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU {
             this.taskPaneBlanking.Text = "Blanking";
             this.taskPaneBlanking.Tag = CommandCategory.Blanking;
             this.taskPaneIR.Text = "Infrared";
-            this.taskPaneIR.Tag = CommandCategory.Infrared;
+            this.taskPaneIR.Tag = CommandCategory.IR;
             this.taskPanePIP.Text = "PIP";
             this.taskPanePIP.Tag = CommandCategory.PIP;
             this.taskPaneSystemInformation.Text = "System Information";
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU {
             this.taskPaneMaskSetup.Text = "Mask";
             this.taskPaneMaskSetup.Tag = CommandCategory.Mask;
             this.taskPaneEdid.Text = "EDID Mode";
-            this.taskPaneEdid.Tag = CommandCategory.EdidMode;
+            this.taskPaneEdid.Tag = CommandCategory.Edid;
             this.taskPaneShutter.Text = "Shutter";
             this.taskPaneShutter.Tag = CommandCategory.Shutter;
 

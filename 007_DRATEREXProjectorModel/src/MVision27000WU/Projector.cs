@@ -1501,7 +1501,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.LanIP);
                     break;
 
-                case Tools.ProjectorCommand.LanSubnetMask:
+                case Tools.ProjectorCommand.LanSubnet:
                     packet.SetValue(this.LanSubnet);
                     break;
 
@@ -2264,7 +2264,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.LanIP = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.LanSubnetMask:
+                case Tools.ProjectorCommand.LanSubnet:
                     this.LanSubnet = dat.GetStringValue();
                     break;
 
@@ -2579,7 +2579,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         /// <returns>List&lt;ProjectorCommands&gt;.</returns>
         public override List<ProjectorCommand> GetCategoryParameters(Tools.CommandCategory category)
         {
-            // Null comes back only for ActiveInputSource with power off. Warp gives an empty list,
+            // Null comes back only for ActiveInputSource with power off. None gives an empty list,
             // and every other category gives the list from ProjectorParameters.
             var result = (List<ProjectorCommand>)null;
 
@@ -2661,7 +2661,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
                 }
 
-                case (Tools.CommandCategory.Warp):
+                case (Tools.CommandCategory.None):
                 {
                     // An empty list rather than null, so callers that iterate it simply read
                     // nothing for this category.

@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
             commands.Add(ProjectorCommand.LanIP);
-            commands.Add(ProjectorCommand.LanSubnetMask);
+            commands.Add(ProjectorCommand.LanSubnet);
             commands.Add(ProjectorCommand.LanGateway);
             // DHCP is only written in LAN mode. In any other mode only IP, subnet and gateway
             // commands go out.

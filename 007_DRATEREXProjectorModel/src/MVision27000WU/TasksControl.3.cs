@@ -438,7 +438,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.LanIP:
                             _selectedProjector.LanIP = (string)control.Value;
                             break;
-                        case ProjectorCommand.LanSubnetMask:
+                        case ProjectorCommand.LanSubnet:
                             _selectedProjector.LanSubnet = (string)control.Value;
                             break;
                         case ProjectorCommand.LanGateway:
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
         private void param3DFormat_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.ThreeD);
+            UpdateTaskPaneUI(CommandCategory.Settings3D);
         }
 
         private void paramEBStatus_ValueChanged(object sender, EventArgs e)

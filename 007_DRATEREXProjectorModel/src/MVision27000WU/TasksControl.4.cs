@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneLens;
 					break;
 
-				case CommandCategory.ImageProcessing:
+				case CommandCategory.Image:
 					taskPane = taskPaneImage;
 					break;
 
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneManualColorMatching;
 					break;
 
-				case CommandCategory.Optical:
+				case CommandCategory.Geometry:
 					taskPane = taskPaneGeometry;
 					break;
 
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneWarp;
 					break;
 
-				case CommandCategory.ThreeD:
+				case CommandCategory.Settings3D:
 					taskPane = taskPane3D;
 					break;
 
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 					taskPane = taskPaneVideoFilters;
 					break;
 
-				case CommandCategory.ProjectorInformation:
+				case CommandCategory.Information:
 					taskPane = taskPaneInformation;
 					break;
 
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
 			// The 3D pane depends on projector support. Every other category is enabled by
 			// default.
-			if(category == CommandCategory.ThreeD)
+			if(category == CommandCategory.Settings3D)
 			{
 				if(!_selectedProjector.Is3DProjector)
 				{

@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
                     break;
 
-                case CommandCategory.ColorTemperature:
+                case CommandCategory.Color:
                     {
                         paramColorSpace.Value = (int)_selectedProjector.ColorSpace;
                         paramColorTemp.Value = (int)_selectedProjector.ColorTemp;
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.ColorAdjustment:
+                case CommandCategory.PictureAdjust:
                     {
                         paramAutoTestPattern.Value = _selectedProjector.AutoTestPattern;
                         paramColorBlueGain.Value = _selectedProjector.HSGGainBlue;
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.LiftsAndGains:
+                case CommandCategory.ColorLiftsAndGains:
                     {
                         paramRedGain.Value = _selectedProjector.RedGain;
                         paramGreenGain.Value = _selectedProjector.GreenGain;
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.Picture:
+                case CommandCategory.Image:
                     {
                         paramBrightness.Value = _selectedProjector.Brightness;
                         paramContrast.Value = _selectedProjector.Contrast;
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
                 // Both laser categories refresh the same four fields, so a reply to either keeps
                 // the pane consistent.
-                case CommandCategory.LightControl:
+                case CommandCategory.Laser:
                 case CommandCategory.Driver:
                     {
                         paramLaserMode.Value = (int)_selectedProjector.LaserMode;
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.OverScanAndAspectRatio:
+                case CommandCategory.Geometry:
                     {
                         // Pan is clamped into [DigitalZoomPanBoundsLow, DigitalZoomPanBoundsHigh].
                         // For example, with bounds -50..50, a reported 70 becomes 50.
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.EdidMode:
+                case CommandCategory.Edid:
                     {
                         paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
                         paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.PCInput:
+                case CommandCategory.VGASetup:
                     {
                         paramVGATracking.Value = _selectedProjector.VGATracking;
                         paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
@@ -262,7 +262,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     {
                         param3DFormat.Value = (int)_selectedProjector.Format3D;
                         param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.Detail:
+                case CommandCategory.VideoFilters:
                     {
                         paramSharpness.Value = _selectedProjector.Sharpness;
                         paramNoiseReduction.Value = _selectedProjector.NoiseReduction;
@@ -331,13 +331,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.MemoryRecall:
+                case CommandCategory.Presets:
                     {
                         paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
                     }
                     break;
 
-                case CommandCategory.NetworkConfiguration:
+                case CommandCategory.Network:
                     {
                         paramLanMode.Value = (int)_selectedProjector.NetworkMode;
                         paramLanIP.Value = _selectedProjector.LanIP;
@@ -350,7 +350,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.ProjectorStatus:
+                case CommandCategory.Information:
                     {
                         paramSoftVersion.Value = _selectedProjector.SoftVersion;
                         paramProjectorSerial.Value = _selectedProjector.SerialNo;
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.Status:
+                case CommandCategory.ProjectorStatus:
                     {
                         paramACVoltage.Value = _selectedProjector.ACVoltage;
                         paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.Temperature:
+                case CommandCategory.ThermalInformation:
                     {
                         paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString(CultureInfo.CurrentCulture);
                         paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString(CultureInfo.CurrentCulture);
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.OSDSettings:
+                case CommandCategory.OSDMenu:
                     {
                         paramOSDLanguage.Value = (int)_selectedProjector.OSDLanguage;
                         paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.InfraredRemote:
+                case CommandCategory.IR:
                     {
                         paramInfraredEnable.Value = _selectedProjector.IREnable;
                         paramInfraredCode.Value = _selectedProjector.IRCode;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     {
                         paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
                         paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     }
                     break;
 
-                case CommandCategory.Clock:
+                case CommandCategory.ClockAdjust:
                     {
                         paramClockDate.Value = _selectedProjector.Date;
                         paramClockTime.Value = _selectedProjector.Time;
@@ -480,13 +480,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             // last update left.
             switch (category)
             {
-                case CommandCategory.Driver:
+                case CommandCategory.Laser:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
                     UpdateInputTaskPaneUI();
                     break;
-                case CommandCategory.ColorTemperature:
+                case CommandCategory.Color:
                     UpdateColorTaskPaneUI();
                     break;
                 case CommandCategory.ColorMax:
@@ -501,13 +501,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 case CommandCategory.Blanking:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     UpdateSettings3DTaskPaneUI();
                     break;
                 case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.NetworkConfiguration:
+                case CommandCategory.Network:
                     UpdateNetworkPanelUI();
                     break;
                 case CommandCategory.SystemConfig:
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 case CommandCategory.ErrorInformation:
                     UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     UpdateSchedulePowerDayTime();
                     break;
             }

@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             // The Tag on each pane is its CommandCategory, which ties the pane to a category. A
             // new pane needs both a caption and a distinct category tag here.
             this.taskPane3D.Text = "3D Settings";
-            this.taskPane3D.Tag = CommandCategory.ThreeD;
+            this.taskPane3D.Tag = CommandCategory.Settings3D;
 
             this.taskPaneGeometry.Text = "Geometry";
             this.taskPaneGeometry.Tag = CommandCategory.Geometry;
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             this.taskPaneSetup.Tag = CommandCategory.Setup;
 
             this.taskPaneOSD.Text = "OSD";
-            this.taskPaneOSD.Tag = CommandCategory.OSD;
+            this.taskPaneOSD.Tag = CommandCategory.OSDMenu;
 
             this.taskPaneNetworkSetup.Text = "Network";
             this.taskPaneNetworkSetup.Tag = CommandCategory.NetworkSetup;
@@ -72,10 +72,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             this.taskPaneColorMaxTCGD2.Tag = CommandCategory.ColorMaxTCGD2;
 
             this.taskPaneManualColorMatching.Text = "Manual Color Matching";
-            this.taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
+            this.taskPaneManualColorMatching.Tag = CommandCategory.PictureAdjust;
 
             this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            this.taskPaneLiftsAndGains.Tag = CommandCategory.LiftsAndGains;
+            this.taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftsAndGains;
 
             this.taskPaneEB.Text = "Edge Blend";
             this.taskPaneEB.Tag = CommandCategory.EdgeBlend;
@@ -102,13 +102,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             this.taskPaneBlanking.Tag = CommandCategory.Blanking;
 
             this.taskPaneIR.Text = "Infrared";
-            this.taskPaneIR.Tag = CommandCategory.Infrared;
+            this.taskPaneIR.Tag = CommandCategory.IR;
 
             this.taskPanePIP.Text = "PIP";
             this.taskPanePIP.Tag = CommandCategory.PIP;
 
             this.taskPaneSystemInformation.Text = "System Information";
-            this.taskPaneSystemInformation.Tag = CommandCategory.SystemInformation;
+            this.taskPaneSystemInformation.Tag = CommandCategory.ProjectorStatus;
 
             this.taskPaneThermalInformation.Text = "Thermal Information";
             this.taskPaneThermalInformation.Tag = CommandCategory.ThermalInformation;
@@ -126,10 +126,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             this.taskPaneMaskSetup.Tag = CommandCategory.MaskSetup;
 
             this.taskPaneEdid.Text = "EDID Mode";
-            this.taskPaneEdid.Tag = CommandCategory.EDIDMode;
+            this.taskPaneEdid.Tag = CommandCategory.Edid;
 
             this.taskPaneShutter.Text = "Shutter";
-            this.taskPaneShutter.Tag = CommandCategory.Shutter;
+            this.taskPaneShutter.Tag = CommandCategory.Timer;
 
             // Some parameters get a specific handler and also the shared Parameter_ValueChanged. A
             // multicast delegate calls its handlers in the order they were added, so for these the

@@ -1257,7 +1257,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.LanSubnetMask:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
                 case ProjectorCommand.LanGateway:
@@ -1875,7 +1875,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.LanSubnetMask:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
                 case ProjectorCommand.LanGateway:
@@ -2097,7 +2097,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         {
             List<ProjectorCommand> parameters = null;
 
-            if (category == CommandCategory.Power)
+            if (category == CommandCategory.SystemConfig)
             {
                 // When the power is off, this category gives null, not an empty list. Callers have
                 // to check for null.

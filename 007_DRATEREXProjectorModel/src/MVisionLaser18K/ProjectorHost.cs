@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// reported back verbatim.
 						_lanIP = e.Command.GetStringValue();
 						break;
-					case ProjectorCommand.LanSubnetMask:
+					case ProjectorCommand.LanSubnet:
 						_lanSubnet = e.Command.GetStringValue();
 						break;
 					case ProjectorCommand.LanGateway:
@@ -1717,7 +1717,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					// LAN address strings go back exactly as stored.
 					e.Response = new DataPacket(e.Command.Command, _lanIP, _mac);
 					break;
-				case ProjectorCommand.LanSubnetMask:
+				case ProjectorCommand.LanSubnet:
 					e.Response = new DataPacket(e.Command.Command, _lanSubnet, _mac);
 					break;
 				case ProjectorCommand.LanGateway:

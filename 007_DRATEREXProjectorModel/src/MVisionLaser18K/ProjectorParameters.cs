@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
             // at the low end.
             parameters[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.ReadWrite);
             parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Read | ParameterFlags.Write);
-            parameters[ProjectorCommand.LanSubnetMask] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnetMask, typeof(string), "Net Subnet", ParameterFlags.Read | ParameterFlags.Write);
+            parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.Read | ParameterFlags.Write);
             parameters[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Read | ParameterFlags.Write);
             parameters[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.Read | ParameterFlags.Write);
             parameters[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.ReadWrite);

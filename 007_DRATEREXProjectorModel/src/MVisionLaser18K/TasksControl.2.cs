@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 // on the model and are not sent by this handler.
                 System.Collections.Generic.List<ProjectorCommand> commands = new System.Collections.Generic.List<ProjectorCommand>();
                 commands.Add(ProjectorCommand.LanIP);
-                commands.Add(ProjectorCommand.LanSubnetMask);
+                commands.Add(ProjectorCommand.LanSubnet);
                 commands.Add(ProjectorCommand.LanDNS);
 
                 // gateway is not appliacble to DHCP mode
@@ -569,7 +569,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			_selectedView.TimeStamp = DateTime.Now;
             _selectedView.LockInterval = 7;
 			ResetWarpSettings(true);
-			UpdateTaskPaneUI(CommandCategory.WarpMode);
+			UpdateTaskPaneUI(CommandCategory.Warp);
 			RefreshTaskPane(taskPaneWarp);
 		}
 

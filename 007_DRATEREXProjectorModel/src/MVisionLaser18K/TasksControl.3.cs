@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 							_projector.ConstantBrightness = (bool)parameter.Value;
 							// Constant brightness changes which laser settings apply, so the light
 							// source pane layout is rebuilt right after the value is stored.
-							UpdateTaskPaneUI(CommandCategory.LaserPower);
+							UpdateTaskPaneUI(CommandCategory.Laser);
 							break;
 
 						case ProjectorCommand.AspectRatio:
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 							_projector.LanIP = (string)parameter.Value;
 							break;
 
-						case ProjectorCommand.LanSubnetMask:
+						case ProjectorCommand.LanSubnet:
 							_projector.LanSubnet = (string)parameter.Value;
 							break;
 
@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="e"></param>
 		private void paramLaserMode_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.LaserPower);
+			UpdateTaskPaneUI(CommandCategory.Laser);
 		}
 
 
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="e"></param>
 		private void param3DFormat_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.ThreeD);
+			UpdateTaskPaneUI(CommandCategory.Settings3D);
 		}
 
 
@@ -710,32 +710,32 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="e"></param>
 		private void paramEBStatus_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramEBWidthT_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramEBWidthB_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramEBWidthL_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramEBWidthR_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.EB);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
 		}
 
 		private void paramLanMode_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.TCPIP);
+			UpdateTaskPaneUI(CommandCategory.Network);
 		}
 
 		private void paramPIPMode_ValueChanged(object sender, EventArgs e)
@@ -928,12 +928,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case CommandCategory.Color: selectedPanel = taskPaneColor; break;
 				case CommandCategory.ColorMax: selectedPanel = taskPaneColorMax; break;
 				case CommandCategory.ManualColorMatching: selectedPanel = taskPaneManualColorMatching; break;
-				case CommandCategory.Optical: selectedPanel = taskPaneGeometry; break;
+				case CommandCategory.Geometry: selectedPanel = taskPaneGeometry; break;
 				case CommandCategory.SIZE_POSITION: selectedPanel = taskPaneSizePos; break;
 				case CommandCategory.Blanking: selectedPanel = taskPaneBlanking; break;
 				case CommandCategory.EB: selectedPanel = taskPaneEB; break;
 				case CommandCategory.Warp: selectedPanel = taskPaneWarp; break;
-				case CommandCategory.ThreeD: selectedPanel = taskPane3D; break;
+				case CommandCategory.Settings3D: selectedPanel = taskPane3D; break;
 				case CommandCategory.LaserMode:
 				case CommandCategory.LaserPower: selectedPanel = taskPaneLaser; break;
 				case CommandCategory.VideoFilters: selectedPanel = taskPaneVideoFilters; break;

@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             {
                 // A 3D pane is only enabled on a projector that reports 3D support, which matches
                 // InitializeTaskPanes.
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     if (!_projector.Is3DProjector) return false;
                     break;
                 // Edge blend adds no condition of its own here, so it falls through to the default
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     buttonLensLeft.Enabled = !_projector.LensLock;
                     buttonLensRight.Enabled = !_projector.LensLock;
                     break;
-                case CommandCategory.ColorMode:
+                case CommandCategory.Color:
                     paramColorSpace.Value = (int)_projector.ColorSpace;
                     paramColorTemp.Value = (int)_projector.ColorTemp;
                     paramColorMode.Value = (int)_projector.ColorMode;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case CommandCategory.ColorMax:
                     paramColorMax.Value = (int)_projector.ColorMax;
                     break;
-                case CommandCategory.ManualColorMatchingMcgdConfig:
+                case CommandCategory.ColorMaxMCGD:
                     // The McgdData indices 0 to 7 map in fixed order to the G, R, B and W pairs of
                     // x and y fields, so the array must hold at least eight entries or this case
                     // throws. The float value is clamped in float space and only then cast to
@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_projector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_projector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
                     break;
-                case CommandCategory.Picture:
+                case CommandCategory.ColorMaxTCGD1:
                     // Tcgd1Data must hold at least fourteen entries, read in the order G, R, B, W,
                     // M, Y and C, each as an x then a y value. Any reordering on the device side
                     // shifts every field below it.
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
                     nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
-                case CommandCategory.ManualColorMatchingTcgd1Config:
+                case CommandCategory.ColorMaxTCGD2:
                     // Uses the same fourteen-entry layout as Tcgd1Data, but draws from the second
                     // data set and fills the controls whose names end in 2.
                     nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.ColorMatching:
+                case CommandCategory.ManualColorMatching:
                     paramAutoTestPattern.Value = _projector.AutoTestPattern;
                     paramColorBlueGain.Value = _projector.HSGGainBlue;
                     paramColorBlueHue.Value = _projector.HSGHueBlue;
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramColorWBGreen.Value = _projector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.ColorAdjustment:
+                case CommandCategory.ColorLiftsAndGains:
                     paramRedGain.Value = _projector.RedGain;
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
@@ -240,14 +240,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     break;
                 case CommandCategory.LampSettings:
                 // Lamp settings and LiteLOC share this one set of laser controls.
-                case CommandCategory.Driver:
+                case CommandCategory.Laser:
                     paramLaserMode.Value = (int)_projector.LaserMode;
                     paramLaserPower.Value = _projector.LaserPower;
                     paramHighAltitude.Value = (int)_projector.HighAltitude;
                     paramLaserHours.Value = _projector.LaserHours;
                     paramConstantBrightness.Value = _projector.ConstantBrightness;
                     break;
-                case CommandCategory.DigitalZoom:
+                case CommandCategory.Geometry:
                     // The pan and scan values are clamped into the device-reported bounds before
                     // the limits are applied, so SetUnboundLimits always receives a current value
                     // that lies inside its own range. For example, a pan of 120 with bounds of
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramArcLeft.Value = _projector.ArcLeft;
                     paramArcRight.Value = _projector.ArcRight;
                     break;
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     param3DFormat.Value = (int)_projector.Format3D;
                     param3DDarktime.Value = (int)_projector.DarkTime3D;
                     param3DEyeSwap.Value = (int)_projector.Dominance3D;
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramEBBLUBlue.Value = _projector.EdgeBlendBluBlue;
                     paramEBBLUAll.Value = _projector.EdgeBlendBluAll;
                     break;
-                case CommandCategory.Sharpness:
+                case CommandCategory.VideoFilters:
                     paramSharpness.Value = _projector.Sharpness;
                     paramNoiseReduction.Value = (int)_projector.NoiseReduction;
                     break;
@@ -351,10 +351,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramStandbyModeSetup.Value = (int)_projector.StandbyMode;
                     paramImageLatency.Value = ((int)_projector.ImageLatency);
                     break;
-                case CommandCategory.MemoryRecall:
+                case CommandCategory.Presets:
                     paramMemoryPreset.Value = ((int)_projector.RecallPreset);
                     break;
-                case CommandCategory.NetworkConfiguration:
+                case CommandCategory.Network:
                     paramLanMode.Value = (int)_projector.NetworkMode;
                     paramLanIP.Value = _projector.LanIP;
                     paramLanSubnet.Value = _projector.LanSubnet;
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     // through its own control.
                     paramStandbyModeNetwork.Value = (int)_projector.StandbyMode;
                     break;
-                case CommandCategory.SystemInformation:
+                case CommandCategory.Information:
                     paramSoftVersion.Value = _projector.SoftVersion;
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramProjectorModel.Value = _projector.ModelName;
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramPixelClock.Value = _projector.PixelClock;
                     paramTotalHours.Value = _projector.TotalHours.ToString();
                     break;
-                case CommandCategory.Status:
+                case CommandCategory.SystemInformation:
                     paramACVoltage.Value = _projector.ACVoltage;
                     paramAtmosAltitude.Value = _projector.AtmosAltitude;
                     paramAtmosPressure.Value = _projector.AtmosPressure;
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramAltitudeInfo.Value = _projector.AltitudeInfo.ToString();
                     paramLaserPowerInfo.Value = _projector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.Temperatures:
+                case CommandCategory.ThermalInformation:
                     paramPowerInTemp.Value = _projector.PowerInTemp.ToString();
                     paramRadiatorInTemp.Value = _projector.RadiatorInTemp.ToString();
                     paramDmdTemp.Value = _projector.DMDTemp.ToString();
@@ -400,14 +400,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                     paramErrorCode.Value = _projector.ErrorCode.ToString();
                     break;
-                case CommandCategory.OSDSettings:
+                case CommandCategory.OSD:
                     paramOSDLanguage.Value = (int)_projector.OSDLanguage;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPos;
                     paramOSDTransparency.Value = (int)_projector.OSDTransparency;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
                     paramOSDMessageBox.Value = _projector.OSDMessageBox;
                     break;
-                case CommandCategory.Infrared:
+                case CommandCategory.IR:
                     paramInfraredEnable.Value = _projector.IREnable;
                     paramInfraredCode.Value = _projector.IRCode;
                     break;
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramPIPInput.Value = (int)_projector.PipInput;
                     paramPIPPosition.Value = (int)_projector.PipPosition;
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     paramAutoPowerOn.Value = _projector.AutoPowerOn;
                     paramAutoPowerOff.Value = _projector.AutoPowerOff;
                     paramSchedulePower.Value = _projector.SchedulePower;
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramSchedule2OffDay.Value = _projector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
                     break;
-                case CommandCategory.Clock:
+                case CommandCategory.ClockAdjust:
                     paramClockDate.Value = _projector.Date;
                     paramClockTime.Value = _projector.Time;
                     paramClockTimeZone.Value = _projector.TimeZone;
@@ -452,13 +452,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         {
             switch (category)
             {
-                case CommandCategory.Driver:
+                case CommandCategory.Laser:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
                     UpdateInputTaskPaneUI();
                     break;
-                case CommandCategory.ColorMode:
+                case CommandCategory.Color:
                     UpdateColorTaskPaneUI();
                     break;
                 case CommandCategory.ColorMax:
@@ -473,10 +473,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case CommandCategory.Blanking:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.ThreeD:
+                case CommandCategory.Settings3D:
                     UpdateSettings3DTaskPaneUI();
                     break;
-                case CommandCategory.SystemConfiguration:
+                case CommandCategory.SystemConfig:
                     UpdateSystemConfigTaskPaneUI();
                     break;
                 case CommandCategory.ErrorInformation:
@@ -485,10 +485,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.NetworkConfiguration:
+                case CommandCategory.Network:
                     UpdateNetworkPanelUI();
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     UpdateSchedulePowerDayTime();
                     break;
             }

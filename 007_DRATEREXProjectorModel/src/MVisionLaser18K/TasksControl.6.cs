@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.ThreeD;
+            taskPane3D.Tag = CommandCategory.Settings3D;
 
             taskPaneGeometry.Text = "Geometry";
             taskPaneGeometry.Tag = CommandCategory.Geometry;
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             taskPaneVGASetup.Tag = CommandCategory.VGASetup;
 
             taskPaneVideoFilters.Text = "Video Filters";
-            taskPaneVideoFilters.Tag = CommandCategory.VideoFilter;
+            taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
 
             taskPaneWarp.Text = "Warp";
             taskPaneWarp.Tag = CommandCategory.Warp;
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
 
             taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            taskPaneLiftsAndGains.Tag = CommandCategory.LiftsAndGains;
+            taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftsAndGains;
 
             taskPaneEB.Text = "Edge Blend";
             taskPaneEB.Tag = CommandCategory.EdgeBlend;
@@ -78,7 +78,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             taskPaneInformation.Tag = CommandCategory.Information;
 
             taskPanePresets.Text = "Memory Presets";
-            taskPanePresets.Tag = CommandCategory.MemoryPresets;
+            taskPanePresets.Tag = CommandCategory.Presets;
 
             taskPaneLens.Text = "Lens";
             taskPaneLens.Tag = CommandCategory.Lens;
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             taskPaneBlanking.Tag = CommandCategory.Blanking;
 
             taskPaneIR.Text = "Infrared";
-            taskPaneIR.Tag = CommandCategory.Infrared;
+            taskPaneIR.Tag = CommandCategory.IR;
 
             taskPanePIP.Text = "PIP";
             taskPanePIP.Tag = CommandCategory.PIP;

@@ -1301,7 +1301,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.LanMode:
                     packet.SetValue((int)NetworkMode);
                     break;
-                case ProjectorCommand.LanSubnetMask:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
                 // This command carries the gateway address.
@@ -1920,7 +1920,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.LanMode:
                     NetworkMode = (NetworkMode)dat.GetEnum(typeof(NetworkMode));
                     break;
-                case ProjectorCommand.LanSubnetMask:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
                 case ProjectorCommand.LanGateway:

@@ -220,30 +220,30 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // Geometry
             //
 
-            result[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.ActiveWarp, typeof(WarpMode), "Warp mode", ParameterFlags.ReadWrite);
+            result[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ActiveWarp, typeof(WarpMode), "Warp mode", ParameterFlags.ReadWrite);
             // Keystone and the corner entries are signed offsets with 0 as the neutral default.
             // The corner X values span -192 to 192 and the Y values -120 to 120.
-            result[ProjectorCommand.HorzKeystone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HorzKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.VertKeystone] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VertKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.HorzKeystone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HorzKeystone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.VertKeystone] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VertKeystone, typeof(int), "V-Keystone", -400, 400, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Rotation] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Rotation, typeof(int), "Rotation angle", -100, 100, 0, ParameterFlags.ReadWrite);
             // Pin-barrel is asymmetric, running from -150 to 300, so its default of 0 is not the
             // midpoint.
-            result[ProjectorCommand.HorzPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.HorzPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.VertPinBarrel] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.VertPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.HorzPinBarrel] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.HorzPinBarrel, typeof(int), "Horizontal pin barrel", -150, 300, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.VertPinBarrel] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.VertPinBarrel, typeof(int), "Vertical pin barrel", -150, 300, 0, ParameterFlags.ReadWrite);
 
-            result[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Corner4ULX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4ULX, typeof(int), "Up-Left X", -192, 192, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Corner4ULY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4ULY, typeof(int), "Up-Left Y", -120, 120, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Corner4URX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4URX, typeof(int), "Up-Right X", -192, 192, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Corner4URY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4URY, typeof(int), "Up-Right Y", -120, 120, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Corner4LLX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LLX, typeof(int), "Lower-Left X", -192, 192, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Corner4LLY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LLY, typeof(int), "Lower-Left Y", -120, 120, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Corner4LRX] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LRX, typeof(int), "Lower-Right X", -192, 192, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.Corner4LRY] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.Corner4LRY, typeof(int), "Lower-Right Y", -120, 120, 0, ParameterFlags.ReadWrite);
 
-            result[ProjectorCommand.ArcTop] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.ArcBottom] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.ReadWrite);
-            result[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.ArcTop] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcTop, typeof(int), "Arc Top", -150, 150, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.ArcBottom] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcBottom, typeof(int), "Arc Bottom", -150, 150, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.ReadWrite);
 
             //
             // 3D
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             result[ProjectorCommand.LanMode] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMode, typeof(NetworkMode), "Net Mode", ParameterFlags.ReadWrite);
             result[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", ParameterFlags.ReadWrite);
             result[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.ReadWrite);
-            result[ProjectorCommand.LanSubnetMask] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnetMask, typeof(string), "Net Subnet", ParameterFlags.ReadWrite);
+            result[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.ReadWrite);
             result[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.ReadWrite);
             result[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.ReadWrite);
             result[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", ParameterFlags.ReadWrite);

@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 97);
 			this.paramLanSubnet.MultiLineHeight = 21;
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnetMask;
+			this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
 			this.paramLanSubnet.TabIndex = 1;

@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // mode, although LanGateway is stored either way.
             ArrayList commands = new ArrayList();
             commands.Add( ProjectorCommand.LanIP );
-            commands.Add( ProjectorCommand.LanSubnetMask );
+            commands.Add( ProjectorCommand.LanSubnet );
             commands.Add( ProjectorCommand.LanDNS );
 
             if( _selectedProjector.NetworkMode == NetworkMode.Control )

@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.LanIP = (string)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.LanSubnetMask:
+                        case ProjectorCommand.LanSubnet:
                             _selectedProjector.LanSubnet = (string)ctrl.Value;
                             break;
 
@@ -744,7 +744,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
         void paramColorMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.Color);
+            UpdateTaskPaneUI(CommandCategory.ColorManagement);
         }
 
         /// <summary>
@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         /// </summary>
         void param3DFormat_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.ThreeD);
+            UpdateTaskPaneUI(CommandCategory.Settings3D);
         }
 
         void paramEBStatus_ValueChanged(object sender, EventArgs e)

@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 					taskPane = this.taskPaneWarp;
 					break;
 				}
-				case CommandCategory.ThreeD:
+				case CommandCategory.Settings3D:
 				{
 					// Agc maps to the 3D pane; IsTaskPaneEnabled allows it only on a 3D projector.
 					taskPane = this.taskPane3D;
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
 			switch(category)
 			{
-				case CommandCategory.ThreeD:
+				case CommandCategory.Settings3D:
 				{
 					if (!_selectedProjector.Is3DProjector)
 						return false;

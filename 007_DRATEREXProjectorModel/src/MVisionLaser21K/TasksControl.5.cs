@@ -47,7 +47,7 @@ using DRATEREX.Tools;
           buttonLensLeft.Enabled =!_selectedProjector.LensLock;
           buttonLensRight.Enabled = !_selectedProjector.LensLock;
           break;
-        case CommandCategory.Color:
+        case CommandCategory.ColorManagement:
           paramColorSpace.Value = (int)_selectedProjector.ColorSpace;
           paramColorTemp.Value = (int)_selectedProjector.ColorTemp;
           paramColorMode.Value = (int)_selectedProjector.ColorMode;
@@ -104,7 +104,7 @@ using DRATEREX.Tools;
           nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
           nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
           break;
-        case CommandCategory.ColorHSG:
+        case CommandCategory.ImageControl:
           paramAutoTestPattern.Value = _selectedProjector.AutoTestPattern;
           paramColorBlueGain.Value = _selectedProjector.HSGGainBlue;
           paramColorBlueHue.Value = _selectedProjector.HSGHueBlue;
@@ -136,7 +136,7 @@ using DRATEREX.Tools;
           paramGreenLift.Value = _selectedProjector.GreenLift;
           paramBlueLift.Value = _selectedProjector.BlueLift;
           break;
-        case CommandCategory.Image:
+        case CommandCategory.ImageAdjustment:
           paramBrightness.Value = _selectedProjector.Brightness;
           paramContrast.Value = _selectedProjector.Contrast;
           paramGamma.Value = (int)_selectedProjector.Gamma;
@@ -147,7 +147,7 @@ using DRATEREX.Tools;
           paramDynamicBlack.Value = _selectedProjector.DynamicBlack;
           paramLightOffTimer.Value = (int)_selectedProjector.LightOffTimer;
           break;
-        case CommandCategory.Laser:
+        case CommandCategory.LightControl:
         // Laser and Measurement share one set of controls, so both categories refresh the same
         // fields.
         case CommandCategory.Driver:
@@ -160,7 +160,7 @@ using DRATEREX.Tools;
           paramHighAltitude.Value = (int)_selectedProjector.HighAltitude - 1;
           paramConstantBrightness.Value = _selectedProjector.ConstantBrightness;
           break;
-        case CommandCategory.DigitalZoom:
+        case CommandCategory.Geometry:
           // Holds the pan reading inside [DigitalZoomPanBoundsLow, DigitalZoomPanBoundsHigh]
           // before it is handed on as the initial value. With bounds -50..50 and a reading of 70,
           // adjustedPan is 50.
@@ -183,7 +183,7 @@ using DRATEREX.Tools;
           paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
           paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
           break;
-        case CommandCategory.HDMIConfig:
+        case CommandCategory.Edid:
           paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
           paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
           paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
@@ -225,7 +225,7 @@ using DRATEREX.Tools;
           paramCustomWarp.Enabled = _selectedProjector.ActiveWarp == WarpMode.Custom;
           buttonResetWarp.Enabled = _selectedProjector.ActiveWarp != WarpMode.Custom;
           break;
-        case CommandCategory.Stereo3D:
+        case CommandCategory.Settings3D:
           param3DFormat.Value = (int)_selectedProjector.Format3D;
           param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
           param3DEyeSwap.Value = (int)_selectedProjector.Dominance3D;
@@ -256,17 +256,17 @@ using DRATEREX.Tools;
           paramEBGammaAdjust.Value = _selectedProjector.EdgeBlendGammaAdjust;
           paramEBBLUGammaAdjust.Value = _selectedProjector.EdgeBlendBluGammaAdjust;
           break;
-        case CommandCategory.Sharpness:
+        case CommandCategory.NoiseReduction:
           paramSharpness.Value = _selectedProjector.Sharpness;
           paramNoiseReduction.Value = _selectedProjector.NoiseReduction;
           break;
-        case CommandCategory.Blanking:
+        case CommandCategory.Screen:
           paramBlankingT.Value = _selectedProjector.BlankingTop;
           paramBlankingB.Value = _selectedProjector.BlankingBottom;
           paramBlankingL.Value = _selectedProjector.BlankingLeft;
           paramBlankingR.Value = _selectedProjector.BlankingRight;
           break;
-        case CommandCategory.SystemConfig:
+        case CommandCategory.Setup:
           paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
           paramStartupLogo.Value = (int)_selectedProjector.StartupLogo;
           paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
@@ -281,7 +281,7 @@ using DRATEREX.Tools;
           paramPicMuteConfig.Value = (int)_selectedProjector.PicMuteConfig;
           paramProjectorColor.Value = (int)_selectedProjector.ProjectorColor;          
           break;
-        case CommandCategory.MemoryRecall:
+        case CommandCategory.Presets:
           paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
           break;
         case CommandCategory.Network:
@@ -294,7 +294,7 @@ using DRATEREX.Tools;
           paramLanAmxControl.Value = _selectedProjector.LanAmxControl;          
           paramLanMac.Value = _selectedProjector.MAC;
           break;
-        case CommandCategory.SystemInformation:
+        case CommandCategory.Information:
           paramSoftVersion.Value = _selectedProjector.SoftVersion;
           paramProjectorSerial.Value = _selectedProjector.SerialNo;
           paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -307,7 +307,7 @@ using DRATEREX.Tools;
           paramPixelClock.Value = _selectedProjector.PixelClock;          
           paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
           break;
-        case CommandCategory.Status:
+        case CommandCategory.SystemInformation:
           paramACVoltage.Value = _selectedProjector.ACVoltage;
           paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
           paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -336,7 +336,7 @@ using DRATEREX.Tools;
           paramErrorStatus.Value = _selectedProjector.ErrorStatus.ToString();
           paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
           break;
-        case CommandCategory.OSDSetup:
+        case CommandCategory.OSD:
           paramOSDLanguage.Value = (int)_selectedProjector.OSDLanguage;
           paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
           paramOSDTransparency.Value = (int)_selectedProjector.OSDTransparency;
@@ -344,7 +344,7 @@ using DRATEREX.Tools;
           paramOSDRotation.Value = (int)_selectedProjector.OSDRotation;
           paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
           break;
-        case CommandCategory.Infrared:
+        case CommandCategory.IR:
           paramInfraredEnable.Value = _selectedProjector.IREnable;
           paramInfraredCode.Value = _selectedProjector.IRCode;
           break;
@@ -353,7 +353,7 @@ using DRATEREX.Tools;
           paramPIPInput.Value = (int)_selectedProjector.PipInput;
           paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
           break;
-        case CommandCategory.SchedulePower:
+        case CommandCategory.Power:
           paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
           paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
           paramSchedulePower.Value = _selectedProjector.SchedulePower;
@@ -366,12 +366,12 @@ using DRATEREX.Tools;
           paramSchedule2OffDay.Value = _selectedProjector.Schedule2OffDay;
           paramSchedule2OffTime.Value = _selectedProjector.Schedule2OffTime;
           break;
-        case CommandCategory.Clock:
+        case CommandCategory.DateTime:
           paramClockDate.Value = _selectedProjector.Date;
           paramClockTime.Value = _selectedProjector.Time;
           paramClockTimeZone.Value = _selectedProjector.TimeZone;
           break;
-        case CommandCategory.ImageBlock:
+        case CommandCategory.Mask:
           paramCustomMask.Value = (int)_selectedProjector.CustomMask;
           break;
       }
@@ -386,13 +386,13 @@ using DRATEREX.Tools;
     {
       switch (category)
       {
-        case CommandCategory.Laser:
+        case CommandCategory.LightControl:
           UpdateLaserTaskPaneUI();
           break;
         case CommandCategory.Input:
           UpdateInputTaskPaneUI();
           break;
-        case CommandCategory.Color:
+        case CommandCategory.ColorManagement:
           UpdateColorTaskPaneUI();
           break;
         case CommandCategory.ColorMax:
@@ -404,10 +404,10 @@ using DRATEREX.Tools;
         case CommandCategory.EdgeBlend:
           UpdateEdgeBlendTaskPaneUI();
           break;
-        case CommandCategory.Blanking:
+        case CommandCategory.Screen:
           UpdateBlankingTaskPaneUI();
           break;
-        case CommandCategory.Stereo3D:
+        case CommandCategory.Settings3D:
           UpdateSettings3DTaskPaneUI();
           break;
         case CommandCategory.SystemSetup:
@@ -422,10 +422,10 @@ using DRATEREX.Tools;
         case CommandCategory.Network:
           UpdateNetworkPanelUI();
           break;
-        case CommandCategory.SchedulePower:
+        case CommandCategory.Power:
           UpdateSchedulePowerDayTime();
           break;
-        case CommandCategory.HDMIConfig:
+        case CommandCategory.Edid:
           break;
         case CommandCategory.VGAConfig:
           break;

@@ -44,13 +44,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
 
             this.taskPane3D.Text = "3D Settings";
-            this.taskPane3D.Tag = CommandCategory.View3D;
+            this.taskPane3D.Tag = CommandCategory.Settings3D;
 
             this.taskPaneGeometry.Text = "Geometry";
             this.taskPaneGeometry.Tag = CommandCategory.Geometry;
 
             this.taskPaneImage.Text = "Image";
-            this.taskPaneImage.Tag = CommandCategory.Image;
+            this.taskPaneImage.Tag = CommandCategory.ImageAdjustment;
 
             this.taskPaneSetup.Text = "Setup";
             this.taskPaneSetup.Tag = CommandCategory.Setup;
@@ -65,13 +65,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.taskPaneVGASetup.Tag = CommandCategory.VGASetup;
 
             this.taskPaneVideoFilters.Text = "Video Filters";
-            this.taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
+            this.taskPaneVideoFilters.Tag = CommandCategory.NoiseReduction;
 
             this.taskPaneWarp.Text = "Warp";
             this.taskPaneWarp.Tag = CommandCategory.Warp;
 
             this.taskPaneColor.Text = "Color";
-            this.taskPaneColor.Tag = CommandCategory.Color;
+            this.taskPaneColor.Tag = CommandCategory.ColorManagement;
             
             this.taskPaneColorMax.Text = "ColorMax Settings";
             this.taskPaneColorMax.Tag = CommandCategory.ColorMax;
@@ -86,10 +86,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.taskPaneColorMaxTCGD2.Tag = CommandCategory.ColorMaxTCGD2;
             
             this.taskPaneManualColorMatching.Text = "Manual Color Matching";
-            this.taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
+            this.taskPaneManualColorMatching.Tag = CommandCategory.ImageControl;
                                     
             this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            this.taskPaneLiftsAndGains.Tag = CommandCategory.LiftsAndGains;
+            this.taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftsAndGains;
 
             this.taskPaneEB.Text = "Edge Blend";
             this.taskPaneEB.Tag = CommandCategory.EdgeBlend;
@@ -107,16 +107,16 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.taskPaneLens.Tag = CommandCategory.Lens;
 
             this.taskPaneLaser.Text = "Laser";
-            this.taskPaneLaser.Tag = CommandCategory.Laser;
+            this.taskPaneLaser.Tag = CommandCategory.LightControl;
 
             this.taskPaneSizePos.Text = "Size and Position";
             this.taskPaneSizePos.Tag = CommandCategory.SizeAndPosition;
 
             this.taskPaneBlanking.Text = "Blanking";
-            this.taskPaneBlanking.Tag = CommandCategory.Blanking;
+            this.taskPaneBlanking.Tag = CommandCategory.Screen;
 
             this.taskPaneIR.Text = "Infrared";
-            this.taskPaneIR.Tag = CommandCategory.Infrared;
+            this.taskPaneIR.Tag = CommandCategory.IR;
 
             this.taskPanePIP.Text = "PIP";
             this.taskPanePIP.Tag = CommandCategory.PIP;
@@ -125,22 +125,22 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             this.taskPaneSystemInformation.Tag = CommandCategory.SystemInformation;
 
             this.taskPaneThermalInformation.Text = "Thermal Information";
-            this.taskPaneThermalInformation.Tag = CommandCategory.ThermalInformation;
+            this.taskPaneThermalInformation.Tag = CommandCategory.Temperatures;
 
             this.taskPaneErrorInformation.Text = "Error Information";
             this.taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;
 
             this.taskPaneClockAdjust.Text = "Clock Adjust";
-            this.taskPaneClockAdjust.Tag = CommandCategory.ClockAdjust;
+            this.taskPaneClockAdjust.Tag = CommandCategory.DateTime;
 
             this.taskPanePower.Text = "Power";
             this.taskPanePower.Tag = CommandCategory.Power;
 
             this.taskPaneMaskSetup.Text = "Mask";
-            this.taskPaneMaskSetup.Tag = CommandCategory.MaskSetup;
+            this.taskPaneMaskSetup.Tag = CommandCategory.Mask;
 
             this.taskPaneEdid.Text = "EDID Mode";
-            this.taskPaneEdid.Tag = CommandCategory.EDIDMode;
+            this.taskPaneEdid.Tag = CommandCategory.Edid;
 
             this.taskPaneShutter.Text = "Shutter";
             this.taskPaneShutter.Tag = CommandCategory.Shutter;

@@ -1253,7 +1253,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
             //  Code to refer list minimises list duplication
             //  
             //**********************************************************
-            if (category == CommandCategory.ManualColorMatching)
+            if (category == CommandCategory.CurrentConfiguration)
             {
                 // When power is off, TEST_PATTERN returns null instead of a list. Callers must
                 // check for null.

@@ -451,7 +451,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
         List<ProjectorCommand> commands = new List<ProjectorCommand>();
         commands.Add(ProjectorCommand.LanIP);
-        commands.Add(ProjectorCommand.LanSubnetMask);
+        commands.Add(ProjectorCommand.LanSubnet);
         commands.Add(ProjectorCommand.LanGateway);
         // DHCP is sent only in Basic network mode. In other modes the LanDHCP property is still
         // updated, but its command is not sent.

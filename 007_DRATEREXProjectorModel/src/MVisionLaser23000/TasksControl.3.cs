@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         /// </summary>
         internal void paramInput_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.Input);
+            UpdateTaskPaneUI(CommandCategory.INPUT);
 
             //Reset cached parameters updated on input change
             _selectedProjector.ResetCategoryCache();
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         /// </summary>
         private void param3DFormat_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.ThreeD);
+            UpdateTaskPaneUI(CommandCategory.Settings3D);
         }
 
         /// <summary>
@@ -672,7 +672,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
         private void paramLanMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.NetworkSetup);
+            UpdateTaskPaneUI(CommandCategory.COMMUNICATION);
         }
 
         private void paramPIPMode_ValueChanged(object sender, EventArgs e)

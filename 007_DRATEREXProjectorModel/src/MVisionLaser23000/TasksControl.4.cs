@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 				case CommandCategory.LaserMode:
 					taskPaneToDraw = taskPaneLaser;
 					break;
-				case CommandCategory.VideoFilter:
+				case CommandCategory.VideoFilters:
 					taskPaneToDraw = taskPaneVideoFilters;
 					break;
 				case CommandCategory.Information:
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 				case CommandCategory.VGASetup:
 					taskPaneToDraw = taskPaneVGASetup;
 					break;
-				case CommandCategory.OSDMenu:
+				case CommandCategory.Setup:
 					taskPaneToDraw = taskPaneSetup;
 					break;
 				case CommandCategory.Preset:

@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.Basic:
+                case CommandCategory.INPUT:
                     paramInput.Value = (int)_selectedProjector.Input;
                     paramTestPattern.Value = (int)_selectedProjector.TestPattern;
                     break;
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramColorWBGreen.Value = (int)_selectedProjector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = (int)_selectedProjector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.LiftsAndGains:
+                case CommandCategory.ColorLiftsAndGains:
                     paramRedGain.Value = (int)_selectedProjector.RedGain;
                     paramGreenGain.Value = (int)_selectedProjector.GreenGain;
                     paramBlueGain.Value = (int)_selectedProjector.BlueGain;
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramBlueLift.Value = (int)_selectedProjector.BlueLift;
                     break;
 
-                case CommandCategory.Image:
+                case CommandCategory.IMAGE:
                     paramBrightness.Value = (int)_selectedProjector.Brightness;
                     paramContrast.Value = (int)_selectedProjector.Contrast;
                     paramGamma.Value = (int)_selectedProjector.Gamma;
@@ -153,14 +153,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     break;
 
                 // LaserModes and LightMode fill the same four controls.
-                case CommandCategory.LightControl:
+                case CommandCategory.Laser:
                 case CommandCategory.Driver:
                     paramLaserMode.Value = (int)_selectedProjector.LaserMode;
                     paramLaserPower.Value = _selectedProjector.LaserPower;
                     paramLaserHours.Value = _selectedProjector.LaserHours;
                     paramConstantBrightness.Value = _selectedProjector.ConstantBrightness;
                     break;
-                case CommandCategory.DigitalZoom:
+                case CommandCategory.Geometry:
                     // The pan reading is clamped into the projector's reported bounds before it is
                     // passed to SetUnboundLimits. For example, with low -10, high 10 and a reading
                     // of 15, the value used is 10.
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
                     paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
                     break;
-                case CommandCategory.HDMIConfig:
+                case CommandCategory.Edid:
                     paramEdidModeHdmi.Value = (int)_selectedProjector.EdidModeHdmi;
                     paramEdidModeHdmi2.Value = (int)_selectedProjector.EdidModeHdmi2;
                     paramEdidModeDp.Value = (int)_selectedProjector.EdidModeDp;
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 // No controls are filled for the auto VGA category.
                 case CommandCategory.VGA_02_VOWON:
                     break;
-                case CommandCategory.Warp:
+                case CommandCategory.WARP:
                     cboWarpMode.Value = (int)_selectedProjector.ActiveWarp;
                     paramCustomWarp.Value = (int)_selectedProjector.WarpCustomMode;
                     paramHKeystone.Value = (int)_selectedProjector.HorzKeystone;
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramBlankingL.Value = _selectedProjector.BlankingLeft;
                     paramBlankingR.Value = _selectedProjector.BlankingRight;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.SETUP:
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramStartupLogo.Value = (int)_selectedProjector.StartupLogo;
                     paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
@@ -278,10 +278,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramPicMuteConfig.Value = (int)_selectedProjector.PicMuteConfig;
                     paramNoSignalLightOff.Value = (int)_selectedProjector.NoSignalLightOff;
                     break;
-                case CommandCategory.MemoryRecall:
+                case CommandCategory.Presets:
                     paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
                     break;
-                case CommandCategory.NetworkConfiguration:
+                case CommandCategory.COMMUNICATION:
                     paramLanMode.Value = (int)_selectedProjector.NetworkMode;
                     paramLanIP.Value = _selectedProjector.LanIP;
                     paramLanSubnet.Value = _selectedProjector.LanSubnet;
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramLanAmxControl.Value = _selectedProjector.LanAmxControl;
                     paramLanMac.Value = _selectedProjector.MAC;
                     break;
-                case CommandCategory.SystemConfig:
+                case CommandCategory.Info:
                     paramSoftVersion.Value = _selectedProjector.SoftVersion;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -304,7 +304,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramPixelClock.Value = _selectedProjector.PixelClock;
                     paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
                     break;
-                case CommandCategory.Status:
+                case CommandCategory.SystemInformation:
                     paramACVoltage.Value = _selectedProjector.ACVoltage;
                     paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
                     paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramAltitudeInfo.Value = _selectedProjector.AltitudeInfo.ToString();
                     paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.Temperatures:
+                case CommandCategory.ThermalInformation:
                     paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
                     paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
                     paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
@@ -345,16 +345,16 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramOSDRotation.Value = (int)_selectedProjector.OSDRotation;
                     paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
                     break;
-                case CommandCategory.Infrared:
+                case CommandCategory.IR:
                     paramInfraredEnable.Value = _selectedProjector.IREnable;
                     paramInfraredCode.Value = (int)_selectedProjector.IRCode;
                     break;
-                case CommandCategory.PictureInPicture:
+                case CommandCategory.PIP:
                     paramPIPMode.Value = _selectedProjector.PipMode;
                     paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
                     paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
                     paramSchedulePower.Value = _selectedProjector.SchedulePower;
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     paramSchedule2OffDay.Value = _selectedProjector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _selectedProjector.Schedule2OffTime;
                     break;
-                case CommandCategory.Clock:
+                case CommandCategory.ClockAdjust:
                     paramClockDate.Value = _selectedProjector.Date;
                     paramClockTime.Value = _selectedProjector.Time;
                     paramClockTimeZone.Value = _selectedProjector.TimeZone;
@@ -389,10 +389,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         {
             switch (category)
             {
-                case CommandCategory.LightControl:
+                case CommandCategory.Laser:
                     UpdateLaserTaskPaneUI();
                     break;
-                case CommandCategory.Basic:
+                case CommandCategory.INPUT:
                     UpdateInputTaskPaneUI();
                     break;
                 case CommandCategory.Color:
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 case CommandCategory.ColorMax:
                     UpdateColorMaxTaskPaneUI();
                     break;
-                case CommandCategory.Warp:
+                case CommandCategory.WARP:
                     UpdateWarpTaskPaneUI();
                     break;
                 case CommandCategory.EdgeBlending:
@@ -421,13 +421,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 case CommandCategory.ErrorInformation:
                     UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.PictureInPicture:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.NetworkConfiguration:
+                case CommandCategory.COMMUNICATION:
                     UpdateNetworkPanelUI();
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Power:
                     UpdateSchedulePowerDayTime();
                     break;
                 case CommandCategory.VGAConfig:

@@ -36,19 +36,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			taskPaneGeometry.Text = "Geometry";
 			taskPaneGeometry.Tag = CommandCategory.Geometry;
 			taskPaneImage.Text = "Image";
-			taskPaneImage.Tag = CommandCategory.Image;
+			taskPaneImage.Tag = CommandCategory.IMAGE;
 			taskPaneSetup.Text = "Setup";
-			taskPaneSetup.Tag = CommandCategory.Setup;
+			taskPaneSetup.Tag = CommandCategory.SETUP;
 			taskPaneOSD.Text = "OSD";
 			taskPaneOSD.Tag = CommandCategory.OSD;
 			taskPaneNetworkSetup.Text = "Network";
-			taskPaneNetworkSetup.Tag = CommandCategory.Network;
+			taskPaneNetworkSetup.Tag = CommandCategory.COMMUNICATION;
             taskPaneVGASetup.Text = "VGA Setup";
             taskPaneVGASetup.Tag = CommandCategory.VGASetup;
 			taskPaneVideoFilters.Text = "Video Filters";
 			taskPaneVideoFilters.Tag = CommandCategory.VideoFilters;
 			taskPaneWarp.Text = "Warp";
-			taskPaneWarp.Tag = CommandCategory.Warp;
+			taskPaneWarp.Tag = CommandCategory.WARP;
 			taskPaneColor.Text = "Color";
 			taskPaneColor.Tag = CommandCategory.Color;
 			taskPaneColorMax.Text = "ColorMax Settings";
@@ -62,11 +62,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			taskPaneManualColorMatching.Text = "Manual Color Matching";
 			taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
             taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            taskPaneLiftsAndGains.Tag = CommandCategory.LiftsAndGains;
+            taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftsAndGains;
 			taskPaneEB.Text = "Edge Blend";
 			taskPaneEB.Tag = CommandCategory.EdgeBlend;
 			taskPaneInput.Text = "Input Source";
-			taskPaneInput.Tag = CommandCategory.Input;
+			taskPaneInput.Tag = CommandCategory.INPUT;
             taskPaneInformation.Text = "Information";
             taskPaneInformation.Tag = CommandCategory.Information;
             taskPanePresets.Text = "Memory Presets";
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			taskPaneMaskSetup.Text = "Mask";
 			taskPaneMaskSetup.Tag = CommandCategory.Mask;
             taskPaneEdid.Text = "EDID Mode";
-            taskPaneEdid.Tag = CommandCategory.EDID;
+            taskPaneEdid.Tag = CommandCategory.Edid;
 			taskPaneShutter.Text = "Shutter";
 			taskPaneShutter.Tag = CommandCategory.Shutter;
 
