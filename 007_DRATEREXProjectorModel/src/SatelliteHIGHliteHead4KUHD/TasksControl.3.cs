@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case CommandCategory.NetworkSetup:
                     taskpane = taskPaneNetworkSetup;
                     break;
-                case CommandCategory.D3D:
+                case CommandCategory.Settings3D:
                     taskpane = taskPane3D;
                     break;
                 case CommandCategory.Information:
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             {
                 // These pages depend on model features and are allowed only when the projector
                 // reports them.
-                case CommandCategory.Blanking:
+                case CommandCategory.ImageCorrect2:
                     if (!_projector.SupportsBlanking)
                         return false;
                     break;

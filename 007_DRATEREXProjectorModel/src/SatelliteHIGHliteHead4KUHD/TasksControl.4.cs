@@ -21,13 +21,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 			_internalChanging = true;
 			switch ( category )
 			{
-				case CommandCategory.Input:
+				case CommandCategory.VideoInput:
 					paramInput.ValueEnum = (int)_projector.Input;
 					paramTestPattern.ValueEnum = (int)_projector.TestPattern;
 					paramAutoSourceInput.Value = _projector.AutoSource;
 					break;
 
-				case CommandCategory.EdidMode:
+				case CommandCategory.Network:
 					paramEdidModeHdmi.ValueEnum = (int)_projector.EdidModeHdmi;
 					paramEdidModeDp.ValueEnum = (int)_projector.EdidModeDp;
 					paramEdidModeHdbt.ValueEnum = (int)_projector.EdidModeHdbt;
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					LensButton();
 					break;
 
-				case CommandCategory.ImageProcessing:
+				case CommandCategory.VideoProcessing:
 					paramGamma.ValueEnum = (int)_projector.Gamma;
 					paramHdr.ValueEnum = (int)_projector.Hdr;
 					paramBrightness.Value = _projector.Brightness;
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramLightOffTimer.ValueEnum = (int)_projector.LightOffTimer;
 					break;
 
-				case CommandCategory.ColorMode:
+				case CommandCategory.Color:
 					paramColorSpace.ValueEnum = (int)_projector.ColorSpace;
 					paramColorMode.ValueEnum = (int)_projector.ColorMode;
 					paramColorTemp.ValueEnum = (int)_projector.ColorTemp;
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramColorTemp.Refresh();
 					break;
 
-				case CommandCategory.ColorLiftGain:
+				case CommandCategory.Colorbalance3:
 					paramRedLift.Value = _projector.RedLift;
 					paramGreenLift.Value = _projector.GreenLift;
 					paramBlueLift.Value = _projector.BlueLift;
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramBlueGain.Value = _projector.BlueGain;
 					break;
 
-				case CommandCategory.ColorHSGain:
+				case CommandCategory.ColorEffect:
 					paramColorBlueGain.Value = _projector.HSGGainBlue;
 					paramColorBlueHue.Value = _projector.HSGHueBlue;
 					paramColorBlueSaturation.Value = _projector.HSGSaturationBlue;
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
 					break;
 
-				case CommandCategory.ColorMax:
+				case CommandCategory.ColorMethod:
 					paramColorMax.Value = (int)_projector.ColorMax;
 					break;
 
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					nudTCGDCY2.Value = (Decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
 					break;
 
-				case CommandCategory.Geometry:
+				case CommandCategory.ImageCorrect:
 					paramAspectRatio.Value = (int)_projector.AspectRatio;
 					paramOverscan.Value = (int)_projector.Overscan;
 					paramDigitalZoom.Value = _projector.DigitalZoom;
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramDigitalScan.Value = _projector.DigitalZoomScan;
 					break;
 
-				case CommandCategory.Blanking:
+				case CommandCategory.ImageCorrect2:
 					paramBlankingT.Value = _projector.BlankingT;
 					paramBlankingB.Value = _projector.BlankingB;
 					paramBlankingL.Value = _projector.BlankingL;
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 				case CommandCategory.Power:
 					break;
 
-				case CommandCategory.InformationGet:
+				case CommandCategory.Device:
 					paramProjectorModel.Value = _projector.ModelName;
 					paramProjectorSerial.Value = _projector.SerialNo;
 					paramSoftwareVer.Value = _projector.SoftwareVer;
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramHdrFormat.Value = _projector.HdrFormat;
 					break;
 
-				case CommandCategory.Operation:
+				case CommandCategory.System:
 					paramSetupOrientation.Value = (int)_projector.Orientation;
 					paramHighAltitude.Value = (int)_projector.Altitude;
 					paramStartupLogo.Value = (int)_projector.StartupLogo;
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramPicMute.Value = _projector.Shutter;
 					break;
 
-				case CommandCategory.TimeScheduleSet:
+				case CommandCategory.Networking:
 					paramAutoPowerOn.Value = _projector.AutoPowerOn;
 					paramAutoPowerOff.Value = (int)_projector.AutoPowerOff;
 					paramSchedulePower.Value = _projector.SchedulePower;
@@ -227,18 +227,18 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
 					break;
 
-				case CommandCategory.TimeClock:
+				case CommandCategory.Timer:
 					paramClockDate.Value = _projector.Date;
 					paramClockTime.Value = _projector.Time;
 					paramClockTimeZone.Value = _projector.TimeZone;
 					break;
 
-				case CommandCategory.Remote:
+				case CommandCategory.IR:
 					paramInfraredEnable.Value = _projector.IREnable;
 					paramInfraredCode.Value = _projector.IRCode;
 					break;
 
-				case CommandCategory.RemoteButton:
+				case CommandCategory.Hotkey:
 					paramHotkey1.Value = (int)_projector.HotKey1;
 					paramHotkey2.Value = (int)_projector.HotKey2;
 					paramHotkey3.Value = (int)_projector.HotKey3;
@@ -257,7 +257,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramMemoryPreset.Value = (int)_projector.RecallPreset;
 					break;
 
-				case CommandCategory.Network:
+				case CommandCategory.Network1:
 					paramLanDHCP.Value = _projector.LanDHCP;
 					paramLanIP.Value = _projector.LanIP;
 					paramLanSubnet.Value = _projector.LanSubnet;
@@ -266,7 +266,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramLanMac.Value = _projector.MAC;
 					break;
 
-				case CommandCategory.AlarmAltitude:
+				case CommandCategory.Status1:
 					paramAtmosAltitude.Value = _projector.AtmosAltitude;
 					paramAtmosPressure.Value = _projector.AtmosPressure;
 					// The altitude info is shown as text through ToString.
@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramResolutionY.Value = _projector.ResolutionY;
 					break;
 
-				case CommandCategory.AlarmTemperature:
+				case CommandCategory.Status3:
 					paramPowerInTemp.Value = _projector.PowerInTemp;
 					paramDmdTemp.Value = _projector.DmdTemp;
 					paramPumpSpeed1.Value = _projector.Pump1Speed;
@@ -284,7 +284,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 					paramPumpSpeed3.Value = _projector.Pump3Speed;
 					break;
 
-				case CommandCategory.ErrorStatus:
+				case CommandCategory.Status:
 					// Both values are shown as text through ToString.
 					paramErrorStatus.Value = _projector.ErrorStatus.ToString();
 					paramErrorCode.Value = _projector.ErrorCode.ToString();
@@ -301,9 +301,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 		{
 			switch ( category )
 			{
-				case CommandCategory.ColorMode: UpdateColorTaskPaneUI(); break;
-				case CommandCategory.TimeScheduleSet: UpdateSchedulePowerDayTime(); break;
-				case CommandCategory.Geometry: UpdateGeometryTaskPaneUI(); break;
+				case CommandCategory.Color: UpdateColorTaskPaneUI(); break;
+				case CommandCategory.Networking: UpdateSchedulePowerDayTime(); break;
+				case CommandCategory.ImageCorrect: UpdateGeometryTaskPaneUI(); break;
 			}
 		}
 

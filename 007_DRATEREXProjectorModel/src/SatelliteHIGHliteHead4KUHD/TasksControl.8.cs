@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 _selectedView.TimeStamp = DateTime.Now;
 
                 // The calibration button sits on the Setup pane, which is disabled while it runs.
-                if (_selectedcategory == CommandCategory.Operation)
+                if (_selectedcategory == CommandCategory.System)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
                 // This overload passes an argument value of 1 ahead of the two flags.
@@ -94,22 +94,22 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.Input;
+            taskPaneInput.Tag = CommandCategory.VideoInput;
 
             taskPaneEdid.Text = "EDID Mode";
-            taskPaneEdid.Tag = CommandCategory.EdidMode;
+            taskPaneEdid.Tag = CommandCategory.Network;
 
             taskPaneLens.Text = "Lens";
             taskPaneLens.Tag = CommandCategory.Lens;
 
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.ImageProcessing;
+            taskPaneImage.Tag = CommandCategory.VideoProcessing;
 
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.ColorMode;
+            taskPaneColor.Tag = CommandCategory.Color;
 
             taskPaneColorMax.Text = "ColorMax Settings";
-            taskPaneColorMax.Tag = CommandCategory.ColorMax;
+            taskPaneColorMax.Tag = CommandCategory.ColorMethod;
 
             taskPaneColorMaxMCGD.Text = "MCGD";
             taskPaneColorMaxMCGD.Tag = CommandCategory.ColorMCGainDim;
@@ -121,16 +121,16 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             taskPaneColorMaxTCGD2.Tag = CommandCategory.ColorTCGainDim2;
 
             taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftGain;
+            taskPaneLiftsAndGains.Tag = CommandCategory.Colorbalance3;
 
             taskPaneManColorMatch.Text = "Manual Color Matching";
-            taskPaneManColorMatch.Tag = CommandCategory.ColorHSGain;
+            taskPaneManColorMatch.Tag = CommandCategory.ColorEffect;
 
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.Geometry;
+            taskPaneGeometry.Tag = CommandCategory.ImageCorrect;
 
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = CommandCategory.Blanking;
+            taskPaneBlanking.Tag = CommandCategory.ImageCorrect2;
 
             taskPaneLaser.Text = "Laser";
             taskPaneLaser.Tag = CommandCategory.Laser;
@@ -139,40 +139,40 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             taskPane3D.Tag = CommandCategory.D3D;
 
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Operation;
+            taskPaneSetup.Tag = CommandCategory.System;
 
             taskPaneOSD.Text = "OSD";
             taskPaneOSD.Tag = CommandCategory.OSD;
 
             taskPaneIR.Text = "Infrared";
-            taskPaneIR.Tag = CommandCategory.Remote;
+            taskPaneIR.Tag = CommandCategory.IR;
 
             taskPaneClockAdjust.Text = "Clock Adjust";
-            taskPaneClockAdjust.Tag = CommandCategory.TimeClock;
+            taskPaneClockAdjust.Tag = CommandCategory.Timer;
 
             taskPanePower.Text = "Power";
-            taskPanePower.Tag = CommandCategory.TimeScheduleSet;
+            taskPanePower.Tag = CommandCategory.Networking;
 
             taskPaneHotkey.Text = "Hotkeys";
-            taskPaneHotkey.Tag = CommandCategory.RemoteButton;
+            taskPaneHotkey.Tag = CommandCategory.Hotkey;
 
             taskPaneMemPresets.Text = "Memory Presets";
             taskPaneMemPresets.Tag = CommandCategory.Memory;
 
             taskPaneNetworkSetup.Text = "Network";
-            taskPaneNetworkSetup.Tag = CommandCategory.Network;
+            taskPaneNetworkSetup.Tag = CommandCategory.Network1;
 
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.InformationGet;
+            taskPaneInformation.Tag = CommandCategory.Device;
 
             taskPaneSystemInformation.Text = "System Information";
-            taskPaneSystemInformation.Tag = CommandCategory.AlarmAltitude;
+            taskPaneSystemInformation.Tag = CommandCategory.Status1;
 
             taskPaneThermalInformation.Text = "Thermal Information";
-            taskPaneThermalInformation.Tag = CommandCategory.AlarmTemperature;
+            taskPaneThermalInformation.Tag = CommandCategory.Status3;
 
             taskPaneErrorInformation.Text = "Error Information";
-            taskPaneErrorInformation.Tag = CommandCategory.ErrorStatus;
+            taskPaneErrorInformation.Tag = CommandCategory.Status;
 
             taskPaneDiagnostics.Text = "Diagnostics";
             taskPaneDiagnostics.Tag = CommandCategory.Diagnostics;

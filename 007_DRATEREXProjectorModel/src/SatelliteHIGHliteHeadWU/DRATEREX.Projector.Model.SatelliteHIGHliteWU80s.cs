@@ -390,7 +390,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 92);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.SubnetMask;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.Size = new System.Drawing.Size(282, 25);
             this.paramLanSubnet.TabIndex = 1;
             this.paramLanSubnet.TabStop = false;

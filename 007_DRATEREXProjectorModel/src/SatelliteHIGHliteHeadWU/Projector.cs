@@ -1195,7 +1195,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
           LanIP = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.SubnetMask:
+        case ProjectorCommand.LanSubnet:
           LanSubnet = dat.GetStringValue();
           break;
 
@@ -1892,7 +1892,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
           packet.SetValue(LanIP);
           break;
 
-        case ProjectorCommand.SubnetMask:
+        case ProjectorCommand.LanSubnet:
           packet.SetValue(LanSubnet);
           break;
 

@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
             result.Add(ProjectorCommand.LanDHCP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDHCP, typeof(bool), "Lan DHCP", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.SubnetMask, new ParameterInfo(CommandCategory.Network, ProjectorCommand.SubnetMask, typeof(string), "Lan Subnet", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.LanGateway, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.LanDNS, new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.Current | ParameterFlags.SyncParameter));
 

@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                 _selectedView.LockInterval = 300; // allow 5 minutes for factory reset only
                 _selectedView.TimeStamp = DateTime.Now;
                 // The open panel is only disabled when the Setup category is showing.
-                if (_selectedcategory == CommandCategory.Setup)
+                if (_selectedcategory == CommandCategory.System)
                     panelGroupContainer.SelectedPanel.Enabled = false;
                 
                 // The same two flags are passed for lens homing.

@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.ColorMode = (ColorMode)pc.ValueEnum;
                         // The colour mode decides what else on the colour pane applies, so the
                         // pane UI is updated straight after the mode changes.
-                        UpdateTaskPaneUI(CommandCategory.Color);
+                        UpdateTaskPaneUI(CommandCategory.ColorMatrix);
                         break;
 
                     case ProjectorCommand.ColorMax:
@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.LanIP = (string)pc.Value;
                         break;
 
-                    case ProjectorCommand.SubnetMask:
+                    case ProjectorCommand.LanSubnet:
                         _projector.LanSubnet = (string)pc.Value;
                         break;
                     case ProjectorCommand.LanGateway:
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             switch (category)
             {
                 // Blanking and 3D depend on the model's capabilities.
-                case CommandCategory.Blanking:
+                case CommandCategory.ScalerMask:
                     if (!_projector.SupportsBlanking) return false;
                     break;
                 case CommandCategory.ThreeD:

@@ -25,12 +25,12 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
             switch (category)
             {
-                case CommandCategory.General:
+                case CommandCategory.Input:
                     paramInput.ValueEnum = (int)_projector.Input;
                     paramTestPattern.ValueEnum = (int)_projector.TestPattern;
                     paramAutoSourceInput.Value = _projector.AutoSource;
                     break;
-                case CommandCategory.EdidMode:
+                case CommandCategory.EDID:
                     paramEdidModeHdmi.ValueEnum = (int)_projector.EdidModeHdmi;
                     paramEdidModeDp.ValueEnum = (int)_projector.EdidModeDp;
                     paramEdidModeHdbt.ValueEnum = (int)_projector.EdidModeHdbt;
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramDynamicBlack.Value = _projector.DynamicBlack;
                     paramLightOffTimer.ValueEnum = (int)_projector.LightOffTimer;
                     break;
-                case CommandCategory.Color:
+                case CommandCategory.ColorMatrix:
                     paramColorSpace.ValueEnum = (int)_projector.ColorSpace;
                     paramColorMode.ValueEnum = (int)_projector.ColorMode;
                     paramColorTemp.ValueEnum = (int)_projector.ColorTemp;
@@ -66,7 +66,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramColorTemp.Enabled = (_projector.ColorMode == ColorMode.ColorTemperature);
                     paramColorTemp.Refresh();
                     break;
-                case CommandCategory.LiftsGains:
+                case CommandCategory.ColorCorrection:
                     paramRedLift.Value = _projector.RedLift;
                     paramGreenLift.Value = _projector.GreenLift;
                     paramBlueLift.Value = _projector.BlueLift;
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
                     break;
-                case CommandCategory.ManualColor:
+                case CommandCategory.EasyColorAdjustment:
                     paramColorBlueGain.Value = _projector.HSGGainBlue;
                     paramColorBlueHue.Value = _projector.HSGHueBlue;
                     paramColorBlueSaturation.Value = _projector.HSGSaturationBlue;
@@ -152,14 +152,14 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.Geometry:
+                case CommandCategory.Scaler:
                     paramAspectRatio.Value = (int)_projector.AspectRatio;
                     paramOverscan.Value = (int)_projector.Overscan;
                     paramDigitalZoom.Value = _projector.DigitalZoom;
                     paramDigitalPan.Value = _projector.DigitalZoomPan;
                     paramDigitalScan.Value = _projector.DigitalZoomScan;
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.ScalerMask:
                     paramBlankingT.Value = _projector.BlankingT;
                     paramBlankingB.Value = _projector.BlankingB;
                     paramBlankingL.Value = _projector.BlankingL;
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                 // This category has nothing to read, so it only passes through the guard.
                 case CommandCategory.User:
                     break;
-                case CommandCategory.Query:
+                case CommandCategory.Status:
                     paramProjectorModel.Value = _projector.ModelName;
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramSoftwareVer.Value = _projector.SoftwareVer;
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramColorFormat.Value = _projector.ColorFormat;
                     paramHdrFormat.Value = _projector.HdrFormat;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.System:
                     paramSetupOrientation.Value = (int)_projector.Orientation;
                     paramHighAltitude.Value = (int)_projector.Altitude;
                     paramStartupLogo.Value = (int)_projector.StartupLogo;
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramPower.Value = _projector.Power;
                     paramPicMute.Value = _projector.Shutter;
                     break;
-                case CommandCategory.Schedule:
+                case CommandCategory.PowerManagement:
                     paramAutoPowerOn.Value = _projector.AutoPowerOn;
                     paramAutoPowerOff.Value = (int)_projector.AutoPowerOff;
                     paramSchedulePower.Value = _projector.SchedulePower;
@@ -212,32 +212,32 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramSchedule2OffDay.Value = _projector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
                     break;
-                case CommandCategory.Timing:
+                case CommandCategory.Time:
                     paramClockDate.Value = _projector.Date;
                     paramClockTime.Value = _projector.Time;
                     paramClockTimeZone.Value = _projector.TimeZone;
                     break;
-                case CommandCategory.IRControl:
+                case CommandCategory.Infrared:
                     paramInfraredEnable.Value = _projector.IREnable;
                     paramInfraredCode.Value = _projector.IRCode;
                     break;
-                case CommandCategory.HotKeys:
+                case CommandCategory.Customize:
                     paramHotkey1.Value = (int)_projector.HotKey1;
                     paramHotkey2.Value = (int)_projector.HotKey2;
                     paramHotkey3.Value = (int)_projector.HotKey3;
                     break;
-                case CommandCategory.OSD:
+                case CommandCategory.MenuPosition:
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
                     // The rotation control is filled from OSDTimer, the same source as the line
                     // above.
-                    paramOSDRotation.Value = (int)_projector.OSDTimer;
+                    paramOSDRotation.Value = (int)_projector.OSDRotation;
                     break;
-                case CommandCategory.MemoryPreset:
+                case CommandCategory.Preset:
                     paramMemoryPreset.Value = (int)_projector.RecallPreset;
                     break;
-                case CommandCategory.Lan:
+                case CommandCategory.Network:
                     paramLanDHCP.Value = _projector.LanDHCP;
                     paramLanIP.Value = _projector.LanIP;
                     paramLanSubnet.Value = _projector.LanSubnet;
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramLanMac.Value = _projector.MAC;
                     break;
 
-                case CommandCategory.Altitude:
+                case CommandCategory.SettingInfo:
 
                     paramAtmosAltitude.Value = _projector.AtmosAltitude;
                     paramAtmosPressure.Value = _projector.AtmosPressure;
@@ -258,14 +258,14 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramResolutionY.Value = _projector.ResolutionY;
                     break;
 
-                case CommandCategory.ProjectorInfo:
+                case CommandCategory.Temperature:
                     paramPowerInTemp.Value = _projector.PowerInTemp;
                     paramDmdTemp.Value = _projector.DmdTemp;
                     paramPumpSpeed1.Value = _projector.Pump1Speed;
                     paramPumpSpeed2.Value = _projector.Pump2Speed;
                     paramPumpSpeed3.Value = _projector.Pump3Speed;
                     break;
-                case CommandCategory.ProjectorMessage:
+                case CommandCategory.ErrorInfo:
                     // Error status and code are shown as text, whatever their underlying type.
                     paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                     paramErrorCode.Value = _projector.ErrorCode.ToString();
@@ -281,13 +281,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // other category is left unchanged.
             switch (category)
             {
-                case CommandCategory.Color:
+                case CommandCategory.ColorMatrix:
                     UpdateColorTaskPaneUI();
                     break;
-                case CommandCategory.Schedule:
+                case CommandCategory.PowerManagement:
                     UpdateSchedulePowerDayTime();
                     break;
-                case CommandCategory.Geometry:
+                case CommandCategory.Scaler:
                     UpdateGeometryTaskPaneUI();
                     break;
             }

@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
                 // The calibration button disables the pane only under the Setup category, not
                 // under ColorMax as the factory reset does.
-                if (_selectedcategory == CommandCategory.Setup)
+                if (_selectedcategory == CommandCategory.System)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
                 // Unlike the factory reset, this overload passes an argument value of 1 ahead of
@@ -127,16 +127,16 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             taskPaneInput.Tag = CommandCategory.Input;
 
             taskPaneEdid.Text = "EDID Mode";
-            taskPaneEdid.Tag = CommandCategory.EdidMode;
+            taskPaneEdid.Tag = CommandCategory.EDID;
 
             taskPaneLens.Text = "Lens";
             taskPaneLens.Tag = CommandCategory.Lens;
 
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.Image;
+            taskPaneImage.Tag = CommandCategory.Picture;
 
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.Color;
+            taskPaneColor.Tag = CommandCategory.ColorMatrix;
 
             taskPaneColorMax.Text = "ColorMax Settings";
             taskPaneColorMax.Tag = CommandCategory.ColorMax;
@@ -151,49 +151,49 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             taskPaneColorMaxTCGD2.Tag = CommandCategory.ColorMaxTCGD2;
 
             taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            taskPaneLiftsAndGains.Tag = CommandCategory.ColorLiftsAndGains;
+            taskPaneLiftsAndGains.Tag = CommandCategory.ColorCorrection;
 
             taskPaneManColorMatch.Text = "Manual Color Matching";
-            taskPaneManColorMatch.Tag = CommandCategory.ManualColorMatching;
+            taskPaneManColorMatch.Tag = CommandCategory.EasyColorAdjustment;
 
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.Geometry;
+            taskPaneGeometry.Tag = CommandCategory.Scaler;
 
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = CommandCategory.Blanking;
+            taskPaneBlanking.Tag = CommandCategory.ScalerMask;
 
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Setup;
+            taskPaneSetup.Tag = CommandCategory.System;
 
             taskPaneOSD.Text = "OSD";
-            taskPaneOSD.Tag = CommandCategory.OSD;
+            taskPaneOSD.Tag = CommandCategory.MenuPosition;
 
             taskPaneIR.Text = "Infrared";
-            taskPaneIR.Tag = CommandCategory.InfraredCode;
+            taskPaneIR.Tag = CommandCategory.Infrared;
 
             taskPaneClockAdjust.Text = "Clock Adjust";
-            taskPaneClockAdjust.Tag = CommandCategory.ClockAdjust;
+            taskPaneClockAdjust.Tag = CommandCategory.Time;
 
             taskPanePower.Text = "Power";
-            taskPanePower.Tag = CommandCategory.Power;
+            taskPanePower.Tag = CommandCategory.PowerManagement;
 
             taskPaneHotkey.Text = "Hotkeys";
-            taskPaneHotkey.Tag = CommandCategory.HotKeys;
+            taskPaneHotkey.Tag = CommandCategory.Customize;
 
             taskPaneMemPresets.Text = "Memory Presets";
-            taskPaneMemPresets.Tag = CommandCategory.MemoryPresets;
+            taskPaneMemPresets.Tag = CommandCategory.Preset;
 
             taskPaneNetworkSetup.Text = "Network";
             taskPaneNetworkSetup.Tag = CommandCategory.Network;
 
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.Information;
+            taskPaneInformation.Tag = CommandCategory.Status;
 
             taskPaneSystemInformation.Text = "System Information";
-            taskPaneSystemInformation.Tag = CommandCategory.SystemInformation;
+            taskPaneSystemInformation.Tag = CommandCategory.SettingInfo;
 
             taskPaneThermalInformation.Text = "Thermal Information";
-            taskPaneThermalInformation.Tag = CommandCategory.ThermalInformation;
+            taskPaneThermalInformation.Tag = CommandCategory.Temperature;
 
             taskPaneErrorInformation.Text = "Error Information";
             taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;

@@ -15,7 +15,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.paramPowerInTemp.MultiLineHeight = 23;
             this.paramPowerInTemp.Name = "paramPowerInTemp";
-            this.paramPowerInTemp.Parameter = (DRATEREX.Tools.ProjectorCommand)466;
+            this.paramPowerInTemp.Parameter = DRATEREX.Tools.ProjectorCommand.PowerInTemperature;
             this.paramPowerInTemp.Size = new System.Drawing.Size(282, 27);
             this.paramPowerInTemp.TabIndex = 10;
             this.paramPowerInTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramHdrFormat.Location = new System.Drawing.Point(2, 423);
             this.paramHdrFormat.MultiLineHeight = 23;
             this.paramHdrFormat.Name = "paramHdrFormat";
-            this.paramHdrFormat.Parameter = (DRATEREX.Tools.ProjectorCommand)156;
+            this.paramHdrFormat.Parameter = DRATEREX.Tools.ProjectorCommand.HdrFormat;
             this.paramHdrFormat.Size = new System.Drawing.Size(282, 35);
             this.paramHdrFormat.TabIndex = 73;
             this.paramHdrFormat.TabStop = false;
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramColorFormat.Location = new System.Drawing.Point(2, 398);
             this.paramColorFormat.MultiLineHeight = 23;
             this.paramColorFormat.Name = "paramColorFormat";
-            this.paramColorFormat.Parameter = (DRATEREX.Tools.ProjectorCommand)155;
+            this.paramColorFormat.Parameter = DRATEREX.Tools.ProjectorCommand.ColorFormat;
             this.paramColorFormat.Size = new System.Drawing.Size(282, 25);
             this.paramColorFormat.TabIndex = 55;
             this.paramColorFormat.TabStop = false;
@@ -174,7 +174,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramPixelClock.Location = new System.Drawing.Point(2, 373);
             this.paramPixelClock.MultiLineHeight = 23;
             this.paramPixelClock.Name = "paramPixelClock";
-            this.paramPixelClock.Parameter = (DRATEREX.Tools.ProjectorCommand)154;
+            this.paramPixelClock.Parameter = DRATEREX.Tools.ProjectorCommand.PixelClock;
             this.paramPixelClock.Size = new System.Drawing.Size(282, 25);
             this.paramPixelClock.TabIndex = 72;
             this.paramPixelClock.TabStop = false;
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramVRefresh.Location = new System.Drawing.Point(2, 348);
             this.paramVRefresh.MultiLineHeight = 23;
             this.paramVRefresh.Name = "paramVRefresh";
-            this.paramVRefresh.Parameter = (DRATEREX.Tools.ProjectorCommand)153;
+            this.paramVRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.VRefresh;
             this.paramVRefresh.Size = new System.Drawing.Size(282, 25);
             this.paramVRefresh.TabIndex = 71;
             this.paramVRefresh.TabStop = false;
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramHRefresh.Location = new System.Drawing.Point(2, 323);
             this.paramHRefresh.MultiLineHeight = 23;
             this.paramHRefresh.Name = "paramHRefresh";
-            this.paramHRefresh.Parameter = (DRATEREX.Tools.ProjectorCommand)152;
+            this.paramHRefresh.Parameter = DRATEREX.Tools.ProjectorCommand.HRefresh;
             this.paramHRefresh.Size = new System.Drawing.Size(282, 25);
             this.paramHRefresh.TabIndex = 70;
             this.paramHRefresh.TabStop = false;
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramSignalInfo.Location = new System.Drawing.Point(2, 298);
             this.paramSignalInfo.MultiLineHeight = 23;
             this.paramSignalInfo.Name = "paramSignalInfo";
-            this.paramSignalInfo.Parameter = (DRATEREX.Tools.ProjectorCommand)150;
+            this.paramSignalInfo.Parameter = DRATEREX.Tools.ProjectorCommand.Signal;
             this.paramSignalInfo.Size = new System.Drawing.Size(282, 25);
             this.paramSignalInfo.TabIndex = 69;
             this.paramSignalInfo.TabStop = false;
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramSoftwareVer3.Location = new System.Drawing.Point(2, 231);
             this.paramSoftwareVer3.MultiLineHeight = 23;
             this.paramSoftwareVer3.Name = "paramSoftwareVer3";
-            this.paramSoftwareVer3.Parameter = (DRATEREX.Tools.ProjectorCommand)140;
+            this.paramSoftwareVer3.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion3;
             this.paramSoftwareVer3.Size = new System.Drawing.Size(282, 35);
             this.paramSoftwareVer3.TabIndex = 66;
             this.paramSoftwareVer3.TabStop = false;
@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramSoftwareVer2.Location = new System.Drawing.Point(2, 206);
             this.paramSoftwareVer2.MultiLineHeight = 23;
             this.paramSoftwareVer2.Name = "paramSoftwareVer2";
-            this.paramSoftwareVer2.Parameter = (DRATEREX.Tools.ProjectorCommand)139;
+            this.paramSoftwareVer2.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion2;
             this.paramSoftwareVer2.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer2.TabIndex = 65;
             this.paramSoftwareVer2.TabStop = false;
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramSoftwareVer1.Location = new System.Drawing.Point(2, 181);
             this.paramSoftwareVer1.MultiLineHeight = 23;
             this.paramSoftwareVer1.Name = "paramSoftwareVer1";
-            this.paramSoftwareVer1.Parameter = (DRATEREX.Tools.ProjectorCommand)138;
+            this.paramSoftwareVer1.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion1;
             this.paramSoftwareVer1.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer1.TabIndex = 67;
             this.paramSoftwareVer1.TabStop = false;
@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 156);
             this.paramSoftwareVer.MultiLineHeight = 23;
             this.paramSoftwareVer.Name = "paramSoftwareVer";
-            this.paramSoftwareVer.Parameter = (DRATEREX.Tools.ProjectorCommand)137;
+            this.paramSoftwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftwareVer.Size = new System.Drawing.Size(282, 25);
             this.paramSoftwareVer.TabIndex = 1;
             this.paramSoftwareVer.TabStop = false;
@@ -347,7 +347,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramActiveSource.Location = new System.Drawing.Point(2, 91);
             this.paramActiveSource.MultiLineHeight = 23;
             this.paramActiveSource.Name = "paramActiveSource";
-            this.paramActiveSource.Parameter = (DRATEREX.Tools.ProjectorCommand)149;
+            this.paramActiveSource.Parameter = DRATEREX.Tools.ProjectorCommand.ActiveSource;
             this.paramActiveSource.Size = new System.Drawing.Size(282, 35);
             this.paramActiveSource.TabIndex = 64;
             this.paramActiveSource.TabStop = false;
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 66);
             this.paramProjectorSerial.MultiLineHeight = 23;
             this.paramProjectorSerial.Name = "paramProjectorSerial";
-            this.paramProjectorSerial.Parameter = (DRATEREX.Tools.ProjectorCommand)136;
+            this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.SerialNumber;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
@@ -381,7 +381,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.MultiLineHeight = 23;
             this.paramProjectorModel.Name = "paramProjectorModel";
-            this.paramProjectorModel.Parameter = (DRATEREX.Tools.ProjectorCommand)135;
+            this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 25);
             this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
@@ -1603,7 +1603,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramErrorCode.Location = new System.Drawing.Point(2, 68);
             this.paramErrorCode.MultiLineHeight = 23;
             this.paramErrorCode.Name = "paramErrorCode";
-            this.paramErrorCode.Parameter = (DRATEREX.Tools.ProjectorCommand)455;
+            this.paramErrorCode.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorCode;
             this.paramErrorCode.Size = new System.Drawing.Size(282, 35);
             this.paramErrorCode.TabIndex = 30;
             this.paramErrorCode.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1618,7 +1618,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = (DRATEREX.Tools.ProjectorCommand)454;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(282, 27);
             this.paramErrorStatus.TabIndex = 29;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

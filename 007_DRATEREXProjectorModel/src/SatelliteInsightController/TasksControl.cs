@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 						break;
 					case CommandCategory.Color:
 						break;
-					case CommandCategory.Laser:
+					case CommandCategory.Lamp:
 						break;
 					case CommandCategory.ColorMax:
 						break;
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			_internalChanging = true;
 			switch (category)
 			{
-				case CommandCategory.Laser:
+				case CommandCategory.Lamp:
 					paramLaserPreset.ValueEnum = (int)_projector.LaserPreset;
 					paramLaserPower.Value = _projector.LaserPower;
 					RefreshCalibRGB();
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 			taskPaneInformation.Tag = CommandCategory.Information;
 
 			taskPaneLaser.Text = "Laser";
-			taskPaneLaser.Tag = CommandCategory.Laser;
+			taskPaneLaser.Tag = CommandCategory.Lamp;
 
 			InitLaserControl();
 			InitNetworkSetup();

@@ -186,18 +186,18 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             {
                 case CommandCategory.Unknown: taskpane = taskPaneHome; break;
                 case CommandCategory.INPUT_SOURCE: taskpane = taskPaneInput; break;
-                case CommandCategory.LENS: taskpane = taskPaneLens; break;
-                case CommandCategory.IMAGE: taskpane = taskPaneImage; break;
+                case CommandCategory.Lens: taskpane = taskPaneLens; break;
+                case CommandCategory.Image: taskpane = taskPaneImage; break;
                 case CommandCategory.COLOR: taskpane = taskPaneColor; break;
                 case CommandCategory.COLOR_SPACE_COEFF: taskpane = taskPaneColorCoeff; break;
                 case CommandCategory.COLOR_MAX: taskpane = taskPaneColorMax; break;
                 case CommandCategory.COLOR_MATCH_CAL: taskpane = taskPaneManualColorMatching; break;
                 case CommandCategory.GEOMETRY: taskpane = taskPaneGeometry; break;
                 case CommandCategory.BLANKING: taskpane = taskPaneBlanking; break;
-                case CommandCategory.D3D: taskpane = taskPane3D; break;
+                case CommandCategory.Settings3D: taskpane = taskPane3D; break;
                 case CommandCategory.LASER: taskpane = taskPaneLaser; break;
-                case CommandCategory.INFORMATION: taskpane = taskPaneInformation; break;
-                case CommandCategory.SETUP: taskpane = taskPaneSetup; break;
+                case CommandCategory.Information: taskpane = taskPaneInformation; break;
+                case CommandCategory.Setup: taskpane = taskPaneSetup; break;
             }
             // A category whose page cannot be used right now falls back to the home page.
             // Categories with no case above, OSD among them, leave taskpane null and do nothing
@@ -361,11 +361,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 return false;
             switch (category)
             {
-                case CommandCategory.BLANKING:
+                case CommandCategory.TestPattern:
                     if (!_projector.SupportsBlanking)
                         return false;
                     break;
-                case CommandCategory.D3D:
+                case CommandCategory.VideoTimings:
                     if (!_projector.Is3DProjector)
                         return false;
                     break;
@@ -375,11 +375,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case CommandCategory.TEST:// Do not use
                 case CommandCategory.UTILITY:// Do not use
                     return false;
-                case CommandCategory.LASER:
+                case CommandCategory.LampControls:
                     break;
-                case CommandCategory.SETUP:
+                case CommandCategory.PowerControls:
                     break;
-                case CommandCategory.INFORMATION:
+                case CommandCategory.DeviceIdentification:
                     break;
             }
 
@@ -395,27 +395,27 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.INPUT_SOURCE:
+                case CommandCategory.InputSourceSelection:
                     paramInput.ValueEnum = (int)_projector.InputSrc;
                     paramTestPattern.ValueEnum = (int)_projector.TestPattern;
                     paramSliderTopMLSCount.Value = _projector.NumberOfMLS;
                     break;
                 case CommandCategory.LENS:
                     break;
-                case CommandCategory.IMAGE:
+                case CommandCategory.ImageAdjust:
                     paramControlFreeze.Value = _projector.Freeze;
                     paramBrightness.Value = _projector.Brightness;
                     paramContrast.Value = _projector.Contrast;
                     paramGamma.Value = _projector.Gamma;
                     break;
-                case CommandCategory.COLOR:
+                case CommandCategory.ColorAdjustment:
                     paramGamutTable.ValueEnum = (int)_projector.GamutTable;
                     paramColorSamplingFormat.Value = (int)_projector.SamplingFormat;
                     paramRedGain.Value = _projector.RedGain;
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
                     break;
-                case CommandCategory.COLOR_SPACE_COEFF:
+                case CommandCategory.StatusInformation:
                     // limit CSC values in case they are out of bounds
                     nudCSC1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[0], 3.9999f), -4.0000f);
                     nudCSC2.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[1], 3.9999f), -4.0000f);
@@ -471,18 +471,18 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                         nudMCGDWY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[7], maximum), minimum);
                         break;
                     }
-                case CommandCategory.GEOMETRY:
+                case CommandCategory.NotSupported:
                     paramScalerEnabled.Value = _projector.ScalarEnable;
                     paramScalerCoords.Value = _projector.ScalarCoord;
                     break;
-                case CommandCategory.BLANKING:
+                case CommandCategory.TestPattern:
                     paramBlankingT.Value = _projector.BlankingT;
                     paramBlankingB.Value = _projector.BlankingB;
                     paramBlankingL.Value = _projector.BlankingL;
                     paramBlankingR.Value = _projector.BlankingR;
                     paramBlankingCoords.Value = _projector.BlankingCoord;
                     break;
-                case CommandCategory.D3D:
+                case CommandCategory.VideoTimings:
                     param3DEnable.Value = _projector.Enable3D;
                     param3DFormat.ValueEnum = (int)_projector.Format3D;
                     param3DFrameRate.Value = (int)_projector.FrameMultiplier3D;
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                     param3DSyncInEnable.Value = _projector.SyncInEnable3D;
                     param3DSyncInPolarity.Value = (int)_projector.SyncInPolarity3D;
                     break;
-                case CommandCategory.LASER:
+                case CommandCategory.LampControls:
                     paramLaserPower.Value = _projector.LaserPower;
                     break;
                 case CommandCategory.OSD:
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                     break;
                 case CommandCategory.SLIDESHOW:
                     break;
-                case CommandCategory.INFORMATION:
+                case CommandCategory.DeviceIdentification:
                     paramProjectorName.Value = _projector.ProjectorName;
                     paramProjectorModel.Value = _projector.ModelName;
                     paramProjectorSerial.Value = _projector.SerialNo;
@@ -535,7 +535,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                     break;
                 case CommandCategory.UTILITY:
                     break;
-                case CommandCategory.SETUP:
+                case CommandCategory.PowerControls:
                     paramSetupOrientation.ValueEnum = (int)_projector.Orientation;
                     paramHighAltitude.Value = _projector.HighAltitude;
                     paramInfraredEnable.Value = _projector.IREnable;
@@ -552,10 +552,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             log.Debug("Update TaskPane UI");
             switch (category)
             {
-                case CommandCategory.SETUP:
+                case CommandCategory.PowerControls:
                     UpdateSetupTaskPaneUI();
                     break;
-                case CommandCategory.GEOMETRY:
+                case CommandCategory.NotSupported:
                     UpdateGeometryConfigTaskPaneUI();
                     break;
                 case CommandCategory.HOME:
@@ -586,19 +586,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
             //3D Settings
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.D3D;
+            taskPane3D.Tag = CommandCategory.VideoTimings;
 
             //Geometry
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.GEOMETRY;
+            taskPaneGeometry.Tag = CommandCategory.NotSupported;
 
             //Image
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.IMAGE;
+            taskPaneImage.Tag = CommandCategory.ImageAdjust;
 
             //Setup
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.SETUP;
+            taskPaneSetup.Tag = CommandCategory.PowerControls;
 
             //OSD
             taskPaneOSD.Text = "OSD";
@@ -606,19 +606,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
             //Color
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.COLOR;
+            taskPaneColor.Tag = CommandCategory.ColorAdjustment;
 
             //Color Space Coefficients
             taskPaneColorCoeff.Text = "Color Space Coefficients";
-            taskPaneColorCoeff.Tag = CommandCategory.COLOR_SPACE_COEFF;
+            taskPaneColorCoeff.Tag = CommandCategory.StatusInformation;
 
             //Input Source
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.INPUT_SOURCE;
+            taskPaneInput.Tag = CommandCategory.InputSourceSelection;
 
             //Information
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.INFORMATION;
+            taskPaneInformation.Tag = CommandCategory.DeviceIdentification;
 
             //Lens
             taskPaneLens.Text = "Lens";
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
             //Laser
             taskPaneLaser.Text = "Laser";
-            taskPaneLaser.Tag = CommandCategory.LASER;
+            taskPaneLaser.Tag = CommandCategory.LampControls;
 
             //ColorMax Configuration
             taskPaneColorMax.Text = "ColorMax Configuration";
@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 
             //Blanking
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = CommandCategory.BLANKING;
+            taskPaneBlanking.Tag = CommandCategory.TestPattern;
 
             // The Init methods attach Parameter_ValueChanged to each page's controls. Only
             // controls wired here send their changes to the projector.

@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
                 // Only the Setup pane, which holds the reset button, is disabled here. It is
                 // enabled again when a later category read completes and IsTaskPaneEnabled allows
                 // it.
-                if(_selectedcategory == CommandCategory.Setup)
+                if(_selectedcategory == CommandCategory.PowerControls)
                     this.panelGroupContainer.SelectedPanel.Enabled = false;
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }

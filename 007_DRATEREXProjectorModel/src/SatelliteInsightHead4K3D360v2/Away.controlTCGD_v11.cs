@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramBlueGain.Parameter = (ProjectorCommand) 57;
+      this.paramBlueGain.Parameter = ProjectorCommand.BlueGain;
       this.paramBlueGain.Size = new Size(282, 47);
       this.paramBlueGain.TabIndex = 5;
       this.paramBlueGain.ValueEnum = 0;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramGreenGain.Parameter = (ProjectorCommand) 56;
+      this.paramGreenGain.Parameter = ProjectorCommand.GreenGain;
       this.paramGreenGain.Size = new Size(282, 37);
       this.paramGreenGain.TabIndex = 4;
       this.paramGreenGain.ValueEnum = 0;
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramRedGain.Parameter = (ProjectorCommand) 55;
+      this.paramRedGain.Parameter = ProjectorCommand.RedGain;
       this.paramRedGain.Size = new Size(282, 37);
       this.paramRedGain.TabIndex = 3;
       this.paramRedGain.ValueEnum = 0;
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramBlueLift.Parameter = (ProjectorCommand) 54;
+      this.paramBlueLift.Parameter = ProjectorCommand.BlueLift;
       this.paramBlueLift.Size = new Size(282, 47);
       this.paramBlueLift.TabIndex = 2;
       this.paramBlueLift.ValueEnum = 0;
@@ -217,7 +217,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramGreenLift.Parameter = (ProjectorCommand) 53;
+      this.paramGreenLift.Parameter = ProjectorCommand.GreenLift;
       this.paramGreenLift.Size = new Size(282, 37);
       this.paramGreenLift.TabIndex = 1;
       this.paramGreenLift.ValueEnum = 0;
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramRedLift.Parameter = (ProjectorCommand) 52;
+      this.paramRedLift.Parameter = ProjectorCommand.RedLift;
       this.paramRedLift.Size = new Size(282, 37);
       this.paramRedLift.TabIndex = 0;
       this.paramRedLift.ValueEnum = 0;
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
       this.paramColorSamplingFormat.Indent3 = 248;
       this.paramColorSamplingFormat.Location = new Point(2, 68);
       this.paramColorSamplingFormat.Name = "paramColorSamplingFormat";
-      this.paramColorSamplingFormat.Parameter = (ProjectorCommand) 39;
+      this.paramColorSamplingFormat.Parameter = ProjectorCommand.ColorSamplingFormat;
       this.paramColorSamplingFormat.Size = new Size(282, 32);
       this.paramColorSamplingFormat.TabIndex = 32;
       this.paramColorSamplingFormat.ValueEnum = 0;
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
       this.paramGamutTable.Indent3 = 248;
       this.paramGamutTable.Location = new Point(2, 36);
       this.paramGamutTable.Name = "paramGamutTable";
-      this.paramGamutTable.Parameter = (ProjectorCommand) 169;
+      this.paramGamutTable.Parameter = ProjectorCommand.Gamut;
       this.paramGamutTable.Size = new Size(282, 32);
       this.paramGamutTable.TabIndex = 9;
       this.paramGamutTable.ValueEnum = 0;
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramBlankingR.Parameter = (ProjectorCommand) 277;
+      this.paramBlankingR.Parameter = ProjectorCommand.BlankingR;
       this.paramBlankingR.Size = new Size(282, 44);
       this.paramBlankingR.TabIndex = 24;
       this.paramBlankingR.ValueEnum = 0;
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramBlankingL.Parameter = (ProjectorCommand) 276;
+      this.paramBlankingL.Parameter = ProjectorCommand.BlankingL;
       this.paramBlankingL.Size = new Size(282, 44);
       this.paramBlankingL.TabIndex = 23;
       this.paramBlankingL.ValueEnum = 0;
@@ -394,7 +394,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramBlankingB.Parameter = (ProjectorCommand) 275;
+      this.paramBlankingB.Parameter = ProjectorCommand.BlankingB;
       this.paramBlankingB.Size = new Size(282, 44);
       this.paramBlankingB.TabIndex = 22;
       this.paramBlankingB.ValueEnum = 0;
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramBlankingT.Parameter = (ProjectorCommand) 274;
+      this.paramBlankingT.Parameter = ProjectorCommand.BlankingT;
       this.paramBlankingT.Size = new Size(282, 44);
       this.paramBlankingT.TabIndex = 21;
       this.paramBlankingT.ValueEnum = 0;
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
       this.paramBlankingCoords.Indent2 = 160;
       this.paramBlankingCoords.Location = new Point(2, 41);
       this.paramBlankingCoords.Name = "paramBlankingCoords";
-      this.paramBlankingCoords.Parameter = (ProjectorCommand) 527;
+      this.paramBlankingCoords.Parameter = ProjectorCommand.BlankingCoordinates;
       this.paramBlankingCoords.RangeX = 4095;
       this.paramBlankingCoords.RangeY = 2159;
       this.paramBlankingCoords.ResetButtonIndent = 202;
@@ -1034,7 +1034,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramSaturation.Parameter = (ProjectorCommand) 29;
+      this.paramSaturation.Parameter = ProjectorCommand.Saturation;
       this.paramSaturation.Size = new Size(282, 42);
       this.paramSaturation.TabIndex = 4;
       this.paramSaturation.ValueEnum = 0;
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramHue.Parameter = (ProjectorCommand) 28;
+      this.paramHue.Parameter = ProjectorCommand.Hue;
       this.paramHue.Size = new Size(282, 38);
       this.paramHue.TabIndex = 3;
       this.paramHue.ValueEnum = 0;
@@ -1090,7 +1090,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramGamma.Parameter = (ProjectorCommand) 18;
+      this.paramGamma.Parameter = ProjectorCommand.GAMMA;
       this.paramGamma.Size = new Size(282, 56);
       this.paramGamma.TabIndex = 9;
       this.paramGamma.ValueEnum = 0;
@@ -1124,7 +1124,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramContrast.Parameter = (ProjectorCommand) 17;
+      this.paramContrast.Parameter = ProjectorCommand.Contrast;
       this.paramContrast.Size = new Size(282, 56);
       this.paramContrast.TabIndex = 1;
       this.paramContrast.ValueEnum = 0;
@@ -1143,7 +1143,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         0,
         0
       });
-      this.paramBrightness.Parameter = (ProjectorCommand) 15;
+      this.paramBrightness.Parameter = ProjectorCommand.Brightness;
       this.paramBrightness.Size = new Size(282, 38);
       this.paramBrightness.TabIndex = 0;
       this.paramBrightness.ValueEnum = 0;
@@ -1170,7 +1170,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
       this.paramControlFreeze.Indent2 = 0;
       this.paramControlFreeze.Location = new Point(2, 35);
       this.paramControlFreeze.Name = "paramControlFreeze";
-      this.paramControlFreeze.Parameter = (ProjectorCommand) 172;
+      this.paramControlFreeze.Parameter = ProjectorCommand.Freeze;
       this.paramControlFreeze.Size = new Size(282, 30);
       this.paramControlFreeze.TabIndex = 17;
       this.paramControlFreeze.ValueEnum = 0;

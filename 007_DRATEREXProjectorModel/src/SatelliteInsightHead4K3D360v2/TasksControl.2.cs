@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                         _selectedView.TimeStamp = DateTime.Now;
                         // Only the Setup page is disabled, since that is where the reboot is
                         // started. Other pages keep their state until the view unlocks.
-                        if (_selectedcategory == CommandCategory.Setup)
+                        if (_selectedcategory == CommandCategory.Operation)
                             panelGroupContainer.SelectedPanel.Enabled = false;
                         break;
                     case ProjectorCommand.HighAltitude:
@@ -430,13 +430,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case CommandCategory.ColorMaximizer:
                     taskPane = taskPaneColorMax;
                     break;
-                case CommandCategory.GeometryConfig:
+                case CommandCategory.Geometry:
                     taskPane = taskPaneGeometry;
                     break;
                 case CommandCategory.Blanking:
                     taskPane = taskPaneBlanking;
                     break;
-                case CommandCategory.Projection3D:
+                case CommandCategory.Settings3D:
                     taskPane = taskPane3D;
                     break;
                 case CommandCategory.Information:
@@ -634,11 +634,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 return false;
             switch (category)
             {
-                case CommandCategory.Blanking:
+                case CommandCategory.Installation:
                     if (!_projector.SupportsBlanking)
                         return false;
                     break;
-                case CommandCategory.Projection3D:
+                case CommandCategory.ThreeD:
                     if (!_projector.Is3DProjector)
                         return false;
                     break;
@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                             break;
                     }
                     break;
-                case CommandCategory.Image:
+                case CommandCategory.Picture:
                     paramControlFreeze.Value = _projector.Freeze;
                     if (_projector.IsBrightnessEnabled)
                         paramBrightness.Value = _projector.Brightness;
@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     paramHue.Value = _projector.Hue;
                     paramSaturation.Value = _projector.Saturation;
                     break;
-                case CommandCategory.Color:
+                case CommandCategory.ColorTarget:
                     paramGamutTable.ValueEnum = (int)(_projector.GamutTable);
                     paramColorSamplingFormat.ValueEnum = (int)_projector.SamplingFormat;
                     paramRedLift.Value = _projector.RedLift;
@@ -710,7 +710,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
                     break;
-                case CommandCategory.ColorCoefficients:
+                case CommandCategory.ColorSpace:
                     // Make sure the NUD doesn't get a value it can't respond to.
                     nudCSC1.Value = (decimal)(Math.Max(Math.Min(_projector.CSCMatrix[0], 3.9999f), -4));
                     nudCSC2.Value = (decimal)(Math.Max(Math.Min(_projector.CSCMatrix[1], 3.9999f), -4));
@@ -747,18 +747,18 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     nudMCGDWX.Value = (decimal)(Math.Max(Math.Min(_projector.McgdData[6], 1f), 0f));
                     nudMCGDWY.Value = (decimal)(Math.Max(Math.Min(_projector.McgdData[7], 1f), 0f));
                     break;
-                case CommandCategory.GeometryConfig:
+                case CommandCategory.Scaler:
                     paramScalerEnabled.Value = _projector.ScalerEnabled;
                     paramScalerCoords.Value = _projector.ScalerCoord;
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.Installation:
                     paramBlankingT.Value = _projector.BlankingT;
                     paramBlankingB.Value = _projector.BlankingB;
                     paramBlankingL.Value = _projector.BlankingL;
                     paramBlankingR.Value = _projector.BlankingR;
                     paramBlankingCoords.Value = _projector.BlankingCoord;
                     break;
-                case CommandCategory.Projection3D:
+                case CommandCategory.ThreeD:
                     param3DEnable.Value = _projector.Enable3D;
                     param3DFormat.ValueEnum = (int)_projector.Format3D;
                     param3DFrameRate.Value = (int)_projector.FrameMultiplier3D;
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     paramInletTemp.Value = _projector.InletTemp;
                     paramDMDTemp.Value = _projector.DmdTemp;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.Operation:
                     paramSetupOrientation.ValueEnum = (int)_projector.Orientation;
                     paramHighAltitude.Value = _projector.HighAltitude;
                     paramPower.Value = _projector.Power;
@@ -798,10 +798,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     paramIRAddress.Value = _projector.IRAddress;
                     paramInfraredEnable.Value = _projector.IREnable;
                     break;
-                case CommandCategory.LaserControl:
+                case CommandCategory.Laser:
                     paramLaserPower.Value = _projector.LaserPower;
                     break;
-                case CommandCategory.OSDMenuPosition:
+                case CommandCategory.Menu:
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     break;
             }
@@ -813,13 +813,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         {
             switch (category)
             {
-                case CommandCategory.Image:
+                case CommandCategory.Picture:
                     UpdateImageTaskPaneUI();
                     break;
                 case CommandCategory.SystemConfig:
                     UpdateSystemConfigTaskPaneUI();
                     break;
-                case CommandCategory.GeometryConfig:
+                case CommandCategory.Scaler:
                     UpdateGeometryConfigTaskPaneUI();
                     break;
             }

@@ -86,25 +86,25 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             panelGroupContainer.SelectedPanel = taskPaneHome;
             // 3DConfig
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.ThreeDConfig;
+            taskPane3D.Tag = CommandCategory.ThreeD;
             // Geometry
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.Geometry;
+            taskPaneGeometry.Tag = CommandCategory.Scaler;
             // Image
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.Image;
+            taskPaneImage.Tag = CommandCategory.Picture;
             // Setup
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Setup;
+            taskPaneSetup.Tag = CommandCategory.Operation;
             // OSD
             taskPaneOSD.Text = "OSD";
-            taskPaneOSD.Tag = CommandCategory.OSD;
+            taskPaneOSD.Tag = CommandCategory.Menu;
             // Color
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.Color;
+            taskPaneColor.Tag = CommandCategory.ColorTarget;
             // Color Space Coefficients
             taskPaneColorCoeff.Text = "Color Space Coefficients";
-            taskPaneColorCoeff.Tag = CommandCategory.ColorCoeff;
+            taskPaneColorCoeff.Tag = CommandCategory.ColorSpace;
             // Input
             taskPaneInput.Text = "Input Source";
             taskPaneInput.Tag = CommandCategory.Input;
@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             taskPaneColorMax.Tag = CommandCategory.ColorMax;
             // Blanking
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = CommandCategory.Blanking;
+            taskPaneBlanking.Tag = CommandCategory.Installation;
             //Laser
             taskPaneLaser.Text = "Laser";
             taskPaneLaser.Tag = CommandCategory.Laser;
@@ -201,22 +201,22 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         {
             // A change of software version or board ID alters which geometry controls apply, so
             // the geometry settings are reread only when that pane is the one shown.
-            if (_selectedcategory == CommandCategory.Geometry)
+            if (_selectedcategory == CommandCategory.Scaler)
             {
-                var asyncState = new AsyncStateData(CommandCategory.Geometry, _selectedView, null);
-                _projector.RefreshCategorySettings(CommandCategory.Geometry, Projector_ReadCategoryAsyncCallback, asyncState);
+                var asyncState = new AsyncStateData(CommandCategory.Scaler, _selectedView, null);
+                _projector.RefreshCategorySettings(CommandCategory.Scaler, Projector_ReadCategoryAsyncCallback, asyncState);
             }
         }
 
         private void _selectedProjector_VideoBoardIdChanged()
         {
-            if (_selectedcategory == CommandCategory.Geometry)
+            if (_selectedcategory == CommandCategory.Scaler)
             {
-                var asyncState = new AsyncStateData(CommandCategory.Geometry, _selectedView, null);
+                var asyncState = new AsyncStateData(CommandCategory.Scaler, _selectedView, null);
                 // The refresh completes on another thread; Projector_ReadCategoryAsyncCallback
                 // receives the category and the view captured at request time, not whatever is
                 // selected when it returns.
-                _projector.RefreshCategorySettings(CommandCategory.Geometry, Projector_ReadCategoryAsyncCallback, asyncState); // async callback
+                _projector.RefreshCategorySettings(CommandCategory.Scaler, Projector_ReadCategoryAsyncCallback, asyncState); // async callback
             }
         }
         #endregion

@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             this.paramCSPresets.Indent3 = 248;
             this.paramCSPresets.Location = new Point(2, 211);
             this.paramCSPresets.Name = "paramCSPresets";
-            this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.ColorSpace;
+            this.paramCSPresets.Parameter = DRATEREX.Tools.ProjectorCommand.ColorspacePresets;
             this.paramCSPresets.Size = new Size(282, 45);
             this.paramCSPresets.TabIndex = 36;
             this.paramCSPresets.ValueEnum = 0;

@@ -74,11 +74,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             // IMAGE COMMANDS: - INPUT IMAGE
 
             // Blanking:
-            table [ ProjectorCommand.BLANK_TOP ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BLANK_TOP, typeof( int ), "Top Blanking", 0, 500, 0, ParameterFlags.ReadWrite | ParameterFlags.Event );
+            table [ ProjectorCommand.BlankingT ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BlankingT, typeof( int ), "Top Blanking", 0, 500, 0, ParameterFlags.ReadWrite | ParameterFlags.Event );
             // Each blanking edge is given a range of 0 to 500 with a default of 0.
-            table [ ProjectorCommand.BLANK_BOTTOM ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BLANK_BOTTOM, typeof( int ), "Bottom Blanking", 0, 500, 0, ParameterFlags.ReadWrite | ParameterFlags.Event );
-            table [ ProjectorCommand.BLANK_LEFT ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BLANK_LEFT, typeof( int ), "Left Blanking", 0, 500, 0, ParameterFlags.ReadWrite | ParameterFlags.Event );
-            table [ ProjectorCommand.BLANK_RIGHT ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BLANK_RIGHT, typeof( int ), "Right Blanking", 0, 500, 0, ParameterFlags.ReadWrite | ParameterFlags.Event );
+            table [ ProjectorCommand.BlankingB ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BlankingB, typeof( int ), "Bottom Blanking", 0, 500, 0, ParameterFlags.ReadWrite | ParameterFlags.Event );
+            table [ ProjectorCommand.BlankingL ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BlankingL, typeof( int ), "Left Blanking", 0, 500, 0, ParameterFlags.ReadWrite | ParameterFlags.Event );
+            table [ ProjectorCommand.BlankingR ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BlankingR, typeof( int ), "Right Blanking", 0, 500, 0, ParameterFlags.ReadWrite | ParameterFlags.Event );
             // The blanking and scaler coordinates are kept as strings, so no range check applies
             // to them in this table.
             table [ ProjectorCommand.BlankingCoordinates ] = new ParameterInfo ( CommandCategory.NewFunctions, ProjectorCommand.BlankingCoordinates, typeof( string ), "Blanking Coords", ParameterFlags.ReadWrite | ParameterFlags.Event );

@@ -182,18 +182,18 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             {
                 case CommandCategory.Unknown: taskpane = taskPaneHome; break;
                 case CommandCategory.INPUT_SOURCE: taskpane = taskPaneInput; break;
-                case CommandCategory.LENS: taskpane = taskPaneLens; break;
-                case CommandCategory.IMAGE: taskpane = taskPaneImage; break;
+                case CommandCategory.Lens: taskpane = taskPaneLens; break;
+                case CommandCategory.Image: taskpane = taskPaneImage; break;
                 case CommandCategory.COLOR: taskpane = taskPaneColor; break;
                 case CommandCategory.COLOR_SPACE_COEFF: taskpane = taskPaneColorCoeff; break;
                 case CommandCategory.COLOR_MAX: taskpane = taskPaneColorMax; break;
                 case CommandCategory.COLOR_MATCH_CAL: taskpane = taskPaneManualColorMatching; break;
                 case CommandCategory.GEOMETRY: taskpane = taskPaneGeometry; break;
                 case CommandCategory.BLANKING: taskpane = taskPaneBlanking; break;
-                case CommandCategory.D3D: taskpane = taskPane3D; break;
+                case CommandCategory.Settings3D: taskpane = taskPane3D; break;
                 case CommandCategory.LASER: taskpane = taskPaneLaser; break;
-                case CommandCategory.INFORMATION: taskpane = taskPaneInformation; break;
-                case CommandCategory.SETUP: taskpane = taskPaneSetup; break;
+                case CommandCategory.Information: taskpane = taskPaneInformation; break;
+                case CommandCategory.Setup: taskpane = taskPaneSetup; break;
             }
             // A category whose page cannot be used right now falls back to the home page.
             // Categories with no case above, OSD among them, leave taskpane null and do nothing
@@ -357,11 +357,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 return false;
             switch (category)
             {
-                case CommandCategory.BLANKING:
+                case CommandCategory.NewFunctions:
                     if (!_projector.SupportsBlanking)
                         return false;
                     break;
-                case CommandCategory.D3D:
+                case CommandCategory.ThreeD:
                     if (!_projector.Is3DProjector)
                         return false;
                     break;
@@ -371,11 +371,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 case CommandCategory.TEST:// Do not use
                 case CommandCategory.UTILITY:// Do not use
                     return false;
-                case CommandCategory.LASER:
+                case CommandCategory.Laser:
                     break;
-                case CommandCategory.SETUP:
+                case CommandCategory.Config:
                     break;
-                case CommandCategory.INFORMATION:
+                case CommandCategory.Model:
                     break;
             }
 
@@ -398,20 +398,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     break;
                 case CommandCategory.LENS:
                     break;
-                case CommandCategory.IMAGE:
+                case CommandCategory.Image:
                     paramControlFreeze.Value = _projector.Freeze;
                     paramBrightness.Value = _projector.Brightness;
                     paramContrast.Value = _projector.Contrast;
                     paramGamma.Value = _projector.Gamma;
                     break;
-                case CommandCategory.COLOR:
+                case CommandCategory.ImageProcessing:
                     paramGamutTable.ValueEnum = (int)_projector.GamutTable;
                     paramColorSamplingFormat.Value = (int)_projector.SamplingFormat;
                     paramRedGain.Value = _projector.RedGain;
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
                     break;
-                case CommandCategory.COLOR_SPACE_COEFF:
+                case CommandCategory.ColorSpace:
                     // limit CSC values in case they are out of bounds
                     nudCSC1.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[0], 3.9999f), -4.0000f);
                     nudCSC2.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.CSCMatrix[1], 3.9999f), -4.0000f);
@@ -467,18 +467,18 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                         nudMCGDWY.Value = (Decimal)System.Math.Max(System.Math.Min(_projector.McgdData[7], maximum), minimum);
                         break;
                     }
-                case CommandCategory.GEOMETRY:
+                case CommandCategory.Scaling:
                     paramScalerEnabled.Value = _projector.ScalarEnable;
                     paramScalerCoords.Value = _projector.ScalarCoord;
                     break;
-                case CommandCategory.BLANKING:
+                case CommandCategory.NewFunctions:
                     paramBlankingT.Value = _projector.BlankingT;
                     paramBlankingB.Value = _projector.BlankingB;
                     paramBlankingL.Value = _projector.BlankingL;
                     paramBlankingR.Value = _projector.BlankingR;
                     paramBlankingCoords.Value = _projector.BlankingCoord;
                     break;
-                case CommandCategory.D3D:
+                case CommandCategory.ThreeD:
                     param3DEnable.Value = _projector.Enable3D;
                     param3DFormat.ValueEnum = (int)_projector.Format3D;
                     param3DFrameRate.Value = (int)_projector.FrameMultiplier3D;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     param3DSyncInEnable.Value = _projector.SyncInEnable3D;
                     param3DSyncInPolarity.Value = (int)_projector.SyncInPolarity3D;
                     break;
-                case CommandCategory.LASER:
+                case CommandCategory.Laser:
                     paramLaserPower.Value = _projector.LaserPower;
                     break;
                 case CommandCategory.OSD:
@@ -504,7 +504,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     break;
                 case CommandCategory.SLIDESHOW:
                     break;
-                case CommandCategory.INFORMATION:
+                case CommandCategory.Model:
                     paramProjectorName.Value = _projector.ProjectorName;
                     paramProjectorModel.Value = _projector.ModelName;
                     paramProjectorSerial.Value = _projector.SerialNo;
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     break;
                 case CommandCategory.UTILITY:
                     break;
-                case CommandCategory.SETUP:
+                case CommandCategory.Config:
                     paramSetupOrientation.ValueEnum = (int)_projector.Orientation;
                     paramHighAltitude.Value = _projector.HighAltitude;
                     paramInfraredEnable.Value = _projector.IREnable;
@@ -548,10 +548,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             log.Debug("Update TaskPane UI");
             switch (category)
             {
-                case CommandCategory.SETUP:
+                case CommandCategory.Config:
                     UpdateSetupTaskPaneUI();
                     break;
-                case CommandCategory.GEOMETRY:
+                case CommandCategory.Scaling:
                     UpdateGeometryConfigTaskPaneUI();
                     break;
                 case CommandCategory.HOME:
@@ -582,19 +582,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             //3D Settings
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.D3D;
+            taskPane3D.Tag = CommandCategory.ThreeD;
 
             //Geometry
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.GEOMETRY;
+            taskPaneGeometry.Tag = CommandCategory.Scaling;
 
             //Image
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.IMAGE;
+            taskPaneImage.Tag = CommandCategory.Image;
 
             //Setup
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.SETUP;
+            taskPaneSetup.Tag = CommandCategory.Config;
 
             //OSD
             taskPaneOSD.Text = "OSD";
@@ -602,11 +602,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             //Color
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.COLOR;
+            taskPaneColor.Tag = CommandCategory.ImageProcessing;
 
             //Color Space Coefficients
             taskPaneColorCoeff.Text = "Color Space Coefficients";
-            taskPaneColorCoeff.Tag = CommandCategory.COLOR_SPACE_COEFF;
+            taskPaneColorCoeff.Tag = CommandCategory.ColorSpace;
 
             //Input Source
             taskPaneInput.Text = "Input Source";
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             //Information
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.INFORMATION;
+            taskPaneInformation.Tag = CommandCategory.Model;
 
             //Lens
             taskPaneLens.Text = "Lens";
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             //Laser
             taskPaneLaser.Text = "Laser";
-            taskPaneLaser.Tag = CommandCategory.LASER;
+            taskPaneLaser.Tag = CommandCategory.Laser;
 
             //ColorMax Configuration
             taskPaneColorMax.Text = "ColorMax Configuration";
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             //Blanking
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = CommandCategory.BLANKING;
+            taskPaneBlanking.Tag = CommandCategory.NewFunctions;
 
             // The Init methods attach Parameter_ValueChanged to each page's controls. Only
             // controls wired here send their changes to the projector.

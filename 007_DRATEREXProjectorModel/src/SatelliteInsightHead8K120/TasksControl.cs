@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
                 // Only the Setup page's panel is disabled here; if another category is selected,
                 // its panel stays enabled.
-                if (_selectedcategory == CommandCategory.Setup)
+                if (_selectedcategory == CommandCategory.Config)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);

@@ -290,20 +290,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                 case CommandCategory.NONE:
                     taskView = taskPaneHome;
                     break;
-                case CommandCategory.INPUT_SETTINGS:
+                case CommandCategory.Input:
                     taskView = taskPaneInput;
                     break;
                 case CommandCategory.AUXILIARY_CHANNELS:
                     break;
-                case CommandCategory.LENS_CONTROL:
+                case CommandCategory.Lens:
                     taskView = taskPaneLens;
                     break;
                 case CommandCategory.COLOR_CALIBRATION:
                     break;
-                case CommandCategory.IMAGE:
+                case CommandCategory.Image:
                     taskView = taskPaneImage;
                     break;
-                case CommandCategory.COLOR_SETTINGS:
+                case CommandCategory.Color:
                     taskView = taskPaneColor;
                     break;
                 case CommandCategory.COLOR_MAX_CONFIGURATION:
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                 case CommandCategory.MANUAL_COLOR_MATCHING:
                     taskView = taskPaneManualColorMatching;
                     break;
-                case CommandCategory.GEOMETRY_CONFIGURATION:
+                case CommandCategory.Geometry:
                     taskView = taskPaneGeometry;
                     break;
                 case CommandCategory.EDGE_BLEND:
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                     break;
                 case CommandCategory.EDGE_BLEND_GENERATION:
                     break;
-                case CommandCategory.THREE_D_SETTINGS:
+                case CommandCategory.Settings3D:
                     taskView = taskPane3D;
                     break;
                 case CommandCategory.LASER_SETTINGS:
@@ -335,10 +335,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                     break;
                 case CommandCategory.TONE_MAPPING:
                     break;
-                case CommandCategory.INFORMATION:
+                case CommandCategory.Information:
                     taskView = taskPaneInformation;
                     break;
-                case CommandCategory.SETUP:
+                case CommandCategory.Setup:
                     taskView = taskPaneSetup;
                     break;
                 case CommandCategory.LAN:
@@ -553,11 +553,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             switch (category)
             {
                 // Blanking and 3D depend on projector capabilities.
-                case CommandCategory.BLANKING:
+                case CommandCategory.Misc:
                     if (!_projector.SupportsBlanking)
                         return false;
                     break;
-                case CommandCategory.THREE_D_SETTINGS:
+                case CommandCategory.Enable3D:
                     if (!_projector.Is3DProjector)
                         return false;
                     break;
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
             switch (category)
             {
-                case CommandCategory.INPUT_SETTINGS:
+                case CommandCategory.Sources:
                     paramInput.ValueEnum=(int)_projector.InputSrc;
                     paramTestPattern.ValueEnum = (int)_projector.TestPattern;
                     paramSliderTopMLSCount.Value = _projector.NumberOfMLS;
@@ -599,20 +599,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                 case CommandCategory.LENS_CONTROL:
                     // read not supported
                     break;
-                case CommandCategory.IMAGE:
+                case CommandCategory.Image:
                     paramControlFreeze.Value = _projector.Freeze;
                     paramBrightness.Value = _projector.Brightness;
                     paramContrast.Value = _projector.Contrast;
                     paramGamma.Value = _projector.Gamma;
                     break;
-                case CommandCategory.COLOR_SETTINGS:
+                case CommandCategory.Color:
                     paramGamutTable.ValueEnum =(int)_projector.GamutTable;
                     paramColorSamplingFormat.Value = (int)_projector.SamplingFormat;
                     paramRedGain.Value = _projector.RedGain;
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
                     break;
-                case CommandCategory.COLOR_SPACE_COEFFICEINTS:
+                case CommandCategory.ColorSpace:
                     // Coefficients are clamped to -4..3.9999 before display, e.g. 5.2 shows as
                     // 3.9999 and -6 as -4, so the box never gets a value outside that range.
                     nudCSC1.Value = (decimal) Math.Max(Math.Min(_projector.CSCMatrix[0],  3.9999f) , -4.0f );
@@ -667,12 +667,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                     nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_projector.McgdData[6], limit), minLimit);
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_projector.McgdData[7], limit), minLimit);
                     break;
-                case CommandCategory.GEOMETRY_CONFIGURATION:
+                case CommandCategory.Scaler:
                     paramScalerEnabled.Value = _projector.ScalarEnable;
                     paramScalerCoords.Value = _projector.ScalarCoord;
                     break;
 
-                case CommandCategory.BLANKING:
+                case CommandCategory.Misc:
                     paramBlankingT.Value = _projector.BlankingT;
                     paramBlankingB.Value = _projector.BlankingB;
                     paramBlankingL.Value = _projector.BlankingL;
@@ -680,7 +680,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                     paramBlankingCoords.Value = _projector.BlankingCoord;
 
                     break;
-                case CommandCategory.THREE_D_SETTINGS:
+                case CommandCategory.Enable3D:
                     param3DEnable.Value = _projector.Enable3D;
                     param3DFormat.ValueEnum=(int)_projector.Format3D;
                     // Enum values are shown through their integer value.
@@ -707,7 +707,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                     break;
                 case CommandCategory.TONE_MAPPING:
                     break;
-                case CommandCategory.INFORMATION:
+                case CommandCategory.Version:
                     paramProjectorName.Value= _projector.ProjectorName;
                     paramProjectorModel.Value= _projector.ModelName;
                     paramProjectorSerial.Value= _projector.SerialNo;
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                     paramDMDTemp.Value = _projector.DmdTemp;
                     paramICPTemp.Value =_projector.ICPTemp;
                     break;
-                case CommandCategory.SETUP:
+                case CommandCategory.Setup:
                     paramSetupOrientation.ValueEnum=(int)_projector.Orientation;
                     paramHighAltitude.Value = _projector.HighAltitude;
                     paramInfraredEnable.Value = _projector.IREnable;
@@ -746,10 +746,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
         {
             switch (category)
             {
-                case CommandCategory.SETUP :
+                case CommandCategory.Setup :
                     UpdateSetupTaskPaneUI();
                     break;
-                case CommandCategory.GEOMETRY_CONFIGURATION :
+                case CommandCategory.Scaler :
                     UpdateGeometryConfigTaskPaneUI();
                     break;
             }
@@ -777,23 +777,23 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             panelGroupContainer.SelectedPanel =taskPaneHome;
 
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.THREE_D_SETTINGS;
+            taskPane3D.Tag = CommandCategory.Enable3D;
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.GEOMETRY_CONFIGURATION;
+            taskPaneGeometry.Tag = CommandCategory.Scaler;
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.IMAGE;
+            taskPaneImage.Tag = CommandCategory.Image;
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.SETUP;
+            taskPaneSetup.Tag = CommandCategory.Setup;
             taskPaneOSD.Text = "OSD";
             taskPaneOSD.Tag = CommandCategory.OSD;
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.COLOR_SETTINGS;
+            taskPaneColor.Tag = CommandCategory.Color;
             taskPaneColorCoeff.Text = "Color Space Coefficients";
-            taskPaneColorCoeff.Tag = CommandCategory.COLOR_SPACE_COEFFICEINTS;
+            taskPaneColorCoeff.Tag = CommandCategory.ColorSpace;
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.INPUT_SETTINGS;
+            taskPaneInput.Tag = CommandCategory.Sources;
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.INFORMATION;
+            taskPaneInformation.Tag = CommandCategory.Version;
             taskPaneLens.Text = "Lens";
             taskPaneLens.Tag = CommandCategory.LENS_CONTROL;
             taskPaneLaser.Text = "Laser";
@@ -803,7 +803,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             taskPaneManualColorMatching.Text = "Manual Color Matching";
             taskPaneManualColorMatching.Tag = CommandCategory.MANUAL_COLOR_MATCHING;
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = CommandCategory.BLANKING;
+            taskPaneBlanking.Tag = CommandCategory.Misc;
 
             // Each Init method attaches Parameter_ValueChanged to its controls so user edits are
             // written to the projector.

@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 						_selectedView.TimeStamp = DateTime.Now;
 						// Only the setup page holds the reboot control, so only that page is
 						// greyed out while the lock is active.
-						if( _selectedcategory == CommandCategory.Setup )
+						if( _selectedcategory == CommandCategory.Advanced )
 							panelGroupContainer.SelectedPanel.Enabled = false;
 																									 break;
 
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 
 			switch( category )
 			{
-				case CommandCategory.Input:
+				case CommandCategory.Source:
 					paramInput.ValueEnum = (int)_projector.Input;
                     paramFormatterPattern.ValueEnum = (int)_projector.TestPattern;
 					paramSliderTopMLSCount.Value = _projector.NumberOfMLS;
@@ -432,7 +432,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                         buttonLensCalibrate.Enabled = true;
 					break;
 
-				case CommandCategory.Image:
+				case CommandCategory.Video:
 					paramControlFreeze.Value = _projector.Freeze;
 					// When brightness or contrast is not available, the control shows the
 					// parameter's default instead of a cached value that may mean nothing.
@@ -463,7 +463,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					paramBlueGain.Value = _projector.BlueGain;
 					break;
 
-				case CommandCategory.ColorCoefficients:
+				case CommandCategory.ColorPreset:
 									 {
 										// Values are clamped into the control range before
 										// assignment, since NumericUpDown throws on out-of-range
@@ -515,13 +515,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					break;
 
 
-                case CommandCategory.Geometry:
+                case CommandCategory.Screen:
                                         paramScalerEnabled.Value = _projector.ScalerEnabled;
                                         paramScalerCoords.Value = _projector.ScalerCoord;
                     break;
 
 
-				case CommandCategory.Blanking:
+				case CommandCategory.Blank:
 					paramBlankingT.Value = _projector.BlankingT;
 					paramBlankingB.Value = _projector.BlankingB;
 					paramBlankingL.Value = _projector.BlankingL;
@@ -530,7 +530,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					break;
 
 
-				case CommandCategory._3D:
+				case CommandCategory.ThreeD:
 					param3DEnable.Value = _projector.Enable3D;
 					param3DFormat.ValueEnum = (int)_projector.Format3D;
                     param3DFrameRate.Value = (int)_projector.FrameMultiplier3D;
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					break;
 
 
-				case CommandCategory.Information:
+				case CommandCategory.ProjectorStatus:
 					paramProjectorName.Value = _projector.ProjectorName;
 					paramProjectorModel.Value = _projector.ModelName;
 					paramProjectorSerial.Value = _projector.SerialNo;
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					paramDMDTemp.Value = _projector.DmdTemp;
 					break;
 
-				case CommandCategory.Setup:
+				case CommandCategory.Advanced:
 					paramSetupOrientation.ValueEnum = (int)_projector.Orientation;
 					paramHighAltitude.Value = _projector.HighAltitude;
 					paramPower.Value = _projector.Power;
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                     break;
 
 
-                case CommandCategory.OSD:
+                case CommandCategory.Menu:
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     break;
 			}
@@ -599,9 +599,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 		{
 			switch( category )
 			{
-				case CommandCategory.Image:      		UpdateImageTaskPaneUI(); break;
+				case CommandCategory.Video:      		UpdateImageTaskPaneUI(); break;
 				case CommandCategory.SystemConfig:  	UpdateSystemConfigTaskPaneUI(); break;			
-				case CommandCategory.Geometry:			UpdateGeometryConfigTaskPaneUI(); break;
+				case CommandCategory.Screen:			UpdateGeometryConfigTaskPaneUI(); break;
 			}
 		}
 
@@ -637,8 +637,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			
 			switch( category )
 			{
-				case CommandCategory.Blanking:  if( ! _projector.SupportsBlanking )  return false; break;
-                case CommandCategory._3D: if( ! _projector.Is3DProjector ) return false; break;
+				case CommandCategory.Blank:  if( ! _projector.SupportsBlanking )  return false; break;
+                case CommandCategory.ThreeD: if( ! _projector.Is3DProjector ) return false; break;
 				case CommandCategory.Device:
 				case CommandCategory.Debug:
 				case CommandCategory.EdgeBlend:

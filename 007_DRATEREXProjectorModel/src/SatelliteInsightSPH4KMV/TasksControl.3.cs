@@ -99,31 +99,31 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
 
             this.taskPane3D.Text = "3D Settings";
-            this.taskPane3D.Tag = CommandCategory.Feature;
+            this.taskPane3D.Tag = CommandCategory.ThreeD;
 
             this.taskPaneGeometry.Text = "Geometry";
-            this.taskPaneGeometry.Tag = CommandCategory.Geometry;
+            this.taskPaneGeometry.Tag = CommandCategory.Screen;
 
             this.taskPaneImage.Text = "Image";
-            this.taskPaneImage.Tag = CommandCategory.Shutter;
+            this.taskPaneImage.Tag = CommandCategory.Video;
 
             this.taskPaneSetup.Text = "Setup";
-            this.taskPaneSetup.Tag = CommandCategory.Setup;
+            this.taskPaneSetup.Tag = CommandCategory.Advanced;
 
             this.taskPaneOSD.Text = "OSD";
-            this.taskPaneOSD.Tag = CommandCategory.OSD;
+            this.taskPaneOSD.Tag = CommandCategory.Menu;
 
             this.taskPaneColor.Text = "Color";
             this.taskPaneColor.Tag = CommandCategory.Color;
 
             this.taskPaneColorCoeff.Text = "Color Space Coefficients";
-            this.taskPaneColorCoeff.Tag = CommandCategory.ColorSamplingCoefficients;
+            this.taskPaneColorCoeff.Tag = CommandCategory.ColorPreset;
 
             this.taskPaneInput.Text = "Input Source";
-            this.taskPaneInput.Tag = CommandCategory.Input;
+            this.taskPaneInput.Tag = CommandCategory.Source;
 
             this.taskPaneInformation.Text = "Information";
-            this.taskPaneInformation.Tag = CommandCategory.SetupInformation;
+            this.taskPaneInformation.Tag = CommandCategory.ProjectorStatus;
 
             this.taskPaneDiagnostics.Text = "Diagnostics";
             this.taskPaneDiagnostics.Tag = CommandCategory.Sensor;
@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             this.taskPaneColorMax.Tag = CommandCategory.ColorMax;
 
             this.taskPaneBlanking.Text = "Blanking";
-            this.taskPaneBlanking.Tag = CommandCategory.Signal;
+            this.taskPaneBlanking.Tag = CommandCategory.Blank;
 
             this.taskPaneLaser.Text = "Laser";
             this.taskPaneLaser.Tag = CommandCategory.Illumination;
@@ -200,23 +200,23 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         {
             // Geometry is only re-read while its page is the selected category. Other pages pick
             // up the new version when they are next refreshed.
-            if (_selectedcategory == CommandCategory.Geometry)
+            if (_selectedcategory == CommandCategory.Screen)
             {
                 // The state carries the category and the current view so the async callback can
                 // match the result to what was requested.
-                AsyncStateData state = new AsyncStateData(CommandCategory.Geometry, _selectedView, null);
-                _projector.RefreshCategorySettings(CommandCategory.Geometry, new AsyncCallback(Projector_ReadCategoryAsyncCallback), state);
+                AsyncStateData state = new AsyncStateData(CommandCategory.Screen, _selectedView, null);
+                _projector.RefreshCategorySettings(CommandCategory.Screen, new AsyncCallback(Projector_ReadCategoryAsyncCallback), state);
             }
         }
 
         private void _selectedProjector_VideoBoardIdChanged()
         {
-            if (_selectedcategory == CommandCategory.Geometry)
+            if (_selectedcategory == CommandCategory.Screen)
             {
                 // Same refresh as for a version change, because scaler availability depends on
                 // both the version and the board id.
-                AsyncStateData state = new AsyncStateData(CommandCategory.Geometry, _selectedView, null);
-                _projector.RefreshCategorySettings(CommandCategory.Geometry, new AsyncCallback(Projector_ReadCategoryAsyncCallback), state);
+                AsyncStateData state = new AsyncStateData(CommandCategory.Screen, _selectedView, null);
+                _projector.RefreshCategorySettings(CommandCategory.Screen, new AsyncCallback(Projector_ReadCategoryAsyncCallback), state);
             }
         }
         #endregion

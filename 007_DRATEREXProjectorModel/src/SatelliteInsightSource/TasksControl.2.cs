@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                     paramLaserPower.Value = _selectedProjector.LaserPower;
                     break;
 
-                case CommandCategory.Information:
+                case CommandCategory.DataInfo:
                     paramProjectorModel.Value = _selectedProjector.ModelName;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     paramSoftVersion.Value = _selectedProjector.SoftwareVersion;
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
             // Information Pane
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.Information;
+            taskPaneInformation.Tag = CommandCategory.DataInfo;
 
 
             // Laser Pane

@@ -57,14 +57,14 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.LaserSetting:
+                case CommandCategory.Laser:
                     paramLaserMode.Value = (int)_projector.LaserMode;
                     paramLaserPower.Value = _projector.LaserPower;
                     paramConstantBrightness.Value = _projector.ConstantBrightness;
                     paramConstantBrightnessTarget.Value = _projector.ConstantBrightnessTarget;
                     SetConstantBrightnessState();
                     break;
-                case CommandCategory.NetworkSettingStatus:
+                case CommandCategory.Network:
                     paramLanDHCP.Value = _projector.LanDHCP;
                     paramLanIP.Value = _projector.LanIP;
                     paramLanSubnet.Value = _projector.LanSubnet;
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                     paramLanDNS.Value = _projector.LanDNS;
                     paramLanMac.Value = _projector.MAC;
                     break;
-                case CommandCategory.ProjectorInformation:
+                case CommandCategory.Information:
                     paramProjectorModel.Value = _projector.ModelName;
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramSoftVersion.Value = _projector.SoftwareVersion;
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                     paramPumpSpeed1.Value = _projector.Pump1Speed;
                     paramPumpSpeed2.Value = _projector.Pump2Speed;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.Display:
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     break;
                 case CommandCategory.ErrorInformation:
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         {
             switch (category)
             {
-                case CommandCategory.LaserSetting:
+                case CommandCategory.Laser:
                     UpdateLaserTaskPaneUI();
                     break;
             }
@@ -154,20 +154,20 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Setup;
+            taskPaneSetup.Tag = CommandCategory.Display;
             InitSetup();
 
             taskPaneNetworkSetup.Text = "Network";
-            taskPaneNetworkSetup.Tag = CommandCategory.NetworkSettingStatus;
+            taskPaneNetworkSetup.Tag = CommandCategory.Network;
 
             taskPaneColor.Text = "Color";
             taskPaneColor.Tag = CommandCategory.ColorAdjustment;
 
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.ProjectorInformation;
+            taskPaneInformation.Tag = CommandCategory.Information;
 
             taskPaneLaser.Text = "Laser";
-            taskPaneLaser.Tag = CommandCategory.LaserSetting;
+            taskPaneLaser.Tag = CommandCategory.Laser;
 
             taskPaneErrorInformation.Text = "Error Information";
             taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;

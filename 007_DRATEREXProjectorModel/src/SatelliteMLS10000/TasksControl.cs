@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 _selectedView.Locked = true;
                 _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
-                if (_selectedcategory == CommandCategory.Setup)
+                if (_selectedcategory == CommandCategory.Display)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);

@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             switch (category)
             {
 
-                case CommandCategory.Laser:
+                case CommandCategory.Video:
 
 
                     paramLaserMode.Value = (int)_projector.LaserMode;
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
 
                     break;
 
-                case CommandCategory.Network:
+                case CommandCategory.Installation:
 
                     paramLanDHCP.Value = _projector.LanDHCP;
                     paramLanIP.Value = _projector.LanIP;
@@ -123,13 +123,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
 
 
 
-                case CommandCategory.OSD:
+                case CommandCategory.State:
 
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
 
                     break;
 
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Status:
 
                     paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                     paramErrorCode.Value = _projector.ErrorCode.ToString();
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
         {
             switch (category)
             {
-                case CommandCategory.Laser:
+                case CommandCategory.Video:
 
                     UpdateLaserTaskPaneUI();
 
@@ -194,11 +194,11 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.OSD;
+            taskPaneSetup.Tag = CommandCategory.State;
             InitSetup();
 
             taskPaneNetworkSetup.Text = "Network";
-            taskPaneNetworkSetup.Tag = CommandCategory.Network;
+            taskPaneNetworkSetup.Tag = CommandCategory.Installation;
 
             taskPaneColor.Text = "Color";
             taskPaneColor.Tag = CommandCategory.ColorAdjustment;
@@ -207,10 +207,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             taskPaneInformation.Tag = CommandCategory.Information;
 
             taskPaneLaser.Text = "Laser";
-            taskPaneLaser.Tag = CommandCategory.Laser;
+            taskPaneLaser.Tag = CommandCategory.Video;
 
             taskPaneErrorInformation.Text = "Error Information";
-            taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;
+            taskPaneErrorInformation.Tag = CommandCategory.Status;
 
             paramLaserMode.ValueChanged += Parameter_ValueChanged;
             paramLaserPower.ValueChanged += Parameter_ValueChanged;

@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramSoftVersion.Location = new System.Drawing.Point(2, 91);
             this.paramSoftVersion.MultiLineHeight = 23;
             this.paramSoftVersion.Name = "paramSoftVersion";
-            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftVersion;
+            this.paramSoftVersion.Parameter = DRATEREX.Tools.ProjectorCommand.SoftwareVersion;
             this.paramSoftVersion.Size = new System.Drawing.Size(282, 25);
             this.paramSoftVersion.TabIndex = 31;
             this.paramSoftVersion.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 50);
             this.paramLaserPower.TabIndex = 17;
             this.paramLaserPower.ValueEnum = 0;
@@ -1290,7 +1290,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             this.paramLanIP.Location = new System.Drawing.Point(2, 66);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIpAddress;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.Size = new System.Drawing.Size(282, 25);
             this.paramLanIP.TabIndex = 0;
             this.paramLanIP.TextFont = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                 _selectedView.TimeStamp = DateTime.Now;
 
                 // Force disable of the current panel
-                if (_selectedcategory == CommandCategory.Defaults)
+                if (_selectedcategory == CommandCategory.State)
                     panelGroupContainer.SelectedPanel.Enabled = false;
 
                 // Attempt communication with the projector and restore defaults
@@ -617,14 +617,14 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                             // controls are presented. The Laser pane UI is therefore updated right
                             // after the value is stored.
                             _projector.LaserMode = (LaserMode)m_parameterControl.Value;
-                            UpdateTaskPaneUI(CommandCategory.Laser);
+                            UpdateTaskPaneUI(CommandCategory.Video);
                             break;
                         case ProjectorCommand.LampPower:
                             _projector.LaserPower = (int)m_parameterControl.Value;
                             break;
                         case ProjectorCommand.ConstantBrightness:
                             _projector.ConstantBrightness = (bool)m_parameterControl.Value;
-                            UpdateTaskPaneUI(CommandCategory.Laser);
+                            UpdateTaskPaneUI(CommandCategory.Video);
                             break;
                         case ProjectorCommand.ConstantBrightnessState:
                             _projector.ConstantBrightnessState = (bool)m_parameterControl.Value;
@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                     m_taskPane = this.taskPaneInformation;
                     break;
              
-                case CommandCategory.Defaults:
+                case CommandCategory.Setup:
                     m_taskPane = this.taskPaneSetup;
                     break;
                

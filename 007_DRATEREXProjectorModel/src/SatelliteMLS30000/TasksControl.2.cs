@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 			_internalChanging = true;
 			switch (category)
 			{
-				case CommandCategory.Laser:
+				case CommandCategory.Projector:
 					paramLaserMode.Value = (int)_projector.LaserMode;
 					paramLaserPower.Value = _projector.LaserPower;
 					paramConstantBrightness.Value = _projector.ConstantBrightness;
@@ -81,10 +81,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 					paramPumpSpeed1.Value = _projector.Pump1Speed;
 					paramPumpSpeed2.Value = _projector.Pump2Speed;
 					break;
-				case CommandCategory.Setup:
+				case CommandCategory.Action:
 					paramOSDLanguage.ValueEnum = (int)(_projector.OSDLanguageUFT);
 					break;
-				case CommandCategory.ErrorInformation:
+				case CommandCategory.Status:
 					paramErrorStatus.Value = _projector.ErrorStatus.ToString();
 					paramErrorCode.Value = _projector.ErrorCode.ToString();
 					break;
@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 		{
 			switch (category)
 			{
-				case CommandCategory.Laser:
+				case CommandCategory.Projector:
 					UpdateLaserTaskPaneUI();
 					break;
 			}
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 			panelGroupContainer.SelectedPanel = taskPaneHome;
 
 			taskPaneSetup.Text = "Setup";
-			taskPaneSetup.Tag = CommandCategory.Setup;
+			taskPaneSetup.Tag = CommandCategory.Action;
 			InitSetup();
 
 			taskPaneNetworkSetup.Text = "Network";
@@ -143,10 +143,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 			taskPaneInformation.Tag = CommandCategory.Information;
 
 			taskPaneLaser.Text = "Laser";
-			taskPaneLaser.Tag = CommandCategory.Laser;
+			taskPaneLaser.Tag = CommandCategory.Projector;
 
 			taskPaneErrorInformation.Text = "Error Information";
-			taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;
+			taskPaneErrorInformation.Tag = CommandCategory.Status;
 			//Init Parameters
 			//Laser Control
 			paramLaserMode.ValueChanged += new EventHandler(Parameter_ValueChanged);

@@ -483,7 +483,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramLaserHours.Location = new System.Drawing.Point(2, 287);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LampHours;
+            this.paramLaserHours.Parameter = DRATEREX.Tools.ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 85;
             this.paramLaserHours.TabStop = false;
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramTotalHours.Location = new System.Drawing.Point(2, 226);
             this.paramTotalHours.MultiLineHeight = 23;
             this.paramTotalHours.Name = "paramTotalHours";
-            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.LampUsage;
+            this.paramTotalHours.Parameter = DRATEREX.Tools.ProjectorCommand.TotalHours;
             this.paramTotalHours.Size = new System.Drawing.Size(282, 35);
             this.paramTotalHours.TabIndex = 82;
             this.paramTotalHours.TabStop = false;
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             this.paramErrorStatus.Location = new System.Drawing.Point(2, 41);
             this.paramErrorStatus.MultiLineHeight = 23;
             this.paramErrorStatus.Name = "paramErrorStatus";
-            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.POWER_STATUS;
+            this.paramErrorStatus.Parameter = DRATEREX.Tools.ProjectorCommand.ErrorStatus;
             this.paramErrorStatus.Size = new System.Drawing.Size(282, 27);
             this.paramErrorStatus.TabIndex = 33;
             this.paramErrorStatus.TextFont = new System.Drawing.Font("Segoe UI", 9F);
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
             0,
             0,
             0});
-            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LampPower;
+            this.paramLaserPower.Parameter = DRATEREX.Tools.ProjectorCommand.LaserPower;
             this.paramLaserPower.Size = new System.Drawing.Size(282, 50);
             this.paramLaserPower.TabIndex = 17;
             this.paramLaserPower.ValueEnum = 0;

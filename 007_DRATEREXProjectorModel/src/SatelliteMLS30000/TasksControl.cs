@@ -535,7 +535,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
                _selectedView.TimeStamp = DateTime.Now;
 
                // lock the task pane until the reset is done
-               if(_selectedcategory == CommandCategory.MaintenanceMode)
+               if(_selectedcategory == CommandCategory.Action)
                   panelGroupContainer.SelectedPanel.Enabled = false;
                _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                
@@ -729,11 +729,11 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 
                     break;
 
-                case DRATEREX.Tools.CommandCategory.Status:
+                case DRATEREX.Tools.CommandCategory.Information:
                       taskPane = taskPaneInformation;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.MaintenanceMode:
+                case DRATEREX.Tools.CommandCategory.Setup:
                       taskPane = taskPaneSetup; 
                     break;
 

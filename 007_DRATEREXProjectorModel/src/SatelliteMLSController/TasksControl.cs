@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                 _selectedView.TimeStamp = DateTime.Now;
                 // The pane is disabled only when the Setup (Maintenance) pane is current, since
                 // that is where the reset button lives.
-                if (_selectedcategory == CommandCategory.Setup)
+                if (_selectedcategory == CommandCategory.OSD)
                    panelGroupContainer.SelectedPanel.Enabled = false;
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
             }
@@ -600,7 +600,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                     return false;
                 case CommandCategory.Color:
                 case CommandCategory.Geometry:
-                case CommandCategory.Laser:
+                case CommandCategory.Power:
                 case CommandCategory.Variant:
                     break;
             }
@@ -617,7 +617,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.Laser:
+                case CommandCategory.Power:
                     paramPower.Value = _projector.Power;
                     break;
                 case CommandCategory.Network:
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramSoftVersion.Value = _projector.SoftwareVersion;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.OSD:
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     break;
             }
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             panelGroupContainer.SelectedPanel = taskPaneHome;
             //Maintenance
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Setup;
+            taskPaneSetup.Tag = CommandCategory.OSD;
             //Network
             taskPaneNetworkSetup.Text = "Network";
             taskPaneNetworkSetup.Tag = CommandCategory.Network;
@@ -679,7 +679,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             taskPaneInformation.Tag = CommandCategory.Information;
             // Laser
             taskPaneLaser.Text = "Laser";
-            taskPaneLaser.Tag = CommandCategory.Laser;
+            taskPaneLaser.Tag = CommandCategory.Power;
             InitLaserControl();
             InitNetworkSetup();
             paramOSDLanguage.ValueChanged += Parameter_ValueChanged;

@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.Input:
+                case CommandCategory.Control:
                     // Enum-backed controls take the underlying integer through ValueEnum, so the
                     // control's item order must match the enum's numeric values.
                     paramInput.ValueEnum = (int)_projector.Input;
@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramEdidModeDp.ValueEnum = (int)_projector.EdidModeDp;
                     paramEdidModeHdbt.ValueEnum = (int)_projector.EdidModeHdbt;
                     break;
-                case CommandCategory.Lens:
+                case CommandCategory.Video_Format:
                     paramLensLock.Value = _projector.LensLock;
                     // The lens button state depends on the lock value that was just assigned, so
                     // this call must come after it.
@@ -65,7 +65,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     // the next paint cycle.
                     paramColorTemp.Refresh();
                     break;
-                case CommandCategory.ColorLiftsAndGains:
+                case CommandCategory.Color_RGB_Setting:
                     paramRedLift.Value = _projector.RedLift;
                     paramGreenLift.Value = _projector.GreenLift;
                     paramBlueLift.Value = _projector.BlueLift;
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
                     break;
-                case CommandCategory.ManualColorMatching:
+                case CommandCategory.CMS:
                     paramColorBlueGain.Value = _projector.HSGGainBlue;
                     paramColorBlueHue.Value = _projector.HSGHueBlue;
                     paramColorBlueSaturation.Value = _projector.HSGSaturationBlue;
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramColorWBGreen.Value = _projector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.ColorMax:
+                case CommandCategory.Color_Advanced:
                     paramColorMax.Value = (int)_projector.ColorMax;
                     break;
                 case CommandCategory.ColorMaxMCGD:
@@ -150,20 +150,18 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.Geometry:
+                case CommandCategory.Display:
                     paramAspectRatio.Value = (int)_projector.AspectRatio;
                     paramOverscan.Value = (int)_projector.Overscan;
                     paramDigitalZoom.Value = _projector.DigitalZoom;
                     paramDigitalPan.Value = _projector.DigitalZoomPan;
                     paramDigitalScan.Value = _projector.DigitalZoomScan;
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.Image_Area_Adjust:
                     paramBlankingT.Value = _projector.BlankingT;
                     paramBlankingB.Value = _projector.BlankingB;
                     paramBlankingL.Value = _projector.BlankingL;
                     paramBlankingR.Value = _projector.BlankingR;
-                    break;
-                case CommandCategory.Status:
                     break;
                 case CommandCategory.Information:
                     paramProjectorModel.Value = _projector.ModelName;
@@ -180,7 +178,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramColorFormat.Value = _projector.ColorFormat;
                     paramHdrFormat.Value = _projector.HdrFormat;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.Installation_Option:
                     paramSetupOrientation.Value = (int)_projector.Orientation;
                     paramHighAltitude.Value = (int)_projector.Altitude;
                     paramStartupLogo.Value = (int)_projector.StartupLogo;
@@ -213,28 +211,28 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramSchedule2OffDay.Value = _projector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
                     break;
-                case CommandCategory.ClockAdjust:
+                case CommandCategory.Date_Time:
                     paramClockDate.Value = _projector.Date;
                     paramClockTime.Value = _projector.Time;
                     paramClockTimeZone.Value = _projector.TimeZone;
                     break;
-                case CommandCategory.IR:
+                case CommandCategory.IR_Setting:
                     paramInfraredEnable.Value = _projector.IREnable;
                     paramInfraredCode.Value = _projector.IRCode;
                     break;
-                case CommandCategory.Hotkey:
+                case CommandCategory.USB:
                     paramKeyBacklight.Value = _projector.KeyBacklight;
                     paramHotkey1.Value = (int)_projector.HotKey1;
                     paramHotkey2.Value = (int)_projector.HotKey2;
                     paramHotkey3.Value = (int)_projector.HotKey3;
                     break;
-                case CommandCategory.OSD:
+                case CommandCategory.User_Interface:
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
                     paramOSDRotation.Value = (int)_projector.OSDTimer;
                     break;
-                case CommandCategory.Presets:
+                case CommandCategory.Memory:
                     paramMemoryPreset.Value = (int)_projector.RecallPreset;
                     // The handler is called directly with null sender and args so that the
                     // preset's dependent controls refresh while _internalChanging is still set.
@@ -249,7 +247,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramLanDNS.Value = _projector.LanDNS;
                     paramLanMac.Value = _projector.MAC;
                     break;
-                case CommandCategory.SystemInformation:
+                case CommandCategory.Status:
                     paramAtmosAltitude.Value = _projector.AtmosAltitude;
                     paramAtmosPressure.Value = _projector.AtmosPressure;
                     // Altitude info is shown as text through ToString, unlike the numeric altitude
@@ -259,14 +257,14 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramResolutionY.Value = _projector.ResolutionY;
                     paramProjectorColor.Value = (int)_projector.ProjectorColor;
                     break;
-                case CommandCategory.ThermalInformation:
+                case CommandCategory.Sensor:
                     paramPowerInTemp.Value = _projector.PowerInTemp;
                     paramDmdRedTemp.Value = _projector.DmdRedTemp;
                     paramDmdGreenTemp.Value = _projector.DmdGreenTemp;
                     paramDmdBlueTemp.Value = _projector.DmdBlueTemp;
                     paramPumpSpeed1.Value = _projector.Pump1Speed;
                     break;
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Error_Status:
                     paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                     paramErrorCode.Value = _projector.ErrorCode.ToString();
                     break;
@@ -324,18 +322,18 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 case CommandCategory.Color:
                     UpdateColorTaskPaneUI();
                     break;
-                case CommandCategory.ColorMax:
+                case CommandCategory.Color_Advanced:
                     UpdateColorMaxTaskPaneUI();
                     break;
                 case CommandCategory.Power:
                     UpdateSchedulePowerDayTime();
                     break;
-                case CommandCategory.Geometry:
+                case CommandCategory.Display:
                     UpdateGeometryTaskPaneUI();
                     break;
                 case CommandCategory.ColorSpaceCoeff:
                     break;
-                case CommandCategory.ManualColorMatching:
+                case CommandCategory.CMS:
                     break;
                 default:
                     break;

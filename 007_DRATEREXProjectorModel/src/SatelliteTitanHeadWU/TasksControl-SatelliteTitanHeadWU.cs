@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 _selectedView.TimeStamp = DateTime.Now;
 				// The Setup panel holding this button is turned off so a second reset can't be
 				// started while the first is running.
-				if (_selectedcategory == CommandCategory.Setup)
+				if (_selectedcategory == CommandCategory.FavoriteInput2Regular)
 					this.panelGroupContainer.SelectedPanel.Enabled = false;
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
 			}

@@ -12,24 +12,24 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             _internalChanging = true;
             switch (category)
             {
-                case DRATEREX.Tools.CommandCategory.InputSource:
+                case DRATEREX.Tools.CommandCategory.Input:
                     paramInput.ValueEnum = (int)_projector.Input;
                     paramTestPattern.ValueEnum = (int)_projector.TestPattern;
                     paramAutoSourceInput.Value = _projector.AutoSource;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.HDMIEDID:
+                case DRATEREX.Tools.CommandCategory.Advanced_EDID:
                     paramEdidModeHdmi.ValueEnum = (int)_projector.EdidModeHdmi;
                     paramEdidModeDp.ValueEnum = (int)_projector.EdidModeDp;
                     paramEdidModeHdbt.ValueEnum = (int)_projector.EdidModeHdbt;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.LensAdjustments:
+                case DRATEREX.Tools.CommandCategory.LensLock:
                     paramLensLock.Value = _projector.LensLock;
                     LensButton();
                     break;
 
-                case DRATEREX.Tools.CommandCategory.PictureAdjustments:
+                case DRATEREX.Tools.CommandCategory.Picture:
                     paramGamma.ValueEnum = (int)_projector.Gamma;
                     paramHdr.ValueEnum = (int)_projector.Hdr;
                     paramBrightness.Value = _projector.Brightness;
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramLightOffTimer.ValueEnum = (int)_projector.LightOffTimer;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.ColorSpaceAndMode:
+                case DRATEREX.Tools.CommandCategory.Picture_ColorAdjustment:
                     paramColorSpace.ValueEnum = (int)_projector.ColorSpace;
                     paramColorMode.ValueEnum = (int)_projector.ColorMode;
                     paramColorTemp.ValueEnum = (int)_projector.ColorTemp;
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramColorTemp.Refresh();
                     break;
 
-                case DRATEREX.Tools.CommandCategory.LiftsGains:
+                case DRATEREX.Tools.CommandCategory.Picture_WhiteBalance:
                     paramRedLift.Value = _projector.RedLift;
                     paramGreenLift.Value = _projector.GreenLift;
                     paramBlueLift.Value = _projector.BlueLift;
@@ -61,7 +61,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramBlueGain.Value = _projector.BlueGain;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.HSG:
+                case DRATEREX.Tools.CommandCategory.Picture_ColorAdjustment_CMS:
                     paramColorBlueGain.Value = _projector.HSGGainBlue;
                     paramColorBlueHue.Value = _projector.HSGHueBlue;
                     paramColorBlueSaturation.Value = _projector.HSGSaturationBlue;
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.ColorMax:
+                case DRATEREX.Tools.CommandCategory.Picture_ColorAdjustment_ColorMax:
                     paramColorMax.Value = (int)_projector.ColorMax;
                     break;
 
@@ -140,7 +140,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
 
-                case DRATEREX.Tools.CommandCategory.GeometrySetting:
+                case DRATEREX.Tools.CommandCategory.Picture_AspectRatio:
                     paramAspectRatio.Value = (int)_projector.AspectRatio;
                     paramOverscan.Value = (int)_projector.Overscan;
                     paramDigitalZoom.Value = _projector.DigitalZoom;
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramDigitalScan.Value = _projector.DigitalZoomScan;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.ShutterBlankingUniformity:
+                case DRATEREX.Tools.CommandCategory.FavoriteInput1Regular:
                     paramBlankingT.Value = _projector.BlankingT;
                     paramBlankingB.Value = _projector.BlankingB;
                     paramBlankingL.Value = _projector.BlankingL;
@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     // Params have been managed in ShutterBlankingUniformity case
                     break;
 
-                case DRATEREX.Tools.CommandCategory.ProjectorStatus:
+                case DRATEREX.Tools.CommandCategory.ProjectorInfo:
                     paramProjectorModel.Value = _projector.ModelName;
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramSoftwareVer.Value = _projector.SoftwareVer;
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramHdrFormat.Value = _projector.HdrFormat;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.SetupFunctions:
+                case DRATEREX.Tools.CommandCategory.FavoriteInput2Regular:
                     paramSetupOrientation.Value = (int)_projector.Orientation;
                     paramHighAltitude.Value = (int)_projector.Altitude;
                     paramStartupLogo.Value = (int)_projector.StartupLogo;
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramPower.Value = _projector.Power;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.EnergySavings:
+                case DRATEREX.Tools.CommandCategory.FavoriteInput3AutoPowerOn:
                     paramAutoPowerOn.Value = _projector.AutoPowerOn;
                     paramAutoPowerOff.Value = (int)_projector.AutoPowerOff;
                     paramStandByMode.Value = (int)_projector.StandByMode;
@@ -208,37 +208,37 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.RTCClock:
+                case DRATEREX.Tools.CommandCategory.FavoriteEventScheduling:
                     paramClockDate.Value = _projector.Date;
                     paramClockTime.Value = _projector.Time;
                     paramClockTimeZone.Value = _projector.TimeZone;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.LANRemoteControl:
+                case DRATEREX.Tools.CommandCategory.FavoriteIRSetting:
                     paramInfraredEnable.Value = _projector.IREnable;
                     paramInfraredCode.Value = _projector.IRCode;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.KeystoneBacklight:
+                case DRATEREX.Tools.CommandCategory.FavoriteMisc:
                     paramKeyBacklight.Value = _projector.KeyBacklight;
                     paramHotkey1.Value = (int)_projector.HotKey1;
                     paramHotkey2.Value = (int)_projector.HotKey2;
                     paramHotkey3.Value = (int)_projector.HotKey3;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.StatusOSDSetting:
+                case DRATEREX.Tools.CommandCategory.FavoriteOSD:
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
                     paramOSDRotation.Value = (int)_projector.OSDTimer;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.MemoryPreset:
+                case DRATEREX.Tools.CommandCategory.Page:
                     paramMemoryPreset.Value = (int)_projector.RecallPreset;
                     ParamMemoryPreset_ValueChanged(null, null);
                     break;
 
-                case DRATEREX.Tools.CommandCategory.LanSetting:
+                case DRATEREX.Tools.CommandCategory.FavoriteNet:
                     paramLanDHCP.Value = _projector.LanDHCP;
                     paramLanIP.Value = _projector.LanIP;
                     paramLanSubnet.Value = _projector.LanSubnet;
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramLanMac.Value = _projector.MAC;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.ProjectorInfo:
+                case DRATEREX.Tools.CommandCategory.FavoriteHwWorkingTime:
                     paramAtmosAltitude.Value = _projector.AtmosAltitude;
                     paramAtmosPressure.Value = _projector.AtmosPressure;
                     paramAltitudeInfo.Value = _projector.AltitudeInfo.ToString();
@@ -256,7 +256,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramProjectorColor.Value = (int)_projector.ProjectorColor;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.Temperature:
+                case DRATEREX.Tools.CommandCategory.TemperatureInformation:
                     paramPowerInTemp.Value = _projector.PowerInTemp;
                     paramDmdRedTemp.Value = _projector.DmdRedTemp;
                     paramDmdGreenTemp.Value = _projector.DmdGreenTemp;
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramPumpSpeed1.Value = _projector.Pump1Speed;
                     break;
 
-                case DRATEREX.Tools.CommandCategory.ErrorStatus:
+                case DRATEREX.Tools.CommandCategory.ErrorInformation:
                     paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                     paramErrorCode.Value = _projector.ErrorCode.ToString();
                     break;
@@ -308,19 +308,19 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
         {
             switch (category)
             {
-                case DRATEREX.Tools.CommandCategory.ColorSpaceAndMode:
+                case DRATEREX.Tools.CommandCategory.Picture_ColorAdjustment:
                     UpdateColorTaskPaneUI();
                     break;
 
-                case DRATEREX.Tools.CommandCategory.ColorMax:
+                case DRATEREX.Tools.CommandCategory.Picture_ColorAdjustment_ColorMax:
                     UpdateColorMaxTaskPaneUI();
                     break;
 
-                case DRATEREX.Tools.CommandCategory.EnergySavings:
+                case DRATEREX.Tools.CommandCategory.FavoriteInput3AutoPowerOn:
                     UpdateSchedulePowerDayTime();
                     break;
 
-                case DRATEREX.Tools.CommandCategory.GeometrySetting:
+                case DRATEREX.Tools.CommandCategory.Picture_AspectRatio:
                     UpdateGeometryTaskPaneUI();
                     break;
             }

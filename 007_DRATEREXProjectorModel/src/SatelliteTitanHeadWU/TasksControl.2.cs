@@ -33,24 +33,24 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.taskPaneInput.Text = "Input Source";
 			// The Tag on each pane holds the CommandCategory it belongs to, so captions can change
 			// without touching the mapping. Each pane should carry a different category.
-			this.taskPaneInput.Tag = CommandCategory.GroupInput;
+			this.taskPaneInput.Tag = CommandCategory.Input;
 
 			this.taskPaneEdid.Text = "EDID Mode";
-			this.taskPaneEdid.Tag = CommandCategory.GroupEdid;
+			this.taskPaneEdid.Tag = CommandCategory.Advanced_EDID;
 
 			this.taskPaneLens.Text = "Lens";
-			this.taskPaneLens.Tag = CommandCategory.GroupLens;
+			this.taskPaneLens.Tag = CommandCategory.LensLock;
 
 			this.taskPaneImage.Text = "Image";
-			this.taskPaneImage.Tag = CommandCategory.GroupImage;
+			this.taskPaneImage.Tag = CommandCategory.Picture;
 
 			this.taskPaneColor.Text = "Color";
-			this.taskPaneColor.Tag = CommandCategory.GroupColor;
+			this.taskPaneColor.Tag = CommandCategory.Picture_ColorAdjustment;
 
 			this.taskPaneColorMax.Text = "ColorMax Settings";
 			// The ColorMax panes use TaskGroup categories rather than Group categories. The reset
 			// handler below compares against TaskGroupColorMax.
-			this.taskPaneColorMax.Tag = CommandCategory.TaskGroupColorMax;
+			this.taskPaneColorMax.Tag = CommandCategory.Picture_ColorAdjustment_ColorMax;
 
 			this.taskPaneColorMaxMCGD.Text = "MCGD";
 			this.taskPaneColorMaxMCGD.Tag = CommandCategory.TaskGroupColorMaxMCGD;
@@ -62,52 +62,52 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.taskPaneColorMaxTCGD2.Tag = CommandCategory.TaskGroupColorMaxTCGD2;
 
 			this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
-			this.taskPaneLiftsAndGains.Tag = CommandCategory.TaskGroupLiftsAndGains;
+			this.taskPaneLiftsAndGains.Tag = CommandCategory.Picture_WhiteBalance;
 
 			this.taskPaneManColorMatch.Text = "Manual Color Matching";
-			this.taskPaneManColorMatch.Tag = CommandCategory.GroupManualColorMatch;
+			this.taskPaneManColorMatch.Tag = CommandCategory.Picture_ColorAdjustment_CMS;
 
 			this.taskPaneGeometry.Text = "Geometry";
-			this.taskPaneGeometry.Tag = CommandCategory.GroupGeometry;
+			this.taskPaneGeometry.Tag = CommandCategory.Picture_AspectRatio;
 
 			this.taskPaneBlanking.Text = "Blanking";
-			this.taskPaneBlanking.Tag = CommandCategory.GroupBlanking;
+			this.taskPaneBlanking.Tag = CommandCategory.FavoriteInput1Regular;
 
 			this.taskPaneSetup.Text = "Setup";
-			this.taskPaneSetup.Tag = CommandCategory.GroupSetup;
+			this.taskPaneSetup.Tag = CommandCategory.FavoriteInput2Regular;
 
 			this.taskPaneOSD.Text = "OSD";
-			this.taskPaneOSD.Tag = CommandCategory.GroupOSD;
+			this.taskPaneOSD.Tag = CommandCategory.FavoriteOSD;
 
 			this.taskPaneIR.Text = "Infrared";
-			this.taskPaneIR.Tag = CommandCategory.GroupIR;
+			this.taskPaneIR.Tag = CommandCategory.FavoriteIRSetting;
 
 			this.taskPaneClockAdjust.Text = "Clock Adjust";
-			this.taskPaneClockAdjust.Tag = CommandCategory.GroupClockAdjust;
+			this.taskPaneClockAdjust.Tag = CommandCategory.FavoriteEventScheduling;
 
 			this.taskPanePower.Text = "Power";
-			this.taskPanePower.Tag = CommandCategory.GroupPower;
+			this.taskPanePower.Tag = CommandCategory.FavoriteInput3AutoPowerOn;
 
 			this.taskPaneHotkey.Text = "Hotkeys";
-			this.taskPaneHotkey.Tag = CommandCategory.GroupHotkey;
+			this.taskPaneHotkey.Tag = CommandCategory.FavoriteMisc;
 
 			this.taskPaneMemPresets.Text = "Memory Presets";
-			this.taskPaneMemPresets.Tag = CommandCategory.GroupMemoryPresets;
+			this.taskPaneMemPresets.Tag = CommandCategory.Page;
 
 			this.taskPaneNetworkSetup.Text = "Network";
-			this.taskPaneNetworkSetup.Tag = CommandCategory.GroupNetwork;
+			this.taskPaneNetworkSetup.Tag = CommandCategory.FavoriteNet;
 
 			this.taskPaneInformation.Text = "Information";
-			this.taskPaneInformation.Tag = CommandCategory.GroupInformation;
+			this.taskPaneInformation.Tag = CommandCategory.ProjectorInfo;
 
 			this.taskPaneSystemInformation.Text = "System Information";
-			this.taskPaneSystemInformation.Tag = CommandCategory.GroupSysteminformation;
+			this.taskPaneSystemInformation.Tag = CommandCategory.FavoriteHwWorkingTime;
 
 			this.taskPaneThermalInformation.Text = "Thermal Information";
-			this.taskPaneThermalInformation.Tag = CommandCategory.GroupThermalInformation;
+			this.taskPaneThermalInformation.Tag = CommandCategory.TemperatureInformation;
 
 			this.taskPaneErrorInformation.Text = "Error Information";
-			this.taskPaneErrorInformation.Tag = CommandCategory.GroupErrorInformation;
+			this.taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;
 
 			this.taskPaneDiagnostics.Text = "Diagnostics";
 			this.taskPaneDiagnostics.Tag = CommandCategory.GroupDiagnostics;
@@ -336,7 +336,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
 				// The pane is disabled only while ColorMax Settings is the selected category. The
 				// pane stays disabled here, and nothing in this method enables it again.
-				if (_selectedcategory == CommandCategory.TaskGroupColorMax)
+				if (_selectedcategory == CommandCategory.Picture_ColorAdjustment_ColorMax)
 					panelGroupContainer.SelectedPanel.Enabled = false;
 
 				// The command is sent asynchronously, so this method returns before the projector

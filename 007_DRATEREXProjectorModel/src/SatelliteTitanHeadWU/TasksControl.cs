@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                         _projector.ColorMax = (ColorMax2)pc.ValueEnum;
                         // The ColorMax page is redrawn for the same reason after a ColorMax
                         // change.
-                        UpdateTaskPaneUI(CommandCategory.ColorMax);
+                        UpdateTaskPaneUI(CommandCategory.Picture_ColorAdjustment_ColorMax);
                         break;
                     case ProjectorCommand.ColorTemp:
                         _projector.ColorTemp = (ColorTemp)pc.ValueEnum;
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
 
             switch (category) {
                 // Blanking and 3D depend on what the projector supports.
-                case CommandCategory.Blanking: if (!_projector.SupportsBlanking) return false; break;
+                case CommandCategory.FavoriteInput1Regular: if (!_projector.SupportsBlanking) return false; break;
                 case CommandCategory.Settings3D: if (!_projector.Is3DProjector) return false; break;
                 // These categories are always disabled for this model.
                 case CommandCategory.Keystone:
