@@ -1166,13 +1166,13 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 					0, 1, 0, ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// Address fields are plain strings with no range. Any format check has to happen
 			// wherever the value is set.
-			parameters[ProjectorCommand.Ip] =
+			parameters[ProjectorCommand.LanIP] =
 				new ParameterInfo(CommandCategory.Network,
-					ProjectorCommand.Ip, typeof(String), "Net IP",
+					ProjectorCommand.LanIP, typeof(String), "Net IP",
 					ParameterFlags.Get | ParameterFlags.Set);
-			parameters[ProjectorCommand.Subnet] =
+			parameters[ProjectorCommand.LanSubnet] =
 				new ParameterInfo(CommandCategory.Network,
-					ProjectorCommand.Subnet, typeof(String), "Net Subnet",
+					ProjectorCommand.LanSubnet, typeof(String), "Net Subnet",
 					ParameterFlags.Get | ParameterFlags.Set);
 			parameters[ProjectorCommand.Gateway] =
 				new ParameterInfo(CommandCategory.Network,

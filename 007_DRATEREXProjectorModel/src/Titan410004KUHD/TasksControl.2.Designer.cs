@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanSubnet.Location = new global::System.Drawing.Point(2, 69);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = ProjectorCommand.Subnet;
+            this.paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD {
             this.paramLanIP.Location = new global::System.Drawing.Point(2, 41);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = ProjectorCommand.Ip;
+            this.paramLanIP.Parameter = ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new global::System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;

@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             paramEBBLURed.Value--;
             paramEBBLUGreen.Value--;
             paramEBBLUBlue.Value--;
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.LampBlending);
         }
 
         /// <summary>
@@ -825,7 +825,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             paramEBBLURed.Value++;
             paramEBBLUGreen.Value++;
             paramEBBLUBlue.Value++;
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.LampBlending);
         }
 
         /// <summary>
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             _selectedView.TimeStamp = DateTime.Now;
 
             ResetEdgeBlendSettings();
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.LampBlending);
             RefreshTaskPane(taskPaneEB);
         }
 

@@ -748,26 +748,26 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         /// </summary>
         private void paramEBStatus_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EDGE_BLEND);
+            UpdateTaskPaneUI(CommandCategory.LampBlending);
         }
 
         private void paramEBWidthT_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EDGE_BLEND);
+            UpdateTaskPaneUI(CommandCategory.LampBlending);
         }
 
         private void paramEBWidthB_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EDGE_BLEND);
+            UpdateTaskPaneUI(CommandCategory.LampBlending);
         }
 
         private void paramEBWidthL_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EDGE_BLEND);
+            UpdateTaskPaneUI(CommandCategory.LampBlending);
         }
         private void paramEBWidthR_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EDGE_BLEND);
+            UpdateTaskPaneUI(CommandCategory.LampBlending);
         }
 
         private void paramLanMode_ValueChanged(object sender, EventArgs e)

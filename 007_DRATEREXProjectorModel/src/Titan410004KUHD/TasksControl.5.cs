@@ -42,12 +42,12 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     labelLensThrow.Enabled = !_projector.LensLock;
                     nudLensThrow.Enabled = !_projector.LensLock;
                     break;
-                case CommandCategory.ColorSpace:
+                case CommandCategory.ColorManagement:
                     paramColorSpace.Value = (int)_projector.ColorSpace;
                     paramColorTemp.Value = (int)_projector.ColorTemp;
                     paramColorMode.Value = (int)_projector.ColorMode;
                     break;
-                case CommandCategory.ColorSpaceMax:
+                case CommandCategory.ColorMax:
                     paramColorMax.Value = (int)_projector.ColorMax;
                     break;
                 case CommandCategory.MCGDColorSpace:
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
 
                     break;
-                case CommandCategory.HSGColorSpace:
+                case CommandCategory.EasyMatch:
                     paramAutoTestPattern.Value = _projector.AutoTestPattern;
                     paramColorBlueGain.Value = _projector.HSGGainBlue;
                     paramColorBlueHue.Value = _projector.HSGHueBlue;
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramLightOffTimer.Enabled = paramDynamicBlack.Value ? true : false;
                     break;
                 // Both categories fill the same light-source controls.
-                case CommandCategory.LaserMode:
+                case CommandCategory.Laser:
                 case CommandCategory.LampMode:
                     paramLaserMode.Value = (int)_projector.LaserMode;
                     paramLaserPower.Value = _projector.LaserPower;
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramMubcGroup.Value = _projector.MubcGroup;
                     paramMubcRefreshTime.Value = _projector.MubcRefreshTime;
                     break;
-                case CommandCategory.ScreenSetting:
+                case CommandCategory.ImageAdjustment:
                     paramOverscan.Value = (int)_projector.OverScan;
                     paramAspectRatio.Value = (int)_projector.AspectRatio;
                     paramDigitalZoom.Value = _projector.DigitalZoom;
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     // control holds a projector value.
                     warpTaskPaneLoaded = true;
                     break;
-                case CommandCategory.Param3D:
+                case CommandCategory.D3:
 
                     param3DFormat.Value = (int)_projector.Format3D;
                     param3DDarktime.Value = (int)_projector.DarkTime3D;
@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     // Any positive status counts as a detected reference signal.
                     param3DSyncRefStatus.Value = (_projector.SyncRefStatus3D > 0) ? "External reference signal existing ( >= 10Hz)" : " No detect the external reference signal (< 10Hz)";
                     break;
-                case CommandCategory.EdgeBlend:
+                case CommandCategory.LampBlending:
                     paramEBStatus.Value = _projector.EdgeBlendStatus;
                     paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
                     // A width of 0 is shown as EB_WIDTH_OFF instead of a zero width.
@@ -275,11 +275,11 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramEBStartT.Value = _projector.EdgeBlendTopStart;
                     paramEBStartB.Value = _projector.EdgeBlendBottomStart;
                     break;
-                case CommandCategory.DigitalFilter:
+                case CommandCategory.ProjectorParameters:
                     paramSharpness.Value = _projector.Sharpness;
                     paramNoiseReductionLevel.Value = (int)_projector.NoiseReductionLevel;
                     break;
-                case CommandCategory.CaptionSafe:
+                case CommandCategory.Service:
                     paramBlankingT.Value = _projector.BlankingTop;
                     paramBlankingB.Value = _projector.BlankingBottom;
                     paramBlankingL.Value = _projector.BlankingLeft;
@@ -307,17 +307,17 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     // Smear reduction is enabled only when the 3D format index is 0.
                     paramSmearReduction.Enabled = (param3DFormat.Value == 0) ? true : false;
                     break;
-                case CommandCategory.Hotkey:
+                case CommandCategory.HotKeys:
                     paramHotkey1.Value = (int)_projector.Hotkey1;
                     paramHotkey2.Value = (int)_projector.Hotkey2;
                     paramHotkey3.Value = (int)_projector.Hotkey3;
                     break;
-                case CommandCategory.PictureMute:
+                case CommandCategory.Conceal:
                     paramPicMuteConfig.Value = (int)_projector.PicMuteConfig;
                     paramPicMuteFadeIn.Value = (int)_projector.PicMuteFadeIn;
                     paramPicMuteFadeOut.Value = (int)_projector.PicMuteFadeOut;
                     break;
-                case CommandCategory.KUHD:
+                case CommandCategory.Edid:
 
                     paramEdidModeHdmi1.Value = (int)_projector.EdidModeHdmi1;
                     paramEdidModeHdmi2.Value = (int)_projector.EdidModeHdmi2;
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramEdidModeDp.Value = (int)_projector.EdidModeDp;
 
                     break;
-                case CommandCategory.Preset:
+                case CommandCategory.Settings:
                     paramMemoryPreset.Value = (int)_projector.RecallPreset;
                     break;
                 case CommandCategory.Network:
@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     // Standby power appears on both the setup and the network panes.
                     paramStandbyPowerNetwork.Value = (int)_projector.StandbyPower;
                     break;
-                case CommandCategory.Status:
+                case CommandCategory.Details:
                     paramSoftVersion.Value = _projector.SoftVersion;
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramProjectorModel.Value = _projector.ModelName;
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramPixelClock.Value = _projector.PixelClock;
                     paramTotalHours.Value = _projector.TotalHours.ToString();
                     break;
-                case CommandCategory.Environment:
+                case CommandCategory.Sensors:
                     paramACVoltage.Value = _projector.ACVoltage;
                     paramAtmosAltitude.Value = _projector.AtmosAltitude;
                     paramAtmosPressure.Value = _projector.AtmosPressure;
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramLaserBank2Temp.Value = _projector.LaserBank2Temp.ToString();
                     paramWaterPumpSpeed.Value = _projector.WaterPumpSpeed.ToString();
                     break;
-                case CommandCategory.ErrorStatus:
+                case CommandCategory.ErrorList:
                     paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                     // Four lowercase hex digits, zero-padded. For example, 26 is shown as "001a".
                     paramErrorCode.Value = _projector.ErrorCode.ToString("x4");
@@ -381,7 +381,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     SelectedView.Shutter = _projector.Shutter;
                     SelectedView.RaiseStatusChangedEvent();
                     break;
-                case CommandCategory.OSD:
+                case CommandCategory.Options:
                     paramOSDLanguage.Value = (int)_projector.OSDLanguage;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPos;
                     paramOSDTransparency.Value = (int)_projector.OSDTransparency;
@@ -389,14 +389,14 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramOSDMessageBox.Value = _projector.OSDMessageBox;
                     paramOSDRotation.Value = (int)_projector.OSDRotation;
                     break;
-                case CommandCategory.Irc:
+                case CommandCategory.IR:
                     paramInfraredEnable.Value = _projector.IREnable;
                     paramInfraredCode.Value = _projector.IRCode;
                     break;
                 case CommandCategory.PIP:
                     UpdatePIPInputList();
                     break;
-                case CommandCategory.Schedules:
+                case CommandCategory.Schedule:
                     paramAutoPowerOn.Value = _projector.AutoPowerOn;
                     paramAutoPowerOff.Value = _projector.AutoPowerOff;
                     paramSchedulePower.Value = _projector.SchedulePower;
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     paramSchedule2OffDay.Value = _projector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
                     break;
-                case CommandCategory.Clock:
+                case CommandCategory.DateTime:
                     paramClockDate.Value = _projector.Date;
                     paramClockTime.Value = _projector.Time;
                     paramClockTimeZone.Value = _projector.TimeZone;

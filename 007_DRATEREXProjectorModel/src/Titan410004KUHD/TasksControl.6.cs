@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case CommandCategory.Input:
                     UpdateInputTaskPaneUI();
                     break;
-                case CommandCategory.Color:
+                case CommandCategory.ColorManagement:
                     UpdateColorTaskPaneUI();
                     break;
                 case CommandCategory.ColorMax:
@@ -88,10 +88,10 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case CommandCategory.Warp:
                     UpdateWarpTaskPaneUI();
                     break;
-                case CommandCategory.EdgeBlend:
+                case CommandCategory.LampBlending:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.Service:
                     UpdateBlankingTaskPaneUI();
                     break;
                 case CommandCategory.Settings3D:
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case CommandCategory.SystemConfig:
                     UpdateSystemConfigTaskPaneUI();
                     break;
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.ErrorList:
                     UpdateErrorInformationTaskPaneUI();
                     break;
                 case CommandCategory.PIP:
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case CommandCategory.NetworkSetup:
                     UpdateNetworkPanelUI();
                     break;
-                case CommandCategory.Geometry:
+                case CommandCategory.ImageAdjustment:
                     UpdateGeometryPanelUI();
                     break;
                 case CommandCategory.SchedulePowerDayTime:

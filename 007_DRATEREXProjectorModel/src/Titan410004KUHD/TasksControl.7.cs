@@ -28,10 +28,10 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
       panelGroupContainer.SelectedPanel = taskPaneHome;
 
       taskPane3D.Text = "3D Settings";
-      taskPane3D.Tag = CommandCategory.Setup3D;
+      taskPane3D.Tag = CommandCategory.D3;
 
       taskPaneGeometry.Text = "Geometry";
-      taskPaneGeometry.Tag = CommandCategory.Geometry;
+      taskPaneGeometry.Tag = CommandCategory.ImageAdjustment;
 
       taskPaneImage.Text = "Image";
       taskPaneImage.Tag = CommandCategory.Image;
@@ -40,22 +40,22 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
       taskPaneSetup.Tag = CommandCategory.Setup;
 
       taskPaneOSD.Text = "OSD";
-      taskPaneOSD.Tag = CommandCategory.OSD;
+      taskPaneOSD.Tag = CommandCategory.Options;
 
       taskPaneNetworkSetup.Text = "Network";
-      taskPaneNetworkSetup.Tag = CommandCategory.Networking;
+      taskPaneNetworkSetup.Tag = CommandCategory.Network;
 
       taskPaneVGASetup.Text = "VGA Setup";
-      taskPaneVGASetup.Tag = CommandCategory.VGA;
+      taskPaneVGASetup.Tag = CommandCategory.VgaAdjust;
 
       taskPaneVideoFilters.Text = "Video Filters";
-      taskPaneVideoFilters.Tag = CommandCategory.VideoFilter;
+      taskPaneVideoFilters.Tag = CommandCategory.ProjectorParameters;
 
       taskPaneWarp.Text = "Warp";
       taskPaneWarp.Tag = CommandCategory.Warp;
 
       taskPaneColor.Text = "Color";
-      taskPaneColor.Tag = CommandCategory.Color;
+      taskPaneColor.Tag = CommandCategory.ColorManagement;
 
       taskPaneColorMax.Text = "ColorMax Settings";
       taskPaneColorMax.Tag = CommandCategory.ColorMax;
@@ -70,22 +70,22 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
       taskPaneColorMaxTCGD2.Tag = CommandCategory.TcgdTwoFilter;
 
       taskPaneManualColorMatching.Text = "Manual Color Matching";
-      taskPaneManualColorMatching.Tag = CommandCategory.ManualColorMatching;
+      taskPaneManualColorMatching.Tag = CommandCategory.EasyMatch;
 
       taskPaneLiftsAndGains.Text = "Lifts and Gains";
       taskPaneLiftsAndGains.Tag = CommandCategory.LiftsAndGains;
 
       taskPaneEB.Text = "Edge Blend";
-      taskPaneEB.Tag = CommandCategory.EdgeBlend;
+      taskPaneEB.Tag = CommandCategory.LampBlending;
 
       taskPaneInput.Text = "Input Source";
       taskPaneInput.Tag = CommandCategory.Input;
 
       taskPaneInformation.Text = "Information";
-      taskPaneInformation.Tag = CommandCategory.Information;
+      taskPaneInformation.Tag = CommandCategory.Details;
 
       taskPanePresets.Text = "Memory Presets";
-      taskPanePresets.Tag = CommandCategory.Memory;
+      taskPanePresets.Tag = CommandCategory.Settings;
 
       taskPaneLens.Text = "Lens";
       taskPaneLens.Tag = CommandCategory.Lens;
@@ -97,34 +97,34 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
       taskPaneSizePos.Tag = CommandCategory.SizeAndPosition;
 
       taskPaneBlanking.Text = "Blanking";
-      taskPaneBlanking.Tag = CommandCategory.Blanking;
+      taskPaneBlanking.Tag = CommandCategory.Service;
 
       taskPaneIR.Text = "Infrared";
-      taskPaneIR.Tag = CommandCategory.Infrared;
+      taskPaneIR.Tag = CommandCategory.IR;
 
       taskPanePIP.Text = "PIP";
-      taskPanePIP.Tag = CommandCategory.PictureInPicture;
+      taskPanePIP.Tag = CommandCategory.Pip;
 
       taskPaneSystemInformation.Text = "System Information";
-      taskPaneSystemInformation.Tag = CommandCategory.SystemInformation;
+      taskPaneSystemInformation.Tag = CommandCategory.Sensors;
       taskPaneThermalInformation.Text = "Thermal Information";
-      taskPaneThermalInformation.Tag = CommandCategory.ThermalInformation;
+      taskPaneThermalInformation.Tag = CommandCategory.Temperature;
       taskPaneErrorInformation.Text = "Error Information";
-      taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;
+      taskPaneErrorInformation.Tag = CommandCategory.ErrorList;
       taskPaneClockAdjust.Text = "Clock Adjust";
-      taskPaneClockAdjust.Tag = CommandCategory.ClockAdjust;
+      taskPaneClockAdjust.Tag = CommandCategory.DateTime;
 
       taskPanePower.Text = "Power";
-      taskPanePower.Tag = CommandCategory.Power;
+      taskPanePower.Tag = CommandCategory.Schedule;
 
       taskPaneHotkey.Text = "Hotkey Settings";
-      taskPaneHotkey.Tag = CommandCategory.Hotkey;
+      taskPaneHotkey.Tag = CommandCategory.HotKeys;
 
       taskPanePicMuteSettings.Text = "Pic Mute Settings";
-      taskPanePicMuteSettings.Tag = CommandCategory.PictureMute;
+      taskPanePicMuteSettings.Tag = CommandCategory.Conceal;
 
       taskPaneEdidMode.Text = "EDID Mode";
-      taskPaneEdidMode.Tag = CommandCategory.EdidMode;
+      taskPaneEdidMode.Tag = CommandCategory.Edid;
       #endregion
 
       #region Event Handler Assignment

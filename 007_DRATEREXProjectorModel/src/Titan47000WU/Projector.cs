@@ -1313,10 +1313,10 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
 
                 // Network values received here update the base LAN properties, and those
                 // properties are also what PJLink warping connects to.
-                case ProjectorCommand.IpAddress:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NetMaskAddress:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
                 case ProjectorCommand.GateWayAddress:
@@ -2140,10 +2140,10 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                 case ProjectorCommand.DhcpMode:
                     packet.SetValue01(LanDHCP);
                     break;
-                case ProjectorCommand.IpAddress:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(LanIP);
                     break;
-                case ProjectorCommand.NetMaskAddress:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(LanSubnet);
                     break;
                 case ProjectorCommand.GateWayAddress:

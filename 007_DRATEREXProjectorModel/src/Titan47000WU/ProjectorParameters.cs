@@ -1664,17 +1664,17 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.NetIP] = new ParameterInfo(
+			parameters[ProjectorCommand.LanIP] = new ParameterInfo(
 				CommandCategory.NetworkStatus,
-				ProjectorCommand.NetIP,
+				ProjectorCommand.LanIP,
 				typeof(string),
 				"Net IP",
 				ParameterFlags.ReadWrite
 				);
 
-			parameters[ProjectorCommand.NetSubnet] = new ParameterInfo(
+			parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(
 				CommandCategory.NetworkStatus,
-				ProjectorCommand.NetSubnet,
+				ProjectorCommand.LanSubnet,
 				typeof(string),
 				"Net Subnet",
 				ParameterFlags.ReadWrite

@@ -540,14 +540,14 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             paramEBBLURed.Value--;
             paramEBBLUGreen.Value--;
             paramEBBLUBlue.Value--;
-            this.UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            this.UpdateTaskPaneUI(CommandCategory.BlankingAndEB);
         }
         private void buttonEBAllIncrement_Clicked(object sender, EventArgs e) {
             _projector.SendCommand(ProjectorCommand.EdgeBlendAllIncrDecr, "+");
             paramEBBLURed.Value++;
             paramEBBLUGreen.Value++;
             paramEBBLUBlue.Value++;
-            this.UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            this.UpdateTaskPaneUI(CommandCategory.BlankingAndEB);
         }
         private void buttonEBReset_Clicked(object sender, EventArgs e) {
             _selectedView.BusyText = "EdgeBlend reset...";
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             _selectedView.LockInterval = 6;
             _selectedView.TimeStamp = DateTime.Now;
             this.ResetEdgeBlendSettings();
-            this.UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            this.UpdateTaskPaneUI(CommandCategory.BlankingAndEB);
             this.RefreshTaskPane(this.taskPaneEB);
         }
         #endregion

@@ -729,7 +729,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 		private void paramLanMode_ValueChanged(object sender, EventArgs e)
 		{
-			UpdateTaskPaneUI(CommandCategory.NetworkSetup);
+			UpdateTaskPaneUI(CommandCategory.NetworkStatus);
 		}
 
 		private void ParamLanDHCP_ValueChanged(object sender, EventArgs e)

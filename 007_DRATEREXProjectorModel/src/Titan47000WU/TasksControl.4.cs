@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
         case CommandCategory.Laser:
           taskPane = taskPaneLaser;
           break;
-        case CommandCategory.PictureAdjust:
+        case CommandCategory.VideoFilters:
           taskPane = taskPaneVideoFilters;
           break;
         case CommandCategory.Information:

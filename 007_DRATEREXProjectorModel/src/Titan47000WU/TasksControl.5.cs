@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                     }
 					break;
 
-				case CommandCategory.Lens:
+				case CommandCategory.AspectRatio:
                     {
                         paramLensLock.Value = _projector.LensLock;
                         paramLensType.Value = (int)_projector.LensType;
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                     }
 					break;
 
-				case CommandCategory.ColorBlending:
+				case CommandCategory.ColourManagement:
                     {
                         paramColorSpace.Value = (int)_projector.ColorSpace;
                         paramColorTemp.Value = (int)_projector.ColorTemp;
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                     }
 					break;
 
-                case CommandCategory.ColorRange:
+                case CommandCategory.ColorMax:
                     {
                         paramColorMax.Value = (int)_projector.ColorMax;
                     }
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					break;
 
 				/* HSG */
-                case CommandCategory.HSG:
+                case CommandCategory.HueSatGainWB:
                     {
                         paramAutoTestPattern.Value = _projector.AutoTestPattern;
                         paramColorBlueGain.Value = _projector.HSGGainBlue;
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                     }
 					break;
 
-                case CommandCategory.ColorCoherence:
+                case CommandCategory.LampMIX:
                     {
                         paramRedGain.Value = _projector.RedGain;
                         paramGreenGain.Value = _projector.GreenGain;
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                     }
                     break;
 
-				case CommandCategory.PictureAdjust:
+				case CommandCategory.ColourAdjustment:
                     {
                         paramBrightness.Value = _projector.Brightness;
                         paramContrast.Value = _projector.Contrast;
@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					break;
 
                 // Both categories share one page and are filled identically.
-                case CommandCategory.LaserOutput:
+                case CommandCategory.LaserLamp:
 				case CommandCategory.LightControl:
                     {
                         paramLaserMode.Value = (int)_projector.LaserMode;
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                     }
 					break;
 
-                case CommandCategory.AspectRatio:
+                case CommandCategory.Zoom:
 					{
 						paramOverscan.Value = (int)_projector.OverScan;
 						paramAspectRatio.Value = (int)_projector.AspectRatio;
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-                case CommandCategory.FineSync:
+                case CommandCategory.VGA:
 					{
 						paramVGATracking.Value = _projector.VGATracking;
 						paramVGASyncLevel.Value = _projector.VGASyncLevel;
@@ -248,7 +248,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.KeystoneWarp:
+				case CommandCategory.Geometry:
 					{
                         // SelectedIndex takes the enum's numeric value, so the combo's item order
                         // must match WarpMode's order.
@@ -325,7 +325,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.Stereoscopic:
+				case CommandCategory.Stereo3D:
 					{
 						param3DFormat.Value = (int)_projector.Format3D;
 						param3DDarktime.Value = (int)_projector.DarkTime3D;
@@ -338,7 +338,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 					break;
 
-				case CommandCategory.EdgeBlend:
+				case CommandCategory.BlankingAndEB:
 					{
 						paramEBStatus.Value = _projector.EdgeBlendStatus;
 						paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
@@ -363,14 +363,14 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 					break;
 
-                case CommandCategory.ImageProcessing:
+                case CommandCategory.Sharpness:
 					{
 						paramSharpness.Value = _projector.Sharpness;
                         paramNoiseReductionLevel.Value = (int)_projector.NoiseReductionLevel;
 					}
 					break;
 
-				case CommandCategory.BlankingSetup:
+				case CommandCategory.AnalogBlanking:
 					{
 						paramBlankingT.Value = _projector.BlankingTop;
 						paramBlankingB.Value = _projector.BlankingBottom;
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.FunctionMenu:
+				case CommandCategory.ProjectorSettings:
 					{
                         paramSetupOrientation.Value = (int)_projector.Orientation;
 						paramStartupLogo.Value = (int)_projector.StartupLogo;
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-                case CommandCategory.HsmOption:
+                case CommandCategory.HotKeys:
 					{
 						paramHotkey1.Value = (int)_projector.Hotkey1;
 						paramHotkey2.Value = (int)_projector.Hotkey2;
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.PictureMute:
+				case CommandCategory.PicMute:
 					{
 						paramPicMuteConfig.Value = (int)_projector.PicMuteConfig;
 						paramPicMuteFadeIn.Value = (int)_projector.PicMuteFadeIn;
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 					break;
 
-				case CommandCategory.Edid:
+				case CommandCategory.EdidStatus:
 					{
 						paramEdidModeHdmi1.Value = (int)_projector.EdidModeHdmi1;
 						paramEdidModeHdmi2.Value = (int)_projector.EdidModeHdmi2;
@@ -432,13 +432,13 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.LoadMemory:
+				case CommandCategory.Presets:
 					{
 						paramMemoryPreset.Value = (int)_projector.RecallPreset;
 					}
 					break;
 
-				case CommandCategory.Network:
+				case CommandCategory.NetworkStatus:
 					{
 						paramLanIP.Value = _projector.LanIP;
 						paramLanSubnet.Value = _projector.LanSubnet;
@@ -451,7 +451,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.Status:
+				case CommandCategory.Information:
 					{
 						paramSoftVersion.Value = _projector.SoftVersion;
 						paramProjectorSerial.Value = _projector.SerialNo;
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.VoltageInformation:
+				case CommandCategory.Ambience:
 					{
 						paramACVoltage.Value = _projector.ACVoltage;
 						paramAtmosAltitude.Value = _projector.AtmosAltitude;
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.TemperatureDriving:
+				case CommandCategory.Statistics:
 					{
 						paramPowerInTemp.Value = _projector.PowerInTemp.ToString();
 						paramRadiatorInTemp.Value = _projector.RadiatorInTemp.ToString();
@@ -486,7 +486,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.ErrorSetting:
+				case CommandCategory.Errors:
 					{
 						paramErrorStatus.Value = _projector.ErrorStatus.ToString();
 						// The error code is shown as four lowercase hex digits, for example 26
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                     }
 					break;
 
-				case CommandCategory.OSDInput:
+				case CommandCategory.OSDSetting:
 					{
 						paramOSDLanguage.Value = (int)_projector.OSDLanguage;
 						paramOSDMenuPos.Value = (int)_projector.OSDMenuPos;
@@ -519,7 +519,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.PJLinkCode:
+				case CommandCategory.IR:
 					{
 						paramInfraredEnable.Value = _projector.IREnable;
 						paramInfraredCode.Value = _projector.IRCode;
@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.AutoPower:
+				case CommandCategory.Timers:
 					{
 						paramAutoPowerOn.Value = _projector.AutoPowerOn;
 						paramAutoPowerOff.Value = _projector.AutoPowerOff;
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 					}
 					break;
 
-				case CommandCategory.Time:
+				case CommandCategory.Clock:
 					{
 						paramClockDate.Value = _projector.Date;
 						paramClockTime.Value = _projector.Time;

@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                 case CommandCategory.Warp:
                     UpdateWarpTaskPaneUI();
                     break;
-                case CommandCategory.EdgeBlend:
+                case CommandCategory.BlankingAndEB:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
                 case CommandCategory.Blanking:
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                 case CommandCategory.Pip:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.Network:
+                case CommandCategory.NetworkStatus:
                     UpdateNetworkPanelUI();
                     break;
                 case CommandCategory.Geometry:

@@ -36,37 +36,37 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             // Display texts are set here rather than in the designer, so these strings are what
             // the user sees as pane titles.
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory.Task3DSettings;
+            taskPane3D.Tag = CommandCategory.Stereo3D;
 
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.TaskGeometry;
+            taskPaneGeometry.Tag = CommandCategory.Zoom;
 
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.TaskImage;
+            taskPaneImage.Tag = CommandCategory.ColourAdjustment;
 
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.TaskSetup;
+            taskPaneSetup.Tag = CommandCategory.ProjectorSettings;
 
             taskPaneOSD.Text = "OSD";
-            taskPaneOSD.Tag = CommandCategory.TaskOSD;
+            taskPaneOSD.Tag = CommandCategory.OSDSetting;
 
             taskPaneNetworkSetup.Text = "Network";
-            taskPaneNetworkSetup.Tag = CommandCategory.TaskNetworkSetup;
+            taskPaneNetworkSetup.Tag = CommandCategory.NetworkStatus;
 
             taskPaneVGASetup.Text = "VGA Setup";
-            taskPaneVGASetup.Tag = CommandCategory.TaskVGASetup;
+            taskPaneVGASetup.Tag = CommandCategory.VGA;
 
             taskPaneVideoFilters.Text = "Video Filters";
-            taskPaneVideoFilters.Tag = CommandCategory.TaskVideoFilters;
+            taskPaneVideoFilters.Tag = CommandCategory.Sharpness;
 
             taskPaneWarp.Text = "Warp";
-            taskPaneWarp.Tag = CommandCategory.TaskWarp;
+            taskPaneWarp.Tag = CommandCategory.Geometry;
 
             taskPaneColor.Text = "Color";
-            taskPaneColor.Tag = CommandCategory.TaskColor;
+            taskPaneColor.Tag = CommandCategory.ColourManagement;
 
             taskPaneColorMax.Text = "ColorMax Settings";
-            taskPaneColorMax.Tag = CommandCategory.TaskColorMax;
+            taskPaneColorMax.Tag = CommandCategory.ColorMax;
 
             taskPaneColorMaxMCGD.Text = "MCGD";
             taskPaneColorMaxMCGD.Tag = CommandCategory.TaskColorMaxMCGD;
@@ -78,64 +78,64 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             taskPaneColorMaxTCGD2.Tag = CommandCategory.TaskColorMaxTCGD2;
 
             taskPaneManualColorMatching.Text = "Manual Color Matching";
-            taskPaneManualColorMatching.Tag = CommandCategory.TaskManualColorMatching;
+            taskPaneManualColorMatching.Tag = CommandCategory.HueSatGainWB;
 
             taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            taskPaneLiftsAndGains.Tag = CommandCategory.TaskLiftsAndGains;
+            taskPaneLiftsAndGains.Tag = CommandCategory.LampMIX;
 
             taskPaneEB.Text = "Edge Blend";
-            taskPaneEB.Tag = CommandCategory.TaskEdgeBlend;
+            taskPaneEB.Tag = CommandCategory.BlankingAndEB;
 
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.TaskInput;
+            taskPaneInput.Tag = CommandCategory.ImageSetting;
 
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.TaskInformation;
+            taskPaneInformation.Tag = CommandCategory.Information;
 
             taskPanePresets.Text = "Memory Presets";
-            taskPanePresets.Tag = CommandCategory.TaskPresets;
+            taskPanePresets.Tag = CommandCategory.Presets;
 
             taskPaneLens.Text = "Lens";
-            taskPaneLens.Tag = CommandCategory.TaskLens;
+            taskPaneLens.Tag = CommandCategory.AspectRatio;
 
             taskPaneLaser.Text = "Laser";
-            taskPaneLaser.Tag = CommandCategory.TaskLaser;
+            taskPaneLaser.Tag = CommandCategory.LaserLamp;
 
             taskPaneSizePos.Text = "Size and Position";
             taskPaneSizePos.Tag = CommandCategory.TaskSizePos;
 
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = CommandCategory.TaskBlanking;
+            taskPaneBlanking.Tag = CommandCategory.AnalogBlanking;
 
             taskPaneIR.Text = "Infrared";
-            taskPaneIR.Tag = CommandCategory.TaskIR;
+            taskPaneIR.Tag = CommandCategory.IR;
 
             taskPanePIP.Text = "PIP";
-            taskPanePIP.Tag = CommandCategory.TaskPIP;
+            taskPanePIP.Tag = CommandCategory.PIP;
 
             taskPaneSystemInformation.Text = "System Information";
-            taskPaneSystemInformation.Tag = CommandCategory.TaskSystemInformation;
+            taskPaneSystemInformation.Tag = CommandCategory.Ambience;
 
             taskPaneThermalInformation.Text = "Thermal Information";
-            taskPaneThermalInformation.Tag = CommandCategory.TaskThermalInformation;
+            taskPaneThermalInformation.Tag = CommandCategory.Statistics;
 
             taskPaneErrorInformation.Text = "Error Information";
-            taskPaneErrorInformation.Tag = CommandCategory.TaskErrorInformation;
+            taskPaneErrorInformation.Tag = CommandCategory.Errors;
 
             taskPaneClockAdjust.Text = "Clock Adjust";
-            taskPaneClockAdjust.Tag = CommandCategory.TaskClockAdjust;
+            taskPaneClockAdjust.Tag = CommandCategory.Clock;
 
             taskPanePower.Text = "Power";
-            taskPanePower.Tag = CommandCategory.TaskPower;
+            taskPanePower.Tag = CommandCategory.Timers;
 
             taskPaneHotkey.Text = "Hotkey Settings";
-            taskPaneHotkey.Tag = CommandCategory.TaskHotkey;
+            taskPaneHotkey.Tag = CommandCategory.HotKeys;
 
             taskPanePicMuteSettings.Text = "Pic Mute Settings";
-            taskPanePicMuteSettings.Tag = CommandCategory.TaskPicMuteSettings;
+            taskPanePicMuteSettings.Tag = CommandCategory.PicMute;
 
             taskPaneEdidMode.Text = "EDID Mode";
-            taskPaneEdidMode.Tag = CommandCategory.TaskEdidMode;
+            taskPaneEdidMode.Tag = CommandCategory.EdidStatus;
 
             #endregion
 

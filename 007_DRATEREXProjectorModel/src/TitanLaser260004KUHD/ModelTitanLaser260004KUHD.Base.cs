@@ -954,8 +954,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.Operation_OutputFramerate: OutputFramerate = (OutputFramerate)dat.GetEnum(typeof(OutputFramerate)); break;
 
                 // Network ****************
-                case ProjectorCommand.NetworkIpAddress: LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.NetworkSubnetMask: LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.LanIP: LanIP = dat.GetStringValue(); break;
+                case ProjectorCommand.LanSubnet: LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.Network_GatewayIP: LanGateway = dat.GetStringValue(); break;
                 case ProjectorCommand.NetworkDns: LanDNS = dat.GetStringValue(); break;
                 case ProjectorCommand.NetworkDhcp: LanDHCP = dat.GetBoolValue(); break;
@@ -1317,8 +1317,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
                 // Network ****************
                 case ProjectorCommand.NetworkDhcp: packet.SetValue(Convert.ToInt32(LanDHCP)); break;
-                case ProjectorCommand.NetworkIpAddress: packet.SetValue(LanIP); break;
-                case ProjectorCommand.NetworkSubnetMask: packet.SetValue(LanSubnet); break;
+                case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
+                case ProjectorCommand.LanSubnet: packet.SetValue(LanSubnet); break;
                 case ProjectorCommand.Network_GatewayIP: packet.SetValue(LanGateway); break;
                 case ProjectorCommand.NetworkDns: packet.SetValue(LanDNS); break;
                 case ProjectorCommand.Network_LAN_AMX_control_Admin: packet.SetValue01(LanAmxControl); break;

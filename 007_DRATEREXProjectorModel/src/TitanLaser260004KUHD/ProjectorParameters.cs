@@ -238,8 +238,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             // including the projector-aware ones.
             parameters[ProjectorCommand.MemorySave] = new ParameterInfo(CommandCategory.MemoryDec29, ProjectorCommand.MemorySave, typeof(MemoryPreset), "Save Preset", ParameterFlags.Write);
             parameters[ProjectorCommand.DHCP] = new ParameterInfo(CommandCategory.CommunicationDec22, ProjectorCommand.DHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Direct);
-            parameters[ProjectorCommand.NetIP] = new ParameterInfo(CommandCategory.CommunicationDec22, ProjectorCommand.NetIP, typeof(string), "Net IP", ParameterFlags.Read | ParameterFlags.Write);
-            parameters[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.CommunicationDec22, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.Read | ParameterFlags.Write);
+            parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.CommunicationDec22, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Read | ParameterFlags.Write);
+            parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.CommunicationDec22, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.Read | ParameterFlags.Write);
             parameters[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.CommunicationDec22, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.Read | ParameterFlags.Write);
             parameters[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.CommunicationDec22, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.Read | ParameterFlags.Write);
             parameters[ProjectorCommand.AmxControlEnCode] = new ParameterInfo(CommandCategory.CommunicationDec22, ProjectorCommand.AmxControlEnCode, typeof(bool), "AMX Control", ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Direct);

@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanSubnet.Location = new Point(2, 69);
             paramLanSubnet.MultiLineHeight = 21;
             paramLanSubnet.Name = "paramLanSubnet";
-            paramLanSubnet.Parameter = ProjectorCommand.NetSubnet;
+            paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
             paramLanSubnet.ReadOnly = false;
             paramLanSubnet.Size = new Size(275, 28);
             paramLanSubnet.TabIndex = 1;
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanIP.Location = new Point(2, 41);
             paramLanIP.MultiLineHeight = 21;
             paramLanIP.Name = "paramLanIP";
-            paramLanIP.Parameter = ProjectorCommand.NetIP;
+            paramLanIP.Parameter = ProjectorCommand.LanIP;
             paramLanIP.ReadOnly = false;
             paramLanIP.Size = new Size(275, 28);
             paramLanIP.TabIndex = 0;

@@ -2079,10 +2079,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				#endregion
 
 				#region Network
-				case ProjectorCommand.C12C_LanIP:
+				case ProjectorCommand.LanIP:
 					LanIP = dat.GetStringValue();
 					break;
-				case ProjectorCommand.C12D_LanSubnet:
+				case ProjectorCommand.LanSubnet:
 					LanSubnet = dat.GetStringValue();
 					break;
 				case ProjectorCommand.C12E_LanGateway:
@@ -2928,10 +2928,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case ProjectorCommand.C12B_LanDHCP:
 					packet.SetValue01(LanDHCP);
 					break;
-				case ProjectorCommand.C12C_LanIP:
+				case ProjectorCommand.LanIP:
 					packet.SetValue(LanIP);
 					break;
-				case ProjectorCommand.C12D_LanSubnet:
+				case ProjectorCommand.LanSubnet:
 					packet.SetValue(LanSubnet);
 					break;
 				case ProjectorCommand.C12E_LanGateway:

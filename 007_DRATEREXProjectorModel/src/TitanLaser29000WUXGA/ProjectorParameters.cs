@@ -278,8 +278,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
             // Category: Network
             dictionary[ProjectorCommand.NetDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.ReadWrite);
-            dictionary[ProjectorCommand.NetIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetIP, typeof(string), "Net IP", ParameterFlags.ReadWrite);
-            dictionary[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.ReadWrite);
             dictionary[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.ReadWrite);
             dictionary[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.ReadWrite);
 

@@ -1108,7 +1108,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 69);
 			this.paramLanSubnet.MultiLineHeight = 21;
 			this.paramLanSubnet.Name = "paramLanSubnet";
-			this.paramLanSubnet.Parameter = Tools.ProjectorCommand.NETWORK_SUBNET;
+			this.paramLanSubnet.Parameter = Tools.ProjectorCommand.LanSubnet;
 			this.paramLanSubnet.ReadOnly = false;
 			this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
 			this.paramLanSubnet.TabIndex = 1;
@@ -1126,7 +1126,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			this.paramLanIP.Location = new System.Drawing.Point(2, 41);
 			this.paramLanIP.MultiLineHeight = 21;
 			this.paramLanIP.Name = "paramLanIP";
-			this.paramLanIP.Parameter = Tools.ProjectorCommand.NETWORK_IP;
+			this.paramLanIP.Parameter = Tools.ProjectorCommand.LanIP;
 			this.paramLanIP.ReadOnly = false;
 			this.paramLanIP.Size = new System.Drawing.Size(275, 28);
 			this.paramLanIP.TabIndex = 0;

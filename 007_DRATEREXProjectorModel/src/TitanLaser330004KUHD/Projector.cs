@@ -943,7 +943,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
                 #region ==================== Lan ====================
                 case ProjectorCommand.LanIP: LanIP = dat.GetStringValue(); break;
-				case ProjectorCommand.LanSubnetMask: LanSubnet = dat.GetStringValue(); break;
+				case ProjectorCommand.LanSubnet: LanSubnet = dat.GetStringValue(); break;
 				case ProjectorCommand.LanGateway: LanGateway = dat.GetStringValue(); break;
 				case ProjectorCommand.LanDnsServer: LanDNS = dat.GetStringValue(); break;
 				case ProjectorCommand.LanDHCP: LanDHCP = dat.GetBoolValue(); break;
@@ -1273,7 +1273,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				#region ==================== Lan ====================
 				case ProjectorCommand.LanDHCP: packet.SetValue01(LanDHCP); break;
 				case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
-				case ProjectorCommand.LanSubnetMask: packet.SetValue(LanSubnet); break;
+				case ProjectorCommand.LanSubnet: packet.SetValue(LanSubnet); break;
 				case ProjectorCommand.LanGateway: packet.SetValue(LanGateway); break;
 				case ProjectorCommand.LanDnsServer: packet.SetValue(LanDNS); break;
 				case ProjectorCommand.LanControl: packet.SetValue01(LanAmxControl); break;

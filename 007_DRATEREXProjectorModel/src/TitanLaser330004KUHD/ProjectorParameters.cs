@@ -305,8 +305,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             parameters[ProjectorCommand.DHCP] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.DHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Command | ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             // The network addresses are held as strings with no range. Any check on their format
             // has to happen outside this table.
-            parameters[ProjectorCommand.NetIP] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.NetIP, typeof(string), "Net IP", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
-            parameters[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
+            parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
+            parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.AmxControl] = new ParameterInfo(CommandCategory.Diagnostics, ProjectorCommand.AmxControl, typeof(bool), "AMX Control", ParameterFlags.Command | ParameterFlags.Schedule | ParameterFlags.BackupRestore);

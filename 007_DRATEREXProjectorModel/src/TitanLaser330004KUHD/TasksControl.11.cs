@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanSubnet.Location = new Point(2, 69);
       this.paramLanSubnet.MultiLineHeight = 21;
       this.paramLanSubnet.Name = "paramLanSubnet";
-      this.paramLanSubnet.Parameter = ProjectorCommand.NetSubnet;
+      this.paramLanSubnet.Parameter = ProjectorCommand.LanSubnet;
       this.paramLanSubnet.ReadOnly = false;
       this.paramLanSubnet.Size = new Size(275, 28);
       this.paramLanSubnet.TabIndex = 1;
@@ -1230,7 +1230,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       this.paramLanIP.Location = new Point(2, 41);
       this.paramLanIP.MultiLineHeight = 21;
       this.paramLanIP.Name = "paramLanIP";
-      this.paramLanIP.Parameter = ProjectorCommand.NetIP;
+      this.paramLanIP.Parameter = ProjectorCommand.LanIP;
       this.paramLanIP.ReadOnly = false;
       this.paramLanIP.Size = new Size(275, 28);
       this.paramLanIP.TabIndex = 0;

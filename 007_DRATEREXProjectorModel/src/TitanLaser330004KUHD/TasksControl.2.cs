@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       paramEBBLURed.Value -= 1;
       paramEBBLUGreen.Value -= 1;
       paramEBBLUBlue.Value -= 1;
-      UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+      UpdateTaskPaneUI(CommandCategory.OSD);
     }
 
     /// <summary>
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       paramEBBLURed.Value += 1;
       paramEBBLUGreen.Value += 1;
       paramEBBLUBlue.Value += 1;
-      UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+      UpdateTaskPaneUI(CommandCategory.OSD);
     }
 
     private void buttonEBReset_Clicked(object sender, EventArgs e)
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       _selectedView.TimeStamp = System.DateTime.Now;
 
       ResetEdgeBlendSettings();
-      UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+      UpdateTaskPaneUI(CommandCategory.OSD);
       RefreshTaskPane(taskPaneEB);
     }
     #endregion Task EB Handlers

@@ -908,27 +908,27 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
         private void paramEBStatus_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.OSD);
         }
 
         private void paramEBWidthT_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.OSD);
         }
 
         private void paramEBWidthB_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.OSD);
         }
 
         private void paramEBWidthL_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.OSD);
         }
 
         private void paramEBWidthR_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.OSD);
         }
 
         private void paramLanMode_ValueChanged(object sender, EventArgs e)

@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 					selectedTaskPane = taskPaneWarp;
 					break;
 
-				case CommandCategory.ThreeD:
+				case CommandCategory.Settings3D:
 					selectedTaskPane = taskPane3D;
 					break;
 
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						return false;
 					break;
 
-				case CommandCategory.EdgeBlending:
+				case CommandCategory.OSD:
 					break;
 			}
 

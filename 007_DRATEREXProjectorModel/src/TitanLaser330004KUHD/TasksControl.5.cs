@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						UpdateSourceInputList();
 						break;
 					}
-				case CommandCategory.LensControl:
+				case CommandCategory.Throw:
 					{
 						// Lens lock is loaded first because every lens control below is enabled
 						// only while the lens is unlocked.
@@ -56,14 +56,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.ColorTuneup:
+				case CommandCategory.Color:
 					{
 						paramColorSpace.Value = (int)_projector.ColorSpace;
 						paramColorTemp.Value = (int)_projector.ColorTemp;
 						paramColorMode.Value = (int)_projector.ColorMode;
 						break;
 					}
-				case CommandCategory.ColorMax:
+				case CommandCategory.ColorBalance:
 					{
 						paramColorMax.Value = (int)_projector.ColorMax;
 						break;
@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.HsgMaptune:
+				case CommandCategory.Advanced:
 					{
 						paramAutoTestPattern.Value = _projector.AutoTestPattern;
 
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.WhiteBalance:
+				case CommandCategory.CustomAdjustmentR:
 					{
 						paramRedGain.Value = _projector.RedGain;
 						paramGreenGain.Value = _projector.GreenGain;
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						break;
 					}
 
-				case CommandCategory.PictureSettings:
+				case CommandCategory.Image:
 					{
 						paramBrightness.Value = _projector.Brightness;
 						paramContrast.Value = _projector.Contrast;
@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						paramLightOffTimer.Enabled = paramDynamicBlack.Value ? true : false;
 						break;
 					}
-				case CommandCategory.Status:
+				case CommandCategory.LightSetting:
 				case CommandCategory.LampControl:
 					{
 						paramLaserMode.Value = (int)_projector.LaserMode;
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						break;
 					}
 
-				case CommandCategory.DisplaySettings:
+				case CommandCategory.Positioning:
 					{
 						paramOverscan.Value = (int)_projector.OverScan;
 						paramAspectRatio.Value = (int)_projector.AspectRatio;
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.VGASettings:
+				case CommandCategory.GraphicsSettings:
 					{
 						paramVGATracking.Value = _projector.VGATracking;
 						paramVGASyncLevel.Value = _projector.VGASyncLevel;
@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.WarpProc:
+				case CommandCategory.Keystone:
 					{
 						// The warp mode index is used directly as the combo position, so the combo
 						// items must follow the WarpMode enum order.
@@ -304,7 +304,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						warpTaskPaneLoaded = true;
 						break;
 					}
-				case CommandCategory.ThreeDControl:
+				case CommandCategory.EdgeBlending3D:
 					{
 						param3DFormat.Value = (int)_projector.Format3D;
 						param3DDarktime.Value = (int)_projector.DarkTime3D;
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						param3DSyncRefStatus.Value = (_projector.SyncRefStatus3D > 0 )? "External reference signal existing ( >= 10Hz)" : " No detect the external reference signal (< 10Hz)";
 						break;
 					}
-				case CommandCategory.EdgeBlending:
+				case CommandCategory.OSD:
 					{
 						paramEBStatus.Value = _projector.EdgeBlendStatus;
 						paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
@@ -338,13 +338,13 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						paramEBStartB.Value = _projector.EdgeBlendBottomStart;
 						break;
 					}
-				case CommandCategory.InputProcessing:
+				case CommandCategory.VideoSetting:
 					{
 						paramSharpness.Value = _projector.Sharpness;
 						paramNoiseReductionLevel.Value = (int)_projector.NoiseReductionLevel;
 						break;
 					}
-				case CommandCategory.Masking:
+				case CommandCategory.BlankingM2:
 					{
 						paramBlankingT.Value = _projector.BlankingTop;
 						paramBlankingB.Value = _projector.BlankingBottom;
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						paramSmearReduction.Enabled = (param3DFormat.Value != 0) ? false : true;
 						break;
 					}
-				case CommandCategory.FunctionKeys:
+				case CommandCategory.UserDefinedKeys:
 					{
 						paramHotkey1.Value = (int)_projector.Hotkey1;
 						paramHotkey2.Value = (int)_projector.Hotkey2;
@@ -384,7 +384,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.Blank:
+				case CommandCategory.MuteSettings:
 					{
 						paramPicMuteConfig.Value = (int)_projector.PicMuteConfig;
 						paramPicMuteFadeIn.Value = (int)_projector.PicMuteFadeIn;
@@ -401,12 +401,12 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						paramEdidModeDp.Value = (int)_projector.EdidModeDp;
 						break;
 					}
-				case CommandCategory.Presets:
+				case CommandCategory.Preset:
 					{
 						paramMemoryPreset.Value = (int)_projector.RecallPreset;
 						break;
 					}
-				case CommandCategory.LAN:
+				case CommandCategory.Diagnostics:
 					{
 						paramLanIP.Value = _projector.LanIP;
 						paramLanSubnet.Value = _projector.LanSubnet;
@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.ProjectorStatus:
+				case CommandCategory.Version:
 					{
 						paramSoftVersion.Value = _projector.SoftVersion;
 						paramProjectorSerial.Value = _projector.SerialNo;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.MeasuredData:
+				case CommandCategory.AirPressure:
 					{
 						paramACVoltage.Value = _projector.ACVoltage;
 						paramAtmosAltitude.Value = _projector.AtmosAltitude;
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						paramWaterPumpSpeed.Value = _projector.WaterPumpSpeed.ToString();
 						break;
 					}
-				case CommandCategory.ErrorStatus:
+				case CommandCategory.Error:
 					{
 						paramErrorStatus.Value = _projector.ErrorStatus.ToString();
 						// The error code is shown as four lowercase hex digits, so 26 becomes
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						SelectedView.RaiseStatusChangedEvent();
 						break;
 					}
-				case CommandCategory.ScreenOSD:
+				case CommandCategory.OutputSettings:
 					{
 						paramOSDLanguage.Value = (int)_projector.OSDLanguage;
 						paramOSDMenuPos.Value = (int)_projector.OSDMenuPos;
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						paramOSDRotation.Value = (int)_projector.OSDRotation;
 						break;
 					}
-				case CommandCategory.InfraredControl:
+				case CommandCategory.IR:
 					{
 						paramInfraredEnable.Value = _projector.IREnable;
 						paramInfraredCode.Value = _projector.IRCode;
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						UpdatePIPInputList();
 						break;
 					}
-				case CommandCategory.OnOffControl:
+				case CommandCategory.AutoPower:
 					{
 						paramAutoPowerOn.Value = _projector.AutoPowerOn;
 						paramAutoPowerOff.Value = _projector.AutoPowerOff;
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 						break;
 					}
-				case CommandCategory.InternalClock:
+				case CommandCategory.Clock:
 					{
 						paramClockDate.Value = _projector.Date;
 						paramClockTime.Value = _projector.Time;

@@ -62,34 +62,34 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       {
          switch (category)
          {
-            case CommandCategory.Laser:
+            case CommandCategory.LightSetting:
                UpdateLaserTaskPaneUI();
                break;
-            case CommandCategory.Input:
+            case CommandCategory.Source:
                UpdateInputTaskPaneUI();
                break;
             case CommandCategory.Color:
                UpdateColorTaskPaneUI();
                break;
-            case CommandCategory.ColorMax:
+            case CommandCategory.ColorBalance:
                UpdateColorMaxTaskPaneUI();
                break;
-            case CommandCategory.Warp:
+            case CommandCategory.Keystone:
                UpdateWarpTaskPaneUI();
                break;
-            case CommandCategory.EdgeBlend:
+            case CommandCategory.OSD:
                UpdateEdgeBlendTaskPaneUI();
                break;
-            case CommandCategory.Blanking:
+            case CommandCategory.BlankingM2:
                UpdateBlankingTaskPaneUI();
                break;
-            case CommandCategory.Settings3D:
+            case CommandCategory.EdgeBlending3D:
                UpdateSettings3DTaskPaneUI();
                break;
             case CommandCategory.SystemConfig:
                UpdateSystemConfigTaskPaneUI();
                break;
-            case CommandCategory.ErrorInformation:
+            case CommandCategory.Error:
                UpdateErrorInformationTaskPaneUI();
                break;
             #region Projector specific UI here
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             case CommandCategory.Network:
                UpdateNetworkPanelUI();
                break;
-            case CommandCategory.Geometry:
+            case CommandCategory.Positioning:
                UpdateGeometryPanelUI();
                break;
             case CommandCategory.SchedulePowerDayTime:

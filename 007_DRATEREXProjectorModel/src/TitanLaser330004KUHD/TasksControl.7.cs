@@ -20,37 +20,37 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             panelGroupContainer.SelectedPanel = taskPaneHome;
 
             taskPane3D.Text = "3D Settings";
-            taskPane3D.Tag = CommandCategory._3D;
+            taskPane3D.Tag = CommandCategory.EdgeBlending3D;
 
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.Geometry;
+            taskPaneGeometry.Tag = CommandCategory.Positioning;
 
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.Picture;
+            taskPaneImage.Tag = CommandCategory.Image;
 
             taskPaneSetup.Text = "Setup";
             taskPaneSetup.Tag = CommandCategory.Setup;
 
             taskPaneOSD.Text = "OSD";
-            taskPaneOSD.Tag = CommandCategory.OSD;
+            taskPaneOSD.Tag = CommandCategory.OutputSettings;
 
             taskPaneNetworkSetup.Text = "Network";
-            taskPaneNetworkSetup.Tag = CommandCategory.Lan;
+            taskPaneNetworkSetup.Tag = CommandCategory.Diagnostics;
 
             taskPaneVGASetup.Text = "VGA Setup";
-            taskPaneVGASetup.Tag = CommandCategory.VGASetup;
+            taskPaneVGASetup.Tag = CommandCategory.GraphicsSettings;
 
             taskPaneVideoFilters.Text = "Video Filters";
-            taskPaneVideoFilters.Tag = CommandCategory.VideoFilter;
+            taskPaneVideoFilters.Tag = CommandCategory.VideoSetting;
 
             taskPaneWarp.Text = "Warp";
-            taskPaneWarp.Tag = CommandCategory.Warp;
+            taskPaneWarp.Tag = CommandCategory.Keystone;
 
             taskPaneColor.Text = "Color";
             taskPaneColor.Tag = CommandCategory.Color;
 
             taskPaneColorMax.Text = "ColorMax Settings";
-            taskPaneColorMax.Tag = CommandCategory.ColorMaxSettings;
+            taskPaneColorMax.Tag = CommandCategory.ColorBalance;
 
             taskPaneColorMaxMCGD.Text = "MCGD";
             // The pane titled MCGD is tagged CommandCategory.TCGD, so its caption and category
@@ -64,34 +64,34 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             taskPaneColorMaxTCGD2.Tag = CommandCategory.TCGD2;
 
             taskPaneManualColorMatching.Text = "Manual Color Matching";
-            taskPaneManualColorMatching.Tag = CommandCategory.Matching;
+            taskPaneManualColorMatching.Tag = CommandCategory.Advanced;
 
             taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            taskPaneLiftsAndGains.Tag = CommandCategory.LiftsGains;
+            taskPaneLiftsAndGains.Tag = CommandCategory.CustomAdjustmentR;
 
             taskPaneEB.Text = "Edge Blend";
-            taskPaneEB.Tag = CommandCategory.EdgeBlend;
+            taskPaneEB.Tag = CommandCategory.OSD;
 
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.Input;
+            taskPaneInput.Tag = CommandCategory.Source;
 
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.Information;
+            taskPaneInformation.Tag = CommandCategory.Version;
 
             taskPanePresets.Text = "Memory Presets";
-            taskPanePresets.Tag = CommandCategory.Presets;
+            taskPanePresets.Tag = CommandCategory.Preset;
 
             taskPaneLens.Text = "Lens";
-            taskPaneLens.Tag = CommandCategory.Lens;
+            taskPaneLens.Tag = CommandCategory.Throw;
 
             taskPaneLaser.Text = "Laser";
-            taskPaneLaser.Tag = CommandCategory.Laser;
+            taskPaneLaser.Tag = CommandCategory.LightSetting;
 
             taskPaneSizePos.Text = "Size and Position";
             taskPaneSizePos.Tag = CommandCategory.SizePosition;
 
             taskPaneBlanking.Text = "Blanking";
-            taskPaneBlanking.Tag = CommandCategory.Blanking;
+            taskPaneBlanking.Tag = CommandCategory.BlankingM2;
 
             taskPaneIR.Text = "Infrared";
             taskPaneIR.Tag = CommandCategory.IR;
@@ -100,25 +100,25 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             taskPanePIP.Tag = CommandCategory.PIP;
 
             taskPaneSystemInformation.Text = "System Information";
-            taskPaneSystemInformation.Tag = CommandCategory.SystemInformation;
+            taskPaneSystemInformation.Tag = CommandCategory.AirPressure;
 
             taskPaneThermalInformation.Text = "Thermal Information";
-            taskPaneThermalInformation.Tag = CommandCategory.ThermalInformation;
+            taskPaneThermalInformation.Tag = CommandCategory.Temperature;
 
             taskPaneErrorInformation.Text = "Error Information";
-            taskPaneErrorInformation.Tag = CommandCategory.ErrorInformation;
+            taskPaneErrorInformation.Tag = CommandCategory.Error;
 
             taskPaneClockAdjust.Text = "Clock Adjust";
-            taskPaneClockAdjust.Tag = CommandCategory.ClockAdjust;
+            taskPaneClockAdjust.Tag = CommandCategory.Clock;
 
             taskPanePower.Text = "Power";
-            taskPanePower.Tag = CommandCategory.Power;
+            taskPanePower.Tag = CommandCategory.AutoPower;
 
             taskPaneHotkey.Text = "Hotkey Settings";
-            taskPaneHotkey.Tag = CommandCategory.Hotkey;
+            taskPaneHotkey.Tag = CommandCategory.UserDefinedKeys;
 
             taskPanePicMuteSettings.Text = "Pic Mute Settings";
-            taskPanePicMuteSettings.Tag = CommandCategory.PicMute;
+            taskPanePicMuteSettings.Tag = CommandCategory.MuteSettings;
 
             taskPaneEdidMode.Text = "EDID Mode";
             taskPaneEdidMode.Tag = CommandCategory.EdidMode;

@@ -1260,8 +1260,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.SmearReduction: SmearReduction = (SmearReduction)dat.GetEnum(typeof(SmearReduction)); break;
                 case ProjectorCommand.OutputFramerate: OutputFramerate = (OutputFramerate)dat.GetEnum(typeof(OutputFramerate)); break;
                 // LAN Settings Group
-                case ProjectorCommand.NetworkLanIP: LanIP = dat.GetStringValue(); break;
-                case ProjectorCommand.NETWORK_LAN_SUBNET: LanSubnet = dat.GetStringValue(); break;
+                case ProjectorCommand.LanIP: LanIP = dat.GetStringValue(); break;
+                case ProjectorCommand.LanSubnet: LanSubnet = dat.GetStringValue(); break;
                 case ProjectorCommand.NETWORK_LAN_GATEWAY: LanGateway = dat.GetStringValue(); break;
                 case ProjectorCommand.NETWORK_LAN_DNS: LanDNS = dat.GetStringValue(); break;
                 case ProjectorCommand.NetworkLanDhcp: LanDHCP = dat.GetBoolValue(); break;
@@ -1623,8 +1623,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.OSDRotation: packet.SetValue((int)OSDRotation); break;
                 // LAN Settings Group
                 case ProjectorCommand.NetworkLanDhcp: packet.SetValue01(LanDHCP); break;
-                case ProjectorCommand.NetworkLanIP: packet.SetValue(LanIP); break;
-                case ProjectorCommand.NETWORK_LAN_SUBNET: packet.SetValue(LanSubnet); break;
+                case ProjectorCommand.LanIP: packet.SetValue(LanIP); break;
+                case ProjectorCommand.LanSubnet: packet.SetValue(LanSubnet); break;
                 case ProjectorCommand.NETWORK_LAN_GATEWAY: packet.SetValue(LanGateway); break;
                 case ProjectorCommand.NETWORK_LAN_DNS: packet.SetValue(LanDNS); break;
                 case ProjectorCommand.NETWORK_LAN_AMX_CONTROL: packet.SetValue01(LanAmxControl); break;

@@ -247,8 +247,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			// will not return it.
 			parameters[ProjectorCommand.StorePreset] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Memory, ProjectorCommand.StorePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.group1_Run & ~ParameterFlags.group0_Info);
 			parameters[ProjectorCommand.DHCP] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.DHCP, typeof(bool), "DHCP", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.NetIP] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetIP, typeof(string), "Net IP", ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.NetSubnet] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.LanIP] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.LanSubnet] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.NetGateway] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.NetDNS] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.AmxControl] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Network, ProjectorCommand.AmxControl, typeof(bool), "AMX Control", ParameterFlags.group3_AllExceptInfo);

@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
 			// The warp UI is updated after the reset and before the pane refresh.
 			ResetWarpSettings(true);
-			UpdateTaskPaneUI(CommandCategory.Warp);
+			UpdateTaskPaneUI(CommandCategory.ScreenOptions);
 			RefreshTaskPane(taskPaneWarp);
 		}
 
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			paramEBBLUGreen.Value--;
 			paramEBBLUBlue.Value--;
 
-			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend_Blanking);
 		}
 
 		private void buttonEBAllIncrement_Clicked(object sender, EventArgs e)
@@ -783,7 +783,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			paramEBBLUGreen.Value++;
 			paramEBBLUBlue.Value++;
 
-			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend_Blanking);
 		}
 
 		private void buttonEBReset_Clicked(object sender, EventArgs e)
@@ -796,7 +796,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			_selectedView.TimeStamp = DateTime.Now;
 
 			ResetEdgeBlendSettings();
-			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+			UpdateTaskPaneUI(CommandCategory.EdgeBlend_Blanking);
 			RefreshTaskPane(taskPaneEB);
 		}
 

@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                             _projector.ConstantBrightness = (Int32)paramC.Value;
                             // ConstantBrightness changes which laser controls apply, so the laser
                             // pane is refreshed after the new value is stored.
-                            UpdateTaskPaneUI(CommandCategory.Laser);
+                            UpdateTaskPaneUI(CommandCategory.LightEngine);
                             break;
                         case ProjectorCommand.ConstantBrightnessTarget:
                             _projector.ConstantBrightnessTarget = (Int32)paramC.Value;
@@ -698,7 +698,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         /// </summary>
         private void paramLaserMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.Laser);
+            UpdateTaskPaneUI(CommandCategory.LightEngine);
         }
         internal void paramInput_ValueChanged(object sender, EventArgs e)
         {
@@ -717,27 +717,27 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         }
         private void param3DFormat_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory._3D);
+            UpdateTaskPaneUI(CommandCategory.Threed);
         }
         private void paramEBStatus_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend_Blanking);
         }
         private void paramEBWidthT_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend_Blanking);
         }
         private void paramEBWidthB_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend_Blanking);
         }
         private void paramEBWidthL_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend_Blanking);
         }
         private void paramEBWidthR_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.EdgeBlend);
+            UpdateTaskPaneUI(CommandCategory.EdgeBlend_Blanking);
         }
         private void paramLanMode_ValueChanged(object sender, EventArgs e)
         {

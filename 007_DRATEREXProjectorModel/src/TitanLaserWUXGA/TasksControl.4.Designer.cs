@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 69);
             this.paramLanSubnet.MultiLineHeight = 21;
             this.paramLanSubnet.Name = "paramLanSubnet";
-            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.NetSubnet;
+            this.paramLanSubnet.Parameter = DRATEREX.Tools.ProjectorCommand.LanSubnet;
             this.paramLanSubnet.ReadOnly = false;
             this.paramLanSubnet.Size = new System.Drawing.Size(275, 28);
             this.paramLanSubnet.TabIndex = 1;
@@ -1079,7 +1079,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.MultiLineHeight = 21;
             this.paramLanIP.Name = "paramLanIP";
-            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.NetIP;
+            this.paramLanIP.Parameter = DRATEREX.Tools.ProjectorCommand.LanIP;
             this.paramLanIP.ReadOnly = false;
             this.paramLanIP.Size = new System.Drawing.Size(275, 28);
             this.paramLanIP.TabIndex = 0;

@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             // checks above pass.
             switch (category)
             {
-                case CommandCategory._3D:
+                case CommandCategory.Threed:
                     if (_projector.Is3DProjector == false)
                         return false;
                     break;

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.AvMute:
+                case CommandCategory.Input:
                     {
 						paramInput.Value = (int)_projector.Input;
                         paramTestPattern.Value = (int)_projector.TestPattern;
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramColorMode.ValueEnum = (int)_projector.ColorMode;
                         break;
                     }
-                case CommandCategory.ColorMax:
+                case CommandCategory.CMS:
                     {
                         paramColorMax.Value = (int)_projector.ColorMax;
                         break;
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         nudTCGDCY2.Value = (decimal)System.Math.Max(System.Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                         break;
                     }
-                case CommandCategory.ColorAdvanced:
+                case CommandCategory.Advanced_CMS:
                     {
 						paramAutoTestPattern.Value = _projector.AutoTestPattern;
 
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                     }
                 // Lamp and Laser fill the same controls. UpdateTaskPaneUI routes only Laser, so
                 // Lamp gets no enable/disable update there.
-                case CommandCategory.Lamp:
+                case CommandCategory.LightEngine:
                 case CommandCategory.Laser:
 					{
 						paramLaserMode.ValueEnum = (int)_projector.LaserMode;
@@ -201,7 +201,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramMubcRefreshTime.Value = _projector.MubcRefreshTime;
 						break;
 					}
-                case CommandCategory.ImageGeometry:
+                case CommandCategory.ScreenSizeAdjust:
                     {
 						paramOverscan.Value = (int)_projector.OverScan;
                         paramAspectRatio.Value = (int)_projector.AspectRatio;
@@ -210,14 +210,14 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramDigitalScan.Value = _projector.DigitalZoomScan;
 						break;
                     }
-                case CommandCategory.VGASetup:
+                case CommandCategory.PCInput:
                     {
 						paramVGATracking.Value = _projector.VGATracking;
                         paramVGASyncLevel.Value = _projector.VGASyncLevel;
                         paramVGAPhase.Value = _projector.VGAPhase;
 						break;
                     }
-                case CommandCategory.ImageWarp:
+                case CommandCategory.ScreenOptions:
                     {
                         // The numeric value of ActiveWarp is used directly as the combo index. The
                         // combo items must be in the same order as WarpMode, and a value past the
@@ -301,7 +301,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         warpTaskPaneLoaded = true;
                         break;
                     }
-                case CommandCategory.Settings3D:
+                case CommandCategory.Threed:
                     {
                         param3DFormat.Value = (int)_projector.Format3D;
                         param3DDarktime.Value = (int)_projector.DarkTime3D;
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         param3DSyncRefStatus.Value = _projector.SyncRefStatus3D > 0 ? "External reference signal existing ( >= 10Hz)" : " No detect the external reference signal (< 10Hz)";
                         break;
                     }
-                case CommandCategory.Edgeblending:
+                case CommandCategory.EdgeBlend_Blanking:
                     {
                         paramEBStatus.Value = _projector.EdgeBlendStatus;
 						paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
@@ -336,13 +336,13 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramEBStartB.Value = _projector.EdgeBlendBottomStart;
                         break;
                     }
-                case CommandCategory.ImageSharpness:
+                case CommandCategory.Sharpness:
                     {
 						paramSharpness.Value = _projector.Sharpness;
                         paramNoiseReductionLevel.Value = (int)_projector.NoiseReductionLevel;
                         break;
                     }
-                case CommandCategory.ImageBlanking:
+                case CommandCategory.ThreedBlanking:
                     {
                         paramBlankingT.Value = _projector.BlankingTop;
                         paramBlankingB.Value = _projector.BlankingBottom;
@@ -374,21 +374,21 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramSmearReduction.Enabled = param3DFormat.Value == 0x00;
 						break;
                     }
-                case CommandCategory.SetupUser2:
+                case CommandCategory.HotKeys:
                     {
                         paramHotkey1.Value = (int)_projector.Hotkey1;
                         paramHotkey2.Value = (int)_projector.Hotkey2;
                         paramHotkey3.Value = (int)_projector.Hotkey3;
                         break;
                     }
-                case CommandCategory.SetupPicMute:
+                case CommandCategory.HotkeySettings:
                     {
                         paramPicMuteConfig.Value = (int)_projector.PicMuteConfig;
                         paramPicMuteFadeIn.Value = (int)_projector.PicMuteFadeIn;
                         paramPicMuteFadeOut.Value = (int)_projector.PicMuteFadeOut;
                         break;
                     }
-                case CommandCategory.SetupEDID:
+                case CommandCategory.Edid:
                     {
                         paramEdidModeHdmi1.Value = (int)_projector.EdidModeHdmi1;
                         paramEdidModeHdmi2.Value = (int)_projector.EdidModeHdmi2;
@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramEdidModeDp.Value = (int)_projector.EdidModeDp;
                         break;
                     }
-                case CommandCategory.SetupPreset:
+                case CommandCategory.Memory:
                     {
                         paramMemoryPreset.Value = (int)_projector.RecallPreset;
                         break;
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramStandbyPowerNetwork.Value = (int)_projector.StandbyPower;
                         break;
                     }
-                case CommandCategory.SystemInformation:
+                case CommandCategory.Info:
                     {
 						paramSoftVersion.Value = _projector.SoftVersion;
                         paramProjectorSerial.Value = _projector.SerialNo;
@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramTotalHours.Value =_projector.TotalHours.ToString();
 						break;
                     }
-                case CommandCategory.SystemConfig:
+                case CommandCategory.ProjectorStatus:
                     {
 						paramACVoltage.Value = _projector.ACVoltage;
                         paramAtmosAltitude.Value = _projector.AtmosAltitude;
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramLaserPowerInfo.Value = _projector.LaserPowerInfo.ToString();
 						break;
                     }
-                case CommandCategory.Temperatures:
+                case CommandCategory.Temperature:
                     {
                         paramPowerInTemp.Value = _projector.PowerInTemp.ToString();
                         paramRadiatorInTemp.Value = _projector.RadiatorInTemp.ToString();
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramWaterPumpSpeed.Value = _projector.WaterPumpSpeed.ToString();
                         break;
                     }
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Error:
                     {
 						paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                         // The error code is shown as four lowercase hex digits; for example, 26 is
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         SelectedView.RaiseStatusChangedEvent();
 						break;
                     }
-                case CommandCategory.SetupOSD:
+                case CommandCategory.OSD:
                     {
                         paramOSDLanguage.Value = (int)_projector.OSDLanguage;
                         paramOSDMenuPos.Value = (int)_projector.OSDMenuPos;
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramOSDRotation.Value = (int)_projector.OSDRotation;
                         break;
                     }
-                case CommandCategory.SystemSetupAdvanced:
+                case CommandCategory.RemoteControlFunction:
                     {
 						paramInfraredEnable.Value = _projector.IREnable;
                         paramInfraredCode.Value = _projector.IRCode;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramPIPPosition.Value = (int)_projector.PipPosition;
 						break;
                     }
-                case CommandCategory.ScheduleTask:
+                case CommandCategory.ScheduleAdjust:
                     {
 						paramAutoPowerOn.Value = _projector.AutoPowerOn;
                         paramAutoPowerOff.Value = _projector.AutoPowerOff;
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
 						break;
                     }
-                case CommandCategory.Clock:
+                case CommandCategory.SetClock:
                     {
 						paramClockDate.Value = _projector.Date;
                         paramClockTime.Value = _projector.Time;
@@ -528,34 +528,34 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             // effect.
             switch (category)
             {
-                case CommandCategory.Laser:
+                case CommandCategory.LightEngine:
                     UpdateLaserTaskPaneUI();
                     break;
-                case CommandCategory.AvMute:
+                case CommandCategory.Input:
                     UpdateInputTaskPaneUI();
                     break;
                 case CommandCategory.Color:
                     UpdateColorTaskPaneUI();
                     break;
-                case CommandCategory.ColorMax:
+                case CommandCategory.CMS:
                     UpdateColorMaxTaskPaneUI();
                     break;
-                case CommandCategory.ImageWarp:
+                case CommandCategory.ScreenOptions:
                     UpdateWarpTaskPaneUI();
                     break;
-                case CommandCategory.Edgeblending:
+                case CommandCategory.EdgeBlend_Blanking:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
-                case CommandCategory.ImageBlanking:
+                case CommandCategory.ThreedBlanking:
                     UpdateBlankingTaskPaneUI();
                     break;
-                case CommandCategory.Settings3D:
+                case CommandCategory.Threed:
                     UpdateSettings3DTaskPaneUI();
                     break;
                 case CommandCategory.SystemConfigurationstatus:
                     UpdateSystemConfigTaskPaneUI();
                     break;
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Error:
                     UpdateErrorInformationTaskPaneUI();
                     break;
                 case CommandCategory.PIP:
@@ -564,10 +564,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case CommandCategory.NetworkSetup:
                     UpdateNetworkPanelUI();
                     break;
-                case CommandCategory.ImageGeometry:
+                case CommandCategory.ScreenSizeAdjust:
                     UpdateGeometryPanelUI();
                     break;
-                case CommandCategory.ScheduleTask:
+                case CommandCategory.ScheduleAdjust:
                     UpdateSchedulePowerDayTime();
                     break;
             }
