@@ -32,6 +32,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // never returns it.
             parameters[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.TypesIdentifiers,
                 ProjectorCommand.Discovery, typeof(String), "Discovery", ParameterFlags.Read);
+            parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(String), "Lan IP", ParameterFlags.Read);
+            parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(String), "Lan Subnet", ParameterFlags.Read);
 
             // Category 5 (Motor control) commands.
 

@@ -38,6 +38,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             dic[ProjectorCommand.NONE] = new ParameterInfo(ProjectorCommand.NONE);
             // Read-only identity and version values are fetched at startup and never restored.
             dic[ProjectorCommand.Discovery               ] = new ParameterInfo(CommandCategory.Communication    , ProjectorCommand.Discovery               , typeof(string             ), "Discovery"                                 ,ParameterFlags.IsReadOnly | ParameterFlags.StartupRetreive);
+            dic[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.IsReadOnly);
+            dic[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.IsReadOnly);
             dic[ProjectorCommand.VideoSoftwareVersion    ] = new ParameterInfo(CommandCategory.Firmware         , ProjectorCommand.VideoSoftwareVersion    , typeof(string             ), "Video Software Version"                    ,ParameterFlags.IsReadOnly | ParameterFlags.StartupRetreive);
             dic[ProjectorCommand.VideoBoardId            ] = new ParameterInfo(CommandCategory.Firmware         , ProjectorCommand.VideoBoardId            , typeof(string             ), "Video Board Id"                            ,ParameterFlags.IsReadOnly | ParameterFlags.StartupRetreive);
             // Restorable settings combine AutoRefresh with StartupRestore. HasSpecialOrder is set

@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
 				case ProjectorCommand.LanDHCP       : LanDHCP   = dat.GetBoolValue();   break;
 				case ProjectorCommand.LanIP               : LanIP     = dat.GetStringValue(); break;
-				case ProjectorCommand.LanSubnetMask       : LanSubnet = dat.GetStringValue(); break;
+				case ProjectorCommand.LanSubnet           : LanSubnet = dat.GetStringValue(); break;
 
 				#endregion -- Network --
 
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
                 case ProjectorCommand.LanDHCP                       : packet.SetValue( LanDHCP ); break;
                 case ProjectorCommand.LanIP                               : packet.SetValue( LanIP ); break;
-                case ProjectorCommand.LanSubnetMask                       : packet.SetValue( LanSubnet ); break;
+                case ProjectorCommand.LanSubnet                           : packet.SetValue( LanSubnet ); break;
 
                 case ProjectorCommand.Shutter                      : packet.SetValue(Shutter); break;
                 case ProjectorCommand.Power                         : packet.SetValue(Power); break;

@@ -30,6 +30,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             // ReadOnly entries such as discovery and the model, version and temperature strings
             // have no range or default given here. A lookup by ReadWrite leaves them out.
             table [ ProjectorCommand.Discovery ] = new ParameterInfo ( CommandCategory.System, ProjectorCommand.Discovery, typeof( string ), "Discovery", ParameterFlags.ReadOnly );
+            table [ ProjectorCommand.LanIP ] = new ParameterInfo ( CommandCategory.System, ProjectorCommand.LanIP, typeof( string ), "Lan IP", ParameterFlags.ReadOnly );
+            table [ ProjectorCommand.LanSubnet ] = new ParameterInfo ( CommandCategory.System, ProjectorCommand.LanSubnet, typeof( string ), "Lan Subnet", ParameterFlags.ReadOnly );
 
             // INPUT COMMANDS:
             table [ ProjectorCommand.Input ] = new ParameterInfo ( CommandCategory.Input, ProjectorCommand.Input, typeof( InputInsight8K ), "Input source", ParameterFlags.ReadWrite | ParameterFlags.Event );

@@ -36,6 +36,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             // Device Discovery
             //                    Command                         Category                        Type		        Name                    Flags
             parameters[ProjectorCommand.Discovery]           = new ParameterInfo(CommandCategory.DeviceDiscovery,ProjectorCommand.Discovery,typeof(string),"Discovery",ParameterFlags.Get);
+            parameters[ProjectorCommand.LanIP]               = new ParameterInfo(CommandCategory.Network,ProjectorCommand.LanIP,typeof(string),"Lan IP",ParameterFlags.Get);
+            parameters[ProjectorCommand.LanSubnet]           = new ParameterInfo(CommandCategory.Network,ProjectorCommand.LanSubnet,typeof(string),"Lan Subnet",ParameterFlags.Get);
 
             // Source parameters
             parameters[ProjectorCommand.Input]          = new ParameterInfo(CommandCategory.Sources,    ProjectorCommand.Input,   typeof(InputMLS),"Input source",ParameterFlags.SetGet | ParameterFlags.Validate);

@@ -24,6 +24,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			// Read-only entries have no WriteToFile flag.
 			// GetParameters(ParameterFlags.WriteToFile) therefore leaves them out of backups.
 			parameters[ProjectorCommand.Discovery] = new ParameterInfo(CommandCategory.Undefined, ProjectorCommand.Discovery, typeof(string), "Discovery", ParameterFlags.ReadOnly);
+			parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.ReadOnly);
+			parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.ReadOnly);
 
 			// Firmware
 			parameters[ProjectorCommand.VideoSoftwareVersion] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.VideoSoftwareVersion, typeof(string), "Video Software Version", ParameterFlags.ReadOnly);

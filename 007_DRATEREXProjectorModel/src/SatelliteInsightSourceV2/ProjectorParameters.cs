@@ -45,6 +45,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             //**********************************************************
             parameters[ProjectorCommand.DiscoveryStatus] = new ParameterInfo(CommandCategory.None, ProjectorCommand.DiscoveryStatus,
                                                                        typeof(string), "Discovery", ParameterFlags.Read);
+            parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.None, ProjectorCommand.LanIP, typeof(string), "Lan IP", ParameterFlags.Read);
+            parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.None, ProjectorCommand.LanSubnet, typeof(string), "Lan Subnet", ParameterFlags.Read);
             #endregion
 
             #region Color Target
