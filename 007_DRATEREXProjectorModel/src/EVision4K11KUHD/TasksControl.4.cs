@@ -121,6 +121,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             switch (category)
             {
                 case CommandCategory.Settings3D:
+                case CommandCategory.View3D:
                     if (!_projector.Is3DProjector)
                         return false;
                     break;
@@ -167,7 +168,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     buttonLensRight.Enabled = !_projector.LensLock;
                     paramLensType.Enabled = !_projector.LensLock;
                     break;
-                case CommandCategory.LightPath:
+                case CommandCategory.Color:
                     paramColorSpace.Value = (int)_projector.ColorSpace;
                     paramColorTemp.Value = (int)_projector.ColorTemp;
                     paramColorMode.Value = (int)_projector.ColorMode;
@@ -175,7 +176,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case CommandCategory.ColorMax:
                     paramColorMax.Value = (int)_projector.ColorMax;
                     break;
-                case CommandCategory.ManualColorMatching:
+                case CommandCategory.MCGD_LIUST:
                     // NumericUpDown.Value throws when it is given a value outside
                     // Minimum..Maximum, so each device value is clamped first. For example, with a
                     // range of 0 to 1, a reading of 1.2 is shown as 1 and -0.1 is shown as 0. The
@@ -190,7 +191,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_projector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
                     break;
 
-                case CommandCategory.TriColorGamutData1:
+                case CommandCategory.TCGD_X1_SEL:
                     // Same clamping. This array has 14 entries: green, red, blue, white, magenta,
                     // yellow and cyan x/y pairs, in that order.
                     nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[0], (float)nudTCGDGX1.Maximum), (float)nudTCGDGX1.Minimum);
@@ -209,7 +210,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
 
-                case CommandCategory.TriColorGamutData2:
+                case CommandCategory.TCGD_X1_CHART:
                     // Same layout and clamping as the first gamut set, read from the second data
                     // array.
                     nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
@@ -228,7 +229,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
 
-                case CommandCategory.ColorMatching:
+                case CommandCategory.MCGD:
                     paramAutoTestPattern.Value = _projector.AutoTestPattern;
                     paramColorBlueGain.Value = _projector.HSGGainBlue;
                     paramColorBlueHue.Value = _projector.HSGHueBlue;
@@ -252,7 +253,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramColorWBGreen.Value = _projector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.LiftsAndGains:
+                case CommandCategory.PICMODE_RGAIN_100:
                     paramRedGain.Value = _projector.RedGain;
                     paramGreenGain.Value = _projector.GreenGain;
                     paramBlueGain.Value = _projector.BlueGain;
@@ -260,7 +261,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramGreenLift.Value = _projector.GreenLift;
                     paramBlueLift.Value = _projector.BlueLift;
                     break;
-                case CommandCategory.PictureAppearance:
+                case CommandCategory.PicMode:
                     paramBrightness.Value = _projector.Brightness;
                     paramContrast.Value = _projector.Contrast;
                     paramGamma.Value = (int)_projector.Gamma;
@@ -274,7 +275,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramLightOffTimer.Value = (int)_projector.LightOffTimer;
                     break;
                 // Both categories fill the same set of laser controls.
-                case CommandCategory.LaserControl:
+                case CommandCategory.Laser:
                 case CommandCategory.LightSource:
                     paramLaserMode.Value = (int)_projector.LaserMode;
                     paramLaserPower.Value = _projector.LaserPower;
@@ -282,14 +283,14 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramLaserHours.Value = _projector.LaserHours;
                     paramConstantBrightness.Value = _projector.ConstantBrightness;
                     break;
-                case CommandCategory.Geometry:
+                case CommandCategory.Image:
                     paramOverscan.Value = (int)_projector.OverScan;
                     paramAspectRatio.Value = (int)_projector.AspectRatio;
                     paramDigitalZoom.Value = _projector.DigitalZoom;
                     paramDigitalPan.Value = _projector.DigitalZoomPan;
                     paramDigitalScan.Value = _projector.DigitalZoomScan;
                     break;
-                case CommandCategory.VGA:
+                case CommandCategory.Picture:
                     paramVGATracking.Value = _projector.VGATracking;
                     paramVGASyncLevel.Value = _projector.VGASyncLevel;
                     paramVGAPhase.Value = _projector.VGAPhase;
@@ -321,7 +322,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramPinBarrelKeystoneV.Value = _projector.PinBarrelKeystoneV;
                     paramPinBarrelRotation.Value = _projector.PinBarrelRotation;
                     break;
-                case CommandCategory.Settings3D:
+                case CommandCategory.View3D:
                     param3DFormat.Value = (int)_projector.Format3D;
                     param3DDarktime.Value = (int)_projector.DarkTime3D;
                     param3DEyeSwap.Value = (int)_projector.Dominance3D;
@@ -329,7 +330,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     param3DEmitterOutControl.Value = (int)_projector.SyncRef3D;
                     param3DDLPLink.Value = _projector.DLPLink3D;
                     break;
-                case CommandCategory.EdgeBlend:
+                case CommandCategory.ExclZone:
                     paramEBStatus.Value = _projector.EdgeBlendStatus;
                     paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
                     // A device width of 0 is shown as EB_WIDTH_OFF rather than 0 so the control
@@ -346,17 +347,17 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramEBBLUGreen.Value = _projector.EdgeBlendBluGreen;
                     paramEBBLUBlue.Value = _projector.EdgeBlendBluBlue;
                     break;
-                case CommandCategory.Image:
+                case CommandCategory.Detail:
                     paramSharpness.Value = _projector.Sharpness;
                     paramNoiseReductionLevel.Value = (int)_projector.NoiseLevel;
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.ProjectorExZone:
                     paramBlankingT.Value = _projector.BlankingTop;
                     paramBlankingB.Value = _projector.BlankingBottom;
                     paramBlankingL.Value = _projector.BlankingLeft;
                     paramBlankingR.Value = _projector.BlankingRight;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.ProjectorSettings:
                     paramSetupOrientation.Value = (int)_projector.Orientation;
                     paramStartupLogo.Value = _projector.StartupLogo;
                     paramBlankScreen.Value = (int)_projector.BlankScreen;
@@ -371,7 +372,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramStandbyPeriod.Value = (int)_projector.StandbyPeriod;
                     paramInstantStartup.Value = _projector.InstantStartup;
                     break;
-                case CommandCategory.MemoryPreset:
+                case CommandCategory.Preset:
                     paramMemoryPreset.Value = (int)_projector.RecallPreset;
                     break;
                 case CommandCategory.Network:
@@ -383,7 +384,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramLanAmxControl.Value = _projector.LanAmxControl;
                     paramLanMac.Value = _projector.MAC;
                     break;
-                case CommandCategory.SystemInformation:
+                case CommandCategory.SystemInfo:
                     paramSoftVersion.Value = _projector.SoftVersion;
                     paramProjectorSerial.Value = _projector.SerialNo;
                     paramProjectorModel.Value = _projector.ModelName;
@@ -396,7 +397,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramPixelClock.Value = _projector.PixelClock;
                     paramTotalHours.Value = _projector.TotalHours.ToString();
                     break;
-                case CommandCategory.SensorInformation:
+                case CommandCategory.System:
                     paramACVoltage.Value = _projector.ACVoltage;
                     paramAtmosAltitude.Value = _projector.AtmosAltitude;
                     paramAtmosPressure.Value = _projector.AtmosPressure;
@@ -406,7 +407,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramAltitudeInfo.Value = _projector.AltitudeInfo.ToString();
                     paramLaserPowerInfo.Value = _projector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.TemperatureInformation:
+                case CommandCategory.Temperature:
                     paramPowerInTemp.Value = _projector.PowerInTemp.ToString();
                     paramRadiatorInTemp.Value = _projector.RadiatorInTemp.ToString();
                     paramDmdTemp.Value = _projector.DMDTemp.ToString();
@@ -414,7 +415,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramLaserBank2Temp.Value = _projector.LaserBank2Temp.ToString();
                     paramWaterPumpSpeed.Value = _projector.WaterPumpSpeed.ToString();
                     break;
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Error:
                     paramErrorStatus.Value = _projector.ErrorStatus.ToString();
                     paramErrorCode.Value = _projector.ErrorCode.ToString();
                     break;
@@ -424,23 +425,23 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramEBStatus.Value = _projector.EdgeBlendStatus;
                     param3DFormat.Value = (int)_projector.Format3D;
                     break;
-                case CommandCategory.OSDSettings:
+                case CommandCategory.OSD:
                     paramOSDLanguage.Value = (int)_projector.OSDLanguage;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPos;
                     paramOSDTransparency.Value = (int)_projector.OSDTransparency;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
                     paramOSDMessageBox.Value = _projector.OSDMessageBox;
                     break;
-                case CommandCategory.InfraredSettings:
+                case CommandCategory.IR:
                     paramInfraredEnable.Value = _projector.IREnable;
                     paramInfraredCode.Value = _projector.IRCode;
                     break;
-                case CommandCategory.PIP:
+                case CommandCategory.PIP_PIP:
                     paramPIPMode.Value = _projector.PipMode;
                     paramPIPInput.Value = (int)_projector.PipInput;
                     paramPIPPosition.Value = (int)_projector.PipPosition;
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Scheduling:
                     paramAutoPowerOn.Value = _projector.AutoPowerOn;
                     paramAutoPowerOff.Value = _projector.AutoPowerOff;
                     paramSchedulePower.Value = _projector.SchedulePower;
@@ -453,7 +454,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     paramSchedule2OffDay.Value = _projector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
                     break;
-                case CommandCategory.DateAndTime:
+                case CommandCategory.ClockInfo:
                     paramClockDate.Value = _projector.Date;
                     paramClockTime.Value = _projector.Time;
                     paramClockTimeZone.Value = _projector.TimeZone;
@@ -471,15 +472,15 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             switch (category)
             {
-                // Only LightSource gets the laser rules, even though LaserControl fills the same
+                // Only Laser gets the laser rules, even though LightSource fills the same
                 // controls.
-                case CommandCategory.LightSource:
+                case CommandCategory.Laser:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
                     UpdateInputTaskPaneUI();
                     break;
-                case CommandCategory.LightPath:
+                case CommandCategory.Color:
                     UpdateColorTaskPaneUI();
                     break;
                 case CommandCategory.ColorMax:
@@ -489,30 +490,33 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     UpdateWarpTaskPaneUI();
                     break;
                 case CommandCategory.EdgeBlend:
+                case CommandCategory.ExclZone:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.ProjectorExZone:
                     UpdateBlankingTaskPaneUI();
                     break;
                 case CommandCategory.Settings3D:
+                case CommandCategory.View3D:
                     UpdateSettings3DTaskPaneUI();
                     break;
                 case CommandCategory.SystemConfiguration:
                     UpdateSystemConfigTaskPaneUI();
                     break;
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Error:
                     UpdateErrorInformationTaskPaneUI();
                     break;
                 case CommandCategory.PIP:
+                case CommandCategory.PIP_PIP:
                     UpdatePIPTaskPaneUI();
                     break;
                 case CommandCategory.Network:
                     UpdateNetworkPanelUI();
                     break;
-                case CommandCategory.Geometry:
+                case CommandCategory.Image:
                     UpdateGeometryPanelUI();
                     break;
-                case CommandCategory.SchedulePower:
+                case CommandCategory.Scheduling:
                     UpdateSchedulePowerDayTime();
                     break;
                 case CommandCategory.None:

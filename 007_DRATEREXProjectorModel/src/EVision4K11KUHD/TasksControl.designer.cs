@@ -16,114 +16,114 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // taskPane3D
             // 
             this.taskPane3D.Text = "3D Settings";
-            this.taskPane3D.Tag = DRATEREX.Tools.CommandCategory.CatIR3DFormatSettings;
+            this.taskPane3D.Tag = DRATEREX.Tools.CommandCategory.View3D;
             // 
             // taskPaneGeometry
             // 
             this.taskPaneGeometry.Text = "Geometry";
-            this.taskPaneGeometry.Tag = DRATEREX.Tools.CommandCategory.CatGeometry;
+            this.taskPaneGeometry.Tag = DRATEREX.Tools.CommandCategory.Image;
             // 
             // taskPaneImage
             // 
             this.taskPaneImage.Text = "Image";
-            this.taskPaneImage.Tag = DRATEREX.Tools.CommandCategory.CatImage;
+            this.taskPaneImage.Tag = DRATEREX.Tools.CommandCategory.PicMode;
             // 
             // taskPaneSetup
             // 
             this.taskPaneSetup.Text = "Setup";
-            this.taskPaneSetup.Tag = DRATEREX.Tools.CommandCategory.CatISF;
+            this.taskPaneSetup.Tag = DRATEREX.Tools.CommandCategory.ProjectorSettings;
             // 
             // taskPaneOSD
             // 
             this.taskPaneOSD.Text = "OSD";
-            this.taskPaneOSD.Tag = DRATEREX.Tools.CommandCategory.CatOSDSettings;
+            this.taskPaneOSD.Tag = DRATEREX.Tools.CommandCategory.OSD;
             // 
             // taskPaneNetworkSetup
             // 
             this.taskPaneNetworkSetup.Text = "Network";
-            this.taskPaneNetworkSetup.Tag = DRATEREX.Tools.CommandCategory.CatNetwork;
+            this.taskPaneNetworkSetup.Tag = DRATEREX.Tools.CommandCategory.Network;
             // 
             // taskPaneVGASetup
             // 
             this.taskPaneVGASetup.Text = "VGA Setup";
-            this.taskPaneVGASetup.Tag = DRATEREX.Tools.CommandCategory.CatVGA;
+            this.taskPaneVGASetup.Tag = DRATEREX.Tools.CommandCategory.Picture;
             // 
             // taskPaneVideoFilters
             // 
             this.taskPaneVideoFilters.Text = "Video Filters";
-            this.taskPaneVideoFilters.Tag = DRATEREX.Tools.CommandCategory.CatVideoSettings;
+            this.taskPaneVideoFilters.Tag = DRATEREX.Tools.CommandCategory.Detail;
             // 
             // taskPaneWarp
             // 
             this.taskPaneWarp.Text = "Warp";
-            this.taskPaneWarp.Tag = DRATEREX.Tools.CommandCategory.CatWarp;
+            this.taskPaneWarp.Tag = DRATEREX.Tools.CommandCategory.Warp;
             // 
             // taskPaneColor
             // 
             this.taskPaneColor.Text = "Color";
-            this.taskPaneColor.Tag = DRATEREX.Tools.CommandCategory.CatColor;
+            this.taskPaneColor.Tag = DRATEREX.Tools.CommandCategory.Color;
             // 
             // taskPaneColorMax
             // 
             this.taskPaneColorMax.Text = "ColorMax Settings";
-            this.taskPaneColorMax.Tag = DRATEREX.Tools.CommandCategory.CatColorMax;
+            this.taskPaneColorMax.Tag = DRATEREX.Tools.CommandCategory.ColorMax;
             // 
             // taskPaneColorMaxMCGD
             // 
             this.taskPaneColorMaxMCGD.Text = "MCGD";
-            this.taskPaneColorMaxMCGD.Tag = DRATEREX.Tools.CommandCategory.CatMCGD;
+            this.taskPaneColorMaxMCGD.Tag = DRATEREX.Tools.CommandCategory.MCGD_LIUST;
             // 
             // taskPaneColorMaxTCGD1
             // 
             this.taskPaneColorMaxTCGD1.Text = "TCGD1";
-            this.taskPaneColorMaxTCGD1.Tag = DRATEREX.Tools.CommandCategory.CatTCGD1;
+            this.taskPaneColorMaxTCGD1.Tag = DRATEREX.Tools.CommandCategory.TCGD_X1_SEL;
             // 
             // taskPaneColorMaxTCGD2
             // 
             this.taskPaneColorMaxTCGD2.Text = "TCGD2";
-            this.taskPaneColorMaxTCGD2.Tag = DRATEREX.Tools.CommandCategory.CatTCGD2;
+            this.taskPaneColorMaxTCGD2.Tag = DRATEREX.Tools.CommandCategory.TCGD_X1_CHART;
 
 
             // 
             // taskPaneManualColorMatching
             // 
             this.taskPaneManualColorMatching.Text = "Manual Color Matching";
-            this.taskPaneManualColorMatching.Tag = DRATEREX.Tools.CommandCategory.CatMCM;
+            this.taskPaneManualColorMatching.Tag = DRATEREX.Tools.CommandCategory.MCGD;
             //	
             // taskPaneLiftsAndGains
             //
             this.taskPaneLiftsAndGains.Text = "Lifts and Gains";
-            this.taskPaneLiftsAndGains.Tag = DRATEREX.Tools.CommandCategory.CatLiftsAndGains;
+            this.taskPaneLiftsAndGains.Tag = DRATEREX.Tools.CommandCategory.PICMODE_RGAIN_100;
             // 
             // taskPaneEB
             // 
             this.taskPaneEB.Text = "Edge Blend";
-            this.taskPaneEB.Tag = DRATEREX.Tools.CommandCategory.CatEB;
+            this.taskPaneEB.Tag = DRATEREX.Tools.CommandCategory.ExclZone;
             // 
             // taskPaneInput
             // 
             this.taskPaneInput.Text = "Input Source";
-            this.taskPaneInput.Tag = DRATEREX.Tools.CommandCategory.CatInput;
+            this.taskPaneInput.Tag = DRATEREX.Tools.CommandCategory.Input;
             // 
             // taskPaneInformation
             // 
             this.taskPaneInformation.Text = "Information";
-            this.taskPaneInformation.Tag = DRATEREX.Tools.CommandCategory.CatInformation;
+            this.taskPaneInformation.Tag = DRATEREX.Tools.CommandCategory.SystemInfo;
             // 
             // taskPanePresets
             // 
             this.taskPanePresets.Text = "Memory Presets";
-            this.taskPanePresets.Tag = DRATEREX.Tools.CommandCategory.CatISFMemory;
+            this.taskPanePresets.Tag = DRATEREX.Tools.CommandCategory.Preset;
             // 
             // taskPaneLens
             // 
             this.taskPaneLens.Text = "Lens";
-            this.taskPaneLens.Tag = DRATEREX.Tools.CommandCategory.CatLens;
+            this.taskPaneLens.Tag = DRATEREX.Tools.CommandCategory.Lens;
             // 
             // taskPaneLaser
             // 
             this.taskPaneLaser.Text = "Laser";
-            this.taskPaneLaser.Tag = DRATEREX.Tools.CommandCategory.CatLaser;
+            this.taskPaneLaser.Tag = DRATEREX.Tools.CommandCategory.Laser;
             // 
             // taskPaneSizePos
             // 
@@ -133,42 +133,42 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             // taskPaneBlanking
             // 
             this.taskPaneBlanking.Text = "Blanking";
-            this.taskPaneBlanking.Tag = DRATEREX.Tools.CommandCategory.CatBlanking;
+            this.taskPaneBlanking.Tag = DRATEREX.Tools.CommandCategory.ProjectorExZone;
             // 
             // taskPaneIR
             // 
             this.taskPaneIR.Text = "Infrared";
-            this.taskPaneIR.Tag = DRATEREX.Tools.CommandCategory.CatIR;
+            this.taskPaneIR.Tag = DRATEREX.Tools.CommandCategory.IR;
             // 
             // taskPanePIP
             // 
             this.taskPanePIP.Text = "PIP";
-            this.taskPanePIP.Tag = DRATEREX.Tools.CommandCategory.CatPIP;
+            this.taskPanePIP.Tag = DRATEREX.Tools.CommandCategory.PIP_PIP;
             // 
             // taskPaneSystemInformation
             // 
             this.taskPaneSystemInformation.Text = "System Information";
-            this.taskPaneSystemInformation.Tag = DRATEREX.Tools.CommandCategory.CatSystemInformation;
+            this.taskPaneSystemInformation.Tag = DRATEREX.Tools.CommandCategory.System;
             // 
             // taskPaneThermalInformation
             // 
             this.taskPaneThermalInformation.Text = "Thermal Information";
-            this.taskPaneThermalInformation.Tag = DRATEREX.Tools.CommandCategory.CatThermalInformation;
+            this.taskPaneThermalInformation.Tag = DRATEREX.Tools.CommandCategory.Temperature;
             // 
             // taskPaneErrorInformation
             // 
             this.taskPaneErrorInformation.Text = "Error Information";
-            this.taskPaneErrorInformation.Tag = DRATEREX.Tools.CommandCategory.CatErrorInformation;
+            this.taskPaneErrorInformation.Tag = DRATEREX.Tools.CommandCategory.Error;
             // 
             // taskPaneClockAdjust
             // 
             this.taskPaneClockAdjust.Text = "Clock Adjust";
-            this.taskPaneClockAdjust.Tag = DRATEREX.Tools.CommandCategory.CatClockAdjust;
+            this.taskPaneClockAdjust.Tag = DRATEREX.Tools.CommandCategory.ClockInfo;
             // 
             // taskPanePower
             // 
             this.taskPanePower.Text = "Power";
-            this.taskPanePower.Tag = DRATEREX.Tools.CommandCategory.CatPower;
+            this.taskPanePower.Tag = DRATEREX.Tools.CommandCategory.Scheduling;
 
             // Setup the Parameter Value Changed events
             this.paramInput.ValueChanged += new System.EventHandler(this.paramInput_ValueChanged);

@@ -2259,14 +2259,14 @@ namespace DRATEREX.Projector.Model.EVision7500
             }
             else if (category == CommandCategory.EdgeBlend)
             {
-                parameters = ProjectorParameters.GetParameters(CommandCategory.EdgeBlend);
+                parameters = ProjectorParameters.GetParameters(CommandCategory.ExtCalib);
             }
             else if (category == CommandCategory.Status)
             {
                 parameters = ProjectorParameters.GetParameters(CommandCategory.Status);
                 parameters.Remove(ProjectorCommand.ErrorCode);
             }
-            else if (category == CommandCategory.Setup)
+            else if (category == CommandCategory.FactoryOptions)
             {
                 parameters = new List<ProjectorCommand>(
                     new ProjectorCommand[]
@@ -2285,7 +2285,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             }
             else if (category == CommandCategory.Network)
             {
-                parameters = ProjectorParameters.GetParameters(CommandCategory.Network);
+                parameters = ProjectorParameters.GetParameters(CommandCategory.SettingsNetwork);
 
                 if (NetworkMode == NetworkMode.Service)
                 {

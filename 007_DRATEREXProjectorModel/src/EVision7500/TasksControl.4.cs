@@ -125,6 +125,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 			{
 				// Cascade: 3D settings requires a 3D capable projector
 				case CommandCategory.Settings3D:
+				case CommandCategory.ThreeD:
 					// The 3D pane stays disabled on a projector without 3D support, even when it
 					// is connected and unlocked.
 					if (!this._projector.Is3DProjector) return false;
@@ -153,13 +154,13 @@ namespace DRATEREX.Projector.Model.EVision7500
 			this._internalChanging = true;
 			switch (category)
 			{
-				case CommandCategory.InputSource:
+				case CommandCategory.Source:
 
 					this.paramInput.Value = (int)this._projector.Input;
 					this.paramTestPattern.Value = (int)this._projector.TestPattern;
 					break;
 
-				case CommandCategory.LensSettings:
+				case CommandCategory.Lens:
 
 					this.paramLensLock.Value = this._projector.LensLock;
 					this.paramLensType.Value = (int)this._projector.LensType;
@@ -177,7 +178,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramLensType.Enabled = !this._projector.LensLock;
 					break;
 
-				case CommandCategory.ColorSpace:
+				case CommandCategory.Color:
 
 					this.paramColorSpace.Value = (int)this._projector.ColorSpace;
 					this.paramColorTemp.Value = (int)this._projector.ColorTemp;
@@ -189,7 +190,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramColorMax.Value = (int)this._projector.ColorMax;
 					break;
 
-				case CommandCategory.McgdInformation:
+				case CommandCategory.ColorMaxUser:
 
 					// NumericUpDown.Value throws ArgumentOutOfRangeException outside
 					// Minimum..Maximum, so each reading is clamped first: Min caps it at Maximum,
@@ -207,7 +208,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.nudMCGDWY.Value = (decimal)Math.Max(Math.Min(this._projector.McgdData[7], (float)this.nudMCGDWY.Maximum), (float)this.nudMCGDWY.Minimum);
 					break;
 
-				case CommandCategory.TCGD1DataInformation:
+				case CommandCategory.MaxColorTemp6500:
 
 					// Same clamp-then-assign pattern as the MCGD pane. Tcgd1Data is read at
 					// indexes 0 to 13, so it must hold at least fourteen values.
@@ -227,7 +228,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(this._projector.Tcgd1Data[13], (float)this.nudTCGDCY1.Maximum), (float)this.nudTCGDCY1.Minimum);
 					break;
 
-				case CommandCategory.TCGD2DataInformation:
+				case CommandCategory.MaxColorTemp9300:
 
 					// Same clamp pattern as the TCGD1 pane. Tcgd2Data also needs at least fourteen
 					// values, at indexes 0 to 13.
@@ -247,7 +248,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(this._projector.Tcgd2Data[13], (float)this.nudTCGDCY2.Maximum), (float)this.nudTCGDCY2.Minimum);
 					break;
 
-				case CommandCategory.ManualColorMatching:
+				case CommandCategory.ExtWarping:
 
 					this.paramAutoTestPattern.Value = this._projector.AutoTestPattern;
 					this.paramColorBlueGain.Value = this._projector.HSGGainBlue;
@@ -273,7 +274,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramColorWBRed.Value = this._projector.HSGWhiteBalanceRed;
 					break;
 
-				case CommandCategory.LiftsAndGains:
+				case CommandCategory.ColorMan:
 
 					this.paramRedGain.Value = this._projector.RedGain;
 					this.paramGreenGain.Value = this._projector.GreenGain;
@@ -283,7 +284,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramBlueLift.Value = this._projector.BlueLift;
 					break;
 
-				case CommandCategory.PictureAdjust:
+				case CommandCategory.Image:
 
 					this.paramBrightness.Value = this._projector.Brightness;
 					this.paramContrast.Value = this._projector.Contrast;
@@ -298,7 +299,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 				case CommandCategory.LaserSettings:
 				// Both laser categories fill the same four controls, so a read of either one
 				// refreshes the whole laser pane.
-				case CommandCategory.LaserInformation:
+				case CommandCategory.ExtLens:
 
 					this.paramLaserMode.Value = (int)this._projector.LaserMode;
 					this.paramLaserPower.Value = this._projector.LaserPower;
@@ -306,7 +307,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramLaserHours.Value = this._projector.LaserHours;
 					break;
 
-				case CommandCategory.BasicGeometryCorrection:
+				case CommandCategory.EdgeMask:
 
 					// Pan is clamped between the projector's reported low and high bounds before
 					// the control's limits are set. This keeps the initial value passed to
@@ -325,27 +326,27 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramDigitalScan.Value = this._projector.DigitalZoomScan;
 					break;
 
-				case CommandCategory.VGATracking:
+				case CommandCategory.Timing:
 
 					this.paramVGATracking.Value = this._projector.VGATracking;
 					this.paramVGASyncLevel.Value = this._projector.VGASyncLevel;
 					this.paramVGAPhase.Value = this._projector.VGAPhase;
 					break;
 
-				case CommandCategory.PostionCorrection:
+				case CommandCategory.Position:
 
 					this.paramHPos.Value = this._projector.HorzPosition;
 					this.paramVPos.Value = this._projector.VertPosition;
 					break;
 
-				case CommandCategory.AdvanceMode:
+				case CommandCategory.ExtGeometry:
 
 					// The warp pane is filled by UpdateWarpControl rather than by direct
 					// assignments here.
 					UpdateWarpControl();
 					break;
 
-				case CommandCategory.Settings3D:
+				case CommandCategory.ThreeD:
 
 					this.param3DFormat.Value = (int)this._projector.Format3D;
 					this.param3DDarktime.Value = (int)this._projector.DarkTime3D;
@@ -374,7 +375,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramEBBLUBlue.Value = _projector.EdgeBlendBluBlue;
 					break;
 
-				case CommandCategory.ImageAdjust:
+				case CommandCategory.ExtDisplay:
 
 					this.paramSharpness.Value = this._projector.Sharpness;
 					this.paramTemporalNoiseReduction.Value = (int)this._projector.TemporalNoiseReduction;
@@ -384,7 +385,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramVertNoiseReduction.Value = (int)this._projector.VerticalNoiseReduction;
 					break;
 
-				case CommandCategory.Blanking:
+				case CommandCategory.EdgeBlanking:
 
 					this.paramBlankingT.Value = this._projector.BlankingTop;
 					this.paramBlankingB.Value = this._projector.BlankingBottom;
@@ -402,9 +403,10 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramAutoSourceInput.Value = this._projector.AutoSource;
 					this.paramCoolingCondition.Value = (int)this._projector.CoolingCondition;
 					this.paramScreenSetting.Value = (int)this._projector.ScreenSetting;
+					this.paramHighAltitude.Value = (int)this._projector.HighAltitude;
 					break;
 
-				case CommandCategory.RecalMemoryPreset:
+				case CommandCategory.Memory:
 
 					this.paramMemoryPreset.Value = (int)this._projector.RecallPreset;
 					break;
@@ -421,7 +423,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramLanMac.Value = this._projector.MAC;
 					break;
 
-				case CommandCategory.DeviceInformation:
+				case CommandCategory.StatusMain:
 
 					this.paramSoftVersion.Value = this._projector.SoftVersion;
 					this.paramProjectorSerial.Value = this._projector.SerialNo;
@@ -434,7 +436,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramTotalHours.Value = this._projector.TotalHours.ToString();
 					break;
 
-				case CommandCategory.EnvironmentInformation:
+				case CommandCategory.StatusCond:
 
 					this.paramACVoltage.Value = this._projector.ACVoltage;
 					this.paramAtmosAltitude.Value = this._projector.AtmosAltitude;
@@ -446,7 +448,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramLaserPowerInfo.Value = this._projector.LaserPowerInfo.ToString();
 					break;
 
-				case CommandCategory.TemperatureInformation:
+				case CommandCategory.StatusTemp:
 
 					this.paramPowerInTemp.Value = this._projector.PowerInTemp.ToString();
 					this.paramRadiatorInTemp.Value = this._projector.RadiatorInTemp.ToString();
@@ -456,7 +458,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramWaterPumpSpeed.Value = this._projector.WaterPumpSpeed.ToString();
 					break;
 
-				case CommandCategory.ErrorInformation:
+				case CommandCategory.StatusErr:
 
 					this.paramErrorStatus.Value = this._projector.ErrorStatus.ToString();
 					this.paramErrorCode.Value = this._projector.ErrorCode.ToString();
@@ -470,7 +472,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.param3DFormat.Value = (int)this._projector.Format3D;
 					break;
 
-				case CommandCategory.OSDSettings:
+				case CommandCategory.OsdSettings:
 
 					this.paramOSDLanguage.Value = (int)this._projector.OSDLanguage;
 					this.paramOSDMenuPos.Value = (int)this._projector.OSDMenuPos;
@@ -479,20 +481,20 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramOSDMessageBox.Value = this._projector.OSDMessageBox;
 					break;
 
-				case CommandCategory.InfraredControl:
+				case CommandCategory.SettingsIr:
 
 					this.paramInfraredEnable.Value = this._projector.IREnable;
 					this.paramInfraredCode.Value = this._projector.IRCode;
 					break;
 
-				case CommandCategory.PIPInformation:
+				case CommandCategory.ExtPip:
 
 					this.paramPIPMode.Value = this._projector.PipMode;
 					this.paramPIPInput.Value = (int)this._projector.PipInput;
 					this.paramPIPPosition.Value = (int)this._projector.PipPosition;
 					break;
 
-				case CommandCategory.AutoSchedule:
+				case CommandCategory.AutoPower:
 
 					this.paramAutoPowerOn.Value = this._projector.AutoPowerOn;
 					this.paramAutoPowerOff.Value = this._projector.AutoPowerOff;
@@ -507,7 +509,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					this.paramSchedule2OffTime.Value = this._projector.Schedule2OffTime;
 					break;
 
-				case CommandCategory.Clock:
+				case CommandCategory.TimeClock:
 
 					this.paramClockDate.Value = this._projector.Date;
 					this.paramClockTime.Value = this._projector.Time;
@@ -527,17 +529,17 @@ namespace DRATEREX.Projector.Model.EVision7500
 			// enabled state is left as it was.
 			switch (category)
 			{
-				case CommandCategory.LaserSettings:
+				case CommandCategory.ExtLens:
 
 					UpdateLaserTaskPaneUI();
 					break;
 
-				case CommandCategory.InputSource:
+				case CommandCategory.Source:
 					
 					UpdateInputTaskPaneUI();
 					break;
 
-				case CommandCategory.ColorSpace:
+				case CommandCategory.Color:
 
 					UpdateColorTaskPaneUI();
 					break;
@@ -547,7 +549,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					UpdateColorMaxTaskPaneUI();
 					break;
 
-				case CommandCategory.AdvanceMode:
+				case CommandCategory.ExtGeometry:
 
 					UpdateWarpTaskPaneUI();
 					break;
@@ -557,12 +559,13 @@ namespace DRATEREX.Projector.Model.EVision7500
 					UpdateEdgeBlendTaskPaneUI();
 					break;
 
-				case CommandCategory.Blanking:
+				case CommandCategory.EdgeBlanking:
 
 					UpdateBlankingTaskPaneUI();
 					break;
 
 				case CommandCategory.Settings3D:
+				case CommandCategory.ThreeD:
 
 					UpdateSettings3DTaskPaneUI();
 					break;
@@ -572,12 +575,12 @@ namespace DRATEREX.Projector.Model.EVision7500
 					UpdateSystemConfigTaskPaneUI();
 					break;
 
-				case CommandCategory.ErrorInformation:
+				case CommandCategory.StatusErr:
 
 					UpdateErrorInformationTaskPaneUI();
 					break;
 
-				case CommandCategory.PIPInformation:
+				case CommandCategory.ExtPip:
 
 					UpdatePIPTaskPaneUI();
 					break;

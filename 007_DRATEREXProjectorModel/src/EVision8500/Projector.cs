@@ -1375,6 +1375,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 			}
 			else if (category == CommandCategory.Security)
 				commands = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.LensLock, ProjectorCommand.LensType });
+			// The power pane's auto power and schedule settings are kept under Setup.
+			else if (category == CommandCategory.PowerControl)
+				commands = ProjectorParameters.GetParameters(CommandCategory.Setup);
 			else if (category == CommandCategory.TCgd)
 			{
 				// The TCgd request also carries the EdgeBlend and MCgd commands, in that order

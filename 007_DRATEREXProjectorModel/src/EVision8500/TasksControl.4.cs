@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       if (!_selectedView.IsProjectorConnected || _selectedView.Locked ) return false;
       switch (category)
       {
-        case CommandCategory.Laser3dSettings:
+        case CommandCategory.Settings3D:
           // The 3D pane is only usable on a projector that reports 3D support, which matches
           // InitializeTaskPanes.
           if (!_projector.Is3DProjector) return false;
@@ -107,11 +107,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			_internalChanging = true;
 			switch (category)
 			{
-				case CommandCategory.Input:
+				case CommandCategory.Source:
 					paramInput.Value = (int)_projector.Input;
 					paramTestPattern.Value = (int)_projector.TestPattern;
 					break;
-				case CommandCategory.Lens:
+				case CommandCategory.ImageLens:
 					paramLensLock.Value = _projector.LensLock;
 					paramLensType.Value = (int)_projector.LensType;
 					// Every lens movement and lens type control is disabled while the lens lock is
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramColorWBGreen.Value = _projector.HSGWhiteBalanceGreen;
 					paramColorWBRed.Value = _projector.HSGWhiteBalanceRed;
 					break;
-				case CommandCategory.LiftsandGains:
+				case CommandCategory.ColorRGB:
 					// Lifts & Gains Controls
 					paramRedGain.Value = _projector.RedGain;
 					paramGreenGain.Value = _projector.GreenGain;
@@ -228,10 +228,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramPictureMode.Value = (int)_projector.PictureMode;
 					paramDynamicBlack.Value = _projector.DynamicBlack;
 					break;
-				// LaserHours shares this case, so reading either category refreshes all four laser
+				// ImageLaser shares this case, so reading either category refreshes all four laser
 				// controls.
 				case CommandCategory.LaserSettings:
-				case CommandCategory.LaserHours:
+				case CommandCategory.ImageLaser:
 					paramLaserMode.Value = (int)_projector.LaserMode;
 					paramLaserPower.Value = _projector.LaserPower;
 					paramHighAltitude.Value = (int)_projector.HighAltitude;
@@ -260,14 +260,14 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramVGASyncLevel.Value = _projector.VGASyncLevel;
 					paramVGAPhase.Value = _projector.VGAPhase;
 					break;
-				case CommandCategory.Position:
+				case CommandCategory.GeomSizePos:
 					paramHPos.Value = _projector.HorzPosition;
 					paramVPos.Value = _projector.VertPosition;
 					break;
 				case CommandCategory.Warp:
 					UpdateWarpControl();
 					break;
-				case CommandCategory.Laser3dSettings:
+				case CommandCategory.Settings3D:
 					param3DFormat.Value = (int)_projector.Format3D;
 					param3DDarktime.Value = (int)_projector.DarkTime3D;
 					param3DEyeSwap.Value = (int)_projector.Dominance3D;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramEBBLUGreen.Value = _projector.EdgeBlendBluGreen;
 					paramEBBLUBlue.Value = _projector.EdgeBlendBluBlue;
 					break;
-				case CommandCategory.PictureQuality:
+				case CommandCategory.VFilterSetup:
 					paramSharpness.Value = _projector.Sharpness;
 					paramTemporalNoiseReduction.Value = (int)_projector.TemporalNoiseReduction;
 					paramBlockNoiseReduction.Value = (int)_projector.BlockNoiseReduction;
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramHorzNoiseReduction.Value = (int)_projector.HorizontalNoiseReduction;
 					paramVertNoiseReduction.Value = (int)_projector.VerticalNoiseReduction;
 					break;
-				case CommandCategory.Blanking:
+				case CommandCategory.GeomBlanking:
 					paramBlankingT.Value = _projector.BlankingTop;
 					paramBlankingB.Value = _projector.BlankingBottom;
 					paramBlankingL.Value = _projector.BlankingLeft;
@@ -315,11 +315,12 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramAutoSourceInput.Value = _projector.AutoSource;
 					paramCoolingCondition.Value = (int)_projector.CoolingCondition;
 					paramScreenSetting.Value = (int)_projector.ScreenSetting;
+					paramHighAltitude.Value = (int)_projector.HighAltitude;
 					break;
-				case CommandCategory.MemoryRecall:
+				case CommandCategory.Presets:
 					paramMemoryPreset.Value = (int)_projector.RecallPreset;
 					break;
-				case CommandCategory.Lan:
+				case CommandCategory.Network:
 					paramLanMode.Value = (int)_projector.NetworkMode;
 					paramLanIP.Value = _projector.LanIP;
 					paramLanSubnet.Value = _projector.LanSubnet;
@@ -329,7 +330,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramLanAmxControl.Value = _projector.LanAmxControl;
 					paramLanMac.Value = _projector.MAC;
 					break;
-				case CommandCategory.MachineInfo:
+				case CommandCategory.DeviceInfo:
 					paramSoftVersion.Value = _projector.SoftVersion;
 					paramProjectorSerial.Value = _projector.SerialNo;
 					paramProjectorModel.Value = _projector.ModelName;
@@ -342,7 +343,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramPixelClock.Value = _projector.PixelClock;
 					paramTotalHours.Value = _projector.TotalHours.ToString();
 					break;
-				case CommandCategory.EnvironmentInformation:
+				case CommandCategory.SysInfoSystem:
 					paramACVoltage.Value = _projector.ACVoltage;
 					paramAtmosAltitude.Value = _projector.AtmosAltitude;
 					paramAtmosPressure.Value = _projector.AtmosPressure;
@@ -352,7 +353,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramAltitudeInfo.Value = _projector.AltitudeInfo.ToString();
 					paramLaserPowerInfo.Value = _projector.LaserPowerInfo.ToString();
 					break;
-				case CommandCategory.TemperatureInformation:
+				case CommandCategory.SysInfoThermal:
 					paramPowerInTemp.Value = _projector.PowerInTemp.ToString();
 					paramRadiatorInTemp.Value = _projector.RadiatorInTemp.ToString();
 					paramDmdTemp.Value = _projector.DMDTemp.ToString();
@@ -360,7 +361,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramLaserBank2Temp.Value = _projector.LaserBank2Temp.ToString();
 					paramWaterPumpSpeed.Value = _projector.WaterPumpSpeed.ToString();
 					break;
-				case CommandCategory.ErrorInformation:
+				case CommandCategory.SysInfoErrors:
 					paramErrorStatus.Value = _projector.ErrorStatus.ToString();
 					paramErrorCode.Value = _projector.ErrorCode.ToString();
 					break;
@@ -370,14 +371,14 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramEBStatus.Value = _projector.EdgeBlendStatus;
 					param3DFormat.Value = (int)_projector.Format3D;
 					break;
-				case CommandCategory.OSDSettings:
+				case CommandCategory.OSD:
 					paramOSDLanguage.Value = (int)_projector.OSDLanguage;
 					paramOSDMenuPos.Value = (int)_projector.OSDMenuPos;
 					paramOSDTransparency.Value = (int)_projector.OSDTransparency;
 					paramOSDTimer.Value = (int)_projector.OSDTimer;
 					paramOSDMessageBox.Value = _projector.OSDMessageBox;
 					break;
-				case CommandCategory.InfraredControl:
+				case CommandCategory.SetupInfrared:
 					paramInfraredEnable.Value = _projector.IREnable;
 					paramInfraredCode.Value = _projector.IRCode;
 					break;
@@ -399,7 +400,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					paramSchedule2OffDay.Value = _projector.Schedule2OffDay;
 					paramSchedule2OffTime.Value = _projector.Schedule2OffTime;
 					break;
-				case CommandCategory.Clock:
+				case CommandCategory.ClockSetup:
 					paramClockDate.Value = _projector.Date;
 					paramClockTime.Value = _projector.Time;
 					paramClockTimeZone.Value = _projector.TimeZone;
@@ -421,9 +422,11 @@ namespace DRATEREX.Projector.Model.EVision8500
 			switch (category)
 			{
 				case CommandCategory.LaserSettings:
+				case CommandCategory.ImageLaser:
 					UpdateLaserTaskPaneUI();
 					break;
 				case CommandCategory.Input:
+				case CommandCategory.Source:
 					UpdateInputTaskPaneUI();
 					break;
 				case CommandCategory.Colour:
@@ -438,22 +441,22 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case CommandCategory.EdgeBlend:
 					UpdateEdgeBlendTaskPaneUI();
 					break;
-				case CommandCategory.Blanking:
+				case CommandCategory.GeomBlanking:
 					UpdateBlankingTaskPaneUI();
 					break;
-				case CommandCategory.Laser3dSettings:
+				case CommandCategory.Settings3D:
 					UpdateSettings3DTaskPaneUI();
 					break;
 				case CommandCategory.SystemConfiguration:
 					UpdateSystemConfigTaskPaneUI();
 					break;
-				case CommandCategory.ErrorInformation:
+				case CommandCategory.SysInfoErrors:
 					UpdateErrorInformationTaskPaneUI();
 					break;
 				case CommandCategory.PIP:
 					UpdatePIPTaskPaneUI();
 					break;
-				case CommandCategory.Lan:
+				case CommandCategory.Network:
 					UpdateNetworkPanelUI();
 					break;
 			}

@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       taskPaneEB.Text = "Edge Blend";
       taskPaneEB.Tag = CommandCategory.EdgeBlend;
       taskPaneInput.Text = "Input Source";
-      taskPaneInput.Tag = CommandCategory.ImageInput;
+      taskPaneInput.Tag = CommandCategory.Source;
       taskPaneInformation.Text = "Information";
       taskPaneInformation.Tag = CommandCategory.DeviceInfo;
       taskPanePresets.Text = "Memory Presets";
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.EVision8500
       taskPaneClockAdjust.Text = "Clock Adjust";
       taskPaneClockAdjust.Tag = CommandCategory.ClockSetup;
       taskPanePower.Text = "Power";
-      taskPanePower.Tag = CommandCategory.Power;
+      taskPanePower.Tag = CommandCategory.PowerControl;
       // Some controls get two handlers: a specific one attached here and the shared
       // Parameter_ValueChanged attached further down. Handlers run in the order they were
       // attached, so the specific handler runs before the shared one.

@@ -260,9 +260,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // A bool with explicit bounds 0 to 1 and a default of 0. DhcpEnable on the line above
             // covers the mode setting.
             table[ProjectorCommand.LanDHCP] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.AllDefaults);
-            table[ProjectorCommand.IpAddress] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.IpAddress, typeof(string), "Net IP", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
-            table[ProjectorCommand.Gateway] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.Gateway, typeof(string), "Net Gateway", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
+            table[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             table[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.LocalForUser | ParameterFlags.RemoteForUser);
             // A bool that defaults to 1, which is enabled.
             table[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.NetIpSettings, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.AllDefaults);

@@ -21,11 +21,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.InputSource:
+                case CommandCategory.Input:
                     paramInput.Value = (int)_selectedProjector.Input;
                     paramTestPattern.Value = (int)_selectedProjector.TestPattern;
                     break;
-                case CommandCategory.LensSettings:
+                case CommandCategory.Lens:
                     paramLensLock.Value = _selectedProjector.LensLock;
                     paramLensType.Value = (int)_selectedProjector.LensType;
                     // While the lens is locked, every lens movement control and the lens type
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     buttonLensRight.Enabled = !_selectedProjector.LensLock;
                     paramLensType.Enabled = !_selectedProjector.LensLock;
                     break;
-                case CommandCategory.ColorSpaceTemp:
+                case CommandCategory.PictureAndColor:
                     paramColorSpace.Value = (int)_selectedProjector.ColorSpace;
                     paramColorTemp.Value = (int)_selectedProjector.ColorTemp;
                     paramColorMode.Value = (int)_selectedProjector.ColorMode;
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_selectedProjector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.ManualColorMatching:
+                case CommandCategory.PictureAndColorAdvanced:
                     paramAutoTestPattern.Value = _selectedProjector.AutoTestPattern;
                     paramColorBlueGain.Value = _selectedProjector.HSGGainBlue;
                     paramColorBlueHue.Value = _selectedProjector.HSGHueBlue;
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramColorWBGreen.Value = _selectedProjector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value = _selectedProjector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.ColorLiftsAndGains:
+                case CommandCategory.PictureAndColorColorBalance:
                     paramRedGain.Value = _selectedProjector.RedGain;
                     paramGreenGain.Value = _selectedProjector.GreenGain;
                     paramBlueGain.Value = _selectedProjector.BlueGain;
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramGreenLift.Value = _selectedProjector.GreenLift;
                     paramBlueLift.Value = _selectedProjector.BlueLift;
                     break;
-                case CommandCategory.Image:
+                case CommandCategory.PictureAndColorPicture:
                     paramBrightness.Value = _selectedProjector.Brightness;
                     paramContrast.Value = _selectedProjector.Contrast;
                     paramGamma.Value = (int)_selectedProjector.Gamma;
@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramLaserHours.Value = _selectedProjector.LaserHours;
                     paramConstantBrightness.Value = _selectedProjector.ConstantBrightness;
                     break;
-                case CommandCategory.DigitalZoom:
+                case CommandCategory.ImageSizingFraming:
                     // Pan and scan are clamped into the projector's reported bounds before they
                     // are passed along as the initial values. For example, with bounds -100..100 a
                     // stored pan of 150 becomes 100.
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
                     paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
                     break;
-                case CommandCategory.VGASetup:
+                case CommandCategory.ImageSync:
                     paramVGATracking.Value = _selectedProjector.VGATracking;
                     paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
                     paramVGAPhase.Value = _selectedProjector.VGAPhase;
@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramHPos.Value = _selectedProjector.HorzPosition;
                     paramVPos.Value = _selectedProjector.VertPosition;
                     break;
-                case CommandCategory.GeometricCorrection:
+                case CommandCategory.ImageProcess:
                     cboWarpMode.SelectedIndex = (int)_selectedProjector.ActiveWarp;
                     paramCustomWarp.Value = (int)_selectedProjector.WarpCustomMode;
                     paramHKeystone.Value = _selectedProjector.HorzKeystone;
@@ -202,7 +202,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramArcLeft.Value = _selectedProjector.ArcLeft;
                     paramArcRight.Value = _selectedProjector.ArcRight;
                     break;
-                case CommandCategory.Settings3D:
+                case CommandCategory.Threed:
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
                     param3DDarktime.Value = (int)_selectedProjector.DarkTime3D;
                     param3DEyeSwap.Value = (int)_selectedProjector.Dominance3D;
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     param3DEmitterOutControl.Value = (int)_selectedProjector.SyncRef3D;
                     param3DDLPLink.Value = _selectedProjector.DLPlink3D;
                     break;
-                case CommandCategory.EdgeBlend:
+                case CommandCategory.Blanking:
                     paramEBStatus.Value = _selectedProjector.EdgeBlendStatus;
                     paramEBAlignPattern.Value = _selectedProjector.EdgeBlendAlignPattern;
                     // A stored width of 0 is shown as EB_WIDTH_OFF, not as 0. The same rule
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramEBBLUGreen.Value = _selectedProjector.EdgeBlendBluGreen;
                     paramEBBLUBlue.Value = _selectedProjector.EdgeBlendBluBlue;
                     break;
-                case CommandCategory.Noise:
+                case CommandCategory.ImageQuality:
                     paramSharpness.Value = _selectedProjector.Sharpness;
                     paramTemporalNoiseReduction.Value = (int)_selectedProjector.TemporalNoiseReduction;
                     paramBlockNoiseReduction.Value = (int)_selectedProjector.BlockNoiseReduction;
@@ -235,13 +235,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramHorzNoiseReduction.Value = (int)_selectedProjector.HorizontalNoiseReduction;
                     paramVertNoiseReduction.Value = (int)_selectedProjector.VerticalNoiseReduction;
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.OsdBlanking:
                     paramBlankingT.Value = _selectedProjector.BlankingTop;
                     paramBlankingB.Value = _selectedProjector.BlankingBottom;
                     paramBlankingL.Value = _selectedProjector.BlankingLeft;
                     paramBlankingR.Value = _selectedProjector.BlankingRight;
                     break;
-                case CommandCategory.Setup:
+                case CommandCategory.OsdSetup:
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramStartupLogo.Value = (int)_selectedProjector.StartupLogo;
                     paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
@@ -258,7 +258,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 case CommandCategory.MemoryPreset:
                     paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
                     break;
-                case CommandCategory.NetworkConfig:
+                case CommandCategory.NetIpSettings:
                     paramLanMode.Value = (int)_selectedProjector.NetworkMode;
                     paramLanIP.Value = _selectedProjector.LanIP;
                     paramLanSubnet.Value = _selectedProjector.LanSubnet;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramLanMac.Value = _selectedProjector.MAC;
                     paramLanPower.Value = _selectedProjector.LanPower;
                     break;
-                case CommandCategory.DeviceInformation:
+                case CommandCategory.Status:
                     paramSoftVersion.Value = _selectedProjector.SoftVersion;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     paramProjectorModel.Value = _selectedProjector.ModelName;
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     // they are assigned.
                     paramTotalHours.Value = _selectedProjector.TotalHours.ToString();
                     break;
-                case CommandCategory.ES1:
+                case CommandCategory.Sensor:
                     paramACVoltage.Value = _selectedProjector.ACVoltage;
                     paramAtmosAltitude.Value = _selectedProjector.AtmosAltitude;
                     paramAtmosPressure.Value = _selectedProjector.AtmosPressure;
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramAltitudeInfo.Value = _selectedProjector.AltitudeInfo.ToString();
                     paramLaserPowerInfo.Value = _selectedProjector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.ES2:
+                case CommandCategory.SensorTemperature:
                     paramPowerInTemp.Value = _selectedProjector.PowerInTemp.ToString();
                     paramRadiatorInTemp.Value = _selectedProjector.RadiatorInTemp.ToString();
                     paramDmdTemp.Value = _selectedProjector.DMDTemp.ToString();
@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramFanSpeed13_15.Value = _selectedProjector.FanSpeed13_15.ToString();
                     paramFanSpeed16_18.Value = _selectedProjector.FanSpeed16_18.ToString();
                     break;
-                case CommandCategory.ES3:
+                case CommandCategory.Error:
                     paramErrorStatus.Value = _selectedProjector.ErrorStatus.ToString();
                     paramErrorCode.Value = _selectedProjector.ErrorCode.ToString();
                     break;
@@ -316,23 +316,23 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramEBStatus.Value = _selectedProjector.EdgeBlendStatus;
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
                     break;
-                case CommandCategory.OSD:
+                case CommandCategory.OsdMenu:
                     paramOSDLanguage.Value = (int)_selectedProjector.OSDLanguage;
                     paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
                     paramOSDTransparency.Value = (int)_selectedProjector.OSDTransparency;
                     paramOSDTimer.Value = (int)_selectedProjector.OSDTimer;
                     paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
                     break;
-                case CommandCategory.Infrared:
+                case CommandCategory.Ir:
                     paramInfraredEnable.Value = _selectedProjector.IREnable;
                     paramInfraredCode.Value = _selectedProjector.IRCode;
                     break;
-                case CommandCategory.PipAndEdge:
+                case CommandCategory.PipPbp:
                     paramPIPMode.Value = _selectedProjector.PipMode;
                     paramPIPInput.Value = (int)_selectedProjector.PipInput;
                     paramPIPPosition.Value = (int)_selectedProjector.PipPosition;
                     break;
-                case CommandCategory.ProjectorEventSetting:
+                case CommandCategory.PowerSchedule:
                     paramAutoPowerOn.Value = _selectedProjector.AutoPowerOn;
                     paramAutoPowerOff.Value = _selectedProjector.AutoPowerOff;
                     paramSchedulePower.Value = _selectedProjector.SchedulePower;
@@ -345,7 +345,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramSchedule2OffDay.Value = _selectedProjector.Schedule2OffDay;
                     paramSchedule2OffTime.Value = _selectedProjector.Schedule2OffTime;
                     break;
-                case CommandCategory.ProjectorMainSetting:
+                case CommandCategory.RealTimeClock:
                     paramClockDate.Value = _selectedProjector.Date;
                     paramClockTime.Value = _selectedProjector.Time;
                     paramClockTimeZone.Value = _selectedProjector.TimeZone;
@@ -369,37 +369,39 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 case CommandCategory.LaserAdd:
                     UpdateLaserTaskPaneUI();
                     break;
-                case CommandCategory.InputSource:
+                case CommandCategory.Input:
                     UpdateInputTaskPaneUI();
                     break;
-                case CommandCategory.ColorSpaceTemp:
+                case CommandCategory.PictureAndColor:
                     UpdateColorTaskPaneUI();
                     break;
                 case CommandCategory.ColorMax:
                     UpdateColorMaxTaskPaneUI();
                     break;
-                case CommandCategory.GeometricCorrection:
+                case CommandCategory.ImageProcess:
                     UpdateWarpTaskPaneUI();
                     break;
                 case CommandCategory.EdgeBlend:
+                case CommandCategory.Blanking:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
-                case CommandCategory.Blanking:
+                case CommandCategory.OsdBlanking:
                     UpdateBlankingTaskPaneUI();
                     break;
                 case CommandCategory.Settings3D:
+                case CommandCategory.Threed:
                     UpdateSettings3DTaskPaneUI();
                     break;
                 case CommandCategory.ComputeSetting:
                     UpdateSystemConfigTaskPaneUI();
                     break;
-                case CommandCategory.ES3:
+                case CommandCategory.Error:
                     UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.PipAndEdge:
+                case CommandCategory.PipPbp:
                     UpdatePIPTaskPaneUI();
                     break;
-                case CommandCategory.NetworkConfig:
+                case CommandCategory.NetIpSettings:
                     UpdateNetworkPanelUI();
                     break;
             }

@@ -253,6 +253,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             switch (category)
             {
                 case CommandCategory.Image3D:
+                case CommandCategory.Threed:
                     if(!_selectedProjector.Is3DProjector)
                         return false;
                     break;

@@ -1978,13 +1978,13 @@ namespace DRATEREX.Projector.Model.HIGHlite660 {
                 if( !info.ReadOnly )
                 {
                     // The packet stays null for any command without a case below. For example,
-                    // Lamp1Hours or Input2D produces no packet here even if the table allows
-                    // writing.
+                    // Lamp1Hours produces no packet here even if the table allows writing.
                     DataPacket packet = null;
                     ProjectorCommand command = parameters[i];
                     switch( command )
                     {
                         case ProjectorCommand.Input:
+                        case ProjectorCommand.Input2D:
                             // Each case pairs the table's command with the current field value.
                             // Enum fields are sent as their integer value unless their case
                             // converts them to text.

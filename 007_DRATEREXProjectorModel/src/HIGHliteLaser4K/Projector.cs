@@ -2359,7 +2359,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.Version:
                     _softVersion = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SoftwareVersion:
+                case ProjectorCommand.SoftwareVersion1:
                     _softVersion1 = dat.GetStringValue();
                     break;
                 case ProjectorCommand.SoftwareVersion2:

@@ -571,11 +571,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         private void paramColorMode_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.Color);
+            UpdateTaskPaneUI(CommandCategory.Image);
         }
         private void paramColorMax_ValueChanged(object sender, EventArgs e)
         {
-            UpdateTaskPaneUI(CommandCategory.ColorMax);
+            UpdateTaskPaneUI(CommandCategory.Color);
         }
 
         private void param3DFormat_ValueChanged(object sender, EventArgs e)
@@ -752,7 +752,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         }
         
         /// <summary>
-        /// Maps a category to its page. Laser and Control share one page. Categories not listed
+        /// Maps a category to its page. Laser, Lamps and Control share one page. Categories not listed
         /// leave taskPane null.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -774,6 +774,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case CommandCategory.Warp: taskPane = taskPaneWarp; break;
                 case CommandCategory.Format3D: taskPane = taskPane3D; break;
                 case CommandCategory.Laser:
+                case CommandCategory.Lamps:
                 case CommandCategory.Control: taskPane = taskPaneLaser; break;
                 case CommandCategory.ChipFilter: taskPane = taskPaneVideoFilters; break;
                 case CommandCategory.Information: taskPane = taskPaneInformation; break;

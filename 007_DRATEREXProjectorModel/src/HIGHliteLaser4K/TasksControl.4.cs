@@ -26,11 +26,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.Input:
+                case CommandCategory.Range:
                     paramInput.Value                   = (int)_projector.Input;
                     paramTestPattern.Value             = (int)_projector.TestPattern;
                     break;
-                case CommandCategory.LensMemoryFocus:
+                case CommandCategory.Lens:
                    paramLensLock.Value                 = _projector.LensLock;
                     panelLensFocus.Enabled             = !_projector.LensLock;
                     panelLensSaveRecall.Enabled        = !_projector.LensLock;
@@ -41,12 +41,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     buttonLensLeft.Enabled             = !_projector.LensLock;
                     buttonLensRight.Enabled            = !_projector.LensLock;
                     break;
-                case CommandCategory.Color:
+                case CommandCategory.Image:
                    paramColorSpace.Value               = (int)_projector.ColorSpace;
                     paramColorTemp.Value               = (int)_projector.ColorTemp;
                     paramColorMode.Value               = (int)_projector.ColorMode;
                     break;
-                case CommandCategory.ColorMax:
+                case CommandCategory.Color:
                     paramColorMax.Value                = (int)_projector.ColorMax;
                     break;
                 case CommandCategory.MCGD:
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     nudMCGDWX.Value   =(decimal)Math.Max(Math.Min(_projector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);        
                     nudMCGDWY.Value   =(decimal)Math.Max(Math.Min(_projector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);        
                     break;
-                case CommandCategory.TCGD1:
+                case CommandCategory.TCGDR1:
                // The same clamping as the MCGD page. Tcgd1Data needs at least 14 entries, in the
                // order G, R, B, W, M, Y, C with x then y.
                nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[0], (float)nudTCGDGX1.Maximum), (float)nudTCGDGX1.Minimum);
@@ -81,7 +81,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 nudTCGDCX1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[12], (float)nudTCGDCX1.Maximum), (float)nudTCGDCX1.Minimum);
                 nudTCGDCY1.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd1Data[13], (float)nudTCGDCY1.Maximum), (float)nudTCGDCY1.Minimum);
                     break;
-                case CommandCategory.TCGD2:
+                case CommandCategory.TCGDR2:
                    // The same layout as TCGD1, read from Tcgd2Data, which also needs 14 entries.
                    nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[0], (float)nudTCGDGX2.Maximum), (float)nudTCGDGX2.Minimum);
                     nudTCGDGY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[1], (float)nudTCGDGY2.Maximum), (float)nudTCGDGY2.Minimum);
@@ -98,7 +98,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     nudTCGDCX2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[12], (float)nudTCGDCX2.Maximum), (float)nudTCGDCX2.Minimum);
                     nudTCGDCY2.Value = (decimal)Math.Max(Math.Min(_projector.Tcgd2Data[13], (float)nudTCGDCY2.Maximum), (float)nudTCGDCY2.Minimum);
                     break;
-                case CommandCategory.ColorMatch:
+                case CommandCategory.Adjust:
                     paramAutoTestPattern.Value         = _projector.AutoTestPattern;
                     paramColorBlueGain.Value           = _projector.HSGGainBlue;
                     paramColorBlueHue.Value            = _projector.HSGHueBlue;
@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramColorWBGreen.Value            = _projector.HSGWhiteBalanceGreen;
                     paramColorWBRed.Value              = _projector.HSGWhiteBalanceRed;
                     break;
-                case CommandCategory.ColorGainLift:
+                case CommandCategory.Cinema:
                     paramRedGain.Value                 = _projector.RedGain;
                     paramGreenGain.Value               = _projector.GreenGain;
                     paramBlueGain.Value                = _projector.BlueGain;
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramGreenLift.Value               = _projector.GreenLift;
                     paramBlueLift.Value                = _projector.BlueLift;
                     break;
-                case CommandCategory.ImageAdjustment:
+                case CommandCategory.ImageAdjust:
                     paramBrightness.Value              = _projector.Brightness;
                     paramContrast.Value                = _projector.Contrast;
                     paramGamma.Value                   = (int)_projector.Gamma;
@@ -150,19 +150,19 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     // A status of 0 is shown as "Off" and any other value as "On".
                     paramLaserStatus.Value             = (_projector.LaserStatus == 0) ? "Off" : "On";
                     break;
-                case CommandCategory.General:
+                case CommandCategory.DisplayMode:
                     paramOverscan.Value                = (int)_projector.OverScan;
                     paramAspectRatio.Value             = (int)_projector.AspectRatio;
                     paramDigitalZoom.Value             = _projector.DigitalZoom;
                     paramDigitalPan.Value              = _projector.DigitalZoomPan;
                     paramDigitalScan.Value             = _projector.DigitalZoomScan;
                     break;
-                case CommandCategory.InputVGA:
+                case CommandCategory.VGASetup:
                     paramVGATracking.Value             = _projector.VGATracking;
                     paramVGASyncLevel.Value            = _projector.VGASyncLevel;
                     paramVGAPhase.Value                = _projector.VGAPhase;
                     break;
-                case CommandCategory.Warp:
+                case CommandCategory.Geometric:
                     cboWarpMode.SelectedIndex          = (int)_projector.ActiveWarp;
                     paramCustomWarp.Value              = (int)_projector.WarpCustomModeEx;
                     paramHKeystone.Value               = _projector.HorzKeystone;
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramPinBarrelKeystoneV.Value      = _projector.PinBarrelKeystoneV;
                     paramPinBarrelRotation.Value       = _projector.PinBarrelRotation;
                     break;
-                case CommandCategory.EdgeBlend:
+                case CommandCategory.Patch:
                     paramEBStatus.Value                = _projector.EdgeBlendStatus;
                     paramEBAlignPattern.Value          = _projector.EdgeBlendAlignPattern;
                     // A width of 0 is shown as EB_WIDTH_OFF rather than 0. Non-zero widths pass
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramEBBLUGreen.Value              = _projector.EdgeBlendBluGreen;
                     paramEBBLUBlue.Value               = _projector.EdgeBlendBluBlue;
                     break;
-                 case CommandCategory.Detail:
+                 case CommandCategory.Sharpness:
                     paramSharpness.Value               = _projector.Sharpness;
                     paramNoiseReductionLevel.Value     = (int)_projector.NoiseReductionLevel;    
                    break;
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramBlankingL.Value               = _projector.BlankingLeft;
                     paramBlankingR.Value               = _projector.BlankingRight;
                     break;
-           case CommandCategory.Setup:
+           case CommandCategory.Function:
                     paramSetupOrientation.Value        = (int)_projector.Orientation;                                                                                                                  
                     paramStartupLogo.Value             = _projector.StartupLogo;
                     paramBlankScreen.Value             = (int)_projector.BlankScreen;
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramStandbyPeriod.Value           = (int)_projector.StandbyPeriod;
                     paramInstantStartup.Value          = _projector.InstantStartup;
                     break;
-                case CommandCategory.MemoryPreset:
+                case CommandCategory.Memory:
                     paramMemoryPreset.Value            = (int)_projector.RecallPreset;
                     break;
                 case CommandCategory.Network:
@@ -259,7 +259,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramTotalHours.Value              = _projector.TotalHours.ToString();
                     paramWarpKey.Value                 = _projector.WarpKey;
                     break;
-                case CommandCategory.SensorIndication:
+                case CommandCategory.Sensor:
                     paramACVoltage.Value               = _projector.ACVoltage;
                     paramAtmosAltitude.Value           = _projector.AtmosAltitude;
                     paramAtmosPressure.Value           = _projector.AtmosPressure;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramAltitudeInfo.Value            = _projector.AltitudeInfo.ToString();
                     paramLaserPowerInfo.Value          = _projector.LaserPowerInfo.ToString();
                     break;
-                case CommandCategory.TemperatureIndication:
+                case CommandCategory.Temperature:
                     paramPowerInTemp.Value             = _projector.PowerInTemp.ToString();
                     paramRadiatorInTemp.Value          = _projector.RadiatorInTemp.ToString();
                     paramDmdTemp.Value                 = _projector.DMDTemp.ToString();
@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramLaserBank2Temp.Value          = _projector.LaserBank2Temp.ToString();
                     paramWaterPumpSpeed.Value          = _projector.WaterPumpSpeed.ToString();
                     break;
-                case CommandCategory.ErrorInformation:
+                case CommandCategory.Status:
                     paramErrorStatus.Value             = _projector.ErrorStatus.ToString();
                     paramErrorCode.Value               = _projector.ErrorCode.ToString();
                     break;
@@ -286,23 +286,23 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     // page.
                     paramEBStatus.Value                = _projector.EdgeBlendStatus;
                     break;
-                case CommandCategory.OSD:
+                case CommandCategory.Option:
                     paramOSDLanguage.Value             = (int)_projector.OSDLanguage;
                     paramOSDMenuPos.Value              = (int)_projector.OSDMenuPos;
                     paramOSDTransparency.Value         = (int)_projector.OSDTransparency;
                     paramOSDTimer.Value                = (int)_projector.OSDTimer;
                     paramOSDMessageBox.Value           = _projector.OSDMessageBox;
                     break;
-                case CommandCategory.Infrared:
+                case CommandCategory.IR:
                     paramInfraredEnable.Value          = _projector.IREnable;
                     paramInfraredCode.Value            = _projector.IRCode;
                     break;
-                case CommandCategory.PictureInPicture:
+                case CommandCategory.PIP:
                     paramPIPMode.Value                 = _projector.PipMode;
                     paramPIPInput.Value                = (int)_projector.PipInput;
                     paramPIPPosition.Value             = (int)_projector.PipPosition;
                     break;
-                case CommandCategory.Schedule:
+                case CommandCategory.WOL:
                     paramAutoPowerOn.Value             = _projector.AutoPowerOn;
                     paramAutoPowerOff.Value            = _projector.AutoPowerOff;
                     paramSchedulePower.Value           = _projector.SchedulePower;
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     paramSchedule2OffDay.Value         = _projector.Schedule2OffDay;
                     paramSchedule2OffTime.Value        = _projector.Schedule2OffTime;
                     break;
-                case CommandCategory.Clock:
+                case CommandCategory.RTC:
                     paramClockDate.Value               = _projector.Date;
                     paramClockTime.Value               = _projector.Time;
                     paramClockTimeZone.Value           = _projector.TimeZone;
@@ -337,18 +337,21 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
+                case CommandCategory.Range:
                     UpdateInputTaskPaneUI();
                     break;
-                case CommandCategory.Color:
+                case CommandCategory.Image:
                     UpdateColorTaskPaneUI();
                     break;
-                case CommandCategory.ColorMax:
+                case CommandCategory.Color:
                     UpdateColorMaxTaskPaneUI();
                     break;
                 case CommandCategory.Warp:
+                case CommandCategory.Geometric:
                     UpdateWarpTaskPaneUI();
                     break;
                 case CommandCategory.EdgeBlend:
+                case CommandCategory.Patch:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
                 case CommandCategory.Blanking:
@@ -360,16 +363,16 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case CommandCategory.SystemConfiguration:
                     UpdateSystemConfigTaskPaneUI();
                     break;
-               case CommandCategory.ErrorInformation:
+               case CommandCategory.Status:
                     UpdateErrorInformationTaskPaneUI();
                     break;
-                case CommandCategory.PictureInPicture:
+                case CommandCategory.PIP:
                     UpdatePIPTaskPaneUI();
                     break;
                 case CommandCategory.Network:
                     UpdateNetworkPanelUI();
                     break;
-                case CommandCategory.General:
+                case CommandCategory.DisplayMode:
                     UpdateGeometryPanelUI();
                     break;
             }

@@ -1,0 +1,158 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DRATEREX.Application.Controls;
+using DRATEREX.Application.Forms;
+using DRATEREX.Controls;
+using DRATEREX.Projector;
+using DRATEREX.Projector.PlugIn;
+using DRATEREX.Tools;
+using DRATEREX.Tools.Comms;
+using Xunit;
+
+namespace PlugInTests
+{
+    /// <summary>
+    /// Issue 23: an input chosen in HIGHlite660's Input pane reaches its emulated host and the write ends; Network Address
+    /// shows the address and mask that the emulated EVisionLaser10K holds.
+    /// </summary>
+    [Collection("Network")]
+    public class InputAndAddressTests
+    {
+        private static string InDomain(Func<InputAndAddressCheck, string> check)
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("InputAndAddress", null, setup);
+            try
+            {
+                return check((InputAndAddressCheck)domain.CreateInstanceAndUnwrap(typeof(InputAndAddressCheck).Assembly.FullName, typeof(InputAndAddressCheck).FullName));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        [Fact]
+        public void TheInputChosenInHIGHlite660sInputPaneReachesTheHost()
+        {
+            Assert.Equal("", InDomain(c => c.ChooseInput(ModelType.HIGHlite660, 7194)));
+        }
+
+        [Fact]
+        public void NetworkAddressShowsTheAddressOfTheEmulatedEVisionLaser10K()
+        {
+            Assert.Equal("", InDomain(c => c.ShowAddress(ModelType.EVisionLaser10K, 7195)));
+        }
+    }
+
+    public class InputAndAddressCheck : MarshalByRefObject
+    {
+        private const string Mac = "00:30:07:00:00:06";
+
+        private static DataPacket Ask(ProjectorHost host, DataPacket command)
+        {
+            var e = new ConnectionDataEventArgs(command);
+            typeof(ProjectorHost).GetMethod("OnCommandReceived", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, new object[] { host, e });
+            return e.Response;
+        }
+
+        private static bool Pump(Func<bool> done, int ms)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < ms)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+
+        private static Projector Connect(ModelType model, int port)
+        {
+            var info = new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model) { IsActive = true }, IpAddress = "127.0.0.1", PortNo = port, MAC = Mac };
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, info);
+            for (int i = 0; i < 50 && !(projector.Connect(ConnectionType.TcpIP) && projector.IsConnected); i++)
+                Thread.Sleep(100);
+            return projector;
+        }
+
+        /// <summary>
+        /// The Input button opens the model's Input pane over a Projector connected to its host; the user picks another
+        /// input in the pane's list. Returns what went wrong.
+        /// </summary>
+        public string ChooseInput(ModelType model, int port)
+        {
+            PlugInManager.LoadPlugIns();
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(model);
+            host.Connect(new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = port, MAC = Mac });
+            Projector projector = Connect(model, port);
+            var form = new Form();
+            try
+            {
+                if (!projector.IsConnected)
+                    return "no TCP connection";
+                var tasksView = new ProjectorTasksView { Dock = DockStyle.Fill };
+                form.Controls.Add(tasksView);
+                form.Show();
+                var view = new ProjectorViewElement(projector);
+                tasksView.CreateTaskView(view);
+                tasksView.SelectTasksControl(view);
+                tasksView.SelectTaskPane(CommandCategory.InputControl);
+                var tasks = (ITasksControl)tasksView.Controls[view.ProjectorViewID];
+                if (!Pump(() => tasks.SelectedTaskPane.Enabled && !view.Busy, 20000))
+                    return "the Input pane is not shown";
+                ComboBox list = tasks.SelectedTaskPane.Controls.Find("paramInput", true).OfType<ParameterComboBox>().Single().Controls.OfType<ComboBox>().Single();
+                int input = list.SelectedIndex == 2 ? 3 : 2;
+                list.SelectedIndex = input;
+                if (!Pump(() => Ask(host, new DataPacket(ProjectorCommand.Input, Mac)).GetIntegerValue() == input, 20000))
+                    return "the host has input " + Ask(host, new DataPacket(ProjectorCommand.Input, Mac)).Value + " after the pane chose " + input;
+                return Pump(() => !projector.IsBusy, 10000) ? "" : "the write of the input never ends";
+            }
+            finally
+            {
+                form.Close();
+                projector.Close();
+                host.Close();
+            }
+        }
+
+        /// <summary>
+        /// The emulator hosts a model that has no ProjectorHost of its own as it does (its Projector wrapped in the
+        /// emulator's HostProjector); the program's Network Address form opens on a Projector connected to it. Returns
+        /// what went wrong.
+        /// </summary>
+        public string ShowAddress(ModelType model, int port)
+        {
+            PlugInManager.LoadPlugIns();
+            var hostInfo = new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = port, MAC = Mac };
+            var emulated = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, hostInfo);
+            emulated.IsVirtualProjectorHost = true;
+            Type hostProjector = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "DRATEREX.Virtual.Projector.exe").GetType("DRATEREX.Application.HostProjector");
+            var host = (ProjectorHost)Activator.CreateInstance(hostProjector, emulated);
+            host.Connect(hostInfo);
+            Ask(host, new DataPacket(ProjectorCommand.LanIP, "10.77.0.42", Mac));
+            Ask(host, new DataPacket(ProjectorCommand.LanSubnet, "255.255.0.0", Mac));
+            Projector projector = Connect(model, port);
+            try
+            {
+                if (!projector.IsConnected)
+                    return "no TCP connection";
+                using (var address = new ChangeIPForm { SelectedProjector = projector })
+                {
+                    address.Show();
+                    string shown = string.Join(" ", address.Controls.OfType<TextBox>().Select(t => t.Text));
+                    return shown == "10.77.0.42 255.255.0.0" ? "" : "Network Address shows '" + shown + "', the emulator holds 10.77.0.42 255.255.0.0";
+                }
+            }
+            finally
+            {
+                projector.Close();
+                host.Close();
+            }
+        }
+    }
+}
