@@ -1126,7 +1126,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.AtmosAltitude:
                     AtmosAltitude = dat.GetStringValue();
                     break;
-                case ProjectorCommand.AtmosPressure:
+                case ProjectorCommand.AtmospherePressure:
                     AtmosPressure = dat.GetStringValue();
                     break;
                 case ProjectorCommand.TiltDegree:

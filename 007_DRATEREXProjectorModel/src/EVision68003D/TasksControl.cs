@@ -1018,6 +1018,8 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 case CommandCategory.Geometry:
                     paramOverscan.Value = (int)_selectedProjector.OverScan;
                     paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
+                    paramHKeystone.Value = _selectedProjector.HorzKeystone;
+                    paramVKeystone.Value = _selectedProjector.VertKeystone;
                     break;
 
                 case CommandCategory.Settings3D:

@@ -313,8 +313,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
             table[ProjectorCommand.Schedule2OffDay] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule2OffDay, typeof(string), "Schedule 2 Off Day", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             table[ProjectorCommand.Schedule2OffTime] = new ParameterInfo(CommandCategory.Power, ProjectorCommand.Schedule2OffTime, typeof(string), "Schedule 2 Off Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // RTC (38)
-            table[ProjectorCommand.ClockDate] = new ParameterInfo(CommandCategory.ClockAdjust, ProjectorCommand.ClockDate, typeof(string), "Date", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
-            table[ProjectorCommand.ClockTime] = new ParameterInfo(CommandCategory.ClockAdjust, ProjectorCommand.ClockTime, typeof(string), "Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Date] = new ParameterInfo(CommandCategory.ClockAdjust, ProjectorCommand.Date, typeof(string), "Date", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
+            table[ProjectorCommand.Time] = new ParameterInfo(CommandCategory.ClockAdjust, ProjectorCommand.Time, typeof(string), "Time", (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             // Time zone offsets run from -11 to 12, with default 0.
             table[ProjectorCommand.TimeZone] = new ParameterInfo(CommandCategory.ClockAdjust, ProjectorCommand.TimeZone, typeof(int), "Timezone", -11, 12, 0, (ParameterFlags.User | (ParameterFlags.ReadWrite | ParameterFlags.ReadOnly)));
             return table;

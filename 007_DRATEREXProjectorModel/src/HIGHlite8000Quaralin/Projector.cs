@@ -3325,6 +3325,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             set { _geometryEngine = value; }
         }
 
+        public DRATEREX.Projector.Warp.WarpSlot WarpSlot
+        {
+            get { return _warpSlot; }
+        }
+
         public string ControlIP
         {
             get { return _controlIP; }

@@ -699,6 +699,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 
                     case CommandCategory.Warp:
                         paramWarpMode.Value = (int)this._selectedProjector.GeometryEngine;
+                        paramWarpMap.Value = (int)this._selectedProjector.WarpSlot;
                         paramHKeyStone.Value = this._selectedProjector.HorzKeystone;
                         paramVKeystone.Value = this._selectedProjector.VertKeystone;
                         paramRotation.Value = this._selectedProjector.Rotation;

@@ -3100,6 +3100,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
             set { _geometryEngine = value; }
         }
 
+        public DRATEREX.Projector.Warp.WarpSlot WarpSlot
+        {
+            get { return _warpSlot; }
+        }
+
         public int ScurvePower
         {
             get { return _scurvePower; }

@@ -741,6 +741,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 
                 case CommandCategory.Warp:
                     paramWarpMode.Value = (int)_selectedProjector.GeometryEngine;
+                    paramWarpMap.Value = (int)_selectedProjector.WarpSlot;
                     paramHKeyStone.Value = _selectedProjector.HorzKeystone;
                     paramVKeystone.Value = _selectedProjector.VertKeystone;
                     paramRotation.Value = _selectedProjector.Rotation;

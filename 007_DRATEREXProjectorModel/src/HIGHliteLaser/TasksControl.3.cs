@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
             switch (category)
             {
-                case CommandCategory.Input:
+                case CommandCategory.Basic:
                     paramInput.Value = (int)_selectedProjector.Input;
                     paramTestPattern.Value = (int)_selectedProjector.TestPattern;
                     break;
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     nudMCGDWX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[6], (float)nudMCGDWX.Maximum), (float)nudMCGDWX.Minimum);
                     nudMCGDWY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[7], (float)nudMCGDWY.Maximum), (float)nudMCGDWY.Minimum);
                     break;
-                case CommandCategory.ImageLaser:
+                case CommandCategory.Adjustment:
                     paramBrightness.Value = _selectedProjector.Brightness;
                     paramContrast.Value = _selectedProjector.Contrast;
                     paramGamma.Value = _selectedProjector.Gamma;
@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     // A LaserStatus of zero reads as "Off" and any other value as "On".
                     paramLaserStatus.Value = _selectedProjector.LaserStatus == 0 ? "Off" : "On";
                     break;
-                case CommandCategory.DisplaySettings:
+                case CommandCategory.Screen:
                     paramOverscan.Value = (int)_selectedProjector.OverScan;
                     paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
                     break;
@@ -95,11 +95,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     paramVGASyncLevel.Value = _selectedProjector.VGASyncLevel;
                     paramVGAPhase.Value = _selectedProjector.VGAPhase;
                     break;
-                case CommandCategory.ImagePosition:
+                case CommandCategory.Position:
                     paramHPos.Value = _selectedProjector.HorzPosition;
                     paramVPos.Value = _selectedProjector.VertPosition;
                     break;
-                case CommandCategory.Warp:
+                case CommandCategory.GeometricCorrection:
                     paramHKeystone.Value = _selectedProjector.HorzKeystone;
                     paramVKeystone.Value = _selectedProjector.VertKeystone;
                     paramRotation.Value = _selectedProjector.Rotation;
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     paramEBBLUGreen.Value = _selectedProjector.EdgeBlendBluGreen;
                     paramEBBLUBlue.Value = _selectedProjector.EdgeBlendBluBlue;
                     break;
-                case CommandCategory.Filtering:
+                case CommandCategory.ImageProcessing:
                     paramSharpness.Value = _selectedProjector.Sharpness;
                     paramNoiseReduction.Value = _selectedProjector.NoiseReduction;
                     break;
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     paramBlankingL.Value = _selectedProjector.BlankingLeft;
                     paramBlankingR.Value = _selectedProjector.BlankingRight;
                     break;
-                case CommandCategory.SystemConfig:
+                case CommandCategory.Utility:
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramStartupLogo.Value = _selectedProjector.StartupLogo;
                     paramBlankScreen.Value = (int)_selectedProjector.BlankScreen;
@@ -162,8 +162,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     paramAutoSourceInput.Value = _selectedProjector.AutoSource;
                     paramEnableIR.Value = _selectedProjector.IREnable;
                     break;
-                case CommandCategory.Presets:
+                case CommandCategory.Memory:
                     paramMemoryPreset.Value = (int)_selectedProjector.RecallPreset;
+                    break;
+                case CommandCategory.Display:
+                    paramOSDMenuPos.Value = (int)_selectedProjector.OSDMenuPos;
+                    paramOSDTransparency.Value = (int)_selectedProjector.OSDTransparency;
+                    paramOSDTimer.Value = (int)_selectedProjector.OSDTimer;
+                    paramOSDMessageBox.Value = _selectedProjector.OSDMessageBox;
                     break;
                 case CommandCategory.Network:
                     paramLanIP.Value = _selectedProjector.LanIP;
@@ -172,7 +178,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     paramLanDNS.Value = _selectedProjector.LanDNS;
                     paramLanDHCP.Value = _selectedProjector.LanDHCP;
                     break;
-                case CommandCategory.GetInfo:
+                case CommandCategory.Information:
                     // This is the only value in this block written through Text instead of Value.
                     paramSoftVersion.Text = _selectedProjector.SoftVersion;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
@@ -209,12 +215,14 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
+                case CommandCategory.Basic:
                     UpdateInputTaskPaneUI();
                     break;
                 case CommandCategory.Color:
                     UpdateColorTaskPaneUI();
                     break;
                 case CommandCategory.Warp:
+                case CommandCategory.GeometricCorrection:
                     UpdateWarpTaskPaneUI();
                     break;
                 case CommandCategory.EdgeBlend:

@@ -180,23 +180,23 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
             //Geometry Pane
             taskPaneGeometry.Text = "Geometry";
-            taskPaneGeometry.Tag = CommandCategory.Settings;
+            taskPaneGeometry.Tag = CommandCategory.Screen;
 
             //Image Pane.
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.Image;
+            taskPaneImage.Tag = CommandCategory.Adjustment;
 
             //Setup/Options Pane.
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Options;
+            taskPaneSetup.Tag = CommandCategory.Utility;
 
             //OSD Pane.
             taskPaneOSD.Text = "OSD";
-            taskPaneOSD.Tag = CommandCategory.OSD;
+            taskPaneOSD.Tag = CommandCategory.Display;
 
             //Network/LAN Pane.
             taskPaneNetworkSetup.Text = "Network";
-            taskPaneNetworkSetup.Tag = CommandCategory.Lan;
+            taskPaneNetworkSetup.Tag = CommandCategory.Network;
 
             //VGA Pane.
             taskPaneVGASetup.Text = "VGA Setup";
@@ -204,11 +204,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
             //Video Pane.
             taskPaneVideoFilters.Text = "Video Filters";
-            taskPaneVideoFilters.Tag = CommandCategory.DynamicVideoFilters;
+            taskPaneVideoFilters.Tag = CommandCategory.ImageProcessing;
 
             //Warp Pane.
             taskPaneWarp.Text = "Warp";
-            taskPaneWarp.Tag = CommandCategory.Warp;
+            taskPaneWarp.Tag = CommandCategory.GeometricCorrection;
 
             //Color Pane
             taskPaneColor.Text = "Color";
@@ -224,15 +224,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
             //Input pane
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.Settings1;
+            taskPaneInput.Tag = CommandCategory.Basic;
 
             //Information pane
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.Status;
+            taskPaneInformation.Tag = CommandCategory.Information;
 
             //Memory Presets
             taskPanePresets.Text = "Memory Presets";
-            taskPanePresets.Tag = CommandCategory.Presets;
+            taskPanePresets.Tag = CommandCategory.Memory;
 
             //Lens Pane
             taskPaneLens.Text = "Lens";
@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
             //Size & Position Pane.
             taskPaneSizePos.Text = "Size and Position";
-            taskPaneSizePos.Tag = CommandCategory.Geometry;
+            taskPaneSizePos.Tag = CommandCategory.Position;
 
             //Blanking Pane.
             taskPaneBlanking.Text = "Blanking";

@@ -1085,11 +1085,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                         // Add the parameter if it is a supported edge blend parameter
                         switch (pi.Command)
                         {
-                            case ProjectorCommand.EBStatus:
+                            case ProjectorCommand.EdgeBlendStatus:
                                 ebCommand = ProjectorCommand.EBStatus;
                                 ebCypher = true;
                                 break;
-                            case ProjectorCommand.EBAlignPattern:
+                            case ProjectorCommand.EdgeBlendAlignPattern:
                                 ebCommand = ProjectorCommand.EBAlignPattern;
                                 ebCypher = true;
                                 break;
@@ -1399,7 +1399,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // 3D
                 case ProjectorCommand.Format3D: packet.SetValue((int)this.Format3D); break;    //// 3dformat
                 case ProjectorCommand.DarkTime3D: packet.SetValue((int)this.DarkTime3D); break;    //// 3ddarktime
-                case ProjectorCommand.SyncOffset: packet.SetValue(this.SynchOffset3D); break;    //// 3dsyncoffset
+                case ProjectorCommand.SynchOffset3D: packet.SetValue(this.SynchOffset3D); break;    //// 3dsyncoffset
                 case ProjectorCommand.Dominance3D: packet.SetValue((int)this.Dominance3D); break;    //// 3ddominance
                 case ProjectorCommand.SyncRef3D: packet.SetValue((int)this.SyncRef3D); break;    //// 3dsyncref
 
@@ -1408,8 +1408,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.LaserPower: packet.SetValue(this.LaserPower); break;
 
                 // Edge blend
-                case ProjectorCommand.EBStatus: packet.SetValue01(this.EdgeBlendStatus); break;
-                case ProjectorCommand.EBAlignPattern: packet.SetValue01(this.EdgeBlendAlignPattern); break;
+                case ProjectorCommand.EdgeBlendStatus: packet.SetValue01(this.EdgeBlendStatus); break;
+                case ProjectorCommand.EdgeBlendAlignPattern: packet.SetValue01(this.EdgeBlendAlignPattern); break;
                 // The edge blend pairing here must match the pairing in SetCommandValue. For
                 // example, EBleftstart reads EdgeBlendLeft, and EBbrdleftlevel reads
                 // EdgeBlendLeftStart.
@@ -1496,7 +1496,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                 //// PIP
                 case ProjectorCommand.PipMode: packet.SetValue01(this.PipMode); break;
-                case ProjectorCommand.PipSource: packet.SetValue((int)this.PipInput); break;
+                case ProjectorCommand.PipInput: packet.SetValue((int)this.PipInput); break;
                 case ProjectorCommand.PipPosition: packet.SetValue((int)this.PipPosition); break;
 
                 // Status
@@ -1736,12 +1736,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.Format3D: this.Format3D = (DRATEREX.Tools.Format3D)dat.GetEnum(typeof(DRATEREX.Tools.Format3D)); break;
                 case ProjectorCommand.DarkTime3D: this.DarkTime3D = (DRATEREX.Tools.DarkTime3D)dat.GetEnum(typeof(DRATEREX.Tools.DarkTime3D)); break;
                 case ProjectorCommand.Dominance3D: this.Dominance3D = (DRATEREX.Tools.Dominance3D)dat.GetEnum(typeof(DRATEREX.Tools.Dominance3D)); break;
-                case ProjectorCommand.SyncOffset: this.SynchOffset3D = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SynchOffset3D: this.SynchOffset3D = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SyncRef3D: this.SyncRef3D = (DRATEREX.Tools.SyncRef3D)dat.GetEnum(typeof(DRATEREX.Tools.SyncRef3D)); break;
 
                 // Edge Blend
-                case ProjectorCommand.EBStatus: this.EdgeBlendStatus = dat.GetBoolValue(); break;
-                case ProjectorCommand.EBAlignPattern: this.EdgeBlendAlignPattern = dat.GetBoolValue(); break;
+                case ProjectorCommand.EdgeBlendStatus: this.EdgeBlendStatus = dat.GetBoolValue(); break;
+                case ProjectorCommand.EdgeBlendAlignPattern: this.EdgeBlendAlignPattern = dat.GetBoolValue(); break;
                 case ProjectorCommand.EBLeftStart: this.EdgeBlendLeft = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EBTopStart: this.EdgeBlendTop = dat.GetIntegerValue(); break;
                 case ProjectorCommand.EBRightStart: this.EdgeBlendRight = dat.GetIntegerValue(); break;
@@ -1846,7 +1846,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                 // PIP
                 case ProjectorCommand.PipMode: this.PipMode = dat.GetBoolValue(); break;
-                case ProjectorCommand.PipSource: this.PipInput = (DRATEREX.Tools.PipInputEV)dat.GetEnum(typeof(DRATEREX.Tools.PipInputEV)); break;
+                case ProjectorCommand.PipInput: this.PipInput = (DRATEREX.Tools.PipInputEV)dat.GetEnum(typeof(DRATEREX.Tools.PipInputEV)); break;
                 case ProjectorCommand.PipPosition: this.PipPosition = (DRATEREX.Tools.PipPosition)dat.GetEnum(typeof(DRATEREX.Tools.PipPosition)); break;
 
                 // Power

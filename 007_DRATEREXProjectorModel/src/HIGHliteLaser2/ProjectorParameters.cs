@@ -193,6 +193,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Setting3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Basic);
             parameters[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Setting3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.SyncOffset3D] = new ParameterInfo(CommandCategory.Dual3D, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Basic);
+            parameters[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.Setting3D, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Basic);
             parameters[ProjectorCommand.SyncRef3D] = new ParameterInfo(CommandCategory.Setting3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.InstallerOnly);
 
             // Expandable
@@ -257,7 +258,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.OSDMessageBox] = new ParameterInfo(CommandCategory.OSDSetting, ProjectorCommand.OSDMessageBox, typeof(bool), "OSD Messages", ParameterFlags.InstallerOnly);
 
             //MemoryPreset
-            parameters[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.RecallPreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.RecallPreset, typeof(MemoryPreset), "Recall Preset", 0, 4, ParameterFlags.InstallerOnly);
             // SavePreset is the only WriteOnly entry. A flags query for a readable flag will not
             // return it.
             parameters[ProjectorCommand.SavePreset] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.SavePreset, typeof(MemoryPreset), "Save Preset", ParameterFlags.WriteOnly);
@@ -266,9 +267,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.NetworkControl] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkControl, typeof(NetworkMode), "Net Mode", ParameterFlags.Basic);
             parameters[ProjectorCommand.NetworkDhcp] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkDhcp, typeof(bool), "DHCP", 0, 1, 0, ParameterFlags.Basic);
             // String-typed entries have no numeric range. Their format is left to the value text.
-            parameters[ProjectorCommand.NetworkIpAddress] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkIpAddress, typeof(string), "Net IP", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.InstallerOnly);
-            parameters[ProjectorCommand.NetworkGateway] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.NetworkGateway, typeof(string), "Net Gateway", ParameterFlags.InstallerOnly);
+            parameters[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.LanDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.InstallerOnly);
             parameters[ProjectorCommand.LanAmxControl] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", 0, 1, 1, ParameterFlags.Basic);
             parameters[ProjectorCommand.LanPower] = new ParameterInfo(CommandCategory.NetworkControl, ProjectorCommand.LanPower, typeof(bool), "Net Power", 0, 1, 0, ParameterFlags.Basic);

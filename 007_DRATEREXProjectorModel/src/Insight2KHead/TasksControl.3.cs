@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     }
                     break;
 
-                case CommandCategory.Information:
+                case CommandCategory.Lens:
                     // Lens calibration is disabled for the listed models and enabled for every
                     // other model.
                     switch (_selectedProjector.Information.ModelID)
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     }
                     break;
 
-                case CommandCategory.ColorSpaceCoeff:
+                case CommandCategory.Image:
 
                     // DMD must be enabled to get valid results for brightness / contrast
                     if (_selectedProjector.IsBrightnessEnabled)
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramGamma.Value = _selectedProjector.Gamma;
                     break;
 
-                case CommandCategory.ColorLiftsAndGains:
+                case CommandCategory.Color:
                     paramGamutTable.Value = (int)_selectedProjector.GamutTable;
                     paramRedLift.Value = _selectedProjector.RedLift;
                     paramGreenLift.Value = _selectedProjector.GreenLift;
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     param3DSyncInPolarity.Value = (int)_selectedProjector.SyncInPolarity3D;
                     break;
 
-                case CommandCategory.Lens:
+                case CommandCategory.FirmwareVersions:
                     break;
 
                 case CommandCategory.VideoFilters:
@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramCCS.Value = _selectedProjector.CcsEnabled;
                     break;
 
-                case CommandCategory.Setup:
+                case CommandCategory.InputConfig:
                     paramDigitalColorSpace.Value = (int)_selectedProjector.DigitalColorSpace;
                     paramDigitalRange.Value = (int)_selectedProjector.DigitalRange;
                     paramDVIPort.Value = (int)_selectedProjector.DviPort;
@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     param3GSDI.Value = (int)_selectedProjector.Stream3GSDI;
                     break;
 
-                case CommandCategory.Image:
+                case CommandCategory.ColorSpaceCoeff:
                     break;
 
                 case CommandCategory.Network:
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     paramControlDHCP.Value = _selectedProjector.ControlDHCP;
                     break;
 
-                case CommandCategory.FirmwareVersions:
+                case CommandCategory.Information:
                     paramProjectorModel.Value = _selectedProjector.ModelName;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     paramSoftwareVer.Value = _selectedProjector.SoftwareVersion;
@@ -492,19 +492,19 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     }
                     break;
 
-                case CommandCategory.HResolution:
+                case CommandCategory.VGASetup:
                     paramVGAPhase.Value = _selectedProjector.VGAPhase;
                     paramHSamples.Value = _selectedProjector.VGASamples;
                     break;
 
-                case CommandCategory.ThermalInformation:
+                case CommandCategory.Diagnostics:
                     // Temperatures are shown as text with a degree Celsius suffix, for example 42
                     // shows as "42 °C".
                     paramInletTemp.Value = String.Format("{0} °C", _selectedProjector.InletTemp);
                     paramDMDTemp.Value = String.Format("{0} °C", _selectedProjector.DmdTemp);
                     break;
 
-                case CommandCategory.InstallationMode:
+                case CommandCategory.Setup:
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     break;
             }
@@ -517,6 +517,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             switch (category)
             {
                 case CommandCategory.ColorSpaceCoeff:
+                case CommandCategory.Image:
                     UpdateImageTaskPaneUI();
                     break;
 

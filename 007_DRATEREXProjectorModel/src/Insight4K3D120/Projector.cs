@@ -2078,6 +2078,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     // this model.
                     result = new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.Input, ProjectorCommand.FormatterPattern });
                     break;
+                // The setup pane's settings are kept under SystemConfig.
+                case CommandCategory.Setup:
+                    result = ProjectorParameters.GetParameters(CommandCategory.SystemConfig);
+                    break;
                 case CommandCategory.Colour:
                     result = ProjectorParameters.GetParameters(category);
                     // The gains and lifts are appended to the shared colour list so this model

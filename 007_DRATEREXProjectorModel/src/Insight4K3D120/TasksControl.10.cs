@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
 
 			this.taskPane3D.Text = "3D Settings";
-			this.taskPane3D.Tag = CommandCategory.Settings3D;
+			this.taskPane3D.Tag = CommandCategory.Stereoscopic;
 
 			this.taskPaneGeometry.Text = "Geometry";
 			this.taskPaneGeometry.Tag = CommandCategory.Geometry;
@@ -81,13 +81,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.taskPaneInformation.Tag = CommandCategory.Information;
 
 			this.taskPaneDiagnostics.Text = "Diagnostics";
-			this.taskPaneDiagnostics.Tag = CommandCategory.Diagnostics;
+			this.taskPaneDiagnostics.Tag = CommandCategory.ThermalInformation;
 
 			this.taskPaneLens.Text = "Lens";
 			this.taskPaneLens.Tag = CommandCategory.Lens;
 
 			this.taskPaneLamps.Text = "Lamps";
-			this.taskPaneLamps.Tag = CommandCategory.Lamps;
+			this.taskPaneLamps.Tag = CommandCategory.LampInformation;
 
 			this.taskPaneColorMax.Text = "ColorMax Configuration";
 			this.taskPaneColorMax.Tag = CommandCategory.ColorMax;

@@ -207,6 +207,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     break;
 
                 case CommandCategory.Settings3D:
+                case CommandCategory.Stereoscopic:
                     if(!_selectedProjector.Is3DProjector) return false;
                     break;
 
@@ -241,7 +242,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             _internalChanging = true;
             switch (category)
             {
-                case CommandCategory.InputSettings:
+                case CommandCategory.Input:
                     this.InitializeInput(this.SelectedView);
 
                     // The projector's input numbers are not the list positions: inputs 0 to 3 map
@@ -264,17 +265,17 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     // not listed here leaves the field unchanged.
                     switch (_selectedProjector.FormatterPattern)
                     {
-                        case FormatterPattern.Align: this.paramFormatterPattern.Value = 9; break;
-                        case FormatterPattern.NativeWhite: this.paramFormatterPattern.Value = EBMASK_N; break;
-                        case FormatterPattern.NativeBlack: this.paramFormatterPattern.Value = EBMASK_O; break;
-                        case FormatterPattern.NativeGreen: this.paramFormatterPattern.Value = EBMASK_ALL; break;
-                        case FormatterPattern.NativeRed: this.paramFormatterPattern.Value = 16; break;
-                        case FormatterPattern.NativeBlue: this.paramFormatterPattern.Value = 17; break;
-                        case FormatterPattern.Off: this.paramFormatterPattern.Value = 21; break;
+                        case FormatterPattern.Align: this.paramFormatterPattern.Value = 0; break;
+                        case FormatterPattern.NativeWhite: this.paramFormatterPattern.Value = 1; break;
+                        case FormatterPattern.NativeBlack: this.paramFormatterPattern.Value = 2; break;
+                        case FormatterPattern.NativeGreen: this.paramFormatterPattern.Value = 3; break;
+                        case FormatterPattern.NativeRed: this.paramFormatterPattern.Value = 4; break;
+                        case FormatterPattern.NativeBlue: this.paramFormatterPattern.Value = 5; break;
+                        case FormatterPattern.Off: this.paramFormatterPattern.Value = 6; break;
                     }
                     break;
 
-                case CommandCategory.Color:
+                case CommandCategory.Lens:
                     // Lens calibration is turned off for the listed models and on for every other
                     // model, each time the ColorCalibration pane is filled.
                     switch (_selectedProjector.Information.ModelID)
@@ -296,7 +297,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     }
                     break;
 
-                case CommandCategory.ImageSettings:
+                case CommandCategory.Image:
                     // While brightness is disabled on the projector, the field shows the parameter
                     // table's default instead of the projector's value. Contrast below follows the
                     // same rule.
@@ -312,7 +313,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramBlackLevelOffset.Value = (int)_selectedProjector.BlackLevelOffset;
                     break;
 
-                case CommandCategory.ColorMax:
+                case CommandCategory.Color:
                     this.paramGamutTable.Value = (int)_selectedProjector.GamutTable;
 
                     this.paramRedLift.Value = _selectedProjector.RedLift;
@@ -466,7 +467,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     break;
                 case CommandCategory.WarpSlot:
                     break;
-                case CommandCategory.Settings3D:
+                case CommandCategory.Stereoscopic:
                     this.param3DEnable.Value = _selectedProjector.Enable3D;
                     this.param3DFormat.Value = (int)_selectedProjector.Format3D;
                     this.param3DFrameRate.Value = (int)_selectedProjector.FrameMultiplier3D;
@@ -482,7 +483,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     break;
                 case CommandCategory.Gamut3DDMD:
                     break;
-                case CommandCategory.Lamp:
+                case CommandCategory.LampInformation:
                     this.paramLamp1Hours.Value = _selectedProjector.Lamp1Hours;
                     // The start count is displayed as text in general format.
                     this.paramLamp1Starts.Value = _selectedProjector.Lamp1Starts.ToString("G");
@@ -490,7 +491,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     // and 45 stays 45.
                     this.paramLampPower.Value = Math.Max(_selectedProjector.LampPower, 30);
                     break;
-                case CommandCategory.Image:
+                case CommandCategory.VideoFilters:
                     this.paramSharpness.Value = _selectedProjector.Sharpness;
                     this.paramDetail.Value = _selectedProjector.Detail;
                     this.paramLumaFilter.Value = (int)_selectedProjector.LtiLevel;
@@ -508,9 +509,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramCompSyncType.Value = (int)_selectedProjector.ComponentSyncType;
                     this.param3GSDI.Value = (int)_selectedProjector.Stream3GSDI;
                     break;
-                case CommandCategory.Input:
+                case CommandCategory.InputSettings:
                     break;
-                case CommandCategory.Miscellaneous:
+                case CommandCategory.Network:
                     this.paramLanIP.Value = _selectedProjector.LanIP;
                     this.paramLanSubnet.Value = _selectedProjector.LanSubnet;
                     this.paramLanDHCP.Value = _selectedProjector.LanDHCP;
@@ -518,7 +519,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     this.paramControlSubnet.Value = _selectedProjector.ControlSubnet;
                     this.paramControlDHCP.Value = _selectedProjector.ControlDHCP;
                     break;
-                case CommandCategory.Configuration:
+                case CommandCategory.Information:
                     this.paramProjectorModel.Value = _selectedProjector.ModelName;
                     this.paramProjectorSerial.Value = _selectedProjector.SerialNo;
                     this.paramSoftwareVer.Value = _selectedProjector.SoftwareVersion;
@@ -574,10 +575,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         {
             switch (category)
             {
-                case CommandCategory.ImageSettings:
+                case CommandCategory.Image:
                     this.UpdateImageTaskPaneUI();
                     break;
-                case CommandCategory.Lamp:
+                case CommandCategory.LampInformation:
                     this.UpdateLampTaskPaneUI();
                     break;
                 case CommandCategory.Warp:
@@ -609,7 +610,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     break;
                 case CommandCategory.TimeOffDay:
                     break;
-                case CommandCategory.Settings3D:
+                case CommandCategory.Stereoscopic:
                     break;
             }
         }

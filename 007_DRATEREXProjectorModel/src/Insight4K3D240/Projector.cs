@@ -1491,6 +1491,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 case CommandCategory.Lamps:
                     parameters = ProjectorParameters.GetParameters(category);
                     break;
+                // The setup pane's settings are kept under SystemConfig.
+                case CommandCategory.Setup:
+                    parameters = ProjectorParameters.GetParameters(CommandCategory.SystemConfig);
+                    break;
                 default: parameters = ProjectorParameters.GetParameters(category); break;
             }
 

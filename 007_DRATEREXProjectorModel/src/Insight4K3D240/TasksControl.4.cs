@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 						}
 					}
 					break;
-				case CommandCategory.Image:
+				case CommandCategory.ImageAdjust:
 					// Brightness is not available in 4k, set default value
 					if (_selectedProjector.IsBrightnessEnabled)
 						paramBrightness.Value = _selectedProjector.Brightness;
@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramBlackLevelOffset.Value = (int)_selectedProjector.BlackLevelOffset;
 					break;
 
-				case CommandCategory.ColorMax:
+				case CommandCategory.Color:
 					// Gamut table preset postions.
 					paramGamutTable.Value = (int)_selectedProjector.GamutTable;
 
@@ -461,7 +461,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramTODIR.Value = _selectedProjector.TodIR;
 					break;
 
-				case CommandCategory.SizeRatio:
+				case CommandCategory.Geometry:
 					// Aspect ratio, overscan and scaler parameters.
 					paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
 					paramOverscan.Value = (int)_selectedProjector.OverScan;
@@ -594,7 +594,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					param3DSyncInPolarity.Value = (int)_selectedProjector.SyncInPolarity3D;
 					break;
 
-				case CommandCategory.Panel:
+				case CommandCategory.Lamps:
 					paramLamp1Hours.Value = _selectedProjector.Lamp1Hours;
 					paramLamp1Starts.Value = _selectedProjector.Lamp1Starts.ToString("G");
 
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					param3GSDI.Value = (int)_selectedProjector.Stream3GSDI;
 					break;
 
-				case CommandCategory.Lamps:
+				case CommandCategory.Panel:
 					break;
 
 				case CommandCategory.Network:
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 					paramControlDHCP.Value = _selectedProjector.ControlDHCP;
 					break;
 
-				case CommandCategory.Sequence:
+				case CommandCategory.Information:
 					paramProjectorModel.Value = _selectedProjector.ModelName;
 					paramProjectorSerial.Value = _selectedProjector.SerialNo;
 					paramSoftwareVer.Value = _selectedProjector.SoftwareVersion;
@@ -691,10 +691,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 		{
 			switch (category)
 			{
-				case CommandCategory.Image:
+				case CommandCategory.ImageAdjust:
 					UpdateImageTaskPaneUI();
 					break;
-				case CommandCategory.Panel:
+				case CommandCategory.Lamps:
 					UpdateLampTaskPaneUI();
 					break;
 				case CommandCategory.Warp:
@@ -715,11 +715,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 				case CommandCategory.SystemConfig:
 					UpdateSystemConfigTaskPaneUI();
 					break;
-				case CommandCategory.SizeRatio:
+				case CommandCategory.Geometry:
 					UpdateGeometryConfigTaskPaneUI();
 					break;
 
-				case CommandCategory.ColorMax:
+				case CommandCategory.Color:
 					break;
 				case CommandCategory.ColorMaxTCGD1:
 					break;
@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
 
 		/// <summary>
-		/// Same values as the Image case of DisplayTaskPaneParameters, with the suppression flag
+		/// Same values as the ImageAdjust case of DisplayTaskPaneParameters, with the suppression flag
 		/// set around each assignment.
 		/// </summary>
 		internal void UpdateImageTaskPaneUI()

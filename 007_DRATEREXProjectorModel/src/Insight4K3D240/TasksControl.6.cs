@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.taskPaneGeometry.Tag = CommandCategory.Geometry;
 
 			this.taskPaneImage.Text = "Image";
-			this.taskPaneImage.Tag = CommandCategory.Image;
+			this.taskPaneImage.Tag = CommandCategory.ImageAdjust;
 
 			this.taskPaneInputConfig.Text = "Input Configuration";
 			this.taskPaneInputConfig.Tag = CommandCategory.InputConfig;

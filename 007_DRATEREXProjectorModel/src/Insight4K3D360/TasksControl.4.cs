@@ -226,6 +226,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     if (!_selectedProjector.SupportsBlanking) return false;
                     break;
                 case CommandCategory.Settings3D:
+                case CommandCategory.Stereo3D:
                     // The FileManagement group holds the 3D settings, so it is offered only on 3D
                     // projectors.
                     if (!_selectedProjector.Is3DProjector) return false;
@@ -516,7 +517,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramPIPCustomHPosition.Value = _selectedProjector.PipHposition;
                     paramPIPCustomVPosition.Value = _selectedProjector.PipVposition;
                     break;
-                case CommandCategory.Settings3D:
+                case CommandCategory.Stereo3D:
                     param3DEnable.Value = _selectedProjector.Enable3D;
                     param3DFormat.Value = (int)_selectedProjector.Format3D;
                     param3DFrameRate.Value = (int)_selectedProjector.FrameMultiplier3D;
@@ -589,7 +590,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     paramVGAPhase.Value = _selectedProjector.VGAPhase;
                     paramHSamples.Value = _selectedProjector.VGASamples;
                     break;
-                case CommandCategory.Temperature:
+                case CommandCategory.Environment:
                     // The temperatures are shown as text with a degree-Celsius suffix. For
                     // example, 35 becomes "35 °C".
                     paramInletTemp.Value = String.Format("{0} °C", _selectedProjector.InletTemp);
@@ -653,7 +654,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     break;
                 case CommandCategory.ColorMaxTCGD2: 
                     break;
-                case CommandCategory.Settings3D: 
+                case CommandCategory.Settings3D:
+                case CommandCategory.Stereo3D: 
                     break;
             }
         }

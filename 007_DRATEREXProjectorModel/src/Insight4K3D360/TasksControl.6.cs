@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             taskPane3D.Text = "3D Settings";
             // This pane is tagged with the all-categories value rather than a category of its own.
-            taskPane3D.Tag = CommandCategory.Settings3D;
+            taskPane3D.Tag = CommandCategory.Stereo3D;
             taskPaneGeometry.Text = "Geometry";
             taskPaneGeometry.Tag = CommandCategory.Geometry;
             taskPaneImage.Text = "Image";
@@ -65,7 +65,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             taskPaneInformation.Text = "Information";
             taskPaneInformation.Tag = CommandCategory.Information;
             taskPaneDiagnostics.Text = "Diagnostics";
-            taskPaneDiagnostics.Tag = CommandCategory.Diagnostics;
+            taskPaneDiagnostics.Tag = CommandCategory.Environment;
             taskPaneLens.Text = "Lens";
             taskPaneLens.Tag = CommandCategory.Lens;
             taskPaneLamps.Text = "Lamps";

@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramFormatterPattern.Indent3 = 248;
             this.paramFormatterPattern.Location = new System.Drawing.Point(2, 152);
             this.paramFormatterPattern.Name = "paramFormatterPattern";
-            this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.TestPattern;
+            this.paramFormatterPattern.Parameter = DRATEREX.Tools.ProjectorCommand.FormatterPattern;
             this.paramFormatterPattern.Size = new System.Drawing.Size(282, 32);
             this.paramFormatterPattern.TabIndex = 18;
             // 

@@ -1762,7 +1762,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.BoardID:
                     _boardID = dat.GetStringValue();
                     break;
-                case ProjectorCommand.SwVersion:
+                case ProjectorCommand.FirmwareVersion:
                     _fwVersion = dat.GetStringValue();
                     break;
                 case ProjectorCommand.FactoryROMVersion:

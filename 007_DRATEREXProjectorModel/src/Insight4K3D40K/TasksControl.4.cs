@@ -272,7 +272,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
             switch (category)
             {
-                case CommandCategory.Input:
+                case CommandCategory.InputSource:
 
                     // The input list is checked again on every Input read. The size checks keep
                     // this from adding duplicate names.
@@ -314,25 +314,25 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     switch (_selectedProjector.FormatterPattern)
                     {
                         case FormatterPattern.Align:
-                            paramFormatterPattern.Value = 9;
+                            paramFormatterPattern.Value = 0;
                             break;
                         case FormatterPattern.NativeWhite:
-                            paramFormatterPattern.Value = 13;
+                            paramFormatterPattern.Value = 1;
                             break;
                         case FormatterPattern.NativeBlack:
-                            paramFormatterPattern.Value = 14;
+                            paramFormatterPattern.Value = 2;
                             break;
                         case FormatterPattern.NativeGreen:
-                            paramFormatterPattern.Value = 15;
+                            paramFormatterPattern.Value = 3;
                             break;
                         case FormatterPattern.NativeRed:
-                            paramFormatterPattern.Value = 16;
+                            paramFormatterPattern.Value = 4;
                             break;
                         case FormatterPattern.NativeBlue:
-                            paramFormatterPattern.Value = 17;
+                            paramFormatterPattern.Value = 5;
                             break;
                         case FormatterPattern.Off:
-                            paramFormatterPattern.Value = 21;
+                            paramFormatterPattern.Value = 6;
                             break;
                     }
 
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.Image:
+                case CommandCategory.Adjustments:
                     //'if the controls are disabled, show the default parameters
 
                     if (_selectedProjector.IsBrightnessEnabled)
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.LampBlending:
+                case CommandCategory.Lamps:
 
                     paramLamp1Hours.Value = _selectedProjector.Lamp1Hours;
                     // The start count is shown as text in general numeric format.
@@ -606,11 +606,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     break;
 
                 // This category has no controls to fill.
-                case CommandCategory.Lamps:
+                case CommandCategory.LampBlending:
 
                     break;
 
-                case CommandCategory.Information2:
+                case CommandCategory.Network:
 
                     paramLanIP.Value = _selectedProjector.LanIP;
                     paramLanSubnet.Value = _selectedProjector.LanSubnet;
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     paramControlDHCP.Value = _selectedProjector.ControlDHCP;
                     break;
 
-                case CommandCategory.Information3:
+                case CommandCategory.Information:
 
                     paramProjectorModel.Value = _selectedProjector.ModelName;
                     paramProjectorSerial.Value = _selectedProjector.SerialNo;
@@ -644,7 +644,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
                     break;
 
-                case CommandCategory.Information4:
+                case CommandCategory.VGASetup:
 
                     paramVGAPhase.Value = _selectedProjector.VGAPhase;
                     paramHSamples.Value = _selectedProjector.VGASamples;
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     paramDMDTemp.Value = string.Format("{0} °C", _selectedProjector.DmdTemp);
                     break;
 
-                case CommandCategory.Setup:
+                case CommandCategory.Installation:
 
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramSetupDisplayMode.Value = (int)_selectedProjector.Latency;
@@ -686,12 +686,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         {
             switch (category)
             {
-                case CommandCategory.Image:
+                case CommandCategory.Adjustments:
 
                     UpdateImageTaskPaneUI();
                     break;
 
-                case CommandCategory.LampBlending:
+                case CommandCategory.Lamps:
 
                     UpdateLampTaskPaneUI();
                     break;

@@ -36,13 +36,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneGeometry.Tag = CommandCategory.Geometry;
 
             taskPaneImage.Text = "Image";
-            taskPaneImage.Tag = CommandCategory.ImageProcessing;
+            taskPaneImage.Tag = CommandCategory.Adjustments;
 
             taskPaneInputConfig.Text = "Input Configuration";
             taskPaneInputConfig.Tag = CommandCategory.InputConfig;
 
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Setup;
+            taskPaneSetup.Tag = CommandCategory.Installation;
 
             taskPaneNetworkSetup.Text = "Network";
             taskPaneNetworkSetup.Tag = CommandCategory.Network;
@@ -76,13 +76,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPanePIP.Tag = CommandCategory.PIP;
 
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.Input;
+            taskPaneInput.Tag = CommandCategory.InputSource;
 
             taskPaneInformation.Text = "Information";
-            taskPaneInformation.Tag = CommandCategory.Diagnostics;
+            taskPaneInformation.Tag = CommandCategory.Information;
 
             taskPaneDiagnostics.Text = "Diagnostics";
-            taskPaneDiagnostics.Tag = CommandCategory.Service;
+            taskPaneDiagnostics.Tag = CommandCategory.Temperature;
 
             taskPaneLens.Text = "Lens";
             taskPaneLens.Tag = CommandCategory.Lens;

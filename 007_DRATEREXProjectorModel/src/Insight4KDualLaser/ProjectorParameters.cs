@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             1);
          // Colour
          lResult[ProjectorCommand.Brightness] = new ParameterInfo(
-            CommandCategory.Colour,
+            CommandCategory.Image,
             ProjectorCommand.Brightness,
             typeof(int),
             "Brightness",
@@ -146,7 +146,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.Contrast] = new ParameterInfo(
-            CommandCategory.Colour,
+            CommandCategory.Image,
             ProjectorCommand.Contrast,
             typeof(int),
             "Contrast",
@@ -155,14 +155,14 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.Gamma] = new ParameterInfo(
-            CommandCategory.Colour,
+            CommandCategory.Image,
             ProjectorCommand.Gamma,
             typeof(int),
             "Gamma",
             10,
             30);
          lResult[ProjectorCommand.Saturation] = new ParameterInfo(
-            CommandCategory.Colour,
+            CommandCategory.Image,
             ProjectorCommand.Saturation,
             typeof(int),
             "Saturation",
@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             50,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.Hue] = new ParameterInfo(
-            CommandCategory.Colour,
+            CommandCategory.Image,
             ProjectorCommand.Hue,
             typeof(int),
             "Hue",
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             50,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
          lResult[ProjectorCommand.BlackLevelOffset] = new ParameterInfo(
-            CommandCategory.Colour,
+            CommandCategory.Image,
             ProjectorCommand.BlackLevelOffset,
             typeof(BlackLevelOffset),
             "Black level offset",

@@ -366,7 +366,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramTODBlue.Value = _selectedProjector.TodBlue;
                     paramTODIR.Value = _selectedProjector.TodIR;
                     break;
-                case CommandCategory.GeometryConfig:
+                case CommandCategory.Size:
                     paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
                     paramOverscan.Value = (int)_selectedProjector.OverScan;
                     paramScalerEnabled.Value = _selectedProjector.ScalerEnabled;
@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     paramDMDTemp.Value = string.Format("{0} °C", _selectedProjector.DmdTemp);
                     break;
 
-                case CommandCategory.Setup:
+                case CommandCategory.Menu:
                     paramSetupOrientation.Value = (int)_selectedProjector.Orientation;
                     paramSetupDisplayMode.Value = (int)_selectedProjector.Latency;
                     paramSystemConfig.Value = (int)_selectedProjector.SystemConfig;
@@ -603,6 +603,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     break;
 
                 case CommandCategory.GeometryConfig:
+                case CommandCategory.Size:
                     UpdateGeometryConfigTaskPaneUI();
                     break;
 

@@ -30,13 +30,13 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             taskPaneGeometry.Text = "Geometry";
             // The Geometry page uses the WarpResolver category. The two refresh handlers below
             // test for this value, not for a Geometry value.
-            taskPaneGeometry.Tag = CommandCategory.Geometry;
+            taskPaneGeometry.Tag = CommandCategory.Size;
             taskPaneImage.Text = "Image";
             taskPaneImage.Tag = CommandCategory.Image;
             taskPaneInputConfig.Text = "Input Configuration";
             taskPaneInputConfig.Tag = CommandCategory.InputConfig;
             taskPaneSetup.Text = "Setup";
-            taskPaneSetup.Tag = CommandCategory.Setup;
+            taskPaneSetup.Tag = CommandCategory.Menu;
             taskPaneNetworkSetup.Text = "Network";
             taskPaneNetworkSetup.Tag = CommandCategory.Network;
             taskPaneVGASetup.Text = "VGA Setup";
@@ -59,7 +59,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             taskPanePIP.Text = "PIP Settings";
             taskPanePIP.Tag = CommandCategory.Pip;
             taskPaneInput.Text = "Input Source";
-            taskPaneInput.Tag = CommandCategory.InputSource;
+            taskPaneInput.Tag = CommandCategory.Input;
             taskPaneInformation.Text = "Information";
             taskPaneInformation.Tag = CommandCategory.Information;
             taskPaneDiagnostics.Text = "Diagnostics";

@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           }
           break;
 
-        case CommandCategory.VideoFilters:
+        case CommandCategory.Image:
           // When brightness or contrast is not enabled on the projector, the control shows the
           // parameter's default instead of the reported value.
           if (this._selectedProjector.IsBrightnessEnabled) this.paramBrightness.Value = this._selectedProjector.Brightness;
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramBlackLevelOffset.Value = (int)this._selectedProjector.BlackLevelOffset;
           break;
 
-        case CommandCategory.GammaAdjustments:
+        case CommandCategory.Color:
           this.paramGamutTable.Value = (int)this._selectedProjector.GamutTable;
           this.paramRedLift.Value = this._selectedProjector.RedLift;
           this.paramGreenLift.Value = this._selectedProjector.GreenLift;
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.nudMCGDWY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[7], 1), 0);
           break;
 
-        case CommandCategory.GammaTables:
+        case CommandCategory.TimeOffDay:
           this.paramTODGlobal.Value = this._selectedProjector.TodGlobal;
           this.paramTODRed.Value = this._selectedProjector.TodRed;
           this.paramTODGreen.Value = this._selectedProjector.TodGreen;
@@ -385,7 +385,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramTODIR.Value = this._selectedProjector.TodIR;
           break;
 
-        case CommandCategory.GeometryControl:
+        case CommandCategory.Geometry:
           this.paramAspectRatio.Value = (int)this._selectedProjector.AspectRatio;
           this.paramOverscan.Value = (int)this._selectedProjector.OverScan;
           this.paramScalerEnabled.Value = this._selectedProjector.ScalerEnabled;
@@ -495,10 +495,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.param3DSyncInPolarity.Value = (int)this._selectedProjector.SyncInPolarity3D;
           break;
 
-        case CommandCategory.InputConfig:
+        case CommandCategory.OutputControl:
           break;
 
-        case CommandCategory.OutputControl:
+        case CommandCategory.VideoFilters:
           this.paramSharpness.Value = this._selectedProjector.Sharpness;
           this.paramDetail.Value = this._selectedProjector.Detail;
           this.paramLumaFilter.Value = (int)this._selectedProjector.LtiLevel;
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           this.paramCCS.Value = this._selectedProjector.CcsEnabled;
           break;
 
-        case CommandCategory.VGASetup:
+        case CommandCategory.InputConfig:
           this.paramDigitalColorSpace.Value = (int)this._selectedProjector.DigitalColorSpace;
           this.paramDigitalRange.Value = (int)this._selectedProjector.DigitalRange;
           this.paramDVIPort.Value = (int)this._selectedProjector.DviPort;
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
           }
           break;
 
-        case CommandCategory.VgaAdjustments:
+        case CommandCategory.VGASetup:
           this.paramVGAPhase.Value = this._selectedProjector.VGAPhase;
           this.paramHSamples.Value = this._selectedProjector.VGASamples;
           break;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
       // Categories without a case here have no dependent controls to update.
       switch (category)
       {
-        case CommandCategory.VideoFilters:
+        case CommandCategory.Image:
           UpdateImageTaskPaneUI();
           break;
         case CommandCategory.Warp:
@@ -609,10 +609,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         case CommandCategory.SetupAndInfo:
           UpdateSystemConfigTaskPaneUI();
           break;
-        case CommandCategory.GeometryControl:
+        case CommandCategory.Geometry:
           UpdateGeometryConfigTaskPaneUI();
           break;
-        case CommandCategory.GammaAdjustments:
+        case CommandCategory.Color:
           break;
         case CommandCategory.ThermalTables:
           break;

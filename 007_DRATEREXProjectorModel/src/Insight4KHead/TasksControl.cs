@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
         #region Controls
         /// <summary>
-        /// After each non-Input category read for the selected view element, the selected panel
+        /// After each category read for the selected view element, the selected panel
         /// here is enabled or disabled through IsTaskPaneEnabled. The pane's Enabled state
         /// therefore follows the category reads.
         /// </summary>
@@ -549,42 +549,22 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             projector.EndReadCategorySettings(asyncResult);
 
 
-            // If not the input category, clear the busy flag for that ViewElement...
-            if (stateData.Category != CommandCategory.Input)
+            // Busy is cleared before the selected-view test, so a view element still loses its busy
+            // flag when its read finishes after the user has moved to another projector.
+            stateData.ViewElement.Busy = false;
+
+            // If this method was called on behalf of the currently selected view element and task pane, 
+            // update the task pane UI
+            if (stateData.ViewElement == _selectedView)
             {
-                // Busy is cleared before the selected-view test, so a view element still loses its
-                // busy flag when its read finishes after the user has moved to another projector.
-                // The Input category never clears Busy here.
-                stateData.ViewElement.Busy = false;
+                // Results for an element that is no longer selected leave the panes alone. For the
+                // selected element, the values are displayed, then UpdateTaskPaneUI runs for the same
+                // category, and then the selected panel's Enabled state is set from IsTaskPaneEnabled.
+                this.DisplayTaskPaneParameters(stateData.Category);
+                this.UpdateTaskPaneUI(stateData.Category);
 
-                // If this method was called on behalf of the currently selected view element and task pane, 
-                // update the task pane UI
-                if (stateData.ViewElement == _selectedView)
-                {
-                    // Results for an element that is no longer selected leave the panes alone. For
-                    // the selected element, the values are displayed, then UpdateTaskPaneUI runs
-                    // for the same category, and then the selected panel's Enabled state is set
-                    // from IsTaskPaneEnabled.
-                    this.DisplayTaskPaneParameters(stateData.Category);
-                    this.UpdateTaskPaneUI(stateData.Category);
-
-                    // Enable or disable the task pane according to whether the category has finished updating or not...
-                    this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(stateData.Category);
-                }
-            }
-            else
-            { // This is the input category... 
-
-                // If this method was called on behalf of the currently selected view element and task pane, 
-                // update the Task Pane UI
-                if (stateData.ViewElement == _selectedView)
-                {
-                    // The Input category takes the same display path. It leaves both the view
-                    // element's Busy flag and the selected panel's Enabled state as they were, so
-                    // a read of Input alone never re-enables a pane.
-                    this.DisplayTaskPaneParameters(stateData.Category);
-                    this.UpdateTaskPaneUI(stateData.Category);
-                }
+                // Enable or disable the task pane according to whether the category has finished updating or not...
+                this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(stateData.Category);
             }
         }
 

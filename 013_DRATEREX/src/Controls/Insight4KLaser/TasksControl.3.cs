@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                             _selectedProjector.DarkTime3D = (DarkTime3D)param.Value;
                             break;
 
-                        case ProjectorCommand.SyncOffset3D:
+                        case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D = (int)param.Value;
                             break;
 

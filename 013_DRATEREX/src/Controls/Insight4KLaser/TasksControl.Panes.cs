@@ -1,6 +1,7 @@
 // Task-pane pieces of the Insight4KLaser TasksControl that it came without, though its other pieces call them: which panes
 // are enabled, what InitializeTaskPanes sets up for a view, how a pane shows the projector's values (each control gets the
-// projector property that Paramater_ValueChanged writes for the same parameter) and which pane updates run per category.
+// projector property that Paramater_ValueChanged writes for the same parameter, or the information it read) and which pane
+// updates run per category.
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DRATEREX.Controls;
@@ -319,6 +320,55 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 					break;
 				case ProjectorCommand.SynchPolarity3D:
 					param3DSyncPolarity.Value = (int)_selectedProjector.SynchPolarity3D;
+					break;
+				case ProjectorCommand.Input:
+					paramInput.Value = _selectedProjector.Input;
+					break;
+				case ProjectorCommand.LampMode:
+					paramLampMode.Value = _selectedProjector.LampMode;
+					break;
+				case ProjectorCommand.LampPower:
+					paramLampPower.Value = _selectedProjector.LampPower;
+					break;
+				case ProjectorCommand.FrameMultiplier3D:
+					param3DFrameRate.Value = (int)_selectedProjector.FrameMultiplier3D - 1;
+					break;
+				case ProjectorCommand.SynchOffset3D:
+					param3DSyncOffset.Value = _selectedProjector.SynchOffset3D;
+					break;
+				// The Information and Diagnostics panes show what was read, as the other Insight heads show it.
+				case ProjectorCommand.ModelName:
+					paramProjectorModel.Value = _selectedProjector.ModelName;
+					break;
+				case ProjectorCommand.SoftwareVersion:
+					paramSoftwareVer.Value = _selectedProjector.SoftwareVersion;
+					break;
+				case ProjectorCommand.FirmwareVersion:
+					paramFirmwareVer.Value = _selectedProjector.FirmwareVersion;
+					break;
+				case ProjectorCommand.FactoryROMVersion:
+					paramFactoryROM.Value = _selectedProjector.ROMVersion;
+					break;
+				case ProjectorCommand.BoardID:
+					paramBoardID.Value = _selectedProjector.BoardID;
+					break;
+				case ProjectorCommand.LensVersion:
+					paramLensVer.Value = _selectedProjector.LensVersion;
+					break;
+				case ProjectorCommand.SequenceVersion:
+					paramSeqVer.Value = _selectedProjector.SequenceVersion;
+					break;
+				case ProjectorCommand.FirmwareVersion3D:
+					param3DFirmwareVer.Value = _selectedProjector.FirmwareVersion3D;
+					break;
+				case ProjectorCommand.BoardID3D:
+					param3DBoardID.Value = _selectedProjector.BoardID3D;
+					break;
+				case ProjectorCommand.DMDTemp:
+					paramDMDTemp.Value = string.Format("{0} °C", _selectedProjector.DmdTemp);
+					break;
+				case ProjectorCommand.InLetTemp:
+					paramInletTemp.Value = string.Format("{0} °C", _selectedProjector.InletTemp);
 					break;
 			}
 		}

@@ -1219,7 +1219,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                         _seqVersion = e.Response.GetStringValue();
                         break;
                     case ProjectorCommand.ModelName:
-                        _modelName = e.Response.GetStringValue();
+                        ModelName = _modelName = e.Response.GetStringValue();
                         break;
                     case ProjectorCommand.Serial:
                         _serialNo = e.Response.GetStringValue();
