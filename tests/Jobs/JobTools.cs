@@ -126,7 +126,8 @@ namespace JobTests
                 Thread.Sleep(180000);
                 try { pump.BeginInvoke(exit); } catch { }
             }) { IsBackground = true }.Start();
-            System.Windows.Forms.Application.Run(context);
+            try { System.Windows.Forms.Application.Run(context); }
+            catch (Exception ex) { return "the window's loop failed (script: " + (result ?? "not ended") + ", window disposed " + window.IsDisposed + ")\n" + ex + "\n" + LogTail(40); }
             pump.Dispose();
             return result ?? "the script did not end";
         }

@@ -45,11 +45,30 @@ namespace DRATEREX.Application.Forms
             base.OnLoad(e);
             if (SelectedProjector != null)
             {
-                // The projector's LAN settings are read first: nothing else reads them before the form opens.
+                // The projector's LAN settings are read first: nothing else reads them before the form opens. A reply
+                // can reach the projector after the read returns, so each box is filled again when its reply arrives.
+                SelectedProjector.CommandSent += SelectedProjector_CommandSent;
                 SelectedProjector.ReadParameter(new[] { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet });
                 textBoxIP.Text = SelectedProjector.LanIP;
                 textBoxSubnet.Text = SelectedProjector.LanSubnet;
             }
+        }
+
+        private void SelectedProjector_CommandSent(object sender, DRATEREX.Projector.ProjectorDataEventArgs e)
+        {
+            if (e.Command.Command == ProjectorCommand.LanIP || e.Command.Command == ProjectorCommand.LanSubnet)
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    textBoxIP.Text = SelectedProjector.LanIP;
+                    textBoxSubnet.Text = SelectedProjector.LanSubnet;
+                });
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (SelectedProjector != null)
+                SelectedProjector.CommandSent -= SelectedProjector_CommandSent;
+            base.OnFormClosed(e);
         }
 
         private void buttonOK_Click(object sender, EventArgs e)
