@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.DarkTime3D:
                     packet.SetValue((int)DarkTime3D);
                     break;
-                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(SynchOffset3D);
                     break;
                 case ProjectorCommand.Dominance3D:
@@ -1236,7 +1236,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.OSDLanguage:
                     packet.SetValue((int)OSDLanguage);
                     break;
-                case ProjectorCommand.OsdMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)OSDMenuPos);
                     break;
                 case ProjectorCommand.OSDTransparency:
@@ -1746,7 +1746,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.Dominance3D:
                     Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D));
                     break;
-                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SynchOffset3D:
                     SynchOffset3D = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.SyncRef3D:
@@ -1821,7 +1821,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.OSDLanguage:
                     OSDLanguage = (OSDLanguage1)dat.GetEnum(typeof(OSDLanguage1));
                     break;
-                case ProjectorCommand.OsdMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
                 case ProjectorCommand.OSDTransparency:
@@ -1929,10 +1929,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 case ProjectorCommand.ACVoltage:
                     ACVoltage = dat.GetStringValue();
                     break;
-                case ProjectorCommand.AtmosAltitude:
+                case ProjectorCommand.AtmosphereAltitude:
                     AtmosAltitude = dat.GetStringValue();
                     break;
-                case ProjectorCommand.AtmosPressure:
+                case ProjectorCommand.AtmospherePressure:
                     AtmosPressure = dat.GetStringValue();
                     break;
                 case ProjectorCommand.TiltDegree:

@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 					case ProjectorCommand.Dominance3D:
 						_3dDominance = (Dominance3D)e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.SyncOffset3D:
+					case ProjectorCommand.SynchOffset3D:
 						// The signed sync offset is written unchanged and reported back by the
 						// SynchOffset3D reply.
 						_3dSynchOffset = e.Command.GetIntegerValue();
@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// on reset.
 						_osdLanguage = (OSDLanguage)e.Command.GetIntegerValue();
 						break;
-					case ProjectorCommand.OsdMenuPosition:
+					case ProjectorCommand.OSDMenuPos:
 						_osdMenuPos = (OSDMenuPosition)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.OSDTransparency:
@@ -1135,10 +1135,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						// Voltage, altitude and pressure are stored as the text received.
 						_acVoltage = e.Command.GetStringValue();
 						break;
-					case ProjectorCommand.AtmosAltitude:
+					case ProjectorCommand.AtmosphereAltitude:
 						_atmosAltitude = e.Command.GetStringValue();
 						break;
-					case ProjectorCommand.AtmosPressure:
+					case ProjectorCommand.AtmospherePressure:
 						_atmosPressure = e.Command.GetStringValue();
 						break;
                     case ProjectorCommand.TiltDegree:
@@ -1504,7 +1504,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.DarkTime3D:
 					e.Response = new DataPacket(e.Command.Command, (int)_3dDarkTime, _mac);
 					break;
-				case ProjectorCommand.SyncOffset3D:
+				case ProjectorCommand.SynchOffset3D:
 					e.Response = new DataPacket(e.Command.Command, _3dSynchOffset, _mac);
 					break;
 				case ProjectorCommand.Dominance3D:
@@ -1694,7 +1694,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.OSDLanguage:
 					e.Response = new DataPacket(e.Command.Command, (int)_osdLanguage, _mac);
 					break;
-				case ProjectorCommand.OsdMenuPosition:
+				case ProjectorCommand.OSDMenuPos:
 					e.Response = new DataPacket(e.Command.Command, (int)_osdMenuPos, _mac);
 					break;
 				case ProjectorCommand.OSDTransparency:
@@ -1781,10 +1781,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case ProjectorCommand.ACVoltage:
 					e.Response = new DataPacket(e.Command.Command, _acVoltage, _mac);
 					break;
-				case ProjectorCommand.AtmosAltitude:
+				case ProjectorCommand.AtmosphereAltitude:
 					e.Response = new DataPacket(e.Command.Command, _atmosAltitude, _mac);
 					break;
-				case ProjectorCommand.AtmosPressure:
+				case ProjectorCommand.AtmospherePressure:
 					e.Response = new DataPacket(e.Command.Command, _atmosPressure, _mac);
 					break;
                 case ProjectorCommand.TiltDegree:
@@ -2195,7 +2195,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this._input = (Input)ProjectorParameters.Parameters[ProjectorCommand.Input].Default;
             // The laser mode is restored here without calling UpdateProjectorStatus.
             this._laserMode = (LaserMode)ProjectorParameters.Parameters[ProjectorCommand.LaserMode].Default;
-			this._3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SyncOffset3D].Default;
+			this._3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SynchOffset3D].Default;
             this._brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
             this._contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
             this._gamma = ProjectorParameters.Parameters[ProjectorCommand.Gamma].Default;
@@ -2248,7 +2248,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this._recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallPreset].Default;
 	        this._activeSource = (Input)ProjectorParameters.Parameters[ProjectorCommand.ActiveSource].Default;
 			this._osdLanguage = (OSDLanguage)ProjectorParameters.Parameters[ProjectorCommand.OSDLanguage].Default;
-			this._osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorCommand.OsdMenuPosition].Default;
+			this._osdMenuPos = (OSDMenuPosition)ProjectorParameters.Parameters[ProjectorCommand.OSDMenuPos].Default;
 			this._osdTransparency = (OSDTransparency)ProjectorParameters.Parameters[ProjectorCommand.OSDTransparency].Default;
 			this._osdTimer = (OSDTimer)ProjectorParameters.Parameters[ProjectorCommand.OSDTimer].Default;
 			this._osdMessageBox = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.OSDMessageBox].Default);

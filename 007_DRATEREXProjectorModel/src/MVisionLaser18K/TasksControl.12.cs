@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.param3DSyncDelay.Location = new System.Drawing.Point(2, 226);
             this.param3DSyncDelay.Name = "param3DSyncDelay";
             this.param3DSyncDelay.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
-            this.param3DSyncDelay.Parameter = ProjectorCommand.SyncOffset3D;
+            this.param3DSyncDelay.Parameter = ProjectorCommand.SynchOffset3D;
             this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
             this.param3DSyncDelay.TabIndex = 6;
             this.param3DSyncDelay.ValueEnum = 0;
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
+            this.paramAtmosPressure.Parameter = ProjectorCommand.AtmospherePressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosPressure.TabIndex = 24;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosAltitude;
+            this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosphereAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
             this.paramAtmosAltitude.TabIndex = 23;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

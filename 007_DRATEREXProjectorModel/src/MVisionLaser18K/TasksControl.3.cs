@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 							_projector.Dominance3D = (Dominance3D)parameter.Value;
 							break;
 
-						case ProjectorCommand.SyncOffset3D:
+						case ProjectorCommand.SynchOffset3D:
 							_projector.SynchOffset3D = (int)parameter.Value;
 							break;
 
@@ -482,7 +482,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 							_projector.OSDLanguage = (OSDLanguage1)parameter.Value;
 							break;
 
-						case ProjectorCommand.OsdMenuPosition:
+						case ProjectorCommand.OSDMenuPos:
 							_projector.OSDMenuPos = (OSDMenuPosition)parameter.Value;
 							break;
 

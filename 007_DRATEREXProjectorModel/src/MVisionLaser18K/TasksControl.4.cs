@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     paramLanDNS.Value = _projector.LanDNS;
                     paramLanDHCP.Value = _projector.LanDHCP;
                     paramLanAmxControl.Value = _projector.LanAmxControl;
-                    paramLanMac.Value = _projector.LanMac;
+                    paramLanMac.Value = _projector.MAC;
                     // Standby mode is shown on both the setup pane and the network pane, each
                     // through its own control.
                     paramStandbyModeNetwork.Value = (int)_projector.StandbyMode;

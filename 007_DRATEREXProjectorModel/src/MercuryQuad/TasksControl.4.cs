@@ -408,6 +408,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 				this.paramTrigger2.Value = (int)this._selectedProjector.Trigger2;
 				this.paramAutoSourceInput.Value = this._selectedProjector.AutoSource;
 				this.paramScreenSetting.Value = (int)this._selectedProjector.ScreenSetting;
+				this.paramHighAltitude.Value = (int)this._selectedProjector.HighAltitude;
 				break;
 			case CommandCategory.Presets:
 				this.paramMemoryPreset.Value = (int)this._selectedProjector.RecallPreset;
