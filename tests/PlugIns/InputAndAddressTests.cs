@@ -17,7 +17,7 @@ namespace PlugInTests
 {
     /// <summary>
     /// Issue 23: an input chosen in HIGHlite660's Input pane reaches its emulated host and the write ends; Network Address
-    /// shows the address and mask that the emulated EVisionLaser10K holds.
+    /// shows the address and mask that the emulated EVisionLaser10K, EVisionLaser15KWU and Insight4K3D360 hold.
     /// </summary>
     [Collection("Network")]
     public class InputAndAddressTests
@@ -43,9 +43,10 @@ namespace PlugInTests
         }
 
         [Fact]
-        public void NetworkAddressShowsTheAddressOfTheEmulatedEVisionLaser10K()
+        public void NetworkAddressShowsTheAddressOfTheEmulatedModels()
         {
-            Assert.Equal("", InDomain(c => c.ShowAddress(ModelType.EVisionLaser10K, 7195)));
+            int port = 7197;
+            Assert.Equal("", string.Concat(new[] { ModelType.EVisionLaser10K, ModelType.EVisionLaser15KWU, ModelType.Insight4K3D360 }.Select(m => InDomain(c => c.ShowAddress(m, port++)))));
         }
     }
 
@@ -121,18 +122,22 @@ namespace PlugInTests
         }
 
         /// <summary>
-        /// The emulator hosts a model that has no ProjectorHost of its own as it does (its Projector wrapped in the
-        /// emulator's HostProjector); the program's Network Address form opens on a Projector connected to it. Returns
-        /// what went wrong.
+        /// The emulator hosts the model as it does (its ProjectorHost, or else its Projector wrapped in the emulator's
+        /// HostProjector); the program's Network Address form opens on a Projector connected to it. Returns what went
+        /// wrong.
         /// </summary>
         public string ShowAddress(ModelType model, int port)
         {
             PlugInManager.LoadPlugIns();
             var hostInfo = new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = port, MAC = Mac };
-            var emulated = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, hostInfo);
-            emulated.IsVirtualProjectorHost = true;
-            Type hostProjector = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "DRATEREX.Virtual.Projector.exe").GetType("DRATEREX.Application.HostProjector");
-            var host = (ProjectorHost)Activator.CreateInstance(hostProjector, emulated);
+            var host = PlugInManager.CreateProjectorHostPlugIn(model) as ProjectorHost;
+            if (host == null)
+            {
+                var emulated = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, hostInfo);
+                emulated.IsVirtualProjectorHost = true;
+                Type hostProjector = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "DRATEREX.Virtual.Projector.exe").GetType("DRATEREX.Application.HostProjector");
+                host = (ProjectorHost)Activator.CreateInstance(hostProjector, emulated);
+            }
             host.Connect(hostInfo);
             Ask(host, new DataPacket(ProjectorCommand.LanIP, "10.77.0.42", Mac));
             Ask(host, new DataPacket(ProjectorCommand.LanSubnet, "255.255.0.0", Mac));
@@ -140,12 +145,12 @@ namespace PlugInTests
             try
             {
                 if (!projector.IsConnected)
-                    return "no TCP connection";
+                    return model + ": no TCP connection";
                 using (var address = new ChangeIPForm { SelectedProjector = projector })
                 {
                     address.Show();
                     string shown = string.Join(" ", address.Controls.OfType<TextBox>().Select(t => t.Text));
-                    return shown == "10.77.0.42 255.255.0.0" ? "" : "Network Address shows '" + shown + "', the emulator holds 10.77.0.42 255.255.0.0";
+                    return shown == "10.77.0.42 255.255.0.0" ? "" : model + ": Network Address shows '" + shown + "', the emulator holds 10.77.0.42 255.255.0.0";
                 }
             }
             finally

@@ -222,9 +222,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       dict[ProjectorCommand.MemorySave] = new ParameterInfo(CommandCategory.MemoryPreset, ProjectorCommand.MemorySave, typeof(MemoryPreset), "Save Preset", ParameterFlags.Write);
       dict[ProjectorCommand.NetworkMode] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetworkMode, typeof(NetworkMode), "Net Mode", ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Remote);
       dict[ProjectorCommand.NetDHCP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDHCP, typeof(bool), "DHCP", ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Remote);
-      dict[ProjectorCommand.NetIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetIP, typeof(string), "Net IP", ParameterFlags.Read | ParameterFlags.Write);
-      dict[ProjectorCommand.NetSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetSubnet, typeof(string), "Net Subnet", ParameterFlags.Read | ParameterFlags.Write);
-      dict[ProjectorCommand.NetGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.Read | ParameterFlags.Write);
+      dict[ProjectorCommand.LanIP] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.Read | ParameterFlags.Write);
+      dict[ProjectorCommand.LanSubnet] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.Read | ParameterFlags.Write);
+      dict[ProjectorCommand.LanGateway] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.Read | ParameterFlags.Write);
       dict[ProjectorCommand.NetDNS] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.NetDNS, typeof(string), "Net DNS", ParameterFlags.Read | ParameterFlags.Write);
       dict[ProjectorCommand.AmxControl] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.AmxControl, typeof(bool), "AMX Control", ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Remote);
       dict[ProjectorCommand.LanMac] = new ParameterInfo(CommandCategory.Network, ProjectorCommand.LanMac, typeof(string), "Net MAC", ParameterFlags.Read | ParameterFlags.Write);

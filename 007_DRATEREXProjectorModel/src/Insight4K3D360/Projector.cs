@@ -1284,10 +1284,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ControlDHCP:
                     packet.SetValue(_controlDHCP);
                     break;
-                case ProjectorCommand.NETWORK_IP:
+                case ProjectorCommand.LanIP:
                     packet.SetValue(this.LanIP);
                     break;
-                case ProjectorCommand.NETWORK_SUBNET:
+                case ProjectorCommand.LanSubnet:
                     packet.SetValue(this.LanSubnet);
                     break;
                 case ProjectorCommand.LanDHCP:
@@ -1927,10 +1927,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.ControlDHCP:
                     _controlDHCP = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.NETWORK_IP:
+                case ProjectorCommand.LanIP:
                     LanIP = dat.GetStringValue();
                     break;
-                case ProjectorCommand.NETWORK_SUBNET:
+                case ProjectorCommand.LanSubnet:
                     LanSubnet = dat.GetStringValue();
                     break;
                 case ProjectorCommand.LanDHCP:
