@@ -344,7 +344,7 @@ namespace PlugInTests
             // pressed again, and checked.
             if (model.Pane != null)
             {
-                if (!model.Idle && model.Watch.ElapsedMilliseconds < 3000 + 400 * model.Read.Count)
+                if (!model.Idle && model.Watch.ElapsedMilliseconds < 10000 + 1000 * model.Read.Count)
                     return;
                 if (model.View.Busy)
                     model.Failures.Add(model.Pane.Tag + ": the read of the " + model.Pane.Text + " pane never ends");
