@@ -1719,11 +1719,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				packet.SetValue(ACVoltage);
 				break;
 
-			case ProjectorCommand.AtmosAltitude:
+			case ProjectorCommand.AtmosphereAltitude:
 				packet.SetValue(AtmosAltitude);
 				break;
 
-			case ProjectorCommand.AtmosPressure:
+			case ProjectorCommand.AtmospherePressure:
 				packet.SetValue(AtmosPressure);
 				break;
 
@@ -2729,11 +2729,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				ACVoltage = dat.GetStringValue();
 				break;
 
-			case ProjectorCommand.AtmosAltitude:
+			case ProjectorCommand.AtmosphereAltitude:
 				AtmosAltitude = dat.GetStringValue();
 				break;
 
-			case ProjectorCommand.AtmosPressure:
+			case ProjectorCommand.AtmospherePressure:
 				AtmosPressure = dat.GetStringValue();
 				break;
 

@@ -1239,7 +1239,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             0});
-			this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPos;
+			this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
 			this.paramHPos.Size = new System.Drawing.Size(275, 42);
 			this.paramHPos.TabIndex = 13;
 			this.paramHPos.ValueEnum = 0;

@@ -1123,7 +1123,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.ACVoltage:
                     ACVoltage = dat.GetStringValue();
                     break;
-                case ProjectorCommand.AtmosAltitude:
+                case ProjectorCommand.AtmosphereAltitude:
                     AtmosAltitude = dat.GetStringValue();
                     break;
                 case ProjectorCommand.AtmospherePressure:

@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             results[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.System, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.READ_ONLY);
             // Two read-only entries share the label "Altitude": a string here and an AltitudeInfo
             // value further down.
-            results[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.System, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.READ_ONLY);
+            results[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.System, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.READ_ONLY);
             results[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.System, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.READ_ONLY);
             results[ProjectorCommand.TiltDegree] = new ParameterInfo(CommandCategory.System, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.READ_ONLY);
             results[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.System, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.READ_ONLY);

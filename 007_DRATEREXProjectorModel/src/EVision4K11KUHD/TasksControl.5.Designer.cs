@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			this.paramAtmosAltitude.Indent2 = 109;
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
+			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);

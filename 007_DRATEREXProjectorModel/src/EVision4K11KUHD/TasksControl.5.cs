@@ -455,26 +455,26 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             {
                 paramArcTop.Value = 0;
                 _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Top);
+                _projector.BeginWriteParameter(ProjectorCommand.ArcTop);
             }
             if (paramArcBottom.Value != 0)
             {
                 paramArcBottom.Value = 0;
                 _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Bottom);
+                _projector.BeginWriteParameter(ProjectorCommand.ArcBottom);
             }
             if (paramArcLeft.Value != 0)
             {
 
                 paramArcLeft.Value = 0;
                 _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Left);
+                _projector.BeginWriteParameter(ProjectorCommand.ArcLeft);
             }
             if (paramArcRight.Value != 0)
             {
                 paramArcRight.Value = 0;
                 _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
-                _projector.BeginWriteParameter(ProjectorCommand.Warp_Arc_Right);
+                _projector.BeginWriteParameter(ProjectorCommand.ArcRight);
             }
 
             _internalChanging = false;

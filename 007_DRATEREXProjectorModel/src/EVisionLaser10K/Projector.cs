@@ -1249,7 +1249,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 				// The running-hours reply is stored as a whole number.
 				case ProjectorCommand.TotalHours: TotalHours = (int)dat.GetIntegerValue(); break;
 				case ProjectorCommand.ACVoltage: ACVoltage = dat.GetStringValue(); break;
-				case ProjectorCommand.AtmosAltitude: AtmosAltitude = dat.GetStringValue(); break;
+				case ProjectorCommand.AtmosphereAltitude: AtmosAltitude = dat.GetStringValue(); break;
 				case ProjectorCommand.AtmospherePressure: AtmosPressure = dat.GetStringValue(); break;
 				case ProjectorCommand.TiltDegree: TiltDegree = dat.GetIntegerValue(); break;
 				case ProjectorCommand.PortraitDegree: PortraitDegree = dat.GetIntegerValue(); break;

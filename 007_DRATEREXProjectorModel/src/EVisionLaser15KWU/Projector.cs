@@ -1251,11 +1251,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					packet.SetValue(ACVoltage);
 					break;
 
-				case ProjectorCommand.AtmosAltitude:
+				case ProjectorCommand.AtmosphereAltitude:
 					packet.SetValue(AtmosAltitude);
 					break;
 
-				case ProjectorCommand.AtmosPressure:
+				case ProjectorCommand.AtmospherePressure:
 					packet.SetValue(AtmosPressure);
 					break;
 
@@ -2034,11 +2034,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					ACVoltage = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.AtmosAltitude:
+				case ProjectorCommand.AtmosphereAltitude:
 					AtmosAltitude = dat.GetStringValue();
 					break;
 
-				case ProjectorCommand.AtmosPressure:
+				case ProjectorCommand.AtmospherePressure:
 					AtmosPressure = dat.GetStringValue();
 					break;
 

@@ -146,7 +146,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       // Marked Internal in addition to Read and Write, so a query that asks for Internal returns
       // only these two settings.
       dict[ProjectorCommand.VPosition] = new ParameterInfo(CommandCategory.OSCReso_H_POS, ProjectorCommand.VPosition, typeof(int), "V-Position", 0, 200, 100, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Internal);
-      dict[ProjectorCommand.HPos] = new ParameterInfo(CommandCategory.OSCReso_H_POS, ProjectorCommand.HPos, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Internal);
+      dict[ProjectorCommand.HPosition] = new ParameterInfo(CommandCategory.OSCReso_H_POS, ProjectorCommand.HPosition, typeof(int), "H-Position", 0, 200, 100, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Internal);
       dict[ProjectorCommand.WarpCustom] = new ParameterInfo(CommandCategory.WarpControl, ProjectorCommand.WarpCustom, typeof(WarpCustomMode2), "Warp custom", ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Remote);
       dict[ProjectorCommand.ActiveWarp] = new ParameterInfo(CommandCategory.WarpControl, ProjectorCommand.ActiveWarp, typeof(WarpMode), "Warp mode", ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Remote);
       dict[ProjectorCommand.HKeyStone] = new ParameterInfo(CommandCategory.WarpControl, ProjectorCommand.HKeyStone, typeof(int), "H-Keystone", -600, 600, 0, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Remote);

@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramOSDLanguage.Indent3 = 248;
       this.paramOSDLanguage.Location = new Point(2, 41);
       this.paramOSDLanguage.Name = "paramOSDLanguage";
-      this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.Language;
+      this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
       this.paramOSDLanguage.Size = new Size(275, 32);
       this.paramOSDLanguage.TabIndex = 4;
       this.paramOSDLanguage.ValueEnum = 0;
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         0,
         0,
         0});
-      this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPos;
+      this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
       this.paramHPos.Size = new Size(275, 42);
       this.paramHPos.TabIndex = 13;
       this.paramHPos.ValueEnum = 0;

@@ -390,28 +390,28 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             {
                 update = true;
                 paramArcTop.Value = 0;
-                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Top].Default;
+                _projector.ArcTop = ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
             }
 
             if (paramArcBottom.Value != 0)
             {
                 update = true;
                 paramArcBottom.Value = 0;
-                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Bottom].Default;
+                _projector.ArcBottom = ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
             }
 
             if (paramArcLeft.Value != 0)
             {
                 update = true;
                 paramArcLeft.Value = 0;
-                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Left].Default;
+                _projector.ArcLeft = ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
             }
 
             if (paramArcRight.Value != 0)
             {
                 update = true;
                 paramArcRight.Value = 0;
-                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.Warp_Arc_Right].Default;
+                _projector.ArcRight = ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
             }
 
             // Lowered before the apply command is sent, so any handling of that command sees

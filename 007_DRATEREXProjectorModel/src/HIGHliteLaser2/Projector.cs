@@ -1826,8 +1826,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.PixelClock: this.PixelClock = dat.GetStringValue(); break;
                 case ProjectorCommand.TotalHours: this.TotalHours = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ACVoltage: this.ACVoltage = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosPressure: this.AtmosPressure = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosphereAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmospherePressure: this.AtmosPressure = dat.GetStringValue(); break;
 
                 // Status
                 case ProjectorCommand.AltitudeInfo: this.AltitudeInfo = (DRATEREX.Tools.AltitudeInfo)dat.GetEnum(typeof(DRATEREX.Tools.AltitudeInfo)); break;

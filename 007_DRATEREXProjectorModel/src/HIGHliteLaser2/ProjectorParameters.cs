@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             parameters[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
 
             //Thermostat
-            parameters[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.Pressure] = new ParameterInfo(CommandCategory.Thermostat, ProjectorCommand.Pressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.LaserPowerInfo] = new ParameterInfo(CommandCategory.InformationLaser, ProjectorCommand.LaserPowerInfo, typeof(int), "Laser Power", ParameterFlags.ReadOnly);

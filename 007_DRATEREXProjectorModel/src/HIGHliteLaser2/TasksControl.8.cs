@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 			this.paramAtmosAltitude.Location = new System.Drawing.Point( 2, 41 );
 			this.paramAtmosAltitude.MultiLineHeight = 23;
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
+			this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size( 275, 27 );
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0 );

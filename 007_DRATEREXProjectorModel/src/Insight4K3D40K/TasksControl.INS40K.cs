@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0,
             0,
             0});
-            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPos;
+            this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(282, 42);
             this.paramHPos.TabIndex = 13;
             // 

@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					packet.SetValue(_3dDarkTime);
 					break;
 
-				case ProjectorCommand.SyncOffset3D: // 85
+				case ProjectorCommand.SynchOffset3D: // 85
 					packet.SetValue(_3dSynchOffset);
 					break;
 
@@ -1703,7 +1703,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_3dDarkTime = dat.GetIntegerValue();
 					break;
 
-				case ProjectorCommand.SyncOffset3D:
+				case ProjectorCommand.SynchOffset3D:
 					_3dSynchOffset = dat.GetIntegerValue();
 					break;
 

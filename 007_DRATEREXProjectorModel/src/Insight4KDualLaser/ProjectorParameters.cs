@@ -417,9 +417,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             0,
             1,
             ParameterFlags.ReadOnly | ParameterFlags.WriteOnly);
-         lResult[ProjectorCommand.SyncOffset] = new ParameterInfo(
+         lResult[ProjectorCommand.SynchOffset3D] = new ParameterInfo(
             CommandCategory.Settings3D,
-            ProjectorCommand.SyncOffset,
+            ProjectorCommand.SynchOffset3D,
             typeof(int),
             "3D sync offset",
             -5000,
@@ -1449,7 +1449,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             case ProjectorCommand.Enable3D:
             case ProjectorCommand.FrameMultiplier3D:
             case ProjectorCommand.DarkTime:
-            case ProjectorCommand.SyncOffset:
+            case ProjectorCommand.SynchOffset3D:
             case ProjectorCommand.SynchPolarity3D:
             case ProjectorCommand.SyncOutEnabled3D:
             case ProjectorCommand.SyncOutPolarity3D:

@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
               _selectedProjector.DarkTime3D = (int)pc.Value;
               break;
 
-            case ProjectorCommand.SyncOffset3D:
+            case ProjectorCommand.SynchOffset3D:
               _selectedProjector.SynchOffset3D = (int)pc.Value;
               break;
 

@@ -331,8 +331,8 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
       dictionary[ ProjectorCommand.InputStatus ] =
         new ParameterInfo( CommandCategory.Information, ProjectorCommand.InputStatus, typeof( string ), "Input Status", ParameterFlags.Read );
 
-      dictionary[ ProjectorCommand.AtmosAltitude ] =
-        new ParameterInfo( CommandCategory.Information, ProjectorCommand.AtmosAltitude, typeof( string ), "Altitude", ParameterFlags.Read );
+      dictionary[ ProjectorCommand.AtmosphereAltitude ] =
+        new ParameterInfo( CommandCategory.Information, ProjectorCommand.AtmosphereAltitude, typeof( string ), "Altitude", ParameterFlags.Read );
       dictionary[ ProjectorCommand.PowerInTemperature ] =
         new ParameterInfo( CommandCategory.Information, ProjectorCommand.PowerInTemperature, typeof( string ), "Power In Temperature", ParameterFlags.Read );
       dictionary[ ProjectorCommand.DmdTemperature ] =

@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 				case ProjectorCommand.SoftwareVersion: SoftwareVersion = dat.GetStringValue(); break;
 				case ProjectorCommand.Signal: Signal = dat.GetStringValue(); break;
 				case ProjectorCommand.InputStatus: InputChStatus = dat.GetStringValue(); break;
-				case ProjectorCommand.AtmosAltitude: AtmosAltitude = dat.GetStringValue(); break;
+				case ProjectorCommand.AtmosphereAltitude: AtmosAltitude = dat.GetStringValue(); break;
 				case ProjectorCommand.PowerInTemperature: PowerInTemperature = dat.GetStringValue(); break;
 				case ProjectorCommand.DmdTemperature: DmdTemp = dat.GetStringValue(); break;
 				case ProjectorCommand.LaserTemp: LaserTempInfo = dat.GetStringValue(); break;
@@ -662,7 +662,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 				case ProjectorCommand.SoftwareVersion: packet.SetValue(SoftwareVersion); break;
 				case ProjectorCommand.Signal: packet.SetValue(Signal); break;
 				case ProjectorCommand.InputStatus: packet.SetValue(InputChStatus); break;
-				case ProjectorCommand.AtmosAltitude: packet.SetValue(AtmosAltitude); break;
+				case ProjectorCommand.AtmosphereAltitude: packet.SetValue(AtmosAltitude); break;
 				case ProjectorCommand.PowerInTemperature: packet.SetValue(PowerInTemperature); break;
 				case ProjectorCommand.DmdTemperature: packet.SetValue(DmdTemp); break;
 				case ProjectorCommand.LaserTemp: packet.SetValue(LaserTempInfo); break;

@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 258);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
+            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(282, 38);
             this.paramAtmosAltitude.TabIndex = 35;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

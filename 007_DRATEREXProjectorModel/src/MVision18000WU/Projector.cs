@@ -1654,7 +1654,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue((int)this.DarkTime3D);
 					break;
 				}
-				case ProjectorCommand.SyncOffset3D:
+				case ProjectorCommand.SynchOffset3D:
 				{
 					packet.SetValue(this.SynchOffset3D);
 					break;
@@ -1970,7 +1970,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue((int)this.OSDLanguage);
 					break;
 				}
-				case ProjectorCommand.OsdMenuPosition:
+				case ProjectorCommand.OSDMenuPos:
 				{
 					packet.SetValue((int)this.OSDMenuPos);
 					break;
@@ -2065,12 +2065,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					packet.SetValue(this.ACVoltage);
 					break;
 				}
-				case ProjectorCommand.AtmosAltitude:
+				case ProjectorCommand.AtmosphereAltitude:
 				{
 					packet.SetValue(this.AtmosAltitude);
 					break;
 				}
-				case ProjectorCommand.AtmosPressure:
+				case ProjectorCommand.AtmospherePressure:
 				{
 					packet.SetValue(this.AtmosPressure);
 					break;
@@ -2581,7 +2581,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D));
 					break;
 				}
-				case ProjectorCommand.SyncOffset3D:
+				case ProjectorCommand.SynchOffset3D:
 				{
 					this.SynchOffset3D = dat.GetIntegerValue();
 					break;
@@ -3073,7 +3073,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
 					break;
 				}
-				case ProjectorCommand.OsdMenuPosition:
+				case ProjectorCommand.OSDMenuPos:
 				{
 					this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
 					break;
@@ -3262,12 +3262,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					this.ACVoltage = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.AtmosAltitude:
+				case ProjectorCommand.AtmosphereAltitude:
 				{
 					this.AtmosAltitude = dat.GetStringValue();
 					break;
 				}
-				case ProjectorCommand.AtmosPressure:
+				case ProjectorCommand.AtmospherePressure:
 				{
 					this.AtmosPressure = dat.GetStringValue();
 					break;

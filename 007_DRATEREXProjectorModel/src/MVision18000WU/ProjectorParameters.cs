@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         { ProjectorCommand.Format3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.DarkTime3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.ReadWrite | ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.Dominance3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.Write | ParameterFlags.Read) },
-        { ProjectorCommand.SyncOffset3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.ReadWrite | ParameterFlags.Write | ParameterFlags.Read) },
+        { ProjectorCommand.SynchOffset3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.ReadWrite | ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.SyncRef3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.DLPlink3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", 0, 1, 0, ParameterFlags.Write | ParameterFlags.Read) },
 
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         { ProjectorCommand.ShutterActive, new ParameterInfo(CommandCategory.Shutter, ProjectorCommand.ShutterActive, typeof(bool), "ShutterActive", ParameterFlags.ReadWrite | ParameterFlags.Write | ParameterFlags.Read) },
 
         { ProjectorCommand.OSDLanguage, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.Write | ParameterFlags.Read) },
-        { ProjectorCommand.OsdMenuPosition, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Write | ParameterFlags.Read) },
+        { ProjectorCommand.OSDMenuPos, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.OSDTransparency, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.OSDTimer, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.Write | ParameterFlags.Read) },
         { ProjectorCommand.OSDRotation, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDRotation, typeof(OSDRotation), "OSD Rotation", ParameterFlags.Write | ParameterFlags.Read) },
@@ -276,8 +276,8 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         { ProjectorCommand.TotalHours, new ParameterInfo(CommandCategory.Version, ProjectorCommand.TotalHours, typeof(string), "Total Hours", ParameterFlags.Read) },
    
         { ProjectorCommand.ACVoltage, new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.Read) },
-        { ProjectorCommand.AtmosAltitude, new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AtmosAltitude, typeof(string), "Atmosphere Altitude", ParameterFlags.Read) },
-        { ProjectorCommand.AtmosPressure, new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AtmosPressure, typeof(string), "Atmosphere Pressure", ParameterFlags.Read) },
+        { ProjectorCommand.AtmosphereAltitude, new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AtmosphereAltitude, typeof(string), "Atmosphere Altitude", ParameterFlags.Read) },
+        { ProjectorCommand.AtmospherePressure, new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.AtmospherePressure, typeof(string), "Atmosphere Pressure", ParameterFlags.Read) },
         { ProjectorCommand.TiltDegree, new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.Read) },
         { ProjectorCommand.PortraitDegree, new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read) },
         { ProjectorCommand.Tilt, new ParameterInfo(CommandCategory.Sensor, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Read) },

@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //3D Synch Offset
-                        case ProjectorCommand.SyncOffset3D:
+                        case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D = (int)param.Value;
                             break;
 
@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                             break;
 
                         //OSD Menu Position
-                        case ProjectorCommand.OsdMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition)param.Value;
                             break;
 

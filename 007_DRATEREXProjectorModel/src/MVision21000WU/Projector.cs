@@ -1024,7 +1024,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.DarkTime3D:
                          packet.SetValue((int)DarkTime3D);
                          break;
-                    case ProjectorCommand.SyncOffset3D:
+                    case ProjectorCommand.SynchOffset3D:
                          packet.SetValue(SynchOffset3D);
                          break;
                     case ProjectorCommand.Dominance3D:
@@ -1213,7 +1213,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.OSDLanguage:
                          packet.SetValue((int)OSDLanguage);
                          break;
-                    case ProjectorCommand.OsdMenuPosition:
+                    case ProjectorCommand.OSDMenuPos:
                          packet.SetValue((int)OSDMenuPos);
                          break;
                     case ProjectorCommand.OSDTransparency:
@@ -1270,10 +1270,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.ACVoltage:
                         packet.SetValue(ACVoltage);
                         break;
-                    case ProjectorCommand.AtmosAltitude:
+                    case ProjectorCommand.AtmosphereAltitude:
                         packet.SetValue(AtmosAltitude);
                         break;
-                    case ProjectorCommand.AtmosPressure:
+                    case ProjectorCommand.AtmospherePressure:
                         packet.SetValue(AtmosPressure);
                         break;
                     case ProjectorCommand.TiltDegree:
@@ -1802,7 +1802,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.Dominance3D:
                          Dominance3D = (Dominance3D)dat.GetEnum( typeof(Dominance3D) );
                          break;
-                    case ProjectorCommand.SyncOffset3D:
+                    case ProjectorCommand.SynchOffset3D:
                          SynchOffset3D = dat.GetIntegerValue();
                          break;
                     case ProjectorCommand.SyncRef3D:
@@ -1889,7 +1889,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.OSDLanguage:
                          OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
                          break;
-                    case ProjectorCommand.OsdMenuPosition:
+                    case ProjectorCommand.OSDMenuPos:
                          OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                          break;
                     case ProjectorCommand.OSDTransparency:
@@ -2005,10 +2005,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                     case ProjectorCommand.ACVoltage:
                         ACVoltage = dat.GetStringValue();
                         break;
-                    case ProjectorCommand.AtmosAltitude:
+                    case ProjectorCommand.AtmosphereAltitude:
                         AtmosAltitude = dat.GetStringValue();
                         break;
-                    case ProjectorCommand.AtmosPressure:
+                    case ProjectorCommand.AtmospherePressure:
                         AtmosPressure = dat.GetStringValue();
                         break;
                     case ProjectorCommand.TiltDegree:

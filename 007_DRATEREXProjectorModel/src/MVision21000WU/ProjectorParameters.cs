@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			parameters[ProjectorCommand.Dominance3D]=new ParameterInfo( ( CommandCategory )15, ProjectorCommand.Dominance3D, ( typeof( Dominance3D ) ), "3D Dominance", (ParameterFlags.Read | ParameterFlags.Write) );
 			// The 3D sync offset takes 0 to 200 with a default of 100, the same midpoint pattern
 			// as the picture settings.
-			parameters[ProjectorCommand.SyncOffset3D]=new ParameterInfo( ( CommandCategory )15, ProjectorCommand.SyncOffset3D, ( typeof( int ) ), "3D sync offset", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.ReadWrite | ParameterFlags.Write) );
+			parameters[ProjectorCommand.SynchOffset3D]=new ParameterInfo( ( CommandCategory )15, ProjectorCommand.SynchOffset3D, ( typeof( int ) ), "3D sync offset", 0, 200, 100, (ParameterFlags.Read | ParameterFlags.ReadWrite | ParameterFlags.Write) );
 			parameters[ProjectorCommand.SyncRef3D]=new ParameterInfo( ( CommandCategory )15, ProjectorCommand.SyncRef3D, ( typeof( SyncRef3D ) ), "3D Sync ref", (ParameterFlags.Read | ParameterFlags.Write) );
 			parameters[ProjectorCommand.DLPlink3D]=new ParameterInfo( ( CommandCategory )15, ProjectorCommand.DLPlink3D, ( typeof( Boolean ) ), "3D DLP link", 0, 1, 0, (ParameterFlags.Read | ParameterFlags.Write) );
 			parameters[ProjectorCommand.EdgeBlendStatus]=new ParameterInfo( ( CommandCategory )9, ProjectorCommand.EdgeBlendStatus, ( typeof( Boolean ) ), "EB Enabled", (ParameterFlags.Read | ParameterFlags.ReadWrite | ParameterFlags.Write) );
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			parameters[ProjectorCommand.NoSignalLightOff]=new ParameterInfo( ( CommandCategory )27, ProjectorCommand.NoSignalLightOff, ( typeof( NoSignalLightOff ) ), "No Signal light off", (ParameterFlags.Read | ParameterFlags.ReadWrite | ParameterFlags.Write) );
 			parameters[ProjectorCommand.ShutterActive]=new ParameterInfo( ( CommandCategory )46, ProjectorCommand.ShutterActive, ( typeof( Boolean ) ), "ShutterActive", (ParameterFlags.Read | ParameterFlags.ReadWrite | ParameterFlags.Write) );
 			parameters[ProjectorCommand.OSDLanguage]=new ParameterInfo( ( CommandCategory )28, ProjectorCommand.OSDLanguage, ( typeof( OSDLanguage ) ), "OSD Language", (ParameterFlags.Read | ParameterFlags.Write) );
-			parameters[ProjectorCommand.OsdMenuPosition]=new ParameterInfo( ( CommandCategory )28, ProjectorCommand.OsdMenuPosition, ( typeof( OSDMenuPosition ) ), "OSD Menu Position", (ParameterFlags.Read | ParameterFlags.Write) );
+			parameters[ProjectorCommand.OSDMenuPos]=new ParameterInfo( ( CommandCategory )28, ProjectorCommand.OSDMenuPos, ( typeof( OSDMenuPosition ) ), "OSD Menu Position", (ParameterFlags.Read | ParameterFlags.Write) );
 			parameters[ProjectorCommand.OSDTransparency]=new ParameterInfo( ( CommandCategory )28, ProjectorCommand.OSDTransparency, ( typeof( OSDTransparency ) ), "OSD Transparency", (ParameterFlags.Read | ParameterFlags.Write) );
 			parameters[ProjectorCommand.OSDTimer]=new ParameterInfo( ( CommandCategory )28, ProjectorCommand.OSDTimer, ( typeof( OSDTimer ) ), "OSD Timer", (ParameterFlags.Read | ParameterFlags.Write) );
 			parameters[ProjectorCommand.OSDRotation]=new ParameterInfo( ( CommandCategory )28, ProjectorCommand.OSDRotation, ( typeof( OSDRotation ) ), "OSD Rotation", (ParameterFlags.Read | ParameterFlags.Write) );
@@ -297,8 +297,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			parameters[ProjectorCommand.PixelClock]=new ParameterInfo( ( CommandCategory )23, ProjectorCommand.PixelClock, ( typeof( string ) ), "Pixel Clock", ParameterFlags.Read );
 			parameters[ProjectorCommand.TotalHours]=new ParameterInfo( ( CommandCategory )23, ProjectorCommand.TotalHours, ( typeof( string ) ), "Total Hours", ParameterFlags.Read );
 			parameters[ProjectorCommand.ACVoltage]=new ParameterInfo( ( CommandCategory )34, ProjectorCommand.ACVoltage, ( typeof( string ) ), "AC Voltage", ParameterFlags.Read );
-			parameters[ProjectorCommand.AtmosAltitude]=new ParameterInfo( ( CommandCategory )34, ProjectorCommand.AtmosAltitude, ( typeof( string ) ), "Atmosphere Altitude", ParameterFlags.Read );
-			parameters[ProjectorCommand.AtmosPressure]=new ParameterInfo( ( CommandCategory )34, ProjectorCommand.AtmosPressure, ( typeof( string ) ), "Atmosphere Pressure", ParameterFlags.Read );
+			parameters[ProjectorCommand.AtmosphereAltitude]=new ParameterInfo( ( CommandCategory )34, ProjectorCommand.AtmosphereAltitude, ( typeof( string ) ), "Atmosphere Altitude", ParameterFlags.Read );
+			parameters[ProjectorCommand.AtmospherePressure]=new ParameterInfo( ( CommandCategory )34, ProjectorCommand.AtmospherePressure, ( typeof( string ) ), "Atmosphere Pressure", ParameterFlags.Read );
 			// Tilt Degree and Portrait Degree are read-only ints with no range given.
 			parameters[ProjectorCommand.TiltDegree]=new ParameterInfo( ( CommandCategory )34, ProjectorCommand.TiltDegree, ( typeof( int ) ), "Tilt Degree", ParameterFlags.Read );
 			parameters[ProjectorCommand.PortraitDegree]=new ParameterInfo( ( CommandCategory )34, ProjectorCommand.PortraitDegree, ( typeof( int ) ), "Portrait Degree", ParameterFlags.Read );

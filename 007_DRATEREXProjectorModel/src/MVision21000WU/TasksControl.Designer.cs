@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.Dominance3D:
 							this._selectedProjector.Dominance3D = (Dominance3D)item.Value;
 							break;
-						case ProjectorCommand.SyncOffset3D:
+						case ProjectorCommand.SynchOffset3D:
 							this._selectedProjector.SynchOffset3D = (int)item.Value;
 							break;
 						case ProjectorCommand.SyncRef3D:
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						case ProjectorCommand.OSDLanguage:
 							this._selectedProjector.OSDLanguage = (OSDLanguage)item.Value;
 							break;
-						case ProjectorCommand.OsdMenuPosition:
+						case ProjectorCommand.OSDMenuPos:
 							this._selectedProjector.OSDMenuPos = (OSDMenuPosition)item.Value;
 							break;
 						case ProjectorCommand.OSDTransparency:

@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
                 case ProjectorCommand.Format3D: packet.SetValue((int)Format3D); break;
                 case ProjectorCommand.DarkTime3D: packet.SetValue((int)DarkTime3D); break;
-                case ProjectorCommand.SyncOffset3D: packet.SetValue(SynchOffset3D); break;
+                case ProjectorCommand.SynchOffset3D: packet.SetValue(SynchOffset3D); break;
                 case ProjectorCommand.Dominance3D: packet.SetValue((int)Dominance3D); break;
                 case ProjectorCommand.SyncRef3D: packet.SetValue((int)SyncRef3D); break;
                 case ProjectorCommand.DLPlink3D: packet.SetValue01(DLPlink3D); break;
@@ -795,7 +795,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.SavePreset: packet.SetValue((int)SavePreset); break;
 
                 case ProjectorCommand.OSDLanguage: packet.SetValue((int)OSDLanguage); break;
-                case ProjectorCommand.OsdMenuPosition: packet.SetValue((int)OSDMenuPos); break;
+                case ProjectorCommand.OSDMenuPos: packet.SetValue((int)OSDMenuPos); break;
                 case ProjectorCommand.OSDTransparency: packet.SetValue((int)OSDTransparency); break;
                 case ProjectorCommand.OSDTimer: packet.SetValue((int)OSDTimer); break;
                 case ProjectorCommand.OSDRotation: packet.SetValue((int)OSDRotation); break;
@@ -820,8 +820,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.PipPosition: packet.SetValue((int)PipPosition); break;
 
                 case ProjectorCommand.ACVoltage: packet.SetValue(ACVoltage); break;
-                case ProjectorCommand.AtmosAltitude: packet.SetValue(AtmosAltitude); break;
-                case ProjectorCommand.AtmosPressure: packet.SetValue(AtmosPressure); break;
+                case ProjectorCommand.AtmosphereAltitude: packet.SetValue(AtmosAltitude); break;
+                case ProjectorCommand.AtmospherePressure: packet.SetValue(AtmosPressure); break;
 
                 case ProjectorCommand.TiltDegree: packet.SetValue(TiltDegree); break;
                 case ProjectorCommand.PortraitDegree: packet.SetValue(PortraitDegree); break;
@@ -1056,7 +1056,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.Format3D: Format3D = (Format3D)dat.GetEnum(typeof(Format3D)); break;
                 case ProjectorCommand.DarkTime3D: DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D)); break;
                 case ProjectorCommand.Dominance3D: Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D)); break;
-                case ProjectorCommand.SyncOffset3D: SynchOffset3D = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SynchOffset3D: SynchOffset3D = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SyncRef3D: SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D)); break;
                 case ProjectorCommand.DLPlink3D: DLPlink3D = dat.GetBoolValue(); break;
                 #endregion 3D stuff
@@ -1091,7 +1091,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.RecallPreset: RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
                 
                 case ProjectorCommand.OSDLanguage: OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
-                case ProjectorCommand.OsdMenuPosition: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+                case ProjectorCommand.OSDMenuPos: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
                 case ProjectorCommand.OSDTransparency: OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
                 case ProjectorCommand.OSDTimer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
                 case ProjectorCommand.OSDRotation: OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation)); break;
@@ -1142,8 +1142,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.TotalHours: TotalHours = dat.GetIntegerValue(); break;
 
                 case ProjectorCommand.ACVoltage: ACVoltage = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosAltitude: AtmosAltitude = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosPressure: AtmosPressure = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosphereAltitude: AtmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmospherePressure: AtmosPressure = dat.GetStringValue(); break;
 
                 case ProjectorCommand.TiltDegree: TiltDegree = dat.GetIntegerValue(); break;
                 case ProjectorCommand.PortraitDegree: PortraitDegree = dat.GetIntegerValue(); break;

@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			    { ProjectorCommand.Format3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.SetGet) },
 			    { ProjectorCommand.DarkTime3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.All) },
 			    { ProjectorCommand.Dominance3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.SetGet) },
-			    { ProjectorCommand.SyncOffset3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.All) },
+			    { ProjectorCommand.SynchOffset3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.All) },
 			    { ProjectorCommand.SyncRef3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.SetGet) },
 			    { ProjectorCommand.DLPlink3D, new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", 0, 1, 0, ParameterFlags.SetGet) },
 
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         // SYSTEM
 
 			    { ProjectorCommand.OSDLanguage, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.SetGet) },
-			    { ProjectorCommand.OsdMenuPosition, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.SetGet) },
+			    { ProjectorCommand.OSDMenuPos, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.SetGet) },
 			    { ProjectorCommand.OSDTransparency, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.SetGet) },
 			    { ProjectorCommand.OSDTimer, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.SetGet) },
 			    { ProjectorCommand.OSDRotation, new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDRotation, typeof(OSDRotation), "OSD Rotation", ParameterFlags.SetGet) },
@@ -333,8 +333,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         // Altitude Fan
 
 			    { ProjectorCommand.ACVoltage, new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.Read) },
-			    { ProjectorCommand.AtmosAltitude, new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosAltitude, typeof(string), "Atmosphere Altitude", ParameterFlags.Read) },
-			    { ProjectorCommand.AtmosPressure, new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosPressure, typeof(string), "Atmosphere Pressure", ParameterFlags.Read) },
+			    { ProjectorCommand.AtmosphereAltitude, new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosphereAltitude, typeof(string), "Atmosphere Altitude", ParameterFlags.Read) },
+			    { ProjectorCommand.AtmospherePressure, new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmospherePressure, typeof(string), "Atmosphere Pressure", ParameterFlags.Read) },
 			    { ProjectorCommand.TiltDegree, new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.Read) },
 			    { ProjectorCommand.PortraitDegree, new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.Read) },
 			    { ProjectorCommand.Tilt, new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.Read) },

@@ -296,7 +296,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D)param.Value;
                             break;
-                        case ProjectorCommand.SyncOffset3D:
+                        case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D = (int)param.Value;
                             break;
                         case ProjectorCommand.SyncRef3D:
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         case ProjectorCommand.OSDLanguage:
                             _selectedProjector.OSDLanguage = (OSDLanguage)param.Value;
                             break;
-                        case ProjectorCommand.OsdMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition)param.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:

@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = (ProjectorCommand.OsdMenuPosition);
+            this.paramOSDMenuPos.Parameter = (ProjectorCommand.OSDMenuPos);
             this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
             this.paramOSDMenuPos.ValueEnum = 0;

@@ -1233,7 +1233,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.DarkTime3D);
                     break;
 
-                case Tools.ProjectorCommand.SyncOffset3D:
+                case Tools.ProjectorCommand.SynchOffset3D:
                     packet.SetValue(this.SynchOffset3D);
                     break;
 
@@ -1469,7 +1469,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue((int)this.OSDLanguage);
                     break;
 
-                case ProjectorCommand.OsdMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)this.OSDMenuPos);
                     break;
 
@@ -1545,11 +1545,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     packet.SetValue(this.ACVoltage);
                     break;
 
-                case Tools.ProjectorCommand.AtmosAltitude:
+                case Tools.ProjectorCommand.AtmosphereAltitude:
                     packet.SetValue(this.AtmosAltitude);
                     break;
 
-                case Tools.ProjectorCommand.AtmosPressure:
+                case Tools.ProjectorCommand.AtmospherePressure:
                     packet.SetValue(this.AtmosPressure);
                     break;
 
@@ -2076,7 +2076,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.Dominance3D = (Tools.Dominance3D)dat.GetEnum(typeof(Tools.Dominance3D));
                     break;
 
-                case Tools.ProjectorCommand.SyncOffset3D:
+                case Tools.ProjectorCommand.SynchOffset3D:
                     this.SynchOffset3D = dat.GetIntegerValue();
                     break;
 
@@ -2177,7 +2177,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
                     break;
 
-                case ProjectorCommand.OsdMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
 
@@ -2329,11 +2329,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     this.ACVoltage = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.AtmosAltitude:
+                case Tools.ProjectorCommand.AtmosphereAltitude:
                     this.AtmosAltitude = dat.GetStringValue();
                     break;
 
-                case Tools.ProjectorCommand.AtmosPressure:
+                case Tools.ProjectorCommand.AtmospherePressure:
                     this.AtmosPressure = dat.GetStringValue();
                     break;
 

@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D)control.Value;
                             break;
-                        case ProjectorCommand.SyncOffset3D:
+                        case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D = (int)control.Value;
                             break;
                         case ProjectorCommand.SyncRef3D:
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.OSDLanguage:
                             _selectedProjector.OSDLanguage = (OSDLanguage)control.Value;
                             break;
-                        case ProjectorCommand.OsdMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition)control.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:

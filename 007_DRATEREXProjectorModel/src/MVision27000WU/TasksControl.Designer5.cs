@@ -15,7 +15,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 		/// </summary>
 		private void InitializeComponentPart5()
 		{
-			this.paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
+			this.paramAtmosPressure.Parameter = ProjectorCommand.AtmospherePressure;
 			this.paramAtmosPressure.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosPressure.TabIndex = 24;
 			this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 			this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
 			this.paramAtmosAltitude.MultiLineHeight = 23;
 			this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-			this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosAltitude;
+			this.paramAtmosAltitude.Parameter = ProjectorCommand.AtmosphereAltitude;
 			this.paramAtmosAltitude.Size = new System.Drawing.Size(275, 27);
 			this.paramAtmosAltitude.TabIndex = 23;
 			this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             0,
             0,
             0});
-			this.param3DSyncDelay.Parameter = ProjectorCommand.SyncOffset3D;
+			this.param3DSyncDelay.Parameter = ProjectorCommand.SynchOffset3D;
 			this.param3DSyncDelay.Size = new System.Drawing.Size(275, 47);
 			this.param3DSyncDelay.TabIndex = 6;
 			this.param3DSyncDelay.ValueEnum = 0;

@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.DarkTime3D:
                     packet.SetValue((int)DarkTime3D);
                     break;
-                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(SynchOffset3D);
                     break;                 
                 case ProjectorCommand.Dominance3D:
@@ -1280,7 +1280,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     packet.SetValue((int)OSDLanguage);
                     break;
 
-                case ProjectorCommand.OsdMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)OSDMenuPos);
                     break;
 
@@ -1752,7 +1752,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.Dominance3D:
                     Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D));
                     break;
-                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SynchOffset3D:
                     SynchOffset3D = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.SyncRef3D:
@@ -1849,7 +1849,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.OSDLanguage:
                     OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
                     break;
-                case ProjectorCommand.OsdMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
                     break;
                 case ProjectorCommand.OSDTransparency:
@@ -1980,10 +1980,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.ACVoltage:
                     ACVoltage = dat.GetStringValue();
                     break;
-                case ProjectorCommand.AtmosAltitude:
+                case ProjectorCommand.AtmosphereAltitude:
                     AtmosAltitude = dat.GetStringValue();
                     break;
-                case ProjectorCommand.AtmosPressure:
+                case ProjectorCommand.AtmospherePressure:
                     AtmosPressure = dat.GetStringValue();
                     break;
                 case ProjectorCommand.TiltDegree:

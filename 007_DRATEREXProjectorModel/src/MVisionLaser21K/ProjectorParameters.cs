@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             result[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.ReadWrite);
             result[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.ReadWrite);
             result[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.ReadWrite);
-            result[ProjectorCommand.SyncOffset3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.ReadWrite);
+            result[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.ReadWrite);
             result[ProjectorCommand.SyncRef3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.ReadWrite);
             result[ProjectorCommand.DLPlink3D] = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", ParameterFlags.ReadWrite);
 
@@ -329,7 +329,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             //
 
             result[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.ReadWrite);
-            result[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.ReadWrite);
+            result[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.ReadWrite);
             result[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.ReadWrite);
             result[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.ReadWrite);
             result[ProjectorCommand.OSDRotation] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDRotation, typeof(OSDRotation), "OSD Rotation", ParameterFlags.ReadWrite);
@@ -377,8 +377,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             result[ProjectorCommand.TotalHours] = new ParameterInfo(CommandCategory.Information, ProjectorCommand.TotalHours, typeof(int), "Total Hours", ParameterFlags.ReadOnly);
 
             result[ProjectorCommand.ACVoltage] = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", ParameterFlags.ReadOnly);
-            result[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
-            result[ProjectorCommand.AtmosPressure] = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosPressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
+            result[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            result[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
             result[ProjectorCommand.TiltDegree] = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", ParameterFlags.ReadOnly);
             result[ProjectorCommand.PortraitDegree] = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.PortraitDegree, typeof(int), "Portrait Degree", ParameterFlags.ReadOnly);
             result[ProjectorCommand.Tilt] = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.Tilt, typeof(Tilt), "Tilt", ParameterFlags.ReadOnly);
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand._3d_Reverse:
                 case ProjectorCommand.Format3D:
                 case ProjectorCommand.DarkTime3D:
-                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SynchOffset3D:
                 case ProjectorCommand._3d_Ir_Sync_Invert:
                 case ProjectorCommand.Dominance3D:
                 case ProjectorCommand._3d_Invert_Frame_Packing:

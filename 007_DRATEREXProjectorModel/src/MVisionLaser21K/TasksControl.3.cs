@@ -355,7 +355,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.Dominance3D = (Dominance3D)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.SyncOffset3D:
+                        case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D = (int)ctrl.Value;
                             break;
 
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.OSDLanguage = (OSDLanguage)ctrl.Value;
                             break;
 
-                        case ProjectorCommand.OsdMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition)ctrl.Value;
                             break;
 

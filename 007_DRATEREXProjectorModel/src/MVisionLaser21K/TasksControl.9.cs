@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             0,
             0,
             0});
-            this.param3DSyncDelay.Parameter = ProjectorCommand.SyncOffset3D;
+            this.param3DSyncDelay.Parameter = ProjectorCommand.SynchOffset3D;
             this.param3DSyncDelay.Size = new Size(275, 47);
             this.param3DSyncDelay.TabIndex = 6;
             this.param3DSyncDelay.ValueEnum = 0;

@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.NoiseReduction: packet.SetValue((int)this.NoiseReduction); break;
                 case ProjectorCommand.Format3D: packet.SetValue((int)this.Format3D); break;
                 case ProjectorCommand.DarkTime3D: packet.SetValue((int)this.DarkTime3D); break;
-                case ProjectorCommand.SyncOffset3D: packet.SetValue(this.SynchOffset3D); break;
+                case ProjectorCommand.SynchOffset3D: packet.SetValue(this.SynchOffset3D); break;
                 case ProjectorCommand.Dominance3D: packet.SetValue((int)this.Dominance3D); break;
                 case ProjectorCommand.SyncRef3D: packet.SetValue((int)this.SyncRef3D); break;
                 case ProjectorCommand.DLPlink3D: packet.SetValue01(this.DLPlink3D); break;
@@ -807,8 +807,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.PicMuteConfig: packet.SetValue((int)this.PicMuteConfig); break;
                 case ProjectorCommand.RecallPreset: packet.SetValue((int)this.RecallPreset); break;
                 case ProjectorCommand.SavePreset: packet.SetValue((int)this.SavePreset); break;
-                case ProjectorCommand.Language: packet.SetValue((int)this.OSDLanguage); break;
-                case ProjectorCommand.OsdMenuPosition: packet.SetValue((int)this.OSDMenuPos); break;
+                case ProjectorCommand.OSDLanguage: packet.SetValue((int)this.OSDLanguage); break;
+                case ProjectorCommand.OSDMenuPos: packet.SetValue((int)this.OSDMenuPos); break;
                 case ProjectorCommand.OSDTransparency: packet.SetValue((int)this.OSDTransparency); break;
                 case ProjectorCommand.OSDTimer: packet.SetValue((int)this.OSDTimer); break;
                 case ProjectorCommand.OSDRotation: packet.SetValue((int)this.OSDRotation); break;
@@ -829,8 +829,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
 
                 //// Information commands:
                 case ProjectorCommand.ACVoltage: packet.SetValue(this.ACVoltage); break;
-                case ProjectorCommand.AtmosAltitude: packet.SetValue(this.AtmosAltitude); break;
-                case ProjectorCommand.AtmosPressure: packet.SetValue(this.AtmosPressure); break;
+                case ProjectorCommand.AtmosphereAltitude: packet.SetValue(this.AtmosAltitude); break;
+                case ProjectorCommand.AtmospherePressure: packet.SetValue(this.AtmosPressure); break;
                 case ProjectorCommand.TiltDegree: packet.SetValue(this.TiltDegree); break;
                 case ProjectorCommand.PortraitDegree: packet.SetValue(this.PortraitDegree); break;
                 case ProjectorCommand.Tilt: packet.SetValue((int)this.Tilt); break;
@@ -1039,7 +1039,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.Format3D: this.Format3D = (Format3D)dat.GetEnum(typeof(Format3D)); break;
                 case ProjectorCommand.DarkTime3D: this.DarkTime3D = (DarkTime3D)dat.GetEnum(typeof(DarkTime3D)); break;
                 case ProjectorCommand.Dominance3D: this.Dominance3D = (Dominance3D)dat.GetEnum(typeof(Dominance3D)); break;
-                case ProjectorCommand.SyncOffset3D: this.SynchOffset3D = dat.GetIntegerValue(); break;
+                case ProjectorCommand.SynchOffset3D: this.SynchOffset3D = dat.GetIntegerValue(); break;
                 case ProjectorCommand.SyncRef3D: this.SyncRef3D = (SyncRef3D)dat.GetEnum(typeof(SyncRef3D)); break;
                 case ProjectorCommand.DLPlink3D: this.DLPlink3D = dat.GetBoolValue(); break;
 
@@ -1071,8 +1071,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
 
                 //// Advanced settings:
                 case ProjectorCommand.RecallPreset: this.RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
-                case ProjectorCommand.Language: this.OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
-                case ProjectorCommand.OsdMenuPosition: this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+                case ProjectorCommand.OSDLanguage: this.OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
+                case ProjectorCommand.OSDMenuPos: this.OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
                 case ProjectorCommand.OSDTransparency: this.OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
                 case ProjectorCommand.OSDTimer: this.OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
                 case ProjectorCommand.OSDRotation: this.OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation)); break;
@@ -1113,8 +1113,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.PixelClock: this.PixelClock = dat.GetStringValue(); break;
                 case ProjectorCommand.TotalHours: this.TotalHours = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ACVoltage: this.ACVoltage = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosPressure: this.AtmosPressure = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosphereAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmospherePressure: this.AtmosPressure = dat.GetStringValue(); break;
                 case ProjectorCommand.TiltDegree: this.TiltDegree = dat.GetIntegerValue(); break;
                 case ProjectorCommand.PortraitDegree: this.PortraitDegree = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Tilt: this.Tilt = (Tilt)dat.GetEnum(typeof(Tilt)); break;

@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             table[ProjectorCommand.Format3D]                  = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", Control);
             table[ProjectorCommand.DarkTime3D]                = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", Stored);
             table[ProjectorCommand.Dominance3D]           = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", Control);
-            table[ProjectorCommand.SyncOffset3D]            = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", 0, 200, 100, Stored);
+            table[ProjectorCommand.SynchOffset3D]            = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", 0, 200, 100, Stored);
             table[ProjectorCommand.SyncRef3D]           = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncRef3D, typeof(SyncRef3D), "3D Sync ref", Control);
             table[ProjectorCommand.DLPlink3D]           = new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DLPlink3D, typeof(bool), "3D DLP link", 0, 1, 0, Control);
 
@@ -280,8 +280,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
             table[ProjectorCommand.ShutterActive]           = new ParameterInfo(CommandCategory.Shutter, ProjectorCommand.ShutterActive, typeof(bool), "ShutterActive", Stored);
 
-            table[ProjectorCommand.Language]                = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.Language, typeof(OSDLanguage), "OSD Language", Control);
-            table[ProjectorCommand.OsdMenuPosition]            = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", Control);
+            table[ProjectorCommand.OSDLanguage]                = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", Control);
+            table[ProjectorCommand.OSDMenuPos]            = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", Control);
             table[ProjectorCommand.OSDTransparency]         = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", Control);
             table[ProjectorCommand.OSDTimer]             = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", Control);
             table[ProjectorCommand.OSDRotation]             = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDRotation, typeof(OSDRotation), "OSD Rotation", Control);
@@ -321,8 +321,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             table[ProjectorCommand.TotalHours]          = new ParameterInfo(CommandCategory.Info, ProjectorCommand.TotalHours, typeof(string), "Total Hours", Info);
 
             table[ProjectorCommand.ACVoltage]             = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.ACVoltage, typeof(string), "AC Voltage", Info);
-            table[ProjectorCommand.AtmosAltitude]      = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosAltitude, typeof(string), "Atmosphere Altitude", Info);
-            table[ProjectorCommand.AtmosPressure]      = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosPressure, typeof(string), "Atmosphere Pressure", Info);
+            table[ProjectorCommand.AtmosphereAltitude]      = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmosphereAltitude, typeof(string), "Atmosphere Altitude", Info);
+            table[ProjectorCommand.AtmospherePressure]      = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.AtmospherePressure, typeof(string), "Atmosphere Pressure", Info);
             // Tilt Degree and Portrait Degree are ints without a range, unlike the settable ints
             // elsewhere.
             table[ProjectorCommand.TiltDegree]              = new ParameterInfo(CommandCategory.SystemInformation, ProjectorCommand.TiltDegree, typeof(int), "Tilt Degree", Info);

@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramOSDMenuPos.Indent3 = 248;
       this.paramOSDMenuPos.Location = new System.Drawing.Point( 2, 73 );
       this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-      this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
+      this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
       this.paramOSDMenuPos.Size = new System.Drawing.Size( 275, 32 );
       this.paramOSDMenuPos.TabIndex = 0;
       this.paramOSDMenuPos.ValueEnum = 0;
@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramOSDLanguage.Indent3 = 248;
       this.paramOSDLanguage.Location = new System.Drawing.Point( 2, 41 );
       this.paramOSDLanguage.Name = "paramOSDLanguage";
-      this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.Language;
+      this.paramOSDLanguage.Parameter = DRATEREX.Tools.ProjectorCommand.OSDLanguage;
       this.paramOSDLanguage.Size = new System.Drawing.Size( 275, 32 );
       this.paramOSDLanguage.TabIndex = 4;
       this.paramOSDLanguage.ValueEnum = 0;
@@ -1199,7 +1199,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramAtmosPressure.Location = new System.Drawing.Point( 2, 68 );
       this.paramAtmosPressure.MultiLineHeight = 23;
       this.paramAtmosPressure.Name = "paramAtmosPressure";
-      this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosPressure;
+      this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
       this.paramAtmosPressure.Size = new System.Drawing.Size( 275, 27 );
       this.paramAtmosPressure.TabIndex = 17;
       this.paramAtmosPressure.TextFont = new System.Drawing.Font( "Segoe UI", 9F );
@@ -1214,7 +1214,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       this.paramAtmosAltitude.Location = new System.Drawing.Point( 2, 41 );
       this.paramAtmosAltitude.MultiLineHeight = 23;
       this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-      this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
+      this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
       this.paramAtmosAltitude.Size = new System.Drawing.Size( 275, 27 );
       this.paramAtmosAltitude.TabIndex = 16;
       this.paramAtmosAltitude.TextFont = new System.Drawing.Font( "Segoe UI", 9F );

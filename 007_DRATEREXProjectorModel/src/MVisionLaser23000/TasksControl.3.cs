@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.Dominance3D:
                             _selectedProjector.Dominance3D = (Dominance3D) parameterControl.Value;
                             break;
-                        case ProjectorCommand.SyncOffset3D:
+                        case ProjectorCommand.SynchOffset3D:
                             _selectedProjector.SynchOffset3D = (int) parameterControl.Value;
                             break;
                         case ProjectorCommand.SyncRef3D:
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.OSDLanguage:
                             _selectedProjector.OSDLanguage = (OSDLanguage) parameterControl.Value;
                             break;
-                        case ProjectorCommand.OsdMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _selectedProjector.OSDMenuPos = (OSDMenuPosition) parameterControl.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:

@@ -10,7 +10,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         private void InitializeComponentPart5()
         {
             System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager( typeof( TasksControl ) );
-            paramAtmosPressure.Parameter = ProjectorCommand.AtmosPressure;
+            paramAtmosPressure.Parameter = ProjectorCommand.AtmospherePressure;
             paramAtmosPressure.Size = new System.Drawing.Size( 275, 27 );
             _ = paramAtmosPressure.TabIndex = 24;
             paramAtmosPressure.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             paramAtmosAltitude.Location = new System.Drawing.Point( 2, 41 );
             paramAtmosAltitude.MultiLineHeight = 23;
             paramAtmosAltitude.Name = nameof( paramAtmosAltitude );
-            paramAtmosAltitude.Parameter = ProjectorCommand.AtmosAltitude;
+            paramAtmosAltitude.Parameter = ProjectorCommand.AtmosphereAltitude;
             paramAtmosAltitude.Size = new System.Drawing.Size( 275, 27 );
             _ = paramAtmosAltitude.TabIndex = 23;
             paramAtmosAltitude.TextFont = new System.Drawing.Font( "Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             param3DSyncDelay.Location = new System.Drawing.Point( 2, 226 );
             param3DSyncDelay.Name = nameof( param3DSyncDelay );
             param3DSyncDelay.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
-            param3DSyncDelay.Parameter = ProjectorCommand.SyncOffset3D;
+            param3DSyncDelay.Parameter = ProjectorCommand.SynchOffset3D;
             param3DSyncDelay.Size = new System.Drawing.Size( 275, 47 );
             _ = param3DSyncDelay.TabIndex = 6;
             param3DSyncDelay.ValueEnum = 0;

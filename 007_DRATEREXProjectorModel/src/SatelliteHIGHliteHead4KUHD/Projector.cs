@@ -1220,8 +1220,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.PixelClock: this.PixelClock = dat.GetStringValue(); break;
                 case ProjectorCommand.ColorFormat: this.ColorFormat = dat.GetStringValue(); break;
                 case ProjectorCommand.HdrFormat: this.HdrFormat = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
-                case ProjectorCommand.AtmosPressure: this.AtmosPressure = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosphereAltitude: this.AtmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmospherePressure: this.AtmosPressure = dat.GetStringValue(); break;
                 case ProjectorCommand.AltitudeInfo: this.AltitudeInfo = (AltitudeInfo)dat.GetEnumValue(typeof(AltitudeInfo), false); break;
                 case ProjectorCommand.LaserPowerInfo: this.LaserPowerInfo = dat.GetStringValue(); break;
                 case ProjectorCommand.ResolutionX: this.ResolutionX = dat.GetStringValue(); break;
@@ -1446,8 +1446,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.PixelClock:          packet.SetValue(this.PixelClock); break;
                 case ProjectorCommand.ColorFormat:             packet.SetValue(this.ColorFormat); break;
                 case ProjectorCommand.HdrFormat:             packet.SetValue(this.HdrFormat); break;
-                case ProjectorCommand.AtmosAltitude:             packet.SetValue(this.AtmosAltitude); break;
-                case ProjectorCommand.AtmosPressure:             packet.SetValue(this.AtmosPressure); break;
+                case ProjectorCommand.AtmosphereAltitude:             packet.SetValue(this.AtmosAltitude); break;
+                case ProjectorCommand.AtmospherePressure:             packet.SetValue(this.AtmosPressure); break;
                 case ProjectorCommand.AltitudeInfo:     packet.SetValue((int)this.AltitudeInfo); break;
                 case ProjectorCommand.LaserPowerInfo:   packet.SetValue(this.LaserPowerInfo); break;
                 case ProjectorCommand.ResolutionX:         packet.SetValue(this.ResolutionX); break;

@@ -266,8 +266,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             parameters[ProjectorCommand.HdrFormat] = new ParameterInfo(CommandCategory.Device, ProjectorCommand.HdrFormat, typeof(string), "HDR Format", ParameterFlags.ReadOnly);
 
             // Status1 mixes string, enum and int entries, all of them ReadOnly.
-            parameters[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
-            parameters[ProjectorCommand.AtmosPressure] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.AtmosPressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            parameters[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.Status1, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
 
             // This entry shares the label "Altitude" with the string entry just above it. Only the
             // command key and the value type distinguish the two.

@@ -1071,7 +1071,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosPressure;
+            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosPressure.TabIndex = 30;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1086,7 +1086,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
+            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosAltitude.TabIndex = 29;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

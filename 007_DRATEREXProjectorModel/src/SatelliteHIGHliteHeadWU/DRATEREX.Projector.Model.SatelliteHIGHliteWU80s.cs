@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramAtmosPressure.Location = new System.Drawing.Point(2, 68);
             this.paramAtmosPressure.MultiLineHeight = 23;
             this.paramAtmosPressure.Name = "paramAtmosPressure";
-            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosPressure;
+            this.paramAtmosPressure.Parameter = DRATEREX.Tools.ProjectorCommand.AtmospherePressure;
             this.paramAtmosPressure.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosPressure.TabIndex = 30;
             this.paramAtmosPressure.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramAtmosAltitude.Location = new System.Drawing.Point(2, 41);
             this.paramAtmosAltitude.MultiLineHeight = 23;
             this.paramAtmosAltitude.Name = "paramAtmosAltitude";
-            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosAltitude;
+            this.paramAtmosAltitude.Parameter = DRATEREX.Tools.ProjectorCommand.AtmosphereAltitude;
             this.paramAtmosAltitude.Size = new System.Drawing.Size(282, 27);
             this.paramAtmosAltitude.TabIndex = 29;
             this.paramAtmosAltitude.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 69);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.MenuPosition;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 28);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = 0;

@@ -1167,7 +1167,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
           OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false);
           break;
 
-        case ProjectorCommand.MenuPosition:
+        case ProjectorCommand.OSDMenuPos:
           OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition), false);
           break;
 
@@ -1251,11 +1251,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
           HdrFormat = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.AtmosAltitude:
+        case ProjectorCommand.AtmosphereAltitude:
           AtmosAltitude = dat.GetStringValue();
           break;
 
-        case ProjectorCommand.AtmosPressure:
+        case ProjectorCommand.AtmospherePressure:
           AtmosPressure = dat.GetStringValue();
           break;
 
@@ -1864,7 +1864,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
           packet.SetValue((int)OSDLanguageUFT);
           break;
 
-        case ProjectorCommand.MenuPosition:
+        case ProjectorCommand.OSDMenuPos:
           packet.SetValue((int)OSDMenuPosition);
           break;
 
@@ -1960,11 +1960,11 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
           packet.SetValue(HdrFormat);
           break;
 
-        case ProjectorCommand.AtmosAltitude:
+        case ProjectorCommand.AtmosphereAltitude:
           packet.SetValue(AtmosAltitude);
           break;
 
-        case ProjectorCommand.AtmosPressure:
+        case ProjectorCommand.AtmospherePressure:
           packet.SetValue(AtmosPressure);
           break;
 

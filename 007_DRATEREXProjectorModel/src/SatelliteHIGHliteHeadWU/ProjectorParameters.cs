@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             result.Add(ProjectorCommand.Hotkey3, new ParameterInfo(CommandCategory.Customize, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.Current | ParameterFlags.SyncParameter | ParameterFlags.Read));
 
             result.Add(ProjectorCommand.OSDLanguage, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Current | ParameterFlags.SyncParameter));
-            result.Add(ProjectorCommand.MenuPosition, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.MenuPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.Current | ParameterFlags.SyncParameter));
+            result.Add(ProjectorCommand.OSDMenuPos, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "Position", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.OSDTimer, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.Current | ParameterFlags.SyncParameter));
             result.Add(ProjectorCommand.OSDRotation, new ParameterInfo(CommandCategory.MenuPosition, ProjectorCommand.OSDRotation, typeof(OSDRotation), "Rotation", ParameterFlags.Current | ParameterFlags.SyncParameter));
 
@@ -249,8 +249,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             result.Add(ProjectorCommand.HdrFormat, new ParameterInfo(CommandCategory.Status, ProjectorCommand.HdrFormat, typeof(string), "HDR Format", ParameterFlags.Current));
 
             //Altitude
-            result.Add(ProjectorCommand.AtmosAltitude, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.Current));
-            result.Add(ProjectorCommand.AtmosPressure, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AtmosPressure, typeof(string), "Pressure", ParameterFlags.Current));
+            result.Add(ProjectorCommand.AtmosphereAltitude, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.Current));
+            result.Add(ProjectorCommand.AtmospherePressure, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.Current));
             result.Add(ProjectorCommand.AltitudeInfo, new ParameterInfo(CommandCategory.SettingInfo, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.Current));
             // Laser Power and the temperature and pump values are integers that are given no
             // minimum, maximum or default here.

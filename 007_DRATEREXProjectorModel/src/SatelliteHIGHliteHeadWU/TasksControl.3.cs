@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                         _projector.OSDLanguageUFT = (OSDLanguageUFT)pc.ValueEnum;
                         break;
 
-                    case ProjectorCommand.MenuPosition:
+                    case ProjectorCommand.OSDMenuPos:
                         _projector.OSDMenuPosition = (OSDMenuPosition)pc.Value;
                         break;
 

@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     case ProjectorCommand.DarkTime3D:
                         _projector.DarkTime3D = (DarkTime3DMLS)paramControl.ValueEnum;
                         break;
-                    case ProjectorCommand.SyncOffset3D:
+                    case ProjectorCommand.SynchOffset3D:
                         _projector.SynchOffset3D = (int)paramControl.Value;
                         break;
                     case ProjectorCommand.SyncOutEnabled3D:

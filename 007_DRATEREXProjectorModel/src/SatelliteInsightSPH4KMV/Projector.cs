@@ -666,7 +666,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.DarkTime3D:
                     DarkTime3D = (DarkTime3DMLS)dat.GetEnum(typeof(DarkTime3DMLS));
                     break;
-                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SynchOffset3D:
                     SynchOffset3D = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.SyncOutEnabled3D:
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 case ProjectorCommand.DarkTime3D:
                     packet.SetValue((int)DarkTime3D);
                     break;
-                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SynchOffset3D:
                     packet.SetValue(SynchOffset3D);
                     break;
                 case ProjectorCommand.SyncOutEnabled3D:

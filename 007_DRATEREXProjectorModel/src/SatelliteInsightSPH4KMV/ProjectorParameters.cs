@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			parameters[ProjectorCommand.DarkTime] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.DarkTime, typeof(DarkTime3DMLS), "3D Dark time", ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			parameters[ProjectorCommand.Dominance] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.Dominance, typeof(Dominance3DMLS), "3D Dominance", ParameterFlags.WriteToFile | ParameterFlags.ReadWriteOnline);
 			// The sync offset may run from -5000 to 5000.
-			parameters[ProjectorCommand.SyncOffset3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOffset3D, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
+			parameters[ProjectorCommand.SynchOffset3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SynchOffset3D, typeof(int), "3D sync offset", -5000, 5000, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);
 			// This bool entry is given the limits 0 and 1, the same as the sync input enable
 			// below.
 			parameters[ProjectorCommand.SyncOutEnabled3D] = new ParameterInfo(CommandCategory.ThreeD, ProjectorCommand.SyncOutEnabled3D, typeof(bool), "3D Sync Out Enable", 0, 1, ParameterFlags.WriteToFile | ParameterFlags.ReadWrite);

@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					case ProjectorCommand.Enable3D:			_projector.Enable3D = (bool)param.Value;			break;
 					case ProjectorCommand.Format3D:				_projector.Format3D = (Format3DMLS)param.ValueEnum;	break;
 					case ProjectorCommand.DarkTime3D:			_projector.DarkTime3D = (DarkTime3DMLS)param.ValueEnum;		break;
-					case ProjectorCommand.SyncOffset3D:		_projector.SynchOffset3D = (int)param.Value;		break;
+					case ProjectorCommand.SynchOffset3D:		_projector.SynchOffset3D = (int)param.Value;		break;
 					case ProjectorCommand.SyncOutEnabled3D:	_projector.SyncOutEnable3D = (bool)param.Value;		break;
 					case ProjectorCommand.SyncOutPolarity3D:	_projector.SyncOutPolarity3D = (SyncPolarity3D)param.Value;break;
 					case ProjectorCommand.SyncInEnabled3D:		_projector.SyncInEnable3D = (bool)param.Value;		break;

@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         0,
         0,
         0});
-            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SyncOffset;
+            this.param3DSyncOffset.Parameter = DRATEREX.Tools.ProjectorCommand.SynchOffset3D;
             this.param3DSyncOffset.Size = new System.Drawing.Size(282, 47);
             this.param3DSyncOffset.SmallChange = 100;
             this.param3DSyncOffset.TabIndex = 16;

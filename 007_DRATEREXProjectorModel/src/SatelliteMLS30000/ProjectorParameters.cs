@@ -59,7 +59,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 				{ ProjectorCommand.PictureMute, new ParameterInfo(CommandCategory.Action, ProjectorCommand.PictureMute, typeof(Boolean), "Picture Mute", ParameterFlags.GetSetRetrieve) },
 
 				// action + setting commands
-				{ ProjectorCommand.Language, new ParameterInfo(CommandCategory.Action, ProjectorCommand.Language, typeof(OSDLanguageUFT), "Language", ParameterFlags.GetSet) },
+				{ ProjectorCommand.OSDLanguage, new ParameterInfo(CommandCategory.Action, ProjectorCommand.OSDLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.GetSet) },
 
 				// network commands
 				// lan config

@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.Hotkey2:                       { HotKey2 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
         case Tools.ProjectorCommand.Hotkey3:                       { HotKey3 = (Tools.HotKey)dat.GetEnumValue(typeof(Tools.HotKey), false); break; }
         case Tools.ProjectorCommand.MenuLanguage:                { OSDLanguageUFT = (Tools.OSDLanguageUFT)dat.GetEnumValue(typeof(Tools.OSDLanguageUFT), false); break; }
-        case Tools.ProjectorCommand.OsdMenuPosition:               { OSDMenuPosition = (Tools.OSDMenuPosition)dat.GetEnumValue(typeof(Tools.OSDMenuPosition), false); break; }
+        case Tools.ProjectorCommand.OSDMenuPos:               { OSDMenuPosition = (Tools.OSDMenuPosition)dat.GetEnumValue(typeof(Tools.OSDMenuPosition), false); break; }
         case Tools.ProjectorCommand.OSDTimer:                      { OSDTimer = (Tools.OSDTimer)dat.GetEnumValue(typeof(Tools.OSDTimer), false); break; }
         case Tools.ProjectorCommand.OSDRotation:                   { OSDRotation = (Tools.OSDRotation)dat.GetEnumValue(typeof(Tools.OSDRotation), false); break; }
         case Tools.ProjectorCommand.Load:                  { RecallPreset = (Tools.MemoryPreset)dat.GetEnumValue(typeof(Tools.MemoryPreset), false); break; }
@@ -522,8 +522,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.PixelClock:                    { PixelClock = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.ColorFormat:                   { ColorFormat = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.HdrFormat:                     { HdrFormat = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.AtmosAltitude:                     { AtmosAltitude = dat.GetStringValue(); break; }
-        case Tools.ProjectorCommand.AtmosPressure:                 { AtmosPressure = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.AtmosphereAltitude:                     { AtmosAltitude = dat.GetStringValue(); break; }
+        case Tools.ProjectorCommand.AtmospherePressure:                 { AtmosPressure = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.AltitudeInfo:                     { AltitudeInfo = (Tools.AltitudeInfo)dat.GetEnumValue(typeof(Tools.AltitudeInfo), false); break; }
         case Tools.ProjectorCommand.ResolutionX:                   { ResolutionX = dat.GetStringValue(); break; }
         case Tools.ProjectorCommand.ResolutionY:                   { ResolutionY = dat.GetStringValue(); break; }
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.Hotkey2:                       {packet.SetValue((int)HotKey2); break;}
         case Tools.ProjectorCommand.Hotkey3:                       {packet.SetValue((int)HotKey3); break;}
         case Tools.ProjectorCommand.MenuLanguage:                {packet.SetValue((int)OSDLanguageUFT); break;}
-        case Tools.ProjectorCommand.OsdMenuPosition:               {packet.SetValue((int)OSDMenuPosition); break;}
+        case Tools.ProjectorCommand.OSDMenuPos:               {packet.SetValue((int)OSDMenuPosition); break;}
         case Tools.ProjectorCommand.OSDTimer:                      {packet.SetValue((int)OSDTimer); break;}
         case Tools.ProjectorCommand.OSDRotation:                   {packet.SetValue((int)OSDRotation); break;}
         case Tools.ProjectorCommand.Load:                  {packet.SetValue((int)RecallPreset); break;}
@@ -727,8 +727,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.PixelClock:                    {packet.SetValue(PixelClock); break;}
         case Tools.ProjectorCommand.ColorFormat:                   {packet.SetValue(ColorFormat); break;}
         case Tools.ProjectorCommand.HdrFormat:                     {packet.SetValue(HdrFormat); break;}
-        case Tools.ProjectorCommand.AtmosAltitude:                     {packet.SetValue(AtmosAltitude); break;}
-        case Tools.ProjectorCommand.AtmosPressure:                 {packet.SetValue(AtmosPressure); break;}
+        case Tools.ProjectorCommand.AtmosphereAltitude:                     {packet.SetValue(AtmosAltitude); break;}
+        case Tools.ProjectorCommand.AtmospherePressure:                 {packet.SetValue(AtmosPressure); break;}
         case Tools.ProjectorCommand.AltitudeInfo:                     {packet.SetValue((int)AltitudeInfo); break;}
         case Tools.ProjectorCommand.ResolutionX:                   {packet.SetValue(ResolutionX); break;}
         case Tools.ProjectorCommand.ResolutionY:                   {packet.SetValue(ResolutionY); break;}

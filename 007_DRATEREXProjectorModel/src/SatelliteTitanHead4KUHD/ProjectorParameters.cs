@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.Hotkey3] = new ParameterInfo(CommandCategory.USB, ProjectorCommand.Hotkey3, typeof(HotKey), "Hotkey 3", ParameterFlags.All);
 
             p[ProjectorCommand.MenuLanguage] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.MenuLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.Set | ParameterFlags.Get);
-            p[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.Set | ParameterFlags.Get);
+            p[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "Position", ParameterFlags.Set | ParameterFlags.Get);
             p[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.Set | ParameterFlags.Get);
             p[ProjectorCommand.OSDRotation] = new ParameterInfo(CommandCategory.User_Interface, ProjectorCommand.OSDRotation, typeof(OSDRotation), "Rotation", ParameterFlags.Set | ParameterFlags.Get);
 
@@ -269,8 +269,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             p[ProjectorCommand.ColorFormat] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.ColorFormat, typeof(String), "Color Format", ParameterFlags.ReadOnly);
             p[ProjectorCommand.HdrFormat] = new ParameterInfo(CommandCategory.Info, ProjectorCommand.HdrFormat, typeof(String), "HDR Format", ParameterFlags.ReadOnly);
 
-            p[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.AtmosAltitude, typeof(String), "Altitude", ParameterFlags.ReadOnly);
-            p[ProjectorCommand.AtmosPressure] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.AtmosPressure, typeof(String), "Pressure", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.AtmosphereAltitude, typeof(String), "Altitude", ParameterFlags.ReadOnly);
+            p[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.AtmospherePressure, typeof(String), "Pressure", ParameterFlags.ReadOnly);
             p[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);
 
             p[ProjectorCommand.ResolutionX] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ResolutionX, typeof(String), "Resolution X", ParameterFlags.ReadOnly);

@@ -1325,7 +1325,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.OSDLanguageUFT = (OSDLanguageUFT)dat.GetEnumValue(typeof(OSDLanguageUFT), false);
                     break;
 
-                case ProjectorCommand.OsdMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     this.OSDMenuPosition = (OSDMenuPosition)dat.GetEnumValue(typeof(OSDMenuPosition), false);
                     break;
 
@@ -1418,11 +1418,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     this.HdrFormat = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.AtmosAltitude:
+                case ProjectorCommand.AtmosphereAltitude:
                     this.AtmosAltitude = dat.GetStringValue();
                     break;
 
-                case ProjectorCommand.AtmosPressure:
+                case ProjectorCommand.AtmospherePressure:
                     this.AtmosPressure = dat.GetStringValue();
                     break;
 
@@ -2072,7 +2072,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue((int)this.OSDLanguageUFT);
                     break;
 
-                case ProjectorCommand.OsdMenuPosition:
+                case ProjectorCommand.OSDMenuPos:
                     packet.SetValue((int)this.OSDMenuPosition);
                     break;
 
@@ -2176,11 +2176,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     packet.SetValue(this.HdrFormat);
                     break;
 
-                case ProjectorCommand.AtmosAltitude:
+                case ProjectorCommand.AtmosphereAltitude:
                     packet.SetValue(this.AtmosAltitude);
                     break;
 
-                case ProjectorCommand.AtmosPressure:
+                case ProjectorCommand.AtmospherePressure:
                     packet.SetValue(this.AtmosPressure);
                     break;
 

@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.MenuLanguage] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.MenuLanguage, typeof(OSDLanguageUFT), "Language", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.OSD.OSD POSITION
-            dictionary[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "Position", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "Position", ParameterFlags.ReadWrite);
 
             // CATALOG.FAVORITE.OSD.OSD TIMER
             dictionary[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.FavoriteOSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "Timer", ParameterFlags.ReadWrite);
@@ -512,10 +512,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             dictionary[ProjectorCommand.HdrFormat] = new ParameterInfo(CommandCategory.ProjectorInfo, ProjectorCommand.HdrFormat, typeof(string), "HDR Format", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.KENKIN
-            dictionary[ProjectorCommand.AtmosAltitude] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AtmosAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.AtmosphereAltitude] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AtmosphereAltitude, typeof(string), "Altitude", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.KIATSU
-            dictionary[ProjectorCommand.AtmosPressure] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AtmosPressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
+            dictionary[ProjectorCommand.AtmospherePressure] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AtmospherePressure, typeof(string), "Pressure", ParameterFlags.ReadOnly);
 
             // CATALOG.FAVORITE.HW WORKING TIME.ALTITUDE
             dictionary[ProjectorCommand.AltitudeInfo] = new ParameterInfo(CommandCategory.FavoriteHwWorkingTime, ProjectorCommand.AltitudeInfo, typeof(AltitudeInfo), "Altitude", ParameterFlags.ReadOnly);

@@ -359,7 +359,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 69);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(282, 28);
             this.paramOSDMenuPos.TabIndex = 5;
             this.paramOSDMenuPos.ValueEnum = 0;

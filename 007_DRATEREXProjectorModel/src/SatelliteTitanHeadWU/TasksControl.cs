@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     case ProjectorCommand.MenuLanguage:
                         _projector.OSDLanguageUFT = (OSDLanguageUFT)pc.ValueEnum;
                         break;
-                    case ProjectorCommand.OsdMenuPosition:
+                    case ProjectorCommand.OSDMenuPos:
                         _projector.OSDMenuPosition = (OSDMenuPosition)pc.Value;
                         break;
                     case ProjectorCommand.OSDTimer:

@@ -3267,10 +3267,10 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.ACVoltage:
                     _acVoltage = dat.GetStringValue();
                     break;
-                case ProjectorCommand.AtmosAltitude:
+                case ProjectorCommand.AtmosphereAltitude:
                     _atmosAltitude = dat.GetStringValue();
                     break;
-                case ProjectorCommand.AtmosPressure:
+                case ProjectorCommand.AtmospherePressure:
                     _atmosPressure = dat.GetStringValue();
                     break;
                 case ProjectorCommand.AltitudeInfo:
@@ -4977,7 +4977,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [Range(0, 5500)]
         [Category(TitanParameterNames.Analyse.Group.General)]
         [ParameterType(PType.Integer)]
-        [CommandByPath(ProjectorCommand.AtmosAltitude)]
+        [CommandByPath(ProjectorCommand.AtmosphereAltitude)]
         public string AtmosAltitude
         {
             get { return _atmosAltitude; }
@@ -4989,7 +4989,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [Range(0.01, 5520.01)]
         [Category(TitanParameterNames.Analyse.Group.General)]
         [ParameterType(PType.Float)]
-        [CommandByPath(ProjectorCommand.AtmosPressure)]
+        [CommandByPath(ProjectorCommand.AtmospherePressure)]
         public string AtmosPressure
         {
             get { return _atmosPressure; }

@@ -1114,15 +1114,15 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
 			// system options
 			// language
-			parameters[ProjectorCommand.Language] =
+			parameters[ProjectorCommand.OSDLanguage] =
 				new ParameterInfo(CommandCategory.Options, 
-					ProjectorCommand.Language, typeof(OSDLanguage), 
+					ProjectorCommand.OSDLanguage, typeof(OSDLanguage), 
 					"OSD Language", 
 					ParameterFlags.Get | ParameterFlags.Set);
 			// osd menu position
-			parameters[ProjectorCommand.OsdMenuPosition] =
+			parameters[ProjectorCommand.OSDMenuPos] =
 				new ParameterInfo(CommandCategory.Options, 
-					ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), 
+					ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), 
 					"OSD Menu Position", 
 					ParameterFlags.Get | ParameterFlags.Set);
 			// osd transparency

@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                         case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguage = (OSDLanguage)param.Value;
                             break;
-                        case ProjectorCommand.OsdMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _projector.OSDMenuPos = (OSDMenuPosition)param.Value;
                             break;
 

@@ -924,7 +924,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 //setting ****************
                 case ProjectorCommand.Operation_Preset_Recall: RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;                
                 case ProjectorCommand.Operation_LanguageSelect: OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
-                case ProjectorCommand.Operation_MenuPosition: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+                case ProjectorCommand.OSDMenuPos: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
                 case ProjectorCommand.Operation_MenuTransparency: OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency));  break;
                 case ProjectorCommand.Operation_MenuTimer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
                 case ProjectorCommand.Operation_OSDMessageBox: OSDMessageBox = dat.GetBoolValue(); break;
@@ -1309,7 +1309,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 // and counts as success.
                 case ProjectorCommand.Operation_Preset_Save: break;
                 case ProjectorCommand.Operation_LanguageSelect: packet.SetValue((int)OSDLanguage); break;
-                case ProjectorCommand.Operation_MenuPosition: packet.SetValue((int)OSDMenuPos); break;
+                case ProjectorCommand.OSDMenuPos: packet.SetValue((int)OSDMenuPos); break;
                 case ProjectorCommand.Operation_MenuTransparency: packet.SetValue((int)OSDTransparency); break;
                 case ProjectorCommand.Operation_MenuTimer: packet.SetValue((int)OSDTimer); break;
                 case ProjectorCommand.Operation_OSDMessageBox: packet.SetValue01(OSDMessageBox); break;

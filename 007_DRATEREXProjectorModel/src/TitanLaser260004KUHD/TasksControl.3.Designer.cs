@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramOSDMenuPos.Indent3 = 248;
             paramOSDMenuPos.Location = new Point(2, 73);
             paramOSDMenuPos.Name = "paramOSDMenuPos";
-            paramOSDMenuPos.Parameter = ProjectorCommand.OsdMenuPosition;
+            paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
             paramOSDMenuPos.Size = new Size(275, 32);
             paramOSDMenuPos.TabIndex = 0;
             paramOSDMenuPos.ValueEnum = 0;

@@ -2012,7 +2012,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case ProjectorCommand.C15B_OSDLanguage:
 					OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage));
 					break;
-				case ProjectorCommand.C15C_MenuPos:
+				case ProjectorCommand.OSDMenuPos:
 					OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition));
 					break;
 				case ProjectorCommand.C15E_OSDTransparency:
@@ -2909,7 +2909,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case ProjectorCommand.C15B_OSDLanguage:
 					packet.SetValue((int)OSDLanguage);
 					break;
-				case ProjectorCommand.C15C_MenuPos:
+				case ProjectorCommand.OSDMenuPos:
 					packet.SetValue((int)OSDMenuPos);
 					break;
 				case ProjectorCommand.C15E_OSDTransparency:

@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
             // Category: OSD
             dictionary[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.ReadWrite);
-            dictionary[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.ReadWrite);
+            dictionary[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.ReadWrite);
             dictionary[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.ReadWrite);
             dictionary[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.ReadWrite);
             dictionary[ProjectorCommand.OsdMessages] = new ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdMessages, typeof(bool), "OSD Messages", ParameterFlags.ReadWrite);

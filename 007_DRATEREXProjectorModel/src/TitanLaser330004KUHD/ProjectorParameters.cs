@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             parameters[ProjectorCommand.Hotkey3] = new ParameterInfo(CommandCategory.UserDefinedKeys, ProjectorCommand.Hotkey3, typeof(HotKey1), "Hotkey 3", ParameterFlags.Command | ParameterFlags.Schedule | ParameterFlags.BackupRestore);
 
             parameters[ProjectorCommand.OSDLanguage] = new ParameterInfo(CommandCategory.OutputSettings, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
-            parameters[ProjectorCommand.OsdMenuPosition] = new ParameterInfo(CommandCategory.OutputSettings, ProjectorCommand.OsdMenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
+            parameters[ProjectorCommand.OSDMenuPos] = new ParameterInfo(CommandCategory.OutputSettings, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.OSDTransparency] = new ParameterInfo(CommandCategory.OutputSettings, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.OSDTimer] = new ParameterInfo(CommandCategory.OutputSettings, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.OsdMessages] = new ParameterInfo(CommandCategory.OutputSettings, ProjectorCommand.OsdMessages, typeof(bool), "OSD Messages", ParameterFlags.Schedule | ParameterFlags.BackupRestore);

@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramOSDMenuPos.Indent3 = 248;
             this.paramOSDMenuPos.Location = new System.Drawing.Point(2, 73);
             this.paramOSDMenuPos.Name = "paramOSDMenuPos";
-            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OsdMenuPosition;
+            this.paramOSDMenuPos.Parameter = DRATEREX.Tools.ProjectorCommand.OSDMenuPos;
             this.paramOSDMenuPos.Size = new System.Drawing.Size(275, 32);
             this.paramOSDMenuPos.TabIndex = 0;
             this.paramOSDMenuPos.ValueEnum = 0;

@@ -1241,10 +1241,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 // Menu Setting Group
                 case ProjectorCommand.MemoryRecall: RecallPreset = (MemoryPreset)dat.GetEnum(typeof(MemoryPreset)); break;
                 case ProjectorCommand.MenuLanguage: OSDLanguage = (OSDLanguage)dat.GetEnum(typeof(OSDLanguage)); break;
-                case ProjectorCommand.MenuPosition: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
+                case ProjectorCommand.OSDMenuPos: OSDMenuPos = (OSDMenuPosition)dat.GetEnum(typeof(OSDMenuPosition)); break;
                 case ProjectorCommand.MenuTransparency: OSDTransparency = (OSDTransparency)dat.GetEnum(typeof(OSDTransparency)); break;
-                case ProjectorCommand.Menu_Timer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
-                case ProjectorCommand.MessageBox: OSDMessageBox = dat.GetBoolValue(); break;
+                case ProjectorCommand.OSDTimer: OSDTimer = (OSDTimer)dat.GetEnum(typeof(OSDTimer)); break;
+                case ProjectorCommand.OSDMessageBox: OSDMessageBox = dat.GetBoolValue(); break;
                 case ProjectorCommand.OSDRotation: OSDRotation = (OSDRotation)dat.GetEnum(typeof(OSDRotation)); break;
                 case ProjectorCommand.Orientation: Orientation = (Orientation)dat.GetEnum(typeof(Orientation)); break;
                 case ProjectorCommand.StartupLogo: StartupLogo = (StartupLogo)dat.GetEnum(typeof(StartupLogo)); break;
@@ -1377,7 +1377,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                     break;
                 case ProjectorCommand.ErrorCode: ErrorCode = dat.GetIntegerValue(); break;
 
-                case ProjectorCommand.AtmosAltitude: _atmosAltitude = dat.GetStringValue(); break;
+                case ProjectorCommand.AtmosphereAltitude: _atmosAltitude = dat.GetStringValue(); break;
                 // The AtmosAltitudeEx reply holds the pressure string, not the altitude.
                 case ProjectorCommand.AtmosAltitudeEx: _atmosPressure = dat.GetStringValue(); break;
                 case ProjectorCommand.AltitudeInfo: AltitudeInfo = (AltitudeInfo)dat.GetEnum(typeof(AltitudeInfo)); break;
@@ -1616,10 +1616,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 // Write-only: nothing is put in the packet, but true is still returned.
                 case ProjectorCommand.MemoryRecallEx: break; // Write Only
                 case ProjectorCommand.MenuLanguage: packet.SetValue((int)OSDLanguage); break;
-                case ProjectorCommand.MenuPosition: packet.SetValue((int)OSDMenuPos); break;
+                case ProjectorCommand.OSDMenuPos: packet.SetValue((int)OSDMenuPos); break;
                 case ProjectorCommand.MenuTransparency: packet.SetValue((int)OSDTransparency); break;
-                case ProjectorCommand.Menu_Timer: packet.SetValue((int)OSDTimer); break;
-                case ProjectorCommand.MessageBox: packet.SetValue01(OSDMessageBox); break;
+                case ProjectorCommand.OSDTimer: packet.SetValue((int)OSDTimer); break;
+                case ProjectorCommand.OSDMessageBox: packet.SetValue01(OSDMessageBox); break;
                 case ProjectorCommand.OSDRotation: packet.SetValue((int)OSDRotation); break;
                 // LAN Settings Group
                 case ProjectorCommand.NetworkLanDhcp: packet.SetValue01(LanDHCP); break;

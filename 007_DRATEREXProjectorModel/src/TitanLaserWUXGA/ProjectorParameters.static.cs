@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			parameters[ProjectorCommand.Hotkey2] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys, ProjectorCommand.Hotkey2, typeof(HotKey1), "Hotkey 2", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.Hotkey3] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.HotKeys, ProjectorCommand.Hotkey3, typeof(HotKey1), "Hotkey 3", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.OSDLanguage] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDLanguage, typeof(OSDLanguage), "OSD Language", ParameterFlags.group1_Run);
-			parameters[ProjectorCommand.MenuPosition] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.MenuPosition, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.group1_Run);
+			parameters[ProjectorCommand.OSDMenuPos] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDMenuPos, typeof(OSDMenuPosition), "OSD Menu Position", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.OSDTransparency] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTransparency, typeof(OSDTransparency), "OSD Transparency", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.OSDTimer] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OSDTimer, typeof(OSDTimer), "OSD Timer", ParameterFlags.group1_Run);
 			parameters[ProjectorCommand.OsdMessages] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.OSD, ProjectorCommand.OsdMessages, typeof(bool), "OSD Messages", ParameterFlags.group1_Run);

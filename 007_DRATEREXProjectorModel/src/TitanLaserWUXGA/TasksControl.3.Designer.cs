@@ -111,7 +111,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramOSDMenuPos.Indent3 = 248;
             paramOSDMenuPos.Location = new Point(2, 73);
             paramOSDMenuPos.Name = "paramOSDMenuPos";
-            paramOSDMenuPos.Parameter = ProjectorCommand.MenuPosition;
+            paramOSDMenuPos.Parameter = ProjectorCommand.OSDMenuPos;
             paramOSDMenuPos.Size = new Size(275, 32);
             paramOSDMenuPos.TabIndex = 0;
             paramOSDMenuPos.ValueEnum = 0;

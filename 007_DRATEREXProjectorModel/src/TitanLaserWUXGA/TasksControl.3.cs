@@ -511,7 +511,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                         case ProjectorCommand.OSDLanguage:
                             _projector.OSDLanguage = (OSDLanguage)paramC.Value;
                             break;
-                        case ProjectorCommand.OsdMenuPosition:
+                        case ProjectorCommand.OSDMenuPos:
                             _projector.OSDMenuPos = (OSDMenuPosition)paramC.Value;
                             break;
                         case ProjectorCommand.OSDTransparency:
