@@ -39,7 +39,10 @@ namespace JobTests
             if (form == null)
                 return "Network Address opened no form";
             TextBox[] boxes = Ui(() => form.Controls.OfType<TextBox>().ToArray());
-            string shown = Ui(() => boxes[0].Text + " " + boxes[1].Text);
+            // The boxes show each reply as it reaches the projector.
+            string shown = null;
+            SpinWait.SpinUntil(() => (shown = Ui(() => boxes[0].Text + " " + boxes[1].Text)) == ip + " " + subnet, 5000);
+            WaitIdle();
             if (shown != ip + " " + subnet)
                 return "ChangeIPForm shows '" + shown + "', the emulator holds " + ip + " " + subnet;
 

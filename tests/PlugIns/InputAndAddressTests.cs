@@ -149,7 +149,8 @@ namespace PlugInTests
                 using (var address = new ChangeIPForm { SelectedProjector = projector })
                 {
                     address.Show();
-                    string shown = string.Join(" ", address.Controls.OfType<TextBox>().Select(t => t.Text));
+                    string shown = null;
+                    SpinWait.SpinUntil(() => { System.Windows.Forms.Application.DoEvents(); return (shown = string.Join(" ", address.Controls.OfType<TextBox>().Select(t => t.Text))) == "10.77.0.42 255.255.0.0"; }, 5000);
                     return shown == "10.77.0.42 255.255.0.0" ? "" : model + ": Network Address shows '" + shown + "', the emulator holds 10.77.0.42 255.255.0.0";
                 }
             }

@@ -2,6 +2,7 @@
  * Changes the LAN address and subnet of SelectedProjector: OK sends both through Projector.SetIPAddress.
  */
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
@@ -46,7 +47,7 @@ namespace DRATEREX.Application.Forms
             if (SelectedProjector != null)
             {
                 // The projector's LAN settings are read first: nothing else reads them before the form opens. A reply
-                // can reach the projector after the read returns, so each box is filled again when its reply arrives.
+                // can reach the projector after the read returns, so each box is filled again when its first reply arrives.
                 SelectedProjector.CommandSent += SelectedProjector_CommandSent;
                 SelectedProjector.ReadParameter(new[] { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet });
                 textBoxIP.Text = SelectedProjector.LanIP;
@@ -54,14 +55,21 @@ namespace DRATEREX.Application.Forms
             }
         }
 
+        private readonly List<ProjectorCommand> _unread = new List<ProjectorCommand> { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet };
+
         private void SelectedProjector_CommandSent(object sender, DRATEREX.Projector.ProjectorDataEventArgs e)
         {
-            if (e.Command.Command == ProjectorCommand.LanIP || e.Command.Command == ProjectorCommand.LanSubnet)
-                BeginInvoke((MethodInvoker)delegate
-                {
+            ProjectorCommand command = e.Command.Command;
+            lock (_unread)
+                if (!_unread.Remove(command))
+                    return;
+            BeginInvoke((MethodInvoker)delegate
+            {
+                if (command == ProjectorCommand.LanIP)
                     textBoxIP.Text = SelectedProjector.LanIP;
+                else
                     textBoxSubnet.Text = SelectedProjector.LanSubnet;
-                });
+            });
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
