@@ -48,4 +48,4 @@ table ip discovery {
 }
 EOF
 # Mono's SerialPort sets DTR/RTS, which a pseudo-terminal refuses; the stand-in library answers those calls (stubs/PtyModemLines).
-ip netns exec $ns env LD_PRELOAD="$PWD/out/libptymodem.so" xvfb-run -a dotnet test DRATEREX.sln --no-build
+ip netns exec $ns env LD_PRELOAD="$PWD/out/libptymodem.so" xvfb-run -a dotnet test DRATEREX.sln --no-build "$@"
