@@ -847,10 +847,9 @@ namespace DRATEREX.Application.Forms
 					// through SetGroupParameter before any BeginWriteParameter call.
 					groupProj.SetGroupParameter(Groups.GroupInput.TestPattern);
 					groupProj.SetGroupParameter(testPattern);
-					// Which pair of commands is written depends on the model: generic 3D
-					// projectors use Input3D and other generic ones InputSelect, while non-generic
-					// ones use TestPatternEnable. TestPatternSelect is the second command in every
-					// case.
+					// Which commands are written depends on the model: generic 3D projectors
+					// use Input3D and other generic ones InputSelect, then TestPatternSelect;
+					// non-generic ones write TestPatternSelect alone.
 					if (projector.IsGenericProjector)
 					{
 						if (projector.Is3DProjector)
@@ -864,7 +863,7 @@ namespace DRATEREX.Application.Forms
 					}
 					else
 					{
-						projector.BeginWriteParameter(ProjectorCommand.TestPatternEnable, ProjectorCommand.TestPatternSelect);
+						projector.BeginWriteParameter(ProjectorCommand.TestPatternSelect);
 					}
 				}
 			}
