@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using DRATEREX.Application.Controls.EdgeBlend;
 using DRATEREX.Projector;
 using DRATEREX.Tools;
 using Xunit;
@@ -9,15 +10,17 @@ namespace JobTests
 {
     /// <summary>
     /// Job 6: the Edge Blend editor (EdgeBlendEditorForm and its start/width strategy) on an emulated MercuryQuad:
-    /// it reads the host's edge blend settings, Enabled turns blending and the alignment pattern on in the host,
-    /// and Reset puts the host's widths back to the model's defaults (Fine Tune opens no view for this model: a gap, see
-    /// the note). The dialog is closed through its DialogResult: Close() from outside leaves Mono's modal loop running.
+    /// it reads the host's edge blend settings, Enabled turns blending and the alignment pattern on in the host, a
+    /// drag of the left blend line (an X press, move and release under Xvfb) and Apply Changes give the host a new left
+    /// width, Reset puts the host's widths back to the model's defaults, and the Resolution list changes the image the
+    /// view shows (Fine Tune opens no view: no model's table holds one of its command sets). The dialog is closed
+    /// through its DialogResult: Close() from outside leaves Mono's modal loop running.
     /// </summary>
     [Collection("Network")]
     public class EdgeBlendTests
     {
         [Fact]
-        public void TheEdgeBlendEditorEnablesAndResetsTheHostsBlend()
+        public void TheEdgeBlendEditorEnablesDragsResetsAndResizesTheHostsBlend()
         {
             string failure = Jobs.Run<EdgeBlendScript>();
             Assert.True(failure == "", failure);
@@ -54,10 +57,26 @@ namespace JobTests
                 if (!SpinWait.SpinUntil(() => host.EdgeBlendStatus && host.EdgeBlendAlignPattern, 10000))
                     return "Enabled: the host has status " + host.EdgeBlendStatus + ", align pattern " + host.EdgeBlendAlignPattern;
 
+                // The left width line of the view stands 123 image pixels in from the image's left edge, half way down.
+                var view = (Control)Field(editor, "fastPaintPanel1");
+                System.Drawing.Point line = Ui(() => view.PointToScreen(new System.Drawing.Point(EdgeBlendContainerState.ScreenX + (int)(123 * EdgeBlendContainerState.ScreenWidthRatio) + 1,
+                    EdgeBlendContainerState.ScreenY + (int)(EdgeBlendContainerState.Height * EdgeBlendContainerState.ScreenHeightRatio / 2))));
+                using (var x = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", string.Format("mousemove {0} {1} sleep 0.3 mousedown 1 sleep 0.3 mousemove {2} {1} sleep 0.3 mouseup 1", line.X, line.Y, line.X + 40)) { UseShellExecute = false }))
+                    x.WaitForExit();
+                WaitIdle();
+                Press(editor, "Apply Changes");
+                if (!SpinWait.SpinUntil(() => host.EdgeBlendLeft > 123 && host.EdgeBlendLeft == projector.EdgeBlendLeft, 10000))
+                    return "the drag and Apply Changes: the host's left width is " + host.EdgeBlendLeft + ", the editor's " + projector.EdgeBlendLeft;
+                int dragged = host.EdgeBlendLeft;
+
                 Press(editor, "Reset");
-                if (!SpinWait.SpinUntil(() => host.EdgeBlendLeft != 123 && host.EdgeBlendLeft == projector.EdgeBlendLeft, 10000))
+                if (!SpinWait.SpinUntil(() => host.EdgeBlendLeft != dragged && host.EdgeBlendLeft == projector.EdgeBlendLeft, 10000))
                     return "Reset: the host's left width is " + host.EdgeBlendLeft + ", the editor's " + projector.EdgeBlendLeft;
 
+                var resolution = (ComboBox)Field(editor, "comboBoxResolution");
+                Ui(() => { if (resolution.Enabled) resolution.SelectedItem = ScreenResolution.RES_1080P; });
+                if (Ui(() => EdgeBlendContainerState.Height) != 1080)
+                    return "the Resolution list's 1080p left the view's image " + EdgeBlendContainerState.Width + "x" + EdgeBlendContainerState.Height;
                 return "";
             }
             finally

@@ -74,6 +74,7 @@ namespace DRATEREX.Application.Forms
             this.comboBoxResolution.Name = "comboBoxResolution";
             this.comboBoxResolution.Size = new System.Drawing.Size(121, 23);
             this.comboBoxResolution.TabIndex = 3;
+            this.comboBoxResolution.SelectedIndexChanged += new System.EventHandler(this.comboBoxResolution_SelectedIndexChanged);
             // 
             // labelResolution
             // 

@@ -181,7 +181,7 @@ namespace DRATEREX.Application.Forms
             AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
             data.ViewElement.Projector.EndWriteParameter(asyncResult);
             data.ViewElement.Busy = false;
-            HandlePicBusy(false);
+            EdgeBlendEditorState.OnPicBusy(false);
          
         }
 
