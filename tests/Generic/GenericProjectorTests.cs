@@ -72,7 +72,7 @@ namespace GenericTests
     {
         private const string MAC = "00:30:07:00:00:42";
 
-        /// <summary>The Creator's side: one projector (Id "42") with one page of a checkbox, a range and a list, exported as plugins.zip.</summary>
+        /// <summary>The Creator's side: one projector (Id "42") with one page of a checkbox, a range, a list and a text box, exported as plugins.zip.</summary>
         public void WritePluginsZip(string folder)
         {
             string root = folder + "-creator";
@@ -100,7 +100,8 @@ namespace GenericTests
             var enable = new Parameter("Test enable", "a switch", "*test.enable");
             var level = new Parameter("Test level", "a level", "*test.level");
             var mode = new Parameter("Test mode", "a choice", "*test.mode");
-            SimpleIoc.Default.GetInstance<ParameterViewModel>().UpdateParameters(new ObservableCollection<Parameter> { enable, level, mode });
+            var note = new Parameter("Test note", "a text", "*test.note");
+            SimpleIoc.Default.GetInstance<ParameterViewModel>().UpdateParameters(new ObservableCollection<Parameter> { enable, level, mode, note });
 
             var modes = new ProjectorCustomType("Modes", new ObservableCollection<ProjectorCustomTypeItem> { new ProjectorCustomTypeItem("Normal", "normal"), new ProjectorCustomTypeItem("Eco", "eco") });
             SimpleIoc.Default.GetInstance<ProjectorCustomTypesViewModel>().CustomTypes.Add(modes);
@@ -110,6 +111,7 @@ namespace GenericTests
                 new ProjectorPageControl(enable, new ParameterControl("Switch", ControlType.CHECKBOX, null, "on,off", ControlTarget.ALL), "", "Enable", ControlTarget.PLUGIN, null, null, null),
                 new ProjectorPageControl(level, new ParameterControl("Slider", ControlType.RANGE, null, "", ControlTarget.ALL), "0,100", "Level", ControlTarget.PLUGIN, null, null, null),
                 new ProjectorPageControl(mode, new ParameterControl("Choice", ControlType.LIST, null, "", ControlTarget.ALL), modes.Guid, "Mode", ControlTarget.PLUGIN, null, null, null),
+                new ProjectorPageControl(note, new ParameterControl("Entry", ControlType.TEXT, TextBoxType.TEXTBOX, "", ControlTarget.ALL), "", "Note", ControlTarget.PLUGIN, null, null, null),
             };
             SimpleIoc.Default.GetInstance<ProjectorPageCollectionViewModel>().Collection.Pages.Add(
                 new ProjectorPage("Test page", null, ProjectorPageCategory.INPUT, false, new ObservableCollection<SelectableParameter>(), controls, new ObservableCollection<ProjectorPageCondition>()));
@@ -177,6 +179,7 @@ namespace GenericTests
         private string Job(Func<string> got)
         {
             string error = Select(got, out DRATEREX.Projector.Projector projector, out Control ui, out ProjectorViewElement view);
+            Form form = null;
             try
             {
                 if (error != "")
@@ -186,18 +189,32 @@ namespace GenericTests
                     return "no page built; the stand-in got: " + got();
                 List<Control> shown = group.Controls.Cast<Control>().Reverse().ToList();
                 string kinds = string.Join(",", shown.Select(c => c.GetType().Name));
-                if (kinds != "GenericParameterHeading,GenericParameterCheckBox,GenericParameterSlider,GenericParameterComboBox")
+                if (kinds != "GenericParameterHeading,GenericParameterCheckBox,GenericParameterSlider,GenericParameterComboBox,GenericParameterTextBox")
                     return "the page shows " + kinds;
                 if ((string)Prop(shown[0], "Caption") != "Test page" || !((string[])Prop(shown[3], "DisplayNames")).SequenceEqual(new[] { "Normal", "Eco" }))
                     return "the page is not the Creator's";
 
                 // A value changed on the page reaches the projector.
                 shown[1].Controls.OfType<CheckBox>().Single().Checked = true;
-                return Pump(() => got().Contains("*test.enable = on\n"), 20000) ? "" : "the stand-in got: " + got();
+                if (!Pump(() => got().Contains("*test.enable = on\n"), 20000))
+                    return "the stand-in got: " + got();
+
+                // Text typed into the text box (a click into it, the keys, Return) reaches the projector once entered.
+                form = new Form { Bounds = Screen.PrimaryScreen.WorkingArea };
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                Pump(() => false, 500);
+                TextBox box = shown[4].Controls.OfType<TextBox>().Single();
+                System.Drawing.Point p = box.PointToScreen(new System.Drawing.Point(box.Width / 2, box.Height / 2));
+                using (Process x = Process.Start(new ProcessStartInfo("xdotool", "mousemove " + p.X + " " + p.Y + " click 1 type --args 1 StageLeft key Return") { UseShellExecute = false }))
+                    x.WaitForExit();
+                return Pump(() => got().Contains("*test.note = StageLeft\n"), 20000) ? "" : "the box shows \"" + box.Text + "\"; the stand-in got: " + got();
             }
             finally
             {
                 Close(projector, ui);
+                form?.Dispose();
             }
         }
 

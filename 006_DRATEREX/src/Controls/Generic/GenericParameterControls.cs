@@ -57,6 +57,26 @@ namespace DRATEREX.Controls.Generic
 
     public class GenericParameterTextBox : ParameterTextBox, GenericParameterControl
     {
+        /// <summary>
+        /// Text typed into the box is entered by Return or by leaving the box, and raises ValueChanged when it differs
+        /// from the value last entered or written by the Value setter (which keeps it in ParameterControl.Value).
+        /// ParameterTextBox itself raises nothing: the plug-ins' handlers of its ValueChanged send ParameterControl.Value.
+        /// </summary>
+        public GenericParameterTextBox()
+        {
+            Control box = Controls["textBox"];
+            box.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Return) Entered(); };
+            box.Leave += (sender, e) => Entered();
+        }
+
+        private void Entered()
+        {
+            ParameterControl control = this;
+            if (Value == (control.Value as string ?? "")) return;
+            control.Value = Value;
+            OnValueChanged(this, EventArgs.Empty);
+        }
+
         public string ParameterFormat { get; set; }
     }
 
