@@ -13,9 +13,8 @@ namespace JobTests
     /// <summary>
     /// Job 11, the Advanced tab: CPU Details (ProcessorInfoForm) shows the emulated projector's warp connection;
     /// System Diagnostics reports this machine; the DHCP walkthrough (DhcpHelpForm) opens once at a time; and
-    /// Application Settings, with one value changed on each of its pages (and the DHCP range's end, which a clean
-    /// install leaves empty and the form requires) and two in Advanced DHCP settings
-    /// (AdvancedDhcpSettingsForm), keeps them: the next start of the program shows them again.
+    /// Application Settings, with one value changed on each of its pages (and the DHCP range's end) and two in
+    /// Advanced DHCP settings (AdvancedDhcpSettingsForm), keeps them: the next start of the program shows them again.
     /// </summary>
     [Collection("Network")]
     public class AdvancedTests

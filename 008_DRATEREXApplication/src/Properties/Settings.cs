@@ -110,7 +110,7 @@ namespace DRATEREX.Application.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DHCP")]
         public string DhcpServerName
         {
             get { return ((string)(this["DhcpServerName"])); }
@@ -126,7 +126,7 @@ namespace DRATEREX.Application.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("254")]
         public string DhcpEndingIpAddress
         {
             get { return ((string)(this["DhcpEndingIpAddress"])); }
