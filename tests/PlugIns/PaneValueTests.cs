@@ -65,6 +65,7 @@ namespace PlugInTests
             public Stopwatch Watch;
             public readonly Stopwatch SinceSent = Stopwatch.StartNew();
             public readonly List<ProjectorCommand> Unanswered = new List<ProjectorCommand>();
+            public readonly HashSet<ProjectorCommand> Answered = new HashSet<ProjectorCommand>();
             public readonly List<string> Failures = new List<string>();
 
             /// <summary>
@@ -188,6 +189,9 @@ namespace PlugInTests
             }
         }
 
+        /// <summary>Settings that a pane shows but that the model's table once left out, so that none was read (issue 34).</summary>
+        private static readonly Tuple<ModelType, ProjectorCommand>[] Unread = { Tuple.Create(ModelType.EVision7500, ProjectorCommand.LanGateway) };
+
         /// <summary>Connects the model's Projector to its host, gives the host its values and opens the model's task view as MainForm does.</summary>
         private static void Start(Model model, int port)
         {
@@ -205,6 +209,7 @@ namespace PlugInTests
                 {
                     model.SinceSent.Restart();
                     model.Unanswered.Remove(e.Command.Command);
+                    model.Answered.Add(e.Command.Command);
                 }
             };
 
@@ -224,6 +229,8 @@ namespace PlugInTests
             {
                 DRATEREX.Tools.ParameterInfo pi = control.ParameterInfo;
                 object shown = Shown(control);
+                if (pi == null && shown != null && Unread.Contains(Tuple.Create(model.Type, control.Parameter)))
+                    model.Failures.Add(control.Parameter + ": no read is built for " + control.Name);
                 if (pi == null || shown == null)
                     continue;
                 var packets = (DataPacket[])readPackets.Invoke(model.Projector, new object[] { new[] { control.Parameter } });
@@ -406,7 +413,8 @@ namespace PlugInTests
 
         /// <summary>
         /// A setting that the pane reads must show the host's value in one of its visible controls; one whose controls all
-        /// still show what they showed before the read, while the host holds another value, was not shown.
+        /// still show what they showed before the read, or the table's default once the host's answer reached the Projector
+        /// (a slider starts at its minimum), while the host holds another value, was not shown.
         /// </summary>
         private static void Compare(Model model)
         {
@@ -415,8 +423,10 @@ namespace PlugInTests
                 DataPacket answer = Ask(model.Host, new DataPacket(model.Asked[setting.First()], Mac));
                 if (answer == null || answer.IsError || string.IsNullOrEmpty(answer.Value) || answer.Value.StartsWith("Unknown command"))
                     continue;
-                if (setting.All(c => !Same(c, Shown(c), answer) && Equals(Shown(c), model.Before[c])))
-                    model.Failures.Add(model.Pane.Tag + ": " + setting.Key + " on the " + model.Pane.Text + " pane shows '" + Shown(setting.First()) + "', the host has '" + answer.Value + "'");
+                lock (model.SinceSent)
+                    if (setting.All(c => !Same(c, Shown(c), answer) && (Equals(Shown(c), model.Before[c]) || model.Answered.Contains(model.Asked[c])
+                        && Equals(Shown(c), Shown(c) is bool ? (object)(c.ParameterInfo.Default != 0) : c.ParameterInfo.Default / Scale(c)))))
+                        model.Failures.Add(model.Pane.Tag + ": " + setting.Key + " on the " + model.Pane.Text + " pane shows '" + Shown(setting.First()) + "', the host has '" + answer.Value + "'");
             }
         }
     }

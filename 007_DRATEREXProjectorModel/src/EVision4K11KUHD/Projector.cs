@@ -937,10 +937,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.DigitalZoom:
                     DigitalZoom = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalZoomPan:
+                case ProjectorCommand.DigitalPan:
                     DigitalZoomPan = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.DigitalZoomScan:
+                case ProjectorCommand.DigitalScan:
                     DigitalZoomScan = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.VGATracking:
@@ -955,16 +955,16 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.ActiveWarp:
                     ActiveWarp = (WarpMode1)dat.GetEnum(typeof(WarpMode1));
                     break;
-                case ProjectorCommand.HorzKeystone:
+                case ProjectorCommand.HKeyStone:
                     HorzKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VertKeystone:
+                case ProjectorCommand.VKeyStone:
                     VertKeystone = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.HorzPinBarrel:
+                case ProjectorCommand.HPinBarrel:
                     HorzPinBarrel = dat.GetIntegerValue();
                     break;
-                case ProjectorCommand.VertPinBarrel:
+                case ProjectorCommand.VPinBarrel:
                     VertPinBarrel = dat.GetIntegerValue();
                     break;
                 case ProjectorCommand.Rotation:
@@ -1813,25 +1813,25 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.DigitalZoom:
                     packet.SetValue(DigitalZoom);
                     break;
-                case ProjectorCommand.DigitalZoomPan:
+                case ProjectorCommand.DigitalPan:
                     packet.SetValue(DigitalZoomPan);
                     break;
-                case ProjectorCommand.DigitalZoomScan:
+                case ProjectorCommand.DigitalScan:
                     packet.SetValue(DigitalZoomScan);
                     break;
                 case ProjectorCommand.ActiveWarp:
                     packet.SetValue((int)ActiveWarp);
                     break;
-                case ProjectorCommand.HorzKeystone:
+                case ProjectorCommand.HKeyStone:
                     packet.SetValue(HorzKeystone);
                     break;
-                case ProjectorCommand.VertKeystone:
+                case ProjectorCommand.VKeyStone:
                     packet.SetValue(VertKeystone);
                     break;
-                case ProjectorCommand.HorzPinBarrel:
+                case ProjectorCommand.HPinBarrel:
                     packet.SetValue(HorzPinBarrel);
                     break;
-                case ProjectorCommand.VertPinBarrel:
+                case ProjectorCommand.VPinBarrel:
                     packet.SetValue(VertPinBarrel);
                     break;
                 case ProjectorCommand.Rotation:

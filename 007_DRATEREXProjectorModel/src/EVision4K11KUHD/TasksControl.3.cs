@@ -107,8 +107,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						case ProjectorCommand.AspectRatio: _projector.AspectRatio = (AspectRatio)param.Value; break;
 						case ProjectorCommand.Overscan: _projector.OverScan = (Overscan)param.Value; break;
 						case ProjectorCommand.DigitalZoom: _projector.DigitalZoom = (int)param.Value; break;
-						case ProjectorCommand.DigitalZoomPan: _projector.DigitalZoomPan = (int)param.Value; break;
-						case ProjectorCommand.DigitalZoomScan: _projector.DigitalZoomScan = (int)param.Value; break;
+						case ProjectorCommand.DigitalPan: _projector.DigitalZoomPan = (int)param.Value; break;
+						case ProjectorCommand.DigitalScan: _projector.DigitalZoomScan = (int)param.Value; break;
 						case ProjectorCommand.Sharpness: _projector.Sharpness = (int)param.Value; break;
 						case ProjectorCommand.NoiseReductionLevel: _projector.NoiseLevel = (NoiseReduction)param.Value; break;
 
@@ -119,11 +119,11 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 
 						// WARP
 						case ProjectorCommand.ActiveWarp: _projector.ActiveWarp = (WarpMode1)param.Value; break;
-						case ProjectorCommand.HorzKeystone: _projector.HorzKeystone = (int)param.Value; break;
-						case ProjectorCommand.VertKeystone: _projector.VertKeystone = (int)param.Value; break;
+						case ProjectorCommand.HKeyStone: _projector.HorzKeystone = (int)param.Value; break;
+						case ProjectorCommand.VKeyStone: _projector.VertKeystone = (int)param.Value; break;
 						case ProjectorCommand.Rotation: _projector.Rotation = (int)param.Value; break;
-						case ProjectorCommand.HorzPinBarrel: _projector.HorzPinBarrel = (int)param.Value; break;
-						case ProjectorCommand.VertPinBarrel: _projector.VertPinBarrel = (int)param.Value; break;
+						case ProjectorCommand.HPinBarrel: _projector.HorzPinBarrel = (int)param.Value; break;
+						case ProjectorCommand.VPinBarrel: _projector.VertPinBarrel = (int)param.Value; break;
 						// The UL and ULX commands both rebuild the full point from the X and Y
 						// controls, so one corner is always sent as a pair and never as a single
 						// axis.
@@ -339,6 +339,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			paramLanGateway.ReadOnly = on;
 			paramLanDNS.ReadOnly = on;
 			paramLanMac.ReadOnly = on;
+			// A value that the pane's update sets came from the projector and is not written back.
+			if (_internalChanging) return;
 			_projector.LanDHCP = paramLanDHCP.Value;
 			_projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
 		}
@@ -516,7 +518,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 				case CommandCategory.Warp:
 					pane = taskPaneWarp;
 					break;
-				case CommandCategory.ThreeD:
+				case CommandCategory.Settings3D:
 					pane = taskPane3D;
 					break;
 				case CommandCategory.Lamp:

@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             parameters.Add(ProjectorCommand.LanDHCP, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanDHCP, typeof(bool), "DHCP", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.LanIP, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanIP, typeof(string), "Net IP", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.LanSubnet, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanSubnet, typeof(string), "Net Subnet", ParameterFlags.ControlLocked));
-            parameters.Add(ProjectorCommand.NetGateway, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.NetGateway, typeof(string), "Net Gateway", ParameterFlags.ControlLocked));
+            parameters.Add(ProjectorCommand.LanGateway, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanGateway, typeof(string), "Net Gateway", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.LanDNS, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanDNS, typeof(string), "Net DNS", ParameterFlags.ControlLocked));
             parameters.Add(ProjectorCommand.LanAmxControl, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanAmxControl, typeof(bool), "AMX Control", ParameterFlags.Control));
             parameters.Add(ProjectorCommand.LanPower, new ParameterInfo(CommandCategory.SettingsNetwork, ProjectorCommand.LanPower, typeof(bool), "Net Power", ParameterFlags.Control));

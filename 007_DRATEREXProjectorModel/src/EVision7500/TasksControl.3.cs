@@ -486,7 +486,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case CommandCategory.Warp: taskPaneToDisplay = taskPaneWarp; break;
                 case CommandCategory.Sync3D: taskPaneToDisplay = taskPane3D; break;
                 case CommandCategory.Laser:
-                case CommandCategory.LaserMode: taskPaneToDisplay = taskPaneLaser; break;
+                case CommandCategory.Lamp: taskPaneToDisplay = taskPaneLaser; break;
                 case CommandCategory.VideoFilters: taskPaneToDisplay = taskPaneVideoFilters; break;
                 case CommandCategory.Information: taskPaneToDisplay = taskPaneInformation; break;
                 case CommandCategory.SystemInformation: taskPaneToDisplay = taskPaneSystemInformation; break;

@@ -761,13 +761,15 @@ namespace DRATEREX.Projector.Model.EVision8500
             paramLanDHCP.Enabled = _projector.NetworkMode == NetworkMode.Control;
             paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Control;
             // In DHCP mode both options are cleared. _internalChanging is raised around the change
-            // so that clearing them does not send two more writes to the projector.
+            // so that clearing them does not send two more writes to the projector, and then left
+            // as it was, so a pane update that had raised it stays unsent.
             if (_projector.NetworkMode == NetworkMode.Service)
             {
+                bool internalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false;
-                _internalChanging = false;
+                _internalChanging = internalChanging;
             }
         }
         

@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             table[ProjectorCommand.SoftVersion] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SoftVersion, typeof(string), "S/W version", ParameterFlags.Read);
             table[ProjectorCommand.SerialNumber] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SerialNumber, typeof(string), "Serial number", ParameterFlags.Read);
             table[ProjectorCommand.ProjectorModel] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ProjectorModel, typeof(string), "Model name", ParameterFlags.Read);
-            table[ProjectorCommand.Source] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.Source, typeof(string), "Active Source", ParameterFlags.Read);
+            table[ProjectorCommand.ActiveSource] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.ActiveSource, typeof(string), "Active Source", ParameterFlags.Read);
             table[ProjectorCommand.SignalInfo] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.SignalInfo, typeof(string), "Signal", ParameterFlags.Read);
             table[ProjectorCommand.HRefresh] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.HRefresh, typeof(string), "H-Refresh", ParameterFlags.Read);
             table[ProjectorCommand.VRefresh] = new ParameterInfo(CommandCategory.Status, ProjectorCommand.VRefresh, typeof(string), "V-Refresh", ParameterFlags.Read);

@@ -691,13 +691,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             paramLanDHCP.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
             paramLanAmxControl.Enabled = _selectedProjector.NetworkMode == NetworkMode.Control;
             // In serial mode, DHCP and AMX are forced off in the UI. The flag is raised around the
-            // assignments so Parameter_ValueChanged does not send them to the projector.
+            // assignments so Parameter_ValueChanged does not send them to the projector, and then
+            // left as it was, so a pane update that had raised it stays unsent.
             if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
+                bool internalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false;
-                _internalChanging = false;
+                _internalChanging = internalChanging;
             }
         }
 

@@ -55,18 +55,18 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 case CommandCategory.Warp2D:
                     taskPane = this.taskPaneWarp;
                     break;
-                case CommandCategory.Image3D:
+                case CommandCategory.Settings3D:
                     taskPane = this.taskPane3D;
                     break;
-                case CommandCategory.Power:
-                // Power and Laser share the laser pane.
+                case CommandCategory.Lamp:
+                // Lamp and Laser share the laser pane.
                 case CommandCategory.Laser:
                     taskPane = this.taskPaneLaser;
                     break;
                 case CommandCategory.Video:
                     taskPane = this.taskPaneVideoFilters;
                     break;
-                case CommandCategory.OnScreenInformation:
+                case CommandCategory.Information:
                     taskPane = this.taskPaneInformation;
                     break;
                 case CommandCategory.SystemInformation:

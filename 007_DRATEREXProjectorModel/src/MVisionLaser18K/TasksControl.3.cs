@@ -771,13 +771,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			paramLanAmxControl.Enabled = _projector.NetworkMode == NetworkMode.Control;
 			// In advanced mode DHCP and AMX control are forced off in the UI. _internalChanging
 			// keeps those forced values from being written to the projector through
-			// Parameter_ValueChanged.
+			// Parameter_ValueChanged, and is then left as it was, so a pane update that had raised
+			// it stays unsent.
 			if (_projector.NetworkMode == NetworkMode.Service)
 			{
+				bool internalChanging = _internalChanging;
 				_internalChanging = true;
 				paramLanDHCP.Value = false;
 				paramLanAmxControl.Value = false;
-				_internalChanging = false;
+				_internalChanging = internalChanging;
 			}
 		}
 
