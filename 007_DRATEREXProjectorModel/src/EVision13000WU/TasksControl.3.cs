@@ -799,10 +799,11 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // assignments so that Parameter_ValueChanged does not send them as user edits.
             if (_projector.NetworkMode == NetworkMode.Service)
             {
+                bool internalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false;
-                _internalChanging = false;
+                _internalChanging = internalChanging;
             }
         }
 

@@ -752,10 +752,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             // assignments so Parameter_ValueChanged does not send them to the projector.
             if (_projector.NetworkMode == NetworkMode.Service)
             {
+                bool internalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false;
-                _internalChanging = false;
+                _internalChanging = internalChanging;
 
             }
         }

@@ -614,10 +614,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 			// assignments so these programmatic changes are not treated as user edits.
 			if (_projector.NetworkMode == NetworkMode.Service)
 			{
+				bool internalChanging = _internalChanging;
 				_internalChanging = true;
 				paramLanDHCP.Value = false;
 				paramLanAmxControl.Value = false;
-				_internalChanging = false;
+				_internalChanging = internalChanging;
 			}
 		}
 

@@ -616,10 +616,11 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
 			if (_selectedProjector.NetworkMode == NetworkMode.Service) // disable dhcp and amx. does not work in Service mode
 			{
+				bool internalChanging = _internalChanging;
 				_internalChanging = true;
 				paramLanDHCP.Value = false;
 				paramLanAmxControl.Value = false;
-				_internalChanging = false;
+				_internalChanging = internalChanging;
 			}
 		}
 

@@ -680,10 +680,11 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             // so the change is not written back to the projector.
             if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
+                bool internalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false;
-                _internalChanging = false;
+                _internalChanging = internalChanging;
             }
         }
 

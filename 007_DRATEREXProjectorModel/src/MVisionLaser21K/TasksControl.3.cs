@@ -828,10 +828,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // being sent as separate writes.
             if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
+                bool internalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false;
-                _internalChanging = false;
+                _internalChanging = internalChanging;
             }
         }
 
