@@ -329,8 +329,6 @@ namespace DRATEREX.Tools.Comms
 				{
 					if ( item.Data == null )
 						continue;
-					if ( item.Data.Length == 0   )
-						continue;
 
 
 					if ( !IsConnected )

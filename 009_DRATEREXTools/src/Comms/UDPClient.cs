@@ -172,7 +172,7 @@ namespace DRATEREX.Tools.Comms
                 // Each dequeued item is drained fully before the next one, so commands from
                 // different items never interleave.
                 while ((queueItem = Dequeue()) != null) {
-                    if (queueItem.Data == null || queueItem.Data.Length == 0) {
+                    if (queueItem.Data == null) {
                         continue;
                     }
 
