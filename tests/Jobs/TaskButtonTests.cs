@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -25,6 +26,14 @@ namespace JobTests
             string failure = Jobs.Run<TaskButtonScript>();
             Assert.True(failure == "", failure);
         }
+
+        /// <summary>SatelliteTitanHeadWU's 3D button opens its 3D pane without an error; MVisionLaser18K's Lamps button its Laser pane.</summary>
+        [Fact]
+        public void TheHeadsThreeDAndTheLaserModelsLampsButtonOpenTheirPanes()
+        {
+            string failure = Jobs.Run<HeadThreeDButtonScript>() + Jobs.Run<LaserLampsButtonScript>();
+            Assert.True(failure == "", failure);
+        }
     }
 
     /// <summary>
@@ -42,9 +51,24 @@ namespace JobTests
         /// <summary>The emulator host's answer to a query of the command, as the projector would read it.</summary>
         protected DataPacket HostAnswer(ProjectorCommand command)
         {
-            var e = new ConnectionDataEventArgs(new DataPacket(command, Mac));
+            return HostAnswer(new DataPacket(command, Mac));
+        }
+
+        /// <summary>The emulator host's answer to a packet, a query or a setting.</summary>
+        protected DataPacket HostAnswer(DataPacket packet)
+        {
+            var e = new ConnectionDataEventArgs(packet);
             typeof(ProjectorHost).GetMethod("OnCommandReceived", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Host, new object[] { Host, e });
             return e.Response;
+        }
+
+        /// <summary>A model without a ProjectorHost, hosted as the emulator does: its Projector in the emulator's HostProjector.</summary>
+        static ProjectorHost Hosted(ProjectorInformation info)
+        {
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)info.ModelID, info);
+            projector.IsVirtualProjectorHost = true;
+            Type host = Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "DRATEREX.Virtual.Projector.exe").GetType("DRATEREX.Application.HostProjector");
+            return (ProjectorHost)Activator.CreateInstance(host, projector);
         }
 
         protected bool WidgetEnabled(string field)
@@ -56,8 +80,9 @@ namespace JobTests
         protected override string Script()
         {
             PlugInManager.LoadPlugIns();
-            Host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(Model);
-            Host.Connect(new ProjectorInformation { ModelID = Model, Status = new ProjectorStatus(Model), IpAddress = "10.77.0.2", PortNo = 7192, MAC = Mac, SerialNo = "7700" + Mac.Substring(Mac.Length - 5).Replace(":", "") });
+            var info = new ProjectorInformation { ModelID = Model, Status = new ProjectorStatus(Model), IpAddress = "10.77.0.2", PortNo = 7192, MAC = Mac, SerialNo = "7700" + Mac.Substring(Mac.Length - 5).Replace(":", "") };
+            Host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(Model) ?? Hosted(info);
+            Host.Connect(info);
             try
             {
                 var tiles = (ProjectorTileView)Field(Main, "projectorDiscoveryView");
@@ -80,26 +105,22 @@ namespace JobTests
         protected override ModelType Model => ModelType.Lightning3D;
         protected override string Mac => "00:30:07:00:03:01";
 
+        /// <summary>The task buttons pressed (their MainForm fields) and the pane each brings up.</summary>
+        protected virtual (string Field, CommandCategory Pane)[] Buttons => new[]
+        {
+            ("btnTasksInput", CommandCategory.Input), ("btnTasksLens", CommandCategory.Lens), ("btnTasksImage", CommandCategory.Image),
+            ("btnTasksColor", CommandCategory.Color), ("btnTasksGeometry", CommandCategory.Geometry), ("btnTasksLamps", CommandCategory.Lamps),
+            ("btnTasks3D", CommandCategory.Settings3D), ("btnTasksInfo", CommandCategory.Information), ("btnTasksSetup", CommandCategory.Setup),
+        };
+
         protected override string Job()
         {
             var tasksView = (ProjectorTasksView)Field(Main, "projectorTaskView");
-            var buttons = new[]
-            {
-                new { Field = "btnTasksInput", Pane = CommandCategory.Input },
-                new { Field = "btnTasksLens", Pane = CommandCategory.Lens },
-                new { Field = "btnTasksImage", Pane = CommandCategory.Image },
-                new { Field = "btnTasksColor", Pane = CommandCategory.Color },
-                new { Field = "btnTasksGeometry", Pane = CommandCategory.Geometry },
-                new { Field = "btnTasksLamps", Pane = CommandCategory.Lamps },
-                new { Field = "btnTasks3D", Pane = CommandCategory.Settings3D },
-                new { Field = "btnTasksInfo", Pane = CommandCategory.Information },
-                new { Field = "btnTasksSetup", Pane = CommandCategory.Setup },
-            };
             var tasks = (ITasksControl)Ui(() => tasksView.Controls[View.ProjectorViewID]);
             if (tasks == null)
                 return "no tasks control for the emulated projector";
             string failures = "";
-            foreach (var b in buttons)
+            foreach (var b in Buttons)
             {
                 if (!SpinWait.SpinUntil(() => WidgetEnabled(b.Field), 10000))
                 {
@@ -115,6 +136,27 @@ namespace JobTests
                     failures += b.Field + ": the " + shown + " pane stays disabled; ";
             }
             return failures == "" ? "" : failures + "\n" + LogTail(40);
+        }
+    }
+
+    public class HeadThreeDButtonScript : TaskButtonScript
+    {
+        protected override ModelType Model => ModelType.SatelliteTitanHeadWU;
+        protected override string Mac => "00:30:07:00:03:02";
+        protected override (string Field, CommandCategory Pane)[] Buttons => new[] { ("btnTasks3D", CommandCategory.Settings3D) };
+    }
+
+    public class LaserLampsButtonScript : TaskButtonScript
+    {
+        protected override ModelType Model => ModelType.MVisionLaser18K;
+        protected override string Mac => "00:30:07:00:03:03";
+        protected override (string Field, CommandCategory Pane)[] Buttons => new[] { ("btnTasksLamps", CommandCategory.Laser) };
+
+        /// <summary>Its panes are enabled while the projector is on, so the emulated projector is switched on first.</summary>
+        protected override string Job()
+        {
+            HostAnswer(new DataPacket(ProjectorCommand.Power, true, Mac));
+            return SpinWait.SpinUntil(() => Ui(() => View.Power), 30000) ? base.Job() : "the program does not see the projector on";
         }
     }
 }

@@ -370,15 +370,16 @@ namespace PlugInTests
             Panel pane = model.Panes.Dequeue();
             var category = (CommandCategory)pane.Tag;
             ParameterControl[] shown = All(pane).OfType<ParameterControl>().Where(model.Asked.ContainsKey).ToArray();
-            if (shown.Length == 0)
-                return;
             model.Read = model.Projector.GetCategoryParameters(category) ?? new List<ProjectorCommand>();
+            // A pane whose settings its category reads are all write-only (no read packet) still opens: its read must end.
+            if (shown.Length == 0 && !All(pane).OfType<ParameterControl>().Any(c => c.ParameterInfo != null && c.ParameterInfo.WriteOnly && model.Read.Contains(c.Parameter)))
+                return;
             if (model.Read.Count == 0)
             {
                 model.Failures.Add(category + ": the " + pane.Text + " pane reads nothing");
                 return;
             }
-            if (!shown.Any(c => model.Read.Contains(c.Parameter)))
+            if (shown.Length > 0 && !shown.Any(c => model.Read.Contains(c.Parameter)))
             {
                 model.Failures.Add(category + ": the " + pane.Text + " pane reads none of the settings it shows");
                 return;

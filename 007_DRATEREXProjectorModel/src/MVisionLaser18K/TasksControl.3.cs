@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				case CommandCategory.EB: selectedPanel = taskPaneEB; break;
 				case CommandCategory.Warp: selectedPanel = taskPaneWarp; break;
 				case CommandCategory.Settings3D: selectedPanel = taskPane3D; break;
-				case CommandCategory.LaserMode:
+				case CommandCategory.Lamps:
 				case CommandCategory.LaserPower: selectedPanel = taskPaneLaser; break;
 				case CommandCategory.VideoFilters: selectedPanel = taskPaneVideoFilters; break;
 				case CommandCategory.Information: selectedPanel = taskPaneInformation; break;

@@ -97,6 +97,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			this.taskPaneNetworkSetup.Text = "Network";
 			this.taskPaneNetworkSetup.Tag = CommandCategory.FavoriteNet;
 
+			this.taskPane3D.Tag = CommandCategory.Settings3D;
+
 			this.taskPaneInformation.Text = "Information";
 			this.taskPaneInformation.Tag = CommandCategory.ProjectorInfo;
 
