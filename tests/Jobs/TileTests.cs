@@ -44,7 +44,6 @@ namespace JobTests
 
         protected override void BeforeStart()
         {
-            Settings["WarnPowerOff"] = false;
             GroupControlScript.Ip("addr add 10.77.0.4/24 dev " + GroupControlScript.ProgramDevice);
         }
 
@@ -59,6 +58,8 @@ namespace JobTests
 
         protected override string Script()
         {
+            // Set once the window's start has read the settings: a first start (a new settings store) reloads them.
+            Settings["WarnPowerOff"] = false;
             PlugInManager.LoadPlugIns();
             var hosts = new ProjectorHost[2];
             try
@@ -82,12 +83,17 @@ namespace JobTests
                 MouseClick((Control)Field(second, "picProjector"));
                 if (!SpinWait.SpinUntil(() => Ui(() => tiles.SelectedView) == view, 5000))
                     return "the click on the second tile (" + view.MAC + ") selected " + Ui(() => tiles.SelectedView?.MAC);
-                // A tile takes clicks while its projector is connected and not busy, as for a user.
-                SpinWait.SpinUntil(() => Ui(() => view.IsProjectorConnected && !view.IsProjectorBusy), 20000);
+                // A user clicks once the tile takes clicks: its projector connected, not busy and not locked, and the power icon
+                // shown, enabled (no dialog holds the window) and with the hand cursor.
+                var icon = (Control)Field(second, "picPower");
+                Func<string> state = () => Ui(() => "connected " + view.IsProjectorConnected + ", busy " + view.IsProjectorBusy + ", locked " + (view.Locked || view.UILocked)
+                    + ", icon shown " + icon.Visible + ", enabled " + icon.Enabled + ", hand " + (icon.Cursor == Cursors.Hand) + ", view's power " + view.Power) + ", dialog " + WaitForDialog(0)?.Text;
+                if (!SpinWait.SpinUntil(() => Ui(() => view.IsProjectorConnected && !view.IsProjectorBusy && !view.Locked && !view.UILocked && icon.Visible && icon.Enabled && icon.Cursor == Cursors.Hand), 40000))
+                    return "the second tile never took clicks: " + state();
                 bool power = host.Power, otherPower = other.Power;
-                MouseClick((Control)Field(second, "picPower"));
+                MouseClick(icon);
                 if (!SpinWait.SpinUntil(() => host.Power != power, 10000) || other.Power != otherPower)
-                    return "the power click on the second tile: its emulator's power " + power + " -> " + host.Power + ", the first's " + otherPower + " -> " + other.Power;
+                    return "the power click on the second tile: its emulator's power " + power + " -> " + host.Power + ", the first's " + otherPower + " -> " + other.Power + " (" + state() + ")";
                 return "";
             }
             finally
