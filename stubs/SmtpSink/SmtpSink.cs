@@ -29,7 +29,10 @@ namespace DRATEREX.SmtpSink
             int port = int.Parse(args[1]);
             string folder = args[2];
             Directory.CreateDirectory(folder);
-            X509Certificate2 cert = MakeCertificate(address.ToString());
+            // Mono's PKCS#12 import drops the private key of a few keys in a hundred, and a certificate without it fails every
+            // STARTTLS handshake (btls: NullReferenceException in SetPrivateKey), so such a key is made again.
+            X509Certificate2 cert;
+            do cert = MakeCertificate(address.ToString()); while (!cert.HasPrivateKey);
             var listener = new TcpListener(address, port);
             listener.Start();
             File.WriteAllText(Path.Combine(folder, "sink.thumbprint"), cert.Thumbprint);

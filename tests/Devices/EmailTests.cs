@@ -27,8 +27,10 @@ namespace DeviceTests
             try
             {
                 string thumbFile = Path.Combine(mailDir, "sink.thumbprint");
-                // Read once written whole (a SHA-1 thumbprint is 40 hex digits): the file exists a moment before its text.
-                for (int i = 0; i < 300 && !(File.Exists(thumbFile) && new FileInfo(thumbFile).Length >= 40); i++) Thread.Sleep(100);
+                // The sink listens once it has made its 2048-bit key, which takes tens of seconds on a busy machine. Read once
+                // written whole (a SHA-1 thumbprint is 40 hex digits): the file exists a moment before its text.
+                for (int i = 0; i < 1200 && !sink.HasExited && !(File.Exists(thumbFile) && new FileInfo(thumbFile).Length >= 40); i++) Thread.Sleep(100);
+                Assert.True(File.Exists(thumbFile), "the sink is not listening: " + (sink.HasExited ? "it ended" : "no key after 120 s"));
                 string thumbprint = File.ReadAllText(thumbFile);
                 // The sink's certificate is self-signed: trusted here by its thumbprint, as a user would install it.
                 ServicePointManager.ServerCertificateValidationCallback = (s, cert, chain, errors) => cert != null && new System.Security.Cryptography.X509Certificates.X509Certificate2(cert).Thumbprint == thumbprint;
