@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DRATEREX.Application.Controls;
+using DRATEREX.Controls;
 using DRATEREX.Projector;
 using DRATEREX.Projector.PlugIn;
 using DRATEREX.Tools;
@@ -27,11 +28,14 @@ namespace JobTests
             Assert.True(failure == "", failure);
         }
 
-        /// <summary>SatelliteTitanHeadWU's 3D button opens its 3D pane without an error; MVisionLaser18K's Lamps button its Laser pane.</summary>
+        /// <summary>
+        /// SatelliteTitanHeadWU's 3D button opens its 3D pane without an error; MVisionLaser18K's Lamps button its Laser pane;
+        /// EVision4K11KUHD's 3D pane follows the 3D format a user picks, and its MCGD pane opens with the host's values.
+        /// </summary>
         [Fact]
         public void TheHeadsThreeDAndTheLaserModelsLampsButtonOpenTheirPanes()
         {
-            string failure = Jobs.Run<HeadThreeDButtonScript>() + Jobs.Run<LaserLampsButtonScript>();
+            string failure = Jobs.Run<HeadThreeDButtonScript>() + Jobs.Run<LaserLampsButtonScript>() + Jobs.Run<EVisionPanesScript>();
             Assert.True(failure == "", failure);
         }
     }
@@ -157,6 +161,45 @@ namespace JobTests
         {
             HostAnswer(new DataPacket(ProjectorCommand.Power, true, Mac));
             return SpinWait.SpinUntil(() => Ui(() => View.Power), 30000) ? base.Job() : "the program does not see the projector on";
+        }
+    }
+
+    public class EVisionPanesScript : LaserLampsButtonScript
+    {
+        protected override ModelType Model => ModelType.EVision4K11KUHD;
+        protected override string Mac => "00:30:07:00:03:04";
+        protected override (string Field, CommandCategory Pane)[] Buttons => new[] { ("btnTasksColor", CommandCategory.Color) };
+
+        /// <summary>Clicks a link of the open pane, as a user can only when it is shown and enabled, and waits for the pane it opens.</summary>
+        string Follow(ITasksControl tasks, string link, string pane)
+        {
+            var l = (ParameterLink)Field(tasks, link);
+            if (!Ui(() => l.Visible && l.Enabled))
+                return link + " can't be pressed; ";
+            Ui(() => typeof(ParameterLink).GetMethod("linkLabel_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(l, new object[] { null, null }));
+            WaitIdle();
+            return SpinWait.SpinUntil(() => Ui(() => tasks.SelectedTaskPane.Name == pane && tasks.SelectedTaskPane.Enabled), 30000) ? "" : pane + " did not open; ";
+        }
+
+        protected override string Job()
+        {
+            HostAnswer(new DataPacket(ProjectorCommand.UserMCGDGX, 300, Mac));
+            string failures = base.Job();
+            if (failures != "")
+                return failures;
+            var tasks = (ITasksControl)Ui(() => ((ProjectorTasksView)Field(Main, "projectorTaskView")).Controls[View.ProjectorViewID]);
+            failures = Follow(tasks, "linkColorColorMax", "taskPaneColorMax") + Follow(tasks, "linkColorMaxMCGD", "taskPaneColorMaxMCGD");
+            decimal gx = Ui(() => ((NumericUpDown)Field(tasks, "nudMCGDGX")).Value);
+            if (failures != "" || gx != 0.3m)
+                return failures + "MCGD GX shows " + gx + ", the host has 0.3";
+            ClickWidget("btnTasks3D");
+            WaitIdle();
+            if (!SpinWait.SpinUntil(() => Ui(() => tasks.SelectedTaskPane.Name == "taskPane3D" && tasks.SelectedTaskPane.Enabled), 30000))
+                return "the 3D pane did not open";
+            // The host's 3D format is Off, which disables the 3D settings; the user picks Dual Pipe.
+            Ui(() => ((ComboBox)Field(Field(tasks, "param3DFormat"), "cboValues")).SelectedIndex = 1);
+            WaitIdle();
+            return Ui(() => ((Control)Field(tasks, "param3DDarktime")).Enabled) ? "" : "3D format Dual Pipe leaves the dark time disabled";
         }
     }
 }

@@ -47,6 +47,9 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             // Every constructor must call this so the base class loads this model's parameter set.
             InitModel(ModelType.EVision4K11KUHD);
+            McgdData = new float[MCGD_TABLE_SIZE];
+            Tcgd1Data = new float[TCGD_TABLE_SIZE];
+            Tcgd2Data = new float[TCGD_TABLE_SIZE];
         }
 
         /// <summary>

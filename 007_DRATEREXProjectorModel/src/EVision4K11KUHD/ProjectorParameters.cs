@@ -77,14 +77,14 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             results[ProjectorCommand.ColorMax] = new ParameterInfo(CommandCategory.ColorMax, ProjectorCommand.ColorMax, typeof(ColorMax), "ColorMax", ParameterFlags.READ_SETTABLE | ParameterFlags.SAVE_STATE);
             // The MCGD coordinates all share the range 0 to 999 with a default of 0. The six pairs
             // (R, G, B, W, each with an X and a Y) are told apart only by key and label.
-            results[ProjectorCommand.MCGD_RX] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.MCGD_RX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.MCGD_RY] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.MCGD_RY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.MCGD_GX] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.MCGD_GX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.MCGD_GY] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.MCGD_GY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.MCGD_BX] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.MCGD_BX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.MCGD_BY] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.MCGD_BY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.MCGD_WX] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.MCGD_WX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
-            results[ProjectorCommand.MCGD_WY] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.MCGD_WY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserMCGDRX] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.UserMCGDRX, typeof(int), "MCGD RX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserMCGDRY] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.UserMCGDRY, typeof(int), "MCGD RY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserMCGDGX] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.UserMCGDGX, typeof(int), "MCGD GX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserMCGDGY] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.UserMCGDGY, typeof(int), "MCGD GY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserMCGDBX] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.UserMCGDBX, typeof(int), "MCGD BX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserMCGDBY] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.UserMCGDBY, typeof(int), "MCGD BY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserMCGDWX] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.UserMCGDWX, typeof(int), "MCGD WX", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
+            results[ProjectorCommand.UserMCGDWY] = new ParameterInfo(CommandCategory.MCGD_LIUST, ProjectorCommand.UserMCGDWY, typeof(int), "MCGD WY", 0, 999, 0, ParameterFlags.READ_SETTABLE|ParameterFlags.SAVE_STATE);
             // The TCGD_X1_SEL group and the TCGD_X1_CHART group below it use identical labels and
             // ranges. Only the key and the category separate a selection value from its chart
             // counterpart, so a lookup by label cannot tell them apart.

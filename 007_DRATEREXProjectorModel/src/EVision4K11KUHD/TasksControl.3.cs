@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			UpdateTaskPaneUI(CommandCategory.ColorMax);
 		}
 		private void param3DFormat_ValueChanged(object sender, EventArgs e) {
-			UpdateTaskPaneUI(CommandCategory.ThreeD);
+			UpdateTaskPaneUI(CommandCategory.Settings3D);
 		}
 		private void paramEBStatus_ValueChanged(object sender, EventArgs e) {
 			UpdateTaskPaneUI(CommandCategory.EdgeBlend);
