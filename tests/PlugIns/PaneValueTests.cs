@@ -58,7 +58,6 @@ namespace PlugInTests
             public Queue<Panel> Panes;
             public readonly Dictionary<ParameterControl, ProjectorCommand> Asked = new Dictionary<ParameterControl, ProjectorCommand>();
             public Panel Pane;
-            public int Displays;
             public bool Done;
             public List<ProjectorCommand> Read;
             public Dictionary<ParameterControl, object> Before;
@@ -345,21 +344,14 @@ namespace PlugInTests
                     FindPanes(model);
                 return;
             }
-            // A pane is read once the TasksControl's own reads (such as its configuration read) have ended. Each reply
-            // reaches the Projector on a pool thread, which the many hosts here can hold back past the end of the
-            // read; once they all have, the pane is shown again from what was read, as when its task button is
-            // pressed again, and checked.
+            // A pane is read once the TasksControl's own reads (such as its configuration read) have ended, and is
+            // checked as its read's end first shows it.
             if (model.Pane != null)
             {
                 if (!model.Idle && model.Watch.ElapsedMilliseconds < 10000 + 1000 * model.Read.Count)
                     return;
                 if (model.View.Busy)
                     model.Failures.Add(model.Pane.Tag + ": the read of the " + model.Pane.Text + " pane never ends");
-                else if (model.Displays++ == 0)
-                {
-                    Display(model);
-                    return;
-                }
                 else
                     Compare(model);
                 model.Pane = null;
@@ -393,7 +385,6 @@ namespace PlugInTests
             }
             model.Pane = pane;
             model.Before = shown.ToDictionary(c => c, Shown);
-            model.Displays = 0;
             Display(model);
         }
 

@@ -150,6 +150,16 @@ namespace DRATEREX.Tools.Comms
             CommandSent?.Invoke(this, args);
         }
 
+        /// <summary>
+        /// Raises CommandSent for a reply to one of the item's packets on a pool thread, counted by the item so that one
+        /// with a callback completes only after the handler has run.
+        /// </summary>
+        protected void QueueCommandSent(CommandQueueItem item, ConnectionDataEventArgs args)
+        {
+            item.ReplyQueued();
+            ThreadPool.QueueUserWorkItem(data => { _commandSentCallback(data); item.ReplyHandled(); }, args);
+        }
+
         protected void OnConnectionErrorCallback(object data)
         {
             if (!IsConnected)

@@ -303,7 +303,7 @@ namespace DRATEREX.Tools.Comms
                                 Thread.Sleep(200);
                                 // The event goes out for every attempt, failures included, on a
                                 // pool thread, so handlers may see attempts out of order.
-                                ThreadPool.QueueUserWorkItem(_commandSentCallback, new ConnectionDataEventArgs() { Command = dp, Response = rdp });
+                                QueueCommandSent(queueItem, new ConnectionDataEventArgs() { Command = dp, Response = rdp });
 
                                 // Fire-and-forget packets are never retried, whatever the result.
                                 if (IsDisposed || rc || queueItem.Cancelled || _cancelEvent.WaitOne(0, false) || dp.IsFireAndForget)
@@ -317,9 +317,9 @@ namespace DRATEREX.Tools.Comms
                                 }
                             }
                         }
-                        // Completed is called even for cancelled items or when disposal stopped
+                        // Sent is called even for cancelled items or when disposal stopped
                         // the loop early.
-                        queueItem.Completed();
+                        queueItem.Sent();
                     }
                 }
             }

@@ -344,7 +344,7 @@ namespace DRATEREX.Tools.Comms
 						// Progress is the percent of packets started; with 4 packets it goes 0,
 						// 25, 50, 75.
 						item.AsyncProgress = ( 100 * i ) / item.Data.Length;
-						bool retval = DoSendCommand( item.Data[ i ] );
+						bool retval = DoSendCommand( item, item.Data[ i ] );
 
 						if ( !retval )
 						{
@@ -353,13 +353,13 @@ namespace DRATEREX.Tools.Comms
 							break;
 						}
 					}
-					item.Completed();
+					item.Sent();
 
 				}
 			}
 			return base.DoTask();
 		}
-		private bool DoSendCommand( DataPacket command )
+		private bool DoSendCommand( CommandQueueItem item, DataPacket command )
 		{
 
 			// Long-running commands raise the receive timeout to 5 minutes; it is restored to 5
@@ -400,7 +400,7 @@ namespace DRATEREX.Tools.Comms
 					ConnectionDataEventArgs e   = new ConnectionDataEventArgs { Command = command, Response = response };
 					// Only error-free responses that match the command reach the sent callback;
 					// nulls, errors and mismatches are just logged.
-					ThreadPool.QueueUserWorkItem( _commandSentCallback , e );
+					QueueCommandSent( item , e );
 				}
 			}
 			return success;

@@ -226,12 +226,12 @@ namespace DRATEREX.Tools.Comms
                             };
                             // Callbacks run on the thread pool so that listener code cannot stall
                             // the send loop.
-                            ThreadPool.QueueUserWorkItem(_commandSentCallback, args);
+                            QueueCommandSent(queueItem, args);
                         }
                     }
                     // This is reached for every dequeued item with data, whether it succeeded,
                     // failed or was cancelled.
-                    queueItem.Completed();
+                    queueItem.Sent();
                 }
             }
             return base.DoTask();

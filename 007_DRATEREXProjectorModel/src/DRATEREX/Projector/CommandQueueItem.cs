@@ -1,8 +1,9 @@
 /*
  * Represents one queued projector command as an IAsyncResult, so a caller can wait on
  * AsyncWaitHandle, poll IsCompleted or receive a callback. The producer creates it with the
- * packets to send, CommandQueue hands it to the consumer, and the consumer ends it with Completed
- * or Cancel. Each of these sets IsCompleted, signals the handle and calls the callback.
+ * packets to send, CommandQueue hands it to the consumer, and the consumer ends it with Sent (which
+ * completes it, an item with a callback once the handlers of its replies have run) or Cancel.
+ * Completed and Cancel each set IsCompleted, signal the handle and call the callback.
  * Cancellation wins: after Cancel, Completed does nothing, so a caller that wakes must read
  * Cancelled to tell the two outcomes apart.
  */
@@ -55,6 +56,11 @@ namespace DRATEREX.Projector
         /// Cancellation requested - Must be declared volatile to allow multiple servic instances to work correctly
         /// </summary>
         private volatile Boolean _cancelled;
+
+        /// <summary>
+        /// The reply handlers queued for this item's packets that have not run yet, plus one until its packets are sent
+        /// </summary>
+        private int _pending = 1;
 
         #region Constructors
 
@@ -164,6 +170,35 @@ namespace DRATEREX.Projector
                 _waitHandle.Set();
                 if (_asyncCallback != null) _asyncCallback(this);
             }
+        }
+
+        /// <summary>
+        /// Counts a reply handler queued on the pool for one of the item's packets
+        /// </summary>
+        internal void ReplyQueued()
+        {
+            Interlocked.Increment(ref _pending);
+        }
+
+        /// <summary>
+        /// Called by the consumer once the item's packets are sent. An item without a callback (a Send, whose waiter may be
+        /// the UI thread that the reply handlers Invoke onto) completes now; one with a callback completes once the
+        /// handlers queued for its replies have also run, so that the callback finds the values they stored.
+        /// </summary>
+        internal void Sent()
+        {
+            if (_asyncCallback == null)
+                Completed();
+            ReplyHandled();
+        }
+
+        /// <summary>
+        /// Called by each queued reply handler once it has run; the last of these and Sent completes an item with a callback
+        /// </summary>
+        internal void ReplyHandled()
+        {
+            if (Interlocked.Decrement(ref _pending) == 0 && _asyncCallback != null)
+                Completed();
         }
 
         /// <summary>
