@@ -326,6 +326,7 @@ namespace CommonAdorner
       CommonAdornerCtrl ctrl = obj as CommonAdornerCtrl;
       FrameworkElement  externMouseSinkOfAdorner = ctrl.AdornerContentExternMouseSink;
 
+      ctrl.HideAdorner();
       ctrl.ShowOrHideAdorner();
 
       FrameworkElement fe = args.OldValue as FrameworkElement;
@@ -405,6 +406,7 @@ namespace CommonAdorner
     {
       CommonAdornerCtrl ctrl = (obj as CommonAdornerCtrl);
       ctrl.HideAdorner();
+      ctrl.IsAdornerVisible = false;
     }
 
     /// <summary>
