@@ -193,12 +193,12 @@ namespace CommonAdorner
     }
 
     // Create a collection of child visuals.
-    protected override int      VisualChildrenCount                 { get { return (1); } }
+    protected override int      VisualChildrenCount                 { get { return (_ChildInTree ? 1 : 0); } }
     /// <summary>
-    /// There is always exactly one child, so the index is not checked.
+    /// There is at most one child, so the index is not checked.
     /// </summary>
     protected override Visual   GetVisualChild(int index)           { return _Child;    }
-    protected override IEnumerator LogicalChildren                  { get { return (new ArrayList { _Child }.GetEnumerator()); } }
+    protected override IEnumerator LogicalChildren                  { get { return ((_ChildInTree ? new ArrayList { _Child } : new ArrayList()).GetEnumerator()); } }
     #endregion // Protected base-class overrides
 
     #region Public methods
@@ -211,6 +211,7 @@ namespace CommonAdorner
       }
       RemoveLogicalChild(_Child);
       RemoveVisualChild( _Child);
+      _ChildInTree = false;
       return (true);
     }
     public bool AddChildToTree()
@@ -221,6 +222,7 @@ namespace CommonAdorner
       }
       AddLogicalChild(_Child);
       AddVisualChild( _Child);
+      _ChildInTree = true;
       return (true);
     }
     #endregion // Public methods
@@ -237,6 +239,7 @@ namespace CommonAdorner
     #region Data
 
     private FrameworkElement _Child = null;
+    private bool             _ChildInTree = false;
     private FrameworkElement _AnchestorChildElement = null;
     private Size             _ChildScale = new Size(1, 1);
     private FrameworkElement _AdornedEl = null;
