@@ -51,14 +51,15 @@ namespace CommonHelper_UI
             int qChilds = VisualTreeHelper.GetChildrenCount(obj);
             for (int i = 0; i < qChilds; i++)
             {
-                // Children that are not FrameworkElements become null here; the recursive call
-                // then returns null for them, so their subtrees are never searched.
+                // Children that are not FrameworkElements become null here; their subtrees are
+                // then searched through FindVisualChilds.
                 var child = VisualTreeHelper.GetChild(obj, i) as FrameworkElement;
 
                 if (child != null && child.Name == name)
                     return child;
 
-                var childItem = FindVisualChild(child, name);
+                var childItem = child != null ? FindVisualChild(child, name) :
+                    FindVisualChilds<FrameworkElement>(VisualTreeHelper.GetChild(obj, i)).FirstOrDefault(e => e.Name == name);
                 if (childItem != null) return childItem;
             }
 
@@ -173,6 +174,8 @@ namespace CommonHelper_UI
                     parent = fce.Parent;
                     if (parent != null) return parent;
                 }
+
+                return null;
             }
 
             FrameworkElement fe = child as FrameworkElement;
