@@ -15,6 +15,7 @@ namespace CommonViewModel
         private readonly DelegateCommand_NoParam _StartCommand;
         private DateTime? _StartTime;
         private TimeSpan _RemainingTime = TimeSpan.Zero;
+        private int _LoopGeneration;
 
         /// <summary>
         /// A constructor that will just create the object, without any actual timing of anything (waiting for a start command).
@@ -54,6 +55,7 @@ namespace CommonViewModel
                 if (_DurationMS != value)
                 {
                     _DurationMS = value;
+                    OnPropertyChanged(nameof(DurationMS));
                     OnPropertyChanged(nameof(Duration));
                 }
             }
@@ -144,6 +146,7 @@ namespace CommonViewModel
         /// </summary>
         protected async void Loop()
         {
+            int loopGeneration = ++_LoopGeneration;
             IsActive = true;
 
             int tmInterval = _IntervalMS;
@@ -155,7 +158,7 @@ namespace CommonViewModel
             StartTime = tmStart;
 
             // Stop only clears the flag, so the loop ends after the current delay finishes.
-            while (tmRemaining > 0 && _bIsActive)
+            while (tmRemaining > 0 && _bIsActive && loopGeneration == _LoopGeneration)
             {
                 int msTime = tmRemaining;
 
@@ -175,6 +178,9 @@ namespace CommonViewModel
                 // lost beyond each delay does not add up over the run.
                 tmRemaining = (int)(tmEnd - DateTime.UtcNow).TotalMilliseconds;
             }
+
+            if (loopGeneration != _LoopGeneration)
+                return;
 
             RemainingTime = TimeSpan.Zero;
             StartTime = null;
