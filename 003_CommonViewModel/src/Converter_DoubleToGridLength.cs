@@ -25,9 +25,8 @@ namespace CommonViewModel
         #region "// IValueConverter Members" ////////////////////
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // The number is passed as the value but the unit is Auto, so the layout sizes to
-            // content; a non-double falls back to 1.0.
-            return new GridLength(value is double ? (double)value : 1.0, GridUnitType.Auto);
+            // The number is passed as a Pixel length; a non-double falls back to 1.0.
+            return new GridLength(value is double ? (double)value : 1.0, GridUnitType.Pixel);
         }
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
