@@ -33,8 +33,8 @@ namespace CommonViewModel
 
                 ImageBrush dstImgBrush = new ImageBrush();
                 BitmapImage bmpImg = new BitmapImage();
-                // Set before BeginInit so it is on the bitmap before the brush uses it.
-                RenderOptions.SetBitmapScalingMode(bmpImg, BitmapScalingMode.HighQuality);
+                // Set on the brush, where rendering reads the scaling mode.
+                RenderOptions.SetBitmapScalingMode(dstImgBrush, BitmapScalingMode.HighQuality);
 
                 bmpImg.BeginInit();
                 {
