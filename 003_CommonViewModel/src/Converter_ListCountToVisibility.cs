@@ -24,10 +24,10 @@ namespace CommonViewModel
         #region "// IValueConverter Members" ////////////////////
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // Parameter "1" inverts, yet a non-IList value shows in both modes: it fails the empty
+            // Parameter "1" inverts, yet a non-IList value hides in both modes: it fails the empty
             // check in one and the non-empty check in the other.
             return parameter is string && (string)parameter == "1" ?
-                        (value is IList && ((IList)value).Count <= 0) ? Visibility.Collapsed : Visibility.Visible :
+                        (value is IList && ((IList)value).Count <= 0) ? Visibility.Visible : Visibility.Collapsed :
                         (value is IList && ((IList)value).Count > 0) ? Visibility.Visible : Visibility.Collapsed;
         }
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
