@@ -60,7 +60,9 @@ namespace CommonViewModel
         /// <summary>
         /// ロックオブジェクト
         /// </summary>
-        public virtual object LockObject { get { return null; } }
+        public virtual object LockObject { get { return _defaultLockObject; } }
+
+        private readonly object _defaultLockObject = new object();
 
         /// <summary>
         /// 選択チェック
