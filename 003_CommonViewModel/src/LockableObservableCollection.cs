@@ -60,9 +60,10 @@ namespace CommonViewModel
 
         public void Add_Locked(T_ item)
         {
-            if (_bLockEnabled)
+            object lockObject = _LockObject;
+            if (lockObject != null)
             {
-                lock (_LockObject) { base.Add(item); }
+                lock (lockObject) { base.Add(item); }
             }
             else
             { base.Add(item); }
@@ -70,9 +71,10 @@ namespace CommonViewModel
 
         public void Clear_Locked()
         {
-            if (_bLockEnabled)
+            object lockObject = _LockObject;
+            if (lockObject != null)
             {
-                lock (_LockObject) { base.Clear(); }
+                lock (lockObject) { base.Clear(); }
             }
             else
             { base.Clear(); }
@@ -80,9 +82,10 @@ namespace CommonViewModel
 
         public bool Remove_Locked(T_ item)
         {
-            if (_bLockEnabled)
+            object lockObject = _LockObject;
+            if (lockObject != null)
             {
-                lock (_LockObject) { return base.Remove(item); }
+                lock (lockObject) { return base.Remove(item); }
             }
             else
             { return base.Remove(item); }
@@ -90,9 +93,10 @@ namespace CommonViewModel
 
         public void RemoveAt_Locked(int index)
         {
-            if (_bLockEnabled)
+            object lockObject = _LockObject;
+            if (lockObject != null)
             {
-                lock (_LockObject) { base.RemoveAt(index); }
+                lock (lockObject) { base.RemoveAt(index); }
             }
             else
             { base.RemoveAt(index); }
