@@ -48,7 +48,7 @@ namespace DRATEREX.Creator.Backend.Model
                         newSource = localName;
                     }
                     catch
-                    { return; }
+                    { newSource = String.Empty; }
                 }
                 else
                     newSource = localName;
