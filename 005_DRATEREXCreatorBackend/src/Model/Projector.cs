@@ -327,14 +327,14 @@ namespace DRATEREX.Creator.Backend.Model
         }
 
         /// <summary>
-        /// Gives a LAMP projector an empty detail when it has none. In every other case the detail
+        /// Gives a LAMP projector an empty detail when it has none. For every other type the detail
         /// is set to null. The change goes through TypeDetail, so views are notified.
         /// </summary>
         private void resetDetail()
         {
             if (this.type == ProjectorType.LAMP && this.typeDetail == null)
                 this.TypeDetail = new ProjectorTypeDetail();
-            else
+            else if (this.type != ProjectorType.LAMP)
                 this.TypeDetail = null;
         }
         #endregion
