@@ -19,15 +19,17 @@ namespace DRATEREX.Creator.Backend.Service
         /// <returns>true, if files are existing, false otherwise</returns>
         public static bool VerifyUpdateFile(string file)
         {
-            // The archive is opened for reading and never disposed here, so the file handle stays
-            // open until the object is collected.
-            ZipFile zip = ZipFile.Read(file);
+            // The archive is opened for reading and disposed when the check is done, so the file
+            // handle is released.
+            using (ZipFile zip = ZipFile.Read(file))
+            {
             
             // Only the file name endings are checked, so the two server files count as present at
             // any folder depth inside the archive.
             return 
                 zip.Any(entry => entry.FileName.EndsWith("dp_osd.sh")) &&
                 zip.Any(entry => entry.FileName.EndsWith("server.js"));
+            }
         }
 
         /// <summary>
@@ -96,7 +98,7 @@ namespace DRATEREX.Creator.Backend.Service
 
         /// <summary>
         /// Builds the same content as Archive but saves the zip straight to the given file instead
-        /// of embedding it in an update package, and does not delete the temp folder.
+        /// of embedding it in an update package, and deletes the temp folder afterwards.
         /// </summary>
         public static bool ArchiveStandalonePlugins(string file, string projectorGuid)
         {
@@ -131,6 +133,7 @@ namespace DRATEREX.Creator.Backend.Service
                 pluginsZipFile.AddDirectory(tempFolderName);
                 pluginsZipFile.Save(file);
             }
+            Directory.Delete(tempFolderName, true);
             return true;
         }
 
