@@ -77,8 +77,9 @@ namespace DRATEREX.Creator.Backend.Service
                     if (!stillUsed)
                     {
                         // Removing a parent can delete folders still waiting in the enumerated
-                        // list; deleting one of those throws, and the method then returns false.
-                        Directory.Delete(dirPath, true);
+                        // list; those are skipped because they no longer exist.
+                        if (Directory.Exists(dirPath))
+                            Directory.Delete(dirPath, true);
                     }
                 }
             }
@@ -98,6 +99,8 @@ namespace DRATEREX.Creator.Backend.Service
             try
             {
                 Directory.CreateDirectory(folder);
+                foreach (string dirPath in Directory.GetDirectories(FilePaths.APPLICATION_IMAGE_FOLDER, "*", SearchOption.AllDirectories))
+                    Directory.CreateDirectory(dirPath.Replace(FilePaths.APPLICATION_IMAGE_FOLDER, folder));
                 //copy the content of the application image folder to the target folder
                 foreach (string newPath in Directory.GetFiles(FilePaths.APPLICATION_IMAGE_FOLDER, "*.*", SearchOption.AllDirectories))
                     File.Copy(newPath, newPath.Replace(FilePaths.APPLICATION_IMAGE_FOLDER, folder), true);
@@ -146,6 +149,8 @@ namespace DRATEREX.Creator.Backend.Service
                     // With no guid, the entire PDF folder is copied, whether or not any projector
                     // uses the files.
                     Directory.CreateDirectory(folder);
+                    foreach (string dirPath in Directory.GetDirectories(FilePaths.APPLICATION_PDF_FOLDER, "*", SearchOption.AllDirectories))
+                        Directory.CreateDirectory(dirPath.Replace(FilePaths.APPLICATION_PDF_FOLDER, folder));
                     foreach (string newPath in Directory.GetFiles(FilePaths.APPLICATION_PDF_FOLDER, "*.*", SearchOption.AllDirectories))
                         File.Copy(newPath, newPath.Replace(FilePaths.APPLICATION_PDF_FOLDER, folder), true);
                 }
