@@ -25,9 +25,14 @@ namespace DRATEREX.Creator.Backend.Service
         public static bool Export(string folder, string guid)
         {
             // Everything is loaded before any file is written. Missing or unreadable data files
-            // come back as empty collections, except the projector itself.
+            // come back as empty collections, except the projector itself and an unreadable page
+            // collection, which stops the export before anything is written.
             Projector projector = GetProjector(guid);
             ProjectorPageCollection collection = GetProjectorPageCollection(guid);
+            if (collection == null)
+            {
+                return false;
+            }
             List<ProjectorCustomType> customTypes = GetProjectorCustomTypes(guid);
             // This is the de-duplicated set of parameters actually used by the pages.
             // allParameters at 39 is the full catalogue, used to resolve Guids in conditions and
@@ -910,6 +915,11 @@ namespace DRATEREX.Creator.Backend.Service
                             case ControlType.LIST:
                                 // Find the list and convert the name.
                                 ProjectorCustomType selectedType = customTypes.Where(ct => control.ControlData == ct.Guid).SingleOrDefault();
+                                if (selectedType == null)
+                                {
+                                    hasValidRange = false;
+                                    break;
+                                }
                                 paramControl += string.Format("osdMenu.PARAMETER_CONTROL_DROPDOWN, '{0}', null, null, null, {{ s: osd{1}Types.{2}List, v: osd{1}Types.{2}Vals }}, ", control.Parameter.Format, ToJavaScriptName(projector.Name, true), ToJavaScriptName(selectedType.Name, false));
                                 break;
 
@@ -1186,7 +1196,7 @@ namespace DRATEREX.Creator.Backend.Service
             try
             {
                 // A missing page file yields an empty collection, so the generated menu has no
-                // pages. Deserialisation errors are swallowed the same way.
+                // pages. Deserialisation errors yield null instead.
                 if (!File.Exists(FilePaths.ProjectorPageCollectionFile(guid)))
                 {
                     return collection;
@@ -1198,7 +1208,10 @@ namespace DRATEREX.Creator.Backend.Service
                     collection = (ProjectorPageCollection)xmls.Deserialize(fs);
                 }
             }
-            catch { }
+            catch
+            {
+                return null;
+            }
 
             return collection;
         }
