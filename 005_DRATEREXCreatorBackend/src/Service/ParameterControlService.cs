@@ -27,8 +27,8 @@ namespace DRATEREX.Creator.Backend.Service {
 
         public static bool Load(string filename) {
             try {
-                // A missing file is the only case that returns false; a file that fails to parse
-                // still returns true below.
+                // A missing file returns false here; a file that cannot be read or parsed
+                // returns false below.
                 if (!File.Exists(filename)) return false;
                 XmlSerializer deSerializer = new XmlSerializer(typeof(ParameterControlList));
                 using (FileStream fileStream = new FileStream(filename, FileMode.Open)) {
@@ -43,9 +43,8 @@ namespace DRATEREX.Creator.Backend.Service {
                 }
                 return true;
             } catch {
-                // Any read or parse failure is swallowed and reported as success, so callers
-                // cannot tell a corrupt file from a good load.
-                return true;
+                // Any read or parse failure is reported as a failed load.
+                return false;
             }
         }
 
@@ -151,7 +150,7 @@ namespace DRATEREX.Creator.Backend.Service {
 
         // Checking that there is no displayName dupplicates so it's easier for the user to see the difference
         private static bool ValidateUniqueControlDisplayName(IEnumerable<ParameterControl> controls, string displayName = "", string guid = "") {
-            HashSet<string> existingDisplayNames = new HashSet<string>();
+            HashSet<string> existingDisplayNames = new HashSet<string>(StringComparer.CurrentCultureIgnoreCase);
 
             foreach (ParameterControl control in controls) {
                 if (displayName.Length > 0 &&
