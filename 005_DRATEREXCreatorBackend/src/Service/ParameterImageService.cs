@@ -48,11 +48,13 @@ namespace DRATEREX.Creator.Backend.Service {
                             // The path is cut at "/DRATEREX/DRATEREX" and put on the current
                             // AppData folder, e.g. "X:/Old/DRATEREX/DRATEREX/Images/a.png" becomes
                             // AppData + "/DRATEREX/DRATEREX/Images/a.png". If the marker is
-                            // absent, IndexOf gives -1, Substring throws, and the catch ends the
-                            // whole load without sending the message.
-                            int indexOfSubDir = image.ImageSource.IndexOf("/DRATEREX/DRATEREX");
-                            string newUri = image.ImageSource.Substring(indexOfSubDir, image.ImageSource.Length - indexOfSubDir);
-                            image.ImageSource = appDataPath + newUri;
+                            // absent, the source is kept as it is.
+                            string normalizedSource = image.ImageSource.Replace('\\', '/');
+                            int indexOfSubDir = normalizedSource.IndexOf("/DRATEREX/DRATEREX");
+                            if (indexOfSubDir >= 0) {
+                                string newUri = normalizedSource.Substring(indexOfSubDir, normalizedSource.Length - indexOfSubDir);
+                                image.ImageSource = appDataPath + newUri;
+                            }
                         }
                     }
 
