@@ -40,10 +40,10 @@ namespace DRATEREX.Creator.Backend.Service {
                         if (pdf.PdfSource == null || pdf.PdfSource.Length == 0) {
                             // Support for merging programs set up in older editions of the Creator without having PdfSource, but with pdf's present.
                             pdf.PdfSource = FilePaths.APPLICATION_PDF_FOLDER + "/" + pdf.Guid + ".pdf";
-                        } else if (!pdf.PdfSource.Contains(appDataPath)) {
+                        } else if (!pdf.PdfSource.Contains(appDataPath) && pdf.PdfSource.Contains("/DRATEREX/DRATEREX")) {
                             // The path is rebased onto the current AppData folder from the
-                            // "/DRATEREX/DRATEREX" marker onward. Without the marker,
-                            // Substring(-1, ...) throws and the whole load is dropped silently.
+                            // "/DRATEREX/DRATEREX" marker onward. Paths without the marker
+                            // are kept as they are.
                             int indexOfSubDir = pdf.PdfSource.IndexOf("/DRATEREX/DRATEREX");
                             string newUri = pdf.PdfSource.Substring(indexOfSubDir, pdf.PdfSource.Length - indexOfSubDir);
                             pdf.PdfSource = appDataPath + newUri;
@@ -133,11 +133,11 @@ namespace DRATEREX.Creator.Backend.Service {
 
             foreach (ParameterPdf pdf in pdfs) {
                 if (description.Length > 0 &&
-                    pdf.Description.ToLower().Equals(description.ToLower()) &&
+                    pdf.Description != null && pdf.Description.ToLower().Equals(description.ToLower()) &&
                     !pdf.Guid.ToLower().Equals(guid.ToLower())) {
                     return false;
                 }
-                if (!existingDescriptions.Add(pdf.Description)) return false;
+                if (description.Length == 0 && !existingDescriptions.Add(pdf.Description)) return false;
             }
             return true;
         }
