@@ -27,7 +27,7 @@ namespace DRATEREX.Creator.Backend.Service {
         public static bool Load(string filename) {
             try {
                 // A missing file returns false; a failure after that is swallowed and returns
-                // true.
+                // false.
                 if (!File.Exists(filename)) return false;
                 XmlSerializer deSerializer = new XmlSerializer(typeof(ParameterList));
                 using (FileStream fileStream = new FileStream(filename, FileMode.Open)) {
@@ -41,7 +41,7 @@ namespace DRATEREX.Creator.Backend.Service {
                 }
                 return true;
             } catch {
-                return true;
+                return false;
             }
         }
 
@@ -137,7 +137,7 @@ namespace DRATEREX.Creator.Backend.Service {
 
         // Checking that there is no format dupplicates so that the parameter is set properly (otherwise it will go with the first one it finds)
         private static bool ValidateUniqueParameterFormat(IEnumerable<Parameter> parameters, string parameterFormat = "", string guid = "") {
-            HashSet<string> existingFormats = new HashSet<string>();
+            HashSet<string> existingFormats = new HashSet<string>(StringComparer.CurrentCultureIgnoreCase);
 
             foreach (Parameter parameter in parameters) {
                 if (parameterFormat.Length > 0 &&
@@ -145,7 +145,7 @@ namespace DRATEREX.Creator.Backend.Service {
                     !parameter.Guid.ToLower().Equals(guid.ToLower())) {
                     return false;
                 }
-                if (!existingFormats.Add(parameter.Format)) return false;
+                if (parameterFormat.Length == 0 && !existingFormats.Add(parameter.Format)) return false;
             }
             return true;
         }
