@@ -27,7 +27,7 @@ namespace DRATEREX.Creator.Backend.Service {
 
         public static bool Load(string filename) {
             try {
-                // A missing file returns false; any failure after that still returns true.
+                // A missing file returns false; any failure after that also returns false.
                 if (!File.Exists(filename)) return false;
                 XmlSerializer deSerializer = new XmlSerializer(typeof(ParameterTextList));
                 using (FileStream fileStream = new FileStream(filename, FileMode.Open)) {
@@ -46,11 +46,13 @@ namespace DRATEREX.Creator.Backend.Service {
                         } else if (!text.TextSource.Contains(appDataPath)) {
                             // Rebases the path at "/DRATEREX/DRATEREX" onto the current AppData
                             // folder, e.g. "X:/Old/DRATEREX/DRATEREX/Text/a.txt" becomes AppData +
-                            // "/DRATEREX/DRATEREX/Text/a.txt". A missing marker makes Substring
-                            // throw, which cancels the whole load.
+                            // "/DRATEREX/DRATEREX/Text/a.txt". A source without the marker is kept
+                            // as it is.
                             int indexOfSubDir = text.TextSource.IndexOf("/DRATEREX/DRATEREX");
-                            string newUri = text.TextSource.Substring(indexOfSubDir, text.TextSource.Length - indexOfSubDir);
-                            text.TextSource = appDataPath + newUri;
+                            if (indexOfSubDir >= 0) {
+                                string newUri = text.TextSource.Substring(indexOfSubDir, text.TextSource.Length - indexOfSubDir);
+                                text.TextSource = appDataPath + newUri;
+                            }
                         }
                     }
 
@@ -62,7 +64,7 @@ namespace DRATEREX.Creator.Backend.Service {
                 }
                 return true;
             } catch {
-                return true;
+                return false;
             }
         }
 
@@ -136,7 +138,7 @@ namespace DRATEREX.Creator.Backend.Service {
 
         // Checking that there is no description dupplicates so it's easier for the user to see the difference
         private static bool ValidateUniqueTextDescription(IEnumerable<ParameterText> texts, string description = "", string guid = "") {
-            HashSet<string> existingDescriptions = new HashSet<string>();
+            HashSet<string> existingDescriptions = new HashSet<string>(StringComparer.CurrentCultureIgnoreCase);
 
             foreach (ParameterText text in texts) {
                 if (description.Length > 0 &&
