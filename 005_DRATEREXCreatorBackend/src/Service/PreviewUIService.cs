@@ -693,8 +693,8 @@ namespace DRATEREX.Creator.Backend.Service
                                 data_control.parameter_format = new List<String>();
                                 data_control.parameter_format.Add(control.Parameter.Format);
                                 // foundList is null when no custom type matches ControlData, and
-                                // then this line throws.
-                                List<PreviewUIDropDownList> dropdownList = GetDropDownList(foundList.Name, customTypes);
+                                // then no dropdown values are set.
+                                List<PreviewUIDropDownList> dropdownList = foundList == null ? null : GetDropDownList(foundList.Name, customTypes);
                                 if (dropdownList != null)
                                 {
                                     PreviewUIParameterValues dropdownValue = new PreviewUIParameterValues();
@@ -876,19 +876,18 @@ namespace DRATEREX.Creator.Backend.Service
 
             string strJson = stringWriter.ToString();
 
-            if (strJson.Contains("\\u"))
+            if (strJson.Contains("\\"))
             {
-                strJson = strJson.Replace("\\u", "\\\\u");
+                strJson = strJson.Replace("\\", "\\\\");
             }
 
             // The JSON goes between single quotes in JSON.parse('...'), so a literal apostrophe
-            // inside a value would end that string early. Each apostrophe becomes the six
-            // characters u0027, with no backslash in front. JSON.parse therefore yields the text
-            // "u0027", not an apostrophe, so values such as titles, labels or flag data carry that
-            // text in the preview.
+            // inside a value would end that string early. Each apostrophe becomes the escape
+            // \u0027, which the JavaScript string literal turns back into an apostrophe before
+            // JSON.parse reads it.
             if (strJson.Contains("'"))
             {
-                strJson = strJson.Replace("'", "u0027");
+                strJson = strJson.Replace("'", "\\u0027");
             }
 
             StringBuilder fileContent = new StringBuilder();
