@@ -43,8 +43,8 @@ namespace DRATEREX.Creator.Backend.Service
             var projectors = GetProjectors();
             foreach (var projector in projectors)
             {
-                // A projector whose page file is missing or unreadable contributes nothing,
-                // because an empty collection is returned in its place.
+                // A projector whose page file is missing contributes nothing, because an empty
+                // collection is returned in its place; an unreadable page file throws.
                 var pageCollection = GetProjectorPageCollection(projector.Guid);
                 // Selected dependency parameters are added without the duplicate check used below,
                 // so the same GUID can appear more than once; the lookups still work because they
@@ -247,8 +247,8 @@ namespace DRATEREX.Creator.Backend.Service
         }
 
         /// <summary>
-        /// Returns a freshly constructed collection when the file is absent or fails to
-        /// deserialise.
+        /// Returns a freshly constructed collection when the file is absent; a read or
+        /// deserialisation failure is passed on to the caller.
         /// </summary>
         private static ProjectorPageCollection GetProjectorPageCollection(string guid)
         {
@@ -266,7 +266,7 @@ namespace DRATEREX.Creator.Backend.Service
             }
             catch
             {
-                // ignored
+                throw;
             }
 
             return pageCollection;
