@@ -25,7 +25,7 @@ namespace DRATEREX.Creator.Backend.Service
         }
 
         /// <summary>
-        /// False only for a missing file; a read failure still returns true and sends no
+        /// False for a missing file or a read failure; a read failure sends no
         /// ProjectorFamiliesLoadedMessage.
         /// </summary>
         public static bool Load(string filename)
@@ -58,7 +58,7 @@ namespace DRATEREX.Creator.Backend.Service
                 // do nothing
             }
 
-            return true;
+            return false;
         }
 
         public static bool Save()
