@@ -254,8 +254,8 @@ namespace DRATEREX.Creator.Backend.Service
                 
                 using (FileStream reader = new FileStream(filename, FileMode.Open))
                 {
-                    // A missing file returns false. Once the file exists, this path returns true
-                    // even when it cannot be read.
+                    // A missing file returns false, and so does a file that exists but cannot be
+                    // read.
                     ProjectorFlagList flags = (ProjectorFlagList)deserializer.Deserialize(reader);
 
                     // Send a message indicating projector flags have been loaded
@@ -271,7 +271,7 @@ namespace DRATEREX.Creator.Backend.Service
             }
             catch (Exception ex)
             {
-                return true;
+                return false;
             }        
         }
 
