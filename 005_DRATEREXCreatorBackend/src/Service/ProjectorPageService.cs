@@ -222,7 +222,7 @@ namespace DRATEREX.Creator.Backend.Service
                 
                 using (FileStream reader = new FileStream(filename, FileMode.Open))
                 {
-                    // This returns true even when deserializing throws, so callers cannot tell a
+                    // This returns false when deserializing throws, so callers can tell a
                     // corrupt file from a successful load.
                     ProjectorPageCollection collection = (ProjectorPageCollection)deserializer.Deserialize(reader);
 
@@ -238,7 +238,7 @@ namespace DRATEREX.Creator.Backend.Service
             }
             catch (Exception ex)
             {
-                return true;
+                return false;
             }        
         }
 
