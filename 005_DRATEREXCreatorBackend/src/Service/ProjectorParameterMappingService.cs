@@ -152,8 +152,8 @@ namespace DRATEREX.Creator.Backend.Service
         }
 
         /// <summary>
-        /// Returns false only when the file is missing. A read or deserialize failure still returns
-        /// true.
+        /// Returns false when the file is missing. A read or deserialize failure also returns
+        /// false.
         /// </summary>
         private static bool LoadFile(string filename)
         {
@@ -184,7 +184,7 @@ namespace DRATEREX.Creator.Backend.Service
             }
             catch (Exception ex)
             {
-                return true;
+                return false;
             }        
         }
     }
