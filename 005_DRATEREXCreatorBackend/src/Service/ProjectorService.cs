@@ -28,7 +28,7 @@ namespace DRATEREX.Creator.Backend.Service
         }
 
         /// <summary>
-        /// A missing file yields false; a file that fails to deserialize still yields true and
+        /// A missing file yields false; a file that fails to deserialize also yields false and
         /// sends no ProjectorsLoadedMessage.
         /// </summary>
         public static bool Load(string filename)
@@ -54,7 +54,7 @@ namespace DRATEREX.Creator.Backend.Service
             }
             catch 
             {
-                return true;
+                return false;
             }
         }
         
