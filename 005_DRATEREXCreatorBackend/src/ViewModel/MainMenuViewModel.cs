@@ -118,6 +118,11 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
         private void ProjectorsLoaded(ProjectorsLoadedMessage message)
         {
+            if (message.Projectors == null)
+            {
+                return;
+            }
+
             // The incoming collection replaces the current one, and UpdateView then swaps it again
             // for a filtered copy, so later changes to the sender's collection are not seen here.
             this.projectors = message.Projectors;
@@ -127,6 +132,11 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
         private void ProjectorsChanged(ProjectorsChangedMessage message)
         {
+            if (message.Projectors == null)
+            {
+                return;
+            }
+
             this.projectors = message.Projectors;
 
             UpdateView();
