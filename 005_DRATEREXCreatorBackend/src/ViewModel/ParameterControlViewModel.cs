@@ -199,11 +199,12 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
         public void OrderControls()
         {
-            // A new collection replaces the old one, so the CollectionChanged handler attached on
-            // load is not carried over to it.
+            // A new collection replaces the old one, so the CollectionChanged handler is attached
+            // to it again.
             this.parameterControls = new ObservableCollection<ParameterControl>(
                                                         parameterControls
                                                             .OrderBy(p => p.DisplayName));
+            parameterControls.CollectionChanged += ParameterControls_CollectionChanged;
             this.RaisePropertyChanged(nameof(ParameterControls));
             NotifyChanges();
         }
