@@ -114,6 +114,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeleteParameterImage()
         {
             parameterImages.Remove(SelectedParameterImage);
+            this.SelectedParameterImage = null;
             NotifyChanges();
         }
 
@@ -129,11 +130,12 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
         public void OrderImages()
         {
-            // The sorted list is a new collection without the CollectionChanged handler attached
-            // on load.
+            // The sorted list is a new collection, so the CollectionChanged handler is attached
+            // to it again.
             this.parameterImages = new ObservableCollection<ParameterImage>(
                                                         parameterImages
                                                             .OrderBy(p => p.Description));
+            parameterImages.CollectionChanged += ParameterImages_CollectionChanged;
             this.RaisePropertyChanged(nameof(ParameterImages));
             NotifyChanges();
         }
