@@ -118,9 +118,10 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
         public void OrderPdfs()
         {
-            // Sorting builds a new collection, so the CollectionChanged handler on the old one is
-            // not attached to it and later add, remove or move calls on it do not fire it.
+            // Sorting builds a new collection, so the CollectionChanged handler is attached to it
+            // again so that later add, remove or move calls on it fire it.
             parameterPdfs = new ObservableCollection<ParameterPdf>(parameterPdfs.OrderBy(p => p.Description));
+            parameterPdfs.CollectionChanged += ParameterPdfs_CollectionChanged;
             RaisePropertyChanged("ParameterPdfs");
             NotifyChanges();
         }
