@@ -116,9 +116,10 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
         public void OrderTexts()
         {
-            // Sorting builds a new collection, so the CollectionChanged handler on the old one is
-            // not attached to it and later add, remove or move calls on it do not fire it.
+            // Sorting builds a new collection, so the CollectionChanged handler is attached to it
+            // and later add, remove or move calls on it fire it.
             parameterTexts = new ObservableCollection<ParameterText>(parameterTexts.OrderBy(p => p.Description));
+            parameterTexts.CollectionChanged += ParameterTexts_CollectionChanged;
             RaisePropertyChanged("ParameterTexts");
             NotifyChanges();
         }
