@@ -151,11 +151,14 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
         public void OrderParameters()
         {
-            // Sorting swaps in a new collection, which has no CollectionChanged handler. Later
-            // moves and removals still send a message, but only because those methods call
-            // NotifyChanges themselves.
-            parameters = new ObservableCollection<Parameter>(parameters
-                .OrderBy(p => p.DisplayName));
+            // Sorting reorders the shared collection in place, so its handlers and every other
+            // holder of the list keep receiving later moves and removals.
+            List<Parameter> sorted = parameters
+                .OrderBy(p => p.DisplayName).ToList();
+            for (int i = 0; i < sorted.Count; i++)
+            {
+                parameters.Move(parameters.IndexOf(sorted[i]), i);
+            }
             RaisePropertyChanged("Parameters");
             NotifyChanges();
         }
