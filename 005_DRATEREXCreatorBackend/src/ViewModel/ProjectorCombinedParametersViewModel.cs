@@ -226,6 +226,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeleteChildParameter()
         {
             selectedCombinedParameter.ChildParameters.Remove(selectedChildParameter);
+            selectedCombinedParameter.RefreshDisplayString();
             NotifyChanges();
         }
 
@@ -249,6 +250,8 @@ namespace DRATEREX.Creator.Backend.ViewModel
         {
             int index = selectedCombinedParameter.ChildParameters.IndexOf(selectedChildParameter);
             selectedCombinedParameter.ChildParameters.Move(index, index + 1);
+            selectedCombinedParameter.RefreshDisplayString();
+            NotifyChanges();
         }
 
         /// <summary>
@@ -263,6 +266,8 @@ namespace DRATEREX.Creator.Backend.ViewModel
         {
             int index = selectedCombinedParameter.ChildParameters.IndexOf(selectedChildParameter);
             selectedCombinedParameter.ChildParameters.Move(index, index - 1);
+            selectedCombinedParameter.RefreshDisplayString();
+            NotifyChanges();
         }
 
         /// <summary>
@@ -293,6 +298,14 @@ namespace DRATEREX.Creator.Backend.ViewModel
             if (message.CombinedParameters != null)
             {
                 CombinedParameters = message.CombinedParameters;
+                foreach (var combinedParameter in combinedParameters)
+                {
+                    combinedParameter.PropertyChanged += CombinedParameter_PropertyChanged;
+                    foreach (var childParameter in combinedParameter.ChildParameters)
+                    {
+                        childParameter.PropertyChanged += CombinedChildParameter_PropertyChanged;
+                    }
+                }
                 internalChanges = true;
                 ReassignParameters();
                 ReapplyCombinedFormatString();
@@ -390,6 +403,11 @@ namespace DRATEREX.Creator.Backend.ViewModel
         /// </summary>
         private void CombinedChildParameter_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            if (internalChanges)
+            {
+                return;
+            }
+
             selectedCombinedParameter.RefreshDisplayString();
             NotifyChanges();
         }
