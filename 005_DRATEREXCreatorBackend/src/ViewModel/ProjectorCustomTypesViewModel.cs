@@ -222,6 +222,10 @@ namespace DRATEREX.Creator.Backend.ViewModel
                 {
                     customType.PropertyChanged += CustomType_PropertyChanged;
                     customType.Items.CollectionChanged += CustomTypeItems_CollectionChanged;
+                    foreach (ProjectorCustomTypeItem item in customType.Items)
+                    {
+                        item.PropertyChanged += CustomTypeItem_PropertyChanged;
+                    }
                 }
 
                 UpdateView();
