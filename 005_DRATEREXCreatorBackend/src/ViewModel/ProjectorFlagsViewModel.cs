@@ -524,8 +524,15 @@ namespace DRATEREX.Creator.Backend.ViewModel
 				FlagDataCompletePromptText = showFlagDataCompletePromptData && !string.IsNullOrEmpty(selectedFlag.FlagData) && selectedFlag.FlagData.Contains(":") ? data[0] : string.Empty;
 				FlagDataCompletePromptParameter = showFlagDataCompletePromptData && !string.IsNullOrEmpty(selectedFlag.FlagData) && selectedFlag.FlagData.Contains(":") ?
 					data.Length > 1 ? data[1] : string.Empty : string.Empty;
-				FlagDataAdditionalCommandsParameter = showFlagDataAdditionalCommands && !string.IsNullOrEmpty(selectedFlag.FlagData) && selectedFlag.FlagData.Contains(":") ?
+				Parameter additionalParameter = showFlagDataAdditionalCommands && !string.IsNullOrEmpty(selectedFlag.FlagData) && selectedFlag.FlagData.Contains(":") ?
 					Parameters.Where(p => p.Guid == data[0]).SingleOrDefault() : null;
+				if (additionalParameter == null && showFlagDataAdditionalCommands && !string.IsNullOrEmpty(data[0]))
+				{
+					flagDataAdditionalCommandsParameter = null;
+					RaisePropertyChanged("FlagDataAdditionalCommandsParameter");
+				}
+				else
+					FlagDataAdditionalCommandsParameter = additionalParameter;
 				FlagDataAdditionalCommandsMessage = showFlagDataAdditionalCommands && !string.IsNullOrEmpty(selectedFlag.FlagData) && selectedFlag.FlagData.Contains(":") ?
 					data.Length > 1 ? data[1] : string.Empty : string.Empty;
 			}
@@ -576,12 +583,12 @@ namespace DRATEREX.Creator.Backend.ViewModel
 					foreach (ProjectorPage page in Pages.Pages)
 					{
 						// Get correct page
-						if (flag.Page.Guid == page.Guid)
+						if (flag.Page != null && flag.Page.Guid == page.Guid)
 						{
 							// Get parameter of correct page
 							foreach(ProjectorPageControl control in SelectedFlag.Page.Controls)
 							{
-								if (flag.Control.Guid == control.Guid)
+								if (flag.Control != null && flag.Control.Guid == control.Guid)
 								{
 									flag.Control = control;
 								}
