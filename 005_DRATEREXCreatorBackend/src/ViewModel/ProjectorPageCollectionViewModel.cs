@@ -264,10 +264,11 @@ namespace DRATEREX.Creator.Backend.ViewModel
             Title = (SelectedProjector == null ? string.Empty : SelectedProjector.Name);
 
             // A null projector or a failed load leaves an empty collection. That new collection
-            // has no CollectionChanged handler attached until PageCollectionLoaded replaces it.
+            // gets its CollectionChanged handler attached here.
             if (SelectedProjector == null || !ProjectorPageService.Load(selectedProjector.Guid))
             {
                 this.collection = new ProjectorPageCollection();
+                collection.Pages.CollectionChanged += Pages_CollectionChanged;
 
                 UpdateView();
             }
@@ -412,10 +413,10 @@ namespace DRATEREX.Creator.Backend.ViewModel
         /// <param name="e">Event arguments.</param>
         private void Page_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // Each category may belong to one page only: whenever any page changes, every other
-            // page with the same category as the selected page is reset to NONE. With no selected
-            // page, nothing is cleared.
-            if (selectedPage != null)
+            // Each category may belong to one page only: whenever any page changes outside an
+            // internal update, every other page with the same category as the selected page is
+            // reset to NONE. With no selected page, nothing is cleared.
+            if (selectedPage != null && !internalChanges)
             {
                 ProjectorPageCategory c = selectedPage.Category;
                 foreach (ProjectorPage p in collection.Pages)
