@@ -130,10 +130,11 @@ namespace DRATEREX.Creator.Backend.ViewModel
         {
             SelectedProjector = message.Projector;
             Title = (SelectedProjector == null ? string.Empty : SelectedProjector.Name);
-            // The fields are replaced without raising PropertyChanged, so the view keeps the old
-            // data until the load messages arrive.
-            pages = new ProjectorPageCollection();
-            parameters = new ObservableCollection<Parameter>();
+            // The collections are replaced through the properties, so the view shows empty
+            // lists until the load messages arrive.
+            DetachParameterHandlers();
+            Pages = new ProjectorPageCollection();
+            Parameters = new ObservableCollection<Parameter>();
 
             if (SelectedProjector != null)
             {
@@ -149,9 +150,11 @@ namespace DRATEREX.Creator.Backend.ViewModel
                 Pages = message.Collection;
 
                 // The first page is selected automatically, which in turn triggers a parameter
-                // reload for it. An empty collection leaves the previous selection in place.
+                // reload for it. An empty collection clears the selection.
                 if (pages.Pages.Count > 0)
                     SelectedPage = pages.Pages[0];
+                else
+                    SelectedPage = null;
             }
         }
 
@@ -159,9 +162,9 @@ namespace DRATEREX.Creator.Backend.ViewModel
         {
             if (message.Parameters != null)
             {
+                DetachParameterHandlers();
                 parameters = message.Parameters;
-                // Handlers are attached to every list received, and earlier lists are never
-                // unhooked, so events from a previous list can still trigger rebuilds.
+                // Handlers are attached to the list received; the previous list is unhooked first.
                 parameters.CollectionChanged += Parameters_CollectionChanged;
                 foreach (Parameter p in parameters)
                     p.PropertyChanged += Parameter_PropertyChanged;
@@ -180,6 +183,15 @@ namespace DRATEREX.Creator.Backend.ViewModel
         {
             RaisePropertyChanged("Pages");
             RaisePropertyChanged("Parameters");
+        }
+
+        private void DetachParameterHandlers()
+        {
+            if (parameters == null)
+                return;
+            parameters.CollectionChanged -= Parameters_CollectionChanged;
+            foreach (Parameter p in parameters)
+                p.PropertyChanged -= Parameter_PropertyChanged;
         }
 
         /// <summary>
@@ -248,7 +260,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         private void Parameters_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             UpdateSelectableParameterList(true);
-            RaisePropertyChanged("Collection");
+            RaisePropertyChanged("Parameters");
         }
 
         /// <summary>
