@@ -530,7 +530,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
                 if (this.selectedPageControl != null && this.showControlDataMask == true)
                 {
                     // The mask is stored as the integer value of the enum, written as text.
-                    // UpdateControlDataView parses it back with Convert.ToInt32.
+                    // UpdateControlDataView parses it back as an integer.
                     this.selectedPageControl.ControlData = Convert.ToInt32(this.controlDataMask).ToString();
                 }
             }
@@ -878,10 +878,11 @@ namespace DRATEREX.Creator.Backend.ViewModel
                 this.pages.Pages.Where(p => p.Guid.Equals(this.selectedPageControl.ControlData)).SingleOrDefault() : null;
             this.ControlDataList = this.ShowControlDataList ?
                 this.customTypes.Where(ct => ct.Guid.Equals(this.selectedPageControl.ControlData)).SingleOrDefault() : null;
-            // Non-empty mask data must be numeric, or Convert.ToInt32 throws. When the data is
-            // empty, the default enum value is used.
-            this.ControlDataMask = (this.ShowControlDataMask == true && !String.IsNullOrEmpty(this.selectedPageControl.ControlData)) ?
-                (ProjectorWarpType)Convert.ToInt32(this.selectedPageControl.ControlData) : default(ProjectorWarpType);
+            // Mask data is read as an integer. When the data is empty or not numeric, the default
+            // enum value is used.
+            Int32 maskValue;
+            this.ControlDataMask = (this.ShowControlDataMask == true && Int32.TryParse(this.selectedPageControl.ControlData, out maskValue)) ?
+                (ProjectorWarpType)maskValue : default(ProjectorWarpType);
 
             if (this.selectedPageControl != null)
             {
