@@ -523,100 +523,99 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
             foreach (Parameter p in parameters)
             {
-                // The else-if chain moves on to the next list entry after the first match. If two
-                // functions share one Guid, only the first field in this order is swapped for the
-                // list entry.
+                // Each field is checked on its own, so if two functions share one Guid, every
+                // such field is swapped for the list entry.
                 if (powerParameter != null
                     && powerParameter.Guid == p.Guid)
                 {
                     powerParameter = p;
                 }
-                else if (shutterParameter != null
+                if (shutterParameter != null
                     && shutterParameter.Guid == p.Guid)
                 {
                     shutterParameter = p;
                 }
-                else if (networkModeParameter != null
+                if (networkModeParameter != null
                     && networkModeParameter.Guid == p.Guid)
                 {
                     networkModeParameter = p;
                 }
-                else if (networkAddressParameter != null
+                if (networkAddressParameter != null
                     && networkAddressParameter.Guid == p.Guid)
                 {
                     networkAddressParameter = p;
                 }
-                else if (networkSubnetParameter != null
+                if (networkSubnetParameter != null
                     && networkSubnetParameter.Guid == p.Guid)
                 {
                     networkSubnetParameter = p;
                 }
-                else if (customWarpModeParameter != null
+                if (customWarpModeParameter != null
                     && customWarpModeParameter.Guid == p.Guid)
                 {
                     customWarpModeParameter = p;
                 }
-                else if (customMaskModeParameter != null
+                if (customMaskModeParameter != null
                     && customMaskModeParameter.Guid == p.Guid)
                 {
                     customMaskModeParameter = p;
                 }
-                else if (osdEnabledParameter != null
+                if (osdEnabledParameter != null
                     && osdEnabledParameter.Guid == p.Guid)
                 {
                     osdEnabledParameter = p;
                 }
-                else if (osdNotificationsParameter != null
+                if (osdNotificationsParameter != null
                     && osdNotificationsParameter.Guid == p.Guid)
                 {
                     osdNotificationsParameter = p;
                 }
-                else if (osdInputSourceNotificationsParameter != null
+                if (osdInputSourceNotificationsParameter != null
                     && osdInputSourceNotificationsParameter.Guid == p.Guid)
                 {
                     osdInputSourceNotificationsParameter = p;
                 }
-                else if (osdVersionParameter != null
+                if (osdVersionParameter != null
                     && osdVersionParameter.Guid == p.Guid)
                 {
                     osdVersionParameter = p;
                 }
-                else if (osdPinEnabledParameter != null
+                if (osdPinEnabledParameter != null
                     && osdPinEnabledParameter.Guid == p.Guid)
                 {
                     osdPinEnabledParameter = p;
                 }
-                else if (osdPinNumberParameter != null
+                if (osdPinNumberParameter != null
                     && osdPinNumberParameter.Guid == p.Guid)
                 {
                     osdPinNumberParameter = p;
                 }
-                else if (brightnessParameter != null
+                if (brightnessParameter != null
                     && brightnessParameter.Guid == p.Guid)
                 {
                     brightnessParameter = p;
                 }
-                else if (contrastParameter != null
+                if (contrastParameter != null
                     && contrastParameter.Guid == p.Guid)
                 {
                     contrastParameter = p;
                 }
-                else if (gammaParameter != null
+                if (gammaParameter != null
                     && gammaParameter.Guid == p.Guid)
                 {
                     gammaParameter = p;
                 }
-                else if (inputParameter != null
+                if (inputParameter != null
                     && inputParameter.Guid == p.Guid)
                 {
                     inputParameter = p;
                 }
-                else if (projectorNameParameter != null
+                if (projectorNameParameter != null
                     && projectorNameParameter.Guid == p.Guid)
                 {
                     projectorNameParameter = p;
                 }
-                else if (udpLogParameter != null
+                if (udpLogParameter != null
                     && udpLogParameter.Guid == p.Guid)
                 {
                     udpLogParameter = p;
