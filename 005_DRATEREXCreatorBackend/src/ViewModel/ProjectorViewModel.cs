@@ -302,9 +302,10 @@ namespace DRATEREX.Creator.Backend.ViewModel
 
         public void OrderProjectors()
         {
-            // Replaces the collection instead of sorting in place; the new collection has no
+            // Replaces the collection instead of sorting in place; the new collection gets the
             // CollectionChanged handler and the ProjectorsChangedMessage carries the new instance.
             projectors = new ObservableCollection<Projector>(projectors.OrderBy(p => p.Name));
+            projectors.CollectionChanged += Projectors_CollectionChanged;
             RaisePropertyChanged(() => Projectors);
             NotifyChanges();
         }
