@@ -152,6 +152,8 @@ namespace DRATEREX.Controls.Generic
                 LocalTextboxUpdate(format, form.GetPoints());
                 _selectedProjector.BeginSendCommand(format, form.GetPoints());
             }
+
+            form.Dispose();
         }
 
         void ButtonMaskEditor_Clicked(string format)
@@ -197,9 +199,9 @@ namespace DRATEREX.Controls.Generic
                             foreach (var item in pct.Items)
                                 items.Add(item.Value);
 
-                            // The index is bounded above by the item count. Items are looked up by
+                            // The index is bounded by zero and the item count. Items are looked up by
                             // Value, the string sent to the projector, not by DisplayName.
-                            if (((GenericParameterComboBox)c).Value < items.Count)
+                            if (((GenericParameterComboBox)c).Value >= 0 && ((GenericParameterComboBox)c).Value < items.Count)
                                 _selectedProjector.BeginSendCommand(((GenericParameterComboBox)c).ParameterFormat, items[((GenericParameterComboBox)c).Value]);
                         }
                     }
@@ -211,6 +213,8 @@ namespace DRATEREX.Controls.Generic
                 else if (c is GenericParameterTimePicker)
                     _selectedProjector.BeginSendCommand(((GenericParameterTimePicker)c).ParameterFormat, ((GenericParameterTimePicker)c).Value);
             }
+
+            _internalChanging = false;
         }
 
         void checkbox_ValueChanged(object sender, EventArgs e)
@@ -299,8 +303,10 @@ namespace DRATEREX.Controls.Generic
             if (_selectedProjector.Pages.Pages.Count == 0 || panelList != null) return;
 
             // The event can be raised off the UI thread, so the build is queued onto it. The
-            // checks above run on the raising thread.
+            // checks above run on the calling thread.
             this.BeginInvoke((MethodInvoker)delegate { 
+
+                if (_selectedProjector == null || _selectedProjector.MAC != e.MAC) return;
 
                 panelList = new List<Panel>();
                 if (displayPanelLists == null)
@@ -455,9 +461,15 @@ namespace DRATEREX.Controls.Generic
 
         public void HandlePagesCompleted(object sender, PageListCompletedEventArgs e)
         {
-            // Only the first PagesCompleted for a MAC builds panels, and a null argument is
-            // ignored.
-            if (e != null && !_projectorsSelected.Contains(e.MAC))
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)delegate { HandlePagesCompleted(sender, e); });
+                return;
+            }
+
+            // Only the first PagesCompleted for the selected projector's MAC builds panels, and a
+            // null argument is ignored.
+            if (e != null && _selectedProjector != null && e.MAC == _selectedProjector.MAC && !_projectorsSelected.Contains(e.MAC))
             {
                 _selectedProjector_PageListChanged(this, e);
                 // Cleared after the call; any queued build assigns its own new list when it runs.
@@ -991,7 +1003,6 @@ namespace DRATEREX.Controls.Generic
             {
                 _selectedcategory = CommandCategory.Unknown;
                 _previousTaskPane = null;
-                DisplayTaskPane(taskPaneGeneric);
             }
             else
             {
@@ -1101,6 +1112,14 @@ namespace DRATEREX.Controls.Generic
             if (_projectorsSelected == null)
                 _projectorsSelected = new List<string>();
 
+            if (_selectedProjector != null)
+            {
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+                _selectedProjector.UnknownProjector -= new EventHandler(_selectedProjector_UnknownProjector);
+                _selectedProjector.MessageReceived -= new EventHandler(_selectedProjector_MessageReceived);
+                _selectedProjector.PagesCompleted -= new EventHandler<PageListCompletedEventArgs>(HandlePagesCompleted);
+            }
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 //Unknown projector is selected...
@@ -1130,6 +1149,8 @@ namespace DRATEREX.Controls.Generic
                     // Pages stays null until the configuration has been read.
                     if (!HasProjectorConfigurationBeenRead())
                         ReadProjectorConfiguration();
+                    else
+                        HandlePagesCompleted(this, new PageListCompletedEventArgs(_selectedProjector.MAC));
 
                     InitializeTaskPane(viewElement);
                 }
@@ -1160,9 +1181,9 @@ namespace DRATEREX.Controls.Generic
         /// </summary>
         internal void DisplayTaskPane(Panel taskPane)
         {
-            // Reads are issued only while no category is selected; with a category set this method
-            // does nothing.
-            if (_selectedcategory == CommandCategory.Unknown)
+            // Reads are issued only while a projector and no category is selected; otherwise this
+            // method does nothing.
+            if (_selectedcategory == CommandCategory.Unknown && _selectedProjector != null)
             {
                 int id = TaskPaneToId(taskPane);
                 AsyncStateData state = new AsyncStateData(CommandCategory.Unknown, _selectedView, taskPane);
@@ -1443,11 +1464,11 @@ namespace DRATEREX.Controls.Generic
 
         public void PowerStatusViewUpdate()
         {
-            // Enables the selected pane and the container whatever the connection state.
+            // Enables the container and sets the selected pane from the connection and lock state.
             // BeginInvoke needs the window handle to exist.
             this.BeginInvoke((MethodInvoker)delegate {
 
-                panelGroupContainer.SelectedPanel.Enabled = true;
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 panelGroupContainer.Enabled = true;
 
             });
