@@ -66,10 +66,11 @@ namespace DRATEREX.Projector.Generic
         }
         void Transfer_OnDownloadFinished(ITftpTransfer transfer)
         {
-            TransferFinishedEvent.Set();
-            DownloadTransferComplete?.Invoke( _stream );
-            // After it is handed to subscribers, this controller keeps no reference to the stream.
+            var stream = _stream;
+            // Once the transfer finishes, this controller keeps no reference to the stream.
             _stream = null;
+            TransferFinishedEvent.Set();
+            DownloadTransferComplete?.Invoke( stream );
         }
     }
 }
