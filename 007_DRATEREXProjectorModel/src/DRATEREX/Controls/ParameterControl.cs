@@ -183,9 +183,9 @@ namespace DRATEREX.Controls
             get { return _caption; }
             set
             {
-                // Case-insensitive, so changing only letter case neither stores the caption nor
+                // Case-sensitive, so changing only letter case stores the caption and
                 // raises CaptionChanged. Two nulls compare equal.
-                if (string.Compare(value, _caption, StringComparison.OrdinalIgnoreCase) != 0)
+                if (string.Compare(value, _caption, StringComparison.Ordinal) != 0)
                 {
                     _caption = value;
                     OnCaptionChanged(this, EventArgs.Empty);
