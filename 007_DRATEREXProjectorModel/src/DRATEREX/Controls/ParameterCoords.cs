@@ -132,6 +132,7 @@ namespace DRATEREX.Controls
                 f.ScalerPointsUpdated -= new ScalerForm.ScalerPointsUpdatedEventHandler(Form_ScalerPointsUpdated);
                 Value = f.GetPoints();
             }
+            f.Dispose();
         }
 
         /// <summary>
@@ -203,10 +204,25 @@ namespace DRATEREX.Controls
                 // written.
                 if (items.Length == 4)
                 {
-                    nudTlx.Value = Convert.ToUInt32(items[0]);
-                    nudTly.Value = Convert.ToUInt32(items[1]);
-                    nudBrx.Value = Convert.ToUInt32(items[2]);
-                    nudBry.Value = Convert.ToUInt32(items[3]);
+                    nudTlx.ValueChanged -= Nud_ValueChanged;
+                    nudTly.ValueChanged -= Nud_ValueChanged;
+                    nudBrx.ValueChanged -= Nud_ValueChanged;
+                    nudBry.ValueChanged -= Nud_ValueChanged;
+                    try
+                    {
+                        nudTlx.Value = Convert.ToUInt32(items[0]);
+                        nudTly.Value = Convert.ToUInt32(items[1]);
+                        nudBrx.Value = Convert.ToUInt32(items[2]);
+                        nudBry.Value = Convert.ToUInt32(items[3]);
+                    }
+                    finally
+                    {
+                        nudTlx.ValueChanged += Nud_ValueChanged;
+                        nudTly.ValueChanged += Nud_ValueChanged;
+                        nudBrx.ValueChanged += Nud_ValueChanged;
+                        nudBry.ValueChanged += Nud_ValueChanged;
+                        Nud_ValueChanged(this, EventArgs.Empty);
+                    }
                     base.Value = value;
                 }
             }
