@@ -25,9 +25,9 @@ namespace DRATEREX.Controls
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            // The picker fills to the right edge minus 8. With Right 251 and Indent2 130, its
+            // The picker fills to the right edge minus 8. With Width 251 and Indent2 130, its
             // width is 113 and the label width is 130 - 2 - 12 = 116.
-            dateTimePicker.SetBounds(Indent2, dateTimePicker.Top, Right - Indent2 - 8, dateTimePicker.Height);
+            dateTimePicker.SetBounds(Indent2, dateTimePicker.Top, Width - Indent2 - 8, dateTimePicker.Height);
             // Adjust the label to be approximately right justified on its line
             lblCaption.SetBounds(Indent1, lblCaption.Top, dateTimePicker.Left - 2 - Indent1, lblCaption.Height);
         }
@@ -91,7 +91,7 @@ namespace DRATEREX.Controls
         {
             get
             {
-                return dateTimePicker.Value.ToString("dd:MM:yyyy");
+                return dateTimePicker.Value.ToString("dd:MM:yyyy", CultureInfo.InvariantCulture);
             }
             set
             {
@@ -99,12 +99,13 @@ namespace DRATEREX.Controls
                 {
                     // Only a 10-character string that differs from the shown date is applied.
                     // Parse failures are swallowed and leave the picker unchanged.
-                    if (value != dateTimePicker.Value.ToString("dd:MM:yyyy") && value.Length == 10)
+                    if (value != dateTimePicker.Value.ToString("dd:MM:yyyy", CultureInfo.InvariantCulture) && value.Length == 10)
                     {
-                        base.Value = value;
+                        DateTime date = DateTime.ParseExact(value, "dd:MM:yyyy", CultureInfo.InvariantCulture);
                         EventsEnabled = false;
-                        dateTimePicker.Value = DateTime.ParseExact(value, "dd:MM:yyyy", CultureInfo.InvariantCulture);
+                        dateTimePicker.Value = date;
                         EventsEnabled = true;
+                        base.Value = value;
                     }
                 }
                 catch
