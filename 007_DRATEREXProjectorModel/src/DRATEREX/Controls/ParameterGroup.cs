@@ -36,8 +36,9 @@ namespace DRATEREX.Controls
                 if (_designerHost != null)
                 {
                     IDesigner designer = _designerHost.GetDesigner(this);
-                    if (designer != null)
+                    if (designer != null && !_verbsAdded)
                     {
+                        _verbsAdded = true;
                         designer.Verbs.Add(new DesignerVerb("Add Heading", new EventHandler(OnAddHeadingItem)));
                         designer.Verbs.Add(new DesignerVerb("Add Separator", new EventHandler(OnAddSeperatorItem)));
                         designer.Verbs.Add(new DesignerVerb("Add Button", new EventHandler(OnAddButtonItem)));
@@ -208,6 +209,7 @@ namespace DRATEREX.Controls
         #region Private Fields
 
         private IDesignerHost _designerHost;
+        private bool _verbsAdded;
         private System.ComponentModel.IContainer components = null;
 
         #endregion Private Fields
