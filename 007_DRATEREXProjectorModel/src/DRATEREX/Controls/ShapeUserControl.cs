@@ -83,6 +83,8 @@ namespace DRATEREX.Controls
             // leaves them to their own finalizers.
             if (disposing)
             {
+                SystemEvents.UserPreferenceChanged -= new UserPreferenceChangedEventHandler(
+                    this.SystemEvents_UserPreferenceChanged);
                 if (_borderPath != null) _borderPath.Dispose();
                 if (_fillBrush != null) _fillBrush.Dispose();
                 if (_borderPen != null) _borderPen.Dispose();
@@ -247,9 +249,10 @@ namespace DRATEREX.Controls
             graphicsPath.AddArc(bounds.X, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 90, 90);
             graphicsPath.CloseAllFigures();
             // The fillColor argument is not used; the fill comes from the FillColor property.
-            graphics.FillPath(new SolidBrush(FillColor), graphicsPath);
+            using (SolidBrush fillBrush = new SolidBrush(FillColor)) graphics.FillPath(fillBrush, graphicsPath);
 
             graphics.DrawPath(pen, graphicsPath);
+            graphicsPath.Dispose();
         }
         internal GraphicsPath CreateBorderPath(Rectangle bounds, int cornerRadius, int borderWidth)
         {
@@ -311,7 +314,7 @@ namespace DRATEREX.Controls
                     if (_borderPath != null) _borderPath.Dispose();
                     _borderPath = null;
                     Invalidate();}}}
-        [Category("Appearance"), DefaultValue("Gray")]
+        [Category("Appearance"), DefaultValue(typeof(Color), "Gray")]
         public Color BorderColor {
             get { return _borderColor;}
             set { if (value != _borderColor) {
@@ -319,7 +322,7 @@ namespace DRATEREX.Controls
                     if (_borderPen != null) _borderPen.Dispose();
                     _borderPen = null;
                     Invalidate();}}}
-        [Category("Appearance"), DefaultValue("Control")]
+        [Category("Appearance"), DefaultValue(typeof(Color), "Control")]
         public Color FillColor {
             get {return _fillColor;}
             set {if (value !=_fillColor) {
