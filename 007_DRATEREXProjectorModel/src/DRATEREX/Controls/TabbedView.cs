@@ -69,6 +69,7 @@ namespace DRATEREX.Controls
 			_tabBorderWidth = 1;
 			_cornerSize = TabCornerSize.Medium;
 			_paletteMode = PaletteMode.Global;
+			_showClose = true;
 
 			_tabRenderer = new ToolStripTabRenderer();
 			_tabRenderer.TabBorderColor = _tabBorderColor;
@@ -102,7 +103,7 @@ namespace DRATEREX.Controls
 
 		private void btnClose_Click( object sender, EventArgs e )
 		{
-			if( _selectedTab != null )
+			if( _selectedTab != null && _selectedTab != _tabButtons[0].Button )
 			{
 				// We cannot delete the Main tab. Delete the selected tab, and
 				// select the main tab.
@@ -181,7 +182,7 @@ namespace DRATEREX.Controls
 					}
 
 					// Only show close button if a valid view
-					btnClose.Visible = tb.ShowCloseButton;
+					btnClose.Visible = tb.ShowCloseButton && tb.TabView != null;
 					break;
 				}
 			}
@@ -397,7 +398,7 @@ namespace DRATEREX.Controls
 			public ViewBase TabView
 			{
 				get { return _tabView; }
-				set { _tabView = value; }
+				set { _tabView = value; if( _button != null ) _button.TabView = value; }
 			}
 			#endregion
 		}
@@ -538,10 +539,14 @@ namespace DRATEREX.Controls
 			}
 			public void Clear()
 			{
+				// Only the entries' own buttons are removed, so the designer-created close button
+				// stays, and the cleared TabButtons drop their Button references.
+				foreach( TabButton tb in _elements )
+				{
+					if( tb.Button != null )
+						OnRemoveButton( tb );
+				}
 				_elements.Clear();
-				// Clearing the ToolStrip items also removes the designer-created close button, and
-				// the cleared TabButtons keep their Button references.
-				_toolStrip.Items.Clear();
 			}
 
 			public bool Contains( TabButton value )
@@ -556,9 +561,9 @@ namespace DRATEREX.Controls
 
 			public void Insert( int index, TabButton value )
 			{
-				// Insert adds no ToolStrip button, so an inserted entry has a null Button and
-				// SelectView and CloseView ignore it.
+				// Insert creates the entry's ToolStrip button just as Add does.
 				_elements.Insert( index, value );
+				OnAddButton( value );
 			}
 
 			public bool IsFixedSize
@@ -592,8 +597,7 @@ namespace DRATEREX.Controls
 				if( _toolStrip != null )
 				{
 					// Each entry gets its own ToolStrip button, copied from the entry's current
-					// settings; later changes reach it through the TabButton property setters,
-					// except TabView, which is only copied here.
+					// settings; later changes reach it through the TabButton property setters.
 					ToolStripTabButton tb = new ToolStripTabButton();
 					value.Button = tb;
 					tb.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
@@ -722,7 +726,7 @@ namespace DRATEREX.Controls
 		/// Gets/Sets whether the close button is shown
 		/// </summary>
 		[Category( "Appearance" ),
-		DefaultValue( TabCornerSize.Medium )]
+		DefaultValue( true )]
 		public bool ShowCloseButton
 		{
 			get
