@@ -465,11 +465,10 @@ namespace DRATEREX.Projector
                             {
                                 value = subs[3];
                             }
-                            else
+                            else if (message.IndexOf('=') > 0)
                             {
                                 // The value is taken untrimmed, so "&m1 ack name = a b" gives " a
-                                // b". When there is no '=', IndexOf returns -1 and the whole
-                                // message becomes the value.
+                                // b". When there is no '=', the value stays empty.
                                 value = message.Substring(message.IndexOf('=') + 1);
                             }
 
