@@ -21,7 +21,11 @@ namespace DRATEREX.Projector
     {
         public static EnumAttr GetAttr(this Enum value)
         {
-            EnumAttr[] attribs = (EnumAttr[])value.GetType().GetField(value.ToString()).
+            FieldInfo field = value.GetType().GetField(value.ToString());
+            if (field == null)
+                return null;
+
+            EnumAttr[] attribs = (EnumAttr[])field.
                 GetCustomAttributes(typeof(EnumAttr), false);
 
             // Attribute not found, return null:
