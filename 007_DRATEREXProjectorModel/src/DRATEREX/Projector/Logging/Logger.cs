@@ -310,12 +310,23 @@ namespace DRATEREX.Projector.Logging
 
         /// <summary>
         /// Handles "CATEGORY=LEVELS" arguments. EnableLevels enables the category if needed and
-        /// replaces any levels it had, but this path does not touch activateLogging.
+        /// replaces any levels it had, and activateLogging is turned on once any category is enabled.
+        /// An unknown category name is ignored.
         /// </summary>
         private static void Parse(String category, String levels)
         {
-            LoggingCategories property = EnumParse<LoggingCategories>(category.ToString(), true);
+            LoggingCategories property;
+            try
+            {
+                property = EnumParse<LoggingCategories>(category.ToString(), true);
+            }
+            catch (ArgumentException)
+            {
+                return;
+            }
             item.EnableLevels(property, levels);
+            if (item.IsCategoriesEnabled())
+                activateLogging = true;
         }
 
         private static void LogDetailed(string message)
