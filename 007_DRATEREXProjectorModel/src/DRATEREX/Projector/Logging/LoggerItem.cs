@@ -176,6 +176,7 @@ namespace DRATEREX.Projector.Logging
                     {
                         levels &= ~level;
                         categoryDictionary[(int)category] = levels;
+                        result = true;
                     }
                 }
             }
