@@ -266,6 +266,7 @@ namespace DRATEREX.Projector
 						if (nics[index].NetworkInterfaceType != NetworkInterfaceType.Loopback && nics[index].OperationalStatus == OperationalStatus.Up)
 						{
 							Byte[] addressBytes = nics[index].GetPhysicalAddress().GetAddressBytes();
+							if (addressBytes.Length < 6) continue;
 							addressBytes[5] = (Byte)(machineID & 0xFF);
 							macAddress = String.Format("{0:x}:{1:x}:{2:x}:{3:x}:{4:x}:{5:x}", addressBytes[0], addressBytes[1], addressBytes[2], addressBytes[3], addressBytes[4], addressBytes[5]);
 							break;
