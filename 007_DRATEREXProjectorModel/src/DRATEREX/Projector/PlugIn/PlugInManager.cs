@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.PlugIn
 				{
 					try
 					{
-						// A file that fails to load, or that has bad types, is skipped silently.
+						// A file that fails to load, or that has bad types, is traced and skipped.
 						Assembly pluginAssembly = Assembly.LoadFrom(fileNames[i]);
 						if (pluginAssembly != null)
 						{
@@ -130,7 +130,10 @@ namespace DRATEREX.Projector.PlugIn
 							}
 						}
 					}
-					catch { }
+					catch (Exception ex)
+					{
+						log.Error("Plug-in " + fileNames[i] + " could not be loaded: " + ex);
+					}
 				}
 			}
 			else
