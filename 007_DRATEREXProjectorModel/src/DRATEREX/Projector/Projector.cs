@@ -187,6 +187,7 @@ namespace DRATEREX.Projector
                 // accepted because it ignores them.
                 this.WarpMap_ProcessExited(null, null);
                 _connection = null;
+                if (this.Information != null) this.Information.StatusChanged -= ProjectorInformation_StatusChanged;
                 this.Information = null;
                 _disposed = true;
                 GC.SuppressFinalize(this);
@@ -1464,19 +1465,22 @@ namespace DRATEREX.Projector
         private bool ReportOnLongRunningTasks(DataPacket[] commands, AsyncCallback completedCallback, object state)
         {
 
-            // Each long-running command replaces the shared source and token. Only the most recent
-            // one can be cancelled through CancelCancellationTokenSource.
-            _cancellationTokenSource = new CancellationTokenSource();
-            _cancellationToken = _cancellationTokenSource.Token;
+            // Each long-running command stops the previous reporter and replaces the shared source
+            // and token. Only the most recent one can be cancelled through CancelCancellationTokenSource.
+            CancelCancellationTokenSource();
+            var cts = new CancellationTokenSource();
+            var token = cts.Token;
+            _cancellationTokenSource = cts;
+            _cancellationToken = token;
             var result = false;
 
             // task to begin sending the command (asynchronously)
-            Task.Run(() =>
+            var sendTask = Task.Run(() =>
             {
-                // BeginSend runs on a pool thread. The method returns its result variable right
-                // after both tasks are queued, without waiting for them.
+                // BeginSend runs on a pool thread. The method waits for it after both tasks are
+                // queued, then returns its result variable.
                 result = Connection.BeginSend(commands, completedCallback, state);
-            }, _cancellationToken);
+            }, token);
 
             // Reporter task: raises "Starting", then "Still Running" every 5000 ms until the token
             // is cancelled, then "Completed". For example, if the reply ends the wait at 12 s, the
@@ -1492,15 +1496,15 @@ namespace DRATEREX.Projector
                     {
                         // notify the event caller that we're starting
                         LongRunningTask?.Invoke(this, new LongRunningTaskEventArgs(this, commandName, "Starting"));
-                        while (!_cancellationToken.IsCancellationRequested)
+                        while (!token.IsCancellationRequested)
                         {
-                            _cancellationToken.WaitHandle.WaitOne(_longRunningTaskSleepFor);
+                            token.WaitHandle.WaitOne(_longRunningTaskSleepFor);
                             LongRunningTask?.Invoke(this, new LongRunningTaskEventArgs(this, commandName, "Still Running"));
                         }
                         // if we broke out the loop, notify the event caller that the task is completed
                         LongRunningTask?.Invoke(this, new LongRunningTaskEventArgs(this, commandName, "Completed"));
                         // check to see if the task has been canceled.
-                        _cancellationToken.ThrowIfCancellationRequested();
+                        token.ThrowIfCancellationRequested();
                     }
                     // called if the task was canceled
                     catch (OperationCanceledException exc)
@@ -1510,11 +1514,20 @@ namespace DRATEREX.Projector
                 }
                 finally
                 {
-                    // The reporter disposes the source it captured through the field. A later
+                    // The reporter disposes the source it captured locally. A later
                     // Cancel on that same instance then throws ObjectDisposedException.
-                    _cancellationTokenSource.Dispose();
+                    cts.Dispose();
                 }
-            }, _cancellationToken);
+            }, token);
+
+            try
+            {
+                sendTask.Wait();
+            }
+            catch (AggregateException exc)
+            {
+                log.Debug($"ReportOnLongRunningTasks (send) exception: {exc.Message}");
+            }
 
             return result;
         }
