@@ -139,6 +139,11 @@ namespace DRATEREX.Projector
 
                     ReadSettings(reader, projector);//Call child ( reads projector node )
                 }//if
+                else
+                {
+                    reader.Skip();
+                    return;
+                }
             }//if
             reader.ReadEndElement();
         }
