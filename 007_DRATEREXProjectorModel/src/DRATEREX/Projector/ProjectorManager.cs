@@ -587,6 +587,7 @@ namespace DRATEREX.Projector
                 // For example, a last packet at 10:00:00 and a check at 10:00:16 gives 16000 ms,
                 // which is not under DISCOVERY_TIMEOUT (15000), so the projector becomes inactive.
                 TimeSpan dt = DateTime.Now.TimeOfDay - pinfo.DiscoveryTime;
+                if (dt < TimeSpan.Zero) dt += TimeSpan.FromDays(1);
                 bool IsActive = dt.TotalMilliseconds < DISCOVERY_TIMEOUT;
                 if (IsActive != pinfo.Status.IsActive)
                 {
@@ -676,6 +677,8 @@ namespace DRATEREX.Projector
                 catch (Exception ex)
                 {
                     log.Error("Failed to add projector to dictionary: " + ex.Message);
+                    projector.Close();
+                    projector.Dispose();
                     return null;
                 }
             }
@@ -724,9 +727,16 @@ namespace DRATEREX.Projector
         private static void CloseConnections()
         {
             log.Debug("CloseConnections");
-            // Each projector is detached, closed and disposed, then the whole collection is
-            // emptied. This enumeration does not take _synchObject.
-            foreach (Projector projector in _projectors.Values)
+            // The collection is copied and emptied under _synchObject, then each projector is
+            // detached, closed and disposed outside the lock.
+            Projector[] projectors;
+            lock (_synchObject)
+            {
+                projectors = new Projector[_projectors.Count];
+                _projectors.Values.CopyTo(projectors, 0);
+                _projectors.Clear();
+            }
+            foreach (Projector projector in projectors)
             {
                 projector.CommandSent -= new ProjectorDataEventHandler(OnProjectorCommandSent);
                 projector.MLSProjectorStatus -= new MLSProjectorStatusEventHandler(OnMLSProjectorStatus);
@@ -738,7 +748,6 @@ namespace DRATEREX.Projector
                 projector.Close();
                 projector.Dispose();
             }
-            _projectors.Clear();
         }
 
         /// <summary>
@@ -762,13 +771,14 @@ namespace DRATEREX.Projector
                     // THREAD_ABORT_TIMEOUT (500 ms) to exit before being killed. A process that
                     // already exited makes GetProcessById throw, and that exception is only
                     // logged.
-                    if (process.CloseMainWindow()) process.Close();
+                    process.CloseMainWindow();
                     process.WaitForExit(THREAD_ABORT_TIMEOUT);
                     if (!process.HasExited)
                     {
                         log.Debug("CloseVirtualProjectors forcing a kill");
                         process.Kill();
                     }
+                    process.Close();
                 }
                 catch (System.Exception ex)
                 {
@@ -783,9 +793,10 @@ namespace DRATEREX.Projector
             {
                 try
                 {
-                    if (p.CloseMainWindow()) p.Close();
+                    p.CloseMainWindow();
                     log.Debug("close virtual projector foring it");
                     if (!p.HasExited) p.Kill();
+                    p.Close();
                 } 
                 catch (System.Exception ex)
                 {
