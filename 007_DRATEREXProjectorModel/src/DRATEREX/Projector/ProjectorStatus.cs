@@ -440,7 +440,7 @@ namespace DRATEREX.Projector {
 		/// </summary>
 		/// <returns>Hash code (int) of this object</returns>
 		public override int GetHashCode() {
-			return base.GetHashCode();
+			return Flags.GetHashCode() ^ IsActive.GetHashCode();
 		}
 
 		#region Public Properties
