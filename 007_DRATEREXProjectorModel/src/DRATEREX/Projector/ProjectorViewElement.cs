@@ -124,7 +124,7 @@ namespace DRATEREX.Projector
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this.MAC ?? string.Empty);
         }
         public override string ToString()
         {
