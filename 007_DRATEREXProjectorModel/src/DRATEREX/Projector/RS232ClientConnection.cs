@@ -357,7 +357,8 @@ namespace DRATEREX.Projector
         {
              Logger.WriteLine(LoggingCategories.COMMS, LoggingLevels.ONE, "RS232ClientConnection::Send - DataPacket[], timeOut");
             CommandQueueItem queueItem = new CommandQueueItem(commands);
-            _commandQueue.Enqueue(queueItem);
+            if (!_commandQueue.Enqueue(queueItem))
+                return false;
             // True means the item's wait handle was signalled within timeOut milliseconds. The
             // worker calls Completed on an item whatever the outcome of its packets, so per-packet
             // errors arrive only through CommandSent and ConnectionError.
@@ -429,6 +430,9 @@ namespace DRATEREX.Projector
                 // thread, and OnConnectionErrorCallback drops it if the connection has already
                 // been closed.
                 ThreadPool.QueueUserWorkItem(_connectionErrorCallback, new ConnectionErrorEventArgs(ex, "Unable to create RS232 client"));
+                if (serialPort != null)
+                    serialPort.Dispose();
+                serialPort = null;
             }
             return serialPort;
         }
@@ -441,6 +445,7 @@ namespace DRATEREX.Projector
             // The ProjectorInformation arrives from StartBackgroundThread through Thread.Start.
             ProjectorInformation projectorInfo = (ProjectorInformation)data;
             SerialPort serialPort = null;
+            CommandQueueItem queueItem = null;
 
             // If no port comes back, the thread ends at once without touching the queue. Queued
             // items then stay unprocessed, and Send callers wait out their full timeout.
@@ -462,7 +467,7 @@ namespace DRATEREX.Projector
                         // sent when it is called; the next item dequeued is processed normally.
                         _queueCleared = false;
                         // Get the item
-                        CommandQueueItem queueItem = _commandQueue.Dequeue();
+                        queueItem = _commandQueue.Dequeue();
 
                         if (queueItem != null)
                         {
@@ -566,11 +571,12 @@ namespace DRATEREX.Projector
 
                             // Reached for every dequeued item, including items cut short by
                             // cancellation, ClearQueue, Dispose or a failed reopen, so waiting
-                            // callers are released whatever the packets' outcome. An interrupt
-                            // from StopBackgroundThread skips it.
+                            // callers are released whatever the packets' outcome. After an interrupt
+                            // from StopBackgroundThread the handler below completes it instead.
                             queueItem.Completed();
                             // Reset the busy event
                             _busyEvent.Reset();
+                            queueItem = null;
                         }
 
                
@@ -582,6 +588,11 @@ namespace DRATEREX.Projector
             {
                 // This is thrown when are shutting the application down and force the communications thread to exit
                 Logger.WriteLine(LoggingCategories.COMMS, LoggingLevels.ONE, "RS232ClientConnection::RS232ClientWorkerThread - thread interrupted exception: " + ex.Message);
+                if (queueItem != null)
+                {
+                    queueItem.Completed();
+                    _busyEvent.Reset();
+                }
 
             }
             finally
@@ -801,10 +812,11 @@ namespace DRATEREX.Projector
         internal void StartBackgroundThread(ProjectorInformation projectorInfo)
         {
             Logger.WriteLine(LoggingCategories.COMMS, LoggingLevels.ONE, "RS232ClientConnection::StartBackgroundThread");
-            // A thread is created only while _workerThread is null; StopBackgroundThread leaves
+            // A thread is created only while no worker thread is alive; StopBackgroundThread leaves
             // the field set.
-            if (_workerThread == null)
+            if (_workerThread == null || !_workerThread.IsAlive)
             {
+                _cancelEvent.Reset();
                 Logger.WriteLine(LoggingCategories.COMMS, LoggingLevels.ONE, "RS232ClientConnection::StartBackgroundThread - workerThread == null");
                 // Setup thread 
                 ParameterizedThreadStart entryPoint = new ParameterizedThreadStart(this.RS232ClientWorkerThread);
