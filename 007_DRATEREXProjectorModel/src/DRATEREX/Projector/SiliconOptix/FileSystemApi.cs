@@ -479,14 +479,14 @@ namespace DRATEREX.Projector.SiliconOptix
     /// handle.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetFirstFile(string szDirPath, FILE_INFO_ITEM pFileItem, System.IntPtr phFind);
+    static extern public uint FSGetFirstFile(string szDirPath, ref FILE_INFO_ITEM pFileItem, System.IntPtr phFind);
 
     /// <summary>
     /// Each FSGetFirst... call pairs with FSGetNext... calls on the same handle, and the handle is
     /// released with FSCloseFind.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetNextFile(System.IntPtr hFind, FILE_INFO_ITEM pFileItem);
+    static extern public uint FSGetNextFile(System.IntPtr hFind, ref FILE_INFO_ITEM pFileItem);
 
     /// <summary>
     /// Works like FSGetFirstFile but lists deleted entries, which can then be passed to
@@ -511,14 +511,14 @@ namespace DRATEREX.Projector.SiliconOptix
     static extern public uint FSSetFileProperties(string szPath, FILE_INFO_ITEM pFileItem);
 
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetFileProperties(string szPath, FILE_INFO_ITEM pFileItem);
+    static extern public uint FSGetFileProperties(string szPath, ref FILE_INFO_ITEM pFileItem);
 
     /// <summary>
     /// Unlike the other GetFirst calls, the item comes before the handle pointer, so argument order
     /// differs between these signatures.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetFirstDrive(DRIVE_INFO_ITEM pDriveItem, System.IntPtr phFind);
+    static extern public uint FSGetFirstDrive(ref DRIVE_INFO_ITEM pDriveItem, System.IntPtr phFind);
 
     [DllImport("SO.FSProtocol.dll")]
     static extern public uint FSGetNextDrive(System.IntPtr hFind, DRIVE_INFO_ITEM pDriveItem);
@@ -547,7 +547,7 @@ namespace DRATEREX.Projector.SiliconOptix
     /// FSDefragmentDrive.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetDriveDefragmentInfo(string szDriveName, DEFRAGMENT_INFO_ITEM pDefragItem);
+    static extern public uint FSGetDriveDefragmentInfo(string szDriveName, ref DEFRAGMENT_INFO_ITEM pDefragItem);
 
     /// <summary>
     /// nMapType takes a MAPTYPE_ value.
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.SiliconOptix
     /// Here the handle pointer is the first argument, ahead of the drive name.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetFirstDriveSection(System.IntPtr phFind, string szDriveName, SECTION_INFO pSectionItem);
+    static extern public uint FSGetFirstDriveSection(System.IntPtr phFind, string szDriveName, ref SECTION_INFO pSectionItem);
 
     [DllImport("SO.FSProtocol.dll")]
     static extern public uint FSGetNextDriveSection(System.IntPtr hFind, SECTION_INFO pSectionItem);
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.SiliconOptix
     /// DRIVE_ADDRESS_ITEM.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetDrivePhysAddressInfo(int lAddress, string szDriveName, DRIVE_ADDRESS_ITEM pAddressItem);
+    static extern public uint FSGetDrivePhysAddressInfo(int lAddress, string szDriveName, ref DRIVE_ADDRESS_ITEM pAddressItem);
 
     /// <summary>
     /// Buffers are passed as ref to their first byte, so callers pass ref array[0] to pin the
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.SiliconOptix
     /// Length and data together describe the bytes written at lAddress on the named drive.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSSetDrivePhysAddressData(int lAddress, string szDriveName, byte pbyHexData, int nDataLen);
+    static extern public uint FSSetDrivePhysAddressData(int lAddress, string szDriveName, ref byte pbyHexData, int nDataLen);
 
     /// <summary>
     /// Works on a raw start address instead of a drive path, so no file system layout is consulted.
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.SiliconOptix
     //*************************************************************************
 
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetFirstChipDriver(System.IntPtr phFind, CHIP_DRIVER_INFO pChipDriverInfo);
+    static extern public uint FSGetFirstChipDriver(System.IntPtr phFind, ref CHIP_DRIVER_INFO pChipDriverInfo);
 
     /// <summary>
     /// Continues an enumeration opened by FSGetFirstChipDriver; close it with FSCloseFind.
@@ -645,7 +645,7 @@ namespace DRATEREX.Projector.SiliconOptix
     /// separately.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetFirstChip(uint nMapType, System.IntPtr phFind, CHIP_INFO pChipItem);
+    static extern public uint FSGetFirstChip(uint nMapType, System.IntPtr phFind, ref CHIP_INFO pChipItem);
 
     /// <summary>
     /// Continues the enumeration on the handle returned by FSGetFirstChip.
