@@ -114,9 +114,11 @@ namespace DRATEREX.Projector
         {
             log.Debug("Disconnect Client (if theres a client)");
 
-            // Every session calls Reset on this same event when it begins, so a signal sent before
+            // Each session keeps the event that is current when it begins, so a signal sent before
             // a session starts does not reach that session.
-            _cancelEvent.Set();
+            ManualResetEvent oldEvent = Interlocked.Exchange(ref _cancelEvent, new ManualResetEvent(false));
+            if (oldEvent != null)
+                oldEvent.Set();
         }
 
         #endregion Public
@@ -128,11 +130,12 @@ namespace DRATEREX.Projector
         /// </summary>
         private TcpClient CreateClient(TcpListener listener)
         {
+            TcpClient client = null;
             try
             {
                 log.Debug("Accepting incoming client");
 
-                TcpClient client = listener.AcceptTcpClient();
+                client = listener.AcceptTcpClient();
 
                 client.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
                 // A timeout of 3000 ms on receive and send keeps a stalled peer from blocking a
@@ -151,6 +154,9 @@ namespace DRATEREX.Projector
             }
             catch (Exception ex)
             {
+                try { if (client != null) client.Close(); }
+                catch { }
+
                 if (IsListening)
                     log.Warn("Exit AcceptTcpClient :" + ex.Message);
                 else
@@ -179,7 +185,7 @@ namespace DRATEREX.Projector
                 log.Debug("[Alex] TCPServerWorkerThread: IpAddressForVP= " + projInfo.IpAddressForVP);
                 // A non-empty IpAddressForVP takes precedence over IpAddress and its port.
                 // IPAddress.Parse throws FormatException on a malformed address, which this method
-                // does not catch.
+                // logs.
                 if(projInfo.IpAddressForVP != String.Empty)
                 {
                     _tcpListener = new TcpListener(IPAddress.Parse(projInfo.IpAddressForVP), projInfo.PortNoForVP);
@@ -215,6 +221,10 @@ namespace DRATEREX.Projector
                 // Only socket errors reach the error callback. The finally block still stops the
                 // listener.
                 ThreadPool.QueueUserWorkItem(_connectionErrorCallback, new ConnectionErrorEventArgs(se, reason));
+            }
+            catch (Exception ex) when (ex is FormatException || ex is ArgumentNullException)
+            {
+                log.Warn("Invalid listener address: " + ex.Message);
             }
             finally
             {
@@ -252,9 +262,9 @@ namespace DRATEREX.Projector
             DateTime lastValidRcvingTime = DateTime.Now;
             bool isDeltaOpCmd = false;
 
-            _cancelEvent.Reset();
+            ManualResetEvent cancelEvent = _cancelEvent;
 
-            while (!_cancelEvent.WaitOne(50, false))
+            while (!IsCancelRequested(cancelEvent, 50))
             {
 
                 try
@@ -357,6 +367,7 @@ namespace DRATEREX.Projector
 
                     ThreadPool.QueueUserWorkItem(_connectionErrorCallback,
                                      new ConnectionErrorEventArgs(ex, string.Format("TCPServerWorkerThread: Unexpected socket error ({0})", ex.Message)));
+                    break;
                 }
 
                 // The idle timeout applies only after a delta-op command. Other clients stay
@@ -376,6 +387,17 @@ namespace DRATEREX.Projector
             catch { }
             
             log.Debug("Exit Client Session");
+        }
+
+        /// <summary>
+        /// Waits on the given cancel event. A missing or closed event counts as signalled.
+        /// </summary>
+        private static bool IsCancelRequested(ManualResetEvent cancelEvent, int timeoutMs)
+        {
+            if (cancelEvent == null)
+                return true;
+            try { return cancelEvent.WaitOne(timeoutMs, false); }
+            catch (ObjectDisposedException) { return true; }
         }
 
 
