@@ -40,7 +40,8 @@ namespace DRATEREX.Projector
         /// </summary>
         private Thread _workerThread = null;
         /// <summary>
-        /// Manual reset, so once StopBackgroundThread sets it, it stays set; the worker's service
+        /// Manual reset, so once StopBackgroundThread sets it, it stays set until
+        /// StartBackgroundThread resets it; the worker's service
         /// loop sees it at its next 100 ms poll, and the retry loop checks it after every attempt.
         /// </summary>
         private ManualResetEvent _cancelEvent;
@@ -610,7 +611,7 @@ namespace DRATEREX.Projector
                                             Thread.Sleep(CMDQUEUE_SERVICE_INTERVAL);
 
                                             // Recreate connection
-                                            tcpClient = CreateTCPConnection(projectorInfo.IpAddress, projectorInfo.PortNo, TCP_READ_TIMEOUT);
+                                            tcpClient = CreateTCPConnection(projectorInfo.IpAddress, projectorInfo.PortNo, sent.IsLongRunningCommand ? TCP_COMMAND_TIMEOUT : TCP_READ_TIMEOUT);
                                         }
                                         // break the loop if command match or is disposed or command queue cleared
                                         if (commandMatch || _disposed || commandQueueItem.Cancelled ||
@@ -906,9 +907,14 @@ namespace DRATEREX.Projector
 
                 log.Debug("CreateTCPConnection connection closed: " + ipAddress);
 
+                if (client != null)
+                    client.Close();
+
                 // Retries by recursion, with the count raised by one and no pause between
                 // attempts.
                 client = CreateTCPConnection(ipAddress, port, tcpClientReadTimeout, ++connectionRetries);
+                if (client != null)
+                    IsConnected = true;
             }
 
             return client;
@@ -922,8 +928,8 @@ namespace DRATEREX.Projector
         {
             lock(syncObject)
             {
-                // If a worker reference is left over, that worker is stopped and no new thread is
-                // started, so this Connect leaves no worker running. This happens when the
+                // If a worker reference is left over, that worker is stopped before a new thread
+                // is started. This happens when the
                 // previous worker ended on its own: its finally block cleared IsConnected, so
                 // Close skipped StopBackgroundThread.
                 if (_workerThread != null)
@@ -931,11 +937,12 @@ namespace DRATEREX.Projector
                     log.Warn ("worker thread not cleared");
                     // Close the thread up
                     this.StopBackgroundThread();
-                    return;
                 }
 
                 try
                 {
+                    _cancelEvent.Reset();
+
                     // Create thread
                     ParameterizedThreadStart parameterizedThreadStart = new ParameterizedThreadStart(TCPClientWorkerThread);
                     _workerThread = new Thread(parameterizedThreadStart);
@@ -1062,8 +1069,8 @@ namespace DRATEREX.Projector
         {
             // Affects only the calling thread, which for the event callbacks is the pool thread
             // running them.
-            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
-            System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(locale);
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(locale);
 
         }
 
