@@ -435,12 +435,24 @@ namespace DRATEREX.Projector
 			catch (SocketException socketException)
 			{
 				log.Warn("UDPConnection socket exception : " + socketException.Message);
-				// Marks the link down and returns null. The error callback queued below checks
-				// IsConnected when it runs.
+				// Marks the link down and returns null. The error queued below is raised when the
+				// link was up before this failure.
+				bool wasConnected = IsConnected;
 				IsConnected = false;
-				ThreadPool.QueueUserWorkItem(_connectionErrorCallback,
-				                             new ConnectionErrorEventArgs(socketException,
-				                                                          "Unable to create UDP client"));
+				ConnectionErrorEventArgs createErrorArgs = new ConnectionErrorEventArgs(socketException,
+				                                                          "Unable to create UDP client");
+				ThreadPool.QueueUserWorkItem(delegate
+				{
+					if (wasConnected)
+					{
+						SetLocale("en-GB");
+						ConnectionErrorEventHandler handler = ConnectionError;
+						if (handler != null)
+						{
+							handler(this, createErrorArgs);
+						}
+					}
+				});
 			}
 			catch (ThreadInterruptedException threadInterruptedException)
 			{
@@ -545,6 +557,15 @@ namespace DRATEREX.Projector
 											{
 												break;
 											}
+										}
+									}
+
+									if (udpClient == null)
+									{
+										udpClient = UDPConnection(projectorInfo, _enableLongRunningCommand);
+										if (udpClient == null)
+										{
+											break;
 										}
 									}
 
@@ -867,7 +888,14 @@ namespace DRATEREX.Projector
 		{
 			Logger.WriteLine(LoggingCategories.COMMS, LoggingLevels.ONE, "UDPClientConnection::StartBackgroundThread");
 			
-			// A thread is started only once. Further calls leave the existing thread running.
+			// A running thread is kept. One stopped by Close, or one that has ended, is waited
+			// for and replaced.
+			if (_workerThread != null && (_cancelEvent.WaitOne(0, false) || !_workerThread.IsAlive))
+			{
+				_workerThread.Join();
+				_workerThread = null;
+				_cancelEvent.Reset();
+			}
 			if (_workerThread == null)
 			{
 				Logger.WriteLine(LoggingCategories.COMMS, LoggingLevels.ONE, "UDPClientConnection::StartBackGroundThread - workerThread == null");
@@ -878,6 +906,7 @@ namespace DRATEREX.Projector
 				// The projector serial number in the thread name tells worker threads apart when
 				// several projectors are connected.
 				_workerThread.Name = String.Format("UDPClientConnection: Name=[{0}]", projectorInfo.SerialNo);
+				_workerThread.IsBackground = true;
 				_workerThread.Start(projectorInfo);
 			}
 		}
