@@ -34,7 +34,7 @@ namespace DRATEREX.Projector
 		public void Dispose()
 		{
 			// Disposing more than once does nothing. The event is closed before any still-running
-			// worker is aborted, so the worker may fail on its next wait.
+			// worker is aborted, so the worker ends on its next wait.
 			if (!_disposed)
 			{
 				if (IsListening)
@@ -158,7 +158,9 @@ namespace DRATEREX.Projector
 			}
 			catch (Exception e)
 			{
-				log.Warn("UDPServerWorkerThread - exception: " + e.Message);
+				var errorMsg = "UDPServerWorkerThread - exception: " + e.Message;
+				log.Warn(errorMsg);
+				ThreadPool.QueueUserWorkItem(_connectionErrorCallback, new ConnectionErrorEventArgs(e, errorMsg));
 				return;
 			}
 
@@ -166,11 +168,12 @@ namespace DRATEREX.Projector
 			// IsListening becomes true only after the bind succeeds. If the bind fails, the thread
 			// returns and IsListening never becomes true.
 			IsListening = true;
+			var cancelEvent = _cancelEvent;
 			try
 			{
 				// Each pass waits up to ServerWorkerThreadWaitTime ms (50 by default) for
 				// cancellation before it reads the next datagram.
-				while (!_cancelEvent.WaitOne(ServerWorkerThreadWaitTime, false))
+				while (!cancelEvent.WaitOne(ServerWorkerThreadWaitTime, false))
 				{
 					// While discovery is paused, no datagrams are read, so they queue in the
 					// socket buffer until the pause ends.
@@ -291,6 +294,10 @@ namespace DRATEREX.Projector
 			{
 				log.Warn(string.Format("Worker thread was interrupted: " + iex.Message));
 			}
+			catch (ObjectDisposedException)
+			{
+				log.Debug("Worker thread cancel event closed");
+			}
 			finally
 			{
 				try
@@ -317,6 +324,9 @@ namespace DRATEREX.Projector
 				log.Warn("workerThread already started");
 				return;
 			}
+
+			if (_cancelEvent.WaitOne(0, false))
+				_cancelEvent = new ManualResetEvent(false);
 
 			ParameterizedThreadStart workerThreadStart = new ParameterizedThreadStart(UDPServerWorkerThread);
 			_workerThread = new Thread(workerThreadStart);
