@@ -10,11 +10,14 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         #region internal void SelectTaskView(ProjectorViewElement viewElement)
         /// <summary>
         /// Binds the task panes to a view. A null view, or a view with no projector, clears the
-        /// selection and shows a disabled home pane. Each call with a projector adds another
-        /// StatusChanged handler to that projector.
+        /// selection and shows a disabled home pane. Each call removes the StatusChanged handler
+        /// from the previous projector and adds it to the new one.
         /// </summary>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (this._projector != null)
+                this._projector.StatusChanged -= new EventHandler(this._selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 this._selectedView = null;
@@ -323,7 +326,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                     // SetUnboundLimits gets it as the initial value. For example, with bounds
                     // -50..50 a reading of 70 becomes 50.
                     int panValue = Math.Max(Math.Min(this._projector.DigitalZoomPan, this._projector.DigitalZoomPanBoundsHigh), this._projector.DigitalZoomPanBoundsLow); 
-                    int scanValue = Math.Max(Math.Min(this._projector.DigitalZoomScan, this._projector.DigitalZoomScanBoundsHigh), -this._projector.DigitalZoomScanBoundsLow); 
+                    int scanValue = Math.Max(Math.Min(this._projector.DigitalZoomScan, this._projector.DigitalZoomScanBoundsHigh), this._projector.DigitalZoomScanBoundsLow); 
 
                     // The limits are set before Value is assigned below, so the assignment is
                     // checked against the current device bounds and not against the control's
