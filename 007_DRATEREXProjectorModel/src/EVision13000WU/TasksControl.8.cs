@@ -470,7 +470,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             45,
             0,
             0,
-            65536});
+            131072});
 			this.nudTCGDWX2.Minimum = new decimal(new int[] {
             2,
             0,
