@@ -201,14 +201,13 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
     }
 
     /// <summary>
-    /// HDMI1 is set to 0, the value DisplayPort already has, so the two members compare equal and a
-    /// stored 0 can't tell them apart. Numbering resumes from there, giving HDMI2 1, HDBaseT 2 and
-    /// ThreeGSDI 3, each one less than the same name in Input.
+    /// Members follow Input's first five members in order, so DisplayPort is 0, HDMI1 1, HDMI2 2,
+    /// HDBaseT 3 and ThreeGSDI 4, each equal to the same name in Input.
     /// </summary>
     public enum PipInput
     {
         DisplayPort,
-        HDMI1 = 0,
+        HDMI1,
         HDMI2,
         HDBaseT,
         ThreeGSDI
