@@ -2104,9 +2104,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 // them, so a reconnect reports whatever they were before.
                 UpdateProjectorStatus(_power, _pictureMute);
             }
-            // Returns true whether or not the base connection succeeded, so the return value alone
-            // does not show the outcome; IsConnected does.
-            return true;
+            return IsConnected;
         }
         /// <summary>
         /// Restores every setting that has a table default and fills still-null text with
@@ -2161,6 +2159,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             _vertPinBarrel = ProjectorParameters.Parameters[ProjectorCommand.VPinBarrel].Default;
             _rotation = ProjectorParameters.Parameters[ProjectorCommand.Rotation].Default;
             _vgaPhase = ProjectorParameters.Parameters[ProjectorCommand.VGAPhase].Default;
+            _blankingT = ProjectorParameters.Parameters[ProjectorCommand.BlankingTop].Default;
+            _blankingB = ProjectorParameters.Parameters[ProjectorCommand.BlankingBottom].Default;
+            _blankingL = ProjectorParameters.Parameters[ProjectorCommand.BlankingLeft].Default;
+            _blankingR = ProjectorParameters.Parameters[ProjectorCommand.BlankingRight].Default;
             _laserPower = ProjectorParameters.Parameters[ProjectorCommand.LaserPower].Default;
             _edgeBlendT = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendTop].Default;
             _edgeBlendB = ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendBottom].Default;
