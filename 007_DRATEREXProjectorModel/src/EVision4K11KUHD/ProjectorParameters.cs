@@ -17,8 +17,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         #region Attributes
         /// <summary>
         /// Holds the table once it has been built. It stays null until the Parameters getter is
-        /// first read, and the GetParameters and GetParameterInfo methods read this field directly,
-        /// so they throw a NullReferenceException if none of them runs after that first read.
+        /// first read. The GetParameters and GetParameterInfo methods read it through that getter,
+        /// so whichever of them is called first builds the table.
         /// </summary>
         static Dictionary<ProjectorCommand, ParameterInfo> _parameters = null;
         #endregion
@@ -33,9 +33,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             get
             {
-                // The table is built on first access and reused after that. Because every filter
-                // method reads the field and not this property, this getter must be read at least
-                // once before any of them is called.
+                // The table is built on first access and reused after that. Every filter method
+                // reads this property, so none of them needs the getter to have been read first.
                 if (_parameters == null)
                     _parameters = CreateParameterTable();
 
@@ -402,7 +401,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             List<ProjectorCommand> results = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
             {
                 if (item.Value.Category == category)
                 {
@@ -422,7 +421,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             List<ProjectorCommand> results = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
             {
                 if ((item.Value.Flags & flags) == flags)
                 {
@@ -442,7 +441,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             List<ProjectorCommand> results = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
             {
                 ProjectorCommand parameter = item.Key;
                 if ((item.Value.Flags & flags) == flags)
@@ -483,7 +482,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             List<ParameterInfo> results = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
             {
                 ProjectorCommand parameter = item.Key;
                 if ((item.Value.Flags & flags) == flags)
@@ -516,7 +515,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         {
             List<ParameterInfo> results = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
             {
                 if (item.Value.Category == category)
                 {
