@@ -67,10 +67,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.expandableContainerEBBLU.Enabled = ebEnabled;
             this.expandableContainerEBBLURGB.Enabled = ebEnabled;
 
-            bool isWidthTOff = ebEnabled;
-            bool isWidthBOff = ebEnabled;
-            bool isWidthLOff = ebEnabled;
-            bool isWidthROff = ebEnabled;
+            bool isWidthTOff = !ebEnabled || paramEBWidthT.Value == EB_WIDTH_OFF;
+            bool isWidthBOff = !ebEnabled || paramEBWidthB.Value == EB_WIDTH_OFF;
+            bool isWidthLOff = !ebEnabled || paramEBWidthL.Value == EB_WIDTH_OFF;
+            bool isWidthROff = !ebEnabled || paramEBWidthR.Value == EB_WIDTH_OFF;
 
             // This repeats the enable state set just above, and when blending is off it also
             // collapses the BLU containers.
@@ -379,11 +379,12 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 _projector.BeginWriteParameter(ProjectorCommand.WarpRotation);
             }
 
-            // This block sets only the horizontal control, while both the horizontal and vertical
-            // model values are written. The two pin-barrel parameters go out in one write.
+            // This block sets both the horizontal and vertical controls and model values. The two
+            // pin-barrel parameters go out in one write.
             if (paramHorzPinBarrel.Value != paramHorzPinBarrel.ParameterInfo.Default || paramVertPinBarrel.Value != paramVertPinBarrel.ParameterInfo.Default)
             {
                 paramHorzPinBarrel.Value = paramHorzPinBarrel.ParameterInfo.Default;
+                paramVertPinBarrel.Value = paramVertPinBarrel.ParameterInfo.Default;
                 _projector.HorzPinBarrel = paramHorzPinBarrel.ParameterInfo.Default;
                 _projector.VertPinBarrel = paramVertPinBarrel.ParameterInfo.Default;
                 _projector.BeginWriteParameter(ProjectorCommand.HPinBarrel, ProjectorCommand.VPinBarrel);
@@ -494,6 +495,14 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             _projector.Corner4UR = Point.Empty;
             _projector.Corner4LL = Point.Empty;
             _projector.Corner4LR = Point.Empty;
+            _projector.ArcTop = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcTop].Default;
+            _projector.ArcBottom = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcBottom].Default;
+            _projector.ArcLeft = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcLeft].Default;
+            _projector.ArcRight = (int)ProjectorParameters.Parameters[ProjectorCommand.ArcRight].Default;
+            _projector.KeystoneRotation = paramKeystoneRotation.ParameterInfo.Default;
+            _projector.PinBarrelKeystoneH = paramPinBarrelKeystoneH.ParameterInfo.Default;
+            _projector.PinBarrelKeystoneV = paramPinBarrelKeystoneV.ParameterInfo.Default;
+            _projector.PinBarrelRotation = paramPinBarrelRotation.ParameterInfo.Default;
 
             _internalChanging = true;
             // keystone
@@ -561,6 +570,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             this.paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             this.paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            this.paramEBStatus.Value = _projector.EdgeBlendStatus;
+            this.paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
 
             // One reset command covers all the edge-blend values set above.
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
@@ -671,8 +682,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.SendCommandTimeOut(command, timeOut);
             }
-            catch
+            catch (Exception ex)
             {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
