@@ -200,6 +200,13 @@ namespace DRATEREX.Projector.Model.EVision68003D
 				projector.BlankingLeft = ReadIntParameter(reader, ProjectorCommand.BlankingLeft);
 				projector.BlankingRight = ReadIntParameter(reader, ProjectorCommand.BlankingRight);
 			}
+			else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+			{
+				// A backup from another projector is passed over whole, leaving the reader on the
+				// Backup end tag for RestoreSettings.
+				reader.Skip();
+				return;
+			}
 			// After the last Parameter this consumes the Projector end tag, leaving the reader on
 			// the Backup end tag for RestoreSettings.
 			reader.ReadEndElement();
