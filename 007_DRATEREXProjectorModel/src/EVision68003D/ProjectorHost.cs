@@ -1041,7 +1041,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 UpdateProjectorStatus(_power, _pictureMute);
             }
 
-            return true;
+            return IsConnected;
         }
 
         #endregion
