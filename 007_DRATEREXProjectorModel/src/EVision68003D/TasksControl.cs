@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
 
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
@@ -409,12 +409,20 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
 
-                // The factory reset is started asynchronously. This thread then waits 3000 ms
+                // The factory reset is started asynchronously. A one-shot timer then waits 3000 ms
                 // before turning LAN standby back on and writing it to the projector.
                 _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
-                Thread.Sleep(3000);
-                _selectedProjector.LanStandby = true;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.LanStandby);
+                Projector projector = _selectedProjector;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 3000;
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    projector.LanStandby = true;
+                    projector.BeginWriteParameter(ProjectorCommand.LanStandby);
+                };
+                timer.Start();
             }
         }
 
@@ -929,12 +937,12 @@ namespace DRATEREX.Projector.Model.EVision68003D
             link3DSettings.Enabled = bEnable;
             int lampCount = viewElement.Projector.LampCount;
             // Layout is suspended around the lamp-group changes and resumed with a forced layout.
-            // Lamp Mode is rebound and enabled, and groupLamp2 ends up visible.
+            // Lamp Mode is rebound and enabled, and groupLamp2 is shown only for a second lamp.
             groupLamps.SuspendLayout();
             paramLampMode.Parameter = ProjectorCommand.LampMode;
             paramLampMode.Enabled = true;
             groupLamp2.Visible = false;
-            groupLamp2.Visible = true;
+            groupLamp2.Visible = lampCount > 1;
             groupLamps.ResumeLayout(true);
         }
 
