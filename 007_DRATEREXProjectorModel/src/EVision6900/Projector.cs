@@ -1894,7 +1894,7 @@ namespace DRATEREX.Projector.Model.EVision6900
                             break;
 
                         case ProjectorCommand.LanMac:
-                            packet = new DataPacket(parameter.Command, Convert.ToInt32(_lanMac), MAC);
+                            packet = new DataPacket(parameter.Command, _lanMac, MAC);
                             break;
 
                         default:
