@@ -199,6 +199,14 @@ namespace DRATEREX.Projector.Model.EVision6900
 
         internal void ReadSettings(XmlTextReader reader, Projector projector)
         {
+            // A Projector element saved from a different projector is passed over whole, end tag
+            // included, so its settings are not applied.
+            if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+            {
+                reader.Skip();
+                return;
+            }
+
             // IsStartElement first moves to content and checks the element name; the MAC
             // comparison is ordinal and case-sensitive.
             if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC)
