@@ -1410,7 +1410,7 @@ namespace DRATEREX.Projector.Model.EVision6900
 		/// <summary>
 		/// Connects through the base class. Only if IsConnected is then true does it reload
 		/// defaults, copy the identity fields from projectorInfo and push the status. The method
-		/// returns true in both cases.
+		/// returns the resulting IsConnected value.
 		/// </summary>
 		public override bool Connect(ProjectorInformation projectorInfo)
 		{
@@ -1432,7 +1432,7 @@ namespace DRATEREX.Projector.Model.EVision6900
 				// reset leaves both unchanged, so this reports whatever they held before.
 				UpdateProjectorStatus(_power, _pictureMute);
 			}
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>
