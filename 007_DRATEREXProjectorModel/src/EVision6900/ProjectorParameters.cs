@@ -189,9 +189,8 @@ namespace DRATEREX.Projector.Model.EVision6900
 
 			//3D Settings
 			table.Add(ProjectorCommand.Format3D,              new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Format3D,      typeof(Format3D),    "3D format",      0, 4,   1, ParameterFlags.ReadWrite));
-			// Format3D above, this row, DLP Link and 3D Sync Offset are named by Is3DParameter, so
-			// projector-aware queries drop them when Is3DProjector is false. 3D Sync Ref is not in
-			// that list, so it stays in the results even for a projector without 3D.
+			// Format3D above, this row, DLP Link, 3D Sync Ref and 3D Sync Offset are named by
+			// Is3DParameter, so projector-aware queries drop them when Is3DProjector is false.
 			table.Add(ProjectorCommand.Dominance3D,           new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.Dominance3D,   typeof(Dominance3D), "3D Dominance",   0, 1,   0, ParameterFlags.ReadWrite));
 			table.Add(ProjectorCommand.DLPlink3D,             new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.DLPlink3D,     typeof(bool),        "DLP Link",       0, 1,   0, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting));
 			table.Add(ProjectorCommand.SyncRef3D,             new ParameterInfo(CommandCategory.Settings3D, ProjectorCommand.SyncRef3D,     typeof(SyncRef3D),   "3D Sync Ref",    0, 1,   0, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting));
@@ -431,7 +430,8 @@ namespace DRATEREX.Projector.Model.EVision6900
 				case ProjectorCommand.FirmwareVersion3D:
 				case ProjectorCommand.DLPlink3D:
 				case ProjectorCommand.Mode24p3D:
-					// SyncRef3D is not among these cases, so it is not treated as a 3D row.
+				case ProjectorCommand.SyncRef3D:
+					// SyncRef3D is among these cases, so it is treated as a 3D row.
 					return true;
 				default:
 					return false;
