@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.EVision6900
 
             // initialize lamp2
             groupLamp2.Visible = false;
-            groupLamp2.Visible = true;
+            groupLamp2.Visible = lamps > 1;
 
             groupLamps.ResumeLayout();
         }
