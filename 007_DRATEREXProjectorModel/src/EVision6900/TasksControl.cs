@@ -395,14 +395,21 @@ namespace DRATEREX.Projector.Model.EVision6900
                 _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
 
                 // Wait a bit
-                Thread.Sleep(3000);
+                Projector projector = _selectedProjector;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 3000;
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    timer.Dispose();
 
-                // Refresh LAN settings
-                _selectedProjector.LanStandby = true;
-                // The three-second Thread.Sleep runs on the thread handling the click, so the
-                // control does not respond during it; afterwards LanStandby is set true and
-                // written on its own.
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.LanStandby);
+                    // Refresh LAN settings
+                    projector.LanStandby = true;
+                    // The three-second wait runs on a one-shot timer, so the control stays
+                    // responsive; afterwards LanStandby is set true and written on its own.
+                    projector.BeginWriteParameter(ProjectorCommand.LanStandby);
+                };
+                timer.Start();
             }
         }
 
