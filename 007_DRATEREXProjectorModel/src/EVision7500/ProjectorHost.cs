@@ -1001,14 +1001,14 @@ namespace DRATEREX.Projector.Model.EVision7500
                         this._digitalZoomPan = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalPanBounds:
-                        this._digitalZoomPanBoundsLow = e.Command.GetIntegerValue();
+                        this._digitalZoomPanBoundsLow = -e.Command.GetIntegerValue();
                         this._digitalZoomPanBoundsHigh = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalScan:
                         this._digitalZoomScan = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalScanBounds:
-                        this._digitalZoomScanBoundsLow = e.Command.GetIntegerValue();
+                        this._digitalZoomScanBoundsLow = -e.Command.GetIntegerValue();
                         this._digitalZoomScanBoundsHigh = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.VGATracking:
@@ -1249,7 +1249,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                     case ProjectorCommand.LanDHCP:
                         this._lanDHCP = e.Command.GetBoolValue();
                         break;
-                    case ProjectorCommand.SaveMemory:
+                    case ProjectorCommand.RecallMemory:
                         this._recallPreset = (MemoryPreset)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.LanAmxControl:
@@ -2294,8 +2294,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
         /// <summary>
         /// Connects through the base class, then resets all settings and loads identity from the
-        /// given information. It returns true whichever branch runs, so whether the connection
-        /// succeeded must be read from IsConnected.
+        /// given information. It returns whether the connection succeeded.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -2321,7 +2320,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                 // were, since the reset does not change them.
                 base.UpdateProjectorStatus(this._power, this._pictureMute);
             }
-            return true;
+            return base.IsConnected;
         }
 
         /// <summary>
