@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 		private void linkImageVGASetup_Clicked(object sender, EventArgs e)
 		{
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			DisplayTaskPane(taskPaneVGASetup);
 		}
 
