@@ -187,6 +187,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                         case ProjectorCommand.LanPower: _projector.LanPower = (bool)control.Value; break;
                         case ProjectorCommand.LanMac:
                             // Do nothing: Read Only...
+                            commandSent = false;
                             break;
                         // The property is assigned only when the requested state differs from the
                         // projector's current one. commandSent is still true, though, so
@@ -221,8 +222,8 @@ namespace DRATEREX.Projector.Model.EVision7500
                     {
                         // Only the cases that assigned a value reach this write. The default
                         // branch clears commandSent, so a control whose parameter is not listed
-                        // here sends nothing. LanMac leaves commandSent true, so its write request
-                        // still goes out even though nothing is assigned.
+                        // here sends nothing. LanMac also clears commandSent, so no write request
+                        // goes out for it.
                         _projector.BeginWriteParameter(control.Parameter);
                     }
                 }
@@ -434,6 +435,8 @@ namespace DRATEREX.Projector.Model.EVision7500
             // The panel is cleared back to a disabled Home page. Because _projector is now null,
             // Parameter_ValueChanged sends nothing until a projector is selected again.
             _selectedView = null;
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             _projector = null;
 
             _selectedcategory = CommandCategory.Home;
@@ -532,6 +535,9 @@ namespace DRATEREX.Projector.Model.EVision7500
         {
             // With no view or no projector, the panel drops its references and shows a disabled
             // Home page.
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
