@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 					// the control's limits are set. This keeps the initial value passed to
 					// SetUnboundLimits within those limits.
 					int zoomPan = (int)Math.Max(Math.Min(this._projector.DigitalZoomPan, this._projector.DigitalZoomPanBoundsHigh), this._projector.DigitalZoomPanBoundsLow);
-					int zoomScan = (int)Math.Max(Math.Min(this._projector.DigitalZoomScan , this._projector.DigitalZoomScanBoundsHigh), -this._projector.DigitalZoomScanBoundsLow);
+					int zoomScan = (int)Math.Max(Math.Min(this._projector.DigitalZoomScan , this._projector.DigitalZoomScanBoundsHigh), this._projector.DigitalZoomScanBoundsLow);
 
 					// The limits are set before Value is assigned below, so the control already
 					// has the projector's current range when the raw value arrives.
@@ -753,6 +753,7 @@ namespace DRATEREX.Projector.Model.EVision7500
 				this.param3DDarktime.Enabled = true;
 				this.param3DEyeSwap.Enabled = true;
 				this.param3DSyncDelay.Enabled = true;
+				this.param3DEmitterOutControl.Enabled = true;
 				this.param3DDLPLink.Enabled = true;
 			}
 		}
