@@ -669,6 +669,10 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 
 
+			paramEBStatus.Value			= Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
+
+			paramEBAlignPattern.Value	= Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
+
 			paramEBWidthT.Value		= paramEBWidthT.ParameterInfo.Default;
 
 			paramEBWidthB.Value		= paramEBWidthB.ParameterInfo.Default;
@@ -966,15 +970,17 @@ namespace DRATEREX.Projector.Model.EVision7500
 
                 Cursor.Current = Cursors.WaitCursor;
 
-                // Failures while starting the send are swallowed, and the cursor is always
+                // Failures while starting the send are shown to the user, and the cursor is always
                 // restored in finally.
                 this._projector.BeginSendCommand(command);
 
             }
 
-			catch
+			catch (Exception ex)
 
-			{ }
+			{
+				MessageBox.Show(ex.Message, command.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 
 			finally
 
@@ -998,15 +1004,17 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 				Cursor.Current = Cursors.WaitCursor;
 
-				// This overload uses the timeout-based send; exceptions are swallowed in the same
-				// way as the asynchronous overload.
+				// This overload uses the timeout-based send; exceptions are shown to the user in the
+				// same way as the asynchronous overload.
 				this._projector.SendCommandTimeOut(command, timeOut);
 
 			}
 
-			catch
+			catch (Exception ex)
 
-			{ }
+			{
+				MessageBox.Show(ex.Message, command.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 
 			finally
 
