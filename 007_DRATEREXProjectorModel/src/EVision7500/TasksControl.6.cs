@@ -32,30 +32,30 @@ namespace DRATEREX.Projector.Model.EVision7500 {
 					}
 					break;
 				case TCGDSupportedColours.Magenta: {
-						var preGreenRGB = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
+						var preGreenRGB = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
 						var greenRGBs = InvertSpecialColour(preGreenRGB);
 						var greenRGBc = 1M;
-						var greenRGBo = CalculateColourRGB(targetGreenX, targetGreenY, preGreenRGB);
+						var greenRGBo = CalculateColourRGB(targetBlueX, targetBlueY, preGreenRGB);
 
-						var preWhiteRGB = CalculateSpecialWhiteRGB(targetRedX, targetRedY, whiteX, whiteY);
+						var preWhiteRGB = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY, whiteX, whiteY);
 						var whiteRGBs = InvertSpecialWhite(preWhiteRGB);
 						var whiteRGBc = 1M;
-						var whiteRGBo = CalculateWhiteRGB(targetRedX, targetRedY, preWhiteRGB);
+						var whiteRGBo = CalculateWhiteRGB(targetGreenX, targetGreenY, preWhiteRGB);
 
 						CalculateCMY(greenRGBs, greenRGBc, greenRGBo, whiteRGBs, whiteRGBc, whiteRGBo, ref cmyValueX,
 							ref cmyValueY);
 					}
 					break;
 				case TCGDSupportedColours.Cyan: {
-						var preBlueRGB = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
+						var preBlueRGB = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
 						var blueRGBs = InvertSpecialColour(preBlueRGB);
 						var blueRGBc = 1M;
-						var blueRGBo = CalculateColourRGB(targetBlueX, targetBlueY, preBlueRGB);
+						var blueRGBo = CalculateColourRGB(targetGreenX, targetGreenY, preBlueRGB);
 
-						var preWhiteRGB = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY, whiteX, whiteY);
+						var preWhiteRGB = CalculateSpecialWhiteRGB(targetRedX, targetRedY, whiteX, whiteY);
 						var whiteRGBs = InvertSpecialWhite(preWhiteRGB);
 						var whiteRGBc = 1M;
-						var whiteRGBo = CalculateWhiteRGB(targetGreenX, targetGreenY, preWhiteRGB);
+						var whiteRGBo = CalculateWhiteRGB(targetRedX, targetRedY, preWhiteRGB);
 
 						CalculateCMY(blueRGBs, blueRGBc, blueRGBo, whiteRGBs, whiteRGBc, whiteRGBo, ref cmyValueX, ref cmyValueY);
 					}
