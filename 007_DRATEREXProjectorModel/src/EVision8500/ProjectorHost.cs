@@ -786,14 +786,14 @@ namespace DRATEREX.Projector.Model.EVision8500
                         _digitalZoomPan = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalPanBounds:
-                        _digitalZoomPanBoundsLow = e.Command.GetIntegerValue();
+                        _digitalZoomPanBoundsLow = -e.Command.GetIntegerValue();
                         _digitalZoomPanBoundsHigh = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalScan:
                         _digitalZoomScan = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalScanBounds:
-                        _digitalZoomScanBoundsLow = e.Command.GetIntegerValue();
+                        _digitalZoomScanBoundsLow = -e.Command.GetIntegerValue();
                         _digitalZoomScanBoundsHigh = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.VGATracking:
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                     case ProjectorCommand.LanDHCP:
                         _lanDHCP = e.Command.GetBoolValue();
                         break;
-                    case ProjectorCommand.SaveMemory:
+                    case ProjectorCommand.RecallMemory:
                         _recallPreset = (MemoryPreset)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.LanAmxControl:
@@ -2110,9 +2110,8 @@ namespace DRATEREX.Projector.Model.EVision8500
                 // same pair that was current before Connect.
                 UpdateProjectorStatus(_power, _pictureMute);
             }
-            // Returns true even when IsConnected is false, so callers cannot tell a failed connect
-            // from this return value.
-            return true;
+            // Reports the connection state, so a failed connect returns false.
+            return IsConnected;
         }
         /// <summary>
         /// Restores settings from ProjectorParameters.Parameters[command].Default. Each default is
