@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 					// The scan value is clamped the same way as pan, but the lower limit is the
 					// negated low bound, as the note above explains. Keep the sign handling in
 					// step with what SetUnboundLimits receives on the next lines.
-					int dzscanVal = Math.Max(Math.Min(_projector.DigitalZoomScan, _projector.DigitalZoomScanBoundsHigh), -_projector.DigitalZoomScanBoundsLow);
+					int dzscanVal = Math.Max(Math.Min(_projector.DigitalZoomScan, _projector.DigitalZoomScanBoundsHigh), _projector.DigitalZoomScanBoundsLow);
 					// The limits go in before the Value assignments below, so the controls already
 					// hold the projector's range when the raw values arrive.
 					paramDigitalPan.SetUnboundLimits(_projector.DigitalZoomPanBoundsLow, _projector.DigitalZoomPanBoundsHigh, dzpanVal);
@@ -594,6 +594,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				param3DDarktime.Enabled = true;
 				param3DEyeSwap.Enabled = true;
 				param3DSyncDelay.Enabled = true;
+				param3DEmitterOutControl.Enabled = true;
 				param3DDLPLink.Enabled = true;
 			}
 		}
