@@ -350,6 +350,8 @@ namespace DRATEREX.Projector.Model.EVision8500
 			paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
 			paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
 			paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+			paramEBStatus.Value = Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
+			paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
 			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
@@ -460,8 +462,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 				Cursor.Current = Cursors.WaitCursor;
 				_projector.SendCommandTimeOut(command, timeOut);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
