@@ -169,8 +169,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramOverscan.Value = (int)_selectedProjector.OverScan;
                     paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
                     paramDigitalZoom.Value = _selectedProjector.DigitalZoom;
-                    paramDigitalPan.Value = _selectedProjector.DigitalZoomPan;
-                    paramDigitalScan.Value = _selectedProjector.DigitalZoomScan;
+                    paramDigitalPan.Value = newDigitalPan;
+                    paramDigitalScan.Value = newDigitalScan;
                     break;
                 case CommandCategory.ImageSync:
                     paramVGATracking.Value = _selectedProjector.VGATracking;
