@@ -137,6 +137,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
+                if (this._selectedProjector != null)
+                    this._selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
                 this._selectedProjector = null;
                 this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
                 this.panelGroupContainer.SelectedPanel.Enabled = false;
@@ -144,10 +146,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             else
             {
                 _selectedView = viewElement;
+                if (this._selectedProjector != null)
+                    this._selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
                 this._selectedProjector = viewElement.Projector as Projector;
-                // The handler is added each time a view with a projector is selected and is never
-                // removed here, so selecting the same projector again adds another StatusChanged
-                // subscription.
+                // The handler is removed from the previously selected projector and added to the
+                // newly selected one, so only one StatusChanged subscription is kept.
                 _selectedProjector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
                 // Settings are read and panes initialised only for a connected, unlocked
                 // projector; otherwise the current pane keeps its state until UpdateStatus or a
