@@ -35,6 +35,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         param3DDarktime.Enabled = true;
         param3DEyeSwap.Enabled = true;
         param3DSyncDelay.Enabled = true;
+        param3DEmitterOutControl.Enabled = true;
         param3DDLPLink.Enabled = true;
       }
     }
@@ -463,6 +464,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       if (paramHorzPinBarrel.Value != (Int32)paramHorzPinBarrel.ParameterInfo.Default || (paramVertPinBarrel.Value != (Int32)paramVertPinBarrel.ParameterInfo.Default))
       {
         paramHorzPinBarrel.Value = (Int32)paramHorzPinBarrel.ParameterInfo.Default;
+        paramVertPinBarrel.Value = (Int32)paramVertPinBarrel.ParameterInfo.Default;
 
         _selectedProjector.HorzPinBarrel = (Int32)paramHorzPinBarrel.ParameterInfo.Default;
         _selectedProjector.VertPinBarrel = (Int32)paramVertPinBarrel.ParameterInfo.Default;
@@ -651,6 +653,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       _selectedProjector.EdgeBlendBluBlue = (Int32)paramEBBLUBlue.ParameterInfo.Default;
 
       // Update controls
+      paramEBStatus.Value = Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
+      paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
       paramEBWidthT.Value = (Int32)paramEBWidthT.ParameterInfo.Default;
       paramEBWidthB.Value = (Int32)paramEBWidthB.ParameterInfo.Default;
       paramEBWidthL.Value = (Int32)paramEBWidthL.ParameterInfo.Default;
@@ -797,7 +801,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         // wait cursor stays up for that whole time.
         _selectedProjector.SendCommandTimeOut(command, timeOut);
       }
-      catch { }
+      catch (Exception ex)
+      {
+        MessageBox.Show(this, ex.Message);
+      }
       finally
       {
         Cursor.Current = Cursors.Default;
