@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
