@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             45,
             0,
             0,
-            65536} );
+            131072} );
             this.nudTCGDWX2.Minimum = new decimal( new int[] {
             2,
             0,
@@ -1370,7 +1370,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             45,
             0,
             0,
-            65536} );
+            131072} );
             this.nudTCGDWX1.Minimum = new decimal( new int[] {
             2,
             0,
