@@ -17,6 +17,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                 // With no view or no projector, the references are cleared and the home pane is
                 // shown disabled, so no settings can be edited.
                 _selectedView = null;
+                if (_projector != null)
+                    _projector.StatusChanged -= _selectedProjector_StatusChanged;
                 _projector = null;
                 panelGroupContainer.SelectedPanel = taskPaneHome;
                 panelGroupContainer.SelectedPanel.Enabled = false;
@@ -24,6 +26,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             else
             {
                 _selectedView = viewElement;
+                if (_projector != null)
+                    _projector.StatusChanged -= _selectedProjector_StatusChanged;
                 _projector = viewElement.Projector as Projector;
                 // The handler is attached each time a view with a projector is selected.
                 _projector.StatusChanged += _selectedProjector_StatusChanged;
