@@ -13,8 +13,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 		{
 			Format3D format3D = (Format3D)param3DFormat.Value;
 
-			// When 3D is off, the emitter-out control is disabled along with the others, but
-			// turning 3D on does not re-enable it.
+			// When 3D is off, the emitter-out control is disabled along with the others, and
+			// turning 3D on re-enables it.
 			if (format3D == Format3D.Off)
 			{
 				param3DDarktime.Enabled = false;
@@ -28,6 +28,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				param3DDarktime.Enabled = true;
 				param3DEyeSwap.Enabled = true;
 				param3DSyncDelay.Enabled = true;
+				param3DEmitterOutControl.Enabled = true;
 				param3DDLPLink.Enabled = true;
 			}
 		}
