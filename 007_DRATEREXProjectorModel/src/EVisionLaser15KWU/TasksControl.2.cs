@@ -235,7 +235,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
         private void linkImageVGASetup_Clicked(System.Object sender, System.EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
