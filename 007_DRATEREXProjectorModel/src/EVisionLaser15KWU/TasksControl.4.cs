@@ -18,6 +18,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         /// <param name="viewElement">The view element.</param>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 // Configure for no projector selected
@@ -37,9 +40,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 // null, and the subscription on the next line throws NullReferenceException.
                 _projector = viewElement.Projector as Projector;
 
-                // A handler is added on every selection. Selecting the same projector again adds
-                // it again, and this method never removes one from a previously selected
-                // projector.
+                // A handler is added on every selection. The handler on the previously selected
+                // projector is removed at the start of this method.
                 _projector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
 
                 // Settings are read and panes refreshed only for a connected, unlocked projector.
@@ -354,10 +356,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                     // The pan value is clamped into [low, high] before it is passed as the third
                     // argument to SetUnboundLimits.
                     int low = Math.Max(Math.Min(_projector.DigitalZoomPan, _projector.DigitalZoomPanBoundsHigh), _projector.DigitalZoomPanBoundsLow);
-                    // Scan is clamped against the negated low bound, unlike pan on the line above,
-                    // which clamps against the low bound as is. The clamped results are passed as
-                    // the third argument to SetUnboundLimits.
-                    int low2 = Math.Max(Math.Min(_projector.DigitalZoomScan, _projector.DigitalZoomScanBoundsHigh), -(_projector.DigitalZoomScanBoundsLow));
+                    // Scan is clamped against its low bound as is, like pan on the line above. The
+                    // clamped results are passed as the third argument to SetUnboundLimits.
+                    int low2 = Math.Max(Math.Min(_projector.DigitalZoomScan, _projector.DigitalZoomScanBoundsHigh), _projector.DigitalZoomScanBoundsLow);
                     paramDigitalPan.SetUnboundLimits(_projector.DigitalZoomPanBoundsLow, _projector.DigitalZoomPanBoundsHigh, low);
                     paramDigitalScan.SetUnboundLimits(_projector.DigitalZoomScanBoundsLow, _projector.DigitalZoomScanBoundsHigh, low2);
                     paramOverscan.Value = (int)_projector.OverScan;
