@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU {
             45,
             0,
             0,
-            65536});
+            131072});
             this.nudTCGDWX1.Minimum = new decimal(new int[] {
             2,
             0,
