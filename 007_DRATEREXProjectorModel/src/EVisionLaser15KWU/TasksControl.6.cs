@@ -393,7 +393,6 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramArcBottom.ValueChanged += Parameter_ValueChanged;
             paramArcLeft.ValueChanged += Parameter_ValueChanged;
             paramArcRight.ValueChanged += Parameter_ValueChanged;
-            paramCustomWarp.ValueChanged += Parameter_ValueChanged;
             paramWarpFilter.ValueChanged += Parameter_ValueChanged;
             paramSliderWarpH.ValueChanged += Parameter_ValueChanged;
             paramSliderWarpV.ValueChanged += Parameter_ValueChanged;
