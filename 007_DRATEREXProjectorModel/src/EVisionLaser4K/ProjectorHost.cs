@@ -2176,7 +2176,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 				// Date and time come from the local clock only on the first reset that finds them
 				// null, as a four-digit year, month and day separated by slashes and as 24-hour
 				// hours and minutes. Later resets keep the stored text.
-				this._date = DateTime.Now.ToString("yyyy/MM/dd");
+				this._date = DateTime.Now.ToString("yyyy'/'MM'/'dd");
 			}
 			if (this._time == null)
 			{
