@@ -11,8 +11,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
     public sealed class ProjectorParameters {
         
         /// <summary>
-        /// Built on first use by Parameters or by GetParameters(CommandCategory). The other lookup
-        /// methods read this field directly, so one of those two must have run before them.
+        /// Built on first use by Parameters or by GetParameters(CommandCategory).
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
         
@@ -321,7 +320,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         }
         
         /// <summary>
-        /// Lists the commands in one category. This is the only filter that builds the table if it
+        /// Lists the commands in one category. This filter builds the table if it
         /// is missing.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(CommandCategory category) {
@@ -341,11 +340,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         
         /// <summary>
         /// Lists every command whose flags include all of the requested bits. This reads
-        /// _parameters directly, so the table must already be built.
+        /// the table through Parameters, which builds it if it is missing.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags) {
             List<ProjectorCommand> filtered = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters) {
                 // A command matches only when every bit in flags is also set on it. For example, a
                 // query for ReadOnly matches entries declared ReadWrite | ReadOnly, and a query
                 // for User | ReadOnly matches only entries that also carry User. Passing no bits
@@ -361,12 +360,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         /// <summary>
         /// Lists the commands that match the flags and also suit this projector. 3D settings are
         /// dropped unless the projector is a 3D model. EBGrouping entries are kept only when they
-        /// belong to the set for the projector's lamp count. This reads _parameters directly, so
-        /// the table must already be built.
+        /// belong to the set for the projector's lamp count. This reads the table through
+        /// Parameters, which builds it if it is missing.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags) {
             List<ProjectorCommand> filtered = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters) {
                 ProjectorCommand command = item.Key;
                 if (((item.Value.Flags & flags) 
                             == flags)) {
@@ -417,7 +416,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         /// </summary>
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags) {
             List<ParameterInfo> filtered = new List<ParameterInfo>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters) {
                 ProjectorCommand command = item.Key;
                 if (((item.Value.Flags & flags) 
                             == flags)) {
@@ -459,13 +458,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
         }
         
         /// <summary>
-        /// Returns the ParameterInfo entries of one category as an array. This reads _parameters
-        /// directly, so the table must already be built. A category with no entries gives an empty
+        /// Returns the ParameterInfo entries of one category as an array. This reads the table
+        /// through Parameters, which builds it if it is missing. A category with no entries gives an empty
         /// array, not null.
         /// </summary>
         public static ParameterInfo[] GetParameterInfo(CommandCategory category) {
             List<ParameterInfo> filtered = new List<ParameterInfo>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters) {
                 if ((item.Value.Category == category)) {
                     filtered.Add(item.Value);
                 }
