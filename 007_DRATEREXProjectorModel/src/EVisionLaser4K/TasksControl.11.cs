@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             45,
             0,
             0,
-            65536});
+            131072});
             this.nudTCGDWX1.Minimum = new decimal(new int[] {
             2,
             0,
