@@ -739,6 +739,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         public void Reset()
         {
             _selectedView = null;
+            if (_projector != null)
+                _projector.StatusChanged -= _selectedProjector_StatusChanged;
             _projector = null;
             _selectedcategory = CommandCategory.Home;
             panelGroupContainer.SelectedPanel = taskPaneHome;
@@ -836,6 +838,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
+                if (_projector != null)
+                    _projector.StatusChanged -= _selectedProjector_StatusChanged;
                 _projector = null;
                 panelGroupContainer.SelectedPanel = taskPaneHome;
                 panelGroupContainer.SelectedPanel.Enabled = false;
@@ -843,9 +847,11 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             else
             {
                 _selectedView = viewElement;
+                if (_projector != null)
+                    _projector.StatusChanged -= _selectedProjector_StatusChanged;
                 _projector = _selectedView.Projector as Projector;
-                // Subscribes on every selection and never unsubscribes here, so selecting the same
-                // projector again adds another handler.
+                // The previous projector's handler is removed first, so only the selected
+                // projector holds one handler.
                 _projector.StatusChanged += _selectedProjector_StatusChanged;
                 // Configuration is read and panes are built only for a connected, unlocked
                 // projector; otherwise just the power status is shown.
