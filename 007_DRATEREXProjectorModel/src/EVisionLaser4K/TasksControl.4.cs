@@ -566,7 +566,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (category)
             {
-                case CommandCategory.LampSettings:
+                case CommandCategory.Laser:
+                case CommandCategory.LaserMode:
                     UpdateLaserTaskPaneUI();
                     break;
 
