@@ -82,13 +82,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             paramEBBLUB.Enabled = enabled;
             paramEBBLUL.Enabled = enabled;
             paramEBBLUR.Enabled = enabled;
-            if (t == true) paramEBWidthT.Caption = "Top blend (Off)";
+            if (t == false) paramEBWidthT.Caption = "Top blend (Off)";
             else paramEBWidthT.Caption = "Top blend";
-            if (b == true) paramEBWidthB.Caption = "Bottom blend (Off)";
+            if (b == false) paramEBWidthB.Caption = "Bottom blend (Off)";
             else paramEBWidthB.Caption = "Bottom blend";
-            if (l == true) paramEBWidthL.Caption = "Left blend (Off)";
+            if (l == false) paramEBWidthL.Caption = "Left blend (Off)";
             else paramEBWidthL.Caption = "Left blend";
-            if (r == true) paramEBWidthR.Caption = "Right blend (Off)";
+            if (r == false) paramEBWidthR.Caption = "Right blend (Off)";
             else paramEBWidthR.Caption = "Right blend";
 
         }
@@ -418,6 +418,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             if (this.paramHorzPinBarrel.Value != this.paramHorzPinBarrel.ParameterInfo.Default || paramVertPinBarrel.Value != this.paramVertPinBarrel.ParameterInfo.Default)
             {
                 this.paramHorzPinBarrel.Value = this.paramHorzPinBarrel.ParameterInfo.Default;
+                this.paramVertPinBarrel.Value = this.paramVertPinBarrel.ParameterInfo.Default;
                 _projector.HorzPinBarrel = (int)this.paramHorzPinBarrel.ParameterInfo.Default;
                 _projector.VertPinBarrel = (int)this.paramVertPinBarrel.ParameterInfo.Default;
                 // Both pincushion commands go in one write, because they are reset as a pair.
