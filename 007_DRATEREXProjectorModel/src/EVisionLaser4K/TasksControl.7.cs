@@ -15,28 +15,28 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             switch (cmy)
             {
                 case TCGDSupportedColours.Red:
-                    decimal specialColourR = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
+                    decimal specialColourR = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
                     decimal invertedSpecialColourR = InvertSpecialColour(specialColourR);
                     decimal onRed = 1.0m;
                     decimal rgbFilterRed = CalculateColourRGB(targetGreenX, targetGreenY, specialColourR);
 
-                    decimal specialWhiteR = CalculateSpecialWhiteRGB(targetBlueX, targetBlueY, whiteX, whiteY);
+                    decimal specialWhiteR = CalculateSpecialWhiteRGB(targetRedX, targetRedY, whiteX, whiteY);
                     decimal invertedSpecialWhiteR = InvertSpecialWhite(specialWhiteR);
                     decimal whiteMultiplierR = 1.0m;
-                    decimal filerColourWhiteR = CalculateWhiteRGB(targetBlueX, targetBlueY, specialWhiteR);
+                    decimal filerColourWhiteR = CalculateWhiteRGB(targetRedX, targetRedY, specialWhiteR);
 
                     CalculateCMY(invertedSpecialColourR, onRed, rgbFilterRed, invertedSpecialWhiteR, whiteMultiplierR, filerColourWhiteR, ref cmyValueX, ref cmyValueY);
                     break;
                 case TCGDSupportedColours.Blue:
-                    decimal specialColourB = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
+                    decimal specialColourB = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
                     decimal invertedSpecialColourB = InvertSpecialColour(specialColourB);
                     decimal onBlue = 1.0m;
                     decimal rgbFilterBlue = CalculateColourRGB(targetGreenX, targetGreenY, specialColourB);
 
-                    decimal specialWhiteB = CalculateSpecialWhiteRGB(targetRedX, targetRedY, whiteX, whiteY);
+                    decimal specialWhiteB = CalculateSpecialWhiteRGB(targetBlueX, targetBlueY, whiteX, whiteY);
                     decimal invertedSpecialWhiteB = InvertSpecialWhite(specialWhiteB);
                     decimal whiteMultiplierB = 1.0m;
-                    decimal filerColourWhiteB = CalculateWhiteRGB(targetRedX, targetRedY, specialWhiteB);
+                    decimal filerColourWhiteB = CalculateWhiteRGB(targetBlueX, targetBlueY, specialWhiteB);
 
                     CalculateCMY(invertedSpecialColourB, onBlue, rgbFilterBlue, invertedSpecialWhiteB, whiteMultiplierB, filerColourWhiteB, ref cmyValueX, ref cmyValueY);
                     break;
