@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             45,
             0,
             0,
-            65536});
+            131072});
             this.nudTCGDWX2.Minimum = new decimal(new int[] {
             2,
             0,
