@@ -2153,8 +2153,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 
         /// <summary>
         /// Delegates to the base, then, if the base reports a connection, restores defaults and
-        /// loads identity from projectorInfo. It returns true whether or not IsConnected became
-        /// true.
+        /// loads identity from projectorInfo. It returns the value of IsConnected after the base
+        /// call.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -2185,7 +2185,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
                 // since ResetDefaults does not change them.
                 UpdateProjectorStatus(_power, _pictureMute);
             }
-            return true;
+            return IsConnected;
         }
 
         #endregion
