@@ -2,9 +2,8 @@
  * Builds, once and on demand, a static table that maps each ProjectorCommand to a ParameterInfo
  * holding its category, value type, label, numeric bounds and access flags, and answers queries
  * over that table. The Parameters getter creates the table through CreateParameterTable on first
- * read and caches it in _parameters. The GetParameters and GetParameterInfo overloads read that
- * cached field directly, so Parameters must have been read at least once before any of them is
- * called, or their foreach meets a null dictionary and throws. The projector-aware overloads
+ * read and caches it in _parameters. The GetParameters and GetParameterInfo overloads read the
+ * table through Parameters. The projector-aware overloads
  * combine a flag match with Is3DParameter and the three lamp-count predicates to drop entries the
  * given Projector cannot use. Result order in every returned list follows the dictionary's
  * enumeration.
@@ -23,8 +22,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
     {
         /// <summary>
         /// Cache for the table. It stays null until the Parameters getter first runs, and nothing
-        /// else in the class assigns it. The query methods read this field instead of the property,
-        /// which is why they depend on that first read having happened.
+        /// else in the class assigns it.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -796,7 +794,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             List<ProjectorCommand> list = new List<ProjectorCommand>();
             // Results follow the dictionary's enumeration order, which Dictionary does not
             // document as fixed, so a caller that needs a stable order must sort the list.
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // Only an exact category match counts. Subgroups such as ColorMaxMCGD are distinct
                 // values, so asking for ColorMax does not include them.
@@ -817,7 +815,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 if ((item.Value.Flags & flags) == flags)
                     list.Add(item.Key);
@@ -837,7 +835,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // The 3D and lamp predicates take the command, not the ParameterInfo, so the key
                 // is held here for them.
@@ -873,7 +871,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             List<ParameterInfo> list = new List<ParameterInfo>();
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 var parameter = item.Key;
                 // Parameter match in selected flags and (not 3D or (3D and projector is 3D)))?
@@ -905,7 +903,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
         public static ParameterInfo[] GetParameterInfo(CommandCategory category)
         {
             List<ParameterInfo> list = new List<ParameterInfo>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
             {
                 if (item.Value.Category == category)
                     list.Add(item.Value);
@@ -1004,8 +1002,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 
         /// <summary>
         /// Builds the table lazily on first read and returns the cached dictionary after that. This
-        /// getter is the only place _parameters is filled, so it must run before any GetParameters
-        /// or GetParameterInfo call. It returns the live cache, not a copy, so a caller that adds
+        /// getter is the only place _parameters is filled, and every query reads the table through
+        /// it. It returns the live cache, not a copy, so a caller that adds
         /// or replaces entries changes what every later query sees.
         /// </summary>
         public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
