@@ -789,6 +789,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 			// Clears the selection and leaves the home pane showing but disabled;
 			// _previousTaskPane is left as it is.
 			this._selectedView = null;
+			if (this._selectedProjector != null)
+				this._selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
 			this._selectedProjector = null;
 			// With the category set to None, Refresh does nothing until a panel change sets a
 			// category again.
@@ -956,6 +958,9 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 
 		internal void SelectTaskView(ProjectorViewElement viewElement)
 		{
+			if (this._selectedProjector != null)
+				this._selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
 			// A null view, or a view with no projector, clears the selection and leaves the home
 			// pane disabled.
 			if (viewElement == null || viewElement.Projector == null)
@@ -972,9 +977,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 				// subscription on the next line then throws, so the view must hold this model's
 				// Projector.
 				_selectedProjector = viewElement.Projector as Projector;
-				// Every call adds another StatusChanged handler, and the shown code removes none,
-				// so selecting the same projector twice makes PowerStatusViewUpdate run twice per
-				// status change.
+				// The handler on the previously selected projector was removed above, so only the
+				// current projector runs PowerStatusViewUpdate on a status change.
 				_selectedProjector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
 
 				// Panes are set up only for a connected, unlocked projector: the configuration is
