@@ -130,10 +130,10 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120 {
 			expandableContainerEBBLU.Enabled = status;
 			expandableContainerEBBLURGB.Enabled = status;
 
-			bool topBlendOff = status;
-			bool bottomBlendOff = status;
-			bool leftBlendOff = status;
-			bool rightBlendOff = status;
+			bool topBlendOff = !status;
+			bool bottomBlendOff = !status;
+			bool leftBlendOff = !status;
+			bool rightBlendOff = !status;
 
 			// This repeats the BLU container enabling above. When status is false, the call also
 			// collapses the two containers again.
