@@ -315,14 +315,14 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 					projector.SynchPolarity3D = (DRATEREX.Projector.Model.HIGHlite660.SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(DRATEREX.Projector.Model.HIGHlite660.SynchPolarity3D));
 				}
 				
-				projector.Gamma = (DRATEREX.Projector.Model.HIGHlite660.Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+				projector.Gamma = (DRATEREX.Projector.Model.HIGHlite660.Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(DRATEREX.Projector.Model.HIGHlite660.Gamma));
 				projector.SizePositionScope = (DRATEREX.Projector.Model.HIGHlite660.SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(DRATEREX.Projector.Model.HIGHlite660.SizePosScope));
 
 				projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
 				projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
 				
 				projector.GeometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(DRATEREX.Projector.Warp.GeometryEngine));
-				projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+				projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(DRATEREX.Projector.Warp.WarpSlot));
 				projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
 				projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
 				
@@ -422,6 +422,12 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 				ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
 				ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
 				ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+			}
+			else
+			{
+				// Steps past the whole Projector element without applying any saved value.
+				reader.Skip();
+				return;
 			}
 
 			// Consumes the closing Projector tag, after which RestoreSettings expects the closing
