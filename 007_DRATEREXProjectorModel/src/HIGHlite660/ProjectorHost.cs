@@ -1594,8 +1594,8 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 
 		/// <summary>
 		/// Sets up identity and sample data after the base connection. Nothing below runs unless
-		/// IsConnected is true afterwards. The method returns true in every case, so the caller has
-		/// to look at IsConnected to learn whether the connection worked.
+		/// IsConnected is true afterwards. The method returns IsConnected, so the caller learns
+		/// whether the connection worked.
 		/// </summary>
 		public override bool Connect(ProjectorInformation projectorInfo)
 		{
@@ -1663,7 +1663,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 					_boardID3d = "20 3D";
 				}
 			}
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>
