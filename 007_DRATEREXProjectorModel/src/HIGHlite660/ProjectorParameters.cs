@@ -578,9 +578,8 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 							// projector-filtered queries never return them.
 							if (projector.LampCount == 1 && ProjectorParameters.IsSingleLampParameter(command))
 							{
-								// With one lamp and a request of Read, only LampPower, Lamp1Hours
-								// and Lamp1Starts come from the Lamps category. Lamp1Status is not
-								// in the single-lamp list.
+								// With one lamp and a request of Read, only LampPower, Lamp1Hours,
+								// Lamp1Starts and Lamp1Status come from the Lamps category.
 								list.Add(pair.Key);
 							}
 							else if (projector.LampCount == 2 && ProjectorParameters.IsDualLampParameter(command))
@@ -828,10 +827,10 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 		/// <summary>Returns true if the parameter is a single lamp parameter</summary>
 		public static bool IsSingleLampParameter(ProjectorCommand parameter)
 		{
-			// True only for LampPower and the lamp 1 hour, strike and serial entries. Lamp1Serial
-			// is in the Information category, so the projector filters never reach this check for
-			// it.
-			if (parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial)
+			// True only for LampPower and the lamp 1 hour, strike, serial and status entries.
+			// Lamp1Serial is in the Information category, so the projector filters never reach
+			// this check for it.
+			if (parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial || parameter == ProjectorCommand.Lamp1Status)
 			{
 				return true;
 			}
