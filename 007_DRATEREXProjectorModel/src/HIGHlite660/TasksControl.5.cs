@@ -191,9 +191,8 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                 #endregion
                 #region case 9
                 // Enables paramEBBLUTL along with the top and left width and black-level entries.
-                // Among corner entries it has paramEBBLURBLY3 but not paramEBBLURBLX3, so under
-                // mask 9 a control named paramEBBLURBLX3 is disabled even though mask 1 enables
-                // it.
+                // Among corner entries it has paramEBBLURBLX3 but not paramEBBLURBLY3, matching
+                // the left edge as mask 1 does.
                 case 9: // 1001 : top and left
                     if (
                         controlName == "paramEBWidthT" ||
@@ -205,15 +204,15 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                         controlName == "paramEBBLURTLX1" ||
                         controlName == "paramEBBLURTLY1" ||
                         controlName == "paramEBBLURTRY2" ||
-                        controlName == "paramEBBLURBLY3"
+                        controlName == "paramEBBLURBLX3"
                         )
                         result = true;
                     break;
                 #endregion
                 #region case 10
                 // Enables paramEBBLUTR and paramEBBLUBR along with the top, bottom and right
-                // entries. It includes paramEBBLURTLX1 but not paramEBBLURTLY1, which mask 5
-                // enables.
+                // entries. It includes paramEBBLURTLY1, which mask 5 enables, but not
+                // paramEBBLURTLX1.
                 case 10: //  : top, bottom and right
                     if (
                         controlName == "paramEBWidthT" ||
@@ -225,7 +224,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                         controlName == "paramEBBLUMR" ||
                         controlName == "paramEBBLUB" ||
                         controlName == "paramEBBLUBR" ||
-                        controlName == "paramEBBLURTLX1" ||
+                        controlName == "paramEBBLURTLY1" ||
                         controlName == "paramEBBLURTRX2" ||
                         controlName == "paramEBBLURTRY2" ||
                         controlName == "paramEBBLURBLY3" ||
@@ -315,8 +314,8 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                 #endregion
                 #region case 14
                 // Enables paramEBBLUTL and paramEBBLUTR along with the top, left and right
-                // entries. For the bottom-right corner it includes paramEBBLURBRY4 and omits
-                // paramEBBLURBRX4.
+                // entries. For the bottom-right corner it includes paramEBBLURBRX4 and omits
+                // paramEBBLURBRY4.
                 case 14: //  : top, left and right
                     if (
                         controlName == "paramEBWidthT" ||
@@ -333,7 +332,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                         controlName == "paramEBBLURTRX2" ||
                         controlName == "paramEBBLURTRY2" ||
                         controlName == "paramEBBLURBLX3" ||
-                        controlName == "paramEBBLURBRY4"
+                        controlName == "paramEBBLURBRX4"
                         )
                         result = true;
                     break;
