@@ -386,6 +386,12 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
         ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
         ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
       }
+      else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+      {
+        // A file saved from another projector is stepped over whole, its end tag included.
+        reader.Skip();
+        return;
+      }
       // After the last parameter the reader sits on the Projector end tag, which this consumes.
       reader.ReadEndElement();
     }
