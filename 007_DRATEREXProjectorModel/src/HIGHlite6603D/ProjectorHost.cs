@@ -828,11 +828,11 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                         break;
                     case ProjectorCommand.InLetTemp:
                         {
-                            // Keeps only the text before the first '?', so "24?" stores 24. The
-                            // value is expected to contain a '?'; otherwise IndexOf returns -1 and
-                            // Substring rejects the negative length.
+                            // Keeps only the text before the first '?', so "24?" stores 24. A
+                            // value without a '?' is parsed whole.
                             string inTemp = e.Command.GetStringValue();
-                            _inletTemp = int.Parse(inTemp.Substring(0, inTemp.IndexOf('?')));
+                            int markerIndex = inTemp.IndexOf('?');
+                            _inletTemp = int.Parse(markerIndex < 0 ? inTemp : inTemp.Substring(0, markerIndex));
                         }
                         break;
                     case ProjectorCommand.DMDTemp:
