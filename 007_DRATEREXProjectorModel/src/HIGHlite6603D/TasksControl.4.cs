@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enable = true;
                             break;
                     }
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                         case "paramEBBLUBR":
                         case "paramEBBLUMR":
                         case "paramEBBLUUnBlended":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
 						case "paramEBBLURBLY3":
@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enable = true;
                             break;
                     }
