@@ -774,12 +774,11 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
         }
 
         /// <summary>
-        /// This records the VGA setup pane itself as the previous pane and then shows that same
-        /// pane.
+        /// This records the Image pane as the previous pane and then shows the VGA setup pane.
         /// </summary>
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
