@@ -13,6 +13,7 @@ using DRATEREX.Projector.Warp;
 using System.Collections.Generic;
 using DRATEREX.Projector.Groups;
 using System.Drawing;
+using System.Globalization;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 
@@ -2480,7 +2481,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 						{
 							// Sends all eight entries comma-separated with three decimals, the F3
 							// format rounding each one. For example, 0.3127 becomes "0.313".
-							string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
+							string mcgd = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 
 							packet = new DataPacket(info.Command, mcgd, MAC);
 						}
@@ -2490,7 +2491,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 						{
 							// Sends entries 0 through 7 of the stored first temperature table,
 							// formatted the same way as the MCGD string.
-							string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
+							string tcgd1 = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 
 							packet = new DataPacket(info.Command, tcgd1, MAC);
 						}
@@ -2500,7 +2501,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 						{
 							// Sends entries 0 through 7 of the second temperature table in the
 							// same three-decimal, comma-separated form.
-							string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
+							string tcgd2 = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 
 							packet = new DataPacket(info.Command, tcgd2, MAC);
 						}
