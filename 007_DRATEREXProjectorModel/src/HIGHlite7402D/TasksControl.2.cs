@@ -425,9 +425,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                 // catch ends the handler without a write.
                 ParameterControl control = sender as ParameterControl;
 
-                // Any exception from a cast, a setter or the write call is caught by the empty
-                // catch at the end. A failed change is therefore dropped without a message, and if
-                // the failure comes before BeginWriteParameter nothing is written.
+                // Any exception from a cast, a setter or the write call is caught by the catch at
+                // the end, which shows a warning to the operator, and if the failure comes before
+                // BeginWriteParameter nothing is written.
                 try
                 {
                     switch ((ProjectorCommand)control.Parameter)
@@ -921,8 +921,10 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                     if (updatable)
                         _selectedProjector.BeginWriteParameter(control.Parameter);
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Unable to change parameter: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
         }
 
