@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 
             // A category with value zero, such as the home pane's when its Tag holds that value,
             // starts no read and leaves the pane as it is.
-            if (category != 0)
+            if (category != 0 && _selectedProjector != null)
             {
                 // Read parameters from projector.
                 AsyncStateData context = new AsyncStateData(category, _selectedView, taskPane);
