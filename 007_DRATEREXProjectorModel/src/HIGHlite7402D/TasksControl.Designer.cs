@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             result = true; break;
                     }
                     break;
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             result = true; break;
                     }
                     break;
