@@ -1545,12 +1545,15 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 case CommandCategory.Information:
                     {
                         // Removes lamp serial commands beyond the lamp count; for example a count
-                        // of 3 removes the Lamp3 and Lamp4 serials, and a count of 1 also removes
-                        // Lamp2.
+                        // of 3 removes the Lamp4 serial, a count of 2 also removes Lamp3, and a
+                        // count of 1 also removes Lamp2.
                         parms = ProjectorParameters.GetParameters(category);
                         if (this.Information.LampCount < 4)
                         {
                             parms.Remove(ProjectorCommand.Lamp4Serial);
+                        }
+                        if (this.Information.LampCount < 3)
+                        {
                             parms.Remove(ProjectorCommand.Lamp3Serial);
                         }
                         if (this.Information.LampCount < 2)
