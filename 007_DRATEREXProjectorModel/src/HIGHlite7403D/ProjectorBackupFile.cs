@@ -361,6 +361,12 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
 			}
+			else
+			{
+				// Steps past the whole element, end tag included, without reading its settings.
+				reader.Skip();
+				return;
+			}
 
 			// Consumes the Projector end tag. After the last helper's Read, the reader sits on it.
 			reader.ReadEndElement();
