@@ -770,16 +770,17 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                         // The temperature arrives as text. Only the digits before the first '?'
                         // are parsed, so "27?" stores 27.
                         String tempInletStr = e.Command.GetStringValue();
-                        // If the text has no '?', IndexOf returns -1 and Substring throws
-                        // ArgumentOutOfRangeException. Text before the '?' that is not a whole
-                        // number makes Int32.Parse throw a FormatException.
-                        this._inletTemp = Int32.Parse(tempInletStr.Substring(0, tempInletStr.IndexOf('?')));
+                        // If the text has no '?', the whole text is parsed. Text that is not a
+                        // whole number makes Int32.Parse throw a FormatException.
+                        int inletEnd = tempInletStr.IndexOf('?');
+                        this._inletTemp = Int32.Parse(inletEnd < 0 ? tempInletStr : tempInletStr.Substring(0, inletEnd));
                         break;
                     case ProjectorCommand.DMDTemp:
                         String tempDmdStr = e.Command.GetStringValue();
                         // Same parse as the inlet temperature: the whole number before the first
                         // '?'.
-                        this._dmdTemp = Int32.Parse(tempDmdStr.Substring(0, tempDmdStr.IndexOf('?')));
+                        int dmdEnd = tempDmdStr.IndexOf('?');
+                        this._dmdTemp = Int32.Parse(dmdEnd < 0 ? tempDmdStr : tempDmdStr.Substring(0, dmdEnd));
                         break;
                     // The plain edge blend widths for each side are separate integers with no
                     // range check.
@@ -1703,9 +1704,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         /// <summary>
         /// Puts most picture, geometry, 3D, lamp, array and flag settings back to fixed starting
         /// values. It leaves power, network, blanking, compensation, conditioning, vertical mode,
-        /// IR address, warp input, freeze and overlay, identify and freeze untouched. Strings and
-        /// colour tables are only filled in when they are null, so written text and table values
-        /// last across calls.
+        /// IR address, warp input, freeze and overlay, identify and freeze untouched. Lamp serials
+        /// and hours are cleared. Other strings and colour tables are only filled in when they are
+        /// null, so written text and table values last across calls.
         /// </summary>
         public void ResetDefaults()
         {
@@ -1742,8 +1743,8 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             this._ctiLevel = ChromaSharpness.Off;
             this._trnrLevel = RecursiveNR.Off;
             this._mnrLevel = MosquitoNR.Off;
-            // Only null strings are changed. Any text set by the constructor, Connect or a command
-            // stays as it is.
+            // Lamp serials and hours are cleared. Otherwise only null strings are changed, and any
+            // text set by the constructor, Connect or a command stays as it is.
             if (_swVersion == null) { _swVersion = String.Empty; }
             if (_fwVersion == null) { _fwVersion = String.Empty; }
             if (_fwVersion3d == null) { _fwVersion3d = String.Empty; }
@@ -1754,14 +1755,14 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             if (_seqVersion == null) { _seqVersion = String.Empty; }
             if (_modelName == null) { _modelName = String.Empty; }
             if (_serialNo == null) { _serialNo = String.Empty; }
-            if (_lamp1SerialNo == null) { _lamp1SerialNo = String.Empty; }
-            if (_lamp2SerialNo == null) { _lamp2SerialNo = String.Empty; }
-            if (_lamp3SerialNo == null) { _lamp3SerialNo = String.Empty; }
-            if (_lamp4SerialNo == null) { _lamp4SerialNo = String.Empty; }
-            if (_lamp1Hours == null) { _lamp1Hours = String.Empty; }
-            if (_lamp2Hours == null) { _lamp2Hours = String.Empty; }
-            if (_lamp3Hours == null) { _lamp3Hours = String.Empty; }
-            if (_lamp4Hours == null) { _lamp4Hours = String.Empty; }
+            _lamp1SerialNo = String.Empty;
+            _lamp2SerialNo = String.Empty;
+            _lamp3SerialNo = String.Empty;
+            _lamp4SerialNo = String.Empty;
+            _lamp1Hours = String.Empty;
+            _lamp2Hours = String.Empty;
+            _lamp3Hours = String.Empty;
+            _lamp4Hours = String.Empty;
             // All corner and reduced-area points go back to (0,0).
             this._4cornerUL = Point.Empty;
             this._4cornerUR = Point.Empty;
