@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
 				// Re-displays the pane that was already open so its category is read again from
 				// the newly selected projector. The home pane carries no settings and is skipped.
-				if (!ReferenceEquals(panelGroupContainer.SelectedPanel, taskPaneHome))
+				if ((_selectedProjector != null) && !ReferenceEquals(panelGroupContainer.SelectedPanel, taskPaneHome))
 				{
 					DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
