@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 						case "paramEBBLURTLX1":
 						case "paramEBBLURTLY1":
 						case "paramEBBLURTRY2":
-						case "paramEBBLURBLY3":
+						case "paramEBBLURBLX3":
 							result = true;
 							break;
 					}
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 						case "paramEBBLUMR":
 						case "paramEBBLUB":
 						case "paramEBBLUBR":
-						case "paramEBBLURTLX1":
+						case "paramEBBLURTLY1":
 						case "paramEBBLURTRX2":
 						case "paramEBBLURTRY2":
 						case "paramEBBLURBLY3":
@@ -328,7 +328,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 						case "paramEBBLURTRX2":
 						case "paramEBBLURTRY2":
 						case "paramEBBLURBLX3":
-						case "paramEBBLURBRY4":
+						case "paramEBBLURBRX4":
 							result = true;
 							break;
 					}
