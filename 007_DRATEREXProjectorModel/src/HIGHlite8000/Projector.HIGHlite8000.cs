@@ -2554,7 +2554,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             }
 
             
-            return true;            
+            return IsConnected;            
         }
 
 
