@@ -1890,6 +1890,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                             string[] pattern = ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern);
                             packet = new DataPacket(iInfo.Command, pattern[(int)_formatterPattern], MAC);
                             break;
+                        case ProjectorCommand.Indentify:
+                            packet = new DataPacket(iInfo.Command, _identify, MAC);
+                            break;
                         case ProjectorCommand.Freeze:
                             packet = new DataPacket(iInfo.Command, _freeze, MAC);
                             break;
