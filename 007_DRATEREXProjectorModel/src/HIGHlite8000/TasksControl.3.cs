@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
       case nameof(paramEBBLURTLY1):
       case nameof(paramEBBLURTLX1):
       case nameof(paramEBBLURTRY2):
-      case nameof(paramEBBLURBLY3):
+      case nameof(paramEBBLURBLX3):
         isEnabled = true;
         break;
       }
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
       case nameof(paramEBBLUBR):
       case nameof(paramEBBLUMR):
       case nameof(paramEBBLUUnBlended):
-      case nameof(paramEBBLURTLX1):
+      case nameof(paramEBBLURTLY1):
       case nameof(paramEBBLURTRX2):
       case nameof(paramEBBLURTRY2):
       case nameof(paramEBBLURBLY3):
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
       case nameof(paramEBBLURTRX2):
       case nameof(paramEBBLURTRY2):
       case nameof(paramEBBLURBLX3):
-      case nameof(paramEBBLURBRY4):
+      case nameof(paramEBBLURBRX4):
         isEnabled = true;
         break;
       }
