@@ -384,6 +384,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 					ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
 					ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
 				}
+				else
+				{
+					// A backup from another device is passed over whole, leaving the reader on
+					// the Backup end tag.
+					reader.Skip();
+					return;
+				}
 			}
 			
 			// Consumes the Projector end tag after the last Parameter, leaving RestoreSettings on
