@@ -1906,9 +1906,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 }
             }
 
-            // The result is true whether or not the base connect succeeded; IsConnected shows
-            // whether the state was actually reset and filled.
-            return true;
+            // The result follows IsConnected, which also shows whether the state was actually
+            // reset and filled.
+            return IsConnected;
         }
 
         /// <summary>
