@@ -2,8 +2,8 @@
  * Keeps one static table that maps each ProjectorCommand key to a ParameterInfo holding its
  * category, value type, label, optional limits and access flags, and answers queries against that
  * table. The Parameters property builds the table on its first read through CreateParameterTable
- * and stores it in _parameters. The query methods read that field directly, so Parameters must be
- * read at least once before any of them runs. The queries filter entries by category, by required
+ * and stores it in _parameters. The query methods read the table through Parameters, so the first
+ * of them builds it. The queries filter entries by category, by required
  * flag bits, or by what a given projector supports; 3D support and lamp count are decided by fixed
  * switch lists. Separate switches supply the word names for the few commands whose values are text
  * and mark which keys are read-only, independent of the flags stored in the table.
@@ -24,9 +24,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
     {
         /// <summary>
         /// Stays null until the Parameters getter first runs, and that getter is the only place it
-        /// is assigned. GetParameters and GetParameterInfo enumerate this field rather than the
-        /// property, so calling one of them before anything has read Parameters makes its foreach
-        /// throw a NullReferenceException.
+        /// is assigned. The queries enumerate the property, so whichever runs first builds the table.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -2145,7 +2143,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // Changing the shared dictionary while this loop is running makes its enumerator throw
             // InvalidOperationException, so callers must not add to or remove from Parameters from
             // inside code that this loop calls back into.
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // Compares the category stored in the info, so the category written in the table
                 // entry decides the match, not the region the entry appears under.
@@ -2175,7 +2173,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 
             // No projector filter is applied here, so 3D keys and every lamp entry are included
             // whenever their flags match.
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // Masking the entry's flags with the request and comparing the result to the
                 // request is true only when every requested bit is set. Asking for Read | Write
@@ -2207,9 +2205,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // can appear twice.
             var parameters = new List<ProjectorCommand>();
 
-            // Walks the stored field directly, so the table must already have been built through
-            // Parameters.
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // The key, not the command inside the info, is what the 3D and lamp lists are
                 // tested against, which keeps Input3D and Lamp4Mode apart from the shared commands
@@ -2291,9 +2287,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // A fresh list for the caller; it is empty when nothing passes the filters.
             var parameters = new List<ParameterInfo>();
 
-            // Enumerates the stored field, so it needs the same earlier read of Parameters as the
-            // other queries.
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // The key is kept aside because the 3D and lamp tests use it, while the value is
                 // what gets returned.
@@ -2370,7 +2364,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // For CommandCategory.EdgeBlendBLUR this yields eight corner offsets whose limits
             // depend on side. The TopLeft and BottomLeft entries run 0 to 100, and the TopRight
             // and BottomRight entries run -100 to 0, for both X and Y.
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // CommandCategory.EdgeBlendWidth yields four infos: top and bottom blanking run 0
                 // to 720, and left and right run 0 to 1280. CommandCategory.Blanking yields five:
@@ -2665,8 +2659,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 // The first read builds the table, and later reads reuse it.
                 if (_parameters == null)
                 {
-                    // Once this assignment has run, the query methods can enumerate _parameters;
-                    // before it, they find null.
                     _parameters = CreateParameterTable();
                 }
 
