@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     this.InitializeTaskPanes(viewElement);
                     // The home page has no category to read, so only another page is reloaded for
                     // the newly selected projector.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if ((panelGroupContainer.SelectedPanel != taskPaneHome) && (this._selectedProjector != null))
                     {
                         this.DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
