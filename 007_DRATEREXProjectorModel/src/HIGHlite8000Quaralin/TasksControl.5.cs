@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 						case "paramEBBLURTLX1":
 						case "paramEBBLURTLY1":
 						case "paramEBBLURTRY2":
-						case "paramEBBLURBLY3":
+						case "paramEBBLURBLX3":
 							isEnabled = true;
 							break;
 					}
@@ -201,7 +201,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 						case "paramEBBLUMR":
 						case "paramEBBLUB":
 						case "paramEBBLUBR":
-						case "paramEBBLURTLX1":
+						case "paramEBBLURTLY1":
 						case "paramEBBLURTRX2":
 						case "paramEBBLURTRY2":
 						case "paramEBBLURBLY3":
@@ -302,7 +302,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 						case "paramEBBLURTRX2":
 						case "paramEBBLURTRY2":
 						case "paramEBBLURBLX3":
-						case "paramEBBLURBRY4":
+						case "paramEBBLURBRX4":
 							isEnabled = true;
 							break;
 					}
