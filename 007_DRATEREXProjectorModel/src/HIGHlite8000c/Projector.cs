@@ -17,6 +17,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
     using DRATEREX.Projector.Warp;
     using DRATEREX.Projector.Groups;
     using System.Drawing;
+    using System.Globalization;
 
 
 	/// <summary>
@@ -1724,6 +1725,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
                     // List.Remove returns false without error when the command is absent.
                     if (this.Information.LampCount < 4) {
                         parameterList.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (this.Information.LampCount < 3) {
                         parameterList.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (this.Information.LampCount < 2) {
@@ -1956,20 +1959,20 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
                             // Sends all eight MCGD entries as comma-separated values, each
                             // formatted with F3, which rounds to three decimals; for example
                             // 0.31279 becomes 0.313.
-                            String mcgdDataStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
+                            String mcgdDataStr = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(parameter.Command, mcgdDataStr, this.MAC);
                             break;
                         case ProjectorCommand.TCGD1Data: 
                             // Only entries 0 through 7 of the 14-entry table are sent. After the
                             // reply swap in OnCommandSent, positions 6 and 7 hold the values that
                             // arrived at 12 and 13.
-                            String cgd1DataStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
+                            String cgd1DataStr = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(parameter.Command, cgd1DataStr, this.MAC);
                             break;
                         case ProjectorCommand.TCGD2Data: 
                             // The same eight-value, three-decimal format as for TCGD1, built from
                             // the second table.
-                            String cgd2DataStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
+                            String cgd2DataStr = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(parameter.Command, cgd2DataStr, this.MAC);
                             break;
                         case ProjectorCommand.Gamut:
