@@ -26,6 +26,7 @@ namespace JobTests
             {
                 var check = (PaneComboCheck)domain.CreateInstanceAndUnwrap(typeof(PaneComboCheck).Assembly.FullName, typeof(PaneComboCheck).FullName);
                 Assert.Equal("", check.Run());
+                Assert.Equal("", check.CoordsAndDate());
             }
             finally
             {
@@ -58,6 +59,18 @@ namespace JobTests
                     failures += "ColorSpace 99 selected " + bound.Value + ", its maximum is " + bound.ParameterInfo.Maximum + "; ";
                 return failures;
             }
+        }
+
+        /// <summary>A rectangle set at once is kept whole; a date the picker can't show leaves later edits reported.</summary>
+        public string CoordsAndDate()
+        {
+            var coords = new ParameterCoords { Value = "0,0,1000,1000" };
+            coords.Value = "2000,0,3000,1000";
+            var date = new ParameterDatePicker { Value = "00:00:0000" };
+            bool changed = false;
+            date.ValueChanged += (s, e) => changed = true;
+            date.Controls.OfType<DateTimePicker>().Single().Value = new DateTime(2021, 1, 1);
+            return ((string)coords.Value == "2000,0,3000,1000" ? "" : "coords show " + coords.Value + "; ") + (changed ? "" : "a date edit was not reported");
         }
     }
 }
