@@ -214,10 +214,10 @@ namespace DRATEREX.Controls
         {
             set 
             {
-                // The comparison is ordinal and case-insensitive, so changing only the letter case
-                // (for example "Lamp" to "LAMP") is ignored and the old text remains. Null
-                // compared with null is also treated as no change.
-                if (string.Compare(value, _caption, StringComparison.OrdinalIgnoreCase) != 0)
+                // The comparison is ordinal and case-sensitive, so changing only the letter case
+                // (for example "Lamp" to "LAMP") stores the new text. Null compared with null is
+                // treated as no change.
+                if (string.Compare(value, _caption, StringComparison.Ordinal) != 0)
                 {
                     _caption = value;
                     // The caption handlers update the subclasses' text before the re-layout runs.
