@@ -160,6 +160,7 @@ namespace DRATEREX.Controls
 				form.ScalerPointsUpdated -= Form_ScalerPointsUpdated;
 				Value = form.GetPoints();
 			}
+			form.Dispose();
 		}
 
 		private void Form_ScalerPointsUpdated(String data)
@@ -218,16 +219,31 @@ namespace DRATEREX.Controls
 			set
 			{
 				// Input that does not split into exactly four parts is ignored. Each part must
-				// parse as an unsigned integer within the spinner's range. Each assignment goes
-				// through the minimum-size check against the other spinners' current values.
+				// parse as an unsigned integer within the spinner's range. The four are written
+				// first and then go through the minimum-size check together.
 				String[] settings = value.ToString().Split(',');
 
                 if (settings.Length == 4)
                 {
-                    nudTlx.Value = Convert.ToUInt32(settings[0]);
-                    nudTly.Value = Convert.ToUInt32(settings[1]);
-                    nudBrx.Value = Convert.ToUInt32(settings[2]);
-                    nudBry.Value = Convert.ToUInt32(settings[3]);
+                    nudTlx.ValueChanged -= Nud_ValueChanged;
+                    nudTly.ValueChanged -= Nud_ValueChanged;
+                    nudBrx.ValueChanged -= Nud_ValueChanged;
+                    nudBry.ValueChanged -= Nud_ValueChanged;
+                    try
+                    {
+                        nudTlx.Value = Convert.ToUInt32(settings[0]);
+                        nudTly.Value = Convert.ToUInt32(settings[1]);
+                        nudBrx.Value = Convert.ToUInt32(settings[2]);
+                        nudBry.Value = Convert.ToUInt32(settings[3]);
+                    }
+                    finally
+                    {
+                        nudTlx.ValueChanged += Nud_ValueChanged;
+                        nudTly.ValueChanged += Nud_ValueChanged;
+                        nudBrx.ValueChanged += Nud_ValueChanged;
+                        nudBry.ValueChanged += Nud_ValueChanged;
+                        Nud_ValueChanged(this, EventArgs.Empty);
+                    }
                     base.Value = value;
                 }
 			}
