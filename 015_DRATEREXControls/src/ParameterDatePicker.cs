@@ -8,6 +8,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
+using System.Globalization;
 using System.Drawing;
 using DRATEREX.Projector;
 
@@ -51,7 +52,7 @@ namespace DRATEREX.Controls
 			base.OnLayout (e);
 
 			// arrange the controls - ensure there is an 8 pixel indent from the right hand side of the control
-			dateTimePicker.SetBounds(Indent2, dateTimePicker.Top, this.Right - Indent2 - 8, dateTimePicker.Height);
+			dateTimePicker.SetBounds(Indent2, dateTimePicker.Top, this.Width - Indent2 - 8, dateTimePicker.Height);
 			// With the control at Left 0 and width 251, the picker runs from 130 for 251 - 130 - 8
 			// = 113 pixels and the label gets 130 - 2 - 12 = 116.
 			lblCaption.SetBounds(Indent1, lblCaption.Top, dateTimePicker.Left - 2 - Indent1, lblCaption.Height);
@@ -127,28 +128,28 @@ namespace DRATEREX.Controls
 		{
 			// The format always yields ten characters, a two-digit day, a two-digit month and a
 			// four-digit year with colons between, which is the length the setter checks for.
-			get {return dateTimePicker.Value.ToString("dd:MM:yyyy");}
+			get {return dateTimePicker.Value.ToString("dd:MM:yyyy", CultureInfo.InvariantCulture);}
 			set
 			{
 				// Any exception, including a null value reaching value.Length or a string
-				// DateTime.Parse rejects, is swallowed, and the picker keeps its date.
+				// DateTime.ParseExact rejects, is swallowed, and the picker keeps its date.
 				try
 				{
 					// update the control if value not currently equal to text
-					if (value != dateTimePicker.Value.ToString("dd:MM:yyyy"))
+					if (value != dateTimePicker.Value.ToString("dd:MM:yyyy", CultureInfo.InvariantCulture))
 					{
 						// ensure value is valid
 						if ( value.Length == 10)
 						{
-							// update the instance variables
-							base.Value = value;
+							DateTime date = DateTime.ParseExact(value, "dd:MM:yyyy", CultureInfo.InvariantCulture);
 
 							// update the control
 							EventsEnabled = false;
-							// Colons become slashes before parsing, and DateTime.Parse reads the
-							// result using the current culture's date order.
-							dateTimePicker.Value = DateTime.Parse(((string)value).Replace(":", "/"));
+							dateTimePicker.Value = date;
 							EventsEnabled = true;
+
+							// update the instance variables
+							base.Value = value;
 						}
 					}
 				}
