@@ -23,6 +23,7 @@ namespace DRATEREX.Controls
         //--------------------------------------------------------------
         #region ### Properties ###
         private IDesignerHost _designerHost;
+        private bool _verbsAdded;
         private System.ComponentModel.IContainer components;
         //--------------------------------------------------------------
         #endregion
@@ -59,8 +60,9 @@ namespace DRATEREX.Controls
                     // Returns the designer created for this control from its Designer attribute;
                     // that designer's Verbs collection holds the commands shown for the group.
                     IDesigner designer = this._designerHost.GetDesigner(this);
-                    if (designer != null)
+                    if (designer != null && !_verbsAdded)
                     {
+                        _verbsAdded = true;
                         // Each verb pairs the command text with the handler that creates that kind
                         // of control, and the commands are listed in the order they are added
                         // here.
