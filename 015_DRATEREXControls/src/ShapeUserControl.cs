@@ -369,9 +369,10 @@ namespace DRATEREX.Controls
 			path.CloseAllFigures();
 
 			// Fill and draw it.
-			graphics.FillPath(new SolidBrush(fillColor), path);
+			using (SolidBrush fillBrush = new SolidBrush(fillColor)) graphics.FillPath(fillBrush, path);
 			// The round caps set above stay on the caller's pen after this method returns.
 			graphics.DrawPath(pen, path);
+			path.Dispose();
 		}
 
 		/// <summary>
@@ -472,7 +473,7 @@ namespace DRATEREX.Controls
 		/// <summary>
 		/// Gets or sets the border color.
 		/// </summary>
-		[System.ComponentModel.Category("Appearance"), System.ComponentModel.DefaultValue("Gray")]
+		[System.ComponentModel.Category("Appearance"), System.ComponentModel.DefaultValue(typeof(Color), "Gray")]
 		public Color BorderColor
 		{
 			get => _borderColor;
@@ -492,7 +493,7 @@ namespace DRATEREX.Controls
 		/// <summary>
 		/// Gets or sets the fill color.
 		/// </summary>
-		[System.ComponentModel.Category("Appearance"), System.ComponentModel.DefaultValue("Control")]
+		[System.ComponentModel.Category("Appearance"), System.ComponentModel.DefaultValue(typeof(Color), "Control")]
 		public Color FillColor
 		{
 			get => _fillColor;
