@@ -88,6 +88,7 @@ namespace DRATEREX.Controls
             _tabBorderWidth = 1;
             _cornerSize = TabCornerSize.Medium;
             _paletteMode = TabbedView.PaletteMode.Global;
+            _showClose = true;
 
             // Create a tool strip that uses tabbing renderer
             _tabRenderer = new ToolStripTabRenderer();
@@ -135,7 +136,7 @@ namespace DRATEREX.Controls
         /// </summary>
         private void btnClose_Click(object sender, EventArgs e)
         {
-            if (_selectedTab != null)
+            if (_selectedTab != null && _selectedTab != _tabButtons[0].Button)
             {
                 ToolStripTabButton currentTab = _selectedTab;
 
@@ -235,7 +236,7 @@ namespace DRATEREX.Controls
                         }
 
                         // Turn on close if flag set
-                        btnClose.Visible = tabButton.ShowCloseButton;
+                        btnClose.Visible = tabButton.ShowCloseButton && tabButton.TabView != null;
 
                         // Stops at the first match, so a view listed twice is handled once.
                         break;
@@ -516,24 +517,20 @@ namespace DRATEREX.Controls
                 }
             }
 
-            /// <summary>
-            /// Copied onto the tool button only when the entry is added; later assignments here do
-            /// not reach ToolStripTabButton.TabView, which is the view SelectView shows.
-            /// </summary>
             [DefaultValue(null)]
 			[TypeConverter(typeof(TabViewConverter))]
 			public ViewBase TabView
 			{ 
 				get {return _tabView;}
-				set {_tabView = value;} 
+				set {_tabView = value; if (_button != null) _button.TabView = value;} 
 			}
 			#endregion
         }
 
         /// <summary>
         /// Untyped IList over an ArrayList that keeps the strip's items in step: Add creates a tool
-        /// button, Remove and RemoveAt delete it, and Clear empties the whole strip. Insert and the
-        /// indexer setter change only the list.
+        /// button, as Insert does, Remove and RemoveAt delete it, and Clear deletes the entries'
+        /// buttons. The indexer setter changes only the list.
         /// </summary>
         public class TabButtonCollection : IList
 		{
@@ -664,16 +661,15 @@ namespace DRATEREX.Controls
                 return result;
 			}
 
-			/// <summary>
-			/// Removes every strip item, btnClose included, not only the tab buttons; the TabButton
-			/// entries keep their Button references.
-			/// </summary>
 			public void Clear()
 			{
-				_elements.Clear();
-
                 // We are resetting the list so make sure we remove tool buttons as well
-                _toolStrip.Items.Clear();
+				foreach (TabButton tb in _elements)
+				{
+					if (tb.Button != null)
+						OnRemoveButton(tb);
+				}
+				_elements.Clear();
 			}
 
 			public bool Contains(TabButton value)
@@ -689,6 +685,7 @@ namespace DRATEREX.Controls
 			public void Insert(int index, TabButton value)
 			{
 				_elements.Insert(index, value);
+				OnAddButton(value);
 			}
 
 			public bool IsFixedSize
@@ -998,7 +995,7 @@ namespace DRATEREX.Controls
         /// TabButton's ShowCloseButton.
         /// </summary>
         [Category("Appearance")]
-        [DefaultValue(TabCornerSize.Medium)]
+        [DefaultValue(true)]
         public bool ShowCloseButton
         {
             get { return _showClose; }
