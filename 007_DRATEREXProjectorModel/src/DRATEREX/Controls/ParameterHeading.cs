@@ -31,17 +31,17 @@ namespace DRATEREX.Controls
             base.OnLayout(e);
 
             // Without an image the caption starts at Indent1. With one, it starts after the icon:
-            // 3 + 16 = 19. Either way it stops 4 px short of Right.
+            // 3 + 16 = 19. Either way it stops 4 px short of the right edge.
             if (picImage.Image == null)
             {
                 int newLeft = Indent1;
-                int newRight = Right - 4;
+                int newRight = Width - 4;
                 lblCaption.SetBounds(newLeft, lblCaption.Top, newRight - newLeft, lblCaption.Height);
             }
             else
             {
                 int newLeft = Indent1 + picImage.Width;
-                int newRight = Right - 4;
+                int newRight = Width - 4;
                 lblCaption.SetBounds(newLeft, lblCaption.Top, newRight - newLeft, lblCaption.Height);
             }
         }
