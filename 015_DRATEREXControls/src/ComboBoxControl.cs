@@ -49,7 +49,7 @@ namespace DRATEREX.Controls
 			base.OnLayout(e);
 
 			// Lay out the combo box
-			cboValues.SetBounds(_indent2, cboValues.Top, Right - _indent2 - 8, cboValues.Height);
+			cboValues.SetBounds(_indent2, cboValues.Top, Width - _indent2 - 8, cboValues.Height);
 
 			// Lay out the label
 			lblCaption.SetBounds(_indent1, lblCaption.Top, cboValues.Left - _indent1 - 2, lblCaption.Height);
