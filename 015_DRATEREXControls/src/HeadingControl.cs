@@ -27,12 +27,12 @@ namespace DRATEREX.Controls
 			int				rightPos;
 
 			// The caption keeps its Top and Height; only its left edge and width change. With no
-			// image, Indent1 3 and Right 229, the caption becomes x 3 with width 225 - 3 = 222.
+			// image, Indent1 3 and Width 229, the caption becomes x 3 with width 225 - 3 = 222.
 			if (picImage.Image == null)
 			{
 				// set caption position
 				leftPos		= _indent1;
-				rightPos	= Right - 4;
+				rightPos	= Width - 4;
 				
 				// layout caption to indent1
 				lblCaption.SetBounds (leftPos, lblCaption.Top, rightPos - leftPos, lblCaption.Height);
@@ -42,9 +42,9 @@ namespace DRATEREX.Controls
 				// set caption position
 				leftPos		= _indent1 + picImage.Width;
 				// The right edge is the same as without an image, so the image width comes out of
-				// the caption width. With Indent1 3, a 16 pixel image and Right 229, the caption
+				// the caption width. With Indent1 3, a 16 pixel image and Width 229, the caption
 				// becomes x 19 with width 206.
-				rightPos	= Right - 4;		// leave space for image
+				rightPos	= Width - 4;		// leave space for image
 
 				// set caption
 				lblCaption.SetBounds (leftPos, lblCaption.Top, rightPos - leftPos, lblCaption.Height);
