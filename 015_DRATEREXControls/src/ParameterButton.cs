@@ -65,12 +65,11 @@ namespace DRATEREX.Controls
             if (IsHandleCreated)
             {
                 // With Width 251, button width 78 and Indent1 3, centring gives 3 + (251 - 78) / 2
-                // = 89. Right alignment gives Right - 81, which is 170 only when the control sits
-                // at x = 0, because Right is in the parent's coordinates.
+                // = 89. Right alignment gives 251 - 78 - 3 = 170.
                 if (_buttonAlign == HorizontalAlignment.Left)
                     button.SetBounds(Indent1, button.Top, 0, 0, BoundsSpecified.Location);
                 else if (_buttonAlign == HorizontalAlignment.Right)
-                    button.SetBounds(Right - button.Width - Indent1, button.Top, 0, 0, BoundsSpecified.Location);
+                    button.SetBounds(Width - button.Width - Indent1, button.Top, 0, 0, BoundsSpecified.Location);
                 else
                     button.SetBounds(Indent1 + (Width - button.Width) / 2, button.Top, 0, 0, BoundsSpecified.Location);
             }
