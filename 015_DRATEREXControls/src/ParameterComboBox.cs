@@ -95,7 +95,7 @@ namespace DRATEREX.Controls
             // Right is in the parent's coordinates. Example with the control at x = 0 and its
             // default width 253: the list spans 84 to 245 (width 161), and the label is given 84 -
             // 12 - 2 = 70 pixels, ending 2 pixels before the list.
-            cboValues.SetBounds(Indent2, cboValues.Top, Right - Indent2 - 8 , cboValues.Height);
+            cboValues.SetBounds(Indent2, cboValues.Top, Width - Indent2 - 8 , cboValues.Height);
             lblCaption.SetBounds(Indent1, lblCaption.Top, cboValues.Left - Indent1 - 2 , lblCaption.Height);
         }
 
