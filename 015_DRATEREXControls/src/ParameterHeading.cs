@@ -55,7 +55,7 @@ namespace DRATEREX.Controls
             if (this.picImage.Image == null)
             {
                 int Right1 = this.Indent1;
-                int Right2 = this.Right - 4;
+                int Right2 = this.Width - 4;
                 this.lblCaption.SetBounds(Right1, this.lblCaption.Top, Right2 - Right1, this.lblCaption.Height);
             }
             else
@@ -64,7 +64,7 @@ namespace DRATEREX.Controls
                 // gives 19, and with Right at 229 the width is 229 - 4 - 19 = 206. Without an
                 // image the caption starts at 3, over where the hidden picture sits.
                 int Right1 = this.Indent1 + this.picImage.Width;
-                int Right2 = this.Right - 4;
+                int Right2 = this.Width - 4;
                 this.lblCaption.SetBounds(Right1, this.lblCaption.Top, Right2 - Right1, this.lblCaption.Height);
             }
         }
