@@ -67,7 +67,7 @@ namespace DRATEREX.Controls
 				// Without an image the link takes the full row, from Indent1 to 4 pixels short of
 				// the right edge.
 				int Right1 = this.Indent1;
-				int Right2 = this.Right - 4;
+				int Right2 = this.Width - 4;
 				this.linkLabel.SetBounds(Right1,this.linkLabel.Top,Right2 - Right1,this.linkLabel.Height);	
 			}
 			else
@@ -79,7 +79,7 @@ namespace DRATEREX.Controls
 				// The link starts 4 pixels past the image: with Indent1 3 and a 16-pixel image
 				// that is 23, and with Right at 251 the width is 251 - 4 - 23 = 224.
 				int Right1 = this.Indent1 + this.picImage.Width + 4;
-				int Right2 = this.Right - 4;
+				int Right2 = this.Width - 4;
 				this.linkLabel.SetBounds(Right1,this.linkLabel.Top,Right2 - Right1,this.linkLabel.Height);	
 			}
 		}
