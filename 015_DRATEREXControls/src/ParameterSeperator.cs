@@ -47,7 +47,7 @@ namespace DRATEREX.Controls
             // - 6 - 4 = 219. Right is in parent coordinates, so this holds when Left is 0.
             base.OnLayout(e);
             // Create new rect
-            this.lblSeperator.SetBounds(this.Indent1, this.lblSeperator.Top, this.Right - this.Indent1 - 4, this.lblSeperator.Height);
+            this.lblSeperator.SetBounds(this.Indent1, this.lblSeperator.Top, this.Width - this.Indent1 - 4, this.lblSeperator.Height);
         }
         #endregion
         //--------------------------------------------------------------
