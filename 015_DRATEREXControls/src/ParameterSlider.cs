@@ -63,7 +63,7 @@ namespace DRATEREX.Controls
 			base.OnLayout (e);
 
 			// arrange the controls
-			nudValue.SetBounds(_indent3, nudValue.Top, this.Right - _indent3 - 8, nudValue.Height);
+			nudValue.SetBounds(_indent3, nudValue.Top, this.Width - _indent3 - 8, nudValue.Height);
 			// Sized after the numeric box because its width is measured to nudValue.Left. With the
 			// control at Left 0, width 272 and Indent3 228, the box is 272 - 228 - 8 = 36 wide and
 			// the trackbar runs from 78 for 228 - 78 - 1 = 149 pixels.
