@@ -70,10 +70,10 @@ namespace DRATEREX.Controls
 			base.OnLayout (e);
 
 			// arrange the controls
-			nudValue.SetBounds(_indent3, nudValue.Top, this.Right - _indent3 - 8, nudValue.Height);
+			nudValue.SetBounds(_indent3, nudValue.Top, this.Width - _indent3 - 8, nudValue.Height);
 			// The caption sits on its own row, so it spans the whole width: with the control at
 			// Left 0 and width 259, that is 259 - 12 - 4 = 243 pixels.
-			lblCaption.SetBounds(Indent1, lblCaption.Top, this.Right - Indent1 - 4, lblCaption.Height);
+			lblCaption.SetBounds(Indent1, lblCaption.Top, this.Width - Indent1 - 4, lblCaption.Height);
 			// Measured to nudValue.Left, so it must follow the numeric box. In the same example
 			// the box is 259 - 225 - 8 = 26 wide and the trackbar runs from 17 for 225 - 17 - 2 =
 			// 206 pixels.
