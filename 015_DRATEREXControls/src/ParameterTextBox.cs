@@ -56,7 +56,7 @@ namespace DRATEREX.Controls
 			base.OnLayout (e);
 
 			// arrange the controls
-			textBox.SetBounds(Indent2, textBox.Top, this.Right - Indent2 - 8, textBox.Height);
+			textBox.SetBounds(Indent2, textBox.Top, this.Width - Indent2 - 8, textBox.Height);
 			// With the control at Left 0 and width 251, the box runs from 84 for 251 - 84 - 8 =
 			// 159 pixels and the label gets 84 - 2 - 12 = 70.
 			lblCaption.SetBounds(Indent1, lblCaption.Top, textBox.Left - 2 - Indent1, lblCaption.Height);
