@@ -62,7 +62,7 @@ namespace DRATEREX.Controls
 			// pixels.
 			base.OnLayout (e);
 			// Create new rect
-			timePicker.SetBounds(Indent2,timePicker.Top,this.Right - Indent2 - 8 ,timePicker.Height);	
+			timePicker.SetBounds(Indent2,timePicker.Top,this.Width - Indent2 - 8 ,timePicker.Height);	
 			// This must run after the picker is placed because it reads timePicker.Left; with
 			// Indent1 12 and Indent2 84 the caption is 84 - 2 - 12 = 70 pixels wide.
 			lblCaption.SetBounds(Indent1,lblCaption.Top,timePicker.Left - 2 - Indent1,lblCaption.Height);
