@@ -801,7 +801,7 @@ namespace DRATEREX.Controls
 		/// Gets/Sets the color of the tab borders
 		/// </summary>
 		[Category( "Appearance" ),
-		DefaultValue( "ControlDark" )]
+		DefaultValue( typeof( Color ), "ControlDark" )]
 		public Color TabBorderColor
 		{
 			get
@@ -826,7 +826,7 @@ namespace DRATEREX.Controls
 		/// Gets/Sets the background colour of tab buttons
 		/// </summary>
 		[Category( "Appearance" ),
-		DefaultValue( "Highlight" )]
+		DefaultValue( typeof( Color ), "Highlight" )]
 		public Color TabBackColor
 		{
 			get
@@ -851,7 +851,7 @@ namespace DRATEREX.Controls
 		/// Gets/Sets the background colour of the tab strip
 		/// </summary>
 		[Category( "Appearance" ),
-		DefaultValue( "Control" )]
+		DefaultValue( typeof( Color ), "Control" )]
 		public Color TabStripBackColor
 		{
 			get
