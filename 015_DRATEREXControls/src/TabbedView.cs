@@ -1061,7 +1061,7 @@ namespace DRATEREX.Controls
         }
 
 		[Category("Appearance")]
-		[DefaultValue("ControlDark")]
+		[DefaultValue(typeof(Color), "ControlDark")]
         public Color TabBorderColor
         {
             get { return _tabBorderColor; }
@@ -1079,7 +1079,7 @@ namespace DRATEREX.Controls
         }
 
 		[Category("Appearance")]
-		[DefaultValue("Highlight")]
+		[DefaultValue(typeof(Color), "Highlight")]
         public Color TabBackColor
         {
             get { return _tabBackColor; }
@@ -1097,7 +1097,7 @@ namespace DRATEREX.Controls
         }
 
 		[Category("Appearance")]
-		[DefaultValue("Control")]
+		[DefaultValue(typeof(Color), "Control")]
         public Color TabStripBackColor
         {
             get { return _tabStripBackColor; }
