@@ -451,7 +451,7 @@ namespace DRATEREX.Controls
 			}
 		}
 
-		[Browsable(true), Category("Appearance"), Description("The color of the grid lines"), DefaultValue("LimeGreen")]
+		[Browsable(true), Category("Appearance"), Description("The color of the grid lines"), DefaultValue(typeof(Color), "LimeGreen")]
 		public Color LineColor
 		{
 			get { return _lineColor; }
