@@ -327,9 +327,10 @@ namespace DRATEREX.Controls
 			path.CloseAllFigures();
 
 			// Fill and draw it.
-			graphics.FillPath(new SolidBrush(fillColor), path);
+			using (SolidBrush fillBrush = new SolidBrush(fillColor)) graphics.FillPath(fillBrush, path);
 			// The pen passed in keeps the round caps set above after this method returns.
 			graphics.DrawPath(pen, path);
+			path.Dispose();
 		}
 
 		/// <summary>
@@ -429,7 +430,7 @@ namespace DRATEREX.Controls
 		/// <summary>
 		/// Gets or sets the border color.
 		/// </summary>
-		[Category("Appearance"), DefaultValue("Gray")]
+		[Category("Appearance"), DefaultValue(typeof(Color), "Gray")]
 		public Color BorderColor
 		{
 			get => _borderColor;
@@ -449,7 +450,7 @@ namespace DRATEREX.Controls
 		/// <summary>
 		/// Gets or sets the fill color.
 		/// </summary>
-		[Category("Appearance"), DefaultValue("White")]
+		[Category("Appearance"), DefaultValue(typeof(Color), "White")]
 		public Color FillColor
 		{
 			get => _fillColor;
