@@ -27,8 +27,8 @@ namespace DRATEREX.Creator.Backend.Service {
 
         public static bool Load(string filename) {
             try {
-                // A missing file returns false; any later failure is caught and still returns
-                // true.
+                // A missing file returns false; any later failure is caught and also returns
+                // false.
                 if (!File.Exists(filename)) return false;
                 XmlSerializer deSerializer = new XmlSerializer(typeof(ParameterImageList));
                 using (FileStream fileStream = new FileStream(filename, FileMode.Open)) {
@@ -67,7 +67,7 @@ namespace DRATEREX.Creator.Backend.Service {
                 }
                 return true;
             } catch {
-                return true;
+                return false;
             }
         }
 
@@ -146,15 +146,15 @@ namespace DRATEREX.Creator.Backend.Service {
 
         // Checking that there is no description dupplicates so it's easier for the user to see the difference
         private static bool ValidateUniqueImageDescription(IEnumerable<ParameterImage> images, string description = "", string guid = "") {
-            HashSet<string> existingDescriptions = new HashSet<string>();
+            HashSet<string> existingDescriptions = new HashSet<string>(StringComparer.CurrentCultureIgnoreCase);
 
             foreach (ParameterImage image in images) {
                 if (description.Length > 0 &&
-                    image.Description.ToLower().Equals(description.ToLower()) &&
+                    image.Description != null && image.Description.ToLower().Equals(description.ToLower()) &&
                     !image.Guid.ToLower().Equals(guid.ToLower())) {
                     return false;
                 }
-                if (!existingDescriptions.Add(image.Description)) return false;
+                if (description.Length == 0 && !existingDescriptions.Add(image.Description)) return false;
             }
             return true;
         }
