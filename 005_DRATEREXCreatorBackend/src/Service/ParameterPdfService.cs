@@ -27,7 +27,7 @@ namespace DRATEREX.Creator.Backend.Service {
 
         public static bool Load(string filename) {
             try {
-                // Only a missing file gives false; a parse or path failure still returns true.
+                // A missing file gives false, and so does a parse or path failure.
                 if (!File.Exists(filename)) return false;
                 XmlSerializer deSerializer = new XmlSerializer(typeof(ParameterPdfList));
                 using (FileStream fileStream = new FileStream(filename, FileMode.Open)) {
@@ -57,7 +57,7 @@ namespace DRATEREX.Creator.Backend.Service {
                 }
                 return true;
             } catch {
-                return true;
+                return false;
             }
         }
 
@@ -129,7 +129,7 @@ namespace DRATEREX.Creator.Backend.Service {
 
         // Checking that there is no description dupplicates so it's easier for the user to see the difference
         private static bool ValidateUniquePdfDescription(IEnumerable<ParameterPdf> pdfs, string description = "", string guid = "") {
-            HashSet<string> existingDescriptions = new HashSet<string>();
+            HashSet<string> existingDescriptions = new HashSet<string>(StringComparer.CurrentCultureIgnoreCase);
 
             foreach (ParameterPdf pdf in pdfs) {
                 if (description.Length > 0 &&
