@@ -154,11 +154,11 @@ namespace DRATEREX.Creator.Backend.Service {
 
             foreach (ParameterControl control in controls) {
                 if (displayName.Length > 0 &&
-                    control.DisplayName.ToLower().Equals(displayName.ToLower()) &&
+                    control.DisplayName != null && control.DisplayName.ToLower().Equals(displayName.ToLower()) &&
                     !control.Guid.ToLower().Equals(guid.ToLower())) {
                     return false;
                 }
-                if (!existingDisplayNames.Add(control.DisplayName)) return false;
+                if (displayName.Length == 0 && !existingDisplayNames.Add(control.DisplayName)) return false;
             }
             return true;
         }
