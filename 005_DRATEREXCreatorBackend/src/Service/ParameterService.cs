@@ -141,7 +141,7 @@ namespace DRATEREX.Creator.Backend.Service {
 
             foreach (Parameter parameter in parameters) {
                 if (parameterFormat.Length > 0 &&
-                    parameter.Format.ToLower().Equals(parameterFormat.ToLower()) &&
+                    parameter.Format != null && parameter.Format.ToLower().Equals(parameterFormat.ToLower()) &&
                     !parameter.Guid.ToLower().Equals(guid.ToLower())) {
                     return false;
                 }
