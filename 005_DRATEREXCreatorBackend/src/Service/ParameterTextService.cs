@@ -142,11 +142,11 @@ namespace DRATEREX.Creator.Backend.Service {
 
             foreach (ParameterText text in texts) {
                 if (description.Length > 0 &&
-                    text.Description.ToLower().Equals(description.ToLower()) &&
+                    text.Description != null && text.Description.ToLower().Equals(description.ToLower()) &&
                     !text.Guid.ToLower().Equals(guid.ToLower())) {
                     return false;
                 }
-                if (!existingDescriptions.Add(text.Description)) return false;
+                if (description.Length == 0 && !existingDescriptions.Add(text.Description)) return false;
             }
             return true;
         }
