@@ -21,7 +21,7 @@ namespace DRATEREX.Creator.Backend.Service
     public static class ProjectorConditionService
     {
         /// <summary>
-        /// False means only that the file is missing; read failures still return true and send no
+        /// False for a missing file or a read failure; a read failure sends no
         /// ProjectorConditionsLoadedMessage.
         /// </summary>
         public static bool Load(string guid)
@@ -173,7 +173,7 @@ namespace DRATEREX.Creator.Backend.Service
                 // do nothing
             }
 
-            return true;
+            return false;
         }
     }
 }
