@@ -21,8 +21,8 @@ namespace DRATEREX.Creator.Backend.Service
     {
         /// <summary>
         /// Results are delivered through a ProjectorCombinedParametersLoadedMessage rather than a
-        /// return value. False means only that no file exists; a file that fails to read still
-        /// returns true and sends no message.
+        /// return value. False means that no file exists or that it fails to read; then no
+        /// message is sent.
         /// </summary>
         public static bool Load(string guid)
         {
@@ -211,7 +211,7 @@ namespace DRATEREX.Creator.Backend.Service
                 // do nothing
             }
 
-            return true;
+            return false;
         }
 
         /// <summary>
