@@ -19,7 +19,7 @@ namespace DRATEREX.Creator.Backend.Service
     public static class ProjectorCustomTypeService
     {
         /// <summary>
-        /// False only for a missing file; a read failure still returns true and sends no
+        /// False for a missing file or a read failure; a read failure sends no
         /// ProjectorCustomTypesLoadedMessage.
         /// </summary>
         public static bool Load(string guid)
@@ -211,7 +211,7 @@ namespace DRATEREX.Creator.Backend.Service
                 // do nothing
             }
 
-            return true;
+            return false;
         }
 
         private static bool ValidateName(string name)
