@@ -116,5 +116,15 @@ namespace CreatorBackendTests
             Assert.True(File.Exists(Path.Combine(folder, "Projectors", projector.Guid, FilePaths.PROJECTOR_PAGE_COLLECTION_FILENAME)));
             Assert.True(File.Exists(Path.Combine(folder, "ParametersAndCommands.dpc")));
         }
+
+        [Fact]
+        public void LampKeepsItsDetailWhenItsTypeIsSetAgain()
+        {
+            var detail = new ProjectorTypeDetail();
+            var lamp = new Projector("0x9999", "Lamp", "1.0.0", "made by a test", ProjectorType.LAMP, detail, new ProjectorFamily("Generic", "test family"));
+            lamp.Type = ProjectorType.LAMP;
+            Assert.Same(detail, lamp.TypeDetail);
+        }
+
     }
 }
