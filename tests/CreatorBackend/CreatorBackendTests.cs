@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.IO;
@@ -126,5 +127,15 @@ namespace CreatorBackendTests
             Assert.Same(detail, lamp.TypeDetail);
         }
 
+        [Fact]
+        public void DeleteUnusedProjectorFoldersGoesOnPastANestedFolder()
+        {
+            Directory.CreateDirectory(Path.Combine(FilePaths.PROJECTORS_FOLDER, "old1", "sub"));
+            Directory.CreateDirectory(Path.Combine(FilePaths.PROJECTORS_FOLDER, "old2"));
+            Directory.CreateDirectory(Path.Combine(FilePaths.PROJECTORS_FOLDER, "kept"));
+
+            Assert.True(FileSystemService.DeleteUnusedProjectorFolders(new List<string> { "kept" }));
+            Assert.Equal(new[] { Path.Combine(FilePaths.PROJECTORS_FOLDER, "kept") }, Directory.GetDirectories(FilePaths.PROJECTORS_FOLDER));
+        }
     }
 }
