@@ -129,8 +129,6 @@ namespace DRATEREX.Creator.Backend.Service
                 }
             }
 
-            // This whole-list check compares names case-sensitively, unlike IsUniqueName, so
-            // "Alpha" and "alpha" pass here.
             var hasUniqueNames = ValidateUniqueFamilyNames(viewModel.ProjectorFamilies);
 
             if (invalidNameErrors > 0)
@@ -183,13 +181,13 @@ namespace DRATEREX.Creator.Backend.Service
         }
 
         /// <summary>
-        /// With the default empty name only the exact-match HashSet check runs. With a name given,
+        /// With the default empty name only the HashSet check, ignoring case, runs. With a name given,
         /// a case-insensitive match on a family with a different guid fails. For example, "Alpha"
         /// conflicts with an existing "ALPHA" unless both share a guid.
         /// </summary>
         private static bool ValidateUniqueFamilyNames(IEnumerable<ProjectorFamily> families, string name = "", string guid = "")
         {
-            var familyNames = new HashSet<string>();
+            var familyNames = new HashSet<string>(System.StringComparer.CurrentCultureIgnoreCase);
             foreach (var family in families)
             {
                 if (name.Length > 0)
@@ -202,9 +200,7 @@ namespace DRATEREX.Creator.Backend.Service
                         }
                     }
                 }
-                // This check also runs when a name is supplied, so existing exact duplicates make
-                // IsUniqueName fail whatever the candidate name is.
-                if (!familyNames.Add(family.Name))
+                if (name.Length == 0 && !familyNames.Add(family.Name))
                 {
                     return false;
                 }
