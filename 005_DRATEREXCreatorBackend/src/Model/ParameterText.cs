@@ -66,9 +66,8 @@ namespace DRATEREX.Creator.Backend.Model
                     }
                     catch
                     {
-                        // On a failed copy the stored path stays unchanged and no change is
-                        // raised.
-                        return;
+                        // On a failed copy the stored path is cleared.
+                        textSource = string.Empty;
                     }
                 }
                 else
