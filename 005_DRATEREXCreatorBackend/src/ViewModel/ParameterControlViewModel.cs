@@ -183,6 +183,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeleteParameterControl()
         {
             parameterControls.Remove(SelectedParameterControl);
+            this.SelectedParameterControl = null;
             NotifyChanges();
         }
 
