@@ -104,6 +104,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeleteParameterPdf()
         {
             parameterPdfs.Remove(SelectedParameterPdf);
+            SelectedParameterPdf = null;
             NotifyChanges();
         }
 
