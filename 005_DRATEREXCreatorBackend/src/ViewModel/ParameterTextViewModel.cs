@@ -102,6 +102,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeleteParameterText()
         {
             parameterTexts.Remove(SelectedParameterText);
+            SelectedParameterText = null;
             NotifyChanges();
         }
 
