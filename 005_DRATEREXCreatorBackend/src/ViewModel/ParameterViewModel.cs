@@ -135,6 +135,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeleteParameter()
         {
             parameters.Remove(SelectedParameter);
+            SelectedParameter = null;
             NotifyChanges();
         }
 
