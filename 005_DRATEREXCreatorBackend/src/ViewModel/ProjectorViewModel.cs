@@ -290,6 +290,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
                 // Removal only changes the list; the projector's folder on disk is not touched
                 // here.
                 projectors.Remove(SelectedProjector);
+                SelectedProjector = null;
                 NotifyChanges();
             }
         }
