@@ -226,6 +226,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeleteChildParameter()
         {
             selectedCombinedParameter.ChildParameters.Remove(selectedChildParameter);
+            SelectedChildParameter = null;
             selectedCombinedParameter.RefreshDisplayString();
             NotifyChanges();
         }
