@@ -335,9 +335,8 @@ namespace DRATEREX.Creator.Backend.ViewModel
 		}
 		public void DeleteFlag()
 		{
-			// The selection is not cleared, so SelectedFlag can still point to the removed flag
-			// until the view changes it.
 			projectorFlags.Remove(selectedFlag);
+			SelectedFlag = null;
 
 			// Update view
 			UpdateView();
