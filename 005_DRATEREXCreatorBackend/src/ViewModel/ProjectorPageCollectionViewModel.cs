@@ -183,6 +183,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeletePage()
         {
             collection.Pages.Remove(SelectedPage);
+            SelectedPage = null;
             NotifyChanges();
         }
 
