@@ -620,6 +620,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         public void DeleteControl()
         {
             this.selectedPage.Controls.Remove(this.selectedPageControl);
+            this.SelectedPageControl = null;
 
             this.NotifyChanges();
         }
