@@ -394,8 +394,7 @@ namespace DRATEREX.Creator.Backend.ViewModel
         private void Parameters_CollectionChanged(object sender, EventArgs e)
         {
             ReassignGamutParameters();
-            // Raises a change for a property named "Collection", which this class does not define.
-            RaisePropertyChanged("Collection");
+            RaisePropertyChanged("Parameters");
         }
 
         /// <summary>
