@@ -137,5 +137,14 @@ namespace CreatorBackendTests
             Assert.True(FileSystemService.DeleteUnusedProjectorFolders(new List<string> { "kept" }));
             Assert.Equal(new[] { Path.Combine(FilePaths.PROJECTORS_FOLDER, "kept") }, Directory.GetDirectories(FilePaths.PROJECTORS_FOLDER));
         }
+
+        [Fact]
+        public void UnreadableMappingsDoNotLoad()
+        {
+            string guid = Guid.NewGuid().ToString();
+            Directory.CreateDirectory(FilePaths.ProjectorFolder(guid));
+            File.WriteAllText(FilePaths.ProjectorParameterMappingsFile(guid), "not a mappings file");
+            Assert.False(ProjectorParameterMappingService.Load(guid));
+        }
     }
 }
