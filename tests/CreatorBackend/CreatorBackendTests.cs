@@ -146,5 +146,16 @@ namespace CreatorBackendTests
             File.WriteAllText(FilePaths.ProjectorParameterMappingsFile(guid), "not a mappings file");
             Assert.False(ProjectorParameterMappingService.Load(guid));
         }
+
+        [Fact]
+        public void SortingParametersSortsTheSharedList()
+        {
+            var list = new ObservableCollection<Parameter> { new Parameter("B", "", "*b"), new Parameter("A", "", "*a") };
+            var vm = SimpleIoc.Default.GetInstance<ParameterViewModel>();
+            vm.UpdateParameters(list);
+            vm.OrderParameters();
+            Assert.Same(list, vm.Parameters);
+            Assert.Equal("A", list[0].DisplayName);
+        }
     }
 }
