@@ -22,6 +22,7 @@ namespace DRATEREX.Tools
 		{
 			System.Type type = value.GetType();
 			var memInfo = type.GetField(value.ToString());
+			if (memInfo == null) return null;
 			EnumAttr[] attributes = (EnumAttr[])memInfo.GetCustomAttributes(typeof(EnumAttr), false);
 			return attributes.Length > 0 ? attributes[0] : null;
 		}
