@@ -398,6 +398,7 @@ namespace DRATEREX.Tools.Comms
                         {
                             PhysicalAddress adapterAddress = nice[i].GetPhysicalAddress();
                             byte[] bytes = adapterAddress.GetAddressBytes();
+                            if (bytes.Length < 6) continue;
                             // Adapters are not filtered for "virtual" here, unlike the IP listing
                             // methods, so the first active non-loopback adapter is used.
                             bytes[5] = (byte)(machineID & 255);
