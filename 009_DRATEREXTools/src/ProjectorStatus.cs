@@ -296,7 +296,7 @@ namespace DRATEREX.Tools
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Flags.GetHashCode() ^ IsActive.GetHashCode();
         }
 
         /// <summary>
