@@ -493,10 +493,10 @@ namespace DRATEREX.Projector.SiliconOptix
     /// FSRestoreFile.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetFirstDeletedFile(string szDirPath, FILE_INFO_ITEM pFileItem, System.IntPtr phFind);
+    static extern public uint FSGetFirstDeletedFile(string szDirPath, ref FILE_INFO_ITEM pFileItem, System.IntPtr phFind);
 
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetNextDeletedFile(System.IntPtr hFind, FILE_INFO_ITEM pFileItem);
+    static extern public uint FSGetNextDeletedFile(System.IntPtr hFind, ref FILE_INFO_ITEM pFileItem);
 
     /// <summary>
     /// Releases a handle from any of the GetFirst enumerations in this class.
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.SiliconOptix
     /// The path selects the file, so the path field inside the item is not what chooses the target.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSSetFileProperties(string szPath, FILE_INFO_ITEM pFileItem);
+    static extern public uint FSSetFileProperties(string szPath, ref FILE_INFO_ITEM pFileItem);
 
     [DllImport("SO.FSProtocol.dll")]
     static extern public uint FSGetFileProperties(string szPath, ref FILE_INFO_ITEM pFileItem);
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.SiliconOptix
     static extern public uint FSGetFirstDrive(ref DRIVE_INFO_ITEM pDriveItem, System.IntPtr phFind);
 
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetNextDrive(System.IntPtr hFind, DRIVE_INFO_ITEM pDriveItem);
+    static extern public uint FSGetNextDrive(System.IntPtr hFind, ref DRIVE_INFO_ITEM pDriveItem);
 
     /// <summary>
     /// Formats specified drive to DOSFAT32
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.SiliconOptix
     static extern public uint FSGetFirstDriveSection(System.IntPtr phFind, string szDriveName, ref SECTION_INFO pSectionItem);
 
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetNextDriveSection(System.IntPtr hFind, SECTION_INFO pSectionItem);
+    static extern public uint FSGetNextDriveSection(System.IntPtr hFind, ref SECTION_INFO pSectionItem);
 
     /// <summary>
     /// A section is named by drive, map type, start address, chip start address and driver id;
@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.SiliconOptix
     /// Continues an enumeration opened by FSGetFirstChipDriver; close it with FSCloseFind.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetNextChipDriver(System.IntPtr hFind, CHIP_DRIVER_INFO pChipDriverInfo);
+    static extern public uint FSGetNextChipDriver(System.IntPtr hFind, ref CHIP_DRIVER_INFO pChipDriverInfo);
 
     /// <summary>
     /// Chips are listed per map type, so memory-mapped and non-memory-mapped chips are enumerated
@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.SiliconOptix
     /// Continues the enumeration on the handle returned by FSGetFirstChip.
     /// </summary>
     [DllImport("SO.FSProtocol.dll")]
-    static extern public uint FSGetNextChip(System.IntPtr hFind, CHIP_INFO pChipItem);
+    static extern public uint FSGetNextChip(System.IntPtr hFind, ref CHIP_INFO pChipItem);
 
     /// <summary>
     /// A chip is keyed by map type, start address and driver id; FSDeleteChip uses the same three
