@@ -192,6 +192,8 @@ namespace DRATEREX.Tools.Comms
 
                 //dont' rethrow - we want to gracefully go offline and warn the user that connection has been bad                
                 ThreadPool.QueueUserWorkItem(_connectionErrorCallback, new ConnectionErrorEventArgs(ex, "Unable to create RS232 client"));
+                serialPort?.Dispose();
+                serialPort = null;
             }
             return serialPort;
         }
@@ -218,6 +220,7 @@ namespace DRATEREX.Tools.Comms
             if (serialPort == null)
                 return;
 
+            CommandQueueItem queueItem = null;
             try
             {
                 log.Debug("WorkerThread - looping cmd queue");
@@ -228,7 +231,7 @@ namespace DRATEREX.Tools.Comms
                     if (_cancelEvent.WaitOne(CMDQUEUE_SERVICE_INTERVAL, false))
                         break;
 
-                    var queueItem = Dequeue();
+                    queueItem = Dequeue();
 
                     if (queueItem != null)
                     {
@@ -320,12 +323,14 @@ namespace DRATEREX.Tools.Comms
                         // Sent is called even for cancelled items or when disposal stopped
                         // the loop early.
                         queueItem.Sent();
+                        queueItem = null;
                     }
                 }
             }
             catch (ThreadInterruptedException ex)
             {
                 log.Debug("WorkerThread - thread interrupted exception: " + ex.Message);
+                queueItem?.Sent();
             }
             finally
             {
@@ -517,6 +522,7 @@ namespace DRATEREX.Tools.Comms
                 return;
             }
 
+            _cancelEvent.Reset();
             ParameterizedThreadStart monitorProc = RS232ClientWorkerThread;
 
             _workerThread = new Thread(monitorProc);
