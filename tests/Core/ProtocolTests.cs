@@ -32,6 +32,14 @@ namespace CoreTests
         }
 
         [Fact]
+        public void UdpAckOfAnActionCarriesNoValue()
+        {
+            DataPacket ack = DataPacket.UdpResponseToCommand("&00:30:07:10:11:11 ack identify");
+            Assert.Equal(ProjectorCommand.Indentify, ack.Command);
+            Assert.False(ack.IsDataPacket);
+        }
+
+        [Fact]
         public void DiscoveryReplyIsReadIntoProjectorInformation()
         {
             ProjectorInformation info = ProjectorInformation.FromDiscoveryMessage(
