@@ -975,8 +975,8 @@ namespace DRATEREX.Projector
 		{
 			// Both the formatting culture and the UI culture are set on whichever thread calls
 			// this.
-			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
-			System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
+			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(locale);
+			System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(locale);
 		}
 		#endregion
 		#region NEW METHODS FOR IClientConnections
