@@ -820,10 +820,11 @@ namespace DRATEREX.Projector
                 Logger.WriteLine(LoggingCategories.COMMS, LoggingLevels.ONE, "RS232ClientConnection::StartBackgroundThread - workerThread == null");
                 // Setup thread 
                 ParameterizedThreadStart entryPoint = new ParameterizedThreadStart(this.RS232ClientWorkerThread);
-                // IsBackground is not set, so this is a foreground thread. Its name carries the
+                // A background thread, so it does not keep the process alive. Its name carries the
                 // projector's serial number.
                 _workerThread = new Thread(entryPoint);
                 _workerThread.Name = String.Format("RS232ClientConnection.Worker Name=[{0}]", projectorInfo.SerialNo);
+                _workerThread.IsBackground = true;
                 _workerThread.Start(projectorInfo);
             }
         }
@@ -923,8 +924,8 @@ namespace DRATEREX.Projector
         /// </summary>
         public void SetLocale(string locale)
         {
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
-            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-GB");
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(locale);
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(locale);
         }
         public void ClearQueue()
         {
