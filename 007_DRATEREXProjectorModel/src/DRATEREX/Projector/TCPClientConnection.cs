@@ -949,6 +949,7 @@ namespace DRATEREX.Projector
                     // The serial number in the thread name tells workers apart when several
                     // projectors are connected.
                     _workerThread.Name = String.Format("TCPClientConnection: Name=[{0}]", projectorInfo.SerialNo);
+                    _workerThread.IsBackground = true;
                     // projectorInfo becomes the worker's threadData.
                     _workerThread.Start(projectorInfo);
                 }
