@@ -144,14 +144,15 @@ namespace DRATEREX.Tools.Comms
 		}
 
 		/// <summary>
-		/// The stream is passed on before _stream is cleared, so the handler owns it from then on.
+		/// _stream is cleared before the stream is passed on, so the handler owns it from then on.
 		/// </summary>
 		private void Transfer_OnDownloadFinished(ITftpTransfer transfer)
 		{
+			var stream = _stream;
+			_stream = null;
 			TransferFinishedEvent.Set();
 
-			DownloadTransferComplete?.Invoke( _stream, transfer.Filename, transfer.UserContext );
-			_stream = null;
+			DownloadTransferComplete?.Invoke( stream, transfer.Filename, transfer.UserContext );
 		}
 		
 		#endregion
