@@ -589,6 +589,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 		}
 
 		internal void SelectTaskView(ProjectorViewElement viewElement) {
+			if (_projector != null)
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
 
 			// With no view or no projector, the control falls back to a disabled home pane and a
 			// null _projector, which the parameter handlers check before writing.
