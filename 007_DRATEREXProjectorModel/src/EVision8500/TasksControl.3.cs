@@ -1012,6 +1012,8 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// </summary>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
