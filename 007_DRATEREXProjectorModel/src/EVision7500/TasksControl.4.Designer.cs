@@ -744,7 +744,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             45,
             0,
             0,
-            65536});
+            131072});
             this.nudTCGDWX2.Minimum = new decimal(new int[] {
             2,
             0,
@@ -1264,7 +1264,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             45,
             0,
             0,
-            65536});
+            131072});
             this.nudTCGDWX1.Minimum = new decimal(new int[] {
             2,
             0,
