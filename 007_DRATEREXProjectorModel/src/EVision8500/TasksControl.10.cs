@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             45,
             0,
             0,
-            65536});
+            131072});
             this.nudTCGDWX2.Minimum = new decimal(new int[] {
             2,
             0,
@@ -1055,7 +1055,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             45,
             0,
             0,
-            65536});
+            131072});
             this.nudTCGDWX1.Minimum = new decimal(new int[] {
             2,
             0,
