@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         /// <summary>
         /// The stored previous pane here is the VGA setup pane itself, the same pane being opened.
         /// </summary>
-        private void linkImageVGASetup_Clicked(object sender, EventArgs e) { _previousTaskPane = taskPaneVGASetup; DisplayTaskPane(taskPaneVGASetup); }
+        private void linkImageVGASetup_Clicked(object sender, EventArgs e) { _previousTaskPane = taskPaneImage; DisplayTaskPane(taskPaneVGASetup); }
 
         private void linkGeometrySizePos_Clicked(object sender, EventArgs e) { _previousTaskPane = taskPaneGeometry; DisplayTaskPane(taskPaneSizePos);}
         private void linkGeometryBlanking_Clicked(object sender, EventArgs e) { _previousTaskPane = taskPaneGeometry; DisplayTaskPane(taskPaneBlanking); }
