@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         {
             // _previousTaskPane records where to go back to. For the sub-pages it is set to the
             // parent group pane, not to the pane being shown.
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
