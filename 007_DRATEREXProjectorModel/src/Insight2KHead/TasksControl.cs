@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
         private void linkImageVGASetup_Clicked(object sender, System.EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             this.DisplayTaskPane(taskPaneVGASetup);
         }
 
