@@ -426,6 +426,8 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
       paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
       paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;      
+      paramEBStatus.Value = _projector.EdgeBlendStatus;
+      paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
       ExecuteCommand(ProjectorCommand.EdgeBlendReset);
     }
 
@@ -555,8 +557,8 @@ namespace DRATEREX.Projector.Model.EVision13000WU
     }
 
     /// <summary>
-    /// Blocks for up to timeOut while the command is sent; failures are swallowed and the cursor is
-    /// restored in any case.
+    /// Blocks for up to timeOut while the command is sent; failures are shown to the user and the
+    /// cursor is restored in any case.
     /// </summary>
     internal void ExecuteCommand(ProjectorCommand command, int timeOut)
     {
@@ -565,7 +567,10 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         Cursor.Current = Cursors.WaitCursor;
         _projector.SendCommandTimeOut(command, timeOut);
       }
-      catch {; }
+      catch (Exception ex)
+      {
+        MessageBox.Show(this, ex.Message);
+      }
       finally
       {
         Cursor.Current = Cursors.Default;
