@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 			// line through two gamut primaries, the other through the remaining primary and the
 			// white point. If cmy matches no case, both ref values are left as passed in.
 			switch (cmy) {
-				case TCGDSupportedColours.Cyan:
+				case TCGDSupportedColours.Yellow:
 					var special_variety_r = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
 					var special_variety_r__1st = InvertSpecialColour(special_variety_r);
 					// Each line is held as -s*x + 1*y = c, so the y coefficient is always 1.
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 					CalculateCMY(special_variety_r__1st, special_variety_r_1__2nd, r, special_variety_w__1st, special_variety_w_1__2nd, w, ref cmyValueX, ref cmyValueY);
 
 					break;
-				case TCGDSupportedColours.Magenta:
+				case TCGDSupportedColours.Cyan:
 					var special_variety_g = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
 					var special_variety_g__1st = InvertSpecialColour(special_variety_g);
 					var special_variety_g_1__2nd = 1;
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 					CalculateCMY(special_variety_g__1st, special_variety_g_1__2nd, g, special_variety_wr__1st, special_variety_wr_1__2nd, wr, ref cmyValueX, ref cmyValueY);
 
 					break;
-				case TCGDSupportedColours.Yellow:
+				case TCGDSupportedColours.Magenta:
 					var special_variety_b = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
 					var special_variety_b__1st = InvertSpecialColour(special_variety_b);
 					var special_variety_b_1__2nd = 1;
