@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         {
             switch (cmy)
             {
-                case TCGDSupportedColours.Magenta:
+                case TCGDSupportedColours.Yellow:
                     // Calculate Values
                     var magentaValueA = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
                     // Negating the slope moves s·x to the left side, giving the x coefficient of
@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                     CalculateCMY(magentaValueB, magentaValueC, magentaValueD, magentaValueF, magentaValueG, magentaValueH, ref cmyValueX, ref cmyValueY);
                     break;
 
-                case TCGDSupportedColours.Yellow:
+                case TCGDSupportedColours.Cyan:
                     // Calculate Values
                     var yellowValueA = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
                     var yellowValueB = InvertSpecialColour(yellowValueA);
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.EVision8500
                     CalculateCMY(yellowValueB, yellowValueC, yellowValueD, yellowValueF, yellowValueG, yellowValueH, ref cmyValueX, ref cmyValueY);
                     break;
 
-                case TCGDSupportedColours.Cyan:
+                case TCGDSupportedColours.Magenta:
                     // Calculate Values
                     var cyanValueA = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
                     var cyanValueB = InvertSpecialColour(cyanValueA);
