@@ -13,8 +13,7 @@ namespace DRATEREX.Projector.Model.EVision8500
     {
         /// <summary>
         /// Stays null until Parameters is first read, then holds the built table for the life of
-        /// the process. The filter methods read this field directly, so Parameters must have been
-        /// read before any of them is called.
+        /// the process.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -519,7 +518,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         public static List<ProjectorCommand> GetParameters(CommandCategory category)
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
-            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = _parameters.GetEnumerator())
+            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = Parameters.GetEnumerator())
                 while (enumerator.MoveNext())
                 {
                     KeyValuePair<ProjectorCommand, ParameterInfo> current = enumerator.Current;
@@ -537,7 +536,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
-            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = _parameters.GetEnumerator())
+            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = Parameters.GetEnumerator())
                 while (enumerator.MoveNext())
                 {
                     KeyValuePair<ProjectorCommand, ParameterInfo> current = enumerator.Current;
@@ -556,7 +555,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
-            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = _parameters.GetEnumerator())
+            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = Parameters.GetEnumerator())
                 while (enumerator.MoveNext())
                 {
                     KeyValuePair<ProjectorCommand, ParameterInfo> current = enumerator.Current;
@@ -606,7 +605,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             List<ParameterInfo> list = new List<ParameterInfo>();
-            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = _parameters.GetEnumerator())
+            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = Parameters.GetEnumerator())
                 while (enumerator.MoveNext())
                 {
                     KeyValuePair<ProjectorCommand, ParameterInfo> current = enumerator.Current;
@@ -646,7 +645,7 @@ namespace DRATEREX.Projector.Model.EVision8500
         public static ParameterInfo[] GetParameterInfo(CommandCategory category)
         {
             List<ParameterInfo> list = new List<ParameterInfo>();
-            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = _parameters.GetEnumerator())
+            using (Dictionary<ProjectorCommand, ParameterInfo>.Enumerator enumerator = Parameters.GetEnumerator())
                 while (enumerator.MoveNext())
                 {
                     KeyValuePair<ProjectorCommand, ParameterInfo> current = enumerator.Current;
