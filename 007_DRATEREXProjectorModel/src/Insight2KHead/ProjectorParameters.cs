@@ -260,7 +260,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			// Matches on category only. The result follows the dictionary's enumeration order and
 			// may be empty.
 			List<ProjectorCommand> list = new List<ProjectorCommand>();
-			foreach (var param in _parameters)
+			foreach (var param in Parameters)
 			{
 				if (param.Value.Category == category)
 				{
@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 		public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
 		{
 			List<ProjectorCommand> list = new List<ProjectorCommand>();
-			foreach (var param in _parameters)
+			foreach (var param in Parameters)
 			{
 				// An entry matches only when it has every requested flag. For example, Settable |
 				// RequiresRefresh leaves out entries that are Settable alone, and a flags value of
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
 		{
 			List<ProjectorCommand> list = new List<ProjectorCommand>();
-			foreach (var param in _parameters)
+			foreach (var param in Parameters)
 			{
                 ProjectorCommand command = param.Key;
 				if ((param.Value.Flags & flags) == flags)
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
 		{
 			List<ParameterInfo> list = new List<ParameterInfo>();
-			foreach (var param in _parameters)
+			foreach (var param in Parameters)
 			{
 				ProjectorCommand command = param.Key;
 				if ((param.Value.Flags & flags) == flags)
@@ -343,7 +343,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 		public static ParameterInfo[] GetParameterInfo(CommandCategory category)
 		{
 			List<ParameterInfo> list = new List<ParameterInfo>();
-			foreach (var param in _parameters)
+			foreach (var param in Parameters)
 			{
 				if (param.Value.Category == category)
 				{
