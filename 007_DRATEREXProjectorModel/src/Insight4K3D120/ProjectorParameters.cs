@@ -14,8 +14,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
   {
      #region F/W received data information
      /// <summary>
-     /// Stays null until the Parameters getter is first read. Every helper below reads this field
-     /// directly and does not build it, so Parameters must be read before any of them is called.
+     /// Stays null until the Parameters getter is first read.
      /// </summary>
      private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -348,7 +347,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
      public static List<ProjectorCommand> GetParameters(CommandCategory category)
      {
        List<ProjectorCommand> result = new List<ProjectorCommand>();
-       foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters) {
+       foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters) {
          if (kvp.Value.Category == category) {
            result.Add(kvp.Key);
          }
@@ -363,7 +362,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
      public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
      {
        List<ProjectorCommand> result = new List<ProjectorCommand>();
-       foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters) {
+       foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters) {
          if ((kvp.Value.Flags & flags) == flags) {
            result.Add(kvp.Key);
          }
@@ -379,7 +378,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
      public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
      {
         List<ProjectorCommand> result = new List<ProjectorCommand>();
-        foreach ( KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters ) {
+        foreach ( KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters ) {
            ProjectorCommand param = kvp.Key;
            if ( (kvp.Value.Flags & flags) == flags ) {
               // The Is3DParameter check runs before the lamp check. A command that fails it is
@@ -404,7 +403,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
      public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
      {
        List<ParameterInfo> result = new List<ParameterInfo>();
-       foreach ( KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters ) {
+       foreach ( KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters ) {
          ProjectorCommand param = kvp.Key;
          if ( (kvp.Value.Flags & flags) == flags ) {
             if ( !projector.Is3DProjector && Is3DParameter(param) ) {
@@ -425,7 +424,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
      public static ParameterInfo[] GetParameterInfo(CommandCategory category)
      {
        List<ParameterInfo> result = new List<ParameterInfo>();
-       foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters) {
+       foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters) {
          if (kvp.Value.Category == category) {
            result.Add(kvp.Value);
          }
@@ -625,8 +624,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
      {
        get
        {
-         // Lazy build. Until this line runs, the helpers that enumerate _parameters have no table
-         // to read.
+         // Lazy build.
          if ( _parameters == null ) _parameters = CreateParameterTable();
          return _parameters;
        }
