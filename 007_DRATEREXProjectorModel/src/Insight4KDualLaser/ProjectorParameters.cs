@@ -1229,10 +1229,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
          // Returns a new list each call; an empty list, never null, when no parameter is in the
          // category.
          List<ProjectorCommand> rlistResult = new List<ProjectorCommand>();
-         // Reads the _parameters field directly, not the Parameters property, so the table is only
-         // built once Parameters has been read; before that _parameters is null and the foreach
-         // throws NullReferenceException.
-         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in _parameters) {
+         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in Parameters) {
             if (lKv.Value.Category == category) {
                rlistResult.Add(lKv.Key);
             }
@@ -1247,9 +1244,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
       /// <returns></returns>
       public static List<ProjectorCommand> GetParameters(ParameterFlags flags) {
          List<ProjectorCommand> rlistResult = new List<ProjectorCommand>();
-         // Reads the _parameters field directly, so Parameters must have been read at least once
-         // before this call or the loop throws NullReferenceException.
-         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in _parameters) {
+         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in Parameters) {
             // A parameter matches only if it carries every requested flag; extra flags are
             // allowed. Passing no flags (zero) makes the test always true, so every parameter is
             // returned.
@@ -1270,9 +1265,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
          // Returns commands in the dictionary's enumeration order, which is not guaranteed to
          // match insertion order. The projector must not be null.
          List<ProjectorCommand> rlistResult = new List<ProjectorCommand>();
-         // Reads the _parameters field directly, so Parameters must have been read at least once
-         // before this call or the loop throws NullReferenceException.
-         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in _parameters) {
+         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in Parameters) {
             ProjectorCommand lParameter = lKv.Key;
             // Same all-flags rule as the flag-only overload: every requested bit must be set,
             // extra bits are ignored, and zero flags matches everything.
@@ -1304,9 +1297,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
       public static List<ParameterInfo> GetParameterInfo(DRATEREX.Projector.Projector projector, ParameterFlags flags) {
          // Returns the ParameterInfo values rather than the keys; the projector must not be null.
          List<ParameterInfo> rlistResult = new List<ParameterInfo>();
-         // Reads the _parameters field directly, so Parameters must have been read at least once
-         // before this call or the loop throws NullReferenceException.
-         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in _parameters) {
+         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in Parameters) {
             ProjectorCommand lParameter = lKv.Key;
             // Same filtering as GetParameters(Projector, ParameterFlags): all requested flags must
             // be set, 3D-only parameters are dropped for non-3D projectors, and Lamp entries must
@@ -1336,9 +1327,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
       public static ParameterInfo[] GetParameterInfo(CommandCategory category) {
          // Returns a new array; an empty array, never null, when no parameter is in the category.
          List<ParameterInfo> rlistResult = new List<ParameterInfo>();
-         // Reads the _parameters field directly, so Parameters must have been read at least once
-         // before this call or the loop throws NullReferenceException.
-         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in _parameters) {
+         foreach (KeyValuePair<ProjectorCommand, ParameterInfo> lKv in Parameters) {
             if (lKv.Value.Category == category) {
                rlistResult.Add(lKv.Value);
             }
