@@ -318,9 +318,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         public static List<ProjectorCommand> GetParameters(CommandCategory category)
         {            
             List<ProjectorCommand> result = new List<ProjectorCommand>();
-            // Reads the backing field directly rather than the Parameters property, so this throws
-            // a NullReferenceException unless Parameters has been read at least once before.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters) {
                 if (pair.Value.Category == category) result.Add(pair.Key);
             }
             return result;
@@ -329,9 +327,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
         {
             List<ProjectorCommand> result = new List<ProjectorCommand>();
-            // Reads the backing field directly, so Parameters must have been read first or this
-            // throws.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters) {
                 // A setting matches only when it carries every requested flag, not any one of
                 // them. Asking for Saveable | Preload returns Gamma but not Brightness, which has
                 // Saveable without Preload. Passing no flags at all (zero) matches every entry.
@@ -348,9 +344,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             List<ProjectorCommand> result = new List<ProjectorCommand>();
-            // Reads the backing field directly, so Parameters must have been read first or this
-            // throws.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters) {
                 ProjectorCommand parameter = pair.Key;
                 if ((pair.Value.Flags & flags) == flags) {
                     // Only settings listed in Is3DParameter are removed; a setting in the 3D menu
@@ -369,9 +363,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             List<ParameterInfo> result = new List<ParameterInfo>();
-            // Reads the backing field directly, so Parameters must have been read first or this
-            // throws.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters) {
                 ProjectorCommand parameter = pair.Key;
                 if ((pair.Value.Flags & flags) == flags) {
                     if ((!projector.Is3DProjector) && (Is3DParameter(parameter))) continue;
@@ -388,9 +380,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         public static ParameterInfo[] GetParameterInfo(CommandCategory category)
         {
             List<ParameterInfo> result = new List<ParameterInfo>();
-            // Reads the backing field directly, so Parameters must have been read first or this
-            // throws.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters) {
                 if (pair.Value.Category == category) result.Add(pair.Value);
             }
             return result.ToArray();
@@ -507,8 +497,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         }
 
         /// <summary>
-        /// Builds the table on first read and returns the same dictionary from then on. Every
-        /// filtering method depends on this having run, because they read the field directly.
+        /// Builds the table on first read and returns the same dictionary from then on.
         /// </summary>
         public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
         {
