@@ -5,8 +5,7 @@
  * entry by entry. They match on category, on a set of flag bits, and, for a given projector, on 3D
  * support and single-lamp membership. Separate switch-based helpers return keyword lists and
  * classify commands as 3D, single-, dual- or quad-lamp, or read-only, without consulting the
- * table. The filter methods read the field directly, so Parameters must be read once before any of
- * them runs.
+ * table.
  */
 using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
@@ -1478,11 +1477,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             // shared table or another caller's result.
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            // Enumerates the static field directly, not the Parameters property. If Parameters has
-            // not yet been read, the field is null and the foreach throws NullReferenceException.
-            // The table must also not be changed through Parameters while this loop runs, since
+            // The table must not be changed through Parameters while this loop runs, since
             // Dictionary enumeration then throws InvalidOperationException.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // A plain equality test on the entry's category. Asking for SizePosition returns
                 // VPosition and HPosition, from the earlier block of the table, together with
@@ -1507,9 +1504,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             // A new list per call, empty when nothing matches and never null.
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            // Reads the static field directly, like the category filter above. It depends on
-            // Parameters having been read first and on the table not changing during the scan.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            // Like the category filter above, it depends on the table not changing during the scan.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // Masking keeps only the requested bits of the entry, and comparing with the
                 // argument requires all of them to be present. Asking for Read matches Serial
@@ -1537,9 +1533,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             // Fresh list per call; it can be empty but is never null.
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            // Scans the static field directly, so the table must already have been built through
-            // Parameters.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // The key is kept apart from the record because the 3D and lamp helpers classify
                 // by command, while the flag and category tests read the record.
@@ -1594,9 +1588,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             // New list per call; an empty result means no entry passed all three tests.
             List<ParameterInfo> infos = new List<ParameterInfo>();
 
-            // Enumerates the static field, so Parameters must have been read at least once before
-            // this call.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // Taken out only for the two helper calls below; the flag and category tests read
                 // the record itself.
@@ -1644,9 +1636,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             // A working list that grows during the scan and is turned into an array at the end.
             List<ParameterInfo> commands = new List<ParameterInfo>();
 
-            // Reads the static field directly, so it needs Parameters to have built the table
-            // first.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // Matching is by category field alone. Asking for EdgeBlendBLUR yields the eight X
                 // and Y records; asking for Information yields eleven, from ModelName to
@@ -1938,8 +1928,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             return false;
         }
         /// <summary>
-        /// The public entry point to the shared table and the only code that builds it. Reading it
-        /// once is what makes the filter methods, which use the backing field directly, usable.
+        /// The public entry point to the shared table and the only code that builds it.
         /// </summary>
         public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
         {
