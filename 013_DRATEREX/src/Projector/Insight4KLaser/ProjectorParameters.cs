@@ -4,9 +4,7 @@
  * numeric range and access flags. The table is built once, when the Parameters property is first
  * read. The query methods then walk the same dictionary to filter it by category, by flag bits, or
  * by a projector's 3D support and lamp count. Separate switch-based helpers return option strings
- * for list-type settings and hold the fixed membership lists that those filters use. The query
- * methods read the backing field directly, so Parameters must be read before any of them is
- * called.
+ * for list-type settings and hold the fixed membership lists that those filters use.
  */
 using System;
 using System.Collections.Generic;
@@ -23,9 +21,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
    {
 
       /// <summary>
-      /// Stays null until the Parameters getter fills it. GetParameters and GetParameterInfo
-      /// enumerate this field directly rather than going through the getter, so they depend on that
-      /// first read having happened.
+      /// Stays null until the Parameters getter fills it.
       /// </summary>
       private static Dictionary<ProjectorCommand, ParameterInfo>
          _parameters;
@@ -1058,9 +1054,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
          parameters = new List<ProjectorCommand>();
 
-         // Reads _parameters directly, so it relies on Parameters having been read at least once
-         // beforehand.
-         foreach(KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+         foreach(KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
          {
             if(pair.Value.Category == category)
             {
@@ -1085,7 +1079,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
          parameters = new List<ProjectorCommand>();
 
-         foreach(KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+         foreach(KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
          {
             // The masked value must equal the whole request, not just be non-zero. A request with
             // no bits set therefore matches every entry, because (x & 0) == 0 always holds.
@@ -1115,7 +1109,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
          parameters = new List<ProjectorCommand>();
 
-         foreach(KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+         foreach(KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
          {
             ppIndex = pair.Key;
 
@@ -1156,8 +1150,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
       /// <summary>
       /// Filters exactly like GetParameters(projector, flags) but collects the ParameterInfo values
-      /// instead of the keys. It also reads _parameters directly, and any change to one filter must
-      /// be copied to the other.
+      /// instead of the keys. Any change to one filter must be copied to the other.
       /// </summary>
       public static List<ParameterInfo> GetParameterInfo(
           Projector projector, ParameterFlags flags)
@@ -1169,7 +1162,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
           info = new List<ParameterInfo>();
 
-          foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+          foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
           {
               ppIndex = pair.Key;
 
@@ -1214,7 +1207,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
          parameters = new List<ParameterInfo>();
 
-         foreach(KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+         foreach(KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
          {
             if(pair.Value.Category == category)
             {
