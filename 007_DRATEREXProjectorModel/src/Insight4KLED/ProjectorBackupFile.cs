@@ -273,6 +273,12 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         /// </summary>
         internal void ReadSettings(XmlTextReader reader, Projector projector)
         {
+            if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+            {
+                reader.Skip();
+                return;
+            }
+
             // read the projector settings
             if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC)
             {
