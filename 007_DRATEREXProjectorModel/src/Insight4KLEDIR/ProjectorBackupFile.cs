@@ -317,6 +317,12 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
         /// matched.
         /// </summary>
         internal void ReadSettings(XmlTextReader reader, Projector projector) {
+            if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+            {
+                reader.Skip();
+                return;
+            }
+
             //Check node type is "Projector" & MAC address matches projector.
             if ((reader.IsStartElement(ELEMENT_PROJECTOR)) && (reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC))
             {
