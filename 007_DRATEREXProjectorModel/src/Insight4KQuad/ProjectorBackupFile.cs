@@ -263,6 +263,12 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 		/// </summary>
 		internal void ReadSettings(XmlTextReader reader, Projector projector)
 		{
+			if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+			{
+				reader.Skip();
+				return;
+			}
+
 			if (reader.IsStartElement(ELEMENT_PROJECTOR))
 			{
 				// The file's Mac, written from Information.MAC, is compared with projector.MAC by
