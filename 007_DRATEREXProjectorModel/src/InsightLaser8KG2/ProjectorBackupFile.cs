@@ -199,6 +199,12 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 
 		internal void ReadSettings(XmlTextReader reader, Projector projector)
 			{
+			if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+			{
+				reader.Skip();
+				return;
+			}
+
 			if(reader.IsStartElement(ELEMENT_PROJECTOR))
 				{
 				// The whole block runs only when the file's Mac attribute equals projector.MAC
