@@ -231,6 +231,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         // The MAC address read must match that stored in Projector for the element to be used
         internal void ReadSettings(XmlTextReader reader, Projector projector)
         {
+            if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+            {
+                reader.Skip();
+                return;
+            }
+
             // IsStartElement first calls MoveToContent, so whitespace or comments before the
             // Projector element are skipped.
             if (reader.IsStartElement(ELEMENT_PROJECTOR))
