@@ -282,6 +282,12 @@ namespace DRATEREX.Projector.Model.Lightning2D
         /// </summary>
         internal void ReadSettings(XmlTextReader reader, Projector projector)
         {
+            if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+            {
+                reader.Skip();
+                return;
+            }
+
             // IsStartElement first moves to content, then checks the element name.
             if (reader.IsStartElement(ELEMENT_PROJECTOR))
             {
