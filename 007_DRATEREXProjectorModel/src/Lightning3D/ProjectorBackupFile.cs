@@ -310,6 +310,12 @@ namespace DRATEREX.Projector.Model.Lightning3D
         /// </summary>
         internal void ReadSettings(XmlTextReader reader, Projector projector)
         {
+            if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+            {
+                reader.Skip();
+                return;
+            }
+
             // read projector information
             if (reader.IsStartElement(ProjectorBackupFile.ELEMENT_PROJECTOR) && reader.GetAttribute(ProjectorBackupFile.ATTRIBUTE_PROJ_MAC) == projector.MAC)
             {
