@@ -285,6 +285,12 @@ WriteParameter(writer, ProjectorCommand.Stream3GSDI, projector.Stream3GSDI);
         /// <param name="projector">The projector to write the read settings to</param>
         internal void ReadSettings(XmlTextReader reader, Model.Insight4KQuad3DHFR.Projector projector)
         {
+            if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+            {
+                reader.Skip();
+                return;
+            }
+
             // Restore proceeds only when the Projector element's Mac attribute equals
             // projector.MAC exactly. The comparison is ordinal and case-sensitive, so "aa" and
             // "AA" differ. On a mismatch nothing is assigned and the reader stays on the Projector
@@ -419,9 +425,7 @@ projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.
                 ReadArrayParameter(reader,ProjectorCommand.TCGD2Data,projector.Tcgd2Data);
                 ReadArrayParameter(reader,ProjectorCommand.MCGDData,projector.McgdData);
             }
-            // Consumes the Projector end tag after a successful read. When the Mac check failed,
-            // the reader is still on the Projector start tag, so this throws XmlException and
-            // RestoreSettings stops with no setting applied.
+            // Consumes the Projector end tag after a successful read.
             reader.ReadEndElement();
         }
 
