@@ -248,6 +248,12 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
         /// </summary>
         internal void ReadSettings(XmlTextReader reader, Projector projector)
         {
+            if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) != projector.MAC)
+            {
+                reader.Skip();
+                return;
+            }
+
             // IsStartElement also checks the element name; if the current element is not
             // Projector, nothing is read and control goes straight to ReadEndElement.
             if (reader.IsStartElement(ELEMENT_PROJECTOR))
