@@ -2535,8 +2535,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
 
     /// <summary>
     /// Connects through the base class and, if connected, resets state and loads identity and lamp
-    /// data from projectorInfo. Every path returns true; whether that setup happened depends only
-    /// on IsConnected after the base call.
+    /// data from projectorInfo. It returns IsConnected after the base call.
     /// </summary>
     public override bool Connect(ProjectorInformation projectorInfo)
     {
@@ -2610,7 +2609,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             }
         }
 
-        return true;
+        return IsConnected;
     }
 
     #endregion Connection Methods
