@@ -2060,8 +2060,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                 }
             }
 
-            // Returns true whether or not IsConnected became true after the base call.
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
