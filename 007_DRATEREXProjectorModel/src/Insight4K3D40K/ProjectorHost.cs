@@ -2831,7 +2831,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         }
       }
 
-      return true;
+      return IsConnected;
     }
 
     /// <summary>
