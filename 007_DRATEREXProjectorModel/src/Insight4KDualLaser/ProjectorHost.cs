@@ -1214,7 +1214,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
 		/// <summary>
 		/// Connects through the base class and rebuilds the simulated state only when IsConnected
-		/// is then true. The method returns true whatever the outcome of the base call.
+		/// is then true. The method returns whether the host is then connected.
 		/// </summary>
 		public override bool Connect(DRATEREX.Projector.ProjectorInformation projectorInfo)
 		{
@@ -1287,7 +1287,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					_boardID3d		= "20 3D";
 				}
 			}
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>
