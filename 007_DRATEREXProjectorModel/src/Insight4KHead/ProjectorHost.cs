@@ -2533,8 +2533,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 					_boardID3d = "20 3D";
 				}
 			}
-			// Returns true in every case; IsConnected is what reflects the base connection.
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>
