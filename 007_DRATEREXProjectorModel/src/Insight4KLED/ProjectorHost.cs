@@ -1289,7 +1289,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
     public override bool Connect(ProjectorInformation projectorInfo)
     {
       // The base class connects first. Everything below runs only when IsConnected then reports
-      // true, and the method returns true either way.
+      // true.
       base.Connect(projectorInfo);
 
       if (IsConnected)
@@ -1361,7 +1361,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         }
       }
 
-      return true;
+      return IsConnected;
     }
 
     #endregion
