@@ -1336,8 +1336,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
         /// <summary>
         /// Calls the base connect. Only if that leaves the host connected does it reset settings,
         /// take the MAC, model and serial from projectorInfo, report status and make up lamp data.
-        /// It returns true in every case, so IsConnected, not the result, shows whether this setup
-        /// ran.
+        /// It returns whether the host is connected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1412,7 +1411,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 }
             }
 
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
