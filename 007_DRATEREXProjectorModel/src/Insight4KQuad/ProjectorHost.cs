@@ -1930,8 +1930,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
 
         /// <summary>
         /// Connects through the base class, and only when IsConnected is then true does it reset
-        /// settings, take identity from projectorInfo and invent lamp data. The result is always
-        /// true, even when the base connect left the host disconnected.
+        /// settings, take identity from projectorInfo and invent lamp data. The result is whether
+        /// the host is connected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo) {
             base.Connect(projectorInfo);
@@ -1995,8 +1995,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     this._boardID3d = "20 3D";
                 }
             }
-            // Returned no matter whether IsConnected was true.
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
