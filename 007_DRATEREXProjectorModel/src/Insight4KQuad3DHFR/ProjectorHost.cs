@@ -1470,8 +1470,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 
     /// <summary>
     /// Connects through the base class and, when IsConnected is then true, resets settings and
-    /// loads identity from projectorInfo. It returns true whether or not the base call connected,
-    /// so callers learn the outcome from IsConnected.
+    /// loads identity from projectorInfo. It returns whether the base call connected.
     /// </summary>
     public override bool Connect(ProjectorInformation projectorInfo)
     {
@@ -1548,7 +1547,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           _boardID3d = "20 3D";
         }
       }
-      return true;
+      return IsConnected;
     }
 
     /// <summary>
