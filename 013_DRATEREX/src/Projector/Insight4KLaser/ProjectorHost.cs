@@ -2141,8 +2141,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
 		/// <summary>
 		/// Connects through the base class and, only when that leaves IsConnected true, rebuilds
-		/// state from projectorInfo. It returns true in every case, so the outcome is read from
-		/// IsConnected rather than from the return value.
+		/// state from projectorInfo. It returns whether the host is connected.
 		/// </summary>
 		public override bool Connect(ProjectorInformation projectorInfo)
 		{
@@ -2210,7 +2209,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 					this._boardID3d = "20 3D";
 				}
 			}
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>Resets Internal values to their projector defaults.</summary>
