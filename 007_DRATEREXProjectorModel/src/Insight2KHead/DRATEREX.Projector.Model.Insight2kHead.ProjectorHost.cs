@@ -1778,8 +1778,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
 		/// <summary>
 		/// Lets the base host connect. Only when IsConnected is then true, it resets every setting
-		/// and loads identity and lamp details for the given projector. It returns true whether or
-		/// not the connection was made.
+		/// and loads identity and lamp details for the given projector. It returns whether the
+		/// connection was made.
 		/// </summary>
 		public override bool Connect(ProjectorInformation projectorInfo)
 		{
@@ -1848,7 +1848,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				}
 			}
 
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>
