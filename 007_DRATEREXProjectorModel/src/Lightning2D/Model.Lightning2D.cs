@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         /// <summary>
         /// Brings the emulator into a known state for one projector identity. It resets settings,
         /// copies identity from projectorInfo, pushes status and makes up lamp data. It returns
-        /// true even when the base connection did not come up.
+        /// whether the base connection came up.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -723,8 +723,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // to initialise.
             base.Connect(projectorInfo);
 
-            // When the base connection failed, every field keeps its previous value, yet the
-            // method still returns true.
+            // When the base connection failed, every field keeps its previous value.
             if (IsConnected)
             {
                 // reset to defaults
@@ -806,7 +805,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             }
 
             // Always true, whether or not initialisation ran.
-            return true;
+            return IsConnected;
         }
 
         #endregion
