@@ -1434,11 +1434,10 @@ namespace DRATEREX.Projector.Model.Lightning3D
         /// Connects the emulated projector using the supplied projector information
         /// </summary>
         /// <param name="projectorInfo">The projector information supplied by discovery</param>
-        /// <returns>Always true</returns>
+        /// <returns>True if connected</returns>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
-            // The base class connects first. Setup runs only if IsConnected is then true, but the
-            // method returns true either way.
+            // The base class connects first. Setup runs only if IsConnected is then true.
             base.Connect(projectorInfo);
             // ResetDefaults runs before the identity fields are assigned, so the discovery data is
             // not overwritten. It also zeroes the lamp start counts before the lamp switch sets
@@ -1514,7 +1513,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 
             // Returns true even when IsConnected is false, so callers have to check IsConnected to
             // know whether the connection succeeded.
-            return true;
+            return IsConnected;
         }
 
         #endregion //Connection
