@@ -80,8 +80,60 @@ namespace PlugInTests
         }
     }
 
+    [Collection("Network")]
+    public class ModelSettingTests
+    {
+        private static string InDomain(Func<PlugInCheck, string> run)
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("Model", null, setup);
+            try { return run((PlugInCheck)domain.CreateInstanceAndUnwrap(typeof(PlugInCheck).Assembly.FullName, typeof(PlugInCheck).FullName)); }
+            finally { AppDomain.Unload(domain); }
+        }
+
+        [Fact]
+        public void EVision7500FillsInMagentaAndCyanOfTheTargetGamut() => Assert.Equal("0.321,0.154 0.225,0.329", InDomain(c => c.SecondaryColours()));
+
+        [Fact]
+        public void EVision7500HostKeepsTheRecalledPreset() => Assert.Equal(2, int.Parse(InDomain(c => c.RecalledPreset())));
+    }
+
     public class PlugInCheck : MarshalByRefObject
     {
+        /// <summary>EVision7500's TCGD magenta and cyan points for Rec. 709 primaries and D65 white, as "x,y x,y".</summary>
+        public string SecondaryColours()
+        {
+            PlugInManager.LoadPlugIns();
+            using (var ui = (System.Windows.Forms.Control)PlugInManager.CreateUIPlugIn((int)ModelType.EVision7500))
+            {
+                MethodInfo calculate = ui.GetType().GetMethod("TCGDCalculateCMY", BindingFlags.Instance | BindingFlags.NonPublic);
+                Type colours = calculate.GetParameters()[10].ParameterType;
+                return string.Join(" ", new[] { "Magenta", "Cyan" }.Select(colour =>
+                {
+                    var args = new object[] { 0.64m, 0.33m, 0.15m, 0.06m, 0.30m, 0.60m, 0.3127m, 0.329m, 0m, 0m, Enum.Parse(colours, colour) };
+                    calculate.Invoke(ui, args);
+                    return Math.Round((decimal)args[8], 3) + "," + Math.Round((decimal)args[9], 3);
+                }));
+            }
+        }
+
+        /// <summary>EVision7500's host told to recall preset 2, then asked which preset it recalled.</summary>
+        public string RecalledPreset()
+        {
+            PlugInManager.LoadPlugIns();
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(ModelType.EVision7500);
+            host.Connect(new ProjectorInformation { ModelID = ModelType.EVision7500, Status = new ProjectorStatus(ModelType.EVision7500), IpAddress = "127.0.0.1", PortNo = 7190, MAC = "00:30:07:00:00:01" });
+            try
+            {
+                Ask(host, new DataPacket(ProjectorCommand.RecallMemory, 2, "00:30:07:00:00:01"));
+                return Ask(host, new DataPacket(ProjectorCommand.RecallMemory, "00:30:07:00:00:01")).GetIntegerValue().ToString();
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+
         /// <summary>
         /// Hosts a model at an address of the test network (tests/run.sh makes it) as the emulator does, starts the
         /// program's ProjectorManager, and waits for the projector to appear in its list. Returns what went wrong.
