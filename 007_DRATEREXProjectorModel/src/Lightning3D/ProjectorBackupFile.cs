@@ -357,12 +357,12 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     projector.SynchOffset3D = this.ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
                     projector.SynchPolarity3D = (SynchPolarity3D)this.ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                 }
-                projector.Gamma = (Gamma)this.ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma)this.ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)this.ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = this.ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                 projector.VertKeystone = this.ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                 projector.GeometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)this.ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(DRATEREX.Projector.Warp.GeometryEngine));
-                projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)this.ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)this.ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(DRATEREX.Projector.Warp.WarpSlot));
                 projector.PinBarrel = this.ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                 projector.Rotation = this.ReadIntParameter(reader, ProjectorCommand.Rotation);
                 // Point is a value type, so assigning the local to a property stores a copy and
