@@ -2009,10 +2009,13 @@ namespace DRATEREX.Projector.Model.Lightning2D
                     list = ProjectorParameters.GetParameters(category);
 
                     // List.Remove does nothing when the item is absent. For example, a count of 3
-                    // removes the lamp 3 and 4 serials, and a count of 1 also removes lamp 2's.
+                    // removes the lamp 4 serial, 2 also lamp 3's, and 1 also lamp 2's.
                     if (this.Information.LampCount < 4)
                     {
                         list.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (this.Information.LampCount < 3)
+                    {
                         list.Remove(ProjectorCommand.Lamp3Serial);
                     }
 
