@@ -2003,12 +2003,14 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     // Starts from the shared Information list and removes lamp serials beyond the
                     // lamp count.
                     parameters = ProjectorParameters.GetParameters(category);
-                    // Any count below 4 removes serials 3 and 4, so a count of 3 keeps only
-                    // serials 1 and 2; a count of 2 keeps 1 and 2; a count of 1 also removes
-                    // serial 2 below.
+                    // A count of 3 removes serial 4, a count of 2 also serial 3, and a count of
+                    // 1 also serial 2.
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
