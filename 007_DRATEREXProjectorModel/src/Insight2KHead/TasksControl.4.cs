@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             case "paramEBBLUMR":
             case "paramEBBLUB":
             case "paramEBBLUBR":
-            case "paramEBBLURTLX1":
+            case "paramEBBLURTLY1":
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLY3":
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLX3":
-            case "paramEBBLURBRY4":
+            case "paramEBBLURBRX4":
               enabled = true;
               break;
           }
