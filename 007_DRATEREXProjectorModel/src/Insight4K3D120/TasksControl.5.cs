@@ -476,7 +476,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     case "paramEBBLURTLX1": // allowed
                     case "paramEBBLURTLY1": // allowed
                     case "paramEBBLURTRY2": // allowed
-                    case "paramEBBLURBLY3": // allowed
+                    case "paramEBBLURBLX3": // allowed
                         isEnabled = true;
                         break;
                 }
@@ -495,7 +495,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     case "paramEBBLUMR": // allowed
                     case "paramEBBLUB": // allowed
                     case "paramEBBLUBR": // allowed
-                    case "paramEBBLURTLX1": // allowed
+                    case "paramEBBLURTLY1": // allowed
                     case "paramEBBLURTRX2": // allowed
                     case "paramEBBLURTRY2": // allowed
                     case "paramEBBLURBLY3": // allowed
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     case "paramEBBLURTRX2": // allowed
                     case "paramEBBLURTRY2": // allowed
                     case "paramEBBLURBLX3": // allowed
-                    case "paramEBBLURBRY4": // allowed
+                    case "paramEBBLURBRX4": // allowed
                         isEnabled = true;
                         break;
                 }
