@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enable = true;
                             break;
                     }
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enable = true;
                             break;
                     }
