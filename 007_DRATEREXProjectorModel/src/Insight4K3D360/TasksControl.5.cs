@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             state = true;
                             break;
                     }
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -538,7 +538,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             state = true;
                             break;
                     }
