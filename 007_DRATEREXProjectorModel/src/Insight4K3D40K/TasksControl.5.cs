@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             result = true;
                             break;
                     }
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             result = true;
                             break;
                     }
