@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enableStatus = true;
                             break;
                     }
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -537,7 +537,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enableStatus = true;
                             break;
                     }
