@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enabled = true;
                             break;
                     }
@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enabled = true;
                             break;
                     }
