@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                             case "paramEBBLURTLX1":
                             case "paramEBBLURTLY1":
                             case "paramEBBLURTRY2":
-                            case "paramEBBLURBLY3":
+                            case "paramEBBLURBLX3":
                                 enabled = true;
                                 break;
                         }
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                             case "paramEBBLUMR":
                             case "paramEBBLUB":
                             case "paramEBBLUBR":
-                            case "paramEBBLURTLX1":
+                            case "paramEBBLURTLY1":
                             case "paramEBBLURTRX2":
                             case "paramEBBLURTRY2":
                             case "paramEBBLURBLY3":
@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                             case "paramEBBLURTRX2":
                             case "paramEBBLURTRY2":
                             case "paramEBBLURBLX3":
-                            case "paramEBBLURBRY4":
+                            case "paramEBBLURBRX4":
                                 enabled = true;
                                 break;
                         }
