@@ -166,7 +166,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
           case "paramEBBLURTLX1":
           case "paramEBBLURTLY1":
           case "paramEBBLURTRY2":
-          case "paramEBBLURBLY3":
+          case "paramEBBLURBLX3":
           result = true;
           break;
         }
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
           case "paramEBBLUB":
           case "paramEBBLUBR":
           case "paramEBBLUUnBlended":
-          case "paramEBBLURTLX1":
+          case "paramEBBLURTLY1":
           case "paramEBBLURTRX2":
           case "paramEBBLURTRY2":
           case "paramEBBLURBLY3":
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
           case "paramEBBLURTRX2":
           case "paramEBBLURTRY2":
           case "paramEBBLURBLX3":
-          case "paramEBBLURBRY4":
+          case "paramEBBLURBRX4":
           result = true;
           break;
         }
