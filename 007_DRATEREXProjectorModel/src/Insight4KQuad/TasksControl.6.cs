@@ -170,9 +170,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 
                 // Ten names: the two width controls paramEBWidthT and paramEBWidthL, the uplift
                 // controls paramEBBLUT, paramEBBLUML, paramEBBLUTL and paramEBBLUUnBlended, and
-                // the four coordinate controls listed. Unlike the pattern of cases 6 to 8, the
-                // list is not the union of cases 1 and 4: it includes paramEBBLURBLY3 and omits
-                // paramEBBLURBLX3.
+                // the four coordinate controls listed. Like cases 6 to 8, the list is the union of
+                // cases 1 and 4.
                 case 9:
                     if (control.Name == "paramEBWidthT" ||
                         control.Name == "paramEBWidthL" ||
@@ -183,7 +182,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                         control.Name == "paramEBBLURTLX1" ||
                         control.Name == "paramEBBLURTLY1" ||
                         control.Name == "paramEBBLURTRY2" ||
-                        control.Name == "paramEBBLURBLY3")
+                        control.Name == "paramEBBLURBLX3")
                     {
                         isEnabled = true;
                     }
@@ -201,7 +200,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                         control.Name == "paramEBBLUBR" ||
                         control.Name == "paramEBBLUUnBlended" ||
                         control.Name == "paramEBBLUTR" ||
-                        control.Name == "paramEBBLURTLX1" ||
+                        control.Name == "paramEBBLURTLY1" ||
                         control.Name == "paramEBBLURTRX2" ||
                         control.Name == "paramEBBLURTRY2" ||
                         control.Name == "paramEBBLURBLY3" ||
@@ -302,7 +301,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                         control.Name == "paramEBBLURTRX2" ||
                         control.Name == "paramEBBLURTRY2" ||
                         control.Name == "paramEBBLURBLX3" ||
-                        control.Name == "paramEBBLURBRY4")
+                        control.Name == "paramEBBLURBRX4")
                     {
                         isEnabled = true;
                     }
