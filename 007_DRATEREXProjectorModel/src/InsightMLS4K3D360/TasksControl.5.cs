@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
                         case ("paramEBBLURTLX1"):
                         case ("paramEBBLURTLY1"):
                         case ("paramEBBLURTRY2"):
-                        case ("paramEBBLURBLY3"):
+                        case ("paramEBBLURBLX3"):
                             enabled = true;
                             break;
                         default:
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
                         case ("paramEBBLURTRX2"):
                         case ("paramEBBLURTRY2"):
                         case ("paramEBBLURBLX3"):
-                        case ("paramEBBLURBRY4"):
+                        case ("paramEBBLURBRX4"):
                             enabled = true;
                             break;
                         default:
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
                         case ("paramEBBLUB"):
                         case ("paramEBBLUMR"):
                         case ("paramEBBLUUnBlended"):
-                        case ("paramEBBLURTLX1"):
+                        case ("paramEBBLURTLY1"):
                         case ("paramEBBLURTRX2"):
                         case ("paramEBBLURTRY2"):
                         case ("paramEBBLURBLY3"):
