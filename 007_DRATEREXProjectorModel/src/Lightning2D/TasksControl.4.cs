@@ -266,7 +266,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             result = true;
                             break;
 
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
                         case "paramEBBLUUnBlended":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                     break;
 
                 // Fifteen names. paramEBBLUTL and paramEBBLUTR are on, and every bottom-only name
-                // except paramEBBLURBLX3 and paramEBBLURBRY4 stays off.
+                // stays off.
                 case 0xe: // right + left + top
 
                     switch (control.Name)
@@ -359,7 +359,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             result = true;
                             break;
 
