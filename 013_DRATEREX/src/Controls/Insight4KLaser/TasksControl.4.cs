@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enable = true;
                             break;
                     }
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enable = true;
                             break;
                     }
