@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                         case nameof(this.paramEBBLURTLX1):
                         case nameof(this.paramEBBLURTLY1):
                         case nameof(this.paramEBBLURTRY2):
-                        case nameof(this.paramEBBLURBLY3):
+                        case nameof(this.paramEBBLURBLX3):
                             enabled = true;
                             break;
                     }
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                         case nameof(this.paramEBBLUMR):
                         case nameof(this.paramEBBLUB):
                         case nameof(this.paramEBBLUBR):
-                        case nameof(this.paramEBBLURTLX1):
+                        case nameof(this.paramEBBLURTLY1):
                         case nameof(this.paramEBBLURTRX2):
                         case nameof(this.paramEBBLURTRY2):
                         case nameof(this.paramEBBLURBLY3):
@@ -266,7 +266,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                         case nameof(this.paramEBBLURTRX2):
                         case nameof(this.paramEBBLURTRY2):
                         case nameof(this.paramEBBLURBLX3):
-                        case nameof(this.paramEBBLURBRY4):
+                        case nameof(this.paramEBBLURBRX4):
                             enabled = true;
                             break;
                     }
