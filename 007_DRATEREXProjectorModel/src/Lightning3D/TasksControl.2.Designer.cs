@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 						case nameof(paramEBBLURTLY1):
 						case nameof(paramEBBLURTLX1):
 						case nameof(paramEBBLURTRY2):
-						case nameof(paramEBBLURBLY3):
+						case nameof(paramEBBLURBLX3):
 							enabled = true;
 							break;
 					}
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 						case nameof(paramEBBLUBR):
 						case nameof(paramEBBLUMR):
 						case nameof(paramEBBLUUnBlended):
-						case nameof(paramEBBLURTLX1):
+						case nameof(paramEBBLURTLY1):
 						case nameof(paramEBBLURTRX2):
 						case nameof(paramEBBLURTRY2):
 						case nameof(paramEBBLURBLY3):
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 						case nameof(paramEBBLURTRX2):
 						case nameof(paramEBBLURTRY2):
 						case nameof(paramEBBLURBLX3):
-						case nameof(paramEBBLURBRY4):
+						case nameof(paramEBBLURBRX4):
 							enabled = true;
 							break;
 					}
