@@ -1701,7 +1701,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 					}
 				case ProjectorCommand.MCGDData: {
 						// Reports the eight MCGD entries with three decimal places each.
-						string mcgdVal = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+						string mcgdVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
 							_mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 						e.Response = new DataPacket(e.Command.Command, mcgdVal, _mac);
@@ -1710,7 +1710,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				case ProjectorCommand.TCGD1Data: {
 						// Reports only entries 0 to 7. After a fourteen-value store, entries 6 and
 						// 7 hold the values that arrived at positions 12 and 13.
-						string tcgdVal = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+						string tcgdVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
 							_tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 						e.Response = new DataPacket(e.Command.Command, tcgdVal, _mac);
@@ -1719,7 +1719,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				case ProjectorCommand.TCGD2Data: {
 						// Reports the second table the same way, including the same effect of the
 						// swap on entries 6 and 7.
-						string tcgdVal = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+						string tcgdVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
 							_tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 						e.Response = new DataPacket(e.Command.Command, tcgdVal, _mac);
