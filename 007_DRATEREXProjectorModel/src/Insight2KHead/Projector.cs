@@ -1055,7 +1055,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                 case ProjectorCommand.MCGDData:
                     // Eight values are sent with three decimals each, for example 0.5 becomes
                     // "0.500". The array holds exactly MCGD_TABLE_SIZE (8) entries.
-                    string mcgdValueString = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgdValueString = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0],
                         _mcgdData[1],
                         _mcgdData[2],
@@ -1070,7 +1070,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                 case ProjectorCommand.TCGD1Data:
                     // Only entries 0–7 of the 14-entry table are sent. Entries 8–13 are kept
                     // locally but never written back by this command.
-                    string tcgd1ValueString = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd1ValueString = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd1Data[0],
                         _tcgd1Data[1],
                         _tcgd1Data[2],
@@ -1083,7 +1083,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     break;
 
                 case ProjectorCommand.TCGD2Data:
-                    string tcgd2ValueString = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd2ValueString = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd2Data[0],
                         _tcgd2Data[1],
                         _tcgd2Data[2],
