@@ -2458,7 +2458,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.MCGDData:
             {
                 // Formats the eight MCGD entries with three decimals, so 0.5 becomes 0.500.
-                string tmp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5],
+                string tmp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5],
                     _mcgdData[6], _mcgdData[7]);
                 e.Response = new DataPacket(e.Command.Command, tmp, _mac);
                 break;
@@ -2467,7 +2467,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             {
                 // Reports only entries 0 to 7 of the fourteen stored, after any reorder applied on
                 // set. Entries 8 to 13 are kept but are not part of this reply.
-                string tmp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],
+                string tmp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],
                     _tcgd1Data[6], _tcgd1Data[7]);
                 e.Response = new DataPacket(e.Command.Command, tmp, _mac);
                 break;
@@ -2475,7 +2475,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.TCGD2Data:
             {
                 // Same eight-entry, three-decimal reply for the second TCGD table.
-                string tmp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],
+                string tmp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],
                     _tcgd2Data[6], _tcgd2Data[7]);
                 e.Response = new DataPacket(e.Command.Command, tmp, _mac);
                 break;
