@@ -3286,7 +3286,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Formats the eight MCGD entries with three decimals, so 0.5 is sent as "0.500".
                 case ProjectorCommand.MCGDData:
                 {
-                    String dataStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    String dataStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                    _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                                    _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, dataStr, _mac);
@@ -3296,7 +3296,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // as stored, after any exchange made on Set.
                 case ProjectorCommand.TCGD1Data:
                 {
-                    String dataStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    String dataStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                    _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                                                    _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                     e.Response = new DataPacket(e.Command.Command, dataStr, _mac);
@@ -3305,7 +3305,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same formatting as TCGD1Data, applied to the second table.
                 case ProjectorCommand.TCGD2Data:
                 {
-                    String dataStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    String dataStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                    _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                                                    _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                     e.Response = new DataPacket(e.Command.Command, dataStr, _mac);
