@@ -1044,7 +1044,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     {
                         // Each value is sent with three decimals. For example, 0.12345 is sent as
                         // "0.123".
-                        String value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        String value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                 _mcgdData[0], _mcgdData[1], _mcgdData[2],
                                                 _mcgdData[3], _mcgdData[4], _mcgdData[5],
                                                 _mcgdData[6], _mcgdData[7]);
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.TCGD1Data:
                     {
                         // Only entries 0 to 7 of the 14-entry table go into this packet.
-                        String value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        String value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2],
                                                 _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],
                                                 _tcgd1Data[6], _tcgd1Data[7]);
@@ -1063,7 +1063,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     break;
                 case ProjectorCommand.TCGD2Data:
                     {
-                        String value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        String value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2],
                                                 _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],
                                                 _tcgd2Data[6], _tcgd2Data[7]);
