@@ -1912,7 +1912,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
             case ProjectorCommand.MCGDData:
                 // The F3 format prints three decimals, so 0.5 becomes 0.500. All eight MCGD
                 // entries are always sent.
-                string strMCGD = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                string strMCGD = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                 e.Response = new DataPacket(e.Command.Command, strMCGD, this._mac);
                 break;
@@ -1920,14 +1920,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
             case ProjectorCommand.TCGD1Data:
                 // Only entries 0 to 7 are sent. After a full fourteen-value set, entries 6 and 7
                 // hold the values received at positions 12 and 13.
-                string strTCGD1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                string strTCGD1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                 e.Response = new DataPacket(e.Command.Command, strTCGD1, this._mac);
                 break;
 
             case ProjectorCommand.TCGD2Data:
                 // The second table is sent the same way, entries 0 to 7 only, in the stored order.
-                string strTCGD2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                string strTCGD2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                 e.Response = new DataPacket(e.Command.Command, strTCGD2, this._mac);
                 break;
