@@ -1072,20 +1072,20 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 case ProjectorCommand.MCGDData:
                     // Only the eight MCGD entries are written, each with three decimals, for
                     // example 0.12345 becomes "0.123".
-                    string mcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     packet.SetValue(mcgdData);
                     break;
                 case ProjectorCommand.TCGD1Data:
                     // Only entries 0..7 of the fourteen-entry table are put into the packet, in
                     // stored order, which means after the swap applied on receipt.
-                    string tcgdData1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgdData1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                     packet.SetValue(tcgdData1);
                     break;
                 case ProjectorCommand.TCGD2Data:
                     // Like TCGD table 1, this sends only the first eight stored entries.
-                    string tcgdData2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgdData2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                     packet.SetValue(tcgdData2);
                     break;
