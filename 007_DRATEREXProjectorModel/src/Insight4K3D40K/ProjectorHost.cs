@@ -2676,7 +2676,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
         // The eight MCGD entries are formatted with three decimals, so 0.5 becomes "0.500".
         case ProjectorCommand.MCGDData:
-          string mcgdValues = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+          string mcgdValues = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
           e.Response = new DataPacket(e.Command.Command, mcgdValues, _mac);
           break;
@@ -2685,14 +2685,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         // 14-value reordering, entries 6 and 7 hold the values that arrived at positions 12 and
         // 13.
         case ProjectorCommand.TCGD1Data:
-          string tcgd1Values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+          string tcgd1Values = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                              _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
           e.Response = new DataPacket(e.Command.Command, tcgd1Values, _mac);
           break;
 
         // The second TCGD table is answered the same way, from its entries 0 to 7.
         case ProjectorCommand.TCGD2Data:
-          string tcgd2Values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+          string tcgd2Values = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                              _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
           e.Response = new DataPacket(e.Command.Command, tcgd2Values, _mac);
           break;
