@@ -1170,7 +1170,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				case ProjectorCommand.MCGDData: // 165
 					// Only the first eight entries are sent, each to three decimals, for example
 					// 0.640. This matches MCGD_TABLE_SIZE.
-					string mcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+					string mcgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 					packet.SetValue(mcgdData);
 					break;
@@ -1178,7 +1178,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				case ProjectorCommand.TCGD1Data: // 167
 					// Only indices 0-7 of the fourteen-entry table are sent. Indices 8-13 are kept
 					// locally but never written back to the device by this command.
-					string tcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+					string tcgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 					packet.SetValue(tcgdData);
 					break;
@@ -1186,7 +1186,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				case ProjectorCommand.TCGD2Data: // 168
 					// As with Tcgd500Data, only the first eight of fourteen entries are formatted,
 					// so the reordered tail stays local.
-					string tcgdData1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+					string tcgdData1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 					packet.SetValue(tcgdData1);
 					break;
