@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				{
 					// All eight MCGD values with three decimals each, such as 0.64f printed as
 					// "0.640".
-					string mcgd	= string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+					string mcgd	= string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 					
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, mcgd, _mac);
@@ -1152,7 +1152,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					// Only the first eight of the fourteen stored TCGD values are returned; after
 					// a full-length set, positions 6 and 7 of the answer hold the values that
 					// arrived at positions 12 and 13.
-					string tcgd	= string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+					string tcgd	= string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 					
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, tcgd, _mac);
@@ -1161,7 +1161,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				case DRATEREX.Tools.ProjectorCommand.TCGD2Data:
 				{
 					// Same eight-value answer built from the second TCGD table.
-					string tcgd	= string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+					string tcgd	= string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 					
 					e.Response = new DRATEREX.Projector.DataPacket(e.Command.Command, tcgd, _mac);
