@@ -2169,9 +2169,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 }
                 case ProjectorCommand.MCGDData:
                 {
-                    // Reports indexes 0 to 7 with three decimals, so 0.5 becomes 0.500. Like the
-                    // CSC reply, it is formatted with the current culture.
-                    String mcgdStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1],
+                    // Reports indexes 0 to 7 with three decimals, so 0.5 becomes 0.500. Unlike the
+                    // CSC reply, it is formatted with the invariant culture.
+                    String mcgdStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1],
                             _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgdStr, _mac);
                     break;
@@ -2180,7 +2180,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 {
                     // Lists the first eight stored TCGD1 values. After the 14-value exchange,
                     // indexes 6 and 7 hold what arrived at positions 12 and 13.
-                    String tcgdStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1],
+                    String tcgdStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1],
                         _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                     e.Response = new DataPacket(e.Command.Command, tcgdStr, _mac);
                     break;
@@ -2188,7 +2188,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TCGD2Data:
                 {
                     // The TCGD2 reply uses the same eight-value layout as TCGD1.
-                    String tcgdStr = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1],
+                    String tcgdStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1],
                         _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                     e.Response = new DataPacket(e.Command.Command, tcgdStr, _mac);
                     break;
