@@ -2564,7 +2564,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 						case ProjectorCommand.MCGDData:
 							// All eight MCGD values are sent with three decimals, so 0.6404 goes
 							// out as 0.640.
-							string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 								_mcgdData[0],
 								_mcgdData[1],
 								_mcgdData[2],
@@ -2580,7 +2580,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 							// Sends entries 0 to 7 of the table in stored order, with three
 							// decimals each. Stored order already includes the pair swap applied
 							// when a full reply was read.
-							string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 								_tcgd1Data[0],
 								_tcgd1Data[1],
 								_tcgd1Data[2],
@@ -2595,7 +2595,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 						case ProjectorCommand.TCGD2Data:
 							// The second table is formatted the same way from its own stored
 							// entries.
-							string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 								_tcgd2Data[0],
 								_tcgd2Data[1],
 								_tcgd2Data[2],
