@@ -1223,7 +1223,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         case ProjectorCommand.MCGDData:           
           {
             // Sends all eight MCGD entries with three decimals, so 0.5 becomes 0.500.
-            string val = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5],_mcgdData[6], _mcgdData[7]);
+            string val = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5],_mcgdData[6], _mcgdData[7]);
             e.Response = new DataPacket(e.Command.Command, val, _mac);        
           }                                                                                                                             break;
 
@@ -1231,14 +1231,14 @@ namespace DRATEREX.Projector.Model.Insight4KLED
           { 
             // Sends only the first eight of the 14 TCGD entries. Entries 8 to 13 are stored but
             // never reported.
-            string val = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],_tcgd1Data[6], _tcgd1Data[7]);
+            string val = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],_tcgd1Data[6], _tcgd1Data[7]);
             e.Response = new DataPacket(e.Command.Command, val, _mac);  
           }                                                                                                                             break;
 
         case ProjectorCommand.TCGD2Data:          
           { 
             // Formats the second TCGD table the same way, with only its first eight entries.
-            string val = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],_tcgd2Data[6], _tcgd2Data[7]);                        
+            string val = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],_tcgd2Data[6], _tcgd2Data[7]);                        
             e.Response = new DataPacket(e.Command.Command, val, _mac);  
           }                                                                                                                             break;
         
