@@ -1858,7 +1858,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 							break;
 						case ProjectorCommand.MCGDData:
 							// All eight MCGD values go out with three decimals, in stored order.
-							string mcgdValue = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string mcgdValue = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 							dataPacket = new DataPacket(info.Command, mcgdValue, MAC);
 							break;
@@ -1866,12 +1866,12 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 							// Only the first eight stored TCGD values are formatted, with three
 							// decimals each. After the swap done on read, these are the reply's
 							// v0..v5 followed by v12 and v13.
-							string tcgd1Value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string tcgd1Value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 							dataPacket = new DataPacket(info.Command, tcgd1Value, MAC);
 							break;
 						case ProjectorCommand.TCGD2Data:
-							string tcgd2Value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string tcgd2Value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 							dataPacket = new DataPacket(info.Command, tcgd2Value, MAC);
 							break;
