@@ -1277,21 +1277,21 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                     break;
                 case ProjectorCommand.MCGDData:
                     // Reports all eight entries with three decimal places, so 0.5 becomes 0.500.
-                    string mcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgdData, _mac);
                     break;
                 case ProjectorCommand.TCGD1Data:
                     // Only indexes 0 to 7 of the 14-entry table are reported. After a 14-value
                     // set, those are the first six values sent followed by the last two.
-                    string tcgd1Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd1Data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                     e.Response = new DataPacket(e.Command.Command, tcgd1Data, _mac);
                     break;
                 case ProjectorCommand.TCGD2Data:
                     // Reports the first eight entries of the second table, with the same
                     // three-decimal format and the same effect of the 14-value swap.
-                    string tcgd2Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd2Data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                     e.Response = new DataPacket(e.Command.Command, tcgd2Data, _mac);
                     break;
