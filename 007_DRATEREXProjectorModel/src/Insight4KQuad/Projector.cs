@@ -1631,7 +1631,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                         case ProjectorCommand.MCGDData:
                             // Eight MCGD values with three decimals each, matching
                             // MCGD_TABLE_SIZE.
-                            string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string mcgd = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                                         _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(pi.Command, mcgd, MAC);
@@ -1640,7 +1640,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                             // Only entries 0 to 7 of the fourteen-entry table are sent. After the
                             // swap on reply, entries 6 and 7 hold the values the device returned
                             // at 12 and 13.
-                            string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd1 = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                                                         _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(pi.Command, tcgd1, MAC);
@@ -1648,7 +1648,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                         case ProjectorCommand.TCGD2Data:
                             // The second table is sent the same way: its first eight entries, with
                             // three decimals each.
-                            string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd2 = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                                                         _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(pi.Command, tcgd2, MAC);
