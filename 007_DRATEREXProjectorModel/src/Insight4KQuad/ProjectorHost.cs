@@ -1868,7 +1868,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     break;
                 case ProjectorCommand.MCGDData: {
                         // Sends all eight MCGD entries with three decimals each, joined by commas.
-                        string mcgddata = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], this._mcgdData[4], this._mcgdData[5], this._mcgdData[6], this._mcgdData[7]);
+                        string mcgddata = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], this._mcgdData[4], this._mcgdData[5], this._mcgdData[6], this._mcgdData[7]);
                         e.Response = new DataPacket(e.Command.Command, mcgddata, this._mac);
                     };
                     break;
@@ -1876,13 +1876,13 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                         // Formats only entries 0 to 7 of the 14 stored. Entries 6 and 7 hold the
                         // values that arrived at positions 12 and 13 when a full 14-value table
                         // was set.
-                        string tcgd1Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", this._tcgd1Data[0], this._tcgd1Data[1], this._tcgd1Data[2], this._tcgd1Data[3], this._tcgd1Data[4], this._tcgd1Data[5], this._tcgd1Data[6], this._tcgd1Data[7]);
+                        string tcgd1Data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", this._tcgd1Data[0], this._tcgd1Data[1], this._tcgd1Data[2], this._tcgd1Data[3], this._tcgd1Data[4], this._tcgd1Data[5], this._tcgd1Data[6], this._tcgd1Data[7]);
                         e.Response = new DataPacket(e.Command.Command, tcgd1Data, this._mac);
                     };
                     break;
                 case ProjectorCommand.TCGD2Data: {
                         // Same eight-entry reply for the second TCGD table.
-                        string tcgd2Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", this._tcgd2Data[0], this._tcgd2Data[1], this._tcgd2Data[2], this._tcgd2Data[3], this._tcgd2Data[4], this._tcgd2Data[5], this._tcgd2Data[6], this._tcgd2Data[7]);
+                        string tcgd2Data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", this._tcgd2Data[0], this._tcgd2Data[1], this._tcgd2Data[2], this._tcgd2Data[3], this._tcgd2Data[4], this._tcgd2Data[5], this._tcgd2Data[6], this._tcgd2Data[7]);
                         e.Response = new DataPacket(e.Command.Command, tcgd2Data, this._mac);
                     };
                     break;
