@@ -1407,7 +1407,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         case ProjectorCommand.MCGDData:
           // The MCGD entries are written with three decimals, for example 0.5 as "0.500", in the
           // current culture.
-          string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+          string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
             _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
           e.Response = new DataPacket(e.Command.Command, mcgd, _mac);
@@ -1415,14 +1415,14 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         case ProjectorCommand.TCGD1Data:
           // Only entries 0 to 7 of the 14-entry table are formatted. After a full-length set,
           // these include the swapped pair at indexes 6 and 7.
-          string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+          string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
             _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
             _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
           e.Response = new DataPacket(e.Command.Command, tcgd1, _mac);
           break;
         case ProjectorCommand.TCGD2Data:
           // The second table is formatted in the same way, from its first eight entries.
-          string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+          string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
             _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
             _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
           e.Response = new DataPacket(e.Command.Command, tcgd2, _mac);
