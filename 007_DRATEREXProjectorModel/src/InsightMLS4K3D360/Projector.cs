@@ -1773,7 +1773,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 case ProjectorCommand.MCGDData:
                     // All eight MCGD entries are sent with three decimals, for example 0.64
                     // becomes "0.640".
-                    string mcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         McgdData[0], McgdData[1], McgdData[2], McgdData[3],
                         McgdData[4], McgdData[5], McgdData[6], McgdData[7]);
                     packet.SetValue(mcgdData);
@@ -1782,13 +1782,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     // Only entries 0 to 7 of the fourteen-entry table are sent, each with three
                     // decimals. After the swap done on receive, positions 6 and 7 hold the pair
                     // the device sent at 12 and 13.
-                    string tcgd1Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd1Data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3],
                         Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
                     packet.SetValue(tcgd1Data);
                     break;
                 case ProjectorCommand.TCGD2Data:
-                    string tcgd2Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd2Data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd2Data[0], Tcgd2Data[1], Tcgd2Data[2], Tcgd2Data[3],
                         Tcgd2Data[4], Tcgd2Data[5], Tcgd2Data[6], Tcgd2Data[7]);
                     packet.SetValue(tcgd2Data);
