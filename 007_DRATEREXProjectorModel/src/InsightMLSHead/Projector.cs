@@ -1319,7 +1319,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                     // and 0.25 are sent as "1.500" and "0.250". This reads McgdData[0] to
                     // McgdData[7].
                     var mcgdBuilder = string.Format(
-                        "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         McgdData[0],
                         McgdData[1],
                         McgdData[2],
@@ -1335,7 +1335,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                     // Uses the same three-decimal, eight-value layout as MCGDData, built from
                     // Tcgd1Data.
                     var tcgdBuilder = string.Format(
-                        "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd1Data[0],
                         Tcgd1Data[1],
                         Tcgd1Data[2],
