@@ -672,7 +672,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 case ProjectorCommand.MCGDData:
                     // The MCGD reply always lists all 8 stored values, in stored order, with three
                     // decimals. Entries never sent read back as 0.000.
-                    string mcgdVal = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgdVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                                  _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                                                  _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgdVal, _mac);
@@ -680,7 +680,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 case ProjectorCommand.TCGD1Data:
                     // Slots 6 and 7 take stored entries 12 and 13, and slots 12 and 13 take stored
                     // entries 6 and 7, reversing the swap done on receipt.
-                    string tcgd1_val = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd1_val = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                                                                  _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                                                                  _tcgd1Data[4], _tcgd1Data[5], //Left goes from x=0.00 to x=0.50, CW around the circle from (0,-1) to (0,+1)
                                                                  _tcgd1Data[12], _tcgd1Data[13], //North middle is x=0.50 to x=1.00, CW around the circle, from (0,+1) to (0,-1)
@@ -690,7 +690,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                     break;
                 case ProjectorCommand.TCGD2Data:
                     // This uses the same reordered layout as TCGD1, applied to the second table.
-                    string tcgd2_val = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd2_val = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                                                                  _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                                                                  _tcgd2Data[4], _tcgd2Data[5], //Left goes from x=0.00 to x=0.50, CW around the circle from (0,-1) to (0,+1)
                                                                  _tcgd2Data[12], _tcgd2Data[13], //North middle is x=0.50 to x=1.00, CW around the circle, from (0,+1) to (0,-1)
