@@ -2283,20 +2283,20 @@ namespace DRATEREX.Projector.Model.Lightning2D
                             // Joins the 8 MCGD values with commas, each formatted with three
                             // decimals. For example, 1 becomes "1.000". The packet carries this
                             // text.
-                            SetDataMCGD = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
+                            SetDataMCGD = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             dp = new DataPacket(pi.Command, SetDataMCGD, MAC);
                             break;
                         case ProjectorCommand.TCGD1Data:
                             string SetDataTCGD1 = "";
                             // Builds the text from entries 0 to 7 of the TCGD1 table, in the same
                             // three-decimal, comma-separated form as MCGD.
-                            SetDataTCGD1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
+                            SetDataTCGD1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             dp = new DataPacket(pi.Command, SetDataTCGD1, MAC);
                             break;
                         case ProjectorCommand.TCGD2Data:
                             string SetDataTCGD2 = "";
                             // Same text building for the second table, from entries 0 to 7.
-                            SetDataTCGD2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
+                            SetDataTCGD2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             dp = new DataPacket(pi.Command, SetDataTCGD2, MAC);
                             break;
                         case ProjectorCommand.Gamut:
