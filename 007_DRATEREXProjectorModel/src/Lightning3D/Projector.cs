@@ -2276,7 +2276,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                         case ProjectorCommand.MCGDData:
                             // Formats all eight MCGD values with three decimals, comma separated,
                             // so 0.64 is sent as 0.640.
-                            String mcgdParam = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String mcgdParam = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0],
                                 _mcgdData[1],
                                 _mcgdData[2],
@@ -2291,7 +2291,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                         case ProjectorCommand.TCGD1Data:
                             // Formats entries 0 to 7 of the 14-entry table, with three decimals
                             // each, into one comma-separated string.
-                            String tcgd1Param = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String tcgd1Param = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0],
                                 _tcgd1Data[1],
                                 _tcgd1Data[2],
@@ -2305,7 +2305,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                             break;
                         case ProjectorCommand.TCGD2Data:
                             // Same format as the TCGD1 packet, built from _tcgd2Data.
-                            String tcgd2Param = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String tcgd2Param = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0],
                                 _tcgd2Data[1],
                                 _tcgd2Data[2],
