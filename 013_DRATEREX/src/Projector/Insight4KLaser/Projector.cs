@@ -2086,17 +2086,17 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 						// Sends the first eight MCGD values as one comma-separated string, each
 						// with three decimals; for example, 0.5 becomes 0.500.
 						case ProjectorCommand.MCGDData:
-							string macsData = $"{ _mcgdData[0]:F3},{ _mcgdData[1]:F3},{ _mcgdData[2]:F3},{ _mcgdData[3]:F3},{ _mcgdData[4]:F3},{ _mcgdData[5]:F3},{ _mcgdData[6]:F3},{ _mcgdData[7]:F3}";
+							string macsData = FormattableString.Invariant($"{ _mcgdData[0]:F3},{ _mcgdData[1]:F3},{ _mcgdData[2]:F3},{ _mcgdData[3]:F3},{ _mcgdData[4]:F3},{ _mcgdData[5]:F3},{ _mcgdData[6]:F3},{ _mcgdData[7]:F3}");
 							packet = new DataPacket(info.Command, macsData, _mac);
 							break;
 						// TCGD writes use the same eight-value, three-decimal form, taken from
 						// indexes 0 to 7 of each buffer.
 						case ProjectorCommand.TCGD1Data:
-							string tcgd1Ddata = $"{ _tcgd1Data[0]:F3},{ _tcgd1Data[1]:F3},{ _tcgd1Data[2]:F3},{ _tcgd1Data[3]:F3},{ _tcgd1Data[4]:F3},{ _tcgd1Data[5]:F3},{ _tcgd1Data[6]:F3},{ _tcgd1Data[7]:F3}";
+							string tcgd1Ddata = FormattableString.Invariant($"{ _tcgd1Data[0]:F3},{ _tcgd1Data[1]:F3},{ _tcgd1Data[2]:F3},{ _tcgd1Data[3]:F3},{ _tcgd1Data[4]:F3},{ _tcgd1Data[5]:F3},{ _tcgd1Data[6]:F3},{ _tcgd1Data[7]:F3}");
 							packet = new DataPacket(info.Command, tcgd1Ddata, _mac);
 							break;
 						case ProjectorCommand.TCGD2Data:
-							string tcgd2Data = $"{ _tcgd2Data[0]:F3},{ _tcgd2Data[1]:F3},{ _tcgd2Data[2]:F3},{ _tcgd2Data[3]:F3},{ _tcgd2Data[4]:F3},{ _tcgd2Data[5]:F3},{ _tcgd2Data[6]:F3},{ _tcgd2Data[7]:F3}";
+							string tcgd2Data = FormattableString.Invariant($"{ _tcgd2Data[0]:F3},{ _tcgd2Data[1]:F3},{ _tcgd2Data[2]:F3},{ _tcgd2Data[3]:F3},{ _tcgd2Data[4]:F3},{ _tcgd2Data[5]:F3},{ _tcgd2Data[6]:F3},{ _tcgd2Data[7]:F3}");
 							packet = new DataPacket(info.Command, tcgd2Data, _mac);
 							break;
 						case ProjectorCommand.Gamut:
