@@ -2076,10 +2076,10 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 				case ProjectorCommand.MCGDData:
 				{
 					// F3 writes each float with three decimals, so 1.5 becomes "1.500".
-					// string.Format without a provider uses the current culture, which picks the
-					// decimal separator.
+					// The invariant culture keeps the decimal point, so the values never collide
+					// with the comma list separator.
 					string strTemplate = "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}";
-					string mcgdData = string.Format(strTemplate,
+					string mcgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, strTemplate,
 						this._mcgdData[0],
 						this._mcgdData[1],
 						this._mcgdData[2],
@@ -2096,7 +2096,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 					// Only the first eight of the fourteen stored values go into the reply. After
 					// a full upload, positions 6 and 7 hold the values received at 12 and 13.
 					string strTemplate = "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}";
-					string tcgdData1 = string.Format(strTemplate,
+					string tcgdData1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, strTemplate,
 						this._tcgd1Data[0],
 						this._tcgd1Data[1],
 						this._tcgd1Data[2],
@@ -2111,7 +2111,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 				case ProjectorCommand.TCGD2Data:
 				{
 					string strTemplate = "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}";
-					string tcgdData2 = string.Format(strTemplate,
+					string tcgdData2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, strTemplate,
 						this._tcgd2Data[0],
 						this._tcgd2Data[1],
 						this._tcgd2Data[2],
