@@ -39,11 +39,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         }
 
         /// <summary>
-        /// The previous pane is set to the pane being shown, not to a parent pane.
+        /// The previous pane is set to the parent Image pane.
         /// </summary>
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
