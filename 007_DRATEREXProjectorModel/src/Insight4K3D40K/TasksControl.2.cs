@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         }
         void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
         #endregion
