@@ -36,9 +36,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            // Here the recorded previous pane is the VGA setup pane itself, the same pane being
-            // displayed.
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
