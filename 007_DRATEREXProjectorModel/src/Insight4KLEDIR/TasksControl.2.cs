@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
