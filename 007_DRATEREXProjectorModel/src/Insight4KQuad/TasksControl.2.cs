@@ -117,12 +117,12 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 		}
 
 		/// <summary>
-		/// The previous pane and the displayed pane are both taskPaneVGASetup here.
+		/// The previous pane is the parent Image pane.
 		/// </summary>
 		void linkImageVGASetup_Clicked( object sender, EventArgs e )
 		{
 			// show panel
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			DisplayTaskPane( taskPaneVGASetup );
 		}
 
