@@ -343,7 +343,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 		/// <param name="sender">The sending control.</param>
 		/// <param name="e">The state of event arguments.</param>
 		private void linkImageVGASetup_Clicked(object sender, EventArgs e) {
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			DisplayTaskPane(taskPaneVGASetup);
 		}
 
