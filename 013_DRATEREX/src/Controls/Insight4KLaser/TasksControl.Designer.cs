@@ -4661,8 +4661,8 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
 			this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
 			this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
-			this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 80F));
-			this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+			this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+			this.tableLayoutTCGD2.RowStyles.Add(new System.Windows.Forms.RowStyle());
 			this.tableLayoutTCGD1.Size = new System.Drawing.Size(217, 122);
 			this.tableLayoutTCGD2.Size = new System.Drawing.Size(217, 122);
 			this.tableLayoutTCGD1.TabIndex = 6;
