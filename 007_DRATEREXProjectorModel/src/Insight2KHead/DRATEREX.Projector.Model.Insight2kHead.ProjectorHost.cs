@@ -757,15 +757,14 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 					case ProjectorCommand.InLetTemp:
 						string inletTempCommand = e.Command.GetStringValue();
 						// Stores the integer before the first '?', so "25?" stores 25. Text with
-						// no '?' makes IndexOf return -1 and Substring throw; a non-integer prefix
-						// makes int.Parse throw.
-						_inletTemp = int.Parse(inletTempCommand.Substring(0, inletTempCommand.IndexOf('?')));
+						// no '?' is parsed whole; a non-integer prefix makes int.Parse throw.
+						_inletTemp = int.Parse(inletTempCommand.Split('?')[0]);
 						break;
 					case ProjectorCommand.DMDTemp:
 						string dmdTempCommand = e.Command.GetStringValue();
-						// Parsed exactly like the inlet temperature, including the exceptions on
-						// text without '?' or with a non-integer prefix.
-						_dmdTemp = int.Parse(dmdTempCommand.Substring(0, dmdTempCommand.IndexOf('?')));
+						// Parsed exactly like the inlet temperature, including the exception on
+						// a non-integer prefix.
+						_dmdTemp = int.Parse(dmdTempCommand.Split('?')[0]);
 						break;
 					case ProjectorCommand.EdgeBlendLeft:
 						// Edge-blend widths are independent integers. Setting one never changes
