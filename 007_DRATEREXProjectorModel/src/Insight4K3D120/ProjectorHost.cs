@@ -951,9 +951,9 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 {
                     string s = e.Command.GetStringValue();
                     // Keeps the text before the first '?', so "27?" gives 27. Without a '?',
-                    // IndexOf returns -1 and Substring throws. Text before the '?' that is not an
+                    // the whole text is parsed. Text before the '?' that is not an
                     // integer makes Int32.Parse throw.
-                    _inletTemp = Int32.Parse(s.Substring(0, s.IndexOf('?')));
+                    _inletTemp = Int32.Parse(s.Split('?')[0]);
                     break;
                 }
                 case ProjectorCommand.DMDTemp:
@@ -961,7 +961,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                     string s = e.Command.GetStringValue();
                     // Parsed the same way as the inlet temperature: the integer before the first
                     // '?'.
-                    _dmdTemp = Int32.Parse(s.Substring(0, s.IndexOf('?')));
+                    _dmdTemp = Int32.Parse(s.Split('?')[0]);
                     break;
                 }
                 case ProjectorCommand.EdgeBlendLeft:
