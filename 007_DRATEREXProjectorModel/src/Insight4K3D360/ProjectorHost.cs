@@ -617,18 +617,18 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
                     case ProjectorCommand.InLetTemp:
                         // Keeps the text before the first '?' and parses it as an integer, so
-                        // "27?" gives 27. With no '?' in the text, IndexOf returns -1 and
-                        // Substring throws an ArgumentOutOfRangeException; if the leading part is
+                        // "27?" gives 27. With no '?' in the text, the whole text is
+                        // parsed; if the leading part is
                         // not a number, int.Parse throws a FormatException.
                         string infoBuf = e.Command.GetStringValue();
-                        this._inletTemp = int.Parse(infoBuf.Substring(0, infoBuf.IndexOf('?')));
+                        this._inletTemp = int.Parse(infoBuf.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.DMDTemp:
                         // Same parsing as the inlet temperature: "40?" stores 40, and text without
-                        // '?' makes Substring throw.
+                        // '?' is parsed whole.
                         string infoBufd = e.Command.GetStringValue();
-                        this._dmdTemp = int.Parse(infoBufd.Substring(0, infoBufd.IndexOf('?')));
+                        this._dmdTemp = int.Parse(infoBufd.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.EdgeBlendLeft:
