@@ -1429,18 +1429,18 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             break;
 
           case ProjectorCommand.InLetTemp:
-            // The reading is cut at the first '?', so "21?" yields 21; with no '?' IndexOf returns
-            // -1 and Substring throws ArgumentOutOfRangeException, and a non-numeric prefix makes
+            // The reading is cut at the first '?', so "21?" yields 21; with no '?' the whole
+            // text is parsed, and a non-numeric prefix makes
             // int.Parse throw FormatException.
             string tempReadingIn = e.Command.GetStringValue();
-            _inletTemp = int.Parse(tempReadingIn.Substring(0, tempReadingIn.IndexOf('?')));
+            _inletTemp = int.Parse(tempReadingIn.Split('?')[0]);
             break;
 
           case ProjectorCommand.DMDTemp:
             // The DMD temperature string is parsed the same way, keeping only the digits before
             // the first '?'.
             string tempReadingDmd = e.Command.GetStringValue();
-            _dmdTemp = int.Parse(tempReadingDmd.Substring(0, tempReadingDmd.IndexOf('?')));
+            _dmdTemp = int.Parse(tempReadingDmd.Split('?')[0]);
             break;
 
           // The four edge blend widths are independent integers with no range checks.
