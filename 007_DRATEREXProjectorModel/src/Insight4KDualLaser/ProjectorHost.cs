@@ -592,19 +592,19 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					{
 						string strValue			= e.Command.GetStringValue();
 						// Keeps the text before the first '?' and parses it as an integer, so
-						// "35?" gives 35. Text with no '?' makes IndexOf return -1 and Substring
-						// throw ArgumentOutOfRangeException, and non-numeric text before the '?'
+						// "35?" gives 35. Text with no '?' is parsed whole, and
+						// non-numeric text before the '?'
 						// makes int.Parse throw FormatException.
-						string strTemp			= strValue.Substring(0, strValue.IndexOf('?'));
+						string strTemp			= strValue.Split('?')[0];
 						_inletTemp				= int.Parse(strTemp);
 						break;
 					}
 					case DRATEREX.Tools.ProjectorCommand.DMDTemp:
 					{
 						string strValue			= e.Command.GetStringValue();
-						// Same parsing as the inlet temperature, with the same exceptions, stored
+						// Same parsing as the inlet temperature, with the same exception, stored
 						// in _dmdTemp.
-						string strTemp			= strValue.Substring(0, strValue.IndexOf('?'));
+						string strTemp			= strValue.Split('?')[0];
 						_dmdTemp				= int.Parse(strTemp);
 						break;
 					}
