@@ -726,17 +726,16 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     {
                         String valstr = e.Command.GetStringValue();
                         // Keeps the text before the first '?' and parses it as an integer, so
-                        // "24?" stores 24. Text without '?' makes IndexOf return -1 and Substring
-                        // throw ArgumentOutOfRangeException; a non-numeric prefix makes
+                        // "24?" stores 24. Text without '?' is parsed whole; a non-numeric prefix makes
                         // Int32.Parse throw FormatException.
-                        _inletTemp = Int32.Parse(valstr.Substring(0, valstr.IndexOf('?')));
+                        _inletTemp = Int32.Parse(valstr.Split('?')[0]);
                         break;
                     }
                     case ProjectorCommand.DMDTemp:
                     {
                         String valstr = e.Command.GetStringValue();
                         // Parsed the same way as the inlet temperature: "40?" stores 40.
-                        _dmdTemp = Int32.Parse(valstr.Substring(0, valstr.IndexOf('?')));
+                        _dmdTemp = Int32.Parse(valstr.Split('?')[0]);
                         break;
                     }
 
