@@ -203,7 +203,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
     private int                     _detail;
     private int                     _scurvePower;
     /// <summary>
-    /// _inletTemp and _dmdTemp are parsed from text that must contain a '?'. They are replied as
+    /// _inletTemp and _dmdTemp are parsed from the text before any '?'. They are replied as
     /// plain integers and start at 21 and 33.
     /// </summary>
     private int                     _inletTemp;
@@ -624,20 +624,20 @@ namespace DRATEREX.Projector.Model.Insight4KLED
           case ProjectorCommand.Indentify:              _identify           = e.Command.GetBoolValue();                                                   break;
           case ProjectorCommand.Freeze:                 _freeze             = e.Command.GetBoolValue();                                                   break;
 
-          // Reads the text up to the first '?', so "21?" stores 21. Text with no '?' makes IndexOf
-          // return -1 and Substring throw, and non-digit text before the '?' makes int.Parse
-          // throw. Either way, nothing is stored and no reply is built.
+          // Reads the text up to the first '?', so "21?" stores 21. Text with no '?' is parsed
+          // whole, and non-digit text before the '?' makes int.Parse
+          // throw, so nothing is stored and no reply is built.
           case ProjectorCommand.InLetTemp:
             {
               string val      = e.Command.GetStringValue();
-              _inletTemp      = int.Parse(val.Substring(0, val.IndexOf('?')));
+              _inletTemp      = int.Parse(val.Split('?')[0]);
             }                                                                                                                                               break;
-          // Uses the same '?'-terminated parse as the inlet temperature, with the same exceptions
-          // on input that has no '?' or is not numeric.
+          // Uses the same '?'-terminated parse as the inlet temperature, with the same exception
+          // on input that is not numeric.
           case ProjectorCommand.DMDTemp:
             {
               string val      = e.Command.GetStringValue();
-              _dmdTemp        = int.Parse(val.Substring(0, val.IndexOf('?')));
+              _dmdTemp        = int.Parse(val.Split('?')[0]);
             }                                                                                                                                               break;
           // Plain edge blend widths, one per side, stored as integers.
           case ProjectorCommand.EdgeBlendLeft:          _edgeBlendL         = e.Command.GetIntegerValue();                                                break;
