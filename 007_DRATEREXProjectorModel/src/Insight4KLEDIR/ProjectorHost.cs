@@ -547,13 +547,12 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                     case ProjectorCommand.Freeze: _freeze = e.Command.GetBoolValue();
                         break;
                     // The temperature is parsed from the text before the first '?', so 27? stores
-                    // 27. Text with no '?' makes IndexOf return -1, and Substring then throws
-                    // ArgumentOutOfRangeException.
-                    case ProjectorCommand.InLetTemp: string sTempI = e.Command.GetStringValue(); _inletTemp = int.Parse(sTempI.Substring(0, sTempI.IndexOf('?')));
+                    // 27. Text with no '?' is parsed whole.
+                    case ProjectorCommand.InLetTemp: string sTempI = e.Command.GetStringValue(); _inletTemp = int.Parse(sTempI.Split('?')[0]);
                         break;
                     // Parsed the same way as the inlet temperature. The reply later sends the bare
                     // integer without the suffix.
-                    case ProjectorCommand.DMDTemp: string sTempD = e.Command.GetStringValue(); _dmdTemp = int.Parse(sTempD.Substring(0, sTempD.IndexOf('?')));
+                    case ProjectorCommand.DMDTemp: string sTempD = e.Command.GetStringValue(); _dmdTemp = int.Parse(sTempD.Split('?')[0]);
                         break;
                     case ProjectorCommand.EdgeBlendLeft: _edgeBlendL = e.Command.GetIntegerValue();
                         break;
