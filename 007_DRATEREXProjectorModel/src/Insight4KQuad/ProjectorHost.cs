@@ -932,17 +932,17 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     case ProjectorCommand.InLetTemp: {
                             string temp = e.Command.GetStringValue();
                             // Parses only the text before the first '?'. For example, "35?" gives
-                            // 35. Without a '?', IndexOf returns -1 and Substring throws
-                            // ArgumentOutOfRangeException, and non-numeric leading text makes
+                            // 35. Without a '?', the whole text is parsed, and
+                            // non-numeric leading text makes
                             // int.Parse throw FormatException.
-                            this._inletTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
+                            this._inletTemp = int.Parse(temp.Split('?')[0]);
                         };
                         break;
                     case ProjectorCommand.DMDTemp: {
                             string temp = e.Command.GetStringValue();
                             // Same parse rule as the inlet temperature: the leading integer up to
-                            // the first '?' is kept, and a string without '?' throws.
-                            this._dmdTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
+                            // the first '?' is kept, and a string without '?' is parsed whole.
+                            this._dmdTemp = int.Parse(temp.Split('?')[0]);
                         };
                         break;
                     case ProjectorCommand.EdgeBlendLeft:
