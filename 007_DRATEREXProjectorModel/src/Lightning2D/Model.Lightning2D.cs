@@ -297,14 +297,14 @@ namespace DRATEREX.Projector.Model.Lightning2D
                             // The payload is read as text rather than as an integer.
                             string str = e.Command.GetStringValue();
                             // Only the digits before the first '?' are parsed: "27?x" gives 27.
-                            // With no '?', IndexOf returns -1 and Substring throws, and a
+                            // With no '?', the whole text is parsed, and a
                             // non-numeric prefix makes int.Parse throw.
-                            _inletTemp = int.Parse(str.Substring(0, str.IndexOf('?')));
+                            _inletTemp = int.Parse(str.Split('?')[0]);
                         } break;
                     case ProjectorCommand.DMDTemp:
                         {
                             string str = e.Command.GetStringValue();
-                            _dmdTemp = int.Parse(str.Substring(0, str.IndexOf('?')));
+                            _dmdTemp = int.Parse(str.Split('?')[0]);
                         } break;
                     // The four plain edge blend widths are stored without a range check.
                     case ProjectorCommand.EdgeBlendLeft: _edgeBlendL = e.Command.GetIntegerValue(); break;
