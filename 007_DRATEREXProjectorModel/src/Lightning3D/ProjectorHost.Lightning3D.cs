@@ -671,12 +671,12 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     // number.
                     case ProjectorCommand.InLetTemp:
                         string inletTemp = e.Command.GetStringValue();
-                        _inletTemp = int.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?'))); break;
+                        _inletTemp = int.Parse(inletTemp.Split('?')[0]); break;
                     // Parsed the same way as the inlet temperature: the text before the first '?'
                     // becomes the stored integer.
                     case ProjectorCommand.DMDTemp:
                         string dmdTemp = e.Command.GetStringValue();
-                        _dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?'))); break;
+                        _dmdTemp = int.Parse(dmdTemp.Split('?')[0]); break;
                     // Edge blend widths and reduced-brightness levels are plain integers, stored
                     // and echoed without any range check.
                     case ProjectorCommand.EdgeBlendLeft:
