@@ -768,13 +768,12 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 				// Inlet Temperature
 				case ProjectorCommand.InLetTemp:
 				{
-					// The received text must contain a '?', and everything before the first one is
-					// parsed as the integer. For example, "27?" gives Substring(0, 2) and stores
-					// 27. Without a '?', IndexOf returns -1 and Substring throws
-					// ArgumentOutOfRangeException; non-numeric text before it makes int.Parse
+					// Everything before the first '?' (or the whole text without one) is
+					// parsed as the integer. For example, "27?" stores
+					// 27; non-numeric text before it makes int.Parse
 					// throw FormatException.
 					string temp = e.Command.GetStringValue();
-					this._inletTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
+					this._inletTemp = int.Parse(temp.Split('?')[0]);
 					break;
 				}
 
@@ -782,7 +781,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 				case ProjectorCommand.DMDTemp:
 				{
 					string temp = e.Command.GetStringValue();
-					this._dmdTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
+					this._dmdTemp = int.Parse(temp.Split('?')[0]);
 					break;
 				}
 				// Edge-blend widths for each side and region are plain integers kept in separate
