@@ -448,14 +448,14 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           case ProjectorCommand.InLetTemp:
             string value1 = e.Command.GetStringValue();
             // The text before the first '?' is parsed, so "25?" stores 25. If the text has no '?',
-            // IndexOf returns -1 and Substring throws, and text that is not a number makes
-            // int.Parse throw; in both cases the temperature is left unchanged.
-            _inletTemp = int.Parse(value1.Substring(0, value1.IndexOf('?')));
+            // it is parsed whole, and text that is not a number makes
+            // int.Parse throw, leaving the temperature unchanged.
+            _inletTemp = int.Parse(value1.Split('?')[0]);
             break;
           case ProjectorCommand.DMDTemp:
             string value2 = e.Command.GetStringValue();
             // Parsed the same way as the inlet temperature: the digits before the first '?'.
-            _dmdTemp = int.Parse(value2.Substring(0, value2.IndexOf('?')));
+            _dmdTemp = int.Parse(value2.Split('?')[0]);
             break;
           case ProjectorCommand.EdgeBlendLeft:
             // Edge blend widths are stored without checks and reset to 0 by ResetDefaults.
