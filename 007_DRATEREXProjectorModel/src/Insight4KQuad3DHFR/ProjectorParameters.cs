@@ -596,6 +596,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
                 default:
                     return false;
