@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
 
                     // A category pane already showing is re-read for the newly selected projector,
                     // so it does not keep the previous projector's values.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if ((panelGroupContainer.SelectedPanel != taskPaneHome) && (_selectedProjector != null))
                     {
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
