@@ -642,7 +642,7 @@ namespace DRATEREX.Projector.Model.EVision6900
                 InitializeTaskPanes(viewElement); // initialize the panes
 
                 // if the selected task pane is not the home pane
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if ((panelGroupContainer.SelectedPanel != taskPaneHome) && (_selectedProjector != null))
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
             }
 
