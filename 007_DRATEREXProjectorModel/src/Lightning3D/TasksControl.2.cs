@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                 ReadProjectorConfiguration();
                 InitializeTaskPanes(viewElement);
 
-                if (panelGroupContainer.SelectedPanel != taskPaneHome )
+                if ((panelGroupContainer.SelectedPanel != taskPaneHome) && (_selectedProjector != null))
                 {
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
