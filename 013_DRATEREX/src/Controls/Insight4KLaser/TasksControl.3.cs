@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                 {
                     ReadProjectorConfiguration();
                     InitializeTaskPanes(viewElement);
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if ((panelGroupContainer.SelectedPanel != taskPaneHome) && (_selectedProjector != null))
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
                 // This runs for every non-null view, so a disconnected or locked view still gets
