@@ -2301,11 +2301,9 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             if (_atmosPressure == null) { _atmosPressure = emptyString; }
             if (_fanSpeedInfo == null) { _fanSpeedInfo = emptyString; }
 
-            // Date and time are taken once from the local clock. In .NET custom formats, "/" and
-            // ":" are replaced by the current culture's date and time separators, so the text can
-            // differ between machines; a culture that uses "." as its date separator shows dots
-            // between year, month and day.
-            if (_date == null) { _date = DateTime.Now.ToString("yyyy/MM/dd"); }
+            // Date and time are taken once from the local clock. The date's slashes are quoted so
+            // they stay literal; ":" in the time is the culture's time separator.
+            if (_date == null) { _date = DateTime.Now.ToString("yyyy'/'MM'/'dd"); }
             if (_time == null) { _time = DateTime.Now.ToString("HH:mm"); }
 
             // Schedule day masks start with the "0x" prefix and times in the unpadded "8:0" form.
