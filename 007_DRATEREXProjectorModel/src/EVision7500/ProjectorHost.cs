@@ -2553,11 +2553,11 @@ namespace DRATEREX.Projector.Model.EVision7500
             {
                 this._fanSpeedInfo = empty;
             }
-            // The custom format yields year, month and day. In a .NET custom format "/" stands for
-            // the culture's date separator, so the separator depends on the current culture.
+            // The custom format yields year, month and day. The slashes are quoted so they stay
+            // literal whatever the current culture.
             if (this._date == null)
             {
-                this._date = DateTime.Now.ToString("yyyy/MM/dd");
+                this._date = DateTime.Now.ToString("yyyy'/'MM'/'dd");
             }
             // In a .NET custom format ":" is the culture's time separator, and HH gives a 24-hour,
             // two-digit hour.
