@@ -2344,10 +2344,10 @@ namespace DRATEREX.Projector.Model.EVision8500
             }
             if (_date == null)
             {
-                // The "/" in this custom format is the .NET date-separator placeholder, so the
-                // output uses the current culture's separator. The clock is read only while the
+                // The "/" in this custom format is quoted, so it stays literal whatever the current
+                // culture. The clock is read only while the
                 // field is null, so later resets keep the first date.
-                _date = DateTime.Now.ToString("yyyy/MM/dd");
+                _date = DateTime.Now.ToString("yyyy'/'MM'/'dd");
             }
             if (_time == null)
             {
