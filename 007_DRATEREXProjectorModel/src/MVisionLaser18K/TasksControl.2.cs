@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
 		private void linkImageVGASetup_Clicked(object sender, EventArgs e) 
 		{
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			DisplayTaskPane(taskPaneVGASetup);
 		}
 
