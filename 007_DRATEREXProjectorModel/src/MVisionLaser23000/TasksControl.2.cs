@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
     private void linkImageVGASetup_Clicked(object sender, EventArgs e)
     {
-      _previousTaskPane = taskPaneVGASetup;
+      _previousTaskPane = taskPaneImage;
       DisplayTaskPane(taskPaneVGASetup);
     }
 
