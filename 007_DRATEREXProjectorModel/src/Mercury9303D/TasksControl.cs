@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         }
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
         /// <summary>
