@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         /// <param name="e">Arguments associated with the event.</param>
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             // Opens the same VGA Setup page as linkVGASetup_Clicked.
             DisplayTaskPane(taskPaneVGASetup);
         }
