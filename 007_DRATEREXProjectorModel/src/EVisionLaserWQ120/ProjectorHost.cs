@@ -2383,7 +2383,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             if (_fanSpeedInfo == null) { _fanSpeedInfo = noData; }
             // Date and time take the local clock only on the first fill; after that they keep
             // their text and do not advance.
-            if (_date == null) { _date = DateTime.Now.ToString("yyyy/MM/dd"); }
+            if (_date == null) { _date = DateTime.Now.ToString("yyyy'/'MM'/'dd"); }
             if (_time == null) { _time = DateTime.Now.ToString("HH:mm"); }
             // Schedule defaults use the forms the handlers expect: day text with the 0x prefix,
             // and times in unpadded hour:minute such as "8:0".
