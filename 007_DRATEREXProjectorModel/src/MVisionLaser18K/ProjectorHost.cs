@@ -2346,7 +2346,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             // Taken from the local clock only the first time, formatted as year/month/day with
             // slashes and 24-hour hours:minutes; later resets keep whatever date and time were
             // last set.
-            if (_date == null) _date = DateTime.Now.ToString("yyyy/MM/dd");
+            if (_date == null) _date = DateTime.Now.ToString("yyyy'/'MM'/'dd");
             if (_time == null) _time = DateTime.Now.ToString("HH:mm");
             // Day masks start as 0x00 and times as 8:0 and 18:0; these are replied as stored,
             // since the 0:0 to 00:00 rewrite happens only on the set path.
