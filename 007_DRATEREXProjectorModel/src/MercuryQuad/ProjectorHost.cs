@@ -2294,7 +2294,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             // Captures the clock only the first time the field is null, so later resets keep the
             // earlier date. In a .NET format string "/" and ":" are the culture's date and time
             // separators, so the text can vary by culture.
-            _date = _date ?? DateTime.Now.ToString("yyyy/MM/dd");
+            _date = _date ?? DateTime.Now.ToString("yyyy'/'MM'/'dd");
             _time = _time ?? DateTime.Now.ToString("HH:mm");
             // Schedule day defaults already carry the "0x" prefix, unlike values stored by the set
             // commands.
