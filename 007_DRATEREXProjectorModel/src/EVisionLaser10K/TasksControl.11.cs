@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             nudTCGDWX2.DecimalPlaces = 3;
             nudTCGDWX2.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
             nudTCGDWX2.Location = new System.Drawing.Point(85, 94);
-            nudTCGDWX2.Maximum = new decimal(new int[] { 45, 0, 0, 65536 });
+            nudTCGDWX2.Maximum = new decimal(new int[] { 45, 0, 0, 131072 });
             nudTCGDWX2.Minimum = new decimal(new int[] { 2, 0, 0, 65536 });
             nudTCGDWX2.Name = "nudTCGDWX2";
             nudTCGDWX2.Size = new System.Drawing.Size(58, 23);
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             nudTCGDWX1.DecimalPlaces = 3;
             nudTCGDWX1.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
             nudTCGDWX1.Location = new System.Drawing.Point(85, 94);
-            nudTCGDWX1.Maximum = new decimal(new int[] { 45, 0, 0, 65536 });
+            nudTCGDWX1.Maximum = new decimal(new int[] { 45, 0, 0, 131072 });
             nudTCGDWX1.Minimum = new decimal(new int[] { 2, 0, 0, 65536 });
             nudTCGDWX1.Name = "nudTCGDWX1";
             nudTCGDWX1.Size = new System.Drawing.Size(58, 23);
