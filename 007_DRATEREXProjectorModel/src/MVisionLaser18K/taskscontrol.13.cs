@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.nudTCGDWX2.DecimalPlaces = 3;
             this.nudTCGDWX2.Increment = new decimal(new int[] {1, 0, 0, 131072});
             this.nudTCGDWX2.Location = new System.Drawing.Point(85, 94);
-            this.nudTCGDWX2.Maximum = new decimal(new int[] {45, 0, 0, 65536});
+            this.nudTCGDWX2.Maximum = new decimal(new int[] {45, 0, 0, 131072});
             this.nudTCGDWX2.Minimum = new decimal(new int[] {2, 0, 0, 65536});
             this.nudTCGDWX2.Name = "nudTCGDWX2";
             this.nudTCGDWX2.Size = new System.Drawing.Size(58, 23);
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             this.nudTCGDWX1.DecimalPlaces = 3;
             this.nudTCGDWX1.Increment = new decimal(new int[] {1, 0, 0, 131072});
             this.nudTCGDWX1.Location = new System.Drawing.Point(85, 94);
-            this.nudTCGDWX1.Maximum = new decimal(new int[] {45, 0, 0, 65536});
+            this.nudTCGDWX1.Maximum = new decimal(new int[] {45, 0, 0, 131072});
             this.nudTCGDWX1.Minimum = new decimal(new int[] {2, 0, 0, 65536});
             this.nudTCGDWX1.Name = "nudTCGDWX1";
             this.nudTCGDWX1.Size = new System.Drawing.Size(58, 23);
