@@ -602,8 +602,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         internal void UpdateSettings3DTaskPaneUI()
         {
             var format = (Format3D)param3DFormat.Value;
-            // The emitter output control is disabled along with the others when 3D is off, but it
-            // is not re-enabled in the else branch.
+            // The emitter output control is disabled along with the others when 3D is off, and
+            // re-enabled in the else branch.
             if (format == Format3D.Off)
             {
                 param3DDarktime.Enabled = false;
@@ -617,6 +617,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 param3DDarktime.Enabled = true;
                 param3DEyeSwap.Enabled = true;
                 param3DSyncDelay.Enabled = true;
+                param3DEmitterOutControl.Enabled = true;
                 param3DDLPLink.Enabled = true;
             }
         }
