@@ -123,6 +123,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 				param3DDarktime.Enabled = true;
 				param3DEyeSwap.Enabled = true;
 				param3DSyncDelay.Enabled = true;
+				param3DEmitterOutControl.Enabled = true;
 				param3DDLPLink.Enabled = true;
 			}
 		}
