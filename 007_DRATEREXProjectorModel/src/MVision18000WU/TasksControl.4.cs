@@ -193,6 +193,9 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         /// <param name="viewElement"></param>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= _selectedProjector_StatusChanged;
+
             // Get rid of what we know about the current view
             if (viewElement == null || viewElement.Projector == null)
             {
