@@ -158,6 +158,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
@@ -171,8 +174,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             {
                 _selectedView = viewElement;
                 _selectedProjector = viewElement.Projector as Projector;
-                // The handler is added on every selection with a projector and is never removed
-                // here, so selecting the same projector again adds it once more.
+                // The handler is added on every selection with a projector; the one on the
+                // previously selected projector is removed at the start of this method.
                 _selectedProjector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
 
                 // Settings are only read and panes only initialized while the projector is
