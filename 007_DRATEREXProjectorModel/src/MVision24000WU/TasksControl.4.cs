@@ -138,6 +138,9 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (this._selectedProjector != null)
+                this._selectedProjector.StatusChanged -= _selectedProjector_StatusChanged;
+
             // With no view or no device, the selection is cleared and a disabled home page is
             // shown. Later enable checks then return false, because both fields are null.
             if (viewElement == null || viewElement.Projector == null)
