@@ -985,6 +985,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		/// <param name="viewElement"></param>
 		internal void SelectTaskView(ProjectorViewElement viewElement)
 		{
+			if (_projector != null)
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
 			if (viewElement == null || viewElement.Projector == null)
 			{
 				_selectedView = null;
@@ -996,8 +999,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			{
 				_selectedView = viewElement;
 				_projector = viewElement.Projector as Projector;
-				// The handler is added on every selection and is never removed here. Selecting the
-				// same projector again adds it again, and each copy runs PowerStatusViewUpdate.
+				// The handler is added on every selection; the one on the previously selected
+				// projector is removed at the start of this method.
 				_projector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
 				// Settings are read only from a projector that is connected and not locked.
 				// Otherwise only the power status view is updated.
