@@ -196,6 +196,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
 		internal void SelectTaskView(ProjectorViewElement viewElement)
 		{
+			if (_selectedProjector != null)
+				_selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
 			// With no view or no projector, only Home is shown, and it is disabled.
 			if (viewElement == null || viewElement.Projector == null)
 			{
