@@ -138,6 +138,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
 		internal void SelectTaskView(ProjectorViewElement viewElement)
 			{
+			if (_selectedProjector != null)
+				_selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
 			// With no view or no projector, every pane check returns false, so the home pane is
 			// shown disabled.
 			if (viewElement == null || viewElement.Projector == null)
@@ -151,8 +154,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
 			_selectedView = viewElement;
 			_selectedProjector = viewElement.Projector as Projector;
-			// The handler is added each time a view is selected, and nothing shown here removes
-			// it, so choosing the same projector again adds it once more.
+			// The handler is added each time a view is selected; the one on the previously
+			// selected projector is removed at the start of this method.
 			_selectedProjector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
 
 			// Settings are read and panes set up only for a connected, unlocked unit; otherwise
