@@ -995,6 +995,9 @@ namespace DRATEREX.Projector.Model.MercuryQuad
         /// </summary>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
