@@ -15,9 +15,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         #region Static Methods
 
         /// <summary>
-        /// Built on first access through Parameters or GetParameterInfo(CommandCategory). The
-        /// GetParameters overloads and GetParameterInfo(Projector, ParameterFlags) read this field
-        /// directly, so the table must already exist when they are called.
+        /// Built on first access through Parameters or GetParameterInfo(CommandCategory).
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters = null;
         /// <summary>
@@ -358,8 +356,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            // Reads _parameters without building it first, so the table must already exist.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
                 if (pair.Value.Category == category)
                     parameters.Add(pair.Key);
 
@@ -377,7 +374,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
             // A superset test: (Flags & flags) == flags. For example, asking for Read matches an
             // entry whose flags include Read along with other bits.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
                 if ((pair.Value.Flags & flags) == flags)
                     parameters.Add(pair.Key);
 
@@ -394,7 +391,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 ProjectorCommand me = pair.Key;
                 // Requires all of the requested flag bits to be set.
@@ -434,7 +431,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 ProjectorCommand me = pair.Key;
                 // All requested flag bits must be present, so zero flags match everything.
