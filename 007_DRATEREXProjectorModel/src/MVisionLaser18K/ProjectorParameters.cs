@@ -15,9 +15,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
         /// </summary>
         public static Dictionary<ProjectorCommand, ParameterInfo> Parameters {
             get {
-                // The table is built only when this getter is first read. The lookup methods below
-                // read _parameters directly and do not build it, so this getter has to be read
-                // before any of them.
+                // The table is built only when this getter is first read.
                 if (_parameters == null) {
                     _parameters = CreateParameterTable();
                 }
@@ -333,7 +331,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
         /// </summary>
         public static List<ProjectorCommand> GetParameters(CommandCategory category) {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameterInfo in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameterInfo in Parameters) {
                 if (parameterInfo.Value.Category == category) {
                     parameters.Add(parameterInfo.Key);
                 }
@@ -348,7 +346,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
         /// </summary>
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags) {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameterInfo in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameterInfo in Parameters) {
                 // The check tests for all requested bits, not any of them. Extra bits on an entry
                 // do not exclude it.
                 if ((parameterInfo.Value.Flags & flags) == flags) {
@@ -365,7 +363,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K {
         public static ParameterInfo[] GetParameterInfo(CommandCategory category) {
 
             List<ParameterInfo> values = new List<ParameterInfo>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameterInfo in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameterInfo in Parameters) {
                 if (parameterInfo.Value.Category == category) {
                     values.Add(parameterInfo.Value);
                 }
