@@ -1,9 +1,9 @@
 /*
  * Holds one lazily built, shared lookup table that maps each projector command to a ParameterInfo
  * describing its category, value type, display name, numeric range and access flags, and answers
- * static queries over it. The Parameters getter builds the table on first read, and it must be
- * read once before any GetParameters or GetParameterInfo overload runs, because those loop over
- * the backing field directly and never build it themselves. The projector-aware overloads narrow
+ * static queries over it. The Parameters getter builds the table on first read, and every
+ * GetParameters and GetParameterInfo overload reads it through that getter.
+ * The projector-aware overloads narrow
  * the table in three steps: an all-bits flag test, a 3D check through Is3DParameter, and a
  * lamp-count check through the single, dual and quad lamp predicates. GetParameterValues and
  * GetCommandValues return identical fixed text choices for a handful of enumerated commands, and
@@ -1826,9 +1826,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // the argument. No projector filtering happens, so 3D entries and all four lamps'
             // entries come back regardless of the unit.
             var list = new List<ProjectorCommand>();
-            // Requires Parameters to have been read at least once: this loop uses the backing
-            // field, which is null until then, and enumerating null throws NullReferenceException.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // An exact equality test on the category. For example Lamps yields eighteen keys:
                 // the four lamp statuses, hours and strikes, plus Compensation, CompensationMode,
@@ -1857,9 +1855,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // Selects keys whose entry has every requested flag bit set; extra bits on the entry
             // are allowed, and no 3D or lamp-count filtering is applied here.
             var list = new List<ProjectorCommand>();
-            // Same precondition as the category overload: Parameters must already have been read,
-            // or this loop enumerates a null field.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // Example: a mask of Read | Write | GlobalSetting keeps Gamma, whose flags are
                 // exactly those three, but drops Lamp1Hours, whose only flag is Read, because Read
@@ -1890,9 +1886,9 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // GetParameterInfo(Projector, ParameterFlags) repeats the same steps for values, so
             // the two must be changed together to keep returning matching sets.
             var list = new List<ProjectorCommand>();
-            // Depends on Parameters having been read first, and on projector being non-null once
-            // any entry passes the flag test, because its properties are read inside the loop.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            // Depends on projector being non-null once any entry passes the flag test, because
+            // its properties are read inside the loop.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // The key is what the Is...Parameter predicates test, not the command stored in
                 // the ParameterInfo, so Input3D is judged as 3D even though its entry stores
@@ -1968,7 +1964,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             var list = new List<ParameterInfo>();
             // Also needs Parameters to have been read beforehand, since it loops over the backing
             // field.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // Filtering is still decided on the key, because entries such as Input2D and
                 // Input3D both store Input as their command and cannot be told apart by the value
@@ -2036,8 +2032,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // Category lookup that returns infos rather than keys, as an array. No projector
             // filtering is applied, so every lamp and 3D entry in the category is included.
             var list = new List<ParameterInfo>();
-            // Needs Parameters to have been read first, as with the other query methods.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // For example Warp yields thirteen infos: GeometryEngine, Rotation, WarpSlot, the
                 // two keystones and the eight corner coordinates. WarpOverlay, WarpInput and
