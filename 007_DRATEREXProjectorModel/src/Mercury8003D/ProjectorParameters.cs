@@ -4,9 +4,8 @@
  * Parameters property. Query methods walk that catalog and pick entries by category, by flag bits,
  * or by what a Projector reports about 3D support and lamp count, returning either the keys or the
  * infos. Switch-based helpers sort commands into 3D, single-, dual- or quad-lamp, or read-only,
- * and give ordered name lists for commands set by index. The query methods read the backing field
- * directly, so Parameters must be read once before any query runs, or the query's loop meets a
- * null dictionary.
+ * and give ordered name lists for commands set by index. The query methods read the catalog
+ * through Parameters.
  */
 using System;
 using System.Collections.Generic;
@@ -480,7 +479,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 
             // A category that no entry carries leaves the loop with no matches, so the result is
             // an empty list, never null.
-            foreach (KeyValuePair<ProjectorCommand,ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand,ParameterInfo> pair in Parameters)
             {
                 if (pair.Value.Category == category)
                 {
@@ -502,7 +501,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand,ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand,ParameterInfo> pair in Parameters)
             {
                 // Combined bits narrow the result. ReadWrite | ModalSetting matches only the
                 // entries carrying both: VPosition, HPosition, SizePosAspectLock, HSize and VSize.
@@ -529,7 +528,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 
 			// Changing the dictionary through Parameters while this loop runs makes its enumerator
 			// throw InvalidOperationException.
-			foreach (KeyValuePair<ProjectorCommand,ParameterInfo> pair in _parameters)
+			foreach (KeyValuePair<ProjectorCommand,ParameterInfo> pair in Parameters)
 			{
                 // The key, not pair.Value.Command, drives the 3D and lamp tests below. This
                 // matters for the Input3D, Lamp2Mode and Lamp4Mode keys, whose infos store Input
@@ -599,7 +598,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 		{
 			List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
 			{
                 ProjectorCommand command = pair.Key;
 
@@ -650,7 +649,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         {
             List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand,ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand,ParameterInfo> pair in Parameters)
             {
                 if (pair.Value.Category == category)
                 {
