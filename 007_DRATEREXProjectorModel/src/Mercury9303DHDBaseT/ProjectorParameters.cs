@@ -2,8 +2,8 @@
  * Holds a static table that maps each projector command to a ParameterInfo giving its category,
  * value type, display label, numeric range where one is given, and access flags, along with
  * lookups over that table. The Parameters property builds the dictionary on first read and keeps
- * it in the shared static field. The GetParameters and GetParameterInfo queries enumerate that
- * field directly, so Parameters must have been read once before any of them runs. Queries filter
+ * it in the shared static field. The GetParameters and GetParameterInfo queries enumerate the
+ * table through Parameters. Queries filter
  * by category, by a flags mask, or by a projector's 3D support and lamp count; the last uses the
  * Is3DParameter and lamp-count predicates. Separate switch-based helpers supply the text tokens
  * for some enumerated commands and the set of read-only commands.
@@ -25,9 +25,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         #region Private Fields
 
         /// <summary>
-        /// Shared table keyed by command. It stays null until the Parameters getter fills it. The
-        /// query methods below enumerate this field rather than the property, so the property has
-        /// to be read before any of them is called.
+        /// Shared table keyed by command. It stays null until the Parameters getter fills it.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -361,8 +359,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             // A new list per call, so callers may change it freely.
             List<ProjectorCommand> list = new List<ProjectorCommand>();
 
-            // Reads the field directly, so the Parameters property must have populated it first.
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 if (item.Value.Category == category)
                     list.Add(item.Key);
@@ -382,7 +379,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
 
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // Subset test: AND the entry's flags with the mask and compare the result with the
                 // mask itself. This requires all requested bits, not just any overlap.
@@ -409,7 +406,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
             // Iterate the entire parameter table looking for matching flags
 
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // Predicates are checked against the dictionary key, not the command inside
                 // ParameterInfo, so Input3D is judged as 3D even though its info describes Input.
@@ -465,7 +462,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
             // Iterate the entire parameter table looking for matching flags
 
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // The 3D and lamp predicates take the key, so variants sharing an inner command
                 // are judged by their own key.
@@ -514,7 +511,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
             // Add all parameters to list that match the selected category
 
-            foreach (var item in _parameters)
+            foreach (var item in Parameters)
             {
                 // Compares the entry's Category, so EdgeBlend also brings in the S-curve,
                 // segmentation and array entries listed under the Blend heading.
