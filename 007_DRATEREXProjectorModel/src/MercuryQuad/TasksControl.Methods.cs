@@ -542,6 +542,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 					paramVertPinBarrel.Value != paramVertPinBarrel.ParameterInfo.Default)
 			{
 				paramHorzPinBarrel.Value = paramHorzPinBarrel.ParameterInfo.Default;
+				paramVertPinBarrel.Value = paramVertPinBarrel.ParameterInfo.Default;
 				_selectedProjector.HorzPinBarrel = paramHorzPinBarrel.ParameterInfo.Default;
 				_selectedProjector.VertPinBarrel = paramVertPinBarrel.ParameterInfo.Default;
 				_selectedProjector.BeginWriteParameter(new ProjectorCommand[] { ProjectorCommand.HPinBarrel, ProjectorCommand.VPinBarrel });
