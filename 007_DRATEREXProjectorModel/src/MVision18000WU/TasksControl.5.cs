@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                         _selectedProjector.DigitalZoomPanBoundsLow);
                     int zScan = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan,
                         _selectedProjector.DigitalZoomScanBoundsHigh),
-                        -_selectedProjector.DigitalZoomScanBoundsLow);
+                        _selectedProjector.DigitalZoomScanBoundsLow);
 
                     // The limits are applied before the Value assignments further down, so the
                     // control already has the projector's current bounds when it receives its
