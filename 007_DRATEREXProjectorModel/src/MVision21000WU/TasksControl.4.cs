@@ -166,9 +166,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 					// the slider's start value. For example, with bounds -50..50 and a reported
 					// pan of 70, the start is 50.
 					int overScanPanStart = Math.Max(Math.Min(_selectedProjector.DigitalZoomPan, _selectedProjector.DigitalZoomPanBoundsHigh), _selectedProjector.DigitalZoomPanBoundsLow);
-					// The scan start is clamped the same way as the pan. The lower bound is taken
-					// as the negation of DigitalZoomScanBoundsLow.
-					int overScanScanStart = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), -_selectedProjector.DigitalZoomScanBoundsLow);
+					// The scan start is clamped the same way as the pan.
+					int overScanScanStart = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), _selectedProjector.DigitalZoomScanBoundsLow);
 
 					// The unbound limits are set before the Value assignments at the end of this
 					// case. The new range must be in place when the pan and scan values are
