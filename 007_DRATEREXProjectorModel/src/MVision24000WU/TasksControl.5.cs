@@ -167,11 +167,10 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     int panPosition = Math.Max(Math.Min(_selectedProjector.DigitalZoomPan,
                         _selectedProjector.DigitalZoomPanBoundsHigh),
                         _selectedProjector.DigitalZoomPanBoundsLow);
-                    // The scan clamp uses the negated low bound as its floor. For example, with a
-                    // low of 20 and a high of 40, a stored scan of -30 gives -20.
+                    // The scan position is clamped to the projector's own scan bounds the same way.
                     int scanPosition = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan,
                         _selectedProjector.DigitalZoomScanBoundsHigh),
-                        -_selectedProjector.DigitalZoomScanBoundsLow);
+                        _selectedProjector.DigitalZoomScanBoundsLow);
 
                     // The limits are set before Value is assigned below, so the new value is
                     // checked against the current bounds and not against those of a previously
