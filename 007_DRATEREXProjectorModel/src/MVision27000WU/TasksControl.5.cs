@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         // Pan is clamped into [DigitalZoomPanBoundsLow, DigitalZoomPanBoundsHigh].
                         // For example, with bounds -50..50, a reported 70 becomes 50.
                         var digitalPan = Math.Max(Math.Min(_selectedProjector.DigitalZoomPan, _selectedProjector.DigitalZoomPanBoundsHigh), _selectedProjector.DigitalZoomPanBoundsLow);
-                        var digitalScan = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), -_selectedProjector.DigitalZoomScanBoundsLow);
+                        var digitalScan = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), _selectedProjector.DigitalZoomScanBoundsLow);
 
                         // The limits are set here, before the plain Value assignments further
                         // down, so those assignments meet the current bounds rather than the old
