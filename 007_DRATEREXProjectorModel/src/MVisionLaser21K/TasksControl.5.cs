@@ -169,7 +169,7 @@ using DRATEREX.Tools;
                     _selectedProjector.DigitalZoomPanBoundsLow);
           int adjustedScan = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan,
              _selectedProjector.DigitalZoomScanBoundsHigh),
-             -_selectedProjector.DigitalZoomScanBoundsLow);
+             _selectedProjector.DigitalZoomScanBoundsLow);
           // Limits and starting value are set together, so the control never holds a value outside
           // its new range while the bounds change.
           paramDigitalPan.SetUnboundLimits(_selectedProjector.DigitalZoomPanBoundsLow, 
