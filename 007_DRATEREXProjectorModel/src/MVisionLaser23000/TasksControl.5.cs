@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                     // passed to SetUnboundLimits. For example, with low -10, high 10 and a reading
                     // of 15, the value used is 10.
                     int panVal = Math.Max(Math.Min(_selectedProjector.DigitalZoomPan, _selectedProjector.DigitalZoomPanBoundsHigh), _selectedProjector.DigitalZoomPanBoundsLow);
-                    int scanVal = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), -_selectedProjector.DigitalZoomScanBoundsLow);
+                    int scanVal = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), _selectedProjector.DigitalZoomScanBoundsLow);
                     // The limits are set on the pan and scan controls before their Value is
                     // assigned further down. This order lets the slider ranges follow the
                     // projector's current bounds.
