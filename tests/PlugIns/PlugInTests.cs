@@ -98,6 +98,29 @@ namespace PlugInTests
         public void EVision7500HostKeepsTheRecalledPreset() => Assert.Equal(2, int.Parse(InDomain(c => c.RecalledPreset())));
     }
 
+    public class ParameterTableTests
+    {
+        /// <summary>
+        /// Saving a backup asks a Projector for the commands it can read, maybe before any task pane of its model is made.
+        /// </summary>
+        [Theory]
+        [InlineData(ModelType.EVisionLaser4K)]
+        public void AFlagQueryOfAFreshModelListsItsCommands(ModelType model)
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("Table", null, setup);
+            try
+            {
+                var check = (PlugInCheck)domain.CreateInstanceAndUnwrap(typeof(PlugInCheck).Assembly.FullName, typeof(PlugInCheck).FullName);
+                Assert.Equal("", check.FlagQuery(model));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
     public class PlugInCheck : MarshalByRefObject
     {
         /// <summary>EVision7500's TCGD magenta and cyan points for Rec. 709 primaries and D65 white, as "x,y x,y".</summary>
@@ -132,6 +155,14 @@ namespace PlugInTests
             {
                 host.Close();
             }
+        }
+
+        public string FlagQuery(ModelType model)
+        {
+            PlugInManager.LoadPlugIns();
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model) });
+            try { return projector.GetParameters(ParameterFlags.Read).Count > 0 ? "" : "no command"; }
+            catch (Exception e) { return e.GetType().Name; }
         }
 
         /// <summary>
