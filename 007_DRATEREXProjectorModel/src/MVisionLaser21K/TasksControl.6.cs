@@ -53,6 +53,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 param3DDarktime.Enabled = false;
                 param3DEyeSwap.Enabled = false;
                 param3DSyncDelay.Enabled = false;
+                param3DEmitterOutControl.Enabled = false;
                 param3DDLPLink.Enabled = false;
             }
             else
@@ -60,6 +61,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 param3DDarktime.Enabled = true;
                 param3DEyeSwap.Enabled = true;
                 param3DSyncDelay.Enabled = true;
+                param3DEmitterOutControl.Enabled = true;
                 param3DDLPLink.Enabled = true;
             }
         }
