@@ -757,15 +757,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           // the first '?' are parsed, so "25?" stores 25.
           case ProjectorCommand.InLetTemp:
             string temp = e.Command.GetStringValue();
-            // If the text has no '?', IndexOf returns -1 and Substring throws
-            // ArgumentOutOfRangeException. A non-numeric prefix makes int.Parse throw
-            // FormatException. Either exception leaves the method before the reply switch runs.
-            _inletTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
+            // If the text has no '?', the whole text is parsed. A non-numeric prefix makes
+            // int.Parse throw FormatException, which leaves the method before the reply switch runs.
+            _inletTemp = int.Parse(temp.Split('?')[0]);
             break;
           case ProjectorCommand.DMDTemp:
             string dmdtemp = e.Command.GetStringValue();
             // Same parsing rule as the inlet temperature.
-            _dmdTemp = int.Parse(dmdtemp.Substring(0, dmdtemp.IndexOf('?')));
+            _dmdTemp = int.Parse(dmdtemp.Split('?')[0]);
             break;
           case ProjectorCommand.EdgeBlendLeft:
             _edgeBlendL = e.Command.GetIntegerValue();
