@@ -643,20 +643,19 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 case ProjectorCommand.Indentify:        _identify = e.Command.GetBoolValue();                         break;
                 case ProjectorCommand.Freeze:           _freeze = e.Command.GetBoolValue();                           break;
                 case ProjectorCommand.InLetTemp:
-                    // Temperature commands carry text that must contain a '?'. Only the characters
+                    // Temperature commands carry text that may contain a '?'. Only the characters
                     // before the first '?' are parsed as the reading.
                     string tempReading = e.Command.GetStringValue();
-                    // For "27?" IndexOf gives 2, Substring yields "27" and 27 is stored. Without
-                    // '?', IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-                    // Non-digit text before it makes int.Parse throw FormatException. Either way
-                    // the handler exits before any reply is set.
-                    _inletTemp = int.Parse(tempReading.Substring(0, tempReading.IndexOf('?')));
+                    // For "27?" 27 is stored; without '?' the whole text is parsed. Non-digit
+                    // text before it makes int.Parse throw FormatException, and the handler exits
+                    // before any reply is set.
+                    _inletTemp = int.Parse(tempReading.Split('?')[0]);
                     break;
                 case ProjectorCommand.DMDTemp:
                     string dmdTemp = e.Command.GetStringValue();
                     // Same '?'-terminated parsing as the inlet reading, with the same exceptions
                     // on text that does not match.
-                    _dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+                    _dmdTemp = int.Parse(dmdTemp.Split('?')[0]);
                     break;
                 // Edge-blend and BLU margins are stored as raw integers with no range checks.
                 case ProjectorCommand.EdgeBlendLeft:         _edgeBlendL = e.Command.GetIntegerValue();       break;
