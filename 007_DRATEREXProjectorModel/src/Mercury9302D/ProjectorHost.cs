@@ -854,17 +854,16 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                         break;
                     case ProjectorCommand.InLetTemp:
                         string inletTemp = e.Command.GetStringValue();
-                        // The text before the first '?' is parsed, so "27?" stores 27. The text
-                        // must contain '?': otherwise IndexOf returns -1 and Substring throws
-                        // ArgumentOutOfRangeException. Non-digits before the '?' make int.Parse
+                        // The text before the first '?' is parsed, so "27?" stores 27; text
+                        // without '?' is parsed whole. Non-digits before the '?' make int.Parse
                         // throw FormatException.
-                        _inletTemp = int.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?')));
+                        _inletTemp = int.Parse(inletTemp.Split('?')[0]);
                         break;
                     case ProjectorCommand.DMDTemp:
                         string dmdTemp = e.Command.GetStringValue();
                         // Parsed the same way as the inlet temperature: the integer before the
                         // first '?' is stored.
-                        _dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+                        _dmdTemp = int.Parse(dmdTemp.Split('?')[0]);
                         break;
                     case ProjectorCommand.EdgeBlendLeft:
                         _edgeBlendL = e.Command.GetIntegerValue();
