@@ -814,18 +814,17 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                     case ProjectorCommand.Freeze:
                         this._freeze = e.Command.GetBoolValue();
                         break;
-                    // The temperature text must contain a '?': the digits before the first one are
-                    // parsed. For example "24?" gives IndexOf 2, Substring(0, 2) gives "24", and
-                    // 24 is stored.
+                    // The digits before the first '?' of the temperature text are parsed, or the
+                    // whole text if it has none. For example "24?" stores 24.
                     case ProjectorCommand.InLetTemp:
                         string inletTemp = e.Command.GetStringValue();
-                        this._inletTemp = int.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?')));
+                        this._inletTemp = int.Parse(inletTemp.Split('?')[0]);
                         break;
                     // DMD temperature uses the same rule: only the text before the first '?' is
                     // parsed as an integer.
                     case ProjectorCommand.DMDTemp:
                         string dmdTemp = e.Command.GetStringValue();
-                        this._dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+                        this._dmdTemp = int.Parse(dmdTemp.Split('?')[0]);
                         break;
                     // The edge-blend side widths are stored as plain integers.
                     case ProjectorCommand.EdgeBlendLeft:
