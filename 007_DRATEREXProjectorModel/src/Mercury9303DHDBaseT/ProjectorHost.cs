@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                             // question mark is parsed as an integer. For instance, a value of 27?
                             // stores 27.
                             var val = e.Command.GetStringValue();
-                            _inletTemp = int.Parse(val.Substring(0, val.IndexOf('?')));
+                            _inletTemp = int.Parse(val.Split('?')[0]);
                             break;
                         }
 
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                             var val = e.Command.GetStringValue();
                             // Same parsing as the inlet temperature, applied to the DMD
                             // temperature.
-                            _dmdTemp = int.Parse(val.Substring(0, val.IndexOf('?')));
+                            _dmdTemp = int.Parse(val.Split('?')[0]);
                             break;
                         }
 
