@@ -333,12 +333,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                         projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                     }
 
-                    projector.Gamma = (Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+                    projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                     projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                     projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                     projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                     projector.GeometryEngine = (Warp.GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(Warp.GeometryEngine));
-                    projector.WarpSlot = (Warp.WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                    projector.WarpSlot = (Warp.WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(Warp.WarpSlot));
                     projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                     projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
 
@@ -429,6 +429,11 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                     ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
                     ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                     ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+                }
+                else
+                {
+                    reader.Skip();
+                    return;
                 }
             }
 
