@@ -100,8 +100,8 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         }
 
         /// <summary>
-        /// Throws XmlException if the root is not Backup, if a Parameter element is missing or out
-        /// of place, or if the Mac attribute does not match (see ReadSettings). Properties are
+        /// Throws XmlException if the root is not Backup or if a Parameter element is missing or
+        /// out of place; a file whose Mac attribute does not match is passed over. Properties are
         /// assigned one by one as they are read, so a failure part-way leaves the earlier ones
         /// already applied to projector.
         /// </summary>
@@ -269,9 +269,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         internal void ReadSettings(XmlTextReader reader, Projector projector)
         {
             // The Mac comparison is exact and case-sensitive. On a mismatch nothing is assigned
-            // and the reader stays on the Projector start tag, so the ReadEndElement below throws
-            // XmlException. A file from another unit therefore ends the restore with that
-            // exception and leaves the projector unchanged.
+            // and the whole Projector element is skipped, leaving the projector unchanged.
             if (reader.IsStartElement(ELEMENT_PROJECTOR) &&
                 reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC)
             {
@@ -309,12 +307,12 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                     projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
                     projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                 }
-                projector.Gamma = (Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                 projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                 projector.GeometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof( DRATEREX.Projector.Warp.GeometryEngine));
-                projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(DRATEREX.Projector.Warp.WarpSlot));
                 projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                 projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
                 // Point is a struct, so each assignment to a corner property copies newPoint.
@@ -393,9 +391,13 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
 
-            // Consumes </Projector> after a full read; on a Mac mismatch it throws instead, as
-            // described above.
+            // Consumes </Projector> after a full read.
             reader.ReadEndElement();
         }
 
