@@ -337,14 +337,12 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     projector.SynchPolarity3D = (SynchPolarity3D)this.ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                 }
 
-                // Gamma and WarpSlot are read as integers and then cast, so their Value attributes
-                // must hold numbers rather than enum member names, or XmlConvert.ToInt32 throws.
-                projector.Gamma = (Gamma)this.ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma)this.ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)this.ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = this.ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                 projector.VertKeystone = this.ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                 projector.GeometryEngine = (GeometryEngine)this.ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-                projector.WarpSlot = (WarpSlot)this.ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (WarpSlot)this.ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
                 projector.PinBarrel = this.ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                 projector.Rotation = this.ReadIntParameter(reader, ProjectorCommand.Rotation);
                 // Point is a struct, so each assignment below copies the current X and Y into the
@@ -429,6 +427,11 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 this.ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
                 this.ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 this.ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+            }
+            else
+            {
+                reader.Skip();
+                return;
             }
 
             // Consumes the closing Projector tag so that RestoreSettings can then read the closing
