@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.MVision930 {
 		/// <summary>
 		/// Expects the reader to sit on the Projector start element. On a Mac match, it steps
 		/// inside and assigns every setting in WriteSettings order, one Parameter element per
-		/// helper call. On no match, no property is changed.
+		/// helper call. On no match, the Projector element is skipped and no property is changed.
 		/// </summary>
 		internal void ReadSettings(XmlTextReader reader, Projector projector) {
 			// This is an exact, case-sensitive string comparison, so a file Mac that differs from
@@ -260,6 +260,9 @@ namespace DRATEREX.Projector.Model.MVision930 {
 				projector.BlankingBottom = ReadIntParameter(reader, ProjectorCommand.BlankingBottom);
 				projector.BlankingLeft = ReadIntParameter(reader, ProjectorCommand.BlankingLeft);
 				projector.BlankingRight = ReadIntParameter(reader, ProjectorCommand.BlankingRight);
+			} else {
+				reader.Skip();
+				return;
 			}
 
 			// Read past the projector element
