@@ -361,6 +361,11 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 					projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
 
 				}
+				else
+				{
+					reader.Skip();
+					return;
+				}
 				
 			}
 
