@@ -197,6 +197,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OnTime);
             projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
             projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
+
+            projector.NoSignalLightOff = (NoSignalLightOff)ReadEnumParameter(reader, ProjectorCommand.NoSignalLightOff, typeof(NoSignalLightOff));
         }
     }
 }
