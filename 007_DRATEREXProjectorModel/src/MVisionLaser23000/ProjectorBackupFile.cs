@@ -186,6 +186,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
          projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OnTime);
          projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
          projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
+         projector.NoSignalLightOff = (NoSignalLightOff)ReadEnumParameter(reader, ProjectorCommand.NoSignalLightOff, typeof(NoSignalLightOff));
       }
    }
 }
