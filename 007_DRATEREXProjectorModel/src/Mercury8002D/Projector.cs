@@ -13,6 +13,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 
 using DRATEREX.Projector;
 using DRATEREX.Projector.Warp;
@@ -1792,7 +1793,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             {
                                 // Formats all eight MCGD entries with three decimals and joins
                                 // them with commas. For example, 0.25 and 1 become "0.250,1.000".
-                                string a = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string a = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _mcgdData[0],
                                     _mcgdData[1],
                                     _mcgdData[2],
@@ -1810,7 +1811,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                                 // Carries indices 0 to 7 of the first TCGD table in the same
                                 // eight-field layout as MCGDData. Indices 6 and 7 hold the values
                                 // that the read path moved there from reply positions 12 and 13.
-                                string a = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string a = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _tcgd1Data[0],
                                     _tcgd1Data[1],
                                     _tcgd1Data[2],
@@ -1827,7 +1828,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             {
                                 // Same eight-field layout for the second TCGD table, taken from
                                 // indices 0 to 7.
-                                string a = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string a = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _tcgd2Data[0],
                                     _tcgd2Data[1],
                                     _tcgd2Data[2],
