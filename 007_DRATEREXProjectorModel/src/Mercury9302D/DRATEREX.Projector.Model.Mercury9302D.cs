@@ -13,6 +13,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
     using System;
     using System.Collections.Generic;
     using System.Drawing;
+    using System.Globalization;
     using DRATEREX.Tools;
     using DRATEREX.Projector;
     using DRATEREX.Projector.Warp;
@@ -1447,7 +1448,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                         case ProjectorCommand.MCGDData:
                             {
                                 // xx.xxx,xx.xxx,xx.xxx,xx.xxx,xx.xxx,xx.xxx,xx.xxx,xx.xxx
-                                string value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                                string value = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                     this._mcgdData[0], 
                                     this._mcgdData[1],
                                     this._mcgdData[2],
@@ -1463,7 +1464,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                         // three-decimal format, read from _tcgd1Data.
                         case ProjectorCommand.TCGD1Data:
                             {
-                                string value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string value = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     this._tcgd1Data[0],
                                     this._tcgd1Data[1],
                                     this._tcgd1Data[2],
@@ -1478,7 +1479,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                         // The second TCGD table uses the same format, read from _tcgd2Data.
                         case ProjectorCommand.TCGD2Data:
                             {
-                                string value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string value = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     this._tcgd2Data[0],
                                     this._tcgd2Data[1],
                                     this._tcgd2Data[2],
