@@ -13,6 +13,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
@@ -1538,7 +1539,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         case ProjectorCommand.MCGDData:
                             // Sends all eight MCGD entries as one comma-separated string with
                             // three decimals each, for example 0.5 becomes "0.500".
-                            string mcgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string mcgdData = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4],
                                 _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(info.Command, mcgdData, this.MAC);
@@ -1547,7 +1548,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                             // Only entries 0 to 7 of the 14-entry table are sent. After a 14-value
                             // read, entries 6 and 7 hold what arrived at wire positions 12 and 13,
                             // so those are the values sent in the seventh and eighth slots.
-                            string tcgd1Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd1Data = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4],
                                 _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(info.Command, tcgd1Data, this.MAC);
@@ -1555,7 +1556,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         case ProjectorCommand.TCGD2Data:
                             // Formatted the same way as TCGD1: the first eight entries,
                             // comma-separated, three decimals each.
-                            string tcgd2Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd2Data = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4],
                                 _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(info.Command, tcgd2Data, this.MAC);
