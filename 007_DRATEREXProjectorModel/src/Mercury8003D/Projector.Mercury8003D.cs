@@ -11,6 +11,7 @@
 
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Xml.Serialization;
 
 using DRATEREX.Projector.Warp;
@@ -1004,15 +1005,15 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 case ProjectorCommand.UserData:          e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac); break;
                 // Formats all eight entries with three decimals, comma-separated. Untouched
                 // entries appear as 0.000.
-                case ProjectorCommand.MCGDData:          string mcgdValues = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
+                case ProjectorCommand.MCGDData:          string mcgdValues = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                                                          e.Response = new DataPacket(e.Command.Command, mcgdValues, _mac); break;
                 // Emits stored entries 12,13 at positions 6,7 and entries 6,7 at positions 12,13.
                 // This undoes the swap made on receipt, so a fourteen-value set reads back in the
                 // order it was sent.
-                case ProjectorCommand.TCGD1Data:         string tcgd1Values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
+                case ProjectorCommand.TCGD1Data:         string tcgd1Values = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
                                                          e.Response = new DataPacket(e.Command.Command, tcgd1Values, _mac); break;
                 // Same reordering for the second table.
-                case ProjectorCommand.TCGD2Data:         string tcgd2Values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
+                case ProjectorCommand.TCGD2Data:         string tcgd2Values = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
                                                          e.Response = new DataPacket(e.Command.Command, tcgd2Values, _mac); break;
 
                 // Any command with no case above gets an "Unknown command" reply marked
