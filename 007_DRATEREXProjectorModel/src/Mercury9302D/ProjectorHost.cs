@@ -5,6 +5,7 @@
 using DRATEREX.Projector.Warp;
 using System;
 using System.Drawing;
+using System.Globalization;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 
@@ -1668,9 +1669,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     break;
                 case ProjectorCommand.MCGDData:
                     // The eight values are printed with F3, three decimals each and comma
-                    // separated, so 0.6404 becomes "0.640". string.Format without a provider uses
-                    // the current culture's decimal separator.
-                    string mcgdValues = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    // separated, so 0.6404 becomes "0.640" whatever the current culture.
+                    string mcgdValues = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                       _mcgdData[0],
                                                       _mcgdData[1],
                                                       _mcgdData[2],
@@ -1685,7 +1685,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     // Slots 12, 13 and 6, 7 are printed at positions 6, 7 and 12, 13, which
                     // reverses the set handler's swap. A stored v0..v5, v12, v13, v8..v11, v6, v7
                     // prints as v0..v13.
-                    string tcgd1Values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd1Values = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                                                        _tcgd1Data[0],
                                                        _tcgd1Data[1],
                                                        _tcgd1Data[2],
@@ -1705,7 +1705,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 case ProjectorCommand.TCGD2Data:
                     // The second table is printed with the same position swap, so a full
                     // fourteen-value table reads back in the order it was sent.
-                    string tcgd2Values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd2Values = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                                                        _tcgd2Data[0],
                                                        _tcgd2Data[1],
                                                        _tcgd2Data[2],
