@@ -10,6 +10,7 @@
  */
 using System;
 using System.Drawing;
+using System.Globalization;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
@@ -1683,7 +1684,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                 case ProjectorCommand.MCGDData:
                     // All eight entries are printed with three decimals, separated by commas. For
                     // example 0.6404 gives "0.640", and an entry never set gives "0.000".
-                    string mcgdReponse = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgdReponse = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], this._mcgdData[4],
                         this._mcgdData[5], this._mcgdData[6], this._mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgdReponse, this._mac);
@@ -1691,7 +1692,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                 case ProjectorCommand.TCGD1Data:
                     // Entries 12–13 are printed in slots 6–7 and entries 6–7 in slots 12–13,
                     // undoing the swap made on input so the client sees its original order.
-                    string tcgd1Reponse = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd1Reponse = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         this._tcgd1Data[0], this._tcgd1Data[1], this._tcgd1Data[2], this._tcgd1Data[3], this._tcgd1Data[4],
                         this._tcgd1Data[5], this._tcgd1Data[12], this._tcgd1Data[13], this._tcgd1Data[8], this._tcgd1Data[9],
                         this._tcgd1Data[10], this._tcgd1Data[11], this._tcgd1Data[6], this._tcgd1Data[7]);
@@ -1701,7 +1702,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                     // Same reordering as the first table: the stored pairs at 6–7 and 12–13 change
                     // places on the way out.
                     string tcgd2Response =
-                        string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3}," +
+                        string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3}," +
                             "{11:F3},{12:F3},{13:F3}",
                         this._tcgd2Data[0], this._tcgd2Data[1], this._tcgd2Data[2], this._tcgd2Data[3], this._tcgd2Data[4],
                         this._tcgd2Data[5], this._tcgd2Data[12], this._tcgd2Data[13], this._tcgd2Data[8], this._tcgd2Data[9],
