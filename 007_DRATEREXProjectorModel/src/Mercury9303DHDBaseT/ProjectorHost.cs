@@ -10,6 +10,7 @@
  */
 using System;
 using System.Drawing;
+using System.Globalization;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
@@ -1580,7 +1581,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                     {
                         // The MCGD reply lists eight values in stored order, each with three
                         // decimals, separated by commas.
-                        string vals = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        string vals = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5],
                             _mcgdData[6], _mcgdData[7]);
                         e.Response = new DataPacket(e.Command.Command, vals, _mac);
@@ -1591,7 +1592,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                         // The TCGD reply order is 0 to 5, 12, 13, 8 to 11, 6, 7, which reverses
                         // the exchange made when a full list was stored. For example, with stored
                         // s6 = a12 and s12 = a6, a6 is sent in position 6 and a12 in position 12.
-                        string vals = String.Format(
+                        string vals = String.Format(CultureInfo.InvariantCulture,
                             "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                             _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],
                             _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10],
@@ -1602,7 +1603,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                 case ProjectorCommand.TCGD2Data:
                     {
                         // Same ordering as the first table, applied to the second.
-                        string vals = String.Format(
+                        string vals = String.Format(CultureInfo.InvariantCulture,
                             "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                             _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],
                             _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10],
