@@ -1529,12 +1529,15 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                     break;
                 case CommandCategory.Information:
                     // Removes serial keys for lamps that are not present. For example, a LampCount
-                    // of 3 removes the Lamp4 and Lamp3 serials and keeps Lamp2; a count of 1
+                    // of 3 removes the Lamp4 serial and keeps Lamp2 and Lamp3; a count of 1
                     // removes all three.
                     parameters = ProjectorParameters.GetParameters(category);
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
