@@ -1751,15 +1751,18 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 					list.Add(ProjectorCommand.ArrayHSet);
 					break;
 				case CommandCategory.Information:
-					// Lamp serials are trimmed by count. Fewer than four lamps removes the lamp 3
-					// and lamp 4 serials, and fewer than two also removes lamp 2, so a count of 3
-					// lists serials for lamps 1 and 2 only. List.Remove returns false without
+					// Lamp serials are trimmed by count. Fewer than four lamps removes the lamp 4
+					// serial, fewer than three also lamp 3, and fewer than two also lamp 2, so a
+					// count of 3 lists serials for lamps 1 to 3. List.Remove returns false without
 					// throwing when an entry is absent.
 					list = ProjectorParameters.GetParameters(category);
 
 					if (Information.LampCount < 4)
 					{
 						list.Remove(ProjectorCommand.Lamp4Serial);
+					}
+					if (Information.LampCount < 3)
+					{
 						list.Remove(ProjectorCommand.Lamp3Serial);
 					}
 
