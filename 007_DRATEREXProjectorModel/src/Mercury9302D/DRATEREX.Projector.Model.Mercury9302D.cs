@@ -1287,12 +1287,15 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 
                 case CommandCategory.Information:
                     // Information drops serials for lamps that do not exist. A count of 3 or less
-                    // removes serials 3 and 4, and a count of 0 or 1 also removes serial 2.
+                    // removes serial 4, 2 or less also serial 3, and 0 or 1 also serial 2.
                     // List.Remove just returns false if an entry is absent.
                     parameters = ProjectorParameters.GetParameters(category);
                     if (this.Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (this.Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (this.Information.LampCount < 2)
