@@ -1272,12 +1272,15 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 
                 case CommandCategory.Information:
                     commands = ProjectorParameters.GetParameters(category);
-                    // The serial list is trimmed by lamp count. With 3 lamps, Lamp3Serial and
-                    // Lamp4Serial are removed. With 1 lamp, Lamp2Serial goes as well. List.Remove
+                    // The serial list is trimmed by lamp count. With 3 lamps, Lamp4Serial is
+                    // removed; with 2, Lamp3Serial too; with 1, Lamp2Serial as well. List.Remove
                     // does nothing if the command is absent.
                     if (this.Information.LampCount < 4)
                     {
                         commands.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (this.Information.LampCount < 3)
+                    {
                         commands.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (this.Information.LampCount < 2)
