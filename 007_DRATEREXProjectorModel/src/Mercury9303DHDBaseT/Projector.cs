@@ -1334,6 +1334,9 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
