@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             case "paramEBBLURTLX1":
             case "paramEBBLURTLY1":
             case "paramEBBLURTRY2":
-            case "paramEBBLURBLY3":
+            case "paramEBBLURBLX3":
               enabled = true;
               break;
           }
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             case "paramEBBLUMR":
             case "paramEBBLUB":
             case "paramEBBLUBR":
-            case "paramEBBLURTLX1":
+            case "paramEBBLURTLY1":
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLY3":
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLX3":
-            case "paramEBBLURBRY4":
+            case "paramEBBLURBRX4":
               enabled = true;
               break;
           }
