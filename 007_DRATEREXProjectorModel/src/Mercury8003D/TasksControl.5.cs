@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
             case "paramEBBLURTLX1":
             case "paramEBBLURTLY1":
             case "paramEBBLURTRY2":
-            case "paramEBBLURBLY3":
+            case "paramEBBLURBLX3":
               enabled = true;
               break;
             default:
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
             case "paramEBBLUMR":
             case "paramEBBLUB":
             case "paramEBBLUBR":
-            case "paramEBBLURTLX1":
+            case "paramEBBLURTLY1":
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLY3":
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLX3":
-            case "paramEBBLURBRY4":
+            case "paramEBBLURBRX4":
               enabled = true;
               break;
             default:
