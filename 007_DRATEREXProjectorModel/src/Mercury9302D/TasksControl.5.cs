@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 						case nameof(paramEBBLURTLX1):
 						case nameof(paramEBBLURTLY1):
 						case nameof(paramEBBLURTRY2):
-						case nameof(paramEBBLURBLY3):
+						case nameof(paramEBBLURBLX3):
 							retVal = true;
 							break;
 						default:
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 						case nameof(paramEBBLUB):
 						case nameof(paramEBBLUBR):
 						case nameof(paramEBBLUUnBlended):
-						case nameof(paramEBBLURTLX1):
+						case nameof(paramEBBLURTLY1):
 						case nameof(paramEBBLURTRX2):
 						case nameof(paramEBBLURBLY3):
 						case nameof(paramEBBLURTRY2):
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 						case nameof(paramEBBLURTRX2):
 						case nameof(paramEBBLURTRY2):
 						case nameof(paramEBBLURBLX3):
-						case nameof(paramEBBLURBRY4):
+						case nameof(paramEBBLURBRX4):
 							retVal = true;
 							break;
 						default:
