@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enabled = true;
 							break;
 					}
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
                         case "paramEBBLUMR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                         case "paramEBBLUML":
                         case "paramEBBLUMR":
 							enabled = true;
