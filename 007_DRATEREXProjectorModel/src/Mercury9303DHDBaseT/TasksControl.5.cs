@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enabled = true;
                             break;
                         default:
@@ -263,7 +263,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                         case "paramEBBLUBR":
                         case "paramEBBLUMR":
                         case "paramEBBLUUnBlended":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBRX4":
@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enabled = true;
                             break;
                         default:
