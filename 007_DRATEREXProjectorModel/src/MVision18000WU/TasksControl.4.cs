@@ -262,7 +262,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             CommandCategory category = (CommandCategory)taskPane.Tag;
             panelGroupContainer.SelectedPanel = taskPane;
             // Home has no category settings on the projector, so no read is started for it.
-            if (category == CommandCategory.Home)
+            if (category == CommandCategory.Home || _selectedProjector == null)
             {
                 return;
             }
