@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
             panelGroupContainer.SelectedPanel = taskPane;
 
             // Home has no projector settings to read, so only the pane switch happens for it.
-            if (category != CommandCategory.Home)
+            if (category != CommandCategory.Home && _selectedProjector != null)
             {
                 AsyncStateData asyncStateData = new AsyncStateData(category, _selectedView, taskPane);
 
