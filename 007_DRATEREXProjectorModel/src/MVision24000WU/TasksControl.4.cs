@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
             // The home page has no device settings, so it never starts a read. Its enabled state
             // is left as it was.
-            if (category != DRATEREX.Tools.CommandCategory.Home)
+            if (category != DRATEREX.Tools.CommandCategory.Home && _selectedProjector != null)
             {
                 AsyncStateData asyncData = new AsyncStateData(category, _selectedView, taskPane);
 
