@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 			#region Read Projector Category Needed
 
 			// The Home pane has no projector settings to read, so it is only selected.
-			if(category != CommandCategory.Home)
+			if(category != CommandCategory.Home && _selectedProjector != null)
 			{
 				AsyncStateData objAsyncStateData = new AsyncStateData(category, _selectedView, taskPane);
 
