@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.MVision930
 		{
 			CommandCategory category = (CommandCategory) taskPane.Tag;
 			this.panelGroupContainer.SelectedPanel = taskPane;
-			if (category != CommandCategory.None)
+			if (category != CommandCategory.None && this._selectedProjector != null)
 			{
 				var stateData = new AsyncStateData(category, this._selectedView, taskPane);
 
