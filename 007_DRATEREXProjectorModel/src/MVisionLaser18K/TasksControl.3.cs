@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			// Every pane passed in must have a CommandCategory in its Tag, or this cast throws.
 			CommandCategory category = (CommandCategory)taskPane.Tag;
 			panelGroupContainer.SelectedPanel = taskPane;
-			if (category != CommandCategory.Home)
+			if (category != CommandCategory.Home && _projector != null)
 			{
 				AsyncStateData asyncData = new AsyncStateData(category, _selectedView, taskPane);
 				// When BeginReadCategorySettings returns false, the read is still running. The
