@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
 			panelGroupContainer.SelectedPanel = taskPane;
 			// Home has no category settings, so it is selected without any read.
-			if(category != CommandCategory.Home)
+			if(category != CommandCategory.Home && _selectedProjector != null)
 			{
 				AsyncStateData d = new AsyncStateData(category, _selectedView, taskPane);
 				// A false return means the read is still pending, so the pane stays disabled
