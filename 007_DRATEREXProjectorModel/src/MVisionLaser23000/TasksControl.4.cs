@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
 			// Every pane reached here must carry a CommandCategory in its Tag, or the cast above
 			// throws; a category of 0 only switches panes and starts no read.
-			if (commandCategory != 0)
+			if (commandCategory != 0 && _selectedProjector != null)
 				{
 				AsyncStateData asyncStateData = new AsyncStateData(commandCategory, _selectedView, taskPane);
 
