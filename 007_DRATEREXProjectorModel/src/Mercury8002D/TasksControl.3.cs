@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             panelGroupContainer.SelectedPanel = taskPane;
 
             // The home pane (None) is only shown; no read is started for it.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 AsyncStateData stateData = new AsyncStateData(category, _selectedView, taskPane);
                 // False means no background read was started. The view shows a busy text and the
