@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 
             // None, the home pane, has no settings, so no read is started and its Enabled state is
             // left as it is.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 AsyncStateData state = new AsyncStateData(category, _selectedView, taskPane);
                 // BeginReadCategorySettings receives the callback and a state object recording the
