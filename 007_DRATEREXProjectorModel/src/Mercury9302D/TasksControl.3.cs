@@ -333,7 +333,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         {
             CommandCategory tag = (CommandCategory)taskPane.Tag;
             panelGroupContainer.SelectedPanel = taskPane;
-            if (tag != CommandCategory.None)
+            if (tag != CommandCategory.None && this._selectedProjector != null)
             {
                 AsyncStateData asyncState = new AsyncStateData(tag, this._selectedView, taskPane);
                 // A false return is treated as pending: the view shows busy text built from the
