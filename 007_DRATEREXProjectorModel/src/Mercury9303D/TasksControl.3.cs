@@ -333,7 +333,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 
             // The home page (None) is only shown and no read starts for it. Every other category
             // needs a selected view and projector.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 AsyncStateData state = new AsyncStateData(
                             category, _selectedView, taskPane);
