@@ -343,16 +343,15 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         internal void DisplayTaskPane(Panel taskPane)
         {
             // Shows taskPane, whose Tag must hold a CommandCategory, and for any category other
-            // than None starts an asynchronous read with the pane in the state data. A selected
-            // view and projector are needed for a non-home pane, because both are used without a
-            // null check. When the read is accepted, the controls are filled at once from the
-            // projector's current properties.
+            // than None starts an asynchronous read with the pane in the state data, if a
+            // projector is selected. When the read is accepted, the controls are filled at once
+            // from the projector's current properties.
             var category = (CommandCategory)taskPane.Tag;
 
             // The pane is selected before the read, so the home pane or a busy pane is still shown
             // even when nothing more happens below.
             panelGroupContainer.SelectedPanel = taskPane;
-            if (category == CommandCategory.None)
+            if (category == CommandCategory.None || _selectedProjector == null)
             {
                 return;
             }
