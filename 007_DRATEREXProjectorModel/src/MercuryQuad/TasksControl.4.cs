@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 			// The pane is selected before the None check, so a pane tagged None is still shown,
 			// just without a read or any value update.
 			this.panelGroupContainer.SelectedPanel = taskPane;
-			if (cmdCategory == CommandCategory.None)
+			if (cmdCategory == CommandCategory.None || this._selectedProjector == null)
 			{
 				return;
 			}
