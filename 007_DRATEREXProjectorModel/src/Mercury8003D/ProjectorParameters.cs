@@ -552,9 +552,8 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 						// count.
 						if (pair.Value.Category == CommandCategory.Lamps)
                         {
-                            // With one lamp, LampPower, Lamp1Hours and Lamp1Starts pass.
-                            // Lamp1Status does not, because IsSingleLampParameter does not name
-                            // it.
+                            // With one lamp, LampPower, Lamp1Hours, Lamp1Starts and Lamp1Status
+                            // pass.
                             if (projector.LampCount == 1 && ProjectorParameters.IsSingleLampParameter(command))
                             {
                                 parameters.Add(pair.Key);
@@ -840,13 +839,13 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         /// <summary>
         /// The filters here call it only for Lamps-category entries, so Lamp1Serial, an Information
         /// entry, makes no difference there, though a direct caller still gets true for it.
-        /// Lamp1Status and both mode keys are not named, so a single-lamp unit sees no lamp status
-        /// and no lamp mode.
+        /// Both mode keys are not named, so a single-lamp unit sees no lamp mode.
         /// </summary>
         public static bool IsSingleLampParameter( ProjectorCommand parameter)
         {
             if( parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours ||
-                parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial)
+                parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial ||
+                parameter == ProjectorCommand.Lamp1Status)
             {
                 return true;
             }
@@ -858,8 +857,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 
         /// <summary>
         /// Names the two-lamp set one by one: Lamp2Mode, LampPower, and Status, Hours and Starts
-        /// for lamps 1 and 2. Unlike the single-lamp test it includes Lamp1Status and omits
-        /// Lamp1Serial. Lamp4Mode is absent, so a two-lamp unit gets only the 0..3 mode entry.
+        /// for lamps 1 and 2. Unlike the single-lamp test it omits Lamp1Serial. Lamp4Mode is absent, so a two-lamp unit gets only the 0..3 mode entry.
         /// </summary>
         public static bool IsDualLampParameter( ProjectorCommand parameter)
         {
