@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 				// values are passed to SetUnboundLimits together with the bounds, before any Value
 				// is written below.
 				int clampedPan = Math.Max(Math.Min(this._selectedProjector.DigitalZoomPan, this._selectedProjector.DigitalZoomPanBoundsHigh), this._selectedProjector.DigitalZoomPanBoundsLow);
-				int clampedScan = Math.Max(Math.Min(this._selectedProjector.DigitalZoomScan, this._selectedProjector.DigitalZoomScanBoundsHigh), -this._selectedProjector.DigitalZoomScanBoundsLow);
+				int clampedScan = Math.Max(Math.Min(this._selectedProjector.DigitalZoomScan, this._selectedProjector.DigitalZoomScanBoundsHigh), this._selectedProjector.DigitalZoomScanBoundsLow);
 				this.paramDigitalPan.SetUnboundLimits(this._selectedProjector.DigitalZoomPanBoundsLow, this._selectedProjector.DigitalZoomPanBoundsHigh, clampedPan);
 				this.paramDigitalScan.SetUnboundLimits(this._selectedProjector.DigitalZoomScanBoundsLow, this._selectedProjector.DigitalZoomScanBoundsHigh, clampedScan);
 				this.paramOverscan.Value = (int)this._selectedProjector.OverScan;
