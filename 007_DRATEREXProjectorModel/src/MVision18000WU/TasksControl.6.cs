@@ -457,6 +457,8 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 			paramEBStartL.Value = paramEBStartL.ParameterInfo.Default;
 			paramEBStartR.Value = paramEBStartR.ParameterInfo.Default;
 			this.paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
+			this.paramEBStatus.Value = System.Convert.ToBoolean(this.paramEBStatus.ParameterInfo.Default);
+			this.paramEBAlignPattern.Value = System.Convert.ToBoolean(this.paramEBAlignPattern.ParameterInfo.Default);
 			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
 
