@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 		/// <summary>
 		/// Writes the defaults to the projector model first and then to the controls.
 		/// EdgeBlendApply is always sent, even when nothing differed. The status and align-pattern
-		/// controls are reset only on the model.
+		/// controls are reset along with the model.
 		/// </summary>
 		internal void ResetEdgeBlendSettings()
 		{
@@ -450,6 +450,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			paramEBStartL.Value = paramEBStartL.ParameterInfo.Default;
 			paramEBStartR.Value = paramEBStartR.ParameterInfo.Default;
 			paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
+			paramEBStatus.Value = Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
+			paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
 			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
