@@ -472,8 +472,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 
 		/// <summary>
 		/// Unlike the warp reset, this always writes every default and always sends the reset
-		/// command, even when nothing differs. The status and align-pattern controls themselves are
-		/// not reset here, only the model values.
+		/// command, even when nothing differs. The status and align-pattern controls are reset
+		/// along with the model values.
 		/// </summary>
 		internal void ResetEdgeBlendSettings()
 		{
@@ -514,6 +514,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 			paramEBStartL.Value = paramEBStartL.ParameterInfo.Default;
 			paramEBStartR.Value = paramEBStartR.ParameterInfo.Default;
 			paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
+			paramEBStatus.Value = Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
+			paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
 			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
