@@ -638,6 +638,8 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         paramEBStartR.Value = paramEBStartR.ParameterInfo.Default;
 
         paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
+        paramEBStatus.Value = System.Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
+        paramEBAlignPattern.Value = System.Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
         ExecuteCommand(DRATEREX.Tools.ProjectorCommand.EdgeBlendStatus);
     }
