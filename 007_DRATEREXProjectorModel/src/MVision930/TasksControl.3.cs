@@ -366,6 +366,8 @@ namespace DRATEREX.Projector.Model.MVision930
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = paramEBStatus.ParameterInfo.Default;
+            paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
