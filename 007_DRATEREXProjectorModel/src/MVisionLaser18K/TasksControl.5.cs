@@ -468,6 +468,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
+            paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
