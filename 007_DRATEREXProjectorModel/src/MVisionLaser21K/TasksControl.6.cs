@@ -620,6 +620,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             paramEBGammaAdjust.Value = paramEBGammaAdjust.ParameterInfo.Default;
             paramEBBLUGammaAdjust.Value = paramEBBLUGammaAdjust.ParameterInfo.Default;
             paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
+            paramEBStatus.Value = Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
+            paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
