@@ -427,6 +427,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			this.paramEBStartL.Value = this.paramEBStartL.ParameterInfo.Default;
 			this.paramEBStartR.Value = this.paramEBStartR.ParameterInfo.Default;
             this.paramEBBLUAll.Value = this.paramEBBLUAll.ParameterInfo.Default;
+            this.paramEBStatus.Value = Convert.ToBoolean(this.paramEBStatus.ParameterInfo.Default);
+            this.paramEBAlignPattern.Value = Convert.ToBoolean(this.paramEBAlignPattern.ParameterInfo.Default);
             this.ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
 
