@@ -718,6 +718,8 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 			paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
 			paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
 			paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+			paramEBStatus.Value = paramEBStatus.ParameterInfo.Default;
+			paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
 			ExecuteCommand(ProjectorCommand.EdgeBlendReset);
 		}
