@@ -585,8 +585,9 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				// of the async begin call.
 				_selectedProjector.SendCommandTimeOut(command, timeOut);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
