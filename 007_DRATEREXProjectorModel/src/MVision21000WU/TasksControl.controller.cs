@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 				Cursor.Current = Cursors.WaitCursor;
 				_selectedProjector.SendCommandTimeOut(command, timeOut);
 			}
-			catch {}
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			finally
 			{
 				Cursor.Current = Cursors.Default;
