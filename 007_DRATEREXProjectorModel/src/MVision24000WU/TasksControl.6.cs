@@ -639,8 +639,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 		}
 
 		/// <summary>
-		/// The timed send is made with a timeout; failures are ignored in the same way as the other
-		/// overload.
+		/// The timed send is made with a timeout; a failure is shown in a message box.
 		/// </summary>
 		internal void ExecuteCommand(ProjectorCommand command, int timeOut)
 		{
@@ -649,8 +648,9 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 				Cursor.Current = Cursors.WaitCursor;
 				_selectedProjector.SendCommandTimeOut(command, timeOut);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
