@@ -96,13 +96,12 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
         try
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            // Sends with the given timeout. Failures are swallowed here just as in the overload
-            // without a timeout.
+            // Sends with the given timeout. A failure is shown in a message box.
             _selectedProjector.SendCommandTimeOut(command, timeOut);
         }
-        catch
+        catch (Exception ex)
         {
-
+            System.Windows.Forms.MessageBox.Show(this, ex.Message);
         }
         finally
         {
