@@ -585,8 +585,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 Cursor.Current = Cursors.WaitCursor;
                 this._projector.SendCommandTimeOut(command, timeOut);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
