@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
         /// <summary>
         /// Sends the command through the projector's timeout variant, passing timeOut unchanged;
-        /// exceptions are swallowed as in the other overload.
+        /// an exception is shown in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
         {
@@ -759,8 +759,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.SendCommandTimeOut(command, timeOut);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
