@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 				// until it returns.
 				_selectedProjector.SendCommandTimeOut(command, timeOut);
 			}
-			catch { }
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			finally { Cursor.Current = Cursors.Default; }
 		}
 
