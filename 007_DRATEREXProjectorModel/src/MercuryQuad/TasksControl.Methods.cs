@@ -834,7 +834,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 
 		/// <summary>
 		/// Same cursor handling as the single-argument overload, but sends through
-		/// SendCommandTimeOut and passes timeOut unchanged. Exceptions are likewise caught here.
+		/// SendCommandTimeOut and passes timeOut unchanged. An exception is shown in a message box.
 		/// </summary>
 		internal void ExecuteCommand(ProjectorCommand command, int timeOut)
 		{
@@ -843,8 +843,9 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 				Cursor.Current = Cursors.WaitCursor;
 				_selectedProjector.SendCommandTimeOut(command, timeOut);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
