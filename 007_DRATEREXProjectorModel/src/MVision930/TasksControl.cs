@@ -672,11 +672,21 @@ namespace DRATEREX.Projector.Model.MVision930
 
                 // This give the projector time to write defaults to flash and after a delay enter standby mode.
 
-                Thread.Sleep(3000);
-                // LanStandby is set on the projector object before the write that carries it, as
-                // with the other set-then-write pairs here.
-                _selectedProjector.LanStandby = true;
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.LanStandby);
+                Projector projector = _selectedProjector;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 3000;
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    timer.Dispose();
+
+                    // LanStandby is set on the projector object before the write that carries it,
+                    // as with the other set-then-write pairs here. The pause runs on a one-shot
+                    // timer, so the control stays responsive.
+                    projector.LanStandby = true;
+                    projector.BeginWriteParameter(ProjectorCommand.LanStandby);
+                };
+                timer.Start();
             }
         }
 
