@@ -808,7 +808,7 @@ namespace DRATEREX.Projector.Model.MVision930
 			this.paramLampMode.Parameter = ProjectorCommand.LampMode;
 			this.paramLampMode.Enabled = true;
 			this.groupLamp2.Visible = false;
-			this.groupLamp2.Visible = true;
+			this.groupLamp2.Visible = viewElement.Projector.LampCount > 1;
 			this.groupLamps.ResumeLayout(true);
 		}
 
