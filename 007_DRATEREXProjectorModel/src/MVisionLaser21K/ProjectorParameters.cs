@@ -588,6 +588,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 case ProjectorCommand.Format3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SynchOffset3D:
+                case ProjectorCommand.SyncRef3D:
                 case ProjectorCommand._3d_Ir_Sync_Invert:
                 case ProjectorCommand.Dominance3D:
                 case ProjectorCommand._3d_Invert_Frame_Packing:
