@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
       buttonFocusFar.MouseUp += new System.Windows.Forms.MouseEventHandler(this.buttonFocus_MouseUp);
       buttonFocusNear.Image = (System.Drawing.Image) resources.GetObject("buttonFocusNear.Image");
       buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      buttonFocusNear.Location = new System.Drawing.Point(10, 18);
+      buttonFocusNear.Location = new System.Drawing.Point(10, 10);
       buttonFocusNear.Name = "buttonFocusNear";
       buttonFocusNear.Size = new System.Drawing.Size(98, 24);
       buttonFocusNear.TabIndex = 4;
