@@ -795,14 +795,14 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                         _digitalZoomPan = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalPanBounds:
-                        _digitalZoomPanBoundsLow = e.Command.GetIntegerValue();
+                        _digitalZoomPanBoundsLow = -e.Command.GetIntegerValue();
                         _digitalZoomPanBoundsHigh = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalScan:
                         _digitalZoomScan = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.DigitalScanBounds:
-                        _digitalZoomScanBoundsLow = e.Command.GetIntegerValue();
+                        _digitalZoomScanBoundsLow = -e.Command.GetIntegerValue();
                         _digitalZoomScanBoundsHigh = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.VGATracking:
