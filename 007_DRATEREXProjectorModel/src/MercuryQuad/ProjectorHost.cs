@@ -1043,7 +1043,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                     case ProjectorCommand.LanDHCP:
                         _lanDHCP = e.Command.GetBoolValue();
                         break;
-                    case ProjectorCommand.SaveMemory:
+                    case ProjectorCommand.RecallMemory:
                         _recallPreset = (MemoryPreset)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.LanAmxControl:
