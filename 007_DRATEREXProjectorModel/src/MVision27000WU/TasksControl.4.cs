@@ -188,6 +188,9 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 
 		internal void SelectTaskView(ProjectorViewElement viewElement)
 		{
+			if(_selectedProjector!=null)
+				_selectedProjector.StatusChanged-=new EventHandler(_selectedProjector_StatusChanged);
+
 			// Without a projector, Home is shown disabled so that no settings can be edited.
 			if(viewElement==null || viewElement.Projector==null)
 			{
@@ -201,8 +204,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
 			_selectedView = viewElement;
 			// If Projector is not of type Projector, this is null and the next line throws.
 			_selectedProjector = viewElement.Projector as Projector;
-			// The handler is added each time a view is selected and is never removed here.
-			// Selecting again adds another subscription.
+			// The previous projector's handler is removed above, so selecting again does not
+			// add another subscription.
 			_selectedProjector.StatusChanged+=new EventHandler(_selectedProjector_StatusChanged);
 
 			// Configuration is read only while connected and unlocked. Otherwise the previously
