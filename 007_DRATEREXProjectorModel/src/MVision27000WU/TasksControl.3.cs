@@ -30,8 +30,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             //it must be currently selected if we are here
             if (_selectedProjector != null)
             {
-                // Cleared only by the default case, so an unhandled parameter is never written;
-                // LanMac counts as known and is written without a value being assigned here.
+                // Cleared by the default case and by read-only LanMac, so neither is written.
                 bool known = true;
                 // Any exception from here on, including a null sender or a failed cast of Value,
                 // is swallowed by the empty catch below, so the change is silently dropped.
@@ -551,9 +550,10 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.ShutterActive:
                             _selectedProjector.ShutterActive = (bool)control.Value;
                             break;
-                        // Listed only so it counts as known; nothing is assigned, and
-                        // BeginWriteParameter is still called for it.
+                        // Read-only: nothing is assigned, and clearing known keeps
+                        // BeginWriteParameter from being called for it.
                         case ProjectorCommand.LanMac:
+                            known = false;
                             break;
                         default:
                             known = false;
