@@ -573,9 +573,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                             _selectedProjector.LanAmxControl = (bool)ctrl.Value;
                             break;
 
-                        // The MAC address is never stored here, but this case still leaves
-                        // writeToProjector true, so BeginWriteParameter is called for LanMac.
+                        // The MAC address is read-only: it is never stored here, and this case
+                        // clears writeToProjector, so no write request is sent for LanMac.
                         case ProjectorCommand.LanMac:
+                            writeToProjector = false;
                             break;
 
                         case ProjectorCommand.Shutter:
