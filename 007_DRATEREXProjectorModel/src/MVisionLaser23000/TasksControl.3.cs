@@ -465,10 +465,11 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         case ProjectorCommand.LanAmxControl:
                             _selectedProjector.LanAmxControl = (bool) parameterControl.Value;
                             break;
-                        // The MAC address is shown but never written. The break still leaves
-                        // commandWritten true, so BeginWriteParameter is still called for it.
+                        // The MAC address is shown but never written: this case clears
+                        // commandWritten, so no write request is sent for it.
                         case ProjectorCommand.LanMac:
                             //Ignore write
+                            commandWritten = false;
                             break;
                         // The shutter is set only when the requested state differs from the stored
                         // one. Repeated events with the same value then do not toggle or resend
