@@ -429,6 +429,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 							this._selectedProjector.LanAmxControl = (bool)item.Value;
 							break;
 						case ProjectorCommand.LanMac:
+							changed = false;
 							break;
 						case ProjectorCommand.Shutter:
 							bool s = (bool)item.Value;
