@@ -289,8 +289,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         private bool _greenDMD;
         private bool _blueDMD;
         /// <summary>
-        /// Assigned by Indentify replies and by the Identify setter. This class builds no write
-        /// packet from it.
+        /// Assigned by Indentify replies and by the Identify setter, and sent by its write
+        /// packet.
         /// </summary>
         private bool _identify;
         private bool _freeze;
@@ -1852,6 +1852,9 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             // Sends the text for the formatter pattern, indexed by its enum
                             // ordinal.
                             d = new DataPacket(v.Command, s4[(int)_formatterPattern], MAC);
+                            break;
+                        case ProjectorCommand.Indentify:
+                            d = new DataPacket(v.Command, _identify, MAC);
                             break;
                         case ProjectorCommand.Freeze:
                             d = new DataPacket(v.Command, _freeze, MAC);
