@@ -2031,6 +2031,9 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 							string[] formatterValues = ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern);
 							packet = new DataPacket(info.Command, formatterValues[(int)_formatterPattern], MAC);
 							break;
+						case ProjectorCommand.Indentify:
+							packet = new DataPacket(info.Command, _identify, MAC);
+							break;
 						case ProjectorCommand.Freeze:
 							packet = new DataPacket(info.Command, _freeze, MAC);
 							break;
