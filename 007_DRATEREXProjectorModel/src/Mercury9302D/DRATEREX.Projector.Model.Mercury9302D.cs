@@ -1505,6 +1505,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                                 packet = new DataPacket(info.Command, values[(int)this._formatterPattern], MAC); 
                             }
                             break;
+                        case ProjectorCommand.Indentify: packet = new DataPacket(info.Command, this._identify, MAC); break;
                         case ProjectorCommand.Freeze: packet = new DataPacket(info.Command, this._freeze, MAC); break;
                         case ProjectorCommand.EdgeBlendLeft: packet = new DataPacket(info.Command, this._edgeBlendL, MAC); break;
                         case ProjectorCommand.EdgeBlendTop: packet = new DataPacket(info.Command, this._edgeBlendT, MAC); break;
