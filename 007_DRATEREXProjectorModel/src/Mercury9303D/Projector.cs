@@ -283,7 +283,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         private bool _blueDMD;
         /// <summary>
         /// Changed only by Indentify replies and the set-only Identify property. CreateWritePackets
-        /// has no case for it.
+        /// sends it.
         /// </summary>
         private bool _identify;
         private bool _freeze;
@@ -1573,6 +1573,9 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                             string[] patterns = ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern);
                             packet = new DataPacket(info.Command, patterns[(int)_formatterPattern], this.MAC);
                             break;
+                        case ProjectorCommand.Indentify:
+                            packet = new DataPacket(info.Command, _identify, this.MAC);
+                            break;
                         case ProjectorCommand.Freeze:
                             packet = new DataPacket(info.Command, _freeze, this.MAC);
                             break;
@@ -1885,8 +1888,8 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         /// </summary>
         public bool Identify
         {
-            // Set-only. The value is kept locally and changed by Indentify replies, but
-            // CreateWritePackets has no case that sends it.
+            // Set-only. The value is kept locally and changed by Indentify replies, and
+            // CreateWritePackets sends it.
             set { _identify = value; }
         }
 
