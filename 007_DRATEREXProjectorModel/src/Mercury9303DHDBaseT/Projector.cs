@@ -1610,6 +1610,9 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 								packet = new DataPacket(info.Command, values[(int)_formatterPattern], MAC);
 							}
 							break;
+						case ProjectorCommand.Indentify:
+							packet = new DataPacket(info.Command, _identify, MAC);
+							break;
 						case ProjectorCommand.Freeze:
 							packet = new DataPacket(info.Command, _freeze, MAC);
 							break;
