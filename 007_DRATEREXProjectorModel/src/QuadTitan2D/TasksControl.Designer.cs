@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D {
             case "paramEBBLURTLX1":
             case "paramEBBLURTLY1":
             case "paramEBBLURTRY2":
-            case "paramEBBLURBLY3":
+            case "paramEBBLURBLX3":
               enabled = true;
               break;
           }
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D {
             case "paramEBBLUMR":
             case "paramEBBLUB":
             case "paramEBBLUBR":
-            case "paramEBBLURTLX1":
+            case "paramEBBLURTLY1":
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLY3":
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D {
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLX3":
-            case "paramEBBLURBRY4":
+            case "paramEBBLURBRX4":
               enabled = true;
               break;
           }
