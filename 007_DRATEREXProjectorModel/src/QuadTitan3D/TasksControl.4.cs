@@ -211,7 +211,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             {
                                 result = true;
                             }
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
                         case "paramEBBLUUnBlended":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             {
                                 result = true;
                             }
