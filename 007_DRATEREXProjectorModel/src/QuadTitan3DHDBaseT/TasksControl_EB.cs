@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 						case "paramEBBLURTLX1":
 						case "paramEBBLURTLY1":
 						case "paramEBBLURTRY2":
-						case "paramEBBLURBLY3":
+						case "paramEBBLURBLX3":
 							enabled = true;
 							break;
 					}
@@ -215,7 +215,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 						case "paramEBBLUBR":
 						case "paramEBBLUMR":
 						case "paramEBBLUUnBlended":
-						case "paramEBBLURTLX1":
+						case "paramEBBLURTLY1":
 						case "paramEBBLURTRX2":
 						case "paramEBBLURTRY2":
 						case "paramEBBLURBLY3":
@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 						case "paramEBBLURTRX2":
 						case "paramEBBLURTRY2":
 						case "paramEBBLURBLX3":
-						case "paramEBBLURBRY4":
+						case "paramEBBLURBRX4":
 							enabled = true;
 							break;
 					}
