@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             isEnabled = true;
                             break;
                     }
@@ -263,7 +263,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             isEnabled = true;
                             break;
                     }
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
                         case "paramEBBLUUnBlended":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
