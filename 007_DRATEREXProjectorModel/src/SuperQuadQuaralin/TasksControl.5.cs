@@ -34,12 +34,12 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             //if edgeblendmask = 6, then from left2Right, the first one to be activated is EBWidthR. EBWidthB. EBBLUBR. EBBLUB. EBBLUMR. EBBLUUnBlended. EBBLURTRX2, EBBLURBLY3, EBBLURBRX4, EBBLURBRY4
             //if edgeblendmask = 7, then from left2Right, the first one to be activated is EBWidthL, EBWidthB, EBBLUML, EBBLUUnBlended, , EBBLUBL, EBBLUB, EBBLURTLX1, EBBLURBLX3, EBBLURBLY3, EBBLURBRY4
             //if edgeblendmask = 8, then from left2Right, the first one to be activated is EBWidthT, EBWidthR, EBBLUUnBlended, EBBLUT, EBBLUTR, EBBLUMR, EBBLURTLY1, EBBLURTRX2, EBBLURTRY2, EBBLURBRX4
-            //if edgeblendmask = 9, then from left2Right, the first one to be activated is EBWidthT, EBWidthL, EBBLUUnBlended, EBBLUTL, EBBLUT, EBBLUML, EBBLURTLX1, EBBLURTLY1, EBBLURTRY2, EBBLURBLY3
-            //if edgeblendmask = 10, then from left2Right, the first one to be activated is EBWidthT, EBWidthB, EBWidthR, EBBLUUnBlended, EBBLUT, EBBLUTR, EBBLUMR, EBBLUB, EBBLUBR, EBBLURTLX1, EBBLURTRX2, EBBLURTRY2, EBBLURBLY3, EBBLURBRX4, EBBLURBRY4
+            //if edgeblendmask = 9, then from left2Right, the first one to be activated is EBWidthT, EBWidthL, EBBLUUnBlended, EBBLUTL, EBBLUT, EBBLUML, EBBLURTLX1, EBBLURTLY1, EBBLURTRY2, EBBLURBLX3
+            //if edgeblendmask = 10, then from left2Right, the first one to be activated is EBWidthT, EBWidthB, EBWidthR, EBBLUUnBlended, EBBLUT, EBBLUTR, EBBLUMR, EBBLUB, EBBLUBR, EBBLURTLY1, EBBLURTRX2, EBBLURTRY2, EBBLURBLY3, EBBLURBRX4, EBBLURBRY4
             //if edgeblendmask = 11, then from left2Right, the first one to be activated is EBWidthT, EBWidthB, EBWidthL, EBWidthR, EBBLUUnBlended, EBBLUT, EBBLUTL, EBBLUTR, EBBLUML, EBBLUMR, EBBLUB, EBBLUBL, EBBLUBR, EBBLURTLX1, EBBLURTLY1, EBBLURTRX2, EBBLURTRY2, EBBLURBLX3, EBBLURBLY3, EBBLURBRX4, EBBLURBRY4
             //if edgeblendmask = 12, then from left2Right, the first one to be activated is EBWidthT, EBWidthB, EBWidthL, EBBLUUnBlended, EBBLUTL, EBBLUT, EBBLUML, EBBLUB, EBBLUBL, EBBLURTLX1, EBBLURTLY1, EBBLURTRY2, EBBLURBLX3, EBBLURBLY3, EBBLURBRY4
             //if edgeblendmask = 13, then from left2Right, the first one to be activated is EBWidthB, EBWidthL, EBWidthR, EBBLUUnBlended, EBBLUML, EBBLUMR, EBBLUB, EBBLUBL, EBBLUBR, EBBLURTLX1, EBBLURTRX2, EBBLURBLX3, EBBLURBLY3, EBBLURBRX4, EBBLURBRY4
-            //if edgeblendmask = 14, then from left2Right, the first one to be activated is EBWidthT, EBWidthL, EBWidthR, EBBLUUnBlended, EBBLUTL, EBBLUT, EBBLUTR, EBBLUML, EBBLUMR, EBBLURTLX1, EBBLURTLY1, EBBLURTRX2, EBBLURTRY2, EBBLURBLX3, EBBLURBRY4
+            //if edgeblendmask = 14, then from left2Right, the first one to be activated is EBWidthT, EBWidthL, EBWidthR, EBBLUUnBlended, EBBLUTL, EBBLUT, EBBLUTR, EBBLUML, EBBLUMR, EBBLURTLX1, EBBLURTLY1, EBBLURTRX2, EBBLURTRY2, EBBLURBLX3, EBBLURBRX4
 
             bool enable = false;
 
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enable = true;
                             break;
                     }
@@ -272,7 +272,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enable = true;
                             break;
                     }
