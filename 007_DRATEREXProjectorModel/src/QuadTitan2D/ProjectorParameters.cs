@@ -586,9 +586,9 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
         }
 
         /// <summary>
-        /// The lamp set for single-lamp projectors holds LampPower and lamp 1's hours and starts.
-        /// No status or mode row is in it, so a single-lamp projector gets neither Lamp1Status nor
-        /// either lamp mode from the projector-aware queries.
+        /// The lamp set for single-lamp projectors holds LampPower and lamp 1's hours, starts and
+        /// status. No mode row is in it, so a single-lamp projector gets neither lamp mode from the
+        /// projector-aware queries.
         /// </summary>
         public static Boolean IsSingleLampParameter(ProjectorCommand parameter)
         {
@@ -599,7 +599,8 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                 case ProjectorCommand.LampPower:
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
-                case ProjectorCommand.Lamp1Serial: return true;
+                case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status: return true;
                 default: return false;
             }
         }
@@ -621,8 +622,6 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp2Starts:
-                // Status rows start at two lamps: Lamp1Status is in this set and the four-lamp set
-                // but not the single-lamp set.
                 case ProjectorCommand.Lamp1Status:
                 case ProjectorCommand.Lamp2Status: return true;
                 default: return false;
