@@ -1085,7 +1085,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter) {
             if (parameter == ProjectorCommand.CompensationMode || parameter == ProjectorCommand.Compensation ||
-                parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial) {
+                parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial || parameter == ProjectorCommand.Lamp1Status) {
                 return true;
             }
             return false;
