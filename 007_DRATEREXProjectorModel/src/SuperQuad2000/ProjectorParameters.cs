@@ -1289,10 +1289,10 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 						// serial, skips it.
 						if (parameterDefinition.Value.Category == CommandCategory.Lamps)
 						{
-							// Traced for LampCount 1: of the Lamps entries only Lamp1Hours and
-							// Lamp1Starts pass. Lamp1Serial, the switch's other member, is in
-							// Information and never reaches this test. Lamp1Status, the
-							// compensation entries, both lamp modes and LampPower are dropped.
+							// Traced for LampCount 1: of the Lamps entries only Lamp1Hours,
+							// Lamp1Starts and Lamp1Status pass. Lamp1Serial is in Information and
+							// never reaches this test. The compensation entries, both lamp modes
+							// and LampPower are dropped.
 							if (projector.LampCount == 1 && IsSingleLampParameter(param))
 							{
 								parameters.Add(parameterDefinition.Key);
@@ -1543,15 +1543,16 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 		/// <summary>
 		/// The projector-aware filters in this class use it only when the lamp count is 1, and only
 		/// for entries in the Lamps category. Lamp1Serial's entry is in Information and never
-		/// reaches that call, so in those filters only Lamp1Hours and Lamp1Starts decide what a
-		/// single-lamp projector lists.
+		/// reaches that call, so in those filters only Lamp1Hours, Lamp1Starts and Lamp1Status decide
+		/// what a single-lamp projector lists.
 		/// </summary>
 		public static bool IsSingleLampParameter(ProjectorCommand parameter)
 		{
 			if (parameter == ProjectorCommand.Lamp1Hours ||
 				parameter == ProjectorCommand.Lamp1Starts ||
 				parameter == ProjectorCommand.Lamp1Starts ||
-				parameter == ProjectorCommand.Lamp1Serial)
+				parameter == ProjectorCommand.Lamp1Serial ||
+				parameter == ProjectorCommand.Lamp1Status)
 			{
 				return true;
 			}
