@@ -359,9 +359,12 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 				ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
 				ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
 			}
-			// Consumes the Projector end tag after the last Parameter. If the Mac test failed, the
-			// reader is still on the Projector start tag, so this call throws an XmlException and
-			// the restore ends without applying anything.
+			else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+			{
+				reader.Skip();
+				return;
+			}
+			// Consumes the Projector end tag after the last Parameter.
 			reader.ReadEndElement();
 		}
 
