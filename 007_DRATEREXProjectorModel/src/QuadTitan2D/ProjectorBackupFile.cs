@@ -424,6 +424,11 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 				ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
 				ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
 			}
+			else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+			{
+				reader.Skip();
+				return;
+			}
 			// Consumes </Projector> after the last Parameter. RestoreSettings then consumes
 			// </Backup>.
 			reader.ReadEndElement();
