@@ -272,8 +272,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             // Settings are applied only when the current element is Projector and its Mac
             // attribute equals projector.MAC exactly, case included, because == compares strings
             // ordinally. A missing attribute gives null, which does not match a non-null MAC. On a
-            // mismatch nothing is set and the reader is still on the Projector start tag, so the
-            // ReadEndElement below throws an XmlException.
+            // mismatch nothing is set and the whole Projector element is skipped.
             if (reader.IsStartElement(ELEMENT_PROJECTOR) && reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC)
             {
                 // Steps from the Projector start tag to its first Parameter child; each helper
@@ -318,12 +317,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
                 // Gamma and WarpSlot are read as integers and cast, while the other typed settings
                 // go through Enum.Parse, so the text stored for these two must be a plain integer.
-                projector.Gamma = (Gamma)this.ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma)this.ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)this.ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = this.ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                 projector.VertKeystone = this.ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                 projector.GeometryEngine = (GeometryEngine)this.ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-                projector.WarpSlot = (WarpSlot)this.ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (WarpSlot)this.ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
                 projector.PinBarrel = this.ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                 projector.Rotation = this.ReadIntParameter(reader, ProjectorCommand.Rotation);
 
@@ -401,6 +400,11 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                 this.ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
                 this.ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 this.ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+            }
+            else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+            {
+                reader.Skip();
+                return;
             }
 
             // Consumes the closing Projector tag. If the file has more Parameter elements than are
