@@ -390,7 +390,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                     projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                 }
 
-                projector.Gamma = (DRATEREX.Projector.Model.QuadTitan3DHDBaseT.Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (DRATEREX.Projector.Model.QuadTitan3DHDBaseT.Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(DRATEREX.Projector.Model.QuadTitan3DHDBaseT.Gamma));
                 projector.SizePositionScope = (DRATEREX.Projector.Model.QuadTitan3DHDBaseT.SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(DRATEREX.Projector.Model.QuadTitan3DHDBaseT.SizePosScope));
                 projector.HorzKeystone = (int)ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                 projector.VertKeystone = (int)ReadIntParameter(reader, ProjectorCommand.VKeyStone);
@@ -399,7 +399,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                 projector.GeometryEngine = (GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
 
                 // this will force a read of all warp data for current warp slot
-                projector.WarpSlot = (WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
 
                 // manually update parameters (so that don't read them back)
                 projector.PinBarrel = (int)ReadIntParameter(reader, ProjectorCommand.PinBarrel);
@@ -513,9 +513,13 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+            {
+                reader.Skip();
+                return;
+            }
 
-            // After a successful restore this consumes the closing Projector tag. It also runs
-            // when the reader is not on a matching Projector element.
+            // After a successful restore this consumes the closing Projector tag.
             reader.ReadEndElement();
         }
 
