@@ -288,12 +288,12 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
           projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
           projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
         }
-        projector.Gamma = (Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+        projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
         projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
         projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
         projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
         projector.GeometryEngine = (GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-        projector.WarpSlot = (WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+        projector.WarpSlot = (WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
         projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
         projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
         // Point is a value type, so assigning corner to a property stores a copy; the same local
@@ -369,6 +369,11 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
         ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
         ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
         ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+      }
+      else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+      {
+        reader.Skip();
+        return;
       }
       // Consumes the closing Projector tag after the last parameter; RestoreSettings then consumes
       // the closing Backup tag.
