@@ -284,9 +284,8 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             if (reader.IsStartElement(ELEMENT_PROJECTOR))
             {
                 // Plain string equality, so the match is ordinal and case-sensitive, and a file
-                // without a Mac attribute yields null here. On a mismatch the reader stays on the
-                // Projector start tag, so the ReadEndElement at the end of this method throws
-                // XmlException and the projector is left untouched.
+                // without a Mac attribute yields null here. On a mismatch the whole Projector
+                // element is skipped and the projector is left untouched.
                 if (reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC)
                 {
                     // Steps from the Projector start tag to its first child; from here each Read
@@ -319,14 +318,14 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                         projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
                         projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                     }
-                    projector.Gamma = (Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+                    projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                     projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
 
                     // Warp and keystone
                     projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                     projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                     projector.GeometryEngine = (GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-                    projector.WarpSlot = (WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                    projector.WarpSlot = (WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
                     projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                     projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
 
@@ -416,6 +415,11 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                     // restore.
                     ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                     ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+                }
+                else
+                {
+                    reader.Skip();
+                    return;
                 }
             }
             // On success the reader is on the Projector end tag, since every Parameter is an empty
