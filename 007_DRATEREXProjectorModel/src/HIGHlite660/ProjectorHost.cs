@@ -705,11 +705,10 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 						break;
 					case ProjectorCommand.InLetTemp:
 					{
-						// The value must contain a '?'. Only the text before the first '?' is
-						// parsed as an integer, so "25?" stores 25. The reply sends just the
-						// integer.
+						// Only the text before the first '?' is parsed as an integer, so "25?"
+						// stores 25. The reply sends just the integer.
 						String s = e.Command.GetStringValue();
-						_inletTemp = int.Parse(s.Substring(0, s.IndexOf('?')));
+						_inletTemp = int.Parse(s.Split('?')[0]);
 						break;
 					}
 					case ProjectorCommand.DMDTemp:
@@ -717,7 +716,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 						// Parsed the same way as the inlet temperature: the digits before the
 						// first '?', so "40?" stores 40.
 						String s = e.Command.GetStringValue();
-						_dmdTemp = int.Parse(s.Substring(0, s.IndexOf('?')));
+						_dmdTemp = int.Parse(s.Split('?')[0]);
 						break;
 					}
 					case ProjectorCommand.EdgeBlendLeft:
