@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                             // Parsed the same way as the inlet temperature: the digits before the
                             // first '?' become the stored integer.
                             string dmdTemp = e.Command.GetStringValue();
-                            _dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+                            _dmdTemp = int.Parse(dmdTemp.Split('?')[0]);
                         }
                         break;
 
@@ -1783,8 +1783,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
         /// <summary>
         /// Connects through the base class. Only when IsConnected is true afterwards does it reset
         /// settings, capture the MAC, model and serial from projectorInfo, push the power, shutter
-        /// and lamp mode status, and generate sample lamp data. It returns true whether or not the
-        /// base connection succeeded, so callers have to check IsConnected.
+        /// and lamp mode status, and generate sample lamp data. It returns IsConnected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1859,7 +1858,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             }
 
             // Returned unconditionally, even when the base connection did not succeed.
-            return true;
+            return IsConnected;
         }
         #endregion Public Methods
 
