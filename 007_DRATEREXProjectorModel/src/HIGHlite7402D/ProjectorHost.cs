@@ -677,13 +677,12 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 						_freeze = e.Command.GetBoolValue();
 						break;
 					// Temperature writes arrive as text, and only the digits before the first '?'
-					// are parsed, so "42?" stores 42. If the text has no '?', IndexOf returns -1
-					// and Substring throws. If the prefix is not an integer, Int32.Parse throws;
-					// either exception leaves the handler.
+					// are parsed, so "42?" stores 42. If the prefix is not an integer,
+					// Int32.Parse throws and the exception leaves the handler.
 					case ProjectorCommand.InLetTemp:
 						{
 							string value = e.Command.GetStringValue();
-							_inletTemp = Int32.Parse(value.Substring(0, value.IndexOf('?')));
+							_inletTemp = Int32.Parse(value.Split('?')[0]);
 							break;
 						}
 					// The braces give each temperature case its own value variable; without them
@@ -691,7 +690,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 					case ProjectorCommand.DMDTemp:
 						{
 							string value = e.Command.GetStringValue();
-							_dmdTemp = Int32.Parse(value.Substring(0, value.IndexOf('?')));
+							_dmdTemp = Int32.Parse(value.Split('?')[0]);
 							break;
 						}
 					case ProjectorCommand.EdgeBlendLeft:
@@ -1565,7 +1564,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 				}
 			}
 
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>
