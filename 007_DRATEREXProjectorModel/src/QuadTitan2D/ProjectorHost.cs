@@ -788,10 +788,8 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 
                     case ProjectorCommand.InLetTemp:
                         // Parses only the text before the first '?'. For example, "27?" stores 27.
-                        // A value without '?' makes IndexOf return -1, and Substring then throws,
-                        // so no reply is built for that packet.
                         string intake = e.Command.GetStringValue();
-                        _inletTemp = Int32.Parse(intake.Substring(0, intake.IndexOf('?')));
+                        _inletTemp = Int32.Parse(intake.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.DMDTemp:
@@ -799,7 +797,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                         // the DMD temperature, and the reply later sends that number as an
                         // integer.
                         string dmd = e.Command.GetStringValue();
-                        _dmdTemp = Int32.Parse(dmd.Substring(0, dmd.IndexOf('?')));
+                        _dmdTemp = Int32.Parse(dmd.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.EdgeBlendLeft:
@@ -1978,9 +1976,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                 }
             }
 
-            // Always returns true. Callers learn from IsConnected whether the reset and sample
-            // data took place.
-            return true;
+            return IsConnected;
         }
 
         #endregion
