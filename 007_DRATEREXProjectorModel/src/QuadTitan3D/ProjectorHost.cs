@@ -803,17 +803,16 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                     case ProjectorCommand.InLetTemp:
                         // The temperature text is cut at the first '?' and the part before it is
                         // parsed. For example, "32 ?" gives "32 ", and int.Parse accepts the
-                        // trailing space, giving 32. The text must contain a '?', because IndexOf
-                        // returns -1 otherwise and Substring then throws before a reply is set.
+                        // trailing space, giving 32.
                         string s = e.Command.GetStringValue();
-                        _inletTemp = int.Parse(s.Substring(0, s.IndexOf('?'))); // "32 Â°C"
+                        _inletTemp = int.Parse(s.Split('?')[0]); // "32 Â°C"
                         break;
                     case ProjectorCommand.DMDTemp:
                         // s is declared in the InLetTemp case; C# scopes locals declared in a
                         // switch section to the whole switch block, so this case reuses the same
                         // variable by assignment.
                         s = e.Command.GetStringValue();
-                        _dmdTemp = int.Parse(s.Substring(0, s.IndexOf('?'))); // "33 Â°C"
+                        _dmdTemp = int.Parse(s.Split('?')[0]); // "33 Â°C"
                         break;
 
                         #region Blending
@@ -1772,8 +1771,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
         /// <summary>
         /// Connect lets the base class connect and only initialises the simulated state when
-        /// IsConnected is true afterwards; it returns true either way, so callers learn the outcome
-        /// from IsConnected.
+        /// IsConnected is true afterwards, and returns IsConnected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo) {
             base.Connect(projectorInfo);
@@ -1847,8 +1845,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                 }
             }   
 
-            // The result is always true, whether or not the base connection succeeded.
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
