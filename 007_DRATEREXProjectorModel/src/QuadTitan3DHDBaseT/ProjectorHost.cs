@@ -704,18 +704,16 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                     case ProjectorCommand.InLetTemp:
                         string inlet = e.Command.GetStringValue();
                         // The temperature arrives as text with a '?' after the number, and only
-                        // the part before the first '?' is parsed. Example: "27?" yields 27. Text
-                        // without '?' makes IndexOf return -1 and Substring throw
-                        // ArgumentOutOfRangeException; a non-numeric prefix makes Int32.Parse
-                        // throw FormatException.
-                        _inletTemp = Int32.Parse(inlet.Substring(0, inlet.IndexOf('?')));
+                        // the part before the first '?' is parsed. Example: "27?" yields 27. A
+                        // non-numeric prefix makes Int32.Parse throw FormatException.
+                        _inletTemp = Int32.Parse(inlet.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.DMDTemp:
                         string dmd = e.Command.GetStringValue();
                         // Parsed the same way as the inlet temperature, so the same '?' rule
                         // applies.
-                        _dmdTemp = Int32.Parse(dmd.Substring(0, dmd.IndexOf('?')));
+                        _dmdTemp = Int32.Parse(dmd.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.EdgeBlendLeft:
@@ -1530,7 +1528,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 
         /// <summary>
         /// Connects through the base class, then, only when IsConnected is true, resets settings
-        /// and loads identity from projectorInfo. Returns true whatever the base call did.
+        /// and loads identity from projectorInfo. Returns IsConnected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1595,7 +1593,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                     _boardID3d = "20 3D";
                 }
             }
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
