@@ -1075,11 +1075,8 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                     case ProjectorCommand.InLetTemp:
                         {
                             string data = e.Command.GetStringValue();
-                            // The text must contain a '?', and the part before the first one must
-                            // be an integer: "25?" stores 25. Without a '?', IndexOf returns -1
-                            // and Substring throws ArgumentOutOfRangeException before any reply is
-                            // built.
-                            _inletTemp = int.Parse(data.Substring(0, data.IndexOf('?')));
+                            // The part before the first '?' must be an integer: "25?" stores 25.
+                            _inletTemp = int.Parse(data.Split('?')[0]);
                         }
                         break;
 
@@ -1089,7 +1086,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                             // Parsed the same way as the inlet temperature, using the digits
                             // before the first '?'. int.Parse throws FormatException if that
                             // prefix is not a number.
-                            _dmdTemp = int.Parse(data.Substring(0, data.IndexOf('?')));
+                            _dmdTemp = int.Parse(data.Split('?')[0]);
                         }
                         break;
 
@@ -2797,8 +2794,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                 }
             }
 
-            // Returns true even when IsConnected is false after base.Connect.
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
