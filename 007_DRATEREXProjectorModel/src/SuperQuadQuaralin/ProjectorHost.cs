@@ -814,19 +814,18 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                         _freeze = e.Command.GetBoolValue();
                         break;
                     // Reads the integer before the first '?'. Example: "28?x" yields "28", then
-                    // 28. A value without '?' makes IndexOf return -1 and Substring throw
-                    // ArgumentOutOfRangeException. Non-numeric text before the '?' makes
-                    // Int32.Parse throw FormatException. Either way no reply is built.
+                    // 28. Non-numeric text before the '?' makes Int32.Parse throw
+                    // FormatException, and no reply is built.
                     case ProjectorCommand.InLetTemp: {
                         string temp = e.Command.GetStringValue();
-                        _inletTemp = Int32.Parse(temp.Substring(0, temp.IndexOf('?')));
+                        _inletTemp = Int32.Parse(temp.Split('?')[0]);
                     }
                     break;
                     // Same parsing as the inlet temperature: only the integer text before the
                     // first '?' is kept.
                     case ProjectorCommand.DMDTemp: {
                         string temp = e.Command.GetStringValue();
-                        _dmdTemp = Int32.Parse(temp.Substring(0, temp.IndexOf('?')));
+                        _dmdTemp = Int32.Parse(temp.Split('?')[0]);
                     }
                     break;
 
@@ -1690,8 +1689,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
             // is rebuilt.
             base.Connect(projectorInfo);
 
-            // If the connection did not come up, every field keeps its previous value, yet the
-            // method still returns true.
+            // If the connection did not come up, every field keeps its previous value.
             if (IsConnected) {
                 // ResetDefaults runs first so the lamp starts it zeroes can be overwritten by the
                 // lamp-count switch below. Identity fields are then copied from projectorInfo.
@@ -1761,7 +1759,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                 }
             }
 
-            return true;
+            return IsConnected;
         }
 
 
