@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
 		private void linkImageVGASetup_Clicked(object sender, EventArgs e)
 		{
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			DisplayTaskPane(taskPaneVGASetup);
 		}
 
