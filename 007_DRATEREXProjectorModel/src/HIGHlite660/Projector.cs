@@ -11,6 +11,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using DRATEREX.Projector.Warp;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
@@ -2165,7 +2166,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660 {
                             // Sends the eight MCGD entries as comma-separated numbers with three
                             // decimals each. For example, 0.3127 becomes "0.313", so precision
                             // beyond three decimals is not sent.
-                            String strX = string.Format( "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String strX = string.Format( CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                 _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7] );
                             packet = new DataPacket( info.Command, strX, MAC );
@@ -2174,7 +2175,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660 {
                             // Formats the first eight entries of _tcgd1Data in stored order. After
                             // a full 14-value reply, entries 6 and 7 hold the values the device
                             // reported at positions 12 and 13.
-                            String str1 = string.Format( "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String str1 = string.Format( CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                                 _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7] );
                             packet = new DataPacket( info.Command, str1, MAC );
@@ -2182,7 +2183,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660 {
                         case ProjectorCommand.TCGD2Data:
                             // Built the same way as the TCGD1Data packet, from the first eight
                             // entries of _tcgd2Data, each with three decimals.
-                            String str2 = string.Format( "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String str2 = string.Format( CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                                 _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7] );
                             packet = new DataPacket( info.Command, str2, MAC );
