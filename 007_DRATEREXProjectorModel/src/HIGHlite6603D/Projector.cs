@@ -15,6 +15,7 @@ using DRATEREX.Tools;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using DRATEREX.Tools.Comms;
 
 #endregion
@@ -2430,7 +2431,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 					// Sends eight comma-separated values, each with three decimals. For example, 1
 					// and 0.5 become "1.000" and "0.500".
 					case ProjectorCommand.MCGDData:
-						string txtM = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+						string txtM = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 
 						packet = new DataPacket(info.Command, txtM, MAC);
@@ -2439,14 +2440,14 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 					// Built in the same comma-separated three-decimal format as MCGD, from the
 					// start of the table.
 					case ProjectorCommand.TCGD1Data:
-						string txtT1 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+						string txtT1 = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 
 						packet = new DataPacket(info.Command, txtT1, MAC);
 						break;
 
 					case ProjectorCommand.TCGD2Data:
-						string txtT2 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+						string txtT2 = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 
 						packet = new DataPacket(info.Command, txtT2, MAC);
