@@ -11,6 +11,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Globalization;
 using DRATEREX.Tools;
 
 namespace DRATEREX.Projector.Model.QuadTitan2D
@@ -365,19 +366,19 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                             // decimals, so 1.23456 becomes "1.235". This is the same
                             // comma-separated form that OnCommandSent splits with
                             // GetFloatValues(',').
-                            string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
+                            string mcgd = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(parameter.Command, mcgd, MAC);
                             break;
                         case ProjectorCommand.TCGD1Data:
                             // Formats entries 0 to 7 of the 14-entry TCGD1 table in the same
                             // three-decimal, comma-separated form.
-                            string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
+                            string tcgd1 = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(parameter.Command, tcgd1, MAC);
                             break;
                         case ProjectorCommand.TCGD2Data:
                             // Formats entries 0 to 7 of the 14-entry TCGD2 table in the same form
                             // as TCGD1.
-                            string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
+                            string tcgd2 = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(parameter.Command, tcgd2, MAC);
                             break;
                         case ProjectorCommand.Gamut:
