@@ -11,6 +11,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 
 using DRATEREX.Projector;
 using DRATEREX.Projector.Groups;
@@ -2105,19 +2106,19 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
                             // commas. A table of 1.5 followed by seven zeros becomes
                             // "1.500,0.000,0.000,0.000,0.000,0.000,0.000,0.000" when the current
                             // culture uses a period as the decimal separator.
-                            String strGBData = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String strGBData = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                 _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             data = new DataPacket(para.Command, strGBData, MAC);
                             break;
                         case ProjectorCommand.TCGD1Data:
-                            String strTgd1Data = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String strTgd1Data = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                                 _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             data = new DataPacket(para.Command, strTgd1Data, MAC);
                             break;
                         case ProjectorCommand.TCGD2Data:
-                            String strTgd2Data = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            String strTgd2Data = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                                 _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             data = new DataPacket(para.Command, strTgd2Data, MAC);
