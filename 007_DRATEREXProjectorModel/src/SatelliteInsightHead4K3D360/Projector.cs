@@ -4,6 +4,7 @@ using DRATEREX.Tools.Comms;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 {
@@ -1041,20 +1042,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     string mcgdvalue;
                     // Sends all 8 MCGD values with three decimals, comma separated, the same
                     // separator the reply parser splits on.
-                    mcgdvalue = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    mcgdvalue = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         this.McgdData[0], this.McgdData[1], this.McgdData[2], this.McgdData[3], this.McgdData[4], this.McgdData[5], this.McgdData[6], this.McgdData[7]);
                     packet.SetValue(mcgdvalue);
                     break;
                 case ProjectorCommand.TCGD1Data:
                     // Only the first 8 of the 14 stored TCGD1 values are sent; entries 8 to 13 are
                     // never written back from here.
-                    string tcgd1Value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd1Value = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         this.Tcgd1Data[0], this.Tcgd1Data[1], this.Tcgd1Data[2], this.Tcgd1Data[3], this.Tcgd1Data[4], this.Tcgd1Data[5], this.Tcgd1Data[6], this.Tcgd1Data[7]);
                     packet.SetValue(tcgd1Value);
                     break;
                 case ProjectorCommand.TCGD2Data:
                     // As with TCGD1, only entries 0 to 7 of Tcgd2Data are sent.
-                    string tcgd2Value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd2Value = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         this.Tcgd2Data[0], this.Tcgd2Data[1], this.Tcgd2Data[2], this.Tcgd2Data[3], this.Tcgd2Data[4], this.Tcgd2Data[5], this.Tcgd2Data[6], this.Tcgd2Data[7]);
                     packet.SetValue(tcgd2Value);
                     break;
