@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
+using System.Globalization;
 
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
@@ -1724,7 +1725,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 case ProjectorCommand.MCGDData:
                     // Writes all eight entries with three decimals, for example 0.5 becomes
                     // "0.500". McgdData must keep MCGD_TABLE_SIZE entries or indexing throws.
-                    string mcgd = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgd = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         McgdData[0], McgdData[1], McgdData[2], McgdData[3], McgdData[4], McgdData[5], McgdData[6], McgdData[7]);
                     packet.SetValue(mcgd);
                     break;
@@ -1732,14 +1733,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 
                 case ProjectorCommand.TCGD1Data:
                     //  {R,G,B,C,M,Y,U,V,W,P,Q,Rw, Gw, Bw}
-                    string tcgd1 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd1 = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                        Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3], Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
                     packet.SetValue(tcgd1);
                     break;
                 //----------------------------
                 case ProjectorCommand.TCGD2Data:
                     // {R,G,B,C,M,Y,U,V,W,P,Q,Rw, Gw, Bw}
-                    string tcgd2 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgd2 = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd2Data[0], Tcgd2Data[1], Tcgd2Data[2], Tcgd2Data[3], Tcgd2Data[4], Tcgd2Data[5], Tcgd2Data[6], Tcgd2Data[7]);
                     packet.SetValue(tcgd2);
                     break;
