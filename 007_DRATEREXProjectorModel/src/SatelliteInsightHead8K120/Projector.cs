@@ -7,6 +7,7 @@ using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 {
@@ -887,7 +888,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     // MCGD_TABLE_SIZE (8) elements. Each value is written with three decimals, so
                     // 1.23456 becomes "1.235".
                     mcgdColTempTable = string.Format
-                                        ( "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}"
+                                        ( CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}"
                                         , McgdData[0], McgdData[1], McgdData[2], McgdData[3], McgdData[4], McgdData[5], McgdData[6], McgdData[7]
                                         );
                     packet.SetValue( mcgdColTempTable );
@@ -896,7 +897,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 case ProjectorCommand.TCGD1Data:
                     // The same eight-entry, three-decimal layout as the McGD table. Tcgd1Data must
                     // hold at least TCGD_TABLE_SIZE elements.
-                    tcgd1ColTempTable = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3], Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
+                    tcgd1ColTempTable = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3], Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
                     packet.SetValue(tcgd1ColTempTable);
                     break;
 
