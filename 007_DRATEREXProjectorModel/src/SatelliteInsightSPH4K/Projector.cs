@@ -3,6 +3,7 @@ using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 {
@@ -971,7 +972,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 						// example 0.5 goes out as "0.500". The indexes 0 to 7 assume McgdData
 						// holds at least MCGD_TABLE_SIZE entries, which the protected setter keeps
 						// within this class.
-						string values = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}"
+						string values = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}"
 							, McgdData[0], McgdData[1], McgdData[2], McgdData[3], McgdData[4], McgdData[5], McgdData[6], McgdData[7]);
 						packet.SetValue(values);
 					}
@@ -982,7 +983,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 						// TCGD1 uses the same eight-value, three-decimal layout as MCGD and reads
 						// only Tcgd1Data. Tcgd2Data is never read or written by the shown
 						// commands.
-						string tcdgValues = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}"
+						string tcdgValues = String.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}"
 							, Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3], Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
 						packet.SetValue(tcdgValues);
 					}
