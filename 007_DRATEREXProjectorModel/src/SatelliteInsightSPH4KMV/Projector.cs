@@ -4,6 +4,7 @@ using DRATEREX.Tools.Comms;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 
 namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 {
@@ -1058,7 +1059,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 // Reads indexes 0 to 7, which relies on McgdData keeping exactly MCGD_TABLE_SIZE
                 // entries.
                 case ProjectorCommand.MCGDData:
-                    formatStr = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    formatStr = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         McgdData[0], McgdData[1], McgdData[2], McgdData[3], McgdData[4], McgdData[5], McgdData[6], McgdData[7]);
                     packet.SetValue(formatStr);
                     break;
@@ -1066,14 +1067,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 // reordered ones, so slots 6 and 7 hold what arrived at 12 and 13. Changing the
                 // swap changes what is written back to the device.
                 case ProjectorCommand.TCGD1Data:
-                    formatStr = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    formatStr = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd1Data[0], Tcgd1Data[1], Tcgd1Data[2], Tcgd1Data[3], Tcgd1Data[4], Tcgd1Data[5], Tcgd1Data[6], Tcgd1Data[7]);
                     packet.SetValue(formatStr);
                     break;
                 // Sends the first 8 of 14 stored values, in the reordered layout produced when the
                 // reply was parsed.
                 case ProjectorCommand.TCGD2Data:
-                    formatStr = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    formatStr = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         Tcgd2Data[0], Tcgd2Data[1], Tcgd2Data[2], Tcgd2Data[3], Tcgd2Data[4], Tcgd2Data[5], Tcgd2Data[6], Tcgd2Data[7]);
                     packet.SetValue(formatStr);
                     break;
