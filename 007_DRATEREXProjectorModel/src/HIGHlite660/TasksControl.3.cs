@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 		    CommandCategory category = (CommandCategory)taskPane.Tag;
 		    this.panelGroupContainer.SelectedPanel = taskPane;
             
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 AsyncStateData state = new AsyncStateData(category, _selectedView, taskPane);
 
