@@ -325,7 +325,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			panelGroupContainer.SelectedPanel = taskPane;
 
 			// The home category has no settings to read, so only the pane switch happens.
-			if (category != CommandCategory.None)
+			if (category != CommandCategory.None && _selectedProjector != null)
 			{
 				AsyncStateData state = new AsyncStateData(category, _selectedView, taskPane);
 				// A false return means the settings are not ready. The pane is disabled with a
