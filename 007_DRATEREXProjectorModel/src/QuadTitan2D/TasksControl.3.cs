@@ -368,16 +368,14 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
         /// </summary>
         internal void DisplayTaskPane(Panel taskPane)
         {
-            // The panel's Tag must hold a CommandCategory; unboxing a null Tag would throw here. A
-            // projector must also be selected, because _selectedProjector is used without a check
-            // below.
+            // The panel's Tag must hold a CommandCategory; unboxing a null Tag would throw here.
             CommandCategory category = (CommandCategory)taskPane.Tag;
 
             // Selected before the read starts, so the page is visible while it loads or waits.
             panelGroupContainer.SelectedPanel = taskPane;
 
             // The home page (None) has nothing to read and is just shown.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 // Read the category settings from projector
                 AsyncStateData state = new AsyncStateData(category,
