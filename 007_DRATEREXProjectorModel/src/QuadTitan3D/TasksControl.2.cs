@@ -386,8 +386,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
         /// <summary>
         /// taskPane.Tag must hold a CommandCategory, because the unboxing cast below throws on
-        /// null. For any pane other than home, _selectedProjector and _selectedView must already be
-        /// bound, as neither is null-checked here.
+        /// null. For any pane other than home, _selectedView must already be bound, as it is not
+        /// null-checked here.
         /// </summary>
         internal void DisplayTaskPane(Panel taskPane)
         {
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
             panelGroupContainer.SelectedPanel = taskPane;
 
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 // The state data carries the category, view and pane through to
                 // Projector_ReadCategoryAsyncCallback.
