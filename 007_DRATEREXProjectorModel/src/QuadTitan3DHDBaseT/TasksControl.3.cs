@@ -335,14 +335,14 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 
         /// <summary>
         /// Shows a pane and starts reading its category. taskPane.Tag must hold a CommandCategory,
-        /// since unboxing a null Tag throws. For any category other than None, both
-        /// _selectedProjector and _selectedView must be set.
+        /// since unboxing a null Tag throws. For any category other than None, _selectedView must
+        /// be set.
         /// </summary>
         internal void DisplayTaskPane(Panel taskPane)
         {
             var category = (CommandCategory) taskPane.Tag;
             panelGroupContainer.SelectedPanel = taskPane;
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 var stateData = new AsyncStateData(category, _selectedView, taskPane);
                 // When the begin call returns false, the pane is disabled under a busy message
