@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
             panelGroupContainer.SelectedPanel = taskPane;
 
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 AsyncStateData state = new AsyncStateData(category, _selectedView, taskPane);
                 // A false return means the values are not yet available. The page stays disabled
