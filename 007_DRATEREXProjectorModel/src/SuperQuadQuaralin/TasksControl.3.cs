@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.panelGroupContainer.SelectedPanel = taskPane;
 
             // The home page (category None) is shown without any read from the projector.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 AsyncStateData data = new AsyncStateData(category, _selectedView, taskPane);
                 // On false the page is disabled and the view shows a busy text such as "Reading
