@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DRATEREX.Application.Controls;
@@ -32,6 +33,25 @@ namespace JobTests
         {
             string failure = Jobs.Run<ClipboardScript>();
             Assert.True(failure == "", failure);
+        }
+    }
+
+    public class BackupFileTests
+    {
+        /// <summary>A HIGHlite660 backup, whose Gamma and WarpSlot are written as names, restores without an error.</summary>
+        [Fact]
+        public void AHIGHlite660BackupRestoresItsGamma()
+        {
+            Type type = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PlugIns", "DRATEREX.HIGHlite660.Plugin.dll")).GetType("DRATEREX.Projector.Model.HIGHlite660.Projector");
+            var projector = (Projector)Activator.CreateInstance(type, new ProjectorInformation { ModelID = ModelType.HIGHlite660, Status = new ProjectorStatus(ModelType.HIGHlite660), MAC = "00:30:07:00:07:03" });
+            PropertyInfo gamma = type.GetProperty("Gamma");
+            string file = Path.GetTempFileName();
+            gamma.SetValue(projector, Enum.ToObject(gamma.PropertyType, 3));
+            projector.SaveSettings(file);
+            gamma.SetValue(projector, Enum.ToObject(gamma.PropertyType, 1));
+            projector.RestoreSettings(file);
+            File.Delete(file);
+            Assert.Equal(3, (int)gamma.GetValue(projector));
         }
     }
 
