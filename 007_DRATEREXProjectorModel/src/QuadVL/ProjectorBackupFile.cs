@@ -474,7 +474,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                 }
 
                 // Gamma
-                projector.Gamma = (Gamma)this.ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma)this.ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
 
                 // SizePosScope
                 projector.SizePositionScope = (SizePosScope)this.ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                 projector.GeometryEngine = (Warp.GeometryEngine)this.ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(Warp.GeometryEngine));
 
                 // WarpSlot
-                projector.WarpSlot = (Warp.WarpSlot)this.ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (Warp.WarpSlot)this.ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(Warp.WarpSlot));
 
                 // PinBarral
                 projector.PinBarrel = this.ReadIntParameter(reader, ProjectorCommand.PinBarrel);
@@ -643,6 +643,12 @@ namespace DRATEREX.Projector.Model.QuadVL
 
                 // McgdData
                 this.ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+            }
+            else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+            {
+                // A file saved from another projector is stepped over whole, its end tag included.
+                reader.Skip();
+                return;
             }
 
             // Finish projetor
