@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             case nameof(paramEBBLURTLX1):
             case nameof(paramEBBLURTLY1):
             case nameof(paramEBBLURTRY2):
-            case nameof(paramEBBLURBLY3):
+            case nameof(paramEBBLURBLX3):
               enable = true;
               break;
           }
@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             case nameof(paramEBBLUB):
             case nameof(paramEBBLUBR):
             case nameof(paramEBBLUUnBlended):
-            case nameof(paramEBBLURTLX1):
+            case nameof(paramEBBLURTLY1):
             case nameof(paramEBBLURTRY2):
             case nameof(paramEBBLURBLY3):
             case nameof(paramEBBLURBRX4):
@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             case nameof(paramEBBLURTRX2):
             case nameof(paramEBBLURTRY2):
             case nameof(paramEBBLURBLX3):
-            case nameof(paramEBBLURBRY4):
+            case nameof(paramEBBLURBRX4):
               enable = true;
               break;
           }
