@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			panelGroupContainer.SelectedPanel = taskPane;
 
 			// update the task pane either async or sync
-			if (category != CommandCategory.None)
+			if (category != CommandCategory.None && _selectedProjector != null)
 			{
 				// When the read is accepted, the controls are filled at once from the projector's
 				// cached values while the asynchronous read continues. The callback gets the
