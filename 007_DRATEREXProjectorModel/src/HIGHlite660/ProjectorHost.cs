@@ -1523,7 +1523,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 					{
 						// Always prints all eight entries with three decimals each. For example,
 						// 0.5 becomes "0.500", and a table never set prints as eight zeros.
-						String data = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}"
+						String data = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}"
 							, _mcgdData[0]
 							, _mcgdData[1]
 							, _mcgdData[2]
@@ -1540,7 +1540,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 						// Prints the table with positions 6–7 and 12–13 swapped back. This undoes
 						// the reordering done on a full set, so the reply order matches what the
 						// client sent.
-						String data = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}"
+						String data = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}"
 							, _tcgd1Data[0]
 							, _tcgd1Data[1]
 							, _tcgd1Data[2]
@@ -1562,7 +1562,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 					{
 						// Same fourteen-value layout as the first table, read from the second
 						// table.
-						String data = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}"
+						String data = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}"
 							, _tcgd2Data[0]
 							, _tcgd2Data[1]
 							, _tcgd2Data[2]
