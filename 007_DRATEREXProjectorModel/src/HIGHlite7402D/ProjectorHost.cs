@@ -1458,22 +1458,22 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 					e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac);
 					break;
 				// The table goes out as eight comma-separated values with three decimals, so 0.5
-				// becomes 0.500. string.Format uses the current culture for the decimal mark.
+				// becomes 0.500, always with a decimal point.
 				case ProjectorCommand.MCGDData:
-					string mcgdReply = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+					string mcgdReply = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 					e.Response = new DataPacket(e.Command.Command, mcgdReply, _mac);
 					break;
 				case ProjectorCommand.TCGD1Data:
 					// Indices 12-13 and 6-7 are emitted in each other's places, which undoes the
 					// swap made on write. A stored 0..5,12,13,8..11,6,7 goes out as 0,1,...,13.
-					string tcgd1Reply = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+					string tcgd1Reply = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
 					e.Response = new DataPacket(e.Command.Command, tcgd1Reply, _mac);
 					break;
 				case ProjectorCommand.TCGD2Data:
 					// Same reverse swap for the second table.
-					string tcgd2reply = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+					string tcgd2reply = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
 					e.Response = new DataPacket(e.Command.Command, tcgd2reply, _mac);
 					break;
