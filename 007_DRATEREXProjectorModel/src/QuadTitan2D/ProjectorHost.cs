@@ -1827,7 +1827,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 					// Formats all eight table values with three decimals, separated by commas,
 					// whatever length was last received. For example, 1.23456 becomes "1.235" and
 					// an untouched slot becomes "0.000".
-					string mcgdValue = string.Format(
+					string mcgdValue = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_mcgdData[0],
 						_mcgdData[1],
@@ -1844,7 +1844,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 					// Emits slots 12 and 13 in positions 6 and 7 and slots 6 and 7 in positions 12
 					// and 13, undoing the swap made on receipt. For fourteen received values
 					// v0..v13, the reply lists them back in the order v0..v13.
-					string tcgd1Value = string.Format(
+					string tcgd1Value = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd1Data[0],
 						_tcgd1Data[1],
@@ -1866,7 +1866,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                 case ProjectorCommand.TCGD2Data:
 					// Second table, with the same reordered output as the first, so a
 					// fourteen-value set reads back in the order it was sent.
-					string tcgd2Value = string.Format(
+					string tcgd2Value = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd2Data[0],
 						_tcgd2Data[1],
