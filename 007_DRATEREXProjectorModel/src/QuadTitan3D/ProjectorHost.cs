@@ -1693,21 +1693,21 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                 case ProjectorCommand.MCGDData:
                     // All eight stored entries are formatted with three decimals, for example 1.5
                     // as "1.500"; entries no command has set still hold 0 and read "0.000".
-                    string MCGD = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string MCGD = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, MCGD, _mac);
                     break;
                 case ProjectorCommand.TCGD1Data:
                     // Arguments 6 and 7 come from stored entries 12 and 13, and arguments 12 and
                     // 13 from entries 6 and 7, undoing the swap made when a full table was stored.
-                    string TCGD1 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string TCGD1 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12],
                         _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
                     e.Response = new DataPacket(e.Command.Command, TCGD1, _mac);
                     break;
                 case ProjectorCommand.TCGD2Data:
                     // TCGD2 is formatted with the same reordering as TCGD1.
-                    string TCGD2 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string TCGD2 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12],
                         _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
                     e.Response = new DataPacket(e.Command.Command, TCGD2, _mac);
