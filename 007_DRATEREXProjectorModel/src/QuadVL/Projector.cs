@@ -2372,7 +2372,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                         // each; for example 0.64 becomes 0.640.
                         case ProjectorCommand.MCGDData:
                             {
-                                string mcgdText = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { 
+                                string mcgdText = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { 
                                 this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], this._mcgdData[4], this._mcgdData[5], this._mcgdData[6], this._mcgdData[7]  });
                                 item = new DataPacket(info.Command, mcgdText, base.MAC);
                                 break;
@@ -2381,7 +2381,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                         // table, in the table's index order.
                         case ProjectorCommand.TCGD1Data:
                             {
-                                string tcgd1Text = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { 
+                                string tcgd1Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { 
                                 this._tcgd1Data[0], this._tcgd1Data[1], this._tcgd1Data[2], this._tcgd1Data[3], this._tcgd1Data[4], this._tcgd1Data[5], this._tcgd1Data[6], this._tcgd1Data[7]  });
                                 item = new DataPacket(info.Command, tcgd1Text, base.MAC);
                                 break;
@@ -2389,7 +2389,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                         // Same text formatting for the second TCGD table.
                         case ProjectorCommand.TCGD2Data:
                             {
-                                string tcgd2Text = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { 
+                                string tcgd2Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { 
                                 this._tcgd2Data[0], this._tcgd2Data[1], this._tcgd2Data[2], this._tcgd2Data[3], this._tcgd2Data[4], this._tcgd2Data[5], this._tcgd2Data[6], this._tcgd2Data[7]  });
                                 item = new DataPacket(info.Command, tcgd2Text, base.MAC);
                                 break;
