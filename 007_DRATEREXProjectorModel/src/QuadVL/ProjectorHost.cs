@@ -2753,9 +2753,9 @@ namespace DRATEREX.Projector.Model.QuadVL
                         this._mac);
                     break;
                 // The eight MCGD entries are joined with commas, each rounded to three decimals.
-                // For example, 0.3125 becomes "0.313" in the current culture's number format.
+                // For example, 0.3125 becomes "0.313".
                 case ProjectorCommand.MCGDData:
-                    string mcgd = string.Format(
+                    string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         this._mcgdData[0],
                         this._mcgdData[1],
@@ -2775,7 +2775,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                 // The fourteen TCGD entries are sent with positions 6–7 and 12–13 swapped back to
                 // wire order, which undoes the swap made on set.
                 case ProjectorCommand.TCGD1Data:
-                    string tcgd1 = string.Format(
+                    string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}," +
                             "{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         this._tcgd1Data[0],
@@ -2804,7 +2804,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                 // The secondary table goes through the same three-decimal formatting and position
                 // swap as the primary one.
                 case ProjectorCommand.TCGD2Data:
-                    string tcgd2 = string.Format(
+                    string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}," +
                             "{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         this._tcgd2Data[0],
