@@ -2629,9 +2629,8 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                 case ProjectorCommand.MCGDData:
                     {
                         // Each entry is written with three decimals, so 0.5 becomes 0.500.
-                        // string.Format uses the current thread culture, so the decimal separator
-                        // follows that culture.
-                        string values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        // The invariant culture keeps the decimal separator a point.
+                        string values = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                                             _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 
@@ -2644,7 +2643,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                         // Reverses the storage swap: fields 6 and 7 come from indices 12 and 13,
                         // and fields 12 and 13 from indices 6 and 7. For a full list sent as
                         // v0..v13, the reply reads v0..v13 in the same order.
-                        string values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        string values = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                                                             _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], 
                                                             _tcgd1Data[12], _tcgd1Data[13], 
                                                             _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11],
@@ -2657,7 +2656,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                 case ProjectorCommand.TCGD2Data:
                     {
                         // Same ordering and formatting as table 1, applied to _tcgd2Data.
-                        string values = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        string values = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                                                             _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], 
                                                             _tcgd2Data[12], _tcgd2Data[13], 
                                                             _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11],
