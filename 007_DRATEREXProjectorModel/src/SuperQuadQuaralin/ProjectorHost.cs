@@ -1643,7 +1643,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                 case ProjectorCommand.MCGDData:
                     // Formats all eight entries with three decimals. Example: a table starting 1,
                     // 0.5 gives "1.000,0.500,…".
-                    string mcgdValue = string.Format(
+                    string mcgdValue = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgdValue, _mac);
@@ -1653,7 +1653,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                     // Emits slots 0–5, then 12–13, 8–11, and finally 6–7, undoing the swap made on
                     // a complete set. Example: sending a0…a13 stores a12 and a13 at 6–7 and a6 and
                     // a7 at 12–13, and this reply prints a0…a13 back in order.
-                    string tcgdValue1 = string.Format(
+                    string tcgdValue1 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],
                         _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11],
@@ -1663,7 +1663,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                 case ProjectorCommand.TCGD2Data:
                     // Same reordering as TCGD1, so a complete fourteen-value set round-trips
                     // unchanged.
-                    string tcgdValue2 = string.Format(
+                    string tcgdValue2 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],
                         _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11],
