@@ -803,11 +803,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                     // Eight values are joined with commas at three decimals, for example 0.31250
                     // becomes "0.313". The format must stay comma-separated because
                     // SetCommandValue splits McgdData on ',' when it reads the value back.
-                    string mcd = $"{McgdData[0]:F3},{McgdData[1]:F3},{McgdData[2]:F3},{McgdData[3]:F3},{McgdData[4]:F3},{McgdData[5]:F3},{McgdData[6]:F3},{McgdData[7]:F3}";
+                    string mcd = FormattableString.Invariant($"{McgdData[0]:F3},{McgdData[1]:F3},{McgdData[2]:F3},{McgdData[3]:F3},{McgdData[4]:F3},{McgdData[5]:F3},{McgdData[6]:F3},{McgdData[7]:F3}");
                     packet.SetValue(mcd); break; // map as a string since float not supported by DataPacket and !file representation is very different!
 
                 case Cmd.Tcgd1Data:         // to file, float/int
-                    string td1 = $"{Tcgd1Data[0]:F3},{Tcgd1Data[1]:F3},{Tcgd1Data[2]:F3},{Tcgd1Data[3]:F3},{Tcgd1Data[4]:F3},{Tcgd1Data[5]:F3},{Tcgd1Data[6]:F3},{Tcgd1Data[7]:F3}";
+                    string td1 = FormattableString.Invariant($"{Tcgd1Data[0]:F3},{Tcgd1Data[1]:F3},{Tcgd1Data[2]:F3},{Tcgd1Data[3]:F3},{Tcgd1Data[4]:F3},{Tcgd1Data[5]:F3},{Tcgd1Data[6]:F3},{Tcgd1Data[7]:F3}");
                     packet.SetValue(td1); break; // map as a string since float not supported by DataPacket and !file representation is very different!
 
                 case Cmd.CSCPreset:         packet.SetValue(((CSCPresetMLS)CSCPreset).ToString()); break;
