@@ -637,11 +637,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                     // keep MCGD_TABLE_SIZE at 8 or more; a shorter array would throw
                     // IndexOutOfRangeException here. Example: a value of 1.5f is written as
                     // "1.500".
-                    var mcgdvalues = $"{McgdData[0]:F3},{McgdData[1]:F3},{McgdData[2]:F3},{McgdData[3]:F3},{McgdData[4]:F3},{McgdData[5]:F3},{McgdData[6]:F3},{McgdData[7]:F3}";
+                    var mcgdvalues = FormattableString.Invariant($"{McgdData[0]:F3},{McgdData[1]:F3},{McgdData[2]:F3},{McgdData[3]:F3},{McgdData[4]:F3},{McgdData[5]:F3},{McgdData[6]:F3},{McgdData[7]:F3}");
                     packet.SetValue(mcgdvalues);
                     break;
                 case ProjectorCommand.TCGD1Data: // Corresponds to TCGD in writing
-                    var tcgdvalues = $"{Tcgd1Data[0]:F3},{Tcgd1Data[1]:F3},{Tcgd1Data[2]:F3},{Tcgd1Data[3]:F3},{Tcgd1Data[4]:F3},{Tcgd1Data[5]:F3},{Tcgd1Data[6]:F3},{Tcgd1Data[7]:F3}";
+                    var tcgdvalues = FormattableString.Invariant($"{Tcgd1Data[0]:F3},{Tcgd1Data[1]:F3},{Tcgd1Data[2]:F3},{Tcgd1Data[3]:F3},{Tcgd1Data[4]:F3},{Tcgd1Data[5]:F3},{Tcgd1Data[6]:F3},{Tcgd1Data[7]:F3}");
                     packet.SetValue(tcgdvalues);
                     break;
                 case ProjectorCommand.ColorspacePresets: packet.SetValue(CSCPreset.ToString()); break;
