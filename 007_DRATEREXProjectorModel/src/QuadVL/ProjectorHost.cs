@@ -1341,19 +1341,21 @@ namespace DRATEREX.Projector.Model.QuadVL
                         this._freeze = data.Command.GetBoolValue();
                         break;
                     // Temperatures arrive as text with a unit after the number. The text before
-                    // the first '?' is parsed as an integer, so "27?C" stores 27. If there is no
-                    // '?', IndexOf returns -1 and Substring throws ArgumentOutOfRangeException. A
-                    // non-numeric prefix makes int.Parse throw FormatException.
+                    // the first '?' is parsed as an integer, so "27?C" stores 27. A text without
+                    // '?' is parsed whole. A non-numeric prefix makes int.Parse throw
+                    // FormatException.
                     case ProjectorCommand.InLetTemp:
                         string inlet = data.Command.GetStringValue();
-                        this._inletTemp = int.Parse(inlet.Substring(0, inlet.IndexOf('?')));
+                        int inletMarker = inlet.IndexOf('?');
+                        this._inletTemp = int.Parse(inletMarker < 0 ? inlet : inlet.Substring(0, inletMarker));
                         break;
                     // Parsed the same way as the inlet temperature: the digits before the first
                     // '?' become the stored integer. The response sends the number alone, without
                     // the unit text.
                     case ProjectorCommand.DMDTemp:
                         string dmdtemp = data.Command.GetStringValue();
-                        this._dmdTemp = int.Parse(dmdtemp.Substring(0, dmdtemp.IndexOf('?')));
+                        int dmdMarker = dmdtemp.IndexOf('?');
+                        this._dmdTemp = int.Parse(dmdMarker < 0 ? dmdtemp : dmdtemp.Substring(0, dmdMarker));
                         break;
                     // Edge blend widths for each side are independent integers. Nothing ties one
                     // side to another or to the array layout.
