@@ -2126,12 +2126,15 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 
 			case CommandCategory.Information:
 				parameters = ProjectorParameters.GetParameters(category);
-				// Trims lamp serials by lamp count. Fewer than four lamps drops the third and
-				// fourth serials, and fewer than two also drops the second. For example, a count
+				// Trims lamp serials by lamp count. Fewer than four lamps drops the fourth serial,
+				// fewer than three also the third, and fewer than two also the second. For example, a count
 				// of 1 removes three entries.
 				if (Information.LampCount < 4)
 				{
 					parameters.Remove(ProjectorCommand.Lamp4Serial);
+				}
+				if (Information.LampCount < 3)
+				{
 					parameters.Remove(ProjectorCommand.Lamp3Serial);
 				}
 				if (Information.LampCount < 2)
