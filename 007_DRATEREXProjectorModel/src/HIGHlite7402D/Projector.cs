@@ -2144,13 +2144,16 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 				case CommandCategory.Information:
 
 					// Trims lamp serials the unit lacks. A count of 1 removes serials 4, 3 and 2,
-					// and a count of 3 removes 4 and 3. List.Remove returns false instead of
+					// and a count of 3 removes 4 only. List.Remove returns false instead of
 					// throwing when a command is already absent.
 					commands = ProjectorParameters.GetParameters(category);
 
 					if (Information.LampCount < 4)
 					{
 						commands.Remove(ProjectorCommand.Lamp4Serial);
+					}
+					if (Information.LampCount < 3)
+					{
 						commands.Remove(ProjectorCommand.Lamp3Serial);
 					}
 					if (Information.LampCount < 2)
