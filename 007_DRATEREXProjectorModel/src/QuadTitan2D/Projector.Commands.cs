@@ -107,12 +107,15 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                 case CommandCategory.Information:
                     parameters = ProjectorParameters.GetParameters(category);
                     // Serial numbers for lamps the projector doesn't have are removed. With a
-                    // LampCount of 3, Lamp3Serial and Lamp4Serial are removed and Lamp2Serial
+                    // LampCount of 3, only Lamp4Serial is removed and Lamp3Serial
                     // stays. With a count of 1, only Lamp1Serial is left. Remove does nothing if a
                     // command isn't in the list.
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
