@@ -1863,12 +1863,15 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                     break;
                 case CommandCategory.Information:
                     result = ProjectorParameters.GetParameters(category);
-                    // Drops serials for lamps the unit lacks: under 4 lamps removes serials 3 and
-                    // 4, and under 2 also removes serial 2. Example: 2 lamps keeps serials 1 and
+                    // Drops serials for lamps the unit lacks: under 4 lamps removes serial 4, under
+                    // 3 also serial 3, and under 2 also serial 2. Example: 2 lamps keeps serials 1 and
                     // 2. List.Remove returns false and changes nothing when a command is absent.
                     if (Information.LampCount < 4)
                     {
                         result.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         result.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
