@@ -1850,14 +1850,16 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
                     // lamps that are not fitted. List.Remove does nothing when an entry is not in
                     // the list.
                     catPara = ProjectorParameters.GetParameters(category);
-                    // Remove lamp 3 and 4 serials if there are not 4 lamps
+                    // Remove lamp 4 serial if there are not 4 lamps, lamp 3 serial if not 3
                     if (Information.LampCount < 4) {
                         catPara.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3) {
                         catPara.Remove(ProjectorCommand.Lamp3Serial);
                     }
 
                     // For example, a LampCount of 1 removes the serials of lamps 4, 3 and 2, while
-                    // a LampCount of 3 removes those of lamps 4 and 3 and keeps lamp 2.
+                    // a LampCount of 3 removes that of lamp 4 and keeps lamps 3 and 2.
                     if (Information.LampCount < 2) {
                         catPara.Remove(ProjectorCommand.Lamp2Serial);
                     }
