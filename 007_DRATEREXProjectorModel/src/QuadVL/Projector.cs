@@ -2051,8 +2051,8 @@ namespace DRATEREX.Projector.Model.QuadVL
                     return new List<ProjectorCommand>(new ProjectorCommand[] { ProjectorCommand.Lamp4Mode, ProjectorCommand.LampPower, ProjectorCommand.CompensationMode, ProjectorCommand.Compensation, ProjectorCommand.Conditioning, ProjectorCommand.Lamp1Hours, ProjectorCommand.Lamp2Hours, ProjectorCommand.Lamp3Hours, ProjectorCommand.Lamp4Hours, ProjectorCommand.Lamp1Starts, ProjectorCommand.Lamp2Starts, ProjectorCommand.Lamp3Starts, ProjectorCommand.Lamp4Starts, ProjectorCommand.Lamp1Serial, ProjectorCommand.Lamp2Serial, ProjectorCommand.Lamp3Serial, ProjectorCommand.Lamp4Serial });
 
                 // Starts from the shared Information list and removes the serials of lamps that
-                // are not present. With LampCount 1, serials 4, 3 and 2 are removed; with 2 or 3,
-                // serials 4 and 3; with 4 or more, none. List.Remove just returns false when an
+                // are not present. With LampCount 1, serials 4, 3 and 2 are removed; with 2, serials
+                // 4 and 3; with 3, serial 4; with 4 or more, none. List.Remove just returns false when an
                 // entry is absent.
                 case CommandCategory.Information:
                     {
@@ -2060,6 +2060,9 @@ namespace DRATEREX.Projector.Model.QuadVL
                         if (this.Information.LampCount < 4)
                         {
                             parameters.Remove(ProjectorCommand.Lamp4Serial);
+                        }
+                        if (this.Information.LampCount < 3)
+                        {
                             parameters.Remove(ProjectorCommand.Lamp3Serial);
                         }
                         if (this.Information.LampCount < 2)
