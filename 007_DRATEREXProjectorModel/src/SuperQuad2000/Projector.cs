@@ -1983,12 +1983,15 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
                 case CommandCategory.Information:
                     parameters = ProjectorParameters.GetParameters(category);
-                    // Lamps 3 and 4 lose their serials together below four lamps, and lamp 2 goes
-                    // below two. For example, a count of 3 drops the serials for lamps 3 and 4,
+                    // Lamp 4 loses its serial below four lamps, lamp 3 below three and lamp 2
+                    // below two. For example, a count of 3 drops only the serial for lamp 4,
                     // while List.Remove of an absent id does nothing.
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
