@@ -1862,7 +1862,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                     break;
                 case CommandCategory.Information:
                     commands = ProjectorParameters.GetParameters(category);
-                    // A count under 4 drops the lamp 3 and lamp 4 serials, and a count under 2
+                    // A count under 4 drops the lamp 4 serial, under 3 also lamp 3's, and under 2
                     // also drops lamp 2; with two lamps, serials 1 and 2 remain. Removing a
                     // command that is not in the list does nothing. This uses
                     // Information.LampCount, while the LampCount property reads
@@ -1870,6 +1870,9 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                     if (Information.LampCount < 4)
                     {
                         commands.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         commands.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
