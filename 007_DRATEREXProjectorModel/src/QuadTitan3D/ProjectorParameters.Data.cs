@@ -2,8 +2,7 @@
  * Builds one static table that maps each ProjectorCommand key to a ParameterInfo holding its
  * category, value type, label, optional numeric range and read/write scope flags, and answers
  * queries over that table. The Parameters getter builds the table lazily through
- * CreateParameterTable. The query methods enumerate the backing field directly, so Parameters must
- * have been read once before any of them runs. Queries filter by category or by flag bits, and the
+ * CreateParameterTable, and the query methods enumerate the table through it. Queries filter by category or by flag bits, and the
  * projector-aware overloads also drop 3D-only commands on 2D units and keep Lamps entries only
  * when they fit the unit's lamp count. Separate switch-based helpers hold the allowed text values
  * for worded settings and the fixed lists of 3D, lamp-count and read-only commands.
@@ -22,8 +21,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
     {
         /// <summary>
         /// Backing store for Parameters, and null until that getter first runs. The lookup methods
-        /// below enumerate this field, not the property, so while nothing has read Parameters they
-        /// hit null and foreach throws NullReferenceException. The getter is the only code that
+        /// below enumerate the property, which builds it. The getter is the only code that
         /// assigns it, and it does so only while the field is null, so once set it keeps pointing
         /// at the same dictionary.
         /// </summary>
@@ -964,7 +962,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             var list = new List<ProjectorCommand>();
             // A linear scan over every entry; the table has no index by category, so cost grows
             // with the table size.
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 // Results are returned under their own key. Input2D and Input3D therefore appear
                 // here as themselves, even though their info stores ProjectorCommand.Input.
@@ -987,7 +985,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
         {
             var list = new List<ProjectorCommand>();
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 // An all-bits test, so each added requested bit narrows the result rather than
                 // widening it. Example: Read|Write|ModalSetting matches, among explicitly flagged
@@ -1014,7 +1012,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             var list = new List<ProjectorCommand>();
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 // The key, not the info's stored command, drives the 3D and lamp tests. So the
                 // Input key passes on a 2D unit even though its info has the Input3D type and 0–11
@@ -1083,7 +1081,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             var list = new List<ParameterInfo>();
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 var param = pair.Key;
                 if ((pair.Value.Flags & flags) == flags)
@@ -1138,7 +1136,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             // Collected into a list first because the match count is unknown until the scan ends,
             // then copied to an array.
             var list = new List<ParameterInfo>();
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 if (pair.Value.Category == category)
                 {
