@@ -5,8 +5,7 @@
  * then shared by every lookup method, which walk the same dictionary and filter it by category, by
  * flag bits, or by a projector's 3D support and lamp count. Switch-based helpers supply the
  * allowed text values for a few commands and classify commands as 3D-only, per-lamp-count or
- * read-only; the projector-aware filters call them. Parameters must be read once before any filter
- * method runs.
+ * read-only; the projector-aware filters call them.
  */
 using System;
 using System.Collections.Generic;
@@ -23,8 +22,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
         #region Data Members
         /// <summary>
         /// Null until the Parameters getter builds it. Every GetParameters and GetParameterInfo
-        /// overload iterates this field directly rather than the property, so they depend on it
-        /// already having been built. Nothing in this class removes entries after construction.
+        /// overload iterates the property, which builds it when needed. Nothing in this class removes entries after construction.
         /// </summary>
         static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
         #endregion
@@ -912,9 +910,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
         public static List<ProjectorCommand> GetParameters(CommandCategory category) {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            // Uses the field, not the Parameters property. Parameters must therefore have been
-            // read first, because a foreach over a null dictionary throws NullReferenceException.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in _parameters) {
+            // Uses the Parameters property, which builds the table if it is still null.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in Parameters) {
                 if (entry.Value.Category == category) {
                     commands.Add(entry.Key);
                 }
@@ -931,7 +928,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags) {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in Parameters) {
                 if ((entry.Value.Flags & flags) == flags) {
                     commands.Add(entry.Key);
                 }
@@ -947,7 +944,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
         /// </summary>
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags) {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in Parameters) {
                 ProjectorCommand command = entry.Key;
 
                 if ((entry.Value.Flags & flags) == flags) {
@@ -983,7 +980,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags) {
             List<ParameterInfo> infoList = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in Parameters) {
                 ProjectorCommand command = entry.Key;
 
                 // The same all-bits test as the key-returning overload, so passing no flags keeps
@@ -1009,12 +1006,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
 
         /// <summary>
         /// Category filter that returns the ParameterInfo values as an array. Like the other
-        /// lookups, it iterates the field directly, so Parameters must already have been read.
+        /// lookups, it iterates the Parameters property.
         /// </summary>
         public static ParameterInfo[] GetParameterInfo(CommandCategory category) {
             List<ParameterInfo> infoList = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in _parameters) {
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> entry in Parameters) {
                 if (entry.Value.Category == category) {
                     infoList.Add(entry.Value);
                 }
