@@ -2,8 +2,7 @@
  * Builds one lookup table that maps each ProjectorCommand to a ParameterInfo holding its group,
  * value type, label, numeric range and access flags, then answers queries against that table. The
  * Parameters property creates the table on first read and shares it with every caller. The query
- * methods scan the backing field directly, so Parameters must have been read at least once before
- * they run; otherwise the foreach meets a null dictionary and throws. The projector-aware queries
+ * methods scan the table through Parameters, which builds it if needed. The projector-aware queries
  * combine the flag test with Is3DParameter and the three lamp-count lists to drop entries a unit
  * does not support. Two switch methods supply word forms for a few settings.
  */
@@ -20,7 +19,7 @@ namespace DRATEREX.Projector.Model.QuadVL
   {
     /// <summary>
     /// Backing field for Parameters. It stays null until the property is first read, and
-    /// GetParameters and GetParameterInfo read it without building it.
+    /// GetParameters and GetParameterInfo read it through the property.
     /// </summary>
     private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -422,14 +421,13 @@ namespace DRATEREX.Projector.Model.QuadVL
     }
 
     /// <summary>
-    /// Scans _parameters in full and lists every key whose stored category matches. It does not
-    /// build the table, so Parameters must be read first. An unused category yields an empty list,
+    /// Scans Parameters in full and lists every key whose stored category matches. An unused category yields an empty list,
     /// never null. Only the stored category counts, so Gamut appears under Color, not Image.
     /// </summary>
     public static List<ProjectorCommand> GetParameters(CommandCategory category)
     {
       List<ProjectorCommand> commands = new List<ProjectorCommand>();
-      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters._parameters)
+      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters.Parameters)
       {
         if (pair.Value.Category == category)
         {
@@ -449,7 +447,7 @@ namespace DRATEREX.Projector.Model.QuadVL
     public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
     {
       List<ProjectorCommand> commands = new List<ProjectorCommand>();
-      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters._parameters)
+      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters.Parameters)
       {
         // The masked comparison requires all requested bits, not just any of them.
         if ((pair.Value.Flags & flags) == flags)
@@ -470,7 +468,7 @@ namespace DRATEREX.Projector.Model.QuadVL
     public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
     {
       List<ProjectorCommand> commands = new List<ProjectorCommand>();
-      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters._parameters)
+      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters.Parameters)
       {
         ProjectorCommand parameter = pair.Key;
         if ((pair.Value.Flags & flags) == flags)
@@ -518,7 +516,7 @@ namespace DRATEREX.Projector.Model.QuadVL
     public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
     {
       List<ParameterInfo> resultCommands = new List<ParameterInfo>();
-      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters._parameters)
+      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters.Parameters)
       {
         ProjectorCommand parameter = pair.Key;
         if ((pair.Value.Flags & flags) == flags)
@@ -551,13 +549,13 @@ namespace DRATEREX.Projector.Model.QuadVL
     }
 
     /// <summary>
-    /// Scans _parameters in full and returns one category's entries as an array; an unused category
-    /// gives an empty array. Like the other queries, it expects Parameters to have built the table.
+    /// Scans Parameters in full and returns one category's entries as an array; an unused category
+    /// gives an empty array.
     /// </summary>
     public static ParameterInfo[] GetParameterInfo(CommandCategory category)
     {
       List<ParameterInfo> resultCommands = new List<ParameterInfo>();
-      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters._parameters)
+      foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters.Parameters)
       {
         if (pair.Value.Category == category)
         {
