@@ -701,6 +701,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// </summary>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
