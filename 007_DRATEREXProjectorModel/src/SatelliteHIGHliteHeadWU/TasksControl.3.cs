@@ -723,6 +723,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
         /// <param name="viewElement">The projector to be displayed.</param>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+                _projector.StatusChanged -= _selectedProjector_StatusChanged;
+
             // A view without a projector is treated like no selection: home is shown, disabled.
             if (viewElement == null || viewElement.Projector == null)
             {
