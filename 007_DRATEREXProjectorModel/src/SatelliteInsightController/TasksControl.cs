@@ -506,6 +506,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 		/// </summary>
 		internal void SelectTaskView(ProjectorViewElement viewElement)
 		{
+			if (_projector != null)
+				_projector.PropertyUpdateEventHandler -= new Projector.PropertyEventHandler(_selectedProjector_PropertyEventHandler);
+
 			if (viewElement == null || viewElement.Projector == null)
 			{
 				_selectedView = null;
