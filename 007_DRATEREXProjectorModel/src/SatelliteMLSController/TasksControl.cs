@@ -468,6 +468,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+                _projector.PropertyUpdateEventHandler -= _selectedProjector_PropertyEventHandler;
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 // An empty view or one without a projector clears the selection and shows the home
