@@ -541,6 +541,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
         }
 
         internal void SelectTaskView(ProjectorViewElement viewElement) {
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             // A missing view or projector clears the selection and leaves only the disabled home
             // page.
             if (viewElement == null || viewElement.Projector == null) {
