@@ -286,20 +286,20 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         /// <param name="viewElement">Selected projector view element.</param>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            // detach event hanlder
+            if (_projector != null)
+            {
+                // Removing a new delegate instance works because delegate equality compares
+                // target and method.
+                _projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+                _projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+            }
+
             // A null view or a view without a projector clears the selection. The version and
             // board id handlers are detached before the reference is dropped.
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
-
-                // detach event hanlder
-                if (_projector != null)
-                {
-                    // Removing a new delegate instance works because delegate equality compares
-                    // target and method.
-                    _projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
-                    _projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
-                }
                 _projector = null;
 
                 panelGroupContainer.SelectedPanel = taskPaneHome;
