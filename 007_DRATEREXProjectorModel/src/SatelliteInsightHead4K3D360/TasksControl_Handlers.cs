@@ -524,15 +524,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		/// </summary>
 		internal void SelectTaskView(ProjectorViewElement viewElement)
 		{
+			// Remove event handlers
+			if (_projector != null)
+			{
+				_projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+				_projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+			}
+
 			if (viewElement == null || viewElement.Projector == null)
 			{
 				// Clear the local interfaces
 				_selectedView = null;
-
-				// Remove event handlers
-				_projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
-				_projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
-
 				_projector = null;
 
 				// Set the selected panel to the home tab and disable it
@@ -544,7 +546,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 				_selectedView = viewElement;
 				_projector = viewElement.Projector as Projector;
 
-				// These subscriptions are the ones removed in the null branch above. Both must use
+				// These subscriptions are the ones removed at the top of this method. Both must use
 				// the same handler methods so that the removal matches.
 				_projector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
 				_projector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
