@@ -502,16 +502,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         #region Internal Implementation
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+            {
+                _projector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+                _projector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+            }
+
             // The handlers are removed before _projector is cleared. Otherwise the old projector
             // would keep calling into this control.
             if ((viewElement == null) || (viewElement.Projector == null))
             {
                 _selectedView = null;
-                if (_projector != null)
-                {
-                    _projector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
-                    _projector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
-                }
                 _projector = null;
                 panelGroupContainer.SelectedPanel = taskPaneHome;
                 panelGroupContainer.SelectedPanel.Enabled = false;
