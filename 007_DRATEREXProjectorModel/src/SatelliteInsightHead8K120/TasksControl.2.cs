@@ -231,16 +231,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
             log.Debug("SelectTaskView");
+            // The handlers are detached before the reference is dropped so the old projector
+            // no longer calls into this control.
+            if (_projector != null)
+            {
+                _projector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+                _projector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+            }
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
-                // The handlers are detached before the reference is dropped so the old projector
-                // no longer calls into this control.
-                if (_projector != null)
-                {
-                    _projector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
-                    _projector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
-                }
                 _projector = null;
                 panelGroupContainer.SelectedPanel = taskPaneHome;
                 panelGroupContainer.SelectedPanel.Enabled = false;
