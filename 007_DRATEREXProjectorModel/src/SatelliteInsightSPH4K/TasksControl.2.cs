@@ -400,13 +400,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
         /// <param name="viewElement">The view element.</param>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+            {
+                _projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+                _projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+            }
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
-                
-                _projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
-                _projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
-
                 _projector = null;
 
                 panelGroupContainer.SelectedPanel = taskPaneHome;
@@ -418,8 +420,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                 _selectedView = viewElement;
                 _projector= viewElement.Projector as Projector;
 
-                // These handlers are attached on each selection with a projector and detached when
-                // the selection is cleared.
+                // These handlers are attached on each selection with a projector and detached from it
+                // on the next selection.
                 _projector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
                 _projector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
 
