@@ -656,14 +656,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 		/// </summary>
 		internal void SelectTaskView( ProjectorViewElement viewElement )
 		{
+			if( _projector != null )
+			{
+				_projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+				_projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+			}
+
 			if( viewElement == null || viewElement.Projector == null )
 			{
 				_selectedView = null;
-				if( _projector != null )
-				{
-					_projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
-					_projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
-				}
 				_projector = null;
 				panelGroupContainer.SelectedPanel = taskPaneHome;
 				panelGroupContainer.SelectedPanel.Enabled = false;
@@ -672,9 +673,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			{
 				_selectedView = viewElement;
 				_projector = viewElement.Projector as Projector;
-				// Handlers are added for each selected view and removed only when no view is
-				// chosen; selecting one view after another without clearing first leaves the
-				// earlier handlers attached.
+				// Handlers are added for each selected view; those of the earlier view were
+				// removed at the top of this method.
 				_projector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
 				_projector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
 
