@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             CommandCategory category = (CommandCategory)taskPane.Tag;
             panelGroupContainer.SelectedPanel = taskPane;
 
-            if (category != CommandCategory.Unknown)
+            if (category != CommandCategory.Unknown && _selectedProjector != null)
             {
                 // Courteously ask the projector to send last settings in current category. 
                 // Call back is responsible to display parameter if i/o goes fine.
