@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
 
             panelGroupContainer.SelectedPanel = taskPane;
             // The home pane is tagged NA, so selecting it never starts a read.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _projector != null)
             {
                 AsyncStateData stateData = new AsyncStateData(category, _selectedView, taskPane);
                 // A false return means nothing was cached and the read was queued. The pane stays
