@@ -814,7 +814,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
             panelGroupContainer.SelectedPanel = taskPane;
 
             // The home pane (None) is only shown and never triggers a read.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _projector != null)
             {
                 AsyncStateData asyncState = new AsyncStateData(category, _selectedView, taskPane);
 
