@@ -867,7 +867,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             panelGroupContainer.SelectedPanel = taskPane;
 
             // Execute load command
-            if (_category != CommandCategory.None)
+            if (_category != CommandCategory.None && _projector != null)
             {
                 AsyncStateData m_state = new AsyncStateData(_category, _selectedView, taskPane);
                 // A false return means the read is still pending. The pane stays disabled behind
