@@ -821,7 +821,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 
             panelGroupContainer.SelectedPanel = taskPane;
 			// The None category (Home) has no settings to read.
-			if( category != CommandCategory.None )
+			if( category != CommandCategory.None && _projector != null )
 			{
                 AsyncStateData state = new AsyncStateData( category, _selectedView, taskPane );
                 // A false return is treated as a read in progress: the pane stays disabled with
