@@ -179,11 +179,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 			prj.Schedule2OnTime = this.ReadStringParameter(reader, ProjectorCommand.Schedule2OnTime);
 			prj.Schedule2OffDay = this.ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
 			prj.Schedule2OffTime = this.ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
-			// StandbyPower is written as an Enum but read back as an int and cast. A restore
-			// therefore only works if the base class's enum writer produces text that its int
-			// reader can parse. If the format of either one changes, this line is the first place
-			// a backup breaks.
-			prj.StandbyPower = (StandbyPower)this.ReadIntParameter(reader, ProjectorCommand.StandbyPower);
+			prj.StandbyPower = (StandbyPower)this.ReadEnumParameter(reader, ProjectorCommand.StandbyPower, typeof(StandbyPower));
 		}
 	}
 }
