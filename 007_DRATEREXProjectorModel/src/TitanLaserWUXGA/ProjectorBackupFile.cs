@@ -200,9 +200,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             projector.Schedule2OnTime = ReadStringParameter(reader, ProjectorCommand.DSPSchedu2TimeOn);
             projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.DSPSchedu2DayOff);
             projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.DSPSchedu2TimeOff);
-            // StandbyPower is read back through the integer reader and cast to the enum, unlike
-            // the other enum settings, which use ReadEnumParameter.
-            projector.StandbyPower = (StandbyPower)ReadIntParameter(reader, ProjectorCommand.StandbyMode);
+            projector.StandbyPower = (StandbyPower)ReadEnumParameter(reader, ProjectorCommand.StandbyMode, typeof(StandbyPower));
         }
     }
 }
