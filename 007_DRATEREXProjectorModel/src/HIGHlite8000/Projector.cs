@@ -1613,6 +1613,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
