@@ -1979,12 +1979,15 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 
                 case CommandCategory.Information:
                     parameters = ProjectorParameters.GetParameters(category);
-                    // Trims serial commands by lamp count. A count of 3 removes both the lamp 4
-                    // and lamp 3 serials, and a count of 1 also removes lamp 2, leaving only lamp
-                    // 1's.
+                    // Trims serial commands by lamp count. A count of 3 removes the lamp 4 serial,
+                    // a count of 2 also removes lamp 3, and a count of 1 also removes lamp 2,
+                    // leaving only lamp 1's.
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
