@@ -2103,11 +2103,14 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                     // Information list starts from the shared definition and drops lamp serials
                     // this projector does not have.
                     parameters = ProjectorParameters.GetParameters(category);
-                    // Fewer than four lamps removes the serial commands for lamps 3 and 4; with
-                    // two lamps the list keeps lamps 1 and 2.
+                    // Fewer than four lamps removes the serial command for lamp 4, fewer than
+                    // three also lamp 3; with two lamps the list keeps lamps 1 and 2.
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     // With zero or one lamp, lamp 2's serial is removed as well, leaving only lamp
