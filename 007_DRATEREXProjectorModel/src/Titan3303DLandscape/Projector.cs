@@ -1965,10 +1965,13 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                     //Check for lamp count
                     if (this.Information.LampCount < 4)
                     {
-                        // For example, a LampCount of 3 removes the Lamp3 and Lamp4 serials and
-                        // keeps Lamp2, while a count of 1 removes all three. List.Remove simply
+                        // For example, a LampCount of 3 removes the Lamp4 serial and keeps
+                        // Lamp3, while a count of 1 removes all three. List.Remove simply
                         // returns false when an entry is absent.
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (this.Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (this.Information.LampCount < 2)
