@@ -1706,12 +1706,15 @@ namespace DRATEREX.Projector.Model.Titan6602D
 
             case CommandCategory.Information:
                parameters = ProjectorParameters.GetParameters(category);
-               // For example, with 3 lamps both Lamp4Serial and Lamp3Serial are removed and
-               // Lamp2Serial stays; with 1 lamp all three go. List.Remove simply returns false
+               // For example, with 3 lamps Lamp4Serial is removed and Lamp3Serial
+               // stays; with 1 lamp all three go. List.Remove simply returns false
                // when a command is absent.
                if (this.Information.LampCount < 4)
                {
                   parameters.Remove(ProjectorCommand.Lamp4Serial);
+               }
+               if (this.Information.LampCount < 3)
+               {
                   parameters.Remove(ProjectorCommand.Lamp3Serial);
                }
                if (this.Information.LampCount < 2)
