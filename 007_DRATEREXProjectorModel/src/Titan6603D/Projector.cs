@@ -2121,6 +2121,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
                     if (base.Information.LampCount < 4)
                     {
                         list.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (base.Information.LampCount < 3)
+                    {
                         list.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (base.Information.LampCount < 2)
