@@ -2192,6 +2192,9 @@ namespace DRATEREX.Projector.Model.Titan8002D
 					if (Information.LampCount < 4)
 					{
 						commands.Remove(ProjectorCommand.Lamp4Serial);
+					}
+					if (Information.LampCount < 3)
+					{
 						commands.Remove(ProjectorCommand.Lamp3Serial);
 					}
 					if (Information.LampCount < 2)
