@@ -2645,6 +2645,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
                     if (Information.LampCount < 4)
                     {
                         result.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         result.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
