@@ -2024,12 +2024,15 @@ namespace DRATEREX.Projector.Model.Titan9303D
           break;
         case CommandCategory.Information:
           parameters = ProjectorParameters.GetParameters(category);
-          // LampCount 1 removes serials 4, 3 and 2, and LampCount 3 removes 4 and 3 but keeps 2.
+          // LampCount 1 removes serials 4, 3 and 2, and LampCount 3 removes 4 but keeps 3.
           // LampCount 4 removes none. List.Remove on an item that is absent returns false and does
           // not throw.
           if (Information.LampCount < 4)
           {
             parameters.Remove(ProjectorCommand.Lamp4Serial);
+          }
+          if (Information.LampCount < 3)
+          {
             parameters.Remove(ProjectorCommand.Lamp3Serial);
           }
           if (Information.LampCount < 2)
