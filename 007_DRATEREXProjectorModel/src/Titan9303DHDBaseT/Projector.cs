@@ -1406,11 +1406,14 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 				case CommandCategory.Information:
 					commands = ProjectorParameters.GetParameters(category);
 					// Serial commands for absent lamps are removed. With 3 lamps, 3 < 4 removes
-					// Lamp3Serial and Lamp4Serial while Lamp2Serial stays; with 1 lamp all three
+					// Lamp4Serial while Lamp3Serial stays; with 1 lamp all three
 					// go.
 					if (Information.LampCount < 4)
 					{
 						commands.Remove(ProjectorCommand.Lamp4Serial);
+					}
+					if (Information.LampCount < 3)
+					{
 						commands.Remove(ProjectorCommand.Lamp3Serial);
 					}
 
