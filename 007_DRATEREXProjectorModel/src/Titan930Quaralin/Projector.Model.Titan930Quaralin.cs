@@ -1858,11 +1858,13 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
 				case CommandCategory.Information:
 					list = ProjectorParameters.GetParameters(category);
 					// Removes serials for lamps that aren't present. Fewer than 4 lamps drops
-					// lamps 3 and 4, and fewer than 2 also drops lamp 2; for example, 1 lamp
+					// lamp 4, fewer than 3 also lamp 3, and fewer than 2 also drops lamp 2; for example, 1 lamp
 					// leaves only Lamp1Serial. List.Remove does nothing for a command that isn't
 					// in the list.
 					if (Information.LampCount < 4) {
 						list.Remove(ProjectorCommand.Lamp4Serial);
+					}
+					if (Information.LampCount < 3) {
 						list.Remove(ProjectorCommand.Lamp3Serial);
 					}
 					if (Information.LampCount < 2) {
