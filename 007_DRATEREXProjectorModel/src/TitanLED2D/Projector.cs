@@ -2230,12 +2230,15 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
                 case CommandCategory.Information:
                     parameters = ProjectorParameters.GetParameters(category);
-                    // Trims serial-number reads to the lamps present. With three lamps, the lamp 3
-                    // and 4 serials go and lamp 2 stays; with one lamp, the serials for lamps 2 to
+                    // Trims serial-number reads to the lamps present. With three lamps, the lamp 4
+                    // serial goes and lamp 3 stays; with one lamp, the serials for lamps 2 to
                     // 4 go.
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
