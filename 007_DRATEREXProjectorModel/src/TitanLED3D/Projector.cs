@@ -2476,13 +2476,16 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 
                 case CommandCategory.Information:
                     // Trims the lamp serial commands by lamp count: fewer than 4 lamps removes
-                    // Lamp4Serial and Lamp3Serial together, and fewer than 2 also removes
+                    // Lamp4Serial, fewer than 3 also Lamp3Serial, and fewer than 2 also removes
                     // Lamp2Serial, so LampCount 1 keeps only Lamp1Serial. List.Remove simply
                     // returns false when a command is not in the list.
                     Parameters = ProjectorParameters.GetParameters(category);
                     if (Information.LampCount < 4)
                     {
                         Parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         Parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
