@@ -2097,13 +2097,16 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
 				case CommandCategory.Information:
 					parameters = ProjectorParameters.GetParameters(category);
-					// Any count below 4 drops both Lamp3Serial and Lamp4Serial, so a three-lamp
-					// unit lists two serials. A count below 2 also drops Lamp2Serial, and
+					// Any count below 4 drops Lamp4Serial and below 3 also Lamp3Serial, so a
+					// three-lamp unit lists three serials. A count below 2 also drops Lamp2Serial, and
 					// Lamp1Serial always stays. Remove on an absent entry returns false without
 					// throwing.
 					if (Information.LampCount < 4)
 					{
 						parameters.Remove(ProjectorCommand.Lamp4Serial);
+					}
+					if (Information.LampCount < 3)
+					{
 						parameters.Remove(ProjectorCommand.Lamp3Serial);
 					}
 					if (Information.LampCount < 2)
