@@ -1474,13 +1474,16 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                     {
                         commands = ProjectorParameters.GetParameters(category);
 
-                        // Lamp serials are trimmed by count: fewer than 4 lamps drops Lamp3Serial
-                        // and Lamp4Serial, and fewer than 2 also drops Lamp2Serial. With LampCount
-                        // 3, only Lamp1Serial and Lamp2Serial remain. List.Remove returns false
+                        // Lamp serials are trimmed by count: fewer than 4 lamps drops Lamp4Serial,
+                        // fewer than 3 also Lamp3Serial, and fewer than 2 also Lamp2Serial. With
+                        // LampCount 3, Lamp1Serial to Lamp3Serial remain. List.Remove returns false
                         // without error when an entry is absent.
                         if (Information.LampCount < 4)
                         {
                             commands.Remove(ProjectorCommand.Lamp4Serial);
+                        }
+                        if (Information.LampCount < 3)
+                        {
                             commands.Remove(ProjectorCommand.Lamp3Serial);
                         }
                         if (Information.LampCount < 2)
