@@ -1550,13 +1550,16 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     parameters.Add(ProjectorCommand.ArrayHSet);
                     break;
                 // Serial commands for lamps that are not present are dropped. With 3 lamps,
-                // serials 3 and 4 are removed; with 1 lamp, serials 2, 3 and 4 are removed.
+                // serial 4 is removed; with 1 lamp, serials 2, 3 and 4 are removed.
                 // List.Remove simply returns false when a command is not in the list.
                 case CommandCategory.Information:
                     parameters = ProjectorParameters.GetParameters(category);
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
                     if (Information.LampCount < 2)
