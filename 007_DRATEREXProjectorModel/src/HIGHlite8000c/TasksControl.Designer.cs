@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enable = true;
                             break;
                         default:
@@ -197,7 +197,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enable = true;
                             break;
                         default:
