@@ -172,9 +172,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     }
                     break;
 
-                // Ten names, but this list is not mask 1 plus mask 4 plus paramEBBLUTL. It has
-                // paramEBBLURBLY3 where that union would have paramEBBLURBLX3, so compare it name
-                // by name before rebuilding any list from smaller ones.
+                // Ten names: mask 1 plus mask 4 plus paramEBBLUTL.
                 case 9:
                     name = control.Name;
                     switch (name)
@@ -188,7 +186,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             flag = true;
                             break;
                     }
@@ -210,7 +208,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -319,7 +317,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             flag = true;
                             break;
                     }
