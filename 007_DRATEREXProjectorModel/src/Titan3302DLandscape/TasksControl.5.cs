@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             case
               "paramEBBLURTRY2":
             case
-              "paramEBBLURBLY3":
+              "paramEBBLURBLX3":
               retValue = true;
               break;
           }
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             case
               "paramEBBLUBR":
             case
-              "paramEBBLURTLX1":
+              "paramEBBLURTLY1":
             case
               "paramEBBLURTRX2":
             case
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             case
               "paramEBBLURBLX3":
             case
-              "paramEBBLURBRY4":
+              "paramEBBLURBRX4":
               retValue = true;
               break;
           }
