@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                         case nameof(paramEBBLURTLX1):
                         case nameof(paramEBBLURTLY1):
                         case nameof(paramEBBLURTRY2):
-                        case nameof(paramEBBLURBLY3):
+                        case nameof(paramEBBLURBLX3):
                             enabled = true;
                             break;
                     }
@@ -260,7 +260,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                         case nameof(paramEBBLUMR):
                         case nameof(paramEBBLUB):
                         case nameof(paramEBBLUBR):
-                        case nameof(paramEBBLURTLX1):
+                        case nameof(paramEBBLURTLY1):
                         case nameof(paramEBBLURTRX2):
                         case nameof(paramEBBLURTRY2):
                         case nameof(paramEBBLURBLY3):
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                         case nameof(paramEBBLURTRX2):
                         case nameof(paramEBBLURTRY2):
                         case nameof(paramEBBLURBLX3):
-                        case nameof(paramEBBLURBRY4):
+                        case nameof(paramEBBLURBRX4):
                             enabled = true;
                             break;
                     }
