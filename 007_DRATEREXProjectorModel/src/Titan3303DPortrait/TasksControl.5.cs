@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             result = true;
                             break;
                     }
@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
                         case "paramEBBLUUnBlended":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                     break;
 
                 // Mask 14 enables fifteen of the 21 names. It leaves out paramEBWidthB,
-                // paramEBBLUB, paramEBBLUBL, paramEBBLUBR, paramEBBLURBLY3 and paramEBBLURBRX4.
+                // paramEBBLUB, paramEBBLUBL, paramEBBLUBR, paramEBBLURBLY3 and paramEBBLURBRY4.
                 case 14:
                     switch (control.Name)
                     {
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             result = true;
                             break;
                     }
