@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enabled = true;
                             break;
                     }
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enabled = true;
                             break;
                     }
