@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 						case nameof(paramEBBLURTLX1):
 						case nameof(paramEBBLURTLY1):
 						case nameof(paramEBBLURTRY2):
-						case nameof(paramEBBLURBLY3):
+						case nameof(paramEBBLURBLX3):
 							enabled = true;
 							break;
 					}
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 						case nameof(paramEBBLUUnBlended):
 						case nameof(paramEBBLUB):
 						case nameof(paramEBBLUBR):
-						case nameof(paramEBBLURTLX1):
+						case nameof(paramEBBLURTLY1):
 						case nameof(paramEBBLURTRX2):
 						case nameof(paramEBBLURTRY2):
 						case nameof(paramEBBLURBLY3):
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 						case nameof(paramEBBLURTRX2):
 						case nameof(paramEBBLURTRY2):
 						case nameof(paramEBBLURBLX3):
-						case nameof(paramEBBLURBRY4):
+						case nameof(paramEBBLURBRX4):
 							enabled = true;
 							break;
 					}
