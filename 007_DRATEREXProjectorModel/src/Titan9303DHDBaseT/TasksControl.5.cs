@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                         case nameof(paramEBBLURTLX1):
                         case nameof(paramEBBLURTLY1):
                         case nameof(paramEBBLURTRY2):
-                        case nameof(paramEBBLURBLY3):
+                        case nameof(paramEBBLURBLX3):
                             enable = true;
                             break;
                     }
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                         case nameof(paramEBBLUB):
                         case nameof(paramEBBLUBR):
                         case nameof(paramEBBLUUnBlended):
-                        case nameof(paramEBBLURTLX1):
+                        case nameof(paramEBBLURTLY1):
                         case nameof(paramEBBLURTRX2):
                         case nameof(paramEBBLURTRY2):
                         case nameof(paramEBBLURBLY3):
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                         case nameof(paramEBBLURTRX2):
                         case nameof(paramEBBLURTRY2):
                         case nameof(paramEBBLURBLX3):
-                        case nameof(paramEBBLURBRY4):
+                        case nameof(paramEBBLURBRX4):
                             enable = true;
                             break;
                     }
