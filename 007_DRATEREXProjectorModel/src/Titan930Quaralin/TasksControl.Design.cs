@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 								case "paramEBBLURTLX1":
 								case "paramEBBLURTLY1":
 								case "paramEBBLURTRY2":
-								case "paramEBBLURBLY3":
+								case "paramEBBLURBLX3":
 									result = true;
 									break;
 								default: 
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 								case "paramEBBLUMR":	
 								case "paramEBBLUB":	
 								case "paramEBBLUBR":
-								case "paramEBBLURTLX1":
+								case "paramEBBLURTLY1":
 								case "paramEBBLURTRX2":
 								case "paramEBBLURTRY2":
 								case "paramEBBLURBLY3":
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 								case "paramEBBLURTRX2":
 								case "paramEBBLURTRY2":
 								case "paramEBBLURBLX3":
-								case "paramEBBLURBRY4":
+								case "paramEBBLURBRX4":
 									result = true;
 									break;
 								default: 
