@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             case "paramEBBLURTLX1":
             case "paramEBBLURTLY1":
             case "paramEBBLURTRY2":
-            case "paramEBBLURBLY3":
+            case "paramEBBLURBLX3":
               enable = true;
               break;
             default:
@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             case "paramEBBLUUnBlended":
             case "paramEBBLUBR":
             case "paramEBBLUMR":
-            case "paramEBBLURTLX1":
+            case "paramEBBLURTLY1":
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLY3":
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             case "paramEBBLURTRX2":
             case "paramEBBLURTRY2":
             case "paramEBBLURBLX3":
-            case "paramEBBLURBRY4":
+            case "paramEBBLURBRX4":
               enable = true;
               break;
             default:
