@@ -184,14 +184,14 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             retVal = true;
                             break;
                     }
                     break;
                 // Mask 10 enables fifteen names. Of the 21 listed under mask 11, six are left
                 // disabled: paramEBWidthL, paramEBBLUTL, paramEBBLUML, paramEBBLUBL,
-                // paramEBBLURTLY1 and paramEBBLURBLX3.
+                // paramEBBLURTLX1 and paramEBBLURBLX3.
                 case 10:
                     switch(control.Name)
                     {
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                     break;
                 // Mask 14 enables fifteen names. Of the 21 listed under mask 11, six are left
                 // disabled: paramEBWidthB, paramEBBLUB, paramEBBLUBL, paramEBBLUBR,
-                // paramEBBLURBLY3 and paramEBBLURBRX4.
+                // paramEBBLURBLY3 and paramEBBLURBRY4.
                 case 14:
                     switch(control.Name)
                     {
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             retVal = true;
                             break;
                     }
