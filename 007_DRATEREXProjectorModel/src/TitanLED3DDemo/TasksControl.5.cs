@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 						case "paramEBBLURTLX1":
 						case "paramEBBLURTLY1":
 						case "paramEBBLURTRY2":
-						case "paramEBBLURBLY3":
+						case "paramEBBLURBLX3":
 							returnValue = true;
 							break;
 					}
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 						case "paramEBBLUB":
 						case "paramEBBLUBR":
 						case "paramEBBLUUnBlended":
-						case "paramEBBLURTLX1":
+						case "paramEBBLURTLY1":
 						case "paramEBBLURTRX2":
 						case "paramEBBLURTRY2":
 						case "paramEBBLURBLY3":
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 						case "paramEBBLURTRX2":
 						case "paramEBBLURTRY2":
 						case "paramEBBLURBLX3":
-						case "paramEBBLURBRY4":
+						case "paramEBBLURBRX4":
 							returnValue = true;
 							break;
 					}
