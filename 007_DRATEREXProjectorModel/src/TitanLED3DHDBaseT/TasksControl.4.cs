@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     break;
 
                 // Code 9 lists ten names. Besides the T and L width and BLU sliders, it enables
-                // paramEBBLURTLX1, paramEBBLURTLY1, paramEBBLURTRY2 and paramEBBLURBLY3.
+                // paramEBBLURTLX1, paramEBBLURTLY1, paramEBBLURTRY2 and paramEBBLURBLX3.
                 case 9:
                     switch (control.Name)
                     {
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             fEnable = true;
                             break;
                     }
@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -325,7 +325,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             fEnable = true;
                             break;
                     }
