@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                         case nameof(this.paramEBBLURTLX1):
                         case nameof(this.paramEBBLURTLY1):
                         case nameof(this.paramEBBLURTRY2):
-                        case nameof(this.paramEBBLURBLY3):
+                        case nameof(this.paramEBBLURBLX3):
                             enabled = true;
                             break;
                     }
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                         case nameof(this.paramEBBLUBR):
                         case nameof(this.paramEBBLUMR):
                         case nameof(this.paramEBBLUUnBlended):
-                        case nameof(this.paramEBBLURTLX1):
+                        case nameof(this.paramEBBLURTLY1):
                         case nameof(this.paramEBBLURTRX2):
                         case nameof(this.paramEBBLURTRY2):
                         case nameof(this.paramEBBLURBLY3):
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                         case nameof(this.paramEBBLURTRX2):
                         case nameof(this.paramEBBLURTRY2):
                         case nameof(this.paramEBBLURBLX3):
-                        case nameof(this.paramEBBLURBRY4):
+                        case nameof(this.paramEBBLURBRX4):
                             enabled = true;
                             break;
                     }
