@@ -182,8 +182,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     }
                     break;
                 // Mask 9 enables the T and L widths, paramEBBLUTL, paramEBBLUT, paramEBBLUML,
-                // paramEBBLUUnBlended and the four corner names listed. paramEBBLURBLY3 is in this
-                // list and paramEBBLURBLX3 is not.
+                // paramEBBLUUnBlended and the four corner names listed.
                 case 9:
                     switch (control.Name)
                     {
@@ -196,14 +195,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             edgeBlendEnabled = true;
                             break;
                     }
                     break;
                 // Mask 10 enables the T, B and R widths, their levels including paramEBBLUTR and
                 // paramEBBLUBR, and the seven corner names listed. Of the corner names ending in
-                // 1, only paramEBBLURTLX1 is included.
+                // 1, only paramEBBLURTLY1 is included.
                 case 10:
                     switch (control.Name)
                     {
@@ -216,7 +215,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -320,7 +319,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             edgeBlendEnabled = true;
                             break;
                     }
