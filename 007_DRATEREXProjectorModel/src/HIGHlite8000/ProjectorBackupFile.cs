@@ -404,8 +404,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
-            // Consumes the Projector end tag. If the MAC did not match, the reader is still on the
-            // Projector start tag, so this throws an XmlException and no setting has been changed.
+            else
+            {
+                reader.Skip();
+                return;
+            }
+            // Consumes the Projector end tag.
             reader.ReadEndElement();
         }
 
