@@ -408,6 +408,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
 
             // Consumes the Projector end tag that follows the last Parameter.
             reader.ReadEndElement();
