@@ -374,6 +374,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
             // After a full restore this consumes the closing Projector tag, leaving the reader on
             // the closing Backup tag for RestoreSettings.
             reader.ReadEndElement();
