@@ -264,6 +264,11 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                     projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
                     projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
                 }
+                else
+                {
+                    reader.Skip();
+                    return;
+                }
             }
             // Consumes the end of the Projector element so that RestoreSettings can then close
             // Backup.
