@@ -419,6 +419,11 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 				// Mega GD - Geometric Data Table
 				ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
 			}
+			else
+			{
+				reader.Skip();
+				return;
+			}
 
 			// Consumes the Projector end tag. This requires the reader to have walked past every
 			// Parameter child, so a file holding extra Parameter elements after the data tables
