@@ -412,6 +412,11 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 				ReadArrayParameter( reader,ProjectorCommand.TCGD2Data,projector.Tcgd2Data );
 				ReadArrayParameter( reader,ProjectorCommand.MCGDData,projector.McgdData );
 			}
+			else
+			{
+				reader.Skip();
+				return;
+			}
 
 			// Consumes the closing Projector tag after the last colour grid, leaving the reader on
 			// the closing Backup tag for RestoreSettings.
