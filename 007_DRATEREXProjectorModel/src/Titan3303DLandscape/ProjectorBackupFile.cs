@@ -407,6 +407,11 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                     ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                     ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
                 }
+                else
+                {
+                    reader.Skip();
+                    return;
+                }
             }
             // Consumes the Projector end tag. It only lines up when every parameter inside has
             // been read, since each helper moves past exactly one Parameter element.
