@@ -505,6 +505,11 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);        
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);   
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
 
             // Read the projector end element
             reader.ReadEndElement();
