@@ -426,8 +426,8 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 // Read enumerated parameters
                 projector.SystemConfig                                     = (SystemConfig)              ReadEnumParameter( reader, ProjectorCommand.SystemConfig,                 typeof(SystemConfig));
                 // This runs only when the current element is Projector and its Mac attribute
-                // equals projector.MAC. Otherwise nothing is applied and the reader stays on the
-                // Projector start tag, so the closing ReadEndElement throws an XmlException. Each
+                // equals projector.MAC. Otherwise the whole element is skipped and nothing is
+                // applied. Each
                 // Read helper consumes exactly one Parameter element, so these calls must follow
                 // the order of WriteSettings. Input is held as int: the boxed Input3D value from
                 // ReadEnumParameter is unboxed to int, whether the file holds a member name or a
@@ -619,6 +619,11 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 ReadArrayParameter( reader, ProjectorCommand.MCGDData,                     projector.McgdData);
 
             #endregion
+            }
+            else
+            {
+                reader.Skip();
+                return;
             }
 
             // Read the closing projector element tag
