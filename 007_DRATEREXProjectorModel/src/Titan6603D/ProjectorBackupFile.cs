@@ -370,7 +370,12 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
-            } 
+            }
+            else
+            {
+                reader.Skip();
+                return;
+            }
             // Consumes the Projector end tag after all parameters have been read.
             reader.ReadEndElement();
         }
