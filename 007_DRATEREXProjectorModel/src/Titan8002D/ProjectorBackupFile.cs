@@ -279,9 +279,8 @@ namespace DRATEREX.Projector.Model.Titan8002D
         }
         /// <summary>
         /// Applies the file only when the Projector element's Mac attribute equals projector.MAC.
-        /// On a mismatch the parameter block is skipped, and the final ReadEndElement throws
-        /// XmlException because the reader is still on the Projector start tag, so a file from
-        /// another projector changes nothing. On a match, the last read leaves the reader on the
+        /// On a mismatch the whole Projector element is skipped, so a file from another projector
+        /// changes nothing. On a match, the last read leaves the reader on the
         /// closing Projector tag, which ReadEndElement consumes so that RestoreSettings can close
         /// Backup.
         /// </summary>
@@ -418,6 +417,11 @@ namespace DRATEREX.Projector.Model.Titan8002D
                 ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+            }
+            else
+            {
+                reader.Skip();
+                return;
             }
             //
             // ReadEndElement for projector
