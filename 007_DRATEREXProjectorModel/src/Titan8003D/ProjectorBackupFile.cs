@@ -364,6 +364,11 @@ namespace DRATEREX.Projector.Model.Titan8003D
 				ReadArrayParameter (reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
 				ReadArrayParameter (reader, ProjectorCommand.MCGDData, projector.McgdData);
 			}
+			else
+			{
+				reader.Skip ();
+				return;
+			}
 
 			// Consumes the closing Projector tag after the last Parameter element has been read.
 			reader.ReadEndElement ();
