@@ -445,6 +445,11 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
             // Consumes the closing Projector tag after the last table.
             reader.ReadEndElement(/* ELEMENT_PROJECTOR */);
         }
