@@ -379,6 +379,11 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
             // Consumes the Projector end tag, which follows the last self-closing Parameter
             // element.
             reader.ReadEndElement();
