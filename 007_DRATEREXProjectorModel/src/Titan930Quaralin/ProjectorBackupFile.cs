@@ -413,6 +413,11 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
             // Consumes the closing Projector tag after the last parameter, leaving the reader on
             // the Backup end tag for RestoreSettings.
             reader.ReadEndElement();
