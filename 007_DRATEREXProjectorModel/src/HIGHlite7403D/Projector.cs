@@ -1710,12 +1710,12 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                         case ProjectorCommand.BlueDmd: packet = new DataPacket(info.Command, _blueDMD, MAC); break;
                         // Each of the eight MCGD values is printed with three decimals and joined
                         // with commas; for example 0.5 becomes "0.500".
-                        case ProjectorCommand.MCGDData: string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]); packet = new DataPacket(info.Command, mcgd, MAC); break;
+                        case ProjectorCommand.MCGDData: string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]); packet = new DataPacket(info.Command, mcgd, MAC); break;
                         // Uses the same three-decimal, comma-separated format as the MCGD write,
                         // built from the stored TCGD1 array.
-                        case ProjectorCommand.TCGD1Data: string t1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]); packet = new DataPacket(info.Command, t1, MAC); break;
+                        case ProjectorCommand.TCGD1Data: string t1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]); packet = new DataPacket(info.Command, t1, MAC); break;
                         // Built the same way as the TCGD1 string, but from the TCGD2 array.
-                        case ProjectorCommand.TCGD2Data: string t2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]); packet = new DataPacket(info.Command, t2, MAC); break;
+                        case ProjectorCommand.TCGD2Data: string t2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]); packet = new DataPacket(info.Command, t2, MAC); break;
                         case ProjectorCommand.Gamut: packet = new DataPacket(info.Command, (int)_gamutTable, MAC); break;
                         case ProjectorCommand.FormatterPattern: string[] fm = ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern); packet = new DataPacket(info.Command, fm[(int)_formatterPattern], MAC); break;
                         case ProjectorCommand.Freeze: packet = new DataPacket(info.Command, _freeze, MAC); break;
