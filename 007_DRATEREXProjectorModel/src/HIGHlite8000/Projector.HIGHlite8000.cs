@@ -2367,7 +2367,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                     // Formats the eight stored values with three decimals each, separated by
                     // commas; 0.31271 becomes "0.313". The number format follows the current
                     // thread culture.
-                    string mcgdData = string.Format("{0:F3},{1:F3},{2:F3}," +
+                    string mcgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3}," +
                         "{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0],
                         _mcgdData[1],
@@ -2386,7 +2386,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                     // Reads indices 12 and 13 into reply slots 6 and 7 and indices 6 and 7 into
                     // slots 12 and 13, undoing the exchange made when a full table was set; the
                     // other indices go out in place.
-                    string tcgd1Data = string.Format(
+                    string tcgd1Data = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3}," + "{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}," +
                         "{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd1Data[0],		// Red
@@ -2411,7 +2411,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                 case ProjectorCommand.TCGD2Data:
                     // Same slot mapping as the first table, so a full set followed by a query
                     // returns the values as sent.
-                    string tcgd2Data = string.Format(
+                    string tcgd2Data = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3}," + "{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}," +
                         "{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[0],		// Red
