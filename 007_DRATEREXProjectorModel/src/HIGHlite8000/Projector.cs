@@ -1863,7 +1863,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                         // Sends the eight MCGD values as one comma-separated string with three
                         // decimals each, so 0.5 goes out as 0.500.
                         case ProjectorCommand.MCGDData:
-                            string mcgd = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string mcgd = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                 _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(iInfo.Command, mcgd, MAC);
@@ -1872,14 +1872,14 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                         // a full reply's swap, positions 6 and 7 hold the values that arrived at
                         // 12 and 13.
                         case ProjectorCommand.TCGD1Data:
-                            string tcgd1 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd1 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                                 _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(iInfo.Command, tcgd1, MAC);
                             break;
                         // Same eight-value formatting for the second TCGD table.
                         case ProjectorCommand.TCGD2Data:
-                            string tcgd2 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd2 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                                 _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(iInfo.Command, tcgd2, MAC);
