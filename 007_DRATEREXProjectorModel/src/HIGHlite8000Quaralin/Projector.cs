@@ -2118,7 +2118,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                         case ProjectorCommand.MCGDData :
                             // Formats entries 0 to 7, each rounded to three decimal places and
                             // joined with commas. For example, 0.5 is sent as 0.500.
-                            string mcgdValues = string.Format ("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string mcgdValues = string.Format (System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket (parameter.Command, mcgdValues, this.MAC);
                             break;
@@ -2126,13 +2126,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                             // Only entries 0 to 7 of the 14-entry table are sent. After a full
                             // 14-value read, positions 6 and 7 hold the values that arrived at 12
                             // and 13, so those are the values sent in those places.
-                            string tcgd1Values = string.Format ("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd1Values = string.Format (System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket (parameter.Command, tcgd1Values, this.MAC);
                             break;
                         case ProjectorCommand.TCGD2Data :
                             // Same eight-entry, three-decimal format as the first TCGD table.
-                            string tcgd2Values = string.Format ("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd2Values = string.Format (System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket (parameter.Command, tcgd2Values, this.MAC);
                             break;
