@@ -1779,7 +1779,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 // order; a stored 0.25 comes out as 0.250. string.Format uses the current culture,
                 // so the decimal mark follows that culture.
                 case ProjectorCommand.MCGDData:
-                    string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0],
+                    string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0],
                         _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgd, _mac);
                     break;
@@ -1789,7 +1789,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 // stored[6]=a12 and stored[12]=a6, so position 6 prints a6 and position 12 prints
                 // a12, matching the input order.
                 case ProjectorCommand.TCGD1Data:
-                    string tcgd1 = string.Format(
+                    string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd1Data[0],
                         _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12],
@@ -1800,7 +1800,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 
                 // Same reordering as TCGD1Data, for the second table.
                 case ProjectorCommand.TCGD2Data:
-                    string tcgd2 = string.Format(
+                    string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[0],
                         _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12],
