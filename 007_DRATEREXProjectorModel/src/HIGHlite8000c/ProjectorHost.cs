@@ -2672,7 +2672,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                     {
                         // Formats all eight MCGD values with three decimals, comma separated; for
                         // example 0.5 and 1 become 0.500 and 1.000. Slots never sent report 0.000.
-                        string mcgd = string.Format(
+                        string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                             "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                             this._mcgdData[0],
                             this._mcgdData[1],
@@ -2693,7 +2693,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                         // reads its values back in the order sent. A list that was not exchanged
                         // because its length was not 14 comes back with its slots 6 and 7 at the
                         // end.
-                        string tcgd1 = string.Format(
+                        string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                             "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                             this._tcgd1Data[0],
                             this._tcgd1Data[1],
@@ -2716,7 +2716,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                 case ProjectorCommand.TCGD2Data:
                     {
                         // TCGD 2 uses the same restored order as TCGD 1.
-                        string tcgd2 = string.Format(
+                        string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                             "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                             this._tcgd2Data[0],
                             this._tcgd2Data[1],
