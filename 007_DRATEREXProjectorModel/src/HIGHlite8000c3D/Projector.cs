@@ -1966,7 +1966,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         // decimals; F3 rounds, so 0.12345 is sent as 0.123. string.Format without
                         // a provider uses the current culture for the decimal separator.
                         case ProjectorCommand.MCGDData:
-                            string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
+                            string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(info.Command, mcgd, MAC);
                             break;
 
@@ -1974,13 +1974,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         // three-decimal comma format. After a 14-value reply, entries 6 and 7 hold
                         // the pair that arrived at 12 and 13.
                         case ProjectorCommand.TCGD1Data:
-                            string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
+                            string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(info.Command, tcgd1, MAC);
                             break;
 
                         // The second table uses the same format, again with entries 0 to 7.
                         case ProjectorCommand.TCGD2Data:
-                            string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
+                            string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(info.Command, tcgd2, MAC);
                             break;
 
