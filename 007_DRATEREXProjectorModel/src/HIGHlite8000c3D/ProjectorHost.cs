@@ -1475,7 +1475,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         // 0.5 becomes "0.500". string.Format has no provider here, so the current culture's
         // decimal separator is used.
         case ProjectorCommand.MCGDData:
-          string mcgdTable = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+          string mcgdTable = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
             _mcgdData[0], _mcgdData[1],_mcgdData[2], _mcgdData[3],_mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
           e.Response = new DataPacket(e.Command.Command, mcgdTable, _mac);
           break;
@@ -1483,7 +1483,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         case ProjectorCommand.TCGD1Data:
           // The order puts stored indexes 12 and 13 at positions 6 and 7, and stored 6 and 7 at 12
           // and 13. This undoes the exchange made when a 14-value list was stored.
-          string tcgd1Table = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+          string tcgd1Table = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
             _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13],
             _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
           e.Response = new DataPacket(e.Command.Command, tcgd1Table, _mac);
@@ -1491,7 +1491,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 
         case ProjectorCommand.TCGD2Data:
           // Same reordering as the TCGD1Data reply, applied to the second table.
-          string tcgd2Table = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+          string tcgd2Table = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
             _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13],
             _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
           e.Response = new DataPacket(e.Command.Command, tcgd2Table, _mac);
