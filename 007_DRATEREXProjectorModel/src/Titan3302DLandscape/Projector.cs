@@ -2238,7 +2238,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                             // commas, so 1.5 becomes "1.500". string.Format without a provider
                             // uses the current culture, so the F3 decimal separator follows that
                             // culture.
-                            string mcgdValue = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                            string mcgdValue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                 this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], 
                                 this._mcgdData[4], this._mcgdData[5], this._mcgdData[6], this._mcgdData[7]);       
                             packet = new DataPacket(info.Command, mcgdValue, MAC);
@@ -2246,7 +2246,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                         case ProjectorCommand.TCGD1Data:
                             // Formats slots 0 to 7 of the table in the same three-decimal,
                             // comma-separated form as the MCGD value.
-                            string tcgd1Value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd1Value = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 this._tcgd1Data[0], this._tcgd1Data[1], this._tcgd1Data[2], this._tcgd1Data[3],
                                 this._tcgd1Data[4], this._tcgd1Data[5], this._tcgd1Data[6], this._tcgd1Data[7]);
                             packet = new DataPacket(info.Command, tcgd1Value, MAC);
@@ -2254,7 +2254,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                         case ProjectorCommand.TCGD2Data:
                             // Formats the second table's slots 0 to 7 in the same way as the
                             // first.
-                            string tcgd2Value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd2Value = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 this._tcgd2Data[0], this._tcgd2Data[1], this._tcgd2Data[2], this._tcgd2Data[3],
                                 this._tcgd2Data[4], this._tcgd2Data[5], this._tcgd2Data[6], this._tcgd2Data[7]);
                             packet = new DataPacket(info.Command, tcgd2Value, MAC);
