@@ -1419,7 +1419,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 				case ProjectorCommand.MCGDData:
 					// The eight table entries are sent as one comma-joined string with three
 					// decimals each. For example, 0.5 and 1 become "0.500,1.000".
-					var mcgdData = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+					var mcgdData = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 													_mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
 													_mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 					e.Response = new DataPacket(e.Command.Command, mcgdData, _mac);
@@ -1429,7 +1429,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 					// 7 in positions 12 and 13, which undoes the swap made on receipt. A
 					// fourteen-value set therefore reads back in the order it was sent: a6 is
 					// stored at 12 and printed at position 6.
-					var tcgd1Data = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+					var tcgd1Data = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 					                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
 					                                 _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13],
 					                                 _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11],
@@ -1439,7 +1439,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 				case ProjectorCommand.TCGD2Data:
 					// The same reordering as for TCGD1 undoes the receive-side swap for the second
 					// table.
-					var tcgd2Data = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+					var tcgd2Data = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 													 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
 													 _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13],
 													 _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11],
