@@ -1618,7 +1618,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                 case ProjectorCommand.MCGDData:
                     // This is in response to a projector calibrate gamma command and it is sent
                     // before any TCGD data.
-                    string g1 = string.Format(
+                    string g1 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                             "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                             _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
@@ -1631,7 +1631,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                 case ProjectorCommand.TCGD1Data:
                     // This is in response to a projector calibrate gamma command and it is sent
                     // after an MCGD table is set.
-                    string g2 = string.Format(
+                    string g2 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}" ,
                         _tcgd1Data[ 0], _tcgd1Data[ 1], _tcgd1Data[ 2], _tcgd1Data[ 3], _tcgd1Data[ 4], 
                         _tcgd1Data[ 5], _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[ 8], _tcgd1Data[ 9],
@@ -1645,7 +1645,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                 case ProjectorCommand.TCGD2Data:
                     // This is in response to a projector calibrate gamma command and it is sent
                     // after a TCGD table 1 is set.
-                    string g3 = string.Format(
+                    string g3 = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4],
                         _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9],
