@@ -2226,17 +2226,17 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                             // Formats all eight MCGD entries with three decimals, separated by
                             // commas. For example, 0.12345 becomes 0.123. The string goes out as a
                             // single packet value.
-                            string dataMCGD = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string dataMCGD = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(info.Command, dataMCGD, MAC);
                             break;
                         case ProjectorCommand.TCGD1Data:
-                            string dataTCGD1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string dataTCGD1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(info.Command, dataTCGD1, MAC);
                             break;
                         case ProjectorCommand.TCGD2Data:
-                            string dataTCGD2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string dataTCGD2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(info.Command, dataTCGD2, MAC);
                             break;
