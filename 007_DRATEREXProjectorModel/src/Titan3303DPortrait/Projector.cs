@@ -2539,7 +2539,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                	// Formats entries 0 to 7 with three decimals, joined by commas, so 1.23456 is sent
                	// as 1.235.
                	case ProjectorCommand.MCGDData:
-                     string md = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                     string md = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                        _mcgdData[0] , _mcgdData[1] , _mcgdData[2] , _mcgdData[3] , _mcgdData[4] , _mcgdData[5] , _mcgdData[6] , _mcgdData[7]);
 
                      packet = new DataPacket( parameter.Command , md , MAC );
@@ -2548,7 +2548,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                	// Sends entries 0 to 7 of the first TCGD table in the same comma-separated,
                	// three-decimal form; entries 8 to 13 are not part of this packet.
                	case ProjectorCommand.TCGD1Data:
-                     string t1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                     string t1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                        _tcgd1Data[0] , _tcgd1Data[1] , _tcgd1Data[2] , _tcgd1Data[3] , _tcgd1Data[4] , _tcgd1Data[5] , _tcgd1Data[6] , _tcgd1Data[7]);
 
                      packet = new DataPacket( parameter.Command , t1 , MAC );
@@ -2556,7 +2556,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 
                	// Same eight-entry, three-decimal form for the second TCGD table.
                	case ProjectorCommand.TCGD2Data:
-                     string t2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                     string t2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                        _tcgd2Data[0] , _tcgd2Data[1] , _tcgd2Data[2] , _tcgd2Data[3] , _tcgd2Data[4] , _tcgd2Data[5] , _tcgd2Data[6] , _tcgd2Data[7]);
 
                      packet = new DataPacket( parameter.Command , t2, MAC );
