@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 // each, formatted under the current culture; for example, 1.5 becomes "1.500".
                 case ProjectorCommand.MCGDData:
                     {
-                        String value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        String value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4],
                             _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                         // Positions 6 and 7 of the reply are filled from indices 12 and 13, and
                         // vice versa. This undoes the exchange applied when a full table was
                         // stored. All 14 values use three decimals.
-                        String value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        String value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                             _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
                         e.Response = new DataPacket(e.Command.Command, value, _mac);
                         break;
@@ -954,7 +954,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 case ProjectorCommand.TCGD2Data:
                     {
                         // The second table is formatted with the same reordering as the first.
-                        String value = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        String value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                             _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
                         e.Response = new DataPacket(e.Command.Command, value, _mac);
                         break;
