@@ -2427,7 +2427,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                             // Formats all eight values with three decimals, joined by commas, e.g.
                             // 0.3127 becomes 0.313.
                             object[] args = new object[] { this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], this._mcgdData[4], this._mcgdData[5], this._mcgdData[6], this._mcgdData[7] };
-                            string str = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", args);
+                            string str = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", args);
                             item = new DataPacket(info.Command, str, this.MAC);
                             break;
                         }
@@ -2436,7 +2436,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                             // Sends the first eight slots in stored order, formatted like the MCGD
                             // table.
                             object[] tcgd1Args = new object[] { this._tcgd1Data[0], this._tcgd1Data[1], this._tcgd1Data[2], this._tcgd1Data[3], this._tcgd1Data[4], this._tcgd1Data[5], this._tcgd1Data[6], this._tcgd1Data[7] };
-                            string tcgd1Text = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", tcgd1Args);
+                            string tcgd1Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", tcgd1Args);
                             item = new DataPacket(info.Command, tcgd1Text, this.MAC);
                             break;
                         }
@@ -2444,7 +2444,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         {
                             // Same eight-slot formatting as TCGD1, taken from the second table.
                             object[] tcgd2Args = new object[] { this._tcgd2Data[0], this._tcgd2Data[1], this._tcgd2Data[2], this._tcgd2Data[3], this._tcgd2Data[4], this._tcgd2Data[5], this._tcgd2Data[6], this._tcgd2Data[7] };
-                            string tcgd2Text = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", tcgd2Args);
+                            string tcgd2Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", tcgd2Args);
                             item = new DataPacket(info.Command, tcgd2Text, this.MAC);
                             break;
                         }
