@@ -1582,7 +1582,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                     // The eight MCGD values are sent comma-separated with three decimals each,
                     // formatted with the current culture; for example 0.5 becomes 0.500 where the
                     // culture uses a point as decimal separator.
-                    string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0],
                         _mcgdData[1],
                         _mcgdData[2],
@@ -1599,7 +1599,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                     // Positions 6–7 print stored entries 12–13 and positions 12–13 print stored
                     // entries 6–7, undoing the exchange made when a full table arrived, so the
                     // reply matches the order that was sent.
-                    string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd1Data[0],
                         _tcgd1Data[1],
                         _tcgd1Data[2],
@@ -1620,7 +1620,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 case ProjectorCommand.TCGD2Data:
                     // Same reordering as the first table: stored entries 12–13 are printed at
                     // positions 6–7 and stored 6–7 at positions 12–13.
-                    string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[0],
                         _tcgd2Data[1],
                         _tcgd2Data[2],
