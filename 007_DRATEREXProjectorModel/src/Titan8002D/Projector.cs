@@ -2505,7 +2505,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 							{
 								// The eight MCGD values are sent as one comma-separated string
 								// with three decimals each; for example 0.5 becomes "0.500".
-								string param = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+								string param = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 							   _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
 							   _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 								packet = new DataPacket(info.Command, param, MAC);
@@ -2514,7 +2514,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 
 						case ProjectorCommand.TCGD1Data:
 							{
-								string param =  String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+								string param =  String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 								   _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
 								   _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 								packet = new DataPacket(info.Command, param, MAC);
@@ -2523,7 +2523,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 
 						case ProjectorCommand.TCGD2Data:
 							{
-								string param = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+								string param = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 								   _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
 								   _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 								packet = new DataPacket(info.Command, param, MAC);
