@@ -862,7 +862,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.MCGDData:
                 {
                     // Format our response
-                    string tempString = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tempString = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0],
                         _mcgdData[1],
                         _mcgdData[2],
@@ -881,7 +881,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.TCGD1Data:
                 {
                     // Format our response - order must be Rx,Ry|Gx,Gy|Bx,By|Cx,Cy|lx,ly|Y3,Y4|...|...
-                    string tempString = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tempString = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd1Data[(0 * 2)],
                         _tcgd1Data[(0 * 2) + 1],
                         _tcgd1Data[(1 * 2)],
@@ -904,7 +904,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.TCGD2Data:
                 {
                     // Format our response - order must be Rx,Ry|Gx,Gy|Bx,By|Cx,Cy|lx,ly|Y3,Y4|...|...
-                    string tempString = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tempString = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[(0 * 2)],
                         _tcgd2Data[(0 * 2) + 1],
                         _tcgd2Data[(1 * 2)],
