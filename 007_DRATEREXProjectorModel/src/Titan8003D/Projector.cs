@@ -3073,7 +3073,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                                 // The eight MCGD values are formatted with the F3 specifier and
                                 // joined with commas. Each is rounded to three decimals, so
                                 // 1.23456 is sent as 1.235.
-                                string s = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string s = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4],
                                     _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                                 p = new DataPacket(info.Command, s, MAC);
@@ -3085,7 +3085,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                                 // Only entries 0 to 7 of the 14-entry table are sent. After the
                                 // reply reordering, entries 6 and 7 hold the pair that arrived at
                                 // positions 12 and 13.
-                                string s = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string s = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], 
                                     _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                                 p = new DataPacket(info.Command, s, MAC);
@@ -3096,7 +3096,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                             {
                                 // Same eight-entry format as TCGD1Data, taken from the second
                                 // table.
-                                string s = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string s = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], 
                                     _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                                 p = new DataPacket(info.Command, s, MAC);
