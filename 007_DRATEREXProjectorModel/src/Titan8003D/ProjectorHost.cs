@@ -1451,7 +1451,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 				{
 					// Formats the eight stored values with three decimals each, comma separated,
 					// in the current culture; for example, 0.5 and 1.25 become 0.500 and 1.250.
-					string data = string.Format(
+					string data = string.Format(System.Globalization.CultureInfo.InvariantCulture,
 						"{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_mcgdData[0],
 						_mcgdData[1],
@@ -1471,7 +1471,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					// positions 12 and 13, reversing the swap made on set. A full table therefore
 					// comes back in the sender's order: position 6 gets stored[12], which holds
 					// the sent v6. The other ten values keep their places.
-					string data = string.Format(
+					string data = string.Format(System.Globalization.CultureInfo.InvariantCulture,
 						"{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd1Data[0],
 						_tcgd1Data[1],
@@ -1494,7 +1494,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 				case ProjectorCommand.TCGD2Data:
 				{
 					// Same reordering and three-decimal formatting for the second table.
-					string data = string.Format(
+					string data = string.Format(System.Globalization.CultureInfo.InvariantCulture,
 						"{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd2Data[0],
 						_tcgd2Data[1],
