@@ -1432,14 +1432,14 @@ namespace DRATEREX.Projector.Model.Titan9303D
 					// Formats each value with three decimals under the current culture; for
 					// example, 0.6804 becomes "0.680". The reply is always eight values, because
 					// the table is fixed at 8 slots.
-					string mcgdFloat = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
+					string mcgdFloat = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 					e.Response = new DataPacket(e.Command.Command, mcgdFloat, _mac);
 					break;
 				case ProjectorCommand.TCGD1Data:
 					// Positions 6,7 print slots 12,13, and positions 12,13 print slots 6,7,
 					// reversing the swap on the set path. A 14-value set is therefore returned in
 					// the order it was sent.
-					string tcgdFloat1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+					string tcgdFloat1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd1Data[0],
 						_tcgd1Data[1],
 						_tcgd1Data[2],
@@ -1459,7 +1459,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
 				case ProjectorCommand.TCGD2Data:
 					// Same reordering as TCGD1Data, so the second table also round-trips in sent
 					// order after a 14-value set.
-					string tcgdFloat2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+					string tcgdFloat2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd2Data[0],
 						_tcgd2Data[1],
 						_tcgd2Data[2],
