@@ -1562,7 +1562,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 						case ProjectorCommand.MCGDData:		
 							// Formats the eight MCGD values as comma-separated numbers with three
 							// decimals, so 0.31274 is written as 0.313.
-							string mcgdCmd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string mcgdCmd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 								_mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
 								_mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 							packet = new DataPacket(info.Command, mcgdCmd, this.MAC);
@@ -1571,14 +1571,14 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 							// Formats entries 0 to 7 of the 14-entry table with three decimals.
 							// Entries 6 and 7 hold the values the reply handler moved there from
 							// 12 and 13.
-							string tcgd1Cmd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string tcgd1Cmd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 								_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
 								_tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 							packet = new DataPacket(info.Command, tcgd1Cmd, this.MAC);
 							break;
 						case ProjectorCommand.TCGD2Data:
 							// Same eight-entry, three-decimal format as the first TCGD table.
-							string tcgd2Cmd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+							string tcgd2Cmd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 								_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
 								_tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 							packet = new DataPacket(info.Command, tcgd2Cmd, this.MAC);
