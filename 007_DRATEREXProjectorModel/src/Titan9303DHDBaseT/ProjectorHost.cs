@@ -1347,7 +1347,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                 case ProjectorCommand.MCGDData:
                     // The eight MCGD entries are written as comma-separated numbers with three
                     // decimals each, using the current culture: 0.5 becomes "0.500".
-                    string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 
                     e.Response = new DataPacket(e.Command.Command, mcgd, _mac);
@@ -1356,7 +1356,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                     // Slots 12,13 are written into positions 6,7 and slots 6,7 into positions
                     // 12,13. This undoes the swap made on set, so a full list that was sent comes
                     // back in its original order.
-                    string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],_tcgd1Data[4],_tcgd1Data[5],_tcgd1Data[12],_tcgd1Data[13],_tcgd1Data[8],
                         _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11],_tcgd1Data[6],_tcgd1Data[7]);
 
@@ -1364,7 +1364,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                     break;
                 case ProjectorCommand.TCGD2Data:
                     // The second table uses the same order, reversing the same swap.
-                    string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                    string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],_tcgd2Data[4],_tcgd2Data[5],_tcgd2Data[12],_tcgd2Data[13],_tcgd2Data[8],
                         _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11],_tcgd2Data[6],_tcgd2Data[7]);
 
