@@ -1518,7 +1518,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 case ProjectorCommand.MCGDData:
                     // Eight values, each with three decimals and joined by commas. For example,
                     // 0.31 is formatted as "0.310".
-                    string mcgdRow = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                    string mcgdRow = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                                      _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                                      _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgdRow, _mac);
@@ -1527,7 +1527,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                     // The indices are listed in swapped order (12,13 before 8 to 11, and 6,7
                     // last). This undoes the swap made when the data was stored, so the client's
                     // original order comes back.
-                    string tcgd1Row = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", 
+                    string tcgd1Row = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", 
                                                       _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13],
                                                       _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
                     e.Response = new DataPacket(e.Command.Command, tcgd1Row, _mac);
@@ -1535,7 +1535,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 case ProjectorCommand.TCGD2Data:
                     // Same reordering as TCGD1, restoring the order in which a 14-value payload
                     // was received.
-                    string tcgd2Row = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", 
+                    string tcgd2Row = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", 
                                                       _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13],
                                                       _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
                     e.Response = new DataPacket(e.Command.Command, tcgd2Row, _mac);
