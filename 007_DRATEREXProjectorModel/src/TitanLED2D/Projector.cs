@@ -2553,7 +2553,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                         case ProjectorCommand.MCGDData:
                             // Sends the eight MCGD entries as one comma-separated string with
                             // three decimals each. For example, 0.5f becomes 0.500.
-                            string mgdData = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string mgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                            _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                                            _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(info.Command, mgdData, MAC);
@@ -2562,7 +2562,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                         case ProjectorCommand.TCGD1Data:
                             // Formats entries 0 to 7 of the first TCGD table the same way as the
                             // MCGD table.
-                            string tgd1Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tgd1Data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                             _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                                                             _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(info.Command, tgd1Data, MAC);
@@ -2570,7 +2570,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
                         case ProjectorCommand.TCGD2Data:
                             // Formats entries 0 to 7 of the second TCGD table the same way.
-                            string tgd2Data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tgd2Data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                             _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                                                             _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(info.Command, tgd2Data, MAC);
