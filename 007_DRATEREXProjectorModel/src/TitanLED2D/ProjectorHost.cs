@@ -1486,21 +1486,21 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 					// F3 writes three decimal places, so a table value of 0.5 becomes "0.500".
 					// Indexes 0 to 7 are read directly, which depends on the table having
 					// MCGD_TABLE_SIZE entries.
-					string mcgdResp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+					string mcgdResp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
 						_mcgdData[0],_mcgdData[1],_mcgdData[2],_mcgdData[3],_mcgdData[4],_mcgdData[5],_mcgdData[6],_mcgdData[7]);
 					e.Response = new DataPacket(e.Command.Command, mcgdResp, _mac);
 					break;
 				case ProjectorCommand.TCGD1Data:
 					// Places stored indexes 12 and 13 in output slots 6 and 7, and stored indexes
 					// 6 and 7 in output slots 12 and 13. This reverses the swap made on input.
-					string tcgd1Resp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+					string tcgd1Resp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
 					e.Response = new DataPacket(e.Command.Command, tcgd1Resp, _mac);
 					break;
 				case ProjectorCommand.TCGD2Data:
 					// Mirrors the TCGD1Data response for the second table, reversing the same 6,7
 					// and 12,13 exchange.
-					string tcgd2Resp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+					string tcgd2Resp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 						_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
 					e.Response = new DataPacket(e.Command.Command, tcgd2Resp, _mac);
 					break;
