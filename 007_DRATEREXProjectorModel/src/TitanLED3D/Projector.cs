@@ -2823,7 +2823,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                                 // Sends the MCGD values as one text field: eight numbers formatted
                                 // with "F3" under the current culture and joined by commas, for
                                 // example 1.000,0.500 and so on.
-                                string tmp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                                string tmp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                                             _mcgdData[0], 
                                                             _mcgdData[1], 
                                                             _mcgdData[2], 
@@ -2842,7 +2842,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                                 // Sends entries 0 to 7 of the first TCGD table in the same
                                 // comma-joined "F3" text; the table holds values as stored after
                                 // the reordering in OnCommandSent.
-                                string tmp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                                string tmp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                                             _tcgd1Data[0], 
                                                             _tcgd1Data[1], 
                                                             _tcgd1Data[2], 
@@ -2859,7 +2859,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                         case ProjectorCommand.TCGD2Data:
                             {
                                 // Same text form for the second TCGD table.
-                                string tmp = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                                string tmp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                                             _tcgd2Data[0], 
                                                             _tcgd2Data[1], 
                                                             _tcgd2Data[2], 
