@@ -2102,7 +2102,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                     // Always formats all eight slots with three decimals, using the current
                     // culture because no format provider is given. For example, 0.31274 is sent as
                     // "0.313", and untouched slots are sent as "0.000".
-                    var mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                    var mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                         _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgd, _mac);
@@ -2112,7 +2112,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 							// positions 6 and 7, and slots 6 and 7 at positions 12 and 13. A
 							// 14-value list sent in therefore comes back in its original order,
 							// rounded to three decimals.
-							var tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+							var tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 								_tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13],
 								_tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7]);
                             e.Response = new DataPacket(e.Command.Command, tcgd1, _mac);
@@ -2120,7 +2120,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                 case ProjectorCommand.TCGD2Data:
 							// Same reordering as TCGD1Data, so the second table also round-trips
 							// in its original order.
-							var tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+							var tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
 								_tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13],
 								_tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7]);
                             e.Response = new DataPacket(e.Command.Command, tcgd2, _mac);
