@@ -2407,7 +2407,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 						case ProjectorCommand.MCGDData:
 							// Sends the eight MCGD values as comma-separated fixed-point text with
 							// three decimals, so 0.5 is sent as 0.500.
-							String mcgd = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0],
+							String mcgd = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0],
 								_mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 							packet = new DataPacket(para.Command, mcgd, MAC);
 							break;
@@ -2415,7 +2415,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 						case ProjectorCommand.TCGD1Data:
 							// Only entries 0 to 7 of the fourteen-entry table are formatted into
 							// the packet, using the same three-decimal text as the MCGD table.
-							String tcgd1 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0],
+							String tcgd1 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd1Data[0],
 								_tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 							packet = new DataPacket(para.Command, tcgd1, MAC);
 							break;
@@ -2423,7 +2423,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 						case ProjectorCommand.TCGD2Data:
 							// The second table is formatted the same way, also from entries 0 to
 							// 7.
-							String tcgd2 = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0],
+							String tcgd2 = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _tcgd2Data[0],
 								_tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 							packet = new DataPacket(para.Command, tcgd2, MAC);
 							break;
