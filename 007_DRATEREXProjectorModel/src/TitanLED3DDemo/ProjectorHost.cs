@@ -1975,7 +1975,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                         // Eight table entries are formatted with three decimals each, so 0.5
                         // becomes 0.500. The placeholder count is fixed at 8 to match
                         // MCGD_TABLE_SIZE.
-                        string mcgdValue = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        string mcgdValue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0],
                         _mcgdData[1],
                         _mcgdData[2],
@@ -1990,7 +1990,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     case ProjectorCommand.TCGD1Data:
                         // Entries 12,13 are printed at positions 6,7 and entries 6,7 at positions
                         // 12,13, which undoes the swap made when a full list was stored.
-                        string TCGD1Value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        string TCGD1Value = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd1Data[0],
                         _tcgd1Data[1],
                         _tcgd1Data[2],
@@ -2010,7 +2010,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     case ProjectorCommand.TCGD2Data:
                         // The second table uses the same reordered output as the first, so a full
                         // 14-value set reads back in the order it was sent.
-                        string TCGD2Value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        string TCGD2Value = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                         _tcgd2Data[0],
                         _tcgd2Data[1],
                         _tcgd2Data[2],
