@@ -2460,7 +2460,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         // 0.25 is sent as 0.250.
                         case ProjectorCommand.MCGDData:
                             {
-                                string data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                                string data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                     _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                                 packet = new DataPacket(info.Command, data, MAC);
                             }
@@ -2470,7 +2470,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                             {
                                 // Builds the same eight-field text as MCGDData, from entries 0 to
                                 // 7 of _tcgd1Data, which are in the order left by OnCommandSent.
-                                string data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                                string data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                     _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                                 packet = new DataPacket(info.Command, data, MAC);
                             }
@@ -2480,7 +2480,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                             {
                                 // Same eight-field format as TCGD1, taken from entries 0 to 7 of
                                 // _tcgd2Data.
-                                string data = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
+                                string data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                     _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                                 packet = new DataPacket(info.Command, data, MAC);
                             }
