@@ -1656,17 +1656,17 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                         case ProjectorCommand.MCGDData:
                             // Values are formatted with three decimals, so 0.31271 is sent as
                             // 0.313. All eight MCGD values go in one comma-separated string.
-                            string mcgdString = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string mcgdString = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(param.Command, mcgdString, MAC); break;
                         case ProjectorCommand.TCGD1Data:
                             // The TCGD string carries elements 0 to 7 of the 14-element table, in
                             // the order they are held in the array.
-                            string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(param.Command, tcgd1, MAC); break;
                         case ProjectorCommand.TCGD2Data:
-                            string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(param.Command, tcgd2, MAC); break;
                         case ProjectorCommand.Gamut: packet = new DataPacket(param.Command, (int)_gamutTable, MAC); break;
