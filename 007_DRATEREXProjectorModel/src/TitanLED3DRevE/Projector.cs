@@ -1713,7 +1713,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         // become "1.500,-0.250" at the start of the string.
                         case ProjectorCommand.MCGDData:
                             {
-                                string tableData = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string tableData = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5],
                                     _mcgdData[6], _mcgdData[7]);
                                 packet = new DataPacket(parameter.Command, tableData, MAC);
@@ -1723,7 +1723,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         // the order they were stored, with three decimals each.
                         case ProjectorCommand.TCGD1Data:
                             {
-                                string tableError = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string tableError = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5],
                                     _tcgd1Data[6], _tcgd1Data[7]);
                                 packet = new DataPacket(parameter.Command, tableError, MAC);
@@ -1731,7 +1731,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                             break;
                         case ProjectorCommand.TCGD2Data:
                             {
-                                string tableError = String.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                                string tableError = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                     _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5],
                                     _tcgd2Data[6], _tcgd2Data[7]);
                                 packet = new DataPacket(parameter.Command, tableError, MAC);
