@@ -1890,7 +1890,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     {
                         // All eight values are written with three decimals and separated by
                         // commas, so a stored 0.3127 goes out as 0.313.
-                        var sdlf = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        var sdlf = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                 _mcgdData[0],
                                                 _mcgdData[1],
                                                 _mcgdData[2],
@@ -1908,7 +1908,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         // Positions 6–7 and 12–13 are read crosswise, which undoes the exchange
                         // made when a full table was received and gives the list back in wire
                         // order.
-                        var sdlf = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        var sdlf = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                                                 _tcgd1Data[0],
                                                 _tcgd1Data[1],
                                                 _tcgd1Data[2],
@@ -1930,7 +1930,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 case ProjectorCommand.TCGD2Data:
                     {
                         // Same crosswise read as TCGD1Data, applied to the second table.
-                        var sdlf = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        var sdlf = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                                                 _tcgd2Data[0],
                                                 _tcgd2Data[1],
                                                 _tcgd2Data[2],
