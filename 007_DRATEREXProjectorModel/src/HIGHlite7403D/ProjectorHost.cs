@@ -1624,7 +1624,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         /// Connects through the base class and, when the connection is up, sets up a fresh
         /// simulated state. ResetDefaults runs first, then the identity from projectorInfo is
         /// copied, the status is published, and lamp data is made up for one, two or four lamps. It
-        /// returns true whether or not the connection is up.
+        /// returns IsConnected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1697,8 +1697,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                     _boardID3d = "20 3D";
                 }
             }
-            // The value is always true, whatever base.Connect reported.
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
