@@ -2754,8 +2754,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
         /// <summary>
         /// Connects through the base class. When that leaves the host connected, it resets the
-        /// settings and loads identity and lamp data from projectorInfo. It returns true in every
-        /// case, so callers learn the outcome from IsConnected rather than from the return value.
+        /// settings and loads identity and lamp data from projectorInfo. It returns IsConnected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -2829,8 +2828,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                     this._boardID3d = "20 3D";
                 }
             }
-            // Returned whatever the base Connect reported.
-            return true;
+            return IsConnected;
         }
 
         #endregion
