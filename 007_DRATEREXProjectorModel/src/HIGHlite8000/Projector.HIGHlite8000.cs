@@ -954,22 +954,18 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 
                     case ProjectorCommand.InLetTemp:
                         // Takes the text before the first '?' and parses it as an integer; for
-                        // example "25?" yields "25" and stores 25. Text with no '?' makes IndexOf
-                        // return -1 and Substring throw ArgumentOutOfRangeException, and a
-                        // non-numeric prefix makes Int32.Parse throw FormatException.
+                        // example "25?" yields "25" and stores 25. Text with no '?' is parsed whole,
+                        // and a non-numeric prefix makes Int32.Parse throw FormatException.
                         string inletval = e.Command.GetStringValue();
                         // An empty prefix, as in "?", reaches Int32.Parse as an empty string and
                         // throws FormatException.
-                        _inletTemp = Int32.Parse(inletval.Substring(0,
-                            inletval.IndexOf('?')));
+                        _inletTemp = Int32.Parse(inletval.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.DMDTemp:
-                        // Same rule as the inlet temperature: the text must contain '?' and start
-                        // with an integer.
+                        // Same rule as the inlet temperature: the text must start with an integer.
                         string dmdval = e.Command.GetStringValue();
-                        _dmdTemp = Int32.Parse(dmdval.Substring(0,
-                            dmdval.IndexOf('?')));
+                        _dmdTemp = Int32.Parse(dmdval.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.EdgeBlendLeft:
