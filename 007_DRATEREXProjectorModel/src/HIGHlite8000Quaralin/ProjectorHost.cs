@@ -805,20 +805,18 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                         break;
 
                     // Everything before the first '?' is parsed as an int, so "34?" stores 34.
-                    // Without a '?', IndexOf returns -1 and Substring throws
-                    // ArgumentOutOfRangeException; non-numeric text before it makes int.Parse
-                    // throw FormatException. Either exception leaves this handler before the reply
+                    // Without a '?', the whole text is parsed; non-numeric text before it makes
+                    // int.Parse throw FormatException, which leaves this handler before the reply
                     // switch builds any response.
                     case ProjectorCommand.InLetTemp:
                         string inletTemp = e.Command.GetStringValue();
-                        _inletTemp = int.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?')));
+                        _inletTemp = int.Parse(inletTemp.Split('?')[0]);
                         break;
 
-                    // Same '?'-terminated parsing as InLetTemp, with the same exceptions, for the
-                    // DMD temperature.
+                    // Same parsing as InLetTemp, with the same exception, for the DMD temperature.
                     case ProjectorCommand.DMDTemp:
                         string dmdTemp = e.Command.GetStringValue();
-                        _dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+                        _dmdTemp = int.Parse(dmdTemp.Split('?')[0]);
                         break;
 
                     case ProjectorCommand.EdgeBlendLeft:
