@@ -1174,7 +1174,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                             // Substring(0, 2), which int.Parse turns into 34. Everything from the
                             // question mark on is discarded, and the reply later sends only the
                             // integer.
-                            this._inletTemp = int.Parse(temp3.Substring(0, temp3.IndexOf('?')));
+                            this._inletTemp = int.Parse(temp3.Split('?')[0]);
                             break;
                         }
 
@@ -1185,7 +1185,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                             string temp4 = e.Command.GetStringValue();
                             // Parsed the same way as the inlet temperature: only the digits before
                             // the first question mark are kept.
-                            this._dmdTemp = int.Parse(temp4.Substring(0, temp4.IndexOf('?')));
+                            this._dmdTemp = int.Parse(temp4.Split('?')[0]);
                             break;
                         }
 
