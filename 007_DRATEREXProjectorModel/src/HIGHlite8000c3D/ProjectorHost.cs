@@ -674,18 +674,18 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
             break;
 
           // The temperature arrives as text, and the digits before the first '?' are parsed. For
-          // example, "27?" gives Substring(0, 2) = "27", which is stored as 27. The text must
-          // contain '?' with an integer in front of it. Otherwise Substring or int.Parse throws
-          // out of this handler.
+          // example, "27?" gives Substring(0, 2) = "27", which is stored as 27. Text without a
+          // '?' is parsed whole. Text that is not an integer makes int.Parse throw out of this
+          // handler.
           case ProjectorCommand.InLetTemp:
             string strVal = e.Command.GetStringValue();
-            _inletTemp = int.Parse(strVal.Substring(0, strVal.IndexOf('?')));
+            _inletTemp = int.Parse(strVal.Split('?')[0]);
             break;
           // Parsed the same way as the inlet temperature: the integer before the first '?' is
           // stored.
           case ProjectorCommand.DMDTemp:
             string dmdstrVal = e.Command.GetStringValue();
-            _dmdTemp = int.Parse(dmdstrVal.Substring(0, dmdstrVal.IndexOf('?')));
+            _dmdTemp = int.Parse(dmdstrVal.Split('?')[0]);
             break;
           // Edge-blend widths are stored per side, with no check that the sides fit within the
           // image.
