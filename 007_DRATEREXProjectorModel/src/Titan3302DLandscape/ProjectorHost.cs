@@ -649,19 +649,17 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 						_freeze = e.Command.GetBoolValue();
 						break;
 					case ProjectorCommand.InLetTemp:
-						// The temperature text must contain '?'. Only the digits before the first
-						// one are parsed, so "27?" gives 27. Without a '?', IndexOf returns -1 and
-						// Substring throws ArgumentOutOfRangeException. Text that is not a number
+						// Only the digits before the first '?' are parsed, so "27?" gives 27.
+						// Without a '?', the whole text is parsed. Text that is not a number
 						// before the '?' makes Int32.Parse throw.
 						var inletTemp = e.Command.GetStringValue();
-						_inletTemp = Int32.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?')));
+						_inletTemp = Int32.Parse(inletTemp.Split('?')[0]);
 						break;
 					case ProjectorCommand.DMDTemp:
 						// This follows the same parse rule as the inlet temperature: the text up
-						// to the first '?' must be a whole number, and a missing '?' makes
-						// Substring throw.
+						// to the first '?' must be a whole number.
 						var dmdTemp = e.Command.GetStringValue();
-						_dmdTemp = Int32.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+						_dmdTemp = Int32.Parse(dmdTemp.Split('?')[0]);
 						break;
 					case ProjectorCommand.EdgeBlendLeft:
 						_edgeBlendL = e.Command.GetIntegerValue();
