@@ -786,18 +786,17 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                     case ProjectorCommand.InLetTemp:
                         // first retrieve value discard the "?C" then convert to integer
                         var inletTemp = e.Command.GetStringValue();
-                        // The value must contain a '?', and the text before the first one is
-                        // parsed. "21?C" gives Substring(0, 2) = "21", so 21 is stored. Without a
-                        // '?', IndexOf returns -1 and Substring throws. A non-numeric prefix makes
-                        // int.Parse throw.
-                        _inletTemp = int.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?')));
+                        // The text before the first '?' is parsed. "21?C" gives "21", so 21 is
+                        // stored. Without a '?', the whole text is parsed. A non-numeric prefix
+                        // makes int.Parse throw.
+                        _inletTemp = int.Parse(inletTemp.Split('?')[0]);
                         break;
                     case ProjectorCommand.DMDTemp:
                         // first retrieve value discard the "?C" then convert to integer
                         var dmdTemp = e.Command.GetStringValue();
                         // The DMD temperature follows the same rule. Its reply sends only the
                         // stored integer, so a query does not return the suffix that was sent.
-                        _dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+                        _dmdTemp = int.Parse(dmdTemp.Split('?')[0]);
                         break;
                     // The four plain edge blend widths are independent integers, reset to zero.
                     case ProjectorCommand.EdgeBlendLeft:
