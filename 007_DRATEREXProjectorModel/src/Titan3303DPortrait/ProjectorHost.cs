@@ -738,12 +738,11 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         break;
                     case ProjectorCommand.InLetTemp:
                         {
-                            // The text must contain '?'. The digits before the first '?' are
-                            // parsed, so "27?" gives 27. Without a '?', IndexOf returns -1 and
-                            // Substring throws ArgumentOutOfRangeException. Non-numeric text
-                            // before the '?' makes int.Parse throw FormatException.
+                            // The digits before the first '?' are parsed, so "27?" gives 27.
+                            // Without a '?', the whole text is parsed. Non-numeric text before
+                            // the '?' makes int.Parse throw FormatException.
                             string str = e.Command.GetStringValue();
-                            _inletTemp = int.Parse(str.Substring(0, str.IndexOf('?')));
+                            _inletTemp = int.Parse(str.Split('?')[0]);
                         }
                         break;
                     case ProjectorCommand.DMDTemp:
@@ -751,7 +750,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                             // Parsed the same way as the inlet temperature: the text up to the
                             // first '?' must be an integer.
                             string str = e.Command.GetStringValue();
-                            _dmdTemp = int.Parse(str.Substring(0, str.IndexOf('?')));
+                            _dmdTemp = int.Parse(str.Split('?')[0]);
                         }
                         break;
                     case ProjectorCommand.EdgeBlendLeft:
