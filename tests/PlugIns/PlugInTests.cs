@@ -56,6 +56,28 @@ namespace PlugInTests
         }
     }
 
+    public class BackupFileTests
+    {
+        /// <summary>
+        /// A backup restores onto its projector (HIGHlite8000c), and another projector's (another MAC) is passed over.
+        /// </summary>
+        [Fact]
+        public void ABackupRestoresOntoItsProjectorAndIsPassedOverByAnother()
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("Backup", null, setup);
+            try
+            {
+                var check = (PlugInCheck)domain.CreateInstanceAndUnwrap(typeof(PlugInCheck).Assembly.FullName, typeof(PlugInCheck).FullName);
+                Assert.Equal("", check.Restore(ModelType.HIGHlite8000c, "00:30:07:00:00:05") + check.Restore(ModelType.HIGHlite7403D, "00:30:07:00:00:06"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
     [Collection("Network")]
     public class DiscoveryTests
     {
@@ -222,6 +244,29 @@ namespace PlugInTests
             {
                 projector.Close();
                 host.Close();
+            }
+        }
+
+        /// <summary>
+        /// Saves a backup from a model's Projector with MAC 00:30:07:00:00:05 and restores it onto one with the given MAC.
+        /// </summary>
+        public string Restore(ModelType model, string mac)
+        {
+            PlugInManager.LoadPlugIns();
+            string file = Path.GetTempFileName();
+            try
+            {
+                ((Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = "00:30:07:00:00:05" })).SaveSettings(file);
+                ((Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = mac })).RestoreSettings(file);
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return model + ": " + ex.GetType().Name + " " + ex.Message + "\n";
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 
