@@ -902,7 +902,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
-            this.tableLayoutTCGD1.RowStyles.Add(new RowStyle(SizeType.Absolute, 80F));
+            this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             this.tableLayoutTCGD1.Size = new Size(217, 122);
             this.tableLayoutTCGD1.TabIndex = 6;
             this.tableLayoutTCGD1.Tag = "XC";
