@@ -973,7 +973,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             tableLayoutTCGD1.Size = new System.Drawing.Size(217, 122);
             tableLayoutTCGD1.TabIndex = 6;
             tableLayoutTCGD1.Tag = "XC";
