@@ -970,7 +970,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             tableLayoutTCGD1.RowStyles.Add(new RowStyle());
-            tableLayoutTCGD1.RowStyles.Add(new RowStyle(SizeType.Absolute, 80F));
+            tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             tableLayoutTCGD1.Size = new System.Drawing.Size(217, 122);
             tableLayoutTCGD1.TabIndex = 6;
             tableLayoutTCGD1.Tag = "XC";
