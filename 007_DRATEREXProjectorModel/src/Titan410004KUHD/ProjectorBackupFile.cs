@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
 
 			// Standby Power
-			projector.StandbyPower = (StandbyPower)ReadIntParameter(reader, ProjectorCommand.StandbyPower);
+			projector.StandbyPower = (StandbyPower)ReadEnumParameter(reader, ProjectorCommand.StandbyPower, typeof(StandbyPower));
 		}
 	}
 }
