@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             projector.Schedule2OnTime = ReadStringParameter( reader, ProjectorCommand.PowerTimedOn2Time2 );
             projector.Schedule2OffDay = ReadStringParameter( reader, ProjectorCommand.PowerTimedOff2Time );
             projector.Schedule2OffTime = ReadStringParameter( reader, ProjectorCommand.PowerTimedOff2Time2 );
-            projector.StandbyPower = ( DRATEREX.Tools.StandbyPower )ReadIntParameter( reader, ProjectorCommand.StandbyPower );
+            projector.StandbyPower = ( DRATEREX.Tools.StandbyPower )ReadEnumParameter( reader, ProjectorCommand.StandbyPower, typeof( DRATEREX.Tools.StandbyPower ) );
         }
 
         #endregion TITAN_Saving Settings Methods
