@@ -276,12 +276,12 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter (reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
 				}
 
-				projector.Gamma = (Gamma)ReadIntParameter (reader, ProjectorCommand.Gamma);
+				projector.Gamma = (Gamma)ReadEnumParameter (reader, ProjectorCommand.Gamma, typeof(Gamma));
 				projector.SizePositionScope = (SizePosScope)ReadEnumParameter (reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
 				projector.HorzKeystone = ReadIntParameter (reader, ProjectorCommand.HKeyStone);
 				projector.VertKeystone = ReadIntParameter (reader, ProjectorCommand.VKeyStone);
 				projector.GeometryEngine = (GeometryEngine)ReadEnumParameter (reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-				projector.WarpSlot = (WarpSlot)ReadIntParameter (reader, ProjectorCommand.WarpSlot);
+				projector.WarpSlot = (WarpSlot)ReadEnumParameter (reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
 				projector.PinBarrel = ReadIntParameter (reader, ProjectorCommand.PinBarrel);
 				projector.Rotation = ReadIntParameter (reader, ProjectorCommand.Rotation);
 
