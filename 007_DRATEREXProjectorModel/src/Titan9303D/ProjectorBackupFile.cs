@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 }
 
                 // Gamma
-                projector.Gamma = (Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
 
                 // Warp
                 projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 projector.VertKeystone      = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
 
                 projector.GeometryEngine = (GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-                projector.WarpSlot       = (WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot       = (WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
                 projector.PinBarrel      = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                 projector.Rotation       = ReadIntParameter(reader, ProjectorCommand.Rotation);
 
