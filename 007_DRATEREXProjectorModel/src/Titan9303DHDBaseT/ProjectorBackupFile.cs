@@ -297,12 +297,12 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 
                 // Gamma, and WarpSlot below, are read as integers and cast to their enum types, so
                 // their stored Value must be numeric; XmlConvert.ToInt32 throws on a member name.
-                projector.Gamma = (Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                 projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                 projector.GeometryEngine = (GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-                projector.WarpSlot = (WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
                 projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                 projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
                 // Point is a value type, so each assignment to a projector property copies corner.
