@@ -322,12 +322,12 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
                 // Read as an integer and cast, while WriteSettings writes it through whichever
                 // WriteParameter overload matches the property's type.
-                projector.Gamma = (Gamma) ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma) ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope) ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                 projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                 projector.GeometryEngine = (GeometryEngine) ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-                projector.WarpSlot = (WarpSlot) ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (WarpSlot) ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
                 projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                 projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
                 // Point is a struct, so each assignment to a Corner or blend property copies p.
