@@ -359,12 +359,12 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
                 // Gamma and WarpSlot go through XmlConvert.ToInt32 and are then cast, unlike the
                 // other enums here, which are parsed with Enum.Parse.
-                projector.Gamma = (Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+                projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
                 projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
                 projector.GeometryEngine = (GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
-                projector.WarpSlot = (WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+                projector.WarpSlot = (WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
                 projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
                 projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
 
@@ -463,6 +463,11 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+            }
+            else
+            {
+                reader.Skip();
+                return;
             }
             // Consumes the closing Projector tag that follows the last Parameter; with whitespace
             // dropped, the reader is already on it.
