@@ -636,6 +636,11 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
             
             // After the last table, the reader is on the Projector end tag. Consuming it here
             // leaves the Backup end tag for RestoreSettings.
