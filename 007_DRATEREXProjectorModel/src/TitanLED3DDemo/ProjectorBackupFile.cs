@@ -411,6 +411,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
             // Consumes the closing Projector tag left after the last colour-data parameter has
             // been read.
             reader.ReadEndElement();
