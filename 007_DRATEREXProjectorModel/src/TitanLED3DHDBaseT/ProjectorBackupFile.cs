@@ -295,8 +295,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// <summary>
         /// Applies the saved values only when the reader is on a Projector element whose Mac
         /// attribute equals projector.MAC, using exact case-sensitive string equality. If that
-        /// check fails, no property changes and the reader is still on the Projector start tag. The
-        /// ReadEndElement at the end then throws XmlException.
+        /// check fails, no property changes and the reader skips the whole Projector element.
         /// </summary>
         internal void ReadSettings(XmlTextReader reader, Projector projector)
         {
@@ -473,9 +472,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                 ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
             }
+            else
+            {
+                reader.Skip();
+                return;
+            }
 
             // On success this consumes the Projector end tag that follows the last array
-            // parameter. On a MAC mismatch it finds the unread start tag instead and throws.
+            // parameter.
             reader.ReadEndElement();
         }
 
