@@ -465,6 +465,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                     ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
                     ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
                 }
+                else
+                {
+                    reader.Skip();
+                    return;
+                }
             }
             // On the matching path this consumes the Projector end tag that follows the last array
             // parameter.
