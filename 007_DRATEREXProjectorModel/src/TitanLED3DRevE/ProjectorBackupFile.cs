@@ -287,12 +287,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
           projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
           projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
         }
-        projector.Gamma = (Gamma)ReadIntParameter(reader, ProjectorCommand.Gamma);
+        projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
         projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
         projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
         projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
         projector.GeometryEngine = (DRATEREX.Projector.Warp.GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(DRATEREX.Projector.Warp.GeometryEngine));
-        projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)ReadIntParameter(reader, ProjectorCommand.WarpSlot);
+        projector.WarpSlot = (DRATEREX.Projector.Warp.WarpSlot)ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(DRATEREX.Projector.Warp.WarpSlot));
         projector.PinBarrel = ReadIntParameter(reader, ProjectorCommand.PinBarrel);
         projector.Rotation = ReadIntParameter(reader, ProjectorCommand.Rotation);
         // Point is a value type, so each assignment to a projector property stores a copy and pt
@@ -370,6 +370,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
         ReadArrayParameter(reader, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
         ReadArrayParameter(reader, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
         ReadArrayParameter(reader, ProjectorCommand.MCGDData, projector.McgdData);
+      }
+      else
+      {
+        reader.Skip();
+        return;
       }
       // Consumes the closing Projector tag after the last parameter, leaving the reader on the
       // closing Backup tag for RestoreSettings.
