@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             Projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
             Projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
             //Power Settings
-            Projector.StandbyPower = (StandbyPower)ReadIntParameter(reader, ProjectorCommand.StandbyPower);
+            Projector.StandbyPower = (StandbyPower)ReadEnumParameter(reader, ProjectorCommand.StandbyPower, typeof(StandbyPower));
             //End Titan Laser 26000 4K UHD
         }
 
