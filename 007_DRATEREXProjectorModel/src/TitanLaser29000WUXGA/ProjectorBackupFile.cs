@@ -478,11 +478,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			projector.Schedule2OffTime =  ReadStringParameter ( reader, 
 				Tools.ProjectorCommand.Schedule2OffTime );
 
-			// StandbyPower is read as an integer and cast to Tools.StandbyPower, not read through
-			// ReadEnumParameter. An integer outside the enum's defined values still casts without
-			// error.
-			projector.StandbyPower =  ( StandbyPower )ReadIntParameter ( reader, 
-				Tools.ProjectorCommand.StandbyPower );
+			projector.StandbyPower =  ( StandbyPower )ReadEnumParameter ( reader, 
+				Tools.ProjectorCommand.StandbyPower, 
+				typeof ( StandbyPower ) );
 		}
 }
 }
