@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
             projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
 
-            projector.StandbyPower = (StandbyPower)ReadIntParameter(reader, ProjectorCommand.StandbyPower);
+            projector.StandbyPower = (StandbyPower)ReadEnumParameter(reader, ProjectorCommand.StandbyPower, typeof(StandbyPower));
         }
 
     }
