@@ -544,13 +544,12 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     case ProjectorCommand.Indentify: _identify = e.Command.GetBoolValue(); break;
                     case ProjectorCommand.Freeze: _freeze = e.Command.GetBoolValue(); break;
                     // The text is expected to carry a '?' after the number, and only the part
-                    // before the first '?' is parsed, so "27?" stores 27. Without a '?', IndexOf
-                    // returns -1 and Substring throws ArgumentOutOfRangeException. A non-numeric
-                    // prefix makes Int32.Parse throw FormatException.
+                    // before the first '?' is parsed, so "27?" stores 27. Without a '?', the whole
+                    // text is parsed. A non-numeric prefix makes Int32.Parse throw FormatException.
                     case ProjectorCommand.InLetTemp:
                         {
                             string s = e.Command.GetStringValue();
-                            _inletTemp = Int32.Parse(s.Substring(0, s.IndexOf('?')));
+                            _inletTemp = Int32.Parse(s.Split('?')[0]);
                             break;
                         }
                     // Parsed the same way as the inlet temperature: the number must precede the
@@ -558,7 +557,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     case ProjectorCommand.DMDTemp:
                         {
                             string s = e.Command.GetStringValue();
-                            _dmdTemp = Int32.Parse(s.Substring(0, s.IndexOf('?')));
+                            _dmdTemp = Int32.Parse(s.Split('?')[0]);
                             break;
                         }
 
