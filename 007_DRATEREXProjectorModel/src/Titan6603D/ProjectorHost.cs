@@ -768,18 +768,17 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         break;
                     case ProjectorCommand.InLetTemp:
                         // The text before the first '?' is parsed as an integer, so a value of
-                        // "25?x" stores 25. A string with no '?' makes IndexOf return -1 and
-                        // Substring throw ArgumentOutOfRangeException, and a non-numeric prefix
-                        // makes int.Parse throw FormatException; either way the exception leaves
-                        // the handler before any reply is set.
+                        // "25?x" stores 25. A string with no '?' is parsed whole. A non-numeric
+                        // prefix makes int.Parse throw FormatException, which leaves the handler
+                        // before any reply is set.
                         string inletTemp = e.Command.GetStringValue();
-                        _inletTemp = int.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?')));
+                        _inletTemp = int.Parse(inletTemp.Split('?')[0]);
                         break;
                     case ProjectorCommand.DMDTemp:
                         string dmdTemp = e.Command.GetStringValue();
                         // Parsed the same way as the inlet temperature, and the reply sends back
                         // only the integer, not the text that followed the '?'.
-                        _dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+                        _dmdTemp = int.Parse(dmdTemp.Split('?')[0]);
                         break;
                     case ProjectorCommand.EdgeBlendLeft:
                         // Edge blend widths are stored as plain integers in separate fields per
