@@ -537,7 +537,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                     {
                         // Keeps the digits before the first '?'. For example, "21?" stores 21 and
                         // "28?" stores 28.
-                        var temp = e.Command.GetStringValue(); _inletTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));  // 21?
+                        var temp = e.Command.GetStringValue(); _inletTemp = int.Parse(temp.Split('?')[0]);  // 21?
                     }
                     break;
 
@@ -545,7 +545,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                     {
                         // Parsed the same way as InLetTemp, keeping the digits before the first
                         // '?'.
-                        var temp = e.Command.GetStringValue(); _dmdTemp = int.Parse(temp.Substring(0, temp.IndexOf('?'))); // 33?
+                        var temp = e.Command.GetStringValue(); _dmdTemp = int.Parse(temp.Split('?')[0]); // 33?
                     }
                     break;
 
