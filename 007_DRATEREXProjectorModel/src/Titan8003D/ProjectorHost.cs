@@ -659,12 +659,11 @@ namespace DRATEREX.Projector.Model.Titan8003D
 						break;
 					case ProjectorCommand.InLetTemp:
 					{
-						// Parses only the text before the first '?'. With no '?', IndexOf gives -1
-						// and Substring throws ArgumentOutOfRangeException, and non-numeric text
-						// makes int.Parse throw FormatException; either way the field keeps its
-						// old value.
+						// Parses only the text before the first '?'. With no '?', the whole text is
+						// parsed. Non-numeric text makes int.Parse throw FormatException, and the
+						// field keeps its old value.
 						string temp = e.Command.GetStringValue();
-						_inletTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
+						_inletTemp = int.Parse(temp.Split('?')[0]);
 					}
 						break;
 					case ProjectorCommand.DMDTemp:
@@ -672,7 +671,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 						// Same parsing as the inlet temperature; for example, a string starting
 						// 45? stores 45.
 						string temp = e.Command.GetStringValue();
-						_dmdTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
+						_dmdTemp = int.Parse(temp.Split('?')[0]);
 					}
 						break;
 					case ProjectorCommand.EdgeBlendLeft:
