@@ -667,15 +667,13 @@ namespace DRATEREX.Projector.Model.Titan9303D
 					case ProjectorCommand.InLetTemp:
 						string strIn = e.Command.GetStringValue();
 						// Takes the text before the first '?' and parses it as an integer; for
-						// example, "35?" stores 35. The text must contain a '?', since IndexOf
-						// returns -1 otherwise and Substring then throws.
-						_inletTemp = Int32.Parse(strIn.Substring(0, strIn.IndexOf('?')));
+						// example, "35?" stores 35. Text without a '?' is parsed whole.
+						_inletTemp = Int32.Parse(strIn.Split('?')[0]);
 						break;
 					case ProjectorCommand.DMDTemp:
 						string strDMD = e.Command.GetStringValue();
-						// Same leading-number parse as the inlet temperature, and the same need
-						// for a '?' in the text.
-						_dmdTemp = Int32.Parse(strDMD.Substring(0, strDMD.IndexOf('?')));
+						// Same leading-number parse as the inlet temperature.
+						_dmdTemp = Int32.Parse(strDMD.Split('?')[0]);
 						break;
 					case ProjectorCommand.EdgeBlendLeft:
 						_edgeBlendL = e.Command.GetIntegerValue();
