@@ -525,18 +525,17 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                     case ProjectorCommand.InLetTemp:
                         // This is returned as String with '?' character for returning to Free Run Mode after Query
                         string inLet = e.Command.GetStringValue();
-                        // The value must contain a '?'. Only the digits before the first '?' are
-                        // parsed: "25?" stores 25. Without a '?', IndexOf returns -1 and Substring
-                        // throws ArgumentOutOfRangeException. The reply sends the number without
-                        // the '?'.
-                        _inletTemp = int.Parse(inLet.Substring(0, inLet.IndexOf('?')));
+                        // Only the digits before the first '?' are parsed: "25?" stores 25.
+                        // Without a '?', the whole text is parsed. The reply sends the number
+                        // without the '?'.
+                        _inletTemp = int.Parse(inLet.Split('?')[0]);
                         break;
                     case ProjectorCommand.DMDTemp:
                         string dmd = e.Command.GetStringValue();
                         // Uses the same text rule as the inlet temperature: "40?" stores 40 in
                         // _dmdTemp. The DmdTemp property has no setter, so this command is the
                         // only way the reading changes after construction or reset.
-                        _dmdTemp = int.Parse(dmd.Substring(0, dmd.IndexOf('?')));
+                        _dmdTemp = int.Parse(dmd.Split('?')[0]);
                         break;
                     case ProjectorCommand.EdgeBlendLeft:
                         // The four edge blend widths are plain integers. None of them is checked
