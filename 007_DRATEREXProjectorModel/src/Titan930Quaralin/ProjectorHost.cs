@@ -745,15 +745,15 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                         break;
                     case ProjectorCommand.InLetTemp:
                         string temp = e.Command.GetStringValue();
-                        // The text must contain a '?' after the number; only the part before the
-                        // first one is parsed. For example, "27?..." stores 27.
-                        _inletTemp = int.Parse(temp.Substring(0, temp.IndexOf('?')));
+                        // Only the part before the first '?' is parsed; without one the whole
+                        // text is. For example, "27?..." stores 27.
+                        _inletTemp = int.Parse(temp.Split('?')[0]);
                         break;
                     case ProjectorCommand.DMDTemp:
                         string temp2 = e.Command.GetStringValue();
                         // Same parsing rule as the inlet temperature, applied to the second sensor
                         // value.
-                        _dmdTemp = int.Parse(temp2.Substring(0, temp2.IndexOf('?')));
+                        _dmdTemp = int.Parse(temp2.Split('?')[0]);
                         break;
                     case ProjectorCommand.EdgeBlendLeft:
                         _edgeBlendL = e.Command.GetIntegerValue();
