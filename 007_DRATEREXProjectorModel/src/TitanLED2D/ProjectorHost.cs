@@ -699,16 +699,15 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 					case ProjectorCommand.InLetTemp:
 						string inletTemp = e.Command.GetStringValue();
 						// Parses only the text before the first '?', so "27?" stores 27. If the
-						// text has no '?', IndexOf returns -1 and Substring throws
-						// ArgumentOutOfRangeException. Text before the '?' that is not an integer
+						// text has no '?', it is parsed whole. Text before the '?' that is not an integer
 						// makes Int32.Parse throw FormatException.
-						_inletTemp = Int32.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?')));
+						_inletTemp = Int32.Parse(inletTemp.Split('?')[0]);
 						break;
 					case ProjectorCommand.DMDTemp:
 						string dmdTemp = e.Command.GetStringValue();
 						// Same parsing rule as the inlet temperature. The value is cut at the
-						// first '?' and must contain one.
-						_dmdTemp = Int32.Parse(dmdTemp.Substring(0,dmdTemp.IndexOf('?')));
+						// first '?', if any.
+						_dmdTemp = Int32.Parse(dmdTemp.Split('?')[0]);
 						break;
 					case ProjectorCommand.EdgeBlendLeft:
 						_edgeBlendL = e.Command.GetIntegerValue();
