@@ -1278,19 +1278,17 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                         _freeze = e.Command.GetBoolValue();
                         break;
 					// The temperature arrives as text and only the part before the first '?' is
-					// parsed. For "27?", IndexOf gives 2 and Substring(0, 2) gives "27", which is
-					// stored as 27. Text without a '?' makes Substring throw, and non-digits
-					// before it make int.Parse throw.
+					// parsed. For "27?", Split gives "27", which is stored as 27.
+					// Text without a '?' is parsed whole, and non-digits make int.Parse throw.
 					case ProjectorCommand.InLetTemp: {
 						String resp = e.Command.GetStringValue();
-						_inletTemp = int.Parse(resp.Substring(0, resp.IndexOf('?')));
+						_inletTemp = int.Parse(resp.Split('?')[0]);
 						break;
 					}
-					// Same parsing rule as InLetTemp: "41?" stores 41, and text without '?' throws
-					// from Substring.
+					// Same parsing rule as InLetTemp: "41?" stores 41.
 					case ProjectorCommand.DMDTemp: {
 						String resp = e.Command.GetStringValue();
-						_dmdTemp = int.Parse(resp.Substring(0, resp.IndexOf('?')));
+						_dmdTemp = int.Parse(resp.Split('?')[0]);
 						break;
 					}
 
