@@ -892,13 +892,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
                     case ProjectorCommand.InLetTemp:
                         {
-                            // The text must contain '?', and the digits before the first '?' are
-                            // parsed, so "25?x" stores 25. Without '?', IndexOf returns -1 and
-                            // Substring throws ArgumentOutOfRangeException. A non-numeric prefix
-                            // makes int.Parse throw FormatException. Either exception leaves the
-                            // method before any reply is built.
+                            // The digits before the first '?' are parsed, so "25?x" stores 25.
+                            // Without '?', the whole text is parsed. A non-numeric prefix makes
+                            // int.Parse throw FormatException, which leaves the method before any
+                            // reply is built.
                             string sTemp = e.Command.GetStringValue();
-                            _inletTemp = int.Parse(sTemp.Substring(0, sTemp.IndexOf('?')));
+                            _inletTemp = int.Parse(sTemp.Split('?')[0]);
                             break;
                         }
 
@@ -908,7 +907,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                             // the text before the first '?' must be an integer, and the same
                             // exceptions apply.
                             string sTemp = e.Command.GetStringValue();
-                            _dmdTemp = int.Parse(sTemp.Substring(0, sTemp.IndexOf('?')));
+                            _dmdTemp = int.Parse(sTemp.Split('?')[0]);
                             break;
                         }
 
