@@ -919,10 +919,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     case ProjectorCommand.InLetTemp:
                         {
                             var value = e.Command.GetStringValue();
-                            // The value must contain '?' and start with an integer: with no '?',
-                            // IndexOf returns -1 and Substring throws; non-numeric text makes
+                            // The value must start with an integer: non-numeric text makes
                             // Int32.Parse throw.
-                            _inletTemp = Int32.Parse(value.Substring(0, value.IndexOf('?')));
+                            _inletTemp = Int32.Parse(value.Split('?')[0]);
                         }
                         break;
 
@@ -931,7 +930,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     case ProjectorCommand.DMDTemp:
                         {
                             var value = e.Command.GetStringValue();
-                            _dmdTemp = Int32.Parse(value.Substring(0, value.IndexOf('?')));
+                            _dmdTemp = Int32.Parse(value.Split('?')[0]);
                         }
                         break;
 
