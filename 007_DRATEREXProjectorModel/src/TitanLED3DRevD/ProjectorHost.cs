@@ -764,16 +764,16 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                         break;
                     case ProjectorCommand.InLetTemp:
                         // Parses the integer from the text before the first '?', so "25?" gives
-                        // 25. The text must contain '?' and begin with digits. Otherwise Substring
-                        // or int.Parse throws, and the handler stops before any reply is built.
+                        // 25. The text must begin with digits. Otherwise int.Parse throws, and the
+                        // handler stops before any reply is built.
                         string inletTemp = e.Command.GetStringValue();
-                        _inletTemp = int.Parse(inletTemp.Substring(0, inletTemp.IndexOf('?')));
+                        _inletTemp = int.Parse(inletTemp.Split('?')[0]);
                         break;
-                    // The DMD temperature follows the same rule: integer digits before a '?', or
+                    // The DMD temperature follows the same rule: integer digits before any '?', or
                     // the handler throws.
                     case ProjectorCommand.DMDTemp:
                         string dmdTemp = e.Command.GetStringValue();
-                        _dmdTemp = int.Parse(dmdTemp.Substring(0, dmdTemp.IndexOf('?')));
+                        _dmdTemp = int.Parse(dmdTemp.Split('?')[0]);
                         break;
                     // Plain edge-blend widths are stored unchecked and returned as integers.
                     case ProjectorCommand.EdgeBlendLeft:
