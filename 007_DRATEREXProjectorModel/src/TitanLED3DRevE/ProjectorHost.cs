@@ -865,14 +865,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         _freeze = e.Command.GetBoolValue();
                         break;
 
-                    // The temperature text must contain a '?' with an integer before it: for "27?"
-                    // the part before index 2 is "27", and 27 is stored. With no '?', IndexOf
-                    // returns -1 and Substring throws ArgumentOutOfRangeException; non-digits
-                    // before the '?' make int.Parse throw FormatException.
+                    // The temperature text must start with an integer: for "27?" the part before
+                    // the '?' is "27", and 27 is stored. With no '?', the whole text is parsed;
+                    // non-digits before the '?' make int.Parse throw FormatException.
                     case ProjectorCommand.InLetTemp:
                         {
                             var value = e.Command.GetStringValue();
-                            _inletTemp = int.Parse(value.Substring(0, value.IndexOf('?')));
+                            _inletTemp = int.Parse(value.Split('?')[0]);
                             break;
                         }
 
@@ -881,7 +880,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     case ProjectorCommand.DMDTemp:
                         {
                             var value = e.Command.GetStringValue();
-                            _dmdTemp = int.Parse(value.Substring(0, value.IndexOf('?')));
+                            _dmdTemp = int.Parse(value.Split('?')[0]);
                             break;
                         }
 
