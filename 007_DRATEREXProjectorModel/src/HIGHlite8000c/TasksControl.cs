@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
 		private void linkImageVGASetup_Clicked(object sender, EventArgs e)
 		{
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			DisplayTaskPane(taskPaneVGASetup);			
 		}
 
