@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         #region Task Panel: Video Filters
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             DisplayTaskPane(taskPaneVGASetup);
         }
 
