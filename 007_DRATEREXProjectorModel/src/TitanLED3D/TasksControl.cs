@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             // display the VGA setup task pane
             DisplayTaskPane(taskPaneVGASetup);
 
