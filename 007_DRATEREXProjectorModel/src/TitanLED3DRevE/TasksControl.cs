@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 
 		private void linkImageVGASetup_Clicked(object sender, EventArgs e)
 		{
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			DisplayTaskPane(taskPaneVGASetup);
 		}
 
