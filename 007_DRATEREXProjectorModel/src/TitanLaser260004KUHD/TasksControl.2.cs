@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = taskPaneVGASetup;
+            _previousTaskPane = taskPaneImage;
             this.DisplayTaskPane(taskPaneVGASetup);
         }
 
