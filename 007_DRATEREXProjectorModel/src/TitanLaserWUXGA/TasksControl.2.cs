@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
 		private void linkImageVGASetup_Clicked(object sender, EventArgs e)
 		{
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			DisplayTaskPane(taskPaneVGASetup);
 		}
 
