@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                 InitializeTaskPanes(viewElement);
                 // The home pane has nothing to read, so only a settings pane already open is
                 // re-read for the newly selected projector.
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
             }
 
