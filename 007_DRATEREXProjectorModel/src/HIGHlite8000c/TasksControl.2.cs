@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                     InitializeTaskPanes(viewElement);
 
                     // update the currently selected panel
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                     {
                         // A pane other than home is read again for the newly bound projector, so
                         // it never shows values from the previous projector.
