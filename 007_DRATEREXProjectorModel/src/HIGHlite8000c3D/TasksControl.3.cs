@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 
                 // A non-home pane left open from a previous view is shown again, so its values are
                 // read for the newly selected projector.
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                 {
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
