@@ -627,7 +627,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 					this.InitializeTaskPanes(viewElement);
 
 					// Display the first taskpage
-					if (panelGroupContainer.SelectedPanel != taskPaneHome)
+					if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
 						this.DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
 
