@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                     // Home has no category settings to read, so only another page is redisplayed,
                     // which re-reads it for the new projector.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
                 PowerStatusViewUpdate();
