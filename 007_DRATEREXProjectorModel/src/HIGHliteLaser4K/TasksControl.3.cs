@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     InitializeTaskPanes(viewElement);
                     // After switching projectors, a non-home page that is already open is loaded
                     // again for the new device.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _projector != null)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
 
