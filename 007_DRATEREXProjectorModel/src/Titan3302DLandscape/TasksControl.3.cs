@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 			{
 				ReadProjectorConfiguration();
 				InitializeTaskPanes( viewElement );
-				if ( panelGroupContainer.SelectedPanel != taskPaneHome )
+				if ( panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null )
 				{
 					DisplayTaskPane( panelGroupContainer.SelectedPanel );
 				}
