@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 				InitializeTaskPanes(viewElement);
 				// A category pane that was already selected is read again, so it shows the newly
 				// selected projector's values. The home pane has no category to read.
-				if (panelGroupContainer.SelectedPanel != taskPaneHome)
+				if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
 				{
 					DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
