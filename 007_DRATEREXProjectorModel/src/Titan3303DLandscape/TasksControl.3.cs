@@ -268,7 +268,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 				this.InitializeTaskPanes (viewElement);
 				// A non-home page that was already open is shown again so that it reads and
 				// displays the newly selected projector's values.
-				if (this.panelGroupContainer.SelectedPanel != taskPaneHome)
+				if (this.panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
 					this.DisplayTaskPane (this.panelGroupContainer.SelectedPanel);
 			}
 			this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled (this._selectedcategory);
