@@ -301,7 +301,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                     InitializeTaskPanes(viewElement);
                     // Redisplaying a category pane reads its settings again for the newly selected
                     // projector. Home needs no read.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                     {
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
