@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
                     // The home page has nothing to read, so only a category page is reloaded for
                     // the new projector.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _projector != null)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
 
