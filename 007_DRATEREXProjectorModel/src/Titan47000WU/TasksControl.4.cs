@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
           InitializeTaskPanes(viewElement);
 
-          if (panelGroupContainer.SelectedPanel != taskPaneHome)
+          if (panelGroupContainer.SelectedPanel != taskPaneHome && _projector != null)
             DisplayTaskPane(panelGroupContainer.SelectedPanel);
         }
 
