@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     InitializeTaskPanes(viewElement);
                     // The home pane carries no device data, so only a category pane is re-read for
                     // the newly selected projector.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                     {
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
