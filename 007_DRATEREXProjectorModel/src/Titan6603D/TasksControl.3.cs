@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                     InitializeTaskPanes(viewElement);
                     // A non-home pane stays selected while the view changes, so it is re-read for
                     // the new projector instead of showing values left over from the previous one.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                     {
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
