@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                     InitializeTaskPanes(viewElement);
                     // Reloads the open page so it shows the new projector's values; the home page
                     // has no category to read.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome) {
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null) {
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
