@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                 InitializeTaskPanes(viewElement);
                 // The home page has no category to read, so only a category page is shown again,
                 // which re-reads its values for the newly selected projector.
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                 {
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
