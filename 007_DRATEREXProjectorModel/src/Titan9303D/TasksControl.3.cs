@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 this.InitializeTaskPanes(viewElement);
                 // The home pane needs no reading. Any other pane still showing from an earlier
                 // selection is reloaded for the new projector.
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                 {
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
