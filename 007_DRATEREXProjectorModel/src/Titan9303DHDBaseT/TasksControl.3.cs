@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 
             // A pane other than home that was already open is displayed again, so its controls are
             // re-read for the newly selected projector.
-            if (this.panelGroupContainer.SelectedPanel != taskPaneHome)
+            if (this.panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
             {
                DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
             }
