@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 ReadProjectorConfiguration();
                 InitializeTaskPanes(viewElement);
 
-                if ( this.panelGroupContainer.SelectedPanel != taskPaneHome  )
+                if ( this.panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null )
                 {
                     DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
