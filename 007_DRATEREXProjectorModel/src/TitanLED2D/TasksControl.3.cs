@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
                 // A non-home pane left open from the previous view is shown again, which starts a
                 // read of its category for the newly selected projector.
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                 {
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
