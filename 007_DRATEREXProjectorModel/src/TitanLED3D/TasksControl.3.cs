@@ -338,7 +338,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                 // A page other than home that was open for the previous projector is redisplayed,
                 // which starts a read of that page's category from the newly selected projector.
                 // The home page needs no read.
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                 {
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
