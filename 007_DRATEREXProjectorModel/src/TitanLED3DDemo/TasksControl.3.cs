@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
                 // Re-reads the page that was already open, so switching projectors keeps the user
                 // on the same category with the new unit's values; the home page needs no read.
-                if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome)
+                if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome && _selectedProjector != null)
                     this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
             }
 
