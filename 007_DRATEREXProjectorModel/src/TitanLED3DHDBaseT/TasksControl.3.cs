@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 InitializeTaskPanes(viewElement);
 
                 // Switch to last selected category
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
             }
 
