@@ -174,7 +174,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             {
                 ReadProjectorConfiguration();
                 InitializeTaskPanes(_selectedView);
-                if (this.panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (this.panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                 {
                     DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
