@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 this.InitializeTaskPanes(viewElement);
                 // A non-home page that was already open is loaded again for the newly selected
                 // projector, so it does not show values from the previous one.
-                if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                 {
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
