@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD {
 					InitializeTaskPanes(viewElement);
 					// The home pane has no settings to read, so only a category pane is displayed
 					// again with fresh values.
-					if(panelGroupContainer.SelectedPanel != taskPaneHome)
+					if(panelGroupContainer.SelectedPanel != taskPaneHome && _projector != null)
 						DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
 				PowerStatusViewUpdate();
