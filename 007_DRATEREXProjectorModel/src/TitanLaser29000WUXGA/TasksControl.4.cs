@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
 					InitializeTaskPanes(viewElement);
 
-					if (panelGroupContainer.SelectedPanel != taskPaneHome)
+					if (panelGroupContainer.SelectedPanel != taskPaneHome && _projector != null)
 						DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
 
