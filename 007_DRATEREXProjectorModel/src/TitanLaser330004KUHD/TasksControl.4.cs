@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 					InitializeTaskPanes( viewElement );
 
                     // The home pane has no category to read, so it is not displayed again.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _projector != null)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
 
