@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
                     // Home holds no settings to read, so only other panes are reloaded for the new
                     // projector.
-                    if (panelGroupContainer.SelectedPanel != taskPaneHome)
+                    if (panelGroupContainer.SelectedPanel != taskPaneHome && _projector != null)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
                 PowerStatusViewUpdate();
