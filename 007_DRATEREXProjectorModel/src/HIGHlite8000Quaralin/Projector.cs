@@ -1861,9 +1861,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     if (Information.LampCount < 4)
                     {
                         // List.Remove does nothing if the command is not in the list. With a lamp
-                        // count of 2, the lamp 3 and 4 serials are dropped; with 1, the lamp 2
-                        // serial is dropped as well.
+                        // count of 3, the lamp 4 serial is dropped; with 2, the lamp 3 serial
+                        // too; with 1, the lamp 2 serial is dropped as well.
                         commands.Remove (ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         commands.Remove (ProjectorCommand.Lamp3Serial);
                     }
 
