@@ -1658,8 +1658,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 
                 case CommandCategory.Information:
                     // Serial commands for lamps the projector lacks are removed by value. For
-                    // example, a lamp count of 2 drops Lamp3Serial and Lamp4Serial but keeps
-                    // Lamp2Serial, and a count of 1 drops all three. List.Remove returns false for
+                    // example, a lamp count of 3 drops Lamp4Serial, a count of 2 also drops
+                    // Lamp3Serial but keeps Lamp2Serial, and a count of 1 drops all three. List.Remove returns false for
                     // an absent item, so lists without these entries are unaffected.
                     parameters = ProjectorParameters.GetParameters(category);
 
@@ -1667,6 +1667,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     if (Information.LampCount < 4)
                     {
                         parameters.Remove(ProjectorCommand.Lamp4Serial);
+                    }
+                    if (Information.LampCount < 3)
+                    {
                         parameters.Remove(ProjectorCommand.Lamp3Serial);
                     }
 
