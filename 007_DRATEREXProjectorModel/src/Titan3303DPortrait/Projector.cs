@@ -2207,13 +2207,16 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                break;
 
             // Serial entries are removed for lamps the projector lacks. A count below 4 drops
-            // lamps 3 and 4, and a count below 2 also drops lamp 2. With a count of 1 only
-            // Lamp1Serial remains. Remove on a missing entry does nothing.
+            // lamp 4, a count below 3 also drops lamp 3, and a count below 2 also drops lamp 2.
+            // With a count of 1 only Lamp1Serial remains. Remove on a missing entry does nothing.
             case CommandCategory.Information:
                items = ProjectorParameters.GetParameters( category );
                if ( Information.LampCount < 4 )
                {
                   items.Remove( ProjectorCommand.Lamp4Serial );
+               }
+               if ( Information.LampCount < 3 )
+               {
                   items.Remove( ProjectorCommand.Lamp3Serial );
                }
 
