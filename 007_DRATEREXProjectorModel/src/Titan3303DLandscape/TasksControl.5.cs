@@ -202,7 +202,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
           break;
           }
         // Enables the T and L width and BLU sliders, BLUTL and BLUUnBlended, plus the corner
-        // sliders BLURTLX1, BLURTLY1, BLURTRY2 and BLURBLY3.
+        // sliders BLURTLX1, BLURTLY1, BLURTRY2 and BLURBLX3.
         case EdgeBlendControlEnabler.EighthRegion:
           {
           switch(control.Name)
@@ -216,14 +216,14 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             case nameof(paramEBBLURTLX1):
             case nameof(paramEBBLURTLY1):
             case nameof(paramEBBLURTRY2):
-            case nameof(paramEBBLURBLY3):
+            case nameof(paramEBBLURBLX3):
             bEnabled=true;
             break;
             }
           break;
           }
         // Enables fifteen of the twenty-one slider names. It leaves out WidthL, BLUTL, BLUML,
-        // BLUBL, BLURTLY1 and BLURBLX3.
+        // BLUBL, BLURTLX1 and BLURBLX3.
         case EdgeBlendControlEnabler.ThreeFourRegion:
           {
           switch(control.Name)
@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             case nameof(paramEBBLUMR):
             case nameof(paramEBBLUBR):
             case nameof(paramEBBLUUnBlended):
-            case nameof(paramEBBLURTLX1):
+            case nameof(paramEBBLURTLY1):
             case nameof(paramEBBLURTRX2):
             case nameof(paramEBBLURTRY2):
             case nameof(paramEBBLURBLY3):
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             }
           break;
           }
-        // Enables fifteen names, leaving out WidthB, BLUB, BLUBL, BLUBR, BLURBLY3 and BLURBRX4.
+        // Enables fifteen names, leaving out WidthB, BLUB, BLUBL, BLUBR, BLURBLY3 and BLURBRY4.
         case EdgeBlendControlEnabler.ThreeTwoRegion:
           {
           switch(control.Name)
@@ -349,7 +349,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             case nameof(paramEBBLURTLY1):
             case nameof(paramEBBLURTRY2):
             case nameof(paramEBBLURBLX3):
-            case nameof(paramEBBLURBRY4):
+            case nameof(paramEBBLURBRX4):
             bEnabled=true;
             break;
             }
