@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             enabled = true;
                             break;
                     }
@@ -231,7 +231,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         case "paramEBBLUMR":
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             enabled = true;
                             break;
                     }
