@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                         case nameof(paramEBBLURTLX1):
                         case nameof(paramEBBLURTLY1):
                         case nameof(paramEBBLURTRY2):
-                        case nameof(paramEBBLURBLY3):
+                        case nameof(paramEBBLURBLX3):
                             enable = true;
                             break;
                         default:
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                         case nameof(paramEBBLUTR):
                         case nameof(paramEBBLUMR):
                         case nameof(paramEBBLUUnBlended):
-                        case nameof(paramEBBLURTLX1):
+                        case nameof(paramEBBLURTLY1):
                         case nameof(paramEBBLURTRY2):
                         case nameof(paramEBBLURTRX2):
                         case nameof(paramEBBLURBLY3):
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                         case nameof(paramEBBLURTRX2):
                         case nameof(paramEBBLURTRY2):
                         case nameof(paramEBBLURBLX3):
-                        case nameof(paramEBBLURBRY4):
+                        case nameof(paramEBBLURBRX4):
                             enable = true;
                             break;
                         default:
