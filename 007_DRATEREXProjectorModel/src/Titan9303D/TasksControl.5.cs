@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
                         case "paramEBBLURTLX1":
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
-                        case "paramEBBLURBLY3":
+                        case "paramEBBLURBLX3":
                             val = true;
                             break;
                     }
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
                         case "paramEBBLUB":
                         case "paramEBBLUBR":
                         case "paramEBBLUUnBlended":
-                        case "paramEBBLURTLX1":
+                        case "paramEBBLURTLY1":
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
@@ -351,7 +351,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                        case "paramEBBLURBRY4":
+                        case "paramEBBLURBRX4":
                             val = true;
                             break;
                     }
