@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // 
             this.buttonFocusNear.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
             this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new System.Drawing.Point(11, 15);
+            this.buttonFocusNear.Location = new System.Drawing.Point(11, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
