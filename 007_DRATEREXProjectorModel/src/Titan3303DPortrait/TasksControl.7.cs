@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             // 
             this.buttonFocusNear.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
             this.buttonFocusNear.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new global::System.Drawing.Point(9, 17);
+            this.buttonFocusNear.Location = new global::System.Drawing.Point(9, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new global::System.Drawing.Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
