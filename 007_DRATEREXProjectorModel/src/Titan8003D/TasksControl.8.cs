@@ -260,7 +260,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 
 			buttonFocusNear.Image = (Image)resources.GetObject("buttonFocusNear.Image");
 			buttonFocusNear.ImageAlign = ContentAlignment.MiddleLeft;
-			buttonFocusNear.Location = new Point(4, 32);
+			buttonFocusNear.Location = new Point(4, 10);
 			buttonFocusNear.Name = "buttonFocusNear";
 			buttonFocusNear.Size = new Size(98, 24);
 			buttonFocusNear.TabIndex = 4;
