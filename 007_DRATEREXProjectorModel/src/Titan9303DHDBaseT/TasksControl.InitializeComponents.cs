@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.buttonFocusFar.MouseUp += new System.Windows.Forms.MouseEventHandler(this.buttonFocus_MouseUp);
             this.buttonFocusNear.Image = (Image)resources.GetObject("buttonFocusNear.Image");
             this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new Point(8, 18);
+            this.buttonFocusNear.Location = new Point(8, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
