@@ -475,17 +475,17 @@ namespace DRATEREX.Projector.Model.Titan8003D {
         }
 
         /// <summary>
-        /// Accepts the four keys a one-lamp unit gets from the Lamps filter: LampPower and lamp 1's
-        /// hours, strikes and serial. Lamp1Status is not listed, so a unit with LampCount 1
-        /// receives no lamp status row.
+        /// Accepts the five keys a one-lamp unit gets from the Lamps filter: LampPower and lamp 1's
+        /// hours, strikes, serial and status.
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter) {
             // A plain equality chain, so the result does not depend on how ProjectorCommand
             // members are numbered, unlike IsQuadLampParameter.
             if(parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours ||
-                parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial)
+                parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial ||
+                parameter == ProjectorCommand.Lamp1Status)
                 return true;
-            // Every other key, Lamp1Status and the lamp 2 keys included, returns false.
+            // Every other key, the lamp 2 keys included, returns false.
             return false;
         }
 
