@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 		{
 			List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
 			{
 				if (item.Value.Category == category)
 					parameters.Add(item.Key);
@@ -719,7 +719,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 		{
 			List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
 			{
 				if ((item.Value.Flags & flags) == flags)
 					parameters.Add(item.Key);
@@ -732,7 +732,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 		{
 			List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
 			{
 				ProjectorCommand command = item.Key;
 
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 		{
 			List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
 			{
 				ProjectorCommand command = item.Key;
 
@@ -796,7 +796,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 		{
 			List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> item in Parameters)
 			{
 				if ((item.Value.Category == category))
 					parameters.Add(item.Value);
