@@ -2,7 +2,7 @@
  * Holds one static lookup table that maps each projector command to its descriptor (category,
  * value type, label, numeric limits and access flags) and answers queries over it. The table is
  * built lazily the first time the Parameters property is read. Every query method reads the
- * private field directly and does not build it, so Parameters must be read before any query runs.
+ * table through Parameters, which builds it if needed.
  * Queries select entries by category, or by requiring every given flag bit. When a projector is
  * passed, they also drop 3D-only entries on non-3D units and keep lamp-category entries only for a
  * matching lamp count. Separate switch-based helpers supply the text tokens for some enum-valued
@@ -408,15 +408,15 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         /// <summary>
         /// Lists every key whose entry's category equals the argument, with no projector filtering.
         /// Both lamp-mode keys, all three input keys and the whole 3D group therefore appear
-        /// regardless of hardware. It reads _parameters directly, so Parameters must have built the
-        /// table first. Results follow dictionary enumeration order, which Dictionary does not
+        /// regardless of hardware. It reads the table through Parameters. Results follow dictionary
+        /// enumeration order, which Dictionary does not
         /// promise to be insertion order. An unused category gives an empty list, never null.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(CommandCategory category)
         {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 if (kvp.Value.Category == category)
                 {
@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
             
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 if ((kvp.Value.Flags & flags) == flags)
                 {
@@ -451,13 +451,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         /// Applies three checks in turn: all requested flag bits present, then 3D entries kept only
         /// when projector.Is3DProjector is true, then lamp-category entries kept only when the
         /// helper for projector.LampCount accepts them. Entries outside the Lamps category skip the
-        /// last check. Like the other queries, it reads _parameters without building it.
+        /// last check. Like the other queries, it reads the table through Parameters.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 ProjectorCommand parameter = kvp.Key;
 
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         {
             List<ParameterInfo> info = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 ProjectorCommand parameter = kvp.Key;
 
@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         {
             List<ParameterInfo> info = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 if (kvp.Value.Category == category)
                 {
