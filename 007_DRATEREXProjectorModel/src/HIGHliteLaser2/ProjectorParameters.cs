@@ -13,9 +13,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
     public sealed class ProjectorParameters
     {
         /// <summary>
-        /// Filled only by the Parameters getter on first read. The static query methods read this
-        /// field directly, so Parameters must have been read at least once before calling any of
-        /// them.
+        /// Filled only by the Parameters getter on first read. The static query methods read the
+        /// table through that getter.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -350,7 +349,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             List<ProjectorCommand> parametersList = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 if (pair.Value.Category == category)
                 {
@@ -369,7 +368,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             List<ProjectorCommand> parametersList = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // This checks for a superset of flags, not an overlap. Entries with only some of
                 // the requested bits are skipped.
@@ -391,7 +390,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
          {
             List<ProjectorCommand> parametersList = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 ProjectorCommand parameter = pair.Key;
 
@@ -432,7 +431,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             List<ParameterInfo> parametersList = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 ProjectorCommand parameter = pair.Key;
 
@@ -468,7 +467,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             List<ParameterInfo> parametersList = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 if (pair.Value.Category == category)
                 {
