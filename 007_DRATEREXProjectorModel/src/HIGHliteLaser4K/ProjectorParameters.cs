@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         public static List<ProjectorCommand> GetParameters(CommandCategory category)
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in Parameters)
             {
                 if (parameter.Value.Category == category)
                 {
@@ -284,7 +284,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in Parameters)
             {
                 // The test is a subset check, not equality. An entry with both the Write and Read
                 // bits matches a request for Write alone.
@@ -304,7 +304,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             List<ProjectorCommand> list = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in Parameters)
             {
                 ProjectorCommand key = parameter.Key;
                 if ((parameter.Value.Flags & flags) != flags)
@@ -350,7 +350,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             List<ParameterInfo> list = new List<ParameterInfo>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in Parameters)
             {
                 ProjectorCommand key = parameter.Key;
                 if ((parameter.Value.Flags & flags) != flags)
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         public static ParameterInfo[] GetParameterInfo(CommandCategory category)
         {
             List<ParameterInfo> list = new List<ParameterInfo>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in Parameters)
             {
                 if (parameter.Value.Category == category)
                 {
@@ -499,8 +499,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 {
                     // The table is built on the first read of this property and kept in the static
                     // field from then on. Every GetParameters and GetParameterInfo overload reads
-                    // _parameters directly, so this property must have been read once before any
-                    // of them is called.
+                    // the table through this property.
                     _parameters = CreateParameterTable();
                 }
                 return _parameters;
