@@ -1,8 +1,8 @@
 /*
  * Holds one static table describing every readable or settable parameter of this projector model,
  * keyed by command, plus queries over that table. The table is built on the first read of
- * Parameters, and the query methods then scan that same dictionary, so Parameters must be read
- * before any GetParameters or GetParameterInfo overload runs. The projector-aware queries apply
+ * Parameters, and the query methods scan that same dictionary through Parameters. The
+ * projector-aware queries apply
  * three tests in order: the entry must hold every requested flag, 3D-only keys are dropped for
  * projectors without 3D, and Lamps-group keys pass only if they are in the set for the projector's
  * lamp count. Separate switches supply allowed text values and a fixed read-only list.
@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
     {
         /// <summary>
         /// Backing store for Parameters. It stays null until that getter assigns it, and the query
-        /// methods below enumerate this field directly rather than going through the property.
+        /// methods below enumerate it through the property.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -336,7 +336,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             List<ProjectorCommand> cmdlist = new List<ProjectorCommand>();
 
             // retrieve the parameters for the specified category
-            foreach (var paraminfo in _parameters)
+            foreach (var paraminfo in Parameters)
             {
                 // Exact equality with no sub-group relationship, so EdgeBlend does not pull in the
                 // EdgeBlendBLU, EdgeBlendBLUR or EdgeBlendWidth entries.
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             List<ProjectorCommand> cmdlist = new List<ProjectorCommand>();
 
             // retrieve the parameters with the specified flags
-            foreach (var paraminfo in _parameters)
+            foreach (var paraminfo in Parameters)
             {
                 // The mask keeps only the requested bits, then compares them with the request.
                 // Asking for Read | GlobalSetting keeps Gamma (Read | Write | GlobalSetting). It
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             List<ProjectorCommand> cmdlist = new List<ProjectorCommand>();
 
             // retrieve the parameters with the specified flags
-            foreach (var paraminfo in _parameters)
+            foreach (var paraminfo in Parameters)
             {
                 // The filters test the dictionary key, not the command stored in the entry. That
                 // is why Input3D can be dropped while Input and Input2D, which store the same
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             List<ParameterInfo> infolist = new List<ParameterInfo>();
 
             // retrieve the parameters with the specified flags
-            foreach (var paraminfo in _parameters)
+            foreach (var paraminfo in Parameters)
             {
                 // The key, not the entry's stored command, drives the 3D and lamp tests below.
                 ProjectorCommand cmd = paraminfo.Key;
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             List<ParameterInfo> cmdlist = new List<ParameterInfo>();
 
             // retrieve the parameters for the specified category
-            foreach (var paraminfo in _parameters)
+            foreach (var paraminfo in Parameters)
             {
                 // Exact equality, so asking for Warp does not return WarpOverlay, WarpInput and
                 // WarpFreeze, which are filed under WarpSlot.
