@@ -2,7 +2,7 @@
  * Builds a static table once, on demand, mapping each projector command to a ParameterInfo record,
  * and answers queries against that table. The Parameters property calls CreateParameterTable on
  * first read and caches the result in _parameters. Every GetParameters and GetParameterInfo
- * overload walks that same field, so Parameters must be read before any of them runs. The
+ * overload walks that same table through Parameters. The
  * overloads taking a Projector add two filters after the flag match: they drop the entries
  * Is3DParameter names on units without 3D, and they keep a Lamps entry only when the predicate for
  * the unit's lamp count accepts it. GetParameterValues and GetCommandValues are separate
@@ -685,10 +685,8 @@ namespace DRATEREX.Projector.Model.Titan6602D
 		{
 			var parameters = new List<ProjectorCommand>();
 
-			// Iterates the _parameters field directly rather than the Parameters property, so the
-			// table must already have been built by reading Parameters. Otherwise the field is
-			// still null.
-			foreach (var pair in _parameters)
+			// Iterates the Parameters property, which builds the table if it is missing.
+			foreach (var pair in Parameters)
 			{
 				if (pair.Value.Category == category) parameters.Add(pair.Key);
 			}
@@ -704,7 +702,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
 		{
 			var parameters = new List<ProjectorCommand>();
 
-			foreach (var pair in _parameters)
+			foreach (var pair in Parameters)
 			{
 				// Subset test. An entry built with Read alone, such as Lamp1Hours, fails a Read |
 				// Write request because masking leaves only Read.
@@ -725,7 +723,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
 		{
 			var parameters = new List<ProjectorCommand>();
 
-			foreach (var pair in _parameters)
+			foreach (var pair in Parameters)
 			{
 				var parameter = pair.Key;
 
@@ -773,7 +771,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
 		{
 			var parameters = new List<ParameterInfo>();
 
-			foreach (var pair in _parameters)
+			foreach (var pair in Parameters)
 			{
 				var parameter = pair.Key;
 
@@ -811,14 +809,13 @@ namespace DRATEREX.Projector.Model.Titan6602D
 
 		/// <summary>
 		/// Returns the records of one category as an array, and an empty category gives an empty
-		/// array, never null. Like the other lookups it reads _parameters directly and needs the
-		/// table built first.
+		/// array, never null. Like the other lookups it reads the table through Parameters.
 		/// </summary>
 		public static ParameterInfo[] GetParameterInfo(CommandCategory category)
 		{
 			var parameters = new List<ParameterInfo>();
 
-			foreach (var pair in _parameters)
+			foreach (var pair in Parameters)
 			{
 				if (pair.Value.Category == category) parameters.Add(pair.Value);
 			}
@@ -1044,8 +1041,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
 		{
 			get
 			{
-				// The field is null only before the first read, and the static lookups depend on
-				// this line having run.
+				// The field is null only before the first read.
 				if (_parameters == null) _parameters = CreateParameterTable();
 
 				return _parameters;
