@@ -2,8 +2,8 @@
  * Keeps one table keyed by ProjectorCommand that gives each setting a ParameterInfo: menu
  * category, the command it describes, value type, label, integer range, optional default and
  * access flags. The table is built on the first read of Parameters and kept in a shared static
- * field. The query methods walk that field directly, so Parameters must be read before any
- * GetParameters or GetParameterInfo overload runs. Queries filter by category or by required
+ * field. The query methods walk that table through Parameters. Queries filter by category or by
+ * required
  * flags. The projector overloads also drop 3D-only settings on 2D units and keep only the lamp
  * settings that fit the unit's lamp count. GetParameterValues and GetCommandValues give the text
  * tokens for enumerated settings.
@@ -22,8 +22,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
     {
         /// <summary>
         /// Shared table for every static query. It stays null until the Parameters getter first
-        /// runs, and only that getter assigns it. The query methods below read this field, not the
-        /// getter, so they see null if no caller has read Parameters yet.
+        /// runs, and only that getter assigns it. The query methods below read the table through the
+        /// getter.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -318,9 +318,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // A new list per call, so callers may change it without touching the table.
             var list = new List<ProjectorCommand>();
 
-            // Walks the cached field, which only the Parameters getter fills, so Parameters must
-            // have been read once before this runs.
-            foreach (var kvp in _parameters)
+            // Walks the table through the Parameters getter, which fills it on first read.
+            foreach (var kvp in Parameters)
             {
                 // Returns the key, not the entry's stored command, so Input2D comes back as
                 // Input2D even though its entry holds Input.
@@ -342,7 +341,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // A new list per call, independent of the table.
             var list = new List<ProjectorCommand>();
 
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
                 // A subset test on the flag bits, not an any-bit test: every requested bit must be
                 // set on the entry.
@@ -364,7 +363,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // The result holds keys, in dictionary enumeration order, in a new list.
             var list = new List<ProjectorCommand>();
 
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
                 // The predicates test the key, not the stored command. Is3DParameter matches
                 // Input3D but not Input, although both entries hold ProjectorCommand.Input.
@@ -428,7 +427,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // A new list per call; its items are the values stored in the table.
             var list = new List<ParameterInfo>();
 
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
                 var parameter = kvp.Key;
 
@@ -477,9 +476,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
         {
             var list = new List<ParameterInfo>();
 
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
-                // Reads the cached field directly, so Parameters must have been read first.
                 if (kvp.Value.Category == category) list.Add(kvp.Value);
             }
 
@@ -690,8 +688,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
         /// <summary>
         /// Builds the table on first read and returns the same dictionary on every later read.
         /// Callers get the live dictionary itself, so adding, replacing or removing through it
-        /// changes what every query method sees. This first read is also what fills _parameters for
-        /// the query methods.
+        /// changes what every query method sees. This first read is also what fills _parameters.
         /// </summary>
         public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
         {
