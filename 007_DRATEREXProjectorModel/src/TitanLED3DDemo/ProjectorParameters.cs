@@ -2,8 +2,8 @@
  * Builds one static table that maps each projector command to a ParameterInfo holding its
  * category, value type, display label, allowed range, optional default and access flags, then
  * answers queries against that table. The Parameters getter builds the table on first read and
- * caches it in a static field. The query methods read that field directly, so Parameters must be
- * read before any of them runs. Queries filter by category, by required flag bits, or by a
+ * caches it in a static field. The query methods read the table through Parameters. Queries filter
+ * by category, by required flag bits, or by a
  * projector's 3D support and lamp count, using hard-coded command lists for the 3D and lamp
  * checks. Two identical switches return the lowercase value words for the few commands that have
  * them.
@@ -1863,10 +1863,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             // A new list is built on each call, so the result is the caller's to change.
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            // Reads _parameters directly rather than through Parameters. If Parameters has not
-            // been read yet, the field is null and foreach throws NullReferenceException. Result
-            // order follows dictionary enumeration, which Dictionary does not promise.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            // Reads the table through Parameters. Result order follows dictionary enumeration,
+            // which Dictionary does not promise.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // An exact category match. An entry filed under CommandCategory.None, such as
                 // ColorTemp, only appears when None is asked for.
@@ -1882,14 +1881,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         /// <summary>
         /// Keeps every command whose flags contain all the requested bits. For example, with flags
         /// = Read | Write an entry flagged Read alone gives Read, not Read | Write, and is skipped.
-        /// A zero flags value matches every entry, since (x &amp; 0) == 0. It needs Parameters to
-        /// have been read first.
+        /// A zero flags value matches every entry, since (x &amp; 0) == 0.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
         {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // Masking and comparing to flags requires every requested bit, not any one of
                 // them.
@@ -1915,9 +1913,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             // check; Lamp4Serial passes because it is an Information entry.
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            // As with the other queries, this reads _parameters directly and needs Parameters to
-            // have been read first.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            // As with the other queries, this reads the table through Parameters.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 ProjectorCommand command = kvp.Key;
 
@@ -1969,8 +1966,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         {
             List<ParameterInfo> info = new List<ParameterInfo>();
 
-            // Reads _parameters directly, so Parameters must have been read first.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            // Reads the table through Parameters.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 ProjectorCommand command = kvp.Key;
 
@@ -2020,9 +2017,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             // values and returns an array.
             List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-            // Reads _parameters directly, so Parameters must have been read first, or the field is
-            // null.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            // Reads the table through Parameters.
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 if (kvp.Value.Category == category)
                 {
@@ -2270,8 +2266,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         #endregion Static methods
 
         /// <summary>
-        /// The only route that fills _parameters. The filter methods read the field directly, so
-        /// this getter must be read at least once before any of them is called. It returns the
+        /// The only route that fills _parameters. The filter methods read the table through this
+        /// getter. It returns the
         /// shared dictionary itself, so a change a caller makes to it is seen by every later lookup
         /// and filter.
         /// </summary>
