@@ -3,7 +3,7 @@
  * to a ParameterInfo giving its category, value type, label, integer range and access flags. The
  * query methods walk that same table to pick entries by category, by required flags, or by a
  * projector's 3D support and lamp count, and return either the keys or the infos. They read the
- * backing field directly, so Parameters must be read once before any of them is called. Separate
+ * table through Parameters, which builds it if needed. Separate
  * switch lists give the command words for list-type settings and sort commands into 3D-only,
  * lamp-count and read-only groups, without looking at the table's flags.
  */
@@ -547,15 +547,15 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
         /// <summary>
         /// Returns the keys whose ParameterInfo category equals the argument, in the dictionary's
-        /// enumeration order. It reads _parameters directly, so Parameters must have been read at
-        /// least once before. An unused category gives an empty list, not null. For
+        /// enumeration order. It reads the table through Parameters. An unused category gives an
+        /// empty list, not null. For
         /// CommandCategory.Input the result holds four keys: Input, Input2D, Input3D and
         /// TestPattern.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(CommandCategory category)
         {
             List<ProjectorCommand> pl = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 if (kvp.Value.Category == category)
                 {
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         public static List<ProjectorCommand> GetParameters(ParameterFlags flags)
         {
             List<ProjectorCommand> pl = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // Example: asking for Read | GlobalSetting against an entry flagged Read, Write
                 // and GlobalSetting gives an AND of Read | GlobalSetting, which equals the
@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
             List<ProjectorCommand> pl = new List<ProjectorCommand>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 var pj = kvp.Key;
 
@@ -653,7 +653,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             List<ParameterInfo> pl = new List<ParameterInfo>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 var pj = kvp.Key;
 
@@ -698,13 +698,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
         /// <summary>
         /// Filters by category like GetParameters(category) but returns the ParameterInfo values as
-        /// an array. An unused category gives an empty array. It reads _parameters directly, so
-        /// Parameters must have been read first.
+        /// an array. An unused category gives an empty array. It reads the table through
+        /// Parameters.
         /// </summary>
         public static ParameterInfo[] GetParameterInfo(CommandCategory category)
         {
             List<ParameterInfo> pil = new List<ParameterInfo>();
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 if (kvp.Value.Category == category)
                 {
@@ -969,8 +969,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// <summary>
         /// Builds the table on the first read and returns the same dictionary instance on every
         /// later read, not a copy. A caller that edits the dictionary changes what every query
-        /// method sees. Reading this property is what fills _parameters, and the query methods rely
-        /// on that having happened.
+        /// method sees. Reading this property is what fills _parameters.
         /// </summary>
         public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
         {
@@ -991,8 +990,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         #region Private variables
 
         /// <summary>
-        /// Starts null and is assigned only by the Parameters getter. The query methods read this
-        /// field directly rather than through the property.
+        /// Starts null and is assigned only by the Parameters getter. The query methods read it
+        /// through the property.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters = null;
 
