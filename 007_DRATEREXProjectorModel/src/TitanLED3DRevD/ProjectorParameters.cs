@@ -3,8 +3,7 @@
  * over it. Each ParameterInfo records a category, the command sent, a value type, a display name,
  * an optional range and default, and access flags. The table is built on the first read of the
  * Parameters property, and that same dictionary is reused afterwards. The category and flag
- * queries enumerate the backing field directly, so Parameters must be read before them; until then
- * the field is null and foreach throws NullReferenceException. The projector-aware queries apply a
+ * queries enumerate the table through Parameters. The projector-aware queries apply a
  * flag test, then a 3D test, then a lamp-count test, and two switch methods give the text values
  * for some enum-valued commands.
  */
@@ -20,7 +19,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 	{
 		/// <summary>
 		/// Backing field for the table. It stays null until the Parameters getter fills it, and
-		/// every query method below reads it directly without a null check of its own.
+		/// every query method below reads the table through that getter.
 		/// </summary>
 		private static global::System.Collections.Generic.Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 		
@@ -338,8 +337,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 		/// <summary>
 		/// Copies every ParameterInfo whose Category equals the argument into a new array, in the
 		/// dictionary's enumeration order. The array is empty, not null, when nothing matches.
-		/// Because it reads the backing field directly, it throws NullReferenceException if the
-		/// Parameters property has not yet built the table.
 		/// </summary>
 		public static ParameterInfo[] GetParameterInfo(CommandCategory category)
 		{
@@ -348,7 +345,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			global::System.Collections.Generic.List<ParameterInfo> parameters = new global::System.Collections.Generic.List<ParameterInfo>();
 			// Values are compared, not keys. Asking for CommandCategory.Input therefore returns
 			// the Input, Input2D and Input3D entries, all three carrying ProjectorCommand.Input.
-			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
 			{
 				// This is a plain equality test with no flag, 3D or lamp filtering. 3D-only
 				// settings and every lamp entry come back whatever projector the caller has.
@@ -424,9 +421,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			// CommandCategory.Lamps this yields Lamp2Mode and Lamp4Mode as separate keys, even
 			// though both entries carry LampMode.
 			global::System.Collections.Generic.List<ProjectorCommand> parameters = new global::System.Collections.Generic.List<ProjectorCommand>();
-			// Reads the backing field directly, so the Parameters property must have been read
-			// first.
-			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> parameter in _parameters)
+			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> parameter in Parameters)
 			{
 				// Only the category is checked; lamp count and 3D support play no part here.
 				if (parameter.Value.Category == category)
@@ -447,7 +442,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 		{
 			// The result is a new list, so callers may change it freely.
 			global::System.Collections.Generic.List<ProjectorCommand> parameters = new global::System.Collections.Generic.List<ProjectorCommand>();
-			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> parameter in _parameters)
+			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> parameter in Parameters)
 			{
 				// With flags equal to zero, the test becomes 0 == 0 for every entry, so the whole
 				// table, Invalid included, is returned.
@@ -470,9 +465,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			// but is dropped as 3D-only. Lamp2Hours and Lamp2Mode pass the dual list. Lamp4Mode
 			// and Lamp3Hours are dropped. Gamma passes untouched.
 			global::System.Collections.Generic.List<ProjectorCommand> parameters = new global::System.Collections.Generic.List<ProjectorCommand>();
-			// Reads the backing field directly, so the Parameters property must have been read
-			// first.
-			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
 			{
 				// The key, not the ParameterInfo's command, is what the 3D and lamp lists are
 				// checked against. This lets Lamp2Mode and Lamp4Mode be told apart although both
@@ -523,9 +516,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 		public static global::System.Collections.Generic.List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
 		{
 			global::System.Collections.Generic.List<ParameterInfo> parameters = new global::System.Collections.Generic.List<ParameterInfo>();
-			// Reads the backing field directly, so the Parameters property must have been read
-			// first.
-			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+			foreach (global::System.Collections.Generic.KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
 			{
 				ProjectorCommand command = kvp.Key;
 				// This is the same all-bits test: requesting Write matches EdgeBlendReset, which
@@ -728,7 +719,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			get
 			{
 				// This null check is the only place the table is created. The other methods read
-				// _parameters directly, so this getter has to run once before any of them.
+				// the table through this getter.
 				if (_parameters == null)
 					_parameters = CreateParameterTable();
 
