@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
             // Reads the field, not the Parameters property, so no table is built here.
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
                 if (kvp.Value.Category == category)
                 {
@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
                 // An entry matches only when it carries every bit in flags; extra bits on the
                 // entry do not matter. Asking for Readable | Writable keeps InputSource but drops
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
                 var command = kvp.Key;
                 if ((kvp.Value.Flags & flags) == flags)
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             List<ParameterInfo> parameterinfo = new List<ParameterInfo>();
 
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
                 var command = kvp.Key;
                 if ((kvp.Value.Flags & flags) == flags)
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             var parameterinfo = new List<ParameterInfo>();
 
-            foreach (var kvp in _parameters)
+            foreach (var kvp in Parameters)
             {
                 if (kvp.Value.Category == category)
                 {
@@ -541,9 +541,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
         /// <summary>
         /// The table is built on the first read of this property and kept in _parameters. Every
-        /// GetParameters and GetParameterInfo overload enumerates _parameters directly, not this
-        /// property, so this property must have been read at least once before any of them is
-        /// called; until then _parameters is null.
+        /// GetParameters and GetParameterInfo overload enumerates the table through this property.
         /// </summary>
         public static Dictionary<ProjectorCommand, ParameterInfo> Parameters
         {
