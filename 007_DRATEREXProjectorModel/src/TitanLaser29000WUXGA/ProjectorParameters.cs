@@ -12,7 +12,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
     public sealed class ProjectorParameters
     {
         /// <summary>
-        /// Filled lazily by the Parameters getter. The static lookup methods read it directly.
+        /// Filled lazily by the Parameters getter. The static lookup methods read it through that
+        /// getter.
         /// </summary>
         static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -378,7 +379,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
             // Results come out in the dictionary's enumeration order, which Dictionary does not
             // promise to match the order the entries were added in.
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
                 if (kvp.Value.Category == category)
                     commands.Add(kvp.Key);
 
@@ -395,7 +396,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
                 if ((kvp.Value.Flags & flags) == flags)
                     commands.Add(kvp.Key);
 
@@ -411,7 +412,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         {
             List<ProjectorCommand> commands = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 ProjectorCommand command = kvp.Key;
 
@@ -456,7 +457,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         {
             List<ParameterInfo> list = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 ProjectorCommand command = kvp.Key;
 
@@ -494,7 +495,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         {
             List<ParameterInfo> list = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
                 if (kvp.Value.Category == category)
                     list.Add(kvp.Value);
 
