@@ -13,9 +13,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     public sealed class ProjectorParameters
     {
         /// <summary>
-        /// Stays null until the Parameters getter is first read. The query methods read this field
-        /// directly rather than the property, so Parameters must be read at least once before any
-        /// of them is called.
+        /// Stays null until the Parameters getter is first read. The query methods read the table
+        /// through the property.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -398,7 +397,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 if (pair.Value.Category == category)
                     parameters.Add(pair.Key);
@@ -415,7 +414,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // Requires every requested bit to be set, not just any one of them.
                 if ((pair.Value.Flags & flags) == flags)
@@ -433,7 +432,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 ProjectorCommand pc = pair.Key;
 
@@ -473,7 +472,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
             List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 ProjectorCommand pc = pair.Key;
 
@@ -505,7 +504,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         {
             List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in _parameters)
+            foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 if (pair.Value.Category == category)
                     parameters.Add(pair.Value);
