@@ -200,6 +200,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         /// </summary>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
