@@ -820,6 +820,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         /// Reset.
         /// </summary>
         internal void SelectTaskView(ProjectorViewElement viewElement) {
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null) {
                 _selectedView = null;
                 _projector = null;
