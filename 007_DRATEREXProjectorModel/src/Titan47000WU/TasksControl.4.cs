@@ -251,6 +251,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
     /// </summary>
     internal void SelectTaskView(ProjectorViewElement viewElement)
     {
+      if (_projector != null)
+        _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
       if (viewElement == null || viewElement.Projector == null)
       {
         _selectedView = null;
@@ -265,8 +268,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
         _selectedView = viewElement;
         _projector = viewElement.Projector as Projector;
 
-        // The handler is attached on every selection and is never detached here, so repeated
-        // selections of the same view add further subscriptions.
+        // The previous projector's handler was detached above, so only one subscription remains.
         _projector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
 
         // Pane reads and the enabled state depend on both connection and lock; while either fails,
