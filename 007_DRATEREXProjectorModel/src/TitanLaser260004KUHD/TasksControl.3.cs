@@ -233,6 +233,9 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD {
 
 		#region SelectTaskView
 		internal void SelectTaskView(ProjectorViewElement viewElement) {
+			if(_projector != null)
+				_projector.StatusChanged -= _selectedProjector_StatusChanged;
+
 			if(viewElement == null ||
 				viewElement.Projector == null) {
 				_selectedView = null;
@@ -242,8 +245,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD {
 			} else {
 				_selectedView = viewElement;
 				_projector = viewElement.Projector as Projector;
-				// Every selection with a projector adds this handler again, so selecting the same
-				// projector twice subscribes it twice.
+				// The previous projector's handler was removed above, so only one remains.
 				_projector.StatusChanged += _selectedProjector_StatusChanged;
 				// A disconnected or locked projector is not read, and its panes keep their
 				// previous state.
