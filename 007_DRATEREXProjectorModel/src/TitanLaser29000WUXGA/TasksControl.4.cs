@@ -271,6 +271,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
 		internal void SelectTaskView(ProjectorViewElement viewElement)
 		{
+			if (_projector != null)
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
 			if (viewElement == null || viewElement.Projector == null)
 			{
 				_selectedView = null;
