@@ -200,6 +200,9 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
 		internal void SelectTaskView( ProjectorViewElement viewElement )
 		{
+			if( _projector != null )
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
 			if( viewElement==null || viewElement.Projector==null )
 			{
 				_selectedView = null;
@@ -212,8 +215,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 			{
 				_selectedView = viewElement;
 				_projector = viewElement.Projector as Projector;
-				// A handler is added on each selection of a view with a projector, and none is
-				// removed here.
+				// The previous projector's handler was removed above, so only one remains.
 				_projector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
 
 				// Settings are read and panes shown only for a connected, unlocked unit; otherwise
