@@ -241,6 +241,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         /// </param>
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
@@ -252,8 +255,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             {
 		_selectedView = viewElement;
                 _projector = viewElement.Projector as Projector;
-                // A handler is attached each time a projector is selected and this method never
-                // detaches it.
+                // The previous projector's handler was detached above, so only one remains.
                 _projector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
                 // Settings are read only from a connected, unlocked projector; otherwise only the
                 // power status view is updated.
