@@ -2081,9 +2081,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _atmosAltitude = _atmosAltitude ?? strWait;
             _atmosPressure = _atmosPressure ?? strWait;
             _fanSpeedInfo = _fanSpeedInfo ?? strWait;
-            // Formatted from the local clock at the first reset. In these custom formats "/" and
-            // ":" are culture-sensitive separators, so the text depends on the current culture.
-            _date = _date ?? DateTime.Now.ToString("yyyy/MM/dd");
+            // Formatted from the local clock at the first reset. The date's slashes are quoted so
+            // they stay literal; ":" in the time is the culture's time separator.
+            _date = _date ?? DateTime.Now.ToString("yyyy'/'MM'/'dd");
             _time = _time ?? DateTime.Now.ToString("HH:mm");
             // Schedule defaults: day masks with the prefix already present, and times in the short
             // "8:0" form that the query path sends as is.
