@@ -719,13 +719,22 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 _selectedView.TimeStamp = DateTime.Now;
 
                 // The order is the factory reset command, then LanStandby set on the model, then a
-                // 3000 ms pause, then the Standby write. Thread.Sleep holds the calling thread,
-                // here the UI thread, for the whole pause.
+                // 3000 ms pause, then the Standby write. The pause runs on a one-shot timer, so the
+                // UI thread stays responsive.
                 _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset);
                 _selectedProjector.LanStandby = true;
-                System.Threading.Thread.Sleep(3000);
-                // The Standby write follows the pause and is the last step of the reset.
-                _selectedProjector.BeginWriteParameter(ProjectorCommand.StandbyMode);
+                Projector projector = _selectedProjector;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 3000;
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    timer.Dispose();
+
+                    // The Standby write follows the pause and is the last step of the reset.
+                    projector.BeginWriteParameter(ProjectorCommand.StandbyMode);
+                };
+                timer.Start();
             }
         }
         
