@@ -564,8 +564,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
 		/// <summary>
 		/// The frame-sequential formats disable the dependent 3D controls. Other formats re-enable
-		/// dark time, eye swap and sync delay, but the emitter output control is not re-enabled
-		/// here, so once disabled it stays disabled until something else enables it.
+		/// dark time, eye swap, sync delay and the emitter output control.
 		/// </summary>
 		internal void UpdateSettings3DTaskPaneUI()
 		{
@@ -583,6 +582,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 				param3DDarktime.Enabled = true;
 				param3DEyeSwap.Enabled = true;
 				param3DSyncDelay.Enabled = true;
+				param3DEmitterOutControl.Enabled = true;
 			}
 		}
 
