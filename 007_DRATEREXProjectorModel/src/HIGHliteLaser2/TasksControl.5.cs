@@ -159,9 +159,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 					// Clamps the pan into [low, high]: with low -50, high 50 and a projector value
 					// of 80 the control gets 50, and with -70 it gets -50.
 					int digitalPanValueConstrained = Math.Max(Math.Min(_selectedProjector.DigitalZoomPan, _selectedProjector.DigitalZoomPanBoundsHigh), _selectedProjector.DigitalZoomPanBoundsLow);
-					// The scan clamp uses the negated low bound while the pan clamp uses the low
-					// bound as is, so the two are not symmetric.
-					int digitalScanValueConstrained = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), -_selectedProjector.DigitalZoomScanBoundsLow);
+					// The scan is clamped the same way, against its low bound as is.
+					int digitalScanValueConstrained = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), _selectedProjector.DigitalZoomScanBoundsLow);
 
 					// Limits are set before the values below are assigned, so each control already
 					// has its final range when Value is written; the constrained value is passed
