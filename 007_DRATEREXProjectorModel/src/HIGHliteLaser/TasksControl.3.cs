@@ -794,6 +794,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = _selectedProjector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _selectedProjector.EdgeBlendAlignPattern;
 
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
