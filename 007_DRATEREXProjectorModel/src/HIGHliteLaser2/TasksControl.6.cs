@@ -530,6 +530,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
             paramEBBLUAll.Value = paramEBBLUAll.ParameterInfo.Default;
+            paramEBStatus.Value = _selectedProjector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _selectedProjector.EdgeBlendAlignPattern;
                     
 
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
