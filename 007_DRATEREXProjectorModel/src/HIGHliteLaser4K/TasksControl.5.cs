@@ -327,8 +327,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         /// <summary>
         /// Resets edge blending unconditionally and always sends StatusEdgeBlending. Status and
         /// align-pattern defaults are numbers turned into bool, so any non-zero default means on.
-        /// Only the width and BLU sliders are refreshed; the status and align-pattern controls keep
-        /// their shown state.
+        /// The width and BLU sliders and the status and align-pattern controls are refreshed.
         /// </summary>
         internal void ResetEdgeBlendSettings()
         {
@@ -356,6 +355,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = _projector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
         /// <summary>
