@@ -652,6 +652,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = _projector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
 
