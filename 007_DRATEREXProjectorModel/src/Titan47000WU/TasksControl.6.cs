@@ -630,6 +630,8 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = _projector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
             ExecuteCommand(ProjectorCommand.EdgeBlendStatus);
         }
 
