@@ -477,8 +477,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         /// <summary>
         /// Sends every edge-blend default to the projector first, then updates the controls, then
         /// issues EdgeBlendReset. Unlike the warp reset, this always runs, even when nothing
-        /// differs. The status, align pattern and start controls are sent their defaults but are
-        /// not refreshed here.
+        /// differs. The start controls are sent their defaults but are not refreshed here.
         /// </summary>
         internal void ResetEdgeBlendSettings()
         {
@@ -511,6 +510,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramEBBLURed.Value= paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value= paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value= paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = _projector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
 
             ExecuteCommand(ProjectorCommand.EdgeBlendReset);
         }
