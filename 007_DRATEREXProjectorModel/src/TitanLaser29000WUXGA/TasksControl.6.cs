@@ -953,6 +953,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = _projector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
 
             // All edge blend values go to the projector in one EdgeBlendSettings command.
             ExecuteCommand(ProjectorCommand.EdgeBlendSettings);
