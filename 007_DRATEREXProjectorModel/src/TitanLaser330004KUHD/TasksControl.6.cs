@@ -676,6 +676,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
          paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
          paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
          paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+         paramEBStatus.Value = _projector.EdgeBlendStatus;
+         paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
 
          ExecuteCommand(ProjectorCommand.EdgeBlendReset_Write);
       }
