@@ -667,6 +667,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
             paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
             paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = _projector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
 
             this.ExecuteCommand(ProjectorCommand.EDGE_BLEND_ALIGNMENT_PATTERN);
         }
