@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
         }
         /// <summary>
         /// Sends and waits up to timeOut for the projector. Failures, timeouts included, are
-        /// swallowed here as well, and the cursor is always restored in the finally block.
+        /// shown in a message box, and the cursor is always restored in the finally block.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
         {
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 //Blocking.
                 _selectedProjector.SendCommandTimeOut( command, timeOut );
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
