@@ -662,8 +662,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.SendCommandTimeOut(command, timeOut);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
