@@ -431,8 +431,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             }
         }
         /// <summary>
-        /// Blocking variant with a timeout. Exceptions are swallowed here as well, so a timeout or
-        /// send error is silent to the caller.
+        /// Blocking variant with a timeout. A timeout or send error is shown in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
         {
@@ -443,7 +442,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 {
                     _projector.SendCommandTimeOut(command, timeOut);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
             finally
             {
