@@ -740,8 +740,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.SendCommandTimeOut(command, timeOut);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
