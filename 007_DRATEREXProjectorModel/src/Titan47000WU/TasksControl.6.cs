@@ -707,8 +707,8 @@ namespace DRATEREX.Projector.Model.Titan47000WU
         }
 
         /// <summary>
-        /// The synchronous variant waits up to timeOut for the send. It has the same exception and
-        /// cursor handling as the asynchronous one.
+        /// The synchronous variant waits up to timeOut for the send. It has the same cursor handling
+        /// as the asynchronous one, and shows a failure in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
         {
@@ -717,7 +717,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.SendCommandTimeOut(command, timeOut);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
