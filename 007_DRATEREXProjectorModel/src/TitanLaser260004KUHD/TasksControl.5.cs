@@ -595,7 +595,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         }
 
         /// <summary>
-        /// The blocking variant with a time-out. Exceptions are swallowed here too, and the wait
+        /// The blocking variant with a time-out. Exceptions are shown in a message box, and the wait
         /// cursor covers the full send.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.SendCommandTimeOut(command, timeOut);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
