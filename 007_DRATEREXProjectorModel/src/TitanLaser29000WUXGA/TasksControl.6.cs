@@ -1067,12 +1067,12 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             {
                 Cursor.Current = Cursors.WaitCursor;
                 // This overload sends synchronously with a timeout, so the wait cursor covers the
-                // whole exchange. Exceptions, including a timeout, are dropped.
+                // whole exchange. Exceptions, including a timeout, are shown in a message box.
                 _projector.SendCommandTimeOut(command, timeOut);
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
