@@ -757,7 +757,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             Cursor.Current = Cursors.WaitCursor;
             _projector.SendCommandTimeOut(command, timeOut);
          }
-         catch { }
+         catch (Exception ex) { MessageBox.Show(this, ex.Message); }
          finally
          {
             Cursor.Current = Cursors.Default;
