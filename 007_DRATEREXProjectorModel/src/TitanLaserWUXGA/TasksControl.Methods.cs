@@ -510,6 +510,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             if (paramHorzPinBarrel.Value != paramHorzPinBarrel.ParameterInfo.Default || paramVertPinBarrel.Value != paramVertPinBarrel.ParameterInfo.Default)
             {
                 paramHorzPinBarrel.Value = paramHorzPinBarrel.ParameterInfo.Default;
+                paramVertPinBarrel.Value = paramVertPinBarrel.ParameterInfo.Default;
                 _projector.HorzPinBarrel = paramHorzPinBarrel.ParameterInfo.Default;
                 _projector.VertPinBarrel = paramVertPinBarrel.ParameterInfo.Default;
                 _projector.BeginWriteParameter(ProjectorCommand.HorzPinBarrel, ProjectorCommand.VertPinBarrel);
