@@ -211,6 +211,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
         {
             switch (category)
             {
+                case CommandCategory.Laser:
                 case CommandCategory.ProLaser:
                     UpdateLaserTaskPaneUI();
                     break;
