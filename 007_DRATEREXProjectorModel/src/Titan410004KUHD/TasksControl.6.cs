@@ -73,6 +73,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         {
             switch (category)
             {
+                case CommandCategory.Laser:
                 case CommandCategory.InputLaser:
                     UpdateLaserTaskPaneUI();
                     break;
