@@ -68,6 +68,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             switch (category)
             {
                 case CommandCategory.Laser:
+                case CommandCategory.LaserLamp:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
