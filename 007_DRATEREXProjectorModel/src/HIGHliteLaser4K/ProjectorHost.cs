@@ -872,10 +872,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     case ProjectorCommand.LanDHCP:
                         _lanDHCP = e.Command.GetBoolValue();
                         break;
-                    case ProjectorCommand.SaveMemory:
-                        // A SaveMemory data packet writes its integer into _recallPreset, the
-                        // field RecallMemory queries report. In the reply switch, SaveMemory
-                        // itself gets only a bare acknowledgement.
+                    case ProjectorCommand.RecallMemory:
+                        // A RecallMemory data packet writes its integer into _recallPreset, the
+                        // field RecallMemory queries report.
                         _recallPreset = (MemoryPreset)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.LanAmxControl:
@@ -1857,8 +1856,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 case ProjectorCommand.SaveMemory:
                 case ProjectorCommand.UserP7Reset:
                     // Action commands such as lens moves, calibration, resync and P7 reset change
-                    // nothing here and get a bare acknowledgement. SaveMemory also lands here,
-                    // after its data packet updated _recallPreset.
+                    // nothing here and get a bare acknowledgement. SaveMemory also lands here.
                     e.Response = new DataPacket(e.Command.Command, _mac);
                     break;
                 case ProjectorCommand.UserData:
