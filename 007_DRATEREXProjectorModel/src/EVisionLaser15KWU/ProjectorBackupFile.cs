@@ -317,6 +317,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 ProjectorCommand.Schedule2OffDay);
             projector.Schedule2OffTime = ReadStringParameter(reader,
                 ProjectorCommand.Schedule2OffTime);
+            projector.NoSignalLightOff = (NoSignalLightOff)ReadEnumParameter(reader,
+                ProjectorCommand.NoSignalLightOff, typeof(NoSignalLightOff));
           }                
 	}
 }
