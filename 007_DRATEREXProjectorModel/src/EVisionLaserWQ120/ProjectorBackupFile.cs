@@ -199,8 +199,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 			if (reader.IsStartElement(ELEMENT_PROJECTOR))
 			{
 				// This is an exact, case-sensitive string match between the file's Mac attribute
-				// and projector.MAC. On a mismatch nothing is assigned, the reader stays on the
-				// Projector start tag, and the ReadEndElement below throws XmlException.
+				// and projector.MAC. On a mismatch nothing is assigned and the Projector element
+				// is skipped whole.
 				if (reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC)
 				{
 					// Read the Projector Element
@@ -290,6 +290,13 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 					projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorCommand.Schedule2OffDay);
 					projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorCommand.Schedule2OffTime);
                     projector.StandbyPower = (StandbyPower)ReadEnumParameter(reader, ProjectorCommand.StandbyPower, typeof(StandbyPower));
+				}
+				else
+				{
+					// A backup from another device is passed over whole, leaving the reader on
+					// the Backup end tag.
+					reader.Skip();
+					return;
 				}
 			}
 			// After the last parameter has been read, this consumes </Projector>.
