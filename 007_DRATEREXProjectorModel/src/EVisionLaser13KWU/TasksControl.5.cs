@@ -413,6 +413,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
 			// Update UI
 
+			paramEBStatus.Value = _projector.EdgeBlendStatus;
+			paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
 			paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
 			paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
 			paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
@@ -428,8 +430,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
 
 			// All edge-blend values are staged on the projector object first, then sent with this
-			// one command. The status, align pattern, BLU All and start positions are not written
-			// back to the UI controls.
+			// one command. BLU All and the start positions are not written back to the UI controls.
 			this.ExecuteCommand(ProjectorCommand.EdgeBlendStatus);
 		}
 
