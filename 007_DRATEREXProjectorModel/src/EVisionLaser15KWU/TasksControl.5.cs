@@ -452,6 +452,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             _projector.EdgeBlendTopStart = paramEBStartT.ParameterInfo.Default;
             _projector.EdgeBlendBottomStart = paramEBStartB.ParameterInfo.Default;
 
+            paramEBStatus.Value = _projector.EdgeBlendStatus;
+            paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
             paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
             paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
             paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
