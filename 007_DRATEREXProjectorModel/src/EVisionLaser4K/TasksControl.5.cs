@@ -588,6 +588,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             _projector.EdgeBlendBluGreen = this.paramEBBLUGreen.ParameterInfo.Default;
             _projector.EdgeBlendBluBlue = this.paramEBBLUBlue.ParameterInfo.Default;
 
+            this.paramEBStatus.Value = _projector.EdgeBlendStatus;
+            this.paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
             this.paramEBWidthT.Value = (int)this.paramEBWidthT.ParameterInfo.Default;
             this.paramEBWidthB.Value = (int)this.paramEBWidthB.ParameterInfo.Default;
             this.paramEBWidthL.Value = (int)this.paramEBWidthL.ParameterInfo.Default;
