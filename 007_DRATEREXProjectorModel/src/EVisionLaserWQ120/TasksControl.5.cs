@@ -607,6 +607,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120 {
 			_selectedProjector.EdgeBlendBluGreen = paramEBBLUGreen.ParameterInfo.Default;
 			_selectedProjector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
 
+			paramEBStatus.Value = _selectedProjector.EdgeBlendStatus ? 1 : 0;
+			paramEBAlignPattern.Value = _selectedProjector.EdgeBlendAlignPattern;
 			paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
 			paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
 			paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
