@@ -144,8 +144,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     paramPictureMode.Value = (int)_selectedProjector.PictureMode;
                     paramDynamicBlack.Value = _selectedProjector.DynamicBlack;
                     break;
-                // Laser and LaserAdd fill the same controls. Only LaserAdd re-runs the enabling
-                // rules in UpdateTaskPaneUI.
+                // Laser and LaserAdd fill the same controls, and both re-run the enabling rules in
+                // UpdateTaskPaneUI.
                 case CommandCategory.Laser:
                 case CommandCategory.LaserAdd:
                     paramLaserMode.Value = (int)_selectedProjector.LaserMode;
@@ -366,6 +366,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             switch (category)
             {
+                case CommandCategory.Laser:
+                case CommandCategory.Projector:
                 case CommandCategory.LaserAdd:
                     UpdateLaserTaskPaneUI();
                     break;
