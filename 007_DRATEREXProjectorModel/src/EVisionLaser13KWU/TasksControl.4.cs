@@ -294,8 +294,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                     paramDynamicBlack.Value = _projector.DynamicBlack;
                     break;
 
-                // Both laser categories fill the same controls. Only LaserKWU gets the extra
-                // enablement pass in UpdateTaskPaneUI.
+                // Both laser categories fill the same controls and get the enablement pass in
+                // UpdateTaskPaneUI.
                 case CommandCategory.Laser:
                 case CommandCategory.LaserKWU:
                     paramLaserMode.Value = (int)_projector.LaserMode;
@@ -506,6 +506,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             switch (category)
             {
                 
+                case CommandCategory.Laser:
                 case CommandCategory.LaserKWU:
                     UpdateLaserTaskPaneUI();
                     break;
