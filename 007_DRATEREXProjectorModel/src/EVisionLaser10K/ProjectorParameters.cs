@@ -493,6 +493,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 case ProjectorCommand.Mode_3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SynchOffset3D:
+                case ProjectorCommand.SyncRef3D:
                 case ProjectorCommand.SynchPolarity3D:
                 case ProjectorCommand.Dominance3D:
                 case ProjectorCommand.FrameMultiplier3D:
