@@ -220,9 +220,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			parameters[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.Warp, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 
-			// Format3D, DarkTime3D, Dominance3D, SyncOffset3D and DLP3DLink are hidden on
-			// projectors without 3D support by the Is3DParameter check. SyncRef3D shares the
-			// category but is not in that list.
+			// Format3D, DarkTime3D, Dominance3D, SyncOffset3D, SyncRef and DLP3DLink are hidden on
+			// projectors without 3D support by the Is3DParameter check.
 			parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.S3D, ProjectorCommand.Format3D, typeof(Format3D), "3D format", ParameterFlags.CanRead | ParameterFlags.CanWrite);
 			parameters[ProjectorCommand.DarkTime3D] = new ParameterInfo(CommandCategory.S3D, ProjectorCommand.DarkTime3D, typeof(DarkTime3D), "3D Dark time", ParameterFlags.CanRead | ParameterFlags.CanWrite | ParameterFlags.Command);
 			parameters[ProjectorCommand.Dominance3D] = new ParameterInfo(CommandCategory.S3D, ProjectorCommand.Dominance3D, typeof(Dominance3D), "3D Dominance", ParameterFlags.CanRead | ParameterFlags.CanWrite);
@@ -513,6 +512,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 				case ProjectorCommand.Format3D:
 				case ProjectorCommand.DarkTime3D:
 				case ProjectorCommand.SynchOffset3D:
+				case ProjectorCommand.SyncRef:
 				case ProjectorCommand.SyncOutEnabled3D:
 				case ProjectorCommand.Dominance3D:
 				case ProjectorCommand._3d_Reverse:
