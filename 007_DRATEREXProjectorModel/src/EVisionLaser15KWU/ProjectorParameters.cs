@@ -435,6 +435,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       case ProjectorCommand.DarkTime:
       case ProjectorCommand.ThreeD_Dominance:
       case ProjectorCommand.SynchOffset3D:
+      case ProjectorCommand.SyncRef3D:
       case ProjectorCommand.DLPlink3D:
       case ProjectorCommand.Y_AdjustL_R:
       case ProjectorCommand.Y_AdjustL_G:
