@@ -482,6 +482,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K {
                         || (parameter == ProjectorCommand.Format3D) 
                         || (parameter == ProjectorCommand.DarkTime3D) 
                         || (parameter == ProjectorCommand.SynchOffset3D) 
+                        || (parameter == ProjectorCommand.SyncRef3D) 
                         || (parameter == ProjectorCommand.MAPStartup) 
                         || (parameter == ProjectorCommand.Dominance3D) 
                         || (parameter == ProjectorCommand.Sync3DOutput) 
