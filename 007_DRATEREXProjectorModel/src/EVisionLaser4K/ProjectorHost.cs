@@ -102,8 +102,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 		private Display24P3DMode _mode24p3D;
 		private BlankScreen _blankScreen;
 		/// <summary>
-		/// A SaveMemory data packet writes its number into _recallPreset, and the RecallMemory
-		/// query reports that field, so saving preset 2 makes the next recall query answer 2.
+		/// A RecallMemory data packet writes its number into _recallPreset, and the RecallMemory
+		/// query reports that field, so recalling preset 2 makes the next recall query answer 2.
 		/// _savePreset is written only by the write-only SavePreset property.
 		/// </summary>
 		private MemoryPreset _recallPreset, _savePreset;
@@ -856,10 +856,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 					case ProjectorCommand.LanDHCP:
 						this._lanDHCP = e.Command.GetBoolValue();
 						break;
-					case ProjectorCommand.SaveMemory:
-						// The SaveMemory packet's number lands in _recallPreset. SaveMemory also
-						// appears among the plain acknowledgements in the reply pass, so its reply
-						// carries no value.
+					case ProjectorCommand.RecallMemory:
+						// The recalled preset's number lands in _recallPreset, which the
+						// RecallMemory query reports.
 						this._recallPreset = (MemoryPreset)e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.LanAmxControl:
@@ -1511,8 +1510,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 					e.Response = new DataPacket(e.Command.Command, this._lanDNS,_mac);
 					break;
 				case ProjectorCommand.RecallMemory:
-					// RecallMemory only reports; it has no store case of its own, so its value
-					// comes from the last SaveMemory packet or from the reset default.
+					// Its value comes from the last RecallMemory packet or from the reset default.
 					e.Response = new DataPacket(e.Command.Command, (int)this._recallPreset,_mac);
 					break;
 				case ProjectorCommand.LanAmxControl:
@@ -2023,7 +2021,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 			this._irCode = ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;
 			this._lanDHCP = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanDHCP].Default);
 			// The preset default comes from the RecallMemory entry, and it lands in the same field
-			// that SaveMemory packets write.
+			// that RecallMemory packets write.
 			this._recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallMemory].Default;
 			this._activeSource = (Input)ProjectorParameters.Parameters[ProjectorCommand.ActiveSource].Default;
 			this._osdLanguage = (OSDLanguage)ProjectorParameters.Parameters[ProjectorCommand.OSDLanguage].Default;
@@ -3420,7 +3418,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             }
         }
         /// <summary>
-        /// The same field that a SaveMemory packet writes and a RecallMemory query reports.
+        /// The same field that a RecallMemory packet writes and a RecallMemory query reports.
         /// </summary>
         public MemoryPreset RecallPreset
         {
