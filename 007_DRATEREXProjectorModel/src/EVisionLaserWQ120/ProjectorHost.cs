@@ -156,8 +156,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
         /// </summary>
         private BlankScreen _blankScreen;
         /// <summary>
-        /// Written by the SaveMemory data command and read by the RecallMemory query, so the number
-        /// a client saves is the one a recall query reports; ResetDefaults takes its default from
+        /// Written by the RecallMemory data command and read by the RecallMemory query, so the
+        /// number a client recalls is the one a recall query reports; ResetDefaults takes its default from
         /// the RecallMemory table entry.
         /// </summary>
         private MemoryPreset _recallPreset;
@@ -1082,10 +1082,9 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
                         // them.
                         _lanDHCP = e.Command.GetBoolValue();
                         break;
-                    case ProjectorCommand.SaveMemory:
-                        // The SaveMemory data value goes into _recallPreset, so a following
-                        // RecallMemory query reports it; the SaveMemory reply itself is a bare
-                        // acknowledgement.
+                    case ProjectorCommand.RecallMemory:
+                        // The RecallMemory data value goes into _recallPreset, so a following
+                        // RecallMemory query reports it.
                         _recallPreset = (MemoryPreset)e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.LanAmxControl:
@@ -1733,7 +1732,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
                     e.Response = new DataPacket(e.Command.Command, _lanDNS, _mac);
                     break;
                 case ProjectorCommand.RecallMemory:
-                    // Answered from _recallPreset, which the SaveMemory data command writes.
+                    // Answered from _recallPreset, which the RecallMemory data command writes.
                     e.Response = new DataPacket(e.Command.Command, (int)_recallPreset, _mac);
                     break;
                 case ProjectorCommand.LanAmxControl:
@@ -2278,7 +2277,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             _irCode = ProjectorParameters.Parameters[ProjectorCommand.IRCode].Default;
             _lanDHCP = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanDHCP].Default);
             // The preset default comes from the RecallMemory entry, and the field is the same one
-            // SaveMemory sets.
+            // a RecallMemory data command sets.
             _recallPreset = (MemoryPreset)ProjectorParameters.Parameters[ProjectorCommand.RecallMemory].Default;
             _activeSource = (Input)ProjectorParameters.Parameters[ProjectorCommand.ActiveSource].Default;
             _osdLanguage = (OSDLanguage)ProjectorParameters.Parameters[ProjectorCommand.OSDLanguage].Default;
