@@ -531,13 +531,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                     }
                     break;
 
-                // Only the EdgeBlend operating mode blocks PIP, so any other SystemConfig value
-                // leaves PIP available. This test reads the projector's SystemConfig property, not
-                // the paramSystemConfig control.
+                // Every operating mode other than Standard (PIP, 0) blocks PIP. This test reads the
+                // projector's SystemConfig property, not the paramSystemConfig control.
                 case CommandCategory.PIP:
                     {
                         // PIP only in standard mode
-                        if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
+                        if (_selectedProjector.SystemConfig != SystemConfig.PIP)
                         {
                             return false;
                         }
