@@ -265,8 +265,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 // Restore the parameters..
                 projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
                 // Each typed read checks the element's Name, converts Value and advances one
-                // element. When the Name is not the expected command it returns 0, false or null
-                // but still advances, so later reads stay aligned by position.
+                // element. When the Name is not the expected command it returns 0, false or the
+                // enum's zero value but still advances, so later reads stay aligned by position.
                 projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.Input3D, typeof(Input3D));
                 projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(Gamut));
                 projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
@@ -428,9 +428,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         /// <returns>The enum value stored</returns>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Stays null when the name differs; callers cast the boxed result to the enum type
-            // they asked for.
-            object result = null;
+            // Stays the enum's zero value when the name differs; callers cast the boxed result to
+            // the enum type they asked for.
+            object result = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 // Enum.Parse accepts a member name, a comma list of names, or numeric text,
