@@ -1127,7 +1127,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 			
 			_testPattern = (TestPattern)ProjectorParameters.Parameters[ProjectorCommand.TestPattern].Default;
 			_colorTemp = (ColorTemp)ProjectorParameters.Parameters[ProjectorCommand.ColorTemp].Default;
-			_colorGamut = (ColorGamut) ProjectorParameters.Parameters[ProjectorCommand.ColorTemp].Default;
+			_colorGamut = (ColorGamut) ProjectorParameters.Parameters[ProjectorCommand.ColorGamut].Default;
 			_aspectRatio = (AspectRatio)ProjectorParameters.Parameters[ProjectorCommand.AspectRatio].Default;
 			_overScan = (Overscan)ProjectorParameters.Parameters[ProjectorCommand.Overscan].Default;
 			
