@@ -1385,8 +1385,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
         /// setting and loads identity from projectorInfo. A reconnect therefore discards earlier
         /// settings, apart from those ResetDefaults leaves alone. The model name becomes the
         /// ModelID enum name, replacing any ModelName set earlier, and laser hours is forced to
-        /// "20". The method returns true on every path, so the outcome has to be read from
-        /// IsConnected.
+        /// "20". The method returns the value of IsConnected, so a failed base connection
+        /// reports false.
         /// </summary>
         public override Boolean Connect(ProjectorInformation projectorInfo) {
 
@@ -1408,7 +1408,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser {
                 this.UpdateProjectorStatus(this._power, this._pictureMute);
             }
 
-            return true;
+            return this.IsConnected;
         }
 
         /// <summary>
