@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
       tableLayoutTCGD1.RowStyles.Add(new RowStyle());
       tableLayoutTCGD1.RowStyles.Add(new RowStyle());
       tableLayoutTCGD1.RowStyles.Add(new RowStyle());
-      tableLayoutTCGD1.RowStyles.Add(new RowStyle(SizeType.Absolute, 80f));
+      tableLayoutTCGD1.RowStyles.Add(new RowStyle());
       tableLayoutTCGD1.Size = new Size(236, 122);
       tableLayoutTCGD1.TabIndex = 6;
       tableLayoutTCGD1.Tag = (object) "XC";
