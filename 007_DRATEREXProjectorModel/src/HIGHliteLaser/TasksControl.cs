@@ -637,6 +637,16 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 }
             }
 
+            // The DNS may likewise be left blank; it is parsed only when it has visible characters.
+            if (paramLanDNS.Value.Trim().Length > 0)
+            {
+                if (!IPAddress.TryParse(paramLanDNS.Value, out ipAddr))
+                {
+                    MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
             // The values are copied to the projector model only after every check has passed, so a
             // rejected entry never leaves a partial update.
             _selectedProjector.LanIP = paramLanIP.Value;
