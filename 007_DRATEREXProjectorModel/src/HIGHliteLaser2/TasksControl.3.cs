@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 				try
 				{
 					// Each cast must match the type the control holds for that command. A mismatch
-					// throws, skips the write, and is absorbed by the empty catch below.
+					// throws, skips the write, and is reported to the user by the catch below.
 					switch (control.Parameter)
 					{
 						#region Main
@@ -734,8 +734,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                         _selectedProjector.BeginWriteParameter(control.Parameter);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 		}
