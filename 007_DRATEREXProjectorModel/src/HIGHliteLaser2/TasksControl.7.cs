@@ -11,17 +11,17 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2 {
     private void TCGDCalculateCMY(decimal targetRedX, decimal targetRedY, decimal targetBlueX, decimal targetBlueY, decimal targetGreenX, decimal targetGreenY, decimal whiteX, decimal whiteY, ref decimal cmyValueX, ref decimal cmyValueY, TCGDSupportedColours cmy = TCGDSupportedColours.None) {
       switch (cmy) {
         case TCGDSupportedColours.Magenta:
-          decimal redRGBSpecial = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
+          decimal redRGBSpecial = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
           decimal redRGBSpecialInvers = InvertSpecialColour(redRGBSpecial);
           // Coefficient of y is 1 because each line is written as -slope*x + y = intercept, the
           // form CalculateCMY expects.
           decimal redRGB_A = 1;
-          decimal redRGB_B = CalculateColourRGB(targetGreenX, targetGreenY, redRGBSpecial);
+          decimal redRGB_B = CalculateColourRGB(targetBlueX, targetBlueY, redRGBSpecial);
 
-          decimal whiteSpecial = CalculateSpecialWhiteRGB(targetBlueX, targetBlueY, whiteX, whiteY);
+          decimal whiteSpecial = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY, whiteX, whiteY);
           decimal whiteSpecialInvers = InvertSpecialWhite(whiteSpecial);
           decimal whiteSpecial_C = 1;
-          decimal whiteColor = CalculateWhiteRGB(targetBlueX, targetBlueY, whiteSpecial);
+          decimal whiteColor = CalculateWhiteRGB(targetGreenX, targetGreenY, whiteSpecial);
 
           CalculateCMY(redRGBSpecialInvers, redRGB_A, redRGB_B, whiteSpecialInvers, whiteSpecial_C, whiteColor, out cmyValueX, out cmyValueY);
           break;
@@ -40,15 +40,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2 {
 
           break;
         case TCGDSupportedColours.Yellow:
-          decimal greenSpecial = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
+          decimal greenSpecial = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
           decimal greenRGBSpecialInvers = InvertSpecialColour(greenSpecial);
           decimal greenRGB_A = 1;
-          decimal greenRGB_B = CalculateColourRGB(targetBlueX, targetBlueY, greenSpecial);
+          decimal greenRGB_B = CalculateColourRGB(targetGreenX, targetGreenY, greenSpecial);
 
-          decimal whiteSpecial_Green = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY, whiteX, whiteY);
+          decimal whiteSpecial_Green = CalculateSpecialWhiteRGB(targetBlueX, targetBlueY, whiteX, whiteY);
           decimal whiteSpecialInvers_Blue_Green = InvertSpecialWhite(whiteSpecial_Green);
           decimal whiteSpecialInvers_Blue_B_Green = 1;
-          decimal whiteSpecial_C_Green = CalculateWhiteRGB(targetGreenX, targetGreenY, whiteSpecial_Green);
+          decimal whiteSpecial_C_Green = CalculateWhiteRGB(targetBlueX, targetBlueY, whiteSpecial_Green);
 
           CalculateCMY(greenRGBSpecialInvers, greenRGB_A, greenRGB_B, whiteSpecialInvers_Blue_Green, whiteSpecialInvers_Blue_B_Green, whiteSpecial_C_Green, out cmyValueX, out cmyValueY);
 
