@@ -1877,7 +1877,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
         /// <summary>
         /// Connects through the base class, then, only when that succeeded, loads defaults and the
-        /// identity of the device being emulated. It returns true whichever branch ran.
+        /// identity of the device being emulated. It returns whether the connection is up.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1904,7 +1904,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 // Connect passes whatever power and mute state is current.
                 UpdateProjectorStatus(_power, _pictureMute);
             }
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
