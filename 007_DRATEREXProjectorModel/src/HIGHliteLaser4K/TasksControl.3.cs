@@ -718,6 +718,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         public void Reset()
         {
             _selectedView = null;
+            if (_projector != null) _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             _projector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
