@@ -555,10 +555,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             expandableContainerEBWidth.Enabled = enabled;
             expandableContainerEBBLU.Enabled = enabled;
             expandableContainerEBBLURGB.Enabled = enabled;
-            bl_t_dis = enabled;
-            bl_b_dis = enabled;
-            bl_l_dis = enabled;
-            bl_r_dis = enabled;
+            bl_t_dis = !enabled;
+            bl_b_dis = !enabled;
+            bl_l_dis = !enabled;
+            bl_r_dis = !enabled;
             // Enable/Disable the BLU controls
             EnableEdgeBlendBLUMode(enabled);
             paramEBBLUT.Enabled = enabled;
