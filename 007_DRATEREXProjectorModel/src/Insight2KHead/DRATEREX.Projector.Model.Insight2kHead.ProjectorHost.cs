@@ -562,9 +562,9 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 						_3dSyncInPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D));
 						break;
 					case ProjectorCommand.Dominance3D:
-						// Dominance is parsed against the command's value list. The reply indexes
-						// the parameter-value list with this enum value.
-						_3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+						// Dominance is parsed against the parameter-value list, the same list the
+						// reply indexes with this enum value.
+						_3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
 						break;
 					case ProjectorCommand.LampPower:
 						_lampPower = e.Command.GetIntegerValue();
