@@ -552,12 +552,15 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         }
 
         /// <summary>
-        /// Peak has no case here, so it gives -1 even though SetGroupParameter accepts it.
+        /// Each group gamut gives the Gamut ordinal that SetGroupParameter stores for it.
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
             switch (parameter)
             {
+                case GroupGamut.Peak:
+                    return (int)Gamut.Peak;
+
                 case GroupGamut.C3200K:
                     return (int)Gamut.C3200K;
 
@@ -2255,14 +2258,14 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                         this.ErrorStatus = ErrorStatus.OutputTiming;
                         // This simulated timing fault sets a fixed signal description. The
                         // status-check command below clears it again.
-                        this._signal = "1920x1200@60Hz RB";
+                        this.Signal = "1920x1200@60Hz RB";
                         break;
                     }
                 case ProjectorCommand.Remote_RedLaser_ErrorStatusCheck:
                     {
                         // Nul is returned for the ack.
                         this.ErrorStatus = ErrorStatus.Normal;
-                        this._signal = string.Empty;
+                        this.Signal = string.Empty;
                         break;
                     }
             }
