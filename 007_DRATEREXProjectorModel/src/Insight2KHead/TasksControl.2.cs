@@ -476,9 +476,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
         /// 5 off. Any other index leaves the pattern unchanged, but the write is still sent.
         /// </summary>
         private void paramFormatterPattern_ValueChanged(object sender, EventArgs e) {
+            if (_internalChanging) return;
+
             if (_selectedProjector != null) {
-                // This event bypasses _internalChanging. It writes even when the control is
-                // updated by code, such as the read-back after a gamut change.
+                // Nothing is written while _internalChanging is set, so values pushed into the
+                // control by code, such as the read-back after a gamut change, do not echo back.
                 ParameterControl p = sender as ParameterControl;
 
                 switch (paramFormatterPattern.Value) {
@@ -703,10 +705,14 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
         #region ITasksControl
         /// <summary>
         /// Drops the current selection and returns to a disabled home pane. The projector events
-        /// hooked in SelectTaskView are not unhooked here.
+        /// hooked in SelectTaskView are unhooked here.
         /// </summary>
         public void Reset() {
             _selectedView = null;
+            if (_selectedProjector != null) {
+                _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+                _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+            }
             _selectedProjector = null;
             _selectedcategory = CommandCategory.None;
 
@@ -813,8 +819,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                 panelGroupContainer.SelectedPanel.Enabled = false;
             }
             else {
-                // The previous projector's handlers are not removed on this path. Selecting
-                // another projector without first passing null leaves both subscribed.
+                // The previous projector's handlers are removed before the new ones are added.
+                if (_selectedProjector != null) {
+                    _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+                    _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+                }
                 _selectedView = viewElement;
                 // The "as" cast yields null for a projector that is not this model's Projector
                 // type. The += on the next line would then throw.
