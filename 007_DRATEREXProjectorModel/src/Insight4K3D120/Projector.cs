@@ -1758,7 +1758,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     _sizeposEnable = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.SizePosScope:
-                    _sizePosScope = (SizePosScope)dat.GetIntegerValue();
+                    _sizePosScope = (SizePosScope)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                     break;
                 case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = dat.GetBoolValue();
