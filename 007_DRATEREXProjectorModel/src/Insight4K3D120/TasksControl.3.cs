@@ -752,11 +752,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         }
 
         /// <summary>
-        /// Drops the selection without unsubscribing from the projector's version and board-id
-        /// events, unlike SelectTaskView. The Home pane is shown disabled.
+        /// Drops the selection and unsubscribes from the projector's version and board-id
+        /// events, as SelectTaskView does. The Home pane is shown disabled.
         /// </summary>
         public void Reset()
         {
+            if (_selectedProjector is not null)
+            {
+                _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+                _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+            }
             _selectedView = null;
             _selectedProjector = null;
             _selectedcategory = CommandCategory.Home;
