@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
             // videoBoardID.CompareTo is a culture-aware string comparison, not a numeric one. Any
             // id that sorts after "D", such as "D1" or "F", also passes.
-            paramScalerEnabled.Enabled = ((videoSoftwareVersion >= 30M) || (videoBoardID.CompareTo("D") >= 0));
+            paramScalerEnabled.Enabled = _scalerSupported = ((videoSoftwareVersion >= 30M) || (videoBoardID.CompareTo("D") >= 0));
             // UpdateGeometryConfigTaskPaneUI also writes paramScalerCoords.Enabled, so whichever
             // of the two methods runs last decides its state.
             paramScalerCoords.Enabled = ((videoSoftwareVersion >= 30M) || (videoBoardID.CompareTo("D") >= 0));
@@ -244,13 +244,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 // whenever blending is on.
                 int edgeBlendMask = 16;
 
-                // When the mode is 0, the per-edge width, brightness and region controls are not
-                // touched here, so they keep their previous Enabled state. Only the links and the
-                // array settings above are disabled.
-                if (isEnabled)
+                // When the mode is 0, the mask stays 16, so the per-edge width, brightness and
+                // region controls below are disabled along with the links and the array settings
+                // above.
                 {
                     // quadrant (this is a really ugly function, but it works...)
-                    edgeBlendMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                    if (isEnabled)
+                        edgeBlendMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
 
                     //Edge Blend Width - Some controls might need to be disabled (that are not grayed-out by default)
                     EnableEdgeBlendControl(paramEBWidthL, edgeBlendMask);
@@ -289,11 +289,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            // This mirrors the scaler enable switch. It is only effective when
-            // UpdateSystemConfigTaskPaneUI has not disabled the switch for this firmware and
-            // board.
-            paramScalerCoords.Enabled = (paramScalerEnabled.Value == true);
+            // This mirrors the scaler enable switch, but only where UpdateSystemConfigTaskPaneUI
+            // found the scaler supported for this firmware and board.
+            paramScalerCoords.Enabled = (_scalerSupported && paramScalerEnabled.Value == true);
         }
+
+        private bool _scalerSupported = false;
 
         /// <summary>
         /// This enables or disables one edge blend control for a given layout mask and returns the
