@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
         private static float[] _cspreset4 = new float[]
         {
-            1.164f, -0.553f, -0.213f,
+            1.164f, -0.533f, -0.213f,
             1.164f, 1.793f, 0f,
             1.164f, 0f, 2.112f,
             16f, 128f, 128f
