@@ -1964,10 +1964,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     case ProjectorCommand.SyncInPolarity3D:
                         _3dSyncInPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D));
                         break;
-                    // Dominance is parsed with the command-value list and cast directly to
+                    // Dominance is parsed with the parameter-value list and cast directly to
                     // Dominance3D.
                     case ProjectorCommand.Dominance3D:
-                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
                     // Lamp power is stored as sent, replacing the reset value of 100.
                     case ProjectorCommand.LampPower:
