@@ -30,11 +30,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			}
 		
 			_selectedView = viewElement;
+			if (_selectedProjector != null)
+			{
+				_selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+				_selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+			}
 			_selectedProjector = viewElement.Projector as Projector;
 			
-			// Handlers are added every time a view is selected without removing those of the
-			// previously selected projector, so selecting the same projector twice subscribes
-			// twice.
+			// Handlers of the previously selected projector are removed before these are added,
+			// so selecting the same projector twice subscribes only once.
 			_selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
 			_selectedProjector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
 
