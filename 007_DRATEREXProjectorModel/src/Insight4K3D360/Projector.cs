@@ -1221,8 +1221,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.SizePosScope:
                     {
                         string[] parameters = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
-                        // Sent as a name looked up by enum index. SetCommandValue reads
-                        // SIZEPOS_SCOPE back as an integer.
+                        // Sent as a name looked up by enum index. SetCommandValue maps it back
+                        // through the same table with GetEnumValue.
                         packet.SetValue(parameters[(int)_sizePosScope]);
                     }
                     break;
@@ -1877,7 +1877,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     _sizeposEnable = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.SizePosScope:
-                    _sizePosScope = (SizePosScope)dat.GetIntegerValue();
+                    _sizePosScope = (SizePosScope)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                     break;
                 case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = dat.GetBoolValue();
