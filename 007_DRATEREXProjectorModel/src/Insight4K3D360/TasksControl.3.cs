@@ -525,8 +525,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (control != null)
+                    {
+                        MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
