@@ -32,9 +32,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             else
             {
                 _selectedView = viewElement;
+                if (_selectedProjector != null)
+                {
+                    _selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler( _selectedProjector_VideoSoftwareVersionChanged );
+                    _selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler( _selectedProjector_VideoBoardIdChanged );
+                }
                 _selectedProjector = viewElement.Projector as Projector;
-                // Both handlers are attached to the newly selected projector. The deselect branch
-                // above is the one that detaches them.
+                // Both handlers are attached to the newly selected projector. Any previously
+                // selected projector has its handlers detached first.
                 _selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler( _selectedProjector_VideoSoftwareVersionChanged );
                 _selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler( _selectedProjector_VideoBoardIdChanged );
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
