@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K {
 			1.164F,1.596F,0.0F,
 			1.164F,0.0F,2.017F,
 			16.0F,128.0F,128.0F };
-		private static float[] _cspreset4=new float[] { 1.164F,-0.553F,-0.213F,
+		private static float[] _cspreset4=new float[] { 1.164F,-0.533F,-0.213F,
 			1.164F,1.793F,0.0F,
 			1.164F,0.0F,2.112F,
 			16.0F,128.0F,128.0F };
