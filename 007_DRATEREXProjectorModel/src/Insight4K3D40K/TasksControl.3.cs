@@ -852,6 +852,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 		public void Reset()
 		{
 			_selectedView = null;
+			if (_selectedProjector != null)
+			{
+				_selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+				_selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+			}
 			_selectedProjector = null;
 			_selectedcategory = CommandCategory.None;
 
@@ -1034,6 +1039,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 				_selectedView = viewElement;
 				// Version and board id events from the newly selected projector update this
 				// control from now on.
+				if (_selectedProjector != null)
+				{
+					_selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+					_selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+				}
 				_selectedProjector = viewElement.Projector as Projector;
 				_selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
 				_selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
