@@ -811,12 +811,17 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
     }
 
     /// <summary>
-    /// Detaches the selection and shows the disabled home page. Projector event handlers are not
-    /// removed here, unlike in SelectTaskView.
+    /// Detaches the selection and shows the disabled home page. Projector event handlers are
+    /// removed here, as in SelectTaskView.
     /// </summary>
     public void Reset()
     {
       _selectedView = null;
+      if (_selectedProjector != null)
+      {
+        _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+        _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+      }
       _selectedProjector = null;
       _selectedcategory = CommandCategory.None;
       panelGroupContainer.SelectedPanel = taskPaneHome;
@@ -988,8 +993,13 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
       }
       else
       {
-        // The previous projector's handlers are not removed on this path. Switching directly
-        // between two projectors leaves the old subscriptions in place.
+        // The previous projector's handlers are removed first, so switching directly between two
+        // projectors leaves no old subscriptions in place.
+        if (_selectedProjector != null)
+        {
+          _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+          _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+        }
         _selectedView = viewElement;
         // The as cast yields null if the view holds a different projector type, and the
         // subscription on the next line would then throw.
