@@ -1713,7 +1713,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 					_sizeposEnable = dat.GetBoolValue();
 					break;
 				case (int)ProjectorCommand.SizePosScope:
-					_sizePosScope = (SizePosScope)dat.GetIntegerValue();
+					_sizePosScope = (SizePosScope)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 					break;
 				case (int)ProjectorCommand.SizePosAspectLock:
 					_sizePosAspectLock = dat.GetBoolValue();
@@ -1743,7 +1743,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 					_irAddress = dat.GetIntegerValue();
 					break;
 				case (int)ProjectorCommand.CompensationMode:
-					_compensationMode = (CompensationMode)dat.GetIntegerValue();
+					_compensationMode = (CompensationMode)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 					break;
 				case (int)ProjectorCommand.Compensation:
 					_compensation = dat.GetIntegerValue();
