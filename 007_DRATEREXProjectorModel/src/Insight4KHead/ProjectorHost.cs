@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         // Parses the comma list into floats. The reply later formats only indexes
                         // 0 to 7 of _mcgdData.
                         float[] mcgdvalues = e.Command.GetFloatValues(',');
-                        Array.Copy(mcgdvalues, _mcgdData, Math.Min(mcgdvalues.Length, TCGD_TABLE_SIZE));
+                        Array.Copy(mcgdvalues, _mcgdData, Math.Min(mcgdvalues.Length, MCGD_TABLE_SIZE));
                         break;
                     }
                     case ProjectorCommand.TCGD1Data:
