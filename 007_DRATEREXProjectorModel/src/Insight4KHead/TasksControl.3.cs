@@ -700,6 +700,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         public void Reset()
         {
             this._selectedView = null;
+            if (this._selectedProjector != null)
+            {
+                this._selectedProjector.VideoSoftwareVersionChanged -= this._selectedProjector_VideoSoftwareVersionChanged;
+                this._selectedProjector.VideoBoardIdChanged -= this._selectedProjector_VideoBoardIdChanged;
+            }
             this._selectedProjector = null;
             // Category 0 means no category is selected. Refresh checks for this and then skips the
             // pane refresh.
@@ -879,13 +884,16 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             else
             {
                 this._selectedView = viewElement;
+                if (this._selectedProjector != null)
+                {
+                    this._selectedProjector.VideoSoftwareVersionChanged -= this._selectedProjector_VideoSoftwareVersionChanged;
+                    this._selectedProjector.VideoBoardIdChanged -= this._selectedProjector_VideoBoardIdChanged;
+                }
                 // Viewed through this model's Projector type, so a view that holds another model's
                 // projector gives null here, and the event hookup on the next line then throws.
                 this._selectedProjector = viewElement.Projector as Projector;
-                // The handlers are added with no removal from the projector selected before.
-                // Selecting a new view without first clearing the old one leaves the old
-                // projector's handlers attached, and selecting the same view again adds them
-                // twice.
+                // The handlers were removed from the projector selected before, so selecting the
+                // same view again does not add them twice.
                 this._selectedProjector.VideoSoftwareVersionChanged += this._selectedProjector_VideoSoftwareVersionChanged;
                 this._selectedProjector.VideoBoardIdChanged += this._selectedProjector_VideoBoardIdChanged;
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
