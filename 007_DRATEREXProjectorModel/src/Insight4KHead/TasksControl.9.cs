@@ -986,7 +986,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.tableLayoutTCGD1.RowStyles.Add( new RowStyle() );
             this.tableLayoutTCGD1.RowStyles.Add( new RowStyle() );
             this.tableLayoutTCGD1.RowStyles.Add( new RowStyle() );
-            this.tableLayoutTCGD1.RowStyles.Add( new RowStyle( SizeType.Absolute, 80F ) );
+            this.tableLayoutTCGD1.RowStyles.Add( new RowStyle() );
             this.tableLayoutTCGD1.ColumnCount = 3;
             this.tableLayoutTCGD1.RowCount = 4;
             this.tableLayoutTCGD1.Controls.Add( this.lblTCGDR1, 0, 0 );
