@@ -1131,7 +1131,6 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 					case ProjectorCommand.Speed3D:
 					case ProjectorCommand.EmitterOutControl3D:				
 					case ProjectorCommand.SyncRef3D:
-					case ProjectorCommand.Lamp2Mode:
 					case ProjectorCommand.Lamp4Mode:
 					case ProjectorCommand.LaserPower:
 					case ProjectorCommand.LaserMode:
@@ -1352,6 +1351,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 						_3dDominance = (Dominance3D)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
 						break;
 					case ProjectorCommand.LampMode:
+					case ProjectorCommand.Lamp2Mode:
 						// A single lamp mode is cached. CreateWritePackets writes it for both
 						// Lamp2Mode and Lamp4Mode.
 						_lampMode = e.Response.GetIntegerValue();
@@ -1780,7 +1780,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 						_sizeposEnable = e.Response.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:						
-						_sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+						_sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Response.GetBoolValue();
@@ -1814,7 +1814,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 						_irAddress = e.Response.GetIntegerValue();
 						break;
 					case ProjectorCommand.CompensationMode:
-						_compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+						_compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 						break;
 					case ProjectorCommand.Compensation:
 						_compensation = e.Response.GetIntegerValue();
