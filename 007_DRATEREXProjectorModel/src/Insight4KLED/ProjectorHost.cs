@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
           case ProjectorCommand.SyncOutPolarity3D:      _3dSyncOutPolarity  = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncOutPolarity3D)); break;		  
           case ProjectorCommand.SyncInEnabled3D:        _3dSyncInEnable     = e.Command.GetBoolValue();                                                   break;
           case ProjectorCommand.SyncInPolarity3D:       _3dSyncInPolarity   = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D)); break;		  
-          case ProjectorCommand.Dominance3D:            _3dDominance        = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));        break;
+          case ProjectorCommand.Dominance3D:            _3dDominance        = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));      break;
 
           // Lamp power is stored without a range check. ResetDefaults returns it to 100.
           case ProjectorCommand.LampPower:              _lampPower          = e.Command.GetIntegerValue();                                                break;
