@@ -339,6 +339,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 				{
 				case ProjectorCommand.Input3D:
 				case ProjectorCommand.Enable3D:
+				case ProjectorCommand.Format3D:
 				case ProjectorCommand.FrameMultiplier3D:
 				case ProjectorCommand.DarkTime3D:
 				case ProjectorCommand.SynchOffset3D:
@@ -350,7 +351,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 				case ProjectorCommand.Dominance3D:
 				case ProjectorCommand.BoardID3D:
 				case ProjectorCommand.FirmwareVersion3D:
-					// Thirteen commands return true. Every other value returns false, including
+					// Fourteen commands return true. Every other value returns false, including
 					// ones that no table entry uses.
 					return true;
 				default:
