@@ -1046,6 +1046,11 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         public void Reset()
         {
             _selectedView = null;
+            if (_selectedProjector != null)
+            {
+                _selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+                _selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+            }
             _selectedProjector = null;
             _selectedcategory = CommandCategory.None;
 
@@ -1246,6 +1251,11 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                 // The view's projector is taken as this model's Projector with an as-cast, and the
                 // two change events are subscribed on it each time a view is selected.
                 _selectedView = viewElement;
+                if (_selectedProjector != null)
+                {
+                    _selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+                    _selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+                }
                 _selectedProjector = viewElement.Projector as DRATEREX.Projector.Model.Insight4KLED.Projector;
 
                 // bind Projector events
