@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         }
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = this.taskPaneVGASetup;
+            _previousTaskPane = this.taskPaneImage;
             DisplayTaskPane(this.taskPaneVGASetup);
         }
         #endregion
