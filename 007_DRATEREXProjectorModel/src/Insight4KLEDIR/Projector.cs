@@ -508,6 +508,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 		{
 			switch (parameter)
 			{
+				case GroupGamut.Peak: return (int)Gamut.Peak;
 				case GroupGamut.C3200K: return (int)Gamut.C3200K;
 				case GroupGamut.C5400K: return (int)Gamut.C5400K;
 				case GroupGamut.C6500K: return (int)Gamut.C6500K;
@@ -1238,7 +1239,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 						_sizeposEnable = e.Response.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:
-						_sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+						_sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Response.GetBoolValue();
@@ -1268,7 +1269,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 						_irAddress = e.Response.GetIntegerValue();
 						break;
 					case ProjectorCommand.CompensationMode:
-						_compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+						_compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 						break;
 					case ProjectorCommand.Compensation:
 						_compensation = e.Response.GetIntegerValue();
@@ -2251,7 +2252,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 			{
 				version = version.Substring(0, tokenIndices[1]);
 			}
-			return Convert.ToDecimal(version);
+			return Convert.ToDecimal(version, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>
