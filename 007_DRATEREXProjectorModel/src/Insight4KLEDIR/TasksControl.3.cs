@@ -1042,6 +1042,11 @@ csMatrix )
             else
             {
                 _selectedView = viewElement;
+                if ( _selectedProjector != null )
+                {
+                    _selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler( _selectedProjector_VideoSoftwareVersionChanged );
+                    _selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler( _selectedProjector_VideoBoardIdChanged );
+                }
                 _selectedProjector = viewElement.Projector as Projector;
                 _selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler( _selectedProjector_VideoSoftwareVersionChanged );
                 _selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler( _selectedProjector_VideoBoardIdChanged );
