@@ -1655,6 +1655,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                             break;
                         case ProjectorCommand.Gamut: packet = new DataPacket(pi.Command, (int)_gamutTable, MAC); break;
                         case ProjectorCommand.FormatterPattern: packet = new DataPacket(pi.Command, (int)_formatterPattern, MAC); break;
+                        case ProjectorCommand.Indentify: packet = new DataPacket(pi.Command, _identify, MAC); break;
                         case ProjectorCommand.Freeze: packet = new DataPacket(pi.Command, _freeze, MAC); break;
                         case ProjectorCommand.EdgeBlendLeft: packet = new DataPacket(pi.Command, _edgeBlendL, MAC); break;
                         case ProjectorCommand.EdgeBlendTop: packet = new DataPacket(pi.Command, _edgeBlendT, MAC); break;
