@@ -837,8 +837,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 if ((kvp.Value.Flags & flags) == flags)
                 {
                     // An entry is kept when the projector reports 3D support, or when the key is
-                    // not in Is3DParameter's list. Settings3D entries missing from that list, such
-                    // as Format3D, therefore pass for every projector.
+                    // not in Is3DParameter's list. Settings3D entries missing from that list would
+                    // therefore pass for every projector.
                     if ( (projector.Is3DProjector)  || (!Is3DParameter(cmd)) )
                     {
                         // Only the Lamps category is filtered by lamp count. Lamp serial numbers
@@ -856,7 +856,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                             else if((projector.LampCount == 2) && (IsDualLampParameter(cmd)))
                             {
                                 // With two lamps the kept set is Lamp2Mode, LampPower, hours for
-                                // lamps 1 and 2, and all four start counters, exactly as
+                                // lamps 1 and 2, and start counters for lamps 1 and 2, exactly as
                                 // IsDualLampParameter lists them.
                                 results.Add(kvp.Key);
                             }
@@ -1081,6 +1081,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 // sees the other input entries.
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Format3D:
                 case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SynchOffset3D:
@@ -1139,9 +1140,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
 
         /// <summary>
-        /// Lamp set for a two-lamp projector. It lists hours for lamps 1 and 2 only but start
-        /// counters for all four lamps, so Lamp3Starts and Lamp4Starts pass the filters while
-        /// Lamp3Hours and Lamp4Hours do not.
+        /// Lamp set for a two-lamp projector. It lists hours and start counters for lamps 1 and 2
+        /// only, so the counters for lamps 3 and 4 do not pass the filters.
         /// </summary>
         static public bool IsDualLampParameter(ProjectorCommand parameter)
         {
@@ -1153,8 +1153,6 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp2Starts:
-                case ProjectorCommand.Lamp3Starts:
-                case ProjectorCommand.Lamp4Starts:
                     {
                         return true;
                     }
