@@ -1066,8 +1066,12 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
       {
         _selectedView = viewElement;
         // The view's projector is cast with as, and the version and board-id events are hooked on
-        // it. This happens without unhooking a projector selected earlier, so the null path above
-        // is the only place that removes them.
+        // it after they are unhooked from any projector selected earlier.
+        if (_selectedProjector != null)
+        {
+          _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+          _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+        }
         _selectedProjector = viewElement.Projector as Projector;
         _selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
         _selectedProjector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
