@@ -1265,7 +1265,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                     case ProjectorCommand.BlankingLeft: _blankingL = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.BlankingRight: _blankingR = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.IRAddress: _irAddress = e.Response.GetIntegerValue(); break;
-                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Response.GetIntegerValue(); break;
+                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode)); break;
                     case ProjectorCommand.Compensation: _compensation = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.Conditioning: _conditioning = e.Response.GetBoolValue(); break;
                     // The text reply is mapped through the VerticalMode value list, and the write
@@ -1727,7 +1727,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             // as rounded integers. Convert.ToInt32 rounds halves to even, so 2.5
                             // sends 2 and 3.5 sends 4, while 1.23456 in the first slot sends
                             // 1.2346.
-                            string cscParams = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                            string cscParams = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                               _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7], _cscMatrix[8],
                               System.Convert.ToInt32(_cscMatrix[9]), System.Convert.ToInt32(_cscMatrix[10]), System.Convert.ToInt32(_cscMatrix[11]));
                             packet = new DataPacket(info.Command, cscParams, MAC);
@@ -1927,7 +1927,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             if (decimals.Count > 1)
                 verString = verString.Substring(0, decimals[1]);
 
-            ver = System.Convert.ToDecimal(verString);
+            ver = System.Convert.ToDecimal(verString, System.Globalization.CultureInfo.InvariantCulture);
             return ver;
         }
 
