@@ -384,7 +384,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                 if ((pair.Value.Flags & flags) == flags)
                 {
                     // Only commands listed in Is3DParameter are dropped on a projector without 3D.
-                    // Format3D and Input2D are not in that list and still pass, while Input3D,
+                    // Input2D is not in that list and still passes, while Input3D, Format3D,
                     // Enable3D and the 3D board and firmware entries are removed.
                     if (projector.Is3DProjector || !Is3DParameter(command))
                     {
@@ -399,8 +399,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             // for every lamp count.
                             if (projector.LampCount == 1 && IsSingleLampParameter(command))
                             {
-                                // For one lamp this admits LampPower, Lamp1Hours and Lamp1Starts;
-                                // Lamp1Status is not in the single-lamp list and stays out.
+                                // For one lamp this admits LampPower, Lamp1Hours, Lamp1Starts
+                                // and Lamp1Status.
                                 parameters.Add(pair.Key);
                             }
                             else if (projector.LampCount == 2 && IsDualLampParameter(command))
@@ -455,8 +455,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                             // Counts other than 1, 2 and 4 add no Lamps infos at all.
                             if (projector.LampCount == 1 && IsSingleLampParameter(command))
                             {
-                                // One lamp gives the infos for LampPower, Lamp1Hours and
-                                // Lamp1Starts.
+                                // One lamp gives the infos for LampPower, Lamp1Hours,
+                                // Lamp1Starts and Lamp1Status.
                                 parameters.Add(pair.Value);
                             }
                             else if (projector.LampCount == 2 && IsDualLampParameter(command))
@@ -549,8 +549,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         }
 
         /// <summary>
-        /// A fixed list, separate from the table's categories. Format3D is not in it even though it
-        /// is a Settings3D entry. It does include the Information entries BoardID3D and
+        /// A fixed list, separate from the table's categories. It covers the Settings3D entries,
+        /// Format3D among them. It also includes the Information entries BoardID3D and
         /// FirmwareVersion3D, and the Input3D alias. These are exactly the commands the
         /// projector-aware filters drop when Is3DProjector is false.
         /// </summary>
@@ -560,6 +560,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             {
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Format3D:
                 case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SynchOffset3D:
