@@ -895,6 +895,11 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 			else
 			{
 				_selectedView = viewElement;
+				if(_selectedProjector!=null)
+				{
+					_selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+					_selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+				}
 				// The as cast gives null if the view's projector is not this model's Projector
 				// type. The next line would then throw.
 				_selectedProjector  = viewElement.Projector as Projector;
