@@ -746,7 +746,11 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 
                 _projector.BeginSendCommand(command);  //提交发送指令标志
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(ex.Message, "Send Command", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 Cursor.Current = Cursors.Default;
