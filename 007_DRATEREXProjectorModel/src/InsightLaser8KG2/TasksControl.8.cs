@@ -16,6 +16,6 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
         /// (235-16)*1.164 ≈ 255; chroma offsets stay 128.
         /// </summary>
         private static float[] _cspreset3 = new float[12] { 1.164f, -0.813f, -0.392f, 1.164f, 1.596f, 0, 1.164f, 0, 2.017f, 16, 128.000f, 128.000f };
-        private static float[] _cspreset4 = new float[12] { 1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0, 1.164f, 0, 2.112f, 16, 128.000f, 128.000f };
+        private static float[] _cspreset4 = new float[12] { 1.164f, -0.533f, -0.213f, 1.164f, 1.793f, 0, 1.164f, 0, 2.112f, 16, 128.000f, 128.000f };
     }
 }
