@@ -551,6 +551,8 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 
         private void linkGeometryBlanking_Clicked(object sender, EventArgs e)
         {
+            if (sender == linkGeometryBlanking)
+                _previousTaskPane = taskPaneGeometry;
             DisplayTaskPane(taskPaneBlanking);
         }
 
