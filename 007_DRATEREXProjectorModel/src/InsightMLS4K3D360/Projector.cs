@@ -14,6 +14,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.ComponentModel.Design;
 using System.Drawing;
+using System.Globalization;
 using DRATEREX.Projector.Groups;
 using System.Runtime.InteropServices;
 using DRATEREX.Projector.Warp;
@@ -517,6 +518,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         {
             switch (parameter)
             {
+                case GroupGamut.Peak:
+                    return (int)Gamut.Peak;
                 case GroupGamut.C3200K:
                     return (int)Gamut.C3200K;
                 case GroupGamut.C5400K:
@@ -2313,9 +2316,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 {
                     versionFormatted = versionFormatted.Substring(0, liDecimalPointIndexes[1]);
                 }
-                // Convert.ToDecimal follows the current culture's number format when reading the
-                // trimmed text.
-                out_decimalVersion = Convert.ToDecimal(versionFormatted);
+                // Convert.ToDecimal reads the trimmed text with the invariant number format, so
+                // the dot is always the decimal point.
+                out_decimalVersion = Convert.ToDecimal(versionFormatted, CultureInfo.InvariantCulture);
             }
             else
             {//could not find a number, version invalid
@@ -2330,13 +2333,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             // Finds the "ICP60 Rev " tag, drops everything up to the end of it, trims leading
             // spaces and returns the next single character. For example, "Board ICP60 Rev  B2"
             // gives "B". Without the tag the result is an empty string. A tag followed by nothing
-            // but spaces leaves no character to take.
+            // but spaces also gives an empty string.
             int posIcpTag = this.VideoBoardId.IndexOf("ICP60 Rev ");
             if (posIcpTag < 0)
                 return string.Empty;
             else
             {
-                return this.VideoBoardId.Remove(0, posIcpTag + "ICP60 Rev ".Length).TrimStart(' ').Substring(0, 1);
+                string rev = this.VideoBoardId.Remove(0, posIcpTag + "ICP60 Rev ".Length).TrimStart(' ');
+                return rev.Length > 0 ? rev.Substring(0, 1) : string.Empty;
             }
         }
 
