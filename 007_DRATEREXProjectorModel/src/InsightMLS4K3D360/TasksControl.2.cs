@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         }
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = this.taskPaneVGASetup;
+            _previousTaskPane = this.taskPaneImage;
             DisplayTaskPane(this.taskPaneVGASetup);
         }
         /// <summary>
