@@ -935,6 +935,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 return;
             }
             _selectedView = viewElement;
+            if (_selectedProjector != null)
+            {
+                _selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+                _selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+            }
             // The cast expects this model's Projector type, since the events and properties used
             // throughout the panel belong to it.
             _selectedProjector = viewElement.Projector as DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Projector;
