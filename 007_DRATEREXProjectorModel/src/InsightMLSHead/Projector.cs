@@ -11,6 +11,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using DRATEREX.Projector.Groups;
 using DRATEREX.Tools;
 using DRATEREX.Tools.Comms;
@@ -550,6 +551,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
+                case GroupGamut.Peak: return (int)GamutMLS.Peak;
                 case GroupGamut.C3200K: return (int)GamutMLS.C3200K;
                 case GroupGamut.C5400K: return (int)GamutMLS.C5400K;
                 case GroupGamut.C6500K: return (int)GamutMLS.C6500K;
@@ -1616,7 +1618,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 }
                 // The remaining text is digits with at most one dot, which Convert.ToDecimal
                 // parses into the version number.
-                retval = Convert.ToDecimal(verNum);
+                retval = Convert.ToDecimal(verNum, CultureInfo.InvariantCulture);
             }
             // if we don't see this pattern, return zero
             return retval;
