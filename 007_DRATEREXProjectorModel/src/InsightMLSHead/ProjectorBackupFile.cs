@@ -36,6 +36,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
 
 			WriteParameter(writer, ProjectorCommand.Input, projector.InputSrc);
 			WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+			WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
 			WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
 			WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
 			// All five colour targets are written under the same ProjectorCommand.ColorTarget
@@ -62,8 +63,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
 				WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
 				WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
 			}
-			WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
-			WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
 			WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
 			WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDMenuPosition);
 			WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
