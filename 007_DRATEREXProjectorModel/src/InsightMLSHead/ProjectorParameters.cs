@@ -281,6 +281,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
 			{
 				case ProjectorCommand.Input3D:
 				case ProjectorCommand.Enable3D:
+				case ProjectorCommand.Format3D:
 				case ProjectorCommand.FrameMultiplier3D:
 				case ProjectorCommand.DarkTime3D:
 				case ProjectorCommand.SynchOffset3D:
