@@ -446,6 +446,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         return;
       }
       _selectedView = viewElement;
+      if (_selectedProjector != null)
+      {
+        _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+        _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+      }
       _selectedProjector = viewElement.Projector as Projector;
 
       // The handlers are attached before ReadVideoSoftwareVersionAndBoardId runs below.
