@@ -281,9 +281,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         }
 
         /// <summary>
-        /// Any exception from BeginSendCommand is swallowed, so a failed send leaves no sign in the
-        /// UI. The wait cursor shows only while that call runs, and the finally block always
-        /// restores the default cursor.
+        /// Any exception from BeginSendCommand is reported to the user in a message box. The wait
+        /// cursor shows only while that call runs, and the finally block always restores the
+        /// default cursor.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -292,7 +292,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(ex.Message, "Projector command", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally { Cursor.Current = Cursors.Default; }
         }
 
@@ -534,7 +538,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
 
         /// <summary>
         /// Resync goes through ExecuteCommand, so it shows the wait cursor and any send exception
-        /// is ignored.
+        /// is reported to the user.
         /// </summary>
         private void buttonInputReSync_Clicked(object sender, EventArgs e)
         {
