@@ -19,7 +19,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
 		}
 
 		/// <summary>
-		/// Writes the colour tables, the sensor type, the calibration values and LaserStringSize;
+		/// Writes the laser power, the colour tables, the sensor type, the calibration values and LaserStringSize;
 		/// any other projector type returns before the writer is used.
 		/// </summary>
 		public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
@@ -34,6 +34,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
 				return;
 			}
 
+			this.WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
 			this.WriteParameter(writer, ProjectorCommand.ColorTarget, projector.ColorTarget);
 			this.WriteParameter(writer, ProjectorCommand.ColorSensor, projector.ColorSensor);
 			this.WriteParameter(writer, ProjectorCommand.ColorSensorType, projector.ColorSensorType);
