@@ -122,7 +122,10 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
                     // The page was disabled while the read was pending; here it is enabled again
                     // only if the view is still connected and unlocked and the category is
                     // allowed.
-                    this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
+                    if (state.TaskPane == this.panelGroupContainer.SelectedPanel)
+                    {
+                        this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
+                    }
                 }
             }
             else
@@ -475,9 +478,11 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
                             break;
                         case ProjectorCommand.LanIP:
                             this._selectedProjector.LanIP = (string)control.Value;
+                            writeParameter = false;
                             break;
                         case ProjectorCommand.LanSubnet:
                             this._selectedProjector.LanSubnet = (string)control.Value;
+                            writeParameter = false;
                             break;
                         case ProjectorCommand.RouterVersion:
                             this._selectedProjector.RouterVersion = (string)control.Value;
@@ -716,7 +721,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
 
                 // Re-displaying the current page starts a category read on the new projector, so
                 // the page does not keep showing the previous projector's values.
-                if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome)
+                if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome && this._selectedProjector != null)
                 {
                     this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
@@ -899,6 +904,10 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
                     break;
 
                 case CommandCategory.Network:
+                    this.paramLanDHCP.Value = this._selectedProjector.LanDHCP;
+                    this.paramLanIP.Value = this._selectedProjector.LanIP;
+                    this.paramLanSubnet.Value = this._selectedProjector.LanSubnet;
+                    this.paramRouterVersion.Value = this._selectedProjector.RouterVersion;
                     break;
 
                 // Fills the read-only information fields and the network summary shown on the
