@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         /// <returns>True if a command of only one lamps, otherwise false.</returns>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
         {
-            // Names only LampPower and the lamp 1 counters and serial. No lamp-mode command is
+            // Names only LampPower and the lamp 1 counters, status and serial. No lamp-mode command is
             // included, so a one-lamp projector gets neither Lamp2Mode nor Lamp4Mode from the
             // projector-based queries.
             switch (parameter)
@@ -396,6 +396,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
             }
 
@@ -413,7 +414,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         /// <returns>True if a two lamps command, otherwise false.</returns>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
         {
-            // Adds Lamp2Mode and the lamp 2 counters and serial to the single-lamp set, and leaves
+            // Adds Lamp2Mode and the lamp 2 counters, status and serial to the single-lamp set, and leaves
             // out everything for lamps 3 and 4.
             switch (parameter)
             {
@@ -428,6 +429,8 @@ namespace DRATEREX.Projector.Model.Lightning2D
 
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
 
@@ -465,6 +468,10 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                     return true;
             }
 
