@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 
             // For a None category, such as the home pane, no read takes place. The pane is only
             // made current.
-            if (category != CommandCategory.None)
+            if ((category != CommandCategory.None) && (_selectedProjector != null))
             {
                 // The state object carries the pane, so the callback can finish the work for this
                 // exact pane even if another pane is selected meanwhile.
