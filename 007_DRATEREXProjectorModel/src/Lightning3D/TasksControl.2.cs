@@ -452,11 +452,11 @@ namespace DRATEREX.Projector.Model.Lightning3D
 
             linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
 
-           // Visible reads back the effective visibility, so while this control is not on screen
-           // the test below is false and paramLampConditioning keeps its previous Enabled state.
+           // The test below reads the capability itself, because Visible reads back the effective
+           // visibility and would be false while this control is not on screen.
            // When the test passes, conditioning is enabled only on the SuperQuad model.
            groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
