@@ -304,7 +304,9 @@ namespace DRATEREX.Projector.Model.Lightning3D
                 if (isEdgeBlendOn)
                 {
                     mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
 
+                {
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
                     EnableEdgeBlendControl(paramEBWidthR, mask);
