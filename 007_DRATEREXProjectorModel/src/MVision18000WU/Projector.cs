@@ -3473,7 +3473,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case ProjectorCommand.Schedule2OnTime:
 				{
-					string str5 = dat.GetStringValue();
+					string str5 = dat.GetTimeValue();
 					this.Schedule2OnTime = (str5 != null ? str5 : this.Schedule2OnTime);
 					break;
 				}
