@@ -850,8 +850,10 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                         _selectedProjector.BeginWriteParameter(param.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    log.Debug("Parameter_ValueChanged failed: " + ex);
+                    MessageBox.Show(this, ex.Message, "Parameter", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
