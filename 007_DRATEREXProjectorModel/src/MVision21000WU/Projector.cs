@@ -2129,7 +2129,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay;
                          break;
                     case ProjectorCommand.Schedule2OnTime:
-                         Schedule2OnTime = dat.GetStringValue() ?? Schedule2OnTime;
+                         Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime;
                          break;
                     case ProjectorCommand.Schedule2OffDay:
                          Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay;
