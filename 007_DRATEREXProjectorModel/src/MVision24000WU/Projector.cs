@@ -1202,7 +1202,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.Schedule1OffDay: Schedule1OffDay = dat.GetDaysValue() ?? Schedule1OffDay; break;
                 case ProjectorCommand.Schedule1OffTime: Schedule1OffTime = dat.GetTimeValue() ?? Schedule1OffTime; break;
                 case ProjectorCommand.Schedule2OnDay: Schedule2OnDay = dat.GetDaysValue() ?? Schedule2OnDay; break;
-                case ProjectorCommand.Schedule2OnTime: Schedule2OnTime = dat.GetStringValue() ?? Schedule2OnTime; break;
+                case ProjectorCommand.Schedule2OnTime: Schedule2OnTime = dat.GetTimeValue() ?? Schedule2OnTime; break;
                 case ProjectorCommand.Schedule2OffDay: Schedule2OffDay = dat.GetDaysValue() ?? Schedule2OffDay; break;
                 case ProjectorCommand.Schedule2OffTime: Schedule2OffTime = dat.GetTimeValue() ?? Schedule2OffTime; break;
                 // Date and time follow the same rule: a null parse result leaves the stored value
