@@ -568,8 +568,9 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                         _selectedProjector.BeginWriteParameter(param.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
@@ -688,12 +689,13 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             {
                 // Setting _internalChanging makes Parameter_ValueChanged return early. Forcing
                 // DHCP and AMX off therefore updates only the controls, and no LanDHCP or
-                // LanAmxControl write is sent. The flag is set back to false afterwards, not to
-                // its earlier value.
+                // LanAmxControl write is sent. The flag is set back to its earlier value
+                // afterwards.
+                var wasInternalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false; // AMX mode should only work in wired modes
-                _internalChanging = false;
+                _internalChanging = wasInternalChanging;
             }
         }
 
