@@ -2490,7 +2490,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
                 case Tools.ProjectorCommand.Schedule2OnTime:
-                    this.Schedule2OnTime = dat.GetStringValue() ?? this.Schedule2OnTime;
+                    this.Schedule2OnTime = dat.GetTimeValue() ?? this.Schedule2OnTime;
                     break;
 
                 case Tools.ProjectorCommand.Schedule2OffDay:
