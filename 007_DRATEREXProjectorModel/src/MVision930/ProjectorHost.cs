@@ -905,6 +905,7 @@ namespace DRATEREX.Projector.Model.MVision930
 			_3dSynchOffset = ProjectorParameters.Parameters[ProjectorCommand.SynchOffset3D].Default;
 			_brightness = ProjectorParameters.Parameters[ProjectorCommand.Brightness].Default;
 			_contrast = ProjectorParameters.Parameters[ProjectorCommand.Contrast].Default;
+			_gamma = ProjectorParameters.Parameters[ProjectorCommand.Gamma].Default;
 			_hue = ProjectorParameters.Parameters[ProjectorCommand.Hue].Default;
 			_saturation = ProjectorParameters.Parameters[ProjectorCommand.Saturation].Default;
 			_sharpness = ProjectorParameters.Parameters[ProjectorCommand.Sharpness].Default;
@@ -943,6 +944,10 @@ namespace DRATEREX.Projector.Model.MVision930
 			_vgaTracking = ProjectorParameters.Parameters[ProjectorCommand.VGATracking].Default;
 			_vgaSyncLevel = ProjectorParameters.Parameters[ProjectorCommand.VGASyncLevel].Default;
 			_colorSpace = (ColorSpace)ProjectorParameters.Parameters[ProjectorCommand.ColorSpace].Default;
+			_blankingT = ProjectorParameters.Parameters[ProjectorCommand.BlankingTop].Default;
+			_blankingB = ProjectorParameters.Parameters[ProjectorCommand.BlankingBottom].Default;
+			_blankingL = ProjectorParameters.Parameters[ProjectorCommand.BlankingLeft].Default;
+			_blankingR = ProjectorParameters.Parameters[ProjectorCommand.BlankingRight].Default;
 
 			_edgeBlendStatus = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendStatus].Default);
 			_edgeBlendAlignPattern = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.EdgeBlendAlignPattern].Default);
@@ -964,6 +969,7 @@ namespace DRATEREX.Projector.Model.MVision930
 			_trigger1 = (Trigger)ProjectorParameters.Parameters[ProjectorCommand.Trigger1].Default;
 			_trigger2 = (Trigger)ProjectorParameters.Parameters[ProjectorCommand.Trigger2].Default;
 			_autoSource = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.AutoSource].Default);
+			_irEnable = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.IREnable].Default);
 			_netDHCP = Convert.ToBoolean(ProjectorParameters.Parameters[ProjectorCommand.LanDHCP].Default);
 			// The recalled preset is restored from its table entry, and the RecallMemory query
 			// then reports it.
