@@ -21,8 +21,8 @@ namespace DRATEREX.Projector.Model.MVision930
 		/// One handler shared by all parameter controls. The sender's Parameter picks the projector
 		/// property, and the control's Value is cast to that property's type (int, bool, string or
 		/// an enum). Any exception in this block, including a bad cast or a sender that is not a
-		/// ParameterControl, is caught and dropped, so the UI keeps the new value even if nothing
-		/// was sent.
+		/// ParameterControl, is caught and shown to the user in a message box, since the value may
+		/// not have been sent.
 		/// </summary>
 		private void Parameter_ValueChanged(object sender, EventArgs e)
 		{
@@ -404,7 +404,11 @@ namespace DRATEREX.Projector.Model.MVision930
 					if (handled)
 						this._selectedProjector.BeginWriteParameter(param.Parameter);
 				}
-				catch { }
+				catch (Exception ex)
+				{
+					MessageBox.Show(this, "The setting could not be written to the projector.\n" + ex.Message,
+					                "Projector", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				}
 
 			}
 		}
