@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			this.expandableContainerEBWidth.Location = new System.Drawing.Point(2, 134);
 			this.expandableContainerEBWidth.Name = "expandableContainerEBWidth";
 			this.expandableContainerEBWidth.Size = new System.Drawing.Size(275, 26);
-			this.expandableContainerEBWidth.TabIndex = TCGDMY_MINIMUM;
+			this.expandableContainerEBWidth.TabIndex = 50;
 			// 
 			// paramEBWidthR
 			// 
