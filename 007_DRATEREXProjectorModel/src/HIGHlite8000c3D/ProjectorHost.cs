@@ -1472,8 +1472,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
           break;
 
         // Writes the eight MCGD values joined by commas, each with three decimals. For example,
-        // 0.5 becomes "0.500". string.Format has no provider here, so the current culture's
-        // decimal separator is used.
+        // 0.5 becomes "0.500". string.Format uses the invariant culture here, so the decimal
+        // separator is always a point.
         case ProjectorCommand.MCGDData:
           string mcgdTable = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
             _mcgdData[0], _mcgdData[1],_mcgdData[2], _mcgdData[3],_mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
@@ -1585,7 +1585,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
           _boardID3d = "20 3D";
         }
       }
-      return true;
+      return IsConnected;
     }
 
 
