@@ -1966,8 +1966,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                             break;
 
                         // All eight table entries are joined with commas, each with three
-                        // decimals; F3 rounds, so 0.12345 is sent as 0.123. string.Format without
-                        // a provider uses the current culture for the decimal separator.
+                        // decimals; F3 rounds, so 0.12345 is sent as 0.123. The invariant culture
+                        // keeps the decimal separator a point on every machine.
                         case ProjectorCommand.MCGDData:
                             string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(info.Command, mcgd, MAC);
