@@ -121,8 +121,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         /// <summary>
         /// Maps a category to its pane and shows it, falling back to home when the category is not
         /// enabled. Trace: EdgeBlendBLU in Standard configuration fails IsTaskPaneEnabled and home
-        /// is shown; in EdgeBlend configuration it passes, but the switch has no case for it,
-        /// taskPane stays null and the displayed pane does not change.
+        /// is shown; in EdgeBlend configuration it passes and taskPaneEBBLU is shown.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
         {
@@ -159,6 +158,15 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     break;
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
