@@ -1857,7 +1857,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                 }
             }
 
-            // Returned unconditionally, even when the base connection did not succeed.
+            // False when the base connection did not succeed.
             return IsConnected;
         }
         #endregion Public Methods
