@@ -892,9 +892,9 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 						_sizeposEnable = e.Command.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:
-						// Set as an integer, but answered as text looked up from the command's
-						// value list by the stored enum value.
-						_sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+						// Set and answered as text from the command's value list, matched to the
+						// stored enum value by index.
+						_sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Command.GetBoolValue();
@@ -926,8 +926,8 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 						_irAddress = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.CompensationMode:
-						// Set as an integer and answered as text from the command's value list.
-						_compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+						// Set and answered as text from the command's value list.
+						_compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
 						break;
 					case ProjectorCommand.Compensation:
 						_compensation = e.Command.GetIntegerValue();
