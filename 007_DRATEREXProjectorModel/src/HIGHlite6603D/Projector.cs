@@ -1729,7 +1729,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 					break;
 
 				case ProjectorCommand.SizePosScope:
-					_sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+					_sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 					break;
 
 				case ProjectorCommand.SizePosAspectLock:
@@ -1769,7 +1769,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 					break;
 
 				case ProjectorCommand.CompensationMode:
-					_compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+					_compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 					break;
 
 				case ProjectorCommand.Compensation:
