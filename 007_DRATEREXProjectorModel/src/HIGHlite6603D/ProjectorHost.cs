@@ -1020,7 +1020,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -1054,10 +1054,10 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                         _irAddress = e.Command.GetIntegerValue();
                         break;
 
-                    // The compensation mode arrives as an integer and is answered as text from the
+                    // The compensation mode arrives and is answered as text from the
                     // command's value list.
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
