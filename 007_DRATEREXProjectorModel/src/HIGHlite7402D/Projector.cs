@@ -1714,9 +1714,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 						break;
 
 					case ProjectorCommand.SizePosScope:
-						// Read back as an integer here, although the write side sends a string
-						// from the SizePosScope value table.
-						_sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+						// Read back through the SizePosScope value table, the table the write side
+						// sends its string from.
+						_sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 						break;
 
 					case ProjectorCommand.SizePosAspectLock:
@@ -1758,9 +1758,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 						break;
 
 					case ProjectorCommand.CompensationMode:
-						// Read back as an integer, while CreateWritePackets sends the
-						// CompensationMode value as a string from its table.
-						_compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+						// Read back through the CompensationMode table, from which
+						// CreateWritePackets sends the value as a string.
+						_compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 						break;
 
 					case ProjectorCommand.Compensation:
