@@ -957,7 +957,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                         this._sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        this._sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        this._sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         this._sizePosAspectLock = e.Command.GetBoolValue();
@@ -989,10 +989,10 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                     case ProjectorCommand.IRAddress:
                         this._irAddress = e.Command.GetIntegerValue();
                         break;
-                    // The compensation mode arrives as an integer, while its reply is text from
+                    // The compensation mode arrives as text, and its reply is text, from
                     // the command value list.
                     case ProjectorCommand.CompensationMode:
-                        this._compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        this._compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         this._compensation = e.Command.GetIntegerValue();
