@@ -1211,10 +1211,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        // Stored from the raw integer, but its reply looks up a string by that
-                        // integer, so a value outside the command's value list fails on the next
+                        // Matched against the command's value list, and its reply looks up a string
+                        // by the stored index, so the text sent comes back on the next
                         // query.
-                        _sizePosScope = (SizePosScope) e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1258,9 +1258,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        // Integer cast; the reply indexes the command's value list with it, so it
+                        // Matched against the command's value list, which the reply indexes with it, so it
                         // must stay inside that list.
-                        _compensationMode = (CompensationMode) e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
