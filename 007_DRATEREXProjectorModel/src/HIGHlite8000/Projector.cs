@@ -1266,7 +1266,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Response.GetBoolValue();
@@ -1296,7 +1296,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                         _irAddress = e.Response.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Response.GetIntegerValue();
