@@ -113,8 +113,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
         RecursiveNR _trnrLevel;
         MosquitoNR _mnrLevel;
         /// <summary>
-        /// Written as text from the SizePosScope value table, but read back as a plain integer cast
-        /// to the enum.
+        /// Written as text from the SizePosScope value table, and read back through the same table
+        /// into the enum.
         /// </summary>
         SizePosScope _sizePosScope;
         VerticalMode _verticalMode;
@@ -1473,11 +1473,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                         break;
                     case ProjectorCommand.SizePosEnable :
                         // The size-position enable flag and the aspect lock are booleans, while
-                        // the scope comes back as a plain integer cast to SizePosScope.
+                        // the scope comes back as text from the SizePosScope value table.
                         _sizeposEnable = e.Response.GetBoolValue ();
                         break;
                     case ProjectorCommand.SizePosScope :
-                        _sizePosScope = (SizePosScope) e.Response.GetIntegerValue ();
+                        _sizePosScope = (SizePosScope) e.Response.GetEnumValue (ProjectorParameters.GetParameterValues (ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock :
                         _sizePosAspectLock = e.Response.GetBoolValue ();
@@ -1507,9 +1507,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                         _irAddress = e.Response.GetIntegerValue ();
                         break;
                     case ProjectorCommand.CompensationMode :
-                        // The compensation mode is read back as a plain integer here, although it
+                        // The compensation mode is read back through its value table here, as it
                         // is written as a string from its value table.
-                        _compensationMode = (CompensationMode) e.Response.GetIntegerValue ();
+                        _compensationMode = (CompensationMode) e.Response.GetEnumValue (ProjectorParameters.GetParameterValues (ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation :
                         _compensation = e.Response.GetIntegerValue ();
