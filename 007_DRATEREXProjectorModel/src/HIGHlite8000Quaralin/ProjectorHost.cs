@@ -1003,11 +1003,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     case ProjectorCommand.SizePosEnable:
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
-                    // Set by integer cast but replied as a string from the command's value list,
-                    // so the number sent must be a valid index into that list for the later query
+                    // Set and replied as a string from the command's value list,
+                    // so the text sent is matched to its index in that list for the later query
                     // to answer.
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope) e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -1036,10 +1036,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     case ProjectorCommand.IRAddress:
                         _irAddress = e.Command.GetIntegerValue();
                         break;
-                    // Follows the same pattern as SizePosScope: an integer comes in, and the reply
+                    // Follows the same pattern as SizePosScope: text comes in, and the reply
                     // is the list entry at that integer.
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode) e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
