@@ -1382,7 +1382,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
                     _sizeposEnable = e.Response.GetBoolValue();
                     break;
                 case ProjectorCommand.SizePosScope:
-                    _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                    _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                     break;
                 case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = e.Response.GetBoolValue();
@@ -1414,9 +1414,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 
 #region Compensation (not implemented)
                 case ProjectorCommand.CompensationMode:
-                    // Compensation mode is decoded by cast here, while the write side sends it as
+                    // Compensation mode is decoded from the list the write side sends it from, as
                     // a string from the CompensationMode value list.
-                    this._compensationMode = (CompensationMode) e.Response.GetIntegerValue();
+                    this._compensationMode = (CompensationMode) e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                     break;
                 case ProjectorCommand.Compensation:
                     this._compensation = e.Response.GetIntegerValue();
