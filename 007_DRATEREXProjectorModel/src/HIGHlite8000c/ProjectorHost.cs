@@ -1499,7 +1499,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
                     case ProjectorCommand.SizePosScope:
                         {
-                            this._sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                            this._sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                             break;
                         }
 
@@ -1559,7 +1559,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
                     case ProjectorCommand.CompensationMode:
                         {
-                            this._compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                            this._compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                             break;
                         }
 
