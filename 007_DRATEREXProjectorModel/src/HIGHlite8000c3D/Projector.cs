@@ -1342,10 +1342,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
 
-                    // Scope is read as an integer here but written as text from the SizePosScope
+                    // Scope is read and written as text from the SizePosScope
                     // value table.
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1385,7 +1385,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
@@ -2192,8 +2192,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                             packet = new DataPacket(info.Command, _sizeposEnable, MAC);
                             break;
 
-                        // Scope is sent as text from its value table, although replies store it
-                        // from an integer.
+                        // Scope is sent as text from its value table, through which replies are
+                        // also read.
                         case ProjectorCommand.SizePosScope:
                             string[] scope = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                             packet = new DataPacket(info.Command, scope[(int)_sizePosScope], MAC);
