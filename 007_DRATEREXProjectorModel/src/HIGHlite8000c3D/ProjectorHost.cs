@@ -848,13 +848,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
           case ProjectorCommand.Lamp4Status:
             this._lamp4Stage = (LampStage)e.Command.GetIntegerValue();
             break;
-          // The size and position scope is cast from an integer here but replied as text looked up
-          // by that integer.
+          // The size and position scope is set and replied as text from the command's value list,
+          // matched to and looked up by its index.
           case ProjectorCommand.SizePosEnable:
             this._sizeposEnable = e.Command.GetBoolValue();
             break;
           case ProjectorCommand.SizePosScope:
-            this._sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+            this._sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
             break;
           case ProjectorCommand.SizePosAspectLock:
             this._sizePosAspectLock = e.Command.GetBoolValue();
@@ -883,10 +883,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
           case ProjectorCommand.IRAddress:
             this._irAddress = e.Command.GetIntegerValue();
             break;
-          // Cast from an integer here. The reply turns it into text by indexing the command's
+          // Matched against the command's value list here. The reply turns it into text by indexing the command's
           // value list.
           case ProjectorCommand.CompensationMode:
-            this._compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+            this._compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
             break;
           case ProjectorCommand.Compensation:
             this._compensation = e.Command.GetIntegerValue();
