@@ -471,14 +471,14 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 		}
 
 		/// <summary>
-		/// Returns a boxed member of enumType, or null when the name does not match; callers cast
+		/// Returns a boxed member of enumType, or its zero value when the name does not match; callers cast
 		/// the result straight to their enum or to int. Enum.Parse here is case-sensitive and
 		/// accepts either a member name or a number. An unknown name throws ArgumentException, and
 		/// a missing Value throws ArgumentNullException.
 		/// </summary>
 		internal Object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			Object result = null;
+			Object result = Enum.ToObject(enumType, 0);
 
 			if(reader.IsStartElement(ELEMENT_PARAMETER))
 			{
