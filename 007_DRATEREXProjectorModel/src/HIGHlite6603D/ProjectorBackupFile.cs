@@ -264,8 +264,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
         reader.Read();
 
         // Each helper compares the element's Name to the expected command. A mismatch does not
-        // throw: it yields 0, false or null and still advances. A null from ReadEnumParameter
-        // throws NullReferenceException when the cast unboxes it.
+        // throw: it yields 0, false or the enum's zero value and still advances.
         projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
 
         // The parsed Input3D value is cast to int for the int-typed Input property.
@@ -421,13 +420,13 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
     }
 
     /// <summary>
-    /// Returns the parsed value boxed as enumType, or null when the Name does not match. Enum.Parse
+    /// Returns the parsed value boxed as enumType, or its zero value when the Name does not match. Enum.Parse
     /// accepts a member name written by the Enum overload or a numeric string written by the int
     /// overload. Names are matched case-sensitively, and an unknown name throws ArgumentException.
     /// </summary>
     internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
     {
-      object value = null;
+      object value = Enum.ToObject(enumType, 0);
       if (reader.IsStartElement(ELEMENT_PARAMETER))
       {
         if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
