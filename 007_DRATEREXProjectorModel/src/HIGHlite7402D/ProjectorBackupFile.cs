@@ -398,13 +398,12 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 		}
 
 		/// <summary>
-		/// Follows the same stepping as ReadIntParameter, but returns null when the name does not
-		/// match. Every caller casts the result to an enum or int, so that null makes the caller
-		/// throw a NullReferenceException.
+		/// Follows the same stepping as ReadIntParameter, but returns the enum's zero value when the name does not
+		/// match. Every caller casts the result to an enum or int.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			object result = null;
+			object result = Enum.ToObject(enumType, 0);
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{
 				if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
