@@ -403,11 +403,11 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         /// Uses the same element and name checks as ReadIntParameter, but turns Value into enumType
         /// with Enum.Parse. Enum.Parse matches member names case-sensitively and also accepts
         /// numeric text, and it throws ArgumentException for a name the enum does not define. When
-        /// the names differ, the result is null rather than a boxed enum value.
+        /// the names differ, the result is the enum's zero value.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object result = null;
+            object result = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
