@@ -268,13 +268,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                 projector.Input = (int)(Input3D)ReadEnumParameter(reader, ProjectorCommand.Input3D, typeof(Input3D));
                 projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.Gamut,typeof(Gamut));
                 // Each enum read is cast straight from the returned object. If the current
-                // element's name did not match, ReadEnumParameter returns null and unboxing null
-                // into the enum type throws.
+                // element's name did not match, ReadEnumParameter returns the enum's zero value.
                 projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));         
                 projector.FormatterPattern = (FormatterPattern)ReadEnumParameter(reader, ProjectorCommand.FormatterPattern, typeof(FormatterPattern));
                 projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern));
                 // Must choose the same Lamp4Mode or Lamp2Mode branch that was taken at save time.
-                // Otherwise the names differ, the read returns null and the cast throws.
+                // Otherwise the names differ and the read returns the enum's zero value.
                 if (projector.LampCount == 4)
                 {
                     projector.LampMode = (int)(Lamp4Mode)ReadEnumParameter(reader, ProjectorCommand.Lamp4Mode,typeof(Lamp4Mode));
@@ -447,14 +446,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
         }
 
         /// <summary>
-        /// Same walk as ReadIntParameter, but returns a boxed enum value. It returns null when the
+        /// Same walk as ReadIntParameter, but returns a boxed enum value. It returns the zero value when the
         /// name does not match.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Null is what the caller's cast to an enum type fails on when the element belongs to
-            // a different parameter.
-            object value = null;
+            // The enum's zero value is returned when the element belongs to a different parameter.
+            object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
