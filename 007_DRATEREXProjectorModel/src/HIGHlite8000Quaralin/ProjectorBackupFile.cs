@@ -430,12 +430,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 		/// <summary>
 		/// Follows the same consumption rule as ReadIntParameter but parses Value with Enum.Parse
 		/// into enumType. Enum.Parse accepts a member name or a numeric string, is case-sensitive,
-		/// and throws ArgumentException on an unknown name. Returns the boxed enum, or null when
+		/// and throws ArgumentException on an unknown name. Returns the boxed enum, or its zero value when
 		/// the Name doesn't match.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			object value = null;
+			object value = Enum.ToObject(enumType, 0);
 			
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{
