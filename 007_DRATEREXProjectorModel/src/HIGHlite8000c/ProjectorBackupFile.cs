@@ -451,11 +451,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
         /// <summary>
         /// Follows the same pattern as ReadIntParameter but returns a boxed value of enumType, or
-        /// null when the name does not match. Callers cast the object to the concrete enum.
+        /// the enum's zero value when the name does not match. Callers cast the object to the concrete enum.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object ret = null;
+            object ret = Enum.ToObject(enumType, 0);
 
             if ((reader.IsStartElement(ELEMENT_PARAMETER)))
             {
