@@ -329,17 +329,16 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                 linkEBWidthRegion.Enabled = enabled;
 
                 // The mask starts at 16 and is replaced only when blending is on. When the mode is
-                // Off, the width and BLU controls are not passed to EnableEdgeBlendControl, so
-                // they keep their earlier Enabled state.
+                // Off, mask 16 disables the width and BLU controls.
                 int mask = 16;
-                if (enabled)
                 {
                     // GetEdgeBlendMask computes the mask from the array width and height and this
                     // projector's vertical and horizontal position in the array. Each width and
                     // BLU control then gets its state from EnableEdgeBlendControl using that
                     // single mask.
-                    mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
-                                            paramEBHPosition.Value);
+                    if (enabled)
+                        mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
+                                                paramEBHPosition.Value);
                     // The four blend widths, one per edge, are checked against the same mask.
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
