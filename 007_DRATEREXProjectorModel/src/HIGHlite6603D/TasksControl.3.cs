@@ -368,15 +368,15 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 
                     int
                     maskValue = 0x10;
-                    // When the mode is Off, the per-region width and blend-level controls are not
-                    // touched here, while the links to their regions were already disabled above.
-                    if (enabled)
+                    // When the mode is Off, mask 0x10 disables the per-region width and blend-level
+                    // controls, as the links to their regions were already disabled above.
                     {
                         // The mask is computed once from the array width and height and this
                         // projector's vertical and horizontal position in the array. Each of the
                         // twenty-one controls below is then passed the same mask, and
                         // EnableEdgeBlendControl decides its Enabled state from that mask.
-                        maskValue = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                        if (enabled)
+                            maskValue = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
                         EnableEdgeBlendControl(paramEBWidthL       , maskValue);
                         EnableEdgeBlendControl(paramEBWidthT       , maskValue);
                         EnableEdgeBlendControl(paramEBWidthR       , maskValue);
