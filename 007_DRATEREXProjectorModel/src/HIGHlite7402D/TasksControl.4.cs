@@ -300,15 +300,16 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
 
                 // Starts from 0x10 and is replaced by the computed mask only while blending is on.
                 var ebAblendMask = 0x10;
-                if (ebEnabled) {
+                {
                     // Builds the mask from the array width and height and this projector's
                     // vertical and horizontal position in the array, and the same mask is then
                     // passed for every width, BLU and BLUR control.
-                    ebAblendMask = GetEdgeBlendMask(
-                        paramEBArrayWidth.Value,
-                        paramEBArrayHeight.Value,
-                        paramEBVPosition.Value,
-                        paramEBHPosition.Value);
+                    if (ebEnabled)
+                        ebAblendMask = GetEdgeBlendMask(
+                            paramEBArrayWidth.Value,
+                            paramEBArrayHeight.Value,
+                            paramEBVPosition.Value,
+                            paramEBHPosition.Value);
 
                     // Each call gets the same mask together with its own control, so every control
                     // is judged from one shared mask.
