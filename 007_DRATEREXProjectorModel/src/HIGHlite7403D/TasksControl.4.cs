@@ -321,15 +321,15 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
                 //Calculate Edge Blending Control Mask with the correct paramters
                 int tempEBControlMask = 16;
-                // When the mode is 0, the width and black-level controls are not changed here.
-                // Only the links and array settings above are disabled.
-                if (v)
+                // When the mode is 0, mask 16 disables the width and black-level controls too,
+                // as the links and array settings above are disabled.
                 {
                     // The mask comes from the array width and height and from this projector's V
                     // and H position in the array. The same mask then goes to
                     // EnableEdgeBlendControl for each width, black-level and region control, which
                     // decides per control whether it is enabled.
-                    tempEBControlMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);                    
+                    if (v)
+                        tempEBControlMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);                    
                     EnableEdgeBlendControl(paramEBWidthL, tempEBControlMask);
                     EnableEdgeBlendControl(paramEBWidthT, tempEBControlMask);
                     EnableEdgeBlendControl(paramEBWidthR, tempEBControlMask);
