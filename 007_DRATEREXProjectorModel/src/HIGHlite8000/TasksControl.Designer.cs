@@ -266,10 +266,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 		this.linkEBWidthRegion.Enabled            = enabled;
 
 		int i = 16;
-		if (enabled)
 			{
-				i = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
-				                     paramEBHPosition.Value);
+				if (enabled)
+					i = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
+					                     paramEBHPosition.Value);
 				// grey-out/disable edge blend parameters (this is like setting the overlap region to '0')
 				this.EnableEdgeBlendControl(this.paramEBWidthL,          i);
 				this.EnableEdgeBlendControl(this.paramEBWidthT,          i);
