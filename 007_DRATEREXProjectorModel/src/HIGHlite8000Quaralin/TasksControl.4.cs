@@ -329,18 +329,18 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
 
                 int mask = 16;
 
-                // The per-edge controls are changed only while blending is on. In mode 0 this
-                // method leaves them as they were.
-                if (enableControls)
+                // The mask is computed only while blending is on. In mode 0 it stays 16, which
+                // disables the per-edge controls.
                 {
                     // Builds one mask from the array width, array height, vertical position and
                     // horizontal position, in that order. Every per-edge control below receives
                     // the same mask.
-                    mask = GetEdgeBlendMask(
-                        paramEBArrayWidth.Value,
-                        paramEBArrayHeight.Value,
-                        paramEBVPosition.Value,
-                        paramEBHPosition.Value);
+                    if (enableControls)
+                        mask = GetEdgeBlendMask(
+                            paramEBArrayWidth.Value,
+                            paramEBArrayHeight.Value,
+                            paramEBVPosition.Value,
+                            paramEBHPosition.Value);
 
                     // Applies the mask to the four blend-width edges.
                     EnableEdgeBlendControl(paramEBWidthL, mask);
