@@ -352,19 +352,18 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             linkEBWidthRegion.Enabled = isSelected;
 
             int segmentationMask = 0x0010;
-            // When the mode is OFF, the per-edge width and blend controls below are not touched
-            // and keep their previous Enabled state; only the array settings and region links
-            // above are disabled.
-            if (isSelected)
+            // When the mode is OFF, the mask stays 0x0010, which disables the per-edge width and
+            // blend controls below as well as the array settings and region links above.
             {
                // The mask is computed from the array width and height and this projector's
                // vertical and horizontal position in the array. The same mask is then passed with
                // each width and blend control, so EnableEdgeBlendControl decides each control's
                // state from one shared value.
-               segmentationMask = GetEdgeBlendMask(paramEBArrayWidth.Value,
-                  paramEBArrayHeight.Value,
-                  paramEBVPosition.Value,
-                  paramEBHPosition.Value);
+               if (isSelected)
+                  segmentationMask = GetEdgeBlendMask(paramEBArrayWidth.Value,
+                     paramEBArrayHeight.Value,
+                     paramEBVPosition.Value,
+                     paramEBHPosition.Value);
 
                EnableEdgeBlendControl(paramEBWidthL, segmentationMask);
                EnableEdgeBlendControl(paramEBWidthT, segmentationMask);
