@@ -266,9 +266,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 linkEBWidthRegion.Enabled = enabled;
                 int mask = 16;
 
-                if (enabled)
                 {
-                    mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                    if (enabled)
+                        mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
                     EnableEdgeBlendControl(paramEBWidthR, mask);
