@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 						return false;
 					break;
                 case CommandCategory.PIP:
-                    if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
+                    if (_selectedProjector.SystemConfig != SystemConfig.PIP)
 						return false;
 					break;
                 case CommandCategory.EdgeBlend:
