@@ -484,10 +484,10 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 				case CommandCategory.Settings3D:
 					visible = _selectedProjector.Is3DProjector;
 					break;
-				// PIP is refused only in the EdgeBlend configuration, and edge blending only in
-				// PiP. Any other configuration allows both here.
+				// PIP is allowed only in the PiP (standard) configuration, and edge blending in
+				// any other.
 				case CommandCategory.PIP:
-					visible = _selectedProjector.SystemConfig != SystemConfig.EdgeBlend;
+					visible = _selectedProjector.SystemConfig == SystemConfig.PIP;
 					break;
 				case CommandCategory.EdgeBlend:
 				case CommandCategory.EdgeBlendWidth:
