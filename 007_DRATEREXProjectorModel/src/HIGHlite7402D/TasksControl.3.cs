@@ -541,9 +541,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                         return false;
                     break;
                 case CommandCategory.PIP:
-                    // PIP is refused only for the EdgeBlend system config; every other config
-                    // value allows it.
-                    if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
+                    // PIP is allowed only in the standard (PIP) system config; every other config
+                    // value refuses it.
+                    if (_selectedProjector.SystemConfig != SystemConfig.PIP)
                         return false;
                     break;
                 case CommandCategory.EdgeBlend:
