@@ -579,7 +579,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
 				case CommandCategory.PIP:
 					// Picture-in-Picture and Edge Blend are mutually exclusive.
-					if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
+					if (_selectedProjector.SystemConfig != SystemConfig.PIP)
 					{
 						return false;
 					}
