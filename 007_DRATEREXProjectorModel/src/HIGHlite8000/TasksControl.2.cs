@@ -546,11 +546,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                     if (!_selectedProjector.Is3DProjector)
                         return false;
                     break;
-                // PIP is refused only in EdgeBlend configuration, and the edge blend categories
-                // only in Standard configuration, so any other SystemConfig value allows both.
+                // PIP is allowed only in Standard (PIP) configuration, and the edge blend
+                // categories are refused only there.
                 case CommandCategory.PIP:
                     // Is the projector in Standard mode?
-                    if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
+                    if (_selectedProjector.SystemConfig != SystemConfig.PIP)
                         return false;
                     break;
                 case CommandCategory.EdgeBlend:
