@@ -523,7 +523,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     break;
 
                 case CommandCategory.PIP:
-                    if (this._selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
+                    if (this._selectedProjector.SystemConfig != SystemConfig.PIP)
                     {
                         return false;
                     }
