@@ -543,10 +543,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     }
                     break;
                 
-                // PIP is refused only in EdgeBlend configuration, and the edge-blend panes only in
-                // Standard, so a configuration that is neither enables both.
+                // PIP is allowed only in Standard (PIP, 0) configuration, and the edge-blend panes
+                // are refused only there.
                 case CommandCategory.PIP:
-                    if( _selectedProjector.SystemConfig == SystemConfig.EdgeBlend )
+                    if( _selectedProjector.SystemConfig != SystemConfig.PIP )
                     {
                         return false;
                     }
