@@ -955,6 +955,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         /// <inheritdoc />
         int IGroupProjector.GetGroupParameter(GroupGamut parameter) => parameter switch
         {
+            GroupGamut.Peak => (int)GamutMLS.Peak,
             GroupGamut.C3200K => (int)GamutMLS.C3200K,
             GroupGamut.C5400K => (int)GamutMLS.C5400K,
             GroupGamut.C6500K => (int)GamutMLS.C6500K,
