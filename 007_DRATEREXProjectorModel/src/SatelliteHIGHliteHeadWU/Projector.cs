@@ -540,13 +540,15 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
       }
 
     /// <summary>
-    /// Only the temperature and Rec entries produce a gamut number. Peak, user tables and the other
-    /// unlisted choices fall through to -1.
+    /// Only Peak and the temperature and Rec entries produce a gamut number. User tables and the
+    /// other unlisted choices fall through to -1.
     /// </summary>
     int IGroupProjector.GetGroupParameter(GroupGamut parameter)
       {
       switch (parameter)
         {
+        case GroupGamut.Peak:
+          return (int)GamutMLS.Peak;
         case GroupGamut.C3200K:
           return (int)GamutMLS.C3200K;
         case GroupGamut.C5400K:
