@@ -183,6 +183,15 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 				case CommandCategory.EdgeBlend:
 					taskPane = this.taskPaneEB;
 					break;
+				case CommandCategory.EdgeBlendWidth:
+					taskPane = this.taskPaneEBWidth;
+					break;
+				case CommandCategory.EdgeBlendBLU:
+					taskPane = this.taskPaneEBBLU;
+					break;
+				case CommandCategory.EdgeBlendBLUR:
+					taskPane = this.taskPaneEBBLUR;
+					break;
 				case CommandCategory.Warp:
 					taskPane = this.taskPaneWarp;
 					break;
