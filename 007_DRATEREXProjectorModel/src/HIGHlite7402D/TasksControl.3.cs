@@ -107,8 +107,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             // Select task pane.
             Panel taskPane = null;
             // Maps each category to its pane. Categories without a case here (for example
-            // EdgeBlendWidth, EdgeBlendBLU, EdgeBlendBLUR, TestPattern or SystemConfig) leave
-            // taskPane null.
+            // TestPattern or SystemConfig) leave taskPane null.
             switch (category)
             {
                 case CommandCategory.None:
@@ -140,6 +139,15 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                     break;
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
@@ -175,9 +183,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                     taskPane = taskPaneNetworkSetup;
                     break;
                 // An unmapped category keeps taskPane null. If IsTaskPaneEnabled still approves
-                // it, as it does for EdgeBlendWidth when the projector is connected, unlocked and
-                // SystemConfig is non-zero, the null check below skips the switch and the current
-                // pane stays.
+                // it, the null check below skips the switch and the current pane stays.
                 default:
                     break;
             }
