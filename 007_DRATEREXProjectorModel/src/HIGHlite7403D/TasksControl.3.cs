@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
 		/// <summary>
 		/// Maps a category to its pane, then falls back to the home pane when IsTaskPaneEnabled
-		/// refuses the category. A category that has no case here, such as EdgeBlendWidth, leaves
+		/// refuses the category. A category that has no case here, such as SystemConfig, leaves
 		/// selectedPane null. If that category is enabled nothing happens, and if it is disabled
 		/// the home pane is shown. Before display the previous-pane memory is cleared.
 		/// </summary>
@@ -179,6 +179,18 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
 				case CommandCategory.EdgeBlend:
 					selectedPane = taskPaneEB;
+					break;
+
+				case CommandCategory.EdgeBlendWidth:
+					selectedPane = taskPaneEBWidth;
+					break;
+
+				case CommandCategory.EdgeBlendBLU:
+					selectedPane = taskPaneEBBLU;
+					break;
+
+				case CommandCategory.EdgeBlendBLUR:
+					selectedPane = taskPaneEBBLUR;
 					break;
 
 				case CommandCategory.Warp:
