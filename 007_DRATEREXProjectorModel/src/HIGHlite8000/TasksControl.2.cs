@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
         /// <summary>
         /// Maps a category to its pane, sends the user home when IsTaskPaneEnabled rejects the
         /// category, and otherwise shows the pane and starts reading its settings. Categories with
-        /// no case here, such as EdgeBlendWidth or SystemConfig, leave taskPane null, so nothing
+        /// no case here, such as SystemConfig, leave taskPane null, so nothing
         /// changes when they are enabled; they are only redirected home when disabled.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -171,6 +171,15 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                     break;
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
