@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
         /// <summary>
         /// Maps a category to its page, falls back to home when the category is not currently
         /// allowed, then displays the page and starts its read. A category with no case here, such
-        /// as EdgeBlendWidth or SystemConfig, leaves panel null and does nothing if it is allowed.
+        /// as SystemConfig, leaves panel null and does nothing if it is allowed.
         /// If it is disallowed, it still ends on home; for example, EdgeBlendWidth while the
         /// projector is in the Normal system configuration.
         /// </summary>
@@ -164,6 +164,15 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     break;
                 case CommandCategory.EdgeBlend:
                     panel = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    panel = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    panel = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    panel = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     panel = taskPaneWarp;
