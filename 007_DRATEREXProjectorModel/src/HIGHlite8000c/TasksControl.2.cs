@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
         public void SelectTaskPane(CommandCategory category)
         {
             Panel taskPane = null;
-            // Categories with no case here, such as EdgeBlendWidth or SystemConfig, leave taskPane
+            // Categories with no case here, such as SystemConfig, leave taskPane
             // null. In that case nothing changes unless the enable check below redirects to the
             // home pane.
             switch (category)
@@ -165,6 +165,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                 case CommandCategory.Blanking:           taskPane = taskPaneBlanking;          break;
                 case CommandCategory.EdgeBlend:          taskPane = taskPaneEB; 
                                                          break;
+                case CommandCategory.EdgeBlendWidth:     taskPane = taskPaneEBWidth;           break;
+                case CommandCategory.EdgeBlendBLU:       taskPane = taskPaneEBBLU;             break;
+                case CommandCategory.EdgeBlendBLUR:      taskPane = taskPaneEBBLUR;            break;
                 case CommandCategory.Warp:               taskPane = taskPaneWarp;              break;
                 case CommandCategory.PIP:                taskPane = taskPanePIP;               break;
                 case CommandCategory.Settings3D:         taskPane = taskPane3D;                break;
@@ -184,10 +187,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                taskPane = taskPaneHome;
             }
 
-            // Example: EdgeBlendWidth while the projector's SystemConfig is Standard maps to no
+            // Example: EdgeBlendWidth while the projector's SystemConfig is Standard maps to its
             // pane, but IsTaskPaneEnabled returns false, so the home pane is shown. In EdgeBlend
-            // mode the same call finds the category enabled, leaves taskPane null, and the current
-            // pane stays as it is.
+            // mode the same call finds the category enabled and shows the width pane.
             if (taskPane != null)
             {
                 // An explicit selection drops any remembered pane, so a later
