@@ -79,8 +79,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
         /// <summary>
         /// Starts a non-blocking send, so the wait cursor only covers queuing the command and not
-        /// its completion. Any exception is swallowed, so the caller never learns that a send
-        /// failed.
+        /// its completion. Any exception is shown in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -91,7 +90,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 //Execute non blocking.
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
