@@ -633,8 +633,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         #region Send commands
 
         /// <summary>
-        /// The wait cursor only covers starting the send. Any exception from it is not passed to
-        /// the caller, and the cursor is always restored.
+        /// The wait cursor only covers starting the send. Any exception from it is shown in a
+        /// message box, and the cursor is always restored.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -643,8 +643,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
