@@ -411,8 +411,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             }
         }
         /// <summary>
-        /// Sends without waiting for the result. Any exception from the send is swallowed, so
-        /// callers get no sign of failure. The wait cursor is always restored in the finally block.
+        /// Sends without waiting for the result. Any exception from the send is shown in a message
+        /// box. The wait cursor is always restored in the finally block.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 {
                     _projector.BeginSendCommand(command);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
             finally
             {
