@@ -392,6 +392,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			switch (parameter)
 			{
 				case ProjectorCommand.Enable3D:
+				case ProjectorCommand.Format3D:
 				case ProjectorCommand.FrameMultiplier3D:
 				case ProjectorCommand.DarkTime3D:
 				case ProjectorCommand.SynchOffset3D:
