@@ -259,7 +259,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             case "paramEBBLURTLX1":
             case "paramEBBLURTLY1":
             case "paramEBBLURTRY2":
-            case "paramEBBLURBLY3":
+            case "paramEBBLURBLX3":
               enabled = true;
               break;
           }
