@@ -1298,8 +1298,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 
                 case ProjectorCommand.SizePosScope:
                     string[] sizePosScopeValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
-                    // The value is sent as the scope's string by ordinal. SetCommandValue reads it
-                    // back as an integer rather than through the string table.
+                    // The value is sent as the scope's string by ordinal. SetCommandValue maps it
+                    // back through the same string table.
                     packet.SetValue(sizePosScopeValues[(int)_sizePosScope]);
                     break;
 
@@ -2127,7 +2127,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     break;
 
                 case ProjectorCommand.SizePosScope:
-                    _sizePosScope = (SizePosScope)dat.GetIntegerValue();
+                    _sizePosScope = (SizePosScope)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                     break;
 
                 case ProjectorCommand.SizePosAspectLock:
