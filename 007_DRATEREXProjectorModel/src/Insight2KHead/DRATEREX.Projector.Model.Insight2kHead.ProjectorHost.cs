@@ -931,9 +931,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 						_sizeposEnable = e.Command.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:
-						// The scope is cast from an integer here but answered as text, so the
-						// number must lie within the command's value list.
-						_sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+						// The scope arrives as text and is parsed against the list the reply uses.
+						_sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Command.GetBoolValue();
