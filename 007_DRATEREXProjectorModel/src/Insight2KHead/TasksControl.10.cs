@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         
         private static float[] _cspreset4 = new float[]
         {
-            1.164f, -0.553f, -0.213f,
+            1.164f, -0.533f, -0.213f,
             1.164f, 1.793f, 0.0f,
             1.164f, 0.0f, 2.112f,
             16.0f, 128.0f, 128.0f
