@@ -84,12 +84,12 @@ namespace DRATEREX.Projector.Model.Insight2KHead
     #region UpdateGeometryConfigTaskPaneUI
 
     /// <summary>
-    /// Coordinates can only be edited while scaling is on. Call this again after paramScalerEnabled
-    /// changes.
+    /// Coordinates can only be edited while scaling is on and the scaler is supported. Call this
+    /// again after paramScalerEnabled changes.
     /// </summary>
     internal void UpdateGeometryConfigTaskPaneUI()
     {
-      paramScalerCoords.Enabled = paramScalerEnabled.Value;
+      paramScalerCoords.Enabled = paramScalerEnabled.Enabled && paramScalerEnabled.Value;
     }
 
     #endregion
