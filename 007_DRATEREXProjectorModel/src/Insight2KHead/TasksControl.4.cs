@@ -25,8 +25,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
       {
         // are any segments currently editing?
         bool v = paramEBMode.Value != (int)EdgeBlendBlending.Off;
-        // Bypass disables the layout inputs. The width and region controls below are only updated
-        // when not in Bypass, so in Bypass they keep their earlier state.
+        // Bypass disables the layout inputs, and mask 16 below disables the width and region
+        // controls as well.
         paramEBSegmentation.Enabled = v;
         paramEBArrayWidth.Enabled = v;
         paramEBArrayHeight.Enabled = v;
@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         // all canevas unavailable
         int mask = 16;
 
-        // if we aren't editing nothing is left to do
+        // if we aren't editing the mask stays 16
         if (v)
         {
           // the mask to edit disabled canevas
@@ -49,6 +49,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             paramEBArrayHeight.Value,
             paramEBVPosition.Value,
             paramEBHPosition.Value);
+        }
 
           #region Pop UI
 
@@ -76,7 +77,6 @@ namespace DRATEREX.Projector.Model.Insight2KHead
           EnableEdgeBlendControl(paramEBBLURBRX4, mask);
           EnableEdgeBlendControl(paramEBBLURBRY4, mask);
           #endregion
-        }
       }
     }
 
