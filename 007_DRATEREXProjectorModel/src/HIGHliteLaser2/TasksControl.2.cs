@@ -349,6 +349,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+            else if (paramLanDNS.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanDNS.Value, out ip))
+            {
+                MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
             else
             {
                 //send the project LAN settings
