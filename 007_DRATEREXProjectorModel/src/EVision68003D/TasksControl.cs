@@ -374,10 +374,15 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 return;
             }
             // The gateway is optional: a value that is empty or only spaces skips the check, so "
-            // " is accepted and sent as entered. DNS is not checked at all.
+            // " is accepted and sent as entered. DNS is checked the same way.
             if (paramLanGateway.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanGateway.Value, out address))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (paramLanDNS.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanDNS.Value, out address))
+            {
+                MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
