@@ -360,10 +360,18 @@ namespace DRATEREX.Projector.Model.EVision6900
                     return;
                 }
             }
+            if (paramLanDNS.Value.Trim().Length > 0)
+            {
+                if (!IPAddress.TryParse(paramLanDNS.Value, out address))
+                {
+                    MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+            }
 
             // Write IP, Subnet and standby changes
             _selectedProjector.LanIP = paramLanIP.Value;
-            // DNS and the DHCP flag are copied without a check.
+            // The DHCP flag is copied without a check.
             _selectedProjector.LanSubnet = paramLanSubnet.Value;
             _selectedProjector.LanGateway = paramLanGateway.Value;
             _selectedProjector.LanDNS = paramLanDNS.Value;
