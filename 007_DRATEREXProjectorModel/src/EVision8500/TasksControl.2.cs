@@ -358,9 +358,17 @@ namespace DRATEREX.Projector.Model.EVision8500
                     return;
                 }
             }
+            if (paramLanDNS.Value.Trim().Length > 0)
+            {
+                if (!IPAddress.TryParse(paramLanDNS.Value, out address))
+                {
+                    MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
 
             // The model is updated first because the write commands built below are sent with the
-            // values held on _projector. DNS, DHCP and AMX control are copied without any format
+            // values held on _projector. DHCP and AMX control are copied without any format
             // check.
             _projector.LanIP = paramLanIP.Value;
             _projector.LanSubnet = paramLanSubnet.Value;
