@@ -373,13 +373,21 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                     return;
                 }
             }
+            if (paramLanDNS.Value.Trim().Length > 0)
+            {
+                if (!System.Net.IPAddress.TryParse(paramLanDNS.Value, out dummy))
+                {
+                    MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+            }
 
             // The projector properties are set only after every check has passed, so a rejected
             // entry changes nothing.
             _selectedProjector.LanIP = paramLanIP.Value;
             _selectedProjector.LanSubnet = paramLanSubnet.Value;
             _selectedProjector.LanGateway = paramLanGateway.Value;
-            // DNS, DHCP and AMX control are stored without validation. Of these, only DNS can be
+            // DHCP and AMX control are stored without validation. Of the three, only DNS can be
             // written by this handler.
             _selectedProjector.LanDNS = paramLanDNS.Value;
             _selectedProjector.LanDHCP = paramLanDHCP.Value;
