@@ -403,6 +403,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                         // the projector object.
                         return;
                     }
+                if (paramLanDNS.Value.Trim().Length > 0)
+                    if (!IPAddress.TryParse(paramLanDNS.Value, out ipAddress))
+                    {
+                        MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning);
+                        return;
+                    }
                 // All six values are assigned before the write starts, so the write sends these
                 // values and not older ones.
                 _projector.LanIP = paramLanIP.Value;
