@@ -658,12 +658,13 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             try
             {
                 // BeginSendCommand only starts the send, so the wait cursor shows just for the
-                // call and is restored in finally even when it throws. Any exception is discarded.
+                // call and is restored in finally even when it throws. Any exception is shown.
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
