@@ -1150,12 +1150,13 @@ namespace DRATEREX.Projector.Model.EVision68003D
             try
             {
                 // A wait cursor is shown only while the asynchronous send starts. Exceptions are
-                // discarded and the cursor is restored in finally either way.
+                // shown and the cursor is restored in finally either way.
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
