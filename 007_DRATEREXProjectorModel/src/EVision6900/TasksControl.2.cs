@@ -1130,7 +1130,7 @@ namespace DRATEREX.Projector.Model.EVision6900
         internal void ExecuteCommand(ProjectorCommand command)
         {
             // Any failure of BeginSendCommand, including the exception raised when no projector is
-            // selected, is caught and dropped.
+            // selected, is caught and shown.
             try
             {
                 // The wait cursor covers only the call that starts the send, not the command's
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.EVision6900
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 // Runs after the try block and the catch, so the cursor is restored even when the
