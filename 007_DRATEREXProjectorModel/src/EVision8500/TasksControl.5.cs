@@ -439,15 +439,15 @@ namespace DRATEREX.Projector.Model.EVision8500
 
 		internal void ExecuteCommand(ProjectorCommand command)
 		{
-			// Send failures are swallowed so a failed command does not break the UI; the cursor is
-			// always restored.
+			// Send failures are shown in a message box; the cursor is always restored.
 			try
 			{
 				Cursor.Current = Cursors.WaitCursor;
 				_projector.BeginSendCommand(command);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
