@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
     // Execute Command (not waiting for projector response)
     internal void ExecuteCommand(ProjectorCommand command)
     {
-      // Any exception from starting the send is swallowed. The wait cursor is always restored in
+      // Any exception from starting the send is shown. The wait cursor is always restored in
       // finally, even when the send fails.
       try
       {
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         // not until the projector answers.
         _selectedProjector.BeginSendCommand(command);
       }
-      catch { }
+      catch (Exception ex) { MessageBox.Show(this, ex.Message); }
       finally
       {
         Cursor.Current = Cursors.Default;
