@@ -535,12 +535,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			try
 			{
 			    // The wait cursor is always restored in finally, even when sending fails and the
-			    // exception is swallowed.
+			    // exception is shown.
 			    Cursor.Current = Cursors.WaitCursor;
 				_projector.BeginSendCommand(command);
 			}
-			// Do not allow any exceptions: this interferes with task pane expansion state during unsuccessful connections.
-			catch { }
+			// The exception is shown, not passed on: passing it on interferes with task pane expansion state during unsuccessful connections.
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			finally
 			{
 				Cursor.Current = Cursors.Default;
