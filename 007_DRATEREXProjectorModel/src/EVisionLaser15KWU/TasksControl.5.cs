@@ -595,14 +595,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         /// <param name="command">Command to be executed.</param>
         internal void ExecuteCommand(ProjectorCommand command)
         {
-            // Any exception from starting the send is discarded. The wait cursor shows only while
+            // Any exception from starting the send is shown. The wait cursor shows only while
             // the send is being started, not until the device replies.
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
