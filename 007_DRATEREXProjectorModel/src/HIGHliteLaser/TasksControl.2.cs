@@ -45,8 +45,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				try
 				{
 					// ctrl is null when the sender is not a ParameterControl, and a cast can fail
-					// on an unexpected value type. Either exception is swallowed by the empty
-					// catch below, so the change is dropped without a write.
+					// on an unexpected value type. Either exception is shown by the catch
+					// below, and the change is dropped without a write.
 					switch (ctrl.Parameter)
 					{
 						case ProjectorCommand.Input:
@@ -329,8 +329,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 						_selectedProjector.BeginWriteParameter(ctrl.Parameter);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 		}
