@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 {
                     // Each branch casts ctl.Value to the type its property expects. The control
                     // bound to that command must therefore hold a value of exactly that type, or
-                    // the cast throws and the change is dropped.
+                    // the cast throws, the change is dropped and the catch below shows the error.
                     switch (ctl.Parameter)
                     {
                         #region "Source"
@@ -549,8 +549,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                         _projector.BeginWriteParameter(ctl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
