@@ -280,7 +280,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 						_projector.BeginWriteParameter(param.Parameter);
 					}
 
-				} catch {
+				} catch (Exception ex) {
+					MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 
 			}
