@@ -630,13 +630,14 @@ namespace DRATEREX.Projector.Model.EVision68003D
                     if (bWrite)
                     {
                         // Any exception from a cast, a property setter or the write is caught and
-                        // discarded by the empty catch below, and the control keeps the value the
-                        // user entered.
+                        // shown by the catch below, and the control keeps the value the user
+                        // entered.
                         _selectedProjector.BeginWriteParameter(ctrl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
