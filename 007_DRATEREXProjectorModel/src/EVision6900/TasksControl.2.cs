@@ -46,8 +46,8 @@ namespace DRATEREX.Projector.Model.EVision6900
                 // Each cast below assumes the control's Value holds the type its command needs: an
                 // enum-backed int, an int, a bool or a string. If sender is not a
                 // ParameterControl, pc is null and reading pc.Parameter throws. A wrong Value
-                // type, or a property setter that throws, is also caught by the empty catch below,
-                // so neither the model change nor the write takes place.
+                // type, or a property setter that throws, is also caught and shown by the catch
+                // below, so neither the model change nor the write takes place.
                 try
                 {
                     // execute the parameter command
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.EVision6900
                         _selectedProjector.BeginWriteParameter(pc.Parameter);
                 }
 
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
             }
         }
 
