@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                 bool commandSent = true;
                 ParameterControl control = sender as ParameterControl;
 
-                // Any exception from a cast or a property setter ends up in the empty catch below.
+                // Any exception from a cast or a property setter is shown by the catch below.
                 // In that case BeginWriteParameter is never called for this change, and the UI
                 // keeps the value the user entered.
                 try
@@ -227,8 +227,9 @@ namespace DRATEREX.Projector.Model.EVision7500
                         _projector.BeginWriteParameter(control.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
