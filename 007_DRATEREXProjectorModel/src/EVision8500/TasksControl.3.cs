@@ -27,9 +27,9 @@ namespace DRATEREX.Projector.Model.EVision8500
                 bool valid = true;
                 ParameterControl p = sender as ParameterControl;
 
-                // Any exception from the casts or setters below ends up in the empty catch. A
-                // value of an unexpected type is dropped without a write, and the UI keeps what
-                // the user entered.
+                // Any exception from the casts or setters below is shown by the catch. A value
+                // of an unexpected type is dropped without a write, and the UI keeps what the
+                // user entered.
                 try
                 {
                     // Each cast must match the type the control holds for that command: an enum,
@@ -655,8 +655,9 @@ namespace DRATEREX.Projector.Model.EVision8500
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
