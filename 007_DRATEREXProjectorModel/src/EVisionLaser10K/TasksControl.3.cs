@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 bool parameterChanged = true;
                 ParameterControl control = sender as ParameterControl;
                 // An exception from a cast or a property setter skips BeginWriteParameter and is
-                // swallowed by the catch below. The projector then receives nothing for that
+                // shown by the catch below. The projector then receives nothing for that
                 // change.
                 try
                 {
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                         _selectedProjector.BeginWriteParameter(control.Parameter);
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
 
             }
 
