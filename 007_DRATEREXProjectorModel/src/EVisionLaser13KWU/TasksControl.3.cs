@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             {
                 bool projectorUpdated=true;
                 // The sender must be a ParameterControl. With any other sender, param is null, the
-                // switch throws, and the empty catch below ends the handler without writing.
+                // switch throws, and the catch below shows the error without writing.
                 ParameterControl param = sender as ParameterControl;
                 
                 try
@@ -642,14 +642,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                     }
 
                     // Reached only when no cast or setter threw above. Any exception lands in the
-                    // empty catch, and the write is never begun.
+                    // catch, and the write is never begun.
                     if (projectorUpdated)
                     {
                         _projector.BeginWriteParameter(param.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
