@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 						_projector.BeginWriteParameter(param.Parameter);
 					}
 				}
-				catch { }
+				catch (Exception ex) { MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
 			}
 		}
 		void paramLaserMode_ValueChanged(object sender, EventArgs e)
