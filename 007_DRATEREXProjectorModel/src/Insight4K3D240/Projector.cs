@@ -1184,7 +1184,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 #region Global Display Adjustment Settings
 
                 case ProjectorCommand.SizePosEnable: _sizeposEnable = dat.GetBoolValue(); break;
-                case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)dat.GetIntegerValue(); break;
+                case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope)); break;
                 case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = dat.GetBoolValue(); break;
                 case ProjectorCommand.HSize: _horzSize = dat.GetIntegerValue(); break;
                 case ProjectorCommand.VSize: _vertSize = dat.GetIntegerValue(); break;
