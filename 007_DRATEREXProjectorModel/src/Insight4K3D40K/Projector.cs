@@ -1269,8 +1269,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     packet.SetValue(_sizeposEnable);
                     break;
                 case ProjectorCommand.SizePosScope:
-                    // Scope goes out as list text. The matching write case below reads it back as
-                    // an integer instead.
+                    // Scope goes out as list text. The matching write case below reads it back
+                    // through the same list.
                     string[] scopeValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                     packet.SetValue(scopeValues[(int)_sizePosScope]);
                     break;
@@ -2092,9 +2092,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     _sizeposEnable = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.SizePosScope:
-                    // Scope is read here as a plain integer, whereas GetCommandValue sends it as
-                    // list text.
-                    _sizePosScope = (SizePosScope)dat.GetIntegerValue();
+                    // Scope is read here as list text, as GetCommandValue sends it.
+                    _sizePosScope = (SizePosScope)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                     break;
                 case ProjectorCommand.SizePosAspectLock:
                     _sizePosAspectLock = dat.GetBoolValue();
