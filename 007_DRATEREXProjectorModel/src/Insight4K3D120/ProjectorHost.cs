@@ -1244,9 +1244,9 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 case ProjectorCommand.SizePosScope:
                 {
-                    // The set path casts a plain integer, while the reply sends text from the
-                    // command values list at that index.
-                    _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                    // The set path maps the text through the command values list, from which the
+                    // reply sends text at that index.
+                    _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                     break;
                 }
                 case ProjectorCommand.SizePosAspectLock:
@@ -2104,9 +2104,8 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             }
             case ProjectorCommand.SizePosScope:
             {
-                // Replies with the command-values text at the enum's index, while the set path
-                // reads a plain integer. A set of 1 is answered with the second entry of that
-                // list.
+                // Replies with the command-values text at the enum's index, the list the set path
+                // reads.
                 string[] valueList = ProjectorParameters.GetCommandValues(e.Command.Command);
                 e.Response = new DataPacket(e.Command.Command, valueList[(int)_sizePosScope], _mac);
                 break;
