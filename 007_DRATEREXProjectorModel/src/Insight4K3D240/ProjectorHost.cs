@@ -2359,12 +2359,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                         _lamp4Stage = (LampStage)e.Command.GetIntegerValue();
                         break;
                     // The size-position enable and aspect lock are boolean values, while the scope
-                    // arrives as an integer.
+                    // arrives as text from the command-value list.
                     case ProjectorCommand.SizePosEnable:
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
