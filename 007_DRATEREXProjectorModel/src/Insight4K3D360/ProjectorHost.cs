@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        this._sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        this._sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1570,9 +1570,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                 break;
 
             case ProjectorCommand.SizePosScope:
-                // The set phase reads an integer, but the reply sends the command value table
-                // entry at that index. A set of 1 is therefore answered with the table's second
-                // entry.
+                // The set phase maps the text through the command value table, and the reply
+                // sends the table entry at that index.
                 string[] sizeposScopeTable = ProjectorParameters.GetCommandValues(e.Command.Command);
                 e.Response = new DataPacket(e.Command.Command, sizeposScopeTable[(int)this._sizePosScope], this._mac);
                 break;
