@@ -1670,10 +1670,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             _sizeposEnable = e.Command.GetBoolValue();
             break;
 
-          // The scope arrives as an integer here but is returned as a name looked up in the
-          // command value list by that integer.
+          // The scope arrives as a name from the command value list and is returned the same way.
           case ProjectorCommand.SizePosScope:
-            _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+            _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
             break;
 
           case ProjectorCommand.SizePosAspectLock:
