@@ -16,6 +16,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         /// in their chroma coefficients.
         /// </summary>
         static float[] _cspreset3 = new float[] { 1.164F, -0.813F, -0.392F, 1.164F, 1.596F, 0F, 1.164F, 0F, 2.017F, 16F, 128F, 128F };
-        static float[] _cspreset4 = new float[] { 1.164F, -0.553F, -0.213F, 1.164F, 1.793F, 0F, 1.164F, 0F, 2.112F, 16F, 128F, 128F };
+        static float[] _cspreset4 = new float[] { 1.164F, -0.533F, -0.213F, 1.164F, 1.793F, 0F, 1.164F, 0F, 2.112F, 16F, 128F, 128F };
     }
 }
