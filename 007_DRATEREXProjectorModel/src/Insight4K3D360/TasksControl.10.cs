@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
     static float[] _cspreset4 = 
     {
-	     1.164f, -0.553f, -0.213f,
+	     1.164f, -0.533f, -0.213f,
 	     1.164f, 1.793f, 0f,
 	     1.164f, 0f, 2.112f,
 	     16f, 128f, 128f
