@@ -219,13 +219,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 linkEBBLURRegion.Enabled = enableEB;
                 linkEBWidthRegion.Enabled = enableEB;
 
-                // When blending is off, the per-edge width, level and coordinate controls are not
-                // touched here. They keep whatever Enabled state they last had.
-                if (enableEB)
+                // When blending is off, the mask stays 16, so the per-edge width, level and
+                // coordinate controls are disabled.
                 {
                     //Calculate and set the mask
-                    ebMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value,
-                        paramEBVPosition.Value, paramEBHPosition.Value);
+                    if (enableEB)
+                        ebMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value,
+                            paramEBVPosition.Value, paramEBHPosition.Value);
 
                     // Widths
                     EnableEdgeBlendControl(paramEBWidthL, ebMask);
