@@ -194,13 +194,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             linkEBBLURRegion.Enabled = ebEnabled;
             linkEBWidthRegion.Enabled = ebEnabled;
 
-            // With blending off, the per-edge controls below are not touched, so they keep
-            // whatever enabled state the last mask gave them. Only the region links above are
-            // switched off.
-            if (ebEnabled)
+            // With blending off, the mask is 16, which disables the per-edge controls below as
+            // well as the region links above.
             {
                 // Determine the mask to be applied to Edge Blend controls.
-                int edgeBlendMask = GetEdgeBlendMask(paramEBArrayWidth.Value,
+                int edgeBlendMask = !ebEnabled ? 16 : GetEdgeBlendMask(paramEBArrayWidth.Value,
                     paramEBArrayHeight.Value, paramEBVPosition.Value,
                     paramEBHPosition.Value);
 
