@@ -247,13 +247,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                 linkEBWidthRegion.Enabled = edgeBlendEnabled;
 
                 int edgeBlendMask = 16;
-                // When blending is off, the per-side width and level controls are not touched here
-                // and keep their previous enabled state.
-                if (edgeBlendEnabled)
+                // When blending is off, the mask stays 16, so the per-side width and level controls
+                // are disabled.
                 {
                     // The mask depends on all four grid values, so this method must run again
                     // whenever array size or position changes.
-                    edgeBlendMask = this.GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                    if (edgeBlendEnabled)
+                        edgeBlendMask = this.GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
                     EnableEdgeBlendControl(paramEBWidthL, edgeBlendMask);
                     EnableEdgeBlendControl(paramEBWidthT, edgeBlendMask);
                     EnableEdgeBlendControl(paramEBWidthR, edgeBlendMask);
