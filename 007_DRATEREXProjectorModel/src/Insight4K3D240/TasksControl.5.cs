@@ -126,12 +126,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
         #region Geometry Config Tasks
         /// <summary>
-        /// The scaler coordinates can only be edited while the scaler is turned on.
+        /// The scaler coordinates can only be edited while the scaler is supported and turned on.
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
         #endregion
 
         #region SizePosition Config Tasks
@@ -185,7 +187,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             // sorts at or after "D". For example, version 28 with board "E" passes, but version 28
             // with board "C" does not. CompareTo is an ordinal-by-culture string comparison, so a
             // board id like "AA" sorts before "D".
-            paramScalerEnabled.Enabled = ver >= 30 || (bid.CompareTo("D") >= 0);
+            paramScalerEnabled.Enabled = _scalerSupported = ver >= 30 || (bid.CompareTo("D") >= 0);
             // This overwrites the coordinates state set by UpdateGeometryConfigTaskPaneUI. Which
             // of the two methods runs last decides the final state.
             paramScalerCoords.Enabled = ver >= 30 || (bid.CompareTo("D") >= 0);
