@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // comparison uses string.CompareTo, which follows the current culture's ordering.
             decimal videoSW = CommonHelper.GetVideoSoftwareVersion(_selectedProjector.VideoSoftwareVersion);
             string videoBID = CommonHelper.GetVideoBoardId(_selectedProjector.VideoBoardId);
-            paramScalerEnabled.Enabled = (videoSW >= 30) ||
+            paramScalerEnabled.Enabled = _scalerSupported = (videoSW >= 30) ||
                         !(videoBID.CompareTo("D") < 0);
             // This sets the coordinate control's availability from the firmware alone.
             // UpdateGeometryConfigTaskPaneUI sets the same control from the scaler switch, so
@@ -230,13 +230,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
 
         /// <summary>
-        /// Scaler coordinates follow the scaler switch. This does not check the firmware condition
-        /// used in UpdateSystemConfigTaskPaneUI.
+        /// Scaler coordinates follow the scaler switch, where the firmware condition used in
+        /// UpdateSystemConfigTaskPaneUI allows the scaler.
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            this.paramScalerCoords.Enabled = this.paramScalerEnabled.Value;
+            this.paramScalerCoords.Enabled = _scalerSupported && this.paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
 
 
         /// <summary>
