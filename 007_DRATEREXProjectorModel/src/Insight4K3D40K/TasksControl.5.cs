@@ -217,7 +217,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             // The scaler is offered when the video software version is at least 30, or the board
             // id sorts at or after "D". For example, board "E" qualifies and board "C" does not.
             // This uses a culture-aware string comparison.
-            paramScalerEnabled.Enabled = ( videoSoftwareVersion >= 30 || videoBoardId.CompareTo("D") >= 0 );
+            paramScalerEnabled.Enabled = _scalerSupported = ( videoSoftwareVersion >= 30 || videoBoardId.CompareTo("D") >= 0 );
             // UpdateGeometryConfigTaskPaneUI also sets paramScalerCoords.Enabled from the scaler
             // checkbox value, so whichever of the two methods runs last decides its state.
             paramScalerCoords.Enabled = ( videoSoftwareVersion >= 30 || videoBoardId.CompareTo("D") >= 0 );
@@ -281,10 +281,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            // Coordinates are editable only while scaling is switched on. This overrides the
-            // version check in UpdateSystemConfigTaskPaneUI.
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            // Coordinates are editable only while scaling is switched on and the version check in
+            // UpdateSystemConfigTaskPaneUI allows it.
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
 
         /// <summary>
         /// Enables or disables one blend control for the given mask and returns the state it set.
