@@ -55,17 +55,18 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             // culture-sensitive string order, so "E" or "Da" pass and "C" does not.
             decimal videoSWVersion = CommonHelper.GetVideoSoftwareVersion(_projector.VideoSoftwareVersion);
             string videoBoardId = CommonHelper.GetVideoBoardId(_projector.VideoBoardId);
-            paramScalerEnabled.Enabled = (videoSWVersion >= 30) || (videoBoardId.CompareTo("D") >= 0);
+            paramScalerEnabled.Enabled = _scalerSupported = (videoSWVersion >= 30) || (videoBoardId.CompareTo("D") >= 0);
             paramScalerCoords.Enabled = (videoSWVersion >= 30) || (videoBoardId.CompareTo("D") >= 0);
         }
 
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            // Coordinates are editable only while the scaler enable is on. Enabling here can
-            // re-enable the coordinates even where UpdateSystemConfigTaskPaneUI disabled them for
-            // old firmware or board, so call order matters.
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;           
+            // Coordinates are editable only while the scaler enable is on, and only where
+            // UpdateSystemConfigTaskPaneUI found the firmware or board able to scale.
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;           
         }
+
+        private bool _scalerSupported = false;
 
         /// <summary>
         /// Marshals a callback onto the UI thread. It is dropped silently once the handle is gone
