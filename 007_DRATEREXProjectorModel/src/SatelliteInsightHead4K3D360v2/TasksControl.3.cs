@@ -52,16 +52,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             // Scaler controls are available on video software version 30 or later, or on board ID
             // "D" and later by ordinal string comparison; for example version 29.5 with board "C"
             // disables both, and board "E" enables them regardless of version.
-            paramScalerEnabled.Enabled = version >= 30m || boardId.CompareTo("D") >= 0;
+            paramScalerEnabled.Enabled = _scalerSupported = version >= 30m || boardId.CompareTo("D") >= 0;
             paramScalerCoords.Enabled = version >= 30m || boardId.CompareTo("D") >= 0;
         }
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            // Coordinates are only editable while the scaler is on. This overrides the version
-            // check in UpdateSystemConfigTaskPaneUI, so whichever of the two runs last decides the
-            // Enabled state.
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            // Coordinates are only editable while the scaler is on and the version check in
+            // UpdateSystemConfigTaskPaneUI allows it.
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
 
         /// <summary>
         /// Marshals a projector callback onto the UI thread. The call is dropped silently once the
