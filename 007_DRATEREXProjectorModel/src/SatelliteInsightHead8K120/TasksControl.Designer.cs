@@ -573,8 +573,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 		/// </summary>
 		internal void UpdateGeometryConfigTaskPaneUI()
 		{
-			paramScalerCoords.Enabled = paramScalerEnabled.Value;
+			paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
 		}
+
+		private bool _scalerSupported = false;
 
 		/// <summary>
 		/// Updates the MCGD Setup task pane with the latest values from the projector.
@@ -591,7 +593,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 			decimal vidSoftVer = CommonHelper.GetVideoSoftwareVersion(_projector.VideoSoftwareVersion);
 			string vidBdId = CommonHelper.GetVideoBoardId(_projector.VideoBoardId);
 
-			paramScalerEnabled.Enabled = (vidSoftVer >= 30.00M || vidBdId.CompareTo("D") >= 0);
+			paramScalerEnabled.Enabled = _scalerSupported = (vidSoftVer >= 30.00M || vidBdId.CompareTo("D") >= 0);
 			paramScalerCoords.Enabled = (vidSoftVer >= 30.00M || vidBdId.CompareTo("D") >= 0);
 		}
 	}
