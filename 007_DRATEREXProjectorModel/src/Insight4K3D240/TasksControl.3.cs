@@ -767,6 +767,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 		public void Reset()
 		{
 			_selectedView = null;
+			if (_selectedProjector != null)
+			{
+				_selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+				_selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+			}
 			_selectedProjector = null;
 			_selectedcategory = CommandCategory.Home;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
