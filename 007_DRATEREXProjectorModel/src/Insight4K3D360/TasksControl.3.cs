@@ -902,6 +902,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         public void Reset()
         {
             this._selectedView = null;
+            if (this._selectedProjector != null)
+            {
+                this._selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(this._selectedProjector_VideoSoftwareVersionChanged);
+                this._selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(this._selectedProjector_VideoBoardIdChanged);
+            }
             this._selectedProjector = null;
             this._selectedcategory = CommandCategory.None;
             this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
