@@ -417,6 +417,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 		public void Reset()
 		{
 			_selectedView = null;
+			if (_projector != null)
+				_projector.PropertyUpdateEventHandler -= new Projector.PropertyEventHandler(_selectedProjector_PropertyEventHandler);
 			_projector = null;
 			_selectedcategory = CommandCategory.None;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
