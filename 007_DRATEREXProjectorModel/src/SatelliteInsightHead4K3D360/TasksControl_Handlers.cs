@@ -371,6 +371,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		public void Reset()
 		{
 			_selectedView = null;
+			if (_projector != null)
+			{
+				_projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+				_projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+			}
 			_projector = null;
 			_selectedcategory = CommandCategory.NONE;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
