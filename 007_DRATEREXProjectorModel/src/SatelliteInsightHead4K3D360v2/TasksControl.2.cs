@@ -315,9 +315,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         /// </summary>
         public void Reset()
         {
-            // The view and projector are dropped without unsubscribing the version and board id
-            // events. SelectTaskView with null is the path that unsubscribes.
+            // The view and projector are dropped after unsubscribing the version and board id
+            // events, as SelectTaskView with null does.
             _selectedView = null;
+            if (_projector != null)
+            {
+                _projector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+                _projector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+            }
             _projector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
