@@ -141,6 +141,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         {
             log.Debug("Reset");
             _selectedView = null;
+            if (_projector != null)
+            {
+                _projector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+                _projector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+            }
             _projector = null;
             _selectedcategory = CommandCategory.Unknown;
             panelGroupContainer.SelectedPanel = taskPaneHome;
