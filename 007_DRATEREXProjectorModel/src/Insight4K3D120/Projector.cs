@@ -527,12 +527,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         }
 
         /// <summary>
-        /// Peak and the cases that only break return -1. Any gamut not listed also returns -1.
+        /// The cases that only break return -1. Any gamut not listed also returns -1.
         /// </summary>
         int Groups.IGroupProjector.GetGroupParameter(Groups.GroupGamut parameter)
         {
             switch (parameter)
             {
+                case Groups.GroupGamut.Peak:
+                    return 0;
                 case Groups.GroupGamut.C3200K:
                     return 3;
                 case Groups.GroupGamut.C5400K:
