@@ -487,10 +487,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
-            // Peak can be set through the group setter but has no entry here, so asking for it
-            // returns -1.
             switch (parameter)
             {
+                case GroupGamut.Peak: return (int)Gamut.Peak;
                 case GroupGamut.C3200K: return (int)Gamut.C3200K;
                 case GroupGamut.C5400K: return (int)Gamut.C5400K;
                 case GroupGamut.C6500K: return (int)Gamut.C6500K;
