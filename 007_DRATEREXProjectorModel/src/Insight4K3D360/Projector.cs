@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         }
 
         /// <summary>
-        /// REC709 gives 1 and REC601 gives 2. Peak has no case and returns -1.
+        /// Peak gives 0, REC709 gives 1 and REC601 gives 2.
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
@@ -569,6 +569,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             switch (parameter)
             {
+                case GroupGamut.Peak:
+                    gamut = 0;
+                    break;
                 case GroupGamut.C3200K:
                     gamut = 3;
                     break;
