@@ -530,6 +530,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         {
             switch (parameter)
             {
+                case GroupGamut.Peak:
+                    return (int)Gamut.Peak;
                 case GroupGamut.C3200K:
                     return (int)Gamut.C3200K;
                 case GroupGamut.C5400K:
