@@ -379,8 +379,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
-                // Peak selects TCGD when it is set, but GetGroupParameter returns -1 for Peak, so
-                // the two are not symmetric.
+                // Peak selects TCGD when it is set, and GetGroupParameter returns TCGD for Peak.
                 case GroupGamut.Peak: GamutTable = GamutMLS.TCGD; break;
                 case GroupGamut.C3200K: GamutTable = GamutMLS.G32; break;
                 case GroupGamut.C5400K: GamutTable = GamutMLS.G54; break;
@@ -404,6 +403,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             switch (parameter)
             {
+                case GroupGamut.Peak: return (int)GamutMLS.TCGD;
                 case GroupGamut.C3200K: return (int)GamutMLS.G32;
                 case GroupGamut.C5400K: return (int)GamutMLS.G54;
                 case GroupGamut.C6500K: return (int)GamutMLS.G65;
