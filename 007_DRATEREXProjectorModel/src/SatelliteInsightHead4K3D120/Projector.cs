@@ -308,10 +308,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
         }
 
         /// <summary>
-        /// Peak is set but not mapped when reading, so a query for Peak returns -1.
+        /// Each gamut the setter maps is mapped the same way when reading.
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupGamut parameter) => parameter switch
         {
+            GroupGamut.Peak => (int)GamutMLS.Peak,
             GroupGamut.C3200K => (int)GamutMLS.C3200K,
             GroupGamut.C5400K => (int)GamutMLS.C5400K,
             GroupGamut.C6500K => (int)GamutMLS.C6500K,
