@@ -401,12 +401,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         }
 
         /// <summary>
-        /// Peak is not handled here and returns -1 even though the setter maps it to Native.
+        /// Peak gives 0, the value the setter stores for it.
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
             switch (parameter)
             {
+                case GroupGamut.Peak:
+                    return 0;
                 case GroupGamut.C3200K:
                     return 3;
                 case GroupGamut.C5400K:
