@@ -400,7 +400,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             switch (parameter)
             {
 
-                // Peak has no case here and gets -1, even though SetGroupParameter maps it.
+                case GroupGamut.Peak:
+                    return (int)(GamutMLS4k.Peak);
                 case GroupGamut.C3200K:
                     return (int)(GamutMLS4k.C3200K);
                 case GroupGamut.C5400K:
