@@ -476,6 +476,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             switch (parameter)
             {
                 // Only the listed gamuts have a code. Every other value returns -1.
+                case GroupGamut.Peak: return (int)GamutMLS.Peak;
                 case GroupGamut.C3200K: return (int)GamutMLS.C3200K;
                 case GroupGamut.C5400K: return (int)GamutMLS.C5400K;
                 case GroupGamut.C6500K: return (int)GamutMLS.C6500K;
