@@ -112,8 +112,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         parameters[ProjectorCommand.CCSEnabled] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.CCSEnabled, typeof(bool), "Cross Colour Suppression", 0, 1, ParameterFlags.ReadOnly | ParameterFlags.Write);
         parameters[ProjectorCommand.RecursiveNR] = new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.RecursiveNR, typeof(RecursiveNR), "TRNR Filter Level", 0, 3, ParameterFlags.ReadOnly | ParameterFlags.Write);
       
-        // In Is3DParameter, so it is hidden on units that are not 3D. Format3D below is not in
-        // that list and stays visible on all units.
+        // In Is3DParameter, so it is hidden on units that are not 3D, as is Format3D below.
         parameters[ProjectorCommand.Enable3D] = new ParameterInfo(CommandCategory.Stereoscopic, ProjectorCommand.Enable3D, typeof(bool), "Enables 3D", ParameterFlags.ReadOnly | ParameterFlags.Write);
         parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.Stereoscopic, ProjectorCommand.Format3D, typeof(Format3D), "3D Format", 0, 4, ParameterFlags.ReadOnly | ParameterFlags.Write);
         parameters[ProjectorCommand.FrameMultiplier3D] = new ParameterInfo(CommandCategory.Stereoscopic, ProjectorCommand.FrameMultiplier3D, typeof(FrameMultiplier3D), "3D Frame rate multiplier", 0, 3, ParameterFlags.ReadOnly | ParameterFlags.Write);
@@ -476,8 +475,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
      }
 
      /// <summary>
-     /// Commands that only make sense on a 3D unit. Format3D and Input2D3D are not listed, so they
-     /// stay visible on 2D units. Adding a command here hides it from the projector-aware filters
+     /// Commands that only make sense on a 3D unit. Input2D3D is not listed, so it stays visible
+     /// on 2D units. Adding a command here hides it from the projector-aware filters
      /// on those units.
      /// </summary>
      public static bool Is3DParameter(ProjectorCommand parameter)
@@ -485,6 +484,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
        switch ( parameter ) {
          case ProjectorCommand.Input3D:
          case ProjectorCommand.Enable3D:
+         case ProjectorCommand.Format3D:
          case ProjectorCommand.FrameMultiplier3D:
          case ProjectorCommand.DarkTime3D:
          case ProjectorCommand.SynchOffset3D:
