@@ -579,9 +579,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         }
 
         /// <summary>
-        /// Decides which settings the projector-filtered lists hide on a non-3D projector. Format3D
-        /// is not named, so it stays visible on non-3D models. Sync3DPolarity is named even though
-        /// it has no table entry.
+        /// Decides which settings the projector-filtered lists hide on a non-3D projector.
+        /// Sync3DPolarity is named even though it has no table entry.
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter)
         {
@@ -589,6 +588,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             {
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Format3D:
                 case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.DarkTime:
                 case ProjectorCommand.Sync3DOffset:
