@@ -605,6 +605,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Format3D:
                 case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.DarkTime:
                 case ProjectorCommand.Sync3DOffset:
