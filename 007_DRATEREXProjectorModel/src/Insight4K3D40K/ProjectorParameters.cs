@@ -877,6 +877,7 @@ typeof(Orientation), "Orientation", ParameterFlags.Save | ParameterFlags.Web));
 			{
 				case ProjectorCommand.Input3D:
 				case ProjectorCommand.Enable3D:
+				case ProjectorCommand.Format3D:
 				case ProjectorCommand.FrameMultiplier3D:
 				case ProjectorCommand.DarkTime:
 				case ProjectorCommand.SyncOffset:
