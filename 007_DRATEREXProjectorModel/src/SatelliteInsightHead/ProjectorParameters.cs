@@ -233,13 +233,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         public static bool Is3DParameter(ProjectorCommand parameter)
         {
             // This is a fixed list, separate from the table's categories. It includes commands
-            // that have no table entry, such as ADV_3D_16, and leaves out PROJECTOR_3D entries
-            // such as ADV_3D_3.
+            // that have no table entry, such as ADV_3D_16.
             switch (parameter)
             {
                 case ProjectorCommand.PROJECTOR_ARRAY_PROPERTIES:
                 case ProjectorCommand.ADV_3D_1:  // Enables 3D
                 case ProjectorCommand.ADV_3D_2:  // 3D Frame rate multiplier
+                case ProjectorCommand.ADV_3D_3:  // 3D format
                 case ProjectorCommand.ADV_3D_14: // Dark time
                 case ProjectorCommand.ADV_3D_15: // Synch offset
                 case ProjectorCommand.ADV_3D_16:
