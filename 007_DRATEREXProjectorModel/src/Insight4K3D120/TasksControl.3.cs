@@ -13,8 +13,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         /// <summary>
         /// Shared handler for the ParameterControls on the task panes. It copies the changed value
         /// into the matching property of the selected projector and then starts an asynchronous
-        /// write for that command. Any exception thrown while casting or writing is swallowed, so a
-        /// failed change leaves the UI as it was and sends nothing more.
+        /// write for that command. Any exception thrown while casting or writing is shown to the
+        /// user, and a failed change sends nothing more.
         /// </summary>
         private void Parameter_ValueChanged(object sender, EventArgs e)
         {
@@ -27,14 +27,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             {
                 var wasUpdated = true;
                 // The sender is assumed to be a ParameterControl. Any other sender leaves this
-                // null, and the exception from the switch below is caught by the empty catch.
+                // null, and the exception from the switch below is caught and shown.
                 var parameter = sender as ParameterControl;
 
                 try
                 {
                     // Each case casts parameter.Value to the type of the target property. A
                     // control bound to the wrong command type throws an InvalidCastException,
-                    // which is swallowed, so nothing is written.
+                    // which is shown, and nothing is written.
                     switch (parameter.Parameter)
                     {
                         // Three commands share the Input property. Whichever of these controls
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
