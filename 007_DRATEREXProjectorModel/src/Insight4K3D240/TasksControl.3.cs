@@ -466,8 +466,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 						}
 					}
 				}
-				catch 
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message);
 				}
 
 			}
