@@ -526,8 +526,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 						}
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message);
 				}
 			}
 		}
