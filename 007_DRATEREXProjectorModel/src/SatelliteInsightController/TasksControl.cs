@@ -355,8 +355,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 						}
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message);
 				}
 			}
 		}
