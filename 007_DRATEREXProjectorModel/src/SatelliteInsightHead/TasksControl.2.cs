@@ -29,8 +29,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 bool modified = true;
                 ParameterControl paramControl = sender as ParameterControl;
 
-                // Exceptions from the casts, the setters or the write start all end in the empty
-                // catch. The control keeps the user's value and nothing is reported.
+                // Exceptions from the casts, the setters or the write start all end in the catch,
+                // which shows the error. The control keeps the user's value.
                 try
                 {
                     switch (paramControl.Parameter)
@@ -132,8 +132,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
