@@ -29,9 +29,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 // A sender that is not a ParameterControl gives null here. The exception from the
                 // switch below is then caught, and nothing is written.
                 DRATEREX.Controls.ParameterControl paramControl = sender as DRATEREX.Controls.ParameterControl;
-                // Any exception here is swallowed, whether from an unboxing cast whose type
+                // Any exception here is shown to the user, whether from an unboxing cast whose type
                 // doesn't match the control's value or from the projector. A setter that already
-                // ran is not rolled back, and the user gets no message.
+                // ran is not rolled back.
                 try
                 {
                     switch (paramControl.Parameter)
@@ -119,8 +119,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
@@ -865,8 +866,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 				_projector.BeginSendCommand(command);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
