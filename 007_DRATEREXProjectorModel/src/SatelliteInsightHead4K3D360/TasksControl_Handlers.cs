@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 					}
 				}
 			}
-			catch { }
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 		}
 
 		private void paramEBHPosition_ValueChanged(object sender, EventArgs e)
@@ -428,7 +428,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 				// Execute the command
 				_projector.BeginSendCommand(command);
 			}
-			catch { }
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			finally
 			{
 				// Restore the cursor to the default
