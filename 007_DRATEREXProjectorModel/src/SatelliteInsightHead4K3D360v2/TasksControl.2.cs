@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             bool cmdSent = true;
 
             // A sender that is not a ParameterControl leaves this null, and the switch then throws
-            // into the empty catch, so nothing is sent.
+            // into the catch, which shows the error, so nothing is sent.
             var paramControl = sender as ParameterControl;
             try
             {
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     }
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
         }
         private void paramEBHPosition_ValueChanged(object sender, EventArgs e)
         {
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally { Cursor.Current = Cursors.Default; }
         }
         #endregion
