@@ -199,8 +199,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 				_projector.BeginSendCommand(command);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
