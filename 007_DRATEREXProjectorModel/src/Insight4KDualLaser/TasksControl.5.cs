@@ -211,13 +211,14 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
                 // Enable Edge Blend controls based on the blending mask
                 int EBMask = (ebmodeEnabled == true) ? EBMASK_ALL : 16;
-                // When the mode is 0, the width and blend-level controls keep whatever enabled
-                // state they had before. Only the array and region controls above are turned off.
+                // When the mode is 0, the off mask turns the width and blend-level controls off
+                // as well as the array and region controls above.
                 if (ebmodeEnabled)
                 {
                     // This must run after the array size and position values are final, because
                     // the mask depends on all four of them.
                     EBMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
                     EnableEdgeBlendControl(paramEBWidthL, EBMask);
                     EnableEdgeBlendControl(paramEBWidthT, EBMask);
                     EnableEdgeBlendControl(paramEBWidthR, EBMask);
@@ -239,7 +240,6 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     EnableEdgeBlendControl(paramEBBLURBLY3, EBMask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, EBMask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, EBMask);
-                }
             }
         }
 
