@@ -2209,9 +2209,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 
 				case ProjectorCommand.SizePosScope:
-					// The send path writes this value as text from the value list, but here it is
-					// read as an integer. The device reply must therefore carry the numeric index.
-					_sizePosScope = (SizePosScope)dat.GetIntegerValue();
+					// The send path writes this value as text from the value list, and the reply
+					// is read through the same list.
+					_sizePosScope = (SizePosScope)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 					break;
 
 				case ProjectorCommand.SizePosAspectLock:
@@ -2251,9 +2251,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 
 				case ProjectorCommand.CompensationMode:
-					// The value is read as an integer, while GetCommandValue sends the matching
-					// text from the parameter list.
-					_compensationMode = (CompensationMode)dat.GetIntegerValue();
+					// The value is read through the parameter list, from which GetCommandValue
+					// sends the matching text.
+					_compensationMode = (CompensationMode)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 					break;
 
 				case ProjectorCommand.Compensation:
