@@ -1800,9 +1800,9 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        // Unlike the write side, which sends text from the SizePosScope value
-                        // list, the reply is read as an integer.
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        // Like the write side, which sends text from the SizePosScope value
+                        // list, the reply is read through that list.
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1842,9 +1842,9 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        // The reply is read as an integer, while writes send the matching string
-                        // from the CompensationMode value list.
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        // The reply is read through the CompensationMode value list, from which
+                        // writes send the matching string.
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
