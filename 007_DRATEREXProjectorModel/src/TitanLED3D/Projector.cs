@@ -2012,12 +2012,12 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                         break;
 
                     case ProjectorCommand.SizePosEnable:
-                        // Size/position settings; the scope is an integer code here.
+                        // Size/position settings; the scope is text from its value list.
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -2058,8 +2058,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        // Compensation mode is read as an integer and cast to CompensationMode.
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        // Compensation mode is read through its value list.
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
