@@ -1715,12 +1715,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
 					case ProjectorCommand.SizePosEnable:
 						// The size and position enable and aspect lock are booleans, while the
-						// scope is read as an integer.
+						// scope is read through its value list.
 						this._sizeposEnable = e.Response.GetBoolValue();
 						break;
 
 					case ProjectorCommand.SizePosScope:
-						this._sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+						this._sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 						break;
 
 					case ProjectorCommand.SizePosAspectLock:
@@ -1761,9 +1761,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 						break;
 
 					case ProjectorCommand.CompensationMode:
-						// Compensation mode is read as an integer but written as a value-list
-						// entry.
-						this._compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+						// Compensation mode is read and written as a value-list entry.
+						this._compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 						break;
 
 					case ProjectorCommand.Compensation:
