@@ -1738,7 +1738,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1777,11 +1777,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         _irAddress = e.Response.GetIntegerValue();
                         break;
 
-                    // Read here as an integer and cast. CreateWritePackets, however, sends this
-                    // setting as a string from the CompensationMode table, so the enum must match
-                    // both the numeric code and the table position.
+                    // Read through the CompensationMode table, from which CreateWritePackets
+                    // sends this setting as a string.
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
