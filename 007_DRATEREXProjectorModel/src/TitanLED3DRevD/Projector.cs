@@ -1131,9 +1131,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 
                     // Size Position
                     case ProjectorCommand.SizePosEnable: _sizeposEnable = e.Response.GetBoolValue(); break;
-                    // The scope is read as an integer here but written as a string from its value
-                    // list, so both encodings must describe the same enum order.
-                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Response.GetIntegerValue(); break;
+                    // The scope is read and written as a string from its value list.
+                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope)); break;
                     case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.HSize: _horzSize = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.VSize: _vertSize = e.Response.GetIntegerValue(); break;
@@ -1149,7 +1148,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                     case ProjectorCommand.IRAddress: _irAddress = e.Response.GetIntegerValue(); break;
 
                     // Image Compensation
-                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Response.GetIntegerValue(); break;
+                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode)); break;
                     // Compensation and conditioning are read into fields that ResetDefaults leaves
                     // alone. SupportsLampCompensation still reports false.
                     case ProjectorCommand.Compensation: _compensation = e.Response.GetIntegerValue(); break;
