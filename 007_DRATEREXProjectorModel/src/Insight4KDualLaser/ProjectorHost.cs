@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					case DRATEREX.Tools.ProjectorCommand.Lamp3Status:							_lamp3Stage				=(LampStage)e.Command.GetIntegerValue();								break;
 					case DRATEREX.Tools.ProjectorCommand.Lamp4Status:							_lamp4Stage				=(LampStage)e.Command.GetIntegerValue();								break;
 					case DRATEREX.Tools.ProjectorCommand.SizePosEnable:						_sizeposEnable			= e.Command.GetBoolValue();												break;
-					case DRATEREX.Tools.ProjectorCommand.SizePosScope:						_sizePosScope			= (SizePosScope)e.Command.GetIntegerValue();							break;
+					case DRATEREX.Tools.ProjectorCommand.SizePosScope:						_sizePosScope			= (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.SizePosScope));							break;
 					case DRATEREX.Tools.ProjectorCommand.SizePosAspectLock:					_sizePosAspectLock		= e.Command.GetBoolValue();												break;					
 					case DRATEREX.Tools.ProjectorCommand.HSize:								_horzSize				= e.Command.GetIntegerValue();											break;
 					case DRATEREX.Tools.ProjectorCommand.VSize:								_vertSize				= e.Command.GetIntegerValue();											break;
@@ -679,7 +679,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					case DRATEREX.Tools.ProjectorCommand.BlankingLeft:						_blankingL				= e.Command.GetIntegerValue();											break;
 					case DRATEREX.Tools.ProjectorCommand.BlankingRight:						_blankingR				= e.Command.GetIntegerValue();											break;
 					case DRATEREX.Tools.ProjectorCommand.IRAddress:							_irAddress				= e.Command.GetIntegerValue();											break;
-					case DRATEREX.Tools.ProjectorCommand.CompensationMode:					_compensationMode		= (CompensationMode)e.Command.GetIntegerValue();						break;
+					case DRATEREX.Tools.ProjectorCommand.CompensationMode:					_compensationMode		= (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.CompensationMode));						break;
 					case DRATEREX.Tools.ProjectorCommand.Compensation:						_compensation			= e.Command.GetIntegerValue();											break;
 					case DRATEREX.Tools.ProjectorCommand.Conditioning:						_conditioning			= e.Command.GetBoolValue();												break;
 					// VerticalMode is resolved against GetCommandValues, the same list its
