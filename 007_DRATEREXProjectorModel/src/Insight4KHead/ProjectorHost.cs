@@ -1027,9 +1027,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     case ProjectorCommand.SizePosScope:
                     {
-                        // Scope is stored from an integer, but the reply sends the text at that
-                        // position in the command value list.
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        // Scope is stored from, and replied as, the text in the command value
+                        // list.
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     }
                     case ProjectorCommand.SizePosAspectLock:
@@ -1088,9 +1088,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     case ProjectorCommand.CompensationMode:
                     {
-                        // Compensation mode is stored from an integer, but the reply returns the
-                        // text at that index in the command value list.
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        // Compensation mode is stored from, and replied as, the text in the
+                        // command value list.
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
 	                       break;
                     }
                     case ProjectorCommand.Compensation:
