@@ -60,8 +60,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
     /// </summary>
     private SizePosScope	        _sizePosScope;
     /// <summary>
-    /// Set from a plain integer cast but replied as text from the CompensationMode value list, so
-    /// the stored number must be a valid index into that list.
+    /// Set from and replied as text from the CompensationMode value list.
     /// </summary>
     private CompensationMode        _compensationMode;
     private Dominance3D             _3dDominance;
@@ -705,10 +704,10 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 		  case ProjectorCommand.Lamp2Status:            _lamp2Stage         = (LampStage)e.Command.GetIntegerValue();                                     break;
 		  case ProjectorCommand.Lamp3Status:            _lamp3Stage         = (LampStage)e.Command.GetIntegerValue();                                     break;
 		  case ProjectorCommand.Lamp4Status:            _lamp4Stage         = (LampStage)e.Command.GetIntegerValue();                                     break;
-          // Size and position settings: the scope is cast from an integer but replied as text from
-          // its command value list.
+          // Size and position settings: the scope is read from and replied as text from its
+          // command value list.
           case ProjectorCommand.SizePosEnable:          _sizeposEnable      = e.Command.GetBoolValue();                                                   break;
-          case ProjectorCommand.SizePosScope:           _sizePosScope       = (SizePosScope)e.Command.GetIntegerValue();                                  break;
+          case ProjectorCommand.SizePosScope:           _sizePosScope       = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));                                  break;
           case ProjectorCommand.SizePosAspectLock:      _sizePosAspectLock  = e.Command.GetBoolValue();                                                   break;
           case ProjectorCommand.HSize:                  _horzSize           = e.Command.GetIntegerValue();                                                break;
           case ProjectorCommand.VSize:                  _vertSize           = e.Command.GetIntegerValue();                                                break;
@@ -719,9 +718,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
           case ProjectorCommand.BlankingLeft:           _blankingL          = e.Command.GetIntegerValue();                                                break;
           case ProjectorCommand.BlankingRight:          _blankingR          = e.Command.GetIntegerValue();                                                break;
           case ProjectorCommand.IRAddress:              _irAddress          = e.Command.GetIntegerValue();                                                break;
-          // Cast from the packet integer, while the reply looks up text from the CompensationMode
+          // Read from the packet text, while the reply looks up text from the CompensationMode
           // command value list at that integer.
-          case ProjectorCommand.CompensationMode:       _compensationMode   = (CompensationMode)e.Command.GetIntegerValue();                              break;
+          case ProjectorCommand.CompensationMode:       _compensationMode   = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));                              break;
           case ProjectorCommand.Compensation:           _compensation       = e.Command.GetIntegerValue();                                                break;
           case ProjectorCommand.Conditioning:	        _conditioning       = e.Command.GetBoolValue();                                                   break;
           // Converted through GetCommandValues, and the reply indexes the same list, so the stored
