@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         break;
                     case ProjectorCommand.SizePosEnable: _sizeposEnable = e.Command.GetBoolValue();
                         break;
-                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = e.Command.GetBoolValue();
                         break;
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         break;
                     case ProjectorCommand.IRAddress: _irAddress = e.Command.GetIntegerValue();
                         break;
-                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation: _compensation = e.Command.GetIntegerValue();
                         break;
