@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 						_sizeposEnable = e.Command.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:
-						_sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+						_sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Command.GetBoolValue();
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 						_irAddress = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.CompensationMode:
-						_compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+						_compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
 						break;
 					case ProjectorCommand.Compensation:
 						_compensation = e.Command.GetIntegerValue();
