@@ -1466,7 +1466,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 						_sizeposEnable = e.Command.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope : 	
-						_sizePosScope = (SizePosScope) e.Command.GetIntegerValue();
+						_sizePosScope = (SizePosScope) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock: 
 					    _sizePosAspectLock = e.Command.GetBoolValue();
@@ -1500,7 +1500,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 					// Stored from a plain integer cast, although the reply sends a text token
 					// looked up by that integer.
 					case ProjectorCommand.CompensationMode:	 	
-						_compensationMode = (CompensationMode) e.Command.GetIntegerValue();
+						_compensationMode = (CompensationMode) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
 						break;
 
 					case ProjectorCommand.Compensation: 
