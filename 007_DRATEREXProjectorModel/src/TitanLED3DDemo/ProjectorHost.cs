@@ -1135,9 +1135,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        // The scope is stored by integer cast but replied as a name taken from the
-                        // command value list at that index.
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        // The scope is stored from, and replied as, a name in the command value
+                        // list.
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1181,9 +1181,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        // The compensation mode is stored by integer cast and replied as a name
-                        // from the command value list. ResetDefaults does not set it.
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        // The compensation mode is stored from and replied as a name from the
+                        // command value list. ResetDefaults does not set it.
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
