@@ -1146,7 +1146,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1188,7 +1188,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
