@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -980,10 +980,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                     case ProjectorCommand.IRAddress:
                         _irAddress = e.Command.GetIntegerValue();
                         break;
-                    // Cast from the integer here, but the reply sends the token at that index of
-                    // GetCommandValues. The integer sent must therefore stay within that list.
+                    // Read from the token here, and the reply sends the token at that index of
+                    // GetCommandValues.
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
