@@ -241,6 +241,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
         {
             // After a reset no page is enabled until a view is selected again.
             _selectedView = null;
+            if (_projector != null)
+            {
+                _projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+                _projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+            }
             _projector=null;
             _selectedcategory=CommandCategory.NONE;
             panelGroupContainer.SelectedPanel = taskPaneHome;
