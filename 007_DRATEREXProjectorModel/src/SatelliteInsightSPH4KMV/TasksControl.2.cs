@@ -308,6 +308,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 		public void Reset()
 		{
 			_selectedView = null;
+			if( _projector != null )
+			{
+				_projector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+				_projector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+			}
 			_projector = null;
 			_selectedcategory = CommandCategory.None;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
