@@ -1591,8 +1591,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 				}
 			}
 
-			// Returns true on both paths, whether or not base.IsConnected became true.
-			return true;
+			// Returns whether base.IsConnected became true.
+			return IsConnected;
 		}
 
 		#endregion
