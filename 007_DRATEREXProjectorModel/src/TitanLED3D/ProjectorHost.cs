@@ -2211,9 +2211,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 				}
 			}
 
-			// Returns true even when IsConnected is false; callers must check IsConnected to learn
-			// whether the connection worked.
-			return true;
+			// Returns IsConnected, so callers learn whether the connection worked.
+			return IsConnected;
 		}
 
 		/// <summary>
