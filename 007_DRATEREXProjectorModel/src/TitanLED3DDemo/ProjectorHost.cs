@@ -2048,12 +2048,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         /// Connects the projector host
         /// </summary>
         /// <param name="projectorInfo">The information of the projector to connect as</param>
-        /// <returns>Always true</returns>
+        /// <returns>Whether the host is connected</returns>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
             #region Initizalize
             // The base result is not checked. IsConnected alone decides whether setup runs, and
-            // the method returns true either way.
+            // the method returns it.
             base.Connect(projectorInfo);
 
             if (IsConnected)
@@ -2126,8 +2126,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 #endregion
             }
 
-            // Returns true whether or not the base connection succeeded.
-            return true;
+            // Returns whether the base connection succeeded.
+            return IsConnected;
         }
         #endregion
 
