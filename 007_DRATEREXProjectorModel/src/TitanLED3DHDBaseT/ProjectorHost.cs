@@ -2004,8 +2004,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
         /// <summary>
         /// Opens the emulated connection and then prepares a fresh state: defaults first, identity
-        /// second, status third, lamp data last. It returns true whether or not the base connect
-        /// succeeded. All setup is skipped when IsConnected is false.
+        /// second, status third, lamp data last. It returns whether the base connect succeeded.
+        /// All setup is skipped when IsConnected is false.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -2081,8 +2081,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     _boardID3d = "20 3D";
                 }
             }
-            // Returns true even when the base connect failed and no setup ran.
-            return true;
+            // Returns false when the base connect failed and no setup ran.
+            return IsConnected;
         }
 
         /// <summary>
