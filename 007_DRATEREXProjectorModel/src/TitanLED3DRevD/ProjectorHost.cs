@@ -1617,7 +1617,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
 
         /// <summary>
         /// Calls base.Connect first. Settings are reset and identity filled in only if IsConnected
-        /// is true afterwards. The method returns true either way.
+        /// is true afterwards. The method returns IsConnected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo) {
             // The base result is not used; IsConnected is checked instead.
@@ -1687,7 +1687,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                 }
             }
 
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
