@@ -1963,7 +1963,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
         /// <summary>
         /// Connects through the base class and, only when IsConnected is then true, rebuilds state
         /// in this order: defaults, identity from projectorInfo, a status push, simulated lamp
-        /// data, and the 3D identity strings. It returns true whatever the base call did.
+        /// data, and the 3D identity strings. It returns IsConnected after the base call.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -2059,7 +2059,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     _boardID3d = "20 3D";
                 }
             }
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
