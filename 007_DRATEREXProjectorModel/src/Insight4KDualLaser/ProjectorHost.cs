@@ -463,7 +463,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					case DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D:			_3dSyncOutPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncOutPolarity3D)); break;
 					case DRATEREX.Tools.ProjectorCommand.SyncInEnabled3D:				_3dSyncInEnable			= e.Command.GetBoolValue();							break;
 					case DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D:			_3dSyncInPolarity		= (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.SyncInPolarity3D)); break;
-					case DRATEREX.Tools.ProjectorCommand.Dominance3D:					_3dDominance			= (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(DRATEREX.Tools.ProjectorCommand.Dominance3D)); break;
+					case DRATEREX.Tools.ProjectorCommand.Dominance3D:					_3dDominance			= (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(DRATEREX.Tools.ProjectorCommand.Dominance3D)); break;
 					// Lamp power is accepted as any integer; the value 100 set by the constructor
 					// and by ResetDefaults is replaced until the next reset.
 					case DRATEREX.Tools.ProjectorCommand.LampPower:					_lampPower				= e.Command.GetIntegerValue();					    break;
