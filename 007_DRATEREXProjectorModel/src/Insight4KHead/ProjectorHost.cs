@@ -411,9 +411,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 					}
 					case ProjectorCommand.Dominance3D:
 					{
-						// Dominance text is resolved against the command value list for
-						// Dominance3D. ResetDefaults sets Left.
-						_3dDominance = (Dominance3D) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+						// Dominance text is resolved against the parameter value list for
+						// Dominance3D, from which the reply is taken. ResetDefaults sets Left.
+						_3dDominance = (Dominance3D) e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
 						break;
 					}
                     
