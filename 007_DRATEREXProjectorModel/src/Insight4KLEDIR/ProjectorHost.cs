@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D));
                         break;
                     case ProjectorCommand.Dominance3D: _3dDominance = (Dominance3D)e.Command.GetEnumValue(
-                        ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
                     case ProjectorCommand.SequenceSet3D: _3dSequenceSet = e.Command.GetIntegerValue();
                         break;
