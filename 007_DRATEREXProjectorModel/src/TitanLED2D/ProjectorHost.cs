@@ -522,10 +522,10 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 						_3dSynchOffset = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.SynchPolarity3D:
-						_3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+						_3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
 						break;
 					case ProjectorCommand.Dominance3D:
-						_3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+						_3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
 						break;
 					#endregion
 					case ProjectorCommand.LampPower:
