@@ -1108,12 +1108,12 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 						_3dSynchOffset =	e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.SynchPolarity3D:	
-						// The set path decodes with GetCommandValues, while the reply looks up
-						// GetParameterValues, so both lists must index the enum in the same order.
-						_3dSynchPolarity = (SynchPolarity3D) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+						// The set path decodes with GetParameterValues, from which the reply looks
+						// up its text.
+						_3dSynchPolarity = (SynchPolarity3D) e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
 						break;
 					case ProjectorCommand.Dominance3D:	
-						_3dDominance = (Dominance3D) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+						_3dDominance = (Dominance3D) e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
 						break;
 					case ProjectorCommand.LampPower:	
 						_lampPower = e.Command.GetIntegerValue();
