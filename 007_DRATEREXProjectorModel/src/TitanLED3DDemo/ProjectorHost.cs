@@ -640,15 +640,15 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                         break;
 
                     case ProjectorCommand.SynchPolarity3D:
-                        // Sync polarity is read through the command value list. Its reply looks
-                        // the name up in ProjectorParameters.GetParameterValues instead.
-                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                        // Sync polarity is read through the parameter value list. Its reply looks
+                        // the name up in ProjectorParameters.GetParameterValues too.
+                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
 
                     case ProjectorCommand.Dominance3D:
                         // Dominance follows the same path as polarity: GetEnumValue with the
-                        // command values on input, a name from GetParameterValues on output.
-                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        // parameter values on input, a name from GetParameterValues on output.
+                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
 
                     case ProjectorCommand.LampPower:
