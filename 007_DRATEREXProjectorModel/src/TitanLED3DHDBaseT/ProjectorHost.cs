@@ -698,14 +698,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         break;
 
                     case ProjectorCommand.SynchPolarity3D:
-                        // Polarity is parsed with GetCommandValues but answered from
-                        // GetParameterValues, so both lists must order their tokens to match the
-                        // enum.
-                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                        // Polarity is parsed with and answered from GetParameterValues.
+                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
 
                     case ProjectorCommand.Dominance3D:
-                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
 
                     case ProjectorCommand.LampPower:
