@@ -581,16 +581,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                         _3dSynchOffset = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.SynchPolarity3D:
-                        // The incoming token is matched against GetCommandValues, while the reply
-                        // takes its text from GetParameterValues at the same index. Both lists
-                        // must keep the same order for a round trip to return the token that was
-                        // sent.
-                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                        // The incoming token is matched against GetParameterValues, from which the
+                        // reply takes its text at the same index.
+                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
                     case ProjectorCommand.Dominance3D:
-                        // Dominance is handled like sync polarity: GetCommandValues on the way in,
-                        // and GetParameterValues on the way out.
-                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        // Dominance is handled like sync polarity: GetParameterValues on the way in
+                        // and on the way out.
+                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
                     case ProjectorCommand.LampPower:
                         _lampPower = e.Command.GetIntegerValue();
