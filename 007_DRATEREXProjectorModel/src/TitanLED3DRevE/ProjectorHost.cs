@@ -632,12 +632,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 
                     case ProjectorCommand.SynchPolarity3D:
                         _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(
-                            ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                            ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
 
                     case ProjectorCommand.Dominance3D:
                         _3dDominance = (Dominance3D)e.Command.GetEnumValue(
-                            ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                            ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
 
                     // Lamp power arrives as an integer. The constructor and ResetDefaults both
