@@ -526,13 +526,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			}
 		}
 
-		/// <summary>
-		/// Peak has no code here and returns -1, even though the setter accepts it.
-		/// </summary>
 		int IGroupProjector.GetGroupParameter(GroupGamut parameter)
 		{
 			return parameter switch
 			{
+				GroupGamut.Peak => 0,
 				GroupGamut.C3200K => 3,
 				GroupGamut.C5400K => 4,
 				GroupGamut.C6500K => 5,
