@@ -299,9 +299,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 
 		int IGroupProjector.GetGroupParameter(GroupGamut parameter)
 		{
-			// REC709 is 1, REC601 is 2, and the temperatures follow at 3 to 7. Peak has no case
-			// here, so it returns -1 like the unsupported standards.
+			// Peak is 0, REC709 is 1, REC601 is 2, and the temperatures follow at 3 to 7.
 			switch(parameter) {
+				case GroupGamut.Peak: 				return 0;	
 				case GroupGamut.C3200K: 			return 3;	
 				case GroupGamut.C5400K: 			return 4; 	
 				case GroupGamut.C6500K:             return 5; 	
