@@ -268,6 +268,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		{
 			switch (parameter)
 			{
+				case GroupGamut.Peak: return 0;
 				case GroupGamut.C3200K: return 3;
 				case GroupGamut.C5400K: return 4;
 				case GroupGamut.C6500K: return 5;
