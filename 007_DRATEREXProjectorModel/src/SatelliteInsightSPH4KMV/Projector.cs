@@ -412,13 +412,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         }
 
         /// <summary>
-        /// Peak has no case here and returns -1, although the setter does map it to GamutPEAK. The
-        /// listed cases return the gamut code for the group value, not the current GamutTable.
+        /// The listed cases return the gamut code for the group value, not the current GamutTable.
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
             switch (parameter)
             {
+                case GroupGamut.Peak:
+                    return (int)GamutMLS4k.Peak;
                 case GroupGamut.C3200K:
                     return (int)GamutMLS4k.C3200K;
                 case GroupGamut.C5400K:
