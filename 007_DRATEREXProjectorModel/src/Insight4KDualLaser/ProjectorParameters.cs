@@ -1431,11 +1431,11 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
       /// <returns></returns>
       public static bool Is3DParameter(ProjectorCommand parameter) {
          // Parameters listed here are hidden from a non-3D projector by the projector-based
-         // queries. Format3D is in the Settings3D category but is not listed, so it is still shown
-         // on non-3D projectors.
+         // queries.
          switch (parameter) {
             case ProjectorCommand.Input3D:
             case ProjectorCommand.Enable3D:
+            case ProjectorCommand.Format3D:
             case ProjectorCommand.FrameMultiplier3D:
             case ProjectorCommand.DarkTime:
             case ProjectorCommand.SynchOffset3D:
