@@ -432,6 +432,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             switch (parameter) {
                 case ProjectorCommand.Input3D: 
                 case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Format3D:
                 case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SynchOffset3D:
