@@ -1021,9 +1021,9 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 if ((entry.Value.Flags & flags) == flags)
                 {
                     // The 3D test goes by the name list in Is3DParameter, not by category.
-                    // Format3D, filed under Settings3D, is not on that list, so it is kept for a
-                    // non-3D projector. BoardID3D and FirmwareVersion3D, filed under Information,
-                    // are on the list and are dropped.
+                    // Format3D, filed under Settings3D, is on that list, so it is dropped for a
+                    // non-3D projector, as are BoardID3D and FirmwareVersion3D, filed under
+                    // Information.
                     if ((projector.Is3DProjector == true) || (Is3DParameter(parameter) == false))
                     {
                         // Only Lamps-category entries face the lamp-count test. The lamp serial
@@ -1101,7 +1101,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         // Worked example for a non-3D projector with LampCount 4 and the Read
                         // flag. Lamp4Mode passes and comes back as an entry that holds LampMode.
                         // Lamp2Mode is dropped by the four-lamp list, Lamp1Status by every list,
-                        // and DarkTime3D by the 3D test, while Format3D is kept.
+                        // and DarkTime3D and Format3D by the 3D test.
                         if (entry.Value.Category == CommandCategory.Lamps)
                         {
                             // One lamp: only LampPower, Lamp1Hours and Lamp1Starts survive from
@@ -1290,8 +1290,8 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
         /// <summary>
         /// Tests membership in a fixed list of commands that the projector-aware queries drop
         /// unless Is3DProjector is true. It does not look at categories. Input3D, filed under
-        /// Input, and BoardID3D and FirmwareVersion3D, filed under Information, are listed.
-        /// Format3D, filed under Settings3D, is not, so this returns false for Format3D.
+        /// Input, and BoardID3D and FirmwareVersion3D, filed under Information, are listed, as is
+        /// Format3D, filed under Settings3D.
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter)
         {
@@ -1299,6 +1299,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             {
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Format3D:
                 case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SynchOffset3D:
