@@ -82,10 +82,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     var vertPosition = paramEBVPosition.Value;
                     var horzPosition = paramEBHPosition.Value;
 
-                    // The per-edge controls are refreshed only while blending is on. When mode is
-                    // 0 they keep their earlier state, and only the region links and array fields
-                    // are disabled.
+                    // When mode is 0 the off mask 16 disables the per-edge controls too.
                     mask = GetEdgeBlendMask(arrayWidth, arrayHeight, vertPosition, horzPosition);
+                }
 
 
                     // Set up the overall region
@@ -114,7 +113,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     EnableEdgeBlendControl(paramEBBLURBLY3, mask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);
-                }
             }
         }
 
