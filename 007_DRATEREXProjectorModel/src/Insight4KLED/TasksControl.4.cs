@@ -192,8 +192,8 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                 linkEBWidthRegion.Enabled = (changeIncrement);
 
                 int mask = 16;
-                // When blending is off, the per-edge width and blend-level controls below are not
-                // updated and keep whatever enabled state they had.
+                // When blending is off, the off mask 16 disables the per-edge width and
+                // blend-level controls below.
                 if (changeIncrement)
                 {
                     // The mask comes from the array size and this unit's row and column. Each
@@ -201,6 +201,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                     // using this one mask.
                     mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
                         paramEBHPosition.Value);
+                }
 
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
@@ -223,7 +224,6 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                     EnableEdgeBlendControl(paramEBBLURBLY3, mask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);
-                }
             }
         }
 
