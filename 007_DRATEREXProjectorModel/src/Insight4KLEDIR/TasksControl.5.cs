@@ -211,6 +211,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 {
                     // Will pass through the arrays and create a mask to identify the position
                     ebMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
                     // Region controls change only when blending is on; with mode Off they keep
                     // their last state. Every control gets the same mask built from array width,
                     // height and vertical and horizontal position, and EnableEdgeBlendControl
@@ -238,7 +239,6 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                     EnableEdgeBlendControl(paramEBBLURBLY3, ebMask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, ebMask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, ebMask);
-                }
             }
         }
 
