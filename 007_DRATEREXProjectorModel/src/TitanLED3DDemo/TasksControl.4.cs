@@ -347,14 +347,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
                 var edgeBlendMask = 16;
 
-                // When the mode is 0, the width and BLU controls below are not touched and keep
-                // whatever Enabled state they had before.
+                // When the mode is 0, the off mask 16 disables the width and BLU controls below.
                 if (isEnable)
                 {
                     // The mask is computed from the array width, the array height, the vertical
                     // position and the horizontal position, passed in that order, which puts
                     // vertical before horizontal.
                     edgeBlendMask = this.GetEdgeBlendMask(this.paramEBArrayWidth.Value, this.paramEBArrayHeight.Value, this.paramEBVPosition.Value, this.paramEBHPosition.Value);
+                }
 
 
                     // Every width and BLU control passes through EnableEdgeBlendControl with the
@@ -381,7 +381,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     this.EnableEdgeBlendControl(this.paramEBBLURBLY3, edgeBlendMask);
                     this.EnableEdgeBlendControl(this.paramEBBLURBRX4, edgeBlendMask);
                     this.EnableEdgeBlendControl(this.paramEBBLURBRY4, edgeBlendMask);
-                }
             }
         }
     }
