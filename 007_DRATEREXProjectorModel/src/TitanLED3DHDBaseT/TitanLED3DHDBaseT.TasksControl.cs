@@ -366,9 +366,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 linkEBBLURRegion.Enabled = mode;
                 linkEBWidthRegion.Enabled = mode;
 
-                // The per-side and per-region controls are updated only when the mode is non-zero.
-                // With mode 0 they keep their previous enabled state, even though their links are
-                // disabled.
+                // With mode 0 the off mask 16 disables the per-side and per-region controls, as
+                // their links are.
                 int mask = 16;
                 
                 if(mode)
@@ -380,6 +379,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         paramEBArrayHeight.Value,
                         paramEBVPosition.Value,
                         paramEBHPosition.Value);
+                }
 
                     EnableEdgeBlendControl(paramEBWidthL,mask);
                     EnableEdgeBlendControl(paramEBWidthT,mask);
@@ -403,7 +403,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);  
 
-                }
 
             }
         }
