@@ -319,9 +319,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 // The mask starts at 16 and is replaced only when edge blending is on.
                 int mask = 16;
 
-                // When edge blending is off, the per-region controls below are not touched and
-                // keep their previous enabled state. Only the array, position and region link
-                // controls above are disabled.
+                // When edge blending is off, the off mask 16 disables the per-region controls
+                // below as well as the array, position and region link controls above.
                 if (edgeon)
                 {
                     // The mask is derived from the array width and height and this projector's
@@ -329,6 +328,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     // with each width, BLU and BLUR control to EnableEdgeBlendControl.
                     mask = GetEdgeBlendMask(this.paramEBArrayWidth.Value, this.paramEBArrayHeight.Value,
                         this.paramEBVPosition.Value, this.paramEBHPosition.Value);
+                }
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
                     EnableEdgeBlendControl(paramEBWidthR, mask);
@@ -350,7 +350,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     EnableEdgeBlendControl(paramEBBLURBLY3, mask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);
-                }
             }
         }
     }
