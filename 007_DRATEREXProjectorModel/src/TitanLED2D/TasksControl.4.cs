@@ -348,21 +348,21 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                     this.linkEBBLURRegion.Enabled = isEnabled;
                     this.linkEBWidthRegion.Enabled = isEnabled;
 
-                    // The mask starts at EBMASK_ALL and is replaced with a computed value only while
-                    // blending is active.
-                    int edgeBlendMask = EBMASK_ALL;
+                    // The mask starts at the off mask 16 and is replaced with a computed value only
+                    // while blending is active.
+                    int edgeBlendMask = 16;
                     if (isEnabled)
                     {
                         // The arguments go in the order array width, array height, vertical
                         // position, horizontal position, with vertical before horizontal, so the
                         // position values must not be swapped when this call is edited.
                         edgeBlendMask = this.GetEdgeBlendMask(this.paramEBArrayWidth.Value, this.paramEBArrayHeight.Value, this.paramEBVPosition.Value, this.paramEBHPosition.Value);
+                    }
                         
                         // Each width, black-level and black-level region control receives the same
                         // mask, and EnableEdgeBlendControl sets that control's state from it.
-                        // These calls happen only while blending is active, so switching the mode
-                        // to Off leaves these controls in their last state and disables only the
-                        // region links above.
+                        // With the mode Off the off mask disables these controls, as the region
+                        // links above.
                         EnableEdgeBlendControl(this.paramEBWidthL, edgeBlendMask);
                         EnableEdgeBlendControl(this.paramEBWidthT, edgeBlendMask);
                         EnableEdgeBlendControl(this.paramEBWidthR, edgeBlendMask);
@@ -390,7 +390,6 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                         EnableEdgeBlendControl(this.paramEBBLURBLY3, edgeBlendMask);
                         EnableEdgeBlendControl(this.paramEBBLURBRX4, edgeBlendMask);
                         EnableEdgeBlendControl(this.paramEBBLURBRY4, edgeBlendMask);
-                    }
                     break;
             }
 
