@@ -389,14 +389,15 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
                 linkEBWidthRegion.Enabled = mode_bool;
                 int bitmask = 0x10;
                 
-                // When the mode is Off, the width, BLU and BLUR parameters below are not touched
-                // here. Only the three region links above are disabled.
+                // When the mode is Off, the off mask 0x10 disables the width, BLU and BLUR
+                // parameters below, as the three region links above.
                 if (mode_bool)
                 {
                     // The mask is built from the array width and height and this projector's
                     // vertical and horizontal position. The same mask is then passed to every
                     // width, BLU and BLUR control, so all of them are judged against one layout.
                     bitmask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value,paramEBVPosition.Value, paramEBHPosition.Value); 
+                }
                 // Blend widths for the left, top, right and bottom edges.
                 EnableEdgeBlendControl(paramEBWidthL, bitmask);
                 EnableEdgeBlendControl(paramEBWidthT, bitmask);
@@ -425,7 +426,6 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
                 EnableEdgeBlendControl(paramEBBLURBLY3, bitmask); 
                 EnableEdgeBlendControl(paramEBBLURBRX4, bitmask);            
                 EnableEdgeBlendControl(paramEBBLURBRY4, bitmask); 
-                }
             }
 
         }
