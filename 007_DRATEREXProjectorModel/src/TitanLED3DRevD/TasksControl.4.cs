@@ -359,17 +359,19 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				linkEBBLURegion.Enabled = enable;
 				linkEBBLURRegion.Enabled = enable;
 				linkEBWidthRegion.Enabled = enable;
-				// When blending is disabled, the per-edge width, BLU and BLUR controls are left as
-				// they were; only the links to their panes are turned off.
+				// When blending is disabled, the off mask 16 turns the per-edge width, BLU and BLUR
+				// controls off, as the links to their panes.
+				int mask = 16;
 				if (enable)
 				{
 					
 					// The mask is built from the array's width and height and this projector's
 					// vertical and horizontal position in it. Every per-edge control is passed the
 					// same mask to EnableEdgeBlendControl, which sets that control's state.
-					int mask = GetEdgeBlendMask(
+					mask = GetEdgeBlendMask(
 						paramEBArrayWidth.Value, paramEBArrayHeight.Value, 
 						paramEBVPosition.Value, paramEBHPosition.Value);
+				}
 					EnableEdgeBlendControl(paramEBWidthL, mask);
 					EnableEdgeBlendControl(paramEBWidthT, mask);
 					EnableEdgeBlendControl(paramEBWidthR, mask);
@@ -391,7 +393,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 					EnableEdgeBlendControl(paramEBBLURBLY3, mask);
 					EnableEdgeBlendControl(paramEBBLURBRX4, mask);
 					EnableEdgeBlendControl(paramEBBLURBRY4, mask);
-				}
 			}
 		}
 	}
