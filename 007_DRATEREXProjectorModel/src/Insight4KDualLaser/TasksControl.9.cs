@@ -15,6 +15,6 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         /// Presets 3 and 4 add a luma offset of 16 and scale by 1.164.
         /// </summary>
         private static float[] _cspreset3 = new float[] { 1.164f, -0.813f, -0.392f, 1.164f, 1.596f, 0f, 1.164f, 0f, 2.017f, 16f, 128f, 128f };
-        private static float[] _cspreset4 = new float[] { 1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f, 128f, 128f };
+        private static float[] _cspreset4 = new float[] { 1.164f, -0.533f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f, 128f, 128f };
     }
 }
