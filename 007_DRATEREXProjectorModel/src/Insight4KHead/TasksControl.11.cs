@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
         private static float[] _cspreset4 = new[]
         {
-            1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f,
+            1.164f, -0.533f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f,
             16f, 128f, 128f
         };
     }
