@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 
 		private static float[] _cspreset4 = new float[12]
 		{
-		1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f,
+		1.164f, -0.533f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f,
 		128f, 128f
 		};
 	}
