@@ -9,6 +9,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 	{
 		public static readonly float[] CSPreset1 = new float[] { 1f, 0f, 0f, 0f, 1f, 0f, 0f, 0f, 1f, 0f, 0f, 0f };
 		public static readonly float[] CSPreset3 = new float[] { 1.164f, -0.813f, -0.392f, 1.164f, 1.596f, 0f, 1.164f, 0f, 2.017f, 16f, 128f, 128f };
-		public static readonly float[] CSPreset4 = new float[] { 1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f, 128f, 128f };
+		public static readonly float[] CSPreset4 = new float[] { 1.164f, -0.533f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f, 128f, 128f };
 	}
 }
