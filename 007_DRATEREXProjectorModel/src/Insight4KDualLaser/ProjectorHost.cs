@@ -1128,9 +1128,9 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 				}
 				case DRATEREX.Tools.ProjectorCommand.CSCMatrix:
 				{
-					// Prints the twelve matrix entries with four decimals each using the current
+					// Prints the twelve matrix entries with four decimals each using the invariant
 					// culture, so 1f is written as "1.0000", in the order they were stored.
-					string csc	= String.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
+					string csc	= String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
 											    _cscMatrix[0],  _cscMatrix[1],  _cscMatrix[2], _cscMatrix[3],  _cscMatrix[4],
 											    _cscMatrix[5],  _cscMatrix[6],  _cscMatrix[7], _cscMatrix[8],  _cscMatrix[9],
 											    _cscMatrix[10], _cscMatrix[11]);
