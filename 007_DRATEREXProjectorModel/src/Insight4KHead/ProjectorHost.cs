@@ -1893,9 +1893,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 {
                     // Formats all twelve CSC entries with four decimals, separated by commas; a
                     // matrix of 1 followed by eleven zeros gives 1.0000,0.0000 and so on.
-                    // String.Format uses the current culture, so the decimal mark follows the
-                    // thread's culture setting.
-                    String cscString = String.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4}," +
+                    // String.Format uses the invariant culture, so the decimal mark is always a
+                    // point.
+                    String cscString = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4}," +
                              "{9:F4},{10:F4},{11:F4}", _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3],
                              _cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7], _cscMatrix[8], _cscMatrix[9],
                              _cscMatrix[10], _cscMatrix[11]);
