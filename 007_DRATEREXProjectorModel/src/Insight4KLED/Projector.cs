@@ -2545,7 +2545,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 							// 1.23456 goes out as 1.2346. The last three go through
 							// Convert.ToInt32, which rounds halves to the even neighbour: 2.5
 							// sends 2 and 3.5 sends 4.
-							string cscMatrix = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+							string cscMatrix = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
 								_cscMatrix[0],
 								_cscMatrix[1],
 								_cscMatrix[2],
