@@ -1213,9 +1213,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         case ProjectorCommand.UserData:             e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac);                 break;
         case ProjectorCommand.CSCMatrix:            
           {
-            // Formats all 12 matrix entries with F4 under the current culture, separated by
-            // commas. A stored 1 is sent as 1.0000 where the culture uses a decimal point.
-            string val = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}", _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7], _cscMatrix[8], _cscMatrix[9], _cscMatrix[10], _cscMatrix[11]);                
+            // Formats all 12 matrix entries with F4 under the invariant culture, separated by
+            // commas. A stored 1 is sent as 1.0000.
+            string val = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}", _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7], _cscMatrix[8], _cscMatrix[9], _cscMatrix[10], _cscMatrix[11]);                
             e.Response = new DataPacket(e.Command.Command, val, _mac); 
           }                                                                                                                             break;
         
