@@ -1001,7 +1001,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 						// stored 12.6 goes out as 13. The string indexes all twelve entries, so
 						// CSCMatrix must keep at least CSC_TABLE_SIZE elements even though its
 						// setter is public.
-						string values = String.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}"
+						string values = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}"
 							, CSCMatrix[0], CSCMatrix[1], CSCMatrix[2], CSCMatrix[3], CSCMatrix[4], CSCMatrix[5]
 							, CSCMatrix[6], CSCMatrix[7], CSCMatrix[8], Convert.ToInt32(CSCMatrix[9])
 							, Convert.ToInt32(CSCMatrix[10]), Convert.ToInt32(CSCMatrix[11]));
