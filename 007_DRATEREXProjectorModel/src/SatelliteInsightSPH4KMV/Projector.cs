@@ -1052,7 +1052,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                 // rounded to integers by Convert.ToInt32, which rounds half to even (2.5 becomes
                 // 2). CSCMatrix must therefore hold at least 12 entries or this throws.
                 case ProjectorCommand.CSCMatrix:
-                    formatStr = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                    formatStr = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                         CSCMatrix[0], CSCMatrix[1], CSCMatrix[2], CSCMatrix[3], CSCMatrix[4], CSCMatrix[5], CSCMatrix[6],
                         CSCMatrix[7], CSCMatrix[8], Convert.ToInt32(CSCMatrix[9]), Convert.ToInt32(CSCMatrix[10]), Convert.ToInt32(CSCMatrix[11]));
                     packet.SetValue(formatStr);
