@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
           // rounded to whole numbers. For example 1.23456 becomes "1.2346", and 2.5 becomes 2
           // because Convert.ToInt32 rounds half to even. The text must keep this 9-plus-3 layout,
           // because SetCommandValue parses it back into the same 12 slots.
-          string s = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}", CSCMatrix[0], CSCMatrix[1], CSCMatrix[2], CSCMatrix[3], CSCMatrix[4], CSCMatrix[5], CSCMatrix[6], CSCMatrix[7], CSCMatrix[8], Convert.ToInt32(CSCMatrix[9]), Convert.ToInt32(CSCMatrix[10]), Convert.ToInt32(CSCMatrix[11]));
+          string s = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}", CSCMatrix[0], CSCMatrix[1], CSCMatrix[2], CSCMatrix[3], CSCMatrix[4], CSCMatrix[5], CSCMatrix[6], CSCMatrix[7], CSCMatrix[8], Convert.ToInt32(CSCMatrix[9]), Convert.ToInt32(CSCMatrix[10]), Convert.ToInt32(CSCMatrix[11]));
           packet.SetValue(s);
           break;
         }
