@@ -2089,8 +2089,8 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 
         /// <summary>
         /// Lets the base class connect, and only if IsConnected is then true, resets the settings
-        /// and loads identity and status values. It returns true either way, so the caller has to
-        /// read IsConnected to learn the outcome.
+        /// and loads identity and status values. It returns IsConnected, so the caller learns the
+        /// outcome.
         /// </summary>
         public override bool Connect(DRATEREX.Projector.ProjectorInformation projectorInfo)
         {
@@ -2116,7 +2116,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                 // starts from the simulator's values.
                 UpdateProjectorStatus(_power, _pictureMute);
             }
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
