@@ -2854,7 +2854,7 @@ namespace DRATEREX.Projector.Model.QuadVL
         /// Connects the projector.
         /// </summary>
         /// <param name="projectorInfo">Parameter of projector.</param>
-        /// <returns>Always true.</returns>
+        /// <returns>Whether the host is connected.</returns>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
             // The base class makes the connection. The fields below are only filled if IsConnected
@@ -2952,9 +2952,8 @@ namespace DRATEREX.Projector.Model.QuadVL
                 }
             }
 
-            // True is returned whether or not the base connection succeeded. IsConnected shows
-            // which case occurred.
-            return true;
+            // Returns whether the base connection succeeded.
+            return IsConnected;
         }
 
         /// <summary>
