@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
         private static float[] _cspreset4 = new[]
                                             {
-                                                1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0, 1.164f, 0, 2.112f, 16, 128, 128
+                                                1.164f, -0.533f, -0.213f, 1.164f, 1.793f, 0, 1.164f, 0, 2.112f, 16, 128, 128
                                             };
 
         #endregion Fields
