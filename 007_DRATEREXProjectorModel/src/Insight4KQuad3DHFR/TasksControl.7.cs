@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         /// Holds the color space presets.
         /// </summary>
         private static float[] _cspreset4 = { 
-            +1.164f, -0.553f, -0.213f, 
+            +1.164f, -0.533f, -0.213f, 
             +1.164f, +1.793f, +.0000f, 
             +1.164f, +.0000f, +2.112f, 
             +16.0f, +128.0f, +128.0f };
