@@ -29,8 +29,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
         #region Private Member Variables
 
         /// <summary>
-        /// Backs CompensationMode. A reply is decoded by casting its integer, but a write sends the
-        /// text found at that integer's position in the command's parameter value list.
+        /// Backs CompensationMode. A reply is decoded, and a write sent, as the text at the
+        /// enum's integer position in the command's parameter value list.
         /// ResetDefaults leaves this field untouched.
         /// </summary>
         private CompensationMode _compensationMode;
@@ -91,8 +91,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
         private RecursiveNR _trnrLevel;
         private MosquitoNR _mnrLevel;
         /// <summary>
-        /// Size and position scope is written as text taken from the command's value list at the
-        /// enum's integer position, but read back by casting the reply integer.
+        /// Size and position scope is written, and read back, as text taken from the command's
+        /// value list at the enum's integer position.
         /// </summary>
         private SizePosScope _sizePosScope;
         /// <summary>
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                     case ProjectorCommand.Lamp3Status: _lamp3Stage = (LampStage)e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.Lamp4Status: _lamp4Stage = (LampStage)e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.SizePosEnable: _sizeposEnable = e.Response.GetBoolValue(); break;
-                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Response.GetIntegerValue(); break;
+                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope)); break;
                     case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.HSize: _horzSize = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.VSize: _vertSize = e.Response.GetIntegerValue(); break;
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                     case ProjectorCommand.BlankingLeft: _blankingL = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.BlankingRight: _blankingR = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.IRAddress: _irAddress = e.Response.GetIntegerValue(); break;
-                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Response.GetIntegerValue(); break;
+                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode)); break;
                     case ProjectorCommand.Compensation: _compensation = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.Conditioning: _conditioning = e.Response.GetBoolValue(); break;
                     // VerticalMode uses text decoding like the 3D enums, while most other enums
@@ -1705,8 +1705,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                         case ProjectorCommand.Latency: packet = new DataPacket(pi.Command, (int)_displayMode, MAC); break;
                         case ProjectorCommand.SCurvePower: packet = new DataPacket(pi.Command, _scurvePower, MAC); break;
                         case ProjectorCommand.SizePosEnable: packet = new DataPacket(pi.Command, _sizeposEnable, MAC); break;
-                        // Scope is written as text even though its reply is decoded from an
-                        // integer.
+                        // Scope is written as text, as its reply is decoded.
                         case ProjectorCommand.SizePosScope:
                             string[] sizePosScope = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                             packet = new DataPacket(pi.Command, sizePosScope[(int)_sizePosScope], MAC);
