@@ -1253,9 +1253,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                     case ProjectorCommand.Lamp3Status: _lamp3Stage = (LampStage)e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.Lamp4Status: _lamp4Stage = (LampStage)e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.SizePosEnable: _sizeposEnable = e.Response.GetBoolValue(); break;
-                    // The scope is cast from an integer when read but written as text from the
-                    // SizePosScope value list. The two paths use different forms of the same enum.
-                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Response.GetIntegerValue(); break;
+                    // The scope is read and written as text from the SizePosScope value list.
+                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope)); break;
                     case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.HSize: _horzSize = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.VSize: _vertSize = e.Response.GetIntegerValue(); break;
