@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                         this._sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        this._sizePosScope = ((SizePosScope)(e.Command.GetIntegerValue()));
+                        this._sizePosScope = ((SizePosScope)(e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope))));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         this._sizePosAspectLock = e.Command.GetBoolValue();
@@ -1130,7 +1130,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                         this._irAddress = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        this._compensationMode = ((CompensationMode)(e.Command.GetIntegerValue()));
+                        this._compensationMode = ((CompensationMode)(e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode))));
                         break;
                     case ProjectorCommand.Compensation:
                         this._compensation = e.Command.GetIntegerValue();
@@ -1602,8 +1602,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     break;
                 case ProjectorCommand.SizePosScope: {
                         // Replies with the scope's text, found by indexing the command list with
-                        // the stored integer. The set side stores a plain int cast, so an integer
-                        // that was accepted can still fall outside this list.
+                        // the stored integer, which the set side took from the same list.
                         string[] sizeposScopeList = ProjectorParameters.GetCommandValues(e.Command.Command);
                         e.Response = new DataPacket(e.Command.Command, sizeposScopeList[((int)(this._sizePosScope))], this._mac);
                     };
@@ -1636,8 +1635,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     e.Response = new DataPacket(e.Command.Command, this._irAddress, this._mac);
                     break;
                 case ProjectorCommand.CompensationMode: {
-                        // Sends compensation mode text taken from the command value list by index.
-                        // The stored value comes from an int cast with no range check.
+                        // Sends compensation mode text taken from the command value list by index,
+                        // the list the set side read it from.
                         string[] compensationModeList = ProjectorParameters.GetCommandValues(e.Command.Command);
                         e.Response = new DataPacket(e.Command.Command, compensationModeList[((int)(this._compensationMode))], this._mac);
                     };
