@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             _sizeposEnable = e.Command.GetBoolValue();
             break;
           case ProjectorCommand.SizePosScope:
-            _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+            _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
             break;
           case ProjectorCommand.SizePosAspectLock:
             _sizePosAspectLock = e.Command.GetBoolValue();
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             _irAddress = e.Command.GetIntegerValue();
             break;
           case ProjectorCommand.CompensationMode:
-            _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+            _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
             break;
           case ProjectorCommand.Compensation:
             _compensation = e.Command.GetIntegerValue();
