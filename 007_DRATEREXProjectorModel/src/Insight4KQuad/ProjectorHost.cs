@@ -743,10 +743,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                         this._3dSyncInPolarity = ((SynchPolarity3D)(e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SyncInPolarity3D))));
                         break;
                     case ProjectorCommand.Dominance3D:
-                        // Dominance3D is read against the command value list, but its reply
-                        // indexes the parameter value list. A value echoes back as the same text
-                        // only when both lists share their order.
-                        this._3dDominance = ((Dominance3D)(e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D))));
+                        // Dominance3D is read against the parameter value list, the list its reply
+                        // indexes.
+                        this._3dDominance = ((Dominance3D)(e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D))));
                         break;
                     case ProjectorCommand.LampPower:
                         this._lampPower = e.Command.GetIntegerValue();
