@@ -559,13 +559,13 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                         break;
 
                     case ProjectorCommand.SynchPolarity3D:
-                        // Polarity and dominance are converted through their command value lists,
-                        // and their replies look the text up again by the enum's integer value.
-                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                        // Polarity and dominance are converted through their parameter value lists,
+                        // and their replies look the text up again there by the enum's integer value.
+                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
 
                     case ProjectorCommand.Dominance3D:
-                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
 
                     case ProjectorCommand.LampPower:
