@@ -609,14 +609,14 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                         _3dSynchOffset = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.SynchPolarity3D:
-                        // SynchPolarity3D is decoded with GetCommandValues here, while its reply
+                        // SynchPolarity3D is decoded with GetParameterValues here, as its reply
                         // looks the word up with GetParameterValues.
-                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
                     case ProjectorCommand.Dominance3D:
-                        // Dominance3D follows the same pattern: decoded with GetCommandValues and
+                        // Dominance3D follows the same pattern: decoded with GetParameterValues and
                         // answered from GetParameterValues.
-                        _3dDominance = (Dominance3D) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        _3dDominance = (Dominance3D) e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
 
                     // Lamp power is stored without a range check.
