@@ -518,13 +518,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                         _3dSynchOffset = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.SynchPolarity3D:
-                        // Stored through GetCommandValues here, while the reply picks its text
-                        // from GetParameterValues using the stored enum's integer, so both lists
-                        // must line up.
-                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                        // Stored through GetParameterValues here, the list the reply picks its
+                        // text from using the stored enum's integer.
+                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
                     case ProjectorCommand.Dominance3D:
-                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
                     case ProjectorCommand.LampPower:
                         // No range check on lamp power; the constructor and ResetDefaults start it
@@ -1092,8 +1091,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                     break;
                 case ProjectorCommand.SynchPolarity3D:
                     String[] synch = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
-                    // Text comes from GetParameterValues here, while the set path used
-                    // GetCommandValues.
+                    // Text comes from GetParameterValues here, as the set path used.
                     e.Response = new DataPacket(e.Command.Command, synch[(int)_3dSynchPolarity], _mac);
                     break;
                 case ProjectorCommand.Dominance3D:
