@@ -1108,19 +1108,18 @@ namespace DRATEREX.Projector.Model.QuadVL
                     case ProjectorCommand.SynchOffset3D:
                         this._3dSynchOffset = data.Command.GetIntegerValue();
                         break;
-                    // The set path matches against GetCommandValues for SynchPolarity3D, while the
-                    // response takes its text from GetParameterValues. The stored enum's integer
-                    // value therefore has to be a valid position in the parameter list as well.
+                    // The set path matches against GetParameterValues for SynchPolarity3D, the
+                    // list the response takes its text from.
                     case ProjectorCommand.SynchPolarity3D:
                         this._3dSynchPolarity = (SynchPolarity3D)
                             data.Command.GetEnumValue(
-                                ProjectorParameters.GetCommandValues(
+                                ProjectorParameters.GetParameterValues(
                                     ProjectorCommand.SynchPolarity3D));
                         break;
                     case ProjectorCommand.Dominance3D:
                         this._3dDominance = (Dominance3D)
                             data.Command.GetEnumValue(
-                                ProjectorParameters.GetCommandValues(
+                                ProjectorParameters.GetParameterValues(
                                     ProjectorCommand.Dominance3D));
                         break;
                     // Lamp power is a plain integer, 100 after ResetDefaults. It is not clamped to
@@ -1927,8 +1926,8 @@ namespace DRATEREX.Projector.Model.QuadVL
                         this._3dSynchOffset,
                         this._mac);
                     break;
-                // The reply text comes from GetParameterValues, not from the GetCommandValues list
-                // used when the value was set. The enum's integer position picks the entry.
+                // The reply text comes from GetParameterValues, the list used when the value was
+                // set. The enum's integer position picks the entry.
                 case ProjectorCommand.SynchPolarity3D:
                     string[] pol3d = 
                         ProjectorParameters.GetParameterValues(
