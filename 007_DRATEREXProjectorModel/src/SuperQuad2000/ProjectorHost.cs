@@ -764,18 +764,17 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
                     case ProjectorCommand.SynchPolarity3D:
                         {
-                            // Decoded against GetCommandValues, but the reply looks up text in
-                            // GetParameterValues, so those two lists must line up by index for a
-                            // value to round-trip.
-                            _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                            // Decoded against GetParameterValues, the list the reply looks up
+                            // text in, so a value round-trips.
+                            _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         }
                         break;
 
                     case ProjectorCommand.Dominance3D:
                         {
-                            // Same handling as sync polarity: decoded from the command's values
-                            // and answered from the parameter values at the enum index.
-                            _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                            // Same handling as sync polarity: decoded from the parameter values
+                            // and answered from them at the enum index.
+                            _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         }
                         break;
 
