@@ -621,13 +621,12 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                         _3dSynchOffset = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.SynchPolarity3D:
-                        // Set by matching against ProjectorParameters.GetCommandValues. The reply
-                        // picks its text from GetParameterValues for the same command, indexed by
-                        // the enum's integer.
-                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SynchPolarity3D));
+                        // Set by matching against ProjectorParameters.GetParameterValues. The reply
+                        // picks its text from the same list, indexed by the enum's integer.
+                        _3dSynchPolarity = (SynchPolarity3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D));
                         break;
                     case ProjectorCommand.Dominance3D:
-                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.Dominance3D));
+                        _3dDominance = (Dominance3D)e.Command.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D));
                         break;
                     // Stored raw; ResetDefaults returns it to 100 on each Connect.
                     case ProjectorCommand.LampPower:
