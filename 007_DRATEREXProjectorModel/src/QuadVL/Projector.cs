@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.QuadVL
     public sealed class Projector : DRATEREX.Projector.Projector, IGamutData, IReonVXWarpProjector, IWarpProjector, IGroupProjector
     {
         /// <summary>
-        /// Compensation mode. Replies store it by casting an integer. Write packets send the text
+        /// Compensation mode. Replies store it from its text. Write packets send the text
         /// at this enum's index in the CompensationMode value list, so the enum's integer values
         /// must stay valid indexes into that list.
         /// </summary>
@@ -1688,10 +1688,10 @@ namespace DRATEREX.Projector.Model.QuadVL
                         this._sizeposEnable = e.Response.GetBoolValue();
                         break;
 
-                    // Scope replies are read as integers, while writes send text from the
+                    // Scope replies are read, as writes send them, as text from the
                     // SizePosScope value list.
                     case ProjectorCommand.SizePosScope:
-                        this._sizePosScope = (DRATEREX.Projector.Model.QuadVL.SizePosScope)e.Response.GetIntegerValue();
+                        this._sizePosScope = (DRATEREX.Projector.Model.QuadVL.SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1731,10 +1731,10 @@ namespace DRATEREX.Projector.Model.QuadVL
                         this._irAddress = e.Response.GetIntegerValue();
                         break;
 
-                    // Compensation mode replies are read as integers, while writes send text from
-                    // the CompensationMode value list.
+                    // Compensation mode replies are read, as writes send them, as text from the
+                    // CompensationMode value list.
                     case ProjectorCommand.CompensationMode:
-                        this._compensationMode = (DRATEREX.Projector.Model.QuadVL.CompensationMode)e.Response.GetIntegerValue();
+                        this._compensationMode = (DRATEREX.Projector.Model.QuadVL.CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
