@@ -1563,7 +1563,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Response.GetBoolValue();
@@ -1595,7 +1595,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                         _irAddress = e.Response.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Response.GetIntegerValue();
@@ -2424,8 +2424,8 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                             break;
                         case ProjectorCommand.SizePosScope:
                             string[] v17 = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
-                            // Size and position scope is written as text from its value list, even
-                            // though responses decode it as an integer code.
+                            // Size and position scope is written as text from its value list, as
+                            // responses decode it.
                             packet = new DataPacket(info.Command, v17[(int)_sizePosScope], MAC);
                             break;
                         case ProjectorCommand.SizePosAspectLock:
@@ -2459,8 +2459,8 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                             break;
                         case ProjectorCommand.CompensationMode:
                             string[] v18 = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
-                            // Compensation mode is written as text from its value list but decoded
-                            // from an integer, so its enum order must match the list.
+                            // Compensation mode is written as text from its value list and decoded
+                            // from it, so its enum order must match the list.
                             packet = new DataPacket(info.Command, v18[(int)_compensationMode], MAC);
                             break;
                         case ProjectorCommand.Compensation:
