@@ -1490,7 +1490,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Response.GetBoolValue();
@@ -1520,7 +1520,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                         _irAddress = e.Response.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Response.GetIntegerValue();
