@@ -1012,13 +1012,13 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                         break;
 
                     case ProjectorCommand.SizePosEnable:
-                        // Size and position enable and aspect lock are flags. The scope integer is
-                        // cast to SizePosScope, and the reply sends it back as text.
+                        // Size and position enable and aspect lock are flags. The scope text is
+                        // matched in the command's value list, and the reply sends it back as text.
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1060,10 +1060,9 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        // The compensation mode is stored from an integer but answered with the
-                        // text token at that index, so its integer must stay inside the command's
-                        // value list.
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        // The compensation mode is stored from its text token in the command's
+                        // value list and answered with the token at that index.
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
