@@ -998,9 +998,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        // SizePosScope is stored from an integer cast, but its reply sends the
-                        // matching word from the command value list.
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        // SizePosScope is stored from its word in the command value list, and its
+                        // reply sends the matching word from that list.
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -1032,9 +1032,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                         _irAddress = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        // CompensationMode is stored from an integer, but its reply sends a word
+                        // CompensationMode is stored from its word, and its reply sends the word
                         // looked up by that integer.
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
