@@ -881,10 +881,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        // Stored by integer cast, but the reply turns it into text by indexing the
-                        // command's value table, so an integer past the end of that table makes
-                        // the reply throw IndexOutOfRangeException.
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        // Stored from its text in the command's value table, and the reply turns
+                        // it back into text by indexing that table.
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -916,9 +915,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                         _irAddress = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        // Same pattern as the size-position scope: stored by cast, replied as
-                        // text, so the integer must index within that table.
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        // Same pattern as the size-position scope: stored from text, replied as
+                        // text from the same table.
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
