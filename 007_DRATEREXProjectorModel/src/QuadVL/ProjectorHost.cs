@@ -1555,11 +1555,13 @@ namespace DRATEREX.Projector.Model.QuadVL
                     case ProjectorCommand.SizePosEnable:
                         this._sizeposEnable = data.Command.GetBoolValue();
                         break;
-                    // The scope is cast from an integer here, but the response answers with the
-                    // entry at that position in the command's value list.
+                    // The scope is matched in the command's value list here, and the response
+                    // answers with the entry at that position in the same list.
                     case ProjectorCommand.SizePosScope:
                         this._sizePosScope = (SizePosScope)
-                            data.Command.GetIntegerValue();
+                            data.Command.GetEnumValue(
+                                ProjectorParameters.GetCommandValues(
+                                    ProjectorCommand.SizePosScope));
                         break;
                     // The aspect lock flag is only stored. Horizontal and vertical size are not
                     // recalculated from each other when it is on.
@@ -1593,12 +1595,13 @@ namespace DRATEREX.Projector.Model.QuadVL
                     case ProjectorCommand.IRAddress:
                         this._irAddress = data.Command.GetIntegerValue();
                         break;
-                    // Compensation mode is cast from an integer on set, but the response sends the
-                    // text at that position in the command's value list. The integer must
-                    // therefore be a valid index in that list.
+                    // Compensation mode is matched in the command's value list on set, and the
+                    // response sends the text at that position in the same list.
                     case ProjectorCommand.CompensationMode:
                         this._compensationMode = (CompensationMode)
-                            data.Command.GetIntegerValue();
+                            data.Command.GetEnumValue(
+                                ProjectorParameters.GetCommandValues(
+                                    ProjectorCommand.CompensationMode));
                         break;
                     // The compensation value and the conditioning flag are plain stored values
                     // that ResetDefaults leaves unchanged.
