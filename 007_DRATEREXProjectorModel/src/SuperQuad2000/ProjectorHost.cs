@@ -1424,11 +1424,11 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                             _sizeposEnable = e.Command.GetBoolValue();
                         }
                         break;
-                    // Scope is stored from an integer, but the reply sends the text at that index
-                    // of GetCommandValues, so the number must be a valid index into that list.
+                    // Scope is stored from its text in GetCommandValues, and the reply sends the
+                    // text at that index of the same list.
                     case ProjectorCommand.SizePosScope:
                         {
-                            _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                            _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         }
                         break;
 
@@ -1492,9 +1492,9 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
                     case ProjectorCommand.CompensationMode:
                         {
-                            // Stored from an integer but answered with text from GetCommandValues
+                            // Stored from its text and answered with text from GetCommandValues
                             // at that index, like SizePosScope.
-                            _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                            _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         }
                         break;
 
