@@ -1003,13 +1003,13 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                         _lamp4Stage = (LampStage)e.Command.GetIntegerValue();
                         break;
 
-                    // Size and position settings. The scope is cast from an integer, while its
-                    // reply is a string taken from the command's value list.
+                    // Size and position settings. The scope is matched in the command's value
+                    // list, and its reply is a string taken from that list.
                     case ProjectorCommand.SizePosEnable:
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -1040,10 +1040,10 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
                     case ProjectorCommand.IRAddress:
                         _irAddress = e.Command.GetIntegerValue();
                         break;
-                    // Set as a plain integer cast, but replied as the text at that integer's
-                    // position in GetCommandValues.
+                    // Set from its text in GetCommandValues, and replied as the text at that
+                    // position in the same list.
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
