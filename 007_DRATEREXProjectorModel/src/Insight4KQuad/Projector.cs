@@ -610,10 +610,11 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
-            // REC709 maps to 1, REC601 to 2 and the colour temperatures to 3 to 7; any member
-            // without a case returns -1.
+            // Peak maps to 0, REC709 to 1, REC601 to 2 and the colour temperatures to 3 to 7; any
+            // member without a case returns -1.
             switch (parameter)
             {
+                case GroupGamut.Peak: return 0;
                 case GroupGamut.C3200K: return 3;
                 case GroupGamut.C5400K: return 4;
                 case GroupGamut.C6500K: return 5;
