@@ -710,13 +710,15 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         }
 
         /// <summary>
-        /// Has cases for the colour temperatures and the REC tables. Any value without a case, Peak
-        /// included, returns -1.
+        /// Has cases for Peak, the colour temperatures and the REC tables. Any value without a case
+        /// returns -1.
         /// </summary>
         int DRATEREX.Projector.Groups.IGroupProjector.GetGroupParameter(DRATEREX.Projector.Groups.GroupGamut parameter)
         {
             switch (parameter)
             {
+                case DRATEREX.Projector.Groups.GroupGamut.Peak:
+                    return (int)Gamut.Peak;
                 case DRATEREX.Projector.Groups.GroupGamut.C3200K:
                     return (int)Gamut.C3200K;
                 case DRATEREX.Projector.Groups.GroupGamut.C5400K:
