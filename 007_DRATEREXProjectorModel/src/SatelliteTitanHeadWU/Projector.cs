@@ -653,12 +653,15 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
         }
 
         /// <summary>
-        /// Peak is not mapped on read and returns -1 like the other cases that are not set.
+        /// Peak is mapped on read like the other gamuts the setter sets; the rest return -1.
         /// </summary>
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
             switch (parameter)
             {
+                case GroupGamut.Peak:
+                    return (int)GamutMLS.Peak;
+
                 case GroupGamut.C3200K:
                     return (int)GamutMLS.C3200K;
 
