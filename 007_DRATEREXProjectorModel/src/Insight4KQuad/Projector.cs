@@ -1622,7 +1622,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                             // The first nine CSC entries are sent with four decimals and the last
                             // three as integers. Convert.ToInt32 rounds to the nearest integer
                             // with halves going to even, so 2.5 becomes 2 and 3.5 becomes 4.
-                            string cscMatrix = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                            string cscMatrix = string.Format(CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                                                               _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], 
                                                               _cscMatrix[3], _cscMatrix[4], _cscMatrix[5],
                                                               _cscMatrix[6], _cscMatrix[7], _cscMatrix[8],
