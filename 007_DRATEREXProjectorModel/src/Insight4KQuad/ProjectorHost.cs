@@ -1858,9 +1858,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     break;
                 case ProjectorCommand.CSCMatrix: {
                         // Formats all twelve entries with four decimals. For example, 0.5 becomes
-                        // "0.5000" and an unset entry "0.0000". The text uses the current
-                        // culture's decimal separator.
-                        string cscmatrix = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}", this._cscMatrix[0], this._cscMatrix[1], this._cscMatrix[2], this._cscMatrix[3], this._cscMatrix[4], this._cscMatrix[5], this._cscMatrix[6], this._cscMatrix[7], this._cscMatrix[8], this._cscMatrix[9], this._cscMatrix[10], this._cscMatrix[11]);
+                        // "0.5000" and an unset entry "0.0000", always with a decimal point.
+                        string cscmatrix = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}", this._cscMatrix[0], this._cscMatrix[1], this._cscMatrix[2], this._cscMatrix[3], this._cscMatrix[4], this._cscMatrix[5], this._cscMatrix[6], this._cscMatrix[7], this._cscMatrix[8], this._cscMatrix[9], this._cscMatrix[10], this._cscMatrix[11]);
                         e.Response = new DataPacket(e.Command.Command, cscmatrix, this._mac);
                     };
                     break;
