@@ -194,7 +194,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
             linkEBWidthRegion.Enabled = isOn;
 
             var ebMask = 0x10;
-            // When the mode is Off, the width and region controls below are not touched.
+            // When the mode is Off, the mask stays 16 and the width and region controls below
+            // are disabled.
             if (isOn)
             {
                 // The mask is built from the array width and height and this projector's vertical
@@ -202,6 +203,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 // disabled against that mask.
                 ebMask = GetEdgeBlendMask(paramEBArrayWidth.Value,
                     paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+            }
                 EnableEdgeBlendControl(paramEBWidthL, ebMask);
                 EnableEdgeBlendControl(paramEBWidthT, ebMask);
                 EnableEdgeBlendControl(paramEBWidthR, ebMask);
@@ -223,7 +225,6 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 EnableEdgeBlendControl(paramEBBLURBLY3, ebMask);
                 EnableEdgeBlendControl(paramEBBLURBRX4, ebMask);
                 EnableEdgeBlendControl(paramEBBLURBRY4, ebMask);
-            }
         }
 
         internal void UpdateGeometryConfigTaskPaneUI()
