@@ -200,9 +200,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                 this.linkEBBLURRegion.Enabled = isEBOn;
                 this.linkEBWidthRegion.Enabled = isEBOn;
                 int eBMask = 16;
-                // When the mode is Off, only the array and region-link controls are disabled. The
-                // per-edge width and BLU controls below are not written and keep their earlier
-                // state.
+                // When the mode is Off, the mask stays 16, so the per-edge width and BLU controls
+                // below are disabled along with the array and region-link controls.
                 if (isEBOn)
                 {
                     // The mask is derived from the array width and height and this panel's
@@ -211,6 +210,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                     // correct.
                     eBMask = GetEdgeBlendMask(this.paramEBArrayWidth.Value, this.paramEBArrayHeight.Value,
                         this.paramEBVPosition.Value, this.paramEBHPosition.Value);
+                }
                     // Every width, BLU and region control gets the same mask. Whether each one
                     // ends up enabled depends on how EnableEdgeBlendControl reads the mask for
                     // that control.
@@ -244,7 +244,6 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 
                     this.EnableEdgeBlendControl(this.paramEBBLURBRX4, eBMask);
                     this.EnableEdgeBlendControl(this.paramEBBLURBRY4, eBMask);
-                }
             }
         }
 
