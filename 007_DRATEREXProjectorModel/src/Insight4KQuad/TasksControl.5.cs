@@ -229,8 +229,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            // Scaler coordinates are editable only while the scaler itself is switched on.
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            // Scaler coordinates are editable only while the scaler itself is supported and on.
+            paramScalerCoords.Enabled = paramScalerEnabled.Enabled && paramScalerEnabled.Value;
         }
     }
 }
