@@ -248,13 +248,12 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         }
 
         /// <summary>
-        /// This ties the scaler coordinates to the scaler checkbox value. It replaces the
-        /// firmware-based flag set in UpdateSystemConfigTaskPaneUI, and that method replaces this
-        /// one, so the control's final state depends on which ran last.
+        /// This ties the scaler coordinates to the scaler checkbox, which must be enabled (the
+        /// firmware supports the scaler) and checked.
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            this.paramScalerCoords.Enabled = this.paramScalerEnabled.Value;
+            this.paramScalerCoords.Enabled = this.paramScalerEnabled.Enabled && this.paramScalerEnabled.Value;
         }
 
         #endregion
