@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                 linkEBWidthRegion.Enabled = enable;
 
                 // The mask starts at 16 and is replaced only when blending is enabled. The
-                // per-region controls below are updated only inside that branch.
+                // per-region controls below are updated with it either way, so 16 disables them.
                 int mask = 16;
 
                 if (enable)
@@ -349,6 +349,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                         paramEBVPosition.Value,
                         paramEBHPosition.Value
                     );
+                }
 
                     //Enable/disable all edgeblend controls
                     EnableEdgeBlendControl(paramEBWidthL, mask);
@@ -381,7 +382,6 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                     EnableEdgeBlendControl(paramEBBLURBLY3, mask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);                    
-                }
             }
         }
     }
