@@ -328,9 +328,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
                 int mask = 16;
 
-                // When blending is off, this block is skipped, so the per-edge width and
-                // black-level controls keep their existing Enabled state while the links to their
-                // regions are disabled.
+                // When blending is off, the mask stays 16, so the per-edge width and black-level
+                // controls are disabled along with the links to their regions.
                 if (edgeBlendEnabled)
                 {
                     // The mask is built from the array width and height and this unit's vertical
@@ -338,6 +337,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                     // width and black-level control below is then passed to EnableEdgeBlendControl
                     // with the same mask value.
                     mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
 
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
@@ -360,7 +360,6 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                     EnableEdgeBlendControl(paramEBBLURBLY3, mask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);
-                }
             }
         }
     }
