@@ -375,8 +375,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                 linkEBWidthRegion.Enabled = enabled;
 
                 // The mask starts at 16 and is replaced only when blending is on. The per-edge
-                // controls below are updated only in that case and are not changed when the mode
-                // is 0.
+                // controls below are updated with it either way, so mode 0 disables them.
                 int mask = 16;
                 if (enabled)
                 {
@@ -384,6 +383,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                     // projector's vertical and horizontal position. It is then passed to every
                     // width, BLU and BLUR control, so all of them are judged by the same layout.
                     mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
                     EnableEdgeBlendControl(paramEBWidthR, mask);
@@ -410,7 +410,6 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);
 
-                }
 
             }
         }
