@@ -338,8 +338,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 				this.linkEBBLURegion.Enabled = flag;
 				this.linkEBBLURRegion.Enabled = flag;
 				this.linkEBWidthRegion.Enabled = flag;
-				// When the mode is 0, the per-region width and BLU controls below are skipped and
-				// keep their previous Enabled state.
+				// When the mode is 0, the mask stays 16 and the per-region width and BLU controls
+				// below are disabled.
 				int value = 16;
 				if (flag)
 				{
@@ -348,6 +348,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 					// values are read here. The same mask goes to every region control, and
 					// EnableEdgeBlendControl decides each one's state from it.
 					value = this.GetEdgeBlendMask(this.paramEBArrayWidth.Value, this.paramEBArrayHeight.Value, this.paramEBVPosition.Value, this.paramEBHPosition.Value);
+				}
 					this.EnableEdgeBlendControl(this.paramEBWidthL, value);
 					this.EnableEdgeBlendControl(this.paramEBWidthT, value);
 					this.EnableEdgeBlendControl(this.paramEBWidthR, value);
@@ -369,7 +370,6 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 					this.EnableEdgeBlendControl(this.paramEBBLURBLY3, value);
 					this.EnableEdgeBlendControl(this.paramEBBLURBRX4, value);
 					this.EnableEdgeBlendControl(this.paramEBBLURBRY4, value);
-				}
 			}
 		}
 	}
