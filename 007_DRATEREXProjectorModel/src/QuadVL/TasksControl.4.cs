@@ -475,15 +475,14 @@ namespace DRATEREX.Projector.Model.QuadVL
             linkEBWidthRegion.Enabled = enabled;
 
             var mask = 0x0010;
-            // With mode 0 the method stops here, after disabling the array settings and region
-            // links, so the width and black-level controls below keep whatever state they last
-            // had.
-            if (!enabled) return;
+            // With mode 0 the mask stays 16, so the width and black-level controls below are
+            // disabled along with the array settings and region links.
             // The mask is computed once from the array width and height and this projector's
             // vertical and horizontal position in it. That single value is then passed with each
             // width and black-level control to EnableEdgeBlendControl.
-            mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
-                paramEBHPosition.Value);
+            if (enabled)
+                mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
+                    paramEBHPosition.Value);
             EnableEdgeBlendControl(paramEBWidthL, mask);
             EnableEdgeBlendControl(paramEBWidthT, mask);
             EnableEdgeBlendControl(paramEBWidthR, mask);
