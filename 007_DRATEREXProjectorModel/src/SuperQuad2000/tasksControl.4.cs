@@ -333,14 +333,15 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
         linkEBBLURegion.Enabled = val;
         linkEBBLURRegion.Enabled = val;
         linkEBWidthRegion.Enabled = val;
-        // EnableAll is only the starting value; the mask is used solely inside the branch below,
-        // so when the mode is 0 the per-side controls are left unchanged.
-        int mask = EBMASK_ALL; //Default is enable all.
+        // NoControls is the starting value, so when the mode is 0 the per-side controls below
+        // are disabled.
+        int mask = (int)EdgeBlendValues.NoControls;
         if (val)
         {
           // Builds the mask from the array's width and height and this projector's vertical and
           // horizontal place in it; the argument order here must match GetEdgeBlendMask.
           mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+        }
           //Width
           EnableEdgeBlendControl(paramEBWidthL, mask);
           EnableEdgeBlendControl(paramEBWidthT, mask);
@@ -365,7 +366,6 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
           EnableEdgeBlendControl(paramEBBLURBLY3, mask);
           EnableEdgeBlendControl(paramEBBLURBRX4, mask);
           EnableEdgeBlendControl(paramEBBLURBRY4, mask);
-        }
       }
     }
 
