@@ -877,11 +877,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
     /// <summary>
     /// Clears the whole selection and shows the home pane disabled, the same end state
-    /// SelectTaskView reaches for a null view.
+    /// SelectTaskView reaches for a null view, the projector's change events unhooked as there.
     /// </summary>
     public void Reset()
     {
       _selectedView = null;
+      if (_selectedProjector != null)
+      {
+        _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+        _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+      }
       _selectedProjector = null;
       _selectedcategory = CommandCategory.None;
       panelGroupContainer.SelectedPanel = taskPaneHome;
