@@ -757,6 +757,11 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 		public void Reset()
 		{
 			_selectedView = null;
+			if(_selectedProjector!=null)
+			{
+				_selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+				_selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+			}
 			_selectedProjector = null;
 			_selectedcategory = CommandCategory.None;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
