@@ -827,6 +827,8 @@ namespace DRATEREX.Projector.Model.MercuryQuad
         public void Reset()
         {
             _selectedView = null;
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             _selectedProjector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
