@@ -414,6 +414,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
         /// </summary>
         public void Reset() {
             _selectedView = null;
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             _projector = null;
             _selectedcategory = CommandCategory.Unknown;
             panelGroupContainer.SelectedPanel = taskPaneHome;
