@@ -1939,9 +1939,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 				UpdateProjectorStatus(this._power, this._pictureMute);
 
 			}
-			// Returns true even when the base connect did not leave the host connected, so callers
-			// must check IsConnected for the real outcome.
-			return true;
+			// Returns IsConnected, so a failed base connect reports false.
+			return this.IsConnected;
 		}
 		/// <summary>
 		/// Resets all settings to defaults
