@@ -1383,13 +1383,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 case ProjectorCommand.SizePosEnable:
                     this.SizePositionEnable = dat.GetBoolValue();
                     break;
-                // SizePosAspectLock arrives as a boolean. Scope is range-checked here as a number,
-                // but GetCommandValue sends it back as text from the SizePosScope table.
+                // SizePosAspectLock arrives as a boolean. Scope is mapped back through the
+                // SizePosScope table, the text GetCommandValue sends.
                 case ProjectorCommand.SizePosAspectLock:
                     SizePositionAspectLock = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.SizePosScope:
-                    this.SizePositionScope = (SizePosScope)BoundsCheck(typeof(SizePosScope), dat.GetIntegerValue());
+                    this.SizePositionScope = (SizePosScope)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                     break;
                 case ProjectorCommand.HSize:
                     this.HorzSize = dat.GetIntegerValue();
@@ -1415,11 +1415,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 case ProjectorCommand.IRAddress:
                     IrAddress = dat.GetIntegerValue();
                     break;
-                // Compensation mode is read as a range-checked number here but written as a text
-                // token from its string table. The table must therefore list the modes in enum
-                // order.
+                // Compensation mode is read and written as a text token from its string table. The
+                // table must therefore list the modes in enum order.
                 case ProjectorCommand.CompensationMode:
-                    this.CompensationMode = (CompensationMode)BoundsCheck(typeof(CompensationMode), dat.GetIntegerValue());
+                    this.CompensationMode = (CompensationMode)dat.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                     break;
                 case ProjectorCommand.Compensation:
                     Compensation = dat.GetIntegerValue();
