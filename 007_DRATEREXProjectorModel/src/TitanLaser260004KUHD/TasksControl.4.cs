@@ -263,7 +263,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                         throwString = throwString.Insert(periodIndex - 1, ".");
                         // If parsing fails, TryParse sets throwDecimal to 0, so the control shows
                         // 0 rather than keeping its old value.
-                        decimal.TryParse(throwString, out throwDecimal);
+                        decimal.TryParse(throwString, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out throwDecimal);
                         nudKeystoneLensThrow.Value = throwDecimal;
                         break;
                     case WarpMode._4Points_PinBarrel:
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                         periodIndex = throwString.Length;
 
                         throwString = throwString.Insert(periodIndex - 1, ".");
-                        decimal.TryParse(throwString, out throwDecimal);
+                        decimal.TryParse(throwString, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out throwDecimal);
                         nudPinBarrelLensThrow.Value = throwDecimal;
                         break;
                 }
