@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             colDecimal = colDecimal.Insert(di - 1, ".");
                             // If parsing fails, decTemp is set to 0, so the range check below
                             // decides whether 0 is shown. The return value is ignored.
-                            decimal.TryParse(colDecimal, out decTemp);
+                            decimal.TryParse(colDecimal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decTemp);
                             // The value is written only when it lies inside the control's bounds,
                             // because NumericUpDown.Value throws ArgumentOutOfRangeException
                             // outside Minimum..Maximum. An out-of-range reading leaves the
@@ -268,7 +268,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             colDecimal = colDecimal.Contains(".") ? colDecimal.Replace(".", string.Empty) : colDecimal;
                             di = colDecimal.Length;
                             colDecimal = colDecimal.Insert(di - 1, ".");
-                            decimal.TryParse(colDecimal, out decTemp);
+                            decimal.TryParse(colDecimal, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decTemp);
                             // The bounds are checked before assignment, so an out-of-range value
                             // is skipped rather than throwing.
                             if (nudPinBarrelLensThrow.Minimum <= decTemp && nudPinBarrelLensThrow.Maximum >= decTemp)
