@@ -287,14 +287,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 								lensthrowstring = _projector.LensThrow.ToString();
 								strlen = lensthrowstring.Length;
 								lensthrowstring = lensthrowstring.Insert(strlen-1, ".");
-								decimal.TryParse(lensthrowstring, out parsedValue);
+								decimal.TryParse(lensthrowstring, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out parsedValue);
 								nudKeystoneLensThrow.Value = parsedValue;
 								break;
 							case WarpMode.PinBarrel:
 								lensthrowstring = _projector.LensThrow.ToString();
 								strlen = lensthrowstring.Length;
 								lensthrowstring = lensthrowstring.Insert(strlen-1, ".");
-								decimal.TryParse(lensthrowstring, out parsedValue);
+								decimal.TryParse(lensthrowstring, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out parsedValue);
 								nudPinBarrelLensThrow.Value = parsedValue;
 								break;
 						}
