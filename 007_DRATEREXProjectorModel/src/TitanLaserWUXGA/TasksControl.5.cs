@@ -272,7 +272,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                                 curThrowHex = curThrowHex.Insert(insertion - 1, ".");
                                 // If parsing fails, curThrow is 0 and the range check below
                                 // decides whether 0 is assigned.
-                                decimal.TryParse(curThrowHex, out curThrow);
+                                decimal.TryParse(curThrowHex, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out curThrow);
                                 // The value is assigned only when it lies inside the control's
                                 // range, because an out-of-range Value would throw. Otherwise the
                                 // control keeps its previous value.
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                                 curThrowHex = (curThrowHex.Contains(".")) ? curThrowHex.Replace(".", string.Empty) : curThrowHex;
                                 insertion = curThrowHex.Length;
                                 curThrowHex = curThrowHex.Insert(insertion - 1, ".");
-                                decimal.TryParse(curThrowHex, out curThrow);
+                                decimal.TryParse(curThrowHex, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out curThrow);
                                 // This follows the same rule as the keystone branch: out-of-range
                                 // or unparsable throw ratios leave the pin/barrel control
                                 // unchanged.
