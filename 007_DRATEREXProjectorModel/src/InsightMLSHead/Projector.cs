@@ -1630,7 +1630,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
 
         /// <summary>
         /// Returns the single revision letter that follows the "ICP60 Rev " marker, or an empty
-        /// string when the marker is missing. GetCategoryParameters compares this result with "D".
+        /// string when the marker is missing or nothing but spaces follows it. GetCategoryParameters
+        /// compares this result with "D".
         /// </summary>
         internal string GetVideoBoardId()
         {
@@ -1648,7 +1649,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             {
                 // Removes everything through the end of the marker, trims leading spaces and keeps
                 // one character, so "ICP60 Rev D (2B)" becomes "D (2B)" and then "D".
-                rev = id.Remove(0, index + "ICP60 Rev ".Length).TrimStart(' ').Substring(0, 1);
+                rev = id.Remove(0, index + "ICP60 Rev ".Length).TrimStart(' ');
+                rev = rev.Length > 0 ? rev.Substring(0, 1) : string.Empty;
             }
             return rev;
         }
