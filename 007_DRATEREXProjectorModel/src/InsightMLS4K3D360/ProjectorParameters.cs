@@ -1778,6 +1778,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             {
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
+                case ProjectorCommand.Format3D:
                 case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.DarkTime3D:
                 case ProjectorCommand.SynchOffset3D:
@@ -1789,11 +1790,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 case ProjectorCommand.Dominance3D:
                 case ProjectorCommand.BoardID3D:
                 case ProjectorCommand.FirmwareVersion3D:
-                    // True for any of the thirteen listed commands.
+                    // True for any of the fourteen listed commands.
                     return true;
                 default:
-                    // Every other command, including Format3D and Invalid, counts as not
-                    // 3D-specific.
+                    // Every other command, including Invalid, counts as not 3D-specific.
                     return false;
             }
         }
