@@ -94,22 +94,22 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
                 linkEBBLURRegion.Enabled = curveParamEnabled;
                 linkEBWidthRegion.Enabled = curveParamEnabled;
 
-                // Starting mask; 16 is the value EnableEdgeBlendControl treats as all disabled. It
-                // is passed on only inside the branch below, where it is always replaced first.
+                // Starting mask; 16 is the value EnableEdgeBlendControl treats as all disabled. In
+                // Off mode it stays 16, so the per-edge width and BLU controls are disabled along
+                // with their region links above.
                 int mask = 16;
 
-                // In Off mode the per-edge width and BLU controls are not touched here. They
-                // keep their previous Enabled state, while their region links are disabled above.
-                if(curveParamEnabled) {
+                {
                     // The mask is derived from the array width and height and this projector's
                     // vertical and horizontal position. EnableEdgeBlendControl maps the values 0
                     // to 14 to sets of blended edges, as its case comments say, and also handles
                     // 15 and 16.
-                    mask = GetEdgeBlendMask(
-                        paramEBArrayWidth.Value,
-                        paramEBArrayHeight.Value,
-                        paramEBVPosition.Value,
-                        paramEBHPosition.Value);
+                    if (curveParamEnabled)
+                        mask = GetEdgeBlendMask(
+                            paramEBArrayWidth.Value,
+                            paramEBArrayHeight.Value,
+                            paramEBVPosition.Value,
+                            paramEBHPosition.Value);
                     // Each call decides one control on its own from the same mask, so the order of
                     // these calls does not matter. A new edge control needs both a call here and
                     // its Name in the matching cases of EnableEdgeBlendControl.
