@@ -62,8 +62,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             // board "E", or 30.0 with board "A", enables it.
             paramScalerEnabled.Enabled = ((softVersion >= 30M) || (hardwareVersion.CompareTo("D") >= 0));
             // Same test as the line above. UpdateGeometryConfigTaskPaneUI sets this same flag from
-            // paramScalerEnabled.Value alone, so the final state depends on which of the two
-            // methods runs last.
+            // paramScalerEnabled's Enabled and Value, so it stays off on unsupported firmware.
             paramScalerCoords.Enabled = ((softVersion >= 30M) || (hardwareVersion.CompareTo("D") >= 0));
         }
 
@@ -144,9 +143,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI() {
 
-            // This replaces whatever UpdateSystemConfigTaskPaneUI set from the firmware and board
-            // check. Whichever of the two methods runs last decides paramScalerCoords.Enabled.
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            // The switch's Enabled carries UpdateSystemConfigTaskPaneUI's firmware and board check.
+            paramScalerCoords.Enabled = paramScalerEnabled.Enabled && paramScalerEnabled.Value;
 
         }
 
