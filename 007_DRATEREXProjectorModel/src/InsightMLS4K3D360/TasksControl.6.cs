@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         /// </summary>
         private static float[] _cspreset4 = new float[]
             {
-                 1.164F, -0.553F, -0.213F,
+                 1.164F, -0.533F, -0.213F,
                  1.164F, 1.793F,   0.000F,
                  1.164F, 0.000F,   2.112F,
                  16, 128, 128
