@@ -47,7 +47,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         /// This preset shares the first column and constant row of the one above, with different
         /// chroma coefficients; for example the second row holds 1.793 here against 1.596 there.
         /// </summary>
-        private static float[] _cspreset4 = new float[]{1.164f, -0.553f, -0.213f,
+        private static float[] _cspreset4 = new float[]{1.164f, -0.533f, -0.213f,
                                                         1.164f,  1.793f,  0.000f,
                                                         1.164f,  0.000f,  2.112f,
                                                         16f,     128f,    128f };       //Constant offset y = 16 cb 128 cr
