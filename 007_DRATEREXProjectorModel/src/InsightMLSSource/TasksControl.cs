@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
         private static float[] _cspreset1 = new float[] { 1f, 0f, 0f, 0f, 1f, 0f, 0f, 0f, 1f, 0f, 0, 0f };
         private static float[] _cspreset2 = new float[] { 1f, -0.711f, -0.343f, 1f, 1.4f, 0f, 1f, 0f, 1.765f, 0f, 128f, 128f };
         private static float[] _cspreset3 = new float[] { 1.164f, -0.813f, -0.392f, 1.164f, 1.596f, 0f, 1.164f, 0f, 2.017f, 16f, 128f, 128f };
-        private static float[] _cspreset4 = new float[] { 1.164f, -0.553f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f, 128f, 128f };
+        private static float[] _cspreset4 = new float[] { 1.164f, -0.533f, -0.213f, 1.164f, 1.793f, 0f, 1.164f, 0f, 2.112f, 16f, 128f, 128f };
 
 #if false
         /// <summary>
