@@ -126,41 +126,41 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                         whiteCaseRgbMatrix, ref cmyValueX, ref cmyValueY);
                     break;
                 case TCGDSupportedColours.Magenta:
-                    // Magenta pairs blue with green for the edge line and uses red for the line
-                    // through white; cyan below uses red with blue and green with white.
-                    var magentaColourSpecialCaseRgbMatrix = CalculateSpecialColourRGB(targetBlueX,
-                        targetBlueY, targetGreenX, targetGreenY);
+                    // Magenta pairs red with blue for the edge line and uses green for the line
+                    // through white; cyan below uses blue with green and red with white.
+                    var magentaColourSpecialCaseRgbMatrix = CalculateSpecialColourRGB(targetRedX,
+                        targetRedY, targetBlueX, targetBlueY);
                     var magentaColourSpecialInvertRgbMatrix =
                         InvertSpecialColour(magentaColourSpecialCaseRgbMatrix);
                     var magentaColourSpecialCaseZValue1 = 1;
-                    var magentaColourCaseRgbMatrix = CalculateColourRGB(targetGreenX, targetGreenY,
+                    var magentaColourCaseRgbMatrix = CalculateColourRGB(targetBlueX, targetBlueY,
                         magentaColourSpecialCaseRgbMatrix);
-                    var specialWhiteCaseRgbMatrix2 = CalculateSpecialWhiteRGB(targetRedX, targetRedY,
+                    var specialWhiteCaseRgbMatrix2 = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY,
                         whiteX, whiteY);
                     var specialWhiteMagentaInvertRgbMatrix =
                         InvertSpecialWhite(specialWhiteCaseRgbMatrix2);
                     var whiteMagentaSpecialCaseZValue2 = 1;
-                    var whiteMagentaCaseRgbMatrix = CalculateWhiteRGB(targetRedX, targetRedY,
+                    var whiteMagentaCaseRgbMatrix = CalculateWhiteRGB(targetGreenX, targetGreenY,
                         specialWhiteCaseRgbMatrix2);
                     CalculateCMY(magentaColourSpecialInvertRgbMatrix, magentaColourSpecialCaseZValue1,
                         magentaColourCaseRgbMatrix, specialWhiteMagentaInvertRgbMatrix,
                         whiteMagentaSpecialCaseZValue2, whiteMagentaCaseRgbMatrix, ref cmyValueX, ref cmyValueY);
                     break;
                 case TCGDSupportedColours.Cyan:
-                    // The cyan case takes its edge line from the red and blue targets and draws
-                    // its white line through the green target.
-                    var cyanColourSpecialCaseRgbMatrix = CalculateSpecialColourRGB(targetRedX, targetRedY,
-                        targetBlueX, targetBlueY);
+                    // The cyan case takes its edge line from the blue and green targets and draws
+                    // its white line through the red target.
+                    var cyanColourSpecialCaseRgbMatrix = CalculateSpecialColourRGB(targetBlueX, targetBlueY,
+                        targetGreenX, targetGreenY);
                     var cyanColourSpecialInvertRgbMatrix = InvertSpecialColour(cyanColourSpecialCaseRgbMatrix);
                     var cyanrourSpecialCaseZValue1 = 1;
-                    var cyanColourCaseRgbMatrix = CalculateColourRGB(targetBlueX, targetBlueY,
+                    var cyanColourCaseRgbMatrix = CalculateColourRGB(targetGreenX, targetGreenY,
                         cyanColourSpecialCaseRgbMatrix);
-                    var specialWhiteCyanCaseRgbMatrix2 = CalculateSpecialWhiteRGB(targetGreenX,
-                        targetGreenY, whiteX, whiteY);
+                    var specialWhiteCyanCaseRgbMatrix2 = CalculateSpecialWhiteRGB(targetRedX,
+                        targetRedY, whiteX, whiteY);
                     var specialWhiteCyanInvertRgbMatrix =
                         InvertSpecialWhite(specialWhiteCyanCaseRgbMatrix2);
                     var WhiteCyanSpecialCaseZValue2 = 1;
-                    var whiteCyanCaseRgbMatrix = CalculateWhiteRGB(targetGreenX, targetGreenY,
+                    var whiteCyanCaseRgbMatrix = CalculateWhiteRGB(targetRedX, targetRedY,
                         specialWhiteCyanCaseRgbMatrix2);
                     CalculateCMY(cyanColourSpecialInvertRgbMatrix, cyanrourSpecialCaseZValue1,
                         cyanColourCaseRgbMatrix, specialWhiteCyanInvertRgbMatrix,
