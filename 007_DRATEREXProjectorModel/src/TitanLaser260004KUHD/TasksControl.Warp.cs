@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			{
 				case TCGDSupportedColours.Cyan:
 					/// Cy' special colour triangle relationship (RGB):
-					decimal slopeRedTargetBlueTarget = CalculateSpecialColourRGB (targetRedX, targetRedY, targetGreenX, targetGreenY);	/// a'
+					decimal slopeRedTargetBlueTarget = CalculateSpecialColourRGB (targetBlueX, targetBlueY, targetGreenX, targetGreenY);	/// a'
 					// Each line is rewritten as a*x + 1*y = c; the slope is negated so that it
 					// serves as the x coefficient.
 					decimal bRedTargetBlueTarget = InvertSpecialColour (slopeRedTargetBlueTarget); 		/// a				
@@ -91,10 +91,10 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 					decimal greenTargetIntercept = CalculateColourRGB (targetGreenX, targetGreenY, slopeRedTargetBlueTarget);	/// c
 					
 					/// Cy special colour triangle relationship (RGBW):
-					decimal slopeBlueTargetWhite = CalculateSpecialWhiteRGB (targetBlueX, targetBlueY, whiteX, whiteY);		/// d'
+					decimal slopeBlueTargetWhite = CalculateSpecialWhiteRGB (targetRedX, targetRedY, whiteX, whiteY);		/// d'
 					decimal bBlueTargetWhite = InvertSpecialWhite (slopeBlueTargetWhite);				/// d
 					decimal blueTargetIntercept = 1;														/// e
-					decimal whiteIntercept = CalculateWhiteRGB (targetBlueX, targetBlueY, slopeBlueTargetWhite);				/// f
+					decimal whiteIntercept = CalculateWhiteRGB (targetRedX, targetRedY, slopeBlueTargetWhite);				/// f
 				
 					CalculateCMY (	bRedTargetBlueTarget,	redTargetIntercept,		greenTargetIntercept,
 					             	bBlueTargetWhite,		blueTargetIntercept,	whiteIntercept,
@@ -102,15 +102,15 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 					break;
 				case TCGDSupportedColours.Magenta:
 					/// Mg' special colour triangle relationship (RGB):
-					decimal slopeBlueTargetGreenTarget = CalculateSpecialColourRGB (targetBlueX, targetBlueY, targetGreenX, targetGreenY);	/// a'
+					decimal slopeBlueTargetGreenTarget = CalculateSpecialColourRGB (targetRedX, targetRedY, targetBlueX, targetBlueY);	/// a'
 					decimal bBlueTargetGreenTarget = InvertSpecialColour (slopeBlueTargetGreenTarget); 		/// a	
 					decimal blueTargetIntercept2 = 1;															/// b
-					decimal greenTargetIntercept2 = CalculateColourRGB (targetGreenX, targetGreenY, slopeBlueTargetGreenTarget);/// c
+					decimal greenTargetIntercept2 = CalculateColourRGB (targetBlueX, targetBlueY, slopeBlueTargetGreenTarget);/// c
 					/// Mg special colour triangle relationship (RGBW):
-					decimal slopeRedTargetWhite = CalculateSpecialWhiteRGB (targetRedX, targetRedY, whiteX, whiteY);	/// d'
+					decimal slopeRedTargetWhite = CalculateSpecialWhiteRGB (targetGreenX, targetGreenY, whiteX, whiteY);	/// d'
 					decimal bRedTargetWhite = InvertSpecialWhite (slopeRedTargetWhite);				/// d
 					decimal redTargetIntercept2 = 1;														/// e
-					decimal whiteIntercept2 = CalculateWhiteRGB (targetRedX, targetRedY, slopeRedTargetWhite);			/// f	
+					decimal whiteIntercept2 = CalculateWhiteRGB (targetGreenX, targetGreenY, slopeRedTargetWhite);			/// f	
 					
 					CalculateCMY (	bBlueTargetGreenTarget,	blueTargetIntercept2,	greenTargetIntercept2,
 					             	bRedTargetWhite,		redTargetIntercept2,	whiteIntercept2,
@@ -118,16 +118,16 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 					break;
 				case TCGDSupportedColours.Yellow:
 					/// Ye special colour triagnle relationship:
-					decimal slopeRedTargetBlueTarget2 = CalculateSpecialColourRGB (targetRedX, targetRedY, targetBlueX, targetBlueY);	/// a'
+					decimal slopeRedTargetBlueTarget2 = CalculateSpecialColourRGB (targetRedX, targetRedY, targetGreenX, targetGreenY);	/// a'
 					decimal bRedTargetBlueTarget2 = InvertSpecialColour (slopeRedTargetBlueTarget2);	/// a
 					decimal redTargetIntercept3 = 1;													/// b
-					decimal blueTargetIntercept3 = CalculateColourRGB (targetBlueX, targetBlueY, slopeRedTargetBlueTarget2);	/// c
+					decimal blueTargetIntercept3 = CalculateColourRGB (targetGreenX, targetGreenY, slopeRedTargetBlueTarget2);	/// c
 					
 					/// Ye special colour triangle relationship:
-					decimal slopeGreenTargetWhite = CalculateSpecialWhiteRGB (targetGreenX, targetGreenY, whiteX, whiteY);	/// d'
+					decimal slopeGreenTargetWhite = CalculateSpecialWhiteRGB (targetBlueX, targetBlueY, whiteX, whiteY);	/// d'
 					decimal bGreenTargetWhite = InvertSpecialWhite (slopeGreenTargetWhite);				/// d
 					decimal greenTargetIntercept3 = 1;													/// e
-					decimal whiteIntercept3 = CalculateWhiteRGB (targetGreenX, targetGreenY, slopeGreenTargetWhite);			/// f
+					decimal whiteIntercept3 = CalculateWhiteRGB (targetBlueX, targetBlueY, slopeGreenTargetWhite);			/// f
 					
 					CalculateCMY (	bRedTargetBlueTarget2,	redTargetIntercept3,	blueTargetIntercept3,
 					             	bGreenTargetWhite,		greenTargetIntercept3,	whiteIntercept3,
