@@ -28,6 +28,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             else
                 return;
             
+            WriteParameter (writer,ProjectorCommand.LaserPower, projector.LaserPower);
             WriteParameter (writer,ProjectorCommand.ColorTarget, projector.ColorTarget);
             WriteParameter (writer,ProjectorCommand.ColorSensor, projector.ColorSensor);
             WriteParameter (writer, ProjectorCommand.ColorSensorType, projector.ColorSensorType);
@@ -53,9 +54,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             else
                 return;
 
-            // LaserPower is read here but never written by WriteSettings, so a file saved by this
-            // class has no value for it. What ReadIntParameter returns in that case depends on the
-            // base implementation.
+            // LaserPower is read first, where WriteSettings writes it.
             projector.LaserPower = ReadIntParameter (reader, ProjectorCommand.LaserPower);
 
             // ColorTarget, ColorSensor and LaserStringSize are filled into the existing arrays, so
