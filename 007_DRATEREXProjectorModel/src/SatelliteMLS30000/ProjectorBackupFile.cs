@@ -5,7 +5,7 @@ using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.SatelliteMLS30000
 {
     /// <summary>
-    /// Backup file handler for this model. It stores the colour target and sensor tables, the
+    /// Backup file handler for this model. It stores the laser power, the colour target and sensor tables, the
     /// sensor type and the laser calibration values.
     /// </summary>
     public sealed class ProjectorBackupFile : DRATEREX.Projector.ProjectorBackupFile
@@ -33,6 +33,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 
             Projector projector = ((Projector)baseprojector);
 
+            WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
             WriteParameter(writer, ProjectorCommand.ColorTarget, projector.ColorTarget);
             WriteParameter(writer, ProjectorCommand.ColorSensor, projector.ColorSensor);
             WriteParameter(writer, ProjectorCommand.ColorSensorType, projector.ColorSensorType);
@@ -60,7 +61,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 
             Projector projector = ((Projector)baseprojector);
 
-            // Laser power is read back here, although the write method does not store it.
+            // Laser power is read back first, where the write method stores it.
             projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.LaserPower);
 
             // Arrays are filled in place, so each table keeps its fixed length.
