@@ -61,8 +61,12 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             //Shape Control
             WriteParameter(writer, ProjectorCommand.HorzKeystone, Projector.HorzKeystone);
             WriteParameter(writer, ProjectorCommand.VertKeystone, Projector.VertKeystone);
+            WriteParameter(writer, ProjectorCommand.KeyStoneRotation, Projector.KeystoneRotation);
             WriteParameter(writer, ProjectorCommand.HorzPinBarrel, Projector.HorzPinBarrel);
             WriteParameter(writer, ProjectorCommand.VertPinBarrel, Projector.VertPinBarrel);
+            WriteParameter(writer, ProjectorCommand.PinBarrelKeystoneH, Projector.PinBarrelKeystoneH);
+            WriteParameter(writer, ProjectorCommand.PinBarrelKeystoneV, Projector.PinBarrelKeystoneV);
+            WriteParameter(writer, ProjectorCommand.PinBarrelRotation, Projector.PinBarrelRotation);
             WriteParameter(writer, ProjectorCommand.PictureRotation, Projector.Rotation);
             // The corners are split into separate X and Y entries, so each axis is restored on its
             // own in ReadSettings.
