@@ -58,8 +58,12 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
             WriteParameter(writer, ProjectorCommand.KeystoneHorz, projector.HorzKeystone);
             WriteParameter(writer, ProjectorCommand.KeystoneVert, projector.VertKeystone);
+            WriteParameter(writer, ProjectorCommand.KeyStoneRotation, projector.KeystoneRotation);
             WriteParameter(writer, ProjectorCommand.PinBarrelHorz, projector.HorzPinBarrel);
             WriteParameter(writer, ProjectorCommand.PinBarrelVert, projector.VertPinBarrel);
+            WriteParameter(writer, ProjectorCommand.PinBarrelHorzKeyStone, projector.PinBarrelKeystoneH);
+            WriteParameter(writer, ProjectorCommand.PinBarrelVertKeyStone, projector.PinBarrelKeystoneV);
+            WriteParameter(writer, ProjectorCommand.PinBarrelRotation, projector.PinBarrelRotation);
             WriteParameter(writer, ProjectorCommand.QuadCornerRotation, projector.Rotation);
 
             // Each corner point is stored as two separate integer parameters, X then Y, rather
