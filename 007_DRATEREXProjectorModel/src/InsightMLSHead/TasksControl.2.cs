@@ -288,6 +288,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
     public void Reset()
     {
       _selectedView = null;
+      if (_selectedProjector != null)
+      {
+        _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
+        _selectedProjector.VideoBoardIdChanged -= _selectedProjector_VideoBoardIdChanged;
+      }
       _selectedProjector = null;
       _selectedcategory = CommandCategory.None;
       panelGroupContainer.SelectedPanel = taskPaneHome;
