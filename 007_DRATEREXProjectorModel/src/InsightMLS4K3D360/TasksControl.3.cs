@@ -796,6 +796,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         public void Reset()
         {
             _selectedView = null;
+            if (_selectedProjector != null)
+            {
+                _selectedProjector.VideoSoftwareVersionChanged -= new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
+                _selectedProjector.VideoBoardIdChanged -= new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+            }
             _selectedProjector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
