@@ -918,6 +918,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         public void Reset()
         {
             _selectedView = null;
+            if (_selectedProjector != null)
+            {
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+            }
             _selectedProjector = null;
             _selectedcategory = 0;
             panelGroupContainer.SelectedPanel = taskPaneHome;
