@@ -826,6 +826,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         public void Reset()
         {
             _selectedView = null;
+            if (_selectedProjector != null)
+            {
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+            }
             _selectedProjector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
