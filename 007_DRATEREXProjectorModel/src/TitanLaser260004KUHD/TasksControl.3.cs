@@ -65,6 +65,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD {
 		#region Reset
 		public void Reset() {
 			_selectedView = null;
+			if(_projector != null)
+				_projector.StatusChanged -= _selectedProjector_StatusChanged;
 			_projector = null;
 			_selectedcategory = CommandCategory.None;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
