@@ -92,6 +92,10 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		public void Reset()
 		{
 			_selectedView = null;
+			if (_projector != null)
+			{
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+			}
 			_projector = null;
 			_selectedcategory = CommandCategory.Home;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
