@@ -11,6 +11,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 		public void Reset()
 		{
 			_selectedView = null;
+			if (_projector != null)
+			{
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+			}
 			_projector = null;
 			_selectedcategory = 0;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
