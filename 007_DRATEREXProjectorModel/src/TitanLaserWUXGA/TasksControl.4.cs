@@ -83,6 +83,10 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         public void Reset()
         {
             _selectedView = null;
+            if (_projector != null)
+            {
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+            }
             _projector = null;
             _selectedcategory = CommandCategory.Home;
             panelGroupContainer.SelectedPanel = taskPaneHome;
