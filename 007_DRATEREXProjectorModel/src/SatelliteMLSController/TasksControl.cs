@@ -382,6 +382,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
         public void Reset()
         {
             _selectedView = null;
+            if (_projector != null)
+            {
+                _projector.PropertyUpdateEventHandler -= _selectedProjector_PropertyEventHandler;
+            }
             _projector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
