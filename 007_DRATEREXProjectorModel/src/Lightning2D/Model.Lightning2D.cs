@@ -804,7 +804,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 }
             }
 
-            // Always true, whether or not initialisation ran.
+            // True only when the base connection came up and initialisation ran.
             return IsConnected;
         }
 
