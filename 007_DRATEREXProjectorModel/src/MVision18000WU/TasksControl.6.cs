@@ -567,8 +567,9 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				// not when the projector replies.
 				_selectedProjector.BeginSendCommand(command);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
