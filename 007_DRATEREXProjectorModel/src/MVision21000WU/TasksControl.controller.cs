@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 		
 		#region commands
 		/// <summary>
-		/// Starts the send and returns. Any exception from starting it is swallowed, and the cursor
+		/// Starts the send and returns. Any exception from starting it is shown to the user, and the cursor
 		/// is always restored in finally.
 		/// </summary>
 		internal void ExecuteCommand(ProjectorCommand command)
@@ -559,7 +559,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 				Cursor.Current = Cursors.WaitCursor;
 				_selectedProjector.BeginSendCommand(command);
 			}
-			catch {}
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			finally
 			{
 				Cursor.Current = Cursors.Default;
