@@ -1597,8 +1597,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
 
     /// <summary>
     /// Connects through the base class and, if the connection is up, restores defaults and loads
-    /// identity and lamp data from projectorInfo. The result is true in every case, so the outcome
-    /// has to be read from IsConnected.
+    /// identity and lamp data from projectorInfo. The result is whether the
+    /// connection came up.
     /// </summary>
     public override bool Connect(ProjectorInformation projectorInfo)
     {
@@ -1666,7 +1666,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           _boardID3d = "20 3D";
         }
       }
-      return true;
+      return IsConnected;
     }
 
     /// <summary>
