@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 }
             }
 
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
