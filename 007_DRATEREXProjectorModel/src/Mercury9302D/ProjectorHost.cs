@@ -1810,9 +1810,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 }
             }
 
-            // Always returns true, even when the base connection did not succeed. Callers needing
-            // the real state must check IsConnected.
-            return true;
+            // Returns false when the base connection did not succeed.
+            return IsConnected;
         }
 
         #endregion
