@@ -1725,8 +1725,8 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 
         /// <summary>
         /// Opens the connection through the base class and, only if that succeeded, resets the
-        /// settings, adopts the identity from ProjectorInformation and invents lamp data. The
-        /// return value is true in every path.
+        /// settings, adopts the identity from ProjectorInformation and invents lamp data. It
+        /// returns whether the connection came up.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1801,7 +1801,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                     this._boardID3d = "20 3D";
                 }
             }
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
