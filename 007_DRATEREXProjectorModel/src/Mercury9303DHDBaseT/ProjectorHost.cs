@@ -1702,7 +1702,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                     _boardID3d = "20 3D";
                 }
             }
-            return true;
+            return IsConnected;
         }
 
         /// <summary> Resets the defaults. </summary>
