@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
         /// <summary>
         /// Connects through the base class. Only when IsConnected is then true does it reset the
         /// simulated settings and fill in identity and lamp data from projectorInfo. It returns
-        /// true in every case, so the caller must read IsConnected to know the outcome.
+        /// whether the connection came up.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     _boardID3d = "20 3D";
                 }
             }
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
