@@ -1654,7 +1654,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
         /// <summary>
         /// Connects through the base class and, only if IsConnected is then true, restores default
         /// settings, loads identity from projectorInfo and generates lamp data. The method returns
-        /// true in both cases.
+        /// whether the connection came up.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1726,8 +1726,8 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 }
             }
 
-            // Returns true even when the base connection did not succeed.
-            return true;
+            // Returns false when the base connection did not succeed.
+            return IsConnected;
         }
 
         /// <summary>
