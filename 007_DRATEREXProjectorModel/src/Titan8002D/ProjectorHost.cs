@@ -938,8 +938,8 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
 
     /// <summary>
     /// Lets the base class connect first. Only if IsConnected is then true does it reinitialise
-    /// state and copy identity from projectorInfo. The method returns true whatever the base call
-    /// or IsConnected reported.
+    /// state and copy identity from projectorInfo. The method returns whether the connection came
+    /// up.
     /// </summary>
     public override Boolean Connect(ProjectorInformation projectorInfo)
     {
@@ -1014,7 +1014,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             }
         }
 
-        return (true);
+        return (IsConnected);
     }
 
     /// <summary>
