@@ -1534,8 +1534,8 @@ namespace DRATEREX.Projector.Model.Titan8003D
 		/// <summary>
 		/// Connects through the base class, and only if IsConnected is then true, restores start-up
 		/// settings and takes identity from projectorInfo. ResetDefaults must run first so the MAC,
-		/// model, serial and lamp values written after it are not overwritten. Returns true
-		/// whatever the base call did; when not connected, all earlier state is left as it was.
+		/// model, serial and lamp values written after it are not overwritten. Returns whether
+		/// the connection came up; when not connected, all earlier state is left as it was.
 		/// </summary>
 		public override bool Connect(ProjectorInformation projectorInfo)
 		{
@@ -1600,7 +1600,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 					_boardID3d = "20 3D";
 				}
 			}
-			return true;
+			return IsConnected;
 		}
 
 		#endregion
