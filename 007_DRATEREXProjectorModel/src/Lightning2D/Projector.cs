@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         private MosquitoNR _mnrLevel;
         /// <summary>
         /// The write sends the string at index (int)_sizePosScope in the SizePosScope value list.
-        /// The reply is cast from a plain integer. ResetDefaults sets it to Global.
+        /// The reply is read through the same list. ResetDefaults sets it to Global.
         /// </summary>
         private SizePosScope _sizePosScope;
         /// <summary>
@@ -1582,7 +1582,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Response.GetBoolValue();
@@ -1618,9 +1618,9 @@ namespace DRATEREX.Projector.Model.Lightning2D
                    
                     // Lamp Compensation
                     case ProjectorCommand.CompensationMode:
-                        // Read as a plain integer. The matching write sends the string at this
-                        // index of the CompensationMode value list.
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        // Read as text through the CompensationMode value list, the same list
+                        // the matching write takes its string from.
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Response.GetIntegerValue();
