@@ -1625,7 +1625,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Response.GetBoolValue();
@@ -1656,9 +1656,9 @@ namespace DRATEREX.Projector.Model.Lightning3D
                         _irAddress = e.Response.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        // Read as an integer here, while writes send a parameter value string
-                        // chosen by this enum's index.
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        // Read as text through the same parameter value list that writes take
+                        // their string from by this enum's index.
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Response.GetIntegerValue();
@@ -2471,7 +2471,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                         case ProjectorCommand.SizePosScope:
                             String[] sizePosParams = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                             // Size and position scope is sent as the list string at the enum's
-                            // index, while its reply is read as an integer.
+                            // index, and its reply is read back through the same list.
                             packet = new DataPacket(parameter.Command, sizePosParams[(Int32)_sizePosScope], MAC);
                             break;
                         case ProjectorCommand.SizePosAspectLock:
