@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         #region Private Properties
 
         /// <summary>
-        /// Backs CompensationMode. Replies are stored by casting the integer value, but a write
+        /// Backs CompensationMode. Replies are read through the same list from which a write
         /// sends the string at index (int)value of the CompensationMode value list. ResetDefaults
         /// does not assign it, so a new instance holds the enum's zero value.
         /// </summary>
@@ -115,8 +115,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         private RecursiveNR _trnrLevel;
         private MosquitoNR _mnrLevel;
         /// <summary>
-        /// Written as the string at index (int)value of the SizePosScope value list, but replies
-        /// are stored by casting the integer value. ResetDefaults starts it at Global.
+        /// Written as the string at index (int)value of the SizePosScope value list, and replies
+        /// are read back through the same list. ResetDefaults starts it at Global.
         /// </summary>
         private SizePosScope _sizePosScope;
         private VerticalMode _verticalMode;
@@ -1201,7 +1201,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                     case ProjectorCommand.Lamp3Status:              _lamp3Stage = (LampStage)e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.Lamp4Status:              _lamp4Stage = (LampStage)e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.SizePosEnable:            _sizeposEnable = e.Response.GetBoolValue(); break;
-                    case ProjectorCommand.SizePosScope:             _sizePosScope = (SizePosScope)e.Response.GetIntegerValue(); break;
+                    case ProjectorCommand.SizePosScope:             _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope)); break;
                     case ProjectorCommand.SizePosAspectLock:        _sizePosAspectLock = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.HSize:                    _horzSize = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.VSize:                    _vertSize = e.Response.GetIntegerValue(); break;
@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                     case ProjectorCommand.BlankingLeft:             _blankingL = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.BlankingRight:            _blankingR = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.IRAddress:                _irAddress = e.Response.GetIntegerValue(); break;
-                    case ProjectorCommand.CompensationMode:         _compensationMode = (CompensationMode)e.Response.GetIntegerValue(); break;
+                    case ProjectorCommand.CompensationMode:         _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode)); break;
                     case ProjectorCommand.Compensation:             _compensation = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.Conditioning:             _conditioning = e.Response.GetBoolValue(); break;
                     // Read as text through the VerticalMode value list; the list position becomes
@@ -2001,9 +2001,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             break;
                         case ProjectorCommand.SizePosScope:
                             string[] s5 = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
-                            // The scope is sent as text from the SizePosScope list even though
-                            // replies are read as integers, so the enum ordinal must line up with
-                            // both.
+                            // The scope is sent as text from the SizePosScope list, and replies are
+                            // read back through the same list.
                             d = new DataPacket(v.Command, s5[(int)_sizePosScope], MAC);
                             break;
                         case ProjectorCommand.SizePosAspectLock:
