@@ -983,7 +983,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     case ProjectorCommand.Lamp3Status: this._lamp3Stage = (LampStage)e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.Lamp4Status: this._lamp4Stage = (LampStage)e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.SizePosEnable: this._sizeposEnable = e.Response.GetBoolValue(); break;
-                    case ProjectorCommand.SizePosScope: this._sizePosScope = (SizePosScope)e.Response.GetIntegerValue(); break;
+                    case ProjectorCommand.SizePosScope: this._sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope)); break;
                     case ProjectorCommand.SizePosAspectLock: this._sizePosAspectLock = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.HSize: this._horzSize = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.VSize: this._vertSize = e.Response.GetIntegerValue(); break;
@@ -993,7 +993,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     case ProjectorCommand.BlankingLeft: this._blankingL = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.BlankingRight: this._blankingR = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.IRAddress: this._irAddress = e.Response.GetIntegerValue(); break;
-                    case ProjectorCommand.CompensationMode: this._compensationMode = (CompensationMode)e.Response.GetIntegerValue(); break;
+                    case ProjectorCommand.CompensationMode: this._compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode)); break;
                     case ProjectorCommand.Compensation: this._compensation = e.Response.GetIntegerValue(); break;
                     case ProjectorCommand.Conditioning: this._conditioning = e.Response.GetBoolValue(); break;
                     // The vertical mode arrives as text and is cast from its position in the
