@@ -55,9 +55,8 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         /// <summary>
         /// Most enum settings travel as plain integers cast to and from the enum. Format3D,
         /// SynchPolarity3D, Dominance3D, FormatterPattern, VerticalMode and WarpInput go through
-        /// the value list from ProjectorParameters.GetParameterValues in both directions.
-        /// SizePosScope and CompensationMode use that list only when writing and are read back as
-        /// integers.
+        /// the value list from ProjectorParameters.GetParameterValues in both directions, and so do
+        /// SizePosScope and CompensationMode.
         /// </summary>
         private CompensationMode _compensationMode;
         private FrameMultiplier3D _3dFrameMultiplier;
@@ -919,7 +918,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Response.GetBoolValue();
@@ -949,7 +948,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         _irAddress = e.Response.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Response.GetIntegerValue();
@@ -1720,9 +1719,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                             packet = new DataPacket(info.Command, _sizeposEnable, this.MAC);
                             break;
                         case ProjectorCommand.SizePosScope:
-                            // The scope is written as a string from the value list but read back
-                            // as a plain integer cast to the enum, so the enum values must equal
-                            // the list positions for both to agree.
+                            // The scope is written and read back as a string from the value list.
                             string[] sizeScope = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                             packet = new DataPacket(info.Command, sizeScope[(int)_sizePosScope], this.MAC);
                             break;
@@ -1756,7 +1753,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         case ProjectorCommand.CompensationMode:
                             string[] comModes = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
                             // Written as a string from the list at the index given by the enum,
-                            // but read back in OnCommandSent as an integer cast.
+                            // and read back in OnCommandSent through the same list.
                             packet = new DataPacket(info.Command, comModes[(int)_compensationMode], this.MAC);
                             break;
                         case ProjectorCommand.Compensation:
@@ -3075,8 +3072,8 @@ namespace DRATEREX.Projector.Model.Mercury9303D
         /// </summary>
         public CompensationMode CompensationMode
         {
-            // Also used as an index into its value list on write, while replies store it as a
-            // plain integer cast.
+            // Also used as an index into its value list on write, and replies are read through
+            // the same list.
             get { return _compensationMode; }
             set { _compensationMode = value; }
         }
