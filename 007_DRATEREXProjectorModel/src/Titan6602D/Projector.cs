@@ -1314,7 +1314,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                   this._sizeposEnable = e.Response.GetBoolValue();
                   break;
                case ProjectorCommand.SizePosScope:
-                  this._sizePosScope = (SizePosScope) e.Response.GetIntegerValue();
+                  this._sizePosScope = (SizePosScope) e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                   break;
                case ProjectorCommand.SizePosAspectLock:
                   this._sizePosAspectLock = e.Response.GetBoolValue();
@@ -1344,7 +1344,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                   this._irAddress = e.Response.GetIntegerValue();
                   break;
                case ProjectorCommand.CompensationMode:
-                  this._compensationMode = (CompensationMode) e.Response.GetIntegerValue();
+                  this._compensationMode = (CompensationMode) e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                   break;
                case ProjectorCommand.Compensation:
                   this._compensation = e.Response.GetIntegerValue();
