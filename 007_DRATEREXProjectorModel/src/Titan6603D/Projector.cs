@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
     public sealed class Projector : DRATEREX.Projector.Projector, IGamutData, DRATEREX.Projector.Warp.IReonVXWarpProjector, DRATEREX.Projector.Warp.IWarpProjector, DRATEREX.Projector.Groups.IGroupProjector
     {
         /// <summary>
-        /// Read as an integer code cast to the enum, but written as text taken from the
+        /// Read and written as text taken from the
         /// CompensationMode value table at the enum's integer value. The enum order must therefore
         /// match that table. ResetDefaults does not touch it.
         /// </summary>
@@ -1737,7 +1737,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        this._sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        this._sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1777,7 +1777,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        this._compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        this._compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
 
                     case ProjectorCommand.Compensation:
@@ -2696,8 +2696,8 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         case ProjectorCommand.CompensationMode:
                         {
                             string[] parameterValues = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
-                            // Compensation mode is sent as text, though replies are read as an
-                            // integer code.
+                            // Compensation mode is sent as text, and replies are read through the
+                            // same table.
                             item = new DataPacket(info.Command, parameterValues[(int)this._compensationMode], this.MAC);
                             break;
                         }
@@ -4457,7 +4457,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
         }
 
         /// <summary>
-        /// Not reset, and sent as text by table index, though it is read as an integer.
+        /// Not reset, and sent and read as text by table index.
         /// </summary>
         public DRATEREX.Projector.Model.Titan6603D.CompensationMode CompensationMode
         {
