@@ -1820,7 +1820,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 						break;
 
 					case ProjectorCommand.SizePosScope:
-						_sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+						_sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 						break;
 
 					case ProjectorCommand.SizePosAspectLock:
@@ -1860,7 +1860,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 						break;
 
 					case ProjectorCommand.CompensationMode:
-						_compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+						_compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 						break;
 
 					case ProjectorCommand.Compensation:
