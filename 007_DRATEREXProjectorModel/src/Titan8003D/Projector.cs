@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
     public sealed class Projector : DRATEREX.Projector.Projector, IGamutData, IReonVXWarpProjector, IWarpProjector, IGroupProjector
     {
         /// <summary>
-        /// _compensationMode is read from replies as a plain integer. It is written as text, taken
+        /// _compensationMode is read from replies and written as text, taken
         /// from the CompensationMode value table at the position given by this enum's numeric
         /// value, so that number must be a valid index into the table.
         /// </summary>
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
         private RecursiveNR _trnrLevel;
         private MosquitoNR _mnrLevel;
         /// <summary>
-        /// _sizePosScope is read as a plain integer, but it is written as text taken from the
+        /// _sizePosScope is read and written as text taken from the
         /// SizePosScope value table at the position of its numeric value.
         /// </summary>
         private SizePosScope _sizePosScope;
@@ -2212,9 +2212,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
 
                     case ProjectorCommand.SizePosScope:
                         {
-                            // The scope is read as an integer, while CreateWritePackets sends it
-                            // as text from the SizePosScope value table.
-                            _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                            // The scope is read as text through the SizePosScope value table, as
+                            // CreateWritePackets sends it.
+                            _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                             break;
                         }
 
@@ -2274,9 +2274,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
 
                     case ProjectorCommand.CompensationMode:
                         {
-                            // The compensation mode is read as an integer and written as text from
-                            // the CompensationMode value table.
-                            _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                            // The compensation mode is read and written as text from the
+                            // CompensationMode value table.
+                            _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                             break;
                         }
 
@@ -4858,8 +4858,8 @@ namespace DRATEREX.Projector.Model.Titan8003D
         /// </summary>
         public CompensationMode CompensationMode
         {
-            // Sent as text from the CompensationMode value table, though replies fill it from an
-            // integer.
+            // Sent as text from the CompensationMode value table, and replies are read through
+            // the same table.
             get { return _compensationMode; }
             set { _compensationMode = value; }
         }
