@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                     // The size and position flags are stored only; horizontal and vertical size
                     // start at 100 after a reset.
                     case ProjectorCommand.SizePosEnable: _sizeposEnable = e.Command.GetBoolValue(); break;
-                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Command.GetIntegerValue(); break;
+                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope)); break;
                     case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = e.Command.GetBoolValue(); break;
                     case ProjectorCommand.HSize: _horzSize = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.VSize: _vertSize = e.Command.GetIntegerValue(); break;
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                     // The IR address is kept as a plain integer, and ResetDefaults does not change
                     // it.
                     case ProjectorCommand.IRAddress: _irAddress = e.Command.GetIntegerValue(); break;
-                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Command.GetIntegerValue(); break;
+                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode)); break;
                     case ProjectorCommand.Compensation: _compensation = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Conditioning: _conditioning = e.Command.GetBoolValue(); break;
                     // VerticalMode arrives as text from its allowed-value list. Its reply, further
