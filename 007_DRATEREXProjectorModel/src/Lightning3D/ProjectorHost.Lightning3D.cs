@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     case ProjectorCommand.SizePosEnable:
                         _sizeposEnable = e.Command.GetBoolValue(); break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue(); break;
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope)); break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue(); break;
                     case ProjectorCommand.HSize:
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     case ProjectorCommand.IRAddress:
                         _irAddress = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue(); break;
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode)); break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Conditioning:
@@ -1303,7 +1303,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     break;
                 case ProjectorCommand.CompensationMode:
                     // Sends text instead of a number, indexed by the enum's integer value in the
-                    // command's value list. The set path, by contrast, cast a plain integer.
+                    // command's value list. The set path reads the same list.
                     string[] compModeValues = ProjectorParameters.GetCommandValues(e.Command.Command);
                     e.Response = new DataPacket(e.Command.Command, compModeValues[(int)_compensationMode], _mac);
                     break;
