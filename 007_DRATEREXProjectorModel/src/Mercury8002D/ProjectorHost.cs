@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             _sizeposEnable = e.Command.GetBoolValue();
             break;
           case ProjectorCommand.SizePosScope:
-            _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+            _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
             break;
           case ProjectorCommand.SizePosAspectLock:
             _sizePosAspectLock = e.Command.GetBoolValue();
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             _irAddress = e.Command.GetIntegerValue();
             break;
           case ProjectorCommand.CompensationMode:
-            _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+            _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
             break;
           case ProjectorCommand.Compensation:
             _compensation = e.Command.GetIntegerValue();
@@ -1405,9 +1405,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           e.Response = new DataPacket(e.Command.Command, _sizeposEnable, _mac);
           break;
         case ProjectorCommand.SizePosScope:
-          // Size and position scope is set from a raw integer but answered as text from
-          // GetCommandValues at that index. An integer beyond the end of the table throws
-          // IndexOutOfRangeException.
+          // Size and position scope is set and answered as text from GetCommandValues.
           string[] v7 = ProjectorParameters.GetCommandValues(e.Command.Command);
           e.Response = new DataPacket(e.Command.Command, v7[(int)_sizePosScope], _mac);
           break;
@@ -1439,8 +1437,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);
           break;
         case ProjectorCommand.CompensationMode:
-          // Compensation mode follows the same pattern: an integer comes in and table text goes
-          // out.
+          // Compensation mode follows the same pattern: table text comes in and goes out.
           string[] v8 = ProjectorParameters.GetCommandValues(e.Command.Command);
           e.Response = new DataPacket(e.Command.Command, v8[(int)_compensationMode], _mac);
           break;
