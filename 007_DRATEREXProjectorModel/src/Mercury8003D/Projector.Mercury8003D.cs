@@ -721,10 +721,10 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 case ProjectorCommand.Lamp3Status:      _lamp3Stage = (LampStage)e.Command.GetIntegerValue(); break;
                 case ProjectorCommand.Lamp4Status:      _lamp4Stage = (LampStage)e.Command.GetIntegerValue(); break;
 
-                // Size and position values are stored raw. The scope is an integer cast here but
-                // is reported as text from its command list.
+                // Size and position values are stored raw. The scope is read and reported as
+                // text from its command list.
                 case ProjectorCommand.SizePosEnable:     _sizeposEnable = e.Command.GetBoolValue();           break;
-                case ProjectorCommand.SizePosScope:      _sizePosScope = (SizePosScope)e.Command.GetIntegerValue(); break;
+                case ProjectorCommand.SizePosScope:      _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope)); break;
                 case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = e.Command.GetBoolValue();       break;
                 case ProjectorCommand.HSize:             _horzSize = e.Command.GetIntegerValue();             break;
                 case ProjectorCommand.VSize:             _vertSize = e.Command.GetIntegerValue();             break;
@@ -737,9 +737,9 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 case ProjectorCommand.BlankingRight:     _blankingR = e.Command.GetIntegerValue();            break;
 
                 case ProjectorCommand.IRAddress:         _irAddress = e.Command.GetIntegerValue();            break;
-                // Compensation mode arrives as an integer cast but is reported as list text. The
-                // same holds for vertical mode, which is parsed through GetEnumValue.
-                case ProjectorCommand.CompensationMode:  _compensationMode = (CompensationMode)e.Command.GetIntegerValue(); break;
+                // Compensation mode arrives and is reported as list text, as does vertical mode;
+                // both are parsed through GetEnumValue.
+                case ProjectorCommand.CompensationMode:  _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode)); break;
                 case ProjectorCommand.Compensation:      _compensation = e.Command.GetIntegerValue();         break;
                 case ProjectorCommand.Conditioning:      _conditioning = e.Command.GetBoolValue();            break;
                 case ProjectorCommand.VerticalMode:      _verticalMode = (VerticalMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.VerticalMode)); break;
