@@ -60,9 +60,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         private Latency _displayMode;
         private EdgeBlendBlending _edgeBlendBlending;
         /// <summary>
-        /// Size and position scope. Its query answers text looked up by this enum's integer, while
-        /// its set handler casts a raw integer, so an integer sent by command must be a valid
-        /// position in that list before it is queried.
+        /// Size and position scope. Its set handler and its query both use the text of the command's
+        /// value list.
         /// </summary>
         private SizePosScope _sizePosScope;
         private CompensationMode _compensationMode;
@@ -1031,7 +1030,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -1063,7 +1062,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                         _irAddress = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
@@ -1543,9 +1542,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     e.Response = new DataPacket(e.Command.Command, _sizeposEnable, _mac);
                     break;
                 case ProjectorCommand.SizePosScope:
-                    // Answered as the GetCommandValues entry at the stored integer. The set
-                    // handler casts a raw integer, so a value outside the list throws here on
-                    // query.
+                    // Answered as the GetCommandValues entry at the stored value, the list the
+                    // set handler reads.
                     string[] sizePosScopeValues = ProjectorParameters.GetCommandValues(e.Command.Command);
                     e.Response = new DataPacket(e.Command.Command, sizePosScopeValues[(int)_sizePosScope], _mac);
                     break;
