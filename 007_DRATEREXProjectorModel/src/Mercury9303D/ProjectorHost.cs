@@ -999,7 +999,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                         this._sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        this._sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        this._sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         this._sizePosAspectLock = e.Command.GetBoolValue();
@@ -1032,10 +1032,10 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                     case ProjectorCommand.IRAddress:
                         this._irAddress = e.Command.GetIntegerValue();
                         break;
-                    // The compensation mode is an integer here but is replied to as text from
+                    // The compensation mode is read here and replied to as text from
                     // GetCommandValues.
                     case ProjectorCommand.CompensationMode:
-                        this._compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        this._compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         this._compensation = e.Command.GetIntegerValue();
