@@ -900,12 +900,12 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                         break;
 
                     case ProjectorCommand.SizePosEnable:
-                        // The size and position flags are bools; the scope is an integer cast
-                        // whose reply is text from the command list.
+                        // The size and position flags are bools; the scope is set and replied
+                        // as text from the command list.
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -943,7 +943,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                         _irAddress = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
@@ -1480,7 +1480,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                 case ProjectorCommand.CompensationMode:
                     {
                         string[] vals = ProjectorParameters.GetCommandValues(e.Command.Command);
-                        // The compensation mode is set as an integer, but it is replied as text
+                        // The compensation mode is set and replied as text
                         // taken from the command value list at the enum's index.
                         e.Response = new DataPacket(e.Command.Command, vals[(int)_compensationMode], _mac);
                         break;
