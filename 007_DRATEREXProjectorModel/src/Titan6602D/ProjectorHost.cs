@@ -626,10 +626,10 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     case ProjectorCommand.Lamp2Status: _lamp2Stage = (LampStage)e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Lamp3Status: _lamp3Stage = (LampStage)e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Lamp4Status: _lamp4Stage = (LampStage)e.Command.GetIntegerValue(); break;
-                    // Size/position scope is stored from the integer payload, but the reply
+                    // Size/position scope is stored from its name, and the reply
                     // answers it by name from the command's value list.
                     case ProjectorCommand.SizePosEnable: _sizeposEnable = e.Command.GetBoolValue(); break;
-                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Command.GetIntegerValue(); break;
+                    case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope)); break;
                     case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = e.Command.GetBoolValue(); break;
                     case ProjectorCommand.HSize: _horzSize = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.VSize: _vertSize = e.Command.GetIntegerValue(); break;
@@ -641,9 +641,9 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     case ProjectorCommand.BlankingLeft: _blankingL = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.BlankingRight: _blankingR = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.IRAddress: _irAddress = e.Command.GetIntegerValue(); break;
-                    // Compensation mode is stored by integer and answered by name, and the
+                    // Compensation mode is stored and answered by name, and the
                     // compensation amount is stored as a raw number.
-                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Command.GetIntegerValue(); break;
+                    case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode)); break;
                     case ProjectorCommand.Compensation: _compensation = e.Command.GetIntegerValue(); break;
                     case ProjectorCommand.Conditioning: _conditioning = e.Command.GetBoolValue(); break;
                     // VerticalMode is stored through GetEnumValue and answered by name from
@@ -847,9 +847,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 case ProjectorCommand.Latency: e.Response = new DataPacket(e.Command.Command, (int)_displayMode, _mac); break;
                 case ProjectorCommand.SCurvePower: e.Response = new DataPacket(e.Command.Command, _scurvePower, _mac); break;
                 case ProjectorCommand.SizePosEnable: e.Response = new DataPacket(e.Command.Command, _sizeposEnable, _mac); break;
-                // Scope is answered by name. Because it is stored from an integer, an integer N
-                // comes back as the N-th entry of GetCommandValues, for example 1 as the second
-                // name.
+                // Scope is answered by name from GetCommandValues.
                 case ProjectorCommand.SizePosScope:
                     {
                         string[] values = ProjectorParameters.GetCommandValues(e.Command.Command);
