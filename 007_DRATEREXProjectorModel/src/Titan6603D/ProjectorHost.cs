@@ -952,9 +952,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        // The scope is cast from an integer here but answered as text from the
-                        // command's value list, indexed by the stored integer.
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        // The scope is read here and answered as text from the command's value
+                        // list.
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -985,9 +985,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         _irAddress = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        // The mode is cast from an integer here but answered as text from the
-                        // command's value list; _compensation is a separate plain integer.
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        // The mode is read here and answered as text from the command's value
+                        // list; _compensation is a separate plain integer.
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
