@@ -604,7 +604,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 case ProjectorCommand.Lamp4Status: _lamp4Stage = (LampStage)e.Command.GetIntegerValue(); break;
 
                 case ProjectorCommand.SizePosEnable: _sizeposEnable = e.Command.GetBoolValue(); break;
-                case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Command.GetIntegerValue(); break;
+                case ProjectorCommand.SizePosScope: _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope)); break;
                 case ProjectorCommand.SizePosAspectLock: _sizePosAspectLock = e.Command.GetBoolValue(); break;
                 case ProjectorCommand.HSize: _horzSize = e.Command.GetIntegerValue(); break;
                 case ProjectorCommand.VSize: _vertSize = e.Command.GetIntegerValue(); break;
@@ -616,7 +616,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 case ProjectorCommand.BlankingRight: _blankingR = e.Command.GetIntegerValue(); break;
 
                 case ProjectorCommand.IRAddress: _irAddress = e.Command.GetIntegerValue(); break;
-                case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Command.GetIntegerValue(); break;
+                case ProjectorCommand.CompensationMode: _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode)); break;
                 case ProjectorCommand.Compensation: _compensation = e.Command.GetIntegerValue(); break;
                 case ProjectorCommand.Conditioning: _conditioning = e.Command.GetBoolValue(); break;
                 case ProjectorCommand.VerticalMode: _verticalMode = (VerticalMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.VerticalMode)); break;
