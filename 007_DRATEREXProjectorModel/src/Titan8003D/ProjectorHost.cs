@@ -48,7 +48,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 		private Latency _displayMode;
 		private EdgeBlendBlending _edgeBlendBlending;
 		/// <summary>
-		/// Size-and-position scope, received as an integer but answered as text taken from its
+		/// Size-and-position scope, received and answered as text taken from its
 		/// value list.
 		/// </summary>
 		private SizePosScope _sizePosScope;
@@ -828,9 +828,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
 						_sizeposEnable = e.Command.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:
-						// Received as an integer; the get side sends the entry at that same index
-						// of the command's value list, so 0 answers with the list's first entry.
-						_sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+						// Received as text from the command's value list; the get side sends the
+						// entry at that same index.
+						_sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Command.GetBoolValue();
@@ -860,9 +860,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
 						_irAddress = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.CompensationMode:
-						// Received as an integer but answered as text from the value list, the
+						// Received and answered as text from the value list, the
 						// same way as the size-and-position scope.
-						_compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+						_compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
 						break;
 					case ProjectorCommand.Compensation:
 						_compensation = e.Command.GetIntegerValue();
