@@ -2147,14 +2147,15 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // or reordered inside that span.
             if ((parameter >= ProjectorCommand.LampPower && parameter <= ProjectorCommand.Lamp1Hours) ||
                 (parameter == ProjectorCommand.Lamp1Starts) ||
+                (parameter == ProjectorCommand.Lamp1Status) ||
                 (parameter == ProjectorCommand.Lamp1Serial))
             {
-                // Lamp1Starts and Lamp1Serial are matched by equality, so they count wherever they
+                // Lamp1Starts, Lamp1Status and Lamp1Serial are matched by equality, so they count wherever they
                 // fall in the enum.
                 return true;
             }
 
-            // Any key outside the span and not equal to those two is rejected, so on a one-lamp
+            // Any key outside the span and not equal to those three is rejected, so on a one-lamp
             // unit it is dropped from the projector-aware queries.
             return false;
         }
@@ -2166,8 +2167,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         /// <returns>True if the parameter is a dual lamp parameter.</returns>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
         {
-            // Unlike the single- and quad-lamp tests, this is an explicit list of eight members,
-            // so enum order does not affect it. Lamp status entries, Compensation,
+            // Unlike the single- and quad-lamp tests, this is an explicit list of ten members,
+            // so enum order does not affect it. Compensation,
             // CompensationMode and Conditioning are not listed, so a two-lamp unit's
             // projector-aware queries leave them out.
             switch (parameter)
@@ -2182,6 +2183,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp2Starts:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                 // The projector-aware filters never ask about the serial cases, because they
                 // consult lamp tests only for Lamps-category entries and the serials are
                 // Information entries.
@@ -2202,10 +2205,11 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         /// <returns>True if the parameter is a quad lamp parameter.</returns>
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
-            // A key counts when its value lies between Lamp4Mode and Lamp4Starts or between
-            // Lamp1Serial and Lamp4Serial, inclusive at both ends; which members fall inside
+            // A key counts when its value lies between Lamp4Mode and Lamp4Starts, Lamp1Status
+            // and Lamp4Status, or Lamp1Serial and Lamp4Serial, inclusive at both ends; which members fall inside
             // depends entirely on ProjectorCommand's declaration order.
             if ((parameter >= ProjectorCommand.Lamp4Mode && parameter <= ProjectorCommand.Lamp4Starts) ||
+                (parameter >= ProjectorCommand.Lamp1Status && parameter <= ProjectorCommand.Lamp4Status) ||
                 (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial))
             {
                 // Any key inside either span returns true, including members declared in that span
