@@ -476,7 +476,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     else if (keyValuePair.Value.Category == CommandCategory.Lamps)
                     {
                         // Lamps entries are kept only when their key is in the list for the unit's
-                        // exact lamp count. Lamp1Status to Lamp4Status, CompensationMode,
+                        // exact lamp count. CompensationMode,
                         // Compensation and Conditioning are in none of the three lists, so this
                         // branch never adds them. A lamp count other than 1, 2 or 4 adds no Lamps
                         // entry at all.
@@ -540,8 +540,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     else if (keyValuePair.Value.Category == CommandCategory.Lamps)
                     {
                         // The lamp-count rule matches GetParameters. With four lamps and Read
-                        // requested, Lamp4Mode and all eight counters are added, but Lamp2Mode and
-                        // the four status entries are not.
+                        // requested, Lamp4Mode, all eight counters and the four status entries are
+                        // added, but Lamp2Mode is not.
                         if (projector.LampCount == 1 && IsSingleLampParameter(parameter))
                         {
                             // On a single-lamp unit this adds only the Lamp1 counters and
@@ -694,9 +694,9 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         }
 
         /// <summary>
-        /// Lists the commands that belong on a one-lamp unit: the first lamp's counters and serial,
-        /// plus LampPower. The projector-aware filters consult this only for Lamps-category
-        /// entries, so there it decides just Lamp1Hours, Lamp1Starts and LampPower; Lamp1Serial is
+        /// Lists the commands that belong on a one-lamp unit: the first lamp's counters, status and
+        /// serial, plus LampPower. The projector-aware filters consult this only for Lamps-category
+        /// entries, so there it decides just Lamp1Hours, Lamp1Starts, Lamp1Status and LampPower; Lamp1Serial is
         /// in Information and is not affected.
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
@@ -709,6 +709,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 // one, two or four lamps.
                 case ProjectorCommand.LampPower:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
 
                 default:
@@ -733,6 +734,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 case ProjectorCommand.LampPower:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
 
                 default:
@@ -764,6 +767,10 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                     return true;
 
                 default:
