@@ -952,16 +952,17 @@ namespace DRATEREX.Projector.Model.Titan6603D
         /// <returns></returns>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
         {
-            // Returns true for exactly four commands; every other command gives false. The
+            // Returns true for exactly five commands; every other command gives false. The
             // projector queries consult it only for Lamps rows when LampCount is 1, and keep a row
             // only when it returns true.
             if (parameter == ProjectorCommand.LampPower ||
                     parameter == ProjectorCommand.Lamp1Hours ||
                     parameter == ProjectorCommand.Lamp1Starts ||
+                    parameter == ProjectorCommand.Lamp1Status ||
                     parameter == ProjectorCommand.Lamp1Serial)
                 return true;
 
-            // Every command outside those four, including Lamp1Status and CompensationMode, gives
+            // Every command outside those five, including CompensationMode, gives
             // false. Those rows are then dropped for a single-lamp projector.
             return false;
         }
@@ -973,9 +974,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
         /// <returns></returns>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
         {
-            // Lists eight commands: the lamp 1 and lamp 2 hours, starts and serials, plus
-            // Lamp2Mode and LampPower. Lamp4Mode and every LampNStatus command are absent, so a
-            // two-lamp projector's filtered lists include none of them.
+            // Lists ten commands: the lamp 1 and lamp 2 hours, starts, statuses and serials, plus
+            // Lamp2Mode and LampPower. Lamp4Mode is absent, so a two-lamp projector's filtered
+            // lists do not include it.
             switch (parameter)
             {
                 case ProjectorCommand.Lamp1Hours:
@@ -983,6 +984,8 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 case ProjectorCommand.Lamp2Mode:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp2Starts:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                 case ProjectorCommand.LampPower:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
@@ -1005,10 +1008,11 @@ namespace DRATEREX.Projector.Model.Titan6603D
         {
             // Uses ordering comparisons on ProjectorCommand, so the result rests on the numeric
             // values the enum declares. A command counts if its value lies between Lamp4Mode and
-            // Lamp4Starts, or between Lamp1Serial and Lamp4Serial, with both ends included. Adding
+            // Lamp4Starts, Lamp1Status and Lamp4Status, or Lamp1Serial and Lamp4Serial, with both ends included. Adding
             // or moving a member inside either span changes what four-lamp projectors are offered.
             // If either pair is declared in the reverse order, that span matches nothing.
             if ((parameter >= ProjectorCommand.Lamp4Mode && parameter <= ProjectorCommand.Lamp4Starts) ||
+                 (parameter >= ProjectorCommand.Lamp1Status && parameter <= ProjectorCommand.Lamp4Status) ||
                  (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial))
             {
                 // A command in either inclusive span lands here.
