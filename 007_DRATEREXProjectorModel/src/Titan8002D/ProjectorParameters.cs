@@ -619,10 +619,10 @@ namespace DRATEREX.Projector.Model.Titan8002D
 		public static bool IsSingleLampParameter(ProjectorCommand parameter)
 		{
 			// Compares enum values numerically. A command passes if its value lies from Lamp1Hours
-			// to Lamp1Starts inclusive, or if it is Lamp1Starts or Lamp1Serial. Because && binds
+			// to Lamp1Starts inclusive, or if it is Lamp1Starts, Lamp1Status or Lamp1Serial. Because && binds
 			// tighter than ||, the range test is grouped on its own. Which commands fall inside
 			// the range is set by ProjectorCommand's declaration order, not by this table.
-			if (parameter >= ProjectorCommand.Lamp1Hours && parameter <= ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial)
+			if (parameter >= ProjectorCommand.Lamp1Hours && parameter <= ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Status || parameter == ProjectorCommand.Lamp1Serial)
 			{
 				return true;
 			}
@@ -640,10 +640,10 @@ namespace DRATEREX.Projector.Model.Titan8002D
 		{
 			// Uses plain equality checks, so enum order does not matter here. Lamp 1 hours and
 			// starts are accepted alongside the lamp 2 ones. Lamp2Mode and LampPower are the only
-			// mode and power entries allowed; Lamp4Mode, the status entries and the compensation
-			// settings are rejected. The two serial entries accepted here are stored under
+			// mode and power entries allowed; Lamp4Mode, the lamp 3 and 4 status entries and the
+			// compensation settings are rejected. The two serial entries accepted here are stored under
 			// Information, so the filters in this class keep them anyway.
-			if (parameter == ProjectorCommand.Lamp2Mode || parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp2Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp2Starts || parameter == ProjectorCommand.Lamp2Serial || parameter == ProjectorCommand.Lamp3Serial)
+			if (parameter == ProjectorCommand.Lamp2Mode || parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp2Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp2Starts || parameter == ProjectorCommand.Lamp1Status || parameter == ProjectorCommand.Lamp2Status || parameter == ProjectorCommand.Lamp2Serial || parameter == ProjectorCommand.Lamp3Serial)
 			{
 				return true;
 			}
