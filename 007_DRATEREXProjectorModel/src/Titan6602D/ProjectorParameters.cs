@@ -928,6 +928,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
 				case ProjectorCommand.Lamp4Mode:
 				case ProjectorCommand.LampPower:
 				case ProjectorCommand.Lamp1Starts:
+				case ProjectorCommand.Lamp1Status:
 				case ProjectorCommand.Lamp1Serial:
 					return true;
 			}
@@ -949,6 +950,8 @@ namespace DRATEREX.Projector.Model.Titan6602D
 				case ProjectorCommand.Lamp2Hours:
 				case ProjectorCommand.Lamp1Starts:
 				case ProjectorCommand.Lamp2Starts:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
 				case ProjectorCommand.Lamp1Serial:
 				case ProjectorCommand.Lamp2Serial:
 					return true;
@@ -979,6 +982,10 @@ namespace DRATEREX.Projector.Model.Titan6602D
 				case ProjectorCommand.Lamp2Serial:
 				case ProjectorCommand.Lamp3Serial:
 				case ProjectorCommand.Lamp4Serial:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
+				case ProjectorCommand.Lamp3Status:
+				case ProjectorCommand.Lamp4Status:
 					return true;
 			}
 
