@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         #region Lan control button event handlers
 
         /// <summary>
-        /// Fields are checked in order IP, subnet, gateway; the first invalid one shows a warning
+        /// Fields are checked in order IP, subnet, gateway, DNS; the first invalid one shows a warning
         /// and returns before anything is stored or written.
         /// </summary>
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
@@ -456,6 +456,16 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                 !IPAddress.TryParse(paramLanGateway.Value, out ipAddress))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.",
+                    "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            // A blank DNS likewise passes without parsing.
+            if (paramLanDNS.Value.Trim().Length > 0 &&
+                !IPAddress.TryParse(paramLanDNS.Value, out ipAddress))
+            {
+                MessageBox.Show("Lan DNS is invalid, please re-enter.",
                     "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
