@@ -454,6 +454,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
       {
         MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
       }
+      else if (paramLanDNS.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanDNS.Value, out address))
+      {
+        MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+      }
       else
       {
         // Model properties change only after all checks pass, so a rejected entry leaves the
