@@ -578,8 +578,8 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 // parameter is therefore stored and then written with BeginWriteParameter.
                 bool changed = true;
                 // The sender is cast with as. A sender that is not a ParameterControl gives null,
-                // and reading pc.Parameter then throws inside the try. The catch below swallows
-                // that exception, so nothing is stored or written.
+                // and reading pc.Parameter then throws inside the try. The catch below shows
+                // that exception to the user, and nothing is stored or written.
                 ParameterControl pc = sender as ParameterControl;
                 try
                 {
@@ -1007,12 +1007,10 @@ namespace DRATEREX.Projector.Model.Lightning2D
                         _selectedProjector.BeginWriteParameter(pc.Parameter);
                     }
                 }
-#pragma warning disable CC0004 // Catch block cannot be empty
-                catch 
+                catch (Exception ex)
                 {
-                    // Ignore. 
+                    MessageBox.Show(this, ex.Message);
                 }
-#pragma warning restore CC0004 // Catch block cannot be empty
             }
         }
 
