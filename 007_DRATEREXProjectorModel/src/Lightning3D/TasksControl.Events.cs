@@ -453,9 +453,9 @@ namespace DRATEREX.Projector.Model.Lightning3D
         /// Shared ValueChanged handler for parameter controls. The sender's Parameter selects one
         /// projector property, the control's Value is cast to that property's type and assigned,
         /// and BeginWriteParameter then sends that one parameter. Nothing happens while
-        /// _internalChanging is set or when no projector is selected. The empty catch swallows any
-        /// exception from a cast, setter or write, so a failed change shows no message and may
-        /// leave the property set but unwritten.
+        /// _internalChanging is set or when no projector is selected. The catch shows any
+        /// exception from a cast, setter or write to the user; a failed change may leave the
+        /// property set but unwritten.
         /// </summary>
         private void Paramater_ValueChanged(object sender, EventArgs e)
         {
@@ -472,7 +472,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
                 Boolean modified = true;
 
                 // If the sender is not a ParameterControl, p is null and p.Parameter throws
-                // NullReferenceException. The catch below absorbs it, so such a sender changes
+                // NullReferenceException. The catch below shows it, and such a sender changes
                 // nothing.
                 ParameterControl p = sender as ParameterControl;
 
@@ -902,8 +902,9 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
