@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 						this._selectedProjector.BeginWriteParameter(item.Parameter);
 					}
 				}
-				catch { }
+				catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			}
 		}
 
