@@ -988,7 +988,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                         _selectedProjector.BeginWriteParameter(pc.Parameter);
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
