@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
             {
                 var sendCommand = true;
                 // If the sender is not a ParameterControl this yields null. Reading its Parameter
-                // then throws, the catch below absorbs the exception, and nothing is written.
+                // then throws, the catch below shows the exception, and nothing is written.
                 var paramsender = sender as ParameterControl;
 
                 try
@@ -873,9 +873,9 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                         _selectedProjector.BeginWriteParameter(paramsender.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // The internal type may not match the sender type if the model does not support the parameter.
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
