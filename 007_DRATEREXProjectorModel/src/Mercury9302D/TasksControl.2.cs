@@ -430,8 +430,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             {
                 bool go = true;
                 // A sender that is not a ParameterControl leaves param null. Reading
-                // param.Parameter then throws inside the try, and the empty catch ends the
-                // handler.
+                // param.Parameter then throws inside the try, and the catch shows the error
+                // and ends the handler.
                 ParameterControl param = sender as ParameterControl;
 
                 try
@@ -923,11 +923,11 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     }
 
                     // The write covers exactly the parameter that changed. An exception from a
-                    // cast or a setter above skips it and is absorbed by the empty catch.
+                    // cast or a setter above skips it and is shown by the catch.
                     if (go)
                         _selectedProjector.BeginWriteParameter(param.Parameter);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
