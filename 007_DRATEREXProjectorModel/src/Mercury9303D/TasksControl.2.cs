@@ -472,7 +472,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D {
 
 				Controls.ParameterControl param = sender as Controls.ParameterControl;
 				// Any exception in the switch, such as a cast of param.Value to a type it does not
-				// hold, lands in the empty catch. In that case no write is started for this
+				// hold, is shown by the catch. In that case no write is started for this
 				// change. A sender that is not a ParameterControl leaves param null and ends the
 				// same way.
 				try {
@@ -870,7 +870,8 @@ namespace DRATEREX.Projector.Model.Mercury9303D {
 					}
 
 				}
-				catch {
+				catch (Exception ex) {
+					MessageBox.Show(this, ex.Message);
 				}
 			}
 
