@@ -510,12 +510,12 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             // never written.
             bool actioned = true;
             // If the sender is not a ParameterControl, parameter is null and reading
-            // parameter.Parameter throws. The empty catch below absorbs that, and nothing is
+            // parameter.Parameter throws. The catch below shows that, and nothing is
             // written.
             var parameter = sender as ParameterControl;
 
-            // Any exception in the mapping or the write, such as a failed cast, is swallowed by
-            // the empty catch. The change is then silently not sent.
+            // Any exception in the mapping or the write, such as a failed cast, is shown by
+            // the catch. The change is then not sent.
             try
             {
                 switch (parameter.Parameter)
@@ -918,8 +918,9 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                     _selectedProjector.BeginWriteParameter(parameter.Parameter);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
         }
 
