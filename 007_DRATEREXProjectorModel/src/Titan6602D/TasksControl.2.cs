@@ -519,7 +519,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             {
                 var success = true;
                 // The sender is cast with as. If it is not a ParameterControl, param is null and
-                // the switch throws; the empty catch below absorbs that, so nothing is written.
+                // the switch throws; the catch below shows that, and nothing is written.
                 var param = sender as ParameterControl;
 
                 try
@@ -537,7 +537,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                         case ProjectorCommand.TestPattern:
                             // Enum-valued settings cast the control's boxed Value straight to the
                             // property's enum type. If the boxed type does not match, the cast
-                            // throws and the catch below skips the write.
+                            // throws and the catch below shows it and skips the write.
                             _selectedProjector.TestPattern = (TestPattern)param.Value;
                             break;
                         case ProjectorCommand.Brightness:
@@ -914,9 +914,9 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     // raised the event.
                     if (success) { _selectedProjector.BeginWriteParameter(param.Parameter); }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
