@@ -475,8 +475,8 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 bool sendContinue = true;
                 // The sender is expected to be a ParameterControl whose Parameter names the
                 // projector command and whose Value holds the new setting. With any other sender
-                // this is null, the switch throws, and the empty catch below ends the handler
-                // without sending or showing anything.
+                // this is null, the switch throws, and the catch below shows the error and
+                // ends the handler without sending anything.
                 ParameterControl sendControl = sender as ParameterControl;
 
                 try
@@ -887,8 +887,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         _selectedProjector.BeginWriteParameter(sendControl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
