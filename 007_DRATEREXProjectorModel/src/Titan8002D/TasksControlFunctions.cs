@@ -423,7 +423,7 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                 DRATEREX.Controls.ParameterControl pControl = sender as DRATEREX.Controls.ParameterControl;
 
                 // Every cast and assignment runs inside this try. Any exception, such as a Value
-                // whose type does not match its cast, is caught by the empty catch, and the write
+                // whose type does not match its cast, is caught and shown by the catch, and the write
                 // is skipped.
                 try {
                     switch (pControl.Parameter) {
@@ -914,7 +914,8 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                         _selectedProjector.BeginWriteParameter(pControl.Parameter);
                     }
                 }
-                catch {
+                catch (Exception ex) {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
