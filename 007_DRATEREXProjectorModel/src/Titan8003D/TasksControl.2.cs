@@ -495,8 +495,8 @@ namespace DRATEREX.Projector.Model.Titan8003D
                 // ignored.
                 DRATEREX.Controls.ParameterControl param = sender as DRATEREX.Controls.ParameterControl;
                 
-                // Any exception inside the switch or the write is swallowed by the empty catch. A
-                // failed cast of param.Value therefore shows no message and sends nothing, and if
+                // Any exception inside the switch or the write is shown by the catch. A
+                // failed cast of param.Value therefore sends nothing, and if
                 // the write itself throws, the property has already been assigned.
                 try
                 {
@@ -1015,7 +1015,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                         _selectedProjector.BeginWriteParameter(param.Parameter);                        
                     }
                 }
-                catch { }                                
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
