@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // The advanced lamp group is shown only for models that support lamp compensation.
             // Conditioning inside it is enabled only for the SuperQuad model.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
