@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // conditioning is only enabled on the SuperQuad model.
             linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
