@@ -461,7 +461,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
             // The advanced lamp group is hidden on projectors without lamp compensation. When it
             // is shown, lamp conditioning is enabled only on the SuperQuad model.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
