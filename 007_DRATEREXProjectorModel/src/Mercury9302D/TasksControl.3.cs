@@ -413,9 +413,9 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             // IsTaskPaneEnabled.
             this.linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
             this.groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            // Conditioning is considered only when the advanced lamp group is shown, and even then
+            // Conditioning is considered only when lamp compensation is supported, and even then
             // it is enabled only for the SuperQuad model.
-            if (this.groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 this.paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
