@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             this.linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
             this.groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 
-            if (this.groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 this.paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
