@@ -440,7 +440,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
             // Advanced Lamp Compensation 
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 // Lamp conditioning is editable only on the SuperQuad model. The choice is made
                 // only when the advanced group is visible; otherwise Enabled is left as it was.
