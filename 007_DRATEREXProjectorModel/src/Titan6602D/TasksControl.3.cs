@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             // The advanced lamp group appears only when lamp compensation is supported. Inside it,
             // lamp conditioning is editable only on the SuperQuad model.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
