@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             // Lamp conditioning is shown only when lamp compensation is supported, and it can only
             // be changed on the SuperQuad model.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
