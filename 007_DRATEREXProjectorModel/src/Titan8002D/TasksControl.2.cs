@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.Titan8002D {
             linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
             // Lamps
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible) {
+            if (viewElement.Projector.SupportsLampCompensation) {
                 // Conditioning is enabled only for one model ID, and only checked when the
                 // advanced lamp group is shown at all.
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
