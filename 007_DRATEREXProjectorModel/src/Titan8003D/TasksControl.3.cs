@@ -359,9 +359,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
             linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
 
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            // Conditioning is only configured when the advanced group is visible, and then only
+            // Conditioning is only configured when lamp compensation is supported, and then only
             // the `SuperQuad` model gets it enabled.
-            if(groupLampAdvanced.Visible)
+            if(viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
