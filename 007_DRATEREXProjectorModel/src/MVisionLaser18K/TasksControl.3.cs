@@ -639,7 +639,10 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 						_projector.BeginWriteParameter(parameter.Parameter);
 					}
 				}
-				catch {/* ignore parameter changing error*/}
+				catch (Exception ex)
+				{
+					MessageBox.Show(this, ex.Message);
+				}
 			}
 		}
 
