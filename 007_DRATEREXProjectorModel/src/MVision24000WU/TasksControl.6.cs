@@ -619,8 +619,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 		}
 
 		/// <summary>
-		/// Errors from the send are swallowed; the wait cursor is always restored by the finally
-		/// block.
+		/// An error from the send is shown in a message box; the wait cursor is always restored by
+		/// the finally block.
 		/// </summary>
 		internal void ExecuteCommand(ProjectorCommand command)
 		{
@@ -629,8 +629,9 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 				Cursor.Current = Cursors.WaitCursor;
 				_selectedProjector.BeginSendCommand(command);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
