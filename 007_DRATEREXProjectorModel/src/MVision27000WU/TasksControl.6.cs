@@ -72,8 +72,8 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
 
     internal void ExecuteCommand(DRATEREX.Tools.ProjectorCommand command)
     {
-        // Any exception from the send is swallowed, so a failed command leaves the UI unchanged
-        // with no message. The finally block still restores the cursor.
+        // Any exception from the send is shown in a message box. The finally block still restores
+        // the cursor.
         try
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -81,9 +81,9 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
             // returns, not when the projector answers.
             _selectedProjector.BeginSendCommand(command);
         }
-        catch
+        catch (Exception ex)
         {
-
+            System.Windows.Forms.MessageBox.Show(this, ex.Message);
         }
         finally
         {
