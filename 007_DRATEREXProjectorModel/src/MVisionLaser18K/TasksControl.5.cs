@@ -559,14 +559,14 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         {
             try
             {
-                // The wait cursor is always restored in finally. Exceptions from starting the send
-                // are swallowed, so a failed command leaves the pane unchanged and raises no
-                // error.
+                // The wait cursor is always restored in finally. An exception from starting the
+                // send is shown in a message box.
                 Cursor.Current = Cursors.WaitCursor;
                 this._projector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
