@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         /// model property, casts ctl.Value to that property's type, and then calls
         /// BeginWriteParameter with the same command. Commands with no case reach default, which
         /// sets ok to false so nothing is written. Any exception from a cast, setter or write is
-        /// swallowed by the catch, so a failed change writes nothing and shows no message.
+        /// shown in a message box by the catch, so a failed change writes nothing and the user is told.
         /// </summary>
         private void Paramater_ValueChanged(object sender, EventArgs e)
         {
@@ -1001,9 +1001,9 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                         _selectedProjector.BeginWriteParameter(ctl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // cannot write parameter value
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
