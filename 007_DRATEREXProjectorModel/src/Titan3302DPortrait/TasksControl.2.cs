@@ -858,8 +858,9 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					if ( changed )
 						_selectedProjector.BeginWriteParameter ( param.Parameter );
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message);
 				}
 			}
 		}
