@@ -946,15 +946,15 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         }
                         // Exactly one command is written per change, and it sits inside the try
                         // block. An exception from any cast or setter above therefore skips the
-                        // write, and the handler ends quietly.
+                        // write, and the handler shows the error in a message box.
                         if (ValidCommand)
                         {
                             _selectedProjector.BeginWriteParameter(Control.Parameter);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        // catching the invalid enum conversion
+                        System.Windows.Forms.MessageBox.Show(this, ex.Message);
                     }
                 }
 			}
