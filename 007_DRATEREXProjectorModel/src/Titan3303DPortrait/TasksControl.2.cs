@@ -415,8 +415,8 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 		/// <summary>
 		/// Shared handler for the parameter controls. The switch on ctrl.Parameter picks the
 		/// projector property, casts ctrl.Value to that property's type and assigns it, then writes
-		/// the same command. Any exception from a cast, setter or write lands in the empty catch
-		/// and ends the handler without a message.
+		/// the same command. Any exception from a cast, setter or write lands in the catch, which
+		/// shows it in a message box.
 		/// </summary>
 		private void Paramater_ValueChanged(object sender, System.EventArgs e)
 		{
@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 			{
 				bool isvalid = true;
 				// The as-cast gives null for a sender that is not a ParameterControl; reading
-				// ctrl.Parameter then throws, and the catch below absorbs it.
+				// ctrl.Parameter then throws, and the catch below shows it.
 				ParameterControl ctrl = sender as ParameterControl;
 
 				try
@@ -818,7 +818,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 						_selectedProjector.BeginWriteParameter(ctrl.Parameter);
 					}
 				}
-				catch { }
+				catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			}
 		}
 
