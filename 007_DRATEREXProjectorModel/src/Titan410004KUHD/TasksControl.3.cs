@@ -50,10 +50,10 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 // BeginWriteParameter.
                 var write = true;
                 // 'as' gives null for a sender that is not a ParameterControl. The next line then
-                // throws, and the empty catch below swallows it, so such a sender sends nothing.
+                // throws, and the catch below shows it, so such a sender sends nothing.
                 var param = sender as ParameterControl;
-                // Any failure in a cast or a property setter is swallowed by the empty catch. A
-                // value of the wrong type therefore sends nothing and shows no error.
+                // Any failure in a cast or a property setter is shown by the catch. A value of the
+                // wrong type therefore sends nothing and the user is told.
                 try
                 {
                     switch (param.Parameter)
@@ -700,9 +700,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                         _projector.BeginWriteParameter(param.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // ignored
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
