@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				{
 					// Each cast below must match the value type the control really holds. A
 					// mismatch throws, and it lands in the catch at the end, so that change is not
-					// written.
+					// written and the error is shown.
 					switch (pControl.Parameter)
 					{
 						case ProjectorCommand.INPUT_SOURCE: //S01: Input
@@ -667,8 +667,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 						_projector.BeginWriteParameter(pControl.Parameter);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message);
 				}
 			}
 		}
