@@ -885,8 +885,9 @@ namespace DRATEREX.Projector.Model.Titan9303D
                         _selectedProjector.BeginWriteParameter(param.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
