@@ -455,9 +455,9 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                 try
                 {
                     // If sender is not a ParameterControl, the as-cast yields null and reading
-                    // Parameter throws. The empty catch below absorbs that, as it does any failed
-                    // cast inside a case, and then no write is made. An exception from
-                    // BeginWriteParameter is swallowed the same way.
+                    // Parameter throws. The catch below shows that, as it does any failed cast
+                    // inside a case, and then no write is made. An exception from
+                    // BeginWriteParameter is shown the same way.
                     ProjectorCommand changed = parameter.Parameter;
 
                     // Each case copies the control value into one model property and leaves write
@@ -867,7 +867,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                         _selectedProjector.BeginWriteParameter(parameter.Parameter);
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
