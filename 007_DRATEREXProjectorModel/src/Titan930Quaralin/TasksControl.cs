@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 // named enum), so a control must hold a value of a matching type.
                 var input = sender as ParameterControl;
                 // A cast or setter that throws jumps to the catch below. The write for that change
-                // is then not started and no message is shown.
+                // is then not started and the error is shown.
                 try
                 {
                     ProjectorCommand cmd = input.Parameter;
@@ -818,8 +818,9 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                         _selectedProjector.BeginWriteParameter(input.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
