@@ -327,8 +327,8 @@ namespace DRATEREX.Projector.Model.MVision930
             // the reset command is sent.
             Application.DoEvents();
 
-            // Sent through ExecuteCommand, so any exception from the send is swallowed and the
-            // reset fails silently.
+            // Sent through ExecuteCommand, so any exception from the send is shown in a message
+            // box.
             ExecuteCommand(ProjectorCommand.WarpReset);
         }
 
@@ -517,11 +517,12 @@ namespace DRATEREX.Projector.Model.MVision930
                 // The wait cursor is shown only for the duration of the begin call.
                 Cursor.Current = Cursors.WaitCursor;
                 // Any exception here, including one caused by _selectedProjector being null, is
-                // caught and ignored. The caller gets no sign that the command failed.
+                // caught and shown in a message box.
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
