@@ -714,8 +714,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
         internal void ExecuteCommand(ProjectorCommand command)
         {
-            // Any exception from the send is swallowed here, so callers never learn that a command
-            // failed. The finally block always restores the default cursor.
+            // Any exception from the send is shown in a message box. The finally block always
+            // restores the default cursor.
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -723,8 +723,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 // and not the device's reply.
                 _projector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
