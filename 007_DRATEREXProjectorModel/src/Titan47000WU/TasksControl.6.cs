@@ -690,8 +690,8 @@ namespace DRATEREX.Projector.Model.Titan47000WU
         #region TaskPane Helper Methods
 
         /// <summary>
-        /// The send is started asynchronously. Any exception from starting it is not passed to the
-        /// caller, and the default cursor is always restored.
+        /// The send is started asynchronously. Any exception from starting it is shown in a message
+        /// box, and the default cursor is always restored.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
