@@ -2156,7 +2156,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				// listeners start from a known state.
 				UpdateProjectorStatus(_power, _pictureMute);
 			}
-			return true;
+			return IsConnected;
 		}
         #endregion ProjectorHost Implementation
 
