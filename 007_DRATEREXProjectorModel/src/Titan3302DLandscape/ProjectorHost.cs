@@ -1522,9 +1522,8 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 					_boardID3d = "20 3D";
 				}
 			}
-			// The result is true whether or not the connection succeeded, so IsConnected is the
-			// only success signal.
-			return true;
+			// The result is IsConnected, so a failed connection is reported as such.
+			return IsConnected;
 		}
 		//reset to defaults
 		public void ResetDefaults()
