@@ -1677,7 +1677,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
         public override bool Connect(ProjectorInformation projectorInfo)
         {
             // The base call decides IsConnected. When it fails, nothing below runs and the stored
-            // state is left as it was. The method returns true either way.
+            // state is left as it was. The method returns IsConnected.
             base.Connect(projectorInfo);
             if(IsConnected)
             {
@@ -1748,9 +1748,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                     _boardID3d   = "20 3D";
                 }
             }
-            // The result does not reflect IsConnected, so callers that need to know whether the
-            // connection succeeded read IsConnected.
-            return true;
+            return IsConnected;
         }
 
         #endregion
