@@ -1880,8 +1880,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 
         /// <summary>
         /// Connects through the base, then resets the settings and loads identity and lamp data
-        /// from projectorInfo, but only if IsConnected is then true. It returns true in both cases,
-        /// so the connection state has to be read from IsConnected.
+        /// from projectorInfo, but only if IsConnected is then true. It returns IsConnected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1959,7 +1958,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                 }
             }
 
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
