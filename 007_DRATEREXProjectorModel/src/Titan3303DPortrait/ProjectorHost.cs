@@ -1647,7 +1647,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                     _boardID3d = "20 3D";
                 }
             }
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
