@@ -1488,8 +1488,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
 
 		/// <summary>
 		/// Connects through the base class and, only if that succeeds, resets state and fills in
-		/// identity and lamp data from projectorInfo. It returns true in every case, so callers
-		/// must check IsConnected to know whether the connection succeeded.
+		/// identity and lamp data from projectorInfo. It returns IsConnected.
 		/// </summary>
 		public override bool Connect(ProjectorInformation projectorInfo)
 		{
@@ -1557,7 +1556,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
 				}
 			}
 
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>
