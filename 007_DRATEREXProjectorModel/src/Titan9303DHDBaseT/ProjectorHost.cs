@@ -1386,8 +1386,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 
         /// <summary>
         /// Connects through the base class and, if that succeeded, rebuilds the simulated device
-        /// state for the given projector. It always returns true, so callers must check IsConnected
-        /// to know whether the setup ran.
+        /// state for the given projector. It returns IsConnected, so callers learn whether the
+        /// setup ran.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1473,8 +1473,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             }
 
 
-            // Returned even if the base connection failed.
-            return true;
+            return IsConnected;
         }
 
         /// <summary>
