@@ -1556,8 +1556,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
         /// <summary>
         /// Opens the connection through the base class and, once it is up, rebuilds the simulated
-        /// state. It returns true whether or not the base connect succeeded; IsConnected only
-        /// decides whether the state is rebuilt.
+        /// state. It returns IsConnected, which also decides whether the state is rebuilt.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
@@ -1627,7 +1626,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 }
             }
 
-            return true;
+            return IsConnected;
         }
 
 
