@@ -1566,7 +1566,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                         this._sizeposEnable = e.Response.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        this._sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        this._sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         this._sizePosAspectLock = e.Response.GetBoolValue();
@@ -1596,10 +1596,9 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                         this._irAddress = e.Response.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        // Decoded here from an integer, while CreateWritePackets sends this
-                        // setting as text from the CompensationMode table. The device's integer
-                        // and the table position must therefore agree.
-                        this._compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        // Decoded from text through the CompensationMode table, the same table
+                        // CreateWritePackets sends it from.
+                        this._compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         this._compensation = e.Response.GetIntegerValue();
