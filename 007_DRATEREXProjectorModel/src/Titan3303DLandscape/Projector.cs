@@ -1583,7 +1583,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         _sizeposEnable = e.Response.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Response.GetBoolValue();
@@ -1616,10 +1616,9 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        // Read as an integer cast, while the write path sends the string at that
-                        // index in the CompensationMode list. Both directions therefore depend on
-                        // the list's order matching the enum.
-                        _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                        // Read as text through the CompensationMode list, the same list the write
+                        // path sends from.
+                        _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Response.GetIntegerValue();
