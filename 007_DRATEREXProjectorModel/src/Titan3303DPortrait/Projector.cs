@@ -1752,13 +1752,13 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                   break;
 
                // The size and position enable flag and the aspect lock are bools; the scope
-               // between them is an integer code on replies.
+               // between them is a name from its value list on replies.
                case ProjectorCommand.SizePosEnable:
                   _sizeposEnable = e.Response.GetBoolValue();
                   break;
 
                case ProjectorCommand.SizePosScope:
-                  _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+                  _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
                   break;
 
                case ProjectorCommand.SizePosAspectLock:
@@ -1800,7 +1800,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                   break;
 
                case ProjectorCommand.CompensationMode:
-                  _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+                  _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
                   break;
 
                case ProjectorCommand.Compensation:
