@@ -1632,7 +1632,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             _sizeposEnable = e.Response.GetBoolValue();
             break;
           case ProjectorCommand.SizePosScope:
-            _sizePosScope = (SizePosScope)e.Response.GetIntegerValue();
+            _sizePosScope = (SizePosScope)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
             break;
           case ProjectorCommand.SizePosAspectLock:
             _sizePosAspectLock = e.Response.GetBoolValue();
@@ -1662,7 +1662,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             _irAddress = e.Response.GetIntegerValue();
             break;
           case ProjectorCommand.CompensationMode:
-            _compensationMode = (CompensationMode)e.Response.GetIntegerValue();
+            _compensationMode = (CompensationMode)e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
             break;
           case ProjectorCommand.Compensation:
             _compensation = e.Response.GetIntegerValue();
