@@ -1093,7 +1093,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 					case ProjectorCommand.Lamp3Status:		_lamp3Stage = (LampStage) e.Response.GetIntegerValue();  break;
 					case ProjectorCommand.Lamp4Status:		_lamp4Stage = (LampStage) e.Response.GetIntegerValue();  break;
 					case ProjectorCommand.SizePosEnable:	_sizeposEnable = e.Response.GetBoolValue(); break;
-					case ProjectorCommand.SizePosScope:		_sizePosScope = (SizePosScope) e.Response.GetIntegerValue(); break;
+					case ProjectorCommand.SizePosScope:		_sizePosScope = (SizePosScope) e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope)); break;
 					case ProjectorCommand.SizePosAspectLock:_sizePosAspectLock = e.Response.GetBoolValue(); break;
 					case ProjectorCommand.HSize:			_horzSize = e.Response.GetIntegerValue(); break;
 					case ProjectorCommand.VSize:			_vertSize = e.Response.GetIntegerValue(); break;
@@ -1103,7 +1103,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 					case ProjectorCommand.BlankingLeft:		_blankingL = e.Response.GetIntegerValue(); break;
 					case ProjectorCommand.BlankingRight:	_blankingR = e.Response.GetIntegerValue(); break;
 					case ProjectorCommand.IRAddress:		_irAddress = e.Response.GetIntegerValue(); break;
-					case ProjectorCommand.CompensationMode:	_compensationMode = (CompensationMode) e.Response.GetIntegerValue(); break;
+					case ProjectorCommand.CompensationMode:	_compensationMode = (CompensationMode) e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode)); break;
 					case ProjectorCommand.Compensation:		_compensation = e.Response.GetIntegerValue(); break;
 					case ProjectorCommand.Conditioning:		_conditioning = e.Response.GetBoolValue(); break;
 					// Vertical mode is another text-valued setting resolved through its value
