@@ -1446,7 +1446,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
 						_sizeposEnable = e.Response.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:
-						_sizePosScope = (SizePosScope) e.Response.GetIntegerValue();
+						_sizePosScope = (SizePosScope) e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Response.GetBoolValue();
@@ -1485,7 +1485,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
 					#endregion
 
 					case ProjectorCommand.CompensationMode:
-						_compensationMode = (CompensationMode) e.Response.GetIntegerValue();
+						_compensationMode = (CompensationMode) e.Response.GetEnumValue(ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode));
 						break;
 					case ProjectorCommand.Compensation:
 						_compensation = e.Response.GetIntegerValue();
