@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 						_sizeposEnable = e.Command.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:
-						_sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+						_sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Command.GetBoolValue();
@@ -846,7 +846,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 						_irAddress = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.CompensationMode:
-						_compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+						_compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
 						break;
 					case ProjectorCommand.Compensation:
 						_compensation = e.Command.GetIntegerValue();
@@ -1297,9 +1297,9 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 					e.Response = new DataPacket(e.Command.Command, _sizeposEnable, _mac);
 					break;
 				case ProjectorCommand.SizePosScope:
-					// The size-position scope and the compensation mode are stored through an
-					// integer cast, but their replies send the entry at that index from the
-					// command's value list.
+					// The size-position scope and the compensation mode are stored from their
+					// text, and their replies send the entry at that index from the command's
+					// value list.
 					var sizePosScopeArray = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DataPacket(e.Command.Command, sizePosScopeArray[(int)_sizePosScope], _mac);
 					break;
