@@ -970,10 +970,10 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                     case ProjectorCommand.SizePosEnable:
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
-                    // SizePosScope arrives as an integer but is replied as the command word at
+                    // SizePosScope arrives as a command word and is replied as the command word at
                     // that index.
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -1005,11 +1005,11 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                     case ProjectorCommand.IRAddress:
                         _irAddress = e.Command.GetIntegerValue();
                         break;
-                    // CompensationMode arrives as an integer and is replied as the command word at
+                    // CompensationMode arrives as a command word and is replied as the command word at
                     // that index. ResetDefaults does not touch it, so it keeps its value across
                     // reconnects.
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
