@@ -1026,7 +1026,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         break;
 
                     case ProjectorCommand.SizePosScope:
-                        _sizePosScope = ( SizePosScope ) e.Command.GetIntegerValue( );
+                        _sizePosScope = ( SizePosScope ) e.Command.GetEnumValue( ProjectorParameters.GetCommandValues( ProjectorCommand.SizePosScope ) );
                         break;
 
                     case ProjectorCommand.SizePosAspectLock:
@@ -1070,7 +1070,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         break;
 
                     case ProjectorCommand.CompensationMode:
-                        _compensationMode = ( CompensationMode ) e.Command.GetIntegerValue( );
+                        _compensationMode = ( CompensationMode ) e.Command.GetEnumValue( ProjectorParameters.GetCommandValues( ProjectorCommand.CompensationMode ) );
                         break;
 
                     case ProjectorCommand.Compensation:
