@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
 						_sizeposEnable = e.Command.GetBoolValue();
 						break;
 					case ProjectorCommand.SizePosScope:
-						_sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+						_sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
 						break;
 					case ProjectorCommand.SizePosAspectLock:
 						_sizePosAspectLock = e.Command.GetBoolValue();
@@ -858,7 +858,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
 						_irAddress = e.Command.GetIntegerValue();
 						break;
 					case ProjectorCommand.CompensationMode:
-						_compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+						_compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
 						break;
 					case ProjectorCommand.Compensation:
 						_compensation = e.Command.GetIntegerValue();
