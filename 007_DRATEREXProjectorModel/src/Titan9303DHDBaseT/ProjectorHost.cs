@@ -714,9 +714,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        // The scope is set by integer but answered as text from the command's
-                        // value list, indexed by this number.
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        // The scope is set and answered as text from the command's value list.
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -749,9 +748,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                         _irAddress = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        // Set by integer, but answered with the text at that position in the
-                        // command's value list.
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        // Set and answered with the text in the command's value list.
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
@@ -2517,7 +2515,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             set { _sizeposEnable = value; }
         }
         /// <summary>
-        /// Set by integer over the connection but answered there as text; this property works with
+        /// Set and answered over the connection as text; this property works with
         /// the enum directly.
         /// </summary>
         public SizePosScope SizePositionScope
