@@ -908,10 +908,10 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
                     case ProjectorCommand.SizePosScope:
-                        // Size/position scope is set by integer, but the reply sends the matching
+                        // Size/position scope is set by its text, and the reply sends the matching
                         // text from the command's value list. The enum order must follow that
                         // list.
-                        _sizePosScope = (SizePosScope)e.Command.GetIntegerValue();
+                        _sizePosScope = (SizePosScope)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.SizePosScope));
                         break;
                     case ProjectorCommand.SizePosAspectLock:
                         _sizePosAspectLock = e.Command.GetBoolValue();
@@ -941,9 +941,9 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                         _irAddress = e.Command.GetIntegerValue();
                         break;
                     case ProjectorCommand.CompensationMode:
-                        // Compensation mode follows the same pattern: an integer in, and text out
+                        // Compensation mode follows the same pattern: text in, and text out
                         // from GetCommandValues in the reply switch.
-                        _compensationMode = (CompensationMode)e.Command.GetIntegerValue();
+                        _compensationMode = (CompensationMode)e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
                         break;
                     case ProjectorCommand.Compensation:
                         _compensation = e.Command.GetIntegerValue();
@@ -3317,7 +3317,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
         }
 
         /// <summary>
-        /// Scope is set by integer over the protocol and reported as text from the command's value
+        /// Scope is set and reported over the protocol as text from the command's value
         /// list.
         /// </summary>
         public SizePosScope SizePositionScope
@@ -3448,7 +3448,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
         }
 
         /// <summary>
-        /// Set by integer and reported as text. It survives resets, like the other compensation
+        /// Set and reported as text. It survives resets, like the other compensation
         /// fields.
         /// </summary>
         public CompensationMode CompensationMode
