@@ -1630,6 +1630,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 				case ProjectorCommand.Dominance3D:
 				case ProjectorCommand.Invert_3D:
 				case ProjectorCommand.Sync3DRef:
+				case ProjectorCommand.SyncRef3D:
+				case ProjectorCommand.Sync3DRef2:
 				case ProjectorCommand.Brightness3DOffset:
 				case ProjectorCommand.Brightness3DOffsetType:
 				case ProjectorCommand.Brightness3DInvert:
