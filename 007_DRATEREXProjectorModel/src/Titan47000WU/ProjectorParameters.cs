@@ -2308,9 +2308,8 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 		public static bool Is3DParameter(ProjectorCommand parameter)
 		{
 			// The 3D list is a fixed set of commands and does not depend on an entry's category. A
-			// Stereo3D entry that is not listed here, such as Sync_Ref_3D, is still offered to
-			// projectors without 3D. Commands listed here but missing from the table have no
-			// effect on filtering.
+			// Stereo3D entry that is not listed here is still offered to projectors without 3D.
+			// Commands listed here but missing from the table have no effect on filtering.
 			switch (parameter)
 			{
 				case ProjectorCommand.Mode_3D:
@@ -2323,6 +2322,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				case ProjectorCommand.Invert_3D:
 				case ProjectorCommand.Signal_3D:
 				case ProjectorCommand.D3Sync_ref1:
+				case ProjectorCommand.SyncRef3D:
 					return true;
 			}
 
