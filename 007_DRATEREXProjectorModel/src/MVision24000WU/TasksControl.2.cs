@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         #region Misc
 
         /// <summary>
-        /// All three checks run before anything is staged on the projector. A rejected entry shows
+        /// All four checks run before anything is staged on the projector. A rejected entry shows
         /// a warning and returns with the projector's network fields unchanged.
         /// </summary>
         private void buttonApplyLan_Clicked(Object sender, EventArgs e)
@@ -456,6 +456,11 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             if ((paramLanGateway.Value.Trim().Length > 0) && (!IPAddress.TryParse(paramLanGateway.Value, out address)))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if ((paramLanDNS.Value.Trim().Length > 0) && (!IPAddress.TryParse(paramLanDNS.Value, out address)))
+            {
+                MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
