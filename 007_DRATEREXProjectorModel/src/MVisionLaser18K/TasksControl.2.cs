@@ -312,6 +312,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                         return;
                     }
                 }
+                //DNS
+                if (paramLanDNS.Value.Trim().Length > 0)
+                {
+                    if (!System.Net.IPAddress.TryParse(paramLanDNS.Value, out adr))
+                    {
+                        MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
 
 
                 // All LAN fields are copied to the model, including DNS, MAC, DHCP and the AMX
