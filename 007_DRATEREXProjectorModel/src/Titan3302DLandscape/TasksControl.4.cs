@@ -308,14 +308,14 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                 // for all sliders in the task panes you can only manage them if they are enabled
                 // calculate the mask and change the value depending if they are enabled or not
                 int Mask = 16;
-                // With mode 0 this block is skipped, so this method does not update the width and
-                // blend sliders.
+                // With mode 0 the mask stays 16, which disables the width and blend sliders.
                 if (Enable)
                 {
                     // The mask is computed once from the array width and height and the vertical
                     // and horizontal position values, then the same mask is passed to each of the
                     // 21 width and blend sliders, so all of them are judged against one layout.
                     Mask = GetEdgeBlendMask(this.paramEBArrayWidth.Value, this.paramEBArrayHeight.Value, this.paramEBVPosition.Value, this.paramEBHPosition.Value);
+                }
                     EnableEdgeBlendControl(this.paramEBWidthL, Mask);
                     EnableEdgeBlendControl(this.paramEBWidthT, Mask);
                     EnableEdgeBlendControl(this.paramEBWidthR, Mask);
@@ -337,7 +337,6 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                     EnableEdgeBlendControl(this.paramEBBLURBLY3, Mask);
                     EnableEdgeBlendControl(this.paramEBBLURBRX4, Mask);
                     EnableEdgeBlendControl(this.paramEBBLURBRY4, Mask);
-                }
             }
         }
     }
