@@ -325,8 +325,8 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 				linkEBBLURRegion.Enabled = ebEnabled;
 				linkEBWidthRegion.Enabled = ebEnabled;
 
-				// The value 16 is kept only when blending is off, and in that case no per-edge or
-				// region control below is touched.
+				// The value 16 is kept only when blending is off, and then every per-edge and
+				// region control below is disabled.
 				int blendMask = 16;
 				
 				if( ebEnabled )
@@ -336,6 +336,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					// black-level and region control, so each control is enabled or disabled from
 					// one shared result.
 					blendMask = GetEdgeBlendMask( paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value );
+				}
 					
 					// Enable or disable the Width controls
 					EnableEdgeBlendControl( paramEBWidthL, blendMask );
@@ -363,7 +364,6 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					EnableEdgeBlendControl( paramEBBLURBLY3, blendMask );
 					EnableEdgeBlendControl( paramEBBLURBRX4, blendMask );
 					EnableEdgeBlendControl( paramEBBLURBRY4, blendMask );
-				}
 			}
 		}
 	}
