@@ -293,15 +293,15 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 				linkEBWidthRegion.Enabled = enabled;
 
 				EdgeBlendControlEnabler edgeBlendMask = EdgeBlendControlEnabler.NonEdgeBlended;
-				// The mask is computed and the per-edge width and region controls are updated only
-				// for a non-zero mode. With mode 0 those controls keep their earlier state,
-				// although the links to their panes are disabled above.
+				// The mask is computed only for a non-zero mode. With mode 0 it stays
+				// NonEdgeBlended, which disables the per-edge width and region controls.
 				if(enabled)
 				{
 					// One mask is built from the array width and height and this projector's
 					// vertical and horizontal position. That same mask is then passed to
 					// EnableEdgeBlendControl with every width and region control.
 					edgeBlendMask = (EdgeBlendControlEnabler)GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+				}
 
 					EnableEdgeBlendControl(paramEBWidthL, edgeBlendMask);
 					EnableEdgeBlendControl(paramEBWidthT, edgeBlendMask);
@@ -325,7 +325,6 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 					EnableEdgeBlendControl(paramEBBLURBLY3, edgeBlendMask);
 					EnableEdgeBlendControl(paramEBBLURBRX4, edgeBlendMask);
 					EnableEdgeBlendControl(paramEBBLURBRY4, edgeBlendMask);
-				}
 			}
 		}
 	}
