@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 linkEBBLURRegion.Enabled = enableState;
                 linkEBWidthRegion.Enabled = enableState;
 
-                int maskValue = EBMASK_ALL;
+                int maskValue = EBMASK_NONE;
 
                 if (enableState)
                 {
@@ -340,6 +340,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                     // horizontal position values. It is computed only for an active mode and is
                     // then passed with each width, BLU and BLUR control to EnableEdgeBlendControl.
                     maskValue = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
 
                     // The four width controls are handled first, each with the same mask.
                     EnableEdgeBlendControl(paramEBWidthL, maskValue);
@@ -369,7 +370,6 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                     EnableEdgeBlendControl(paramEBBLURBLY3, maskValue);
                     EnableEdgeBlendControl(paramEBBLURBRX4, maskValue);
                     EnableEdgeBlendControl(paramEBBLURBRY4, maskValue);
-                }
             }
         }
 
