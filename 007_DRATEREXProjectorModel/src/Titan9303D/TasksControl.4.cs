@@ -320,10 +320,9 @@ namespace DRATEREX.Projector.Model.Titan9303D
                     linkEBBLURRegion.Enabled = value;
                     linkEBWidthRegion.Enabled = value;
 
-                    // The mask is read only inside the branch below, which replaces it with a
-                    // value computed from the array size and the position. When the mode is 0, the
-                    // width and region controls are not passed to EnableEdgeBlendControl and keep
-                    // their current enabled state.
+                    // The branch below replaces the mask with a value computed from the array size
+                    // and the position. When the mode is 0, the mask stays 16, which disables the
+                    // width and region controls.
                     var mask = 16;
                     if (value)
                     {
@@ -331,6 +330,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
                         // and horizontal positions, then passes the same mask to each width,
                         // black-level and region control.
                         mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                    }
                         EnableEdgeBlendControl(paramEBWidthL, mask);
                         EnableEdgeBlendControl(paramEBWidthT, mask);
                         EnableEdgeBlendControl(paramEBWidthR, mask);
@@ -353,7 +353,6 @@ namespace DRATEREX.Projector.Model.Titan9303D
                         EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                         EnableEdgeBlendControl(paramEBBLURBRY4, mask);
 
-                    }
 
                     break;
             }
