@@ -455,8 +455,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                 linkEBWidthRegion.Enabled = enabled;
 
                 int rect = 16;
-                // When the mode is 0, the per-region sliders are not updated; only the links to
-                // their panes are disabled, so the sliders keep their earlier Enabled state.
+                // When the mode is 0, the mask stays 16, which disables the per-region sliders.
                 if (enabled)
                 {
                     // The mask is built from array width, array height, vertical position and
@@ -464,6 +463,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                     // region control below, so all of them are judged against one mask.
                     rect = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
                         paramEBHPosition.Value);
+                }
 
                     // The four blend-width sliders are the first group judged against the mask.
                     EnableEdgeBlendControl(paramEBWidthL, rect);
@@ -491,7 +491,6 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                     EnableEdgeBlendControl(paramEBBLURBLY3, rect);
                     EnableEdgeBlendControl(paramEBBLURBRX4, rect);
                     EnableEdgeBlendControl(paramEBBLURBRY4, rect);
-                }
             }
         }
     }
