@@ -296,15 +296,15 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 linkEBWidthRegion.Enabled = edgeBlendIsOn;
 
                 int mask = 0x0010;
-                // When blending is off, the width and black-level controls below keep their
-                // previous Enabled state; only the controls and region links set above are
-                // disabled.
+                // When blending is off, the mask stays 16, which disables the width and
+                // black-level controls below.
                 if (edgeBlendIsOn)
                 {
                     // The mask is built from array width, height and this unit's vertical and
                     // horizontal position, in that argument order, so those four controls must
                     // hold current values before this runs.
                     mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
 
                     // Every width and black-level control is checked against the same mask by
                     // EnableEdgeBlendControl, so all of them follow one calculation.
@@ -329,7 +329,6 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                     EnableEdgeBlendControl(paramEBBLURBLY3, mask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);
-                }
             }
         }
     }
