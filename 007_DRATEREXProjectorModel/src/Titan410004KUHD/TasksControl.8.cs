@@ -87,17 +87,17 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             {
                 case TCGDSupportedColours.Cyan:
                     // Cyan x
-                    decimal tc1SpecGreenRGB = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
+                    decimal tc1SpecGreenRGB = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
                     decimal dinvertXTempsGreenRGB = InvertSpecialColour(tc1SpecGreenRGB);
                     // The y coefficient is 1 because y = s*x + k is rewritten as -s*x + 1*y = k.
                     // The first argument is -s and the third is k.
                     decimal nuniqueTempXValueGreen = 1;
                     decimal gbCalcGreenRGB = CalculateColourRGB(targetGreenX, targetGreenY, tc1SpecGreenRGB);
 
-                    decimal tc6SpecBlueRGB = CalculateSpecialWhiteRGB(targetBlueX, targetBlueY, whiteX, whiteY);
+                    decimal tc6SpecBlueRGB = CalculateSpecialWhiteRGB(targetRedX, targetRedY, whiteX, whiteY);
                     decimal yinvertWhitesBlueRGB = InvertSpecialWhite(tc6SpecBlueRGB);
                     decimal nuniqueTempYValueYellow = 1;
-                    decimal gbCalcBlueRGB = CalculateWhiteRGB(targetBlueX, targetBlueY, tc6SpecBlueRGB);
+                    decimal gbCalcBlueRGB = CalculateWhiteRGB(targetRedX, targetRedY, tc6SpecBlueRGB);
 
                     CalculateCMY(
                         dinvertXTempsGreenRGB,
@@ -112,17 +112,17 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     break;
                 case TCGDSupportedColours.Magenta:
                     #region Magenta Values
-                    decimal tc3SpecGreenRGBMag = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
+                    decimal tc3SpecGreenRGBMag = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
                     //=C[-1]*-1
                     decimal dinvertXTempsGreenRGBMag = InvertSpecialColour(tc3SpecGreenRGBMag);
                     decimal nuniqueTempXValueGreenMag = 1;
-                    decimal gbCalcGreenRGBMag = CalculateColourRGB(targetGreenX, targetGreenY, tc3SpecGreenRGBMag);
+                    decimal gbCalcGreenRGBMag = CalculateColourRGB(targetBlueX, targetBlueY, tc3SpecGreenRGBMag);
 
-                    decimal tc6SpecBlueRGBMag = CalculateSpecialWhiteRGB(targetRedX, targetRedY, whiteX, whiteY);
+                    decimal tc6SpecBlueRGBMag = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY, whiteX, whiteY);
                     decimal yinvertWhitesBlueRGBMag = InvertSpecialWhite(tc6SpecBlueRGBMag);
                     decimal nuniqueTempYValueYellowMag = 1;
                     //=[@Red.Y]-([@Red.X]*D9)
-                    decimal gbCalcBlueRGBMag = CalculateWhiteRGB(targetRedX, targetRedY, tc6SpecBlueRGBMag);
+                    decimal gbCalcBlueRGBMag = CalculateWhiteRGB(targetGreenX, targetGreenY, tc6SpecBlueRGBMag);
                     #endregion
 
                     CalculateCMY(
@@ -138,16 +138,16 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     break;
                 case TCGDSupportedColours.Yellow:
                     #region Yellow Values
-                    decimal tc5SpecGreenRGB = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
+                    decimal tc5SpecGreenRGB = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
                     //=C[-1]*-1
                     decimal dinvertXTempsGreenRGBYel = InvertSpecialColour(tc5SpecGreenRGB);
                     decimal nuniqueTempXValueGreenYel = 1;
-                    decimal gbCalcGreenRGBYel = CalculateColourRGB(targetBlueX, targetBlueY, tc5SpecGreenRGB);
+                    decimal gbCalcGreenRGBYel = CalculateColourRGB(targetGreenX, targetGreenY, tc5SpecGreenRGB);
 
-                    decimal tc7SpecBlueRGB = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY, whiteX, whiteY);
+                    decimal tc7SpecBlueRGB = CalculateSpecialWhiteRGB(targetBlueX, targetBlueY, whiteX, whiteY);
                     decimal yinvertWhitesBlueRGBYel = InvertSpecialWhite(tc7SpecBlueRGB);
                     decimal nuniqueTempYValueYellowYel = 1;
-                    decimal gbCalcBlueRGBYel = CalculateWhiteRGB(targetGreenX, targetGreenY, tc7SpecBlueRGB);
+                    decimal gbCalcBlueRGBYel = CalculateWhiteRGB(targetBlueX, targetBlueY, tc7SpecBlueRGB);
                     #endregion
                     CalculateCMY(
                         dinvertXTempsGreenRGBYel,
