@@ -94,42 +94,42 @@ namespace DRATEREX.Projector.Model.Titan47000WU
         case TCGDSupportedColours.Magenta:
           // The slope is taken between two primaries. If the two points have equal X values, the
           // decimal division throws DivideByZeroException.
-          decimal magentaSpecSine = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
+          decimal magentaSpecSine = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
           decimal magentaInvSpecSine = InvertSpecialColour(magentaSpecSine);
           decimal magentaSpecCosine = 1.000M;
-          decimal magentaSine = CalculateColourRGB(targetGreenX, targetGreenY, magentaSpecSine);
+          decimal magentaSine = CalculateColourRGB(targetBlueX, targetBlueY, magentaSpecSine);
           // This is the slope from the opposite primary to white. It throws in the same way if
           // that primary and white share an X value.
-          decimal whiteSpecSine = CalculateSpecialWhiteRGB(targetBlueX, targetBlueY, whiteX, whiteY);
+          decimal whiteSpecSine = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY, whiteX, whiteY);
           decimal whiteInvSpecSine = InvertSpecialWhite(whiteSpecSine);
           decimal whiteSpecCosine = 1.000M;
-          decimal whiteSine = CalculateWhiteRGB(targetBlueX, targetBlueY, whiteSpecSine);
+          decimal whiteSine = CalculateWhiteRGB(targetGreenX, targetGreenY, whiteSpecSine);
           CalculateCMY(magentaInvSpecSine, magentaSpecCosine, magentaSine,
                         whiteInvSpecSine, whiteSpecCosine, whiteSine,
                         ref cmyValueX, ref cmyValueY);
           break;
         case TCGDSupportedColours.Yellow:
-          decimal yellowSpecSine = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
+          decimal yellowSpecSine = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
           decimal yellowInvSpecSine = InvertSpecialColour(yellowSpecSine);
           decimal yellowSpecCosine = 1.000M;
           decimal yellowSine = CalculateColourRGB(targetGreenX, targetGreenY, yellowSpecSine);
-          decimal whiteSpecSine2 = CalculateSpecialWhiteRGB(targetRedX, targetRedY, whiteX, whiteY);
+          decimal whiteSpecSine2 = CalculateSpecialWhiteRGB(targetBlueX, targetBlueY, whiteX, whiteY);
           decimal whiteInvSpecSine2 = InvertSpecialWhite(whiteSpecSine2);
           decimal whiteSpecCosine2 = 1.000M;
-          decimal whiteSine2 = CalculateWhiteRGB(targetRedX, targetRedY, whiteSpecSine2);
+          decimal whiteSine2 = CalculateWhiteRGB(targetBlueX, targetBlueY, whiteSpecSine2);
           CalculateCMY(yellowInvSpecSine, yellowSpecCosine, yellowSine,
                         whiteInvSpecSine2, whiteSpecCosine2, whiteSine2,
                         ref cmyValueX, ref cmyValueY);
           break;
         case TCGDSupportedColours.Cyan:
-          decimal cyanSpecSine = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
+          decimal cyanSpecSine = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
           decimal cyanInvSpecSine = InvertSpecialColour(cyanSpecSine);
           decimal cyanSpecCosine = 1.000M;
-          decimal cyanSine = CalculateColourRGB(targetBlueX, targetBlueY, cyanSpecSine);
-          decimal whiteSpecSine3 = CalculateSpecialWhiteRGB(targetGreenX, targetGreenY, whiteX, whiteY);
+          decimal cyanSine = CalculateColourRGB(targetGreenX, targetGreenY, cyanSpecSine);
+          decimal whiteSpecSine3 = CalculateSpecialWhiteRGB(targetRedX, targetRedY, whiteX, whiteY);
           decimal whiteInvSpecSine3 = InvertSpecialWhite(whiteSpecSine3);
           decimal whiteSpecCosine3 = 1.000M;
-          decimal whiteSine3 = CalculateWhiteRGB(targetGreenX, targetGreenY, whiteSpecSine3);
+          decimal whiteSine3 = CalculateWhiteRGB(targetRedX, targetRedY, whiteSpecSine3);
           CalculateCMY(cyanInvSpecSine, cyanSpecCosine, cyanSine,
                         whiteInvSpecSine3, whiteSpecCosine3, whiteSine3,
                         ref cmyValueX, ref cmyValueY);
