@@ -16,7 +16,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         {
             switch (cmy)
             {
-                case TCGDSupportedColours.Red:
+                case TCGDSupportedColours.Yellow:
                     decimal redForGreenColourCalculation = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
                     decimal redGreenSpecialColourInverted = InvertSpecialColour(redForGreenColourCalculation);
 
@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
                     break;
 
-                case TCGDSupportedColours.Green:
+                case TCGDSupportedColours.Cyan:
                     decimal greenForRedColourCalculation = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
                     decimal greenRedSpecialColourInverted = InvertSpecialColour(greenForRedColourCalculation);
 
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
                     CalculateCMY(greenRedSpecialColourInverted, greenRedColourOut, greenRedColourOut1, greenBlueSpecialColourInverted, greenBlueWhiteOut, greenBlueWhiteOut1, ref cmyValueX, ref cmyValueY);
                     break;
-                case TCGDSupportedColours.Blue:
+                case TCGDSupportedColours.Magenta:
                     decimal blueForRedColourCalculation = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
                     decimal blueRedSpecialColourInverted = InvertSpecialColour(blueForRedColourCalculation);
 
