@@ -253,6 +253,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
         internal void SelectTaskView(ProjectorViewElement viewElement)
         {
+            if (_projector != null)
+                _projector.StatusChanged -= _selectedProjector_StatusChanged;
+
             if ((viewElement == null) || (viewElement.Projector == null))
             {
                 _selectedView                       = null;
@@ -264,8 +267,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             {
                 _selectedView                   = viewElement;
                 _projector                      = viewElement.Projector as Projector;
-                // The handler is added on every selection and is not removed in the code shown, so
-                // selecting the same projector again adds it again.
+                // The handler is added on every selection; the one on the previously selected
+                // projector is removed at the start of this method.
                 _projector.StatusChanged       += _selectedProjector_StatusChanged;
 
                 // Settings are read only from a connected, unlocked unit; otherwise the page keeps
