@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 			// Lamp conditioning is enabled only on the SuperQuad model, and it is only considered
 			// when lamp compensation is supported.
 			groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-			if ( groupLampAdvanced.Visible )
+			if ( viewElement.Projector.SupportsLampCompensation )
 			{
 				paramLampConditioning.Enabled = ( viewElement.Projector.Information.ModelID == ModelType.SuperQuad );
 			}
