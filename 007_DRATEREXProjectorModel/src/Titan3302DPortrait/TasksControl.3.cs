@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 			groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 			// Conditioning is only evaluated when the advanced group is shown, and only SuperQuad
 			// models get it enabled.
-			if (groupLampAdvanced.Visible)
+			if (viewElement.Projector.SupportsLampCompensation)
 			{
 				//  1080p projectors do not have any LESS conditioning.
 				paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
