@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 
 			// lamp conditioning is enabled only for the SuperQuad model
-			if (this.groupLampAdvanced.Visible) {
+			if (viewElement.Projector.SupportsLampCompensation) {
 				// Lamp conditioning is enabled only for SuperQuad when the advanced group is
 				// visible. When the group is hidden, the control's enabled state is left as it
 				// was.
