@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
             // Conditioning is adjustable only on SuperQuad units, and this is decided only when
             // the advanced lamp group is shown.
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
