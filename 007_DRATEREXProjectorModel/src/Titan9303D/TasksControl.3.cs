@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
             // Lamp conditioning is evaluated only when the advanced group is visible, and it is
             // enabled for the SuperQuad model alone.
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
