@@ -461,7 +461,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
          linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
 
          groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-         if (groupLampAdvanced.Visible)
+         if (viewElement.Projector.SupportsLampCompensation)
          {
             // Within the advanced lamp group, conditioning is enabled only for the SuperQuad model
             // ID.
