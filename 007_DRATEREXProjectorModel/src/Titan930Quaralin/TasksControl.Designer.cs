@@ -325,7 +325,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             // Lamps
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 // Lamp conditioning only available with Quad lamp projectors
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
