@@ -428,7 +428,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
             // if projector supports lamp compensation enable/disable advanced lamp menu
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 // Lamp conditioning can be edited only on the SuperQuad model, and only when the
                 // advanced lamp group is shown at all.
