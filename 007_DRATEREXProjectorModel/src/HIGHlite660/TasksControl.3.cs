@@ -438,7 +438,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 			this.groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 			// Lamp conditioning is editable only on one model type, and only when the advanced
 			// lamp group is shown at all.
-			if (groupLampAdvanced.Visible)
+			if (viewElement.Projector.SupportsLampCompensation)
 				this.paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
 
 			// Exactly 4 lamps binds the four-lamp mode command and shows every serial and lamp
