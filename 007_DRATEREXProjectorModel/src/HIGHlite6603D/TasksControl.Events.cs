@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 			// Lamp conditioning is only adjustable on the SuperQuad model, and only when the
 			// advanced lamp group is shown at all.
-			if (groupLampAdvanced.Visible)
+			if (viewElement.Projector.SupportsLampCompensation)
 			{
 				paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
 			}
