@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
             // Lamp conditioning is enabled only for the SuperQuad model, and only when the
             // advanced lamp group has been made visible.
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
