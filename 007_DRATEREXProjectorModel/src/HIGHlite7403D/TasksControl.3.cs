@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 			linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
 
 			groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-			if (groupLampAdvanced.Visible)
+			if (viewElement.Projector.SupportsLampCompensation)
 			{
 				// Inside the advanced lamp group, conditioning can be used only on the SuperQuad
 				// model.
