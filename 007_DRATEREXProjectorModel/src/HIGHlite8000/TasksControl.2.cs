@@ -449,11 +449,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 
             // The lamp advanced group is visible only if the projector supports lamp compensation
             groupLampAdvanced.Visible =  viewElement.Projector.SupportsLampCompensation;
-            // In WinForms, reading Visible returns false while any parent is hidden, so this
-            // branch is skipped whenever the lamp group is not on screen, even when compensation
-            // is supported. When the branch runs, conditioning is enabled only for the SuperQuad
-            // model.
-            if (groupLampAdvanced.Visible)
+            // The test reads the capability itself, because in WinForms Visible returns false while
+            // any parent is hidden. Conditioning is enabled only for the SuperQuad model.
+            if (viewElement.Projector.SupportsLampCompensation)
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
 
             // Configure the lamps task pane based on how many lamps are available.
