@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // the advanced lamp group is visible. When the group is hidden, the control keeps its
             // previous enabled state.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
