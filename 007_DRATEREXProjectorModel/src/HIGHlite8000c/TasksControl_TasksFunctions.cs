@@ -837,8 +837,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 					if (bSet)
 						_selectedProjector.BeginWriteParameter(control.Parameter);
 				}
-				catch
-				{}
+				catch (Exception ex)
+				{ MessageBox.Show(this, ex.Message); }
 			}
 		}
 
