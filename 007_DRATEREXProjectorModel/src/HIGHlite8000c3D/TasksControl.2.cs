@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 var param = sender as ParameterControl;
 
                 // An exception from a cast or a setter inside this block ends the handler with no
-                // write and no message.
+                // write; the catch below shows its message.
                 try
                 {
                     switch (param.Parameter)
@@ -896,8 +896,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         _selectedProjector.BeginWriteParameter(param.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
