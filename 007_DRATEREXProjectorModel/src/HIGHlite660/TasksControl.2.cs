@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                         _selectedProjector.BeginWriteParameter(pc.Parameter);
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
