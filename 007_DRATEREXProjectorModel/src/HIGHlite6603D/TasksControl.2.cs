@@ -378,8 +378,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             if (_selectedProjector != null) {
                 bool writeCommand = true;
                 // The sender is cast with as; a sender that is not a ParameterControl gives null,
-                // and the exception from reading control.Parameter is swallowed by the empty catch
-                // below.
+                // and the exception from reading control.Parameter is shown by the catch below.
                 ParameterControl control = sender as ParameterControl;
                 try {
                     switch (control.Parameter) {
@@ -750,11 +749,10 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     }
                     // The command is control.Parameter, so for paired point cases it names the
                     // axis that changed while the property carries both axes. Any exception thrown
-                    // by a cast, a setter or the write is caught and discarded by the empty catch
-                    // below, with no message shown.
+                    // by a cast, a setter or the write is caught below and shown in a message.
                     if (writeCommand) _selectedProjector.BeginWriteParameter(control.Parameter);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
