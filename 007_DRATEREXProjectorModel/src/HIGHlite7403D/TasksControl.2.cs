@@ -493,8 +493,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         ParameterControl _pc = sender as ParameterControl;
 
         // Any exception in the casts or the write, including one from a sender that is not a
-        // ParameterControl, ends in the empty catch below, and the change is dropped with no
-        // message.
+        // ParameterControl, ends in the catch below, which shows it, and the change is dropped.
         try
         {
           switch (_pc.Parameter)
@@ -869,9 +868,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
           if (_handled)
             _selectedProjector.BeginWriteParameter(_pc.Parameter);
         }
-        catch
+        catch (Exception ex)
         {
-          //Already handled
+          MessageBox.Show(this, ex.Message);
         }
       }
     }
