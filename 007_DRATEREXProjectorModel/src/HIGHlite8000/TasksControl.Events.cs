@@ -904,8 +904,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                         _selectedProjector.BeginWriteParameter(p.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
