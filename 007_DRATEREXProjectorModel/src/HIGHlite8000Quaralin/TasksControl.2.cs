@@ -471,8 +471,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // sender is converted with as, so a sender that is not a ParameterControl yields null,
             // and reading pc.Parameter then throws inside the try.
             var pc = sender as ParameterControl;
-            // Any exception from the casts, the property setters or the write ends up in the empty
-            // catch, so a failed conversion skips the write and the event ends quietly.
+            // Any exception from the casts, the property setters or the write ends up in the
+            // catch, so a failed conversion skips the write and the message is shown.
             try
             {
                 switch (pc.Parameter)
@@ -966,8 +966,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     _selectedProjector.BeginWriteParameter(pc.Parameter);
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(this, ex.Message); }
         }
 
         #endregion Controls
