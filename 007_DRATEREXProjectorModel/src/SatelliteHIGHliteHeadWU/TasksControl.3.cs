@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                 }
 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
         }
 
         private void LensButton()
