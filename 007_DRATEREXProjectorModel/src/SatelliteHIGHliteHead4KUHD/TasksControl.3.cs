@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                         // Enum-backed controls are read through ValueEnum, while plain numeric,
                         // boolean, string and some enum settings are unboxed from Value. The cast
                         // must match the boxed type, or an InvalidCastException is raised and
-                        // swallowed below, so nothing is written.
+                        // shown below, so nothing is written.
                         _projector.Input = (InputMLS4K)param.ValueEnum;
                         break;
                     case ProjectorCommand.TestPattern:
@@ -437,8 +437,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     _projector.BeginWriteParameter(param.Parameter);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
 
         }
