@@ -509,8 +509,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         }
 
         /// <summary>
-        /// Fire-and-forget send; the wait cursor only covers starting the send, and any failure is
-        /// ignored so the UI keeps working.
+        /// Fire-and-forget send; the wait cursor only covers starting the send, and a failure to
+        /// start it is shown to the user.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -519,8 +519,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
