@@ -530,7 +530,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
