@@ -490,6 +490,10 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         public void Reset()
         {
             _selectedView = null;
+            if (_projector != null)
+            {
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+            }
             _projector = null;
             _selectedcategory = CommandCategory.Home;
 
