@@ -500,6 +500,8 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // Clearing both the view and the projector makes IsTaskPaneEnabled return false for
             // every category until a new view is selected.
             _selectedView = null;
+            if (_projector != null)
+                _projector.StatusChanged -= _selectedProjector_StatusChanged;
             _projector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
