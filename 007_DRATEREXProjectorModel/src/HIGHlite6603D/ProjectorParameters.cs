@@ -399,9 +399,9 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     // Lamps entries are kept only when LampCount is exactly 1, 2 or 4 and the
                     // matching switch names the key; any other count adds no Lamps entries. With
                     // LampCount 2, Lamp2Mode, LampPower and the Hours and Starts of lamps 1 and 2
-                    // are kept, while Lamp4Mode and Lamp3Hours are dropped. Lamp1Status to
-                    // Lamp4Status, CompensationMode, Compensation and Conditioning are named by
-                    // none of the three switches, so they are never added here.
+                    // are kept, while Lamp4Mode and Lamp3Hours are dropped. CompensationMode,
+                    // Compensation and Conditioning are named by none of the three switches, so
+                    // they are never added here.
                     if (projector.LampCount == 1 && IsSingleLampParameter(parameter))
                         results.Add(pair.Key);
                     else if (projector.LampCount == 2 && IsDualLampParameter(parameter))
@@ -585,9 +585,10 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
-                    // True for four keys, so on a single-lamp projector the Lamps results hold at
-                    // most LampPower, Lamp1Hours and Lamp1Starts. No lamp-mode entry is offered
-                    // there.
+                case ProjectorCommand.Lamp1Status:
+                    // True for five keys, so on a single-lamp projector the Lamps results hold at
+                    // most LampPower, Lamp1Hours, Lamp1Starts and Lamp1Status. No lamp-mode entry
+                    // is offered there.
                     return true;
                 default:
                     // Every other key is false, including Lamp2Mode and the Hours and Starts of
@@ -618,12 +619,14 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
-                    // True for the eight keys above; Lamp3 and Lamp4 keys and Lamp4Mode return
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                    // True for the ten keys above; Lamp3 and Lamp4 keys and Lamp4Mode return
                     // false.
                     return true;
                 default:
-                    // Every other key is false, which drops Lamp4Mode, the lamp status entries and
-                    // the compensation entries for dual-lamp projectors.
+                    // Every other key is false, which drops Lamp4Mode and the compensation entries
+                    // for dual-lamp projectors.
                     return false;
             }
         }
@@ -657,12 +660,15 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
-                    // True for the fourteen keys above. Lamp2Mode is not among them, so the
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
+                    // True for the eighteen keys above. Lamp2Mode is not among them, so the
                     // dual-lamp mode variant is not offered with four lamps.
                     return true;
                 default:
-                    // Every other key, including the lamp status and compensation entries, is
-                    // false.
+                    // Every other key, including the compensation entries, is false.
                     return false;
             }
         }
