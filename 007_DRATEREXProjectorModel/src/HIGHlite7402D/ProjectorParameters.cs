@@ -683,7 +683,8 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             // members changes what a one-lamp unit sees.
             if ((parameter >= ProjectorCommand.Lamp2Mode && parameter <= ProjectorCommand.Lamp4Mode)
                 || parameter == ProjectorCommand.Lamp1Starts
-                || parameter == ProjectorCommand.Lamp1Serial) { return true; }
+                || parameter == ProjectorCommand.Lamp1Serial
+                || parameter == ProjectorCommand.Lamp1Status) { return true; }
             return false;
         }
 
@@ -705,6 +706,8 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
             return false;
@@ -715,11 +718,12 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
         //================================================================================
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
-            // Two inclusive ordinal ranges, Lamp4Mode to Lamp2Starts and Lamp1Serial to
-            // Lamp4Serial; both ranges depend on the enum order of ProjectorCommand, not on the
+            // Three inclusive ordinal ranges, Lamp4Mode to Lamp2Starts, Lamp1Serial to
+            // Lamp4Serial and Lamp1Status to Lamp4Status; all depend on the enum order of ProjectorCommand, not on the
             // order of the table.
             if ((parameter >= ProjectorCommand.Lamp4Mode && parameter <= ProjectorCommand.Lamp2Starts)
-                || (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial)) { return true; }
+                || (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial)
+                || (parameter >= ProjectorCommand.Lamp1Status && parameter <= ProjectorCommand.Lamp4Status)) { return true; }
             return false;
         }
 
