@@ -620,22 +620,23 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         /// <summary>
         /// Uses numeric comparisons on ProjectorCommand, so the answer depends on the enum's
         /// declared values. Every member numbered from LampPower to Lamp1Hours inclusive counts,
-        /// plus Lamp1Starts and Lamp1Serial. Reordering the enum, or inserting members between
+        /// plus Lamp1Starts, Lamp1Serial and Lamp1Status. Reordering the enum, or inserting members between
         /// those two bounds, changes which keys a single-lamp unit gets.
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
         {
             if ((parameter >= ProjectorCommand.LampPower && parameter <= ProjectorCommand.Lamp1Hours) ||
                 parameter == ProjectorCommand.Lamp1Starts ||
-                parameter == ProjectorCommand.Lamp1Serial)
+                parameter == ProjectorCommand.Lamp1Serial ||
+                parameter == ProjectorCommand.Lamp1Status)
                 return true;
             return false;
         }
 
         /// <summary>
         /// Unlike the single-lamp and four-lamp tests, this one lists exact keys, so enum order
-        /// does not affect it. Lamp status, compensation and conditioning keys are not listed, so
-        /// the projector-aware queries never give them to a two-lamp unit.
+        /// does not affect it. Compensation and conditioning keys are not listed, so the
+        /// projector-aware queries never give them to a two-lamp unit.
         /// </summary>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
         {
@@ -649,20 +650,23 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
             return false;
         }
 
         /// <summary>
-        /// Tests two numeric ranges on the enum: Lamp4Mode through Lamp4Starts, and Lamp1Serial
-        /// through Lamp4Serial. Both depend on declaration order, so a member added inside either
+        /// Tests three numeric ranges on the enum: Lamp4Mode through Lamp4Starts, Lamp1Serial
+        /// through Lamp4Serial, and Lamp1Status through Lamp4Status. All depend on declaration order, so a member added inside either
         /// span joins the four-lamp set.
         /// </summary>
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
             if ((parameter >= ProjectorCommand.Lamp4Mode && parameter <= ProjectorCommand.Lamp4Starts) ||
-                (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial))
+                (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial) ||
+                (parameter >= ProjectorCommand.Lamp1Status && parameter <= ProjectorCommand.Lamp4Status))
                 return true;
             return false;
         }
