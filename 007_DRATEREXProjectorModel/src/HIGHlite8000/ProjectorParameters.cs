@@ -1945,8 +1945,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 		}
 
 		/// <summary>
-		/// Names four commands. Lamp1Serial is in the Information group, so in practice only
-		/// LampPower, Lamp1Hours and Lamp1Starts are affected by this test, and single-lamp units
+		/// Names five commands. Lamp1Serial is in the Information group, so in practice only
+		/// LampPower, Lamp1Hours, Lamp1Starts and Lamp1Status are affected by this test, and single-lamp units
 		/// get no lamp-mode entry.
 		/// </summary>
 		public static bool IsSingleLampParameter(ProjectorCommand parameter)
@@ -1954,7 +1954,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 			if (ProjectorCommand.LampPower == parameter ||
 				ProjectorCommand.Lamp1Hours == parameter ||
 				ProjectorCommand.Lamp1Starts == parameter ||
-				ProjectorCommand.Lamp1Serial == parameter)
+				ProjectorCommand.Lamp1Serial == parameter ||
+				ProjectorCommand.Lamp1Status == parameter)
 			{
 				return true;
 			}
@@ -1977,6 +1978,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 				case ProjectorCommand.Lamp2Starts:
 				case ProjectorCommand.Lamp2Serial:
 				case ProjectorCommand.Lamp1Serial:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
 					return true;
 			}
 			return false;
@@ -2002,7 +2005,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 				ProjectorCommand.Lamp1Starts == parameter ||
 				ProjectorCommand.Lamp2Starts == parameter ||
 				ProjectorCommand.Lamp3Starts == parameter ||
-				ProjectorCommand.Lamp4Starts == parameter)
+				ProjectorCommand.Lamp4Starts == parameter ||
+				ProjectorCommand.Lamp1Status == parameter ||
+				ProjectorCommand.Lamp2Status == parameter ||
+				ProjectorCommand.Lamp3Status == parameter ||
+				ProjectorCommand.Lamp4Status == parameter)
 			{
 				return true;
 			}
