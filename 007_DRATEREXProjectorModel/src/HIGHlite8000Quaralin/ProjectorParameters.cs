@@ -2528,10 +2528,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
             }
 
-            // Everything else, including the status entries and Conditioning, is false here.
+            // Everything else, including Conditioning, is false here.
             return false;
         }
 
@@ -2554,6 +2555,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
             // Keys for lamps 3 and 4 return false here.
@@ -2586,6 +2589,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                     return true;
             }
 
