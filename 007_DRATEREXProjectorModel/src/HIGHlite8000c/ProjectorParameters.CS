@@ -872,7 +872,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			if (parameter == ProjectorCommand.LampPower ||
 				parameter == ProjectorCommand.Lamp1Hours ||
 				parameter == ProjectorCommand.Lamp1Starts ||
-				parameter == ProjectorCommand.Lamp1Serial)
+				parameter == ProjectorCommand.Lamp1Serial ||
+				parameter == ProjectorCommand.Lamp1Status)
 				return true;
 
 			else
@@ -891,6 +892,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 				case ProjectorCommand.Lamp2Starts:
 				case ProjectorCommand.Lamp1Serial:
 				case ProjectorCommand.Lamp2Serial:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
 					return true;
 			}
 
@@ -915,6 +918,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 				case ProjectorCommand.Lamp2Serial:
 				case ProjectorCommand.Lamp3Serial:
 				case ProjectorCommand.Lamp4Serial:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
+				case ProjectorCommand.Lamp3Status:
+				case ProjectorCommand.Lamp4Status:
 					return true;
 			}
 
