@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         }
 
         /// <summary>
-        /// Lamp set for one-lamp units. Only LampPower and the lamp 1 hours and strikes act through
+        /// Lamp set for one-lamp units. Only LampPower and the lamp 1 hours, strikes and status act through
         /// the Lamps filter in this class. Lamp1Serial is in the Information category, so the
         /// filtered queries here include it regardless of this list.
         /// </summary>
@@ -635,13 +635,14 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
             }
             return false;
         }
 
         /// <summary>
-        /// Adds Lamp2Mode and the lamp 2 counters and serial to the single-lamp set. Lamp4Mode is
+        /// Adds Lamp2Mode and the lamp 2 counters, status and serial to the single-lamp set. Lamp4Mode is
         /// left out, so a two-lamp unit gets only the four-position lamp mode.
         /// </summary>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
@@ -656,13 +657,15 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
             return false;
         }
 
         /// <summary>
-        /// Covers all four lamps' hours, strikes and serials plus Lamp4Mode and LampPower.
+        /// Covers all four lamps' hours, strikes, statuses and serials plus Lamp4Mode and LampPower.
         /// Lamp2Mode is excluded, so a four-lamp unit sees only the 0..17 lamp-mode form and never
         /// both keys.
         /// </summary>
@@ -684,6 +687,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                     return true;
             }
             return false;
