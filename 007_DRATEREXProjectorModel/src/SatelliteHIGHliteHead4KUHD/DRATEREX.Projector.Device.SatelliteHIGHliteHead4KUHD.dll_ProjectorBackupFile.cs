@@ -79,7 +79,6 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             // Each value is looked up by the same command key that WriteSettings stored it under,
             // so renaming or swapping a key on one side alone breaks restoring that setting.
             projector.Input = (InputMLS4K)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputMLS4K));
-            projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
             projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
             projector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.AltitudeSetting, typeof(Altitude3));
             projector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
