@@ -83,8 +83,6 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // cast type must match the type argument, or the cast fails at run time.
             mls4KProjector.Input = (InputMLS4K)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputMLS4K));
 
-            // The gamut table is read and assigned here alongside the other installation settings.
-            mls4KProjector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
             mls4KProjector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
             mls4KProjector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.HighAltitude, typeof(Altitude3));
             mls4KProjector.IREnable = ReadBoolParameter(reader, ProjectorCommand.IREnable);
