@@ -1467,7 +1467,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     // Convert.ToInt32, which rounds half to even, so 2.5 becomes "2", 3.5 becomes
                     // "4" and 7.8 becomes "8". Changing the count or the order here also means
                     // changing the CSC_IN parse in SetCommandValue.
-                    string str = $"{CSCMatrix[0]:F4},{CSCMatrix[1]:F4},{CSCMatrix[2]:F4},{CSCMatrix[3]:F4},{CSCMatrix[4]:F4},{CSCMatrix[5]:F4},{CSCMatrix[6]:F4},{CSCMatrix[7]:F4},{CSCMatrix[8]:F4},{Convert.ToInt32(CSCMatrix[9])},{Convert.ToInt32(CSCMatrix[10])},{Convert.ToInt32(CSCMatrix[11])}";
+                    string str = FormattableString.Invariant($"{CSCMatrix[0]:F4},{CSCMatrix[1]:F4},{CSCMatrix[2]:F4},{CSCMatrix[3]:F4},{CSCMatrix[4]:F4},{CSCMatrix[5]:F4},{CSCMatrix[6]:F4},{CSCMatrix[7]:F4},{CSCMatrix[8]:F4},{Convert.ToInt32(CSCMatrix[9])},{Convert.ToInt32(CSCMatrix[10])},{Convert.ToInt32(CSCMatrix[11])}");
                     packet.SetValue(str);
                     break;
                 case ProjectorCommand.PowerInTemperature:    packet.SetValue(this.PowerInTemp); break;
