@@ -2020,7 +2020,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
           // three are rounded to whole numbers by Convert.ToInt32. For example, 0.5 is sent as
           // "0.5000", and 12.6 in slot 9 is sent as "13". Convert.ToInt32 rounds halves to even,
           // so 2.5 becomes "2".
-          var cscDatum = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+          var cscDatum = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
           CSCMatrix[0],
           CSCMatrix[1],
           CSCMatrix[2],
