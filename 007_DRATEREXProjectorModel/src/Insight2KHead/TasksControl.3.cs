@@ -780,9 +780,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // example version 28 with board "E" enables them, and version 31 with board "B" also
             // enables them. CompareTo is culture-sensitive and ordinal ordering is not assumed, so
             // multi-letter ids compare letter by letter ("DA" is after "D", "C9" is before it).
-            paramScalerEnabled.Enabled = vidVersion >= 30m || !(boardId.CompareTo("D") < 0); // video version 30 or newer, or board group D and later, can enable/disable scaler
+            paramScalerEnabled.Enabled = _scalerSupported = vidVersion >= 30m || !(boardId.CompareTo("D") < 0); // video version 30 or newer, or board group D and later, can enable/disable scaler
             paramScalerCoords.Enabled = vidVersion >= 30m || !(boardId.CompareTo("D") < 0);  // video version 30 or newer, or board group D and later, can edit scaler coordinates
         }
+
+        private bool _scalerSupported = false;
 
         #endregion Internal methods
     }
