@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
     /// </summary>
     internal void UpdateGeometryConfigTaskPaneUI()
     {
-      paramScalerCoords.Enabled = paramScalerEnabled.Enabled && paramScalerEnabled.Value;
+      paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
     }
 
     #endregion
