@@ -994,6 +994,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 		public void Reset()
 		{
 			_selectedView = null;
+			if (_selectedProjector != null)
+				_selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
 			_selectedProjector = null;
 			// Category 0 means none selected; Refresh does nothing while it stays 0.
 			_selectedcategory = 0;
