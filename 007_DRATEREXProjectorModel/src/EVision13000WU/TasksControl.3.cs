@@ -932,6 +932,8 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         public void Reset()
         {
             _selectedView = null;
+            if (this._projector != null)
+                this._projector.StatusChanged -= new EventHandler(this._selectedProjector_StatusChanged);
             _projector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
