@@ -442,6 +442,8 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 		/// </summary>
 		public void Reset() {
 			_selectedView = null;
+			if (_projector != null)
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
 			_projector = null;
 			_selectedcategory = CommandCategory.Home;
 
