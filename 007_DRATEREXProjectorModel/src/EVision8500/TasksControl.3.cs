@@ -858,6 +858,8 @@ namespace DRATEREX.Projector.Model.EVision8500
         public void Reset()
         {
             _selectedView = null;
+            if (_projector != null)
+                _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             _projector = null;
             _selectedcategory = CommandCategory.Home;
             this.panelGroupContainer.SelectedPanel = taskPaneHome;
