@@ -809,6 +809,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         public void Reset()
         {
             _selectedView = null;
+            if (this._selectedProjector != null)
+                this._selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             _selectedProjector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
