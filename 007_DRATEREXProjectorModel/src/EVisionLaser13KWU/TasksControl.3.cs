@@ -863,6 +863,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             // Drops the view and projector and returns to a disabled Home pane. Handlers that use
             // _projector without a null check must not run until a projector is set again.
             _selectedView = null;
+            if (_projector != null)
+                _projector.StatusChanged -= _selectedProjector_StatusChanged;
             _projector = null;
             _selectedcategory = CommandCategory.Home;
             panelGroupContainer.SelectedPanel = taskPaneHome;
