@@ -725,6 +725,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 		public void Reset()
 		{
 			_selectedView = null;
+			if (_projector != null)
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
 			_projector = null;
 			_selectedcategory = CommandCategory.Home;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
