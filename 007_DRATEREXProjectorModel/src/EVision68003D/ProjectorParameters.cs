@@ -98,9 +98,9 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 typeof(int), "Noise Reduction", 0, 15, 0,
                 ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // Lamps-category entries are filtered by lamp count in the projector-aware queries. Of
-            // the entries here, a one-lamp projector keeps only Lamp1Hours, while two- and
-            // four-lamp projectors keep LampMode, LampPower, Lamp1Hours and Lamp2Hours. PowerMode,
-            // HighAltitude and the two status entries are in none of the lamp lists.
+            // the entries here, a one-lamp projector keeps only Lamp1Hours and Lamp1Status, while
+            // two- and four-lamp projectors keep LampMode, LampPower and the lamp 1 and lamp 2
+            // hours and status. PowerMode and HighAltitude are in none of the lamp lists.
             t[ProjectorCommand.LampMode] = new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.LampMode,
                 typeof(LampMode), "Lamp mode", 0, 3, 1,
                 ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
@@ -266,8 +266,8 @@ namespace DRATEREX.Projector.Model.EVision68003D
         /// An entry is kept only if three tests pass. It must carry all requested flags, and it
         /// must not be a 3D command unless the projector is a 3D model. If it is in the Lamps
         /// category, it must also be in the list for the projector's LampCount. Example: a two-lamp
-        /// projector without 3D, asked for Read, keeps Lamp1Hours and Lamp2Hours but drops
-        /// Lamp1Status and DLPlink3D.
+        /// projector without 3D, asked for Read, keeps Lamp1Hours, Lamp2Hours and their status but
+        /// drops DLPlink3D.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
@@ -290,9 +290,9 @@ namespace DRATEREX.Projector.Model.EVision68003D
                             // projector.
                             if (projector.LampCount == 1)
                             {
-                                // With one lamp, only Lamp1Hours among the table's entries
-                                // qualifies, since the other single-lamp commands have no entry
-                                // here.
+                                // With one lamp, only Lamp1Hours and Lamp1Status among the
+                                // table's entries qualify, since the other single-lamp commands
+                                // have no entry here.
                                 if (IsSingleLampParameter(command))
                                 {
                                     t.Add(pair.Key);
@@ -301,7 +301,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
                             else if (projector.LampCount == 2)
                             {
                                 // With two lamps, LampMode, LampPower and the lamp 1 and lamp 2
-                                // hours qualify.
+                                // hours and status qualify.
                                 if (IsDualLampParameter(command))
                                 {
                                     t.Add(pair.Key);
@@ -414,30 +414,31 @@ namespace DRATEREX.Projector.Model.EVision68003D
 
         /// <summary>
         /// Commands kept for a one-lamp projector: the shared LampMode and LampPower, plus hours,
-        /// starts and serial for lamp 1.
+        /// starts, serial and status for lamp 1.
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
         {
             return (parameter == ProjectorCommand.LampMode) || (parameter == ProjectorCommand.LampPower) ||
                 (parameter == ProjectorCommand.Lamp1Hours) || (parameter == ProjectorCommand.Lamp1Starts) ||
-                (parameter == ProjectorCommand.Lamp1Serial);
+                (parameter == ProjectorCommand.Lamp1Serial) || (parameter == ProjectorCommand.Lamp1Status);
         }
 
         /// <summary>
         /// Commands kept for a two-lamp projector: the shared LampMode and LampPower, plus hours,
-        /// starts and serial for lamps 1 and 2. Status, PowerMode and HighAltitude are not listed.
+        /// starts, serial and status for lamps 1 and 2. PowerMode and HighAltitude are not listed.
         /// </summary>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
         {
             return (parameter == ProjectorCommand.LampMode) || (parameter == ProjectorCommand.LampPower) ||
                 (parameter == ProjectorCommand.Lamp1Hours) || (parameter == ProjectorCommand.Lamp2Hours) ||
                 (parameter == ProjectorCommand.Lamp1Starts) || (parameter == ProjectorCommand.Lamp2Starts) ||
-                (parameter == ProjectorCommand.Lamp1Serial) || (parameter == ProjectorCommand.Lamp2Serial);
+                (parameter == ProjectorCommand.Lamp1Serial) || (parameter == ProjectorCommand.Lamp2Serial) ||
+                (parameter == ProjectorCommand.Lamp1Status) || (parameter == ProjectorCommand.Lamp2Status);
         }
 
         /// <summary>
         /// Commands kept for a four-lamp projector: the shared LampMode and LampPower, plus mode,
-        /// hours, starts and serial for each of lamps 1 to 4.
+        /// hours, starts, serial and status for each of lamps 1 to 4.
         /// </summary>
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
@@ -449,7 +450,9 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 (parameter == ProjectorCommand.Lamp2Starts) || (parameter == ProjectorCommand.Lamp3Starts) ||
                 (parameter == ProjectorCommand.Lamp4Starts) || (parameter == ProjectorCommand.LampPower) ||
                 (parameter == ProjectorCommand.Lamp1Serial) || (parameter == ProjectorCommand.Lamp2Serial) ||
-                (parameter == ProjectorCommand.Lamp3Serial) || (parameter == ProjectorCommand.Lamp4Serial);
+                (parameter == ProjectorCommand.Lamp3Serial) || (parameter == ProjectorCommand.Lamp4Serial) ||
+                (parameter == ProjectorCommand.Lamp1Status) || (parameter == ProjectorCommand.Lamp2Status) ||
+                (parameter == ProjectorCommand.Lamp3Status) || (parameter == ProjectorCommand.Lamp4Status);
         }
 
         /// <summary>
