@@ -171,9 +171,7 @@ namespace DRATEREX.Projector.Model.EVision6900
 			// those two.
 			table.Add(ProjectorCommand.Lamp1Hours,            new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp1Hours,  typeof(int),           "Lamp1 hours",   ParameterFlags.Read));
 			table.Add(ProjectorCommand.Lamp2Hours,            new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp2Hours,  typeof(int),           "Lamp2 hours",   ParameterFlags.Read));
-			// The two status rows take a range of 0..19 but no default. Neither is named by
-			// IsSingleLampParameter or IsDualLampParameter, so one- and two-lamp projectors never
-			// receive them from the projector-aware queries.
+			// The two status rows take a range of 0..19 but no default.
 			table.Add(ProjectorCommand.Lamp1Status,           new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp1Status, typeof(LampStage),     "Lamp 1 Status", 0, 19, ParameterFlags.Read));
 			table.Add(ProjectorCommand.Lamp2Status,           new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp2Status, typeof(LampStage),     "Lamp 2 Status", 0, 19, ParameterFlags.Read));
 
@@ -333,7 +331,8 @@ namespace DRATEREX.Projector.Model.EVision6900
 						{
 							// LampCount selects one checker: 1, 2 or 4. Any other count, such as 0
 							// or 3, matches no branch and drops every Lamps row. For example, with
-							// LampCount 1 only Lamp power and Lamp1 hours from this table survive.
+							// LampCount 1 only Lamp power, Lamp1 hours and Lamp 1 Status from this
+							// table survive.
 							if (projector.LampCount == 1 && IsSingleLampParameter(key))
 								result.Add(entry.Key);
 							else if (projector.LampCount == 2 && IsDualLampParameter(key))
@@ -445,9 +444,9 @@ namespace DRATEREX.Projector.Model.EVision6900
 		/// <returns></returns>
 		public static Boolean IsSingleLampParameter(ProjectorCommand parameter)
 		{
-			// Single-lamp rows are Lamp power plus lamp 1's hours, starts and serial. Lamp mode is
-			// not included, so a one-lamp projector never gets the Lamp mode row.
-			if(parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial)
+			// Single-lamp rows are Lamp power plus lamp 1's hours, starts, serial and status. Lamp
+			// mode is not included, so a one-lamp projector never gets the Lamp mode row.
+			if(parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial || parameter == ProjectorCommand.Lamp1Status)
 				return true;
 			return false;
 		}
@@ -459,8 +458,8 @@ namespace DRATEREX.Projector.Model.EVision6900
 		/// <returns></returns>
 		public static Boolean IsDualLampParameter(ProjectorCommand parameter)
 		{
-			// The dual-lamp set adds Lamp mode and lamp 2's hours, starts and serial to the
-			// single-lamp set. Power mode and the status rows are absent from it.
+			// The dual-lamp set adds Lamp mode and lamp 2's hours, starts, serial and status to the
+			// single-lamp set. Power mode is absent from it.
 			switch(parameter)
 			{
 				case ProjectorCommand.LampMode:
@@ -471,6 +470,8 @@ namespace DRATEREX.Projector.Model.EVision6900
 				case ProjectorCommand.Lamp2Starts:
 				case ProjectorCommand.Lamp1Serial:
 				case ProjectorCommand.Lamp2Serial:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
 					return true;
 				default:
 					return false;
@@ -484,11 +485,11 @@ namespace DRATEREX.Projector.Model.EVision6900
 		/// <returns></returns>
 		public static Boolean IsQuadLampParameter(ProjectorCommand parameter)
 		{
-			// Uses enum ranges rather than a list: LampPower through Lamp4Starts and Lamp1Serial
-			// through Lamp4Serial, inclusive, plus LampMode. The result depends on the declaration
-			// order of ProjectorCommand. Inserting or moving a member inside those spans changes
-			// which rows four-lamp projectors receive.
-			if(parameter == ProjectorCommand.LampMode || (parameter >= ProjectorCommand.LampPower && parameter <= ProjectorCommand.Lamp4Starts) || (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial))
+			// Uses enum ranges rather than a list: LampPower through Lamp4Starts, Lamp1Serial
+			// through Lamp4Serial and Lamp1Status through Lamp4Status, inclusive, plus LampMode.
+			// The result depends on the declaration order of ProjectorCommand. Inserting or moving a
+			// member inside those spans changes which rows four-lamp projectors receive.
+			if(parameter == ProjectorCommand.LampMode || (parameter >= ProjectorCommand.LampPower && parameter <= ProjectorCommand.Lamp4Starts) || (parameter >= ProjectorCommand.Lamp1Serial && parameter <= ProjectorCommand.Lamp4Serial) || (parameter >= ProjectorCommand.Lamp1Status && parameter <= ProjectorCommand.Lamp4Status))
 				return true;
 			return false;
 		}
