@@ -1039,7 +1039,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     // are rounded to integers. Convert.ToInt32 rounds half to even, so 2.5 is sent
                     // as 2. This layout must stay in step with the 12-value parse in
                     // SetCommandValue.
-                    string cscValueString = String.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                    string cscValueString = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                         _cscMatrix[0],
                         _cscMatrix[1],
                         _cscMatrix[2],
