@@ -1690,7 +1690,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 				case ProjectorCommand.CSCMatrix: {
 						// Reports all twelve matrix entries with four decimal places each, in
 						// stored order.
-						string cscVal = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
+						string cscVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
 							_cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3],
 							_cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7],
 							_cscMatrix[8], _cscMatrix[9], _cscMatrix[10], _cscMatrix[11]);
