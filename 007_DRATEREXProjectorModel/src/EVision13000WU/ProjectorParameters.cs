@@ -577,6 +577,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                 case ProjectorCommand.SyncOutEnabled3D:
                 case ProjectorCommand.FrameMultiplier3D:
                 case ProjectorCommand.DLPlink3D:
+                case ProjectorCommand.SyncRef:
                     return true;
 
                 default:
