@@ -546,6 +546,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                 case ProjectorCommand.SyncRefStatus3D:
                 case ProjectorCommand.DLPlink3D:
                 case ProjectorCommand.SynchPolarity3D:
+                case ProjectorCommand.SyncRef3D:
                     return true;
             }
             return false;
