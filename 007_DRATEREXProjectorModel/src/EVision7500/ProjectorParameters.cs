@@ -454,6 +454,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                 case ProjectorCommand.SyncRef3D:
                 case ProjectorCommand.Dominance3D:
                 case ProjectorCommand.DLPlink3D:
+                case ProjectorCommand.SynchOffset3D:
                     return true;
             }
             return false;
