@@ -490,7 +490,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Format3D:
                 case ProjectorCommand.DarkTime3D:
-                case ProjectorCommand.SyncOffset3D:
+                case ProjectorCommand.SynchOffset3D:
+                case ProjectorCommand.SyncRef3D:
                 case ProjectorCommand.SyncOutEnabled3D:
                 case ProjectorCommand.Dominance3D:
                 case ProjectorCommand.SynchPolarity3D:
