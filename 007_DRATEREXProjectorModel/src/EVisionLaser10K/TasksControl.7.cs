@@ -12,13 +12,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			TCGDSupportedColours cmy = TCGDSupportedColours.None)
 		{
 			// Each case crosses a line through two primaries with a line from the third primary
-			// through the white point. Green uses red to green against blue to white, Blue uses
-			// blue to green against red to white, and Red uses red to blue against green to white.
+			// through the white point. Yellow uses red to green against blue to white, Cyan uses
+			// blue to green against red to white, and Magenta uses red to blue against green to white.
 			// Default matches no case, so cmyValueX and cmyValueY keep the values they came in
 			// with.
 			switch (cmy)
 			{
-				case TCGDSupportedColours.Green:
+				case TCGDSupportedColours.Yellow:
 				{
 					decimal specialColourRGBs = CalculateSpecialColourRGB(
 						targetRedX, targetRedY,
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 						ref cmyValueX, ref cmyValueY);
 					break;
 				}
-				case TCGDSupportedColours.Blue:
+				case TCGDSupportedColours.Cyan:
 				{
 					decimal specialColourRGBs = CalculateSpecialColourRGB(
 						targetBlueX, targetBlueY,
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 						ref cmyValueX, ref cmyValueY);
 					break;
 				}
-				case TCGDSupportedColours.Red:
+				case TCGDSupportedColours.Magenta:
 				{
 					decimal specialColourRGBs = CalculateSpecialColourRGB(
 						targetRedX, targetRedY,
