@@ -20,8 +20,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             // and cmyValueX and cmyValueY keep the values passed in.
             switch (cmy)
             {
-                case TCGDSupportedColours.Blue:
-                    //for the blue used by red and green
+                case TCGDSupportedColours.Yellow:
+                    //for the yellow made from red and green
                     // Find the slope of the main colour
                     decimal slopemagentaGreen = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
                     // The line y = s x + k is rewritten as -s x + 1 y = k so that CalculateCMY
@@ -44,8 +44,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                     CalculateCMY(invertslopemagentaGreen, coefficientSlopemagentaGreen, magentaGreen, invertslopeyellowBlue, coefficientSlopeyellowBlue, yellowBlue, ref cmyValueX, ref cmyValueY);
                     break;
 
-                case TCGDSupportedColours.Red:
-                    //for the red used by blue and green
+                case TCGDSupportedColours.Cyan:
+                    //for the cyan made from blue and green
                     // Find the slope of the main colour
                     decimal slopecyanRed = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
                     decimal invertslopecyanRed = InvertSpecialColour(slopecyanRed);
@@ -60,8 +60,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                     CalculateCMY(invertslopecyanRed, coefficientslopecyanRed, cyanRed, invertslopeyellowRed, coefficientslopeyellowRed, yellowRed, ref cmyValueX, ref cmyValueY);
                     break;
 
-                case TCGDSupportedColours.Green:
-                    //for the green used by red and blue
+                case TCGDSupportedColours.Magenta:
+                    //for the magenta made from red and blue
                     // Find the slope of the main colour
                     decimal slopecyanMagenta = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
                     decimal invertslopeCyanMagenta = InvertSpecialColour(slopecyanMagenta);
