@@ -555,8 +555,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
 				_projector.SendCommandTimeOut(command, timeOut);
 			}
-			// Do not allow any exceptions: this interferes with task pane expansion state during unsuccessful connections.
-			catch { }
+			// The exception is shown, not passed on: passing it on interferes with task pane expansion state during unsuccessful connections.
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			finally
 			{
 				Cursor.Current = Cursors.Default;
