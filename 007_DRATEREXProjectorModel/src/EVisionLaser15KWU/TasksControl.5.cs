@@ -615,14 +615,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         /// <param name="command">Command to be executed.</param>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
         {
-            // Blocks for up to timeOut while the command is sent. Exceptions are discarded, and
+            // Blocks for up to timeOut while the command is sent. Exceptions are shown, and
             // the cursor is restored in finally either way.
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.SendCommandTimeOut(command, timeOut);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
