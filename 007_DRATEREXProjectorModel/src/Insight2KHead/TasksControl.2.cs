@@ -25,9 +25,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
 
                 ParameterControl p = sender as ParameterControl;
 
-                // Any exception from a cast or a projector setter is swallowed by the empty catch
-                // below. A value of the wrong type is dropped without being written, and the user
-                // is not told.
+                // Any exception from a cast or a projector setter is shown by the catch below. A
+                // value of the wrong type is dropped without being written.
                 try {
                     switch (p.Parameter) {
                         #region Input Category
@@ -456,7 +455,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                         }
                     }
                 }
-                catch {
+                catch (Exception ex) {
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
