@@ -26,8 +26,8 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                     // Every case first stores the new value on the projector object, and the
                     // single BeginWriteParameter call after the switch then sends it. A new
                     // parameter needs both a case here and a setter on the projector class. Any
-                    // exception from a cast, a setter or the write is swallowed by the catch
-                    // below, and the change is then neither applied nor reported.
+                    // exception from a cast, a setter or the write is shown by the catch below,
+                    // and the change is then not applied.
                     switch (control.Parameter)
                     {
                         case ProjectorCommand.Input:
@@ -690,9 +690,9 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                         _projector.BeginWriteParameter(control.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // Ignore the error.
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
