@@ -539,8 +539,8 @@ namespace DRATEREX.Projector.Model.EVision13000WU
     }
 
     /// <summary>
-    /// Any exception from starting the send is swallowed, and the wait cursor is always restored,
-    /// even on failure.
+    /// Any exception from starting the send is shown to the user, and the wait cursor is always
+    /// restored, even on failure.
     /// </summary>
     internal void ExecuteCommand(ProjectorCommand command)
     {
@@ -549,7 +549,10 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         Cursor.Current = Cursors.WaitCursor;
         _projector.BeginSendCommand(command);
       }
-      catch {; }
+      catch (Exception ex)
+      {
+        MessageBox.Show(this, ex.Message);
+      }
       finally
       {
         Cursor.Current = Cursors.Default;
