@@ -843,6 +843,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 case CommandCategory.EdgeBlend:
                     selectedTaskPane = taskPaneEB;
                     break;
+                case CommandCategory.EdgeBlendWidth:
+                    selectedTaskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    selectedTaskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    selectedTaskPane = taskPaneEBBLUR;
+                    break;
                 case CommandCategory.Warp:
                     selectedTaskPane = taskPaneWarp;
                     break;
