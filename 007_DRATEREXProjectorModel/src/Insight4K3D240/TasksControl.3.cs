@@ -846,6 +846,15 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 				case CommandCategory.EdgeBlend:
 					resultTaskPane = taskPaneEB;
 					break;
+				case CommandCategory.EdgeBlendWidth:
+					resultTaskPane = taskPaneEBWidth;
+					break;
+				case CommandCategory.EdgeBlendBLU:
+					resultTaskPane = taskPaneEBBLU;
+					break;
+				case CommandCategory.EdgeBlendBLUR:
+					resultTaskPane = taskPaneEBBLUR;
+					break;
 				case CommandCategory.Warp:
 					resultTaskPane = taskPaneWarp;
 					break;
