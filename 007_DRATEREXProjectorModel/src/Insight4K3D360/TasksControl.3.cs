@@ -997,6 +997,18 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     control = this.taskPaneEB;
                     break;
 
+                case CommandCategory.EdgeBlendWidth:
+                    control = this.taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    control = this.taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    control = this.taskPaneEBBLUR;
+                    break;
+
                 case CommandCategory.Warp:
                     control = this.taskPaneWarp;
                     break;
