@@ -938,6 +938,18 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 					panel = taskPaneEB;
 					break;
 
+				case CommandCategory.EdgeBlendWidth:
+					panel = taskPaneEBWidth;
+					break;
+
+				case CommandCategory.EdgeBlendBLU:
+					panel = taskPaneEBBLU;
+					break;
+
+				case CommandCategory.EdgeBlendBLUR:
+					panel = taskPaneEBBLUR;
+					break;
+
 				case CommandCategory.Warp:
 					panel = taskPaneWarp;
 					break;
