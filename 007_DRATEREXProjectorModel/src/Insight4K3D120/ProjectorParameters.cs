@@ -144,8 +144,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
       
         // Single lamp miscellaneous parameters
         parameters[ProjectorCommand.LampPower] = new ParameterInfo(CommandCategory.LampInformation, ProjectorCommand.LampPower, typeof(int), "Lamp power", 30, 100, 100, ParameterFlags.AllFormats);
-        // In the LampInformation category but not in IsSingleLampParameter. The projector-aware
-        // filters therefore never return it, even when its flags match.
+        // In the LampInformation category and in IsSingleLampParameter, so the projector-aware
+        // filters return it when its flags match.
         parameters[ProjectorCommand.Lamp1Status] = new ParameterInfo(CommandCategory.LampInformation, ProjectorCommand.Lamp1Status, typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.ReadOnly);
         // Read-only counters have no range. They pass the single-lamp check, so they are returned.
         parameters[ProjectorCommand.Lamp1Hours] = new ParameterInfo(CommandCategory.LampInformation, ProjectorCommand.Lamp1Hours, typeof(int), "Lamp1 hours", ParameterFlags.ReadOnly);
@@ -506,9 +506,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
      }
 
      /// <summary>
-     /// The lamp commands kept for this single-lamp model. LampStage is missing, so the filters
-     /// drop it. LampSerialNo passes, but it sits under Information, so the lamp check never tests
-     /// it.
+     /// The lamp commands kept for this single-lamp model. LampSerialNo passes, but it sits under
+     /// Information, so the lamp check never tests it.
      /// </summary>
      public static bool IsSingleLampParameter(ProjectorCommand parameter)
      {
@@ -518,6 +517,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
          case ProjectorCommand.Lamp1Hours:
          case ProjectorCommand.Lamp1Starts:
          case ProjectorCommand.Lamp1Serial:
+         case ProjectorCommand.Lamp1Status:
              return true;
        }
        return false;
