@@ -120,8 +120,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             // Lower bound 30, upper bound 100, third value 100. This is one of the Lamp-category
             // entries kept by the single-lamp filter.
             parameters[ProjectorCommand.LampPower] = new ParameterInfo(CommandCategory.Lamp , ProjectorCommand.LampPower, typeof(int), "Lamp power", 30, 100, 100, ParameterFlags.Save | ParameterFlags.Web);
-            // Marked ReadOnly, but IsSingleLampParameter does not name it, so the
-            // projector-filtered lists leave it out.
+            // Marked ReadOnly, and named by IsSingleLampParameter, so the
+            // projector-filtered lists keep it.
             parameters[ProjectorCommand.Lamp1Status] = new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.Lamp1Status, typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.Lamp1Hours] = new ParameterInfo(CommandCategory.Lamp , ProjectorCommand.Lamp1Hours, typeof(int), "Lamp1 hours", ParameterFlags.ReadOnly);
             parameters[ProjectorCommand.Lamp1Starts] = new ParameterInfo(CommandCategory.Lamp , ProjectorCommand.Lamp1Starts, typeof(int), "Lamp1 strikes" , ParameterFlags.ReadOnly);
@@ -390,8 +390,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         /// <summary>
         /// Lists the commands whose flags include every bit in flags, leaving out 3D settings when
         /// the projector is not a 3D model and every Lamp-category setting that
-        /// IsSingleLampParameter does not name. Lamp1Status is in the Lamp category but not in that
-        /// list, so it is never returned here, whatever flags are asked for.
+        /// IsSingleLampParameter does not name.
         /// </summary>
         public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
         {
@@ -617,6 +616,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
             }
             return false;
