@@ -432,9 +432,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     // list, so it survives this filter on 2D projectors.
                     if ( !projector.Is3DProjector && Is3DParameter( command ) ) continue;
                     // Inside the Lamp1 group, only entries accepted by IsSingleLampParameter are
-                    // kept. Lamp01Status is in Lamp1 but not in that list, so it is always
-                    // excluded here, whatever flags are asked for. Entries in every other group
-                    // pass straight through.
+                    // kept. Entries in every other group pass straight through.
                     if ( pair.Value.Category == CommandCategory.Lamps )
                     {
                         
@@ -636,6 +634,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
             }
             return false;
