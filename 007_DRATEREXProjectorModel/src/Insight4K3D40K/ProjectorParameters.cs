@@ -277,8 +277,7 @@ typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.Save | Par
 				typeof(int), "Lamp power", (int)30, (int)100, (int)100, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Lamp 1 status is in the Lamp category. The filters only keep Lamp entries for which
-			// IsSingleLampParameter returns true, and LampStatus is not one of them, so the
-			// filtered lists leave this entry out.
+			// IsSingleLampParameter returns true, and LampStatus is one of them.
 			parameters.Add(ProjectorCommand.Lamp1Status, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.Lamp1Status, typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.ReadOnly));
 
 			parameters.Add(ProjectorCommand.LampHours, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LampHours,
@@ -906,6 +905,7 @@ typeof(Orientation), "Orientation", ParameterFlags.Save | ParameterFlags.Web));
 				case ProjectorCommand.LampHours:
 				case ProjectorCommand.Lamp1Starts:
 				case ProjectorCommand.Lamp1Serial:
+				case ProjectorCommand.Lamp1Status:
 					return true;
 			}
 			return false;
