@@ -46,6 +46,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             // key. Changing a key on one side without the other breaks the round trip.
             WriteParameter(writer, ProjectorCommand.INPUT_SRC, projector.InputSrc);
             WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.ENGINEERING_2, projector.LaserPower);
             WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
             WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
             WriteParameter(writer, ProjectorCommand.ADV_COLOR_TARGET_1, projector.ColorTarget0);
@@ -70,8 +71,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 WriteParameter(writer, ProjectorCommand.ADV_3D_19, projector.SyncInEnable3D);
                 WriteParameter(writer, ProjectorCommand.ADV_3D_20, projector.SyncInPolarity3D);
             }
-            WriteParameter(writer, ProjectorCommand.ENGINEERING_2, projector.LaserPower);
-            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.FORMATTER_IR_ENABLE, projector.IREnable);
             WriteParameter(writer, ProjectorCommand.OSD_6, projector.OSDMenuPosition);
             WriteParameter(writer, ProjectorCommand.ADV_COLOR_TARGET_12, projector.Tcgd1Data);
