@@ -49,6 +49,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
             // ReadSettings must use the same key for a value to come back.
             WriteParameter(writer, Inp, projector.InputSrc);
             WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            // Laser power is stored under the LampPower command key, which the parameter table
+            // labels "Laser power". ReadSettings reads LaserPower back from the same key.
+            WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
             WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
             WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
             WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
@@ -67,10 +70,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
             }
 
-            // Laser power is stored under the LampPower command key, which the parameter table
-            // labels "Laser power". ReadSettings reads LaserPower back from the same key.
-            WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
-            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
             WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDPosition);
             // The calibration data is written as whole arrays, one entry per command.
