@@ -2448,8 +2448,8 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.CSCMatrix:
             {
                 // Formats all twelve entries with four decimals, so 1 becomes 1.0000.
-                // string.Format uses the current culture, so the decimal mark follows it.
-                string tmp = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}", _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5],
+                // It is formatted in the invariant culture, so the decimal mark is always a dot.
+                string tmp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}", _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5],
                     _cscMatrix[6], _cscMatrix[7], _cscMatrix[8], _cscMatrix[9], _cscMatrix[10], _cscMatrix[11]);
                 e.Response = new DataPacket(e.Command.Command, tmp, _mac);
                 break;
