@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     // The first nine coefficients go out to four decimals and the last three as
                     // rounded integers. For example, 1.23456 becomes "1.2346" and 12.6 becomes
                     // "13". Convert.ToInt32 rounds half to even, so 12.5 becomes "12".
-                    string cscMatrix = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                    string cscMatrix = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                         _cscMatrix[0],
                         _cscMatrix[1],
                         _cscMatrix[2],
