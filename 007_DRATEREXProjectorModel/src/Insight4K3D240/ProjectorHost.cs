@@ -3274,7 +3274,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // example, 1 becomes "1.0000" and -0.25 becomes "-0.2500".
                 case ProjectorCommand.CSCMatrix:
                 {
-                    String dataStr = String.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4}," +
+                    String dataStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4}," +
                                                    "{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
                                                    _cscMatrix[0], _cscMatrix[1], _cscMatrix[2],
                                                    _cscMatrix[3], _cscMatrix[4], _cscMatrix[5],
