@@ -1033,7 +1033,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                         // The first nine matrix entries are sent with four decimals. The last
                         // three are sent as whole numbers: Convert.ToInt32 rounds half to even, so
                         // 2.5 is sent as 2 and 3.5 as 4.
-                        String value = String.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                        String value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                                                 _cscMatrix[0], _cscMatrix[1], _cscMatrix[2],
                                                 _cscMatrix[3], _cscMatrix[4], _cscMatrix[5],
                                                 _cscMatrix[6], _cscMatrix[7], _cscMatrix[8],
