@@ -1066,7 +1066,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     // The first nine matrix entries go out with four decimals. The last three go
                     // out as whole numbers, and Convert.ToInt32 rounds halves to even, so 2.5 is
                     // sent as 2 and 3.5 as 4.
-                    string cscData = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                    string cscData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                         _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7], _cscMatrix[8],
                         Convert.ToInt32(_cscMatrix[9]), Convert.ToInt32(_cscMatrix[10]), Convert.ToInt32(_cscMatrix[11]));
                     packet.SetValue(cscData);
