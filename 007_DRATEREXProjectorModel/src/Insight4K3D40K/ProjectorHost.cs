@@ -2667,7 +2667,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         // Each of the twelve matrix entries is formatted with four decimals, so 1 becomes "1.0000"
         // and the default all-zero matrix replies as twelve "0.0000" values.
         case ProjectorCommand.CSCMatrix:
-          string cscValues = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
+          string cscValues = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
                                            _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7], _cscMatrix[8], _cscMatrix[9],
                                            _cscMatrix[10], _cscMatrix[11]);
           e.Response = new DataPacket(e.Command.Command, cscValues, _mac);
