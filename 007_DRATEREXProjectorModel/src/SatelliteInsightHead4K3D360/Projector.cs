@@ -1034,7 +1034,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     // Nine matrix coefficients go out with four decimals and the last three
                     // entries as whole numbers, rounded by Convert.ToInt32; for example 1.5 is
                     // sent as 2 and 2.5 as 2.
-                    cscvalue = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                    cscvalue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                         this.CSCMatrix[0], this.CSCMatrix[1], this.CSCMatrix[2], this.CSCMatrix[3], this.CSCMatrix[4], this.CSCMatrix[5],
                         this.CSCMatrix[6], this.CSCMatrix[7], this.CSCMatrix[8],
                         Convert.ToInt32(this.CSCMatrix[9]), Convert.ToInt32(this.CSCMatrix[10]), Convert.ToInt32(this.CSCMatrix[11]));
