@@ -1637,7 +1637,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     // to whole numbers by Convert.ToInt32, which rounds halves to even: 2.5
                     // becomes 2, 3.5 becomes 4. CSCMatrix must therefore hold at least
                     // CSC_TABLE_SIZE entries, or indexing throws.
-                    string cscmtx = String.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                    string cscmtx = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                CSCMatrix[0], CSCMatrix[1], CSCMatrix[2], CSCMatrix[3], CSCMatrix[4], CSCMatrix[5], CSCMatrix[6], CSCMatrix[7],
                CSCMatrix[8], Convert.ToInt32(CSCMatrix[9]), Convert.ToInt32(CSCMatrix[10]), Convert.ToInt32(CSCMatrix[11]));
                     packet.SetValue(cscmtx);
