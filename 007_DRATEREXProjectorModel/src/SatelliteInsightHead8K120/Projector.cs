@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
              	    // rounded to integers with Convert.ToInt32, which rounds halves to even. For
              	    // example, 0.123456 becomes "0.1235", 2.5 becomes "2" and 3.5 becomes "4".
              	    cscMatrix = string.Format
-                                ( "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}"
+                                ( CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}"
                                 , CSCMatrix[0]
                                 , CSCMatrix[1]
                                 , CSCMatrix[2]
