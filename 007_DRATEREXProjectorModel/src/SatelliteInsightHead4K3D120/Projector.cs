@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                     // rounded to integers by Convert.ToInt32, which uses banker's rounding, so
                     // 2.5f becomes 2 and 3.5f becomes 4. CSCMatrix is publicly settable, so an
                     // array shorter than CSC_TABLE_SIZE would throw here.
-                    var cscvalues = $"{CSCMatrix[0]:F4},{CSCMatrix[1]:F4},{CSCMatrix[2]:F4},{CSCMatrix[3]:F4},{CSCMatrix[4]:F4},{CSCMatrix[5]:F4},{CSCMatrix[6]:F4},{CSCMatrix[7]:F4},{CSCMatrix[8]:F4},{System.Convert.ToInt32(CSCMatrix[9])},{System.Convert.ToInt32(CSCMatrix[10])},{System.Convert.ToInt32(CSCMatrix[11])}";
+                    var cscvalues = FormattableString.Invariant($"{CSCMatrix[0]:F4},{CSCMatrix[1]:F4},{CSCMatrix[2]:F4},{CSCMatrix[3]:F4},{CSCMatrix[4]:F4},{CSCMatrix[5]:F4},{CSCMatrix[6]:F4},{CSCMatrix[7]:F4},{CSCMatrix[8]:F4},{System.Convert.ToInt32(CSCMatrix[9])},{System.Convert.ToInt32(CSCMatrix[10])},{System.Convert.ToInt32(CSCMatrix[11])}");
                     packet.SetValue(cscvalues);
                     break;
                 // Other commands
