@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                     // are rounded to integers by Convert.ToInt32 (banker's rounding, so 2.5
                     // becomes 2). A restore through SetCommandValue therefore reads them back as
                     // whole numbers.
-                    string csc = $"{CSCMatrix[0]:F4},{CSCMatrix[1]:F4},{CSCMatrix[2]:F4},{CSCMatrix[3]:F4},{CSCMatrix[4]:F4},{CSCMatrix[5]:F4},{CSCMatrix[6]:F4},{CSCMatrix[7]:F4},{CSCMatrix[8]:F4},{Convert.ToInt32(CSCMatrix[9])},{Convert.ToInt32(CSCMatrix[10])},{Convert.ToInt32(CSCMatrix[11])}";
+                    string csc = FormattableString.Invariant($"{CSCMatrix[0]:F4},{CSCMatrix[1]:F4},{CSCMatrix[2]:F4},{CSCMatrix[3]:F4},{CSCMatrix[4]:F4},{CSCMatrix[5]:F4},{CSCMatrix[6]:F4},{CSCMatrix[7]:F4},{CSCMatrix[8]:F4},{Convert.ToInt32(CSCMatrix[9])},{Convert.ToInt32(CSCMatrix[10])},{Convert.ToInt32(CSCMatrix[11])}");
                     packet.SetValue(csc); break; // map as a string since float not supported by DataPacket
 
                 default: 
