@@ -197,7 +197,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 			// When the advanced lamp group is hidden, paramLampConditioning keeps whatever Enabled
 			// state it had before. Only the SuperQuad model enables it when the group is shown.
 			groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-			if (groupLampAdvanced.Visible)
+			if (viewElement.Projector.SupportsLampCompensation)
 			{
 				paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
 			}
