@@ -166,10 +166,10 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             this.linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
 
             // The advanced lamp group is shown only when the projector supports lamp compensation,
-            // and its visibility then guards the next step.
+            // and that capability then guards the next step.
             this.groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 
-            if (this.groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 // Conditioning is enabled only for the SuperQuad model. When the advanced group is
                 // hidden, this control keeps whatever Enabled state it already had.
