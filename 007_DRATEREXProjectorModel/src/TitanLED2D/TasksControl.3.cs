@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
             // Lamp conditioning is enabled or disabled only when the advanced lamp group is shown;
             // otherwise its enabled state is left as it was.
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 // Lamp Conditioning only support for Titan
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
