@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             // conditioning control inside it is enabled for one model type only. When the group is
             // hidden, the conditioning control's enable state is left as it was.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
