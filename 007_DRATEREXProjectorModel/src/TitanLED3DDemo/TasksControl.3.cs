@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             bool flag1 = viewElement.Projector.SupportsLampCompensation;
             this.groupLampAdvanced.Visible = flag1;
 
-            if (this.groupLampAdvanced.Visible)
+            if (flag1)
             {
                 // Among compensating units, conditioning is editable only on the SuperQuad model.
                 bool flag2 = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
