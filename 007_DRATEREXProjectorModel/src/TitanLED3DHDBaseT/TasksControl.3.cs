@@ -473,7 +473,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
             // Conditioning is enabled for only one model. Its Enabled state is touched only while
             // the advanced group is visible, otherwise it keeps its previous state.
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
 
             // Lamp counts other than 4 or 2, including 0 and 3, fall into the single lamp branch.
