@@ -272,7 +272,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             this.linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
 
             this.groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (this.groupLampAdvanced.Visible == true)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
