@@ -419,7 +419,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
             // Lamp conditioning is switched on only for SuperQuad, and only when the advanced
             // group is visible. Otherwise its enabled state is left as it was.
-            if (groupLampAdvanced.Visible )
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
