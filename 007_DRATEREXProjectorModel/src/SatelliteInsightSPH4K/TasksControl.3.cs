@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		}
 
 		/// <summary>
-		/// This sends without waiting for completion. Any exception from BeginSendCommand is caught
+		/// This sends without waiting for completion. Any exception from BeginSendCommand is shown
 		/// here, so a button handler never sees it. The finally block puts the default cursor back
 		/// even when sending throws.
 		/// </summary>
@@ -235,8 +235,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 				Cursor.Current = Cursors.WaitCursor;
 				_projector.BeginSendCommand(command);
 			}
-			catch
-			{}
+			catch (Exception ex)
+			{ MessageBox.Show(this, ex.Message); }
 			finally
 			{
 				Cursor.Current = Cursors.Default;
