@@ -347,7 +347,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 				Cursor.Current = Cursors.WaitCursor;
 				_projector.BeginSendCommand( command );
 			}
-			catch{}
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			finally
 			{
 				Cursor.Current = Cursors.Default;
