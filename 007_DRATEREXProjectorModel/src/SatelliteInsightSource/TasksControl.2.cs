@@ -260,8 +260,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
         /// <summary>
         /// Sends one command without waiting for it to finish. The wait cursor is shown only while
-        /// the send is being started, and any exception from starting it is swallowed, so a failure
-        /// here leaves the pane unchanged with no message.
+        /// the send is being started, and any exception from starting it is shown in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -270,9 +269,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
-                ;
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
