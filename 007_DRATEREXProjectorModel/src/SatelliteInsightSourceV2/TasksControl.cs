@@ -926,8 +926,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
