@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         bool dochange = true;
         ParameterControl pc = sender as ParameterControl;
         // Any exception, including a failed cast of pc.Value or a null pc when the sender is not a
-        // ParameterControl, is swallowed by the empty catch below, and nothing is written.
+        // ParameterControl, is shown by the catch below, and nothing is written.
         try
         {
           switch (pc.Parameter)
@@ -527,7 +527,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             }
           }
         }
-        catch {}
+        catch (Exception ex) { MessageBox.Show(this, ex.Message); }
       }
     }
 
