@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             {
                 bool write = true;
                 // The cast gives null if a control that is not a ParameterControl is wired here.
-                // Reading pc.Parameter then throws, and the empty catch below swallows it, so
+                // Reading pc.Parameter then throws, and the catch below shows it, so
                 // nothing is written.
                 ParameterControl pc = sender as ParameterControl;
                 try
@@ -416,7 +416,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
