@@ -23,9 +23,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         /// <summary>
         /// Shared handler for the parameter controls: control.Parameter selects which property of
         /// _selectedProjector receives control.Value, and flag decides whether that command is then
-        /// written. Every step runs inside a try with an empty catch. A sender that is not a
+        /// written. Every step runs inside a try whose catch shows the error. A sender that is not a
         /// ParameterControl, a cast that does not match what Value holds, or a property setter that
-        /// throws all end the same way: the edit is dropped with no write and no message.
+        /// throws all end the same way: the edit is dropped with no write and a message.
         /// </summary>
         private void Parameter_ValueChanged(object sender, EventArgs e)
         {
@@ -44,7 +44,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                 // the two paths where nothing should be written.
                 bool flag = true;
                 // The as-cast gives null for any other sender; the next line then throws and the
-                // catch below ends the handler quietly.
+                // catch below ends the handler with a message.
                 ParameterControl control = sender as ParameterControl;
                 try
                 {
@@ -698,8 +698,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
