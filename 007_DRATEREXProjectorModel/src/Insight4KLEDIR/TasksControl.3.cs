@@ -506,8 +506,9 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
