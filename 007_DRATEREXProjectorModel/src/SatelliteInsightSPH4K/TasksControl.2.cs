@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
                 ParameterControl param = sender as ParameterControl;
                 // Any exception from a cast or a property setter ends the handling here and is
-                // swallowed by the empty catch below, so nothing is written for that change.
+                // shown by the catch below, so nothing is written for that change.
                 try
                 {
                     switch (param.Parameter)
@@ -204,8 +204,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
 
             }
