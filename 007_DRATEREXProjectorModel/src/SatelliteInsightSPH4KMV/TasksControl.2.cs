@@ -155,7 +155,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					}
 				}
 			}
-			catch{}
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 		}
 
 		void paramEBHPosition_ValueChanged(object sender, EventArgs e)
