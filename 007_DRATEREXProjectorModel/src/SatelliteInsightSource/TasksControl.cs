@@ -476,8 +476,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                         // Laser control
                         case ProjectorCommand.LampMode:
                             // Each unboxing cast needs the boxed value to be exactly that type. A
-                            // mismatch throws, the empty catch swallows it, and the edit is
-                            // silently not sent.
+                            // mismatch throws, the catch shows it, and the edit is
+                            // not sent.
                             _selectedProjector.LaserPreset = (LaserPreset)pControl.Value;
                             break;
                         case ProjectorCommand.LaserPower:
@@ -526,8 +526,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                         _selectedProjector.BeginWriteParameter(pControl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
