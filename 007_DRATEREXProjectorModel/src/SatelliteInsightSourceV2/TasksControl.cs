@@ -552,8 +552,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                         _projector.BeginWriteParameter(control.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
