@@ -456,7 +456,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 try
                 {
                     // `as` yields null for a sender that is not a `ParameterControl`. The next
-                    // line then throws, and the empty catch below swallows it, so such senders
+                    // line then throws, and the catch below shows it, so such senders
                     // change nothing.
                     parameter = sender as DRATEREX.Controls.ParameterControl;
                     ProjectorCommand cmd = parameter.Parameter;
@@ -919,12 +919,13 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                     {
                         // Writes only the command of the control that changed, even for point
                         // properties built from two controls. An exception thrown here is
-                        // swallowed by the catch just like a failed cast.
+                        // shown by the catch just like a failed cast.
                         _selectedProjector.BeginWriteParameter(parameter.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
