@@ -352,8 +352,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
 			if ( _selectedProjector != null ) {
 				bool cmdsent = true;
 				// If the sender is not a ParameterControl, paramControl is null and the switch
-				// throws. That throw, and any failed cast of Value below, is swallowed by the
-				// empty catch, so no property is set and nothing is written.
+				// throws. That throw, and any failed cast of Value below, is shown by the
+				// catch, so no property is set and nothing is written.
 				ParameterControl paramControl = sender as ParameterControl;
 				try {
 					switch ( paramControl.Parameter ) {
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
 					if ( cmdsent ) {
 						_selectedProjector.BeginWriteParameter( paramControl.Parameter );
 					}
-				} catch { }
+				} catch ( Exception ex ) { MessageBox.Show( this, ex.Message ); }
 			}
 		}
 		/// <summary>
