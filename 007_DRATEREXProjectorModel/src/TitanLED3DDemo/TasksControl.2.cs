@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         /// property of _selectedProjector, converting the boxed Value to that property's type, then
         /// queues a write for the same command. Commands with no case set sendcommand to false, so
         /// nothing is written. Any exception from a cast, a setter or the write is caught and
-        /// dropped with no message, so a failing mapping writes nothing and tells no one.
+        /// shown in a message box, so a failing mapping writes nothing but tells the user.
         /// </summary>
         private void Paramater_ValueChanged(object sender, EventArgs e)
         {
@@ -851,8 +851,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     _selectedProjector.BeginWriteParameter(changed.Parameter);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
         }
 
