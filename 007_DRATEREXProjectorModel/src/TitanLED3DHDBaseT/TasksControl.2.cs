@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// Shared ValueChanged handler for parameter controls. The sender's Parameter picks which
         /// projector property receives the control's value, and that same parameter is then
         /// written. Any exception inside, such as a failed cast or a sender that is not a
-        /// ParameterControl, is caught and dropped, so the change is ignored without a message.
+        /// ParameterControl, is caught and shown, so the change is ignored with a message.
         /// </summary>
         private void Paramater_ValueChanged(object sender, System.EventArgs e)
         {
@@ -462,7 +462,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 {
                     // Each case casts control.Value to the property's type (int, bool or an enum).
                     // If the value does not match that type, the cast throws before the write
-                    // below, and the catch swallows the error.
+                    // below, and the catch shows the error.
                     switch (control.Parameter)
                     {
                         // Both input commands feed the single Input property as an int, so the 2D
@@ -959,7 +959,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     // property holds the full point.
                     if (sendToProjector) this._selectedProjector.BeginWriteParameter(control.Parameter);
                 }
-                catch { }
+                catch (System.Exception ex) { System.Windows.Forms.MessageBox.Show(this, ex.Message); }
             }
         }
 
