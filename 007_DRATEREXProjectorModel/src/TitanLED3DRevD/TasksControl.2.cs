@@ -501,12 +501,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                 // unmapped parameters are never written.
                 bool flag = true;
                 // sender is cast with as. A sender that is not a ParameterControl yields null, so
-                // reading Parameter throws, the empty catch absorbs it, and nothing is written.
+                // reading Parameter throws, the catch shows it, and nothing is written.
                 var param = sender as ParameterControl;
 
                 // Any exception thrown in the switch or in the write, such as a Value boxed as a
-                // different type than the cast expects, is swallowed by the empty catch below. The
-                // change is then lost without any message.
+                // different type than the cast expects, is shown by the catch below. The
+                // change is then lost with a message.
                 try
                 {
                     switch (param.Parameter)
@@ -918,8 +918,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                         _selectedProjector.BeginWriteParameter(param.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
