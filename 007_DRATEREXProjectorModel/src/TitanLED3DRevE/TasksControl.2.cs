@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     if (commit)
                         _selectedProjector.BeginWriteParameter(param.Parameter);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
 
