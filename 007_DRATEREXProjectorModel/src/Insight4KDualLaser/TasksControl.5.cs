@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // The board ID is compared as ordinal text, so "D", "E" and "DA" all pass.
             // Multi-letter IDs sort by their letters, so "AZ" does not pass. Either a software
             // version of 30 or higher or a qualifying board is enough.
-            paramScalerEnabled.Enabled = versionSoftware >= 30m || versionBoard.CompareTo("D") >= 0;
+            paramScalerEnabled.Enabled = _scalerSupported = versionSoftware >= 30m || versionBoard.CompareTo("D") >= 0;
             // This sets the same condition again and overwrites any state left by
             // UpdateGeometryConfigTaskPaneUI. Call that method afterwards if the scaler checkbox
             // should decide.
@@ -245,9 +245,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            // Set the paramScalerCoords enabled state depending on the value of paramScalerEnabled
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            // Set the paramScalerCoords enabled state depending on the value of paramScalerEnabled,
+            // where UpdateSystemConfigTaskPaneUI found the scaler supported
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
 
         /// <summary>
         /// Enables the control only if its Name is in the list for the given mask, and returns the
