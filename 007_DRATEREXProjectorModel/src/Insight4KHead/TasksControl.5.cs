@@ -47,7 +47,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // The scaler is offered when firmware version is 30 or later, or when the board id
             // sorts at or after "D". CompareTo is a culture-aware string comparison, so
             // multi-letter ids sort as text, not as numbers.
-            paramScalerEnabled.Enabled = videoSoftwareVersion >= 30 || !(videoBoardId.CompareTo("D") < 0);
+            paramScalerEnabled.Enabled = _scalerSupported = videoSoftwareVersion >= 30 || !(videoBoardId.CompareTo("D") < 0);
             // UpdateGeometryConfigTaskPaneUI also sets this control, from paramScalerEnabled.
             // Whichever runs last decides its state.
             paramScalerCoords.Enabled = (videoSoftwareVersion >= 30 || !(videoBoardId.CompareTo("D") < 0));
@@ -117,13 +117,15 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         }
 
         /// <summary>
-        /// Coordinates only apply while the scaler is switched on. This overwrites the
-        /// firmware-based state set in UpdateSystemConfigTaskPaneUI.
+        /// Coordinates only apply while the scaler is switched on, and only where
+        /// UpdateSystemConfigTaskPaneUI found the scaler supported for this firmware and board.
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
 
         /// <summary>
         /// Enables a single blend control when its name appears in the list for the given mask, and
