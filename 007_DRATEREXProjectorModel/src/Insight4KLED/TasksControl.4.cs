@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
             // The scaler is enabled when either test passes, using the string CompareTo ordering
             // for the board id. For example, version 25 with board "E" enables it, while version
             // 25 with board "C" disables it.
-            paramScalerEnabled.Enabled = (softwareVersion >= 30 || boardId.CompareTo("D") >= 0);
+            paramScalerEnabled.Enabled = _scalerSupported = (softwareVersion >= 30 || boardId.CompareTo("D") >= 0);
             // UpdateGeometryConfigTaskPaneUI later sets this same flag from the scaler switch, so
             // whichever of the two runs last decides the final state.
             paramScalerCoords.Enabled = (softwareVersion >= 30 || boardId.CompareTo("D") >= 0);
@@ -228,14 +228,15 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         }
 
         /// <summary>
-        /// This only copies the scaler switch state onto the coordinate control. It skips the
-        /// version and board test in UpdateSystemConfigTaskPaneUI, so the order in which the two
-        /// are called matters.
+        /// This copies the scaler switch state onto the coordinate control, but only where the
+        /// version and board test in UpdateSystemConfigTaskPaneUI found the scaler supported.
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
         #endregion
     }
 }
