@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             // Enabled when the version is at least 30 or the board id does not sort before "D"
             // under string CompareTo, e.g. version 25 with board "C" gives disabled, and board "E"
             // gives enabled whatever the version.
-            paramScalerEnabled.Enabled = ((videoSoftware >= 30) || !(videoBoardId.CompareTo("D") < 0));
+            paramScalerEnabled.Enabled = _scalerSupported = ((videoSoftware >= 30) || !(videoBoardId.CompareTo("D") < 0));
             paramScalerCoords.Enabled = ((videoSoftware >= 30) || !(videoBoardId.CompareTo("D") < 0));
         }
 
@@ -244,10 +244,11 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            // Overwrites the version-based scaler-coordinates state set in
-            // UpdateSystemConfigTaskPaneUI, so whichever of the two runs last decides that
-            // control.
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            // Follows the scaler switch, but only where UpdateSystemConfigTaskPaneUI found the
+            // scaler supported for this firmware and board.
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
     }
 }
