@@ -58,12 +58,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             // numeric one.
             if ( !(versionCode >= 30M || boardId.CompareTo("D") >= 0))
             {
-                this.paramScalerEnabled.Enabled = false;
+                this.paramScalerEnabled.Enabled = _scalerSupported = false;
                 this.paramScalerCoords.Enabled = false;
             }
             else
             {
-                this.paramScalerEnabled.Enabled = true;
+                this.paramScalerEnabled.Enabled = _scalerSupported = true;
                 this.paramScalerCoords.Enabled = true;
             }
         }
@@ -73,9 +73,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            // Coordinates are only editable while the scaler itself is switched on.
-            this.paramScalerCoords.Enabled = this.paramScalerEnabled.Value;
+            // Coordinates are only editable while the scaler itself is supported and switched on.
+            this.paramScalerCoords.Enabled = _scalerSupported && this.paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
       
         /// <summary>
         /// Invoke blocks the calling thread until the UI thread has run the callback. If the handle
