@@ -1274,8 +1274,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
                // every other parameter passes this test regardless of the projector.
                if (!projector.Is3DProjector && Is3DParameter(lParameter))
                { continue; }
-               // Within the Lamp category only the single-lamp set is kept, so Lamp1Status is
-               // always dropped here because IsSingleLampParameter does not list it. Parameters in
+               // Within the Lamp category only the single-lamp set is kept. Parameters in
                // other categories are kept.
                if (lKv.Value.Category == CommandCategory.Lamp) {
                   if (IsSingleLampParameter(lParameter))
@@ -1305,8 +1304,6 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             if ((lKv.Value.Flags & flags) == flags) {
                if (!projector.Is3DProjector && Is3DParameter(lParameter))
                { continue; }
-               // Lamp1Status is in the Lamp category but not in the single-lamp set, so it never
-               // appears in this result.
                if (lKv.Value.Category == CommandCategory.Lamp) {
                   if (IsSingleLampParameter(lParameter))
                      rlistResult.Add(lKv.Value);
@@ -1460,12 +1457,12 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
       /// <returns></returns>
       public static bool IsSingleLampParameter(ProjectorCommand parameter) {
          // Within the Lamp category, only these are returned by the projector-based queries.
-         // Lamp1Status is not listed, so it is never returned by them.
          switch (parameter) {
             case ProjectorCommand.LampPower:
             case ProjectorCommand.Lamp1Hours:
             case ProjectorCommand.Lamp1Starts:
             case ProjectorCommand.Lamp1Serial:
+            case ProjectorCommand.Lamp1Status:
                return true;
             default:
                return false;
@@ -1489,6 +1486,8 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             case ProjectorCommand.Lamp2Starts:
             case ProjectorCommand.Lamp1Serial:
             case ProjectorCommand.Lamp2Serial:
+            case ProjectorCommand.Lamp1Status:
+            case ProjectorCommand.Lamp2Status:
                return true;
             default:
                return false;
@@ -1518,6 +1517,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser {
             case ProjectorCommand.Lamp2Serial:
             case ProjectorCommand.Lamp3Serial:
             case ProjectorCommand.Lamp4Serial:
+            case ProjectorCommand.Lamp1Status:
+            case ProjectorCommand.Lamp2Status:
+            case ProjectorCommand.Lamp3Status:
+            case ProjectorCommand.Lamp4Status:
                return true;
             default:
                return false;
