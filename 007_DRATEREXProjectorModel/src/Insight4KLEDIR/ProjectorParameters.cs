@@ -1028,8 +1028,8 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                     {
                         // Only Lamps-category entries face the lamp-count test. The lamp serial
                         // numbers are filed under Information, so they skip this test and are kept
-                        // for any lamp count. CompensationMode, Compensation, Conditioning and
-                        // Lamp1Status to Lamp4Status are in Lamps but on none of the three lists,
+                        // for any lamp count. CompensationMode, Compensation and Conditioning
+                        // are in Lamps but on none of the three lists,
                         // so this method never returns them.
                         if (entry.Value.Category == CommandCategory.Lamps)
                         {
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                     {
                         // Worked example for a non-3D projector with LampCount 4 and the Read
                         // flag. Lamp4Mode passes and comes back as an entry that holds LampMode.
-                        // Lamp2Mode is dropped by the four-lamp list, Lamp1Status by every list,
+                        // Lamp2Mode is dropped by the four-lamp list,
                         // and DarkTime3D and Format3D by the 3D test.
                         if (entry.Value.Category == CommandCategory.Lamps)
                         {
@@ -1334,6 +1334,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
             }
             return false;
@@ -1341,8 +1342,8 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 
         /// <summary>
         /// The list for two-lamp units: the mode through Lamp2Mode, plus LampPower and the hours,
-        /// strikes and serial of lamps 1 and 2. Lamp3 and Lamp4 entries, Lamp4Mode and the lamp
-        /// status entries are absent, so the projector queries drop them when LampCount is 2.
+        /// strikes, status and serial of lamps 1 and 2. Lamp3 and Lamp4 entries and Lamp4Mode
+        /// are absent, so the projector queries drop them when LampCount is 2.
         /// </summary>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
         {
@@ -1356,15 +1357,17 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
             return false;
         }
 
         /// <summary>
-        /// The list for four-lamp units: Lamp4Mode, LampPower, and the hours, strikes and serial of
-        /// all four lamps. Lamp2Mode is absent, so a four-lamp unit never gets the two-lamp mode
-        /// entry. The LampNStatus entries are absent from all three lists.
+        /// The list for four-lamp units: Lamp4Mode, LampPower, and the hours, strikes, status and
+        /// serial of all four lamps. Lamp2Mode is absent, so a four-lamp unit never gets the
+        /// two-lamp mode entry.
         /// </summary>
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
@@ -1384,6 +1387,10 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                     return true;
             }
             return false;
