@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                      }
                      else if (projector.LampCount == 2 && IsDualLampParameter(command) == true)
                      {
-                        // With LampCount 2, Lamp2Mode, LampPower and the hours and starts of lamps
+                        // With LampCount 2, Lamp2Mode, LampPower and the status, hours and starts of lamps
                         // 1 and 2 pass. Lamp3Hours is not in the dual list, so it is dropped.
                         pList.Add(p.Key);
                      }
@@ -791,7 +791,9 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             // The serials are Information entries, so the projector queries never reach this list
             // for them.
             case ProjectorCommand.Lamp1Serial:
-            case ProjectorCommand.Lamp2Serial: return (true);
+            case ProjectorCommand.Lamp2Serial:
+            case ProjectorCommand.Lamp1Status:
+            case ProjectorCommand.Lamp2Status: return (true);
             // Any other command is dropped by the two-lamp branch if it is in the Lamps category.
             default: return (false);
          }
