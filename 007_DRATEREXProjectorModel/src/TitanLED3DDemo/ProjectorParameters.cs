@@ -656,9 +656,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 -15,
                 15,
                 ParameterFlags.ReadWrite);
-            // Read-only lamp status from LampStage.Off to PostStrikeLightingMode. It is in the
-            // Lamps category but in none of the single, dual or quad lamp lists, so
-            // GetParameters(projector, flags) never returns it, whatever the lamp count.
+            // Read-only lamp status from LampStage.Off to PostStrikeLightingMode, in the
+            // Lamps category.
             parameters[ProjectorCommand.Lamp1Status] =
                 new ParameterInfo(
                     CommandCategory.Lamps,
@@ -668,8 +667,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     (int)LampStage.Off,
                     (int)LampStage.LampWarmUpStage2,
                     ParameterFlags.Read);
-            // Same LampStage span and Read flag as lamp 1. The projector filters drop it for the
-            // same reason.
+            // Same LampStage span and Read flag as lamp 1.
             parameters[ProjectorCommand.Lamp2Status] =
                 new ParameterInfo(
                     CommandCategory.Lamps,
@@ -679,8 +677,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                     (int)LampStage.Off,
                     (int)LampStage.LampWarmUpStage2,
                     ParameterFlags.Read);
-            // Lamp 3 status. The projector filters leave it out even for a four-lamp unit, because
-            // IsQuadLampParameter does not list it.
+            // Lamp 3 status.
             parameters[ProjectorCommand.Lamp3Status] =
                 new ParameterInfo(
                     CommandCategory.Lamps,
@@ -2142,9 +2139,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     // Lamp1Serial is listed, but its entry is filed under Information, so in the
-                    // projector filters only LampPower, Lamp1Hours and Lamp1Starts are decided by
-                    // this list.
+                    // projector filters only LampPower, Lamp1Hours, Lamp1Starts and Lamp1Status
+                    // are decided by this list.
                     return true;
                 default:
                     // Anything else, including Lamp2Hours, is left out for single-lamp units.
@@ -2170,6 +2168,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 case ProjectorCommand.LampPower:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     // Lamp1Serial and Lamp2Serial are listed, but as Information entries they do
                     // not reach this check in the projector filters.
                     return true;
@@ -2202,12 +2202,16 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
-                    // Fourteen keys return true. The four serials among them are Information
-                    // entries, so in the projector filters the list decides only the ten Lamps
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
+                    // Eighteen keys return true. The four serials among them are Information
+                    // entries, so in the projector filters the list decides only the fourteen Lamps
                     // keys.
                     return true;
                 default:
-                    // Lamp statuses, CompensationMode, Compensation and Conditioning fall here, so
+                    // CompensationMode, Compensation and Conditioning fall here, so
                     // quad units never get them through the projector filters.
                     return false;
             }
