@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// <summary>
         /// Single-lamp set. Lamp1Serial is named here, but the projector-aware queries call this
         /// test only for Lamps entries and Lamp1Serial sits in Information. Only LampPower,
-        /// Lamp1Starts and Lamp1Hours change their result.
+        /// Lamp1Starts, Lamp1Hours and Lamp1Status change their result.
         /// </summary>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
         {
@@ -862,13 +862,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 case ProjectorCommand.LampPower: 
                 case ProjectorCommand.Lamp1Starts: 
                 case ProjectorCommand.Lamp1Hours: 
+                case ProjectorCommand.Lamp1Status:
                 case ProjectorCommand.Lamp1Serial: return true;
             }
             return false;
         }
 
         /// <summary>
-        /// Dual-lamp set: Lamp2Mode, LampPower, hours and strikes for lamps 1 and 2, and both
+        /// Dual-lamp set: Lamp2Mode, LampPower, hours, strikes and status for lamps 1 and 2, and both
         /// serials. Lamp4Mode is absent, which is how a two-lamp projector gets the 0 to 3 lamp
         /// mode instead of the 0 to 17 one.
         /// </summary>
@@ -883,6 +884,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 case ProjectorCommand.Lamp2Hours: 
                 case ProjectorCommand.Lamp1Starts: 
                 case ProjectorCommand.Lamp2Starts: 
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
 
                 case ProjectorCommand.Lamp2Serial: 
                 case ProjectorCommand.Lamp1Serial: return true;
@@ -891,7 +894,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         }
 
         /// <summary>
-        /// Quad-lamp set: Lamp4Mode, LampPower, hours and strikes for all four lamps, and all four
+        /// Quad-lamp set: Lamp4Mode, LampPower, hours, strikes and status for all four lamps, and all four
         /// serials. Lamp2Mode is left out, so only one lamp-mode entry reaches a four-lamp
         /// projector.
         /// </summary>
@@ -909,6 +912,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 case ProjectorCommand.Lamp2Starts: 
                 case ProjectorCommand.Lamp3Starts: 
                 case ProjectorCommand.Lamp4Starts: 
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                 
                 case ProjectorCommand.Lamp4Serial: 
                 case ProjectorCommand.Lamp3Serial: 
