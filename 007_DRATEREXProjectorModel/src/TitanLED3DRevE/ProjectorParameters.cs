@@ -860,6 +860,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
             if (parameter == ProjectorCommand.LampPower ||
                 parameter == ProjectorCommand.Lamp1Hours ||
                 parameter == ProjectorCommand.Lamp1Starts ||
+                parameter == ProjectorCommand.Lamp1Status ||
                 parameter == ProjectorCommand.Lamp1Serial)
             {
                 return true;
@@ -869,7 +870,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
         }
 
         /// <summary>
-        /// Commands offered to a projector with two lamps: the hours, starts and serials for lamps
+        /// Commands offered to a projector with two lamps: the hours, starts, status and serials for lamps
         /// 1 and 2, plus Lamp2Mode and LampPower.
         /// </summary>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
@@ -884,6 +885,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp2Starts:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp1Serial:
                     return true;
@@ -894,13 +897,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
         }
 
         /// <summary>
-        /// Commands offered to a projector with four lamps: the hours, starts and serial for each
+        /// Commands offered to a projector with four lamps: the hours, starts, status and serial for each
         /// of lamps 1 to 4, plus Lamp4Mode and LampPower.
         /// </summary>
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
-            // The entries Lamp1Status to Lamp4Status appear neither here nor in the other two lamp
-            // lists, so the projector-aware filters never return them.
             if (parameter == ProjectorCommand.Lamp4Mode ||
                 parameter == ProjectorCommand.LampPower ||
                 parameter == ProjectorCommand.Lamp1Hours ||
@@ -914,7 +915,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 parameter == ProjectorCommand.Lamp1Serial ||
                 parameter == ProjectorCommand.Lamp2Serial ||
                 parameter == ProjectorCommand.Lamp3Serial ||
-                parameter == ProjectorCommand.Lamp4Serial)
+                parameter == ProjectorCommand.Lamp4Serial ||
+                parameter == ProjectorCommand.Lamp1Status ||
+                parameter == ProjectorCommand.Lamp2Status ||
+                parameter == ProjectorCommand.Lamp3Status ||
+                parameter == ProjectorCommand.Lamp4Status)
             {
                 return true;
             }
