@@ -584,20 +584,21 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
         // only have a single lamp
 		public static bool IsSingleLampParameter(ProjectorCommand parameter)
 		{
-			// Only Lamp1Hours and Lamp1Starts affect filtering. Lamp1Serial is an Information
+			// Only Lamp1Hours, Lamp1Starts and Lamp1Status affect filtering. Lamp1Serial is an Information
 			// entry, and the lamp lists are consulted only for Lamps-category entries. A
 			// single-lamp projector therefore gets no lamp mode or lamp power entry.
 			switch (parameter)
 			{
 				case ProjectorCommand.Lamp1Hours:
 				case ProjectorCommand.Lamp1Starts:
+				case ProjectorCommand.Lamp1Status:
                 // Listing Lamp1Serial here changes nothing in the projector-aware queries, because
                 // they apply this list only to Lamps-category entries.
                 case ProjectorCommand.Lamp1Serial:
 					return true;
 			}
 
-			// Every other command returns false, including all status, compensation and
+			// Every other command returns false, including the other status, compensation and
 			// conditioning entries.
 			return false;
 		}
@@ -620,6 +621,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				case ProjectorCommand.Lamp2Starts:
 				case ProjectorCommand.Lamp3Starts:
 				case ProjectorCommand.Lamp4Starts:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
 					return true;
 			}
 
@@ -631,7 +634,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
         // this is a list of commands that only apply to 4 lamp projectors
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
-            // Covers both lamp-mode keys, LampPower, and hours, starts and serials for all four
+            // Covers both lamp-mode keys, LampPower, and hours, starts, status and serials for all four
             // lamps. The serial cases have no effect on filtering, because serials sit in the
             // Information category.
             switch (parameter)
@@ -651,10 +654,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                     return true;
             }
 
-            // Lamp status, compensation and conditioning entries return false here too, so no lamp
+            // Compensation and conditioning entries return false here too, so no lamp
             // count keeps them in the projector-aware queries.
             return false;
 		}
