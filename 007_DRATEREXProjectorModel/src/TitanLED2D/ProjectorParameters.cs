@@ -1310,10 +1310,10 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                (int)parameter <= (int)ProjectorCommand.Lamp1Hours)
                return true;
 
-            // Adds Lamp1Starts and Lamp1Serial by name, on top of the range. Lamp1Serial is in the
+            // Adds Lamp1Starts, Lamp1Status and Lamp1Serial by name, on top of the range. Lamp1Serial is in the
             // Information category, so the lamp branch in the projector-aware overloads never asks
             // about it.
-            if(parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Serial)
+            if(parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp1Status || parameter == ProjectorCommand.Lamp1Serial)
                 return true;
 
             // Everything else is not a single-lamp parameter.
@@ -1321,7 +1321,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
         }
         /// <summary>
         /// Lists entries by name rather than by range, so the enum's order does not matter here.
-        /// Lamp 3 and 4 entries, Lamp1Status, Lamp2Status, CompensationMode, Compensation and
+        /// Lamp 3 and 4 entries, CompensationMode, Compensation and
         /// Conditioning are absent, so a two-lamp unit is shown none of them through the
         /// projector-aware overloads.
         /// </summary>
@@ -1339,6 +1339,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp2Starts:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                 // The serials are listed although they are in the Information category, where the
                 // lamp branch is never reached, so they matter only to direct callers of this
                 // method.
@@ -1351,13 +1353,13 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             return false;
         }
         /// <summary>
-        /// Tests two inclusive numeric ranges over ProjectorCommand: LampPower through Lamp4Starts,
-        /// and Lamp1Serial through Lamp4Serial. Membership therefore rests on the enum's declared
+        /// Tests three inclusive numeric ranges over ProjectorCommand: LampPower through Lamp4Starts,
+        /// Lamp1Serial through Lamp4Serial, and Lamp1Status through Lamp4Status. Membership therefore rests on the enum's declared
         /// order, and any command declared inside either span counts as a four-lamp parameter.
         /// </summary>
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
-            // Whether Lamp4Mode, the lamp status entries or the compensation settings fall inside
+            // Whether Lamp4Mode or the compensation settings fall inside
             // this span depends on the enum's values. Moving LampPower or Lamp4Starts in the enum
             // changes the set shown to four-lamp units.
             if((int)parameter >= (int)ProjectorCommand.LampPower &&
@@ -1371,7 +1373,11 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                (int)parameter <= (int)ProjectorCommand.Lamp4Serial)
                 return true;
 
-           // Anything outside both spans is not a four-lamp parameter.
+            if ((int)parameter >= (int)ProjectorCommand.Lamp1Status && 
+               (int)parameter <= (int)ProjectorCommand.Lamp4Status)
+                return true;
+
+           // Anything outside the spans is not a four-lamp parameter.
            return false;
         }
         /// <summary>
