@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 			}
 
 		/// <summary>
-		/// Used for LampCount 2. It names Lamp2Mode, LampPower, and the hours and strikes of lamps
+		/// Used for LampCount 2. It names Lamp2Mode, LampPower, and the hours, strikes and status of lamps
 		/// 1 and 2. It also accepts every command from Compensation through Conditioning in numeric
 		/// order, so this range shares the enum-order dependency of the single-lamp test.
 		/// </summary>
@@ -385,23 +385,23 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 			{
 			// The named tests are plain equality checks, so their order does not matter. The final
 			// range is inclusive at both ends, so Compensation and Conditioning both return true.
-			if (parameter == ProjectorCommand.Lamp2Mode || parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp2Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp2Starts || (parameter >= ProjectorCommand.Compensation && parameter <= ProjectorCommand.Conditioning))
+			if (parameter == ProjectorCommand.Lamp2Mode || parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp2Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp2Starts || parameter == ProjectorCommand.Lamp1Status || parameter == ProjectorCommand.Lamp2Status || (parameter >= ProjectorCommand.Compensation && parameter <= ProjectorCommand.Conditioning))
 				return true;
 			return false;
 			}
 
 		/// <summary>
 		/// Used for LampCount 4. It tests two inclusive ranges in the numeric order of
-		/// ProjectorCommand: Lamp4Mode through Lamp1Status, and Compensation through Conditioning.
+		/// ProjectorCommand: Lamp4Mode through Lamp4Status, and Compensation through Conditioning.
 		/// No command is named on its own, so the enum's declaration order alone decides which lamp
 		/// settings a quad-lamp unit shows.
 		/// </summary>
 		public static bool IsQuadLampParameter(ProjectorCommand parameter)
 			{
-			// For example, Lamp4Mode and Lamp1Status, the ends of the first range, return true, as
+			// For example, Lamp4Mode and Lamp4Status, the ends of the first range, return true, as
 			// do Compensation and Conditioning. A command outside both spans returns false, even
 			// if its table category is Lamps.
-			if ((parameter >= ProjectorCommand.Lamp4Mode && parameter <= ProjectorCommand.Lamp1Status) || (parameter >= ProjectorCommand.Compensation && parameter <= ProjectorCommand.Conditioning))
+			if ((parameter >= ProjectorCommand.Lamp4Mode && parameter <= ProjectorCommand.Lamp4Status) || (parameter >= ProjectorCommand.Compensation && parameter <= ProjectorCommand.Conditioning))
 				return true;
 			return false;
 			}
