@@ -900,6 +900,18 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
           taskpane = taskPaneEB;
           break;
 
+        case CommandCategory.EdgeBlendWidth:
+          taskpane = taskPaneEBWidth;
+          break;
+
+        case CommandCategory.EdgeBlendBLU:
+          taskpane = taskPaneEBBLU;
+          break;
+
+        case CommandCategory.EdgeBlendBLUR:
+          taskpane = taskPaneEBBLUR;
+          break;
+
         case CommandCategory.WarpMode:
           taskpane = taskPaneWarp;
           break;
