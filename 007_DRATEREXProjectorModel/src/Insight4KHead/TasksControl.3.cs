@@ -783,6 +783,15 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case CommandCategory.EdgeBlend:
                     p = this.taskPaneEB;
                     break;
+                case CommandCategory.EdgeBlendWidth:
+                    p = this.taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    p = this.taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    p = this.taskPaneEBBLUR;
+                    break;
                 case CommandCategory.Warp:
                     p = this.taskPaneWarp;
                     break;
