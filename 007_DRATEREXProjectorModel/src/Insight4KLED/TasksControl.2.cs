@@ -1140,6 +1140,15 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                 case CommandCategory.EdgeBlend:
                     panel = taskPaneEB;
                     break;
+                case CommandCategory.EdgeBlendWidth:
+                    panel = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    panel = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    panel = taskPaneEBBLUR;
+                    break;
                 case CommandCategory.Warp:
                     panel = taskPaneWarp;
                     break;
