@@ -934,6 +934,18 @@ csMatrix )
                     taskPane = taskPaneEB;
                     break;
 
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
+                    break;
+
                 case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
                     break;
