@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
         
         /// <summary>
         /// Maps a category to its pane and shows it. Categories without a case here, such as
-        /// SystemConfig or the edge blend sub categories, leave panel null, and nothing changes
+        /// SystemConfig, leave panel null, and nothing changes
         /// unless the category is also disabled.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -171,6 +171,15 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                     break;
                 case CommandCategory.EdgeBlend:
                     panel = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    panel = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    panel = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    panel = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     panel = taskPaneWarp;
