@@ -165,8 +165,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D
         /// <param name="category">Category of task pane</param>
         public void SelectTaskPane(CommandCategory category)
         {
-            // Maps the category to its page. Categories with no case here, such as the edge blend
-            // sub-pages or SystemConfig, leave the pane null.
+            // Maps the category to its page. Categories with no case here, such as
+            // SystemConfig, leave the pane null.
             Panel selectedPane = null;
 
             switch (category)
@@ -200,6 +200,15 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                     break;
                 case CommandCategory.EdgeBlend:
                     selectedPane = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    selectedPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    selectedPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    selectedPane = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     selectedPane = taskPaneWarp;
