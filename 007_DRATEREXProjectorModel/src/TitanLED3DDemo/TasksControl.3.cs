@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         {
             System.Windows.Forms.Panel p = null;
 
-            // A category without a case here (EdgeBlendWidth or SystemConfig, for example) leaves
+            // A category without a case here (SystemConfig, for example) leaves
             // p null; if that category is still enabled, nothing is shown, and otherwise the home
             // page is used.
             switch (category)
@@ -160,6 +160,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 case CommandCategory.SizePosition: p = this.taskPaneSizePos; break;
                 case CommandCategory.Blanking: p = this.taskPaneBlanking; break;
                 case CommandCategory.EdgeBlend: p = this.taskPaneEB; break;
+                case CommandCategory.EdgeBlendWidth: p = this.taskPaneEBWidth; break;
+                case CommandCategory.EdgeBlendBLU: p = this.taskPaneEBBLU; break;
+                case CommandCategory.EdgeBlendBLUR: p = this.taskPaneEBBLUR; break;
                 case CommandCategory.Warp: p = this.taskPaneWarp; break;
                 case CommandCategory.PIP: p = this.taskPanePIP; break;
                 case CommandCategory.Settings3D: p = this.taskPane3D; break;
