@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
         /// <summary>
         /// Maps a category to its pane, then replaces it with home if the category is disabled.
-        /// Categories with no case here, such as SystemConfig or EdgeBlendWidth, leave taskPane
+        /// Categories with no case here, such as SystemConfig, leave taskPane
         /// null. For example, SystemConfig on a connected, unlocked projector passes the enable
         /// check, stays null and changes nothing. The same category on a disconnected projector
         /// fails the check and shows home.
@@ -208,6 +208,18 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
 
                 case CommandCategory.Warp:
