@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
         }
         
         /// <summary>
-        /// Maps a category to its page. Categories with no entry here, such as EdgeBlendWidth or
+        /// Maps a category to its page. Categories with no entry here, such as
         /// SystemConfig, leave panel null, and then nothing happens unless the category is
         /// disabled.
         /// </summary>
@@ -178,6 +178,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 case CommandCategory.SizePosition: panel = taskPaneSizePos; break;
                 case CommandCategory.Blanking:     panel = taskPaneBlanking; break;
                 case CommandCategory.EdgeBlend:    panel = taskPaneEB; break;
+                case CommandCategory.EdgeBlendWidth: panel = taskPaneEBWidth; break;
+                case CommandCategory.EdgeBlendBLU: panel = taskPaneEBBLU; break;
+                case CommandCategory.EdgeBlendBLUR: panel = taskPaneEBBLUR; break;
                 case CommandCategory.Warp:         panel = taskPaneWarp; break;
                 case CommandCategory.PIP:          panel = taskPanePIP; break;
                 case CommandCategory.Settings3D:   panel = taskPane3D; break;
