@@ -432,12 +432,12 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 
         /// <summary>
         /// Follows the same steps as ReadIntParameter but converts Value with Enum.Parse into
-        /// enumType and returns it boxed; a name mismatch returns null. Without the ignore-case
+        /// enumType and returns it boxed; a name mismatch returns its zero value. Without the ignore-case
         /// flag, Enum.Parse needs an exact member name or numeric text.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object result = null;
+            object result = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
