@@ -474,9 +474,9 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
         /// written by the Enum overload of WriteParameter and also plain numeric strings.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType) {
-            // Stays null when the stored name differs from parameter, so the caller receives null
-            // rather than a parsed value.
-            object result = null;
+            // Stays the zero value when the stored name differs from parameter, so the caller receives
+            // that rather than a parsed value.
+            object result = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER)) {
                 if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0) {
                     // Enum.Parse is case-sensitive here and throws ArgumentException for a name
