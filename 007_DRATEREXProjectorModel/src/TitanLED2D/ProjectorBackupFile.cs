@@ -508,11 +508,11 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
         /// <summary>
         /// Same contract as ReadIntParameter, but returns a boxed value of enumType from
-        /// Enum.Parse, or null when the Name does not match.
+        /// Enum.Parse, or its zero value when the Name does not match.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object result = null;
+            object result = Enum.ToObject(enumType, 0);
 
             // Parameter element
             if (reader.IsStartElement(ELEMENT_PARAMETER))
