@@ -693,8 +693,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D
         /// <param name="reader"></param>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Stays null when the Name does not match.
-            object result = null;
+            // Stays the zero value when the Name does not match.
+            object result = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
