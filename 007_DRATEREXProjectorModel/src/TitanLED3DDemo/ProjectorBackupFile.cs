@@ -461,11 +461,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
         /// <summary>
         /// Same stepping and name check as ReadIntParameter, but Value is parsed into enumType and
-        /// returned boxed. It returns null when the name does not match.
+        /// returned boxed. It returns its zero value when the name does not match.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
