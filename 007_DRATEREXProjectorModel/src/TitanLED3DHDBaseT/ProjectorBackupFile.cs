@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 /* Standard Data */
 
                 projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
-                // ReadEnumParameter returns a boxed enum or null, so each call site must cast to
+                // ReadEnumParameter returns a boxed enum, so each call site must cast to
                 // the property's type. Here Input3D is unboxed to int for the int-typed Input
                 // property.
                 projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.Input3D, typeof(Input3D));
@@ -522,11 +522,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
         /// <summary>
         /// Works like ReadIntParameter but parses Value with Enum.Parse into enumType. It returns
-        /// null when the name does not match, so callers receive null rather than a default member.
+        /// the zero member when the name does not match.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
