@@ -513,12 +513,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
         }
 
         /// <summary>
-        /// Returns a boxed enum, or null when the element's name differs; callers cast the result
-        /// or, as for Gamma and WarpSlot, test it for null first.
+        /// Returns a boxed enum, or its zero value when the element's name differs; callers cast the
+        /// result (Gamma and WarpSlot also test it for null first).
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object returnValue = null;
+            object returnValue = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 string paramName = reader.GetAttribute(ATTRIBUTE_PARAM_NAME);
