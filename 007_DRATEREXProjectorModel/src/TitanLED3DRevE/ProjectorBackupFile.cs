@@ -414,8 +414,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
     /// </summary>
     internal object ReadEnumParameter (XmlTextReader reader, ProjectorCommand parameter, Type enumType)
     {
-      // Stays null when the element's name does not match.
-      object value=null;
+      // Stays the zero value when the element's name does not match.
+      object value=Enum.ToObject(enumType, 0);
       if (reader.IsStartElement(ELEMENT_PARAMETER))
       {
         if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0 )
