@@ -38,9 +38,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
             // Get settings from the projector object
             WriteParameter(writer, ProjectorCommand.Input, projector.InputSrc);
-            // Orientation is written here and written again after laser power below; the two
-            // entries carry the same value.
             WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
+            WriteParameter(writer, ProjectorCommand.Power, projector.LaserPower);
             WriteParameter(writer, ProjectorCommand.Brightness, projector.Brightness);
             WriteParameter(writer, ProjectorCommand.Contrast, projector.Contrast);
             WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
@@ -65,8 +64,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                 WriteParameter(writer, ProjectorCommand.SyncInEnabled3D, projector.SyncInEnable3D);
                 WriteParameter(writer, ProjectorCommand.SyncInPolarity3D, projector.SyncInPolarity3D);
             }
-            WriteParameter(writer, ProjectorCommand.Power, projector.LaserPower);
-            WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
             WriteParameter(writer, ProjectorCommand.OSDMenuPos, projector.OSDPosition);
             // The three network entries pass array-valued properties. ReadArrayParameter later
@@ -97,8 +94,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
             // must be the same one the property declares, or the cast fails at run time.
             projector.InputSrc = (InputMLS)ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputMLS));
             projector.Orientation = (Orientation1)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation1));
-            // Laser power is read right after orientation, while WriteSettings writes it after the
-            // 3D block. Any lookup here must be by command, not by position.
+            // Laser power is read right after orientation, where WriteSettings writes it.
             projector.LaserPower = ReadIntParameter(reader, ProjectorCommand.Power);
             projector.Brightness = ReadIntParameter(reader, ProjectorCommand.Brightness);
             projector.Contrast = ReadIntParameter(reader, ProjectorCommand.Contrast);
