@@ -34,6 +34,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                 return; // abort, wrong projector
 
             // guard against a bridge and other projectors that will throw an assert for a missing parameter
+            WriteParameter(writer, ProjectorCommand.LaserPower, projector.LaserPower);
             WriteParameter(writer, ProjectorCommand.ColorTarget, projector.ColorTarget);
             WriteParameter(writer, ProjectorCommand.ColorSensor, projector.ColorSensor);
             WriteParameter(writer, ProjectorCommand.ColorSensorType, projector.ColorSensorType);
