@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             else
                 return;
 
-            // WriteSettings never writes LaserPower, even though ReadSettings reads it.
+            WriteParameter(writer,ProjectorCommand.LaserPower,projector.LaserPower);
             WriteParameter(writer,ProjectorCommand.ColorTarget,projector.ColorTarget);
             WriteParameter(writer,ProjectorCommand.ColorSensor,projector.ColorSensor);
             WriteParameter(writer,ProjectorCommand.ColorSensorType,projector.ColorSensorType);
@@ -58,8 +58,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             else
                 return;
 
-            // LaserPower is read although WriteSettings does not save it, so this value comes from
-            // a file written elsewhere.
+            // LaserPower is read first, where WriteSettings writes it.
             projector.LaserPower                = ReadIntParameter(reader, ProjectorCommand.LaserPower);
             // Array parameters are read into the existing arrays, so their sizes follow the table
             // constants.
