@@ -30,6 +30,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             if(baseprojector is Projector) projector = (Projector)baseprojector; else return;
 
             this.WriteParameter(writer, ProjectorCommand.Input, projector.Input);
+            this.WriteParameter(writer, ProjectorCommand.Gamut, projector.GamutTable);
             this.WriteParameter(writer, ProjectorCommand.Orientation, projector.Orientation);
             this.WriteParameter(writer, ProjectorCommand.HighAltitude, projector.Altitude);
             this.WriteParameter(writer, ProjectorCommand.IREnable, projector.IREnable);
@@ -67,7 +68,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             Projector projector = null;
             if(baseprojector is Projector) projector = (Projector)baseprojector; else return;
 
-            // The property order here differs from the order in WriteSettings. Keep this in mind
+            // The property order here is the order in WriteSettings. Keep this in mind
             // when adding a parameter, and add it to both methods.
             projector.Input = (InputMLS4K)this.ReadEnumParameter(reader, ProjectorCommand.Input, typeof(InputMLS4K));
             projector.GamutTable = (GamutMLS)this.ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
