@@ -2938,10 +2938,11 @@ namespace DRATEREX.Projector.Model.Insight4KLED
 			if(index < 0)
 				return string.Empty;
 
-			// Drops everything up to the end of the marker, skips spaces and keeps one character.
+			// Drops everything up to the end of the marker, skips spaces and keeps one character, if any.
 			// A board id ending in the marker followed by " E2" yields "E", and callers compare
 			// that letter with "D".
-			return _videoBoardId.Remove(0, index + "ICP60 Rev ".Length).TrimStart(' ').Substring(0, 1);
+			string rev = _videoBoardId.Remove(0, index + "ICP60 Rev ".Length).TrimStart(' ');
+			return rev.Length > 0 ? rev.Substring(0, 1) : string.Empty;
 		}
 
 		/// <summary>
