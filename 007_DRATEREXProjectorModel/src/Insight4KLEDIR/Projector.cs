@@ -2257,7 +2257,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 
 		/// <summary>
 		/// Returns the single character after the board-revision marker, skipping spaces; "... Rev
-		/// D" gives "D". Without the marker it returns an empty string. The 10 removed characters
+		/// D" gives "D". Without the marker, or with nothing but spaces after it, it returns an empty string. The 10 removed characters
 		/// cover the marker's length.
 		/// </summary>
 		internal string GetVideoBoardId()
@@ -2265,7 +2265,8 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
 			int idIndex = _videoBoardId.IndexOf("ICP60 Rev ");	//10 chars length
 			if (idIndex < 0)
 				return String.Empty;
-			return _videoBoardId.Remove(0, idIndex + 10).TrimStart(' ').Substring(0, 1);
+			string rev = _videoBoardId.Remove(0, idIndex + 10).TrimStart(' ');
+			return rev.Length > 0 ? rev.Substring(0, 1) : String.Empty;
 		}
 
 		#endregion
