@@ -47,7 +47,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
         // Flag if command was send to Projector
         bool commandSend = true;
 
-        // Any exception here is caught and dropped, so the control never sees it and no write is
+        // Any exception here is caught and shown to the user, and no write is
         // started. This covers a sender that is not a ParameterControl, a Value that does not
         // match the cast, or a property setter that throws.
         try
@@ -522,8 +522,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
             }
           }
         }
-        catch
+        catch (Exception ex)
         {
+          MessageBox.Show(this, ex.Message);
         }
       }
     }
