@@ -40,13 +40,13 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 				// set it to false, so no write is started for them.
 				Boolean isWrite = true;
 				// If the sender is not a ParameterControl, param is null. Reading param.Parameter
-				// then throws, and the empty catch below swallows it, so nothing is sent.
+				// then throws, and the catch below shows it to the user, so nothing is sent.
 				ParameterControl param = sender as ParameterControl;
 				try
 				{
 					// Each cast must match the boxed type of the control's Value. A mismatch
 					// throws InvalidCastException before anything is written, and the catch
-					// discards it.
+					// shows it.
 					switch(param.Parameter)
 					{
 						// All three input commands feed the one Input property, so the 2D, 3D and
@@ -468,8 +468,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 						}
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message);
 				}
 			}
 		}
