@@ -61,7 +61,7 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                 bool isvalid = true;
                 ParameterControl control = sender as ParameterControl;
                 // Any failure, such as a cast that does not fit the control's value type, is
-                // swallowed, so one bad control cannot break the panel and nothing is written for
+                // shown to the user, so one bad control cannot break the panel and nothing is written for
                 // it.
                 try
                 {
@@ -348,8 +348,9 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                         _projector.BeginWriteParameter(control.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
