@@ -46,12 +46,12 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                 // never reach BeginWriteParameter.
                 bool changed = true;
                 // If the sender is not a ParameterControl, pc is null. The first access to
-                // pc.Parameter then throws, the catch below swallows it, and nothing is written.
+                // pc.Parameter then throws, the catch below shows it, and nothing is written.
                 ParameterControl pc = sender as ParameterControl;
-                // Every cast and setter inside this block is covered by the empty catch. If a
+                // Every cast and setter inside this block is covered by the catch. If a
                 // boxed Value has a different type than the cast expects, for example a long
                 // unboxed as int, an InvalidCastException skips both the assignment and
-                // BeginWriteParameter without any message.
+                // BeginWriteParameter and is shown in a message.
                 try
                 {
                     // The cast in each case has to match the exact type boxed in pc.Value. Enum
@@ -578,8 +578,8 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                         _selectedProjector.BeginWriteParameter(pc.Parameter);
                     }
                 }
-                catch
-                { }
+                catch (Exception ex)
+                { MessageBox.Show(this, ex.Message); }
             }
         }
 
