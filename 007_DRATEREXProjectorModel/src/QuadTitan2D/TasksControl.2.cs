@@ -510,8 +510,8 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 				// pm.Parameter throws inside the try block.
 				ParameterControl pm = sender as ParameterControl;
 
-				// Any exception from a cast, a property setter or the write lands in the empty
-				// catch. The change is then dropped without a message and without a write.
+				// Any exception from a cast, a property setter or the write lands in the
+				// catch. The change is then dropped with a message and without a write.
 				try
 				{
 					switch (pm.Parameter)
@@ -1016,8 +1016,9 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                     if (needsSave)
                         _selectedProjector.BeginWriteParameter(pm.Parameter);
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message);
 				}
 			}
 		}
