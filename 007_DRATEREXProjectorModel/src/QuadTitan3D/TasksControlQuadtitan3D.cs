@@ -449,10 +449,10 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
 			Boolean validCommand = true;
 			// The as cast gives null for a sender that is not a ParameterControl. The resulting
-			// exception on paramCrtl.Parameter is caught below, so such an event does nothing.
+			// exception on paramCrtl.Parameter is caught below and shown, and nothing is written.
 			ParameterControl paramCrtl = sender as ParameterControl;
-			// Any exception from a cast, a property setter or the write is swallowed, so a value
-			// that cannot be converted leaves the projector as it was and shows no message.
+			// Any exception from a cast, a property setter or the write is shown, and a value
+			// that cannot be converted leaves the projector as it was.
 			try
 			{
 				switch (paramCrtl.Parameter)
@@ -953,9 +953,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 					_selectedProjector.BeginWriteParameter(paramCrtl.Parameter);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
-				//Ignore errors setting a parameter
+				MessageBox.Show(this, ex.Message);
 			}
 		}
 		#endregion
