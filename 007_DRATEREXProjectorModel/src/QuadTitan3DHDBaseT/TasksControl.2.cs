@@ -446,16 +446,16 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             bool defined = true;
 
             // The as cast gives null for a sender that is not a ParameterControl. The first read
-            // of p.Parameter then throws inside the try and the change is discarded.
+            // of p.Parameter then throws inside the try, the error is shown and nothing is written.
             ParameterControl p = (sender as ParameterControl);
             // Any exception in the switch or in the write, such as a failed cast of p.Value, is
-            // caught and swallowed. The handler then ends without a message, and for casts before
+            // caught and shown in a message, and for casts before
             // the assignment the parameter is not written.
             try
             {
                 // Each case must cast p.Value to the exact type the control holds. An unboxing
                 // cast to int or an enum fails if the control boxes a different type, and that
-                // failure ends in the empty catch.
+                // failure ends in the catch.
                 switch (p.Parameter)
                 {
                     // The 2D and 3D input controls both set the same Input property as an int. The
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                 // fired, even though both coordinates were updated on the projector.
                 if (defined)
                     _selectedProjector.BeginWriteParameter(p.Parameter);
-            } catch { }
+            } catch (Exception ex) { MessageBox.Show(this, ex.Message); }
         }
 
         /// <summary>
