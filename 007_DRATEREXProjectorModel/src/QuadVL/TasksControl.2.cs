@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 				// reading pc.Parameter throws inside the try.
 				ParameterControl pc = sender as ParameterControl;
 				// Any exception from a cast, a property setter or the write is caught and
-				// discarded, so this handler never reports a failure to the operator.
+				// shown to the operator.
 				try
 				{
 					// Maps the control's parameter to the matching projector property and casts
@@ -830,8 +830,8 @@ namespace DRATEREX.Projector.Model.QuadVL
 					if (allowSend)
 						this._selectedProjector.BeginWriteParameter(pc.Parameter);
 				}
-				catch
-				{ }
+				catch (Exception ex)
+				{ MessageBox.Show(this, ex.Message); }
 			}
 		}
 
