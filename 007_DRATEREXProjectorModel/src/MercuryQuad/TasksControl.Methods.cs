@@ -813,7 +813,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 
 		/// <summary>
 		/// Shows the wait cursor while the command is started and restores the default cursor in
-		/// finally. Any exception from BeginSendCommand is caught here and not passed on to the
+		/// finally. Any exception from BeginSendCommand is caught here and shown, not passed on to the
 		/// caller.
 		/// </summary>
 		internal void ExecuteCommand(ProjectorCommand command)
@@ -823,8 +823,9 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 				Cursor.Current = Cursors.WaitCursor;
 				_selectedProjector.BeginSendCommand(command);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
