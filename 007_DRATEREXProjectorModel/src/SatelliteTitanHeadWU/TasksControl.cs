@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                 // restores the default cursor even if the call throws.
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
-            } catch { } finally {
+            } catch (Exception ex) { MessageBox.Show(this, ex.Message); } finally {
                 Cursor.Current = Cursors.Default;
             }
         }
