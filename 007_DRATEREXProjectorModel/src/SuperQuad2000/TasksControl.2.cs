@@ -831,8 +831,9 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 						this._selectedProjector.BeginWriteParameter(parameterControl.Parameter);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(this, ex.Message);
 				}
 				return;
 			}
