@@ -436,8 +436,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                 // which each case casts to the type of the property it sets.
                 DRATEREX.Controls.ParameterControl p = sender as DRATEREX.Controls.ParameterControl;
                 // Any exception thrown inside this block, whether from a cast, a setter or the
-                // write, is caught by the empty catch below and discarded, so a failed change
-                // shows no message.
+                // write, is caught by the catch below and shown in a message.
                 try
                 {
                     switch (p.Parameter)
@@ -852,8 +851,9 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                         _selectedProjector.BeginWriteParameter(p.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
