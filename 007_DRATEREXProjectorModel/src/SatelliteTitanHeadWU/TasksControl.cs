@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     // being written is already current.
                     _projector.BeginWriteParameter(pc.Parameter);
                 }
-            } catch { }
+            } catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 
         }
         /// <summary>
