@@ -166,7 +166,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
             // The scaler is editable if the video software version is at least 30, or if the board
             // id sorts at or after "D" by culture-sensitive string comparison. For example,
             // version 29.5 with board "C" gives disabled, while board "D" or "E" gives enabled.
-            paramScalerEnabled.Enabled = (vsv >= 30M) || (boardId.CompareTo("D") < 0 ? false : true);
+            paramScalerEnabled.Enabled = _scalerSupported = (vsv >= 30M) || (boardId.CompareTo("D") < 0 ? false : true);
             // This uses the same test as the line above. UpdateGeometryConfigTaskPaneUI later sets
             // this control from the scaler checkbox instead.
             paramScalerCoords.Enabled = (vsv >= 30M) || (boardId.CompareTo("D") < 0 ? false : true);
@@ -230,7 +230,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
         internal void UpdateGeometryConfigTaskPaneUI()
         {
             // Scaler coordinates are editable only while the scaler itself is supported and on.
-            paramScalerCoords.Enabled = paramScalerEnabled.Enabled && paramScalerEnabled.Value;
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
     }
 }
