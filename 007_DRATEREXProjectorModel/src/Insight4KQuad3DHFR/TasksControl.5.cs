@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             // ordering, so an id like "AA" sorts before "D". Because || short-circuits, the board
             // id is only compared when the version is below 30, and in that case it must not be
             // null.
-            this.paramScalerEnabled.Enabled = (videoSoftwareVersion >= 30M || (videoBoardId.CompareTo("D") >= 0));
+            this.paramScalerEnabled.Enabled = this._scalerSupported = (videoSoftwareVersion >= 30M || (videoBoardId.CompareTo("D") >= 0));
             // This repeats the same test, so the two scaler flags always match after this method
             // runs.
             this.paramScalerCoords.Enabled = (videoSoftwareVersion >= 30M || (videoBoardId.CompareTo("D") >= 0));
@@ -248,13 +248,15 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         }
 
         /// <summary>
-        /// This ties the scaler coordinates to the scaler checkbox, which must be enabled (the
-        /// firmware supports the scaler) and checked.
+        /// This ties the scaler coordinates to the scaler checkbox, which must be checked, where
+        /// UpdateSystemConfigTaskPaneUI found the scaler supported for this firmware and board.
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            this.paramScalerCoords.Enabled = this.paramScalerEnabled.Enabled && this.paramScalerEnabled.Value;
+            this.paramScalerCoords.Enabled = this._scalerSupported && this.paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
 
         #endregion
     }
