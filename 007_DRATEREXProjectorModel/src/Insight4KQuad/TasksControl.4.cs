@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
 
             // Lamp conditioning is editable only on the SuperQuad model, and only decided when the
             // advanced lamp group is shown at all; otherwise its Enabled state is left unchanged.
-            if (groupLampAdvanced.Visible) {
+            if (viewElement.Projector.SupportsLampCompensation) {
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
 
