@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             // it keeps its previous state.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 // Conditioning is enabled only when the model ID is SuperQuad.
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
