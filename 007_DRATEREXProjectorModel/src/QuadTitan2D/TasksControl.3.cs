@@ -487,7 +487,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // The advanced lamp group is shown only for models that support lamp compensation.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 // Inside that group, lamp conditioning can be used only on the SuperQuad model.
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
