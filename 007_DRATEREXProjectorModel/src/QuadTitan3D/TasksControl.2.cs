@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             // The advanced lamp group is shown only when lamp compensation is supported. Inside
             // it, conditioning is enabled for just one model type.
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
