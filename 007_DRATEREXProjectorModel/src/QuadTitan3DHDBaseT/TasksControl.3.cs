@@ -422,7 +422,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
             // Lamp conditioning is offered only on the SuperQuad model, and it is set only when
             // the advanced group is shown.
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = viewElement.Projector.Information.ModelID == ModelType.SuperQuad;
             }
