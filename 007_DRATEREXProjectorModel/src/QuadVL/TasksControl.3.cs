@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
 			// Conditioning is looked at only when the advanced lamp group is shown, and it is
 			// enabled only for a single model ID.
-			if (groupLampAdvanced.Visible == true)
+			if (viewElement.Projector.SupportsLampCompensation)
 			{
 				// Enable this only for Q8 models
 				paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
