@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
             // Lamp conditioning is only adjusted when the advanced lamp group is visible. Within
             // it, only the SuperQuad model ID leaves the control enabled.
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 paramLampConditioning.Enabled = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
             }
