@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             this.linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
             // The advanced lamp group appears only for projectors that support lamp compensation.
             this.groupLampAdvanced.Visible = viewElement.Projector.SupportsLampCompensation;
-            if (groupLampAdvanced.Visible)
+            if (viewElement.Projector.SupportsLampCompensation)
             {
                 // Inside that group, lamp conditioning can be edited only when the model ID is
                 // SuperQuad.
