@@ -1124,6 +1124,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 // Lamp1Serial is an Information entry, so the lamp-count branch never reaches it;
                 // its case does not change what the filters return.
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     {
                         return true;
                     }
@@ -1153,6 +1154,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp2Starts:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     {
                         return true;
                     }
@@ -1184,13 +1187,17 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp3Starts:
                 case ProjectorCommand.Lamp4Starts:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                     {
                         return true;
                     }
 
                 default:
                     {
-                        // The status, compensation and conditioning entries fall here, as they do
+                        // The compensation and conditioning entries fall here, as they do
                         // in the other two sets.
                         return false;
                     }
