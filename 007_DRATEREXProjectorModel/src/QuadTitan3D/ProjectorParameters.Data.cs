@@ -1033,13 +1033,13 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                             // Lamp counts are matched exactly against 1, 2 and 4, so any other
                             // count, zero or three included, adds no Lamps entry at all. A Lamps
                             // entry appears here only if the helper for the unit's count names it.
-                            // Lamp1Status to Lamp4Status, CompensationMode, Compensation and
+                            // CompensationMode, Compensation and
                             // Conditioning are named by none of the helpers, so this branch adds
                             // them for no count.
                             if (projector.LampCount == 1 && IsSingleLampParameter(param))
                             {
-                                // One lamp: of the Lamps entries, only LampPower, Lamp1Hours and
-                                // Lamp1Starts pass. A one-lamp unit gets no LampMode variant.
+                                // One lamp: of the Lamps entries, only LampPower, Lamp1Hours,
+                                // Lamp1Starts and Lamp1Status pass. A one-lamp unit gets no LampMode variant.
                                 list.Add(pair.Key);
                             }
                             else if (projector.LampCount == 2 && IsDualLampParameter(param))
@@ -1239,8 +1239,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
         /// <summary>
         /// The lamp commands offered to a one-lamp unit. Projector-aware queries test only
-        /// Lamps-category keys against this set. So of these four, only LampPower, Lamp1Hours and
-        /// Lamp1Starts change a result; Lamp1Serial is an Information entry and passes for any lamp
+        /// Lamps-category keys against this set. So of these, only LampPower, Lamp1Hours,
+        /// Lamp1Starts and Lamp1Status change a result; Lamp1Serial is an Information entry and passes for any lamp
         /// count. No LampMode variant is listed, so a one-lamp unit gets neither Lamp2Mode nor
         /// Lamp4Mode.
         /// </summary>
@@ -1250,7 +1250,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                        parameter == ProjectorCommand.LampPower ||
                        parameter == ProjectorCommand.Lamp1Hours ||
                        parameter == ProjectorCommand.Lamp1Starts || 
-                       parameter == ProjectorCommand.Lamp1Serial);
+                       parameter == ProjectorCommand.Lamp1Serial ||
+                       parameter == ProjectorCommand.Lamp1Status);
         }
 
         /// <summary>
@@ -1268,7 +1269,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                 parameter == ProjectorCommand.Lamp1Starts ||
                 parameter == ProjectorCommand.Lamp2Starts ||
                 parameter == ProjectorCommand.Lamp1Serial ||
-                parameter == ProjectorCommand.Lamp2Serial);
+                parameter == ProjectorCommand.Lamp2Serial ||
+                parameter == ProjectorCommand.Lamp1Status ||
+                parameter == ProjectorCommand.Lamp2Status);
         }
 
         /// <summary>
@@ -1293,7 +1296,11 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                 parameter == ProjectorCommand.Lamp1Serial || 
                 parameter == ProjectorCommand.Lamp2Serial || 
                 parameter == ProjectorCommand.Lamp3Serial || 
-                parameter == ProjectorCommand.Lamp4Serial
+                parameter == ProjectorCommand.Lamp4Serial ||
+                parameter == ProjectorCommand.Lamp1Status ||
+                parameter == ProjectorCommand.Lamp2Status ||
+                parameter == ProjectorCommand.Lamp3Status ||
+                parameter == ProjectorCommand.Lamp4Status
                 );
         }
 
