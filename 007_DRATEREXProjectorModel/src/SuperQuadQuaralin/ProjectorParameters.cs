@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                 }
                 // Only rows filed under Lamps reach the lamp-count tests. Lamp serial numbers are
                 // filed under Information, so they skip these tests and come back for every lamp
-                // count even though the predicates name them. Lamp1Status to Lamp4Status,
+                // count even though the predicates name them.
                 // CompensationMode, Compensation and Conditioning are named by none of the
                 // predicates, so this branch drops them whatever the lamp count.
                 if (kvp.Value.Category == CommandCategory.Lamps)
@@ -880,6 +880,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                 case ProjectorCommand.LampPower:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                 {
                     return true;
                 }
@@ -908,6 +909,8 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                 case ProjectorCommand.Lamp2Mode:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
 
                 {
                     return true;
@@ -942,6 +945,10 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp4Mode:
                 case ProjectorCommand.LampPower:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                 {
                     return true;
                 }
