@@ -167,9 +167,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 
       // Lamp status and setup commands
       parameters[ProjectorCommand.Lamp1Status] = new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp1Status, typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.Read);
-      // Lamp status entries are read-only, with range 0 to 19. None of them is named in the
-      // single, dual or quad lamp lists. The projector-aware queries therefore never return them,
-      // although GetParameters(CommandCategory.Lamps) does.
+      // Lamp status entries are read-only, with range 0 to 19.
       parameters[ProjectorCommand.Lamp2Status] = new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp2Status, typeof(LampStage), "Lamp 2 Status", 0, 19, ParameterFlags.Read);
       parameters[ProjectorCommand.Lamp3Status] = new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp3Status, typeof(LampStage), "Lamp 3 Status", 0, 19, ParameterFlags.Read);
       parameters[ProjectorCommand.Lamp4Status] = new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp4Status, typeof(LampStage), "Lamp 4 Status", 0, 19, ParameterFlags.Read);
@@ -462,8 +460,7 @@ namespace DRATEREX.Projector.Model.QuadVL
     /// Applies the same flag test as the mask-only overload, then two unit checks in order. 3D keys
     /// are kept only when projector.Is3DProjector is true, and Lamps-category keys only when the
     /// matching lamp-count list names them. For example, a two-lamp non-3D unit asked for Read gets
-    /// Lamp2Mode and the Lamp1 and Lamp2 counters, but not Lamp3Hours, Input3D or the lamp status
-    /// entries. The projector is dereferenced for every key that passes the flag test.
+    /// Lamp2Mode and the Lamp1 and Lamp2 counters and statuses, but not Lamp3Hours or Input3D. The projector is dereferenced for every key that passes the flag test.
     /// </summary>
     public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
     {
@@ -629,6 +626,7 @@ namespace DRATEREX.Projector.Model.QuadVL
         case ProjectorCommand.Lamp1Hours:
         case ProjectorCommand.Lamp1Starts:
         case ProjectorCommand.Lamp1Serial:
+        case ProjectorCommand.Lamp1Status:
           return true;
       }
       return false;
@@ -649,6 +647,8 @@ namespace DRATEREX.Projector.Model.QuadVL
         case ProjectorCommand.Lamp2Starts:
         case ProjectorCommand.Lamp1Serial:
         case ProjectorCommand.Lamp2Serial:
+        case ProjectorCommand.Lamp1Status:
+        case ProjectorCommand.Lamp2Status:
           return true;
       }
       return false;
@@ -676,6 +676,10 @@ namespace DRATEREX.Projector.Model.QuadVL
         case ProjectorCommand.Lamp2Serial:
         case ProjectorCommand.Lamp3Serial:
         case ProjectorCommand.Lamp4Serial:
+        case ProjectorCommand.Lamp1Status:
+        case ProjectorCommand.Lamp2Status:
+        case ProjectorCommand.Lamp3Status:
+        case ProjectorCommand.Lamp4Status:
           return true;
       }
       return false;
