@@ -378,12 +378,19 @@ namespace DRATEREX.Projector.Model.MercuryQuad
                 return;
             }
 
-            // Assignment happens only after all three checks pass, so any rejected entry leaves
+            // The DNS may likewise be left blank; a non-empty DNS must parse.
+            if (paramLanDNS.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanDNS.Value, out adx))
+            {
+                MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
+            // Assignment happens only after all four checks pass, so any rejected entry leaves
             // every LAN property of the projector unchanged.
             _selectedProjector.LanIP = paramLanIP.Value;
             _selectedProjector.LanSubnet = paramLanSubnet.Value;
             _selectedProjector.LanGateway = paramLanGateway.Value;
-            // DNS, MAC, DHCP and AMX control values are copied as entered, with no check.
+            // MAC, DHCP and AMX control values are copied as entered, with no check.
             _selectedProjector.LanDNS = paramLanDNS.Value;
             _selectedProjector.LanMac = paramLanMac.Value;
             _selectedProjector.LanDHCP = paramLanDHCP.Value;
