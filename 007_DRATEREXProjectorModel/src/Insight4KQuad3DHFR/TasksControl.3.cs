@@ -820,6 +820,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 				case CommandCategory.SizePosition:		taskPane = taskPaneSizePos;				break;
 				case CommandCategory.Blanking:			taskPane = taskPaneBlanking;			break;
 				case CommandCategory.EdgeBlend:			taskPane = taskPaneEB;					break;
+				case CommandCategory.EdgeBlendWidth:	taskPane = taskPaneEBWidth;				break;
+				case CommandCategory.EdgeBlendBLU:		taskPane = taskPaneEBBLU;				break;
+				case CommandCategory.EdgeBlendBLUR:		taskPane = taskPaneEBBLUR;				break;
 				case CommandCategory.Warp:				taskPane = taskPaneWarp;				break;
 				case CommandCategory.PIP:				taskPane = taskPanePIP;					break;
 				case CommandCategory.Settings3D:		taskPane = taskPane3D;					break;
