@@ -149,7 +149,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
         {
-            // Stays null for categories with no case below, such as EdgeBlendWidth or
+            // Stays null for categories with no case below, such as
             // SystemConfig.
             Panel taskPane = null;
             switch (category)
@@ -184,6 +184,15 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                     break;
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
@@ -226,7 +235,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             {
                 taskPane = taskPaneHome;
             }
-            // An unmapped but enabled category, such as EdgeBlendWidth on an edge-blend projector,
+            // An unmapped but enabled category, such as SystemConfig,
             // leaves taskPane null, so nothing changes and _previousTaskPane is kept.
             if (taskPane != null)
             {
