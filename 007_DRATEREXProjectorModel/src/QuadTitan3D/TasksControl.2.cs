@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
         /// <summary>
         /// Maps a category to its pane and shows it. Categories without a case here (for example
-        /// EdgeBlendWidth or SystemConfig) leave selectedPanel null, so nothing happens unless the
+        /// SystemConfig) leave selectedPanel null, so nothing happens unless the
         /// category is also disabled.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -201,6 +201,18 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
                 case CommandCategory.EdgeBlend:
                     selectedPanel = taskPaneEB;
+                    break;
+
+                case CommandCategory.EdgeBlendWidth:
+                    selectedPanel = taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    selectedPanel = taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    selectedPanel = taskPaneEBBLUR;
                     break;
 
                 case CommandCategory.Warp:
