@@ -141,10 +141,10 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 
         /// <summary>
         /// Maps a category to its pane, then lets IsTaskPaneEnabled override that choice with the
-        /// home pane. Categories with no case here (EdgeBlendWidth, EdgeBlendBLU, EdgeBlendBLUR,
+        /// home pane. Categories with no case here (such as
         /// SystemConfig) leave selectedPanel null. If such a category is disabled the call still
         /// ends on home; otherwise nothing changes. For example, EdgeBlendWidth on a FullFrame
-        /// projector goes home, while on an EdgeBlend projector the call does nothing.
+        /// projector goes home, while on an EdgeBlend projector taskPaneEBWidth is shown.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
         {
@@ -180,6 +180,15 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                     break;
                 case CommandCategory.EdgeBlend:
                     selectedPanel = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    selectedPanel = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    selectedPanel = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    selectedPanel = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     selectedPanel = taskPaneWarp;
