@@ -229,11 +229,10 @@ namespace DRATEREX.Projector.Model.QuadVL
 		/// <param name="category">Specific task category panel to switch to.</param>
 		public void SelectTaskPane(CommandCategory category)
 		{
-			// Categories missing from this switch, such as EdgeBlendWidth, EdgeBlendBLU,
-			// EdgeBlendBLUR or SystemConfig, leave selected null. For example, EdgeBlendWidth
+			// Categories missing from this switch, such as
+			// SystemConfig, leave selected null. For example, EdgeBlendWidth
 			// while the projector is in NormalWithPIP is disabled and falls back to home. In edge
-			// blend configuration it stays enabled, so selected remains null and the visible page
-			// does not change.
+			// blend configuration it stays enabled, and taskPaneEBWidth is shown.
 			Panel selected = null;
 
 			switch (category)
@@ -267,6 +266,15 @@ namespace DRATEREX.Projector.Model.QuadVL
 					break;
 				case CommandCategory.EdgeBlend:
 					selected = taskPaneEB;
+					break;
+				case CommandCategory.EdgeBlendWidth:
+					selected = taskPaneEBWidth;
+					break;
+				case CommandCategory.EdgeBlendBLU:
+					selected = taskPaneEBBLU;
+					break;
+				case CommandCategory.EdgeBlendBLUR:
+					selected = taskPaneEBBLUR;
 					break;
 				case CommandCategory.Warp:
 					selected = taskPaneWarp;
