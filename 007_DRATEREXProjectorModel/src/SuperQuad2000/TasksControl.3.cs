@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
         }
         /// <summary>
         /// Maps a category to its page and displays it. Categories missing from the switch, such as
-        /// EdgeBlendWidth or SystemConfig, leave taskPane null; such a call does nothing when the
+        /// SystemConfig, leave taskPane null; such a call does nothing when the
         /// category is enabled and falls back to home when it is disabled.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -189,6 +189,15 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                     break;
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
