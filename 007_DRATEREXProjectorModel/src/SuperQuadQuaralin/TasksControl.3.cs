@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
         {
             Panel taskPane = null;
             // Maps a category to its page; categories with no case here (for example
-            // EdgeBlendWidth or SystemConfig) leave taskPane null.
+            // SystemConfig) leave taskPane null.
             switch (category)
             {
                 case CommandCategory.None:
@@ -176,6 +176,15 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                     break;
                 case CommandCategory.EdgeBlend:
                     taskPane = this.taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = this.taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = this.taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = this.taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     taskPane = this.taskPaneWarp;
@@ -214,7 +223,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 
             // A page that may not be used is replaced by home. For example, EdgeBlendWidth with
             // SystemConfig 0 is disabled and goes to home, while with any other SystemConfig it is
-            // enabled, stays null and nothing changes.
+            // enabled and its page is shown.
             if (!this.IsTaskPaneEnabled(category))
             {
                 taskPane = this.taskPaneHome;
