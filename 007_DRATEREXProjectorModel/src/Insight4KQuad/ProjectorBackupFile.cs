@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			object value = null;
+			object value = Enum.ToObject(enumType, 0);
 
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{
