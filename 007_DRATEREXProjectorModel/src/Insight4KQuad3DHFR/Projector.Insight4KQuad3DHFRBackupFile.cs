@@ -470,9 +470,8 @@ projector.Stream3GSDI = (Stream3GSDI)ReadEnumParameter(reader, ProjectorCommand.
         /// <param name="enumType">The enum type to parse the value as</param>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Stays null on a name mismatch. The caller then casts null to a value type, which
-            // throws.
-            object value = null;
+            // Stays the zero value on a name mismatch, so the caller's cast to a value type works.
+            object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
