@@ -330,12 +330,12 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 			}
 
 		/// <summary>
-		/// Same positional contract as ReadIntParameter, but on a name mismatch it returns null,
-		/// and the caller's cast to a value-type enum then throws NullReferenceException.
+		/// Same positional contract as ReadIntParameter, but on a name mismatch it returns the
+		/// enum's zero value, so the caller's cast to a value-type enum works.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 			{
-			object value = null;
+			object value = Enum.ToObject(enumType, 0);
 
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 				{
