@@ -423,14 +423,14 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 
 		/// <summary>
 		/// Follows the same positional rule as ReadIntParameter and returns a boxed value of
-		/// enumType, or null when the Name does not match. Enum.Parse accepts a member name, as
+		/// enumType, or its zero value when the Name does not match. Enum.Parse accepts a member name, as
 		/// WriteParameter(Enum) writes it, or a number. It compares case-sensitively and throws
 		/// ArgumentException for an unknown name.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
 
-			Object returnValue = null;
+			Object returnValue = Enum.ToObject(enumType, 0);
 
 			//
 			// Read the 'Parameter' elements
