@@ -464,12 +464,12 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 		}
 
 		/// <summary>
-		/// Returns the boxed enum parsed from Value, or null when the element's Name does not
+		/// Returns the boxed enum parsed from Value, or its zero value when the element's Name does not
 		/// match. Like the other helpers, it consumes exactly one Parameter element.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			object value = null;
+			object value = Enum.ToObject(enumType, 0);
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{
 				if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
