@@ -447,14 +447,14 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
         }
 
         /// <summary>
-        /// Returns a boxed member of enumType parsed from Value, or null when Name does not match.
+        /// Returns a boxed member of enumType parsed from Value, or its zero value when Name does not match.
         /// Enum.Parse here is case-sensitive and accepts a member name, a comma-separated list of
         /// names or a number. An unknown name throws an ArgumentException, while a number with no
         /// defined member is accepted as is.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
