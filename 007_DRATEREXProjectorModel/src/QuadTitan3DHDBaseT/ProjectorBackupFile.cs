@@ -566,8 +566,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
         /// <returns>Value read from the file</returns>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Stays null when the name does not match, so the caller's cast receives null.
-            object paramValue = null;
+            // Stays the zero value when the name does not match, so the caller's cast works.
+            object paramValue = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
