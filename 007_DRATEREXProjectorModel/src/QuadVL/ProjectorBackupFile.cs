@@ -693,12 +693,12 @@ namespace DRATEREX.Projector.Model.QuadVL
 
         /// <summary>
         /// Same element protocol as ReadIntParameter, but returns a boxed enumType value parsed
-        /// from Value, or null when the Name does not match; callers cast the result to the
+        /// from Value, or its zero value when the Name does not match; callers cast the result to the
         /// property's type.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
 
             // expect a parameter element
             if (reader.IsStartElement(ELEMENT_PARAMETER) == true)
