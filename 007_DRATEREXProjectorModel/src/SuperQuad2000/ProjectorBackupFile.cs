@@ -412,8 +412,8 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
     // Compares the parameter name with the string in the file and returns the enumeration value if matched
     internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
     {
-      // Stays null when the Name does not match the expected command.
-      object result = null;
+      // Stays the zero value when the Name does not match the expected command.
+      object result = Enum.ToObject(enumType, 0);
       if (reader.IsStartElement(ELEMENT_PARAMETER))
       {
         if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
