@@ -464,8 +464,8 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Stays null when the Name does not match.
-            object value = null;
+            // Stays the zero value when the Name does not match.
+            object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
