@@ -66,7 +66,6 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                 return;
 
             projector.Input = (InputMLS4K)ReadEnumParameter(reader, ProjectorCommand.InputSelect, typeof(InputMLS4K));
-            projector.GamutTable = (GamutMLS)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(GamutMLS));
             projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
             projector.Altitude = (Altitude3)ReadEnumParameter(reader, ProjectorCommand.HighAltitude, typeof(Altitude3));
             // IREnable is read as a bool, so the stored value must be in a form ReadBoolParameter
