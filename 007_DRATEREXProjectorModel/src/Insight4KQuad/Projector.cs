@@ -1842,9 +1842,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
         /// <summary>
         /// Returns the first character after the fixed revision marker in the board id text,
-        /// skipping any extra spaces, or an empty string when the marker is absent. The marker
-        /// search uses a culture-sensitive IndexOf. If only spaces or nothing follow the marker,
-        /// Substring throws ArgumentOutOfRangeException.
+        /// skipping any extra spaces, or an empty string when the marker is absent or only spaces
+        /// or nothing follow it. The marker search uses a culture-sensitive IndexOf.
         /// </summary>
         internal string GetVideoBoardId()
         {
@@ -1859,7 +1858,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
             }
             else
             {
-                ret = _videoBoardId.Remove(0, index + boardId.Length).TrimStart(' ').Substring(0, 1);
+                ret = _videoBoardId.Remove(0, index + boardId.Length).TrimStart(' ');
+                ret = ret.Length > 0 ? ret.Substring(0, 1) : string.Empty;
             }
             return ret;
         }
