@@ -1934,7 +1934,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 
         /// <summary>
         /// Returns the first character after "ICP60 Rev " once leading spaces are trimmed, or an
-        /// empty string when that marker is absent. For "ICP60 Rev  D2", the remainder " D2" trims
+        /// empty string when that marker is absent or nothing but spaces follows it. For "ICP60 Rev  D2", the remainder " D2" trims
         /// to "D2" and the result is "D".
         /// </summary>
         internal string GetVideoBoardId()
@@ -1944,7 +1944,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             if (index < 0)
                 return string.Empty;
 
-            return _videoBoardId.Remove(0, index + "ICP60 Rev ".Length).TrimStart(' ').Substring(0, 1);
+            string rev = _videoBoardId.Remove(0, index + "ICP60 Rev ".Length).TrimStart(' ');
+            return rev.Length > 0 ? rev.Substring(0, 1) : string.Empty;
         }
 
         /// <summary>
