@@ -1159,8 +1159,8 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
         }
 
         /// <summary>
-        /// Starts a command under a wait cursor; any exception from starting it is swallowed, and
-        /// the cursor is restored either way.
+        /// Starts a command under a wait cursor; any exception from starting it is shown in a
+        /// message box, and the cursor is restored either way.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -1169,8 +1169,9 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
                 Cursor.Current = Cursors.WaitCursor;
                 this._selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
