@@ -728,8 +728,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         #region Execute Commands
 
         /// <summary>
-        /// Starts an asynchronous send of the command. Any exception from the send is swallowed, so
-        /// callers get no failure signal; the wait cursor only covers starting the send, not its
+        /// Starts an asynchronous send of the command. Any exception from starting the send is shown
+        /// in a message box; the wait cursor only covers starting the send, not its
         /// completion.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
@@ -739,8 +739,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
