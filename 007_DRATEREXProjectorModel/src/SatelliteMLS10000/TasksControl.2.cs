@@ -274,8 +274,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(this, ex.Message); }
             finally
             {
                 // Restores the cursor whether or not starting the send threw.
