@@ -308,11 +308,11 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             {
                 Cursor.Current = Cursors.WaitCursor;
                 // The command is only started here, so the wait cursor shows just while it is
-                // being queued. Any exception from starting the send is swallowed, and the cursor
-                // is always restored.
+                // being queued. Any exception from starting the send is shown in a message box, and
+                // the cursor is always restored.
                 _projector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
