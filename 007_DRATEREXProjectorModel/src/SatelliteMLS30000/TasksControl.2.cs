@@ -234,13 +234,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 			try
 			{
 				// The wait cursor shows only while the send is started; any exception from it is
-				// swallowed and the cursor is always restored.
+				// shown in a message box and the cursor is always restored.
 				Cursor.Current = Cursors.WaitCursor;
 				_projector.BeginSendCommand(command);
 			}
-			catch
+			catch (Exception ex)
 			{
-				// Just ignore
+				MessageBox.Show(this, ex.Message);
 			}
 			finally
 			{
