@@ -517,8 +517,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 
         internal void ExecuteCommand(ProjectorCommand command)
 		{
-			// Any exception from sending is swallowed, so callers get no failure signal; the
-			// cursor is restored in every case.
+			// Any exception from starting the send is shown in a message box; the cursor is
+			// restored in every case.
 			try
 			{
 				Cursor.Current = Cursors.WaitCursor;
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 				// taken to start it.
 				_selectedProjector.BeginSendCommand(command);
 			}
-			catch { }
+			catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			finally { Cursor.Current = Cursors.Default; }
 		}
 
