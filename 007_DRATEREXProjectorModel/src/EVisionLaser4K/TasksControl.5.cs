@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// <summary>
         /// Shows the wait cursor only while the send is being started. BeginSendCommand does not
         /// wait for the reply, so the cursor resets right away. Any exception from the send is
-        /// discarded and nothing is reported to the caller.
+        /// shown in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -744,7 +744,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
                 _projector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
