@@ -711,14 +711,15 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120 {
 
 		/// <summary>
 		/// Shows a wait cursor only while the send call runs. The cursor is restored in `finally`.
-		/// Any exception from the send is caught here and not passed to the caller.
+		/// Any exception from the send is shown in a message box.
 		/// </summary>
 		internal void ExecuteCommand(ProjectorCommand command) {
 			try {
 				Cursor.Current = Cursors.WaitCursor;
 
 				_selectedProjector.BeginSendCommand(command);
-			} catch {
+			} catch (Exception ex) {
+				MessageBox.Show(this, ex.Message);
 			} finally {
 				Cursor.Current = Cursors.Default;
 			}
