@@ -577,8 +577,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
         #region Helper Methods
         /// <summary>
-        /// Sends a command without waiting. Any exception is swallowed, and the cursor is restored
-        /// in every case.
+        /// Sends a command without waiting. Any exception is shown in a message box, and the cursor
+        /// is restored in every case.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 Cursor.Current = Cursors.WaitCursor;
                 _projector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 Cursor.Current = Cursors.Default;
