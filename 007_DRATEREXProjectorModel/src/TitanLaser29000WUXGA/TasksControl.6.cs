@@ -1047,13 +1047,11 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 // The wait cursor is shown only while the send is being started. The send itself
                 // is asynchronous, and finally always restores the default cursor.
                 Cursor.Current = Cursors.WaitCursor;
-                // Any exception from starting the send is dropped, so the caller carries on as if
-                // the command had been queued.
                 _projector.BeginSendCommand(command);
             }
-            catch 
+            catch (Exception ex)
             {
-                
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
