@@ -735,7 +735,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       #region Projector Command Execution
 
       /// <summary>
-      /// Send failures are swallowed, and the wait cursor is always restored in finally.
+      /// Send failures are shown in a message box, and the wait cursor is always restored in finally.
       /// </summary>
       internal void ExecuteCommand(ProjectorCommand command)
       {
@@ -744,7 +744,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             Cursor.Current = Cursors.WaitCursor;
             _projector.BeginSendCommand(command);
          }
-         catch { }
+         catch (Exception ex) { MessageBox.Show(this, ex.Message); }
          finally
          {
             Cursor.Current = Cursors.Default;
