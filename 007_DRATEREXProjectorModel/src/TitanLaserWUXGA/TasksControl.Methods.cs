@@ -729,8 +729,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
         internal void ExecuteCommand(ProjectorCommand command)
         {
-            // Exceptions are only printed to debug output and are not passed to the caller. The
-            // finally block always puts the cursor back.
+            // Exceptions are shown in a message box. The finally block always puts the cursor
+            // back.
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             }
             catch (Exception exception)
             {
-                System.Diagnostics.Debug.Print(exception.Message);
+                MessageBox.Show(this, exception.Message);
             }
             finally
             {
