@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
         /// <summary>
         /// Sends the command with the given timeout, keeping the wait cursor for the length of the
-        /// call. As with the other overload, exceptions are discarded.
+        /// call. As with the other overload, exceptions are shown in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
         {
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
                 _projector.SendCommandTimeOut(command, timeOut);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             finally
             {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
