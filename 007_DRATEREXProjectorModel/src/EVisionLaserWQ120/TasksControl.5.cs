@@ -734,7 +734,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120 {
 				Cursor.Current = Cursors.WaitCursor;
 
 				_selectedProjector.SendCommandTimeOut(command, timeOut);
-			} catch {
+			} catch (Exception ex) {
+				MessageBox.Show(this, ex.Message);
 			} finally {
 				Cursor.Current = Cursors.Default;
 			}
