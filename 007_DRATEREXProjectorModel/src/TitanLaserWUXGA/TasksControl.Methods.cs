@@ -757,7 +757,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             }
             catch (Exception exception)
             {
-                System.Diagnostics.Debug.Print(exception.Message);
+                MessageBox.Show(this, exception.Message);
             }
             finally
             {
