@@ -60,9 +60,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
             // sorts at or after "D" under string.CompareTo, which is culture-sensitive. For
             // example, version 29.5 with board "C" leaves the scaler disabled, while 29.5 with
             // board "E", or 30.0 with board "A", enables it.
-            paramScalerEnabled.Enabled = ((softVersion >= 30M) || (hardwareVersion.CompareTo("D") >= 0));
+            paramScalerEnabled.Enabled = _scalerSupported = ((softVersion >= 30M) || (hardwareVersion.CompareTo("D") >= 0));
             // Same test as the line above. UpdateGeometryConfigTaskPaneUI sets this same flag from
-            // paramScalerEnabled's Enabled and Value, so it stays off on unsupported firmware.
+            // this check's result and paramScalerEnabled.Value, so it stays off on unsupported firmware.
             paramScalerCoords.Enabled = ((softVersion >= 30M) || (hardwareVersion.CompareTo("D") >= 0));
         }
 
@@ -143,10 +143,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360 {
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI() {
 
-            // The switch's Enabled carries UpdateSystemConfigTaskPaneUI's firmware and board check.
-            paramScalerCoords.Enabled = paramScalerEnabled.Enabled && paramScalerEnabled.Value;
+            // _scalerSupported carries UpdateSystemConfigTaskPaneUI's firmware and board check.
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
 
         }
+
+        private bool _scalerSupported = false;
 
         /// <summary>
         /// Sets and returns control.Enabled for one edge blend control, given the edge mask.
