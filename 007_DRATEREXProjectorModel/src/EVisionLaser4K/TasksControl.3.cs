@@ -31,20 +31,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 bool IsHandled = true;
                 //update projector
                 ParameterControl ctrl = sender as ParameterControl;
-                // Any exception in a cast or a property setter is swallowed by the empty catch
-                // below, so a bad value leaves the projector unchanged and no write is queued.
+                // Any exception in a cast or a property setter is shown in a message box by the
+                // catch below, so a bad value leaves the projector unchanged and no write is queued.
                 try
                 {
                     // ctrl comes from an "as" cast; a sender that is not a ParameterControl makes
-                    // ctrl null, and the resulting exception here is caught below, so the event is
-                    // ignored.
+                    // ctrl null, and the resulting exception here is caught and shown below.
                     switch (ctrl.Parameter)
                     {
                         #region panel Main
                         case (ProjectorCommand.Input):
                             // Enum-backed settings read ValueEnum while numeric, bool and string
                             // settings read Value; the cast must match what the control holds or
-                            // the case throws and is silently skipped.
+                            // the case throws and is skipped with a message box.
                             _projector.Input = (InputEV4K)ctrl.ValueEnum;
                             break;
                         case (ProjectorCommand.TestPattern):
@@ -561,8 +560,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         _projector.BeginWriteParameter(ctrl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
