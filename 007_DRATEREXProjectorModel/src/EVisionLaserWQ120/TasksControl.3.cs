@@ -46,11 +46,11 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 				// clears it, so an unknown parameter is neither stored nor written.
 				var needResend = true;
 				// When the sender is not a ParameterControl, parameter is null, and the exception
-				// thrown when it is used below ends in the empty catch.
+				// thrown when it is used below ends in the catch, which shows it in a message box.
 				var parameter = sender as ParameterControl;
 				// An exception from an unboxing cast, a property setter or BeginWriteParameter is
-				// absorbed by the empty catch below, so the control keeps showing its new value
-				// whether or not the projector object accepted it.
+				// shown in a message box by the catch below; the control keeps showing its new
+				// value whether or not the projector object accepted it.
 				try
 				{
 					// Each case unboxes Value to the exact type of the matching property, and
@@ -568,7 +568,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 					if(needResend)
 						this._selectedProjector.BeginWriteParameter(parameter.Parameter);
 				}
-				catch { }
+				catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			}
 		}
 
