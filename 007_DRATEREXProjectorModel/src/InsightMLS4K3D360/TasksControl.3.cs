@@ -40,11 +40,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 // runs only after a property has actually been set.
                 bool writeParameter = true;
                 // The as cast yields null for a sender that is not a ParameterControl; reading
-                // Parameter then throws inside the try, the catch discards it, and nothing is
-                // written.
+                // Parameter then throws inside the try, the catch shows it in a message box, and
+                // nothing is written.
                 var parameterControl = sender as DRATEREX.Controls.ParameterControl;
                 // Any exception from the casts, the property setters, BeginWriteParameter or
-                // BeginReadParameter is caught and ignored below, so the handler returns without
+                // BeginReadParameter is caught and shown below, so the handler returns without
                 // sending any further calls for that change.
                 try
                 {
@@ -462,8 +462,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
