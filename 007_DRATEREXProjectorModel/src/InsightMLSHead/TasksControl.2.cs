@@ -217,8 +217,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             }
           }
         }
-        catch
+        catch (Exception ex)
         {
+          MessageBox.Show(this, ex.Message);
         } 
       }
     }
