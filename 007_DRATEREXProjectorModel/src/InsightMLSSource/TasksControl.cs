@@ -497,15 +497,16 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
                             break;
                     }
 
-                    // Any exception in the cast or the write start is swallowed, so a bad value
-                    // just means no write.
+                    // Any exception in the cast or the write start is shown in a message box, and
+                    // a bad value means no write.
                     if (writeParameter)
                     {
                         this._selectedProjector.BeginWriteParameter(control.Parameter);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
