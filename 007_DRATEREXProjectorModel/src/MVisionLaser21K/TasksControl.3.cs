@@ -706,9 +706,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                         _selectedProjector.BeginWriteParameter(ctrl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
