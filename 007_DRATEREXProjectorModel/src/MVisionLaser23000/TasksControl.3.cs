@@ -35,8 +35,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                 // here and fails inside the try below.
                 var parameterControl = sender as ParameterControl;
 
-                // A failing cast or setter ends the handling here, so nothing is written for that
-                // change.
+                // A failing cast or setter ends the handling here and is shown in a message box, so
+                // nothing is written for that change.
                 try
                 {
                     //Switched: update projector settings and write it out
@@ -579,8 +579,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
                         _selectedProjector.BeginWriteParameter(parameterControl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
