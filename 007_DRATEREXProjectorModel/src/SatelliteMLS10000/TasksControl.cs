@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                         _projector.BeginWriteParameter(ctrl.Parameter);
                     }
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
         #endregion
