@@ -608,7 +608,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                 {
                     // A sender that is not a ParameterControl leaves m_parameterControl null, and
                     // the switch then throws. That exception, and any failed cast below, is
-                    // swallowed by the empty catch, so nothing is written and no message is shown.
+                    // shown in a message box by the catch, and nothing is written.
                     switch (m_parameterControl.Parameter)
                     {
                         // Assign values for communication
@@ -670,8 +670,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                         _projector.BeginWriteParameter(m_parameterControl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
