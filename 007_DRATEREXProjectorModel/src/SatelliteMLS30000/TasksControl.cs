@@ -570,8 +570,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 				bool processed = true;
                 ParameterControl control = sender as ParameterControl;
 				// Casts that do not match the control's value type, or a sender that is not a
-				// ParameterControl, throw here. The empty catch swallows these, so that edit is
-				// never written.
+				// ParameterControl, throw here. The catch shows these in a message box, and that
+				// edit is never written.
 				try                                                                                                         
 				{
                     switch( control.Parameter )
@@ -642,7 +642,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
                         _projector.BeginWriteParameter( control.Parameter );
 					}
 				}
-				catch { }
+				catch (Exception ex) { MessageBox.Show(this, ex.Message); }
 			}
 		}
                	
