@@ -344,8 +344,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                         _projector.BeginWriteParameter(ctrl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
