@@ -620,8 +620,9 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                         _projector.BeginWriteParameter(pc.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
