@@ -636,8 +636,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                             _projector.BeginWriteParameter(parameterControl.Parameter);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(this, ex.Message);
                     }
                 }
             }
