@@ -43,12 +43,12 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             {
                 bool doWrite = true;
                 // The handler is only wired to ParameterControl senders, so current is not
-                // null-checked. If another sender is wired, the null reference lands in the empty
-                // catch and the change is dropped without any message.
+                // null-checked. If another sender is wired, the null reference lands in the catch,
+                // which shows it in a message box, and the change is dropped.
                 ParameterControl current = sender as ParameterControl;
-                // Any failure here is swallowed by the empty catch, including a bad cast from a
-                // Value of the wrong type and an exception thrown by a property setter or the
-                // write call. Such a change is lost without notice.
+                // Any failure here is shown in a message box by the catch, including a bad cast
+                // from a Value of the wrong type and an exception thrown by a property setter or
+                // the write call.
                 try
                 {
                     switch (current.Parameter)
@@ -870,8 +870,9 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                         _projector.BeginWriteParameter(current.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
