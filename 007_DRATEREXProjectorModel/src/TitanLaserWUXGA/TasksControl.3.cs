@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             {
                 Boolean isRead = true;
                 // If the sender is not a ParameterControl, paramC is null. The switch then throws,
-                // the catch below swallows it, and nothing is written.
+                // the catch below shows it in a message box, and nothing is written.
                 Controls.ParameterControl paramC = sender as Controls.ParameterControl;
                 try
                 {
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                     if (isRead)
                         _projector.BeginWriteParameter(paramC.Parameter);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message); }
             }
         }
         #endregion ParameterControl.ValueChanged Events
