@@ -1161,10 +1161,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.Schedule1OffDay: this.Schedule1OffDay = dat.GetDaysValue() ?? this.Schedule1OffDay; break;
                 case ProjectorCommand.Schedule1OffTime: this.Schedule1OffTime = dat.GetTimeValue() ?? this.Schedule1OffTime; break;
                 case ProjectorCommand.Schedule2OnDay: this.Schedule2OnDay = dat.GetDaysValue() ?? this.Schedule2OnDay; break;
-                // Schedule2OnTime is read with GetStringValue, while the other schedule times use
-                // GetTimeValue. A null result keeps the current value, the same as the other
-                // schedule fields.
-                case ProjectorCommand.Schedule2OnTime: this.Schedule2OnTime = dat.GetStringValue() ?? this.Schedule2OnTime; break;
+                case ProjectorCommand.Schedule2OnTime: this.Schedule2OnTime = dat.GetTimeValue() ?? this.Schedule2OnTime; break;
                 case ProjectorCommand.Schedule2OffDay: this.Schedule2OffDay = dat.GetDaysValue() ?? this.Schedule2OffDay; break;
                 case ProjectorCommand.Schedule2OffTime: this.Schedule2OffTime = dat.GetTimeValue() ?? this.Schedule2OffTime; break;
                 // A null date or time from the packet keeps the stored value rather than clearing
