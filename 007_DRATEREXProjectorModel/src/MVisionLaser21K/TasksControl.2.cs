@@ -422,13 +422,21 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                 return;
             }
 
-            // An empty or whitespace-only gateway is allowed and skips the check. The DNS field is
-            // not checked at all.
+            // An empty or whitespace-only gateway or DNS is allowed and skips the check.
             if( paramLanGateway.Value.Trim().Length > 0 )
             {
                 if( !System.Net.IPAddress.TryParse( paramLanGateway.Value, out ip ) )
                 {
                     MessageBox.Show( "Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning );
+                    return;
+                }
+            }
+
+            if( paramLanDNS.Value.Trim().Length > 0 )
+            {
+                if( !System.Net.IPAddress.TryParse( paramLanDNS.Value, out ip ) )
+                {
+                    MessageBox.Show( "Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning );
                     return;
                 }
             }           
