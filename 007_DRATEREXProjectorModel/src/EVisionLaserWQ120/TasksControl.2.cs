@@ -301,10 +301,16 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 				return;
 			}
 			// The gateway may be left blank. A value that is empty after trimming skips the parse,
-			// so "" passes, while "abc" fails and returns. DNS is not checked at all.
+			// so "" passes, while "abc" fails and returns. DNS is checked the same way.
 			if ((this.paramLanGateway.Value.Trim().Length > 0) && !IPAddress.TryParse(this.paramLanGateway.Value, out address))
 			{
 				MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error",
+					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
+			if ((this.paramLanDNS.Value.Trim().Length > 0) && !IPAddress.TryParse(this.paramLanDNS.Value, out address))
+			{
+				MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
