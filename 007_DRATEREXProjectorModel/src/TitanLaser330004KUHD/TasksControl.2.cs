@@ -489,8 +489,18 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         }
       }
 
+      // The DNS is optional in the same way as the gateway.
+      if (paramLanDNS.Value.Trim().Length > 0)
+      {
+        if (!IPAddress.TryParse(paramLanDNS.Value, out ip))
+        {
+          MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+          return;
+        }
+      }
+
       // All seven values are copied to the projector object, but only IP, subnet, gateway and DNS
-      // are written in this batch; DNS, MAC, DHCP and AMX control are not validated here.
+      // are written in this batch; MAC, DHCP and AMX control are not validated here.
       _projector.LanIP = paramLanIP.Value;
       _projector.LanSubnet = paramLanSubnet.Value;
       _projector.LanGateway = paramLanGateway.Value;
