@@ -465,6 +465,15 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 					return;
 				}
 			}
+			// The DNS, likewise, may be blank.
+			if (paramLanDNS.Value.Trim().Length > 0)
+			{
+				if (IPAddress.TryParse(paramLanDNS.Value, out ipAddress) == false)
+				{
+					MessageBox.Show("Lan DNS is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
+			}
 
 			// Update parameters
 			_projector.LanIP			= paramLanIP.Value;
