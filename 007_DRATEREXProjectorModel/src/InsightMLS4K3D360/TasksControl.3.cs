@@ -863,6 +863,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 case CommandCategory.SizePosition: panel = taskPaneSizePos; break;
                 case CommandCategory.Blanking: panel = taskPaneBlanking; break;
                 case CommandCategory.EdgeBlend: panel = taskPaneEB; break;
+                case CommandCategory.EdgeBlendWidth: panel = taskPaneEBWidth; break;
+                case CommandCategory.EdgeBlendBLU: panel = taskPaneEBBLU; break;
+                case CommandCategory.EdgeBlendBLUR: panel = taskPaneEBBLUR; break;
                 case CommandCategory.Warp: panel = taskPaneWarp; break;
                 case CommandCategory.PIP: panel = taskPanePIP; break;
                 case CommandCategory.Settings3D: panel = taskPane3D; break;
