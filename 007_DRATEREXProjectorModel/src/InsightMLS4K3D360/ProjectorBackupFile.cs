@@ -397,8 +397,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
             // On a match this becomes a boxed value of enumType, which callers cast to the
-            // concrete enum.
-            object value = null;
+            // concrete enum; otherwise it stays the enum's zero value, so the cast can't throw.
+            object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
