@@ -14,7 +14,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             switch (cmy)
             {
-                case TCGDSupportedColours.Red:
+                case TCGDSupportedColours.Cyan:
                     decimal specialColourR = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
                     decimal invertedSpecialColourR = InvertSpecialColour(specialColourR);
                     decimal onRed = 1.0m;
@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
                     CalculateCMY(invertedSpecialColourR, onRed, rgbFilterRed, invertedSpecialWhiteR, whiteMultiplierR, filerColourWhiteR, ref cmyValueX, ref cmyValueY);
                     break;
-                case TCGDSupportedColours.Blue:
+                case TCGDSupportedColours.Yellow:
                     decimal specialColourB = CalculateSpecialColourRGB(targetRedX, targetRedY, targetGreenX, targetGreenY);
                     decimal invertedSpecialColourB = InvertSpecialColour(specialColourB);
                     decimal onBlue = 1.0m;
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
                     CalculateCMY(invertedSpecialColourB, onBlue, rgbFilterBlue, invertedSpecialWhiteB, whiteMultiplierB, filerColourWhiteB, ref cmyValueX, ref cmyValueY);
                     break;
-                case TCGDSupportedColours.Green:
+                case TCGDSupportedColours.Magenta:
                     decimal specialColourG = CalculateSpecialColourRGB(targetRedX, targetRedY, targetBlueX, targetBlueY);
                     decimal invertedSpecialColourG = InvertSpecialColour(specialColourG);
                     decimal onGreen = 1.0m;
