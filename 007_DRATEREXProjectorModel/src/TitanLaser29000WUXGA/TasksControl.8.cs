@@ -62,7 +62,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             // the switch does nothing and cmyValueX/cmyValueY are left unchanged.
             switch (cmy)
             {
-                case TCGDSupportedColours.CyanRedBlue:
+                case TCGDSupportedColours.Yellow:
                     {
                         // Red and green are the pair here; the second line runs from blue through
                         // white.
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                         CalculateCMY(rgRgbNeg, grRgb, gRgb, wbRgbNeg, bwRgb, bRgb, ref cmyValueX, ref cmyValueY);
                     }
                     break;
-                case TCGDSupportedColours.MagentaRedGreen:
+                case TCGDSupportedColours.Cyan:
                     {
                         // Blue and green are the pair here; the second line runs from red through
                         // white.
@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                         CalculateCMY(rbRgbNeg, brRgb, bRgb, rbWhiteRGBNeg, rWhiteRGB, rRGB, ref cmyValueX, ref cmyValueY);
                     }
                     break;
-                case TCGDSupportedColours.YellowGreenBlue:
+                case TCGDSupportedColours.Magenta:
                     {
                         // Red and blue are the pair here; the second line runs from green through
                         // white.
