@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 		{
 			switch (cmy)
 			{
-				case TCGDSupportedColours.CMY_YELLOW:
+				case TCGDSupportedColours.Yellow:
 					{
 						// Slope of the line through the red and green targets. A vertical line
 						// (equal x values) divides by zero and throws DivideByZeroException.
@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 									  out cmyValueX, out cmyValueY);
 						break;
 					}
-				case TCGDSupportedColours.CMY_MAGENTA_GREEN:
+				case TCGDSupportedColours.Cyan:
 					{
 						// Blue-green line paired with the red-to-white line.
 						decimal temp01 = CalculateSpecialColourRGB(targetBlueX, targetBlueY, targetGreenX, targetGreenY);
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 									  out cmyValueX, out cmyValueY);
 						break;
 					}
-				case TCGDSupportedColours.CMY_MAGENTA_BLUE:
+				case TCGDSupportedColours.Magenta:
 					{
 						// Red-blue line paired with the green-to-white line. The intercept here
 						// uses the blue point, while the other cases use green.
