@@ -176,13 +176,10 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             parameters[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.GeometricCorrectionDec13, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Direct);
             parameters[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.GeometricCorrectionDec13, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Direct);
             // Listed in Is3DParameter, so projector-aware queries drop it for projectors without
-            // 3D. The same holds for the dark time, dominance and sync offset entries below.
+            // 3D. The same holds for the dark time, dominance, sync ref and sync offset entries below.
             parameters[ProjectorCommand.StereoscopicFormat] = new ParameterInfo(CommandCategory.Stereoscopic3dDec15, ProjectorCommand.StereoscopicFormat, typeof(Format3D4K), "3D format", ParameterFlags.Read | ParameterFlags.Write);
             parameters[ProjectorCommand.StereoscopicDarkTime] = new ParameterInfo(CommandCategory.Stereoscopic3dDec15, ProjectorCommand.StereoscopicDarkTime, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Direct);
             parameters[ProjectorCommand.StereoscopicDominance] = new ParameterInfo(CommandCategory.Stereoscopic3dDec15, ProjectorCommand.StereoscopicDominance, typeof(Dominance3D), "3D Dominance", ParameterFlags.Read | ParameterFlags.Write);
-            // Unlike the format, dark time, dominance and sync offset entries, this entry and
-            // StereoscopicSyncRefGr3 are not listed in Is3DParameter. Projector-aware queries
-            // therefore return them even when Is3DProjector is false.
             parameters[ProjectorCommand.StereoscopicSyncRef] = new ParameterInfo(CommandCategory.Stereoscopic3dDec15, ProjectorCommand.StereoscopicSyncRef, typeof(SyncRef3D), "3D Sync ref", ParameterFlags.Read | ParameterFlags.Write);
             parameters[ProjectorCommand.StereoscopicSyncOffset] = new ParameterInfo(CommandCategory.Stereoscopic3dDec15, ProjectorCommand.StereoscopicSyncOffset, typeof(int), "3D sync offset", 0, 200, 100, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.Direct);
             parameters[ProjectorCommand.StereoscopicSyncRefGr3] = new ParameterInfo(CommandCategory.Stereoscopic3dDec15, ProjectorCommand.StereoscopicSyncRefGr3, typeof(int), "3D Sync ref", 0, 1, 0, ParameterFlags.Read);
@@ -461,6 +458,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.StereoscopicSyncOffset:
                 case ProjectorCommand.StereoscopicFrameDelay:
                 case ProjectorCommand.StereoscopicDominance:
+                case ProjectorCommand.StereoscopicSyncRef:
+                case ProjectorCommand.StereoscopicSyncRefGr3:
                 case ProjectorCommand.StereoscopicSyncOut:
                 case ProjectorCommand.Stereoscopic3DFormatInfo:
                 case ProjectorCommand.Stereoscopic3DStatus:
