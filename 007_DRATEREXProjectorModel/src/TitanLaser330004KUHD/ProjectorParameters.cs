@@ -225,9 +225,9 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             parameters[ProjectorCommand.ArcLeft] = new ParameterInfo(CommandCategory.Keystone, ProjectorCommand.ArcLeft, typeof(int), "Arc Left", -150, 150, 0, ParameterFlags.Command | ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.ArcRight] = new ParameterInfo(CommandCategory.Keystone, ProjectorCommand.ArcRight, typeof(int), "Arc Right", -150, 150, 0, ParameterFlags.Command | ParameterFlags.Schedule | ParameterFlags.BackupRestore);
 
-            // Format3D, DarkTime, Dominance and SyncPhase are in the Is3DParameter list, so the
-            // projector-aware queries leave them out for projectors without 3D support. SyncRef
-            // and SyncInvert are not in that list, so those queries keep them.
+            // Format3D, DarkTime, Dominance, SyncRef, SyncPhase and SyncInvert are in the
+            // Is3DParameter list, so the projector-aware queries leave them out for projectors
+            // without 3D support.
             parameters[ProjectorCommand.Format3D] = new ParameterInfo(CommandCategory.EdgeBlending3D, ProjectorCommand.Format3D, typeof(Format3D4K), "3D format", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.DarkTime] = new ParameterInfo(CommandCategory.EdgeBlending3D, ProjectorCommand.DarkTime, typeof(DarkTime3D), "3D Dark time", ParameterFlags.Command | ParameterFlags.Schedule | ParameterFlags.BackupRestore);
             parameters[ProjectorCommand.Dominance] = new ParameterInfo(CommandCategory.EdgeBlending3D, ProjectorCommand.Dominance, typeof(Dominance3D), "3D Dominance", ParameterFlags.Schedule | ParameterFlags.BackupRestore);
@@ -527,6 +527,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                 case ProjectorCommand.SyncPhase:
                 case ProjectorCommand.FrameDelay:
                 case ProjectorCommand.Dominance:
+                case ProjectorCommand.SyncRef:
+                case ProjectorCommand.SyncInvert:
                 case ProjectorCommand.SyncOutput:
                 case ProjectorCommand.Emitter:
                 case ProjectorCommand.EmitterDelay:
