@@ -421,8 +421,6 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 if ((kvp.Value.Flags & flags) == flags)
                 {
                     // This checks the fixed command list in Is3DParameter, not the category.
-                    // Start3DProcessing and SyncRef sit in the _3D category but are not in that
-                    // list, so they stay in the result for 2D units.
                     if (!projector.Is3DProjector && Is3DParameter(command))
                         continue;
 
@@ -519,6 +517,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 case ProjectorCommand.SyncOffset:
                 case ProjectorCommand.Enable3D:
                 case ProjectorCommand.Dominance:
+                case ProjectorCommand.SyncRef:
+                case ProjectorCommand.Start3DProcessing:
                 case ProjectorCommand.Invert_3D:
                 case ProjectorCommand.Signal_3D:
                 case ProjectorCommand.Format3DInfo:
