@@ -718,12 +718,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
             if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 // The flag makes Parameter_ValueChanged ignore these two programmatic changes, so
-                // clearing the boxes sends no DHCP or AMX write to the device. It must be reset
-                // afterwards or all later edits would be ignored.
+                // clearing the boxes sends no DHCP or AMX write to the device. It is set back to
+                // its earlier value afterwards.
+                var wasInternalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false;
-                _internalChanging = false;
+                _internalChanging = wasInternalChanging;
             }
         }
 
