@@ -504,12 +504,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         }
 
         /// <summary>
-        /// Scaler coordinates are editable only while the scaler switch is on.
+        /// Scaler coordinates are editable only while the scaler switch is on, where
+        /// UpdateSystemConfigTaskPaneUI found the scaler supported for this firmware and board.
         /// </summary>
         internal void UpdateGeometryConfigTaskPaneUI()
         {
-            paramScalerCoords.Enabled = paramScalerEnabled.Value;
+            paramScalerCoords.Enabled = _scalerSupported && paramScalerEnabled.Value;
         }
+
+        private bool _scalerSupported = false;
 
         /// <summary>
         /// The IR address can be edited only while infrared control is enabled.
@@ -532,7 +535,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             Decimal scverion = _selectedProjector.GetVideoSoftwareVersion();
             String boardid = _selectedProjector.GetVideoBoardId();
 
-            paramScalerEnabled.Enabled = (scverion >= 30 || boardid.CompareTo("D") >= 0);
+            paramScalerEnabled.Enabled = _scalerSupported = (scverion >= 30 || boardid.CompareTo("D") >= 0);
             paramScalerCoords.Enabled = (scverion >= 30 || boardid.CompareTo("D") >= 0);
         }
 
