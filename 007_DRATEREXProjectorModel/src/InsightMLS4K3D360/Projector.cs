@@ -1765,7 +1765,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     // "1.0000". The last three are converted with Convert.ToInt32, which rounds to
                     // the nearest whole number and sends ties to even, so 2.5 becomes 2 and 3.5
                     // becomes 4.
-                    string cscData = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                    string cscData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                         this.CSCMatrix[0], this.CSCMatrix[1], this.CSCMatrix[2],
                         this.CSCMatrix[3], this.CSCMatrix[4], this.CSCMatrix[5],
                         this.CSCMatrix[6], this.CSCMatrix[7], this.CSCMatrix[8],
