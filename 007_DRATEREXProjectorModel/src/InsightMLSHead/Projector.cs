@@ -1354,7 +1354,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                     // through Convert.ToInt32, which rounds half to even, so 2.5 becomes "2", 3.5
                     // becomes "4" and 1.0 becomes "1".
                     var cscBuilder = string.Format(
-                        "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
+                        System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                         CSCMatrix[0],
                         CSCMatrix[1],
                         CSCMatrix[2],
