@@ -1106,6 +1106,8 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             // The view, the projector and the category are all cleared together, so Refresh does
             // nothing until a new selection is made.
             _selectedView = null;
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= _selectedProjector_StatusChanged;
             _selectedProjector = null;
             _selectedcategory = CommandCategory.Unknown;
             panelGroupContainer.SelectedPanel = taskPaneHome;
