@@ -700,6 +700,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 		public void Reset()
 		{
 			this._selectedView = null;
+			if (this._selectedProjector != null)
+				this._selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
 			this._selectedProjector = null;
 			this._selectedcategory = CommandCategory.None;
 			this.panelGroupContainer.SelectedPanel = this.taskPaneHome;
