@@ -160,6 +160,9 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 case CommandCategory.Blanking: taskPane = this.taskPaneBlanking; break;
 
                 case CommandCategory.EdgeBlend: taskPane = this.taskPaneEB; break;
+                case CommandCategory.EdgeBlendWidth: taskPane = this.taskPaneEBWidth; break;
+                case CommandCategory.EdgeBlendBLU: taskPane = this.taskPaneEBBLU; break;
+                case CommandCategory.EdgeBlendBLUR: taskPane = this.taskPaneEBBLUR; break;
                 case CommandCategory.Warp: taskPane = this.taskPaneWarp; break;
                 case CommandCategory.PIP: taskPane = this.taskPanePIP; break;
                 case CommandCategory.Settings3D: taskPane = this.taskPane3D; break;
