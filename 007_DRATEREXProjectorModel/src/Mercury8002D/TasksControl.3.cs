@@ -133,8 +133,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         }
 
         /// <summary>
-        /// Maps a category to its page. Categories with no case here (for example EdgeBlendWidth or
-        /// SystemConfig) leave taskPane null, so nothing changes unless the category is disabled,
+        /// Maps a category to its page. Categories with no case here (for example SystemConfig) leave
+        /// taskPane null, so nothing changes unless the category is disabled,
         /// in which case home is shown.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -182,6 +182,18 @@ namespace DRATEREX.Projector.Model.Mercury8002D
 
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
 
                 case CommandCategory.Warp:
