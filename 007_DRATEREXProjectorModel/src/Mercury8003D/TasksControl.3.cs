@@ -181,6 +181,18 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                     taskFrame = taskPaneEB;
                     break;
 
+                case CommandCategory.EdgeBlendWidth:
+                    taskFrame = taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    taskFrame = taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    taskFrame = taskPaneEBBLUR;
+                    break;
+
                 case CommandCategory.Warp:
                     taskFrame = taskPaneWarp;
                     break;
