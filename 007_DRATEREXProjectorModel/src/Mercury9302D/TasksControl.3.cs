@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         /// <summary>
         /// Maps a category to its pane, then falls back to home when IsTaskPaneEnabled rejects the
         /// category, so with no connected, unlocked projector every request shows home. Categories
-        /// without a case here, for example EdgeBlendWidth or SystemConfig, leave taskPane null.
+        /// without a case here, for example SystemConfig, leave taskPane null.
         /// They still reach home when disabled; otherwise nothing changes.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -166,6 +166,15 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     break;
                 case CommandCategory.EdgeBlend:
                     taskPane = this.taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = this.taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = this.taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = this.taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     taskPane = this.taskPaneWarp;
