@@ -143,8 +143,8 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
         /// <summary>
         /// Maps a category to its pane and shows it through DisplayTaskPane, which starts the
-        /// asynchronous read. Categories without a case, such as SystemConfig or the edge blend
-        /// sub-categories, map to null and cause no change, unless the enable check below sends
+        /// asynchronous read. Categories without a case, such as SystemConfig, map to null and
+        /// cause no change, unless the enable check below sends
         /// them home.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -186,6 +186,15 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                     break;
                 case CommandCategory.EdgeBlend:
                     newTaskPane = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    newTaskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    newTaskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    newTaskPane = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     newTaskPane = taskPaneWarp;
