@@ -171,6 +171,18 @@ namespace DRATEREX.Projector.Model.Titan6602D
                     selpanel = taskPaneEB;
                     break;
 
+                case CommandCategory.EdgeBlendWidth:
+                    selpanel = taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    selpanel = taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    selpanel = taskPaneEBBLUR;
+                    break;
+
                 case CommandCategory.Warp:
                     selpanel = taskPaneWarp;
                     break;
