@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
 
         /// <summary>
         /// Maps a category to its pane and shows it. A category with no case here, such as
-        /// EdgeBlendWidth, leaves taskPane null. If that category is enabled the call then does
+        /// SystemConfig, leaves taskPane null. If that category is enabled the call then does
         /// nothing; if it is disabled, the check below swaps in the home pane instead.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -174,6 +174,18 @@ namespace DRATEREX.Projector.Model.Titan6603D
 
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
 
                 case CommandCategory.Warp:
