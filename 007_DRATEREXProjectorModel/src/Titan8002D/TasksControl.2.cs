@@ -164,6 +164,15 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                 case CommandCategory.EdgeBlend:
                     taskPane = this.taskPaneEB;
                     break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = this.taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = this.taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = this.taskPaneEBBLUR;
+                    break;
                 case CommandCategory.Warp:
                     taskPane = this.taskPaneWarp;
                     break;
