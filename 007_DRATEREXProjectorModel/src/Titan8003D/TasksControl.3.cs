@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
         }
         /// <summary>
         /// Maps a category to its page and shows it, starting a read from the device. Categories
-        /// with no case here, such as `EdgeBlendWidth` or `SystemConfig`, leave the page null. If
+        /// with no case here, such as `SystemConfig`, leave the page null. If
         /// such a category is still allowed, nothing happens.
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
@@ -141,6 +141,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
                 case CommandCategory.SizePosition: selectedPane = taskPaneSizePos; break;
                 case CommandCategory.Blanking: selectedPane = taskPaneBlanking; break;
                 case CommandCategory.EdgeBlend: selectedPane = taskPaneEB; break;
+                case CommandCategory.EdgeBlendWidth: selectedPane = taskPaneEBWidth; break;
+                case CommandCategory.EdgeBlendBLU: selectedPane = taskPaneEBBLU; break;
+                case CommandCategory.EdgeBlendBLUR: selectedPane = taskPaneEBBLUR; break;
                 case CommandCategory.Warp: selectedPane = taskPaneWarp; break;
                 case CommandCategory.PIP: selectedPane = taskPanePIP; break;
                 case CommandCategory.Settings3D: selectedPane = taskPane3D; break;
