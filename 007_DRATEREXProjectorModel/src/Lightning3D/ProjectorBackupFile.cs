@@ -480,11 +480,11 @@ namespace DRATEREX.Projector.Model.Lightning3D
 
         /// <summary>
         /// Follows the same pattern as ReadIntParameter, but returns a boxed member of enumType, or
-        /// null when the Name does not match.
+        /// its zero value when the Name does not match.
         /// </summary>
         internal Object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            Object value = null;
+            Object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ProjectorBackupFile.ELEMENT_PARAMETER))
             {
                 if (String.Compare(reader.GetAttribute(ProjectorBackupFile.ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
