@@ -477,13 +477,13 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         }
 
         /// <summary>
-        /// Returns a boxed enum of enumType, or null when the Name does not match. Enum.Parse
+        /// Returns a boxed enum of enumType, or its zero value when the Name does not match. Enum.Parse
         /// accepts either a member name, such as those written by the Enum overload of
         /// WriteParameter, or a numeric string, such as those written by the int overload.
         /// </summary>
         internal Object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            Object value = null;
+            Object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
