@@ -440,11 +440,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 
         /// <summary>
         /// Follows the same pattern as ReadIntParameter but returns the parsed value boxed as
-        /// enumType, and null rather than a default on a Name mismatch.
+        /// enumType, and its zero value on a Name mismatch.
         /// </summary>
         internal Object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            Object value = null;
+            Object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
