@@ -490,9 +490,9 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         /// <returns>the value of the parameter</returns>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Returns null on a name mismatch, whereas the int and bool readers return a usable
+            // Returns the zero value on a name mismatch, as the int and bool readers return a
             // default.
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
