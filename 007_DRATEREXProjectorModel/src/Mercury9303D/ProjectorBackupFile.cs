@@ -375,11 +375,11 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 
 		/// <summary>
 		/// Follows the same rules as ReadIntParameter, but parses with Enum.Parse, which accepts a
-		/// member name or a numeric string. It returns null when the Name does not match.
+		/// member name or a numeric string. It returns the zero value when the Name does not match.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			object result = null;
+			object result = Enum.ToObject(enumType, 0);
 			if(reader.IsStartElement(ELEMENT_PARAMETER))
 			{
 				if(String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
