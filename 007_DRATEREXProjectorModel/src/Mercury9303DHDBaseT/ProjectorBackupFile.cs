@@ -491,11 +491,11 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
 		/// <summary>
 		/// Follows the same pattern as ReadIntParameter but parses Value with Enum.Parse into
-		/// enumType. It returns the boxed enum, or null when the name does not match.
+		/// enumType. It returns the boxed enum, or its zero value when the name does not match.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			object retVal = null;
+			object retVal = Enum.ToObject(enumType, 0);
 
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{
