@@ -682,10 +682,9 @@ namespace DRATEREX.Projector.Model.Titan6602D
         /// <exception cref="System.Xml.XmlException">Invalid Parameter element</exception>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, System.Type enumType)
         {
-            // Null is returned when the Name does not match. Every caller unboxes the result, so
-            // that case ends in a NullReferenceException at the call site, and the settings
-            // already read before it remain applied to the projector.
-            object value = null;
+            // The zero value is returned when the Name does not match, since every caller
+            // unboxes the result.
+            object value = Enum.ToObject(enumType, 0);
             
             // Check parameter and read
             if (reader.IsStartElement(ELEMENT_PARAMETER))
