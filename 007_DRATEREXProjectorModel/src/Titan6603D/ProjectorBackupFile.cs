@@ -413,11 +413,11 @@ namespace DRATEREX.Projector.Model.Titan6603D
         /// <summary>
         /// Same positional pattern for enums. Enum.Parse takes the name written by Enum.ToString,
         /// case-sensitive, or numeric text, and returns a boxed value of enumType. On a name
-        /// mismatch the result stays null.
+        /// mismatch the result stays the zero value.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value=null;
+            object value=Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
