@@ -460,11 +460,11 @@ namespace DRATEREX.Projector.Model.Titan8002D
         }
         /// <summary>
         /// Follows the same positional rule as ReadIntParameter, but the result is boxed and typed
-        /// by enumType; a name mismatch returns null.
+        /// by enumType; a name mismatch returns its zero value.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER) == true)
             {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
