@@ -408,11 +408,11 @@ namespace DRATEREX.Projector.Model.Titan8003D
 		/// <summary>
 		/// Parses Value as a member name of enumType, matching case exactly, or as a numeric
 		/// string. An unknown name makes Enum.Parse throw ArgumentException, and a name mismatch
-		/// returns null.
+		/// returns its zero value.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			object value = null;
+			object value = Enum.ToObject(enumType, 0);
 
 			if (reader.IsStartElement (ELEMENT_PARAMETER))
 			{
