@@ -993,11 +993,12 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             if (_selectedProjector.NetworkMode == NetworkMode.Service)
             {
                 // The flag keeps these forced values from being sent as operator edits. It is
-                // cleared right after both assignments.
+                // set back to its earlier value right after both assignments.
+                var wasInternalChanging = _internalChanging;
                 _internalChanging = true;
                 paramLanDHCP.Value = false;
                 paramLanAmxControl.Value = false;
-                _internalChanging = false;
+                _internalChanging = wasInternalChanging;
             }
         }
         /// <summary>
