@@ -298,9 +298,13 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 linkEBBLURegion.Enabled = enabled;
                 linkEBBLURRegion.Enabled = enabled;
                 linkEBWidthRegion.Enabled = enabled;
+                var mask = 16;
                 if (enabled)
                 {
-                    var mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                    mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
+
+                {
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
                     EnableEdgeBlendControl(paramEBWidthR, mask);
