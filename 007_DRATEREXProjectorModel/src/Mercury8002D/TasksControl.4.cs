@@ -383,6 +383,9 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                        paramEBArrayHeight.Value,
                        paramEBVPosition.Value,
                        paramEBHPosition.Value);
+                }
+
+                {
 
                     // The same mask is passed for every control, and EnableEdgeBlendControl
                     // decides each control's state from the mask and the control itself. The calls
