@@ -296,8 +296,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 				{
 					// Decode mask to determine which controls should be disabled
 					displayMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+				}
+
+				{
 					// The same mask is applied to every region width, black-level and unblended
-					// control. While blending is Off, none of these controls is touched here.
+					// control. While blending is Off, MASK_MAX disables all of them.
 					EnableEdgeBlendControl(paramEBWidthL, displayMask);
 					EnableEdgeBlendControl(paramEBWidthT, displayMask);
 					EnableEdgeBlendControl(paramEBWidthR, displayMask);
