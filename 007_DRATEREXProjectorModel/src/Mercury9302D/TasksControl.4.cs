@@ -272,9 +272,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 linkEBBLURRegion.Enabled = b;
                 linkEBWidthRegion.Enabled = b;
 
-                // The mask starts at 16 and is only recomputed and used when a blend mode is
-                // active. With mode 0, the per-edge width and black-level controls below are not
-                // touched and keep their earlier state.
+                // The mask starts at 16 and is only recomputed when a blend mode is active. With
+                // mode 0, mask 16 disables the per-edge width and black-level controls below.
                 int EdgeBlendMask = 16;
                 if (b)
                 {
@@ -282,6 +281,9 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     // and horizontal position, in that argument order. The same mask is then
                     // passed for every per-edge control.
                     EdgeBlendMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
+
+                {
 
                     // Each width, black-level and region corner control is passed to
                     // EnableEdgeBlendControl with the same mask. To add a new edge control, add
