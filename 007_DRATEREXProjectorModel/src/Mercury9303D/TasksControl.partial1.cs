@@ -355,12 +355,14 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 
                 int bitmask = 16;
 
-                // When the mode is Off, the width and BLU controls below are not touched, so they
-                // keep whatever state they had before.
+                // When the mode is Off, mask 16 disables the width and BLU controls below.
                 if (enable)
                 {
                     // calculate the mask bit
                     bitmask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
+
+                {
 
                     // enable/disable the respective control parameters of the edgeblend
                     // The bitmask is actually the first Bit of the EdgeBlend.W File number, so we 
