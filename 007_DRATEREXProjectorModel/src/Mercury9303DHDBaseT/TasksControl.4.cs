@@ -342,14 +342,17 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                 linkEBWidthRegion.Enabled = power;
 
                 int mask = 16;
-                // The per-side width, BLU and BLUR controls are updated only when the mode is
-                // nonzero; with mode 0 they keep their previous Enabled state.
+                // The mask is computed only when the mode is nonzero; with mode 0, mask 16
+                // disables the per-side width, BLU and BLUR controls.
                 if (power)
                 {
                     // The mask is built by GetEdgeBlendMask from the array width and height and
                     // this projector's vertical and horizontal position, in that argument order.
                     // Every control below is then handed the same mask.
                     mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
+
+                {
                     // EnableEdgeBlendControl decides each control's state from the mask: first the
                     // four side widths, then the BLU controls, then the BLUR corner coordinates.
                     EnableEdgeBlendControl(paramEBWidthL, mask);
