@@ -329,14 +329,17 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 this.linkEBWidthRegion.Enabled = ebEnabled;
                 int mask = 16;
 
-                // When edge blending is off, the per-edge width, BLU and BLUR controls below are
-                // left as they were. Their region links have already been disabled above.
+                // When edge blending is off, mask 16 disables the per-edge width, BLU and BLUR
+                // controls below. Their region links have already been disabled above.
                 if (ebEnabled)
                 {
                     // The mask is built from the array width, array height and this projector's
                     // vertical and horizontal position in the array. That one value is then passed
                     // unchanged to every per-edge control below.
                     mask = this.GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
+
+                {
 
                     // The width controls are handled first, then the BLU level controls, then the
                     // BLUR corner coordinates. Each control gets the same mask, so they all answer
