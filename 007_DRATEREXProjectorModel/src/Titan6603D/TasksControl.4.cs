@@ -308,17 +308,19 @@ namespace DRATEREX.Projector.Model.Titan6603D
 				linkEBBLURegion.Enabled = flag;
 				linkEBBLURRegion.Enabled = flag;
 				linkEBWidthRegion.Enabled = flag;
-				// The initial 16 is always replaced before use, because the mask is only passed on
-				// inside the branch below.
+				// The initial 16 is kept when blending is off, and disables every width and
+				// black-level control below.
 				int num = 16;
 				if (flag)
 				{
 					// The mask comes from the array's width and height and this projector's
 					// vertical and horizontal position in it, and the same mask goes to every
 					// width and black-level control. Each control's Enabled state is left to
-					// EnableEdgeBlendControl. When blending is off these controls are not touched
-					// and keep their earlier state.
+					// EnableEdgeBlendControl.
 					num = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+				}
+
+				{
 					EnableEdgeBlendControl(paramEBWidthL, num);
 					EnableEdgeBlendControl(paramEBWidthT, num);
 					EnableEdgeBlendControl(paramEBWidthR, num);
