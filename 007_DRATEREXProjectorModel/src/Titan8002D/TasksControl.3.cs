@@ -313,8 +313,8 @@ namespace DRATEREX.Projector.Model.Titan8002D
                 linkEBBLURRegion.Enabled = enabled;
                 linkEBWidthRegion.Enabled = enabled;
                 int edgeBlendMask = 16;
-                // The width and brightness controls below are updated only while blending is on;
-                // with mode 0 this method leaves them as they were.
+                // The mask is computed only while blending is on; with mode 0, mask 16 disables
+                // the width and brightness controls below.
                 if (enabled)
                 {
                     // The mask comes from array width and array height, then vertical position
@@ -323,6 +323,9 @@ namespace DRATEREX.Projector.Model.Titan8002D
                     // EnableEdgeBlendControl, so a change to the array or position needs this
                     // method to run again.
                     edgeBlendMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
+
+                {
                     EnableEdgeBlendControl(paramEBWidthL, edgeBlendMask);
                     EnableEdgeBlendControl(paramEBWidthT, edgeBlendMask);
                     EnableEdgeBlendControl(paramEBWidthR, edgeBlendMask);
