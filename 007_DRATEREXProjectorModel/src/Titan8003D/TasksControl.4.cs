@@ -283,14 +283,16 @@ public partial class TasksControl : UserControl, ITasksControl
       linkEBBLURRegion.Enabled = flag;
       linkEBWidthRegion.Enabled = flag;
       int mask = 16;
-      // When the mode is 0, the per-region controls below are not revisited and keep their earlier
-      // Enabled state.
+      // When the mode is 0, mask 16 disables the per-region controls below.
       if (flag)
       {
         // The mask is computed from the array width, height and the vertical and horizontal
         // positions. Each width and BLU control is then passed to EnableEdgeBlendControl with that
         // same mask.
         mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+      }
+
+      {
         EnableEdgeBlendControl(paramEBWidthL, mask);
         EnableEdgeBlendControl(paramEBWidthT, mask);
         EnableEdgeBlendControl(paramEBWidthR, mask);
