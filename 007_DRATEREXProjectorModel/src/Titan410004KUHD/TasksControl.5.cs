@@ -227,17 +227,17 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                             // 0.5. Zero or a negative value would not give the same result.
                             s = s.Insert(len - 1, ".");
                             // If parsing fails, TryParse sets result to 0 and the return value is
-                            // ignored, so the control shows 0. The parse uses the current culture.
+                            // ignored, so the control shows 0. The parse uses the invariant culture.
                             // The control's Value setter still throws if the number is outside its
                             // range.
-                            decimal.TryParse(s, out result);
+                            decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out result);
                             nudKeystoneLensThrow.Value = result;
                             break;
                         case WarpMode.SlantVertical:
                             s = _projector.LensThrow.ToString();
                             len = s.Length;
                             s = s.Insert(len - 1, ".");
-                            decimal.TryParse(s, out result);
+                            decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out result);
                             nudPinBarrelLensThrow.Value = result;
                             break;
                     }
