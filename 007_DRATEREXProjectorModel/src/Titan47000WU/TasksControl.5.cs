@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 								lensThrow = _projector.LensThrow.ToString();
 								decimalOffset = lensThrow.Length;
 								lensThrow = lensThrow.Insert(decimalOffset - 1, ".");
-								decimal.TryParse(lensThrow, out decResult);
+								decimal.TryParse(lensThrow, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decResult);
 								nudKeystoneLensThrow.Value = decResult;
 
 								break;
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 								lensThrow = _projector.LensThrow.ToString();
 								decimalOffset = lensThrow.Length;
 								lensThrow = lensThrow.Insert(decimalOffset - 1, ".");
-								decimal.TryParse(lensThrow, out decResult);
+								decimal.TryParse(lensThrow, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out decResult);
 								nudPinBarrelLensThrow.Value = decResult;
 
 								break;
