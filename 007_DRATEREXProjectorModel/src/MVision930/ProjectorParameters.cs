@@ -241,9 +241,9 @@ namespace DRATEREX.Projector.Model.MVision930
                         {
                             // Lamp counts are matched exactly to 1, 2 or 4. Any other count, such
                             // as 0 or 3, adds no Lamps entries at all. With LampCount 1, only Lamp
-                            // power and Lamp1 hours pass. With 2 or 4, Lamp mode and Lamp2 hours
-                            // pass as well. Power mode, High Altitude and both lamp status entries
-                            // are in none of the three switches, so they are left out for every
+                            // power, Lamp1 hours and Lamp 1 status pass. With 2 or 4, Lamp mode,
+                            // Lamp2 hours and Lamp 2 status pass as well. Power mode and High
+                            // Altitude are in none of the three switches, so they are left out for every
                             // lamp count.
                             if ((projector.LampCount == 1) && IsSingleLampParameter(parameter))
                             {
@@ -373,6 +373,7 @@ namespace DRATEREX.Projector.Model.MVision930
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
+                case ProjectorCommand.Lamp1Status:
                     return true;
             }
             return false;
@@ -395,6 +396,8 @@ namespace DRATEREX.Projector.Model.MVision930
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
             return false;
@@ -422,6 +425,8 @@ namespace DRATEREX.Projector.Model.MVision930
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
             return false;
