@@ -156,9 +156,8 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                             // With LampCount 2, this keeps Lamp2Mode, LampPower and the lamp 1 and
                             // 2 hour and strike counters, and drops Lamp4Mode and the lamp 3 and 4
                             // counters. Any LampCount other than 1, 2 or 4 keeps no Lamps-group
-                            // entry. The lamp statuses, CompensationMode, Compensation and
-                            // Conditioning are in none of the three lists, so this branch never
-                            // adds them.
+                            // entry. CompensationMode, Compensation and Conditioning are in none
+                            // of the three lists, so this branch never adds them.
                             if( projector.LampCount == 1 && ProjectorParameters.IsSingleLampParameter( parameter ) )
                                 parameters.Add( pair.Key );
                             else if( projector.LampCount == 2 && ProjectorParameters.IsDualLampParameter( parameter ) )
@@ -338,7 +337,8 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             if( parameter == ProjectorCommand.LampPower      ||
                 parameter == ProjectorCommand.Lamp1Hours     ||
                 parameter == ProjectorCommand.Lamp1Starts    ||
-                parameter == ProjectorCommand.Lamp1Serial
+                parameter == ProjectorCommand.Lamp1Serial    ||
+                parameter == ProjectorCommand.Lamp1Status
             )
                 return true;
             
@@ -358,7 +358,9 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                 parameter == ProjectorCommand.Lamp1Starts    ||
                 parameter == ProjectorCommand.Lamp2Starts    ||
                 parameter == ProjectorCommand.Lamp1Serial    ||
-                parameter == ProjectorCommand.Lamp2Serial 
+                parameter == ProjectorCommand.Lamp2Serial    ||
+                parameter == ProjectorCommand.Lamp1Status    ||
+                parameter == ProjectorCommand.Lamp2Status
             )
                 return true;
 
@@ -385,7 +387,11 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                 parameter == ProjectorCommand.Lamp1Serial    ||
                 parameter == ProjectorCommand.Lamp2Serial    ||
                 parameter == ProjectorCommand.Lamp3Serial    ||
-                parameter == ProjectorCommand.Lamp4Serial )
+                parameter == ProjectorCommand.Lamp4Serial    ||
+                parameter == ProjectorCommand.Lamp1Status    ||
+                parameter == ProjectorCommand.Lamp2Status    ||
+                parameter == ProjectorCommand.Lamp3Status    ||
+                parameter == ProjectorCommand.Lamp4Status )
                 return true;
 
             return false;
