@@ -490,9 +490,9 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait {
                   continue;
 
                // The lamp filter applies only to the Lamps category. Lamp serial numbers sit in
-               // Information, so they are returned whatever LampCount is. Lamp1Status to
-               // Lamp4Status, CompensationMode, Compensation and Conditioning are in Lamps but in
-               // no lamp list, so they are never returned.
+               // Information, so they are returned whatever LampCount is. CompensationMode,
+               // Compensation and Conditioning are in Lamps but in no lamp list, so they are never
+               // returned.
                if ( pair.Value.Category == CommandCategory.Lamps ) {
                   // Only counts of 1, 2 or 4 select a list. Any other count, such as 0 or 3,
                   // matches none and drops the whole Lamps category. Example with LampCount 2 and
@@ -726,6 +726,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait {
             case ProjectorCommand.Lamp1Hours:
             case ProjectorCommand.Lamp1Starts:
             case ProjectorCommand.Lamp1Serial:
+            case ProjectorCommand.Lamp1Status:
                return true;
             default:
                return false;
@@ -748,6 +749,8 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait {
             case ProjectorCommand.Lamp2Starts:
             case ProjectorCommand.Lamp2Serial:
             case ProjectorCommand.Lamp1Serial:
+            case ProjectorCommand.Lamp1Status:
+            case ProjectorCommand.Lamp2Status:
                return true;
             default:
                return false;
@@ -776,6 +779,10 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait {
             case ProjectorCommand.Lamp3Serial:
             case ProjectorCommand.Lamp2Serial:
             case ProjectorCommand.Lamp1Serial:
+            case ProjectorCommand.Lamp1Status:
+            case ProjectorCommand.Lamp2Status:
+            case ProjectorCommand.Lamp3Status:
+            case ProjectorCommand.Lamp4Status:
                return true;
             default:
                return false;
@@ -819,8 +826,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait {
             // The two Diagnostics temperature readings are listed here as well.
             case ProjectorCommand.InLetTemp:
             case ProjectorCommand.DMDTemp:
-            // Lamp status keys count as read-only here, even though the projector-aware queries
-            // never return them.
+            // Lamp status keys count as read-only here.
             case ProjectorCommand.Lamp1Status:
             case ProjectorCommand.Lamp2Status:
             case ProjectorCommand.Lamp3Status:
