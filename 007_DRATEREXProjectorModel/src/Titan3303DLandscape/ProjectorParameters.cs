@@ -405,8 +405,8 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                     // LampCount picks exactly one set. With 2 lamps, Lamp2Hours and Lamp2Mode
                     // pass, but Lamp3Hours and Lamp4Mode do not. Any other count, such as 0 or 3,
                     // matches no branch and drops every Lamps entry. Lamps entries that are in
-                    // none of the sets are never returned here: Lamp1Status through Lamp4Status,
-                    // CompensationMode, Compensation and Conditioning.
+                    // none of the sets are never returned here: CompensationMode, Compensation and
+                    // Conditioning.
                     if ((projector.LampCount == 1) && IsSingleLampParameter(cmd))
                         cmdlist.Add(paraminfo.Key);
                     else if ((projector.LampCount == 2) && IsDualLampParameter(cmd))
@@ -562,7 +562,8 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             if (parameter == ProjectorCommand.LampPower ||
                 parameter == ProjectorCommand.Lamp1Hours ||
                 parameter == ProjectorCommand.Lamp1Starts ||
-                parameter == ProjectorCommand.Lamp1Serial)
+                parameter == ProjectorCommand.Lamp1Serial ||
+                parameter == ProjectorCommand.Lamp1Status)
                 return true;
             // Anything else, such as Lamp2Hours, is outside the one-lamp set.
             return false;
@@ -583,7 +584,9 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                 case ProjectorCommand.Lamp2Mode:
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.LampPower:
-                    // All eight labels share this return; keys not listed fall through to false.
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                    // All ten labels share this return; keys not listed fall through to false.
                     return true;
             }
             return false;
@@ -609,7 +612,11 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                 parameter == ProjectorCommand.Lamp4Starts ||
                 parameter == ProjectorCommand.Lamp4Mode ||
                 parameter == ProjectorCommand.Lamp4Serial ||
-                parameter == ProjectorCommand.LampPower)
+                parameter == ProjectorCommand.LampPower ||
+                parameter == ProjectorCommand.Lamp1Status ||
+                parameter == ProjectorCommand.Lamp2Status ||
+                parameter == ProjectorCommand.Lamp3Status ||
+                parameter == ProjectorCommand.Lamp4Status)
                 return true;
             // Lamp2Mode lands here, so it is excluded for four-lamp projectors.
             return false;
