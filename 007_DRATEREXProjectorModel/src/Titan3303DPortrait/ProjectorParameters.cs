@@ -322,9 +322,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp1Status,
                 typeof(LampStage), "Lamp 1 Status", 0, 19, ParameterFlags.Read);
             // The four lamp status entries share the Lamps category, the 0–19 LampStage range and
-            // Read only. IsDualLampParameter lists none of them, so a two-lamp projector gets no
-            // status entry from the projector filters; for one or four lamps the enum ranges in
-            // the other predicates decide.
+            // Read only. Each lamp predicate lists the statuses of its lamps.
             parameters[ProjectorCommand.Lamp2Status] =
                 new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp2Status,
                 typeof(LampStage), "Lamp 2 Status", 0, 19, ParameterFlags.Read);
@@ -1158,7 +1156,8 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             // equality tests.
             if (parameter >= ProjectorCommand.LampPower && parameter <= ProjectorCommand.Lamp1Hours ||
                 parameter == ProjectorCommand.Lamp1Starts ||
-                parameter == ProjectorCommand.Lamp1Serial)
+                parameter == ProjectorCommand.Lamp1Serial ||
+                parameter == ProjectorCommand.Lamp1Status)
             {
                 return true;
             }
@@ -1172,8 +1171,8 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
         /// </summary>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
         {
-            // The lamp statuses, CompensationMode, Compensation and Conditioning are not listed,
-            // so a two-lamp projector receives none of them from the projector filters.
+            // CompensationMode, Compensation and Conditioning are not listed, so a two-lamp
+            // projector receives none of them from the projector filters.
             switch (parameter)
             {
                 case ProjectorCommand.Lamp2Mode:
@@ -1184,6 +1183,8 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
 
@@ -1191,17 +1192,20 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
         }
 
         /// <summary>
-        /// Decides which Lamps entries a four-lamp projector receives, using two enum ranges.
+        /// Decides which Lamps entries a four-lamp projector receives, using three enum ranges.
         /// </summary>
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
-            // The ranges are Lamp4Mode..Lamp4Starts and Lamp1Serial..Lamp4Serial, so reordering
+            // The ranges are Lamp4Mode..Lamp4Starts, Lamp1Serial..Lamp4Serial and
+            // Lamp1Status..Lamp4Status, so reordering
             // ProjectorCommand members changes which commands pass. The serial range never affects
             // the projector filters, because serial entries are in Information, not Lamps.
             if ((parameter >= ProjectorCommand.Lamp4Mode &&
                 parameter <= ProjectorCommand.Lamp4Starts) ||
                 (parameter >= ProjectorCommand.Lamp1Serial &&
-                parameter <= ProjectorCommand.Lamp4Serial))
+                parameter <= ProjectorCommand.Lamp4Serial) ||
+                (parameter >= ProjectorCommand.Lamp1Status &&
+                parameter <= ProjectorCommand.Lamp4Status))
             {
                 return true;
             }
