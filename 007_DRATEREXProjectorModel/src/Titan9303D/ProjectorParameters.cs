@@ -379,13 +379,13 @@ namespace DRATEREX.Projector.Model.Titan9303D
 
                 // The lamp serials live in the Information category, so they never reach this
                 // branch and are returned for every lamp count. For LampCount 2 this keeps
-                // Lamp2Mode, LampPower and the lamp 1 and 2 hours and starts. It drops Lamp4Mode,
-                // the lamp 3 and 4 counters, every LampNStatus, CompensationMode, Compensation and
+                // Lamp2Mode, LampPower and the lamp 1 and 2 hours, starts and status. It drops
+                // Lamp4Mode, the lamp 3 and 4 counters, CompensationMode, Compensation and
                 // Conditioning, because no predicate lists them.
                 if (kvp.Value.Category == CommandCategory.Lamps)
                 {
-                    // A single-lamp unit keeps only LampPower, Lamp1Hours and Lamp1Starts from
-                    // this category; no lamp-mode entry is offered.
+                    // A single-lamp unit keeps only LampPower, Lamp1Hours, Lamp1Starts and
+                    // Lamp1Status from this category; no lamp-mode entry is offered.
                     if (projector.LampCount == 1 && IsSingleLampParameter(parameter))
                     {
                         // Keys are added in the same pass as they are tested, so the output order
@@ -571,10 +571,11 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp1Starts:
                 case ProjectorCommand.Lamp1Serial:
-                    // Four keys, only lamp 1's counters and serial besides power.
+                case ProjectorCommand.Lamp1Status:
+                    // Five keys, only lamp 1's counters, status and serial besides power.
                     return true;
             }
-            // Every other key, including Lamp1Status and the lamp-mode entries, is not treated as
+            // Every other key, including the lamp-mode entries, is not treated as
             // a single-lamp setting.
             return false;
         }
@@ -596,9 +597,11 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 case ProjectorCommand.Lamp2Starts:
                 case ProjectorCommand.Lamp1Serial:
                 case ProjectorCommand.Lamp2Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
                     return true;
             }
-            // Lamp 3 and 4 keys, the LampNStatus keys and the compensation entries all return
+            // Lamp 3 and 4 keys and the compensation entries all return
             // false here.
             return false;
         }
@@ -626,9 +629,13 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 case ProjectorCommand.Lamp2Serial:
                 case ProjectorCommand.Lamp3Serial:
                 case ProjectorCommand.Lamp4Serial:
+                case ProjectorCommand.Lamp1Status:
+                case ProjectorCommand.Lamp2Status:
+                case ProjectorCommand.Lamp3Status:
+                case ProjectorCommand.Lamp4Status:
                     return true;
             }
-            // Keys absent from the list, including the LampNStatus and compensation entries,
+            // Keys absent from the list, including the compensation entries,
             // return false.
             return false;
         }
