@@ -523,7 +523,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 			if ((parameter >= ProjectorCommand.Lamp2Serial
 				&& parameter <= ProjectorCommand.Lamp3Serial) ||
 				parameter == ProjectorCommand.Lamp1Starts ||
-				parameter == ProjectorCommand.Lamp1Serial)
+				parameter == ProjectorCommand.Lamp1Serial ||
+				parameter == ProjectorCommand.Lamp1Status)
 				return true;
 
 			return false;
@@ -531,7 +532,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 
 		/// <summary>
 		/// Lists by name the Lamps-category keys shown on a two-lamp projector. Any Lamps key not
-		/// named here, such as Lamp3Hours, Lamp1Status or CompensationMode, is hidden when
+		/// named here, such as Lamp3Hours or CompensationMode, is hidden when
 		/// LampCount is 2.
 		/// </summary>
 		public static bool IsDualLampParameter(ProjectorCommand parameter)
@@ -546,6 +547,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 				case ProjectorCommand.Lamp2Starts:
 				case ProjectorCommand.Lamp3Starts:
 				case ProjectorCommand.Lamp4Starts:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
 					return true;
 				default:
 					return false;
@@ -553,18 +556,20 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 		}
 
 		/// <summary>
-		/// Decides which Lamps-category keys a four-lamp projector shows, using two inclusive
-		/// ranges over ProjectorCommand: Lamp1Mode through Lamp4Status, and Lamp4Hours through
-		/// Lamp4Serial. As with the single-lamp test, membership follows the declaration order of
-		/// the enum, not the order of the table, so moving an enum member into or out of either
-		/// span changes what is shown.
+		/// Decides which Lamps-category keys a four-lamp projector shows, using three inclusive
+		/// ranges over ProjectorCommand: Lamp1Mode through Lamp4Status, Lamp4Hours through
+		/// Lamp4Serial, and Lamp1Status through Lamp4Status. As with the single-lamp test,
+		/// membership follows the declaration order of the enum, not the order of the table, so
+		/// moving an enum member into or out of any span changes what is shown.
 		/// </summary>
 		public static bool IsQuadLampParameter(ProjectorCommand parameter)
 		{
 			if ((parameter >= ProjectorCommand.Lamp1Mode &&
 				parameter <= ProjectorCommand.Lamp4Status) ||
 				(parameter >= ProjectorCommand.Lamp4Hours &&
-				parameter <= ProjectorCommand.Lamp4Serial))
+				parameter <= ProjectorCommand.Lamp4Serial) ||
+				(parameter >= ProjectorCommand.Lamp1Status &&
+				parameter <= ProjectorCommand.Lamp4Status))
 				return true;
 
 			return false;
