@@ -515,9 +515,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 						{
 							// Each supported lamp count has its own set. A count other than 1, 2
 							// or 4, such as 0 or 3, matches no branch and drops every Lamps entry.
-							// Lamps entries named in none of the sets, namely the four status
-							// entries, CompensationMode, Compensation and Conditioning, are
-							// dropped for every count.
+							// Lamps entries named in none of the sets, namely CompensationMode,
+							// Compensation and Conditioning, are dropped for every count.
 							if (projector.LampCount == 1 && IsSingleLampParameter(cmd))
 							{
 								results.Add(kvp.Key);
@@ -575,8 +574,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 						if (kvp.Value.Category == CommandCategory.Lamps)
 						{
 							// Example: a non-3D projector with four lamps and flags Read keeps
-							// Lamp4Mode, Lamp3Starts and LampPower but drops Lamp2Mode and all
-							// four lamp status entries.
+							// Lamp4Mode, Lamp3Starts, LampPower and the four lamp status entries
+							// but drops Lamp2Mode.
 							if( projector.LampCount == 1 && IsSingleLampParameter(cmd))
 							{
 								results.Add(kvp.Value);
@@ -798,9 +797,10 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 				case ProjectorCommand.Lamp1Hours:
 				case ProjectorCommand.Lamp1Starts:
 				case ProjectorCommand.Lamp1Serial:
+				case ProjectorCommand.Lamp1Status:
 					return true;
 			}
-			// Keys with no case here, including the lamp status and compensation entries, are
+			// Keys with no case here, including the compensation entries, are
 			// outside the one-lamp set.
 			return false;
 		}
@@ -821,6 +821,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 				case ProjectorCommand.Lamp2Starts:
 				case ProjectorCommand.Lamp2Serial:
 				case ProjectorCommand.Lamp1Serial:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
 					return true;
 			}
 			// Lamp 3 and 4 keys and Lamp4Mode fall here, so a two-lamp projector never sees them.
@@ -851,6 +853,10 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 				case ProjectorCommand.Lamp2Serial:
 				case ProjectorCommand.Lamp3Serial:
 				case ProjectorCommand.Lamp4Serial:
+				case ProjectorCommand.Lamp1Status:
+				case ProjectorCommand.Lamp2Status:
+				case ProjectorCommand.Lamp3Status:
+				case ProjectorCommand.Lamp4Status:
 					return true;
 			}
 			// Keys outside the set, including Lamp2Mode, are dropped for four-lamp projectors.
