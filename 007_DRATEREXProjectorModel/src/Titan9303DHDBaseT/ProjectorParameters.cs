@@ -545,8 +545,6 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 				case ProjectorCommand.Lamp2Hours:
 				case ProjectorCommand.Lamp1Starts:
 				case ProjectorCommand.Lamp2Starts:
-				case ProjectorCommand.Lamp3Starts:
-				case ProjectorCommand.Lamp4Starts:
 				case ProjectorCommand.Lamp1Status:
 				case ProjectorCommand.Lamp2Status:
 					return true;
