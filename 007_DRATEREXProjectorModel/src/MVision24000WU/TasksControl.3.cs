@@ -803,6 +803,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         public void Reset()
         {
             _selectedView = null;
+            if (this._selectedProjector != null)
+                this._selectedProjector.StatusChanged -= _selectedProjector_StatusChanged;
             _selectedProjector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
