@@ -798,6 +798,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         public void Reset()
         {
             _selectedView = null;
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             _selectedProjector = null;
             _selectedcategory = CommandCategory.None;
             panelGroupContainer.SelectedPanel = taskPaneHome;
