@@ -877,6 +877,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 			_selectedView = null;
 			// Dropping the projector makes Parameter_ValueChanged ignore control events until a
 			// new view is selected.
+			if (_projector != null)
+				_projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
 			_projector = null;
 			_selectedcategory = CommandCategory.Home;
 			panelGroupContainer.SelectedPanel = taskPaneHome;
