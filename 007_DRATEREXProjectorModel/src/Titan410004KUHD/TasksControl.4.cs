@@ -76,6 +76,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         public void Reset()
         {
             _selectedView		                = null;
+            if (_projector != null)
+                _projector.StatusChanged -= _selectedProjector_StatusChanged;
             _projector			                = null;
             _selectedcategory	                = CommandCategory.None;
             panelGroupContainer.SelectedPanel	= taskPaneHome;
