@@ -72,6 +72,8 @@ namespace DRATEREX.Projector.Model.Titan47000WU
     public void Reset()
     {
       _selectedView = null;
+      if (_projector != null)
+        _projector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
       _projector = null;
       _selectedcategory = CommandCategory.None;
 
