@@ -145,8 +145,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 		/// <param name="category"></param>
 		public void SelectTaskPane( CommandCategory category )
 		{
-			// Categories with no case here, such as the edge blend sub-categories or SystemConfig,
-			// leave this null.
+			// Categories with no case here, such as SystemConfig, leave this null.
 			Panel taskPane = null;
 
 			switch ( category )
@@ -161,6 +160,9 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 				case CommandCategory.SizePosition:					taskPane = taskPaneSizePos;				break;
 				case CommandCategory.Blanking:						taskPane = taskPaneBlanking;			break;
 				case CommandCategory.EdgeBlend:						taskPane = taskPaneEB;					break;
+				case CommandCategory.EdgeBlendWidth:				taskPane = taskPaneEBWidth;				break;
+				case CommandCategory.EdgeBlendBLU:					taskPane = taskPaneEBBLU;				break;
+				case CommandCategory.EdgeBlendBLUR:					taskPane = taskPaneEBBLUR;				break;
 				case CommandCategory.Warp:							taskPane = taskPaneWarp;				break;
 				case CommandCategory.PIP:							taskPane = taskPanePIP;					break;
 				case CommandCategory.Settings3D:					taskPane = taskPane3D;					break;
