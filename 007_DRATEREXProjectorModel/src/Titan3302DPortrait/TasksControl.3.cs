@@ -147,8 +147,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 		{
 			Panel panel = null;
 
-			// Categories with no case here, such as SystemConfig or the EdgeBlend sub-categories,
-			// leave panel null.
+			// Categories with no case here, such as SystemConfig, leave panel null.
 			switch (category)
 			{
 				case CommandCategory.None:
@@ -180,6 +179,15 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					break;
 				case CommandCategory.EdgeBlend:
 					panel = taskPaneEB;
+					break;
+				case CommandCategory.EdgeBlendWidth:
+					panel = taskPaneEBWidth;
+					break;
+				case CommandCategory.EdgeBlendBLU:
+					panel = taskPaneEBBLU;
+					break;
+				case CommandCategory.EdgeBlendBLUR:
+					panel = taskPaneEBBLUR;
 					break;
 				case CommandCategory.Warp:
 					panel =  taskPaneWarp;
