@@ -120,8 +120,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 		/// <param name="category">Task pane category</param>
 		public void SelectTaskPane (CommandCategory category)
 		{
-			// Stays null for categories without a page of their own here, such as EdgeBlendWidth
-			// or SystemConfig.
+			// Stays null for categories without a page of their own here, such as SystemConfig.
 			Panel selectedTaskPane = null;
 
 			// Maps each category to its page.
@@ -155,6 +154,15 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 				break;
 			case CommandCategory.EdgeBlend:
 				selectedTaskPane = this.taskPaneEB;
+				break;
+			case CommandCategory.EdgeBlendWidth:
+				selectedTaskPane = this.taskPaneEBWidth;
+				break;
+			case CommandCategory.EdgeBlendBLU:
+				selectedTaskPane = this.taskPaneEBBLU;
+				break;
+			case CommandCategory.EdgeBlendBLUR:
+				selectedTaskPane = this.taskPaneEBBLUR;
 				break;
 			case CommandCategory.Warp:
 				selectedTaskPane = this.taskPaneWarp;
