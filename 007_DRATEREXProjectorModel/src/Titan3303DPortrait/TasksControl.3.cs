@@ -134,8 +134,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
         {
             Panel panel = null;
 
-            // Categories with no case here, such as EdgeBlendWidth or SystemConfig, leave panel
-            // null.
+            // Categories with no case here, such as SystemConfig, leave panel null.
             switch (category)
             {
                 case CommandCategory.None:
@@ -176,6 +175,18 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 
                 case CommandCategory.EdgeBlend:
                     panel = taskPaneEB;
+                    break;
+
+                case CommandCategory.EdgeBlendWidth:
+                    panel = taskPaneEBWidth;
+                    break;
+
+                case CommandCategory.EdgeBlendBLU:
+                    panel = taskPaneEBBLU;
+                    break;
+
+                case CommandCategory.EdgeBlendBLUR:
+                    panel = taskPaneEBBLUR;
                     break;
 
                 case CommandCategory.Warp:
