@@ -131,8 +131,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
         /// </summary>
         public void SelectTaskPane(CommandCategory category)
         {
-            // Stays null for categories that have no case below, such as EdgeBlendWidth or
-            // SystemConfig.
+            // Stays null for categories that have no case below, such as SystemConfig.
             Panel taskPane = null;
 
             switch (category)
@@ -166,6 +165,15 @@ namespace DRATEREX.Projector.Model.Titan9303D
                     break;
                 case CommandCategory.EdgeBlend:
                     taskPane = taskPaneEB;
+                    break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
                     break;
                 case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
