@@ -169,8 +169,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 
       /// <summary>
       /// Maps a category to its pane, sends disabled categories to the home pane, and then displays
-      /// the chosen pane. Categories with no case here, such as EdgeBlendWidth or SystemConfig,
-      /// leave the pane null. If such a category is enabled nothing changes; if it is disabled the
+      /// the chosen pane. Categories with no case here, such as SystemConfig, leave the pane
+      /// null. If such a category is enabled nothing changes; if it is disabled the
       /// home pane is shown.
       /// </summary>
       public void SelectTaskPane(CommandCategory category)
@@ -208,6 +208,15 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                break;
             case CommandCategory.EdgeBlend:
                selectedTaskPane = taskPaneEB;
+               break;
+            case CommandCategory.EdgeBlendWidth:
+               selectedTaskPane = taskPaneEBWidth;
+               break;
+            case CommandCategory.EdgeBlendBLU:
+               selectedTaskPane = taskPaneEBBLU;
+               break;
+            case CommandCategory.EdgeBlendBLUR:
+               selectedTaskPane = taskPaneEBBLUR;
                break;
             case CommandCategory.Warp:
                selectedTaskPane = taskPaneWarp;
