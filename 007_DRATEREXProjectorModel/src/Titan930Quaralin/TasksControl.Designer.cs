@@ -119,6 +119,15 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 case CommandCategory.EdgeBlend :
                     taskPane = taskPaneEB;
                     break;
+                case CommandCategory.EdgeBlendWidth:
+                    taskPane = taskPaneEBWidth;
+                    break;
+                case CommandCategory.EdgeBlendBLU:
+                    taskPane = taskPaneEBBLU;
+                    break;
+                case CommandCategory.EdgeBlendBLUR:
+                    taskPane = taskPaneEBBLUR;
+                    break;
                 case CommandCategory.Warp:
                     taskPane = taskPaneWarp;
                     break;
