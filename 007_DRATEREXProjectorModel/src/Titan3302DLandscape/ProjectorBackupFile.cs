@@ -479,8 +479,8 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 		/// <param name="enumType">type of Enum to convert to</param>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, System.Type enumType)
 		{
-			// Stays null when the Name attribute does not match the requested parameter.
-			object resultValue = null;
+			// Stays the enum's zero value when the Name attribute does not match the requested parameter.
+			object resultValue = Enum.ToObject(enumType, 0);
 
 			// Do we have a Parameter Element
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
