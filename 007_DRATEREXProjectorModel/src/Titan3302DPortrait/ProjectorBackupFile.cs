@@ -464,9 +464,8 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 		/// <returns>Value of parameter</returns>
 		internal Object ReadEnumParameter( XmlTextReader reader, ProjectorCommand parameter, Type enumType )
 		{
-			// This stays null when the names do not match, and the caller's cast then receives
-			// null.
-			Object value =null;
+			// This stays the enum's zero value when the names do not match.
+			Object value =Enum.ToObject( enumType, 0 );
 
 			if( reader.IsStartElement(ELEMENT_PARAMETER) )
 			{
