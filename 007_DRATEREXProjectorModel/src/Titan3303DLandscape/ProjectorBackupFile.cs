@@ -470,8 +470,8 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
         [SuppressMessage("Microsoft.Globalization", "CA1308:NormalizeStringsToUppercase")]
         internal Object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Remains null when the element's Name does not match the requested parameter.
-            Object value = null;
+            // Remains the enum's zero value when the element's Name does not match the requested parameter.
+            Object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
