@@ -569,8 +569,8 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
         /// <returns></returns>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Stays null when the Name attribute does not match the expected command.
-            object value = null;
+            // Stays the enum's zero value when the Name attribute does not match the expected command.
+            object value = Enum.ToObject(enumType, 0);
 
             // Same element check as ReadIntParameter; each Parameter element is written empty, so
             // the single Read after the check moves to the next element.
