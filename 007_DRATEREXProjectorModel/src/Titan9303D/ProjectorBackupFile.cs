@@ -490,8 +490,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            // Stays null when the Name attribute does not match this parameter.
-            object value = null;
+            // Stays the enum's zero value when the Name attribute does not match this parameter.
+            object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
