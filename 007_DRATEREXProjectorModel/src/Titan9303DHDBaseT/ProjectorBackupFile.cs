@@ -412,12 +412,12 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
         }
 
         /// <summary>
-        /// Returns the parsed value boxed as an object of enumType, or null when the element's Name
-        /// is not the expected command.
+        /// Returns the parsed value boxed as an object of enumType, or its zero value when the
+        /// element's Name is not the expected command.
         /// </summary>
         internal Object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            Object value = null;
+            Object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
