@@ -457,11 +457,11 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
         /// <summary>
         /// Follows the same pattern as ReadIntParameter but converts Value to enumType with
         /// Enum.Parse. That call is case-sensitive here and accepts member names, comma-separated
-        /// flag names or numeric text. A Name that does not match yields null.
+        /// flag names or numeric text. A Name that does not match yields the enum's zero value.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
