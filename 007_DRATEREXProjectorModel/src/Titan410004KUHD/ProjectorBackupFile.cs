@@ -63,12 +63,15 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// Keystone values
 			WriteParameter(writer, ProjectorCommand.HKeyStone, projector.HorzKeystone);
 			WriteParameter(writer, ProjectorCommand.VKeyStone, projector.VertKeystone);
-			// no keystone rotation
+			WriteParameter(writer, ProjectorCommand.KeyStoneRotation, projector.KeystoneRotation);
 			// Pincusion-barrel values
 			WriteParameter(writer, ProjectorCommand.HPincushionBarrel, projector.HorzPinBarrel);
 			WriteParameter(writer, ProjectorCommand.VPincushionBarrel, projector.VertPinBarrel);
-			// no pincusion offset
-			// no pinBarrel keystone values
+			// pincusion offset
+			WriteParameter(writer, ProjectorCommand.HPincushionOffset, projector.PinBarrelKeystoneH);
+			WriteParameter(writer, ProjectorCommand.VPincushionOffset, projector.PinBarrelKeystoneV);
+			// pincusion keystone rotation
+			WriteParameter(writer, ProjectorCommand.PinBarrelRotation, projector.PinBarrelRotation);
 			// Pincusion rotation
 			WriteParameter(writer, ProjectorCommand.ROTATION_ANGLE, projector.Rotation);
 
@@ -166,9 +169,6 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// Keystone values
 			projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
 			projector.VertKeystone = ReadIntParameter(reader, ProjectorCommand.VKeyStone);
-			// Keystone rotation, pincushion offset and pincushion keystone rotation are requested
-			// here even though WriteSettings does not write them. What they receive depends on how
-			// ReadIntParameter handles a missing entry.
 			projector.KeystoneRotation = ReadIntParameter(reader, ProjectorCommand.KeyStoneRotation);
 			// pinBarrel values
 			projector.HorzPinBarrel = ReadIntParameter(reader, ProjectorCommand.HPincushionBarrel);
