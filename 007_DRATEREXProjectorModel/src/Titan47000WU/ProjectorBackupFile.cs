@@ -60,8 +60,12 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             WriteParameter( writer, ProjectorCommand.WarpCurrent, projector.ActiveWarp );
             WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4KeystoneH, projector.HorzKeystone );
             WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4KeystoneV, projector.VertKeystone );
+            WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4KeystoneRotation, projector.KeystoneRotation );
             WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4PinBarrelH, projector.HorzPinBarrel );
             WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4PinBarrelV, projector.VertPinBarrel );
+            WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4PinBarrelKeystoneH, projector.PinBarrelKeystoneH );
+            WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4PinBarrelKeystoneV, projector.PinBarrelKeystoneV );
+            WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4PinBarrelRotation, projector.PinBarrelRotation );
             WriteParameter( writer, ProjectorCommand.Keystone4Rectilinear4ImageRotation, projector.Rotation );
 
             // Each corner point is stored as two separate integer entries, X first and then Y, for
