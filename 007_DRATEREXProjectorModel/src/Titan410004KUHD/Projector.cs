@@ -4230,10 +4230,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.SensorBank1].Default;
             _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.SensorBank2].Default;
             _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.SensorPumpSpeed].Default;
-            // MubcGroup and MubcRefreshTime are both seeded from the ConstantBrightness table
-            // entry.
-            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
-            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
+            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.MubcGroup].Default;
+            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.MubcRefreshTime].Default;
             // String fields are only filled in when null, so a value already read, such as the
             // simulated signal, survives a reset.
             if (_signal == null) _signal = string.Empty;
