@@ -2401,8 +2401,8 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
             _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LASER1_2_TEMP_780U_READ].Default;
             _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WATERPUMP_SPEED_READ].Default;
 
-            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
-            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
+            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.MubcGroup].Default;
+            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.MubcTime].Default;
 
             // The string readings start as empty rather than null, so display code can use them
             // without null checks.
