@@ -798,10 +798,10 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         {
                             string response = e.Command.GetStringValue( );
                             // The temperature arrives as a string, and only the text before the
-                            // first '?' is parsed: "45?" stores 45. Without a '?', IndexOf returns
-                            // -1 and Substring throws ArgumentOutOfRangeException. Text before it
-                            // that is not an integer makes int.Parse throw FormatException.
-                            _inletTemp = int.Parse( response.Substring( 0, response.IndexOf( '?' ) ) );
+                            // first '?' is parsed: "45?" stores 45, and "45" without a '?' stores
+                            // 45 too. Text before it that is not an integer makes int.Parse throw
+                            // FormatException.
+                            _inletTemp = int.Parse( response.Split( '?' )[0] );
                             break;
                         }
 
@@ -809,8 +809,8 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         {
                             string response = e.Command.GetStringValue( );
                             // Parsed the same way as the inlet temperature, with the same
-                            // exceptions on a missing '?' or a non-integer prefix.
-                            _dmdTemp = int.Parse( response.Substring( 0, response.IndexOf( '?' ) ) );
+                            // exception on a non-integer prefix.
+                            _dmdTemp = int.Parse( response.Split( '?' )[0] );
                             break;
                         }
 
