@@ -2045,9 +2045,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // host sees the status right after connecting.
                 UpdateProjectorStatus(_power, _pictureMute);
             }
-            // Returns true on every path, even when the base connection did not come up; callers
-            // must read IsConnected to learn the outcome.
-            return true;
+            // Returns IsConnected, so a failed base connection reports false.
+            return IsConnected;
         }
 
         /// <summary>
