@@ -165,8 +165,6 @@ namespace DRATEREX.Application
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
-            // The base result is ignored and this always returns true, so callers must check
-            // IsConnected instead.
             base.Connect(projectorInfo);
                         
             if (this.IsConnected)
@@ -176,7 +174,7 @@ namespace DRATEREX.Application
                 base.UpdateProjectorStatus(host.Power,host.Shutter);
             }
 
-            return true;
+            return this.IsConnected;
         }
                 
         /// <summary>
