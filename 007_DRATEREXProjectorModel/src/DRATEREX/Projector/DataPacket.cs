@@ -134,7 +134,7 @@ namespace DRATEREX.Projector
         }
 
         /// <summary>
-        /// Parses with float.TryParse, which uses the current culture and leaves 0 on failure.
+        /// Parses with float.TryParse in the invariant culture, as values are sent, and leaves 0 on failure.
         /// ParseError is not set here, so an unparsable value and "0" look the same.
         /// </summary>
         public float GetFloatValue()
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector
 
             if (_value != String.Empty)
             {
-                float.TryParse(_value, out ret);
+                float.TryParse(_value, NumberStyles.Float, CultureInfo.InvariantCulture, out ret);
             }
 
             return ret;
@@ -283,16 +283,15 @@ namespace DRATEREX.Projector
                 var vals = _value.Split(separator);
                 var ret = new float[vals.Length];
 
-                // Each item is parsed on its own, and an unparsable or empty item becomes 0. With
-                // ',', "1.5,x,3" gives [1.5, 0, 3] in a culture that uses '.' as the decimal
-                // point.
+                // Each item is parsed on its own in the invariant culture, and an unparsable or empty
+                // item becomes 0. With ',', "1.5,x,3" gives [1.5, 0, 3].
                 for (var j = 0; j < vals.Length; j++)
                 {
                     try
                     {
                         float temp = 0;
 
-                        float.TryParse(vals[j], out temp);
+                        float.TryParse(vals[j], NumberStyles.Float, CultureInfo.InvariantCulture, out temp);
 
                         ret[j] = temp;
                     }
