@@ -235,12 +235,12 @@ namespace DRATEREX.Projector
         }
 
         /// <summary>
-        /// Returns null when the name does not match. Enum.Parse takes the member name that
+        /// Returns the enum's zero value when the name does not match. Enum.Parse takes the member name that
         /// WriteParameter(Enum) stored, so renaming an enum member breaks restoring older backups.
         /// </summary>
         protected internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
