@@ -53,6 +53,33 @@ namespace JobTests
             File.Delete(file);
             Assert.Equal(3, (int)gamma.GetValue(projector));
         }
+
+        /// <summary>
+        /// A HIGHlite8000c3D backup saved while its status reported four lamps (Lamp4Mode) restores without an error
+        /// onto the same projector once its status reports two (Lamp2Mode expected), and the settings after it are read.
+        /// </summary>
+        [Fact]
+        public void AHIGHlite8000c3DBackupOfFourLampsRestoresWhenTwoAreReported()
+        {
+            Type type = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PlugIns", "DRATEREX.HIGHlite8000c3D.Plugin.dll")).GetType("DRATEREX.Projector.Model.HIGHlite8000c3D.Projector");
+            var information = new ProjectorInformation { ModelID = ModelType.HIGHlite8000c3D, Status = new ProjectorStatus(true, false, 4), MAC = "00:30:07:00:07:04" };
+            var projector = (Projector)Activator.CreateInstance(type, information);
+            PropertyInfo gamma = type.GetProperty("Gamma");
+            string file = Path.GetTempFileName();
+            try
+            {
+                gamma.SetValue(projector, Enum.ToObject(gamma.PropertyType, 3));
+                projector.SaveSettings(file);
+                gamma.SetValue(projector, Enum.ToObject(gamma.PropertyType, 1));
+                information.Status = new ProjectorStatus(ModelType.HIGHlite8000c3D);
+                projector.RestoreSettings(file);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            Assert.Equal(3, (int)gamma.GetValue(projector));
+        }
     }
 
     public class ClipboardScript : NestedDialogScript

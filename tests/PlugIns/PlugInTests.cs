@@ -76,6 +76,26 @@ namespace PlugInTests
                 AppDomain.Unload(domain);
             }
         }
+
+        /// <summary>
+        /// A backup of the Satellite Insight head, written by its own writer, restores onto its projector: the writer puts
+        /// each setting where the reader looks for it.
+        /// </summary>
+        [Fact]
+        public void AnInsightMLSHeadBackupRestoresOntoItsProjector()
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("Backup", null, setup);
+            try
+            {
+                var check = (PlugInCheck)domain.CreateInstanceAndUnwrap(typeof(PlugInCheck).Assembly.FullName, typeof(PlugInCheck).FullName);
+                Assert.Equal("", check.Restore(ModelType.SatelliteInsightHead, "00:30:07:00:00:05"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
     }
 
     [Collection("Network")]
@@ -118,6 +138,39 @@ namespace PlugInTests
 
         [Fact]
         public void EVision7500HostKeepsTheRecalledPreset() => Assert.Equal(2, int.Parse(InDomain(c => c.RecalledPreset())));
+
+        [Fact]
+        public void HIGHliteLaser2FillsInMagentaAndYellowOfTheTargetGamut() => Assert.Equal("0.321,0.154 0.419,0.505", InDomain(c => c.SecondaryColours(ModelType.HIGHliteLaser2, "Magenta", "Yellow")));
+
+        /// <summary>The modal size/position scope, written to the model's host and read back, as the host's reply text and the Projector's value.</summary>
+        [Theory]
+        [InlineData(ModelType.Insight4K3D120)]
+        [InlineData(ModelType.Insight4K3D240)]
+        [InlineData(ModelType.Insight4K3D360)]
+        [InlineData(ModelType.Insight4K3D40K)]
+        public void TheModalSizeAndPositionScopeRoundTrips(ModelType model) => Assert.Equal("modal Modal", InDomain(c => c.SizePositionScope(model)));
+
+        /// <summary>
+        /// Insight4KQuad3DHFR writes the compensation mode as text, and the unit answers a query with that text.
+        /// </summary>
+        [Fact]
+        public void Insight4KQuad3DHFRReadsTheCompensationModeTextReply() => Assert.Equal("Manual", InDomain(c => c.Reply(ModelType.Insight4KQuad3DHFR, ProjectorCommand.CompensationMode, "manual", "CompensationMode")));
+
+        /// <summary>
+        /// Insight4KQuad3DHFR's video software version "28.5" is 28.5 also where the decimal separator is a comma.
+        /// </summary>
+        [Fact]
+        public void Insight4KQuad3DHFRReadsADottedVideoVersionUnderACommaCulture() => Assert.Equal("28.5", InDomain(c => c.VideoVersion(ModelType.Insight4KQuad3DHFR, "28.5", "de-DE")));
+
+        /// <summary>A reply "7:5" for the second schedule's on-time is stored as the time 07:05, as the other schedule times are.</summary>
+        [Theory]
+        [InlineData(ModelType.MVision24000WU)]
+        [InlineData(ModelType.MVision27000WU)]
+        public void TheSecondScheduleOnTimeIsStoredAsATime(ModelType model) => Assert.Equal("07:05", InDomain(c => c.Schedule2OnTime(model)));
+
+        /// <summary>MVision930's host told gamma 5, IR off and top blanking 20, then a factory reset, answers the table defaults.</summary>
+        [Fact]
+        public void MVision930HostFactoryResetRestoresGammaIrAndBlanking() => Assert.Equal("3 True 0", InDomain(c => c.FactoryResetMVision930()));
     }
 
     public class ParameterTableTests
@@ -146,14 +199,17 @@ namespace PlugInTests
     public class PlugInCheck : MarshalByRefObject
     {
         /// <summary>EVision7500's TCGD magenta and cyan points for Rec. 709 primaries and D65 white, as "x,y x,y".</summary>
-        public string SecondaryColours()
+        public string SecondaryColours() => SecondaryColours(ModelType.EVision7500, "Magenta", "Cyan");
+
+        /// <summary>A model's TCGD points of the given colours for Rec. 709 primaries and D65 white, as "x,y x,y".</summary>
+        public string SecondaryColours(ModelType model, params string[] names)
         {
             PlugInManager.LoadPlugIns();
-            using (var ui = (System.Windows.Forms.Control)PlugInManager.CreateUIPlugIn((int)ModelType.EVision7500))
+            using (var ui = (System.Windows.Forms.Control)PlugInManager.CreateUIPlugIn((int)model))
             {
                 MethodInfo calculate = ui.GetType().GetMethod("TCGDCalculateCMY", BindingFlags.Instance | BindingFlags.NonPublic);
                 Type colours = calculate.GetParameters()[10].ParameterType;
-                return string.Join(" ", new[] { "Magenta", "Cyan" }.Select(colour =>
+                return string.Join(" ", names.Select(colour =>
                 {
                     var args = new object[] { 0.64m, 0.33m, 0.15m, 0.06m, 0.30m, 0.60m, 0.3127m, 0.329m, 0m, 0m, Enum.Parse(colours, colour) };
                     calculate.Invoke(ui, args);
@@ -177,6 +233,92 @@ namespace PlugInTests
             {
                 host.Close();
             }
+        }
+
+        /// <summary>A model's Projector set to the modal size/position scope writes it to the model's host, then reads it back.</summary>
+        public string SizePositionScope(ModelType model)
+        {
+            PlugInManager.LoadPlugIns();
+            const string mac = "00:30:07:00:00:07";
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(model);
+            host.Connect(new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = 7193, MAC = mac });
+            try
+            {
+                var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = mac });
+                PropertyInfo scope = projector.GetType().GetProperty("SizePositionScope");
+                scope.SetValue(projector, Enum.Parse(scope.PropertyType, "Modal"));
+                var set = new DataPacket(ProjectorCommand.SizePosScope, mac);
+                projector.GetCommandValue(set);
+                Ask(host, set);
+                DataPacket reply = Ask(host, new DataPacket(ProjectorCommand.SizePosScope, mac));
+                scope.SetValue(projector, Enum.Parse(scope.PropertyType, "Global"));
+                projector.SetCommandValue(reply);
+                return reply.Value + " " + scope.GetValue(projector);
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+
+        /// <summary>The second schedule's on-time that a model's Projector stores from the reply "7:5".</summary>
+        public string Schedule2OnTime(ModelType model)
+        {
+            PlugInManager.LoadPlugIns();
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model) });
+            projector.SetCommandValue(new DataPacket(ProjectorCommand.Schedule2OnTime, "7:5", "00:30:07:00:00:01"));
+            return (string)projector.GetType().GetProperty("Schedule2OnTime").GetValue(projector);
+        }
+
+        /// <summary>MVision930's host: gamma, IR enable and top blanking after they were changed and a factory reset followed.</summary>
+        public string FactoryResetMVision930()
+        {
+            PlugInManager.LoadPlugIns();
+            const string mac = "00:30:07:00:00:01";
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(ModelType.MVision930);
+            host.Connect(new ProjectorInformation { ModelID = ModelType.MVision930, Status = new ProjectorStatus(ModelType.MVision930), IpAddress = "127.0.0.1", PortNo = 7190, MAC = mac });
+            try
+            {
+                Ask(host, new DataPacket(ProjectorCommand.Gamma, 5, mac));
+                Ask(host, new DataPacket(ProjectorCommand.IREnable, false, mac));
+                Ask(host, new DataPacket(ProjectorCommand.BlankingTop, 20, mac));
+                Ask(host, new DataPacket(ProjectorCommand.FactoryReset, mac));
+                return Ask(host, new DataPacket(ProjectorCommand.Gamma, mac)).GetIntegerValue() + " "
+                    + Ask(host, new DataPacket(ProjectorCommand.IREnable, mac)).GetBoolValue() + " "
+                    + Ask(host, new DataPacket(ProjectorCommand.BlankingTop, mac)).GetIntegerValue();
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+
+        /// <summary>A model's Projector handed a device reply to a query, as the connection hands it; gives the property read back.</summary>
+        public string Reply(ModelType model, ProjectorCommand command, string value, string property)
+        {
+            PlugInManager.LoadPlugIns();
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = "00:30:07:00:00:07" });
+            Sent(projector, command, value);
+            return projector.GetType().GetProperty(property).GetValue(projector).ToString();
+        }
+
+        /// <summary>A model's Projector handed a video software version reply, then asked for the version under a culture.</summary>
+        public string VideoVersion(ModelType model, string version, string culture)
+        {
+            PlugInManager.LoadPlugIns();
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = "00:30:07:00:00:07" });
+            Sent(projector, ProjectorCommand.VideoSoftwareVersion, version);
+            var thread = System.Threading.Thread.CurrentThread;
+            var before = thread.CurrentCulture;
+            thread.CurrentCulture = new System.Globalization.CultureInfo(culture);
+            try { return ((decimal)projector.GetType().GetMethod("GetVideoSoftwareVersion", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(projector, null)).ToString(System.Globalization.CultureInfo.InvariantCulture); }
+            finally { thread.CurrentCulture = before; }
+        }
+
+        private static void Sent(Projector projector, ProjectorCommand command, string value)
+        {
+            var e = new ConnectionDataEventArgs(new DataPacket(command, "00:30:07:00:00:07"), new DataPacket(command, value, "00:30:07:00:00:07"));
+            projector.GetType().GetMethod("OnCommandSent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(projector, new object[] { projector, e });
         }
 
         public string FlagQuery(ModelType model)
