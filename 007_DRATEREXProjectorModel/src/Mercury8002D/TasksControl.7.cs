@@ -1100,6 +1100,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // param4CornerURY
             // 
             this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
+            this.param4CornerURY.Caption = "Up-Right Y";
             this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
             this.param4CornerURY.Indent1 = EBMASK_M;
             this.param4CornerURY.Indent2 = 17;
