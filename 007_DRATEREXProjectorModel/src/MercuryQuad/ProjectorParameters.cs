@@ -870,6 +870,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             {
                 case ProjectorCommand.LampMode: // Dual lamp
                 case ProjectorCommand.LampPower:
+                case ProjectorCommand.LampPow:
                 case ProjectorCommand.Lamp1Hours:
                 case ProjectorCommand.Lamp2Hours:
                 case ProjectorCommand.Lamp1Starts:
