@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
-			this.paramLamp2Starts.Parameter = ProjectorCommand.AspectRatio;
+			this.paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp2Starts.TabIndex = EBMASK_N;
 			this.paramLamp2Starts.TabStop = false;
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
-			this.paramLamp1Starts.Parameter = ProjectorCommand.AspectRatio;
+			this.paramLamp1Starts.Parameter = ProjectorCommand.Lamp1Starts;
 			this.paramLamp1Starts.Size = new System.Drawing.Size(271, 27);
 			this.paramLamp1Starts.TabIndex = 9;
 			this.paramLamp1Starts.TabStop = false;
