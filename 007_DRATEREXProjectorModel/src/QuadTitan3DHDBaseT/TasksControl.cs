@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 				// below skips the redraw because A is not _selectedView.
 				asyncState.ViewElement.Busy = false;
 				// If the category is now the selected one, redisplay the task pane parameters
-				if (asyncState.ViewElement == _selectedView)
+				if (asyncState.ViewElement == _selectedView && asyncState.Category == _selectedcategory)
 				{
 					// Uses the category that finished, taken from the async state, not
 					// _selectedcategory. Parameters are displayed before UpdateTaskPaneUI runs for
