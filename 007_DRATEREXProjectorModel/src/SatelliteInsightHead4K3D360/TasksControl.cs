@@ -686,6 +686,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 return;
             }
 
+			_projector.LanIP = paramControlIP.Value;
+			_projector.LanSubnet = paramControlSubnet.Value;
+			_projector.LanDHCP = paramControlDHCP.Value;
+
 			ProjectorCommand[] commandArray = new ProjectorCommand[]
 			{
                 ProjectorCommand.LanIP,
