@@ -661,6 +661,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             }
             else
             {
+                _projector.LanIP = paramControlIP.Value;
+                _projector.LanSubnet = paramControlSubnet.Value;
+                _projector.LanDHCP = paramControlDHCP.Value;
                 // The batch is written in the order IP, subnet, DHCP.
                 _projector.BeginWriteParameter(new ProjectorCommand[] {
                     ProjectorCommand.LanIP,
