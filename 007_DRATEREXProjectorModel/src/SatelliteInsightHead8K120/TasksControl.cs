@@ -429,7 +429,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
             // Unlike the category read, this leaves Busy unchanged and does not touch the panel's
             // Enabled state.
-            this.DisplayTaskPaneParameters(asyncState.Category);
+            if (viewElement == _selectedView)
+                this.DisplayTaskPaneParameters(asyncState.Category);
         }
 
 
