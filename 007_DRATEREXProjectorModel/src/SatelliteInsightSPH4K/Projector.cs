@@ -674,6 +674,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					}
 					break;
 
+				case ProjectorCommand.LaserPower:
+					LaserPower = dat.GetIntegerValue();
+					break;
+
 				default:
 					// Action commands carry no state to store, so they still count as handled. Any
 					// other unknown command returns false.
