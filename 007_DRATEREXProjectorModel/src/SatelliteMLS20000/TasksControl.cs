@@ -271,8 +271,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             //
             if (m_readState.Category != CommandCategory.Color)
             {
-                // Only non-Color reads clear Busy and reset the pane's Enabled state. A Color read
-                // leaves both as they were.
+                // Every read clears Busy and resets the pane's Enabled state.
                 m_readState.ViewElement.Busy = false;
                 // A read may finish after another projector was selected. Its values are then not
                 // shown, so the current pane does not display the wrong projector.
@@ -285,11 +284,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             }
             else
             {
+                m_readState.ViewElement.Busy = false;
                 // Color results are likewise shown only for the projector still selected.
                 if (m_readState.ViewElement == this._selectedView)
                 {
                     this.DisplayTaskPaneParameters(m_readState.Category);
                     this.UpdateTaskPaneUI(m_readState.Category);
+                    this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(m_readState.Category);
                 }
             }
         }
@@ -908,8 +909,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
 
             // Volatile categories always Force a communcation read
             _selectedView.BusyText = "Reading " + _category.ToString() + "...";
-            // The pane stays disabled until the read completes. The completion re-enables it only
-            // for non-Color categories.
+            // The pane stays disabled until the read completes, and the completion re-enables it.
             taskPane.Enabled = false;
             AsyncStateData m_state = new AsyncStateData(_category, _selectedView, taskPane);
 
