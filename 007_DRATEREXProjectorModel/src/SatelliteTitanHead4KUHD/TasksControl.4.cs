@@ -301,9 +301,9 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                 return;
             }
             var curr = _projector.ScreenPosition;
-            // A current value that is not strictly inside the range is replaced with zero. For
-            // example, with a range of -10..10, a current value of 10 becomes 0 and 5 stays 5.
-            if (curr <= range.Min || curr >= range.Max) curr = 0;
+            // A current value outside the range, inclusive at both ends, is replaced with zero. For
+            // example, with a range of -10..10, a current value of 11 becomes 0 and 10 stays 10.
+            if (curr < range.Min || curr > range.Max) curr = 0;
             _projector.ScreenPosition = curr;
             // The control's limits and value are set in one call so that it never holds a value
             // outside its new limits.
