@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
             else
             {
                 int screenPosition = _projector.ScreenPosition;
-                if ((screenPosition <= screenPositionRange.Min) || (screenPosition >= screenPositionRange.Max))
+                if ((screenPosition < screenPositionRange.Min) || (screenPosition > screenPositionRange.Max))
                 {
                     screenPosition = 0;
                 }
