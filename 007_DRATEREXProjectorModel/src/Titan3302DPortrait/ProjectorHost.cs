@@ -1623,7 +1623,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                             _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 
                     // Each entry is written with three decimals, so 0.5 becomes "0.500", and a
-                    // full reply has eight comma-separated fields. F3 follows the current
+                    // full reply has eight comma-separated fields. F3 uses the invariant
                     // culture's number format.
                     e.Response = new DataPacket(e.Command.Command, g1, _mac);
                     break;
