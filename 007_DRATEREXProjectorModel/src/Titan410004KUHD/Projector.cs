@@ -1851,7 +1851,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         [DefaultValue(OutputFramerate.None)]
         [Category(TitanParameterNames.Images.Group.Image)]
         [ParameterType(PType.BasicConverter)]
-        [CommandByPath(ProjectorCommand.Freeze)]
+        [CommandByPath(ProjectorCommand.OutputFramerate)]
         [PriorityStandard(PriorityType.Medium)]
         public OutputFramerate OutputFramerate { get; set; } = OutputFramerate.None;
 
@@ -4050,7 +4050,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     packet.SetDateValue(Date);
                     break;
                 case ProjectorCommand.Time:
-                    packet.SetValue(Time);
+                    packet.SetTimeValue(Time);
                     break;
                 case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
