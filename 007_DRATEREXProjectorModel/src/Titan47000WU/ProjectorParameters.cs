@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 			parameters[ProjectorCommand.DynamicBlack] = new ParameterInfo(
 				CommandCategory.ColourAdjustment,
-				ProjectorCommand.DynamicBlack1,
+				ProjectorCommand.DynamicBlack,
 				typeof(bool),
 				"Dynamic black",
 				ParameterFlags.ReadWrite
@@ -1053,7 +1053,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 			parameters[ProjectorCommand.LENS_THROW_LOCK_RATIO_I] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.LENS_THROW_LOCK_RATIO,
+				ProjectorCommand.LENS_THROW_LOCK_RATIO_I,
 				typeof(int),
 				"Lens Throw",
 				0, 1000, 0,
@@ -1062,7 +1062,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 
 			parameters[ProjectorCommand.LENS_THROW_LOCK_RATIO_II] = new ParameterInfo(
 				CommandCategory.Geometry,
-				ProjectorCommand.LENS_THROW_LOCK_RATIO,
+				ProjectorCommand.LENS_THROW_LOCK_RATIO_II,
 				typeof(int),
 				"Lens Throw",
 				0, 1000, 0,
