@@ -238,6 +238,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 							break;
 						case ProjectorCommand.ConstantBrightnessHysteresis: //S570: Constant Brightness Hysteresis
 							// This command can't be set
+							hasToSend = false;
 							break;
 						case ProjectorCommand.ConstantBrightnessTarget: //S569: Constant Brightness Target
 							_projector.ConstantBrightnessTarget = (int)pControl.Value;
