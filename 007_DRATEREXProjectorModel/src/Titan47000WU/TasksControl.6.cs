@@ -123,9 +123,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramConstantBrightness.Enabled = (laserMode == LaserMode.Standard);
             paramConstantBrightnessState.Enabled = paramConstantBrightness.Value;
             paramConstantBrightnessTarget.Enabled = paramConstantBrightness.Value;
-            // The wording is chosen from the projector's reported ConstantBrightness flag, not
-            // from the checkbox.
-            paramConstantBrightnessState.Value = (!_projector.ConstantBrightness) ? "CBC is operating" : "Out of the controllable condition";
+            // The wording is chosen from the projector's reported ConstantBrightnessState flag,
+            // not from the checkbox: false means CBC is operating.
+            paramConstantBrightnessState.Value = (!_projector.ConstantBrightnessState) ? "CBC is operating" : "Out of the controllable condition";
 
             paramMubcEnable.Value = (int)_projector.MubcEnable;
             paramMubcRefreshTime.Enabled = (_projector.MubcEnable == MubcEnable.On);
