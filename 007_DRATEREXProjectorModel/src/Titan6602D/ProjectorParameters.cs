@@ -927,6 +927,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
 			{
 				case ProjectorCommand.Lamp4Mode:
 				case ProjectorCommand.LampPower:
+				case ProjectorCommand.Lamp1Hours:
 				case ProjectorCommand.Lamp1Starts:
 				case ProjectorCommand.Lamp1Status:
 				case ProjectorCommand.Lamp1Serial:
@@ -978,6 +979,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
 				case ProjectorCommand.Lamp1Starts:
 				case ProjectorCommand.Lamp2Starts:
 				case ProjectorCommand.Lamp3Starts:
+				case ProjectorCommand.Lamp4Starts:
 				case ProjectorCommand.Lamp1Serial:
 				case ProjectorCommand.Lamp2Serial:
 				case ProjectorCommand.Lamp3Serial:
