@@ -559,8 +559,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                 ParameterControl pc = sender as ParameterControl;
 
                 // Any exception in this block, whether from a cast, from pc being null when the
-                // sender is not a ParameterControl, or from a setter, is caught by the empty
-                // catch. That change is then neither written nor reported.
+                // sender is not a ParameterControl, or from a setter, is caught below. That
+                // change is then not written, and the error is shown to the user.
                 try
                 {
                     switch (pc.Parameter)
