@@ -12,7 +12,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         /// Shared handler for parameter controls: stores the control's value on the selected
         /// projector, then starts a write for that command. Assumes the sender is a
         /// ParameterControl whose Value has the type each case casts to. A wrong type or a failing
-        /// setter lands in the empty catch, and the write is skipped.
+        /// setter lands in the catch, which shows the error, and the write is skipped.
         /// </summary>
         void Parameter_ValueChanged(object sender, EventArgs e)
         {
