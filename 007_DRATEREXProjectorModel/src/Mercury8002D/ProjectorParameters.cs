@@ -1962,8 +1962,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // the ParameterInfo objects themselves, so callers get ranges, types and display names
             // without a second lookup.
             var list = new List<ParameterInfo>();
-            // Also needs Parameters to have been read beforehand, since it loops over the backing
-            // field.
+            // Also reads through Parameters, which builds the table on first use.
             foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // Filtering is still decided on the key, because entries such as Input2D and
