@@ -92,9 +92,6 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
          WriteParameter(writer, ProjectorCommand.Schedule2OffDay, projector.Schedule2OffDay);
          WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
          WriteParameter(writer, ProjectorCommand.NoSignalLightOff, projector.NoSignalLightOff);
-
-         // Closes an element this method did not open. It is skipped by the early return above.
-         writer.WriteEndElement();
       }
 
       /// <summary>
