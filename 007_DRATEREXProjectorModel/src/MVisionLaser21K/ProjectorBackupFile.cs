@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
         /// <summary>
         /// Writes this model's settings as parameters into an element the caller has already
-        /// opened, and ends by closing that element.
+        /// opened; the caller closes it.
         /// </summary>
         public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
@@ -97,11 +97,6 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             WriteParameter(writer, ProjectorCommand.Schedule2OnTime, theProjector.Schedule2OnTime);
             WriteParameter(writer, ProjectorCommand.Schedule2OffDay, theProjector.Schedule2OffDay);
             WriteParameter(writer, ProjectorCommand.Schedule2OffTime, theProjector.Schedule2OffTime);
-
-            // Writes only an end tag: this method never opens an element, so it closes one the
-            // caller opened before calling it. Adding a WriteStartElement here, or dropping this
-            // line, unbalances the XML for whatever the caller writes next.
-            writer.WriteEndElement();
         }
 
         // Reads the Settings from the File created by the ProjectorBackup File
