@@ -1094,7 +1094,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
-            this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
+            this.paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Starts;
             this.paramLamp4Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp4Starts.TabIndex = 21;
             this.paramLamp4Starts.TabStop = false;
@@ -1155,7 +1155,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
-            this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
+            this.paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Starts;
             this.paramLamp3Starts.Size = new System.Drawing.Size(271, 27);
             this.paramLamp3Starts.TabIndex = 17;
             this.paramLamp3Starts.TabStop = false;
