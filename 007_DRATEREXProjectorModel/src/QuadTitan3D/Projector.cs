@@ -2118,8 +2118,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                         case ProjectorCommand.MCGDData:
                             // The table goes out as eight comma-separated numbers with three
                             // decimals each; for example, 0.5 and 2 become 0.500 and 2.000.
-                            // string.Format here has no format provider, so the current culture's
-                            // number format applies.
+                            // string.Format here uses the invariant culture, so a point is always
+                            // the decimal separator.
                             string mcgd = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             dp = new DataPacket(pi.Command, mcgd, MAC);
                             break;
