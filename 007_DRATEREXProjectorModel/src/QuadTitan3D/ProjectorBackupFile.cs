@@ -315,8 +315,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                     projector.SynchPolarity3D = (SynchPolarity3D)this.ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                 }
 
-                // Gamma and WarpSlot are read as integers and cast, while the other typed settings
-                // go through Enum.Parse, so the text stored for these two must be a plain integer.
+                // Gamma and WarpSlot go through Enum.Parse like the other typed settings, so the
+                // member name stored for these two is read back as written.
                 projector.Gamma = (Gamma)this.ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)this.ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = this.ReadIntParameter(reader, ProjectorCommand.HKeyStone);
