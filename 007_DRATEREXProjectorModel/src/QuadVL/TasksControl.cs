@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                 // Example: view A starts reading Color and the user selects view B before it
                 // returns. A's Busy becomes false, but B's page is not overwritten with A's
                 // values.
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     // Values are filled in first, then the page UI is updated for the same
                     // category, then enablement is set, so the page is enabled only after its
