@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
             asyncData.ViewElement.Busy = false;
 
             // update display if this view is selected
-            if (asyncData.ViewElement == this._selectedView)
+            if (asyncData.ViewElement == this._selectedView && asyncData.Category == this._selectedcategory)
             {
                // Order matters here. Values are loaded first, then the page UI is updated from
                // them, and the panel is enabled last, so nothing can be edited before it holds the
