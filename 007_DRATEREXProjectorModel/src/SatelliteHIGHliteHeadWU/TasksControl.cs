@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
 
                 // A read that finishes after the user has selected another projector must not
                 // overwrite the values shown for the new one.
-                if (asyncStateData.ViewElement == _selectedView)
+                if (asyncStateData.ViewElement == _selectedView && asyncStateData.Category == _selectedcategory)
                 {
                     // Values are filled in first, then control state is updated, and only then is
                     // the page enabled. This order keeps the user from editing a page before its
