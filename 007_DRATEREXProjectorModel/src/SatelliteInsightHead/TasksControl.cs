@@ -397,7 +397,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
 					UpdateTaskPaneUI(asyncState.Category);
 					// Enabled is set after the values are shown and the UI is updated, so the pane
 					// becomes usable only once it holds fresh data.
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);
+					if (asyncState.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);
 				}
 			}
 			else
