@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // 
             // paramResolutionX
             // 
-            this.paramResolutionX.Caption = "Resolution Y";
+            this.paramResolutionX.Caption = "Resolution X";
             this.paramResolutionX.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramResolutionX.Indent1 = 12;
             this.paramResolutionX.Indent2 = 118;
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             // 
             // paramResolutionY
             // 
-            this.paramResolutionY.Caption = "Resolution X";
+            this.paramResolutionY.Caption = "Resolution Y";
             this.paramResolutionY.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramResolutionY.Indent1 = 12;
             this.paramResolutionY.Indent2 = 118;
