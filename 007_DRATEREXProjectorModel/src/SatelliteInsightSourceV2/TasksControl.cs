@@ -671,15 +671,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             {
                 _selectedView = viewElement;
                 _projector = viewElement.Projector as Projector;
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // Settings are re-read only from a connected, unlocked projector. Otherwise the
-                // pane keeps its old contents and is disabled by the line below.
+                // pane keeps its old contents and is disabled by the line above. A pane whose read
+                // is queued stays disabled until it completes.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     InitializeTaskPanes(viewElement);
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
