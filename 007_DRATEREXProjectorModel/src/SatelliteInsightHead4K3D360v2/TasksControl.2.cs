@@ -530,8 +530,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                 _projector = viewElement.Projector as Projector;
                 _projector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
                 _projector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // The device is read only when it can answer. Otherwise the page stays as it is,
-                // and the Enabled line below turns it off.
+                // and the Enabled line above turns it off. A page whose read is queued stays
+                // disabled until it completes.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     ReadVideoSoftwareVersionAndBoardId();
@@ -541,7 +543,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
         private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
