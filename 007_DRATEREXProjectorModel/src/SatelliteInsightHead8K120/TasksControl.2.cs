@@ -259,8 +259,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 _projector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
                 _projector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
 
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // Nothing is read from a disconnected or locked projector; the page is only
-                // disabled below.
+                // disabled above. A page whose read is queued stays disabled until it completes.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     ReadVideoSoftwareVersionAndBoardId();
@@ -271,7 +272,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
