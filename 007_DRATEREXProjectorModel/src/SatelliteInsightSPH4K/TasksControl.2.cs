@@ -432,20 +432,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
                 _projector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
 
 
+                panelGroupContainer.SelectedPanel.Enabled =IsTaskPaneEnabled(_selectedcategory);
                 //background
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
 
                     // Reading and filling panes only happens when the projector can answer;
-                    // otherwise the pane is just disabled below.
+                    // otherwise the pane is just disabled above.
                     ReadVideoSoftwareVersionAndBoardId();
                     InitializeTaskPanes(viewElement);
                     // The currently shown page is re-read for the newly selected projector.
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-                
-                panelGroupContainer.SelectedPanel.Enabled =IsTaskPaneEnabled(_selectedcategory);
             }
         }
         #endregion
