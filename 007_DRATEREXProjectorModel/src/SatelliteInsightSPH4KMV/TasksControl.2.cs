@@ -683,6 +683,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 				_projector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
 				_projector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
 
+				panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
 				if( viewElement.IsProjectorConnected && !viewElement.Locked )
 				{
 					ReadVideoSoftwareVersionAndBoardId();
@@ -690,8 +691,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 					if( panelGroupContainer.SelectedPanel != taskPaneHome )
 						DisplayTaskPane( panelGroupContainer.SelectedPanel );
 				}
-
-				panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
 			}
 		}
 
