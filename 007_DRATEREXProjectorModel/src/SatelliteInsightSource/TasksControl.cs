@@ -668,6 +668,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                 // If Projector is not of type Projector, the cast gives null and IsTaskPaneEnabled
                 // then reports every category disabled.
                 _selectedProjector = viewElement.Projector as Projector;
+                // Enable or disable
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     // Load current projector's settings into UI components
@@ -677,9 +679,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-
-                // Enable or disable
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
