@@ -452,6 +452,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.SyncOutPolarity3D: SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue(typeof(SyncPolarity3D), false); break;
                 case ProjectorCommand.SyncInEnabled3D: SyncInEnable3D = dat.GetBoolValue(); break;
                 case ProjectorCommand.SyncOutEnabled3D: SyncOutEnable3D = dat.GetBoolValue(); break;
+                case ProjectorCommand.LaserPower: LaserPower = dat.GetIntegerValue(); break;
                 // OSD projector Command
                 case ProjectorCommand.OSDMenuDisplay: OSDEnable = dat.GetBoolValue(); break;
                 case ProjectorCommand.OSDMenuPos: OSDPosition = (OSDMenuPositionMLS)dat.GetEnum(typeof(OSDMenuPositionMLS)); break;
@@ -584,8 +585,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120
                 case ProjectorCommand.SyncOutPolarity3D: packet.SetValue(SyncOutPolarity3D.ToString()); break;
                 case ProjectorCommand.SyncInEnabled3D: packet.SetValue(SyncInEnable3D); break;
                 case ProjectorCommand.SyncOutEnabled3D: packet.SetValue(SyncOutEnable3D); break;
-                // LaserMonitor reports LaserPower, but no reply ever sets LaserPower in
-                // SetCommandValue, so it holds only its locally assigned value.
                 case ProjectorCommand.LaserPower: packet.SetValue(LaserPower); break;
                 // Setup Projector
                 case ProjectorCommand.Orientation: packet.SetValue((int)Orientation); break;
