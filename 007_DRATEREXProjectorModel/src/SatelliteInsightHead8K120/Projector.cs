@@ -687,6 +687,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 case ProjectorCommand.SyncOutPolarity3D            : SyncOutPolarity3D = (SyncPolarity3D)dat.GetEnumValue( typeof( SyncPolarity3D ), false ); break;
                 case ProjectorCommand.SyncInEnabled3D        : SyncInEnable3D    = dat.GetBoolValue(); break;
                 case ProjectorCommand.SyncOutEnabled3D       : SyncOutEnable3D   = dat.GetBoolValue(); break;
+                case ProjectorCommand.LaserPower                     : LaserPower = dat.GetIntegerValue(); break;
 
 				#endregion -- 3D --
 
@@ -835,8 +836,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
                 case ProjectorCommand.SyncOutPolarity3D                  : packet.SetValue(SyncOutPolarity3D.ToString()); break;
                 case ProjectorCommand.SyncInEnabled3D              : packet.SetValue(SyncInEnable3D); break;
                 case ProjectorCommand.SyncOutEnabled3D             : packet.SetValue(SyncOutEnable3D); break;
-                // This command is answered from LaserPower. SetCommandValue has no case for it, so
-                // LaserPower only changes through the property.
                 case ProjectorCommand.LaserPower                     : packet.SetValue(LaserPower); break;
                 case ProjectorCommand.Orientation                         : packet.SetValue((int)Orientation); break;
                 case ProjectorCommand.HighAltitude                        : packet.SetValue(HighAltitude); break;
