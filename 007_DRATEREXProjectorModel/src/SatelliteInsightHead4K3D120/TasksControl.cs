@@ -426,7 +426,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
             projector.EndReadParameter(asyncResult);
 
             // Display parameter changes.
-            DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(state.Category);
         }
         #endregion
 
