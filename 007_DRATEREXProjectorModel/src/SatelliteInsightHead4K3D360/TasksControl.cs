@@ -376,7 +376,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 			// The parameter read is ended before the pane is redrawn, so the display shows the
 			// value just read.
 			projector.EndReadParameter(asyncResult);
-			DisplayTaskPaneParameters(data.Category);
+			if (data.ViewElement == _selectedView)
+				DisplayTaskPaneParameters(data.Category);
 		}
 
 
