@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 
         /// <summary>
         /// A single-parameter read only redraws the category's values. It does not change Busy or
-        /// Enabled, and it does not check that the view is still the selected one.
+        /// Enabled, and it redraws only while the view is still the selected one.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
@@ -387,7 +387,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
             DRATEREX.Projector.Projector projector = state.ViewElement.Projector;
             projector.EndReadParameter(asyncResult);
 
-            this.DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == _selectedView)
+                this.DisplayTaskPaneParameters(state.Category);
         }
 
         #endregion
