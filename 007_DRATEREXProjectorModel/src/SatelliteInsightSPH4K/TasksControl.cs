@@ -451,7 +451,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 			projector.EndReadParameter(asyncResult);
 			
 			// Display the parameters for this panel
-			this.DisplayTaskPaneParameters(state.Category);			
+			if (state.ViewElement == _selectedView)
+				this.DisplayTaskPaneParameters(state.Category);			
 		}
 
 		/// <summary>
