@@ -388,7 +388,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
             DRATEREX.Projector.Projector projector = asyncStateData.ViewElement.Projector;
             projector.EndReadParameter(asyncResult);
 
-            DisplayTaskPaneParameters(asyncStateData.Category);
+            if (asyncStateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncStateData.Category);
         }
 
         #endregion Asynchronous Callbacks
