@@ -269,7 +269,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
 
             projector.EndReadParameter(asyncResult);
 
-            DisplayTaskPaneParameters(asyncData.Category);
+            if (asyncData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncData.Category);
         }
         #region "EVENT HANDLERS"
         private void linkSetupNetwork_Clicked(object sender, EventArgs e)
