@@ -269,9 +269,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             projector.EndReadParameter(asyncResult);
 
 
-            // Unlike category reads, this refresh does not check whether the replying view is
-            // still the selected one.
-            DisplayTaskPaneParameters(state.Category);
+            // As with category reads, only a reply from the selected view is shown.
+            if (state.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(state.Category);
 
         }
 
