@@ -2684,7 +2684,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
         /// <summary>
         /// Calls base.Connect and ignores its return value, judging success only by IsConnected.
         /// When connected, it resets settings, copies identity and makes up lamp data. It returns
-        /// true in every case.
+        /// IsConnected.
         /// </summary>
         public override bool Connect(ProjectorInformation projectorInfo)
         {
