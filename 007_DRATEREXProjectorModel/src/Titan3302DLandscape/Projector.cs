@@ -2234,9 +2234,8 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                             break;
                         case ProjectorCommand.MCGDData:
                             // Formats the eight MCGD values with three decimals, separated by
-                            // commas, so 1.5 becomes "1.500". string.Format without a provider
-                            // uses the current culture, so the F3 decimal separator follows that
-                            // culture.
+                            // commas, so 1.5 becomes "1.500". The invariant culture keeps the F3
+                            // decimal separator a point on every machine.
                             string mcgdValue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                 this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], 
                                 this._mcgdData[4], this._mcgdData[5], this._mcgdData[6], this._mcgdData[7]);       
