@@ -870,9 +870,9 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
         /// <returns>true if the specified parameter is valid only for single lamp projectors</returns>
         public static bool IsSingleLampParameter(ProjectorCommand parameter)
         {
-            // Four commands: the lamp 1 counters, the lamp 1 serial and the shared LampPower. No
+            // Five commands: the lamp 1 counters, serial and status, and the shared LampPower. No
             // lamp-mode row is accepted for one lamp. Lamp1Serial is filed under Information, so
-            // in the projector-aware queries only the other three are actually decided by this
+            // in the projector-aware queries only the other four are actually decided by this
             // test.
             switch (parameter)
             {
@@ -895,7 +895,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
         /// <returns>true if the specified parameter is valid only for dual lamp projectors</returns>
         public static bool IsDualLampParameter(ProjectorCommand parameter)
         {
-            // Accepts the hours, strikes and serials of lamps 1 and 2, plus LampPower and
+            // Accepts the hours, strikes, serials and statuses of lamps 1 and 2, plus LampPower and
             // Lamp2Mode. Lamp1Hours, Lamp1Starts and LampPower also appear in the single-lamp and
             // quad-lamp lists, so the three sets overlap instead of splitting the lamp rows
             // between them.
@@ -926,7 +926,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
         /// <returns>true if the specified parameter is valid only for quad lamp projectors</returns>
         public static bool IsQuadLampParameter(ProjectorCommand parameter)
         {
-            // Accepts the hours, strikes and serials of all four lamps, plus Lamp4Mode and
+            // Accepts the hours, strikes, serials and statuses of all four lamps, plus Lamp4Mode and
             // LampPower. Lamp2Mode is absent, so a quad-lamp projector never gets the two-lamp
             // mode row, just as the dual list omits Lamp4Mode.
             switch (parameter)
