@@ -472,7 +472,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                 bool ok = true;
 
                 // If sender is not a ParameterControl, ctl is null; reading ctl.Parameter then
-                // throws inside the try, and the catch swallows it.
+                // throws inside the try, and the catch shows it in a message box.
                 ParameterControl ctl = sender as ParameterControl;
                 try
                 {
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                         #region Image
                         #region Test Pattern 
                         // Enum-valued settings cast ctl.Value directly to the enum type; if that
-                        // cast fails, the catch drops the change.
+                        // cast fails, the catch shows the error and nothing is written.
                         case ProjectorCommand.TestPattern:
                             _selectedProjector.TestPattern = (TestPattern)ctl.Value;
                             break;
