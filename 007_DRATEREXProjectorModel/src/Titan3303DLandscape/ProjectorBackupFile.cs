@@ -321,8 +321,8 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         projector.SynchOffset3D = ReadIntParameter(reader, ProjectorCommand.SynchOffset3D);
                         projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                     }
-                    // Gamma and WarpSlot are read as plain integers and then cast, so their Value
-                    // attributes must hold numbers that XmlConvert.ToInt32 can parse.
+                    // Gamma and WarpSlot are read with Enum.Parse, so their Value attributes may
+                    // hold either member names or numbers.
                     projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                     projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                     projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
