@@ -1535,8 +1535,8 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 case ProjectorCommand.MCGDData:
                     {
                         // Formats all eight entries with three decimals, separated by commas; 0.5
-                        // becomes 0.500. string.Format uses the current culture here, so the
-                        // decimal mark follows the machine's regional settings.
+                        // becomes 0.500. string.Format uses the invariant culture here, so the
+                        // decimal mark is always a point.
                         string responseValue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                         e.Response = new DataPacket(e.Command.Command, responseValue, _mac);
                     }
