@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 // UserData echoes the sender's own value back without storing it.
                 case ProjectorCommand.UserData: e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac); break;
                 // The eight MCGD entries are sent as one comma-joined string with three decimals
-                // each, formatted under the current culture; for example, 1.5 becomes "1.500".
+                // each, formatted under the invariant culture; for example, 1.5 becomes "1.500".
                 case ProjectorCommand.MCGDData:
                     {
                         String value = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
