@@ -17,8 +17,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
         /// <summary>
         /// Stays null until the Parameters getter first runs. Every GetParameters and
-        /// GetParameterInfo overload reads this field directly, so Parameters must be read once
-        /// before any of them is called.
+        /// GetParameterInfo overload reads the table through Parameters, so it is built on first
+        /// use.
         /// </summary>
         private static Dictionary<ProjectorCommand, ParameterInfo> _parameters;
 
@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			// dynamic black
 			parameters[ProjectorCommand.DynamicBlack] =
 				new ParameterInfo(CommandCategory.Image, 
-					ProjectorCommand.IrisMode, typeof(Boolean), 
+					ProjectorCommand.DynamicBlack, typeof(Boolean), 
 					"Dynamic black", 
 					ParameterFlags.System | ParameterFlags.Get | ParameterFlags.Set);
 			// smooth picture
@@ -1492,7 +1492,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 		{
 			var parameterList = new List<ProjectorCommand>();
 			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in
-				_parameters)
+				Parameters)
 			{
 				// Tests only the entry's own group. This is not filtered by 3D support or lamp
 				// count, unlike the overloads that take a Projector.
@@ -1512,7 +1512,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 		{
 			var parameterList = new List<ProjectorCommand>();
 			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in
-				_parameters)
+				Parameters)
 			{
 				// All requested bits must be present, not just any one of them. Passing no flags,
 				// a value of zero, matches every entry, including None.
@@ -1533,7 +1533,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 		{
 			var parameterList = new List<ProjectorCommand>();
 			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in
-				_parameters)
+				Parameters)
 			{
 				ProjectorCommand par = parameter.Key;
 				// The flag check comes first, so the 3D and lamp checks only run on entries that
@@ -1573,7 +1573,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 		{
 			var parameterList = new List<ParameterInfo>();
 			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in
-				_parameters)
+				Parameters)
 			{
 				ProjectorCommand par = parameter.Key;
 				if ((parameter.Value.Flags & flags) == flags)
@@ -1605,7 +1605,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 		{
 			var parameterList = new List<ParameterInfo>();
 			foreach (KeyValuePair<ProjectorCommand, ParameterInfo> parameter in
-				_parameters)
+				Parameters)
 			{
 				if (parameter.Value.Category == category)
                 {
