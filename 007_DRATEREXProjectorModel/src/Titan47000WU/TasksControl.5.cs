@@ -219,9 +219,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                         paramLaserStatus.Value = _projector.LaserStatus == 0 ? "Off" : "On";
 
                         paramConstantBrightness.Value = _projector.ConstantBrightness;
-                        // The state text is chosen from the ConstantBrightness flag itself: false
+                        // The state text is chosen from the ConstantBrightnessState flag: false
                         // shows "CBC is operating" and true shows the out-of-range text.
-                        paramConstantBrightnessState.Value = !_projector.ConstantBrightness ? "CBC is operating" : "Out of the controllable condition";
+                        paramConstantBrightnessState.Value = !_projector.ConstantBrightnessState ? "CBC is operating" : "Out of the controllable condition";
                         paramConstantBrightnessTarget.Value = _projector.ConstantBrightnessTarget;
 
                         paramMubcEnable.Value = (int)_projector.MubcEnable;
