@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     // Only 0 reads as Off; any other status reads as On.
                     paramLaserStatus.Value = (_projector.LaserStatus == 0) ? "Off" : "On";
                     paramConstantBrightness.Value = _projector.ConstantBrightness;
-                    paramConstantBrightnessState.Value = (!_projector.ConstantBrightness) ? "CBC is operating" : "Out of the controllable condition";
+                    paramConstantBrightnessState.Value = (!_projector.ConstantBrightnessState) ? "CBC is operating" : "Out of the controllable condition";
                     paramConstantBrightnessTarget.Value = _projector.ConstantBrightnessTarget;
                     paramMubcEnable.Value = (int)_projector.MubcEnable;
                     paramMubcGroup.Value = _projector.MubcGroup;
