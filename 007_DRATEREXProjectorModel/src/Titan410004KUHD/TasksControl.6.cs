@@ -131,9 +131,9 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             paramConstantBrightness.Enabled = lmode == LaserMode.Normal;
             paramConstantBrightnessState.Enabled = paramConstantBrightness.Value;
             paramConstantBrightnessTarget.Enabled = paramConstantBrightness.Value;
-            // A false ConstantBrightness flag from the projector is shown as CBC operating.
+            // A false ConstantBrightnessState flag from the projector is shown as CBC operating.
             paramConstantBrightnessState.Value =
-                !_projector.ConstantBrightness ? "CBC is operating" : "Out of the controllable condition";
+                !_projector.ConstantBrightnessState ? "CBC is operating" : "Out of the controllable condition";
 
             paramMubcEnable.Value = (int)_projector.MubcEnable;
             // The refresh time needs MUBC On, while the group is also available for Clear.
