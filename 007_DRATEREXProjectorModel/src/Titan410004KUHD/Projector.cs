@@ -2950,7 +2950,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.ConstantBrightness:
                     ConstantBrightness = dat.GetBoolValue();
                     break;
-                case ProjectorCommand.ConstantBrigtnessState:
+                case ProjectorCommand.ConstantBrightnessState:
                     ConstantBrightnessState = dat.GetBoolValue();
                     break;
                 case ProjectorCommand.ConstantBrightnessTarget:
@@ -3814,7 +3814,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 case ProjectorCommand.ConstantBrightness:
                     packet.SetValue01(ConstantBrightness);
                     break;
-                case ProjectorCommand.ConstantBrigtnessState:
+                case ProjectorCommand.ConstantBrightnessState:
                     packet.SetValue01(ConstantBrightnessState);
                     break;
                 case ProjectorCommand.ConstantBrightnessTarget:
