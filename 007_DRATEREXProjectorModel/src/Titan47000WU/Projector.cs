@@ -991,6 +991,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     Freeze = dat.GetBoolValue();
                     break;
 
+                case ProjectorCommand.DynamicBlack:
                 case ProjectorCommand.DynamicBlack1:
                     DynamicBlack = dat.GetBoolValue();
                     break;
@@ -1591,6 +1592,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetValue01(Freeze);
                     break;
 
+                case ProjectorCommand.DynamicBlack:
                 case ProjectorCommand.SetDynamicBlack1:
                     packet.SetValue01(DynamicBlack);
                     break;
