@@ -299,7 +299,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
                {
                    DisplayTaskPaneParameters(state.Category);
                    UpdateTaskPaneUI(state.Category);
-                   panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+                   if( state.TaskPane == panelGroupContainer.SelectedPanel )
+                       panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                
 
                }
@@ -395,9 +396,10 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
            // Check if Lan IP address is valid
            // 
            IPAddress val;
-           // The only check is IPAddress.TryParse. The text is sent exactly as typed, not the
-           // parsed address. Gateway and DNS are not checked or sent by this button.
-           if (!IPAddress.TryParse(paramLanIP.Value, out val))
+           // The text must parse with IPAddress.TryParse and have four dotted parts. The text is
+           // sent exactly as typed, not the parsed address. Gateway and DNS are not checked or
+           // sent by this button.
+           if (!IPAddress.TryParse(paramLanIP.Value, out val) || paramLanIP.Value.Split('.').Length != 4)
            {
                MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                              MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -406,7 +408,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
            {
                // Check if Lan Subnet is valid
                // 
-               if (!IPAddress.TryParse(paramLanSubnet.Value, out val))
+               if (!IPAddress.TryParse(paramLanSubnet.Value, out val) || paramLanSubnet.Value.Split('.').Length != 4)
                {
                    MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
