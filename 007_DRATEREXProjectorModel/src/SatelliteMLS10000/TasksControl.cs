@@ -283,7 +283,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 {
                     DisplayTaskPaneParameters(asyncData.Category);
                     UpdateTaskPaneUI(asyncData.Category);
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
+                    if (asyncData.TaskPane == panelGroupContainer.SelectedPanel)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
                 }
             }
             else
@@ -379,13 +380,13 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
         {
             IPAddress parsed;
 
-            if (!IPAddress.TryParse(paramLanIP.Value, out parsed))
+            if (!IPAddress.TryParse(paramLanIP.Value, out parsed) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out parsed))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out parsed) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
