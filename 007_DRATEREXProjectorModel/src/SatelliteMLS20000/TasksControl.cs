@@ -279,7 +279,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                 {
                     this.DisplayTaskPaneParameters(m_readState.Category);
                     this.UpdateTaskPaneUI(m_readState.Category);
-                    this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(m_readState.Category);
+                    if (m_readState.TaskPane == this.panelGroupContainer.SelectedPanel)
+                        this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(m_readState.Category);
                 }
             }
             else
@@ -290,7 +291,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                 {
                     this.DisplayTaskPaneParameters(m_readState.Category);
                     this.UpdateTaskPaneUI(m_readState.Category);
-                    this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(m_readState.Category);
+                    if (m_readState.TaskPane == this.panelGroupContainer.SelectedPanel)
+                        this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(m_readState.Category);
                 }
             }
         }
@@ -372,14 +374,14 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
             System.Net.IPAddress _addr;
 
             // Test Invalid values first before writing to the projector
-            if (!IPAddress.TryParse(paramLanIP.Value, out _addr))
+            if (!IPAddress.TryParse(paramLanIP.Value, out _addr) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out _addr))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out _addr) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
