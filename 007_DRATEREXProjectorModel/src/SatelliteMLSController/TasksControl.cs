@@ -78,6 +78,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
             // The poller is stopped before base disposal so no further polls start on a disposed
             // control.
             poller.Stop();
+            if (_projector != null)
+                _projector.PropertyUpdateEventHandler -= _selectedProjector_PropertyEventHandler;
             if (disposing && components != null)
             {
                 components.Dispose();
@@ -111,7 +113,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                 {
                     DisplayTaskPaneParameters(taskData.Category);
                     UpdateTaskPaneUI(taskData.Category);
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(taskData.Category);
+                    if (taskData.TaskPane == panelGroupContainer.SelectedPanel)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(taskData.Category);
                 }
             }
             else if (taskData.ViewElement == _selectedView)
@@ -195,12 +198,12 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
 
             // Both strings must parse as IP addresses before anything is sent; ipa only serves as
             // the out target. The first failure shows a warning and stops.
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out var ipa))
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out var ipa) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
             }
-            else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out ipa))
+            else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out ipa) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
