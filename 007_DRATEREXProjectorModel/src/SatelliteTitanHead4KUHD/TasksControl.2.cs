@@ -362,7 +362,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             // Validation
-            if (!IPAddress.TryParse(paramLanIP.Value, out IPAddress ipAddress))
+            if (!IPAddress.TryParse(paramLanIP.Value, out IPAddress ipAddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show
                     (
@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     );
                 return;
             }
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show
                     (
