@@ -521,10 +521,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     // Enabled state set.
                     this.DisplayTaskPaneParameters(asyncState.Category);
                     this.UpdateTaskPaneUI(asyncState.Category);
-                    // SelectedPanel is whichever pane is showing now, not necessarily the pane for
-                    // this category. Its Enabled state follows IsTaskPaneEnabled for the category
-                    // that just finished.
-                    panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(asyncState.Category);
+                    // SelectedPanel is whichever pane is showing now, so its Enabled state is set
+                    // only when it is the pane this read was for.
+                    if (asyncState.TaskPane == panelGroupContainer.SelectedPanel)
+                        panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(asyncState.Category);
                 }
             }
             else if (asyncState.ViewElement == _selectedView) {
