@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // 
             // paramResolutionX
             // 
-            this.paramResolutionX.Caption = "Resolution Y";
+            this.paramResolutionX.Caption = "Resolution X";
             this.paramResolutionX.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramResolutionX.Indent1 = 12;
             this.paramResolutionX.Indent2 = 118;
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
             // 
             // paramResolutionY
             // 
-            this.paramResolutionY.Caption = "Resolution X";
+            this.paramResolutionY.Caption = "Resolution Y";
             this.paramResolutionY.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramResolutionY.Indent1 = 12;
             this.paramResolutionY.Indent2 = 118;
