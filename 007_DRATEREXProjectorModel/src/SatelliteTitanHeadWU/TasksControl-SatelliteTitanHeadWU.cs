@@ -136,12 +136,12 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 			// The parsed address is thrown away; it is only used to check that the text is a valid
 			// IP before anything is changed.
 			IPAddress ipAddress;
-			if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+			if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+			if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
