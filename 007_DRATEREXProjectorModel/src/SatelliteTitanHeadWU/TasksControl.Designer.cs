@@ -84,7 +84,8 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
 
 					// Enable the current pane, as it may have been disabled while reading
 					// parameters.
-					panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(asyncData.Category);
+					if (asyncData.TaskPane == panelGroupContainer.SelectedPanel)
+						panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(asyncData.Category);
 				}
 			}
 			else
