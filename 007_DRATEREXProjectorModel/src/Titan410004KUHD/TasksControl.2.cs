@@ -118,7 +118,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     DisplayTaskPaneParameters(asyncStateData.Category);
                     UpdateTaskPaneUI(asyncStateData.Category);
                     // Enabled is evaluated last, after the pane reflects the new data.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
+                    if (asyncStateData.TaskPane == panelGroupContainer.SelectedPanel)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
                 }
             }
             else // Display Warp Settings.
@@ -477,19 +478,19 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
         /// <summary>
         /// IP and subnet must parse. The gateway is checked only when it holds non-blank text.
-        /// IPAddress.TryParse also accepts shortened forms, so "10.1" parses as 10.0.0.1.
+        /// Each must also have four dotted parts, since IPAddress.TryParse accepts "10.1".
         /// </summary>
         private void buttonApplyLan_Clicked(object sender, System.EventArgs e)
         {
             // Check if ip address/subnet mask/gateway is valid...
             IPAddress castResult; 
-            if (!IPAddress.TryParse(paramLanIP.Value, out castResult))
+            if (!IPAddress.TryParse(paramLanIP.Value, out castResult) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out castResult))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out castResult) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -499,7 +500,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             // what gets stored below.
             if (paramLanGateway.Value.Trim().Length > 0)
             {
-                if (!IPAddress.TryParse(paramLanGateway.Value, out castResult))
+                if (!IPAddress.TryParse(paramLanGateway.Value, out castResult) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
