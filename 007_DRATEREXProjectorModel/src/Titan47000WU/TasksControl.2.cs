@@ -68,7 +68,8 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                     this.DisplayTaskPaneParameters(data.Category);
                     this.UpdateTaskPaneUI(data.Category);
                     // Only a single-category read decides whether the visible panel is enabled.
-                    this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(data.Category);
+                    if (data.TaskPane == this.panelGroupContainer.SelectedPanel)
+                        this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(data.Category);
                 }
             } else {
                 if (data.ViewElement == _selectedView) {
@@ -308,17 +309,17 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             IPAddress ipAddress;
             // IP and subnet are required and must parse as address strings; the subnet is checked
             // only as an address, not as a mask.
-            if (!IPAddress.TryParse(this.paramLanIP.Value, out ipAddress)) {
+            if (!IPAddress.TryParse(this.paramLanIP.Value, out ipAddress) || this.paramLanIP.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
-            } else if (!IPAddress.TryParse(this.paramLanSubnet.Value, out ipAddress)) {
+            } else if (!IPAddress.TryParse(this.paramLanSubnet.Value, out ipAddress) || this.paramLanSubnet.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
             } else {
                 // The gateway is optional: blank or whitespace skips validation and is stored as
                 // typed.
                 if (this.paramLanGateway.Value.Trim().Length > 0) {
-                    if (!IPAddress.TryParse(this.paramLanGateway.Value, out ipAddress)) {
+                    if (!IPAddress.TryParse(this.paramLanGateway.Value, out ipAddress) || this.paramLanGateway.Value.Split('.').Length != 4) {
                         MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
                         // Returning here leaves every projector field unchanged, so an invalid
