@@ -16,10 +16,11 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             if (_projector == null) return;
 
             // Set for the whole fill so the rest of the control can tell these values came from
-            // the projector and not from the user. It is cleared only at the end of the method, so
-            // an exception in any case leaves it set.
+            // the projector and not from the user. It is cleared when the method ends, even if a
+            // case throws.
             _internalChanging = true;
-
+            try
+            {
             switch (category)
             {
                 case CommandCategory.Input:
@@ -416,8 +417,11 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                     break;
 
             }
-
-            _internalChanging = false;
+            }
+            finally
+            {
+                _internalChanging = false;
+            }
         }
 
         /// <summary>
