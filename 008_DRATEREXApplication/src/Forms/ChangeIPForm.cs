@@ -82,7 +82,8 @@ namespace DRATEREX.Application.Forms
         private void buttonOK_Click(object sender, EventArgs e)
         {
             IPAddress address;
-            if (!IPAddress.TryParse(textBoxIP.Text, out address) || !IPAddress.TryParse(textBoxSubnet.Text, out address))
+            if (!IPAddress.TryParse(textBoxIP.Text, out address) || !IPAddress.TryParse(textBoxSubnet.Text, out address)
+                || textBoxIP.Text.Split('.').Length != 4 || textBoxSubnet.Text.Split('.').Length != 4)
             {
                 MessageBox.Show("Please enter a valid IP address and subnet mask.", Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
