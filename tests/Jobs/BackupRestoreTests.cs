@@ -80,6 +80,28 @@ namespace JobTests
             }
             Assert.Equal(3, (int)gamma.GetValue(projector));
         }
+
+        /// <summary>An MVisionLaser23000 backup saved with the no-signal light-off at Min_15 restores it.</summary>
+        [Fact]
+        public void AnMVisionLaser23000BackupRestoresItsNoSignalLightOff()
+        {
+            Type type = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PlugIns", "DRATEREX.MVisionLaser23000.Plugin.dll")).GetType("DRATEREX.Projector.Model.MVisionLaser23000.Projector");
+            var projector = (Projector)Activator.CreateInstance(type, new ProjectorInformation { ModelID = ModelType.MVisionLaser23000, Status = new ProjectorStatus(ModelType.MVisionLaser23000), MAC = "00:30:07:00:07:05" });
+            PropertyInfo lightOff = type.GetProperty("NoSignalLightOff");
+            string file = Path.GetTempFileName();
+            try
+            {
+                lightOff.SetValue(projector, NoSignalLightOff.Min_15);
+                projector.SaveSettings(file);
+                lightOff.SetValue(projector, NoSignalLightOff.Off);
+                projector.RestoreSettings(file);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            Assert.Equal(NoSignalLightOff.Min_15, lightOff.GetValue(projector));
+        }
     }
 
     public class ClipboardScript : NestedDialogScript

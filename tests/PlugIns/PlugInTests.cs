@@ -171,6 +171,21 @@ namespace PlugInTests
         /// <summary>MVision930's host told gamma 5, IR off and top blanking 20, then a factory reset, answers the table defaults.</summary>
         [Fact]
         public void MVision930HostFactoryResetRestoresGammaIrAndBlanking() => Assert.Equal("3 True 0", InDomain(c => c.FactoryResetMVision930()));
+
+        /// <summary>SatelliteHIGHliteHead4KUHD's OSD pane shows the projector's OSD rotation, not its OSD timer.</summary>
+        [Fact]
+        public void SatelliteHIGHliteHead4KUHDShowsTheOSDRotation() => Assert.Equal("1", InDomain(c => c.OSDRotationShown(ModelType.SatelliteHIGHliteHead4KUHD)));
+
+        /// <summary>A laser power reply of 70 is stored, so the pane and later writes show 70.</summary>
+        [Theory]
+        [InlineData(ModelType.SatelliteInsightSPH4K)]
+        [InlineData(ModelType.SatelliteInsightHead8K120)]
+        [InlineData(ModelType.SatelliteInsightHead4K3D120)]
+        public void TheLaserPowerReplyIsStored(ModelType model) => Assert.Equal("70", InDomain(c => c.Reply(model, ProjectorCommand.LaserPower, "70", "LaserPower")));
+
+        /// <summary>Titan410004KUHD's dynamic black, switched on in the pane, goes out as its own command with its value.</summary>
+        [Fact]
+        public void Titan410004KUHDWritesDynamicBlack() => Assert.Equal("dblack=1", InDomain(c => c.WritePackets(ModelType.Titan410004KUHD, ProjectorCommand.DynamicBlack, "DynamicBlack", true)));
     }
 
     public class ParameterTableTests
@@ -477,6 +492,32 @@ namespace PlugInTests
                 }
             }
             return string.Join("\n", failures);
+        }
+
+        /// <summary>A model's OSD pane filled from a Projector whose OSD rotation is Clockwise and OSD timer Always On; gives the rotation control's value.</summary>
+        public string OSDRotationShown(ModelType model)
+        {
+            PlugInManager.LoadPlugIns();
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model) });
+            projector.GetType().GetProperty("OSDRotation").SetValue(projector, OSDRotation.Clockwise);
+            projector.GetType().GetProperty("OSDTimer").SetValue(projector, OSDTimer.On);
+            using (var ui = (System.Windows.Forms.Control)PlugInManager.CreateUIPlugIn((int)model))
+            {
+                ui.GetType().GetField("_projector", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ui, projector);
+                ui.GetType().GetMethod("DisplayTaskPaneParameters", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ui, new object[] { CommandCategory.OSD });
+                var rotation = (DRATEREX.Controls.ParameterComboBox)ui.GetType().GetField("paramOSDRotation", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ui);
+                return rotation.Value.ToString();
+            }
+        }
+
+        /// <summary>The packets that a model's Projector builds to write one setting after its property was given a value, as "keyword=value".</summary>
+        public string WritePackets(ModelType model, ProjectorCommand command, string property, object value)
+        {
+            PlugInManager.LoadPlugIns();
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = "00:30:07:00:00:07" });
+            projector.GetType().GetProperty(property).SetValue(projector, value);
+            var packets = (DataPacket[])projector.GetType().GetMethod("CreateWritePackets", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(projector, new object[] { new[] { command } });
+            return string.Join(" ", packets.Select(p => ProjectorCommands.GetCommandText(p.Command) + "=" + p.GetStringValue()));
         }
     }
 }
