@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 		public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
 		{
 			// Only this model's Projector is saved. For any other type the method returns before
-			// writing anything, including the end element below.
+			// writing anything.
 			Projector projector = null;
 
 			if (baseprojector is Projector)
@@ -113,10 +113,6 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
 
 			WriteParameter(writer, ProjectorCommand.NoSignalLightOff, projector.NoSignalLightOff);
-
-			// This closes the element that is currently open. No start element is written in this
-			// method, so the caller must have opened one before calling it.
-			writer.WriteEndElement();			
 		}
 
 		/// <summary>
