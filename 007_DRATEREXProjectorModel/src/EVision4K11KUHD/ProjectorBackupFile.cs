@@ -20,8 +20,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 		}
 
 		/// <summary>
-		/// The enclosing element must already be open, because this method ends by closing one it
-		/// did not start.
+		/// The enclosing element must already be open; the caller closes it.
 		/// </summary>
 		public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
 		{
@@ -113,9 +112,6 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 			WriteParameter(writer, ProjectorCommand.Schedule2OffDay, projector.Schedule2OffDay);		
 			WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);		
 			WriteParameter(writer, ProjectorCommand.StandbyPower, projector.StandbyPower);				
-			
-			// This closes the element the caller opened before calling this method.
-			writer.WriteEndElement();			
 		}
 
 		/// <summary>
