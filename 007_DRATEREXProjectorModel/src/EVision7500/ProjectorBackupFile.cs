@@ -17,13 +17,12 @@ namespace DRATEREX.Projector.Model.EVision7500
 
         /// <summary>
         /// Writes this model's settings as parameters inside an element the caller has already
-        /// opened. This method closes that element at the end.
+        /// opened. The caller closes that element.
         /// </summary>
         public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
             DRATEREX.Projector.Model.EVision7500.Projector projector;
-            // Any other projector type is skipped without writing anything. The caller's element
-            // is then left open, because WriteEndElement below is never reached.
+            // Any other projector type is skipped without writing anything.
             if (baseprojector is Projector)
                 projector = (Projector)baseprojector;
             else
@@ -105,10 +104,6 @@ namespace DRATEREX.Projector.Model.EVision7500
             WriteParameter(writer, ProjectorCommand.Schedule2OnTime, projector.Schedule2OnTime);
             WriteParameter(writer, ProjectorCommand.Schedule2OffDay, projector.Schedule2OffDay);
             WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
-
-            // This closes the element opened by the caller. There is no matching WriteStartElement
-            // in this method.
-            writer.WriteEndElement();
         }
 
         /// <summary>
