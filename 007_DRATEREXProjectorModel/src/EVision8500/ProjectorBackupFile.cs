@@ -98,9 +98,6 @@ namespace DRATEREX.Projector.Model.EVision8500
 			WriteParameter(writer, Tools.ProjectorCommand.Schedule2OnTime,	projector.Schedule2OnTime);
 			WriteParameter(writer, Tools.ProjectorCommand.Schedule2OffDay,	projector.Schedule2OffDay);
 			WriteParameter(writer, Tools.ProjectorCommand.Schedule2OffTime,	projector.Schedule2OffTime);
-			// Closes an element this method never opened, so the caller must have started it
-			// before calling.
-			writer.WriteEndElement();
 		}
 
 		/// <summary>
