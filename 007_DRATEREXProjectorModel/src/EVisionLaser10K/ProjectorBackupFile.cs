@@ -32,8 +32,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             Projector thisprojector = null;
 
-            // Settings from another projector model are ignored and nothing is written, so the
-            // element closed at the end is left open for the caller.
+            // Settings from another projector model are ignored and nothing is written.
             if (baseprojector is Projector)
                 thisprojector = baseprojector as Projector;
             else
@@ -110,11 +109,6 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             WriteParameter(writer, ProjectorCommand.Schedule2OnTime, thisprojector.Schedule2OnTime);
             WriteParameter(writer, ProjectorCommand.Schedule2OffDay, thisprojector.Schedule2OffDay);
             WriteParameter(writer, ProjectorCommand.Schedule2OffTime, thisprojector.Schedule2OffTime);
-            
-            // Closes an element this method never opened, so the caller must have started the
-            // enclosing element before calling. Removing this or adding a start element here would
-            // unbalance the XML.
-            writer.WriteEndElement();
         }
         #endregion
 
