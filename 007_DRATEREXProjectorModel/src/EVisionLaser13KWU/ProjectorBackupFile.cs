@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 		{
 			Projector projector = null;
 			// Any other projector type is ignored without error, so a backup of another model
-			// produces no parameters here but still reaches the closing element below.
+			// produces no parameters here.
 			if(baseprojector is Projector)
 				projector = (Projector)baseprojector;
 			else
@@ -97,10 +97,6 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			WriteParameter(writer, ProjectorCommand.Schedule2OnTime, projector.Schedule2OnTime);
 			WriteParameter(writer, ProjectorCommand.Schedule2OffDay, projector.Schedule2OffDay);
 			WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
-
-			// Closes an element this method never opened, so the caller must have opened it before
-			// calling; without that open element the writer throws or the file is left malformed.
-			writer.WriteEndElement();
 		}
 		#endregion
 
