@@ -18,14 +18,13 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 		}
 		
 		/// <summary>
-		/// Writes this model's settings as parameters keyed by ProjectorCommand, then closes the
-		/// element the caller opened before calling.
+		/// Writes this model's settings as parameters keyed by ProjectorCommand into the element
+		/// the caller opened before calling; the caller closes it.
 		/// </summary>
 		public override void WriteSettings(
             XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
 		{
-            // Another model's projector writes nothing and returns before the closing element, so
-            // the caller's element stays open.
+            // Another model's projector writes nothing and returns.
             Projector projector = null;
             if (baseprojector is Projector)
                 projector = (Projector)baseprojector;
@@ -165,10 +164,6 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 projector.Schedule2OffTime);            
             WriteParameter(writer, ProjectorCommand.NoSignalLightOff,
                    (Enum)projector.NoSignalLightOff);
-            
-            // Closes the element opened by the caller. Every parameter above lies inside that
-            // element.
-            writer.WriteEndElement();
 		}
 		
 		/// <summary>
