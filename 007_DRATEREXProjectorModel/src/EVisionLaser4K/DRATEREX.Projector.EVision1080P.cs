@@ -16,7 +16,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         public override void WriteSettings(System.Xml.XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
             // Only projectors of this model are written; any other Projector type leaves the
-            // writer untouched and produces no settings and no end element.
+            // writer untouched and produces no settings.
             Projector projector = null;
             if (baseprojector is Projector) projector = (Projector)baseprojector;
             else
@@ -107,9 +107,6 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
             //StandbyPower
             WriteParameter(writer, DRATEREX.Tools.ProjectorCommand.StandbyPower, projector.StandbyPower);
-            // Closes an element that this method did not open, so the caller must have started one
-            // before calling; removing this leaves the file's XML unbalanced.
-            writer.WriteEndElement();
         }
 
         /// <summary>
