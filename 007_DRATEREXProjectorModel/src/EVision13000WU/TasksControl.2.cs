@@ -175,15 +175,15 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         {
             IPAddress validator;
             
-            if (!IPAddress.TryParse(paramLanIP.Value, out validator))
+            if (!IPAddress.TryParse(paramLanIP.Value, out validator) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            // The subnet only has to parse as an IP address. Whether it forms a contiguous mask is
-            // not checked here.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out validator))
+            // The subnet has to parse as an IP address with four dotted parts. Whether it forms a
+            // contiguous mask is not checked here.
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out validator) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // non-blank gateway has to parse.
             if (paramLanGateway.Value.Trim().Length > 0)
             {
-                if (!IPAddress.TryParse(paramLanGateway.Value, out validator))
+                if (!IPAddress.TryParse(paramLanGateway.Value, out validator) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
