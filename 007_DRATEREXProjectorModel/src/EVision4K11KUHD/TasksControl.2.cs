@@ -257,20 +257,20 @@ using System.Windows.Forms;
             IPAddress address;
 
             // Verify IP Address.
-            if (!IPAddress.TryParse(this.paramLanIP.Value, out address)) {
+            if (!IPAddress.TryParse(this.paramLanIP.Value, out address) || this.paramLanIP.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
             // Verify Subnetmask.
-            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out address)) {
+            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out address) || this.paramLanSubnet.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
             // Verify Gateway.
             if (this.paramLanGateway.Value.Trim().Length > 0) {
-                if (!IPAddress.TryParse(this.paramLanGateway.Value, out address)) {
+                if (!IPAddress.TryParse(this.paramLanGateway.Value, out address) || this.paramLanGateway.Value.Split('.').Length != 4) {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
