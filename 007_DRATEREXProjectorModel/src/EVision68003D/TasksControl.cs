@@ -363,19 +363,19 @@ namespace DRATEREX.Projector.Model.EVision68003D
             IPAddress address;
             // Address and subnet must both parse as IP addresses before anything is written. On
             // the first failure a warning is shown and nothing is sent.
-            if (!IPAddress.TryParse(paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // The gateway is optional: a value that is empty or only spaces skips the check, so "
             // " is accepted and sent as entered. DNS is checked the same way.
-            if (paramLanGateway.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanGateway.Value, out address))
+            if (paramLanGateway.Value.Trim().Length > 0 && (!IPAddress.TryParse(paramLanGateway.Value, out address) || paramLanGateway.Value.Split('.').Length != 4))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
