@@ -340,12 +340,12 @@ namespace DRATEREX.Projector.Model.EVision6900
             IPAddress address;
             // Checks run in order IP, subnet, gateway; the first failure shows a message and
             // returns before any projector property is changed.
-            if (!IPAddress.TryParse(paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -354,7 +354,7 @@ namespace DRATEREX.Projector.Model.EVision6900
             // skipped and the value is stored as entered.
             if (paramLanGateway.Value.Trim().Length > 0)
             {
-                if (!IPAddress.TryParse(paramLanGateway.Value, out address))
+                if (!IPAddress.TryParse(paramLanGateway.Value, out address) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
