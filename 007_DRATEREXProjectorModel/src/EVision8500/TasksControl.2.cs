@@ -340,19 +340,19 @@ namespace DRATEREX.Projector.Model.EVision8500
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress address;
-            if (!IPAddress.TryParse(paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             else if (paramLanGateway.Value.Trim().Length > 0)
             {
-                if (!IPAddress.TryParse(paramLanGateway.Value, out address))
+                if (!IPAddress.TryParse(paramLanGateway.Value, out address) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
