@@ -349,15 +349,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         {
             // check ip, subnet, gateway
             System.Net.IPAddress dummy;
-            // IPAddress.TryParse also accepts IPv6 text and some shortened IPv4 forms, so this
-            // check rejects only text that is no address at all.
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value,out dummy))
+            // IPAddress.TryParse also accepts IPv6 text and some shortened IPv4 forms, so each
+            // value must also have four dotted parts.
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value,out dummy) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value,out dummy))
+            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value,out dummy) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // gateway has to parse.
             if (paramLanGateway.Value.Trim().Length > 0)
             {
-                if (!System.Net.IPAddress.TryParse(paramLanGateway.Value, out dummy))
+                if (!System.Net.IPAddress.TryParse(paramLanGateway.Value, out dummy) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
