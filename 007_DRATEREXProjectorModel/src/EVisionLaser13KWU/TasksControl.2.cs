@@ -384,10 +384,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             // Only used as the out target of TryParse; the parsed value is never kept, and what is
             // stored is the raw text.
             IPAddress ipAddress;
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress) || paramLanIP.Value.Split('.').Length != 4)
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
             else
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                 // A blank or whitespace-only gateway skips the check and is still stored and sent
                 // as entered.
                 if (paramLanGateway.Value.Trim().Length > 0)
-                    if (!IPAddress.TryParse(paramLanGateway.Value, out ipAddress))
+                    if (!IPAddress.TryParse(paramLanGateway.Value, out ipAddress) || paramLanGateway.Value.Split('.').Length != 4)
                     {
                         MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
