@@ -395,17 +395,17 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             // The IP address and the subnet must both parse as addresses. The gateway may be left
             // blank, but if any non-blank text is entered it must parse. Nothing is written until
             // all three checks pass.
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out addr))
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out addr) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out addr))
+            else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out addr) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
-                if ((paramLanGateway.Value.Trim().Length > 0) && (!System.Net.IPAddress.TryParse(paramLanGateway.Value, out addr)))
+                if ((paramLanGateway.Value.Trim().Length > 0) && (!System.Net.IPAddress.TryParse(paramLanGateway.Value, out addr) || paramLanGateway.Value.Split('.').Length != 4))
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 else
                 {
