@@ -314,14 +314,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             IPAddress _ip;
 
-            // TryParse also accepts IPv6 and short forms such as "10.1", so passing here does not
-            // prove a dotted four-part IPv4 value.
-            if (!IPAddress.TryParse(paramLanIP.Value, out _ip))
+            // TryParse also accepts IPv6 and short forms such as "10.1", so each value must also
+            // have four dotted parts.
+            if (!IPAddress.TryParse(paramLanIP.Value, out _ip) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out _ip))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out _ip) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 // A blank or whitespace-only gateway is allowed and is stored as typed.
                 if (paramLanGateway.Value.Trim().Length > 0)
                 {
-                    if (!IPAddress.TryParse(paramLanGateway.Value, out _ip))
+                    if (!IPAddress.TryParse(paramLanGateway.Value, out _ip) || paramLanGateway.Value.Split('.').Length != 4)
                     {
                         MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
