@@ -288,13 +288,13 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 
 			// IP and subnet are required: an empty or unparsable value, such as "abc", shows an
 			// error and returns before anything is stored.
-			if (!IPAddress.TryParse(this.paramLanIP.Value, out address))
+			if (!IPAddress.TryParse(this.paramLanIP.Value, out address) || this.paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			if (!IPAddress.TryParse(this.paramLanSubnet.Value, out address))
+			if (!IPAddress.TryParse(this.paramLanSubnet.Value, out address) || this.paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -302,7 +302,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 			}
 			// The gateway may be left blank. A value that is empty after trimming skips the parse,
 			// so "" passes, while "abc" fails and returns. DNS is checked the same way.
-			if ((this.paramLanGateway.Value.Trim().Length > 0) && !IPAddress.TryParse(this.paramLanGateway.Value, out address))
+			if ((this.paramLanGateway.Value.Trim().Length > 0) && (!IPAddress.TryParse(this.paramLanGateway.Value, out address) || this.paramLanGateway.Value.Split('.').Length != 4))
 			{
 				MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
