@@ -285,14 +285,14 @@ namespace DRATEREX.Projector.Model.HIGHlite660
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress ip;
-            if (!IPAddress.TryParse(this.paramLanIP.Value, out ip))
+            if (!IPAddress.TryParse(this.paramLanIP.Value, out ip) || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 // On failure the method returns before any property is changed, so a bad subnet
                 // also leaves a valid IP unsaved.
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out ip))
+            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out ip) || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
