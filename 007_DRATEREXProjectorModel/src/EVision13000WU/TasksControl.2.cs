@@ -48,7 +48,8 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 					// Enabling runs after the UI update, so the panel's final enabled state comes
 					// from IsTaskPaneEnabled for the category just read and is not overridden by
 					// UpdateTaskPaneUI.
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
+					if (asyncData.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
 					return;
 				}
 			}
