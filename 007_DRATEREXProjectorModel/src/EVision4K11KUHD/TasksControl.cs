@@ -608,10 +608,10 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     // pane becomes usable only once it holds the values just read.
                     DisplayTaskPaneParameters(stateData.Category);
                     UpdateTaskPaneUI(stateData.Category);
-                    // Applies to whichever panel the container has selected at this moment. The
-                    // enabled state comes from the category of the finished read, not from
-                    // _selectedcategory.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+                    // Applies only when the finished read's category is the selected one, so a
+                    // late read never enables another pane.
+                    if (stateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             }
         }
