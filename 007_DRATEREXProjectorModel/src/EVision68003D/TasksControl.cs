@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 asyncStateData.ViewElement.Busy = false;
                 // The controls are only refilled for the view still on screen; a stale completion
                 // updates its own view's Busy flag and nothing else.
-                if (asyncStateData.ViewElement == _selectedView)
+                if (asyncStateData.ViewElement == _selectedView && asyncStateData.Category == _selectedcategory)
                 {
                     DisplayTaskPaneParameters(asyncStateData.Category);
                     UpdateTaskPaneUI(asyncStateData.Category);
