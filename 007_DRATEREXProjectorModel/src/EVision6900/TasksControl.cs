@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.EVision6900
 
                 // If the user switched to another projector during the read, only the Busy flag
                 // changes and nothing is redrawn.
-                if (data.ViewElement == _selectedView)
+                if (data.ViewElement == _selectedView && data.Category == _selectedcategory)
                 {
                     DisplayTaskPaneParameters(data.Category);
                     UpdateTaskPaneUI(data.Category);
