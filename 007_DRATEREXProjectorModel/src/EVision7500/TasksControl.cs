@@ -628,7 +628,8 @@ namespace DRATEREX.Projector.Model.EVision7500
 					UpdateTaskPaneUI(data.Category);
 
 					// Update the enabled status of the UI
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
+					if (data.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
 				}
 			}
 			else
