@@ -578,9 +578,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 
                     UpdateTaskPaneUI(data.Category);
 
-                    // Enabled is set on whichever panel is selected when the read completes,
-                    // judged by the category that just finished.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
+                    // Enabled is set only when the category that just finished is the selected
+                    // one, so a late read never enables another pane.
+                    if (data.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
                 }
             }
             else if (data.ViewElement == _selectedView)
