@@ -558,7 +558,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K {
                     // Enabled is set only after the pane has been filled and updated.
                     // IsTaskPaneEnabled decides the value, so a pane can stay disabled after a
                     // read that completed normally.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+                    if (stateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             } else if (ReferenceEquals(stateData.ViewElement, _selectedView)) {
                 DisplayTaskPaneParameters(stateData.Category);
