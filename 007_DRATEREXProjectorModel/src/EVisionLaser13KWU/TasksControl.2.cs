@@ -39,8 +39,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
                     UpdateTaskPaneUI(asyncStateData.Category);
 
                     // Handle task pane enable/disable
-                    panelGroupContainer.SelectedPanel.Enabled =
-                        IsTaskPaneEnabled(asyncStateData.Category);
+                    if (asyncStateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled =
+                            IsTaskPaneEnabled(asyncStateData.Category);
                 }
             }
             else
