@@ -46,7 +46,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 {
                     DisplayTaskPaneParameters(stateData.Category);
                     UpdateTaskPaneUI(stateData.Category);
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+                    if (stateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             }
         }
