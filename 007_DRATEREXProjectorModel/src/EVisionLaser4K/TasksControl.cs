@@ -608,7 +608,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                UpdateTaskPaneUI( asyncState.Category );
                // The selected pane is enabled or disabled only after its category has been read,
                // based on IsTaskPaneEnabled for that category.
-               panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( asyncState.Category );
+               if( asyncState.Category == _selectedcategory )
+                  panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( asyncState.Category );
             }
          }
          else if( asyncState.ViewElement == _selectedView )
