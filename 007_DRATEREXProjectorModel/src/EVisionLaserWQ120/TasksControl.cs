@@ -648,7 +648,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
                 state.ViewElement.Busy = false;
 
                 // Update the User Interface tasks controls...
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     // Values are loaded into the pane for this category first, and
                     // UpdateTaskPaneUI then runs for the same category. The panel's Enabled state
