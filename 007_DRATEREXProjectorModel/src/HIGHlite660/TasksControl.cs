@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                     //
                     // If view is still the selected projector view...
                     //
-                    if (asyncStateData.ViewElement == _selectedView)
+                    if (asyncStateData.ViewElement == _selectedView && asyncStateData.Category == _selectedcategory)
                     {
                         //
                         // Display new parameters and update control UI.
