@@ -71,9 +71,9 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         }
 
         /// <summary>
-        /// Completes a single-parameter read and redisplays the category it belongs to. Unlike the
-        /// category read, it does not check whether the answering view is still selected and does
-        /// not touch Busy or Enabled.
+        /// Completes a single-parameter read and redisplays the category it belongs to when the
+        /// answering view is still selected. Unlike the category read, it does not touch Busy or
+        /// Enabled.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
@@ -83,7 +83,8 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
             projector.EndReadParameter(asyncResult);
 
-            DisplayTaskPaneParameters(asyncData.Category);
+            if (asyncData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncData.Category);
         }
 
         /// <summary>
