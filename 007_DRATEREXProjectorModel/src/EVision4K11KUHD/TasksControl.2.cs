@@ -24,7 +24,8 @@ using System.Windows.Forms;
             DRATEREX.Projector.Projector projector = asyncContainer.ViewElement.Projector;
             projector.EndReadParameter(asyncResult);
 
-            this.DisplayTaskPaneParameters(asyncContainer.Category);
+            if (asyncContainer.ViewElement == this._selectedView)
+                this.DisplayTaskPaneParameters(asyncContainer.Category);
         }
 
         void linkSetupVGA_Clicked(object sender, EventArgs e) {
