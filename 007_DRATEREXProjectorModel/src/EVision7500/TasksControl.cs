@@ -660,12 +660,12 @@ namespace DRATEREX.Projector.Model.EVision7500
 			var data = asyncResult.AsyncState as AsyncStateData;
 			var projector = data.ViewElement.Projector;
 
-			// Ends the read before the pane is refreshed. This handler does not compare against
-			// _selectedView and does not touch Busy or Enabled, so the refresh runs for whichever
-			// view the request came from.
+			// Ends the read before the pane is refreshed. This handler does not touch Busy or
+			// Enabled, and refreshes only while the request's view is still selected.
 			projector.EndReadParameter(asyncResult);
 
-			DisplayTaskPaneParameters(data.Category);
+			if (data.ViewElement == _selectedView)
+				DisplayTaskPaneParameters(data.Category);
 		}
 		#endregion
 	}
