@@ -604,10 +604,10 @@ namespace DRATEREX.Projector.Model.EVision8500
 
             projector.EndReadParameter(asyncResult);
 
-            // Redisplays the whole pane for the parameter's category. Unlike the category handler,
-            // this neither clears Busy nor checks that the view is still the selected one, so it
-            // runs for a completion from any view.
-            DisplayTaskPaneParameters(data.Category);
+            // Redisplays the whole pane for the parameter's category while the view is still the
+            // selected one. Unlike the category handler, this does not clear Busy.
+            if (data.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(data.Category);
         }
 
         #endregion Private Methods
