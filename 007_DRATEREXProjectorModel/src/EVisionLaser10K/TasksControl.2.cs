@@ -28,7 +28,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             // EndReadParameter is called before the pane is redrawn, so the parameters shown are
             // the ones just read.
             p.EndReadParameter(asyncResult);
-            DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(state.Category);
         }
 
         #region Event - TaskPane LinkedLabel Clicked
