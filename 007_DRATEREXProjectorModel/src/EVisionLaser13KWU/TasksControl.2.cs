@@ -67,14 +67,15 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
         }
 
         /// <summary>
-        /// Ends the read and redraws the category's parameters, whichever view is selected.
+        /// Ends the read and redraws the category's parameters if its view is still selected.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData asyncStateData = asyncResult.AsyncState as AsyncStateData;
             DRATEREX.Projector.Projector projector = asyncStateData.ViewElement.Projector;
             projector.EndReadParameter(asyncResult);
-            DisplayTaskPaneParameters(asyncStateData.Category);
+            if (asyncStateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncStateData.Category);
         }
 
         #endregion
