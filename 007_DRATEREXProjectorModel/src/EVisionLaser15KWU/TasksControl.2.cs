@@ -80,7 +80,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             // parameter values.
             projector.EndReadParameter(asyncResult);
 
-            DisplayTaskPaneParameters(stateData.Category);
+            if (stateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(stateData.Category);
         }
 
         #endregion
