@@ -640,7 +640,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
          DRATEREX.Projector.Projector projector = asyncState.ViewElement.Projector;
          // Required to complete the read. An exception here skips the redraw below.
          projector.EndReadParameter( asyncResult );
-         DisplayTaskPaneParameters( asyncState.Category );
+         if( asyncState.ViewElement == _selectedView )
+            DisplayTaskPaneParameters( asyncState.Category );
       }
 
       #endregion //Async callbacks
