@@ -686,9 +686,9 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 
         /// <summary>
         /// Completes a single-parameter read and redraws the pane for that parameter's category.
-        /// Unlike the category handler, it neither clears Busy nor compares the view element with
-        /// _selectedView, so it redisplays state.Category even when the read came from a view that
-        /// is no longer selected. The same AsyncStateData precondition on AsyncState applies here.
+        /// Unlike the category handler, it does not clear Busy; it redisplays state.Category only
+        /// while the read's view is still selected. The same AsyncStateData precondition on
+        /// AsyncState applies here.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
@@ -698,7 +698,8 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
             // Read projector settings, based on the category of parameters
             state.ViewElement.Projector.EndReadParameter(asyncResult);
             // Display the View...
-            DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(state.Category);
         }
 
         #endregion Private Methods
