@@ -859,8 +859,10 @@ namespace DRATEREX.Projector.Model.EVision68003D
                 _selectedView = viewElement;
                 _selectedProjector = viewElement.Projector as Projector;
 
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // Pane setup and reading only happen while the projector is connected and not
-                // locked. Otherwise the pane stays as it was and is disabled by the line below.
+                // locked. Otherwise the pane stays as it was and is disabled by the line above. A
+                // pane whose read is queued stays disabled until it completes.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     InitializeTaskPanes(viewElement);
@@ -872,8 +874,6 @@ namespace DRATEREX.Projector.Model.EVision68003D
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
