@@ -633,6 +633,11 @@ namespace DRATEREX.Projector.Model.EVision6900
             // Parameter_ValueChanged sends nothing.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // Runs on every path except the early return. A disconnected or locked view keeps the
+            // current page visible but disabled; a page whose read is queued stays disabled until
+            // it completes.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
             // if the projector is connected and if the view element is not locked
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
@@ -645,10 +650,6 @@ namespace DRATEREX.Projector.Model.EVision6900
                 if ((panelGroupContainer.SelectedPanel != taskPaneHome) && (_selectedProjector != null))
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
             }
-
-            // Runs on every path except the early return. A disconnected or locked view keeps the
-            // current page visible but disabled.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         // handles the Selected Panel change
