@@ -76,9 +76,6 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             WriteParameter(writer, ProjectorCommand.BlankingBottom, projector.BlankingBottom);
             WriteParameter(writer, ProjectorCommand.BlankingLeft, projector.BlankingLeft);
             WriteParameter(writer, ProjectorCommand.BlankingRight, projector.BlankingRight);
-            // Closes an element this method never opened, so the caller must have opened one
-            // before calling; removing or duplicating this call unbalances the XML.
-            writer.WriteEndElement();
         }
         /// <summary>
         /// Parameters are read in the same order _WriteSettings writes them, including the 3D pair,
