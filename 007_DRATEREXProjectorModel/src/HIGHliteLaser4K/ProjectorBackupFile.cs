@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 			DRATEREX.Projector.Projector baseprojector)
 		{
 			// Only this model's Projector is written. Any other projector passed in produces no
-			// parameters, and its enclosing element is not closed here.
+			// parameters.
 			Projector prj = null;
 			if (baseprojector is Projector)
 				prj = (Projector)baseprojector;
@@ -88,12 +88,6 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 			WriteParameter(writer, ProjectorCommand.Schedule2OffDay, prj.Schedule2OffDay);
 			WriteParameter(writer, ProjectorCommand.Schedule2OffTime, prj.Schedule2OffTime);
 			WriteParameter(writer, ProjectorCommand.StandbyPower, (Enum)prj.StandbyPower);
-
-			// Closes an element this method never opened, so the caller must have started one
-			// element for this projector before calling. Returning early on a different projector
-			// type skips this line as well. In that case the caller's element stays open and a
-			// caller that then closes it itself would be off by one.
-			writer.WriteEndElement();
 		}
 
 		/// <summary>
