@@ -24,7 +24,6 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         /// <summary>
         /// Writes this model's settings as parameters, one ProjectorCommand key per value. If
         /// baseprojector is not this model's Projector, the method returns before writing anything.
-        /// That includes the closing WriteEndElement.
         /// </summary>
         public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
@@ -156,11 +155,6 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             base.WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             base.WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
             base.WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
-                        
-            // This method opens no element itself. The call closes the element that was open on
-            // the writer when WriteSettings was entered, so the caller must have started one. The
-            // call is skipped entirely on the early return for other models.
-            writer.WriteEndElement();
         }
 
         /// <summary>
