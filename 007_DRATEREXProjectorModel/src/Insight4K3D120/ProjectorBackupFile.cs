@@ -23,8 +23,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
             Projector projector = null;
-            // Only this model's projector is handled. Any other projector type writes nothing, and
-            // the early return also skips the WriteEndElement at the end.
+            // Only this model's projector is handled. Any other projector type writes nothing.
             if (baseprojector is Projector)
                 projector = (Projector)baseprojector;
             else
@@ -130,12 +129,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
             WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
-
-            // This method writes no start element, so the element closed here must have been
-            // opened before WriteSettings was called. Removing this line leaves the XML
-            // unbalanced, and adding a start element here would need a matching change on the read
-            // side.
-            writer.WriteEndElement();
             #endregion
         }
 
