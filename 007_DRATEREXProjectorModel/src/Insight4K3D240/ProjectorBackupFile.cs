@@ -19,7 +19,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         {
             // This branch tests for the Insight4K3D360 projector type, while ReadSettings tests
             // for this namespace's Projector type. For any other type the method returns without
-            // writing anything, so the root element is left unclosed here.
+            // writing anything.
             DRATEREX.Projector.Model.Insight4K3D240.Projector projector;
             if (baseprojector is Model.Insight4K3D240.Projector)
                 projector = (Model.Insight4K3D240.Projector)baseprojector;
@@ -127,10 +127,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
             WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
-
-            //close the root element only
-            //(let the parent method close the document)
-            writer.WriteEndElement();
 
         }
 
