@@ -234,14 +234,14 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             System.Net.IPAddress ipAddress = default(System.Net.IPAddress);
 
             //Validate Lan IP Address Param
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out ipAddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
             //Validate Lan Subnet Param
-            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
