@@ -262,20 +262,20 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
         /// Both the IP text and the subnet text must pass IPAddress.TryParse before anything is
         /// stored, and this holds even when DHCP is selected. On the first failure a warning is
         /// shown and the handler returns with nothing changed or sent. The parsed address is
-        /// discarded; the original text is what gets stored. Passing the check only means TryParse
-        /// accepts the text, and TryParse also accepts IPv6 forms.
+        /// discarded; the original text is what gets stored. Passing the check means TryParse
+        /// accepts the text and it has four dotted parts.
         /// </summary>
         private void buttonApplyLan_Clicked(object sender, System.EventArgs e)
         {
             IPAddress address;
 
-            if (!IPAddress.TryParse(paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
