@@ -262,11 +262,11 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
       IPAddress lanIP;
 
       // Validate IP Address
-      if (!IPAddress.TryParse(paramLanIP.Value, out lanIP))
+      if (!IPAddress.TryParse(paramLanIP.Value, out lanIP) || paramLanIP.Value.Split('.').Length != 4)
       {
         MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
       }
-      else if (!IPAddress.TryParse(paramLanSubnet.Value, out lanIP))
+      else if (!IPAddress.TryParse(paramLanSubnet.Value, out lanIP) || paramLanSubnet.Value.Split('.').Length != 4)
       {
         MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
       }
