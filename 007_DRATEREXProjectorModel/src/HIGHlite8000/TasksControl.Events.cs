@@ -997,16 +997,16 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             IPAddress addressIp;
             IPAddress subnetIp;
 
-            // IPAddress.TryParse also accepts IPv6 text and short forms such as "10.1", so passing
-            // this check does not prove a four-part IPv4 address; the parsed value is only a
-            // format check and the original string is what gets stored.
-            if (!IPAddress.TryParse(paramLanIP.Value, out addressIp))
+            // IPAddress.TryParse also accepts short forms such as "10.1", so the text must also
+            // have four dotted parts; the parsed value is only a format check and the original
+            // string is what gets stored.
+            if (!IPAddress.TryParse(paramLanIP.Value, out addressIp) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out subnetIp))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out subnetIp) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
