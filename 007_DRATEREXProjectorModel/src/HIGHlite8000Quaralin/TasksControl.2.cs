@@ -302,14 +302,14 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             System.Net.IPAddress ipAddress;
             // Only the result of TryParse matters: the parsed ipAddress is never read, and the
             // value stored later is the text as entered.
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out ipAddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            // The subnet goes through the same address parser, so any text accepted as an address
-            // passes; the mask's form is not checked.
-            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+            // The subnet goes through the same checks, so any four-part text accepted as an
+            // address passes; the mask's form is not checked.
+            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
