@@ -260,12 +260,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 			IPAddress address;
 			// The parsed address is discarded; TryParse serves only as a format check, and the
 			// original string is what gets stored.
-			if (!IPAddress.TryParse(paramLanIP.Value, out address))
+			if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
-			else if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+			else if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
