@@ -613,12 +613,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             // Each address field is checked in turn, and the first invalid one shows a warning and
             // returns before anything is written. ipAddr is only the out target, because the text
             // as typed is what gets stored.
-            if(!IPAddress.TryParse( paramLanIP.Value, out ipAddr))
+            if(!IPAddress.TryParse( paramLanIP.Value, out ipAddr) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddr))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddr) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -630,7 +630,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             {
                 // The same out variable is reused for every address field; its value is never
                 // read.
-                if (!IPAddress.TryParse(paramLanGateway.Value, out ipAddr))
+                if (!IPAddress.TryParse(paramLanGateway.Value, out ipAddr) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
