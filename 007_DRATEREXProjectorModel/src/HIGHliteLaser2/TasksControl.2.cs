@@ -337,15 +337,15 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress ip;
-            if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (paramLanGateway.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanGateway.Value, out ip))
+            else if (paramLanGateway.Value.Trim().Length > 0 && (!IPAddress.TryParse(paramLanGateway.Value, out ip) || paramLanGateway.Value.Split('.').Length != 4))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
