@@ -274,13 +274,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
 
             // IP address and subnet are required; each failure shows a message and returns before
             // anything is written, so the projector keeps its current network settings.
-            if (!IPAddress.TryParse(paramLanIP.Value, out temp))
+            if (!IPAddress.TryParse(paramLanIP.Value, out temp) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out temp))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out temp) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -290,7 +290,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // written as it stands, while a non-blank value must parse as an IP address.
             if (paramLanGateway.Value.Trim().Length > 0)
             {
-                if (!IPAddress.TryParse(paramLanGateway.Value, out temp))
+                if (!IPAddress.TryParse(paramLanGateway.Value, out temp) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
