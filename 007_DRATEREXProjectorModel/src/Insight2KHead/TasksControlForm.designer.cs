@@ -217,11 +217,11 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 		private void buttonApplyLan_Clicked(object sender, EventArgs e)
 		{
 			System.Net.IPAddress ip;
-			if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out ip))
+			if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
-			else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out ip))
+			else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
