@@ -332,12 +332,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 
             // The address is checked before anything is stored, so an invalid entry leaves the
             // projector's LAN settings unchanged; the parsed value itself is not used.
-            if (!IPAddress.TryParse(paramLanIP.Value, out parseAddress))
+            if (!IPAddress.TryParse(paramLanIP.Value, out parseAddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out parseAddress))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out parseAddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
