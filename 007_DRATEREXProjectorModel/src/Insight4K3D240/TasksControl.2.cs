@@ -296,9 +296,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             // Both the IP and the subnet must parse before any field is assigned. If either fails,
             // the projector model is left unchanged and nothing is written. The DHCP value is not
             // validated.
-            if (!IPAddress.TryParse(paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             else
             {
