@@ -616,12 +616,12 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                 // the view is still selected, so a background view does not stay busy.
                 state.ViewElement.Busy = false;
 
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
-                    // The panel that is shown now is enabled or disabled according to the category
-                    // just read. This runs only for the selected view, on the non-SystemConfig
+                    // The panel that is shown now, the one for the category just read, is enabled
+                    // or disabled according to that category. This runs only for the selected view, on the non-SystemConfig
                     // path.
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
