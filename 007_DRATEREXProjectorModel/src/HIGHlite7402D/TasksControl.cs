@@ -539,16 +539,16 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 				// If the user selected another view element during the read, the stale result is
 				// not drawn. For example, a read starts for view A, the user picks view B, then
 				// the read ends: A.Busy becomes false but B's pages are left as they are.
-				if(stateData.ViewElement == _selectedView)
+				if(stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
 				{
 					// The read values go into the controls before UpdateTaskPaneUI runs. The
 					// panel's Enabled state is set last, once the page already holds the fresh
 					// settings.
 					DisplayTaskPaneParameters(stateData.Category);
 					UpdateTaskPaneUI(stateData.Category);
-					// Enables or disables whichever page the container currently shows, which need
-					// not be the page for stateData.Category. The choice is decided by
-					// IsTaskPaneEnabled for the category that was read.
+					// Enables or disables the page the container shows, the page for
+					// stateData.Category. The choice is decided by IsTaskPaneEnabled for the
+					// category that was read.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
 				}
 			}
