@@ -595,7 +595,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             }
 
             // Still current view?
-            if (asynState.ViewElement == _selectedView)
+            if (asynState.ViewElement == _selectedView && asynState.Category == _selectedcategory)
             {
                 // Example: a Lens read finishes after the user has moved to another projector
                 // view. Busy has already been cleared on the old view, this check fails, and the
