@@ -536,7 +536,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 				dataState.ViewElement.Busy = false;
 
 				// If we are viewing the element then update the UI
-				if (dataState.ViewElement == _selectedView)
+				if (dataState.ViewElement == _selectedView && dataState.Category == _selectedcategory)
 				{
 					// Busy has already been cleared above for any view element, selected or not,
 					// and only the selected one gets its controls refilled. For example, if a Lens
@@ -548,9 +548,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 					// category sees the freshly read parameters rather than the previous ones.
 					UpdateTaskPaneUI(dataState.Category);
 
-					// The enabled state is applied to whichever panel panelGroupContainer
-					// currently has selected, which need not be the pane for dataState.Category.
-					// It is set only after the values and UI have been updated.
+					// The enabled state is applied to the panel panelGroupContainer has selected,
+					// the pane for dataState.Category. It is set only after the values and UI have
+					// been updated.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(dataState.Category);
 				}
 			}
