@@ -536,15 +536,15 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 // The pane is redrawn only when the finished read belongs to the view now on
                 // screen. For example, if the user reads Color on one projector and then selects
                 // another before the reply arrives, that reply clears Busy but repaints nothing.
-                if (input.ViewElement == _selectedView)
+                if (input.ViewElement == _selectedView && input.Category == _selectedcategory)
                 {
                     // The parameter values are shown first, then the pane's UI state is updated
                     // for the category, and finally the enabled state is decided. Because of this
                     // order, enabling uses the values just displayed.
                     DisplayTaskPaneParameters(input.Category);
                     UpdateTaskPaneUI(input.Category);
-                    // Enabled is applied to the panel the container is showing at that moment. For
-                    // a Color read, IsTaskPaneEnabled(Color) decides whether that whole panel can
+                    // Enabled is applied to the panel the container is showing, the one for the
+                    // category read. For a Color read, IsTaskPaneEnabled(Color) decides whether that whole panel can
                     // be edited.
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(input.Category);
                 }
