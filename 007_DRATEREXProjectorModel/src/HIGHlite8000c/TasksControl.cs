@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 				// view the user left mid-read is not stuck busy when they return.
 				asyncState.ViewElement.Busy = false;
 
-				if (asyncState.ViewElement == _selectedView)
+				if (asyncState.ViewElement == _selectedView && asyncState.Category == _selectedcategory)
 				{
 					// Order matters here: the read values are loaded into the controls first, then
 					// UpdateTaskPaneUI adjusts the page for the same category. Only after that is
