@@ -522,12 +522,12 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 				// Only for the selected view element are the parameters shown, the pane UI updated
 				// and then the pane enabled or disabled, in that order. A completion for any other
 				// element stops after clearing Busy.
-				if (ReferenceEquals(state.ViewElement, _selectedView))
+				if (ReferenceEquals(state.ViewElement, _selectedView) && state.Category == _selectedcategory)
 				{
 					DisplayTaskPaneParameters(state.Category);
 					UpdateTaskPaneUI(state.Category);
 					// The enabled state comes from IsTaskPaneEnabled for the finished category and
-					// is applied to whichever panel the container shows at that moment.
+					// is applied to the panel the container shows, the one for that category.
 					panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
 				}
 			}
