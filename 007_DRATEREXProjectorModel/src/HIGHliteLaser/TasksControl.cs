@@ -352,7 +352,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
                 // Reads for a projector that is no longer selected still clear its Busy flag. They
                 // do not touch the panes, so a late reply cannot overwrite another projector's
                 // values.
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
