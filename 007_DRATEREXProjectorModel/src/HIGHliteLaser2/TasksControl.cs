@@ -704,11 +704,11 @@ public partial class TasksControl : UserControl, ITasksControl
                     // view's panes are refreshed.
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
-                    // Enabled is set last, after the values and the UI have been refreshed. It is
-                    // decided by the category that was just read, not by the panel that happens to
-                    // be selected.
-                    panelGroupContainer.SelectedPanel.Enabled =
-                        this.IsTaskPaneEnabled(state.Category);
+                    // Enabled is set last, after the values and the UI have been refreshed, and
+                    // only when the category just read is the selected panel's.
+                    if (state.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled =
+                            this.IsTaskPaneEnabled(state.Category);
                 }
             }
         }
