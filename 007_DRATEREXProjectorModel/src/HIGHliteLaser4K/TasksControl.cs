@@ -623,7 +623,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     UpdateTaskPaneUI(asyncData.Category);
 
                     // set control visibility and automation settings
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
+                    if (asyncData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
                 }
             }
         }
