@@ -579,7 +579,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
                     this.UpdateTaskPaneUI(state.Category);
 
                     // Enable the task pane now
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+                    if (state.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
             }
             else
