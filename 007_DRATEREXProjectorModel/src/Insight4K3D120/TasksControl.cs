@@ -536,7 +536,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     UpdateTaskPaneUI(stateData.Category);
 
                     // Parameters are now read from projector so enable the panel
-                    this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+                    if (stateData.Category == _selectedcategory)
+                        this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             }
             else
