@@ -525,9 +525,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240 {
 				if (asyncData.ViewElement == this._selectedView) {
 					this.DisplayTaskPaneParameters(asyncData.Category);
 					this.UpdateTaskPaneUI(asyncData.Category);
-					// This sets Enabled on whichever panel is selected when the read completes.
-					// The value comes from IsTaskPaneEnabled for the category that was read.
-					this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(asyncData.Category);
+					// This sets Enabled on the selected panel when the read completes for its
+					// category. The value comes from IsTaskPaneEnabled for the category that was read.
+					if (asyncData.Category == this._selectedcategory)
+						this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(asyncData.Category);
 				}
 			} else {
 				// A Commands read refreshes the display only. It never changes Busy or the Enabled
