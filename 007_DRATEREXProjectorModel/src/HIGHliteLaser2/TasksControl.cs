@@ -724,9 +724,9 @@ public partial class TasksControl : UserControl, ITasksControl
         }
 
         /// <summary>
-        /// Unlike the category handler, this one does not touch Busy and does not check whether the
-        /// view is still selected. The pane for the parameter's category is redrawn whichever view
-        /// is selected, and no UpdateTaskPaneUI call or Enabled change follows.
+        /// Unlike the category handler, this one does not touch Busy. The pane for the parameter's
+        /// category is redrawn only while its view is selected, and no UpdateTaskPaneUI call or
+        /// Enabled change follows.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
@@ -740,7 +740,8 @@ public partial class TasksControl : UserControl, ITasksControl
             // when DisplayTaskPaneParameters runs.
             projector.EndReadParameter(asyncResult);
             // Determine how this control has changed
-            DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(state.Category);
         }
         #endregion
     }
