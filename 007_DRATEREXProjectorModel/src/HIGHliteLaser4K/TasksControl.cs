@@ -654,10 +654,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             // optionally call EndXXX method to ensure exception if any is thrown
             projector.EndReadParameter(asyncResult);
 
-            // Unlike the category callback, this path neither compares against the selected view
-            // element nor changes Busy. It only redisplays the parameters of the category that was
-            // read.
-            DisplayTaskPaneParameters(asyncData.Category);
+            // Unlike the category callback, this path does not change Busy. It only redisplays the
+            // parameters of the category that was read, for the selected view element.
+            if (asyncData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncData.Category);
         }
 
         #endregion
