@@ -614,8 +614,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         {
             // Update the UI with new values
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
-            // Unlike the category path, this refreshes parameters for state.Category whichever
-            // view is selected. It leaves Busy and the pane's Enabled state unchanged and does not
+            // Like the category path, this refreshes parameters for state.Category only for the
+            // selected view. It leaves Busy and the pane's Enabled state unchanged and does not
             // call UpdateTaskPaneUI.
             Projector projector = (Projector)state.ViewElement.Projector;
 
@@ -623,7 +623,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             projector.EndReadParameter(asyncResult);
 
             // Update the UI with the new parameter category
-            this.DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == _selectedView)
+                this.DisplayTaskPaneParameters(state.Category);
         }
 
         #endregion Projector State Event Handlers
