@@ -570,9 +570,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // The read is completed before any value is drawn.
             projector.EndReadParameter(asyncResult);
 
-            // Redraws every parameter of the category, not only the one that was read. There is no
-            // check here against the selected view or Busy.
-            DisplayTaskPaneParameters(stateData.Category);
+            // Redraws every parameter of the category, not only the one that was read, for the
+            // selected view only. There is no check here against Busy.
+            if (stateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(stateData.Category);
         }
 
         #region Event handlers
