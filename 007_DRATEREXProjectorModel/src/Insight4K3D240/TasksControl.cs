@@ -548,9 +548,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240 {
 		}
 		
 		/// <summary>
-		/// Finishes a single parameter read and redraws the pane for its category. Unlike the
-		/// category callback, it does not compare the element with _selectedView and leaves Busy as
-		/// it is.
+		/// Finishes a single parameter read and redraws the pane for its category while the element
+		/// is _selectedView. Unlike the category callback, it leaves Busy as it is.
 		/// </summary>
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult) {
 			AsyncStateData asyncData = asyncResult.AsyncState as AsyncStateData;
@@ -559,7 +558,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240 {
 			// happens before the pane for asyncData.Category is redrawn.
 			projector.EndReadParameter(asyncResult);
 			// display read values
-			this.DisplayTaskPaneParameters(asyncData.Category);
+			if (asyncData.ViewElement == this._selectedView)
+				this.DisplayTaskPaneParameters(asyncData.Category);
 		}
 		
 		/// <summary>
