@@ -276,6 +276,8 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 			// that check _selectedProjector then do nothing.
 			_selectedProjector = viewElement.Projector as Projector;
 
+			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
 			if (viewElement.IsProjectorConnected && !viewElement.Locked)
 			{
 				// The system configuration is read first because InitializeTaskPanes decides
@@ -289,7 +291,6 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
 				if (panelGroupContainer.SelectedPanel != taskPaneHome)
 					DisplayTaskPane(panelGroupContainer.SelectedPanel);
 			}
-			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 		}
 		/// <summary>
 		/// A pane without a Tag keeps the previous category, so the enable decision for such a pane
