@@ -270,6 +270,9 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             // check for null, and IsTaskPaneEnabled reports every category as disabled.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // Update task view panel group.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
             // Update parameter values.
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
@@ -284,9 +287,6 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
                 if (panelGroupContainer.SelectedPanel != taskPaneHome)
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
             }
-
-            // Update task view panel group.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
