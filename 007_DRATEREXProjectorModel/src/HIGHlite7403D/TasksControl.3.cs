@@ -312,6 +312,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 			// The as cast gives null when the view's projector is not this model's Projector type.
 			// Later methods test _selectedProjector for null, so in that case they do nothing.
 			_selectedProjector = viewElement.Projector as Projector;
+			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 			if (viewElement.IsProjectorConnected && !viewElement.Locked)
 			{
 				// This must run before InitializeTaskPanes. When the read reports true, it sets
@@ -327,8 +328,6 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 					DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
 			}
-
-			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 		}
 
 		/// <summary>
