@@ -291,6 +291,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             // type, and most methods then return early or the pane reports disabled.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // Refresh the enabled state of the task pane
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 // The system configuration is read first because InitializeTaskPanes uses
@@ -306,9 +309,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                 if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
             }
-
-            // Refresh the enabled state of the task pane
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
