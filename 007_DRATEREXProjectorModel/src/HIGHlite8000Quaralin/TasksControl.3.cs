@@ -276,6 +276,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                 // The 'as' cast yields null for a projector of another type, and IsTaskPaneEnabled
                 // then refuses every page for it.
                 this._selectedProjector = viewElement.Projector as Projector;
+                // Runs for a disconnected or locked view too, where IsTaskPaneEnabled returns
+                // false, so the page stays visible but unusable.
+                panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     // Must run before InitializeTaskPanes, which decides PIP versus edge-blend
@@ -291,9 +294,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                         this.DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-                // Runs for a disconnected or locked view too, where IsTaskPaneEnabled returns
-                // false, so the page stays visible but unusable.
-                panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
             }
         }
 
