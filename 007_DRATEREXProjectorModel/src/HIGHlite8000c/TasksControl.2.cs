@@ -260,6 +260,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                 // IsTaskPaneEnabled then reports every category as disabled.
                 _selectedProjector = viewElement.Projector as Projector;
 
+                // enable the selected task if it should be enabled
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     // The configuration read comes first because, when it finishes at once, it
@@ -276,9 +279,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-
-                // enable the selected task if it should be enabled
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
