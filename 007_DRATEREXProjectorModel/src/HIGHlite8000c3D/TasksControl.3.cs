@@ -278,6 +278,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
             // IsTaskPaneEnabled returns false and the pane ends disabled.
             _selectedProjector = viewElement.Projector as Projector;
 
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
             if (viewElement.IsProjectorConnected && !viewElement.Locked )
             {
                 // Must precede InitializeTaskPanes, which decides PIP against edge-blend from
@@ -293,8 +295,6 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
