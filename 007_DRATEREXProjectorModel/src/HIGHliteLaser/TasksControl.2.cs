@@ -619,6 +619,9 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 				_selectedProjector = viewElement.Projector as Projector;
 
 				// Can only enable taskpan if there is a projector connected
+				panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);
+
+				// Can only enable taskpan if there is a projector connected
 				if (viewElement.IsProjectorConnected && !viewElement.Locked)
 				{
 					// Load local cache from projector
@@ -631,9 +634,6 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 					if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
 						this.DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
-
-				// Can only enable taskpan if there is a projector connected
-				panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);
 			}
 		}
 
