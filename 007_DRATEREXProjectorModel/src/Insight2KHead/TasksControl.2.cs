@@ -834,6 +834,8 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                 _selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
                 _selectedProjector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
 
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
                 // Values are read and panes initialised only for a connected, unlocked projector.
                 // A locked view, such as one rebooting after a system config change, keeps its old
                 // pane contents.
@@ -847,8 +849,6 @@ namespace DRATEREX.Projector.Model.Insight2KHead {
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
