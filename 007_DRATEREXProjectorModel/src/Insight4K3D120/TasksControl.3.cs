@@ -961,8 +961,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 _selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
                 _selectedProjector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
 
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
                 // Panes are filled from the projector only when it can answer. Otherwise they keep
-                // their old contents and are disabled below.
+                // their old contents and are disabled above.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     // Refresh video software version from the Projector
@@ -974,8 +976,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                     if (!panelGroupContainer.SelectedPanel.Equals(taskPaneHome))
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
     }
