@@ -42,6 +42,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			_selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
 			_selectedProjector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
 
+			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
 			// Settings are only read from a projector that is connected and not locked; otherwise
 			// the current pane is only enabled or disabled.
 			if (viewElement.IsProjectorConnected && !viewElement.Locked)
@@ -55,8 +57,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 				if (panelGroupContainer.SelectedPanel != taskPaneHome)
 					DisplayTaskPane(panelGroupContainer.SelectedPanel);
 			}
-			
-			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 		}
 
 		void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
