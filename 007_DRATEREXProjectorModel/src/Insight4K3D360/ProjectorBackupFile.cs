@@ -27,8 +27,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
         /// <summary>
         /// Writes one parameter per command for the projector passed in. For any other projector
-        /// type it writes nothing and returns without closing an element. WriteEndElement at the
-        /// end closes an element opened by the caller, not here.
+        /// type it writes nothing.
         /// </summary>
         public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
@@ -158,11 +157,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             this.WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
             this.WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
-
-
-            // Closes the innermost element left open by the caller. This method opens no element,
-            // so the caller must have started one before calling.
-            writer.WriteEndElement();
         }
 
 
