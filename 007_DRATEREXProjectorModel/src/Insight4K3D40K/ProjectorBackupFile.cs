@@ -26,8 +26,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
             Projector projector = null;
-            // For any other projector model the method returns before writing anything, including
-            // the closing WriteEndElement at the end of this method.
+            // For any other projector model the method returns before writing anything.
             if (baseprojector is Projector)
                 projector = (Projector)baseprojector;
             else
@@ -145,11 +144,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             WriteParameter(writer, ProjectorCommand.TCGD1Data, projector.Tcgd1Data);
             WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
             WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
-
-            // This closes an element that is already open on the writer when the method is called,
-            // since no start element is written in this method. Any parameters added must go
-            // before this line.
-            writer.WriteEndElement();
         }
 
         /// <summary>
