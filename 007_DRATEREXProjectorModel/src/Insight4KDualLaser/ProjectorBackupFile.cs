@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // The given projector object must be a device object of this class.
             Projector projector = null;
             // Only this model's Projector type is handled. Any other projector makes the method
-            // return without writing anything, including the closing end element at the bottom.
+            // return without writing anything.
             if (baseprojector is Projector)
                 projector = (Projector)baseprojector;
             else
@@ -174,9 +174,6 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // from them rather than assigning new ones.
             WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
             WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
-
-            // Close the current projector element.
-            writer.WriteEndElement();
         } // public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
 
 
