@@ -27,8 +27,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
       public override void WriteSettings(System.Xml.XmlTextWriter writer,
             DRATEREX.Projector.Projector baseprojector)
       {
-         // Any other projector type returns before anything is written, including the closing end
-         // element at the bottom of this method.
+         // Any other projector type returns before anything is written.
          Projector projector = null;
          if (baseprojector is Projector)
             projector = (Projector)baseprojector;
@@ -147,10 +146,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
          WriteParameter(writer, ProjectorCommand.TCGD2Data, projector.Tcgd2Data);
 
          WriteParameter(writer, ProjectorCommand.MCGDData, projector.McgdData);
-
-         // Closes an element that this method never opens, so the caller must already have started
-         // it. This call is skipped when the early return above is taken.
-         writer.WriteEndElement();
       }
       #endregion
 
