@@ -310,11 +310,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress test;
-            if (!IPAddress.TryParse(paramLanIP.Value,out test))
+            if (!IPAddress.TryParse(paramLanIP.Value,out test) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.","Error",MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out test))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out test) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
