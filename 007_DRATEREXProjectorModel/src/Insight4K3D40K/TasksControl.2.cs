@@ -300,11 +300,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
         {
             // The address and the subnet must both parse before any field is assigned, so a bad
             // entry leaves all three LAN settings unchanged. The DHCP flag is not validated.
-            if (!IPAddress.TryParse(paramLanIP.Value, out IPAddress address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out IPAddress address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
