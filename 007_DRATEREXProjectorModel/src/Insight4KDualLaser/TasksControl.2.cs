@@ -316,11 +316,11 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             // Both the IP and the subnet must parse before anything is stored. The parsed address
             // is discarded and only the entered strings are kept. If either check fails, the
             // projector model is left untouched.
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out tmpIP))
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out tmpIP) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out tmpIP))
+            else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out tmpIP) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK,MessageBoxIcon.Warning);
             }
