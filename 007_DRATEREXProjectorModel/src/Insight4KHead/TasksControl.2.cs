@@ -301,15 +301,15 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress ip;
-            // TryParse accepts IPv6 and shorthand forms such as "10.1" as well as dotted quads.
-            // Only the text is checked here, not whether it is a usable host or mask.
-            if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+            // The text must parse and have four dotted parts. Only the text is checked here, not
+            // whether it is a usable host or mask.
+            if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
