@@ -309,12 +309,12 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         {
             System.Net.IPAddress ip;
 
-            if (!System.Net.IPAddress.TryParse(this.paramLanIP.Value, out ip))
+            if (!System.Net.IPAddress.TryParse(this.paramLanIP.Value, out ip) || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (!System.Net.IPAddress.TryParse(this.paramLanSubnet.Value, out ip))
+            if (!System.Net.IPAddress.TryParse(this.paramLanSubnet.Value, out ip) || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
