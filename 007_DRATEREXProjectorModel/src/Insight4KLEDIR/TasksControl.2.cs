@@ -398,14 +398,14 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             System.Net.IPAddress _address;
             // TryParse is used only as a format check. The parsed _address is discarded, and the
             // original text from paramLanIP is what gets stored.
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out _address))
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out _address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // The subnet goes through the same parser, reusing _address. Either failure shows a
             // warning and returns before any projector property is changed.
-            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out _address))
+            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out _address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
