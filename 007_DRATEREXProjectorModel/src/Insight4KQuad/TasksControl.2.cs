@@ -505,14 +505,14 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 			IPAddress address;
 
 			// check IP address
-			if( !IPAddress.TryParse( paramLanIP.Value, out address ) )
+			if( !IPAddress.TryParse( paramLanIP.Value, out address ) || paramLanIP.Value.Split('.').Length != 4 )
 			{
 				MessageBox.Show( "Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return;
 			}
 
 			// check subnet
-			if( !IPAddress.TryParse( paramLanSubnet.Value, out address ) )
+			if( !IPAddress.TryParse( paramLanSubnet.Value, out address ) || paramLanSubnet.Value.Split('.').Length != 4 )
 			{
 				// Returning here leaves LanIP unchanged as well, because the model is only updated
 				// after both checks pass.
