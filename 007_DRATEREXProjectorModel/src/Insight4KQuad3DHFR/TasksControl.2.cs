@@ -365,14 +365,13 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             // Only whether parsing succeeds matters. The parsed value is discarded, and the raw
             // text is what gets stored on the projector.
             IPAddress iPAddress;
-            // IPAddress.TryParse also accepts IPv6 text and shortened IPv4 forms. Passing only
-            // means the text parses as some address, not that it is written as four dotted parts.
-            if (!IPAddress.TryParse(this.paramLanIP.Value, out iPAddress))
+            // The text must parse with IPAddress.TryParse and be written as four dotted parts.
+            if (!IPAddress.TryParse(this.paramLanIP.Value, out iPAddress) || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out iPAddress))
+            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out iPAddress) || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
