@@ -389,18 +389,17 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
         /// <summary>
         /// Both texts must parse before any property is assigned, so an invalid subnet leaves the
         /// stored IP unchanged too. The parsed address in `l` is discarded and the raw text is
-        /// stored. `IPAddress.TryParse` also accepts shorthand forms such as a bare number, so
-        /// passing only means the text parses as some IPv4 or IPv6 address.
+        /// stored. Each text must parse with `IPAddress.TryParse` and have four dotted parts.
         /// </summary>
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress l;
-            if (!IPAddress.TryParse(this.paramLanIP.Value, out l))
+            if (!IPAddress.TryParse(this.paramLanIP.Value, out l) || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out l))
+            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out l) || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
