@@ -664,17 +664,16 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead {
         /// <summary>
         /// Both the IP and subnet text are checked with IPAddress.TryParse before anything is set
         /// on the projector. On the first failure, a warning is shown and the handler returns with
-        /// the projector's values unchanged. Any form that TryParse accepts, IPv6 text included,
-        /// passes the check.
+        /// the projector's values unchanged. The text must also have four dotted parts.
         /// </summary>
         private void buttonApplyLan_Clicked(object sender, EventArgs e) {
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out System.Net.IPAddress address)) {
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out System.Net.IPAddress address) || paramLanIP.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // The parsed address is not kept; only the text value is passed to the projector
             // below.
-            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out address)) {
+            if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
