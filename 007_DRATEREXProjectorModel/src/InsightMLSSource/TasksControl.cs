@@ -228,12 +228,12 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
         {
             IPAddress address;
 
-            if (!IPAddress.TryParse(this.paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(this.paramLanIP.Value, out address) || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out address))
+            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out address) || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
