@@ -571,9 +571,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 {
                     DisplayTaskPaneParameters(asyncData.Category);
                     UpdateTaskPaneUI(asyncData.Category);
-                    // The enabled state is decided by the category that was read. It is applied to
-                    // whichever panel is currently selected.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
+                    // The enabled state is decided by the category that was read. It is applied
+                    // only when that category is still the selected one.
+                    if (asyncData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
                 }
             }
 
