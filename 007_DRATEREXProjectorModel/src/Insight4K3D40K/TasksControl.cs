@@ -542,7 +542,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     UpdateTaskPaneUI(stateData.Category);
                     // The pane's Enabled state is recalculated only here, after a category other
                     // than Display has been read. A Display refresh leaves it as it was.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+                    if (stateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             }
             else
