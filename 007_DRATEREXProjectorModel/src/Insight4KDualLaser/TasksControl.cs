@@ -576,9 +576,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
                     UpdateTaskPaneUI(category);
                     // Values are written and the UI updated before the pane's enabled state is
                     // set, so a pane disabled while busy only becomes usable once it shows the
-                    // values just read. The state is set on whichever panel is selected when the
-                    // read completes.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(category);
+                    // values just read. The state is set only when the category read is still the
+                    // selected one.
+                    if (category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(category);
                 }
             }
             else
