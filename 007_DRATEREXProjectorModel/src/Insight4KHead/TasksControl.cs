@@ -559,12 +559,14 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             {
                 // Results for an element that is no longer selected leave the panes alone. For the
                 // selected element, the values are displayed, then UpdateTaskPaneUI runs for the same
-                // category, and then the selected panel's Enabled state is set from IsTaskPaneEnabled.
+                // category, and then the selected panel's Enabled state is set from IsTaskPaneEnabled
+                // when the category is still the selected one.
                 this.DisplayTaskPaneParameters(stateData.Category);
                 this.UpdateTaskPaneUI(stateData.Category);
 
                 // Enable or disable the task pane according to whether the category has finished updating or not...
-                this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(stateData.Category);
+                if (stateData.Category == this._selectedcategory)
+                    this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(stateData.Category);
             }
         }
 
