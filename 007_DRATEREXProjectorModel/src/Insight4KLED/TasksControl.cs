@@ -650,16 +650,15 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                     // A reference comparison with the view shown now. If the user switched
                     // projectors during the read, the values from the read are not drawn over
                     // another projector's pane.
-                    if (viewElement == _selectedView)
+                    if (viewElement == _selectedView && data.Category == _selectedcategory)
                     {
                         // Parameter values are displayed first, then the pane's UI is updated, and
                         // only then is enablement set. Enablement is decided by data.Category
                         // alone.
                         DisplayTaskPaneParameters(data.Category);
                         UpdateTaskPaneUI(data.Category);
-                        // Applies the enablement rule for data.Category to whichever panel the
-                        // container shows at this moment. That is not looked up from the category,
-                        // so it depends on that panel still being the one for this read.
+                        // Applies the enablement rule for data.Category to the panel the container
+                        // shows, which is the one for this read's category.
                         panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
                     }
             }
