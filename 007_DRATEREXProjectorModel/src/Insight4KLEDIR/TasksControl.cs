@@ -579,16 +579,16 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 // Keeps stale results off screen. Suppose a read begins for view A and the user
                 // then selects view B: _selectedView is now B, the test fails, and the pages keep
                 // showing B's values while A is only marked not busy.
-                if (asyncStateData.ViewElement == _selectedView)
+                if (asyncStateData.ViewElement == _selectedView && asyncStateData.Category == _selectedcategory)
                 {
                     // Values are written into the category's controls first. Next the page's UI is
                     // adjusted for that category, and the enabled state is set last, so it
                     // reflects the values just shown.
                     DisplayTaskPaneParameters(asyncStateData.Category);
                     UpdateTaskPaneUI(asyncStateData.Category);
-                    // Enabled comes from the category just read but is applied to whichever page
-                    // is selected at this moment. When it is false, every control on that page is
-                    // disabled along with it.
+                    // Enabled comes from the category just read and is applied to the selected
+                    // page, which is that category's page. When it is false, every control on that
+                    // page is disabled along with it.
                     this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
                 }
             }
