@@ -586,7 +586,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 				// Guards against results arriving late. Only the view still selected may redraw
 				// the pane, in this order: values first, then the rest of the pane UI, then the
 				// Enabled state.
-				if (state.ViewElement == _selectedView)
+				if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
 				{
 					DisplayTaskPaneParameters(state.Category);
 					UpdateTaskPaneUI(state.Category);
