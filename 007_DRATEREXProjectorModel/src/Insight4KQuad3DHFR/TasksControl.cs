@@ -666,7 +666,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 				// Reference comparison with _selectedView. For example, a read started for view A
 				// that finishes after view B is selected sets A's Busy to false, but nothing on
 				// the pages changes.
-				if (asyncState.ViewElement == _selectedView)
+				if (asyncState.ViewElement == _selectedView && asyncState.Category == _selectedcategory)
 				{
 					// Values are loaded into the controls first, then UpdateTaskPaneUI runs for
 					// the same category, and only after both is the shown pane's Enabled state
