@@ -417,9 +417,10 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                 {
                     DisplayTaskPaneParameters(asyncState.Category);
                     UpdateTaskPaneUI(asyncState.Category);
-                    // Enabled is set after the pane is redrawn, and it depends only on the
-                    // category that was read.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);
+                    // Enabled is set after the pane is redrawn, and only when the category that
+                    // was read is still the selected one.
+                    if (asyncState.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);
                 }
             }
         }
