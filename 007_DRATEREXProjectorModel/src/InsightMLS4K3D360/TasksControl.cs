@@ -565,14 +565,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 				// For example, if view A starts a Colour read and the user then selects view B,
 				// A's Busy flag is still cleared here. Because A is no longer _selectedView, B's
 				// pane is not redrawn with A's values.
-				if (data.ViewElement == _selectedView)
+				if (data.ViewElement == _selectedView && data.Category == _selectedcategory)
 				{
 					// Parameter values are displayed first and the pane's UI state is updated
 					// after, for the category that was read.
 					DisplayTaskPaneParameters(data.Category);
 					UpdateTaskPaneUI(data.Category);
-					// Enables or disables whichever panel is selected now, using the category of
-					// the read that just finished.
+					// Enables or disables the selected panel, which is the one for the category
+					// of the read that just finished.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
 				}
 			}
