@@ -455,11 +455,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead {
                 stateData.ViewElement.Busy = false;
                 if (stateData.ViewElement == _selectedView) {
                     // Order matters: the values are displayed, then the pane UI is updated for the
-                    // category, and finally the enabled state is applied to the panel currently
-                    // selected in the container.
+                    // category, and finally the enabled state is applied to the selected panel
+                    // when the category is still the selected one.
                     DisplayTaskPaneParameters(stateData.Category);
                     UpdateTaskPaneUI(stateData.Category);
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+                    if (stateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             }
             else {
