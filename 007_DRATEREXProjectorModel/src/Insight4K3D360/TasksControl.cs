@@ -612,9 +612,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // throws, nothing is displayed.
             projector.EndReadParameter(asyncResult);
 
-            // Unlike the category handler, this has no check against _selectedView and leaves Busy
-            // alone. The page for the stored category is refreshed whichever view is selected.
-            DisplayTaskPaneParameters(asyncData.Category);
+            // Unlike the category handler, this leaves Busy alone. The page for the stored category
+            // is refreshed only while the read's view is selected.
+            if (asyncData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncData.Category);
         }
 
         #endregion Overrides
