@@ -578,7 +578,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             // Ending the read first completes the operation, so the new value is there when the
             // pane is redrawn.
             projector.EndReadParameter(asyncResult);
-            DisplayTaskPaneParameters(stateData.Category);
+            if (stateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(stateData.Category);
         }
         #endregion
 
