@@ -626,7 +626,8 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
             projector.EndReadParameter(asyncResult);
 
             // Refresh Group Panel
-            DisplayTaskPaneParameters(stateData.Category);
+            if (stateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(stateData.Category);
         }
 
         #endregion
