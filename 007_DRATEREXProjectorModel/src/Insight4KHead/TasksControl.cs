@@ -598,9 +598,9 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // when this method was called
             AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
             // The same precondition applies: the request's state must be an AsyncStateData, or
-            // this throws before EndReadParameter. Unlike a category read, a parameter read
-            // refreshes the display whether or not its element is still the selected view. It also
-            // leaves Busy and the panel's Enabled state untouched.
+            // this throws before EndReadParameter. Like a category read, a parameter read refreshes
+            // the display only while its element is still the selected view. It leaves Busy and the
+            // panel's Enabled state untouched.
             Projector projector = (Projector)stateData.ViewElement.Projector;
 
 
@@ -608,7 +608,8 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             projector.EndReadParameter(asyncResult);
 
             // Update the task pane's parameter display
-            this.DisplayTaskPaneParameters(stateData.Category);
+            if (stateData.ViewElement == _selectedView)
+                this.DisplayTaskPaneParameters(stateData.Category);
         }
         #endregion
 
