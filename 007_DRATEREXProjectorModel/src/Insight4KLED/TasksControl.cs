@@ -688,9 +688,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         }
 
         /// <summary>
-        /// Completes a single-parameter read. Unlike the category handler, it neither compares the
-        /// view with _selectedView nor changes Busy or Enabled. The redraw runs whichever projector
-        /// is selected. As in the category handler, the state must be an AsyncStateData, or the
+        /// Completes a single-parameter read. Unlike the category handler, it changes neither Busy
+        /// nor Enabled. The redraw runs only while the read's view is selected. As in the category
+        /// handler, the state must be an AsyncStateData, or the
         /// next line throws NullReferenceException.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
@@ -701,7 +701,8 @@ namespace DRATEREX.Projector.Model.Insight4KLED
             // Redraws the whole category that the parameter belongs to rather than only the
             // parameter that was read. A single read therefore refreshes every value shown for
             // data.Category.
-            DisplayTaskPaneParameters(data.Category);
+            if (viewElement == _selectedView)
+                DisplayTaskPaneParameters(data.Category);
         }
 
         /// <summary>
