@@ -626,10 +626,10 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
             asyncStateData.ViewElement.Projector.EndReadParameter(asyncResult);
 
             // Redisplays the whole category stored in the state, not only the one parameter's
-            // control. Unlike the category path, it does this without comparing against
-            // _selectedView and without clearing Busy, calling UpdateTaskPaneUI or changing
-            // Enabled.
-            DisplayTaskPaneParameters(asyncStateData.Category);
+            // control, only while the read's view is selected. Unlike the category path, it does
+            // this without clearing Busy, calling UpdateTaskPaneUI or changing Enabled.
+            if (asyncStateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncStateData.Category);
         }
 
         //================================================================================
