@@ -614,10 +614,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 		}
 
 		/// <summary>
-		/// Finishes a single-parameter read and redraws the values of its category. Unlike the
-		/// category handler, it does not check whether the view is still selected and does not
-		/// touch Busy, UpdateTaskPaneUI or the Enabled state. The same AsyncStateData precondition
-		/// on AsyncState applies.
+		/// Finishes a single-parameter read and redraws the values of its category while the view
+		/// is still selected. Unlike the category handler, it does not touch Busy,
+		/// UpdateTaskPaneUI or the Enabled state. The same AsyncStateData precondition on
+		/// AsyncState applies.
 		/// </summary>
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
 		{
@@ -625,7 +625,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 
 			state.ViewElement.Projector.EndReadParameter(asyncResult);
 
-			DisplayTaskPaneParameters(state.Category);
+			if (state.ViewElement == _selectedView)
+				DisplayTaskPaneParameters(state.Category);
 		}
 
 		/// <summary>
