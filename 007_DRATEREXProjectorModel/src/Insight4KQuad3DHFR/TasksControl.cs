@@ -701,9 +701,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 
 		/// <summary>
 		/// Finishes a single-parameter read, with the same AsyncStateData precondition as the
-		/// category path. Unlike that path, it neither compares against _selectedView nor clears
-		/// Busy, and it skips UpdateTaskPaneUI. It always redisplays the parameters of the read's
-		/// category, whichever view started the read.
+		/// category path. Unlike that path, it doesn't clear Busy, and it skips UpdateTaskPaneUI.
+		/// It redisplays the parameters of the read's category while the view that started the
+		/// read is selected.
 		/// </summary>
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
 		{
@@ -713,7 +713,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 			// back into the controls.
 			asyncState.ViewElement.Projector.EndReadParameter(asyncResult);
 
-			DisplayTaskPaneParameters(asyncState.Category);
+			if (asyncState.ViewElement == _selectedView)
+				DisplayTaskPaneParameters(asyncState.Category);
 		}
     #endregion
 
