@@ -435,8 +435,8 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
         }
 
         /// <summary>
-        /// Unlike the category callback, this one has no selected-view check and no Busy change. It
-        /// redraws the panes for the category whichever view is selected.
+        /// Unlike the category callback, this one makes no Busy change. It redraws the panes for the
+        /// category while the read's view is selected.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
@@ -449,7 +449,8 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
 
             // The category comes from the async state, not from _selectedcategory, so the pane
             // that is redrawn is the one the read was issued for.
-            DisplayTaskPaneParameters(asyncState.Category);
+            if (view == _selectedView)
+                DisplayTaskPaneParameters(asyncState.Category);
         }
         #endregion
 
