@@ -595,8 +595,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 		}
 
 		/// <summary>
-		/// Completes a single-parameter read. Unlike the category handler, it does not check
-		/// _selectedView, does not touch Busy or Enabled, and does not call UpdateTaskPaneUI.
+		/// Completes a single-parameter read. Unlike the category handler, it does not touch Busy
+		/// or Enabled, and does not call UpdateTaskPaneUI.
 		/// </summary>
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
 		{
@@ -605,9 +605,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 			// Ends the read before anything is displayed. This runs for every completion, so each
 			// single-parameter read started is also ended.
 			data.ViewElement.Projector.EndReadParameter(asyncResult);
-			// Redraws the values for the category stored in the read's state, whichever view is on
-			// screen now.
-			DisplayTaskPaneParameters(data.Category);
+			// Redraws the values for the category stored in the read's state while its view is on
+			// screen.
+			if (data.ViewElement == _selectedView)
+				DisplayTaskPaneParameters(data.Category);
 		}
 
 		#endregion
