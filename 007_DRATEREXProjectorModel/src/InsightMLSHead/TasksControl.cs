@@ -483,13 +483,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead {
 
         /// <summary>
         /// Ends a single-parameter read and redisplays the parameters of the read's category.
-        /// Unlike the category handler, it does not compare the view element with the selected view
-        /// and does not change Busy or the enabled state.
+        /// Only the selected view is redisplayed. Unlike the category handler, it does not change
+        /// Busy or the enabled state.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult) {
             var stateData = asyncResult.AsyncState as AsyncStateData;
             stateData.ViewElement.Projector.EndReadParameter(asyncResult);
-            DisplayTaskPaneParameters(stateData.Category);
+            if (stateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(stateData.Category);
         }
 
         #endregion
