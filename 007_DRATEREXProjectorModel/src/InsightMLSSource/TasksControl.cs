@@ -149,7 +149,8 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
 
             state.ViewElement.Projector.EndReadParameter(asyncResult);
-            this.DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == this._selectedView)
+                this.DisplayTaskPaneParameters(state.Category);
         }
 
         #endregion
