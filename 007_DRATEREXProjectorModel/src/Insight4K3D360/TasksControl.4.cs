@@ -42,6 +42,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 // selected projector has its handlers detached first.
                 _selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler( _selectedProjector_VideoSoftwareVersionChanged );
                 _selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler( _selectedProjector_VideoBoardIdChanged );
+                // This uses the category remembered from the last panel change, not the panel's
+                // own Tag. After a deselect, the home pane keeps whatever category was last
+                // selected until SelectedPanelChanged runs again.
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     ReadVideoSoftwareVersionAndBoardId();
@@ -52,10 +56,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                     if( panelGroupContainer.SelectedPanel != taskPaneHome )
                         DisplayTaskPane( panelGroupContainer.SelectedPanel );
                 }
-                // This uses the category remembered from the last panel change, not the panel's
-                // own Tag. After a deselect, the home pane keeps whatever category was last
-                // selected until SelectedPanelChanged runs again.
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
             }
         }
 
