@@ -1061,9 +1061,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 				_selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
 				_selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
 
+				panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 				// Reading from the projector and filling the panes happens only when it is
 				// connected and not locked. Otherwise the panes keep their previous contents and
-				// are enabled according to the category check below.
+				// are enabled according to the category check above. A pane whose read is queued stays
+				// disabled until it completes.
 				if (viewElement.IsProjectorConnected && !viewElement.Locked)
 				{
 					ReadVideoSoftwareVersionAndBoardId();
@@ -1072,8 +1074,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 					// pane has no values of its own to reload.
 					if (panelGroupContainer.SelectedPanel != taskPaneHome) DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
-
-				panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 			}
 		}
 		#endregion
