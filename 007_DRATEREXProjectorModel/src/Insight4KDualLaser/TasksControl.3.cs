@@ -1018,6 +1018,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
         _selectedProjector = viewElement.Projector as Projector;
         _selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
         _selectedProjector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
+        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         // Nothing is read from a disconnected or locked projector; the pages keep their previous
         // content and only their enabled state is updated.
         if ((viewElement.IsProjectorConnected && !viewElement.Locked))
@@ -1028,7 +1029,6 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
           if (panelGroupContainer.SelectedPanel != taskPaneHome)
             DisplayTaskPane(panelGroupContainer.SelectedPanel);
         }
-        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
       }
     }
 
