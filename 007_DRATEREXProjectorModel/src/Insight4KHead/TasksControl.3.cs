@@ -905,6 +905,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 // same view again does not add them twice.
                 this._selectedProjector.VideoSoftwareVersionChanged += this._selectedProjector_VideoSoftwareVersionChanged;
                 this._selectedProjector.VideoBoardIdChanged += this._selectedProjector_VideoBoardIdChanged;
+                this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     this.ReadVideoSoftwareVersionAndBoardId();
@@ -914,7 +915,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome)
                         this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
-                this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
             }
         }
 
