@@ -1272,6 +1272,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                 _selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
                 _selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
 
+                // Runs for every selected view, connected or not, so a disconnected or locked view
+                // still gets the enabled state that IsTaskPaneEnabled reports.
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // networked projector
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
@@ -1287,10 +1290,6 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-
-                // Runs for every selected view, connected or not, so a disconnected or locked view
-                // still gets the enabled state that IsTaskPaneEnabled reports.
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
