@@ -1069,6 +1069,8 @@ csMatrix )
                 _selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler( _selectedProjector_VideoSoftwareVersionChanged );
                 _selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler( _selectedProjector_VideoBoardIdChanged );
 
+                // update the task pane availablity
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
                 // only enable edit if active and unlocked view is selected
                 if ( viewElement.IsProjectorConnected && !viewElement.Locked )
                 {
@@ -1087,8 +1089,6 @@ csMatrix )
                         DisplayTaskPane( panelGroupContainer.SelectedPanel );
                     }
                 }
-                // update the task pane availablity
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
             }
         }
 
