@@ -1092,6 +1092,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
         _selectedProjector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
 
 
+        // Set enabled state
+        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         // Panes are filled from the projector only when it is connected and the view is not
         // locked. Otherwise the previous pane content stays and only the enabled state is updated.
         if (viewElement.IsProjectorConnected && !viewElement.Locked)
@@ -1103,8 +1105,6 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
           if (!Equals(panelGroupContainer.SelectedPanel, taskPaneHome))
             DisplayTaskPane(panelGroupContainer.SelectedPanel);
         }
-        // Set enabled state
-        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
       }
     }
 
