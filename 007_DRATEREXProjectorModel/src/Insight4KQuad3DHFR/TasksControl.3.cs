@@ -918,6 +918,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 				_selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
 				_selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
 
+				panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);
 				// The device is read and the panes filled only when the projector is connected and
 				// the view is not locked. Otherwise the selection changes but the controls keep
 				// their values.
@@ -932,8 +933,6 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
 					if(panelGroupContainer.SelectedPanel!=taskPaneHome)
 						DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
-
-				panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);
 			}
 		}
 
