@@ -556,13 +556,13 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
                 // The 'as' cast leaves _projector null if the view holds another projector type,
                 // which IsTaskPaneEnabled then treats as disabled.
                 _projector = viewElement.Projector as Projector;
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     InitializeTaskPanes(viewElement);
                     if (!object.ReferenceEquals(panelGroupContainer.SelectedPanel, taskPaneHome))
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
