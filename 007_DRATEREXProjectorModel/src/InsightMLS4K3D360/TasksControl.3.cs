@@ -954,6 +954,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
             _selectedProjector = viewElement.Projector as DRATEREX.Projector.Model.SatelliteInsightHead4K3D360.Projector;
             _selectedProjector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
             _selectedProjector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
+            // Runs for connected and disconnected views alike, so the page's enabled state is
+            // always set from the current category after a selection.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 ReadVideoSoftwareVersionAndBoardId();
@@ -965,9 +968,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-            // Runs for connected and disconnected views alike, so the page's enabled state is
-            // always set from the current category after a selection.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
