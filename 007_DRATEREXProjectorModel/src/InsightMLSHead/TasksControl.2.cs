@@ -463,8 +463,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
       _selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
       _selectedProjector.VideoBoardIdChanged += _selectedProjector_VideoBoardIdChanged;
 
+      panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
       // Device reads happen only while connected and unlocked; otherwise the view is just stored
-      // and the current pane is enabled or disabled below. A non-home pane that is already showing
+      // and the current pane is enabled or disabled above. A non-home pane that is already showing
       // is displayed again so it reloads for the newly selected projector.
       if (viewElement.IsProjectorConnected && !viewElement.Locked)
       {
@@ -473,8 +474,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         if (panelGroupContainer.SelectedPanel != taskPaneHome)
           DisplayTaskPane(panelGroupContainer.SelectedPanel);
       }
-
-      panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
     }
 
 
