@@ -717,6 +717,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             // IsTaskPaneEnabled keeps every page disabled.
             this._selectedProjector = viewElement.Projector as Projector;
 
+            this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 this.InitializeTaskPanes(viewElement);
@@ -728,7 +729,6 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
                     this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
             }
-            this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
         }
 
         #endregion
