@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramLamp1Starts.Indent2 = 130;
             paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             paramLamp1Starts.Name = "paramLamp1Starts";
-            paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
+            paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
             paramLamp1Starts.Size = new System.Drawing.Size(278, 27);
             paramLamp1Starts.TabIndex = 9;
             paramLamp1Starts.TabStop = false;
