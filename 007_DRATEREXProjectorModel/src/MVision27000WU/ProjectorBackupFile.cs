@@ -17,14 +17,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         }
 
         /// <summary>
-        /// Writes this model's settings as parameters keyed by ProjectorCommand, then ends the
-        /// enclosing element.
+        /// Writes this model's settings as parameters keyed by ProjectorCommand into the
+        /// enclosing element; the caller closes it.
         /// </summary>
         public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
             Projector projector = null;
-            // Any other projector model is ignored without error and nothing is written, so the
-            // caller's open element stays unclosed for that model.
+            // Any other projector model is ignored without error and nothing is written.
             if (baseprojector is Projector)
                 projector = (Projector)baseprojector;
             else
@@ -99,10 +98,6 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
 
             WriteParameter(writer, ProjectorCommand.NoSignalLightOff, projector.NoSignalLightOff);
-
-            // This closes an element that this method did not open. The caller must have started
-            // it before calling WriteSettings, and nothing may be written after this call.
-            writer.WriteEndElement();
         }
 
         /// <summary>
