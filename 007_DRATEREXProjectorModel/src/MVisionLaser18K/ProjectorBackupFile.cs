@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             Projector projector = null;
 
             // Settings are written only for this model's Projector. For any other projector type
-            // the method returns early, writes nothing and does not close the caller's element.
+            // the method returns early and writes nothing.
             if (baseprojector is Projector)
                 projector = (Projector)baseprojector;
             else
@@ -108,11 +108,6 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
             WriteParameter(writer, ProjectorCommand.Schedule2OnTime, projector.Schedule2OnTime);
             WriteParameter(writer, ProjectorCommand.Schedule2OffDay, projector.Schedule2OffDay);
             WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
-
-            // Closes an element that this method never opens, so the caller must have opened it
-            // before calling WriteSettings. Moving this call, or opening a wrapper element here,
-            // would leave the backup XML unbalanced.
-            writer.WriteEndElement();
         }
 
         #endregion
