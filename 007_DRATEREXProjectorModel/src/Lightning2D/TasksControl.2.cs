@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             System.Net.IPAddress dest;
-            if (!IPAddress.TryParse(paramLanIP.Value, out dest))
+            if (!IPAddress.TryParse(paramLanIP.Value, out dest) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             }
             // The subnet is checked second, so when both fields are bad only the IP error is
             // shown.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out dest))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out dest) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
