@@ -302,7 +302,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
         }
 
         /// <summary>
-        /// Both fields are checked only for IP-address form. The parsed address is discarded and
+        /// Both fields must be four-part IP addresses. The parsed address is discarded and
         /// the raw text is stored. An invalid entry shows a warning and returns before anything is
         /// assigned, so a bad subnet also keeps a valid IP from being applied.
         /// </summary>
@@ -311,12 +311,12 @@ namespace DRATEREX.Projector.Model.Lightning3D
             IPAddress address;
             // address exists only as the out target for TryParse and is reused by the second
             // check.
-            if (!IPAddress.TryParse(this.paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(this.paramLanIP.Value, out address) || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out address))
+            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out address) || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
