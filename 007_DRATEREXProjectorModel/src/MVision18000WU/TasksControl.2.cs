@@ -431,10 +431,9 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         {
             // Validate params
             IPAddress ipAddress;
-            // IPAddress.TryParse also accepts shortened and IPv6 forms, for example "192.168.1"
-            // parses as 192.168.0.1. The parsed value is discarded and the raw text is what gets
-            // stored.
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+            // The text must parse with IPAddress.TryParse and have four dotted parts. The parsed
+            // value is discarded and the raw text is what gets stored.
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.",
                     "Error",
@@ -442,7 +441,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.",
                     "Error",
@@ -453,7 +452,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
             // A blank or whitespace-only gateway passes without parsing, and the untrimmed text is
             // stored as entered.
             if (paramLanGateway.Value.Trim().Length > 0 &&
-                !IPAddress.TryParse(paramLanGateway.Value, out ipAddress))
+                (!IPAddress.TryParse(paramLanGateway.Value, out ipAddress) || paramLanGateway.Value.Split('.').Length != 4))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.",
                     "Error",
