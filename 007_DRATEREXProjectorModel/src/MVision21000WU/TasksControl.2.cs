@@ -442,15 +442,15 @@ namespace DRATEREX.Projector.Model.MVision21000WU
       IPAddress address;
       // Checks run in order and stop at the first failure, so only one message is shown. The
       // parsed address is discarded, because TryParse is used only to validate.
-      if (!IPAddress.TryParse(paramLanIP.Value, out address))
+      if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
       {
         MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
       }
-      else if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+      else if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
       {
         MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
       }
-      else if (paramLanGateway.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanGateway.Value, out address))
+      else if (paramLanGateway.Value.Trim().Length > 0 && (!IPAddress.TryParse(paramLanGateway.Value, out address) || paramLanGateway.Value.Split('.').Length != 4))
       {
         MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
       }
