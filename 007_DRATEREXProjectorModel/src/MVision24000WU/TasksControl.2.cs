@@ -441,19 +441,19 @@ namespace DRATEREX.Projector.Model.MVision24000WU
             IPAddress address;
             // address only receives the parsed result. Each TryParse is used purely as a validity
             // test.
-            if (!IPAddress.TryParse(paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // A gateway that is empty or only whitespace is accepted. Any other text must parse as
             // an IP address.
-            if ((paramLanGateway.Value.Trim().Length > 0) && (!IPAddress.TryParse(paramLanGateway.Value, out address)))
+            if ((paramLanGateway.Value.Trim().Length > 0) && (!IPAddress.TryParse(paramLanGateway.Value, out address) || paramLanGateway.Value.Split('.').Length != 4))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
