@@ -416,22 +416,21 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress ipAddress;
-            // The parsed address is discarded and the raw text is stored. IPAddress.TryParse also
-            // accepts IPv6 and shortened IPv4 forms, so passing this check does not mean the text
-            // is a dotted quad.
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+            // The parsed address is discarded and the raw text is stored, so the text must also
+            // have four dotted parts.
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // The gateway is optional: an empty or all-whitespace entry skips the check and is
             // stored as typed. IP and subnet must always parse.
-            if (paramLanGateway.Value.Trim().Length > 0 && (!IPAddress.TryParse(paramLanGateway.Value, out ipAddress)))
+            if (paramLanGateway.Value.Trim().Length > 0 && (!IPAddress.TryParse(paramLanGateway.Value, out ipAddress) || paramLanGateway.Value.Split('.').Length != 4))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
