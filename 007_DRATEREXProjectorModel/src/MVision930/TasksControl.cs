@@ -602,16 +602,16 @@ namespace DRATEREX.Projector.Model.MVision930
             // Checks run in the order IP, subnet, gateway and stop at the first failure: one
             // warning is shown and nothing is stored or written. The parsed out value is thrown
             // away; only the pass or fail result is used.
-            if (!IPAddress.TryParse(paramLanIP.Value, out tmpIP))
+            if (!IPAddress.TryParse(paramLanIP.Value, out tmpIP) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 return;
             }
 
-            // IPAddress.TryParse also accepts shortened forms, so "10.1" passes as 10.0.0.1. The
-            // text as typed, not the parsed address, is what gets stored below.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out tmpIP))
+            // IPAddress.TryParse also accepts shortened forms such as "10.1", so four dotted parts
+            // are required too. The typed text, not the parsed address, is what gets stored below.
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out tmpIP) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.MVision930
             // whitespace included, because Trim is used only for the length test.
             if (paramLanGateway.Value.Trim().Length > 0)
             {
-                if (!IPAddress.TryParse(paramLanGateway.Value, out tmpIP))
+                if (!IPAddress.TryParse(paramLanGateway.Value, out tmpIP) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
