@@ -292,12 +292,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 		{
             System.Net.IPAddress adr;
             //IP Address
-            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out adr))
+            if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out adr) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             //Subnet
-            else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out adr))
+            else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out adr) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 //Gateway
                 if (paramLanGateway.Value.Trim().Length > 0)
                 {
-                    if (!System.Net.IPAddress.TryParse(paramLanGateway.Value, out adr))
+                    if (!System.Net.IPAddress.TryParse(paramLanGateway.Value, out adr) || paramLanGateway.Value.Split('.').Length != 4)
                     {
                         MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
