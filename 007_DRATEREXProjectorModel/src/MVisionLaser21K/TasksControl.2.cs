@@ -410,13 +410,13 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
             // TryParse is used only as a check. The parsed address in ip is thrown away and the
             // raw text is what gets stored.
-            if( !System.Net.IPAddress.TryParse( paramLanIP.Value, out ip ) )
+            if( !System.Net.IPAddress.TryParse( paramLanIP.Value, out ip ) || paramLanIP.Value.Split( '.' ).Length != 4 )
             {
                 MessageBox.Show( "Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning );
                 return;
             }
 
-            if( !System.Net.IPAddress.TryParse( paramLanSubnet.Value, out ip ) )
+            if( !System.Net.IPAddress.TryParse( paramLanSubnet.Value, out ip ) || paramLanSubnet.Value.Split( '.' ).Length != 4 )
             {
                 MessageBox.Show( "Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning );
                 return;
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // An empty or whitespace-only gateway or DNS is allowed and skips the check.
             if( paramLanGateway.Value.Trim().Length > 0 )
             {
-                if( !System.Net.IPAddress.TryParse( paramLanGateway.Value, out ip ) )
+                if( !System.Net.IPAddress.TryParse( paramLanGateway.Value, out ip ) || paramLanGateway.Value.Split( '.' ).Length != 4 )
                 {
                     MessageBox.Show( "Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning );
                     return;
