@@ -416,12 +416,12 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
     private void buttonApplyLan_Clicked(object sender, EventArgs e)
     {
       IPAddress tempIpAddress;
-      if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out tempIpAddress))
+      if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out tempIpAddress) || paramLanIP.Value.Split('.').Length != 4)
       {
         MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
         MessageBoxButtons.OK, MessageBoxIcon.Warning);
       }
-      else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out tempIpAddress))
+      else if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out tempIpAddress) || paramLanSubnet.Value.Split('.').Length != 4)
       {
         MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
       {
         if (paramLanGateway.Value.Trim().Length > 0)
         {
-          if (!System.Net.IPAddress.TryParse(paramLanGateway.Value, out tempIpAddress))
+          if (!System.Net.IPAddress.TryParse(paramLanGateway.Value, out tempIpAddress) || paramLanGateway.Value.Split('.').Length != 4)
           {
             MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error",
               MessageBoxButtons.OK, MessageBoxIcon.Warning);
