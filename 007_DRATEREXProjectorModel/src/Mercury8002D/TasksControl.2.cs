@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
 
             // Checked first. If the IP is invalid, the subnet is never checked and only this
             // message is shown.
-            if (!IPAddress.TryParse(paramLanIP.Value, out output))
+            if (!IPAddress.TryParse(paramLanIP.Value, out output) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.",
 			"Error",
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
 
             // Runs only after the IP has passed. An empty subnet field fails TryParse and stops
             // here.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out output))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out output) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.",
 			"Error",
