@@ -279,7 +279,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress ipUtil;
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipUtil))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipUtil) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 
             // The subnet is checked only after the IP has passed, so at most one warning appears
             // per click.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipUtil))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipUtil) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
