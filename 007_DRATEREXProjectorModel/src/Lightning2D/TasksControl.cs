@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 // is chosen, A stops being busy and B's panes stay untouched. SystemConfig reads
                 // take the else branch, which leaves the busy flag and the panel's Enabled state
                 // as they were and only redraws the values.
-                if (asyncStateData.ViewElement == _selectedView)
+                if (asyncStateData.ViewElement == _selectedView && asyncStateData.Category == _selectedcategory)
                 {
                     // Display task pane parameters
                     DisplayTaskPaneParameters(asyncStateData.Category);
