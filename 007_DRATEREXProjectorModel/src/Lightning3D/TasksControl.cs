@@ -538,15 +538,14 @@ namespace DRATEREX.Projector.Model.Lightning3D {
 				// Update status of the view
 				state.ViewElement.Busy = false;
 				// Ignore replies for a  projector that isn't selected
-				if (state.ViewElement == _selectedView) {
+				if (state.ViewElement == _selectedView && state.Category == _selectedcategory) {
 					// The busy flag above was cleared whether or not the view is still selected,
 					// so a deselected projector is not left marked busy. Display then repeats the
 					// same order as the SystemConfig branch: values first, then UI state.
 					DisplayTaskPaneParameters(state.Category);
 					UpdateTaskPaneUI(state.Category);
-					// Enables or disables whichever pane is showing now, based on the reply's
-					// category. If the user moved to another pane during the read, the pane
-					// showing now is the one affected.
+					// Enables or disables the pane showing now, which is the pane of the reply's
+					// category. A reply for a pane the user has left is not drawn at all.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
 				}
 			}
