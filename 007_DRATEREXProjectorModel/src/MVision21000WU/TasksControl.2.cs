@@ -66,7 +66,8 @@ namespace DRATEREX.Projector.Model.MVision21000WU
           UpdateTaskPaneUI(asyncData.Category);
           // Enabled is recomputed only after the values and UI state are refreshed, so the panel
           // is re-enabled with current data.
-          panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
+          if (asyncData.Category == _selectedcategory)
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
 
           log.Debug("OnProjectorReadCategoryCompleted " + asyncData.Category.ToString());
         }
