@@ -61,7 +61,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                     UpdateTaskPaneUI(asData.Category);
                     // Enabled is recomputed only after the fresh values are displayed, so the page
                     // is not editable while it still shows the previous projector's settings.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asData.Category);
+                    if (asData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asData.Category);
                     log.Debug("OnProjectorReadCategoryCompleted " + asData.Category.ToString());
                 }
             }
