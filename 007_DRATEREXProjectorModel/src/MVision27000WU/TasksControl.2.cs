@@ -62,7 +62,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     // Update UI
                     UpdateTaskPaneUI(asyncStateData.Category);
                     // Toggle task pane UI enabled state based on Input parameter
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
+                    if (asyncStateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
 
                     // Only category reads that complete for the still-selected view reach this log
                     // line.
