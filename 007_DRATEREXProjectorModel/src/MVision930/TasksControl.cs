@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.MVision930
                 // Busy is cleared before the selection check, so a view the user has left does not
                 // stay busy once its read finishes.
                 stateData.ViewElement.Busy = false;
-                if (stateData.ViewElement == _selectedView)
+                if (stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
                 {
                     DisplayTaskPaneParameters(stateData.Category);
                     UpdateTaskPaneUI(stateData.Category);
