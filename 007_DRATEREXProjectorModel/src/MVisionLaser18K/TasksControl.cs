@@ -596,9 +596,9 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                 DisplayTaskPaneParameters(state.Category);
                 UpdateTaskPaneUI(state.Category);
 
-                // Enabled is set on whichever panel is selected at the moment the result arrives,
-                // and only for single-category reads.
-                if (state.Category != CommandCategory.Clock)
+                // Enabled is set only when the read's category is the selected pane's, and only
+                // for single-category reads.
+                if (state.Category != CommandCategory.Clock && state.Category == _selectedcategory)
                 {
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
