@@ -57,7 +57,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                     // Enabling depends on the category just read, so this must follow the two
                     // refresh calls. News reads skip it and leave the panel's enabled state as it
                     // was.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( stateData.Category );
+                    if ( stateData.Category == _selectedcategory )
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( stateData.Category );
                 }
                 // Refresh the information tab if the category is News.
                 else
