@@ -57,7 +57,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
           UpdateTaskPaneUI(stateData.Category);
           // The panel's enabled state is recomputed from the category just read, after its values
           // are shown.
-          panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+          if (stateData.Category == _selectedcategory)
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
           log.Debug("OnProjectorReadCategoryCompleted " + stateData.Category.ToString());
         }
       }
