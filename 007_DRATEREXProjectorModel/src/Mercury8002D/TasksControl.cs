@@ -546,7 +546,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
 
                 // Only the currently selected view is drawn. Results arriving for another view
                 // leave the visible page untouched.
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     // Values are loaded into the page before UpdateTaskPaneUI runs and before
                     // Enabled is set, so the page is enabled only once it holds the read-back
@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
                     // The flag comes from IsTaskPaneEnabled for the category that was read. It is
-                    // applied to whichever panel panelGroupContainer has selected at this moment.
+                    // applied to the selected panel, which shows that category.
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
             }
