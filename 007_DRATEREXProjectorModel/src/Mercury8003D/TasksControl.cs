@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 
                 // A reference comparison, so a reply for a view that is no longer selected leaves
                 // the current pane as it is.
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
