@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 				// Example: a read starts for projector A, and the user then selects projector B.
 				// When A's read finishes, A is no longer _selectedView, so only A's Busy flag is
 				// cleared and the pane showing B's values is left untouched.
-				if (stateData.ViewElement == _selectedView)
+				if (stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
 				{
 					// The refresh order is fixed: the parameter values are displayed first, then
 					// the pane's UI state is updated from them, and only then is the pane enabled
@@ -532,8 +532,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 					DisplayTaskPaneParameters(stateData.Category);
 					UpdateTaskPaneUI(stateData.Category);
 					// Enablement is decided per category by IsTaskPaneEnabled. It is applied to
-					// whichever panel the container shows at the moment of completion, not to a
-					// pane tied to the category.
+					// the panel the container shows, which is the pane of this category.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
 				}
 			}
