@@ -71,8 +71,9 @@ namespace DRATEREX.Projector.Model.MVision18000WU
                     UpdateTaskPaneUI(data.Category);
                     // Enabled is set after UpdateTaskPaneUI, so it reflects the category just
                     // read.
-                    panelGroupContainer.SelectedPanel.Enabled =
-                        IsTaskPaneEnabled(data.Category);
+                    if (data.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled =
+                            IsTaskPaneEnabled(data.Category);
                     log.Debug("OnProjectorReadCategoryCompleted " + data.Category.ToString());
                 }
             }
