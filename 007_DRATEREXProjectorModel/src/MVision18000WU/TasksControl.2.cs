@@ -95,15 +95,16 @@ namespace DRATEREX.Projector.Model.MVision18000WU
         }
 
         /// <summary>
-        /// Unlike the category handler, this redraws the page whether or not the reply belongs to
-        /// the selected view, and leaves Busy unchanged.
+        /// Like the category handler, this redraws the page only for the selected view; it leaves
+        /// Busy unchanged.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
             data.ViewElement.Projector.EndReadParameter(asyncResult);
             // Refresh the taskpane matching the selected command category.
-            DisplayTaskPaneParameters(data.Category);
+            if (data.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(data.Category);
         }
 
         #region Task Pane Controls Event Handlers ... 
