@@ -96,9 +96,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 
       projector.EndReadParameter(asyncResult);
 
-      // Unlike category reads, this refreshes the display whichever view is selected and leaves
-      // Busy as it is.
-      DisplayTaskPaneParameters(asyncData.Category);
+      // As with category reads, only the selected view's display is refreshed. Busy is left as
+      // it is.
+      if (asyncData.ViewElement == _selectedView)
+        DisplayTaskPaneParameters(asyncData.Category);
     }
     #endregion
 
