@@ -90,7 +90,8 @@ namespace DRATEREX.Projector.Model.MVision24000WU
         {
             AsyncStateData asData = asyncResult.AsyncState as AsyncStateData;
             asData.ViewElement.Projector.EndReadParameter(asyncResult);
-            DisplayTaskPaneParameters(asData.Category);
+            if (asData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asData.Category);
         }
         #endregion AsyncCallback
 
