@@ -89,12 +89,13 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData asyncStateData = (asyncResult.AsyncState as AsyncStateData);
-            // Unlike category reads, this path does not check _selectedView and does not touch
-            // Busy. The pane is redrawn for the finished category whichever view is selected.
+            // Unlike category reads, this path does not touch Busy. The pane is redrawn for the
+            // finished category only while its view is selected.
             asyncStateData.ViewElement.Projector.EndReadParameter(asyncResult);
 
             // Refresh view
-            DisplayTaskPaneParameters(asyncStateData.Category);
+            if (asyncStateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncStateData.Category);
         }
 
         #region Setup
