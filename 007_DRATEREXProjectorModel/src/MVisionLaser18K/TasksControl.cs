@@ -617,8 +617,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         }
 
         /// <summary>
-        /// Unlike the category handler, this one leaves Busy alone, skips UpdateTaskPaneUI, and
-        /// refreshes the display without comparing the view element to _selectedView.
+        /// Unlike the category handler, this one leaves Busy alone and skips UpdateTaskPaneUI. The
+        /// display is refreshed only for the selected view.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
@@ -632,7 +632,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 
             // The End call comes before the display refresh, so the parameter read is ended even
             // if refreshing the pane throws.
-            DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(state.Category);
         }
 
         #endregion ProjectorMethods --/
