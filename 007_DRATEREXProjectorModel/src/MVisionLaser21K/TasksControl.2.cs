@@ -81,8 +81,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
         
         /// <summary>
         /// Runs on the UI thread after a single parameter read. EndReadParameter comes first so the
-        /// projector holds the new value before the pane redraws. Unlike the category read, this
-        /// has no check for the selected view and does not change Busy.
+        /// projector holds the new value before the pane redraws. Like the category read, only the
+        /// selected view is redrawn; Busy is not changed.
         /// </summary>
         private void OnProjectorReadParameterCompleted( IAsyncResult asyncResult )
         {
@@ -90,7 +90,8 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             Projector projector = (Projector)stateData.ViewElement.Projector;
 
             projector.EndReadParameter( asyncResult );
-            DisplayTaskPaneParameters( stateData.Category );
+            if ( stateData.ViewElement == _selectedView )
+                DisplayTaskPaneParameters( stateData.Category );
         }
 
         #endregion
