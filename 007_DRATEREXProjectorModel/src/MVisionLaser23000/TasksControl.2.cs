@@ -75,15 +75,16 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
     }
 
     /// <summary>
-    /// Unlike the category completion, this redraws the category without checking that the view is
-    /// still the selected one.
+    /// Like the category completion, this redraws the category only while the view is still the
+    /// selected one.
     /// </summary>
     private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
     {
       AsyncStateData stateData = asyncResult.AsyncState as AsyncStateData;
       DRATEREX.Projector.Projector projector = stateData.ViewElement.Projector;
       projector.EndReadParameter(asyncResult);
-      DisplayTaskPaneParameters(stateData.Category);
+      if (stateData.ViewElement == _selectedView)
+        DisplayTaskPaneParameters(stateData.Category);
     }
 
     #region Clicked Events
