@@ -250,6 +250,11 @@ namespace DRATEREX.Projector.Model.Lightning2D
                 _selectedProjector = viewElement.Projector as Lightning2D.Projector;
             }
 
+            // This line runs for connected and disconnected views alike, so a locked or offline
+            // projector leaves the current pane disabled. A pane whose read is queued below stays
+            // disabled until the read completes.
+            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
             if ((viewElement.IsProjectorConnected) && (!viewElement.Locked))
             {
                 // SystemConfig is read first because InitializeTaskPanes decides between PIP and
@@ -264,10 +269,6 @@ namespace DRATEREX.Projector.Model.Lightning2D
                     DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
             }
-
-            // This line runs for connected and disconnected views alike, so a locked or offline
-            // projector leaves the current pane disabled.
-            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
