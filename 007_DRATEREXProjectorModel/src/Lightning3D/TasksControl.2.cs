@@ -302,6 +302,10 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // The as cast yields null when Projector is not a Projector, and the methods that
             // check _selectedProjector then return early.
             _selectedProjector = viewElement.Projector as Projector;
+            // Runs whether or not the projector is connected, so a disconnected or locked
+            // selection leaves the current pane disabled. A pane whose read is queued below stays
+            // disabled until the read completes.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 ReadProjectorConfiguration();
@@ -312,10 +316,6 @@ namespace DRATEREX.Projector.Model.Lightning3D
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-
-            // Runs whether or not the projector is connected, so a disconnected or locked
-            // selection leaves the current pane disabled.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
