@@ -705,6 +705,9 @@ namespace DRATEREX.Projector.Model.MVision930
 			}
 			this._selectedView = viewElement;
 			this._selectedProjector = viewElement.Projector as Projector;
+			// Runs on every path, so a disconnected or locked projector leaves the current pane
+			// disabled. A pane whose read is queued below stays disabled until the read completes.
+			this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
 
 			// Only a connected, unlocked projector is read. After its configuration is read and
 			// the panes are set up for it, any open category pane is shown again so that its
@@ -719,9 +722,6 @@ namespace DRATEREX.Projector.Model.MVision930
 					this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
 				}
 			}
-			// Runs on every path, so a disconnected or locked projector leaves the current pane
-			// disabled.
-			this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
 		}
 
 		#region Events
