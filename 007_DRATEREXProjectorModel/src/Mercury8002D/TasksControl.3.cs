@@ -316,6 +316,11 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // IsTaskPaneEnabled then returns false for every page.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // For a disconnected or locked projector the steps below are skipped, but the page
+            // shown is still disabled here. A page whose read is queued below stays disabled until
+            // the read completes.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
             // Update the properties controls.
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
@@ -333,10 +338,6 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-
-            // For a disconnected or locked projector the steps above are skipped, but the page
-            // shown is still disabled here.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
