@@ -314,6 +314,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
             // at once, and IsTaskPaneEnabled reports false for every category.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // Applied even when the projector is disconnected or locked; IsTaskPaneEnabled then
+            // returns false and the pane is shown greyed out. A pane whose read is queued below
+            // stays disabled until the read completes.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 // Order matters here. ReadProjectorConfiguration fills paramSystemConfig when its
@@ -328,10 +333,6 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 if (panelGroupContainer.SelectedPanel != taskPaneHome)
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
             }
-
-            // Applied even when the projector is disconnected or locked; IsTaskPaneEnabled then
-            // returns false and the pane is shown greyed out.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
