@@ -276,9 +276,13 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             {
                 this._selectedView = viewElement;
                 this._selectedProjector = viewElement.Projector as Projector;
+                // Enabled is set for whichever pane is selected, using the category remembered
+                // from the last panel change. A pane whose read is queued below stays disabled
+                // until the read completes.
+                panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
                 // Reads and pane setup happen only for a connected, unlocked projector. Otherwise
                 // the selection is still stored, and the current pane is merely enabled or
-                // disabled below.
+                // disabled above.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     // Must precede InitializeTaskPanes, because it refreshes paramSystemConfig,
@@ -295,9 +299,6 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                         this.DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-                // Enabled is set for whichever pane is selected, re-read or not, using the
-                // category remembered from the last panel change.
-                panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
             }
         }
 
