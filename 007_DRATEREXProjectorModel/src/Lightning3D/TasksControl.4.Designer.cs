@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new global::System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
-			this.paramLamp4Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
+			this.paramLamp4Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp4Starts;
 			this.paramLamp4Starts.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp4Starts.TabIndex = 21;
 			this.paramLamp4Starts.TabStop = false;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new global::System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
-			this.paramLamp3Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
+			this.paramLamp3Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp3Starts;
 			this.paramLamp3Starts.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp3Starts.TabIndex = 17;
 			this.paramLamp3Starts.TabStop = false;
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new global::System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
-			this.paramLamp2Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
+			this.paramLamp2Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
 			this.paramLamp2Starts.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp2Starts.TabIndex = 2;
 			this.paramLamp2Starts.TabStop = false;
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new global::System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
-			this.paramLamp1Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
+			this.paramLamp1Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
 			this.paramLamp1Starts.Size = new global::System.Drawing.Size(271, 27);
 			this.paramLamp1Starts.TabIndex = 9;
 			this.paramLamp1Starts.TabStop = false;
