@@ -701,7 +701,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp4Starts.Indent2 = 130;
       paramLamp4Starts.Location = new Point( 2, 55 );
       paramLamp4Starts.Name = "paramLamp4Starts";
-      paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
+      paramLamp4Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp4Starts;
       paramLamp4Starts.Size = new Size( 271, 27 );
       paramLamp4Starts.TabIndex = 21;
       paramLamp4Starts.TabStop = false;
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp3Starts.Indent2 = 130;
       paramLamp3Starts.Location = new Point( 2, 55 );
       paramLamp3Starts.Name = "paramLamp3Starts";
-      paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
+      paramLamp3Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp3Starts;
       paramLamp3Starts.Size = new Size( 271, 27 );
       paramLamp3Starts.TabIndex = 17;
       paramLamp3Starts.TabStop = false;
@@ -831,7 +831,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp2Starts.Indent2 = 130;
       paramLamp2Starts.Location = new Point( 2, 55 );
       paramLamp2Starts.Name = "paramLamp2Starts";
-      paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
+      paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
       paramLamp2Starts.Size = new Size( 271, 27 );
       paramLamp2Starts.TabIndex = EBMASK_N;
       paramLamp2Starts.TabStop = false;
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp1Starts.Indent2 = 130;
       paramLamp1Starts.Location = new Point( 2, 55 );
       paramLamp1Starts.Name = "paramLamp1Starts";
-      paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.AspectRatio;
+      paramLamp1Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
       paramLamp1Starts.Size = new Size( 271, 27 );
       paramLamp1Starts.TabIndex = 9;
       paramLamp1Starts.TabStop = false;
