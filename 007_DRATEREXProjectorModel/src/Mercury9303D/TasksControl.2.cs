@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D {
 		}
 
 		/// <summary>
-		/// Both fields must parse as an IPAddress before anything is stored. The first failure
+		/// Both fields must parse as a four-part IPAddress before anything is stored. The first failure
 		/// shows a warning and returns with the projector cache untouched. The parsed value is
 		/// discarded and the raw text is stored. The addresses are checked even when DHCP is
 		/// selected.
@@ -296,14 +296,14 @@ namespace DRATEREX.Projector.Model.Mercury9303D {
 
 			IPAddress ip;
 
-			if (!IPAddress.TryParse(paramLanIP.Value, out ip)) {
+			if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4) {
 
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 				return;
 			}
 
-			if (!IPAddress.TryParse(paramLanSubnet.Value, out ip)) {
+			if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4) {
 
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
