@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
         /// <summary>
         /// Applies the LAN IP, subnet and DHCP setting together. Both address fields must pass
-        /// IPAddress.TryParse, and the parsed result is thrown away because only the check matters.
+        /// IPAddress.TryParse and have four dotted parts; the parsed result is then thrown away.
         /// </summary>
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
@@ -332,14 +332,14 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 
             // The IP is checked before the subnet. The first failure shows a warning and returns
             // before any property is set, so the projector object keeps its old values.
-            if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
