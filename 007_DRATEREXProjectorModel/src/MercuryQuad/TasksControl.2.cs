@@ -355,24 +355,23 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             // address, is what gets stored.
             IPAddress adx;
             // IPAddress.TryParse also accepts shorthand and IPv6 text; for example, "10.1" parses
-            // as 10.0.0.1. Passing here therefore means the text is parsable, not that it has four
-            // dotted parts.
-            if (!IPAddress.TryParse(paramLanIP.Value, out adx))
+            // as 10.0.0.1. So the text must also have four dotted parts.
+            if (!IPAddress.TryParse(paramLanIP.Value, out adx) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
             // The subnet must parse as an address in the same way as the IP.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out adx))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out adx) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
             // A gateway that is empty or whitespace skips the parse and is allowed; a non-empty
-            // gateway must parse.
-            if (paramLanGateway.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanGateway.Value, out adx))
+            // gateway must parse and have four dotted parts.
+            if (paramLanGateway.Value.Trim().Length > 0 && (!IPAddress.TryParse(paramLanGateway.Value, out adx) || paramLanGateway.Value.Split('.').Length != 4))
             {
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
