@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			// original strings are what get stored.
 			IPAddress ip;
 			
-			if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+			if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
 							MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			
 			// The subnet gets the same check, reusing ip. The IP is checked first, so when both
 			// are bad only the IP warning appears.
-			if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+			if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
 							MessageBoxButtons.OK, MessageBoxIcon.Warning);
