@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
 		#region Setup Events
 		/// <summary>
-		/// Both address fields must parse as an IPAddress before anything is stored. The parsed ip
+		/// Both address fields must parse as a four-part IPAddress before anything is stored. The parsed ip
 		/// is discarded and serves only as a check. The first field that fails shows a warning and
 		/// ends the handler with the projector object unchanged. DHCP is not checked, and all three
 		/// LAN settings are written together even if only one changed.
@@ -280,13 +280,13 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 		{
 			IPAddress ip;
 
-			if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+			if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 
-			if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+			if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
