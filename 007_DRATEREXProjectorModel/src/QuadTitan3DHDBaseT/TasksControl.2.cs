@@ -278,12 +278,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // The parsed address is discarded; only the pass or fail result matters, and the text
             // as typed is what gets stored. The check runs even when DHCP is selected and the
             // fields are read-only.
-            if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
