@@ -281,12 +281,12 @@ namespace DRATEREX.Projector.Model.QuadVL
 
 			// The parsed address is not used; TryParse serves only as a format check, and addr is
 			// reused for the subnet check.
-			if (!IPAddress.TryParse(this.paramLanIP.Value, out addr))
+			if (!IPAddress.TryParse(this.paramLanIP.Value, out addr) || this.paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
-			if (!IPAddress.TryParse(this.paramLanSubnet.Value, out addr))
+			if (!IPAddress.TryParse(this.paramLanSubnet.Value, out addr) || this.paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
