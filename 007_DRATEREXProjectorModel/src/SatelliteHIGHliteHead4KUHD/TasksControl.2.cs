@@ -251,7 +251,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         {
             // The parsed address is used only to validate the text. The strings themselves go to
             // the projector.
-            if (!IPAddress.TryParse(paramLanIP.Value, out IPAddress address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out IPAddress address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
@@ -260,7 +260,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
 
             // Both fields are checked before anything is assigned, so an invalid subnet leaves the
             // projector's stored IP untouched.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
