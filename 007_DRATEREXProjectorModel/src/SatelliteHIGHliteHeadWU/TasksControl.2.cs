@@ -176,13 +176,13 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             IPAddress tryIparse;
             // Only the IP and subnet text are checked. The DHCP value is taken as it is. The
             // parsed address is not used, only the success result.
-            if (!IPAddress.TryParse(paramLanIP.Value, out tryIparse))
+            if (!IPAddress.TryParse(paramLanIP.Value, out tryIparse) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 
             }
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out tryIparse))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out tryIparse) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
