@@ -515,14 +515,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
             IPAddress address;
             // The parsed address is only used to check the text. The projector receives the text
             // exactly as typed. IPAddress.TryParse also accepts IPv6 and shortened forms such as
-            // "10.1", so only the syntax is checked here.
-            if(!IPAddress.TryParse(paramLanIP.Value, out address)) {
+            // "10.1", so the text must also have four dotted parts.
+            if(!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             // The subnet is checked with the same parser as an address. Both fields are checked
             // even when DHCP is ticked.
-            if(!IPAddress.TryParse(paramLanSubnet.Value, out address)) {
+            if(!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
