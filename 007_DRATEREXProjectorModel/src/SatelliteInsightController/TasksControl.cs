@@ -110,7 +110,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 				{
 					DisplayTaskPaneParameters(state.Category);
 					UpdateTaskPaneUI(state.Category);
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+					if (state.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
 				}
 			}
 			else if (state.ViewElement == _selectedView)
@@ -185,11 +186,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 				return;
 
 			IPAddress address;
-			if (!IPAddress.TryParse(paramLanIP.Value, out address))
+			if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
-			else if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+			else if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
@@ -524,6 +525,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 				_selectedView = viewElement;
 				_projector = viewElement.Projector as Projector;
 				_projector.PropertyUpdateEventHandler += new Projector.PropertyEventHandler(_selectedProjector_PropertyEventHandler);
+				panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 				if (viewElement.IsProjectorConnected && !viewElement.Locked)
 				{
 					ReadProjectorInventory();
@@ -531,7 +533,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightController
 					if (panelGroupContainer.SelectedPanel != taskPaneHome)
 						DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
-				panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 			}
 		}
 
