@@ -425,9 +425,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
 			Projector projector = asyncState.ViewElement.Projector;
 			projector.EndReadParameter(asyncResult);
 
-			// Unlike category reads, this redraws the category without checking whether the view
-			// that issued the read is still selected.
-			DisplayTaskPaneParameters(asyncState.Category);
+			if (asyncState.ViewElement == _selectedView)
+				DisplayTaskPaneParameters(asyncState.Category);
 		}
 
 
@@ -601,13 +600,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
 		private void buttonApplyLan_Clicked(object sender, EventArgs e)
 		{
 			IPAddress addr;
-			if (!IPAddress.TryParse(paramLanIP.Value, out addr))
+			if (!IPAddress.TryParse(paramLanIP.Value, out addr) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				// On a failed check nothing is assigned or written, so the projector keeps its
 				// current LAN settings.
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
-			else if (!IPAddress.TryParse(paramLanSubnet.Value, out addr))
+			else if (!IPAddress.TryParse(paramLanSubnet.Value, out addr) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
