@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 
                 // Reference comparison with the selected view. Results for a view element that is
                 // no longer selected are dropped here after the busy flag has been cleared.
-                if (asyncStateData.ViewElement == _selectedView)
+                if (asyncStateData.ViewElement == _selectedView && asyncStateData.Category == _selectedcategory)
                 {
                     // The values are put into the page's parameter controls first.
                     // UpdateTaskPaneUI then refreshes the page's state, and only after both steps
@@ -662,10 +662,10 @@ namespace DRATEREX.Projector.Model.MercuryQuad
             // for.
             asyncStateData.ViewElement.Projector.EndReadParameter(asyncResult);
 
-            // Unlike the category handler, there is no comparison with _selectedView and no change
-            // to Busy or Enabled. The category's parameters are redrawn whichever view element the
-            // read came from.
-            DisplayTaskPaneParameters(asyncStateData.Category);
+            // Unlike the category handler, there is no change to Busy or Enabled. The category's
+            // parameters are redrawn only for the view element that is still selected.
+            if (asyncStateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncStateData.Category);
         }
 
         #endregion
