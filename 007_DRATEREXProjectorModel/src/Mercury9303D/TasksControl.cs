@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 
                 // This is a reference comparison with the currently selected view element. Results
                 // for a view that is no longer selected change nothing on screen.
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     // The order matters: values for state.Category are put on the page first, then
                     // UpdateTaskPaneUI runs for the same category. The selected panel's Enabled
