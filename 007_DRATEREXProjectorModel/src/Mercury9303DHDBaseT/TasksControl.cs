@@ -590,16 +590,12 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                 // Reference comparison with _selectedView. If the user switched to another view
                 // while the read was outstanding, nothing is refreshed, because the visible pages
                 // now show a different view.
-                if (asyncData.ViewElement == _selectedView)
+                if (asyncData.ViewElement == _selectedView && asyncData.Category == _selectedcategory)
                 {
                     // DisplayTaskPaneParameters runs before UpdateTaskPaneUI. Both receive the
-                    // category of the finished read, not whichever page is currently visible.
+                    // category of the finished read, which is the category of the page shown now.
                     DisplayTaskPaneParameters(asyncData.Category);
                     UpdateTaskPaneUI(asyncData.Category);
-                    // Enabled is applied to panelGroupContainer.SelectedPanel, which is the page
-                    // visible now. That is not necessarily the page for the category that just
-                    // finished. For example, after a Lamps read the lamps result decides the
-                    // enabled state of whatever page is showing.
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
                 }
             }
