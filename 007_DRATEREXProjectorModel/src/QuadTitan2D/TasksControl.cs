@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			data.ViewElement.Busy = false;
 
 			// Is it our selection?
-			if(data.ViewElement == _selectedView)
+			if(data.ViewElement == _selectedView && data.Category == _selectedcategory)
 			{
 				// Update the task pane
 				DisplayTaskPaneParameters(data.Category);
