@@ -541,16 +541,13 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
 				// Comparing references means a completed read for a view that is no longer
 				// selected changes nothing on screen.
-				if (stateData.ViewElement == _selectedView)
+				if (stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
 				{
 					// Order matters here: the parameter values are filled in first, then
 					// UpdateTaskPaneUI adjusts the pane for those values, and only then is the
 					// pane enabled, so it is not enabled while its contents are still stale.
 					DisplayTaskPaneParameters(stateData.Category);
 					UpdateTaskPaneUI(stateData.Category);
-					// This acts on whatever panel is selected now, not on the pane tied to the
-					// category read. If the user moved to another pane while the read was pending,
-					// that pane gets the enabled state of the completed category.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
 				}
 			}
