@@ -273,6 +273,9 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             // _selectedProjector null, and IsTaskPaneEnabled then reports false for every page.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // Runs even when the projector is disconnected or locked, so the current page ends up
+            // disabled in those cases.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             // Order matters here. ReadProjectorConfiguration may fill paramSystemConfig,
             // InitializeTaskPanes then reads that control to choose between PIP and edge blend,
             // and only after that is the current non-home page read again for the new projector.
@@ -285,9 +288,6 @@ namespace DRATEREX.Projector.Model.Mercury9303D
                     DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
             }
-            // Runs even when the projector is disconnected or locked, so the current page ends up
-            // disabled in those cases.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
