@@ -296,6 +296,9 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             _selectedView = viewElement;
             _selectedProjector = viewElement.Projector as Projector;
 
+            // Runs for locked or disconnected views too, where IsTaskPaneEnabled returns false and
+            // the shown pane is disabled.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 // Order matters here. ReadProjectorConfiguration writes paramSystemConfig when the
@@ -312,9 +315,6 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-            // Runs for locked or disconnected views too, where IsTaskPaneEnabled returns false and
-            // the shown pane is disabled.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
