@@ -306,8 +306,11 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // and IsTaskPaneEnabled then reports every page as disabled.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // _selectedcategory here comes from the last SelectedPanelChanged call, which matches
+            // the panel only if that panel's Tag was set.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             // A disconnected or locked projector isn't read; its page only ends up disabled by the
-            // last line.
+            // line above.
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 // The system configuration must be read before InitializeTaskPanes, because that
@@ -321,10 +324,6 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-
-            // _selectedcategory here comes from the last SelectedPanelChanged call, which matches
-            // the panel only if that panel's Tag was set.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
