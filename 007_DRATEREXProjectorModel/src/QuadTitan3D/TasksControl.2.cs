@@ -344,6 +344,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             // Later methods then return early or treat every pane as disabled.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // Runs whether or not the projector is connected, so a locked or offline view leaves
+            // the current pane disabled.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             // Configuration is read before InitializeTaskPanes because that method decides the
             // stacked layout from paramSystemConfig, which the read fills when it completes at
             // once.
@@ -359,10 +362,6 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-
-            // Runs whether or not the projector is connected, so a locked or offline view leaves
-            // the current pane disabled.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
