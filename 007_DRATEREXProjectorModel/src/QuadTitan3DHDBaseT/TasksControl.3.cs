@@ -294,6 +294,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // returns at once.
             _selectedProjector = viewElement.Projector as Projector;
 
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 // Order matters here. InitializeTaskPanes reads paramSystemConfig.Value, which
@@ -308,7 +309,6 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
