@@ -197,6 +197,8 @@ namespace DRATEREX.Projector.Model.QuadVL
 			// _selectedView could be of type ProjectorGroupViewElement with child ProjectorViewElements
 			_selectedProjector = viewElement.Projector as Projector;
 
+			// Enable or disable the current active panel
+			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 			// Check if projector is connected so parameters are updated
 			if (viewElement.IsProjectorConnected == true && viewElement.Locked == false)
 			{
@@ -209,8 +211,8 @@ namespace DRATEREX.Projector.Model.QuadVL
 
 				// The home screen needs no data. Any other page still showing is re-read for the
 				// newly selected projector. A disconnected or locked view skips all reading, and
-				// the final line then disables the current page because IsTaskPaneEnabled returns
-				// false.
+				// the line above has then disabled the current page because IsTaskPaneEnabled
+				// returns false.
 				if (panelGroupContainer.SelectedPanel != this.taskPaneHome)
 				{
 					// Only refreshes the current task pane so this should be okay.
@@ -218,9 +220,6 @@ namespace DRATEREX.Projector.Model.QuadVL
 					DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
 			}
-
-			// Enable or disable the current active panel
-			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 		}
 
 		/// <summary>
