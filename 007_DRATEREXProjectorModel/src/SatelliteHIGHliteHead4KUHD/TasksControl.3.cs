@@ -724,8 +724,9 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 // The handler is attached every time a view is selected.
                 _projector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
 
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // Page set-up and the first read-back are skipped while the device is offline or
-                // locked; the page is just disabled below.
+                // locked; the page is just disabled above.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     InitializeTaskPanes(viewElement);
@@ -735,8 +736,6 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
