@@ -742,17 +742,17 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                 _projector = _selectedView.Projector as Projector;
                 // Power changes reported by the projector drive PowerStatusViewUpdate.
                 _projector.StatusChanged += _selectedProjector_StatusChanged;
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     // Panes are set up only for a connected, unlocked device. Otherwise the
-                    // current pane is left as it is and disabled below.
+                    // current pane is left as it is and disabled above.
                     InitializeTaskPanes(viewElement);
                     // Re-displaying the open pane starts a read of its category for the newly
                     // selected projector. Home has no settings to read.
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
