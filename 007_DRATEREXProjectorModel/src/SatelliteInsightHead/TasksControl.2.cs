@@ -320,6 +320,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                 _projector.VideoSoftwareVersionChanged += new Projector.VideoSoftwareVersionChangedEventHandler(_selectedProjector_VideoSoftwareVersionChanged);
                 _projector.VideoBoardIdChanged += new Projector.VideoBoardIdChangedEventHandler(_selectedProjector_VideoBoardIdChanged);
 
+                // This is set even when the projector is disconnected or locked, in which case it
+                // is false.
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // initialize
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
@@ -333,10 +336,6 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-
-                // This is set even when the projector is disconnected or locked, in which case it
-                // is false.
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
