@@ -351,7 +351,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 					UpdateTaskPaneUI(data.Category);
 					// Enabling follows the display step, so the pane opens only once it holds the
 					// values just read.
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
+					if (data.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
 				}
 			}
 			else if (data.ViewElement == _selectedView)
@@ -637,15 +638,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 			IPAddress address;
 
 			// Both fields are checked before anything is stored, so a bad entry leaves the
-			// projector's values unchanged. TryParse also accepts IPv6 text and short IPv4 forms
-			// such as "10.1".
-			if (!IPAddress.TryParse(paramLanIP.Value, out address))
+			// projector's values unchanged. Each must also have four dotted parts, so short IPv4
+			// forms such as "10.1" are refused.
+			if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 
-			if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+			if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
@@ -675,13 +676,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
 
             // Same checks as the LAN interface: both the IP address and the subnet must parse
             // before anything is written.
-            if (!IPAddress.TryParse(paramControlIP.Value, out address))
+            if (!IPAddress.TryParse(paramControlIP.Value, out address) || paramControlIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Control IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramControlSubnet.Value, out address))
+            if (!IPAddress.TryParse(paramControlSubnet.Value, out address) || paramControlSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Control Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
