@@ -620,13 +620,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
 
         private void buttonApplyLan_Clicked(object sender, System.EventArgs e)
         {
-            // TryParse accepts IPv6 and shorthand IPv4 as well. For example, "10.1" parses as
-            // 10.0.0.1. The parsed result is discarded and the raw text is what gets sent.
-            if (IPAddress.TryParse(paramLanIP.Value, out IPAddress _) == false)
+            // The text must parse and have four dotted parts, so shorthand IPv4 such as "10.1" is
+            // refused. The parsed result is discarded and the raw text is what gets sent.
+            if (IPAddress.TryParse(paramLanIP.Value, out IPAddress _) == false || paramLanIP.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (IPAddress.TryParse(paramLanSubnet.Value, out IPAddress _) == false)
+            else if (IPAddress.TryParse(paramLanSubnet.Value, out IPAddress _) == false || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 // Only the first invalid field is reported. A bad subnet is shown only once the IP
                 // address parses.
@@ -652,11 +652,11 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
         {
             // The Control interface addresses are validated the same way as the LAN ones, and the
             // first failing field is reported.
-            if (IPAddress.TryParse(paramControlIP.Value, out IPAddress _) == false)
+            if (IPAddress.TryParse(paramControlIP.Value, out IPAddress _) == false || paramControlIP.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Control IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            else if (IPAddress.TryParse(paramControlSubnet.Value, out IPAddress _) == false)
+            else if (IPAddress.TryParse(paramControlSubnet.Value, out IPAddress _) == false || paramControlSubnet.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Control Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
