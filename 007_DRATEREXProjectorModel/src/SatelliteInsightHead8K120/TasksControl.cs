@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress ipAddress;
-            if (IPAddress.TryParse(this.paramLanIP.Value, out ipAddress) == false)
+            if (IPAddress.TryParse(this.paramLanIP.Value, out ipAddress) == false || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                                   MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
             
             // Only the address syntax is checked here; any value that parses as an address is
             // accepted as the mask.
-            if (IPAddress.TryParse(this.paramLanSubnet.Value, out ipAddress) == false)
+            if (IPAddress.TryParse(this.paramLanSubnet.Value, out ipAddress) == false || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                                   MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
