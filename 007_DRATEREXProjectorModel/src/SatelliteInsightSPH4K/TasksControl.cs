@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 		{
 			// Both addresses are checked before any projector property is assigned. A rejected
 			// entry therefore leaves the projector's stored LAN settings unchanged.
-			if (!IPAddress.TryParse(paramLanIP.Value, out IPAddress addr))
+			if (!IPAddress.TryParse(paramLanIP.Value, out IPAddress addr) || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 
 			// The parsed address is discarded; only the pass or fail result is used. The projector
 			// receives the text exactly as entered.
-			if (!IPAddress.TryParse(paramLanSubnet.Value, out addr))
+			if (!IPAddress.TryParse(paramLanSubnet.Value, out addr) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
