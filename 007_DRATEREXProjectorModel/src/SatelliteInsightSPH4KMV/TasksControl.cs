@@ -631,13 +631,13 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress p;
-            if (!IPAddress.TryParse(paramLanIP.Value, out p))
+            if (!IPAddress.TryParse(paramLanIP.Value, out p) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out p))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out p) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
