@@ -335,12 +335,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
             System.Net.IPAddress tempIP = null;
             // tempIP is used only to validate the text. Both addresses are checked before any
             // property is set, so a rejected entry changes nothing on the projector object.
-            if (!IPAddress.TryParse(paramLanIP.Value, out tempIP))
+            if (!IPAddress.TryParse(paramLanIP.Value, out tempIP) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out tempIP))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out tempIP) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
