@@ -326,15 +326,15 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
             IPAddress ipaddr;
 
             // Both addresses are validated before any property is assigned. A bad subnet therefore
-            // leaves _projector unchanged rather than half-updated. TryParse also accepts
-            // shortened forms, so "10.1" passes as 10.0.0.1.
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipaddr))
+            // leaves _projector unchanged rather than half-updated. Each must also have four
+            // dotted parts, so a shortened form such as "10.1" is refused.
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipaddr) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipaddr))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipaddr) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
