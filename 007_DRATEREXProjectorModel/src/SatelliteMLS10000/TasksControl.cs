@@ -781,6 +781,9 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                 // while _selectedView is still set.
                 _projector = viewElement.Projector as Projector;
 
+                // Runs in both branches, so a disconnected or locked projector still gets the
+                // right enabled state for the current category.
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 if (viewElement.IsProjectorConnected && (!viewElement.Locked))
                 {
                     InitializeTaskPanes(viewElement);
@@ -788,10 +791,6 @@ namespace DRATEREX.Projector.Model.SatelliteMLS10000
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-
-                // Runs in both branches, so a disconnected or locked projector still gets the
-                // right enabled state for the current category.
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
