@@ -815,6 +815,8 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                 _selectedView = viewElement;
                 _projector = viewElement.Projector as Projector;
 
+                // Update taskpane status
+                this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 if (viewElement.IsProjectorConnected && (!viewElement.Locked))
                 {
                     // Initialize taskpane parameters
@@ -827,9 +829,6 @@ namespace DRATEREX.Projector.Model.SatelliteMLS20000
                         this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                     }
                 }
-
-                // Update taskpane status
-                this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
             else
             {
