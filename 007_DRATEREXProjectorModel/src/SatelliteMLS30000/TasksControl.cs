@@ -791,6 +791,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 			{
 				_selectedView  = viewElement;
                 _projector     = viewElement.Projector as Projector;
+				panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
                 // Settings are read only for a connected, unlocked projector. Otherwise the pane
                 // stays as it is, and only its Enabled state is recomputed.
                 if( viewElement.IsProjectorConnected && ! viewElement.Locked )
@@ -802,7 +803,6 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 					if( panelGroupContainer.SelectedPanel != taskPaneHome )
 						DisplayTaskPane( panelGroupContainer.SelectedPanel );
 				}
-				panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
 			}
 		}
         
