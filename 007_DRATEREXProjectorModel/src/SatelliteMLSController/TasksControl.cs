@@ -494,6 +494,7 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                 _projector = viewElement.Projector as Projector;
                 // A property-update handler is attached every time a projector is selected here.
                 _projector.PropertyUpdateEventHandler += _selectedProjector_PropertyEventHandler;
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // Inventory is read and panes initialised only for a connected, unlocked
                 // projector. Otherwise the current pane just gets its Enabled state recomputed.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
@@ -503,7 +504,6 @@ namespace DRATEREX.Projector.Model.SatelliteMLSController
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
