@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
-                    paramOSDRotation.Value = (int)_projector.OSDTimer;
+                    paramOSDRotation.Value = (int)_projector.OSDRotation;
                     break;
                 case CommandCategory.Memory:
                     paramMemoryPreset.Value = (int)_projector.RecallPreset;
