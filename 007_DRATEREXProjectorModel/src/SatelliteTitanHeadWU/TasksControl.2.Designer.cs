@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
-                    paramOSDRotation.Value = (int)_projector.OSDTimer;
+                    paramOSDRotation.Value = (int)_projector.OSDRotation;
                     break;
 
                 case DRATEREX.Tools.CommandCategory.Page:
