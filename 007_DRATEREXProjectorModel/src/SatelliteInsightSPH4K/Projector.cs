@@ -262,7 +262,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 			}
 		}
 		/// <summary>
-		/// Peak has no number here, so it returns -1 even though SetGroupParameter accepts it.
+		/// Every gamut that SetGroupParameter accepts, Peak included, has a number here.
 		/// </summary>
 		int IGroupProjector.GetGroupParameter(GroupGamut parameter)
 		{
