@@ -23,8 +23,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 		// writes this into the backupfile
 		public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
 		{
-			// A projector of another model is ignored, so nothing is written for it and the
-			// projector element is left open.
+			// A projector of another model is ignored, so nothing is written for it.
 			Projector projector = null;
 			if (baseprojector is Projector) projector = (Projector)baseprojector;
 			else return;
@@ -122,10 +121,6 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 
 			// Standby Power
 			WriteParameter(writer, ProjectorCommand.StandbyPower, projector.StandbyPower);
-
-			// Closes the projector element opened before this method is called. It must stay last
-			// so every parameter above lands inside that element.
-			writer.WriteEndElement(); // </projector> write the end of this projector settings
 		}
 
 		// reads the settings from the backup file
