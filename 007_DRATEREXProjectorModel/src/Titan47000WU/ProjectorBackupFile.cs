@@ -117,9 +117,6 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             WriteParameter( writer, ProjectorCommand.PowerTimedOff2Time2, projector.Schedule2OffTime );
 
             WriteParameter( writer, ProjectorCommand.StandbyPower, projector.StandbyPower );
-            // Closes an element this method never opens, so the caller must have opened one before
-            // calling. The parameters written above end up nested inside it.
-            writer.WriteEndElement();
         }
 
         /// <summary>
