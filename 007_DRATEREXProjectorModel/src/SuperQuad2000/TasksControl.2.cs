@@ -281,12 +281,12 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			IPAddress parsed;
 			// parsed only receives the result of TryParse and is not used; the projector is given
 			// the text exactly as typed.
-			if (!IPAddress.TryParse(this.paramLanIP.Value, out parsed))
+			if (!IPAddress.TryParse(this.paramLanIP.Value, out parsed) || this.paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			if (!IPAddress.TryParse(this.paramLanSubnet.Value, out parsed))
+			if (!IPAddress.TryParse(this.paramLanSubnet.Value, out parsed) || this.paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
