@@ -269,13 +269,13 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             // a warning and returns with the projector object unchanged. The parsed IPAddress is
             // not kept; the original text from the controls is what gets stored.
             IPAddress IP;
-            if (!IPAddress.TryParse(paramLanIP.Value, out IP))
+            if (!IPAddress.TryParse(paramLanIP.Value, out IP) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out IP))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out IP) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
