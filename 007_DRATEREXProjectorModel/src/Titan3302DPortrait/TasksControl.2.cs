@@ -290,13 +290,13 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 
 			// Both the IP and the subnet must parse as IPAddress. The first failure shows a
 			// warning and returns before anything is assigned. DHCP is not validated.
-			if( !IPAddress.TryParse( paramLanIP.Value , out addr ) )
+			if( !IPAddress.TryParse( paramLanIP.Value , out addr ) || paramLanIP.Value.Split( '.' ).Length != 4 )
 			{
 		        MessageBox.Show("Lan IP address is invalid, please re-enter.","Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 		        return;
 			}
 
-			if( !IPAddress.TryParse( paramLanSubnet.Value , out addr ) )
+			if( !IPAddress.TryParse( paramLanSubnet.Value , out addr ) || paramLanSubnet.Value.Split( '.' ).Length != 4 )
 			{
 		        MessageBox.Show("Lan Subnet is invalid, please re-enter.","Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 		        return;
