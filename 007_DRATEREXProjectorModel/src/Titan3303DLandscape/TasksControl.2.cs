@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
         private void buttonApplyLan_Clicked(object sender, System.EventArgs e)
         {
             IPAddress Result;
-            if (!IPAddress.TryParse(paramLanIP.Value, out Result))
+            if (!IPAddress.TryParse(paramLanIP.Value, out Result) || paramLanIP.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", 
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -301,7 +301,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                 // projector.
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out Result))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out Result) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", 
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
