@@ -269,13 +269,13 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 		{
 			//Validate IP Address.
 			System.Net.IPAddress value;
-			if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out value))
+			if (!System.Net.IPAddress.TryParse(paramLanIP.Value, out value) || paramLanIP.Value.Split('.').Length != 4)
 			{
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", @"Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
 			}
 
-			if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out value))
+			if (!System.Net.IPAddress.TryParse(paramLanSubnet.Value, out value) || paramLanSubnet.Value.Split('.').Length != 4)
 			{
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", @"Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
