@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             // ipAddress is only the out target for TryParse and its parsed value is discarded; the
             // projector is given the original strings from the controls.
             IPAddress ipAddress;
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 // On the first invalid entry a warning is shown and the method returns before any
                 // property is assigned, so the projector object keeps its old values.
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
             }
 
             // The subnet string is checked with the same address parser as the IP address.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
