@@ -298,13 +298,13 @@ namespace DRATEREX.Projector.Model.Titan6603D
             // the controls, not the parsed form.
             IPAddress result;
 
-            if (IPAddress.TryParse(paramLanIP.Value, out result) == false)
+            if (IPAddress.TryParse(paramLanIP.Value, out result) == false || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            if (IPAddress.TryParse(paramLanSubnet.Value, out result) == false)
+            if (IPAddress.TryParse(paramLanSubnet.Value, out result) == false || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
