@@ -269,14 +269,14 @@ namespace DRATEREX.Projector.Model.Titan8002D {
 
             // Each failure shows its own warning and returns. The address is checked first, so
             // with both fields wrong only the IP message appears.
-            if (!IPAddress.TryParse(paramLanIP.Value, out ip)) {
+            if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
             // Reached only after the address parsed; ip is reused here, and its value is not read
             // afterwards.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip)) {
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4) {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
