@@ -322,7 +322,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             // what get stored on the projector.
             IPAddress ipaddr = null;
 
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipaddr))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipaddr) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 
             // The subnet is checked only after the IP passes, so only the first failing field is
             // reported before the return.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipaddr))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipaddr) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
