@@ -114,9 +114,10 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
 				if (data.Category != CommandCategory.SystemConfig)
 				{
-					// Enabled comes from IsTaskPaneEnabled for the category just read. For
-					// SystemConfig the Enabled state of the selected panel is not touched.
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
+					// Enabled comes from IsTaskPaneEnabled for the category just read, only when it
+					// is the shown pane's. For SystemConfig the Enabled state is not touched.
+					if (data.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
 				}
 			}
 		}
