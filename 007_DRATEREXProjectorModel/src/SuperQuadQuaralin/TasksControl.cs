@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 				state.ViewElement.Busy = false;
 
 				// Continue to update the UI if the result was for a active ViewElement
-				if (state.ViewElement == _selectedView)
+				if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
 				{
 					// Display category parameters
 					DisplayTaskPaneParameters(state.Category);
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
 					UpdateTaskPaneUI(state.Category);
 
 					// Only this branch sets Enabled, so a SystemConfig result never enables or
-					// disables the shown pane. A completed read for any other category on the
+					// disables the shown pane. A completed read of the shown pane's category on the
 					// selected view sets it to IsTaskPaneEnabled for that category.
 					panelGroupContainer.SelectedPanel.Enabled =
 						IsTaskPaneEnabled(state.Category);
