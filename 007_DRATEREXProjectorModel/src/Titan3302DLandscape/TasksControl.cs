@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                 //Clear the view's busy state now that the category read has completed
                 state_data.ViewElement.Busy = false;
                 //Only sync UI if the view is the still the presently selected on
-                if (state_data.ViewElement == _selectedView)
+                if (state_data.ViewElement == _selectedView && state_data.Category == _selectedcategory)
                 {
                     // Displays the parameters first, then updates the pane, then enables it, so
                     // the pane is re-enabled only after its contents reflect the finished read.
