@@ -555,12 +555,11 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
                 // Only the selected element's page is redrawn. The three steps run in this order:
                 // show the received values, update the page's UI, then set Enabled from
                 // IsTaskPaneEnabled for this category.
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     this.DisplayTaskPaneParameters(state.Category);
                     this.UpdateTaskPaneUI(state.Category);
-                    // Enabled is set on whichever pane SelectedPanel returns now, using the answer
-                    // IsTaskPaneEnabled gives for the category just read.
+                    // Enabled is set on the pane shown now, whose category is the one just read.
                     this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
                 }
             }
