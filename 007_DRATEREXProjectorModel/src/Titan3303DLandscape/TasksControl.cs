@@ -567,7 +567,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                 // Reference comparison with the current selection. For example, a read starts for
                 // view A, the user selects view B, and then the read completes. A's Busy becomes
                 // false, but B's pages are left untouched because the values belong to A.
-                if(stateData.ViewElement == _selectedView)
+                if(stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
                 {
                     // Values are written before UpdateTaskPaneUI runs, so that step sees the new
                     // values. The panel's Enabled state, taken from IsTaskPaneEnabled for the
