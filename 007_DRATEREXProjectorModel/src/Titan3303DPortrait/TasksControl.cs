@@ -112,15 +112,14 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
 				// Reference comparison. For example, a Color read started on view A completes
 				// after view B is selected: A's Busy becomes false, but nothing on screen changes,
 				// because B's panes must not show A's values.
-				if (asyncState.ViewElement == _selectedView)
+				if (asyncState.ViewElement == _selectedView && asyncState.Category == _selectedcategory)
 				{
 					// Values are shown before the UI-state update, so UpdateTaskPaneUI works on a
 					// pane already filled with the freshly read settings.
 					DisplayTaskPaneParameters(asyncState.Category);
 					UpdateTaskPaneUI(asyncState.Category);
 
-					// Enables or disables whichever panel is selected now, using the category that
-					// was just read. It is re-evaluated after every non-SystemConfig read.
+					// Enables or disables the panel shown now, whose category is the one just read.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);
 				}
 			}
