@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
 
 				// A reference check against the current selection. It drops replies for any
 				// projector view the user has moved away from since the read began.
-				if(asyncStateData.ViewElement == _selectedView)
+				if(asyncStateData.ViewElement == _selectedView && asyncStateData.Category == _selectedcategory)
 				{
 					// The values are written first and the UI state is updated after. This way
 					// UpdateTaskPaneUI sees the newly read settings when it decides which controls
