@@ -534,13 +534,12 @@ namespace DRATEREX.Projector.Model.Titan6603D
 
 				// The selection can change while a read is pending. This reference check keeps a
 				// late result from another projector out of the panes now on screen.
-				if (stateData.ViewElement == _selectedView)
+				if (stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
 				{
 					DisplayTaskPaneParameters(stateData.Category);
 					UpdateTaskPaneUI(stateData.Category);
-					// Applies to whichever pane is selected when the read completes. If the user
-					// has moved to another pane, that pane is the one enabled or disabled, using
-					// this category's rule.
+					// Applies to the pane shown now, whose category is the one just read. A read
+					// for a pane the user has left does not touch the pane now shown.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
 				}
 			}
