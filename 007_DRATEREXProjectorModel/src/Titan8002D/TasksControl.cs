@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 
 				// Compares against the current selection, so a completion for a view the user has
 				// moved away from is not drawn.
-				if ( data.ViewElement == _selectedView )
+				if ( data.ViewElement == _selectedView && data.Category == _selectedcategory )
 				{
 					// Values are displayed before the pane UI is updated, and both come before the
 					// panel's Enabled state is decided.
