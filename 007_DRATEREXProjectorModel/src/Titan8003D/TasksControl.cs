@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             // A read that finishes for a projector no longer selected does nothing more here. Its
             // values stay with that projector and are not drawn over the panel that is now
             // showing.
-            if (asyncData.ViewElement == _selectedView)
+            if (asyncData.ViewElement == _selectedView && asyncData.Category == _selectedcategory)
             {
                 this.DisplayTaskPaneParameters(asyncData.Category);
                 this.UpdateTaskPaneUI(asyncData.Category);
