@@ -142,8 +142,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         }
 
         /// <summary>
-        /// A single-parameter read refreshes only the displayed values. It does not check which
-        /// view is selected, and it leaves Busy and the panel's Enabled state alone.
+        /// A single-parameter read refreshes only the displayed values, and only for the selected
+        /// view. It leaves Busy and the panel's Enabled state alone.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
@@ -155,7 +155,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             projector.EndReadParameter(asyncResult);
 
             // Lets fill in the parameter updated.
-            DisplayTaskPaneParameters(asyncStateData.Category);
+            if (asyncStateData.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(asyncStateData.Category);
         }
 
         #endregion
