@@ -86,11 +86,12 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
         }
         // Always invoked on the control thread using the delegate. So it's always thread-safe to access UI elements.
         void OnProjectorReadParameterCompleted(IAsyncResult asyncResult) {
-            // Unlike the category callback, this neither checks the selected view nor clears Busy.
+            // Unlike the category callback, this does not clear Busy.
             AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
             var prj = data.ViewElement.Projector;
             prj.EndReadParameter(asyncResult);
-            this.DisplayTaskPaneParameters(data.Category);
+            if (data.ViewElement == _selectedView)
+                this.DisplayTaskPaneParameters(data.Category);
         }
         #endregion
         #region " Links "
