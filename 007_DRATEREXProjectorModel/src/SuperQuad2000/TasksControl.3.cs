@@ -298,6 +298,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             _selectedView = viewElement;
             _selectedProjector = viewElement.Projector as Projector;
 
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             // The order matters. ReadProjectorConfiguration runs first so that paramSystemConfig
             // can hold the new projector's configuration before InitializeTaskPanes uses it to
             // choose between PIP and edge blending.
@@ -312,7 +313,6 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
         private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
         {
