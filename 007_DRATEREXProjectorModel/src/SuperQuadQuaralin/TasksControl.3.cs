@@ -262,6 +262,9 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
             // The as cast leaves _selectedProjector null when the view's projector is not a
             // Projector, and IsTaskPaneEnabled then returns false for every page.
             _selectedProjector = viewElement.Projector as Projector;
+            // Uses the stored category rather than the page's Tag, so the result follows the last
+            // category recorded by panelGroupContainer_SelectedPanelChanged.
+            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             if (viewElement.IsProjectorConnected == true && viewElement.Locked == false)
             {
                 // Must run before InitializeTaskPanes, which decides between PIP and edge blend
@@ -280,10 +283,6 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                     DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
             }
-
-            // Uses the stored category rather than the page's Tag, so the result follows the last
-            // category recorded by panelGroupContainer_SelectedPanelChanged.
-            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
