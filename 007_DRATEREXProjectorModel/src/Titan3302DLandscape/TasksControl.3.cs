@@ -249,6 +249,9 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 			// ReadProjectorConfiguration does nothing.
 			_selectedProjector = viewElement.Projector as Projector;
 
+			// Runs even when the projector is disconnected or the view is locked, in which case
+			// the pane ends up disabled.
+			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
 			// ReadProjectorConfiguration must run before InitializeTaskPanes, which bases PIP and
 			// edge blend availability on paramSystemConfig. A non-home pane that is already
 			// showing is displayed again, so its values are read from the newly selected
@@ -262,9 +265,6 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
 					DisplayTaskPane( panelGroupContainer.SelectedPanel );
 				}
 			}
-			// Runs even when the projector is disconnected or the view is locked, in which case
-			// the pane ends up disabled.
-			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled( _selectedcategory );
 		}
 
 		private void panelGroupContainer_SelectedPanelChanged( object sender, EventArgs e )
