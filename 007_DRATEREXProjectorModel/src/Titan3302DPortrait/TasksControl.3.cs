@@ -309,6 +309,8 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 			// IsTaskPaneEnabled then keeps every pane disabled.
 			_selectedProjector = viewElement.Projector as Projector;
 			
+			//  Ensure the current category page is enabled or not.
+			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 			//  If projector was selected and is connected, 
 			//  read projector information.
 			if (viewElement.IsProjectorConnected && !viewElement.Locked)
@@ -325,9 +327,6 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					DisplayTaskPane(panelGroupContainer.SelectedPanel);
 				}
 			}
-
-			//  Ensure the current category page is enabled or not.
-			panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 		}
 
 		/// <summary>
