@@ -267,8 +267,9 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			 // Later methods then treat it as nothing selected.
 			 this._selectedProjector = viewElement.Projector as Projector;
 		 
+			this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled (this._selectedcategory);
 			// Device reads are only started for a connected, unlocked projector. Otherwise the
-			// controls keep their previous values and the page is disabled below.
+			// controls keep their previous values and the page is disabled above.
 			if (viewElement.IsProjectorConnected && !viewElement.Locked) {
 				// Must run before InitializeTaskPanes, because that method reads
 				// paramSystemConfig, which this read fills when the data is available at once.
@@ -279,7 +280,6 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 				if (this.panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
 					this.DisplayTaskPane (this.panelGroupContainer.SelectedPanel);
 			}
-			this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled (this._selectedcategory);
 		}
 
 		/// <summary>
