@@ -301,6 +301,9 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 // The as cast yields null when the view's projector is not this model's Projector
                 // type. IsTaskPaneEnabled then returns false for every pane.
                 _selectedProjector = viewElement.Projector as Projector;
+                // Also runs for a disconnected or locked view. The current pane is then disabled
+                // while the stored view and projector stay set.
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     // Must run before InitializeTaskPanes, which chooses between PIP and
@@ -317,9 +320,6 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-                // Also runs for a disconnected or locked view. The current pane is then disabled
-                // while the stored view and projector stay set.
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
         /// <summary>
