@@ -295,6 +295,7 @@ namespace DRATEREX.Projector.Model.Titan6602D
                 // The as-cast yields null for any other projector type; IsTaskPaneEnabled then
                 // reports every pane as disabled.
                 _selectedProjector = viewElement.Projector as Projector;
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 if (viewElement.IsProjectorConnected && !viewElement.Locked)
                 {
                     // Order matters here. When the configuration read completes at once it fills
@@ -309,7 +310,6 @@ namespace DRATEREX.Projector.Model.Titan6602D
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
