@@ -308,8 +308,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 _selectedView = viewElement;
                 _selectedProjector = viewElement.Projector as Projector;
 
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // Configuration is only read from a projector that is connected and unlocked.
-                // Otherwise the previous pane stays selected and the last line disables it.
+                // Otherwise the previous pane stays selected and the line above disables it.
                 if (viewElement.IsProjectorConnected &&
                     !viewElement.Locked)
                 {
@@ -325,7 +326,6 @@ namespace DRATEREX.Projector.Model.Titan6603D
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
