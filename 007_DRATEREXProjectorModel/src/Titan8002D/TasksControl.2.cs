@@ -278,6 +278,9 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                 // The "as" cast gives null if the view's projector is not of this Projector type;
                 // IsTaskPaneEnabled then returns false for every category.
                 _selectedProjector = viewElement.Projector as Projector;
+                // Runs for connected and for disconnected or locked views alike, so the open page
+                // is disabled whenever the new view cannot be edited.
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 if (viewElement.IsProjectorConnected && !viewElement.Locked) {
                     // Inistializes the task panes.
                     ReadProjectorConfiguration();
@@ -291,9 +294,6 @@ namespace DRATEREX.Projector.Model.Titan8002D {
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                     }
                 }
-                // Runs for connected and for disconnected or locked views alike, so the open page
-                // is disabled whenever the new view cannot be edited.
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
 
