@@ -220,8 +220,11 @@ namespace DRATEREX.Projector.Model.Titan8003D
             }
             _selectedView = viewElement;
             _selectedProjector = viewElement.Projector as Projector;
+            // Runs on every path for a non-null view, so a disconnected or locked view still ends
+            // with its page disabled.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             // Device reads happen only for a connected, unlocked view; otherwise the stored
-            // selection is kept and the page ends up disabled below.
+            // selection is kept and the page ends up disabled above.
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 // The system configuration is read before `InitializeTaskPanes`, because that
@@ -236,9 +239,6 @@ namespace DRATEREX.Projector.Model.Titan8003D
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-            // Runs on every path for a non-null view, so a disconnected or locked view still ends
-            // with its page disabled.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
         /// <summary>
         /// Keeps `_selectedcategory` in step with the visible page. A page whose `Tag` is null
