@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			paramLamp4Starts.Indent2 = 130;
 			paramLamp4Starts.Location = new Point(2, 55);
 			paramLamp4Starts.Name = "paramLamp4Starts";
-			paramLamp4Starts.Parameter = ProjectorCommand.AspectRatio;
+			paramLamp4Starts.Parameter = ProjectorCommand.Lamp4Starts;
 			paramLamp4Starts.Size = new Size(271, 27);
 			paramLamp4Starts.TabIndex = 21;
 			paramLamp4Starts.TabStop = false;
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			paramLamp3Starts.Indent2 = 130;
 			paramLamp3Starts.Location = new Point(2, 55);
 			paramLamp3Starts.Name = "paramLamp3Starts";
-			paramLamp3Starts.Parameter = ProjectorCommand.AspectRatio;
+			paramLamp3Starts.Parameter = ProjectorCommand.Lamp3Starts;
 			paramLamp3Starts.Size = new Size(271, 27);
 			paramLamp3Starts.TabIndex = 17;
 			paramLamp3Starts.TabStop = false;
@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			paramLamp2Starts.Indent2 = 130;
 			paramLamp2Starts.Location = new Point(2, 55);
 			paramLamp2Starts.Name = "paramLamp2Starts";
-			paramLamp2Starts.Parameter = ProjectorCommand.AspectRatio;
+			paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
 			paramLamp2Starts.Size = new Size(271, 27);
 			paramLamp2Starts.TabIndex = 13;
 			paramLamp2Starts.TabStop = false;
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			paramLamp1Starts.Indent2 = 130;
 			paramLamp1Starts.Location = new Point(2, 55);
 			paramLamp1Starts.Name = "paramLamp1Starts";
-			paramLamp1Starts.Parameter = ProjectorCommand.AspectRatio;
+			paramLamp1Starts.Parameter = ProjectorCommand.Lamp1Starts;
 			paramLamp1Starts.Size = new Size(271, 27);
 			paramLamp1Starts.TabIndex = 9;
 			paramLamp1Starts.TabStop = false;
