@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             Projector Projector = null;
             // Only this model's Projector is handled. Any other type returns at once and writes
-            // nothing, not even the closing element at the end of this method.
+            // nothing.
             if (baseprojector is Projector) Projector = (Projector)baseprojector; else return;
 
             //Input Selection
@@ -113,7 +113,6 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             //Power Settings
             WriteParameter(writer, ProjectorCommand.StandbyPower, Projector.StandbyPower);
             //End Titan Laser 26000 4K UHD
-            writer.WriteEndElement();
         }
 
         /// <summary>
