@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
 
 		/// <summary>
-		/// This writes one parameter per setting, ending with the closing ProjectorBackup element.
+		/// This writes one parameter per setting.
 		/// </summary>
 		public override void WriteSettings( XmlTextWriter writer, 
 			DRATEREX.Projector.Projector baseprojector )
@@ -264,10 +264,6 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			WriteParameter ( writer, 
 				Tools.ProjectorCommand.StandbyPower, 
 				projector.StandbyPower );
-
-			// This closes the ProjectorBackup element, which is opened outside this method. Every
-			// parameter must therefore be written before this line.
-			writer.WriteEndElement();   //ProjectorBackup Element
 		}
 		
 		/// <summary>
