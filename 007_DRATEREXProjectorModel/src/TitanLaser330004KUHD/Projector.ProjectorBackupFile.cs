@@ -22,8 +22,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         }
 
         /// <summary>
-        /// Writes each setting as a parameter tagged with its ProjectorCommand, then closes the
-        /// element that encloses them.
+        /// Writes each setting as a parameter tagged with its ProjectorCommand. The caller
+        /// closes the element that encloses them.
         /// </summary>
         public override void WriteSettings(XmlTextWriter writer, DRATEREX.Projector.Projector baseprojector)
         {
@@ -118,8 +118,6 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             WriteParameter(writer, ProjectorCommand.Schedule2OffTime, projector.Schedule2OffTime);
 
             WriteParameter(writer, ProjectorCommand.StandbyPower, projector.StandbyPower);
-
-            writer.WriteEndElement(); // Settings element
         }
 
 
