@@ -23,8 +23,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         {
             Projector projector;
 
-            // If the projector is not this model's Projector, nothing is written at all, not even
-            // the closing WriteEndElement below.
+            // If the projector is not this model's Projector, nothing is written at all.
             if (baseprojector is Projector)
                 projector = (Projector)baseprojector;
             else
@@ -106,10 +105,6 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 
             // Written through the Enum overload, like the other mode settings above.
             WriteParameter(writer, ProjectorCommand.StandbyMode, (Enum)projector.StandbyPower);
-
-            // This method opens no element of its own. The call closes the element that was open
-            // when the method was entered, so the caller must have started one.
-            writer.WriteEndElement();
         }
 
         /// <summary>
