@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
         {
             IPAddress ip;
 
-            if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             }
 
             // The same out variable is reused, because only the success flag matters here.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
