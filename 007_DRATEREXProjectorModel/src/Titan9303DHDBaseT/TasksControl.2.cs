@@ -284,14 +284,14 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
         private void buttonApplyLan_Clicked(Object sender, EventArgs e)
         {
             IPAddress ipSet;    //for parsing and validation
-            if (!IPAddress.TryParse(this.paramLanIP.Value, out ipSet))
+            if (!IPAddress.TryParse(this.paramLanIP.Value, out ipSet) || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 // OK-only warning; the user must correct the field and press Apply again.
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out ipSet))
+            if (!IPAddress.TryParse(this.paramLanSubnet.Value, out ipSet) || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
