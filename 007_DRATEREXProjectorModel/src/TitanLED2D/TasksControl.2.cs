@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             IPAddress ipAddress = null;
 
             // Check to see what is within our IP and subnet boxes   
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipAddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 // On failure the handler returns before any property is set, so the projector
                 // keeps its previous LAN settings. The IP is checked first, so when both fields
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 return;
             }
             // The same `ipAddress` variable is reused; the earlier parse result is not needed.
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
