@@ -219,11 +219,11 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
 		/// </summary>
 		void buttonApplyLan_Clicked( object sender, EventArgs e ) {
 			IPAddress tip;
-			if ( !IPAddress.TryParse( paramLanIP.Value, out tip ) ) {
+			if ( !IPAddress.TryParse( paramLanIP.Value, out tip ) || paramLanIP.Value.Split( '.' ).Length != 4 ) {
 				MessageBox.Show( "Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation );				
 				return;
 			}
-			if ( !IPAddress.TryParse( paramLanSubnet.Value, out tip ) ) {
+			if ( !IPAddress.TryParse( paramLanSubnet.Value, out tip ) || paramLanSubnet.Value.Split( '.' ).Length != 4 ) {
 				MessageBox.Show( "Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation );				
 				return;
 			}
