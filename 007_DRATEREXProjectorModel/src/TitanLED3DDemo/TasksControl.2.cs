@@ -277,19 +277,19 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         /// <summary>
         /// Validates the LAN settings, then writes them as one group. The IP and the subnet must
         /// both parse, or a message names the bad field and nothing is stored or sent.
-        /// IPAddress.TryParse also accepts IPv6 text and short forms such as a single number, so
-        /// passing here means only that the text parses as some address.
+        /// Each must also have four dotted parts, since IPAddress.TryParse alone accepts short forms
+        /// such as a single number.
         /// </summary>
         private void buttonApplyLan_Clicked(object sender, EventArgs e)
         {
             IPAddress ipaddress;
-            if (!IPAddress.TryParse(paramLanIP.Value, out ipaddress))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ipaddress) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation);
                 return;
             }
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipaddress))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ipaddress) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation);
