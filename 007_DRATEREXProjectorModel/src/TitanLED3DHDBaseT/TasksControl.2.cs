@@ -285,13 +285,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
             System.Net.IPAddress address = null;
             // The parsed address is only a validity check and is discarded; the original strings
             // from the form are what get stored and written.
-            if (!System.Net.IPAddress.TryParse(this.paramLanIP.Value, out address))
+            if (!System.Net.IPAddress.TryParse(this.paramLanIP.Value, out address) || this.paramLanIP.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;
             }
-            if (!System.Net.IPAddress.TryParse(this.paramLanSubnet.Value, out address))
+            if (!System.Net.IPAddress.TryParse(this.paramLanSubnet.Value, out address) || this.paramLanSubnet.Value.Split('.').Length != 4)
             {
                 System.Windows.Forms.MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
