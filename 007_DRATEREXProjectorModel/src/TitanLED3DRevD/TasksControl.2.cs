@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
         {
             IPAddress address;
 
-            if (!IPAddress.TryParse(paramLanIP.Value, out address))
+            if (!IPAddress.TryParse(paramLanIP.Value, out address) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show(
                     "Lan IP address is invalid, please re-enter.",
@@ -304,7 +304,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out address))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out address) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show(
                     "Lan Subnet is invalid, please re-enter.",
