@@ -417,13 +417,13 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             IPAddress ip;
 
-            if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+            if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
-            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+            if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
             {
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             // and the value is stored as entered, untrimmed.
             if (paramLanGateway.Value.Trim().Length > 0)
             {
-                if (!IPAddress.TryParse(paramLanGateway.Value, out ip))
+                if (!IPAddress.TryParse(paramLanGateway.Value, out ip) || paramLanGateway.Value.Split('.').Length != 4)
                 {
                     MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
