@@ -418,11 +418,11 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             // IP address and subnet are required, while the gateway may be left blank or
             // whitespace. DNS, MAC and the other fields are not checked here. Any failed check
             // shows a warning and sends nothing.
-            if (!IPAddress.TryParse(paramLanIP.Value, out _))
+            if (!IPAddress.TryParse(paramLanIP.Value, out _) || paramLanIP.Value.Split('.').Length != 4)
                 MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            else if (!IPAddress.TryParse(paramLanSubnet.Value, out _))
+            else if (!IPAddress.TryParse(paramLanSubnet.Value, out _) || paramLanSubnet.Value.Split('.').Length != 4)
                 MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            else if (paramLanGateway.Value.Trim().Length > 0 && !IPAddress.TryParse(paramLanGateway.Value, out _))
+            else if (paramLanGateway.Value.Trim().Length > 0 && (!IPAddress.TryParse(paramLanGateway.Value, out _) || paramLanGateway.Value.Split('.').Length != 4))
                 MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else
             {
