@@ -465,14 +465,14 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
     private void buttonApplyLan_Clicked(object sender, EventArgs e)
     {
       IPAddress ip;
-      // IP and subnet must both parse. IPAddress.TryParse also accepts shortened forms, so "10.1"
-      // passes as 10.0.0.1.
-      if (!IPAddress.TryParse(paramLanIP.Value, out ip))
+      // IP and subnet must both parse and have four dotted parts, since IPAddress.TryParse alone
+      // accepts shortened forms such as "10.1".
+      if (!IPAddress.TryParse(paramLanIP.Value, out ip) || paramLanIP.Value.Split('.').Length != 4)
       {
         MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         return;
       }
-      else if (!IPAddress.TryParse(paramLanSubnet.Value, out ip))
+      else if (!IPAddress.TryParse(paramLanSubnet.Value, out ip) || paramLanSubnet.Value.Split('.').Length != 4)
       {
         MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         return;
@@ -482,7 +482,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       // text is what gets stored.
       if (paramLanGateway.Value.Trim().Length > 0)
       {
-        if (!IPAddress.TryParse(paramLanGateway.Value, out ip))
+        if (!IPAddress.TryParse(paramLanGateway.Value, out ip) || paramLanGateway.Value.Split('.').Length != 4)
         {
           MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
           return;
