@@ -445,12 +445,12 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			IPAddress ipAddress;
 
 			// Validate
-			if (IPAddress.TryParse(paramLanIP.Value, out ipAddress) == false)
+			if (IPAddress.TryParse(paramLanIP.Value, out ipAddress) == false || paramLanIP.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan IP address is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
-			if (IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) == false)
+			if (IPAddress.TryParse(paramLanSubnet.Value, out ipAddress) == false || paramLanSubnet.Value.Split('.').Length != 4)
 			{
 				MessageBox.Show("Lan Subnet is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -459,7 +459,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			// parse as an IP address.
 			if (paramLanGateway.Value.Trim().Length > 0)
 			{
-				if (IPAddress.TryParse(paramLanGateway.Value, out ipAddress) == false)
+				if (IPAddress.TryParse(paramLanGateway.Value, out ipAddress) == false || paramLanGateway.Value.Split('.').Length != 4)
 				{
 					MessageBox.Show("Lan Gateway is invalid, please re-enter.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
