@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 				// Lens category is being read for view A and the operator selects view B, this
 				// completion clears A's Busy but leaves B's panes as they are.
 				data.ViewElement.Busy = false;
-				if (data.ViewElement == _selectedView)
+				if (data.ViewElement == _selectedView && data.Category == _selectedcategory)
 				{
 					// Parameter values are shown first, the pane's UI is updated next, and only
 					// then is the selected panel enabled or disabled for the category.
