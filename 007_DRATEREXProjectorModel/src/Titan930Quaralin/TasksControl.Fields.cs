@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 // Reference comparison with the view on screen. For example, if the user starts a
                 // read on one view and switches to another before it ends, this is false and only
                 // the Busy flag above changes.
-                if (stateData.ViewElement == _selectedView)
+                if (stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
                 {
                     // Display the task pane parameters (with the new values!)
                     // And ensure the task pane enabled property is updated
@@ -150,9 +150,9 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                     // Runs after the values are displayed, so any UI state driven by the category
                     // is worked out from the freshly read settings.
                     UpdateTaskPaneUI(stateData.Category);
-                    // Sets Enabled on whichever panel the container currently shows, using the
-                    // answer computed for the category just read. The system config branch below
-                    // changes neither Enabled nor Busy.
+                    // Sets Enabled on the panel the container shows, which is the pane of the
+                    // category just read. The system config branch below changes neither Enabled
+                    // nor Busy.
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             }
