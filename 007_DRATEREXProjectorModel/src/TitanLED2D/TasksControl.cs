@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 stateData.ViewElement.Busy = false;
 
                 // only update ui if we're looking at this pane
-                if (stateData.ViewElement == _selectedView)
+                if (stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
                 {
                     // Parameter values are loaded into the controls first. The UI update on the
                     // next line then works from those values.
@@ -565,8 +565,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
                     UpdateTaskPaneUI(stateData.Category);
 
-                    // Applies to whichever pane the container currently shows. IsTaskPaneEnabled
-                    // decides it from the category that was just read.
+                    // Applies to the pane the container shows, which is the pane of the category
+                    // that was just read. IsTaskPaneEnabled decides it from that category.
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             }
