@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                 // still unblocked and only the drawing is limited to the selected view. Example:
                 // Image settings are being read on projector A and the user selects projector B.
                 // When A's read ends, A is no longer busy, but B's panes are left untouched.
-                if (stateData.ViewElement == _selectedView)
+                if (stateData.ViewElement == _selectedView && stateData.Category == _selectedcategory)
                 {
                     // display parameter settings on UI
                     DisplayTaskPaneParameters(stateData.Category);
