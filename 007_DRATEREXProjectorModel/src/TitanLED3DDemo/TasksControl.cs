@@ -566,14 +566,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 state.ViewElement.Busy = false;
                 // Reference comparison. Suppose view A starts a read and the user selects view B
                 // before it finishes. A's Busy is still cleared, but B's pages are left untouched.
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     // Pushes the freshly read values to the controls first; UpdateTaskPaneUI then
                     // runs for the same category.
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
-                    // Applied to whichever panel is selected now, using the flag IsTaskPaneEnabled
-                    // returns for the category that was read.
+                    // Applied to the panel selected now, which shows the category that was read,
+                    // using the flag IsTaskPaneEnabled returns for it.
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
             }
