@@ -580,13 +580,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
             }
             else
             {
-                if (state.ViewElement == _selectedView)
+                if (state.ViewElement == _selectedView && state.Category == _selectedcategory)
                 {
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
-                    // Sets the Enabled state of whatever page panelGroupContainer currently shows,
-                    // using the read's category. If the user opened another page during the read,
-                    // that other page gets this category's enabled state.
+                    // Sets the Enabled state of the page panelGroupContainer shows, which is the
+                    // page of the read's category. If the user opened another page during the
+                    // read, that page is left to its own read.
                     panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
             }
