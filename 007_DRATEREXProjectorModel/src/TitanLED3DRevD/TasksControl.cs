@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                 data.ViewElement.Busy = false;
 
                 // If the view element that initiated this read is still selected
-                if (data.ViewElement == _selectedView)
+                if (data.ViewElement == _selectedView && data.Category == _selectedcategory)
                 {
                     // The view check above stops results for a projector that is no longer shown
                     // from being painted over another view's pane. For example, view A starts a
