@@ -553,13 +553,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// stops being busy when its read finishes.
 				asyncStateData.ViewElement.Busy = false;
 
-				if (asyncStateData.ViewElement == _selectedView)
+				if (asyncStateData.ViewElement == _selectedView && asyncStateData.Category == _selectedcategory)
 				{
 					DisplayTaskPaneParameters(asyncStateData.Category);
 					UpdateTaskPaneUI(asyncStateData.Category);
 					// Enabled comes from IsTaskPaneEnabled for the category just read. It is
-					// applied to whichever page is selected at this moment, which the panel
-					// container reports, not to a page looked up from the category.
+					// applied to the page selected at this moment, which is that category's page.
 					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
 				}
 			}
