@@ -74,7 +74,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 				{
 					this.DisplayTaskPaneParameters(state.Category);
 					this.UpdateTaskPaneUI(state.Category);
-					this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
+					if (state.Category == _selectedcategory)
+						this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
 				}
 			}
 			else if (state.ViewElement == _selectedView)
