@@ -75,7 +75,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 {
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+                    if (state.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
             }
             else
