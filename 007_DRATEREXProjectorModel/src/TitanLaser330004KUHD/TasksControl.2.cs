@@ -104,7 +104,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
           this.DisplayTaskPaneParameters(state.Category);
           this.UpdateTaskPaneUI(state.Category);
           // Enable the task pane depend on the selected view status.
-          this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+          if (state.Category == _selectedcategory)
+            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
         }
       }
       else
