@@ -92,7 +92,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 					UpdateTaskPaneUI(asyncStateData.Category);
 
 					// Enable/Disable view
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
+					if (asyncStateData.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
 				}
 			}
 			else
