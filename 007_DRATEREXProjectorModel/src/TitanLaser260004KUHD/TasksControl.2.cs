@@ -91,8 +91,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 		}
 
 		/// <summary>
-		/// Finishes a single-parameter read. Unlike the category handler, it neither clears Busy
-		/// nor checks the selected view before redisplaying.
+		/// Finishes a single-parameter read. Unlike the category handler, it doesn't clear Busy;
+		/// it redisplays only when its view is still the selected one.
 		/// </summary>
 		private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
 		{
@@ -100,7 +100,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             var projector = state.ViewElement.Projector;
 			projector.EndReadParameter(asyncResult);
 
-			this.DisplayTaskPaneParameters(state.Category);
+			if (state.ViewElement == _selectedView)
+				this.DisplayTaskPaneParameters(state.Category);
 		}
 
         #endregion
