@@ -97,15 +97,16 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         }
 
         /// <summary>
-        /// Unlike category reads, a single parameter read neither clears Busy nor checks whether
-        /// its view is still selected before displaying.
+        /// Unlike category reads, a single parameter read doesn't clear Busy. It displays only
+        /// when its view is still selected.
         /// </summary>
         private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
         {
             AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
             DRATEREX.Projector.Projector projector = state.ViewElement.Projector;
             projector.EndReadParameter(asyncResult);
-            DisplayTaskPaneParameters(state.Category);
+            if (state.ViewElement == _selectedView)
+                DisplayTaskPaneParameters(state.Category);
         }
         #endregion
 
