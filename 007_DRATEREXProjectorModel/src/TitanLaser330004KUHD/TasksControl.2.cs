@@ -124,15 +124,16 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       ThreadSafeCallback(new AsyncCallback(OnProjectorReadParameterCompleted), new object[] { asyncResult });
     }
     /// <summary>
-    /// Unlike a category read, this neither checks the selected view, clears Busy nor calls
-    /// UpdateTaskPaneUI; it only redisplays the category's parameters.
+    /// Unlike a category read, this neither clears Busy nor calls UpdateTaskPaneUI; it only
+    /// redisplays the category's parameters, and only for the selected view.
     /// </summary>
     private void OnProjectorReadParameterCompleted(IAsyncResult asyncResult)
     {
       AsyncStateData state = asyncResult.AsyncState as AsyncStateData;
       DRATEREX.Projector.Projector projector = state.ViewElement.Projector;
       projector.EndReadParameter(asyncResult);
-      DisplayTaskPaneParameters(state.Category);
+      if (state.ViewElement == _selectedView)
+        DisplayTaskPaneParameters(state.Category);
     }
 
     #endregion Methods
