@@ -126,7 +126,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			projector.EndReadParameter(asyncResult);
 
 			// Display parameter
-			DisplayTaskPaneParameters(asyncStateData.Category);
+			if (asyncStateData.ViewElement == _selectedView)
+				DisplayTaskPaneParameters(asyncStateData.Category);
 		}
 		#endregion
 
