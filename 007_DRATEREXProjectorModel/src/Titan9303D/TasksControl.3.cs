@@ -288,6 +288,11 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // ReadProjectorConfiguration returns early.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // Enabled is re-evaluated from _selectedcategory whether or not the projector can be
+            // controlled, and a disconnected or locked projector always yields false. A pane whose
+            // read is queued below stays disabled until the read completes.
+            panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);
+
             //If the projector is connected and not locked
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
@@ -304,10 +309,6 @@ namespace DRATEREX.Projector.Model.Titan9303D
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-
-            // Enabled is re-evaluated from _selectedcategory whether or not the projector can be
-            // controlled, and a disconnected or locked projector always yields false.
-            panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
