@@ -319,6 +319,9 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
          }
          _selectedView = viewElement;
          _selectedProjector = viewElement.Projector as Projector;
+         // This runs on every path past the null check, so a locked or disconnected view still
+         // ends with the current pane disabled. A pane whose read is queued below stays disabled.
+         this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);
          if (viewElement.IsProjectorConnected &&
              !viewElement.Locked)
          {
@@ -336,9 +339,6 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
             }
          }
-         // This runs on every path past the null check, so a locked or disconnected view still
-         // ends with the current pane disabled.
-         this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);
       }
 
       /// <summary>
