@@ -210,6 +210,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             _selectedView = viewElement;
             _selectedProjector = viewElement.Projector as Projector;
+            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
@@ -221,8 +222,6 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                     DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
             }
-
-            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         private void panelGroupContainer_SelectedPanelChanged(object sender, EventArgs e)
