@@ -287,9 +287,10 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
             _selectedView = viewElement;
             _selectedProjector = viewElement.Projector as Projector;
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 
             // Settings are read only from a connected, unlocked projector; otherwise the current
-            // pane stays as it is and is only disabled by the last line.
+            // pane stays as it is and is only disabled by the line above.
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
                 // Must come before InitializeTaskPanes, which decides PIP versus edge blend from
@@ -308,8 +309,6 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
