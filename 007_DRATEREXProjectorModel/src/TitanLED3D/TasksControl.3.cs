@@ -334,8 +334,12 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             // ReadProjectorConfiguration returns at once.
             _selectedProjector = viewElement.Projector as Projector;
 
+            // This runs on every path that reaches here, so a locked or disconnected projector
+            // still leaves the current page disabled.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
+
             // Settings are read only from a connected, unlocked projector. Otherwise the pages
-            // keep whatever values they showed before, and the enable check at the end disables
+            // keep whatever values they showed before, and the enable check above disables
             // them.
             if (viewElement.IsProjectorConnected && !viewElement.Locked)
             {
@@ -353,10 +357,6 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                 }
 
             }
-
-            // This runs on every path that reaches here, so a locked or disconnected projector
-            // still leaves the current page disabled.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
