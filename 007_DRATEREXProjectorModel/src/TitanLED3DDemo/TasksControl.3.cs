@@ -245,6 +245,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             this._selectedView = viewElement;
             this._selectedProjector = viewElement.Projector as Projector;
 
+            // Also runs for a disconnected or locked unit, which leaves the current page disabled.
+            this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
+
             if ((viewElement.IsProjectorConnected) && !viewElement.Locked)
             {
                 // The system configuration read comes first because InitializeTaskPanes decides
@@ -258,9 +261,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome && _selectedProjector != null)
                     this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
             }
-
-            // Also runs for a disconnected or locked unit, which leaves the current page disabled.
-            this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
         }
 
         #region Event Handling
