@@ -333,6 +333,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
             _selectedView = viewElement;
             _selectedProjector = (viewElement.Projector as Projector);
+            // This runs on every path that keeps a view, so a disconnected or locked projector
+            // leaves the current pane visible but disabled.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             // Configuration is read and the panes are set up only for a connected, unlocked
             // projector. The order matters: ReadProjectorConfiguration can fill paramSystemConfig,
             // and InitializeTaskPanes reads that control's value to choose between the PIP and
@@ -349,10 +352,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
             }
-
-            // This runs on every path that keeps a view, so a disconnected or locked projector
-            // leaves the current pane visible but disabled.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
         /// <summary>
