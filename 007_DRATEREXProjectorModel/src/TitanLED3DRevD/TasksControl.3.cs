@@ -172,6 +172,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 
             _selectedView = viewElement;
             _selectedProjector = (viewElement.Projector as Projector);
+            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
 
             if (_selectedView.IsProjectorConnected && !_selectedView.Locked)
             {
@@ -182,7 +183,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                     DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
                 }
             }
-            this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
 
 
