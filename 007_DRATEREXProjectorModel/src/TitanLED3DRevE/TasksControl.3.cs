@@ -263,9 +263,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
             // type. Methods that check _selectedProjector then do nothing, and IsTaskPaneEnabled
             // returns false.
             _selectedProjector = viewElement.Projector as Projector;
+            // Uses _selectedcategory rather than the panel's own Tag, so the home page takes the
+            // enablement of the last category recorded by
+            // panelGroupContainer_SelectedPanelChanged.
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             
             // For a disconnected or locked projector no read is started and the pages are not
-            // reconfigured; only the enabled state below is updated.
+            // reconfigured; only the enabled state above is updated.
             if (viewElement.IsProjectorConnected == true && viewElement.Locked == false)
             {
                 this.ReadProjectorConfiguration();
@@ -277,10 +281,6 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                     DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
             }
-            // Uses _selectedcategory rather than the panel's own Tag, so the home page takes the
-            // enablement of the last category recorded by
-            // panelGroupContainer_SelectedPanelChanged.
-            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
         }
         
         /// <summary>
