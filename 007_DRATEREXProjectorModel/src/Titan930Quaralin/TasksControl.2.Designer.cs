@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
-            this.paramLamp4Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
+            this.paramLamp4Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp4Starts;
             this.paramLamp4Starts.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp4Starts.TabIndex = 21;
             this.paramLamp4Starts.TabStop = false;
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
-            this.paramLamp3Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
+            this.paramLamp3Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp3Starts;
             this.paramLamp3Starts.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp3Starts.TabIndex = 17;
             this.paramLamp3Starts.TabStop = false;
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
-            this.paramLamp2Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
+            this.paramLamp2Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
             this.paramLamp2Starts.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp2Starts.TabIndex = EBMASK_N;
             this.paramLamp2Starts.TabStop = false;
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
-            this.paramLamp1Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.AspectRatio;
+            this.paramLamp1Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
             this.paramLamp1Starts.Size = new global::System.Drawing.Size(271, 27);
             this.paramLamp1Starts.TabIndex = 9;
             this.paramLamp1Starts.TabStop = false;
