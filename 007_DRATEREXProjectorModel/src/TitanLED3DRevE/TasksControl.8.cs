@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp4Starts.Indent2 = 130;
       this.paramLamp4Starts.Location = new Point(2, 55);
       this.paramLamp4Starts.Name = "paramLamp4Starts";
-      this.paramLamp4Starts.Parameter = ProjectorCommand.AspectRatio;
+      this.paramLamp4Starts.Parameter = ProjectorCommand.Lamp4Starts;
       this.paramLamp4Starts.Size = new Size(271, 27);
       this.paramLamp4Starts.TabIndex = 21;
       this.paramLamp4Starts.TabStop = false;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp3Starts.Indent2 = 130;
       this.paramLamp3Starts.Location = new Point(2, 55);
       this.paramLamp3Starts.Name = "paramLamp3Starts";
-      this.paramLamp3Starts.Parameter = ProjectorCommand.AspectRatio;
+      this.paramLamp3Starts.Parameter = ProjectorCommand.Lamp3Starts;
       this.paramLamp3Starts.Size = new Size(271, 27);
       this.paramLamp3Starts.TabIndex = 17;
       this.paramLamp3Starts.TabStop = false;
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp2Starts.Indent2 = 130;
       this.paramLamp2Starts.Location = new Point(2, 55);
       this.paramLamp2Starts.Name = "paramLamp2Starts";
-      this.paramLamp2Starts.Parameter = ProjectorCommand.AspectRatio;
+      this.paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
       this.paramLamp2Starts.Size = new Size(271, 27);
       this.paramLamp2Starts.TabIndex = EBMASK_N;
       this.paramLamp2Starts.TabStop = false;
@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp1Starts.Indent2 = 130;
       this.paramLamp1Starts.Location = new Point(2, 55);
       this.paramLamp1Starts.Name = "paramLamp1Starts";
-      this.paramLamp1Starts.Parameter = ProjectorCommand.AspectRatio;
+      this.paramLamp1Starts.Parameter = ProjectorCommand.Lamp1Starts;
       this.paramLamp1Starts.Size = new Size(271, 27);
       this.paramLamp1Starts.TabIndex = 9;
       this.paramLamp1Starts.TabStop = false;
