@@ -295,8 +295,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                     projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                 }
 
-                // Gamma, and WarpSlot below, are read as integers and cast to their enum types, so
-                // their stored Value must be numeric; XmlConvert.ToInt32 throws on a member name.
+                // Gamma, and WarpSlot below, are read through ReadEnumParameter, whose Enum.Parse
+                // accepts the member name that WriteParameter stores.
                 projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
