@@ -711,10 +711,9 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 if ((kvp.Value.Flags & flags) == flags)
                 {
                     // A 3D projector keeps every row here. On any other projector, the rows named
-                    // by Is3DParameter are skipped. The plain Input row is not in that list, so on
-                    // a 2D projector both Input and Input2D come through, while Input3D is
-                    // dropped.
-                    if (projector.Is3DProjector || !Is3DParameter(command))
+                    // by Is3DParameter are skipped, and so is the plain Input row, which is typed
+                    // Input3D. On a 2D projector only Input2D comes through.
+                    if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input))
                     {
                         // Only Lamps rows face the lamp-count check. Lamp1Serial to Lamp4Serial
                         // sit in the Information category, and the TCGD and MCGD data rows sit in
@@ -783,11 +782,10 @@ namespace DRATEREX.Projector.Model.Titan6603D
                 ProjectorCommand command = kvp.Key;
                 if ((kvp.Value.Flags & flags) == flags)
                 {
-                    // On a 2D projector, both the Input row and the Input2D row pass this gate.
-                    // The result then holds two infos built with ProjectorCommand.Input and the
-                    // label Input source: one typed Input3D with range 0..11, and one typed
-                    // Input2D with range 0..8.
-                    if (projector.Is3DProjector || !Is3DParameter(command))
+                    // On a 2D projector, only the Input2D row passes this gate among the input
+                    // rows, so the result holds the info typed Input2D with range 0..8; the plain
+                    // Input row, typed Input3D with range 0..11, is skipped.
+                    if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input))
                     {
                         // As in the key-returning overload, Lamp1Serial to Lamp4Serial are
                         // Information rows and never reach the lamp branches. Their infos are
@@ -939,7 +937,8 @@ namespace DRATEREX.Projector.Model.Titan6603D
                     return true;
                 default:
                     // Any command not named above, including Input and Input2D, counts as usable
-                    // on every projector.
+                    // on every projector; the projector-filtered queries skip the plain Input row
+                    // themselves.
                     return false;
             }
         }
