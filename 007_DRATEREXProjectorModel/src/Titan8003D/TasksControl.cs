@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 
         private void linkImageVGASetup_Clicked(object sender, EventArgs e)
         {
-            _previousTaskPane = this.taskPaneVGASetup;
+            _previousTaskPane = this.taskPaneImage;
             DisplayTaskPane(this.taskPaneVGASetup);
         }
 
