@@ -553,11 +553,11 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         /// </summary>
         private void HandleTCGDOneYellowY_ValueChanged(object sender, EventArgs e)
         {
-            // The lower bound here is the literal 400, which ItoD turns into 0.4. Values between 0
-            // and 0.4 are raised to 0.4.
-            if (nudTCGDYY1.Value > decimal.Zero && nudTCGDYY1.Value < ItoD(400))
+            // This applies the same clamp to the first yellow Y coordinate, using its own minimum
+            // and maximum.
+            if (nudTCGDYY1.Value > decimal.Zero && nudTCGDYY1.Value < ItoD(TCGDYY_MINIMUM))
             {
-                nudTCGDYY1.Value = ItoD(400);
+                nudTCGDYY1.Value = ItoD(TCGDYY_MINIMUM);
             }
             else if (nudTCGDYY1.Value > ItoD(TCGDYY_MAXIMUM))
             {
@@ -574,15 +574,15 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         /// </summary>
         private void HandleTCGDOneMagentaX_ValueChanged(object sender, EventArgs e)
         {
-            // The upper bound here is the literal 400, which ItoD turns into 0.4. Anything above
-            // 0.4 is lowered to 0.4.
+            // This applies the same clamp to the first magenta X coordinate, using its own minimum
+            // and maximum.
             if (nudTCGDMX1.Value > decimal.Zero && nudTCGDMX1.Value < ItoD(TCGDMX_MINIMUM))
             {
                 nudTCGDMX1.Value = ItoD(TCGDMX_MINIMUM);
             }
-            else if (nudTCGDMX1.Value > ItoD(400))
+            else if (nudTCGDMX1.Value > ItoD(TCGDMX_MAXIMUM))
             {
-                nudTCGDMX1.Value = ItoD(400);
+                nudTCGDMX1.Value = ItoD(TCGDMX_MAXIMUM);
             }
             else if (nudTCGDMX1.Value < decimal.Zero)
             {
