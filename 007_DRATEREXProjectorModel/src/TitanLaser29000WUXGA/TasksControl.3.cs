@@ -661,7 +661,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         {
             UpdateTaskPaneUI(CommandCategory.Info);
 
-            _projector.ResetCategoryCache();
+            if (_projector != null)
+                _projector.ResetCategoryCache();
         }
 
         /// <summary>
@@ -745,10 +746,13 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             paramLanMac.ReadOnly = dhcpChecked;
 
             // The value is sent here directly, with the second argument set to true, and not
-            // through the shared handler. This handler runs even while _internalChanging is set,
-            // so programmatic changes are also sent.
-            _projector.LanDHCP = paramLanDHCP.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
+            // through the shared handler. Programmatic changes made while _internalChanging is
+            // set are not sent.
+            if (!_internalChanging && _projector != null)
+            {
+                _projector.LanDHCP = paramLanDHCP.Value;
+                _projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
+            }
         }
 
         private void paramPIPMode_ValueChanged(object sender, EventArgs e)
@@ -758,13 +762,16 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 
         /// <summary>
         /// The throw ratio display is updated for the new lens type before the type is stored and
-        /// sent. This handler is not guarded by _internalChanging either.
+        /// sent. Nothing is sent while _internalChanging is set.
         /// </summary>
         private void ParamLensType_ValueChanged(object sender, EventArgs e)
         {
             UpdateLensThrowRatio((LensType2)paramLensType.Value);
-            _projector.LensType = (LensType2)paramLensType.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.LensType);
+            if (!_internalChanging && _projector != null)
+            {
+                _projector.LensType = (LensType2)paramLensType.Value;
+                _projector.BeginWriteParameter(ProjectorCommand.LensType);
+            }
         }
 
         /// <summary>
@@ -792,7 +799,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
         /// <summary>
         /// Only a checkbox sender is acted on, and any other sender is ignored. The light-off timer
         /// is usable only while dynamic black is on. The Image pane is refreshed before the value
-        /// is sent with the second argument set to true.
+        /// is sent with the second argument set to true. Nothing is sent while _internalChanging
+        /// is set.
         /// </summary>
         private void ParamDynamicBlack_ValueChanged(object sender, EventArgs e)
         {
@@ -801,8 +809,11 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 paramLightOffTimer.Enabled = ((ParameterCheckBox)sender).Value;
                 UpdateTaskPaneUI(CommandCategory.Image);
 
-                _projector.DynamicBlack = paramDynamicBlack.Value;
-                _projector.BeginWriteParameter(ProjectorCommand.DynamicBlack, true);
+                if (!_internalChanging && _projector != null)
+                {
+                    _projector.DynamicBlack = paramDynamicBlack.Value;
+                    _projector.BeginWriteParameter(ProjectorCommand.DynamicBlack, true);
+                }
             }
         }
 
