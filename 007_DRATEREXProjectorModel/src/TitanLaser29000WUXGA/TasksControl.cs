@@ -51,6 +51,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		/// apart from user edits.
 		/// </summary>
 		private bool _internalChanging;
+		private ToolTip _busyToolTip;
 
 		#endregion
 
@@ -832,18 +833,24 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 		/// <param name="controlSource"></param>
 		private void ShowBusyTooltip(Control controlSource)
 		{
-			ToolTip toolTip = new ToolTip();
-			toolTip.AutomaticDelay = WRITE_BUSY_DELAY;
-			toolTip.UseFading = true;
+			if (_busyToolTip == null)
+			{
+				_busyToolTip = new ToolTip();
+				_busyToolTip.AutomaticDelay = WRITE_BUSY_DELAY;
+				_busyToolTip.UseFading = true;
+			}
+			ToolTip toolTip = _busyToolTip;
 
-			// The position is the control's Location shifted 60 pixels down, passed in the form's
-			// coordinates. For example, a control at (10, 20) puts the tip at (10, 80). The
+			// The position is the control's top-left corner in the form's client coordinates,
+			// shifted 60 pixels down. For example, a control at (10, 20) puts the tip at (10, 80). The
 			// control must already be on a form, because FindForm supplies the window.
+			Form form = controlSource.FindForm();
+			Point location = form.PointToClient(controlSource.PointToScreen(Point.Empty));
 			toolTip.Show(
 					"Cannot change because command is Busy",
-					controlSource.FindForm(),
-					controlSource.Location.X,
-					controlSource.Location.Y + 60);
+					form,
+					location.X,
+					location.Y + 60);
 		}
 
 
@@ -894,6 +901,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				taskPaneLens.Visible = false;
 				taskPaneInformation.Visible = false;
 				taskPaneSetup.Visible = false;
+
+				if (_busyToolTip != null)
+					_busyToolTip.Dispose();
 
 				// components is null when the designer added no components, so it is checked
 				// before Dispose.
