@@ -823,6 +823,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.Hue: _hue = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Saturation: _saturation = dat.GetIntegerValue(); break;
 				case ProjectorCommand.Freeze: Freeze = dat.GetBoolValue(); break;
+				case ProjectorCommand.DynamicBlack:
 				case ProjectorCommand.DynamicBlack1: DynamicBlack = dat.GetBoolValue(); break;
 				case ProjectorCommand.BrightnessGamma: BrightnessCorrection = (BrightnessCorrection)dat.GetEnum(typeof(BrightnessCorrection)); break;
 				case ProjectorCommand.SmoothPicture: SmoothPicture = (SmoothPicture)dat.GetEnum(typeof(SmoothPicture)); break;
@@ -867,6 +868,8 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.PinBarrelKeystoneH: PinBarrelKeystoneH = dat.GetIntegerValue(); break;
 				case ProjectorCommand.PinBarrelKeystoneV: PinBarrelKeystoneV = dat.GetIntegerValue(); break;
 				case ProjectorCommand.PinBarrelRotation: PinBarrelRotation = dat.GetIntegerValue(); break;
+				case ProjectorCommand.PinBarrelLensThrow: PinBarrelLensThrow = dat.GetIntegerValue(); break;
+				case ProjectorCommand.KeystoneLensThrow: KeystoneLensThrow = dat.GetIntegerValue(); break;
 
 				case ProjectorCommand.FourCornerULHorzPos: _4cornerUL.X = dat.GetIntegerValue(); break;
 				case ProjectorCommand.FourCornerULVertPos: _4cornerUL.Y = dat.GetIntegerValue(); break;
@@ -1071,6 +1074,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
                 case ProjectorCommand.Hue: packet.SetValue(_hue); break;
                 case ProjectorCommand.Saturation: packet.SetValue(_saturation); break;
 				case ProjectorCommand.Freeze: packet.SetValue01(Freeze); break;
+                case ProjectorCommand.DynamicBlack1:
                 case ProjectorCommand.DynamicBlack: packet.SetValue01(DynamicBlack); break;
 				case ProjectorCommand.BrightnessGamma: packet.SetValue((int)BrightnessCorrection); break;
 				case ProjectorCommand.SmoothPicture: packet.SetValue((int)SmoothPicture); break;
@@ -1301,7 +1305,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 				case ProjectorCommand.POWER_SCHEDULE2_OFF_TIME: packet.SetTimeValue(Schedule2OffTime); break;
 
 				case ProjectorCommand.Date: packet.SetDateValue(Date); break;
-				case ProjectorCommand.Time: packet.SetValue(Time); break;
+				case ProjectorCommand.Time: packet.SetTimeValue(Time); break;
 				case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
 
 				case ProjectorCommand.Hotkey1: packet.SetValue((int)Hotkey1); break;
