@@ -1773,8 +1773,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             _laserBank1Temp = ProjectorParameters.Parameters[ProjectorCommand.LampTemp_1].Default;
             _laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LampTemp_2].Default;
             _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
-            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
-            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
+            _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.MubcGroup].Default;
+            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.MubcRefreshTime].Default;
 
             // Strings are only filled when null. A reset keeps a signal or version already
             // received, and the string getters never return null.
