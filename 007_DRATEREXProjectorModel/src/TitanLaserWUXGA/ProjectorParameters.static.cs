@@ -318,8 +318,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA {
 			parameters[ProjectorCommand.EdidModeHdmi2] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdmi2, typeof(EdidModeHdmi), "Edid mode hdmi 2", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.EdidModeHdmi3] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdmi3, typeof(EdidModeHdmi3D), "Edid mode hdmi 3", ParameterFlags.group3_AllExceptInfo);
 			parameters[ProjectorCommand.EdidModeHdmi4] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdmi4, typeof(EdidModeHdmi3D), "Edid mode hdmi 4", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.EdidModeDp] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeDp, typeof(EdidModeHdbt), "Edid mode hdbt", ParameterFlags.group3_AllExceptInfo);
-			parameters[ProjectorCommand.EdidModeHdbt] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdbt, typeof(EdidModeHdmi), "Edid mode dp", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.EdidModeDp] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeDp, typeof(EdidModeHdmi), "Edid mode dp", ParameterFlags.group3_AllExceptInfo);
+			parameters[ProjectorCommand.EdidModeHdbt] = new global::DRATEREX.Tools.ParameterInfo(CommandCategory.Edid, ProjectorCommand.EdidModeHdbt, typeof(EdidModeHdbt), "Edid mode hdbt", ParameterFlags.group3_AllExceptInfo);
 
 			return parameters;
 		}
