@@ -439,9 +439,9 @@ namespace DRATEREX.Application
             // Check if the IP address is valid, and if so...
 
             IPAddress ipAddress;
-            // The ip= and ip2= arguments are added only when the projector's current LanIP parses
-            // as an address, though the stored primary and secondary values are what get passed.
-            if (IPAddress.TryParse(projector.LanIP, out ipAddress) == true)
+            // The ip= and ip2= arguments are added only when the stored primary address parses
+            // as an address; the stored primary and secondary values are what get passed.
+            if (IPAddress.TryParse(primaryIp, out ipAddress) == true)
             {
                 info.Arguments += @"ip=" + primaryIp + " ";
                 info.Arguments += @"ip2=" + secondaryIp + " ";
@@ -574,6 +574,7 @@ namespace DRATEREX.Application
             var process = new Process();
             process.StartInfo = startInfo;
             process.Start();
+            process.WaitForInputIdle();
             IntPtr processHandle = process.MainWindowHandle;
 
             Interop.NativeMethods.SetForegroundWindow(process.MainWindowHandle);
