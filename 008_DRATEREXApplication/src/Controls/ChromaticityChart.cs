@@ -314,6 +314,12 @@ namespace DRATEREX.Application.Controls
                 components.Dispose();
             }
 
+            if (disposing && (_locusBrush != null))
+            {
+                _locusBrush.Dispose();
+                _locusBrush = null;
+            }
+
             base.Dispose(disposing);
         }
 
@@ -356,6 +362,12 @@ namespace DRATEREX.Application.Controls
             {
                 chartMain.Series.Remove(gamut.ChartSeries);
                 _gamuts.Remove(gamut);
+                gamut.ChartSeries = null;
+
+                if (_selectedGamut == gamut)
+                {
+                    _selectedGamut = null;
+                }
             }
         }
 
