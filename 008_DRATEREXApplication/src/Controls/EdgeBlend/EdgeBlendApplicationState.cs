@@ -803,8 +803,8 @@ namespace DRATEREX.Application.Controls.EdgeBlend
                 EdgeBlendBottom = data.EdgeBlendBottom;
                 EdgeBlendLeft = data.EdgeBlendLeft;
                 EdgeBlendRight = data.EdgeBlendRight;
-                EdgeBlendBluTop = EdgeBlendBluTop;
-                EdgeBlendBluBottom = EdgeBlendBluBottom;
+                EdgeBlendBluTop = data.EdgeBlendBluTop;
+                EdgeBlendBluBottom = data.EdgeBlendBluBottom;
                 EdgeBlendBluLeft = data.EdgeBlendBluLeft;
                 EdgeBlendBluRight = data.EdgeBlendBluRight;
                 EdgeBlendBluRed = data.EdgeBlendBluRed;
