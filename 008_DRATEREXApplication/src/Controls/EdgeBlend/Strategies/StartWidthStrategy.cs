@@ -137,6 +137,56 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Strategies
                 data.EdgeBlendStatus = EdgeBlendApplicationState.EdgeBlendStatus;
             }
 
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLUTOP))
+            {
+                data.EdgeBlendBluTop = EdgeBlendApplicationState.EdgeBlendBluTop;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLUBOTTOM))
+            {
+                data.EdgeBlendBluBottom = EdgeBlendApplicationState.EdgeBlendBluBottom;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLULEFT))
+            {
+                data.EdgeBlendBluLeft = EdgeBlendApplicationState.EdgeBlendBluLeft;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLURIGHT))
+            {
+                data.EdgeBlendBluRight = EdgeBlendApplicationState.EdgeBlendBluRight;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLURED))
+            {
+                data.EdgeBlendBluRed = EdgeBlendApplicationState.EdgeBlendBluRed;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLUGREEN))
+            {
+                data.EdgeBlendBluGreen = EdgeBlendApplicationState.EdgeBlendBluGreen;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLUBLUE))
+            {
+                data.EdgeBlendBluBlue = EdgeBlendApplicationState.EdgeBlendBluBlue;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLUALL))
+            {
+                data.EdgeBlendBluAll = EdgeBlendApplicationState.EdgeBlendBluAll;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDGAMMAADJUST))
+            {
+                data.EdgeBlendGammaAdjust = EdgeBlendApplicationState.EdgeBlendGammaAdjust;
+            }
+
+            if (parameters.Contains(ProjectorCommand.ECMD_CMDCHGEDGEBLENDBLUGAMMAADJUST))
+            {
+                data.EdgeBlendBluGammaAdjust = EdgeBlendApplicationState.EdgeBlendBluGammaAdjust;
+            }
+
             // The state carries the selected projector so the asynchronous write can tell which
             // projector it belongs to.
             AsyncStateData state = new AsyncStateData(selectedProjector);
