@@ -103,6 +103,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
                 this._selectedcategory = (CommandCategory)this.panelGroupContainer.SelectedPanel.Tag;
                 BindParameterControls(this);
 
+                this.CreateHandle();
                 InitializeControl();
             }
         }
@@ -129,6 +130,14 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                EdgeBlendApplicationState.ProjectorReset -= new EventHandler<ProjectorResetEventArgs>(HandleProjectorReset);
+                if (_selectedProjector != null)
+                {
+                    _selectedProjector.StatusChanged -= new System.EventHandler(_selectedProjector_StatusChanged);
+                }
             }
             base.Dispose(disposing);
         }
@@ -422,7 +431,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
         {
             // Top and bottom widths are capped by MaxOffsetHorizontal. Setting Value here raises
             // ValueChanged again with the capped value.
-            if (this.paramEBWidthT.Value > EdgeBlendApplicationState.MaxOffsetHorizontal)
+            if (this.paramEBWidthT.Value != EB_WIDTH_OFF && this.paramEBWidthT.Value > EdgeBlendApplicationState.MaxOffsetHorizontal)
             {
                 this.paramEBWidthT.Value = EdgeBlendApplicationState.MaxOffsetHorizontal;
             }
@@ -435,7 +444,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
         /// </summary>
         private void paramEBWidthB_ValueChanged(object sender, System.EventArgs e)
         {
-            if (this.paramEBWidthB.Value > EdgeBlendApplicationState.MaxOffsetHorizontal)
+            if (this.paramEBWidthB.Value != EB_WIDTH_OFF && this.paramEBWidthB.Value > EdgeBlendApplicationState.MaxOffsetHorizontal)
             {
                 this.paramEBWidthB.Value = EdgeBlendApplicationState.MaxOffsetHorizontal;
             }
@@ -449,7 +458,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
         private void paramEBWidthL_ValueChanged(object sender, System.EventArgs e)
         {
             // Left and right widths are capped by MaxOffsetVertical.
-            if (this.paramEBWidthL.Value > EdgeBlendApplicationState.MaxOffsetVertical)
+            if (this.paramEBWidthL.Value != EB_WIDTH_OFF && this.paramEBWidthL.Value > EdgeBlendApplicationState.MaxOffsetVertical)
             {
                 this.paramEBWidthL.Value = EdgeBlendApplicationState.MaxOffsetVertical;
             }
@@ -462,7 +471,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
         /// </summary>
         private void paramEBWidthR_ValueChanged(object sender, System.EventArgs e)
         {
-            if (this.paramEBWidthR.Value > EdgeBlendApplicationState.MaxOffsetVertical)
+            if (this.paramEBWidthR.Value != EB_WIDTH_OFF && this.paramEBWidthR.Value > EdgeBlendApplicationState.MaxOffsetVertical)
             {
                 this.paramEBWidthR.Value = EdgeBlendApplicationState.MaxOffsetVertical;
             }
@@ -877,6 +886,10 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
         {
             // After this call the control holds no projector, and the home pane is shown disabled
             // until a view is selected again.
+            if (_selectedProjector != null)
+            {
+                _selectedProjector.StatusChanged -= new System.EventHandler(_selectedProjector_StatusChanged);
+            }
             _selectedView = null;
             _selectedProjector = null;
             _selectedcategory = default(CommandCategory);
@@ -957,6 +970,11 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
         /// </summary>
         internal void SelectTaskView(DRATEREX.Projector.ProjectorViewElement viewElement)
         {
+            if (_selectedProjector != null)
+            {
+                _selectedProjector.StatusChanged -= new System.EventHandler(_selectedProjector_StatusChanged);
+            }
+
             // A null view, or a view with no projector, clears the selection and leaves the home
             // pane disabled.
             if ((viewElement == null) || (viewElement.Projector == null))
@@ -1685,7 +1703,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
         /// </summary>
         private void HandleProjectorReset(object sender, ProjectorResetEventArgs e)
         {
-            if (e != null)
+            if (e != null && _selectedView != null)
             {
                 _selectedView.BusyText = "EdgeBlend reset...";
                 _selectedView.Locked = true;
