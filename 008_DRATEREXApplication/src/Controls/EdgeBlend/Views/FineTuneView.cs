@@ -18,6 +18,13 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
 
                 if (this.selectedProjector != null)
                 {
+                    if (this.taskControl != null)
+                    {
+                        this.Controls.Remove(this.taskControl);
+                        this.taskControl.Dispose();
+                        this.taskControl = new EdgeBlendTaskControl(this.selectedProjector);
+                        this.taskControl.Enabled = true;
+                    }
                     this.Controls.Add(this.taskControl);
                 }
             }
@@ -28,8 +35,8 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
             this.InitializeComponent();
             this.SelectedProjector = _selectedProjector;
 
-            // The task control is built from the constructor argument, so it always shows the
-            // projector passed in here.
+            // The task control is built from the constructor argument; setting SelectedProjector
+            // later replaces it with one for the new projector.
             this.taskControl = new EdgeBlendTaskControl(_selectedProjector);
             this.taskControl.Enabled = true;
             this.taskControl.Invalidate();
