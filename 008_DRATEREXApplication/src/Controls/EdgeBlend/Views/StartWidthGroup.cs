@@ -216,7 +216,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
             minOuter.Y = Math.Max(0, Math.Min(outerPosition, (float)maxStartSize));
             // The min inner line is kept at or beyond the outer line and no further than
             // maxWidthOffset, so the blend width can never go negative.
-            minInner.Y = Math.Max(outerPosition, Math.Min(innerPosition, Math.Min((float)maxWidthOffset, outerPosition + innerPosition)));
+            minInner.Y = Math.Max(minOuter.Y, Math.Min(innerPosition, Math.Min((float)maxWidthOffset, minOuter.Y + maxWidthOffset)));
             minEdgeBlendStart = (int)minOuter.Y;
             // Start is the outer line's offset from the near edge, and width is the gap to the
             // inner line. For example, outer at 20 and inner at 75 give start 20 and width 55.
@@ -604,8 +604,12 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
         public void PaintBlackArea(PaintEventArgs e)
         {
             // Fills the stored rectangle, then outlines it in the same colour.
-            e.Graphics.FillRectangle(new SolidBrush(Color.Black), rectangle);
-            e.Graphics.DrawRectangle(new Pen(Color.Black), rectangle);
+            using (var brush = new SolidBrush(Color.Black))
+            using (var pen = new Pen(Color.Black))
+            {
+                e.Graphics.FillRectangle(brush, rectangle);
+                e.Graphics.DrawRectangle(pen, rectangle);
+            }
         }
 
         /// <summary>
