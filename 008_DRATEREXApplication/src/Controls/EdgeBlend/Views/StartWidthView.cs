@@ -266,8 +266,9 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views {
             float height = (float)((EdgeBlendContainerState.Height + 4) * EdgeBlendContainerState.ScreenHeightRatio);
             this.containerBackground = new Rectangle((int)x, (int)y, (int)width, (int)height);
 
-            SolidBrush brush = new SolidBrush(Color.Black);
-            e.Graphics.FillRectangle(brush, this.containerBackground);
+            using (SolidBrush brush = new SolidBrush(Color.Black)) {
+                e.Graphics.FillRectangle(brush, this.containerBackground);
+            }
         }
 
         /// <summary>
@@ -319,8 +320,9 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views {
             // draw in white everything that is left (nothing) will be left black
             //
             // paint background white
-            SolidBrush brush = new SolidBrush(Color.White);
-            e.Graphics.FillRectangle(brush, this.containerBackground);
+            using (SolidBrush brush = new SolidBrush(Color.White)) {
+                e.Graphics.FillRectangle(brush, this.containerBackground);
+            }
 
             // The clip is reset so later painting in the same pass, such as the lines, is not cut
             // to the image area.
@@ -366,7 +368,8 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views {
                 }
             }
 
-            if (this.HorizontalEdgeBlendGroup != null && this.HorizontalEdgeBlendGroup is StartWidthGroup) {
+            if (this.HorizontalEdgeBlendGroup != null && this.HorizontalEdgeBlendGroup is StartWidthGroup &&
+                    EdgeBlendTopMax != null && EdgeBlendBottomMax != null) {
                 calculatedMax = this.HorizontalEdgeBlendGroup.CalculateMaxLinePositionOnScreen(Restriction.Horizontal);
 
                 // The start line may go as far as the projector's start maximum.
@@ -381,7 +384,8 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views {
                 EdgeBlendApplicationState.MaxOffsetHorizontal = this.HorizontalEdgeBlendGroup.GetMaxWidthOffset();
             }
 
-            if (this.verticalEdgeBlendGroup != null && this.VerticalEdgeBlendGroup is StartWidthGroup) {
+            if (this.verticalEdgeBlendGroup != null && this.VerticalEdgeBlendGroup is StartWidthGroup &&
+                    EdgeBlendLeftMax != null && EdgeBlendRightMax != null) {
                 calculatedMax = this.VerticalEdgeBlendGroup.CalculateMaxLinePositionOnScreen(Restriction.Vertical);
 
                 this.VerticalEdgeBlendGroup.SetMaxStartSize(EdgeBlendLeftMax.Maximum);
