@@ -127,7 +127,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views {
             val = this.maxInner.Y;
             val = (float)System.Math.Floor(val);
 
-            this.HasMaxInnerReachedMaxDistanceAllowed(ref val, ref val, this.restriction);
+            this.HasMaxInnerReachedMaxDistanceAllowed(ref val, ref val);
 
             this.maxInner.Y = System.Math.Min(EdgeBlendContainerState.Height, System.Math.Max(val, EdgeBlendContainerState.Height - this.maxWidthOffset));
 
