@@ -272,7 +272,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
                 }
             }
 
-            if (HorizontalEdgeBlendGroup != null && horizontalEdgeBlendGroup is WidthGroup)
+            if (HorizontalEdgeBlendGroup != null && horizontalEdgeBlendGroup is WidthGroup && widthHorizontalParameterInfo != null)
             {
                 maximumLineDistance = HorizontalEdgeBlendGroup.CalculateMaxLinePositionOnScreen(Restriction.Horizontal);
                 HorizontalEdgeBlendGroup.SetMaxWidthOffset(Math.Min(maximumLineDistance, widthHorizontalParameterInfo.Maximum));
@@ -280,7 +280,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
             }
 
             // This branch checks the horizontal group's type, not the vertical group's type.
-            if (verticalEdgeBlendGroup != null && horizontalEdgeBlendGroup is WidthGroup)
+            if (verticalEdgeBlendGroup != null && horizontalEdgeBlendGroup is WidthGroup && widthVerticalParameterInfo != null)
             {
                 maximumLineDistance = VerticalEdgeBlendGroup.CalculateMaxLinePositionOnScreen(Restriction.Vertical);
                 VerticalEdgeBlendGroup.SetMaxWidthOffset(Math.Min(maximumLineDistance, widthVerticalParameterInfo.Maximum));
