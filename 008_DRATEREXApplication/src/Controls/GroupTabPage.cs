@@ -55,6 +55,9 @@ namespace DRATEREX.Application.Controls {
         protected override void OnHandleCreated ( EventArgs e ) {
             base.OnHandleCreated ( e );
 
+            GroupView.Cut -= GroupView_Cut;
+            GroupView.Copy -= GroupView_Copy;
+            GroupView.Paste -= GroupView_Paste;
             GroupView.Cut += GroupView_Cut;
             GroupView.Copy += GroupView_Copy;
             GroupView.Paste += GroupView_Paste;
