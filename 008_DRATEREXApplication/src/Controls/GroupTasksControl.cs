@@ -511,7 +511,7 @@ namespace DRATEREX.Application.Controls
                                 }
                                 else
                                 {
-                                    p.BeginSendCommand(ProjectorCommand.LAMP_SAVE_AVERAGE);
+                                    p.BeginSendCommand(ProjectorCommand.LENS_CENTER);
                                 }
                                 break;
 
@@ -688,6 +688,10 @@ namespace DRATEREX.Application.Controls
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && GroupElement != null)
+            {
+                GroupElement.NameChanged -= Group_NameChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
