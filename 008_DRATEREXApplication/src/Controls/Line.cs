@@ -302,8 +302,12 @@ namespace DRATEREX.Application.Controls
         public void Paint(PaintEventArgs e)
         {
             // A new brush and pen are made on every paint.
-            e.Graphics.FillRectangle(new SolidBrush(lineColour), rectangle);
-            e.Graphics.DrawRectangle(new Pen(lineColour), rectangle);
+            using (SolidBrush brush = new SolidBrush(lineColour))
+            using (Pen pen = new Pen(lineColour))
+            {
+                e.Graphics.FillRectangle(brush, rectangle);
+                e.Graphics.DrawRectangle(pen, rectangle);
+            }
         }        
 
         private void HandleRelease(float x, float y)
