@@ -140,6 +140,10 @@ namespace DRATEREX.Application.Controls
             Head.DoRetrySend = false;
             Source.DoRetrySend = false;
 
+            if (_watchDogMLS == null)
+            {
+                _watchDogMLS = new Tools.WatchDog() { ID = "MLS" };
+            }
             _watchDogMLS.SetWaitTime(waittime);
             _watchDogMLS.EventHandler += OnWatchDogMLS;
             _watchDogMLS.Start();
@@ -186,7 +190,11 @@ namespace DRATEREX.Application.Controls
             // reply the Head callback also forwards.
             if (DoInitOnPower)
             {
-                Head.BeginReadParameter(ProjectorCommand.GainAllMainSaturation);
+                if (!Head.BeginReadParameter(ProjectorCommand.GainAllMainSaturation))
+                {
+                    log.Warn($"Head Failed to set command; queue count={Head.QueueCount}");
+                    return;
+                }
                 DoInitOnPower = false;
                 Responded = false;
             }
