@@ -166,6 +166,7 @@ namespace DRATEREX.Application.Controls {
             tp.GroupView.SelectedViewChanged -= new EventHandler(GroupView_SelectedViewChanged);
             tp.Copy -= new EventHandler(TabPage_Copy);
             tp.Cut -= new EventHandler(TabPage_Cut);
+            tp.Paste -= new EventHandler(TabPage_Paste);
             tp.GroupView.Clear();
 
             tabControl.TabPages.Remove(tp);
