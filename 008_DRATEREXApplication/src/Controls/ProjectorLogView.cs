@@ -444,8 +444,8 @@ namespace DRATEREX.Application.Controls
         private  readonly String COMMSERROR_GROUP_ID = "#COMMSERROR";
         internal ListViewItem CreateListItem(ProjectorErrorEventArgs args)
         {
-            // Error groups are looked up by args.MAC but created under the PInfo MAC. Without
-            // PInfo, the key, serial and model text are all the name of ModelType.Unknown.
+            // Error groups are looked up and created by args.MAC. Without PInfo, the serial and
+            // model text are both the name of ModelType.Unknown.
             ListViewGroup  lvgroup = listViewErrors.Groups[args.MAC];
             if (lvgroup == null)
             {
@@ -463,7 +463,7 @@ namespace DRATEREX.Application.Controls
 
                 var logName = String.Format("{0} - {1}", serial, modelName);
 
-                lvgroup = listViewErrors.Groups.Add(mac, logName);
+                lvgroup = listViewErrors.Groups.Add(args.MAC, logName);
                 listViewErrors.SetCollapsibleStyle(lvgroup);
             }
 
@@ -505,6 +505,10 @@ namespace DRATEREX.Application.Controls
                 {
                     lvitem.SubItems.Add("Other");
                 }
+            }
+            else
+            {
+                lvitem.SubItems.Add("Debug");
             }
             lvitem.SubItems.Add(args.Msg);
             return lvitem;
