@@ -500,7 +500,7 @@ namespace DRATEREX.Application.Controls
             {
                 log.Debug("SelectTasksControl - not found: " + view.ModelType.ToString());
 
-                labelErrorMessage.Text = "No Projector selected";
+                UpdateTaskPaneText();
                 labelErrorMessage.BringToFront();
             }
         }
