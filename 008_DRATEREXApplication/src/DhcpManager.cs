@@ -61,8 +61,8 @@ namespace DRATEREX.Application
         {
             log.Debug("Initalise");
 
-            // The cancel events are created unsignalled and nothing here sets them, so the loops
-            // end only through Interrupt or an exception.
+            // The cancel events are created unsignalled. Only Shutdown sets the manager's; the other
+            // loops end only through Interrupt or an exception.
             _monitorCancelEvent = new ManualResetEvent(false);
             _managerCancelEvent = new ManualResetEvent(false);
             _dhcpCancelEvent = new ManualResetEvent(false);
@@ -75,21 +75,21 @@ namespace DRATEREX.Application
             _initialMonitor = true;
             _initialManager = true;
 
+            _managerThread = null;
+            _dhcpThread = null;
+
+            // The lock object and event object are created before the monitor thread starts, so the
+            // monitor can lock them from its first pass.
+            _isLocked = false;
+            _lockObject = new object();
+
+            _eventObject = new object();
+
             // Only the monitor thread starts here; it creates the manager thread, which in turn
             // starts the server thread. Background threads do not keep the process alive on exit.
             _monitorThread = new Thread(MonitorDhcp);
             _monitorThread.IsBackground = true;
             _monitorThread.Start();
-
-            _managerThread = null;
-            _dhcpThread = null;
-
-            // The lock object and event object are created after the monitor thread starts, so the
-            // monitor must not reach code that locks them before this method returns.
-            _isLocked = false;
-            _lockObject = new object();
-
-            _eventObject = new object();
         }
 
         public static void Shutdown()
@@ -98,6 +98,7 @@ namespace DRATEREX.Application
 
             // The server is stopped before any thread is interrupted, so its resources are
             // disposed while the manager cannot start it again in between.
+            _managerCancelEvent.Set();
             StopDhcpServer();
 
             if (_dhcpThread != null)
@@ -173,13 +174,16 @@ namespace DRATEREX.Application
                             // Interrupt ends the manager's wait with an exception, which its catch
                             // swallows, so the thread exits; clearing the field lets a later
                             // enable start a fresh thread.
-                            if (_managerThread != null)
+                            lock (_lockObject)
                             {
-                                _managerThread.Interrupt();
-                                _managerThread = null;
-                            }
+                                if (_managerThread != null)
+                                {
+                                    _managerThread.Interrupt();
+                                    _managerThread = null;
+                                }
 
-                            StopDhcpServer();
+                                StopDhcpServer();
+                            }
                             
                             log.Debug("MonithorDhcp disable DHCP mode");
 
@@ -237,7 +241,11 @@ namespace DRATEREX.Application
                                 Log("Projector Controller DHCP manager: Found no network DHCP server");
                             }
                             
-                            StartDhcpServer();
+                            lock (_lockObject)
+                            {
+                                if (_managerThread == Thread.CurrentThread && !_managerCancelEvent.WaitOne(0, false))
+                                    StartDhcpServer();
+                            }
                             _previousNetworkDhcpFoundState = false;
                         }
 
@@ -282,26 +290,29 @@ namespace DRATEREX.Application
         private static void StopDhcpServer()
         {
             log.Debug("StopDhcpServer");
-            if (_isDhcpRunning)
+            lock (_lockObject)
             {
-
-                log.Debug("StopDhcpServer - is running");
-
-                if (_dhcpClass != null)
+                if (_isDhcpRunning)
                 {
-                    _dhcpClass.Dispose();
+
+                    log.Debug("StopDhcpServer - is running");
+
+                    if (_dhcpClass != null)
+                    {
+                        _dhcpClass.Dispose();
+                    }
+
+                    if (_dhcpThread != null)
+                    {
+                        _dhcpThread.Interrupt();
+                        _dhcpThread = null;
+                    }
+                    _isDhcpRunning = false;
+
+                    log.Debug("StopDhcpServer - local DHCP server OFF");
+
+                    Log("Projector Controller DHCP manager: Local DHCP server OFF");
                 }
-
-                if (_dhcpThread != null)
-                {
-                    _dhcpThread.Interrupt();
-                    _dhcpThread = null;
-                }
-                _isDhcpRunning = false;
-
-                log.Debug("StopDhcpServer - local DHCP server OFF");
-
-                Log("Projector Controller DHCP manager: Local DHCP server OFF");
             }
         }
 
@@ -338,6 +349,10 @@ namespace DRATEREX.Application
                 // GetIPAddress pings each candidate, so this can block for about 100 ms per
                 // address in use while the lock is held. It returns null when the range is full.
                 d_DHCP.dData.IPAddr = GetIPAddress(Settings.Default.DhcpStartingIpAddress);
+                if (d_DHCP.dData.IPAddr == null)
+                {
+                    return;
+                }
                 d_DHCP.dData.SubMask = Settings.Default.DhcpSubnet;
                 d_DHCP.dData.LeaseTime = GetLeaseTime();
                 d_DHCP.dData.ServerName = Settings.Default.DhcpServerName;
@@ -375,6 +390,10 @@ namespace DRATEREX.Application
                 // The address is searched afresh rather than reusing the one offered, so an
                 // address that answers ping in the meantime is skipped.
                 d_DHCP.dData.IPAddr = GetIPAddress(Settings.Default.DhcpStartingIpAddress);
+                if (d_DHCP.dData.IPAddr == null)
+                {
+                    return;
+                }
                 d_DHCP.dData.SubMask = Settings.Default.DhcpSubnet;
                 d_DHCP.dData.LeaseTime = GetLeaseTime();
                 d_DHCP.dData.ServerName = Settings.Default.DhcpServerName;
@@ -443,7 +462,7 @@ namespace DRATEREX.Application
 
                     IP = new IPAddress(bIPNum);
 
-                    if (bIPNum[3] > System.Convert.ToInt32(Settings.Default.DhcpEndingIpAddress))
+                    if (startIpAddressNumeric > ((IPAddressToLongBackwards(startIp) & 0xFFFFFF00) | (UInt32)System.Convert.ToInt32(Settings.Default.DhcpEndingIpAddress)))
                         return null;
                 }
                 while ((CheckAlive(IP.ToString())));
@@ -548,8 +567,9 @@ namespace DRATEREX.Application
 
             // The local address is read on each call, so each entry shows the address the machine
             // has at that moment.
-            if (_diagnosticsReceivedEventHandler != null)
-                _diagnosticsReceivedEventHandler("ProjectorManager", args);
+            var handler = _diagnosticsReceivedEventHandler;
+            if (handler != null)
+                handler("ProjectorManager", args);
         }
 
         
