@@ -49,9 +49,10 @@ namespace DRATEREX.Application
         {
             // Only the first processor instance is reported; an empty result set gives an empty
             // string.
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM  Win32_Processor");
-            foreach (ManagementObject shareObject in searcher.Get())
-                return (string)shareObject["Name"];
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM  Win32_Processor"))
+            using (ManagementObjectCollection results = searcher.Get())
+                foreach (ManagementObject shareObject in results)
+                    return (string)shareObject["Name"];
             return string.Empty;
         }
 
@@ -63,10 +64,11 @@ namespace DRATEREX.Application
         {
             // Capacity is summed across all memory modules and returned as a byte count, e.g. two
             // 8 GiB modules give 17179869184.
-            var searcher = new ManagementObjectSearcher("SELECT Capacity FROM Win32_PhysicalMemory");
             UInt64 GPU_Bytes = 0;
-            foreach(ManagementObject shareObject in searcher.Get())
-                GPU_Bytes += Convert.ToUInt64(shareObject.Properties["Capacity"].Value);
+            using (var searcher = new ManagementObjectSearcher("SELECT Capacity FROM Win32_PhysicalMemory"))
+            using (ManagementObjectCollection results = searcher.Get())
+                foreach(ManagementObject shareObject in results)
+                    GPU_Bytes += Convert.ToUInt64(shareObject.Properties["Capacity"].Value);
             return GPU_Bytes.ToString();
         }
 
@@ -76,15 +78,16 @@ namespace DRATEREX.Application
         /// <returns></returns>
         public string GetComputerGraphicsCard()
         {
-            var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_VideoController");
             string result = string.Empty;
-            foreach (ManagementObject manObj in searcher.Get())
-            {
-                // Only controllers reporting a current mode count; when several do, the last one
-                // enumerated wins, and none gives an empty string.
-                if (manObj["CurrentBitsPerPixel"] != null && manObj["CurrentHorizontalResolution"] != null)
-                    result = manObj["Name"].ToString();
-            }
+            using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_VideoController"))
+            using (ManagementObjectCollection results = searcher.Get())
+                foreach (ManagementObject manObj in results)
+                {
+                    // Only controllers reporting a current mode count; when several do, the last one
+                    // enumerated wins, and none gives an empty string.
+                    if (manObj["CurrentBitsPerPixel"] != null && manObj["CurrentHorizontalResolution"] != null)
+                        result = manObj["Name"].ToString();
+                }
             return result;
         }
 
@@ -257,8 +260,10 @@ namespace DRATEREX.Application
                                     version.Append("     ====>   " + subSubKeyName + " " + name + " with Service Pack " + sp + "\r\n");
                                 else if (install == "1")
                                     version.Append("     ====>   " + subSubKeyName + " " + name + "\r\n");
+                                subSubKey.Close();
                             }
                         }
+                        subKey.Close();
                     }
                 }
             }
