@@ -71,7 +71,8 @@ namespace DRATEREX.Application.Forms
                 Int32 serverPort = (int)this.nudSMTPPort.Value;
 
                 // Create client
-                SmtpClient oSMTPAccount = new SmtpClient(hostName, serverPort);
+                using (SmtpClient oSMTPAccount = new SmtpClient(hostName, serverPort))
+                {
                 oSMTPAccount.EnableSsl = true;
 
                 // Create the credentials
@@ -79,7 +80,8 @@ namespace DRATEREX.Application.Forms
                 oSMTPAccount.Credentials = oNetCred;
 
                 // Create a message
-                System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage(accountName, recipientEmailAddress, "Brightvale Status Update", "Test email, please ignore.");
+                using (System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage(accountName, recipientEmailAddress, "Brightvale Status Update", "Test email, please ignore."))
+                {
 
                 // Check for other recipients
                 if (this.txtRecipientEmail2.Text.Trim() != String.Empty)
@@ -97,9 +99,11 @@ namespace DRATEREX.Application.Forms
 
                 // Send message
                 oSMTPAccount.Send(mail);
+                }
+                }
 
                 // Report
-                MessageBox.Show(String.Format("Connection to server was successful,a test email has been sent.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk));
+                MessageBox.Show("Connection to server was successful,a test email has been sent.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -293,10 +297,10 @@ namespace DRATEREX.Application.Forms
                 this.radioTCPIP.Checked = true;
             }
 
-            // FindString matches a case-insensitive prefix and returns -1 when nothing matches. In
+            // FindStringExact matches the whole entry, ignoring case, and returns -1 when nothing matches. In
             // that case neither combo is selected and the DHCP boxes keep whatever LoadDHCPStartIP
             // and LoadDHCPSubnetMask put there.
-            adaptorSelectedIndex = this.cboHostNetworkIP.FindString(Properties.Settings.Default.VirtualNetworkIP); ;
+            adaptorSelectedIndex = this.cboHostNetworkIP.FindStringExact(Properties.Settings.Default.VirtualNetworkIP); ;
             if (adaptorSelectedIndex >= 0)
             {
                 this.cboHostNetworkIP.SelectedIndex = adaptorSelectedIndex;
@@ -580,7 +584,7 @@ namespace DRATEREX.Application.Forms
 
         private void LoadIPAddress()
         {   
-            adaptorSelectedIndex = this.cboHostNetworkIP.FindString(DRATEREX.Application.Properties.Settings.Default.VirtualNetworkIP);
+            adaptorSelectedIndex = this.cboHostNetworkIP.FindStringExact(DRATEREX.Application.Properties.Settings.Default.VirtualNetworkIP);
             if (adaptorSelectedIndex >= 0)
             {
                 this.cboHostNetworkIP.SelectedIndex = adaptorSelectedIndex;
