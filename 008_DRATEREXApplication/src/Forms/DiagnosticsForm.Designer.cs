@@ -125,6 +125,7 @@ namespace DRATEREX.Application.Forms
             // 
             // buttonCopyClipboard
             // 
+            this.buttonCopyClipboard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.buttonCopyClipboard.Location = new System.Drawing.Point(310, 413);
             this.buttonCopyClipboard.Name = "buttonCopyClipboard";
             this.buttonCopyClipboard.Size = new System.Drawing.Size(113, 23);
