@@ -392,6 +392,7 @@ namespace DRATEREX.Application.Forms
                     stringBuilder.Append(" (Custom Font Scaling)\r\n");
                     break;
             }
+            myGraphic.Dispose();
 
             return stringBuilder.ToString();
         }
