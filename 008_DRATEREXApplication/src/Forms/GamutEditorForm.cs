@@ -102,7 +102,8 @@ namespace DRATEREX.Application.Forms
       var stateData = asyncResult.AsyncState as AsyncStateData;
       stateData.ViewElement.Projector.EndReadParameter(asyncResult);
       stateData.ViewElement.Busy = false;
-      CreateGamutChart(stateData.ViewElement);
+      if (IsHandleCreated && !_cancelled && !IsDisposed && !Disposing)
+        CreateGamutChart(stateData.ViewElement);
     }
     #endregion
 
@@ -629,13 +630,15 @@ namespace DRATEREX.Application.Forms
       
     /// <summary>
     /// Invoke requires a window handle and blocks the calling thread until the delegate has run on
-    /// the UI thread. After Exit or disposal the completion is dropped entirely, so its End call
-    /// and the Busy reset do not run.
+    /// the UI thread. After Exit or disposal the completion runs on the calling thread instead, so
+    /// its End call and the Busy reset still run.
     /// </summary>
     internal void ThreadSafeCallback(Delegate callBack, object[] args)
     {
       if (IsHandleCreated && !_cancelled && !IsDisposed && !Disposing)
         Invoke(callBack, args);
+      else
+        callBack.DynamicInvoke(args);
     }
 
     /// <summary>
