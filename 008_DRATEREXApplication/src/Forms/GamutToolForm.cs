@@ -275,7 +275,7 @@ namespace DRATEREX.Application.Forms
 			element.Points[3].X = gamutData.McgdData[6];
 			element.Points[3].Y = gamutData.McgdData[7];
 
-			chromaticityChart.AddGamut(element, Color.White, false); //add new element to the chart display
+			chromaticityChart.AddGamut(element, ColorTranslator.FromHtml(_paletteColors[_paletteIndex++]), false); //add new element to the chart display
 
 			if (_paletteIndex > 16)
 			{
