@@ -245,7 +245,7 @@ namespace DRATEREX.Application.Forms
 			Logger.WriteLine(LoggingCategories.Application, LoggingLevels.Event, "MainForm::btnProjLock_Activate");
 
 			// Get the currently selected ViewElements...
-			List<ProjectorViewElement> Elements = null;
+			List<ProjectorViewElement> Elements = new List<ProjectorViewElement>();
 			// The selection comes from the view on the current page: discovery, group or warp
 			// layout. These three are the only pages checked.
 			if (tabControlMain.SelectedTab == tabPageProjectors)
@@ -275,7 +275,7 @@ namespace DRATEREX.Application.Forms
 			Logger.WriteLine(LoggingCategories.Application, LoggingLevels.Event, "MainForm::btnProjUnlock_Activate");
 
 			// Get the currently selected ViewElements...
-			List<ProjectorViewElement> Elements = null;
+			List<ProjectorViewElement> Elements = new List<ProjectorViewElement>();
 			// Same page-to-view lookup as btnProjLock_Activate, so both buttons act on the same
 			// set of elements.
 			if (tabControlMain.SelectedTab == tabPageProjectors)
