@@ -310,7 +310,6 @@ namespace DRATEREX.Application.Forms
             menuItemMercury.Items.Add(mercuryMenu);
             menuItemMVision.Items.Add(mvisionMenu);
             menuItemTitan.Items.Add(titanMenu);
-            menuItemTitan.Items.Add(genericMenu);
         }
 
         #endregion Internal Methods
