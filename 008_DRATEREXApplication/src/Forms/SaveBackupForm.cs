@@ -62,6 +62,7 @@ namespace DRATEREX.Application.Forms
         private string _defaultPath;
 
         private volatile bool _cancelled;
+        private bool _failed;
         
         private System.ComponentModel.IContainer components = null;
 
@@ -140,12 +141,13 @@ namespace DRATEREX.Application.Forms
         /// <param name="e"></param>
         private void btnStartBackup_Click(System.Object sender, System.EventArgs e)
         {
-            // Resets the flag so a previous cancel does not abort a new run.
+            // Resets the flags so a previous cancel or failure does not affect a new run.
             _cancelled = false;
+            _failed = false;
             EnableUI(true);
             PerformBackup();
-            // The success message depends only on the cancel flag.
-            if (!_cancelled)
+            // The success message depends on the cancel and failure flags.
+            if (!_cancelled && !_failed)
                 MessageBox.Show("Projector Backup completed successfully");
             EnableUI(false);
         }
@@ -281,6 +283,7 @@ namespace DRATEREX.Application.Forms
             // the loop moves on to the next checked item.
             if (asyncResult == null)
             {
+                _failed = true;
                 MessageBox.Show("Projector Backup failed, see logs");
                 return false;
             }
@@ -310,11 +313,14 @@ namespace DRATEREX.Application.Forms
             try
             {
                 // The folder and file name are joined with a backslash. SaveSettings errors are
-                // swallowed, so one failed write does not stop the other devices.
+                // reported, but one failed write does not stop the other devices.
                 viewElement.Projector.SaveSettings(txtBackupFolder.Text + @"\" + GetBackupFileName(viewElement.Projector));
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                _failed = true;
+                MessageBox.Show("Projector Backup failed: " + ex.Message);
+            }
         }
         internal void UpdateBackupStatus(string message)
         {
