@@ -56,7 +56,7 @@ namespace DRATEREX.Application.Interop
             NativeMethods.GetVersionExW(ref osvi);
             // This is a static event, so the handler stays registered for the life of the process.
             // It refreshes the themed and composition flags whenever user preferences change.
-            SystemEvents.UserPreferenceChanging += new UserPreferenceChangingEventHandler(SystemEvents_UserPreferenceChanging);
+            SystemEvents.UserPreferenceChanged += (sender, e) => SystemEvents_UserPreferenceChanging(sender, null);
 
             _platformID = osvi.dwPlatformId;
             _majorVer = osvi.dwMajorVersion;
@@ -72,10 +72,10 @@ namespace DRATEREX.Application.Interop
                 if ((_majorVer > 5) || ((_majorVer == 5) && (_minorVer >= 1)))
                 {
                     _appThemed = NativeMethods.IsAppThemed();
-                    // The composition query runs only when the major version is exactly 6. Any
-                    // other major version leaves _dwmEnabled at its last value, which is false
+                    // The composition query runs only when the major version is 6 or later. Any
+                    // earlier major version leaves _dwmEnabled at its last value, which is false
                     // unless it was set earlier.
-                    if ((_majorVer == 6) && (_minorVer >= 0))
+                    if ((_majorVer >= 6) && (_minorVer >= 0))
                     {
                         // The out argument writes straight into the static field, so no local copy
                         // is needed.
@@ -97,7 +97,7 @@ namespace DRATEREX.Application.Interop
                 if ((_majorVer > 5) || ((_majorVer == 5) && (_minorVer >= 1)))
                 {
                     _appThemed = NativeMethods.IsAppThemed();
-                    if ((_majorVer == 6) && (_minorVer >= 0))
+                    if ((_majorVer >= 6) && (_minorVer >= 0))
                     {
                         NativeMethods.DwmIsCompositionEnabled(out _dwmEnabled);
                     }
@@ -106,7 +106,7 @@ namespace DRATEREX.Application.Interop
         }
 
         /// <summary>
-        /// This runs on UserPreferenceChanging and applies the same gating as UpdateSettings. Keep
+        /// This runs on UserPreferenceChanged and applies the same gating as UpdateSettings. Keep
         /// the two bodies identical.
         /// </summary>
         private static void SystemEvents_UserPreferenceChanging(
@@ -118,7 +118,7 @@ namespace DRATEREX.Application.Interop
                 if ((_majorVer > 5) || ((_majorVer == 5) && (_minorVer >= 1)))
                 {
                     _appThemed = NativeMethods.IsAppThemed();
-                    if ((_majorVer == 6) && (_minorVer >= 0))
+                    if ((_majorVer >= 6) && (_minorVer >= 0))
                     {
                         NativeMethods.DwmIsCompositionEnabled(out _dwmEnabled);
                     }
@@ -182,7 +182,7 @@ namespace DRATEREX.Application.Interop
         /// <summary>
         /// Determines if the current operating system is Windows Vista or higher.
         /// </summary>
-        public static bool IsWinVistaPlus => (_platformID == VER_PLATFORM_WIN32_NT) && (_majorVer == 6) && (_minorVer >= 0);
+        public static bool IsWinVistaPlus => (_platformID == VER_PLATFORM_WIN32_NT) && (_majorVer >= 6) && (_minorVer >= 0);
 
         /// <summary>
         /// Determines if the current operating system is Windows 7.
