@@ -212,10 +212,11 @@ namespace DRATEREX.Application
                     string recipient = Settings.Default.RecipientEmail;
                     int port = Settings.Default.SmtpPort;
 
-                    SmtpClient client = new SmtpClient(host, port)
+                    using (SmtpClient client = new SmtpClient(host, port)
                     {
                         EnableSsl = true
-                    };
+                    })
+                    {
 
                     var credentials = new System.Net.NetworkCredential(user, password);
 
@@ -223,9 +224,12 @@ namespace DRATEREX.Application
 
                     string content = string.Format("Projector Controller Status Log\nDiagnostic information sent at {0}\n\n{1}", DateTime.Now.ToLongTimeString(), GetLogText(StatusLogPath));
 
-                    MailMessage mailMessage = new MailMessage(user, recipient, "Lumaris Status Update", content);
+                    using (MailMessage mailMessage = new MailMessage(user, recipient, "Lumaris Status Update", content))
+                    {
                     
-                    client.Send(mailMessage);
+                        client.Send(mailMessage);
+                    }
+                    }
                 }
                 catch (Exception ex)
                 {
