@@ -88,7 +88,7 @@ namespace DRATEREX.Application
 			// Without an inner configuration exception there is no file name, so the dialog answer
 			// is ignored and no reset is attempted.
 			var confEx = ex as ConfigurationErrorsException;
-			if (confEx == null || confEx.InnerException == null)
+			if (confEx == null || !(confEx.InnerException is ConfigurationErrorsException))
 				return false;
 
 			string filepath = ((ConfigurationErrorsException)confEx.InnerException).Filename;
@@ -158,10 +158,10 @@ namespace DRATEREX.Application
 			DialogResult result = DialogResult.No;
 			try
 			{
-				log.Fatal(string.Format("An exception occurred on {0} at {1} /r/n Type: {2}/r/n Source: {3}/r/n Message: {4}/r/n Stack: {5}",
+				log.Fatal(string.Format("An exception occurred on {0} at {1} \r\n Type: {2}\r\n Source: {3}\r\n Message: {4}\r\n Stack: {5}",
 										DateTime.Now.ToShortDateString(),
 										DateTime.Now.ToLongTimeString(),
-										e.GetType().FullName,
+										e.Exception.GetType().FullName,
 										e.Exception.Source,
 										e.Exception.Message,
 										e.Exception.StackTrace));
@@ -224,7 +224,7 @@ namespace DRATEREX.Application
 			if (File.Exists(progfolder))
 			{
 				ProcessStartInfo pinfo = new ProcessStartInfo(progfolder);
-				pinfo.WorkingDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + pathLocalLow;
+				pinfo.WorkingDirectory = Path.GetDirectoryName(progfolder);
 				Process.Start(pinfo);
 			}
 		}
