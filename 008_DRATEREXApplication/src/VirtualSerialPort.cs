@@ -141,8 +141,9 @@ namespace DRATEREX.Application
                         {
                             // Removes the connection that was created but could not be added, so
                             // that no entry is left behind before the exception is thrown.
+                            int addError = sec_GetLastError();
                             sec_DeleteConnection(retVal);
-                            throw new Exception(string.Format("sec_AddConnectionService failed with error code ({0})", sec_GetLastError()));
+                            throw new Exception(string.Format("sec_AddConnectionService failed with error code ({0})", addError));
                         }
                     }
                     else
