@@ -399,10 +399,16 @@ namespace DRATEREX.Application
             if (WarpManager.GridFileExists(warpGenerator.WarpFolder, transferFile))
             {
                 //Download the updated TWF file
-                uint rpcResult = FileSystemApi.FSDownloadFile(warpGenerator.WarpFolder + @"\" + transferFile, canvasFile.Replace('/', '\\'));
-
-                //Dettach from the filesystem
-                FileSystemApi.FSAttach(IntPtr.Zero);
+                uint rpcResult;
+                try
+                {
+                    rpcResult = FileSystemApi.FSDownloadFile(warpGenerator.WarpFolder + @"\" + transferFile, canvasFile.Replace('/', '\\'));
+                }
+                finally
+                {
+                    //Dettach from the filesystem
+                    FileSystemApi.FSAttach(IntPtr.Zero);
+                }
 
                 if (rpcResult == 0)
                 {
@@ -421,6 +427,9 @@ namespace DRATEREX.Application
             }
             else
             {
+                //Dettach from the filesystem
+                FileSystemApi.FSAttach(IntPtr.Zero);
+
                 throw new WarpException(string.Format("Warp error: Unable to download warp, grid file {0} does not exist", transferFile));
             }
         }
@@ -435,12 +444,20 @@ namespace DRATEREX.Application
 
             //Build the RPC function
             RpcClientApi.T_RPC_FUNC func = RpcClientApi.GetRpcFunction(ApiIndex.RemoteMapMatrixEnableFile);
-            // The ANSI buffer from StringToHGlobalAnsi is not freed with FreeHGlobal after the
+            // The ANSI buffer from StringToHGlobalAnsi is freed with FreeHGlobal after the
             // call.
-            func.Params[1].v.vp = Marshal.StringToHGlobalAnsi(warpFile);
+            IntPtr warpFilePtr = Marshal.StringToHGlobalAnsi(warpFile);
+            func.Params[1].v.vp = warpFilePtr;
 
             //Call rpcserver
-            return RpcClientApi.RpcCallRemote(rpcHandle, func);
+            try
+            {
+                return RpcClientApi.RpcCallRemote(rpcHandle, func);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(warpFilePtr);
+            }
         }
 
         /// <summary>
@@ -456,9 +473,11 @@ namespace DRATEREX.Application
 
             Process process = new Process() { StartInfo = startInfo };
             process.Start();
-            // IntPtr is a value type, so this comparison with null is always true and the window
-            // calls always run, even with a zero handle before the window exists.
-            if(process.MainWindowHandle != null)
+            // Waits for the editor to become idle, then focuses its main window only when a
+            // handle exists.
+            process.WaitForInputIdle();
+            process.Refresh();
+            if(process.MainWindowHandle != IntPtr.Zero)
             {
                 NativeMethods.SetForegroundWindow(process.MainWindowHandle);
                 NativeMethods.SwitchToThisWindow(process.MainWindowHandle, false);
