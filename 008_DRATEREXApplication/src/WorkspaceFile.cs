@@ -233,10 +233,10 @@ namespace DRATEREX.Application
 
 		internal void SaveViews(List<ProjectorViewElement> views)
 		{
-			if (views == null || views.Count == 0 || views == null)
+			if (views == null)
 				return;
 
-			// Views are replaced only when the list is non-empty; a null or empty list keeps the
+			// Views are replaced by the given list, even when it is empty; a null list keeps the
 			// previously loaded views.
 			ProjectorViews.Clear();
 
@@ -258,13 +258,14 @@ namespace DRATEREX.Application
 		}
 
 		/// <summary>
-		/// Groups are appended without clearing glist, so calling this twice without a Load in
-		/// between stores each group twice.
+		/// glist is cleared before the groups are added, so each call replaces the stored groups.
 		/// </summary>
 		private void SaveGroup(List<ProjectorGroupElement> prjgrp, List<PjtGroups> glist, bool mlsgroup = false)
 		{
 			if (prjgrp == null || prjgrp.Count == 0 || glist == null)
 				return;
+
+			glist.Clear();
 
 			foreach (ProjectorGroupElement grp in prjgrp)
 			{
