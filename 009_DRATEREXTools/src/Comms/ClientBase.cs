@@ -196,6 +196,8 @@ namespace DRATEREX.Tools.Comms
                 // StopTask calls the derived Disconnect, so the worker thread is stopped before
                 // IsDisposed is set.
                 StopTask();
+                TaskEvent.Dispose();
+                CancelTaskToken?.Dispose();
 
                 IsDisposed = true;
                 GC.SuppressFinalize(this);
@@ -333,7 +335,8 @@ namespace DRATEREX.Tools.Comms
         {
             // Each pass runs DoTask then waits; an exception in DoTask stops the whole task
             // through StopTask.
-            while (!CancelTaskToken.Token.IsCancellationRequested)
+            var token = CancelTaskToken.Token;
+            while (!token.IsCancellationRequested)
             {
                 TaskCount++;
                 BaseTask();
