@@ -32,15 +32,17 @@ namespace DRATEREX.Tools.Comms
             if (indata == null)
                 return;
 
+            string text;
             try
             {
                 // Bytes are read as ASCII, so anything above 127 turns into '?'.
-                AppInData(System.Text.Encoding.ASCII.GetString(indata), complete);
+                text = System.Text.Encoding.ASCII.GetString(indata);
             }
             catch
             {
-
+                return;
             }
+            AppInData(text, complete);
         }
 
         public CmdQueueItem(string outdata, CommsCallback callback)
@@ -133,13 +135,14 @@ namespace DRATEREX.Tools.Comms
             lock (Object)
             {
                 IsStopped = stopqueue;
-                foreach (var item in Queue)
+                var items = Queue.ToArray();
+                Queue.Clear();
+                foreach (var item in items)
                 {
                     // Callbacks run while the queue lock is held, so a callback that enqueues on
                     // another thread waits until Clear returns.
                     item.Cancelled();
                 }
-                Queue.Clear();
             }
         }
     }
