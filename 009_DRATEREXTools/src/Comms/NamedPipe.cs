@@ -98,6 +98,10 @@ namespace DRATEREX.Tools.Comms
             log.Debug("####### Start() #######");
             try
             {
+                // start a thread to read response incoming from server/client
+                this.ReadTaskLoop = new TaskLoop();
+                this.ReadTaskLoop.DebugName = "PipeTask";
+                ReadTaskLoop.DoTaskEvent += new DoTaskLoopEventHandler(this.ReadTaskLoop_DoTaskEvent);
                 // StartServer and StartClient are not awaited: Start returns while the connect is
                 // still pending, and exceptions thrown inside them are not caught here.
                 if (IsServer)
@@ -110,10 +114,6 @@ namespace DRATEREX.Tools.Comms
                     ConnEvent.SendStatusEvent_Running(true);
                     StartClient();
                 }
-                // start a thread to read response incoming from server/client
-                this.ReadTaskLoop = new TaskLoop();
-                this.ReadTaskLoop.DebugName = "PipeTask";
-                ReadTaskLoop.DoTaskEvent += new DoTaskLoopEventHandler(this.ReadTaskLoop_DoTaskEvent);
             }
             catch (Exception e)
             {
@@ -197,8 +197,8 @@ namespace DRATEREX.Tools.Comms
             Client = null;
         }
         /// <summary>
-        /// Only a connected server is closed and cleared; a server still waiting for a connection
-        /// is left as is.
+        /// A connected server is disconnected first; a server still waiting for a connection has
+        /// its wait cancelled. Either way it is closed and cleared.
         /// </summary>
         public void StopServer()
         {
@@ -214,6 +214,9 @@ namespace DRATEREX.Tools.Comms
                         Server.Close();
                         Server = null;
                     }
+                ConnectionCancelTaskToken?.Cancel();
+                Server?.Close();
+                Server = null;
             }
             catch { }
         }
