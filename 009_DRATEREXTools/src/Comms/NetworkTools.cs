@@ -519,7 +519,7 @@ namespace DRATEREX.Tools.Comms
             try
             {
                 if (eip.Length == 4)
-                    return string.Format("{0}.{1}.{2}.{3}", int.Parse(eip[0]), int.Parse(eip[1]), int.Parse(eip[2]), int.Parse(eip[3]));
+                    return string.Format("{0}.{1}.{2}.{3}", byte.Parse(eip[0]), byte.Parse(eip[1]), byte.Parse(eip[2]), byte.Parse(eip[3]));
             }
             catch { }
 
