@@ -130,9 +130,10 @@ namespace DRATEREX.Tools.Comms
 		/// </summary>
 		private TcpClient CreateTCPConnection( IPAddress nic )
 		{
+			TcpClient client = null;
 			try
 			{
-				TcpClient client = ( nic == null ) ? new TcpClient() : new TcpClient( new IPEndPoint( nic , 0 ) );
+				client = ( nic == null ) ? new TcpClient() : new TcpClient( new IPEndPoint( nic , 0 ) );
 
 				client.ReceiveTimeout       = 5000;
 				client.SendTimeout          = 5000;
@@ -150,6 +151,7 @@ namespace DRATEREX.Tools.Comms
 			catch ( Exception ex )
 			{
 				log.Warn( DebugName + "Failed TCP Connection to: " + SerialNum + " : " + ex.Message );
+				client?.Close();
 				ConnectionErrorEventArgs e = new ConnectionErrorEventArgs( ex , "Unable to create TCP client" );
 				OnConnectionErrorCallback( e );
 				IsConnected = false;
@@ -464,7 +466,7 @@ namespace DRATEREX.Tools.Comms
 			{
 				log.Warn( DebugName + "Send socket exception: " + ex.Message );
 				if ( ex.SocketErrorCode == SocketError.TimedOut )
-					command.SetPacketError( DataPacket.PacketError.SocketError );
+					command.SetPacketError( DataPacket.PacketError.Timeout );
 				else
 					command.SetPacketError( DataPacket.PacketError.SocketError );
 				response        = new DataPacket( ProjectorCommand.Invalid, command.MAC)
