@@ -94,9 +94,10 @@ namespace DRATEREX.Tools.Comms
 			if ( networkIP == null )
 				return null;
 
+			UdpClient client = null;
 			try
 			{
-				UdpClient client = new UdpClient();
+				client = new UdpClient();
 				client.Client.ReceiveTimeout = 5000;
 				client.Client.SendTimeout = 5000;
 				// ReuseAddress lets several sockets share the same local port.
@@ -111,6 +112,7 @@ namespace DRATEREX.Tools.Comms
 			catch ( Exception ex )
 			{
 				log.Error( "Failed Create UDP Connection: " + ex.Message );
+				client?.Close();
 			}
 			return null;
 		}
@@ -120,9 +122,10 @@ namespace DRATEREX.Tools.Comms
 			if ( networkIP == null )
 				return null;
 
+			UdpClient client = null;
 			try
 			{
-				UdpClient client = new UdpClient();
+				client = new UdpClient();
 				// A 1 second receive timeout bounds each wait while collecting discovery replies.
 				client.Client.ReceiveTimeout = 1000;
 				client.Client.SendTimeout = 5000;
@@ -135,6 +138,7 @@ namespace DRATEREX.Tools.Comms
 			catch ( Exception ex )
 			{
 				log.Error( "Failed Create Broadcast Connection: " + ex.Message );
+				client?.Close();
 			}
 			return null;
 		}
@@ -144,9 +148,10 @@ namespace DRATEREX.Tools.Comms
 			if ( networkIP == null )
 				return null;
 
+			UdpClient client    = null;
 			try
 			{
-				UdpClient client    = new UdpClient();
+				client    = new UdpClient();
 				client.Client.ReceiveTimeout    = 1000;
 				client.Client.SendTimeout       = 5000;
 
@@ -160,15 +165,17 @@ namespace DRATEREX.Tools.Comms
 			catch ( Exception ex )
 			{
 				log.Error( "Failed Create Multicast Connection: " + ex.Message );
+				client?.Close();
 			}
 			return null;
 		}
 
 		public static UdpClient CreateUDPDiagnosticsListener()
 		{
+			UdpClient client = null;
 			try
 			{
-				UdpClient client = new UdpClient();
+				client = new UdpClient();
 				client.Client.SendTimeout = 5000;
 				client.Client.SetSocketOption( SocketOptionLevel.Socket , SocketOptionName.ReuseAddress , true );
 				client.Client.SetSocketOption( SocketOptionLevel.Socket , SocketOptionName.Broadcast , true );
@@ -181,6 +188,7 @@ namespace DRATEREX.Tools.Comms
 			catch ( System.Exception ex )
 			{
 				log.Warn( "CreateUDPDiagnostics " + ex.Message );
+				client?.Close();
 			}
 			return null;
 		}
