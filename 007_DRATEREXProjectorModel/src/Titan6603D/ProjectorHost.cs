@@ -1579,8 +1579,8 @@ namespace DRATEREX.Projector.Model.Titan6603D
                     break;
                 case ProjectorCommand.MCGDData:
                     // The eight MCGD values are sent comma-separated with three decimals each,
-                    // formatted with the current culture; for example 0.5 becomes 0.500 where the
-                    // culture uses a point as decimal separator.
+                    // formatted with the invariant culture; for example 0.5 becomes 0.500, with a
+                    // point as decimal separator.
                     string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0],
                         _mcgdData[1],
