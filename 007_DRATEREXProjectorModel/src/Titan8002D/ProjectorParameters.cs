@@ -643,7 +643,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
 			// mode and power entries allowed; Lamp4Mode, the lamp 3 and 4 status entries and the
 			// compensation settings are rejected. The two serial entries accepted here are stored under
 			// Information, so the filters in this class keep them anyway.
-			if (parameter == ProjectorCommand.Lamp2Mode || parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp2Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp2Starts || parameter == ProjectorCommand.Lamp1Status || parameter == ProjectorCommand.Lamp2Status || parameter == ProjectorCommand.Lamp2Serial || parameter == ProjectorCommand.Lamp3Serial)
+			if (parameter == ProjectorCommand.Lamp2Mode || parameter == ProjectorCommand.LampPower || parameter == ProjectorCommand.Lamp1Hours || parameter == ProjectorCommand.Lamp2Hours || parameter == ProjectorCommand.Lamp1Starts || parameter == ProjectorCommand.Lamp2Starts || parameter == ProjectorCommand.Lamp1Status || parameter == ProjectorCommand.Lamp2Status || parameter == ProjectorCommand.Lamp1Serial || parameter == ProjectorCommand.Lamp2Serial)
 			{
 				return true;
 			}
