@@ -491,8 +491,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
                 bool handled = true;
 
                 // The as-cast yields null for a sender that is not a ParameterControl. The
-                // exception raised on param.Parameter is then caught below, and such a sender is
-                // ignored.
+                // exception raised on param.Parameter is then caught and shown below.
                 DRATEREX.Controls.ParameterControl param = sender as DRATEREX.Controls.ParameterControl;
                 
                 // Any exception inside the switch or the write is shown by the catch. A
