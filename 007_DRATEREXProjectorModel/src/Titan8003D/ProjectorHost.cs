@@ -1449,7 +1449,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 				case ProjectorCommand.MCGDData:
 				{
 					// Formats the eight stored values with three decimals each, comma separated,
-					// in the current culture; for example, 0.5 and 1.25 become 0.500 and 1.250.
+					// in the invariant culture; for example, 0.5 and 1.25 become 0.500 and 1.250.
 					string data = string.Format(System.Globalization.CultureInfo.InvariantCulture,
 						"{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
 						_mcgdData[0],
