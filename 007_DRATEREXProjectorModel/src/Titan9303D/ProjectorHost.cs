@@ -1427,7 +1427,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
 					e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac);
 					break;
 				case ProjectorCommand.MCGDData:
-					// Formats each value with three decimals under the current culture; for
+					// Formats each value with three decimals in the invariant culture; for
 					// example, 0.6804 becomes "0.680". The reply is always eight values, because
 					// the table is fixed at 8 slots.
 					string mcgdFloat = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
