@@ -291,8 +291,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
 
                 // Each assignment consumes exactly one Parameter element, so this sequence must
                 // mirror WriteSettings call for call. When a name does not match, the helper still
-                // consumes the element but returns its default (0, false or null) instead of the
-                // stored value.
+                // consumes the element but returns its default (0, false or the enum's zero value)
+                // instead of the stored value.
                 projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
 
                 // image
