@@ -32,8 +32,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 		/// Enum-typed settings. Several of them are sent as text: the enum's integer indexes the
 		/// value list that ProjectorParameters returns for the command. This applies to 3D format,
 		/// sync polarity, dominance, formatter pattern, size/position scope, compensation mode,
-		/// vertical mode and warp input. Replies for most of these come back through GetEnumValue,
-		/// but size/position scope and compensation mode are read with GetIntegerValue.
+		/// vertical mode and warp input. Replies for these come back through GetEnumValue.
 		/// </summary>
 		private CompensationMode		_compensationMode;
 		private FrameMultiplier3D		_3dFrameMultiplier;
@@ -1637,8 +1636,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 						case ProjectorCommand.SCurvePower:	packet = new DataPacket(info.Command, _scurvePower, this.MAC); break;
 
 						case ProjectorCommand.SizePosEnable: packet = new DataPacket(info.Command, _sizeposEnable, this.MAC);  break;
-						// Size/position scope is written as text from its value list, even though
-						// its reply is read as an integer.
+						// Size/position scope is written as text from its value list, and its
+						// reply is resolved through the same list.
 						case ProjectorCommand.SizePosScope:
 							string[] sps = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
 							packet = new DataPacket(info.Command, sps[(int)_sizePosScope], this.MAC);
@@ -1653,8 +1652,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 						case ProjectorCommand.BlankingLeft: packet = new DataPacket(info.Command, _blankingL, this.MAC); break;
 						case ProjectorCommand.BlankingRight: packet = new DataPacket(info.Command, _blankingR, this.MAC); break;
 						case ProjectorCommand.IRAddress: packet = new DataPacket(info.Command, _irAddress, this.MAC); break;
-						// Compensation mode is written as text from its value list, while its
-						// reply is read as an integer.
+						// Compensation mode is written as text from its value list, and its
+						// reply is resolved through the same list.
 						case ProjectorCommand.CompensationMode: 
 							string[] cm = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
 							packet = new DataPacket(info.Command, cm[(int)_compensationMode], this.MAC); break;
