@@ -25,8 +25,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
     public sealed class Projector : DRATEREX.Projector.Projector, IGamutData, IReonVXWarpProjector, IGroupProjector
     {
         /// <summary>
-        /// Replies set this from a plain integer. Writes send the string found at this enum's
-        /// integer position in the CompensationMode value list, so the enum order and that list
+        /// Replies set this through the CompensationMode value list. Writes send the string found
+        /// at this enum's integer position in that list, so the enum order and that list
         /// must stay aligned.
         /// </summary>
         private CompensationMode _compensationMode;
@@ -92,8 +92,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
         private RecursiveNR _trnrLevel;
         private MosquitoNR _mnrLevel;
         /// <summary>
-        /// Writes send the string at this enum's position in the SizePosScope value list. Replies,
-        /// however, read it back as a plain integer.
+        /// Writes send the string at this enum's position in the SizePosScope value list. Replies
+        /// are read back through the same list.
         /// </summary>
         private SizePosScope _sizePosScope;
         /// <summary>
