@@ -3601,7 +3601,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
 		}
 
 		/// <summary>
-		/// Written as a list string by its number and read back as an integer.
+		/// Written as a list string by its number and read back through the same list.
 		/// </summary>
 		public CompensationMode CompensationMode {
 			get {
