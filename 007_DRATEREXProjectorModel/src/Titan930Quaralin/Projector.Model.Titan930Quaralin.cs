@@ -2096,8 +2096,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
 							packet = new DataPacket(info.Command, _blueDMD, MAC);
 							break;
 						// Sends exactly eight values with three decimals each, joined by commas;
-						// for example, 0.5 becomes "0.500". String.Format without a format
-						// provider uses the current culture's decimal mark.
+						// for example, 0.5 becomes "0.500". The invariant culture keeps the
+						// decimal mark a point.
 						case ProjectorCommand.MCGDData: {
 								string data = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 								packet = new DataPacket(info.Command, data, MAC);
