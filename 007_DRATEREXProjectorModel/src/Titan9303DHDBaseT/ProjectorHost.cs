@@ -1343,7 +1343,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                     break;
                 case ProjectorCommand.MCGDData:
                     // The eight MCGD entries are written as comma-separated numbers with three
-                    // decimals each, using the current culture: 0.5 becomes "0.500".
+                    // decimals each, using the invariant culture: 0.5 becomes "0.500".
                     string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 
