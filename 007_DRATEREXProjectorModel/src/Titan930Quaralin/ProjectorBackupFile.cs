@@ -320,8 +320,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                     projector.SynchPolarity3D = (SynchPolarity3D) ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                 }
 
-                // Read as an integer and cast, while WriteSettings writes it through whichever
-                // WriteParameter overload matches the property's type.
+                // Parsed through the Gamma enum, which accepts the member name that WriteSettings
+                // writes as well as numeric text.
                 projector.Gamma = (Gamma) ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope) ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
