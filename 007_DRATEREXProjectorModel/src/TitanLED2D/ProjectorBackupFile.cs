@@ -357,8 +357,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                     projector.SynchPolarity3D = (SynchPolarity3D)ReadEnumParameter(reader, ProjectorCommand.SynchPolarity3D, typeof(SynchPolarity3D));
                 }
 
-                // Gamma and WarpSlot go through XmlConvert.ToInt32 and are then cast, unlike the
-                // other enums here, which are parsed with Enum.Parse.
+                // Gamma and WarpSlot are parsed with Enum.Parse, like the other enums here.
                 projector.Gamma = (Gamma)ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
                 projector.SizePositionScope = (SizePosScope)ReadEnumParameter(reader, ProjectorCommand.SizePosScope, typeof(SizePosScope));
                 projector.HorzKeystone = ReadIntParameter(reader, ProjectorCommand.HKeyStone);
