@@ -1400,8 +1400,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                     break;
                 case ProjectorCommand.SizePosScope:
                     string[] sizePosArray = ProjectorParameters.GetCommandValues(e.Command.Command);
-                    // Text reply indexed by the enum's integer, while the set path for this
-                    // command takes an integer.
+                    // Text reply indexed by the enum's integer, as the set path for this
+                    // command takes the text.
                     e.Response = new DataPacket(e.Command.Command, sizePosArray[(int)_sizePosScope], _mac);
                     break;
                 case ProjectorCommand.SizePosAspectLock:
@@ -1433,7 +1433,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                     break;
                 case ProjectorCommand.CompensationMode:
                     string[] compModeArray = ProjectorParameters.GetCommandValues(e.Command.Command);
-                    // Same integer-in, text-out pattern as SizePosScope.
+                    // Same text-in, text-out pattern as SizePosScope.
                     e.Response = new DataPacket(e.Command.Command, compModeArray[(int)_compensationMode], _mac);
                     break;
                 case ProjectorCommand.Compensation:
