@@ -1254,8 +1254,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                     e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);
                     break;
                 case ProjectorCommand.CompensationMode:
-                    // The compensation mode is answered as text even though its set case reads an
-                    // integer. Both rely on the same positions in the value list.
+                    // The compensation mode is answered as text, as its set case reads it. Both
+                    // rely on the same positions in the value list.
                     string[] compensationModeValues = ProjectorParameters.GetCommandValues(e.Command.Command);
                     e.Response = new DataPacket(e.Command.Command, compensationModeValues[(int)_compensationMode], _mac);
                     break;
