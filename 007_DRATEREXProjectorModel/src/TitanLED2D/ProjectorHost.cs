@@ -1362,9 +1362,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 					e.Response = new DataPacket(e.Command.Command, _sizeposEnable, _mac);
 					break;
 				case ProjectorCommand.SizePosScope:
-					// Stored from an integer but answered as a string from the SizePosScope
-					// command list, so the enum's integer value must be a valid index into that
-					// list.
+					// Stored from and answered as a string from the SizePosScope command list,
+					// so the enum's integer value must be a valid index into that list.
 					string[] xsizescope = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DataPacket(e.Command.Command, xsizescope[(int)_sizePosScope], _mac);
 					break;
@@ -1396,8 +1395,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 					e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);
 					break;
 				case ProjectorCommand.CompensationMode:
-					// Same pattern as SizePosScope: an integer on the way in, a string from the
-					// command list on the way out.
+					// Same pattern as SizePosScope: a string from the command list on the way in
+					// and out.
 					string[] xcompmode = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DataPacket(e.Command.Command, xcompmode[(int)_compensationMode], _mac);
 					break;
