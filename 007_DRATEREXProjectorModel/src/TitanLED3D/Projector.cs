@@ -2821,7 +2821,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                         case ProjectorCommand.MCGDData:
                             {
                                 // Sends the MCGD values as one text field: eight numbers formatted
-                                // with "F3" under the current culture and joined by commas, for
+                                // with "F3" under the invariant culture and joined by commas, for
                                 // example 1.000,0.500 and so on.
                                 string tmp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                                                             _mcgdData[0], 
