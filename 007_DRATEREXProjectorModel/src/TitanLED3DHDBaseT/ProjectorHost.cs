@@ -1962,8 +1962,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 case ProjectorCommand.MCGDData:
                     {
                         // Always writes all eight entries with three decimals, so 0.5 is sent as
-                        // 0.500. The format follows the current culture.
-                        string mcgd = $"{_mcgdData[0]:F3},{_mcgdData[1]:F3},{_mcgdData[2]:F3},{_mcgdData[3]:F3},{_mcgdData[4]:F3},{_mcgdData[5]:F3},{_mcgdData[6]:F3},{_mcgdData[7]:F3}";
+                        // 0.500. The format uses the invariant culture.
+                        string mcgd = FormattableString.Invariant($"{_mcgdData[0]:F3},{_mcgdData[1]:F3},{_mcgdData[2]:F3},{_mcgdData[3]:F3},{_mcgdData[4]:F3},{_mcgdData[5]:F3},{_mcgdData[6]:F3},{_mcgdData[7]:F3}");
                         e.Response = new DataPacket(e.Command.Command, mcgd, _mac);
                     }
                     break;
@@ -1973,7 +1973,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                         // The reply lists slots 0 to 5, then 12 and 13, 8 to 11, and finally 6 and
                         // 7. This undoes the swap made on storing, so a full list comes back in
                         // its sent order.
-                        string tcgd = $"{_tcgd1Data[0]:F3},{_tcgd1Data[1]:F3},{_tcgd1Data[2]:F3},{_tcgd1Data[3]:F3},{_tcgd1Data[4]:F3},{_tcgd1Data[5]:F3},{_tcgd1Data[12]:F3},{_tcgd1Data[13]:F3},{_tcgd1Data[8]:F3},{_tcgd1Data[9]:F3},{_tcgd1Data[10]:F3},{_tcgd1Data[11]:F3},{_tcgd1Data[6]:F3},{_tcgd1Data[7]:F3}";
+                        string tcgd = FormattableString.Invariant($"{_tcgd1Data[0]:F3},{_tcgd1Data[1]:F3},{_tcgd1Data[2]:F3},{_tcgd1Data[3]:F3},{_tcgd1Data[4]:F3},{_tcgd1Data[5]:F3},{_tcgd1Data[12]:F3},{_tcgd1Data[13]:F3},{_tcgd1Data[8]:F3},{_tcgd1Data[9]:F3},{_tcgd1Data[10]:F3},{_tcgd1Data[11]:F3},{_tcgd1Data[6]:F3},{_tcgd1Data[7]:F3}");
                         e.Response = new DataPacket(e.Command.Command, tcgd, _mac);
                     }
                     break;
@@ -1982,7 +1982,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     {
                         // Same reordered output for the second table. A full 14-value write
                         // therefore reads back in the order it was sent.
-                        string tcgd = $"{_tcgd2Data[0]:F3},{_tcgd2Data[1]:F3},{_tcgd2Data[2]:F3},{_tcgd2Data[3]:F3},{_tcgd2Data[4]:F3},{_tcgd2Data[5]:F3},{_tcgd2Data[12]:F3},{_tcgd2Data[13]:F3},{_tcgd2Data[8]:F3},{_tcgd2Data[9]:F3},{_tcgd2Data[10]:F3},{_tcgd2Data[11]:F3},{_tcgd2Data[6]:F3},{_tcgd2Data[7]:F3}";
+                        string tcgd = FormattableString.Invariant($"{_tcgd2Data[0]:F3},{_tcgd2Data[1]:F3},{_tcgd2Data[2]:F3},{_tcgd2Data[3]:F3},{_tcgd2Data[4]:F3},{_tcgd2Data[5]:F3},{_tcgd2Data[12]:F3},{_tcgd2Data[13]:F3},{_tcgd2Data[8]:F3},{_tcgd2Data[9]:F3},{_tcgd2Data[10]:F3},{_tcgd2Data[11]:F3},{_tcgd2Data[6]:F3},{_tcgd2Data[7]:F3}");
                         e.Response = new DataPacket(e.Command.Command, tcgd, _mac);
                     }
                     break;
