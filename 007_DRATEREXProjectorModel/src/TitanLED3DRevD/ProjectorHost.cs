@@ -1575,9 +1575,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                 case ProjectorCommand.UserData:
                     e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac);
                     break;
-                // All eight entries, each with three decimals, joined by commas. No format
-                // provider is given, so the current culture's number format is used. For example,
-                // 0.5 becomes "0.500".
+                // All eight entries, each with three decimals, joined by commas. The invariant
+                // culture's number format is used, so the decimal separator is always a point.
+                // For example, 0.5 becomes "0.500".
                 case ProjectorCommand.MCGDData:
                     string mcgdPacket = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
