@@ -1709,7 +1709,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         case ProjectorCommand.GreenDmd: packet = new DataPacket(parameter.Command, _greenDMD, MAC); break;
                         case ProjectorCommand.BlueDmd: packet = new DataPacket(parameter.Command, _blueDMD, MAC); break;
                         // The eight MCGD values are sent as one comma-separated string with three
-                        // decimals each, using the current culture. For example, 1.5 and -0.25
+                        // decimals each, using the invariant culture. For example, 1.5 and -0.25
                         // become "1.500,-0.250" at the start of the string.
                         case ProjectorCommand.MCGDData:
                             {
