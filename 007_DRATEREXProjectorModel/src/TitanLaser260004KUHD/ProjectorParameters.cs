@@ -309,7 +309,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         {
             List<ProjectorCommand> parameters = new List<ProjectorCommand>();
 
-            // Reads the field, not the Parameters property, so no table is built here.
+            // Reads the Parameters property, so the table is built here if it does not exist yet.
             foreach (var kvp in Parameters)
             {
                 if (kvp.Value.Category == category)
