@@ -695,6 +695,9 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             paramLanDNS.ReadOnly = b;
             paramLanMac.ReadOnly = b;
 
+            if (_internalChanging)
+                return;
+
             _projector.LanDHCP = paramLanDHCP.Value;
             _projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
         }
