@@ -900,9 +900,9 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             paramPinBarrelKeystoneH.Value = _projector.PinBarrelKeystoneH;
             paramPinBarrelKeystoneV.Value = _projector.PinBarrelKeystoneV;
             paramPinBarrelRotation.Value = _projector.PinBarrelRotation;
-            // The lens throw is multiplied by 10 before it is shown.
-            nudPinBarrelLensThrow.Value = (decimal)Convert.ToInt32(_projector.PinBarrelLensThrow * 10);
-            nudKeystoneLensThrow.Value = (decimal)Convert.ToInt32(_projector.KeystoneLensThrow * 10);
+            // The lens throw is stored in tenths, so it is divided by 10 before it is shown.
+            nudPinBarrelLensThrow.Value = (decimal)_projector.PinBarrelLensThrow / 10;
+            nudKeystoneLensThrow.Value = (decimal)_projector.KeystoneLensThrow / 10;
 
             _internalChanging = false;
 
