@@ -622,8 +622,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramPinBarrelKeystoneH.Value = _projector.PinBarrelKeystoneH;
             paramPinBarrelKeystoneV.Value = _projector.PinBarrelKeystoneV;
             paramPinBarrelRotation.Value = _projector.PinBarrelRotation;
-            nudPinBarrelLensThrow.Value = Convert.ToInt32(_projector.PinBarrelLensThrow * 10);
-            nudKeystoneLensThrow.Value = Convert.ToInt32(_projector.KeystoneLensThrow * 10);
+            nudPinBarrelLensThrow.Value = (decimal)_projector.PinBarrelLensThrow / 10;
+            nudKeystoneLensThrow.Value = (decimal)_projector.KeystoneLensThrow / 10;
 
             _internalChanging = false;
 
