@@ -1715,6 +1715,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 				case ProjectorCommand.C0AC_Sync:
 					Freeze = dat.GetBoolValue();
 					break;
+				case ProjectorCommand.C13C_DynamicBlack:
 				case ProjectorCommand.C13D_DynamicBlack:
 					DynamicBlack = dat.GetBoolValue();
 					break;
@@ -1831,6 +1832,12 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 					break;
 				case ProjectorCommand.C46_PinBarrelRotation:
 					PinBarrelRotation = dat.GetIntegerValue();
+					break;
+				case ProjectorCommand.C585_PinBarrelLensThrow:
+					PinBarrelLensThrow = dat.GetIntegerValue();
+					break;
+				case ProjectorCommand.C584_KeystoneLensThrow:
+					KeystoneLensThrow = dat.GetIntegerValue();
 					break;
 
 				// 4Corner
@@ -2374,6 +2381,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 					packet.SetValue01(Freeze);
 					break;
 				case ProjectorCommand.C13C_DynamicBlack:
+				case ProjectorCommand.C13D_DynamicBlack:
 					packet.SetValue01(DynamicBlack);
 					break;
 				case ProjectorCommand.C10_BrightnessCorrection:
@@ -3004,7 +3012,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 					packet.SetDateValue(Date);
 					break;
 				case ProjectorCommand.C1F6_Time:
-					packet.SetValue(Time);
+					packet.SetTimeValue(Time);
 					break;
 				case ProjectorCommand.C1F7_TimeZone:
 					packet.SetValue(TimeZone);
@@ -3198,8 +3206,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
 			_laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.LampTemp_2].Default;
 			_waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
 
-			_mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
-			_mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
+			_mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.MubcGroup].Default;
+			_mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.MubcRefreshTime].Default;
 
 			// String
 			if (_signal == null) _signal = string.Empty;
