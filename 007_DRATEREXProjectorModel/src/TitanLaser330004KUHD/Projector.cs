@@ -1437,10 +1437,9 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 			_laserBank2Temp = ProjectorParameters.Parameters[ProjectorCommand.DiagLaserBank2Temp].Default;
 			_waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.DiagWaterPumpSpeed].Default;
 
-			// These two fields take the ConstantBrightness default, not a MubcGroup or
-			// MubcRefreshTime default.
-			_mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
-			_mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightness].Default;
+			// These two fields take the MubcGroup and MubcRefreshTime defaults.
+			_mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.MubcGroup].Default;
+			_mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.MubcRefreshTime].Default;
 
             // Text readings are replaced with empty only when null. A value already received is
             // kept across resets, so getters and packets never get null from these fields.
