@@ -1299,6 +1299,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.PinBarrelKeystoneH: PinBarrelKeystoneH = dat.GetIntegerValue(); break;
                 case ProjectorCommand.PinBarrelKeystoneV: PinBarrelKeystoneV = dat.GetIntegerValue(); break;
                 case ProjectorCommand.PinBarrelRotation: PinBarrelRotation = dat.GetIntegerValue(); break;
+                case ProjectorCommand.PinBarrelLensThrow: PinBarrelLensThrow = dat.GetIntegerValue(); break;
+                case ProjectorCommand.KeystoneLensThrow: KeystoneLensThrow = dat.GetIntegerValue(); break;
                 case ProjectorCommand.X1Axis: _4cornerUL.X = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Y1Axis: _4cornerUL.Y = dat.GetIntegerValue(); break;
                 case ProjectorCommand.X2Axis: _4cornerUR.X = dat.GetIntegerValue(); break;
@@ -1649,7 +1651,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(Schedule2OffDay); break;
                 case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(Schedule2OffTime); break;
                 case ProjectorCommand.Date: packet.SetDateValue(Date); break;
-                case ProjectorCommand.Time: packet.SetValue(Time); break;
+                case ProjectorCommand.Time: packet.SetTimeValue(Time); break;
                 case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
                 case ProjectorCommand.Hotkey1: packet.SetValue((int)Hotkey1); break;
                 case ProjectorCommand.Hotkey2: packet.SetValue((int)Hotkey2); break;
