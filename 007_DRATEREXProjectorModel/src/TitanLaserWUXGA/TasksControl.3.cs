@@ -755,11 +755,13 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             paramLanMac.ReadOnly = readOnly;
             // This handler sends the DHCP value itself instead of going through
             // Parameter_ValueChanged. It passes true as the second argument of
-            // BeginWriteParameter.
-            _projector.LanDHCP = paramLanDHCP.Value;
-            // It does not check _internalChanging or _projector, so it also runs for values set by
-            // code, and it needs a projector to be set.
-            _projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
+            // BeginWriteParameter. Nothing is sent for values set by code while _internalChanging
+            // is set, or with no projector selected.
+            if (!_internalChanging && _projector != null)
+            {
+                _projector.LanDHCP = paramLanDHCP.Value;
+                _projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
+            }
         }
         private void paramPIPMode_ValueChanged(object sender, EventArgs e)
         {
@@ -770,8 +772,11 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             // The throw-ratio display is updated from the control before the new lens type is
             // stored and written.
             UpdateLensThrowRatio((LensType2)paramLensType.Value);
-            _projector.LensType = (LensType2)paramLensType.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.LensType);
+            if (!_internalChanging && _projector != null)
+            {
+                _projector.LensType = (LensType2)paramLensType.Value;
+                _projector.BeginWriteParameter(ProjectorCommand.LensType);
+            }
         }
         /// <summary>
         /// The digital zoom value affects the geometry controls, so the whole geometry pane is
@@ -806,10 +811,13 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
                 UpdateTaskPaneUI(CommandCategory.Image);
                 // The projector value is taken from paramDynamicBlack, not from the sender. The
                 // two are the same only when this handler is wired to paramDynamicBlack.
-                _projector.DynamicBlack = paramDynamicBlack.Value;
                 // Like DHCP, dynamic black is written directly with the true flag. It does not go
                 // through the isRead path in Parameter_ValueChanged.
-                _projector.BeginWriteParameter(ProjectorCommand.DynamicBlack, true);
+                if (!_internalChanging && _projector != null)
+                {
+                    _projector.DynamicBlack = paramDynamicBlack.Value;
+                    _projector.BeginWriteParameter(ProjectorCommand.DynamicBlack, true);
+                }
             }
         }
         /// <summary>
