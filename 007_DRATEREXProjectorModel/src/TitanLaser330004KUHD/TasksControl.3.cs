@@ -950,10 +950,13 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             paramLanDNS.ReadOnly = ReadOnly;
             paramLanMac.ReadOnly = ReadOnly;
 
-            // This handler writes DHCP itself, whatever the _internalChanging state. If this
+            // This handler writes DHCP itself, but not while _internalChanging is set. If this
             // control is also wired to Parameter_ValueChanged, the same command is sent twice.
-            _projector.LanDHCP = paramLanDHCP.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.WriteLANDHCP, true);
+            if (!_internalChanging && _projector != null)
+            {
+                _projector.LanDHCP = paramLanDHCP.Value;
+                _projector.BeginWriteParameter(ProjectorCommand.WriteLANDHCP, true);
+            }
         }
 
         private void paramPIPMode_ValueChanged(object sender, EventArgs e)
@@ -968,8 +971,11 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
         private void ParamLensType_ValueChanged(object sender, EventArgs e)
         {
             UpdateLensThrowRatio((LensType1)paramLensType.Value);
-            _projector.LensType = (LensType1)paramLensType.Value;
-            _projector.BeginWriteParameter(ProjectorCommand.WriteLensType);
+            if (!_internalChanging && _projector != null)
+            {
+                _projector.LensType = (LensType1)paramLensType.Value;
+                _projector.BeginWriteParameter(ProjectorCommand.WriteLensType);
+            }
         }
 
         private void paramDigitalZoom_ValueChanged(object sender, EventArgs e)
@@ -1005,8 +1011,11 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 
                 // The stored value is read from paramDynamicBlack rather than from the sender, so
                 // the two are expected to be the same control.
-                _projector.DynamicBlack = paramDynamicBlack.Value;
-                _projector.BeginWriteParameter(ProjectorCommand.WriteDynamicBlackting, true);
+                if (!_internalChanging && _projector != null)
+                {
+                    _projector.DynamicBlack = paramDynamicBlack.Value;
+                    _projector.BeginWriteParameter(ProjectorCommand.WriteDynamicBlackting, true);
+                }
             }
         }
 
