@@ -676,6 +676,10 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
          paramEBBLURed.Value = paramEBBLURed.ParameterInfo.Default;
          paramEBBLUGreen.Value = paramEBBLUGreen.ParameterInfo.Default;
          paramEBBLUBlue.Value = paramEBBLUBlue.ParameterInfo.Default;
+         paramEBStartL.Value = paramEBStartL.ParameterInfo.Default;
+         paramEBStartR.Value = paramEBStartR.ParameterInfo.Default;
+         paramEBStartT.Value = paramEBStartT.ParameterInfo.Default;
+         paramEBStartB.Value = paramEBStartB.ParameterInfo.Default;
          paramEBStatus.Value = _projector.EdgeBlendStatus;
          paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
 
