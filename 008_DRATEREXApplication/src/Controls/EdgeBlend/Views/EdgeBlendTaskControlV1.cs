@@ -57,6 +57,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
 
         // InitializeControl already reads and displays values through the controls bound just
         // above.
+        CreateHandle();
         InitializeControl();
       }
     }
@@ -85,6 +86,14 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
       if (disposing && (components != null))
       {
         components.Dispose();
+      }
+      if (disposing)
+      {
+        EdgeBlendApplicationState.ProjectorReset -= new EventHandler<ProjectorResetEventArgs>(HandleProjectorReset);
+        if (_selectedProjector != null)
+        {
+          _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+        }
       }
       base.Dispose(disposing);
     }
@@ -724,7 +733,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
     /// </summary>
     private void paramEBWidthT_ValueChanged(object sender, EventArgs e)
     {
-      if (paramEBWidthT.Value > EdgeBlendApplicationState.MaxOffsetHorizontal)
+      if (paramEBWidthT.Value != EB_WIDTH_OFF && paramEBWidthT.Value > EdgeBlendApplicationState.MaxOffsetHorizontal)
       {
         paramEBWidthT.Value = EdgeBlendApplicationState.MaxOffsetHorizontal;
       }
@@ -733,7 +742,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
 
     private void paramEBWidthB_ValueChanged(object sender, EventArgs e)
     {
-      if (paramEBWidthB.Value > EdgeBlendApplicationState.MaxOffsetHorizontal)
+      if (paramEBWidthB.Value != EB_WIDTH_OFF && paramEBWidthB.Value > EdgeBlendApplicationState.MaxOffsetHorizontal)
       {
         paramEBWidthB.Value = EdgeBlendApplicationState.MaxOffsetHorizontal;
       }
@@ -745,7 +754,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
     /// </summary>
     private void paramEBWidthL_ValueChanged(object sender, EventArgs e)
     {
-      if (paramEBWidthL.Value > EdgeBlendApplicationState.MaxOffsetVertical)
+      if (paramEBWidthL.Value != EB_WIDTH_OFF && paramEBWidthL.Value > EdgeBlendApplicationState.MaxOffsetVertical)
       {
         paramEBWidthL.Value = EdgeBlendApplicationState.MaxOffsetVertical;
       }
@@ -754,7 +763,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
 
     private void paramEBWidthR_ValueChanged(object sender, EventArgs e)
     {
-      if (paramEBWidthR.Value > EdgeBlendApplicationState.MaxOffsetVertical)
+      if (paramEBWidthR.Value != EB_WIDTH_OFF && paramEBWidthR.Value > EdgeBlendApplicationState.MaxOffsetVertical)
       {
         paramEBWidthR.Value = EdgeBlendApplicationState.MaxOffsetVertical;
       }
@@ -837,6 +846,10 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
     /// </summary>
     public void Reset()
     {
+      if (_selectedProjector != null)
+      {
+        _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+      }
       _selectedView = null;
       _selectedProjector = null;
       _selectedcategory = CommandCategory.None;
@@ -921,6 +934,10 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
     /// <param name="viewElement">The view element linked to the available task panes on the control to be configured</param>
     internal void SelectTaskView(ProjectorViewElement viewElement)
     {
+      if (_selectedProjector != null)
+      {
+        _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
+      }
 
 
       // A missing view or projector clears the selection and leaves only the disabled home pane.
@@ -1505,7 +1522,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
       expandableContainerEBBLU.Expanded += new EventHandler(expandableContainerEBBLU_Expanded);
       expandableContainerEBBLURGB.Expanded += new EventHandler(expandableContainerEBBLURGB_Expanded);
 
-      // A static event, so this subscription references the control for as long as it remains.
+      // A static event, so this subscription references the control until it is disposed.
       EdgeBlendApplicationState.ProjectorReset += new EventHandler<ProjectorResetEventArgs>(HandleProjectorReset);
     }
 
@@ -1654,11 +1671,11 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
     #region Reset
     /// <summary>
     /// Same sequence as buttonEBReset_Clicked, but without the EdgeBlendValuesChanged notification.
-    /// A null argument is ignored; otherwise _selectedView must be set.
+    /// A null argument, or no selected view, is ignored.
     /// </summary>
     private void HandleProjectorReset(object sender, ProjectorResetEventArgs e)
     {
-      if (e != null)
+      if (e != null && _selectedView != null)
       {
         _selectedView.BusyText = "EdgeBlend reset...";
         _selectedView.Locked = true;
