@@ -22,6 +22,13 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
                 selectedProjector = value;
                 if (selectedProjector != null)
                 {
+                    if (taskControl != null)
+                    {
+                        this.Controls.Remove(taskControl);
+                        taskControl.Dispose();
+                        taskControl = new EdgeBlendTaskControlV1(selectedProjector);
+                        taskControl.Enabled = true;
+                    }
                     this.Controls.Add(taskControl);
                 }
             }
