@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace DRATEREX.Application.Controls.EdgeBlend.Views
 {
     /// <summary>
-    /// Modal dialog that hosts one EdgeBlendTaskControl for the projector given at construction;
+    /// Modal dialog that hosts one EdgeBlendTaskControl for the selected projector;
     /// the panel is sized by the fixed 302x612 client area.
     /// </summary>
     public class EdgeBlendFineTuneViewV2 : Form, IFineTuneView
@@ -22,6 +22,13 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views
                 selectedProjector = value;
                 if (selectedProjector != null)
                 {
+                    if (taskControl != null)
+                    {
+                        this.Controls.Remove(taskControl);
+                        taskControl.Dispose();
+                        taskControl = new EdgeBlendTaskControl(selectedProjector);
+                        taskControl.Enabled = true;
+                    }
                     this.Controls.Add(taskControl);
                 }
             }
