@@ -68,7 +68,7 @@ namespace DRATEREX.Application.Forms
 
 		/// <summary>
 		/// Runs on the thread that completes the asynchronous write, so the handler is marshalled
-		/// to the UI thread. Once the form is cancelled or disposed, the handler never runs.
+		/// to the UI thread. Once the form is cancelled or disposed, the handler runs on the calling thread.
 		/// </summary>
 		private void Projector_WriteGamutSettingsAsyncCallback(IAsyncResult asyncResult)
 		{
@@ -100,7 +100,8 @@ namespace DRATEREX.Application.Forms
 			AsyncStateData data = asyncResult.AsyncState as AsyncStateData;
 			data.ViewElement.Projector.EndReadParameter(asyncResult);
 			data.ViewElement.Busy = false;
-			CreateGamutChart(data.ViewElement);
+			if (IsHandleCreated && !_cancelled && !IsDisposed && !Disposing)
+				CreateGamutChart(data.ViewElement);
 		}
 
 		protected override void OnLoad(EventArgs e)
@@ -159,8 +160,8 @@ namespace DRATEREX.Application.Forms
 
 		private void buttonExit_Click(object sender, EventArgs e)
 		{
-			// Set before Close so that callbacks arriving during shutdown are dropped by
-			// ThreadSafeCallback.
+			// Set before Close so that callbacks arriving during shutdown run on their own thread
+			// through ThreadSafeCallback and leave the chart alone.
 			_cancelled = true;
 			Close();
 		}
@@ -315,6 +316,10 @@ namespace DRATEREX.Application.Forms
 			if (IsHandleCreated && !_cancelled && !IsDisposed && !Disposing)
 			{
 				Invoke(callBack, args);
+			}
+			else
+			{
+				callBack.DynamicInvoke(args);
 			}
 		}
 
