@@ -204,11 +204,15 @@ namespace DRATEREX.Application
                 StartInfo = startInfo
             };
             launch.Start();
-            IntPtr wHandle = launch.MainWindowHandle;
-            // The main window handle is read right after start, so it may still be zero if the
-            // tool has not created its window yet.
-            NativeMethods.SetForegroundWindow(launch.MainWindowHandle);
-            NativeMethods.SwitchToThisWindow(launch.MainWindowHandle, false);
+            // Waits for the tool to become idle, then focuses its main window only when a
+            // handle exists.
+            launch.WaitForInputIdle();
+            launch.Refresh();
+            if (launch.MainWindowHandle != IntPtr.Zero)
+            {
+                NativeMethods.SetForegroundWindow(launch.MainWindowHandle);
+                NativeMethods.SwitchToThisWindow(launch.MainWindowHandle, false);
+            }
         }
 
         /// <summary>
