@@ -162,9 +162,8 @@ namespace DRATEREX.Application
 
             string targetIP = NetworkTools.ParseIPFormatString(warpProjector.ConnectionIP);
 
-            // ParseIPFormatString signals a bad address with an empty string rather than an
-            // exception.
-            if (targetIP == string.Empty)
+            // ParseIPFormatString signals a bad address with null rather than an exception.
+            if (targetIP == null)
                 throw new WarpException(string.Format("Warp error: PV6 IP address, adddress is badly formatted ({0}).", warpProjector.ConnectionIP));
 
             // The target must share the host adaptor's subnet; a routed address is rejected even
