@@ -381,8 +381,8 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in Parameters)
             {
                 // The key, not the command stored in ParameterInfo, is passed to Is3DParameter and
-                // the lamp switches. So the Input3D key is hidden on a non-3D projector, while the
-                // Input key, whose value type is Input3D, is not listed there and stays.
+                // the lamp switches. So the Input3D key is hidden on a non-3D projector, and so is
+                // the Input key, whose value type is Input3D.
                 ProjectorCommand parameter = pair.Key;
                 // The flag test runs first and skips the entry before the projector is touched. A
                 // null projector therefore throws only once some entry passes the flags.
@@ -390,7 +390,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     continue;
 
                 // project support
-                if (!projector.Is3DProjector && Is3DParameter(parameter))
+                if (!projector.Is3DProjector && (Is3DParameter(parameter) || parameter == ProjectorCommand.Input))
                     continue;
 
                 // lamp options
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     continue;
 
                 // project support
-                if (!projector.Is3DProjector && Is3DParameter(parameter))
+                if (!projector.Is3DProjector && (Is3DParameter(parameter) || parameter == ProjectorCommand.Input))
                     continue;
 
                 // lamp options
@@ -541,8 +541,8 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
             // Information entries BoardID3D and FirmwareVersion3D.
             switch (parameter)
             {
-                // Only the Input3D key is 3D-only. The Input and Input2D keys are not listed, so a
-                // non-3D projector still gets the Input key even though its value type is Input3D.
+                // Only the Input3D key is 3D-only. The Input and Input2D keys are not listed; the
+                // projector-aware filters skip the Input key, typed Input3D, themselves.
                 case ProjectorCommand.Input3D:
                 // Every key in the Settings3D category appears in this list, so none of those
                 // settings reaches the projector-aware results on a non-3D projector.
