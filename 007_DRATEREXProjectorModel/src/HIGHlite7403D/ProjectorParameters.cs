@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             // to 11 over Input3D values.
             parameters[ProjectorCommand.Input2D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input2D), "Input source", 0, 8, ParameterFlags.GlobalSetting | ParameterFlags.ReadWrite);
             // Input3D is listed by Is3DParameter, so the projector-aware queries drop it for a
-            // unit without 3D. The plain Input key is not in that list and passes for every unit.
+            // unit without 3D. The plain Input key, typed Input3D, is dropped there as well.
             parameters[ProjectorCommand.Input3D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input3D), "Input source", 0, 11, ParameterFlags.GlobalSetting | ParameterFlags.ReadWrite);
             // TestPattern spans 0 to 13, which is fourteen values and the length of the token list
             // GetParameterValues returns for it; a change to one needs the same change in the
@@ -478,10 +478,10 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 ProjectorCommand cmd = kvp.Key;
                 if ((kvp.Value.Flags & flags) == flags)
                 {
-                    // Passes when the unit supports 3D or the key is outside Is3DParameter's list.
-                    // For example, with Is3DProjector false, Format3D fails here while Input
-                    // passes.
-                    if (projector.Is3DProjector || !Is3DParameter(cmd))
+                    // Passes when the unit supports 3D or the key is outside Is3DParameter's list
+                    // and is not the plain Input key (typed Input3D). For example, with
+                    // Is3DProjector false, Format3D and Input fail here while Input2D passes.
+                    if (projector.Is3DProjector || (!Is3DParameter(cmd) && cmd != ProjectorCommand.Input))
                     {
                         // Only records whose category is Lamps face the lamp-count test; lamp
                         // serials are in Information and skip it.
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 ProjectorCommand cmd = kvp.Key;
                 if ((kvp.Value.Flags & flags) == flags)
                 {
-                    if (projector.Is3DProjector || !Is3DParameter(cmd))
+                    if (projector.Is3DProjector || (!Is3DParameter(cmd) && cmd != ProjectorCommand.Input))
                     {
                         // As in the key version, only the Lamps category meets the lamp-count
                         // branch, and every other category is added once it has passed the flag
