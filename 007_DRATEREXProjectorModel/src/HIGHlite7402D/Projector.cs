@@ -2728,8 +2728,8 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
 						{
 							string [] enums = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
 
-							// Scope is sent as a table string, although replies are read back as
-							// an integer.
+							// Scope is sent as a table string; replies are resolved through the
+							// same list.
 							packet = new DataPacket(info.Command, (enums[(int)_sizePosScope]), MAC);
 						}
 						break;
