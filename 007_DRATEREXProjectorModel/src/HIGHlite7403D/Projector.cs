@@ -3907,7 +3907,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
 
         /// <summary>
-        /// Read as an integer but written as text from the CompensationMode value list.
+        /// Written as text from, and replies resolved through, the CompensationMode value list.
         /// </summary>
         public CompensationMode CompensationMode
         {
