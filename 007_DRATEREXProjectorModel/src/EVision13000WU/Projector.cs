@@ -1851,7 +1851,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 				break;
 
 			case ProjectorCommand.Time:
-				packet.SetValue(Time);
+				packet.SetTimeValue(Time);
 				break;
 
 			case ProjectorCommand.TimeZone:
