@@ -2127,9 +2127,9 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
                     packet.SetDateValue(Date);
                     break;
                 case ProjectorCommand.Time:
-                    // Time is sent with plain SetValue, while Date and the schedule times use
-                    // their dedicated setters.
-                    packet.SetValue(Time);
+                    // Time is sent with SetTimeValue, like the schedule times, in the format its
+                    // reply is read in.
+                    packet.SetTimeValue(Time);
                     break;
                 case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
