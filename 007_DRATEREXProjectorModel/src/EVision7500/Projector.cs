@@ -1453,7 +1453,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                     packet.SetDateValue(Date);
                     break;
                 case ProjectorCommand.Time:
-                    packet.SetValue(Time);
+                    packet.SetTimeValue(Time);
                     break;
                 case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
