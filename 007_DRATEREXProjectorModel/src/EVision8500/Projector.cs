@@ -982,7 +982,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 				case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(Schedule2OffDay); break;
 				case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(Schedule2OffTime); break;
 				case ProjectorCommand.Date: packet.SetDateValue(Date); break;
-				case ProjectorCommand.Time: packet.SetValue(Time); break;
+				case ProjectorCommand.Time: packet.SetTimeValue(Time); break;
 				case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
 				case ProjectorCommand.ErrorStatus: packet.SetValue((int)ErrorStatus); break;
 				case ProjectorCommand.ProjectorName: packet.SetValue(ProjectorName); break;
