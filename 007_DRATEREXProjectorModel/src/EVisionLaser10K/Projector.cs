@@ -967,7 +967,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 
                 //****** Time Settings *******************
 				case ProjectorCommand.Date: packet.SetDateValue(Date); break;
-				case ProjectorCommand.Time: packet.SetValue(Time); break;
+				case ProjectorCommand.Time: packet.SetTimeValue(Time); break;
 				case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
 
 				case ProjectorCommand.ErrorStatus: packet.SetValue((int)ErrorStatus); break;
