@@ -1370,7 +1370,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 					break;
 
 				case ProjectorCommand.Time:
-					packet.SetValue(Time);
+					packet.SetTimeValue(Time);
 					break;
 				case ProjectorCommand.TimeZone:
 					packet.SetValue(TimeZone);
