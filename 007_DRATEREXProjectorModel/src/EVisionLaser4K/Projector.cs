@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
 
                 // Configuration - Lamp/Schedule Tab
                 case ProjectorCommand.Date        : packet.SetDateValue(Date); break;
-                case ProjectorCommand.Time        : packet.SetValue(Time); break;
+                case ProjectorCommand.Time        : packet.SetTimeValue(Time); break;
                 case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
                 case ProjectorCommand.SchedulePower: packet.SetValue01(SchedulePower); break;
                 case ProjectorCommand.Schedule1OnDay           : packet.SetDaysValue(Schedule1OnDay); break;
