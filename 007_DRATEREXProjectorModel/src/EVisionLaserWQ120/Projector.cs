@@ -1712,7 +1712,7 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
                         // The stored "2010:01:02" goes back as "2/1/2010", with the parts reversed
                         // and leading zeros dropped.
                         case ProjectorCommand.Date: packet = new DataPacket(info.Command, DateDataToPacket(_date), MAC); break;
-                        case ProjectorCommand.Time: packet = new DataPacket(info.Command, _time, MAC); break;
+                        case ProjectorCommand.Time: packet = new DataPacket(info.Command, ScheduleTimeDataToPacket(_time), MAC); break;
                         case ProjectorCommand.TimeZone: packet = new DataPacket(info.Command, _timeZone, MAC); break;
                     }
 
