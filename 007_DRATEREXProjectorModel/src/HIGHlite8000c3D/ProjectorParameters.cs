@@ -62,8 +62,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
             // Three keys describe the input selector. Input and Input3D both use the Input3D enum
             // over 0..11 (twelve positions), while Input2D uses the Input2D enum over 0..8 (nine
             // positions). All three entries carry ProjectorCommand.Input as their own command and
-            // share one label. Is3DParameter names Input3D but not Input, so on a non-3D unit the
-            // filtered queries return both Input and Input2D, and on a 3D unit all three.
+            // share one label. Is3DParameter names Input3D but not Input; the filtered queries skip
+            // Input themselves, so a non-3D unit gets only Input2D, and a 3D unit all three.
             parameters[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input3D), "Input source", 0, 11, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             parameters[ProjectorCommand.Input2D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input2D), "Input source", 0, 8, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             parameters[ProjectorCommand.Input3D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input3D), "Input source", 0, 11, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
@@ -464,8 +464,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 if ((kvp.Value.Flags & flags) == flags)
                 {
                     // A 3D unit accepts every entry here. Otherwise only entries that
-                    // Is3DParameter rejects pass on.
-                    if (projector.Is3DProjector || !Is3DParameter(parameter))
+                    // Is3DParameter rejects pass on, except the plain Input entry, typed Input3D.
+                    if (projector.Is3DProjector || (!Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
                     {
                         // A lamp-category entry needs a lamp-count match. A LampCount other than
                         // 1, 2 or 4 fits none of the branches, so every lamp-category entry is
@@ -502,9 +502,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         /// <summary>
         /// Uses the same three-stage filter as GetParameters(Projector, ParameterFlags) but
         /// collects descriptors instead of keys. The two copies must be edited together for their
-        /// results to agree. Because each descriptor carries its entry's own command, a non-3D unit
-        /// gets back two descriptors, for Input and Input2D, that both hold Input and share a
-        /// label.
+        /// results to agree. Because the plain Input entry is skipped, a non-3D unit gets back
+        /// only the Input2D descriptor among the input entries.
         /// </summary>
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
@@ -516,7 +515,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 
                 if ((kvp.Value.Flags & flags) == flags)
                 {
-                    if (projector.Is3DProjector || !Is3DParameter(parameter))
+                    if (projector.Is3DProjector || (!Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
                     {
                         if (kvp.Value.Category == CommandCategory.Lamps)
                         {
@@ -598,8 +597,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         /// <summary>
         /// Names the commands that the projector-filtered queries hide on non-3D units: the seven
         /// Settings3D keys, Input3D, and the two 3D information entries. Input is absent even
-        /// though its entry uses the Input3D enum over 0..11, so it passes this check on every
-        /// unit.
+        /// though its entry uses the Input3D enum over 0..11; the filtered queries skip it
+        /// themselves on non-3D units.
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter)
         {
