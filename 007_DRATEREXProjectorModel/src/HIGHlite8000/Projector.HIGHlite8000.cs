@@ -2361,8 +2361,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                 // * MCGD Table *
                 case ProjectorCommand.MCGDData:
                     // Formats the eight stored values with three decimals each, separated by
-                    // commas; 0.31271 becomes "0.313". The number format follows the current
-                    // thread culture.
+                    // commas; 0.31271 becomes "0.313". The number format uses the invariant
+                    // culture.
                     string mcgdData = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3}," +
                         "{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0],
