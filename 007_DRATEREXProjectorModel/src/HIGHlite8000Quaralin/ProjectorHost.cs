@@ -1774,8 +1774,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     break;
 
                 // Writes all eight MCGD values with three decimals, separated by commas, in index
-                // order; a stored 0.25 comes out as 0.250. string.Format uses the current culture,
-                // so the decimal mark follows that culture.
+                // order; a stored 0.25 comes out as 0.250. string.Format uses the invariant culture,
+                // so the decimal mark is always a point.
                 case ProjectorCommand.MCGDData:
                     string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0],
                         _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
