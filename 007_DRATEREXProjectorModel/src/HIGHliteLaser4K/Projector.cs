@@ -1684,7 +1684,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                     packet.SetDateValue(Date);
                     break;
                 case ProjectorCommand.Time:
-                    packet.SetValue(Time);
+                    packet.SetTimeValue(Time);
                     break;
                 case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
