@@ -1519,7 +1519,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
 
                 // Clock
                 case ProjectorCommand.Date: packet.SetDateValue(this._date);break;
-                case ProjectorCommand.Time: packet.SetValue(this._time);break;
+                case ProjectorCommand.Time: packet.SetTimeValue(this._time);break;
                 case ProjectorCommand.TimeZone: packet.SetValue(this._timeZone);break;
 
                 // Error code
