@@ -63,8 +63,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
         private Latency _displayMode;
         private EdgeBlendBlending _edgeBlendBlending;
         /// <summary>
-        /// Written from a plain integer but read back by indexing the command's value list with
-        /// that integer, so a stored number outside the list makes the next SizePosScope query
+        /// Written resolved through the command's value list and read back by indexing the same
+        /// list with its integer, so a stored number outside the list makes the next SizePosScope query
         /// throw IndexOutOfRangeException. ResetDefaults sets Global.
         /// </summary>
         private SizePosScope _sizePosScope;
