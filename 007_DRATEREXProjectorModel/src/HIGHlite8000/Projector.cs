@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
         #region Variables
 
         /// <summary>
-        /// Read back from replies as a plain integer, but written as the CompensationMode
+        /// Read back from replies resolved through the same list, and written as the CompensationMode
         /// value-list entry at this enum's ordinal. That ordinal must therefore be a valid index
         /// into the list. ResetDefaults does not assign it, so it keeps its last value across a
         /// reset.
