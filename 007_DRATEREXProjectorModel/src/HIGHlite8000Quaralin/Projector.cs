@@ -2304,8 +2304,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                         case ProjectorCommand.SizePosScope :
                         {
                             string[] values = ProjectorParameters.GetParameterValues (ProjectorCommand.SizePosScope);
-                            // Written as text through its value table, even though replies are
-                            // read as a plain integer.
+                            // Written as text through its value table; replies are resolved
+                            // through the same list.
                             packet = new DataPacket (parameter.Command, values[(int) _sizePosScope], this.MAC);
                             break;
                         }
@@ -2339,8 +2339,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                         case ProjectorCommand.CompensationMode :
                         {
                             string[] values = ProjectorParameters.GetParameterValues (ProjectorCommand.CompensationMode);
-                            // The compensation mode is written as text from its value table,
-                            // although replies for it are cast from an integer.
+                            // The compensation mode is written as text from its value table;
+                            // replies for it are resolved through the same list.
                             packet = new DataPacket (parameter.Command, values[(int) _compensationMode], this.MAC);
                             break;
                         }
