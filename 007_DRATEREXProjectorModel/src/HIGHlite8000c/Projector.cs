@@ -2170,8 +2170,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
                         #region Compensation (not implemented)
                         case ProjectorCommand.CompensationMode:
                             string[] compMode = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
-                            // Mode is sent as a string from its value list, while the decoder
-                            // reads it back by integer cast.
+                            // Mode is sent as a string from its value list, and the decoder
+                            // resolves it through the same list.
                             packet = new DataPacket(parameter.Command, compMode[(int)this._compensationMode], this.MAC);
                             break;
                         case ProjectorCommand.Compensation:
