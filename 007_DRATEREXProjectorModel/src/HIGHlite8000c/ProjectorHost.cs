@@ -2459,7 +2459,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
                 case ProjectorCommand.SizePosScope:
                     {
                         // SizePosScope's integer indexes this command's GetCommandValues list, so
-                        // the reply is text even though the data packet is read as an integer.
+                        // the reply is text, and the set is resolved through the same list.
                         string[] values = ProjectorParameters.GetCommandValues(e.Command.Command);
                         e.Response = new DataPacket(e.Command.Command, values[(int)this._sizePosScope], this._mac);
                         break;
@@ -2521,8 +2521,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
 
                 case ProjectorCommand.CompensationMode:
                     {
-                        // Same integer-in, text-out conversion as SizePosScope, indexed by the
-                        // CompensationMode integer.
+                        // Same text-in, text-out conversion as SizePosScope, resolved through the
+                        // same list and indexed by the CompensationMode integer.
                         string[] values = ProjectorParameters.GetCommandValues(e.Command.Command);
                         e.Response = new DataPacket(e.Command.Command, values[(int)this._compensationMode], this._mac);
                         break;
