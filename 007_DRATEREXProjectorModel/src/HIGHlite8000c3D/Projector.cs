@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 
         /// <summary>
         /// Written to the device as text, taken from the CompensationMode value table at this
-        /// enum's numeric value. Replies store it from a plain integer.
+        /// enum's numeric value. Replies are resolved through the same list.
         /// </summary>
         CompensationMode _compensationMode;
 
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         /// <summary>
         /// Both the group colour-temperature setter and the group gamut setter write _gamutTable.
         /// VerticalMode and WarpInput are read and written as text. SizePosScope is written as text
-        /// but read back from an integer.
+        /// and read back resolved through the same list.
         /// </summary>
         Gamut _gamutTable;
         Gamma _gamma;
