@@ -329,8 +329,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         private EdgeBlendBlending   _edgeBlendBlending;
 
         /// <summary>
-        /// SizePosScope and CompensationMode are set from integers but reported as text, chosen
-        /// from the command-value list by their numeric value.
+        /// SizePosScope is set resolved through the same list and CompensationMode from an integer;
+        /// both are reported as text, chosen from the command-value list by their numeric value.
         /// </summary>
         private SizePosScope        _sizePosScope;
         private CompensationMode    _compensationMode;
