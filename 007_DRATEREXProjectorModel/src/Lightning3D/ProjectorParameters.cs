@@ -342,10 +342,11 @@ namespace DRATEREX.Projector.Model.Lightning3D
         // gives an empty list when no row matches.
         if ((info.Value.Flags & flags) == flags)
         {
-          // Units without 3D support keep every row that Is3DParameter does not list. Example:
-          // Input and Input2D are kept on any unit, while Input3D, Enable3D, the other 3D settings
-          // and the 3D board and firmware rows appear only when Is3DProjector is true.
-          if (projector.Is3DProjector || !Is3DParameter(parameter))
+          // Units without 3D support keep every row that Is3DParameter does not list, except the
+          // plain Input row, which is typed Input3D. Example: Input2D is kept on any unit, while
+          // Input, Input3D, Enable3D, the other 3D settings and the 3D board and firmware rows
+          // appear only when Is3DProjector is true.
+          if (projector.Is3DProjector || (!Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
           {
             // Only Lamps rows go through the lamp-count checks. Lamp1Serial to Lamp4Serial sit in
             // Information, so they reach the else branch and are returned for every lamp count,
@@ -410,7 +411,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
         if ((info.Value.Flags & flags) == flags)
         {
           // Same 3D rule. A null projector throws here only once a row has passed the flag test.
-          if (projector.Is3DProjector || !Is3DParameter(parameter))
+          if (projector.Is3DProjector || (!Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
           {
             // Lamps rows again need the predicate matching LampCount 1, 2 or 4; other counts add
             // none, and Information rows such as the lamp serials bypass this branch.
@@ -498,7 +499,8 @@ namespace DRATEREX.Projector.Model.Lightning3D
     {
       switch (parameter)
       {
-        // Plain Input and Input2D are absent, so they stay available on units without 3D support.
+        // Plain Input and Input2D are absent; the filtering overloads skip the plain Input row
+        // themselves on units without 3D support.
         case ProjectorCommand.Input3D:
         case ProjectorCommand.Enable3D:
         case ProjectorCommand.FrameMultiplier3D:
