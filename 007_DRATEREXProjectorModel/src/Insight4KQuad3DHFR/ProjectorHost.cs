@@ -1405,7 +1405,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           break;
         case ProjectorCommand.MCGDData:
           // The MCGD entries are written with three decimals, for example 0.5 as "0.500", in the
-          // current culture.
+          // invariant culture.
           string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
             _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
