@@ -2168,7 +2168,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 }
                 case ProjectorCommand.MCGDData:
                 {
-                    // Reports indexes 0 to 7 with three decimals, so 0.5 becomes 0.500. Unlike the
+                    // Reports indexes 0 to 7 with three decimals, so 0.5 becomes 0.500. Like the
                     // CSC reply, it is formatted with the invariant culture.
                     String mcgdStr = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", _mcgdData[0], _mcgdData[1],
                             _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
@@ -2242,8 +2242,8 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 }
                 case ProjectorCommand.SizePosScope:
                 {
-                    // Scope is stored as an integer but answered with the text at that position in
-                    // the command value list; a stored value of 0 sends commandArr[0].
+                    // Scope is stored from and answered with the text at its position in the
+                    // command value list; a stored value of 0 sends commandArr[0].
                     String[] commandArr = ProjectorParameters.GetCommandValues(e.Command.Command);
                     e.Response = new DataPacket(e.Command.Command, commandArr[(int)_sizePosScope], _mac);
                     break;
@@ -2302,8 +2302,8 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
                 case ProjectorCommand.CompensationMode:
                 {
-                    // Compensation mode is stored from an integer but answered with its text from
-                    // the command value list.
+                    // Compensation mode is stored from and answered with its text from the
+                    // command value list.
                     String[] commandArr = ProjectorParameters.GetCommandValues(e.Command.Command);
                     e.Response = new DataPacket(e.Command.Command, commandArr[(int)_compensationMode], _mac);
                     break;
