@@ -941,8 +941,8 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         case ProjectorCommand.BlankingLeft:         e.Response = new DataPacket(e.Command.Command, _blankingL, _mac);                       break;
         case ProjectorCommand.BlankingRight:        e.Response = new DataPacket(e.Command.Command, _blankingR, _mac);                       break;
         case ProjectorCommand.IRAddress:            e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);                       break;
-        // Replies with text from the CompensationMode command value list at the stored integer. A
-        // number set past the end of that list throws here.
+        // Replies with text from the CompensationMode command value list at the stored integer,
+        // which the set side resolved through the same list.
         case ProjectorCommand.CompensationMode:     
           {
             string[] commands = ProjectorParameters.GetCommandValues(e.Command.Command);
