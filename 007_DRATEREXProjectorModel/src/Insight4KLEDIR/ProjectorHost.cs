@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
         /// </summary>
         SizePosScope _sizePosScope;
         /// <summary>
-        /// Stored by integer cast and reported like _sizePosScope, as the entry of the command
+        /// Stored from and reported like _sizePosScope, as the entry of the command
         /// value list at the enum's integer position. ResetDefaults never changes it.
         /// </summary>
         CompensationMode _compensationMode;
@@ -1024,8 +1024,8 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                     break;
                 case ProjectorCommand.SizePosScope:
                     // Looked up in the command value list by the enum's integer value. A
-                    // SizePosScope set is stored by integer cast, so sending 1 replies with the
-                    // list's second entry.
+                    // SizePosScope set is resolved through the same list, so sending the list's
+                    // second entry replies with it.
                     string[] values5 = ProjectorParameters.GetCommandValues(e.Command.Command);
                     e.Response = new DataPacket(e.Command.Command, values5[(int)_sizePosScope], _mac);
                     break;
@@ -1048,8 +1048,8 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                 case ProjectorCommand.IRAddress: e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);
                     break;
                 case ProjectorCommand.CompensationMode:
-                    // Same lookup as SizePosScope. The set side stores an integer, and this reply
-                    // returns the list text at that position.
+                    // Same lookup as SizePosScope. The set side resolves the text through the same
+                    // list, and this reply returns the list text at that position.
                     string[] values6 = ProjectorParameters.GetCommandValues(e.Command.Command);
                     e.Response = new DataPacket(e.Command.Command, values6[(int)_compensationMode], _mac);
                     break;
