@@ -1810,8 +1810,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                         case ProjectorCommand.Latency: packet = new DataPacket(info.Command, (int)_displayMode, MAC); break;
                         case ProjectorCommand.SCurvePower: packet = new DataPacket(info.Command, _scurvePower, MAC); break;
                         case ProjectorCommand.SizePosEnable: packet = new DataPacket(info.Command, _sizeposEnable, MAC); break;
-                        // The scope is written as text from the value list although it is read as
-                        // an integer, so both forms must refer to the same enum order.
+                        // The scope is written as text from the value list, and its reply is
+                        // resolved through the same list.
                         case ProjectorCommand.SizePosScope: string[] spsList = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope); packet = new DataPacket(info.Command, spsList[(int)_sizePosScope], MAC); break;
                         case ProjectorCommand.SizePosAspectLock: packet = new DataPacket(info.Command, _sizePosAspectLock, MAC); break;
                         case ProjectorCommand.HSize: packet = new DataPacket(info.Command, _horzSize, MAC); break;
