@@ -303,8 +303,7 @@ WriteParameter(writer, ProjectorCommand.Stream3GSDI, projector.Stream3GSDI);
                 reader.Read();
                 // Each assignment takes the next Parameter in file order. A helper whose expected
                 // name differs from the element's Name still advances one element and returns its
-                // default (0, false or null), so later reads stay aligned. For enum reads, casting
-                // that null throws and stops the restore, keeping the assignments already made.
+                // default (0, false or the enum's zero value), so later reads stay aligned.
                 projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
                 projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.Input3D, typeof(Input3D));
                 projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(Gamut));
