@@ -2244,7 +2244,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 				}
 				case ProjectorCommand.ClockTime:
 				{
-					packet.SetValue(this.Time);
+					packet.SetTimeValue(this.Time);
 					break;
 				}
 				case ProjectorCommand.TimeZone:
