@@ -1376,7 +1376,7 @@ namespace DRATEREX.Projector.Model.MVision21000WU
                          packet.SetDateValue(Date);
                          break;
                     case ProjectorCommand.ClockTime:
-                         packet.SetValue(Time);
+                         packet.SetTimeValue(Time);
                          break;
                     case ProjectorCommand.TimeZone:
                          packet.SetValue(TimeZone);
