@@ -859,7 +859,7 @@ namespace DRATEREX.Projector.Model.MVision24000WU
                 case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(Schedule2OffDay); break;
                 case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(Schedule2OffTime); break;
                 case ProjectorCommand.ClockDate: packet.SetDateValue(Date); break;
-                case ProjectorCommand.ClockTime: packet.SetValue(Time); break;
+                case ProjectorCommand.ClockTime: packet.SetTimeValue(Time); break;
                 case ProjectorCommand.TimeZone: packet.SetValue(TimeZone); break;
 
                 case ProjectorCommand.EdidModeHdmi: packet.SetValue((int)EdidModeHdmi); break;
