@@ -539,11 +539,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 				// follows tests the key. For the Input3D key this matters, because its info holds
 				// Input, which Is3DParameter does not list. With Is3DProjector false and
 				// GlobalSetting requested, Input3D, DarkTime3D, SynchOffset3D and SynchPolarity3D
-				// drop out, while Input and Input2D remain.
+				// drop out, and so does the plain Input row, typed Input3D; Input2D remains.
 				if ((pair.Value.Flags & flags) == flags)
 				{
 					// Skip 3D parameters on non-3D projectors
-					if (projector.Is3DProjector || !ProjectorParameters.Is3DParameter(command))
+					if (projector.Is3DProjector || (!ProjectorParameters.Is3DParameter(command) && command != ProjectorCommand.Input))
 					{
 						// Only Lamps-category entries face the lamp-count test. A count other than
 						// 1, 2 or 4 matches none of the branches, so every lamp entry is dropped
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         /// Runs the same three tests, in the same order, as the projector overload of
         /// GetParameters, but collects the infos instead of the keys. The infos keep their stored
         /// command, so a 3D unit asked for GlobalSetting gets three infos whose command is Input,
-        /// from the Input, Input2D and Input3D keys, and a non-3D unit gets two. Callers that index
+        /// from the Input, Input2D and Input3D keys, and a non-3D unit gets one. Callers that index
         /// the result by command should expect such repeats.
         /// </summary>
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 if ((pair.Value.Flags & flags) == flags)
 				{
 					// Skip 3D parameters on non-3D projectors
-					if (projector.Is3DProjector || !ProjectorParameters.Is3DParameter(command))
+					if (projector.Is3DProjector || (!ProjectorParameters.Is3DParameter(command) && command != ProjectorCommand.Input))
 					{
 						// The category comes from the info, but the lamp predicates get the key.
 						// For Lamp2Mode and Lamp4Mode the predicates therefore see those keys, not
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         /// <summary>
         /// Classifies by command value alone and lists the keys the projector filters drop when
         /// Is3DProjector is false. Input is absent, even though its entry's value type is Input3D
-        /// with range 0..11, so a non-3D unit keeps that wider entry alongside Input2D. BoardID3D
+        /// with range 0..11; the projector filters skip that entry themselves. BoardID3D
         /// and FirmwareVersion3D are listed, so those Information entries also vanish on non-3D
         /// units.
         /// </summary>
