@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 				if ((kvp.Value.Flags & flags) == flags)
 				{
 					// if its a 3D projector or one of the parameters is not 3d too
-					if (projector.Is3DProjector || !ProjectorParameters.Is3DParameter(parameter))
+					if (projector.Is3DProjector || (!ProjectorParameters.Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
 					{
 						// if this is a lamp parameter
 						if (kvp.Value.Category == CommandCategory.Lamps)
@@ -480,7 +480,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 				if ((kvp.Value.Flags & flags) == flags)
 				{
 					// if its a 3D projector or one of the parameters is not 3d too
-					if (projector.Is3DProjector || !ProjectorParameters.Is3DParameter(parameter))
+					if (projector.Is3DProjector || (!ProjectorParameters.Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
 					{
 						// if this is a lamp parameter
 						if (kvp.Value.Category == CommandCategory.Lamps)
@@ -597,8 +597,8 @@ namespace DRATEREX.Projector.Model.Mercury9303D
 		public static Boolean Is3DParameter(ProjectorCommand parameter)
 		{
 			// Decides by key only. Input3D is listed but Input is not, even though both rows have
-			// the same type and range, so on a non-3D projector the filters keep Input and drop
-			// Input3D. BoardID3D and FirmwareVersion3D are Information rows but are listed here,
+			// the same type and range; the projector filters skip the plain Input row themselves.
+			// BoardID3D and FirmwareVersion3D are Information rows but are listed here,
 			// so they are hidden from a projector without 3D.
 			switch (parameter)
 			{
