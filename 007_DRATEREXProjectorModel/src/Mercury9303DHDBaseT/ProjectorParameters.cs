@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                 {
                     // Make sure we shouldn't exclude 3D parameters
                     
-                    if (projector.Is3DProjector || !Is3DParameter(parameter))
+                    if (projector.Is3DProjector || (!Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
                     {
                         // Enumerate lamp parameters based on the lamp count
                         // First exclude lamp parameters that don't make sense for this projector
@@ -453,8 +453,8 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         /// ParameterInfo values, which carry labels, types and ranges rather than only keys.
         /// Entries that share an inner command produce separate items. For example, a 3D projector
         /// with a mask of Write gets three items that all describe Input (from the Input, Input2D
-        /// and Input3D keys), with ranges 0–11, 0–8 and 0–11. A 2D projector gets only the first
-        /// two.
+        /// and Input3D keys), with ranges 0–11, 0–8 and 0–11. A 2D projector gets only the
+        /// Input2D one.
         /// </summary>
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
@@ -474,7 +474,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
                 {
                     // Make sure we shouldn't exclude 3D parameters
                     
-                    if (projector.Is3DProjector || !Is3DParameter(parameter))
+                    if (projector.Is3DProjector || (!Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
                     {
                         // Enumerate lamp parameters based on the lamp count
                         // First exclude lamp parameters that don't make sense for this projector
@@ -566,15 +566,15 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
         /// Names the commands that the projector-aware queries drop for projectors without 3D
         /// support. It is a fixed list, not the Settings3D category. Every Settings3D entry is
         /// named here, and so are Input3D, BoardID3D and FirmwareVersion3D, which sit in other
-        /// categories. Plain Input and Input2D are not named, so a 2D unit still sees an
-        /// input-source entry.
+        /// categories. Plain Input and Input2D are not named; the projector-aware queries skip
+        /// the plain Input row themselves, so a 2D unit sees only the Input2D entry.
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter)
         {
             switch (parameter)
             {
                 // Excluding this key hides only the Input3D variant. The plain Input key, which
-                // has the same 0–11 range, is not listed and stays visible.
+                // has the same 0–11 range, is not listed; the queries skip it themselves.
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
                 case ProjectorCommand.FrameMultiplier3D:
