@@ -1014,16 +1014,17 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             var list = new List<ProjectorCommand>();
             foreach (var pair in Parameters)
             {
-                // The key, not the info's stored command, drives the 3D and lamp tests. So the
-                // Input key passes on a 2D unit even though its info has the Input3D type and 0–11
-                // range, while the Input3D key is dropped there.
+                // The key, not the info's stored command, drives the 3D and lamp tests. On a 2D
+                // unit the Input key, whose info has the Input3D type and 0–11 range, is skipped
+                // by name, and the Input3D key is dropped by Is3DParameter.
                 var param = pair.Key;
                 // Same all-bits flag test as the flags-only overload.
                 if ((pair.Value.Flags & flags) == flags)
                 {
                     // The OR short-circuits. On a 3D unit Is3DParameter is never called, and on a
-                    // 2D unit only a false result from it lets the entry through.
-                    if (projector.Is3DProjector || !Is3DParameter(param))
+                    // 2D unit only a false result from it, on a key other than Input, lets the
+                    // entry through.
+                    if (projector.Is3DProjector || (!Is3DParameter(param) && param != ProjectorCommand.Input))
                     {
                         // Only Lamps entries face the lamp-count test. Lamp1Serial to Lamp4Serial
                         // are Information entries, so they reach the list for every lamp count
@@ -1073,8 +1074,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
         /// <summary>
         /// Runs the same three filters as the key-returning projector overload but collects
         /// ParameterInfo values instead of keys. Because the Input2D and Input3D infos both store
-        /// ProjectorCommand.Input, a 3D unit gets three infos naming Input and a 2D unit gets two,
-        /// Input's and Input2D's. The key that chose each info is not part of the result. The two
+        /// ProjectorCommand.Input, a 3D unit gets three infos naming Input and a 2D unit gets one,
+        /// Input2D's. The key that chose each info is not part of the result. The two
         /// method bodies are separate copies, so a filter change must be made in both to keep their
         /// key and info results matching.
         /// </summary>
@@ -1088,7 +1089,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                 {
                     // The same 3D gate, again tested on the dictionary key rather than on the
                     // command stored in the info.
-                    if (projector.Is3DProjector || !Is3DParameter(param))
+                    if (projector.Is3DProjector || (!Is3DParameter(param) && param != ProjectorCommand.Input))
                     {
                         // The same lamp-count rules as the key overload, including no Lamps
                         // entries for a lamp count other than 1, 2 or 4.
@@ -1212,7 +1213,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
         /// Names the ten commands that projector-aware queries withhold from units not reporting
         /// Is3DProjector. It covers all seven Settings3D keys plus Input3D, BoardID3D and
         /// FirmwareVersion3D, and it tests keys only. So Input, whose info has the Input3D type, is
-        /// not listed, and neither is Input2D. The category is never consulted, so a command added
+        /// not listed (the projector-aware queries skip it themselves), and neither is Input2D. The category is never consulted, so a command added
         /// under Settings3D is not gated until it is also added here.
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter)
