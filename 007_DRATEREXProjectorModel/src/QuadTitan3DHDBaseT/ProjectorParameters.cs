@@ -74,8 +74,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
                 "Input source", 0, 8, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // Identical in type and range to the Input row. It differs only in being the key that
-            // Is3DParameter marks as 3D-only, so a 2D projector's filtered list keeps Input and
-            // Input2D but drops this row.
+            // Is3DParameter marks as 3D-only. A 2D projector's filtered list keeps only Input2D,
+            // dropping this row and the Input row.
             parameters[ProjectorCommand.Input3D] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input3D),
                 "Input source", 0, 11, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
@@ -948,9 +948,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
                 ProjectorCommand command = entry.Key;
 
                 if ((entry.Value.Flags & flags) == flags) {
-                    // A 2D projector drops anything Is3DParameter lists; a 3D projector keeps both
-                    // 2D and 3D rows.
-                    if (projector.Is3DProjector || !Is3DParameter(command)) {
+                    // A 2D projector drops anything Is3DParameter lists, and the plain Input row,
+                    // typed Input3D; a 3D projector keeps both 2D and 3D rows.
+                    if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input)) {
                         // Only Lamps-category rows reach the lamp-count checks. Lamp serial rows,
                         // which are in Information, are never removed by lamp count.
                         if (entry.Value.Category == CommandCategory.Lamps) {                            
@@ -986,7 +986,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
                 // The same all-bits test as the key-returning overload, so passing no flags keeps
                 // every entry before the 3D and lamp stages.
                 if ((entry.Value.Flags & flags) == flags) {
-                    if (projector.Is3DProjector || !Is3DParameter(command)) {
+                    if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input)) {
                         if (entry.Value.Category == CommandCategory.Lamps) {
                             if (projector.LampCount == 1 && IsSingleLampParameter(command)) {
                                 infoList.Add(entry.Value);
@@ -1055,7 +1055,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
         }
 
         /// <summary>
-        /// Lists Input3D but not Input or Input2D. It also lists BoardID3D and FirmwareVersion3D
+        /// Lists Input3D but not Input (the projector-aware queries skip it themselves) or
+        /// Input2D. It also lists BoardID3D and FirmwareVersion3D
         /// from the Information category, so the 3D filter reaches beyond the 3D Settings group.
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter) {
