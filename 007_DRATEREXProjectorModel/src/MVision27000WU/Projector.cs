@@ -1687,7 +1687,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                     break;
 
                 case Tools.ProjectorCommand.ClockTime:
-                    packet.SetValue(this.Time);
+                    packet.SetTimeValue(this.Time);
                     break;
 
                 case Tools.ProjectorCommand.TimeZone:
