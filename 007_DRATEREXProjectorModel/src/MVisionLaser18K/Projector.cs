@@ -1324,7 +1324,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                     packet.SetDateValue(Date);
                     break;
                 case ProjectorCommand.Time:
-                    packet.SetValue(Time);
+                    packet.SetTimeValue(Time);
                     break;
                 case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
