@@ -1394,7 +1394,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                   packet.SetDateValue(Date);
                   break;
                 case ProjectorCommand.ClockTime:
-                  packet.SetValue(Time);
+                  packet.SetTimeValue(Time);
                   break;
                 case ProjectorCommand.TimeZone:
                   packet.SetValue(TimeZone);
