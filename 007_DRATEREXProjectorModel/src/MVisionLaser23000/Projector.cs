@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000 // changes namespace (MODEL
                 case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(this.Schedule2OffDay); break;
                 case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(this.Schedule2OffTime); break;
                 case ProjectorCommand.ClockDate: packet.SetDateValue(this.Date); break;
-                case ProjectorCommand.ClockTime: packet.SetValue(this.Time); break;
+                case ProjectorCommand.ClockTime: packet.SetTimeValue(this.Time); break;
                 case ProjectorCommand.TimeZone: packet.SetValue(this.TimeZone); break;
                 case ProjectorCommand.EdidModeHdmi: packet.SetValue((int)this.EdidModeHdmi); break;
                 case ProjectorCommand.EdidModeHdmi2: packet.SetValue((int)this.EdidModeHdmi2); break;
