@@ -3113,8 +3113,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
             set { _irAddress = value; }
         }
         /// <summary>
-        /// Sent as text from its value table, read back as an integer; ResetDefaults leaves it
-        /// alone.
+        /// Sent as text from its value table, and the reply is resolved through the same list;
+        /// ResetDefaults leaves it alone.
         /// </summary>
         public CompensationMode CompensationMode
         {
