@@ -308,8 +308,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                     projector.TestPattern = (TestPattern)ReadEnumParameter(reader, ProjectorCommand.TestPattern, typeof(TestPattern));
 
                     // Must make the same choice as WriteSettings. Otherwise the helper checks the
-                    // wrong name and, because the name test fails, returns null instead of a
-                    // value.
+                    // wrong name and, because the name test fails, returns the enum's zero value
+                    // instead of the stored value.
                     if (projector.LampCount == 4)
                     {
                         projector.LampMode = (int)ReadEnumParameter(reader, ProjectorCommand.Lamp4Mode, typeof(Lamp4Mode));
