@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 
                 // Each Read*Parameter call consumes exactly one Parameter element, whatever its
                 // Name. When the Name differs from the expected command, ReadEnumParameter returns
-                // null and the unboxing cast here throws NullReferenceException.
+                // the enum's zero value.
                 projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
                 // Parsed against Input3D, then unboxed to Int32 for the Input property.
                 projector.Input = (Int32)ReadEnumParameter(reader, ProjectorCommand.Input3D, typeof(Input3D));
