@@ -297,9 +297,8 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 reader.Read();
 
                 // Enum readers return object, and these casts unbox it to the property's enum
-                // type. A name mismatch returns null, and unboxing null throws
-                // NullReferenceException, whereas int and bool settings fall back quietly to 0 and
-                // false.
+                // type. A name mismatch returns the enum's zero value, as int and bool settings
+                // fall back quietly to 0 and false.
                 projector.SystemConfig = (SystemConfig)this.ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
                 // Input is written with the int overload as a decimal number. Enum.Parse accepts
                 // numeric text, so Value="2" yields the Input3D value whose underlying number is
