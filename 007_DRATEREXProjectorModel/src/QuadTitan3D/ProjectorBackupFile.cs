@@ -281,8 +281,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
 
                 // Each property is assigned as soon as its value is read, so an exception partway
                 // through leaves the earlier settings already applied to the projector.
-                // ReadEnumParameter returns null when the stored name differs, and unboxing null
-                // in these casts throws a NullReferenceException.
+                // ReadEnumParameter returns the enum's zero value when the stored name differs.
                 projector.SystemConfig = (SystemConfig)this.ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
                 // The file holds a number here (see WriteSettings). Enum.Parse turns it into an
                 // Input3D value, which is then cast back to int.
