@@ -2603,7 +2603,7 @@ namespace DRATEREX.Projector.Model.QuadVL
                             break;
 
                         // Size/position scope is sent as text picked from the SizePosScope value
-                        // list by enum index, while replies store it from an integer.
+                        // list by enum index, and its reply is resolved through the same list.
                         case ProjectorCommand.SizePosScope:
                             {
                                 string[] scopeValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
