@@ -1414,7 +1414,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.Schedule2OffDay: packet.SetDaysValue(this.Schedule2OffDay); break;
                 case ProjectorCommand.Schedule2OffTime: packet.SetTimeValue(this.Schedule2OffTime); break;
                 case ProjectorCommand.Date:             packet.SetDateValue(this.Date); break;
-                case ProjectorCommand.Time:     packet.SetValue(this.Time); break;
+                case ProjectorCommand.Time:     packet.SetTimeValue(this.Time); break;
                 case ProjectorCommand.TimeZone:         packet.SetValue(this.TimeZone); break;
                 case ProjectorCommand.IREnable: packet.SetValue(this.IREnable); break;
                 case ProjectorCommand.IRCode: packet.SetValue(this.IRCode); break;
