@@ -1833,9 +1833,7 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
           break;
 
         case ProjectorCommand.Time:
-          // TIME is written with the plain string SetValue, while the schedule times use
-          // SetTimeValue. The two formats can therefore differ on the wire.
-          packet.SetValue(Time);
+          packet.SetTimeValue(Time);
           break;
 
         case ProjectorCommand.TimeZone:
