@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.Schedule2OffDay:               {packet.SetDaysValue(Schedule2OffDay); break;}
         case Tools.ProjectorCommand.Schedule2OffTime:              {packet.SetTimeValue(Schedule2OffTime); break;}
         case Tools.ProjectorCommand.Date:                          {packet.SetDateValue(Date); break;}
-        case Tools.ProjectorCommand.Time:                          {packet.SetValue(Time); break;}
+        case Tools.ProjectorCommand.Time:                          {packet.SetTimeValue(Time); break;}
         case Tools.ProjectorCommand.TimeZone:                      {packet.SetValue(TimeZone); break;}
         case Tools.ProjectorCommand.IREnable:                      {packet.SetValue(IREnable); break;}
         case Tools.ProjectorCommand.IRCode:                        {packet.SetValue(IRCode); break;}
