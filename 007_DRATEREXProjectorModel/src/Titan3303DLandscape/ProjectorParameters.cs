@@ -46,8 +46,8 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // stored in an entry usually match, but not always. The Input, Input2D and Input3D
             // keys all store ProjectorCommand.Input, with ranges 0..11, 0..8 and 0..11. Lamp2Mode
             // and Lamp4Mode both store ProjectorCommand.LampMode, with ranges 0..3 and 0..17. The
-            // filters test the key, so Input3D is dropped for 2D projectors while Input and
-            // Input2D stay. Likewise only one of the two mode keys passes a given lamp count.
+            // filters test the key, so Input3D and Input are dropped for 2D projectors while
+            // Input2D stays. Likewise only one of the two mode keys passes a given lamp count.
             var parameters = new Dictionary<ProjectorCommand, ParameterInfo>()
             {
                 { ProjectorCommand.Invalid, new ParameterInfo(ProjectorCommand.Invalid) },
@@ -386,17 +386,17 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             foreach (var paraminfo in Parameters)
             {
                 // The filters test the dictionary key, not the command stored in the entry. That
-                // is why Input3D can be dropped while Input and Input2D, which store the same
-                // command, stay.
+                // is why Input3D and the plain Input row, typed Input3D, can be dropped while
+                // Input2D, which stores the same command, stays.
                 ProjectorCommand cmd = paraminfo.Key;
 
                 // A flag mismatch skips the entry before the projector is consulted. The 3D test
-                // that follows removes only keys listed in Is3DParameter.
+                // that follows removes the keys listed in Is3DParameter and the plain Input key.
                 if ((paraminfo.Value.Flags & flags) != flags)
                     continue;
 
                 // don't retrieve the 3D parameters of 2D only projectors
-                if (!projector.Is3DProjector && Is3DParameter(cmd))
+                if (!projector.Is3DProjector && (Is3DParameter(cmd) || cmd == ProjectorCommand.Input))
                     continue;
 
                 // verify it's a commmand that's valid for this model
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                     continue;
 
                 // don't retrieve the 3D parameters of 2D only projectors
-                if (!projector.Is3DProjector && Is3DParameter(cmd))
+                if (!projector.Is3DProjector && (Is3DParameter(cmd) || cmd == ProjectorCommand.Input))
                     continue;
 
                 // verify it's a commmand that's valid for this model
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
         {
             // Returns true for the ten keys that apply only to a 3D-capable projector; the
             // projector-aware filters drop these when Is3DProjector is false. Input3D is listed
-            // but Input and Input2D are not, so a 2D projector still gets both of those keys.
+            // but Input and Input2D are not; the filters drop the plain Input key themselves.
             switch (parameter)
             {
                 case ProjectorCommand.Input3D:
