@@ -62,8 +62,8 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 typeof(Input3D), "Input source", 0, 11, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
             // The key is Input2D, but the ParameterInfo records ProjectorCommand.Input as its
             // command, so this entry describes the same command with the Input2D type and range
-            // 0–8 (nine values) instead of 0–11. Is3DParameter lists neither Input nor Input2D, so
-            // both survive the projector filter on a projector without 3D.
+            // 0–8 (nine values) instead of 0–11. Is3DParameter lists neither Input nor Input2D;
+            // the projector filter drops Input itself, so only Input2D survives without 3D.
             parameters[ProjectorCommand.Input2D] =
                 new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input,
                 typeof(Input2D), "Input source", 0, 8, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
@@ -942,9 +942,9 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 if ((parameterInfo.Value.Flags & flags) == flags)
                 {
                     // Entries that are not 3D always pass, and 3D entries pass only on a 3D
-                    // projector. With Is3DProjector false, Input and Input2D are kept and Input3D
-                    // is dropped.
-                    if (projector.Is3DProjector || !Is3DParameter(command))
+                    // projector. With Is3DProjector false, Input2D is kept and Input3D and the
+                    // plain Input entry, typed Input3D, are dropped.
+                    if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input))
                     {
                         // Only the Lamps category goes through the lamp-count check; every other
                         // category goes straight to the else branch.
@@ -1004,11 +1004,12 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
                 // All bits of flags must be present, exactly as in the key-returning overloads.
                 if ((parameterInfo.Value.Flags & flags) == flags)
                 {
-                    if (projector.Is3DProjector || !Is3DParameter(command))
+                    if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input))
                     {
                         // Because values are returned, keys that share a command show up as
-                        // separate objects with the same command: on a non-3D projector the list
-                        // holds two objects, from Input and Input2D, whose command is Input.
+                        // separate objects with the same command: on a 3D projector the list
+                        // holds three objects, from Input, Input2D and Input3D, whose command is
+                        // Input.
                         if (parameterInfo.Value.Category == CommandCategory.Lamps)
                         {
                             // A count other than 1, 2 or 4 matches none of these branches, so no
