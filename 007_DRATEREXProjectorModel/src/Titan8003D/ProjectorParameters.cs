@@ -329,7 +329,8 @@ namespace DRATEREX.Projector.Model.Titan8003D {
 
         /// <summary>
         /// Per-unit version of the flag query. A row must first carry every requested flag bit.
-        /// Next, keys named by Is3DParameter are dropped when the unit's Is3DProjector is false.
+        /// Next, keys named by Is3DParameter, and the plain Input key, are dropped when the unit's
+        /// Is3DProjector is false.
         /// Last, rows in the Lamps category are kept only when the predicate for the unit's
         /// LampCount accepts them, while rows in any other category pass. A null projector throws
         /// NullReferenceException at the first row that passes the flag test; nothing is thrown if
@@ -347,10 +348,10 @@ namespace DRATEREX.Projector.Model.Titan8003D {
                 // Rows failing the subset test are skipped before the unit is consulted, so
                 // Is3DProjector and LampCount are read only for rows that match.
                 if((kvp.Value.Flags & flags) == flags) {
-                    // Only the ten keys in Is3DParameter are removed. Input and Input2D are not
-                    // among them, so a unit without 3D still receives both while Input3D is
-                    // skipped. On a 3D unit this step removes nothing.
-                    if(!projector.Is3DProjector && Is3DParameter(command))
+                    // The ten keys in Is3DParameter are removed, and so is the plain Input key,
+                    // typed Input3D, so a unit without 3D receives only Input2D while Input and
+                    // Input3D are skipped. On a 3D unit this step removes nothing.
+                    if(!projector.Is3DProjector && (Is3DParameter(command) || command == ProjectorCommand.Input))
                         continue;
                     // Only rows whose category is Lamps reach the lamp-count branch. Moving a row
                     // into or out of that category changes whether lamp count decides its
@@ -396,8 +397,9 @@ namespace DRATEREX.Projector.Model.Titan8003D {
                 // Uses the same flag subset test; a mask with no bits set lets every row through
                 // to the unit checks.
                 if((kvp.Value.Flags & flags) == flags) {
-                    // Skips the ten 3D-only keys on units whose Is3DProjector is false.
-                    if(!projector.Is3DProjector && Is3DParameter(command))
+                    // Skips the ten 3D-only keys and the plain Input key on units whose
+                    // Is3DProjector is false.
+                    if(!projector.Is3DProjector && (Is3DParameter(command) || command == ProjectorCommand.Input))
                         continue;
                     // Uses the same lamp-count dispatch. With LampCount 4 the numeric spans in
                     // IsQuadLampParameter decide, and counts other than 1, 2 or 4 drop every Lamps
@@ -454,8 +456,8 @@ namespace DRATEREX.Projector.Model.Titan8003D {
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter) {
             switch(parameter) {
-                // With Input3D hidden, units without 3D keep Input and Input2D as their
-                // input-source rows.
+                // With Input3D hidden, and Input dropped by the per-unit queries themselves,
+                // units without 3D keep Input2D as their input-source row.
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
                 case ProjectorCommand.FrameMultiplier3D:
