@@ -2044,7 +2044,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     break;
 
                 case ProjectorCommand.Time:
-                    packet.SetValue(this.Time);
+                    packet.SetTimeValue(this.Time);
                     break;
 
                 case ProjectorCommand.TimeZone:
@@ -2233,7 +2233,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     // Nine coefficients are written with four decimals, and the last three entries
                     // are rounded to integers. For example, 1.23456 is written as "1.2346", and
                     // 2.5 is written as "2", because Convert.ToInt32 rounds half to even.
-                    string t = string.Format(
+                    string t = string.Format(System.Globalization.CultureInfo.InvariantCulture,
                         "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9},{10},{11}",
                         this.CSCMatrix[0],
                         this.CSCMatrix[1],
