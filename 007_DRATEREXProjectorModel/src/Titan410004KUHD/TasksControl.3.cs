@@ -789,6 +789,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             paramLanDNS.ReadOnly = readOnly;
             paramLanMac.ReadOnly = readOnly;
 
+            if (_internalChanging)
+                return;
             _projector.LanDHCP = paramLanDHCP.Value;
             _projector.BeginWriteParameter(ProjectorCommand.LanDHCP, true);
         }
@@ -805,6 +807,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
         private void ParamLensType_ValueChanged(object sender, EventArgs e)
         {
             UpdateLensThrowRatio((LensType1)paramLensType.Value);
+            if (_internalChanging)
+                return;
             _projector.LensType = (LensType1)paramLensType.Value;
             _projector.BeginWriteParameter(ProjectorCommand.LensType);
         }
@@ -838,6 +842,8 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             {
                 paramLightOffTimer.Enabled = ((ParameterCheckBox)sender).Value;
                 UpdateTaskPaneUI(CommandCategory.DYNAMIC_BLACK);
+                if (_internalChanging)
+                    return;
                 _projector.DynamicBlack = paramDynamicBlack.Value;
                 _projector.BeginWriteParameter(ProjectorCommand.DynamicBlack, true);
             }
