@@ -746,6 +746,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 			paramLanDNS.ReadOnly = dhcp;
 			paramLanMac.ReadOnly = dhcp;
 
+			if (_internalChanging) return;
 			// This stores the checkbox value even when the control is disabled, which can differ
 			// from the dhcp flag used for the read-only state above.
 			_projector.LanDHCP = paramLanDHCP.Value;
@@ -761,6 +762,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 		{
 			// The throw ratio display is updated first, then the lens type is stored and written.
 			UpdateLensThrowRatio((LensType1)paramLensType.Value);
+			if (_internalChanging) return;
 			_projector.LensType = (LensType1)paramLensType.Value;
 			_projector.BeginWriteParameter(ProjectorCommand.LensType);
 		}
@@ -791,6 +793,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
 				paramLightOffTimer.Enabled = ((ParameterCheckBox)sender).Value;
 				UpdateTaskPaneUI(CommandCategory.Presentation);
 
+				if (_internalChanging) return;
 				// The value is taken from paramDynamicBlack, not from the sender, so this handler
 				// assumes the sender is that checkbox.
 				_projector.DynamicBlack = paramDynamicBlack.Value;
