@@ -2215,9 +2215,9 @@ namespace DRATEREX.Projector.Model.Titan47000WU // Titan 4K47 Titan 4K40
                     packet.SetDateValue(Date);
                     break;
                 case ProjectorCommand.RequestCurrentTime:
-                    // The current time is sent as a plain string value, while the date uses the
-                    // date formatter.
-                    packet.SetValue(Time);
+                    // The current time goes through the time formatter, as the date goes through
+                    // the date formatter.
+                    packet.SetTimeValue(Time);
                     break;
                 case ProjectorCommand.TimeZone:
                     packet.SetValue(TimeZone);
