@@ -29,9 +29,9 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
     public sealed class Projector : DRATEREX.Projector.Projector, IGamutData, IReonVXWarpProjector, IGroupProjector
     {
         /// <summary>
-        /// Decoded from responses as an integer code, but written as the string at that index of
-        /// the CompensationMode value list, so the enum's numeric order must match the order of
-        /// that list.
+        /// Written as the string at the enum's index of the CompensationMode value list, and
+        /// responses are resolved through the same list, so the enum's numeric order must match
+        /// the order of that list.
         /// </summary>
         private CompensationMode _compensationMode;
         /// <summary>
@@ -4138,7 +4138,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 
         public CompensationMode CompensationMode
         {
-            // Written as text from its value list even though responses decode it from an integer.
+            // Written as text from its value list, and responses are resolved through the same list.
             get
             {
                 return _compensationMode;
