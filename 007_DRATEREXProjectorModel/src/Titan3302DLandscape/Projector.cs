@@ -22,9 +22,9 @@ using DRATEREX.Tools.Comms;
 namespace DRATEREX.Projector.Model.Titan3302DLandscape
 {
     /// <summary>
-    /// Members carry the implicit numbers 0, 1 and 2. Replies are cast straight from an integer,
-    /// while writes use the number as an index into the CompensationMode string table. Reordering
-    /// the members therefore changes what both paths mean.
+    /// Members carry the implicit numbers 0, 1 and 2. Replies and writes both use the number as an
+    /// index into the CompensationMode string table, so replies are resolved through the same list.
+    /// Reordering the members therefore changes what both paths mean.
     /// </summary>
     public enum CompensationMode
     {
@@ -2445,8 +2445,8 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
                         case ProjectorCommand.CompensationMode:
                             {
                                 // Compensation mode is sent as the string at the enum's index in
-                                // the CompensationMode table, even though replies to this command
-                                // are read as integers.
+                                // the CompensationMode table, and replies to this command are
+                                // resolved through the same list.
                                 string[] values = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
                                 packet = new DataPacket(info.Command, values[(int)this._compensationMode], MAC);
                             }
@@ -3484,7 +3484,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         #endregion
 
         /// <summary>
-        /// Read from an integer reply but written as text from the CompensationMode table.
+        /// Written as text from the CompensationMode table; replies are resolved through the same list.
         /// </summary>
         public CompensationMode CompensationMode
         {
