@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
         private MosquitoNR                  _mnrLevel;
         /// <summary>
         /// Scope of size and position changes; written as text from the SizePosScope value list,
-        /// though replies are decoded as a plain integer cast.
+        /// and replies are resolved through the same list.
         /// </summary>
         private SizePosScope                _sizePosScope;
         /// <summary>
