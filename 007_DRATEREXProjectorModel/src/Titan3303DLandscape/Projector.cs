@@ -3602,8 +3602,8 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
         }
 
         /// <summary>
-        /// Read as an integer but written as an indexed string, so the enum value must stay inside
-        /// the CompensationMode value list.
+        /// Written as an indexed string and replies resolved through the same list, so the enum
+        /// value must stay inside the CompensationMode value list.
         /// </summary>
         public CompensationMode CompensationMode
         {
