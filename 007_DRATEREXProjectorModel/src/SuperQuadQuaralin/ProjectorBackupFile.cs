@@ -295,8 +295,8 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin
                     // System Config
                     projector.SystemConfig = (SystemConfig)ReadEnumParameter(reader, ProjectorCommand.SystemConfig, typeof(SystemConfig));
                     // Each helper consumes exactly one element whether or not its Name matches. A
-                    // renamed entry therefore only makes that helper return 0, false or null, but
-                    // a missing or extra entry misaligns every read after it.
+                    // renamed entry therefore only makes that helper return 0, false or the enum's
+                    // zero value, but a missing or extra entry misaligns every read after it.
                     projector.Input = (int)ReadEnumParameter(reader, ProjectorCommand.Input3D, typeof(Input3D));
                     projector.GamutTable = (Gamut)ReadEnumParameter(reader, ProjectorCommand.Gamut, typeof(Gamut));
                     projector.Orientation = (Orientation)ReadEnumParameter(reader, ProjectorCommand.Orientation, typeof(Orientation));
