@@ -373,9 +373,9 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 // requested bit.
                 if ((kvp.Value.Flags & flags) != flags) continue;
 
-                // Of the three input entries only Input3D is removed here, so a 2D unit still gets
-                // both Input (0..11) and Input2D (0..8).
-                if (!projector.Is3DProjector && Is3DParameter(parameter)) continue;
+                // Of the three input entries Input3D and the plain Input row, typed Input3D, are
+                // removed here, so a 2D unit gets only Input2D (0..8).
+                if (!projector.Is3DProjector && (Is3DParameter(parameter) || parameter == ProjectorCommand.Input)) continue;
 
                 // The lamp serials live in the Information category, so they never reach this
                 // branch and are returned for every lamp count. For LampCount 2 this keeps
@@ -420,7 +420,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
         /// entries instead of the keys. A change to one method's filters must be made in the other
         /// for both to describe the same set. Input, Input2D and Input3D all hold
         /// ProjectorCommand.Input, so a 3D unit gets three entries for that command and a 2D unit
-        /// gets two.
+        /// gets one.
         /// </summary>
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
@@ -434,9 +434,9 @@ namespace DRATEREX.Projector.Model.Titan9303D
                 // Every requested flag bit must be present on the entry.
                 if ((kvp.Value.Flags & flags) != flags) continue;
 
-                // Uses the key, so the Input3D entry is dropped on a 2D unit while the Input and
-                // Input2D entries remain.
-                if (!projector.Is3DProjector && Is3DParameter(parameter)) continue;
+                // Uses the key, so the Input3D and Input entries are dropped on a 2D unit while the
+                // Input2D entry remains.
+                if (!projector.Is3DProjector && (Is3DParameter(parameter) || parameter == ProjectorCommand.Input)) continue;
 
                 // A lamp count other than 1, 2 or 4 drops every entry of this category. Entries
                 // outside it, such as the lamp serials in Information, are kept regardless of lamp
