@@ -360,9 +360,9 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 				if ((pair.Value.Flags & flags) == flags)
 				{
 					// On a projector without 3D, every key that Is3DParameter names is skipped,
-					// for example Input3D and Enable3D. Input and Input2D stay because that list
-					// doesn't contain them.
-					if (!projector.Is3DProjector && Is3DParameter(command))
+					// for example Input3D and Enable3D, and so is the plain Input row, which is
+					// typed Input3D. Only Input2D stays.
+					if (!projector.Is3DProjector && (Is3DParameter(command) || command == ProjectorCommand.Input))
 						continue;
 
 					// A Lamps-category entry is added only if the helper for the projector's lamp
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 				// alone, such as DMDTemp or Serial.
 				if ((pair.Value.Flags & flags) == flags)
 				{
-					if (!projector.Is3DProjector && Is3DParameter(command))
+					if (!projector.Is3DProjector && (Is3DParameter(command) || command == ProjectorCommand.Input))
 						continue;
 
 					// Uses the same lamp-count gate as the keys overload. With LampCount 1, only
@@ -486,8 +486,8 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 		/// <summary>
 		/// Names the keys that apply only to 3D-capable projectors; both filtering overloads skip
 		/// these keys when Is3DProjector is false. Membership comes from explicit cases, so a new
-		/// 3D key is filtered only once it is added here. Input and Input2D are not listed, so they
-		/// stay visible on every projector.
+		/// 3D key is filtered only once it is added here. Input and Input2D are not listed; the
+		/// filtering overloads drop Input on their own.
 		/// </summary>
 		public static bool Is3DParameter(ProjectorCommand parameter)
 		{
