@@ -503,10 +503,10 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 				// present on the entry.
 				if ((kvp.Value.Flags & flags) == flags)
 				{
-					// A 3D projector keeps every entry; any other projector drops only the keys
-					// Is3DParameter lists. Input and Input2D are not in that list, so both stay
-					// for every projector.
-					if (projector.Is3DProjector || !Is3DParameter(cmd))
+					// A 3D projector keeps every entry; any other projector drops the keys
+					// Is3DParameter lists and the plain Input row, which is typed Input3D, so
+					// only Input2D stays.
+					if (projector.Is3DProjector || (!Is3DParameter(cmd) && cmd != ProjectorCommand.Input))
 					{
 						// Only Lamps entries go through the lamp sets. The lamp serial numbers
 						// carry Information, so they pass here for every lamp count even though
@@ -568,8 +568,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 				// overloads.
 				if ((kvp.Value.Flags & flags) == flags)
 				{
-					// Non-3D projectors lose only the keys Is3DParameter lists.
-					if (projector.Is3DProjector || !Is3DParameter(cmd))
+					// Non-3D projectors lose the keys Is3DParameter lists and the plain Input row.
+					if (projector.Is3DProjector || (!Is3DParameter(cmd) && cmd != ProjectorCommand.Input))
 					{
 						if (kvp.Value.Category == CommandCategory.Lamps)
 						{
@@ -777,8 +777,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 					return true;
 
 				default:
-					// Every other key, including Input and Input2D, counts as usable without 3D
-					// support.
+					// Every other key, including Input and Input2D, returns false; the filtering
+					// queries drop Input on their own.
 					return false;
 			}
 		}
