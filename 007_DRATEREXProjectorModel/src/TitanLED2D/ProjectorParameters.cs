@@ -1061,16 +1061,16 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             foreach (KeyValuePair<ProjectorCommand, ParameterInfo> kvp in Parameters)
             {
                 // Keys drive every test, not the command stored in the info. On a 2D unit, Input3D
-                // is dropped by Is3DParameter while Input2D and Input remain, even though all
-                // three infos were built with ProjectorCommand.Input.
+                // is dropped by Is3DParameter and Input by the key test below, while Input2D
+                // remains, even though all three infos were built with ProjectorCommand.Input.
                 ProjectorCommand cmd = kvp.Key;
 
                 // Skip if NOT a match
                 if ((kvp.Value.Flags & flags) != flags)
                     continue;
 
-                // Skip if this is 2D projector and 3D parameter
-                if (!projector.Is3DProjector && Is3DParameter(cmd))
+                // Skip if this is 2D projector and 3D parameter, or the Input row typed Input3D
+                if (!projector.Is3DProjector && (Is3DParameter(cmd) || cmd == ProjectorCommand.Input))
                     continue;
 
                 // Handle Lamp specific cases
@@ -1121,8 +1121,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 if ((kvp.Value.Flags & flags) != flags)
                     continue;
 
-                // Skip if this is 2D projector and 3D parameter
-                if (!projector.Is3DProjector && Is3DParameter(cmd))
+                // Skip if this is 2D projector and 3D parameter, or the Input row typed Input3D
+                if (!projector.Is3DProjector && (Is3DParameter(cmd) || cmd == ProjectorCommand.Input))
                     continue;
 
                 // Handle Lamp specific cases
@@ -1267,8 +1267,8 @@ namespace DRATEREX.Projector.Model.TitanLED2D
         /// <summary>
         /// Decides by key from a fixed list, not from CommandCategory. It covers the Settings3D
         /// entries, BoardID3D and FirmwareVersion3D from Information, and Input3D from Input.
-        /// ProjectorCommand.Input is not listed, so that key survives on 2D units even though its
-        /// table entry uses the Input3D type and the 0..11 range.
+        /// ProjectorCommand.Input is not listed; the projector-aware overloads drop that key on 2D
+        /// units on their own, as its table entry uses the Input3D type and the 0..11 range.
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter)
         {
