@@ -438,10 +438,10 @@ namespace DRATEREX.Projector.Model.TitanLED3D
       /// <summary>
       /// Lists the commands a given projector can use with the requested flags. An entry passes
       /// three tests in turn: its flags must contain the requested bits; the projector must be 3D,
-      /// or the command must not be in Is3DParameter's list; and if the entry is in the Lamps
+      /// or the command must be neither in Is3DParameter's list nor Input; and if the entry is in the Lamps
       /// category, its command must be in the list for the projector's exact lamp count. Entries
       /// outside Lamps skip the third test. For example, on a projector that is not 3D, Format3D is
-      /// dropped while Input and ColorTemp stay.
+      /// dropped while Input2D and ColorTemp stay.
       /// </summary>
       public static List<ProjectorCommand> GetParameters(Projector projector, ParameterFlags flags)
       {
@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
             if (p.Value.Flags.HasFlag(flags))
             {
                // flags match
-               if (projector.Is3DProjector == true || Is3DParameter(command) == false)
+               if (projector.Is3DProjector == true || (Is3DParameter(command) == false && command != ProjectorCommand.Input))
                {
                   // projector supports this command - check for additional limitations
                   if (p.Value.Category == CommandCategory.Lamps)
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D
                if (p.Value.Flags.HasFlag(flags))
                {
                    // flags match
-                   if (projector.Is3DProjector == true || Is3DParameter(command) == false)
+                   if (projector.Is3DProjector == true || (Is3DParameter(command) == false && command != ProjectorCommand.Input))
                    {
                        // projector supports this command - check for additional limitations
                        if (p.Value.Category == CommandCategory.Lamps)
@@ -721,8 +721,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D
          // Every listed case shares one return; anything else falls to the default.
          switch (parameter)
          {
-            // Listed by key, so a non-3D projector loses Input3D but keeps both Input and Input2D,
-            // which are absent from this list.
+            // Listed by key; Input and Input2D are absent from this list. The projector-aware
+            // queries drop Input, typed Input3D, on their own, so a non-3D projector keeps Input2D.
             case ProjectorCommand.Input3D:
             // The Settings3D entries Enable3D, FrameMultiplier3D, Format3D, DarkTime3D,
             // SynchOffset3D, SynchPolarity3D and Dominance3D are all listed here, which covers
