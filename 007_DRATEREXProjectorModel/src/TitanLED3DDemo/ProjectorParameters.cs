@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			// Same type, range, label and flags as the Input entry above, and it also passes
 			// ProjectorCommand.Input as its command. Only the key differs. Input3D is in the
 			// Is3DParameter list, so for a projector whose Is3DProjector is false, GetParameters
-			// and GetParameterInfo drop this entry but keep the Input and Input2D keys.
+			// and GetParameterInfo drop this entry and the Input key but keep Input2D.
 			parameters[ProjectorCommand.Input3D] = new ParameterInfo(
 				CommandCategory.Input,
 				ProjectorCommand.Input,
@@ -1919,8 +1919,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 if ((kvp.Value.Flags & flags) == flags)
                 {
                     // A 3D unit keeps every entry. Other units keep only keys that Is3DParameter
-                    // does not list, such as Input and Input2D but not Input3D.
-                    if (projector.Is3DProjector || (!Is3DParameter(command)))
+                    // does not list, other than Input, typed Input3D: Input2D but not Input3D.
+                    if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input))
                     {
                         // Only Lamps-category entries go through the lamp lists. Serials and other
                         // lamp-related keys in other categories skip this check.
@@ -1970,8 +1970,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
                 if ((kvp.Value.Flags & flags) == flags)
                 {
-                    // A non-3D unit loses the ten keys listed in Is3DParameter.
-                    if (projector.Is3DProjector || (!Is3DParameter(command)))
+                    // A non-3D unit loses the ten keys listed in Is3DParameter and Input.
+                    if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input))
                     {
                         // Lamps entries are further filtered by lamp count. Every other category
                         // passes at this point.
@@ -2106,8 +2106,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
             // hidden along with the Settings3D group.
             switch (parameter)
             {
-                // Input3D is listed, but Input, whose entry also uses the Input3D type, is not, so
-                // the Input key stays visible on non-3D units.
+                // Input3D is listed, but Input, whose entry also uses the Input3D type, is not; the
+                // projector filters drop the Input key on non-3D units on their own.
                 case ProjectorCommand.Input3D:
                 case ProjectorCommand.Enable3D:
                 case ProjectorCommand.FrameMultiplier3D:
