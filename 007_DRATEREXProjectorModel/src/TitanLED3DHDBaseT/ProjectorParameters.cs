@@ -63,8 +63,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
             // their ParameterInfo. GetParameters therefore returns three distinct keys, while
             // GetParameterInfo returns three infos that name the same command. Input and Input3D
             // share the Input3D type and the range 0 to 11, and Input2D uses its own type with 0
-            // to 8. Only Input3D is listed by Is3DParameter, so a projector without 3D still gets
-            // Input and Input2D.
+            // to 8. Only Input3D is listed by Is3DParameter, and the projector-aware queries drop
+            // Input as well, so a projector without 3D gets only Input2D.
             pt[ProjectorCommand.Input] = new ParameterInfo(CommandCategory.Input, ProjectorCommand.Input, typeof(Input3D), "Input source", 0, 11, ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
             // ***** Input ******
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
         /// <summary>
         /// Applies three tests in turn. First, the flag test used by GetParameters(flags). Second,
-        /// a 3D test that drops Is3DParameter commands unless projector.Is3DProjector is true.
+        /// a 3D test that drops Is3DParameter commands and Input unless projector.Is3DProjector is true.
         /// Third, for Lamps entries only, a lamp-count test. A Lamps entry survives only when
         /// LampCount is 1, 2 or 4 and the matching set names it, so any other count yields no Lamps
         /// entries. The projector is dereferenced as soon as an entry passes the flag test.
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 if ((kvp.Value.Flags & flags) == flags)
                 {
                     // Check we should include 3D
-                    if ((projector.Is3DProjector) || (!Is3DParameter(pj)))
+                    if ((projector.Is3DProjector) || (!Is3DParameter(pj) && pj != ProjectorCommand.Input))
                     {
                         // Check if we have a lamp parameter
                         if (kvp.Value.Category == CommandCategory.Lamps)
@@ -646,8 +646,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// <summary>
         /// Runs the same three tests as GetParameters(projector, flags) but collects the
         /// ParameterInfo values instead of the keys. Several keys share a command inside their
-        /// info, so a projector without 3D can get two infos that both name ProjectorCommand.Input,
-        /// one from the Input key and one from Input2D. A dual-lamp projector gets the Lamp2Mode
+        /// info, so a projector without 3D gets one info that names ProjectorCommand.Input,
+        /// the one from Input2D. A dual-lamp projector gets the Lamp2Mode
         /// info, which names ProjectorCommand.LampMode.
         /// </summary>
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
@@ -661,7 +661,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                 if ((kvp.Value.Flags & flags) == flags)
                 {
                     // Check we should include 3D
-                    if ((projector.Is3DProjector) || (!Is3DParameter(pj)))
+                    if ((projector.Is3DProjector) || (!Is3DParameter(pj) && pj != ProjectorCommand.Input))
                     {
                         // Check if we have a lamp parameter
                         if (kvp.Value.Category == CommandCategory.Lamps)
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         /// <summary>
         /// Names the commands that the projector-aware queries drop when Is3DProjector is false:
         /// Input3D, the seven Settings3D entries, BoardID3D and FirmwareVersion3D. Input and
-        /// Input2D are not listed, so they remain for any projector.
+        /// Input2D are not listed; those queries drop Input on their own.
         /// </summary>
         public static bool Is3DParameter(ProjectorCommand parameter)
         {
