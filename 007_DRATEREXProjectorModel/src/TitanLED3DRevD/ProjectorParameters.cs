@@ -475,10 +475,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				// entry do not matter.
 				if ((kvp.Value.Flags & flags) == flags)
 				{
-					// Is3DParameter does not list the plain Input key, so Input survives for 2D
-					// projectors while Input3D is removed. Input2D is kept for 3D projectors as
-					// well.
-					if (projector.Is3DProjector || !Is3DParameter(command))
+					// Is3DParameter does not list the plain Input key, typed Input3D, so it is
+					// tested here: Input and Input3D are removed for 2D projectors. Input2D is
+					// kept for 3D projectors as well.
+					if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input))
 					{
 						// special case commands for multiple lamps, strip out the
 						// lamps that don't apply to these projectors
@@ -524,8 +524,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				if ((kvp.Value.Flags & flags) == flags)
 				{
 					// 3D-only commands are skipped unless the projector reports 3D support.
-					// Commands not in Is3DParameter's list always pass this step.
-					if (projector.Is3DProjector || !Is3DParameter(command))
+					// Commands not in Is3DParameter's list, other than Input, always pass this step.
+					if (projector.Is3DProjector || (!Is3DParameter(command) && command != ProjectorCommand.Input))
 					{
 						// Only Lamps-category entries go through the lamp-count lists; every other
 						// category is added as soon as it passes the two earlier tests.
