@@ -577,9 +577,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 if ((pair.Value.Flags & flags) == flags)
                 {
                     // A 3D projector keeps every entry; otherwise, entries whose key Is3DParameter
-                    // lists are dropped. For a projector without 3D, Input3D and Enable3D are
-                    // removed, while Input and Input2D stay.
-                    if (projector.Is3DProjector || !Is3DParameter(parameter))
+                    // lists are dropped, and so is Input, typed Input3D. For a projector without
+                    // 3D, Input, Input3D and Enable3D are removed, while Input2D stays.
+                    if (projector.Is3DProjector || (!Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
                     {
                         // Only Lamps-category entries go through the lamp-count check; all other
                         // categories go to the else branch. The lamp serial numbers are in the
@@ -643,9 +643,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 // keys.
                 if ((pair.Value.Flags & flags) == flags)
                 {
-                    // Hides the commands listed by Is3DParameter when the projector's
+                    // Hides the commands listed by Is3DParameter, and Input, when the projector's
                     // Is3DProjector is false.
-                    if (projector.Is3DProjector || !Is3DParameter(parameter))
+                    if (projector.Is3DProjector || (!Is3DParameter(parameter) && parameter != ProjectorCommand.Input))
                     {
                         // Lamp entries depend on the lamp count, while every other category passes
                         // through unchanged.
