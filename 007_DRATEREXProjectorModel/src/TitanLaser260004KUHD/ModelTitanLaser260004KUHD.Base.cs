@@ -820,6 +820,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.ContentMatch_Hue: _hue = dat.GetIntegerValue(); break;
                 case ProjectorCommand.ContentMatch_Saturation: _saturation = dat.GetIntegerValue(); break;
                 case ProjectorCommand.Operation_Freeze: Freeze = dat.GetBoolValue(); break;
+                case ProjectorCommand.Operation_DynamicBlack:
                 case ProjectorCommand.Operation_DynamicBlack_Admin: DynamicBlack = dat.GetBoolValue(); break;
                 case ProjectorCommand.ContentMatch_Brightness_Correction: BrightnessCorrection = (BrightnessCorrection)dat.GetEnum(typeof(BrightnessCorrection)); break;
                 case ProjectorCommand.Operation_SmoothPicture_Admin: SmoothPicture = (SmoothPicture)dat.GetEnum(typeof(SmoothPicture)); break;
@@ -1093,9 +1094,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 case ProjectorCommand.ContentMatch_Hue: packet.SetValue(_hue); break;
                 case ProjectorCommand.ContentMatch_Saturation: packet.SetValue(_saturation); break;
                 case ProjectorCommand.Operation_Freeze: packet.SetValue01(Freeze); break;
-                // Reads use Operation_DynamicBlack here, while SetCommandValue applies
-                // Operation_DynamicBlack_Admin.
-                case ProjectorCommand.Operation_DynamicBlack: packet.SetValue01(DynamicBlack); break;
+                case ProjectorCommand.Operation_DynamicBlack:
+                case ProjectorCommand.Operation_DynamicBlack_Admin: packet.SetValue01(DynamicBlack); break;
                 case ProjectorCommand.ContentMatch_Brightness_Correction: packet.SetValue((int)BrightnessCorrection); break;
                 case ProjectorCommand.Operation_SmoothPicture_Admin: packet.SetValue((int)SmoothPicture); break;
                 case ProjectorCommand.Operation_LightOffTimer_Admin: packet.SetValue((int)LightOffTimer); break;
@@ -1349,9 +1349,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
                 // Admin Clock command ****************
                 case ProjectorCommand.ClockDate: packet.SetDateValue(Date); break;
-                // Time goes out as a plain value; schedule times use SetTimeValue and the date
-                // uses SetDateValue.
-                case ProjectorCommand.ClockTime: packet.SetValue(Time); break;
+                case ProjectorCommand.ClockTime: packet.SetTimeValue(Time); break;
                 case ProjectorCommand.Clock_TimeZoneLocation: packet.SetValue(TimeZone); break;
                 
                 //Operation Hotkey \\
