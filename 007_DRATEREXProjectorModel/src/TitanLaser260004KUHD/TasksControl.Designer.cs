@@ -710,6 +710,8 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         private void ParamLensType_ValueChanged(object sender, EventArgs e)
         {
             UpdateLensThrowRatio((LensType1)paramLensType.Value);
+            if (_internalChanging)
+                return;
             _projector.LensType = (LensType1)paramLensType.Value;
             _projector.BeginWriteParameter(ProjectorCommand.LensType);
         }
@@ -742,6 +744,9 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             {
                 paramLightOffTimer.Enabled = ((ParameterCheckBox)sender).Value;
                 UpdateTaskPaneUI(CommandCategory.Lamp);
+
+                if (_internalChanging)
+                    return;
 
                 _projector.DynamicBlack = paramDynamicBlack.Value;
                 _projector.BeginWriteParameter(ProjectorCommand.DynamicBlack, true);
