@@ -1497,8 +1497,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 						_irAddress = e.Command.GetIntegerValue();
 						break;
 
-					// Stored from a plain integer cast, although the reply sends a text token
-					// looked up by that integer.
+					// Stored from the text token resolved through the same list the reply
+					// looks its token up in.
 					case ProjectorCommand.CompensationMode:	 	
 						_compensationMode = (CompensationMode) e.Command.GetEnumValue(ProjectorParameters.GetCommandValues(ProjectorCommand.CompensationMode));
 						break;
@@ -2003,8 +2003,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 					e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);
 					break;
 				case ProjectorCommand.CompensationMode:	 	
-					// Same token lookup as SizePosScope; the reply is text even though the set
-					// path stored an integer.
+					// Same token lookup as SizePosScope; the set path resolved the token
+					// through the same list.
 					string[] compmodepars = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DataPacket(e.Command.Command, compmodepars[(int) _compensationMode], _mac);
 					break;
@@ -2097,8 +2097,8 @@ namespace DRATEREX.Projector.Model.TitanLED3D
 					e.Response = new DataPacket(e.Command.Command, e.Command.Value, _mac);
 					break;
                 case ProjectorCommand.MCGDData:
-                    // Always formats all eight slots with three decimals, using the current
-                    // culture because no format provider is given. For example, 0.31274 is sent as
+                    // Always formats all eight slots with three decimals, using the invariant
+                    // culture, so the decimal separator is always a point. For example, 0.31274 is sent as
                     // "0.313", and untouched slots are sent as "0.000".
                     var mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
