@@ -2455,8 +2455,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                             break;
 
                         // Joins the eight MCGD values into comma-separated text with three
-                        // decimals each. Under a culture that uses a point as the decimal sign,
-                        // 0.25 is sent as 0.250.
+                        // decimals each, using the invariant culture, so 0.25 is sent as 0.250
+                        // whatever the current culture.
                         case ProjectorCommand.MCGDData:
                             {
                                 string data = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", 
@@ -2733,8 +2733,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                             packet = new DataPacket(info.Command, _irAddress, MAC);
                             break;
                             
-                        // Sent as text from the CompensationMode table, even though the reply path
-                        // reads it as an integer code.
+                        // Sent as text from the CompensationMode table; the reply path resolves
+                        // it through the same list.
                         case ProjectorCommand.CompensationMode:
                             {
                                 string[] allowed = ProjectorParameters.GetParameterValues((ProjectorCommand.CompensationMode));
