@@ -28,9 +28,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
     #region Fields
 
     /// <summary>
-    /// This value is read back as a plain integer in OnCommandSent. On write it goes out as a
-    /// string, picked from the CompensationMode value table by the enum's numeric value. The read
-    /// and write forms therefore depend on different lookups.
+    /// On write this value goes out as a string, picked from the CompensationMode value table by
+    /// the enum's numeric value. OnCommandSent resolves the reply through the same list.
     /// </summary>
     private CompensationMode _compensationMode;
     /// <summary>
@@ -99,8 +98,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
     private RecursiveNR _trnrLevel;
     private MosquitoNR _mnrLevel;
     /// <summary>
-    /// The SizePosScope value is sent as text taken from its value table by enum index. The reply,
-    /// however, is read back as an integer cast.
+    /// The SizePosScope value is sent as text taken from its value table by enum index. The reply
+    /// is resolved through the same list.
     /// </summary>
     private SizePosScope _sizePosScope;
     /// <summary>
@@ -2479,8 +2478,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
               break;
             case ProjectorCommand.CompensationMode:
               string[] values6 = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
-              // The compensation mode goes out as text from its table, while OnCommandSent reads
-              // it back as an integer cast.
+              // The compensation mode goes out as text from its table, and OnCommandSent resolves
+              // the reply through the same list.
               packet = new DataPacket(info.Command, values6[(int)_compensationMode], MAC);
               break;
             case ProjectorCommand.Compensation:
