@@ -1306,8 +1306,8 @@ namespace DRATEREX.Projector.Model.Titan9303D
 					e.Response = new DataPacket(e.Command.Command, _sizeposEnable, _mac);
 					break;
 				case ProjectorCommand.SizePosScope:
-					// The set path stores this as a plain integer, but the reply sends the name at
-					// that integer's position in the command's value table.
+					// The set path resolves the name through the same list, and the reply sends the
+					// name at the enum's position in the command's value table.
 					string[] posTable = ProjectorParameters.GetCommandValues(e.Command.Command);
 					e.Response = new DataPacket(e.Command.Command, posTable[(int)_sizePosScope], _mac);
 					break;
