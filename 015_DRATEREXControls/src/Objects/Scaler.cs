@@ -124,7 +124,7 @@ namespace DRATEREX.Controls.Objects
 			e.Graphics.FillRectangle(b2, transformX, transformY, transformWidth, transformHeight);
 
 			// Draw black border
-			e.Graphics.DrawRectangle(new Pen(System.Drawing.Color.Black), transformX, transformY, transformWidth, transformHeight);
+			using (var pen = new Pen(System.Drawing.Color.Black)) e.Graphics.DrawRectangle(pen, transformX, transformY, transformWidth, transformHeight);
 
 			// The screen draws last, over the hatched area.
 			screen.OnPaint(this, panel, e);
