@@ -70,7 +70,7 @@ namespace DRATEREX.Controls.Objects
             // An alpha of 200 leaves the grey screen faintly visible through the fill.
             SolidBrush brush = new SolidBrush(Color.FromArgb(200, 64, 93, 222));
             e.Graphics.FillRectangle(brush, x, y, num3, num4);
-            e.Graphics.DrawRectangle(new Pen(Color.Blue, 1f), x, y, num3, num4);
+            using (var pen = new Pen(Color.Blue, 1f)) e.Graphics.DrawRectangle(pen, x, y, num3, num4);
             this.UpdateTransfromCornerPoints(x, y, num3, num4);
         }
 
