@@ -155,7 +155,7 @@ namespace DRATEREX.Controls.Objects
             this.transformWidth = (float)((int)((double)(this.bottomRightPoint.X - this.topLeftPoint.X) * scaler.transformRatioX));
             this.transformHeight = (float)((int)((double)(this.bottomRightPoint.Y - this.topLeftPoint.Y) * scaler.transformRatioY));
             e.Graphics.FillRectangle(Brushes.DarkGray, this.transformX, this.transformY, this.transformWidth, this.transformHeight);
-            e.Graphics.DrawRectangle(new Pen(Color.DarkGray, 1f), this.transformX, this.transformY, this.transformWidth, this.transformHeight);
+            using (var pen = new Pen(Color.DarkGray, 1f)) e.Graphics.DrawRectangle(pen, this.transformX, this.transformY, this.transformWidth, this.transformHeight);
             // Refreshes the hit-test corners before the source is drawn, because the source reads
             // this screen's transformX and transformY.
             this.UpdateTransfromCornerPoints(this.transformX, this.transformY, this.transformWidth, this.transformHeight);
