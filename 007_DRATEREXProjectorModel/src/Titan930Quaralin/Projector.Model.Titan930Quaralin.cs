@@ -2266,7 +2266,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
 							packet = new DataPacket(info.Command, _sizeposEnable, MAC);
 							break;
 						// Scope is sent as a string from its value list, indexed by the enum's
-						// number, although its reply is read as an integer.
+						// number, and its reply is resolved through the same list.
 						case ProjectorCommand.SizePosScope:
 							string[] scope = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
 							packet = new DataPacket(info.Command, scope[(int) _sizePosScope], MAC);
@@ -2298,8 +2298,8 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin {
 						case ProjectorCommand.IRAddress:
 							packet = new DataPacket(info.Command, _irAddress, MAC);
 							break;
-						// Compensation mode is also sent as a list string by index and read back
-						// as an integer.
+						// Compensation mode is also sent as a list string by index and its reply
+						// is resolved through the same list.
 						case ProjectorCommand.CompensationMode:
 							string[] com = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
 							packet = new DataPacket(info.Command, com[(int) _compensationMode], MAC);
