@@ -2627,8 +2627,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
 						case ProjectorCommand.SizePosScope:
 							String[] valScope = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
-							// Scope is sent through its value list, but replies are read as an
-							// integer.
+							// Scope is sent through its value list, and replies are resolved
+							// through the same list.
 							packet = new DataPacket(para.Command, valScope[(Int32)_sizePosScope], MAC);
 							break;
 
