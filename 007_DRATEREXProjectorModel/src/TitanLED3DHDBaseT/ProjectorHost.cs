@@ -254,8 +254,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         // Sizepos
         bool _sizeposEnable;
         /// <summary>
-        /// Set from the command's integer, but the reply sends the token at that index of
-        /// ProjectorParameters.GetCommandValues. The enum value must therefore lie inside that
+        /// Set from the command's token resolved through the same list, and the reply sends the
+        /// token at that index of ProjectorParameters.GetCommandValues. The enum value must therefore lie inside that
         /// list.
         /// </summary>
         SizePosScope _sizePosScope;
@@ -283,8 +283,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         // Compensation
         VerticalMode _verticalMode;
         /// <summary>
-        /// Compensation value and mode are not reset by ResetDefaults. The mode is set from an
-        /// integer but answered as a token from GetCommandValues, indexed by that integer.
+        /// Compensation value and mode are not reset by ResetDefaults. The mode is set from a
+        /// token resolved through GetCommandValues and answered from the same list.
         /// </summary>
         int _compensation;
         CompensationMode _compensationMode;
@@ -1139,7 +1139,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     // sizepos
                     case ProjectorCommand.SizePosEnable:
                         // SizePosEnable, aspect lock and the sizes are stored as sent. The scope
-                        // is set from an integer but answered with a token string.
+                        // is set and answered through the same token list.
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
 
@@ -1843,8 +1843,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
                     e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);
                     break;
 
-                // Compensation mode is set from an integer but answered as the token at that index
-                // of GetCommandValues.
+                // Compensation mode is set and answered through the same token list from
+                // GetCommandValues.
                 case ProjectorCommand.CompensationMode:
                     {
                         string[] temp = ProjectorParameters.GetCommandValues(e.Command.Command);
