@@ -256,9 +256,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
         // Size Position
         private bool _sizeposEnable = false;
         /// <summary>
-        /// SizePosScope is written as text picked from its value list by the enum's integer, but
-        /// read back through GetIntegerValue. The two directions therefore use different encodings
-        /// of the same field.
+        /// SizePosScope is written as text picked from its value list by the enum's integer, and
+        /// the reply is resolved through the same list.
         /// </summary>
         private SizePosScope _sizePosScope = SizePosScope.Global;
         private bool _sizePosAspectLock = true;
@@ -1741,8 +1740,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 
                         // Size and Position
                         case ProjectorCommand.SizePosEnable: packet = new DataPacket(param.Command, _sizeposEnable, MAC); break;
-                        // The scope is written as text at the enum's integer index, while
-                        // OnCommandSent reads it as an integer.
+                        // The scope is written as text at the enum's integer index, and
+                        // OnCommandSent resolves the reply through the same list.
                         case ProjectorCommand.SizePosScope:
                             string[] sizePosValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                             packet = new DataPacket(param.Command, sizePosValues[(int)_sizePosScope], MAC); break;
@@ -1762,9 +1761,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 
                         // Image Compensation
                         case ProjectorCommand.CompensationMode:
-                            // The compensation mode is written as text from its value list but
-                            // read back as an integer, so the two directions rely on the same enum
-                            // order.
+                            // The compensation mode is written as text from its value list, and
+                            // the reply is resolved through the same list.
                             string[] comp_values = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
                             packet = new DataPacket(param.Command, comp_values[(int)_compensationMode], MAC); break;
                         case ProjectorCommand.Compensation: packet = new DataPacket(param.Command, _compensation, MAC); break;
