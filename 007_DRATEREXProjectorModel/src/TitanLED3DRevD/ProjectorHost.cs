@@ -941,8 +941,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                     case ProjectorCommand.Lamp4Status:
                         _lamp4Stage = (LampStage)e.Command.GetIntegerValue();
                         break;
-                    // Size/position flags and scope. The scope is cast from an integer here but
-                    // replied as a token.
+                    // Size/position flags and scope. The scope is resolved through the same
+                    // token list it is replied from.
                     case ProjectorCommand.SizePosEnable:
                         _sizeposEnable = e.Command.GetBoolValue();
                         break;
@@ -1489,8 +1489,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD {
                     e.Response = new DataPacket(e.Command.Command, _irAddress, _mac);
                     break;
                 case ProjectorCommand.CompensationMode:
-                    // Same lookup as SizePosScope. A compensation mode set by integer comes back
-                    // as the token at that index.
+                    // Same lookup as SizePosScope. A compensation mode set through the same list
+                    // comes back as the token at that index.
                     var cmpVals = ProjectorParameters.GetCommandValues(e.Command.Command);
                     e.Response = new DataPacket(e.Command.Command, cmpVals[(int)_compensationMode], _mac);
                     break;
