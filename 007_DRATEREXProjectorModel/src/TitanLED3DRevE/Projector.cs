@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 
         /// <summary>
         /// Written as a string: the enum's integer indexes the CompensationMode parameter-value
-        /// list. The field is filled from a CompensationMode reply by casting the reply integer.
+        /// list. A CompensationMode reply is resolved through the same list.
         /// </summary>
         private CompensationMode _compensationMode;
         private FrameMultiplier3D _3dFrameMultiplier;
