@@ -1137,7 +1137,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                         break;
 
                     // IR address and compensation are plain integers. The compensation mode is
-                    // cast directly on set but answered through its value list.
+                    // set and answered through the same value list.
                     case ProjectorCommand.IRAddress:
                         _irAddress = e.Command.GetIntegerValue();
                         break;
