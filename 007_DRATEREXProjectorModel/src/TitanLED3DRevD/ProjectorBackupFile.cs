@@ -353,8 +353,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                     
                     // 2D / Color & Gamma
                     object gamma = ReadEnumParameter(reader, ProjectorCommand.Gamma, typeof(Gamma));
-                    // In that case Gamma falls back to the enum's default value instead of
-                    // unboxing null.
+                    // ReadEnumParameter gives the enum's zero value on a name mismatch, never
+                    // null, so this test never takes its default branch.
                     projector.Gamma = gamma != null ? (Gamma)gamma : default(Gamma);
                    
                     // 2D / Geometry
@@ -365,8 +365,8 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                     // 2D / KVDC Warp
                     projector.GeometryEngine = (GeometryEngine)ReadEnumParameter(reader, ProjectorCommand.GeometryEngine, typeof(GeometryEngine));
                     object warpSlot = ReadEnumParameter(reader, ProjectorCommand.WarpSlot, typeof(WarpSlot));
-                    // Same fallback as Gamma: a null result from a name mismatch gives
-                    // default(WarpSlot).
+                    // Same test as Gamma: a name mismatch gives the enum's zero value, not
+                    // null.
                     projector.WarpSlot = warpSlot != null ? (WarpSlot)warpSlot : default(WarpSlot);
                     
                     // 2D / Manual Warp
