@@ -34,6 +34,13 @@ namespace JobTests
             string failure = Jobs.Run<ClipboardScript>();
             Assert.True(failure == "", failure);
         }
+
+        [Fact]
+        public void ABackupThatCannotBeWrittenIsNotReportedAsDone()
+        {
+            string failure = Jobs.Run<BackupToAMissingFolderScript>();
+            Assert.True(failure == "", failure);
+        }
     }
 
     public class BackupFileTests
@@ -158,6 +165,44 @@ namespace JobTests
                 if (macs(first) != "" || macs(second) != Mac)
                     return "Cut and Paste: first group " + macs(first) + ", second " + macs(second);
                 return "";
+            }
+            finally
+            {
+                CloseDialogs();
+                host.Close();
+            }
+        }
+    }
+
+    /// <summary>Backup into a folder that does not exist: the file cannot be written, so the backup says it failed, not that it completed.</summary>
+    public class BackupToAMissingFolderScript : NestedDialogScript
+    {
+        const string Mac = "00:30:07:00:07:02";
+
+        protected override string Script()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "jobs-backup-" + Guid.NewGuid().ToString("N"));
+            PlugInManager.LoadPlugIns();
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(ModelType.Lightning2D);
+            host.Connect(new ProjectorInformation { ModelID = ModelType.Lightning2D, Status = new ProjectorStatus(ModelType.Lightning2D), IpAddress = "10.77.0.2", PortNo = 7192, MAC = Mac, SerialNo = "77000702" });
+            try
+            {
+                var tiles = (ProjectorTileView)Field(Main, "projectorDiscoveryView");
+                if (!SpinWait.SpinUntil(() => Ui(() => tiles.ViewElements.Any(v => v.MAC == Mac && v.IsProjectorConnected)), 30000))
+                    return "the emulated projector was not listed and connected";
+                ClickWidget("button1");
+                Form backup = WaitForDialog();
+                if (backup == null || Ui(() => backup.Text) != "Backup Projectors")
+                    return "Backup opened " + (backup == null ? "nothing" : Ui(() => backup.Text));
+                Ui(() => backup.Controls.OfType<TextBox>().Single().Text = folder);
+                Press(backup, "Start");
+                string said = AnswerMessageBoxOver(30000, "OK", Main, backup);
+                if (said == null || !said.Contains("Projector Backup failed"))
+                    return "Backup said: " + said + "\n" + LogTail();
+                said = AnswerMessageBoxOver(3000, "OK", Main, backup);
+                Press(backup, "Exit");
+                SpinWait.SpinUntil(() => !Ui(() => backup.Visible), 10000);
+                return said == null ? "" : "after the failure the backup said: " + said;
             }
             finally
             {

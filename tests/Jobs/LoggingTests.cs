@@ -26,6 +26,19 @@ namespace JobTests
             string failure = Jobs.Run<LoggingScript>();
             Assert.True(failure == "", failure);
         }
+
+        /// <summary>A projector's diagnostic message (Debug set) shows under Type "Debug" and its text under Message.</summary>
+        [Fact]
+        public void ADebugDiagnosticShowsItsMessageUnderMessage()
+        {
+            using (var view = new DRATEREX.Application.Controls.ProjectorLogView())
+            {
+                view.LogDiagnostic(new DRATEREX.Tools.Comms.ProjectorDiagnosticEventArgs { Debug = true, IP = "10.77.0.2", Msg = "lamp hours read" });
+                var list = (ListView)view.GetType().GetField("listViewDiagnostics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
+                ListViewItem row = list.Items[0];
+                Assert.Equal(new[] { "10.77.0.2", "Debug", "lamp hours read" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(c => c.Text).ToArray());
+            }
+        }
     }
 
     public class LoggingScript : ProgramScript

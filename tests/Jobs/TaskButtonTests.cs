@@ -38,6 +38,16 @@ namespace JobTests
             string failure = Jobs.Run<HeadThreeDButtonScript>() + Jobs.Run<LaserLampsButtonScript>() + Jobs.Run<EVisionPanesScript>();
             Assert.True(failure == "", failure);
         }
+
+        /// <summary>
+        /// Titan8003D's Image pane opens VGA Setup through its link, and the Back button returns to the Image pane.
+        /// </summary>
+        [Fact]
+        public void BackFromTheTitansVGASetupReturnsToItsImagePane()
+        {
+            string failure = Jobs.Run<TitanVGASetupBackScript>();
+            Assert.True(failure == "", failure);
+        }
     }
 
     /// <summary>
@@ -200,6 +210,34 @@ namespace JobTests
             Ui(() => ((ComboBox)Field(Field(tasks, "param3DFormat"), "cboValues")).SelectedIndex = 1);
             WaitIdle();
             return Ui(() => ((Control)Field(tasks, "param3DDarktime")).Enabled) ? "" : "3D format Dual Pipe leaves the dark time disabled";
+        }
+    }
+
+    public class TitanVGASetupBackScript : TaskButtonScript
+    {
+        protected override ModelType Model => ModelType.Titan8003D;
+        protected override string Mac => "00:30:07:00:03:05";
+        protected override (string Field, CommandCategory Pane)[] Buttons => new[] { ("btnTasksImage", CommandCategory.Image) };
+
+        protected override string Job()
+        {
+            string failures = base.Job();
+            if (failures != "")
+                return failures;
+            var tasksView = (ProjectorTasksView)Field(Main, "projectorTaskView");
+            var tasks = (ITasksControl)Ui(() => tasksView.Controls[View.ProjectorViewID]);
+            var link = (ParameterLink)Field(tasks, "linkImageVGASetup");
+            if (!Ui(() => link.Visible && link.Enabled))
+                return "linkImageVGASetup can't be pressed";
+            Ui(() => typeof(ParameterLink).GetMethod("linkLabel_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { null, null }));
+            WaitIdle();
+            if (Ui(() => tasks.SelectedTaskPane.Name) != "taskPaneVGASetup")
+                return "the VGA Setup link showed " + Ui(() => tasks.SelectedTaskPane.Name);
+            // The user presses Back on the task view's strip.
+            PerformClick((ToolStripItem)Field(tasksView, "tsbtnBack"));
+            WaitIdle();
+            string shown = Ui(() => tasks.SelectedTaskPane.Name);
+            return shown == "taskPaneImage" ? "" : "Back from VGA Setup showed " + shown;
         }
     }
 }

@@ -186,6 +186,14 @@ namespace PlugInTests
         /// <summary>Titan410004KUHD's dynamic black, switched on in the pane, goes out as its own command with its value.</summary>
         [Fact]
         public void Titan410004KUHDWritesDynamicBlack() => Assert.Equal("dblack=1", InDomain(c => c.WritePackets(ModelType.Titan410004KUHD, ProjectorCommand.DynamicBlack, "DynamicBlack", true)));
+
+        /// <summary>TitanLED3DHDBaseT's host answers an MCGD table query with dotted decimals also where the decimal separator is a comma.</summary>
+        [Fact]
+        public void TitanLED3DHDBaseTHostAnswersTheGamutTableWithDotsUnderACommaCulture() => Assert.Equal("0.640,0.330,0.300,0.600,0.150,0.060,0.313,0.329", InDomain(c => c.GamutReply(ModelType.TitanLED3DHDBaseT, "de-DE")));
+
+        /// <summary>TitanLaser330004KUHD's reply "1" to dynamic black is stored, as the value its write sends.</summary>
+        [Fact]
+        public void TitanLaser330004KUHDStoresTheDynamicBlackReply() => Assert.Equal("True", InDomain(c => c.Reply(ModelType.TitanLaser330004KUHD, ProjectorCommand.DynamicBlack, "1", "DynamicBlack")));
     }
 
     public class ParameterTableTests
@@ -328,6 +336,28 @@ namespace PlugInTests
             thread.CurrentCulture = new System.Globalization.CultureInfo(culture);
             try { return ((decimal)projector.GetType().GetMethod("GetVideoSoftwareVersion", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(projector, null)).ToString(System.Globalization.CultureInfo.InvariantCulture); }
             finally { thread.CurrentCulture = before; }
+        }
+
+        /// <summary>A model's host told an MCGD table, then asked for it under a culture; gives the reply's text.</summary>
+        public string GamutReply(ModelType model, string culture)
+        {
+            PlugInManager.LoadPlugIns();
+            const string mac = "00:30:07:00:00:01";
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(model);
+            host.Connect(new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = 7190, MAC = mac });
+            var thread = System.Threading.Thread.CurrentThread;
+            var before = thread.CurrentCulture;
+            try
+            {
+                Ask(host, new DataPacket(ProjectorCommand.MCGDData, "0.640,0.330,0.300,0.600,0.150,0.060,0.313,0.329", mac));
+                thread.CurrentCulture = new System.Globalization.CultureInfo(culture);
+                return Ask(host, new DataPacket(ProjectorCommand.MCGDData, mac)).GetStringValue();
+            }
+            finally
+            {
+                thread.CurrentCulture = before;
+                host.Close();
+            }
         }
 
         private static void Sent(Projector projector, ProjectorCommand command, string value)
