@@ -84,6 +84,8 @@ namespace DRATEREX.Tools.Comms
         /// start of each window.
         /// </summary>
         private ManualResetEvent ReceiveEvent = new ManualResetEvent(false);
+        private int ReceiveWindowId = 0;
+        private readonly object ReceiveWindowLock = new object();
 
         /// <summary>
         /// Create object to discover projectors.
@@ -335,14 +337,19 @@ namespace DRATEREX.Tools.Comms
         {
             // The flag and the event are reset before the clock task starts, or a flag left from
             // the previous window would end this one at once.
-            ReceiveEventTimesUp = false;
-            ReceiveEvent.Reset();
+            lock (ReceiveWindowLock) {
+                ReceiveEventTimesUp = false;
+                ReceiveEvent.Reset();
+                ReceiveWindowId++;
+            }
 
             new Task(() => ClockingTask(), TaskCreationOptions.LongRunning).Start();
         }
 
         private void ClockingTask()
         {
+            int window;
+            lock (ReceiveWindowLock) window = ReceiveWindowId;
             try {
                 // Waits 1500 ms unless Stop signals earlier; either way the receive window is then
                 // marked as over.
@@ -350,7 +357,9 @@ namespace DRATEREX.Tools.Comms
             }
             catch {
             }
-            ReceiveEventTimesUp = true;
+            lock (ReceiveWindowLock) {
+                if (window == ReceiveWindowId) ReceiveEventTimesUp = true;
+            }
         }
 
         private void StopReceiveEventTimer()
