@@ -137,8 +137,8 @@ namespace DRATEREX.Tools
             }
         }
         /// <summary>
-        /// Unlike the 2D overloads, each line gets an extra " : " after the prefix, and a null
-        /// element throws on ToString.
+        /// Unlike the 2D overloads, each line gets an extra " : " after the prefix; a null
+        /// element prints as "null".
         /// </summary>
         public void DebugArray<T>(T[] arr, string msg = null)
         {
@@ -149,7 +149,7 @@ namespace DRATEREX.Tools
                 this.log4.Debug(msg + " array is empty");
             foreach (T z in arr)
             {
-                this.log4.Debug(msg + " : " + z.ToString());
+                this.log4.Debug(msg + " : " + (z == null ? "null" : z.ToString()));
             }
         }
 
