@@ -441,11 +441,11 @@ namespace DRATEREX.Tools
                 }
                 idx.Clear();
                 sb.Clear();
-                // Indexes come from the untrimmed line, so they match this text; after the first
-                // insert, later indexes are shifted by the two chars already added.
+                // Indexes come from the untrimmed line, so they match this text; inserting from
+                // the last index back keeps the earlier indexes valid.
                 sb.Append(s + '\n');
                 FileHelper.GetNthIndex(s, FileHelper.DELIMITER, splitcolumn, ref idx);
-                foreach (int i in idx)
+                foreach (int i in Enumerable.Reverse(idx))
                 {
                     sb.Insert(i, "*" + FileHelper.NEWLINE);
                 }
