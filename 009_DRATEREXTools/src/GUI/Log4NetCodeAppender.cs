@@ -20,11 +20,12 @@ namespace DRATEREX.Tools.GUI
         {
             // Subscribers run on the logging thread under the lock, so a handler that blocks
             // stalls the caller that logged; the sender passed is always null.
-            if (OnLog != null)
+            var handler = OnLog;
+            if (handler != null)
             {
                 lock (_syncRoot)
                 {
-                    OnLog(null, new OnLog4NetLogEventArgs(logEvent));
+                    handler(null, new OnLog4NetLogEventArgs(logEvent));
                 }
             }
         }
