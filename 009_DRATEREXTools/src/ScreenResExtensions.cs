@@ -62,7 +62,7 @@ namespace DRATEREX.Tools
         {
             //Get the Description attribute value for the enum value
             FieldInfo fi = value.GetType().GetField(value.ToString());
-            DescriptionAttribute attribute = (DescriptionAttribute)Attribute.GetCustomAttribute(fi, typeof(DescriptionAttribute));
+            DescriptionAttribute attribute = (fi == null) ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(fi, typeof(DescriptionAttribute));
             return (attribute == null) ? value.ToString() : attribute.Description;
         }
 
