@@ -182,16 +182,23 @@ namespace DRATEREX.Tools.Warp {
             if (_isSendingWarpNodes) {
                 Task t = Task.Run(() => {
                     DoneGrabNodeTransfer();
+                    Cleanup();
+                    DoDpSendComplete(new SendCompleteEventArgs() { FileName = filename });
                 });
             }
             else {
+                bool isMesh = _isSendingWarpMeshFile;
                 Task t = Task.Run(() => {
                     DoneMeshMapTransfer();
+                    Cleanup();
+                    if (isMesh)
+                        DoDpSendComplete(new SendCompleteEventArgs() { FileName = filename });
+                    else
+                        DoSendComplete(new SendCompleteEventArgs() { DoCommit = false, FileName = filename });
                 });
             }
-            // This cleanup may run before the queued task does, leaving _tcp null, in which case
-            // the end-of-send command is skipped through the null-conditional calls.
-            Cleanup();
+            // Cleanup runs in the queued task after the end-of-send command, so that command
+            // still has a live connection.
         }
         private void Tftp_DownloadTransferError(String filename, String errmsg) {
             log.Debug("Tftp_DownloadTransferError: " + filename);
@@ -342,13 +349,12 @@ namespace DRATEREX.Tools.Warp {
             _tcp.Write("*cust.wp.send = " + slot.ToString() + "\r\n");
             if (_tcp.Read("cust.wp.send")) {
                 log.Debug("SendDeltaFPGA tftp upload: " + filename);
-                _tftp.Upload(filename, false, context);
-                // _doCommit is set after Upload starts. A very fast completion callback could read
-                // the previous value.
+                // _doCommit is set before Upload starts, so the completion callback reads this
+                // send's value.
                 _doCommit = docommit;
+                _tftp.Upload(filename, false, context);
             } else {
-                // The connections stay open on this path. They are closed by the next connect or
-                // cleanup.
+                Cleanup();
                 return false;
             }
             return true;
@@ -372,9 +378,9 @@ namespace DRATEREX.Tools.Warp {
             _tcp.Write("*cust.wp.send = " + slot.ToString() + "\r\n");
             _tcp.Read("cust.wp.send");
             log.Debug("Send tftp upload: " + filename);
+            _doCommit = docommit;
             _tftp.Upload(filename ,false, context);
             log.Debug("done SendDeltaIChip tftp upload");
-            _doCommit = docommit;
             return true;
         }
 
@@ -383,6 +389,7 @@ namespace DRATEREX.Tools.Warp {
             // chosen explicitly here.
             if (slot == 0)
                 slot = _slot;
+            _slot = slot;
             log.Debug(string.Format("CommitToSlot: {0} slot={1}", filename, slot));
 
             // Set before connecting so the completion callback takes the mesh path, which writes
@@ -396,8 +403,10 @@ namespace DRATEREX.Tools.Warp {
             }
             // The "10" prefix puts slot 2 on the wire as "102", marking the mesh-file slot range.
             _tcp.Write("*cust.wp.send = 10" + slot.ToString() + "\r\n");
-            if (!_tcp.Read("cust.wp.send"))
+            if (!_tcp.Read("cust.wp.send")) {
+                Cleanup();
                 return false;
+            }
             log.Debug("CommitToSlot tftp upload: " + filename);
             _tftp.Upload(filename ,false,context);
             log.Debug("Done CommitToSlot tftp upload");
@@ -428,6 +437,7 @@ namespace DRATEREX.Tools.Warp {
             _tcp.Write("*cust.wp.rcv = 10" + slot.ToString() + "\r\n");
             if (!_tcp.Read("cust.wp.rcv")) {
                 ShowMessage("Cannot recall warp map.");
+                Cleanup();
                 return false;
             }
 
@@ -467,6 +477,7 @@ namespace DRATEREX.Tools.Warp {
             _tcp.Write("*long.cmd.send = 1\r\n");
             if(!_tcp.Read("long.cmd.send")) {
                 ShowMessage("Cannot send long cmd");
+                Cleanup();
                 return false;
             }
             // The second argument is true only for node uploads. The WarpMsg travels as context so
