@@ -786,9 +786,9 @@ namespace DRATEREX.Application
             {
                 PlugInManager.LoadPlugIns();
             }
-			catch
+			catch (Exception ex)
 			{
-
+				log.Warn($"LoadPlugIns: {ex}");
 			}
 			
 			ProjectorLoader.LoadProjectors();
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Application
 			try
 			{
 				// If InitializeForm failed to create a host, _projectorHost is null here and the
-				// NullReferenceException is swallowed by the empty catch, so the form stays open
+				// NullReferenceException is caught and logged below, so the form stays open
 				// with no listener.
 				if(!_projectorHost.IsConnected)
 				{
@@ -1046,9 +1046,9 @@ namespace DRATEREX.Application
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
-
+				log.Warn($"StartListener: {ex}");
 			}
 		}
 
@@ -1172,6 +1172,8 @@ namespace DRATEREX.Application
 
         private void buttonSetIP_Click(object sender, EventArgs e)
         {
+            if (_projectorHost == null)
+                return;
             var ipadd = GetNetworkIPAddress(false);
             var existip = _projectorHost.Information.IpAddress;
             // Picking the address already in use does nothing, leaving the running listener
