@@ -44,11 +44,11 @@ namespace DRATEREX.Controls.EVision8500
                 bool isTouched = true;
                 // The 'as' cast yields null when the sender is not a ParameterControl. Reading
                 // Parameter on null then throws inside the try below, which ends the handler
-                // silently.
+                // and tells the user.
                 ParameterControl paramControl = sender as ParameterControl;
                 // The try covers the casts, the property setters and BeginWriteParameter. Any
-                // exception from them is caught by the empty catch below, so nothing is reported
-                // and no write is started once a cast or setter has thrown.
+                // exception from them is caught by the catch below, which tells the user, and
+                // no write is started once a cast or setter has thrown.
                 try
                 {
                     // Each case unboxes Value to the exact type the property takes. Enum-typed
@@ -86,7 +86,7 @@ namespace DRATEREX.Controls.EVision8500
                             break;
                         // Per-channel gain and lift values are plain ints. Unboxing needs the
                         // boxed type to be exactly int: a boxed long or decimal 5 throws
-                        // InvalidCastException here, which the catch swallows, so nothing is
+                        // InvalidCastException here, which the catch reports, so nothing is
                         // written.
                         case ProjectorParameter.RedGain:
                             _selectedProjector.RedGain = (int)paramControl.Value;
@@ -600,8 +600,10 @@ namespace DRATEREX.Controls.EVision8500
                         _selectedProjector.BeginWriteParameter(paramControl.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, "The change could not be sent to the projector: " + ex.Message,
+                        "Projector", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
