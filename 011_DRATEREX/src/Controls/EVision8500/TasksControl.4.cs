@@ -28,6 +28,8 @@ namespace DRATEREX.Controls.EVision8500
         /// </summary>
         internal void SelectTaskView(PluginLib.ProjectorViewElement viewElement)
         {
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= _selectedProjector_StatusChanged;
             if (viewElement == null || viewElement.Projector == null)
             {
                 _selectedView = null;
@@ -350,7 +352,7 @@ namespace DRATEREX.Controls.EVision8500
                                  _selectedProjector.DigitalZoomPanBoundsLow);
                     int bndScan = Math.Max(
                         Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh),
-                                -_selectedProjector.DigitalZoomScanBoundsLow);
+                                 _selectedProjector.DigitalZoomScanBoundsLow);
                     // The projector's limits reach the pan and scan controls before their values
                     // are written at the end of this case, so each Value assignment below meets
                     // limits that are already current.
