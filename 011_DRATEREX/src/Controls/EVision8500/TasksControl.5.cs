@@ -30,8 +30,7 @@ namespace DRATEREX.Controls.EVision8500
         /// <summary>
         /// Hands the command to _selectedProjector.BeginSendCommand and returns as soon as that
         /// call returns, with a wait cursor shown for its duration. Any exception, including one
-        /// from a null _selectedProjector, is caught and discarded, so the caller never learns
-        /// whether the send failed.
+        /// from a null _selectedProjector, is reported to the user in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -40,7 +39,11 @@ namespace DRATEREX.Controls.EVision8500
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(this, ex.Message);
+            }
             finally
             {
                 // Runs in finally so the cursor goes back to the default even when the send
@@ -50,7 +53,7 @@ namespace DRATEREX.Controls.EVision8500
         }
         /// <summary>
         /// Uses SendCommandTimeOut with the caller's timeOut instead of BeginSendCommand. The
-        /// cursor and exception handling match the overload above: failures are swallowed and the
+        /// cursor and exception handling match the overload above: failures are reported and the
         /// cursor is always restored.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
@@ -62,7 +65,11 @@ namespace DRATEREX.Controls.EVision8500
                 // SendCommandTimeOut accepts.
                 _selectedProjector.SendCommandTimeOut(command, timeOut);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(this, ex.Message);
+            }
             finally
             {
                 Cursor.Current = Cursors.Default;
@@ -81,19 +88,25 @@ namespace DRATEREX.Controls.EVision8500
             // Capturing the mouse keeps this control receiving mouse input, so the button state
             // stays current even if the pointer is dragged off the control while held.
             Capture = true;
-            // MouseButtons is read fresh on every pass, and the mask tests only the Left flag.
-            // Holding the right button alone therefore never starts or prolongs the loop.
-            while ((MouseButtons & System.Windows.Forms.MouseButtons.Left) != 0)
+            try
             {
-                _selectedProjector.SendCommand(command);
-                // Lets the form process input and repaint between sends. Without it the window
-                // would stop responding for the whole time the button is held.
-                Application.DoEvents();
-                // Sets the repeat rate. A shorter sleep sends more commands per second of holding.
-                Thread.Sleep(100);
+                // MouseButtons is read fresh on every pass, and the mask tests only the Left flag.
+                // Holding the right button alone therefore never starts or prolongs the loop.
+                while ((MouseButtons & System.Windows.Forms.MouseButtons.Left) != 0)
+                {
+                    _selectedProjector.SendCommand(command);
+                    // Lets the form process input and repaint between sends. Without it the window
+                    // would stop responding for the whole time the button is held.
+                    Application.DoEvents();
+                    // Sets the repeat rate. A shorter sleep sends more commands per second of holding.
+                    Thread.Sleep(100);
+                }
             }
-            // Releases the capture taken above once the button is up.
-            Capture = false;
+            finally
+            {
+                // Releases the capture taken above once the button is up.
+                Capture = false;
+            }
         }
         /// <summary>
         /// Runs callBack with args on the thread that owns this control's handle. Invoke is
