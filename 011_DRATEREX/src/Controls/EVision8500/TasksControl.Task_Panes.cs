@@ -189,6 +189,7 @@ namespace DRATEREX.Controls.EVision8500
 				param3DDarktime.Enabled = true;
 				param3DEyeSwap.Enabled = true;
 				param3DSyncDelay.Enabled = true;
+				param3DEmitterOutControl.Enabled = true;
 				param3DDLPLink.Enabled = true;
 			}
 		}     
