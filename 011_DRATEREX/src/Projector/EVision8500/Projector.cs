@@ -1179,7 +1179,7 @@ namespace DRATEREX.Projector.EVision8500
 			_portraitDegree = ProjectorParameters.Parameters[ProjectorParameter.P7PortraitDegree].Default;
 			_tilt = (Tilt)ProjectorParameters.Parameters[ProjectorParameter.P7Tilt].Default;
 			_altitudeInfo = (AltitudeInfo)ProjectorParameters.Parameters[ProjectorParameter.P7Altitude2].Default;
-			_laserPowerInfo = ProjectorParameters.Parameters[ProjectorParameter.P7LaserHours].Default;
+			_laserPowerInfo = ProjectorParameters.Parameters[ProjectorParameter.P7LaserPower].Default;
 			_powerInTemp = ProjectorParameters.Parameters[ProjectorParameter.P7PowerInTemp].Default;
 			_radiatorInTemp = ProjectorParameters.Parameters[ProjectorParameter.P7RadiatorInTemp].Default;
 			_dmdTemp = ProjectorParameters.Parameters[ProjectorParameter.P7DMDTemp].Default;
