@@ -31,6 +31,8 @@ namespace DRATEREX.Controls.HighLiteLaser2
         /// </summary>
         internal void SelectTaskView(DRATEREX.Shared.ProjectorViewElement viewElement)
         {
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             // A missing view or a view without a projector leaves nothing to configure, so both
             // references are cleared and the home pane is shown disabled.
             if (viewElement == null || viewElement.Projector == null)
@@ -350,7 +352,7 @@ namespace DRATEREX.Controls.HighLiteLaser2
                     // Example: bounds -50..50 with a reported pan of 70 gives Min(70, 50) = 50,
                     // then Max(50, -50) = 50.
                     int panValue = Math.Max(Math.Min(_selectedProjector.DigitalZoomPan, _selectedProjector.DigitalZoomPanBoundsHigh), _selectedProjector.DigitalZoomPanBoundsLow);
-                    int scanValue = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), -_selectedProjector.DigitalZoomScanBoundsLow);
+                    int scanValue = Math.Max(Math.Min(_selectedProjector.DigitalZoomScan, _selectedProjector.DigitalZoomScanBoundsHigh), _selectedProjector.DigitalZoomScanBoundsLow);
 
                     // The pan and scan controls receive the projector's bounds, together with the
                     // clamped starting values, before their Value properties are assigned below.
