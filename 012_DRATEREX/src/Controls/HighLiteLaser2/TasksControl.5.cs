@@ -127,6 +127,7 @@ namespace DRATEREX.Controls.HighLiteLaser2
                 param3DDarktime.Enabled = true;
                 param3DEyeSwap.Enabled = true;
                 param3DSyncDelay.Enabled = true;
+                param3DEmitterOutControl.Enabled = true;
             }
         }
         /// <summary>
