@@ -1150,7 +1150,7 @@ namespace DRATEREX.Projector.HighLiteLaser2
                     case ProjectorCommand.ModelName:                _modelName          = e.Response.GetStringValue();                              break;
                     case ProjectorCommand.SerialNo:                 _serialNo           = e.Response.GetStringValue();                              break;
 
-                    case ProjectorCommand.LampHours:
+                    case ProjectorCommand.LampHours:                                                                                            break;
                     case ProjectorCommand.SoftVer:                  _softVersion        = e.Response.GetStringValue();                              break;
 
                     // Source and signal details are display-only text that is never written back.
