@@ -312,6 +312,12 @@ namespace DRATEREX.Projector.HighLiteLaser2
 				projector.Schedule2OffDay = ReadStringParameter(reader, ProjectorParameter.Schedule2OffDay);
 				projector.Schedule2OffTime = ReadStringParameter(reader, ProjectorParameter.Schedule2OffTime);
 			}
+			else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+			{
+				// Settings for a different projector: pass over the whole element, end tag included
+				reader.Skip();
+				return;
+			}
 			// Finish the element
 			reader.ReadEndElement();
 		}
