@@ -4,9 +4,8 @@
  * filtered views of that table. The Parameters getter builds the table on first read through
  * CreateParameterTable and keeps it in _parameters. Every filter method then walks that same
  * dictionary. The filters select by category, by a set of required flag bits, or by flags plus
- * what a given Projector reports about 3D support and lamp count. Because the filters read
- * _parameters directly rather than through the getter, Parameters must have been read once before
- * any of them is called.
+ * what a given Projector reports about 3D support and lamp count. The filters read the table
+ * through the getter, so it is built on first use by any of them.
  */
 using System;
 using System.Collections.Generic;
@@ -20,8 +19,7 @@ namespace DRATEREX.Projector.HighLiteLaser2 {
 
         /// <summary>
         /// The shared table. It stays null until the Parameters getter first runs, and is then
-        /// filled once and reused. The filter methods below enumerate it directly rather than
-        /// through the getter.
+        /// filled once and reused. The filter methods below enumerate it through the getter.
         /// </summary>
         private static Dictionary<ProjectorParameter, ParameterInfo> _parameters;
 
@@ -263,8 +261,8 @@ namespace DRATEREX.Projector.HighLiteLaser2 {
             // The noise-reduction entries share the NoiseReduction enum and its 0 to 3 range.
             // Temporal defaults to 2, and the other four default to 0.
             result[ProjectorParameter.NoiseReductionTemporal] = new ParameterInfo(ProjectorParameterCategory.ProcessingVideo, ProjectorCommand.CineMotionMode, typeof(NoiseReduction), "Temporal", 0, 3, 2, ParameterFlags.GetSet);
-            result[ProjectorParameter.NoiseReductionMosquito] = new ParameterInfo(ProjectorParameterCategory.ProcessingVideo, ProjectorCommand.MNR, typeof(NoiseReduction), "Block", 0, 3, 0, ParameterFlags.GetSet);
-            result[ProjectorParameter.NoiseReductionBlock] = new ParameterInfo(ProjectorParameterCategory.ProcessingVideo, ProjectorCommand.BNR, typeof(NoiseReduction), "Mosquito", 0, 3, 0, ParameterFlags.GetSet);
+            result[ProjectorParameter.NoiseReductionMosquito] = new ParameterInfo(ProjectorParameterCategory.ProcessingVideo, ProjectorCommand.MNR, typeof(NoiseReduction), "Mosquito", 0, 3, 0, ParameterFlags.GetSet);
+            result[ProjectorParameter.NoiseReductionBlock] = new ParameterInfo(ProjectorParameterCategory.ProcessingVideo, ProjectorCommand.BNR, typeof(NoiseReduction), "Block", 0, 3, 0, ParameterFlags.GetSet);
             result[ProjectorParameter.NoiseReductionHorizontal] = new ParameterInfo(ProjectorParameterCategory.ProcessingVideo, ProjectorCommand.HNR, typeof(NoiseReduction), "Horizontal", 0, 3, 0, ParameterFlags.GetSet);
             result[ProjectorParameter.NoiseReductionVertical] = new ParameterInfo(ProjectorParameterCategory.ProcessingVideo, ProjectorCommand.VNR, typeof(NoiseReduction), "Vertical", 0, 3, 0, ParameterFlags.GetSet);
 
@@ -398,13 +396,13 @@ namespace DRATEREX.Projector.HighLiteLaser2 {
 
         /// <summary>
         /// Returns every key whose entry has the given Category, in the dictionary's enumeration
-        /// order. A category with no entries gives an empty list, not null. It reads _parameters
-        /// directly, so Parameters must have been read first.
+        /// order. A category with no entries gives an empty list, not null. It reads the table
+        /// through Parameters, which builds it if needed.
         /// </summary>
         public static List<ProjectorParameter> GetParameters(ProjectorParameterCategory category) {
             List<ProjectorParameter> result = new List<ProjectorParameter>();
 
-            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters) {
                 if (item.Value.Category == category) {
                     result.Add(item.Key);
                 }
@@ -423,7 +421,7 @@ namespace DRATEREX.Projector.HighLiteLaser2 {
         /// </summary>
         public static List<ProjectorParameter> GetParameters(ParameterFlags flags) {
             List<ProjectorParameter> result = new List<ProjectorParameter>();
-            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters) {
                 // For example, a request for GetSet keeps each GetSet entry and also any entry
                 // whose Flags hold all of GetSet's bits alongside others.
                 if ((item.Value.Flags & flags) == flags) {
@@ -442,7 +440,7 @@ namespace DRATEREX.Projector.HighLiteLaser2 {
         /// </summary>
         public static List<ProjectorParameter> GetParameters(Projector projector, ParameterFlags flags) {
             List<ProjectorParameter> result = new List<ProjectorParameter>();
-            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters) {
                 ProjectorParameter parameter = item.Key;
                 if ((item.Value.Flags & flags) == flags) {
                     // Because || short-circuits, Is3DParameter is consulted only when
@@ -482,7 +480,7 @@ namespace DRATEREX.Projector.HighLiteLaser2 {
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags) {
             List<ParameterInfo> result = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters) {
                 ProjectorParameter parameter = item.Key;
                 if ((item.Value.Flags & flags) == flags) {
                     if (projector.Is3DProjector || (Is3DParameter(parameter) == false)) {
@@ -506,13 +504,13 @@ namespace DRATEREX.Projector.HighLiteLaser2 {
 
         /// <summary>
         /// A category filter that returns the matching ParameterInfo records as an array, or an
-        /// empty array when nothing matches. Like the other filters, it depends on Parameters
-        /// having been read first.
+        /// empty array when nothing matches. Like the other filters, it reads the table through
+        /// Parameters.
         /// </summary>
         public static ParameterInfo[] GetParameterInfo(ProjectorParameterCategory category) {
             List<ParameterInfo> result = new List<ParameterInfo>();
 
-            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters) {
+            foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters) {
                 if (item.Value.Category == category) {
                     result.Add(item.Value);
                 }
@@ -614,8 +612,8 @@ namespace DRATEREX.Projector.HighLiteLaser2 {
         /// </summary>
         public static Dictionary<ProjectorParameter, ParameterInfo> Parameters {
             get {
-                // Only this getter assigns _parameters, which is why the filter methods depend on
-                // it having run at least once.
+                // Only this getter assigns _parameters, and the filter methods read the table
+                // through it.
                 if (_parameters == null) {
                     _parameters = CreateParameterTable();
                 }
