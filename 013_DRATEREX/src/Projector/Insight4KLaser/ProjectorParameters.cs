@@ -86,13 +86,13 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
   (int)Input3D.DisplayPortDualPipe, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly
           | ParameterFlags.Gui3D);
      
-    // The range here is written as the literals 0 and 9 rather than as enum casts, so it does not
+    // The range here is written as the literals 0 and 13 rather than as enum casts, so it does not
     // follow changes to the TestPattern enum. The option strings for this entry come from
     // GetParameterValues and from GetCommandValues for SetPattern.
     parameters[ProjectorCommand.TestPattern] = new ParameterInfo(
       CommandCategory.Input, ProjectorCommand.TestPattern,
             typeof(TestPattern), "Test pattern", 0,
-      9, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly
+      13, ParameterFlags.HasAdmin | ParameterFlags.WriteOnly
           | ParameterFlags.Gui3D);
 
 
