@@ -66,7 +66,7 @@ namespace DRATEREX.Controls.EVision68003D
             paramLampMode.Parameter = ProjectorParameter.LampMode;
             paramLampMode.Enabled = true;
             groupLamp2.Visible = false;
-            groupLamp2.Visible = true;
+            groupLamp2.Visible = lampCount > 1;
             groupLamps.ResumeLayout(true);
         }
 
