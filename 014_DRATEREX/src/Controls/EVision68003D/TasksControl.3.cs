@@ -321,7 +321,7 @@ namespace DRATEREX.Controls.EVision68003D
       this.paramAutoPowerOff.Indent2 = 0;
       this.paramAutoPowerOff.Location = new System.Drawing.Point(2, 285);
       this.paramAutoPowerOff.Name = "paramAutoPowerOff";
-      this.paramAutoPowerOff.Parameter = DRATEREX.Projector.ProjectorParameter.AutoPowerOnOff;
+      this.paramAutoPowerOff.Parameter = DRATEREX.Projector.ProjectorParameter.AutoPowerOff;
       this.paramAutoPowerOff.Size = new System.Drawing.Size(275, 40);
       this.paramAutoPowerOff.TabIndex = 12;
       // 
@@ -334,7 +334,7 @@ namespace DRATEREX.Controls.EVision68003D
       this.paramAutoPowerOn.Indent2 = 0;
       this.paramAutoPowerOn.Location = new System.Drawing.Point(2, 259);
       this.paramAutoPowerOn.Name = "paramAutoPowerOn";
-      this.paramAutoPowerOn.Parameter = DRATEREX.Projector.ProjectorParameter.AutoPowerOff;
+      this.paramAutoPowerOn.Parameter = DRATEREX.Projector.ProjectorParameter.AutoPowerOn;
       this.paramAutoPowerOn.Size = new System.Drawing.Size(275, 26);
       this.paramAutoPowerOn.TabIndex = 11;
       // 
