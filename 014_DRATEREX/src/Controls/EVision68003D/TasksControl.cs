@@ -288,7 +288,8 @@ namespace DRATEREX.Controls.EVision68003D
         {
           DisplayTaskPaneParameters(state.Category);
           UpdateTaskPaneUI(state.Category);
-          panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+          if (state.Category == _selectedcategory)
+            panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
         }
       }
       else if (state.ViewElement == _selectedView)
