@@ -249,6 +249,10 @@ namespace DRATEREX.Projector.EVision68003D {
                projector.BlankingLeft = ReadIntParameter(reader, ProjectorParameter.Blanking_Left);
                projector.BlankingRight = ReadIntParameter(reader, ProjectorParameter.Blanking_Right);
 
+            } else if (reader.IsStartElement(ELEMENT_PROJECTOR)) {
+               // Settings stored for another projector are passed over whole, closing tag included.
+               reader.Skip();
+               return;
             }
             // Consumes the closing Projector tag; after the last read helper the reader sits on
             // it.
