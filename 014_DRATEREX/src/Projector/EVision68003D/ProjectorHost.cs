@@ -2061,7 +2061,7 @@ namespace DRATEREX.Projector.EVision68003D {
 		#endregion Event Handlers
 
 		/// <summary>
-		/// Returns true whether or not the base connection succeeded. Settings are reset and
+		/// Returns whether the base connection succeeded. Settings are reset and
 		/// identity is copied from projectorInfo only when IsConnected is true; otherwise the MAC
 		/// and identity stay as they were.
 		/// </summary>
@@ -2082,7 +2082,7 @@ namespace DRATEREX.Projector.EVision68003D {
 				// so a reconnect keeps the previous power state.
 				UpdateProjectorStatus(_power, _pictureMute);
 			}
-			return true;
+			return base.IsConnected;
 		}
 
 		#region Miscellaneous Methods
