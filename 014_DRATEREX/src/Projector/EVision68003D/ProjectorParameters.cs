@@ -1,9 +1,9 @@
 /*
  * Holds one static table describing every setting of this projector model: its category, protocol
  * command, value type, display name, numeric range, default and flags. The Parameters property
- * builds the table on first read and reuses it afterwards. The lookup methods read the backing
- * field directly, so Parameters must have been read once before any of them, or their loops run
- * over null. Lookups filter the table by category or by requiring all requested flag bits. The
+ * builds the table on first read and reuses it afterwards. The lookup methods read the table
+ * through Parameters, so it is built on demand whichever is called first.
+ * Lookups filter the table by category or by requiring all requested flag bits. The
  * projector-aware overloads also drop 3D entries on projectors without 3D and keep lamp entries
  * only when they match the projector's lamp count.
  */
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.EVision68003D
 		{
 			List<ProjectorParameter> list = new List<ProjectorParameter>();
 
-			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters)
 			{
 				if (item.Value.Category == category)
 				{
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.EVision68003D
 		{
 			List<ProjectorParameter> list = new List<ProjectorParameter>();
 
-			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters)
 			{
 				if ((item.Value.Flags & flags) == flags)
 				{
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.EVision68003D
 		{
 			List<ProjectorParameter> list = new List<ProjectorParameter>();
 
-			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters)
 			{
 				ProjectorParameter parameter = item.Key;
 
@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.EVision68003D
 		public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
 		{
 			List<ParameterInfo> parameters = new List<ParameterInfo>();
-			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> kvp in _parameters )
+			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> kvp in Parameters )
 			{
 				ProjectorParameter parameter = kvp.Key;
 
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.EVision68003D
 		{
 			List<ParameterInfo> parameters = new List<ParameterInfo>();
 
-			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in _parameters)
+			foreach (KeyValuePair<ProjectorParameter, ParameterInfo> item in Parameters)
 			{
 				if (item.Value.Category == category)
 				{
