@@ -232,15 +232,19 @@ namespace DRATEREX.Controls
 			// get next position and add control
 			GridPosition gp = GetNextGridPosition();
 
-			// No free cell among the current rows, so the row count grows by one and the control
-			// goes into column 0 of the new row. For example, the fourth control in the default 1
-			// by 3 grid lands at [1, 0]. Invalidate repaints the grid with its added row.
+			// No free cell among the current rows, so while the table has rows left the row count
+			// grows by one and the control goes into column 0 of the new row. For example, the
+			// fourth control in the default 1 by 3 grid lands at [1, 0]. Invalidate repaints the
+			// grid with its added row.
 			if (gp.IsEmpty)
 			{
-				// make a new row
-				_maxRows++;
-				_gridControls[_maxRows - 1, 0] = e.Control;
-				Invalidate(false);
+				if (_maxRows < MAX_ROWS)
+				{
+					// make a new row
+					_maxRows++;
+					_gridControls[_maxRows - 1, 0] = e.Control;
+					Invalidate(false);
+				}
 			}
 			else
 			{
@@ -306,6 +310,8 @@ namespace DRATEREX.Controls
 			{
 				// get position of control
 				GridPosition gp = GetGridPosition(control);
+				if (gp.IsEmpty)
+					return;
 
 				// get control at row and column
 				Control newControl = _gridControls[row, gp.Column];
@@ -325,6 +331,8 @@ namespace DRATEREX.Controls
 			{
 				// get position of control
 				GridPosition gp = GetGridPosition(control);
+				if (gp.IsEmpty)
+					return;
 
 				// get control at row and column
 				Control newControl = _gridControls[gp.Row, column];
@@ -345,6 +353,8 @@ namespace DRATEREX.Controls
 			{
 				// get position of control
 				GridPosition gp = GetGridPosition(control);
+				if (gp.IsEmpty)
+					return;
 
 				// get control at row and column
 				Control newControl = _gridControls[row, column];
