@@ -81,7 +81,7 @@ namespace DRATEREX.Controls
 			_lvGroup		= new NativeMethods.LVGROUP();
 			_lvGroup.mask	= NativeMethods.LVGF_STATE;
 			_lvGroup.state	= 0;
-			_lvGroup.stateMask	= 0;
+			_lvGroup.stateMask	= NativeMethods.LVGS_HIDDEN | NativeMethods.LVGS_COLLAPSED | NativeMethods.LVGS_NOHEADER;
 
 			int groupID			= Environment.OSVersion.Platform != PlatformID.Win32NT ? 0 : (int)_lvGroupType.InvokeMember("ID", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetProperty, null, group, null);		
 			NativeMethods.SendMessageW(Handle, NativeMethods.LVM_SETGROUPINFO, groupID, _lvGroup);
