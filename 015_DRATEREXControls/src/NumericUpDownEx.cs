@@ -35,7 +35,7 @@ namespace DRATEREX.Controls
 			try
 			{
 				// Any exception from the lookup is swallowed and leaves the field null.
-				_upDownButtons = GetType().InvokeMember("upDownButtons", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetField,	 null, 
+				_upDownButtons = typeof(UpDownBase).InvokeMember("upDownButtons", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.GetField,	 null, 
 													this, null);
 			}
 			catch
