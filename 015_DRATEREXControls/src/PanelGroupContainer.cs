@@ -20,6 +20,7 @@ namespace DRATEREX.Controls
 		/// Currently shown panel, or null before the first selection.
 		/// </summary>
 		private Panel		_selectedPanel;
+		private IDesigner	_verbsDesigner;
 
 		public event EventHandler SelectedPanelChanged;
 
@@ -50,8 +51,9 @@ namespace DRATEREX.Controls
 					// get the designer.
 					IDesigner designer = host.GetDesigner(this);
 
-					if (designer != null)
+					if (designer != null && designer != _verbsDesigner)
 					{
+						_verbsDesigner = designer;
 						designer.Verbs.Add(new DesignerVerb("Add Panel", new EventHandler(OnDesignerAddPanel)));
 						designer.Verbs.Add(new DesignerVerb("Remove Panel", new EventHandler(OnDesignerRemovePanel)));
 					}
@@ -152,11 +154,12 @@ namespace DRATEREX.Controls
 				{
 					// destroy current panel
 					host.DestroyComponent(_selectedPanel);
+					_selectedPanel = null;
 
 					if (Controls.Count > 0)
 					{
 						// After the destroy, the first child takes over if it is a Panel;
-						// otherwise the selection is left unchanged.
+						// otherwise no panel is selected.
 						Panel panel		= Controls[0] as Panel;
 
 						if (panel != null)
@@ -197,9 +200,12 @@ namespace DRATEREX.Controls
 					_selectedPanel = value;
 					// The new panel is brought to the front and laid out before it becomes
 					// visible, and listeners are notified afterwards.
-					_selectedPanel.BringToFront();
-					_selectedPanel.PerformLayout();
-					_selectedPanel.Visible = true;
+					if (_selectedPanel != null)
+					{
+						_selectedPanel.BringToFront();
+						_selectedPanel.PerformLayout();
+						_selectedPanel.Visible = true;
+					}
 					OnSelectedPanelChanged(this, EventArgs.Empty);
 				}
 			}
