@@ -130,11 +130,12 @@ namespace DRATEREX.Controls
             else if (parameter.IsEnumerated)
                 cboValues.Items.AddRange(parameter.EnumNames);
 
-            if (_initDefaultValue)
+            if (_initDefaultValue && parameter.Default < cboValues.Items.Count)
             {
                 EventsEnabled = false;
-                // Default serves as a list index and must fit the items just added. With events
-                // muted, base Value is still stored but no ValueChanged is raised.
+                // Default serves as a list index, so it is selected only when it fits the items
+                // just added. With events muted, base Value is still stored but no ValueChanged is
+                // raised.
                 cboValues.SelectedIndex = parameter.Default;
                 EventsEnabled = true;
             }
