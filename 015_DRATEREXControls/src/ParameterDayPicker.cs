@@ -165,7 +165,7 @@ namespace DRATEREX.Controls
 			{
 				// Only an eight-character string that differs from the current boxes is applied;
 				// anything else is ignored.
-				if (value != Value && value.Length == 8)
+				if (value != null && value != Value && value.Length == 8)
 				{
 					base.Value = value;
 
