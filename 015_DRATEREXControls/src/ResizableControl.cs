@@ -155,56 +155,56 @@ namespace DRATEREX.Controls
             switch (_hitCode)
             {
                 case GripperHitCode.GripperL:
-                    if ((_sizingAction & SizingAction.SizeL) != 0)
+                    if ((SizingActions & SizingAction.SizeL) != 0)
                     {
                         m.Result = new IntPtr(HTLEFT);
                     }
                     break;
 
                 case GripperHitCode.GripperT:
-                    if ((_sizingAction & SizingAction.SizeT) != 0)
+                    if ((SizingActions & SizingAction.SizeT) != 0)
                     {
                         m.Result = new IntPtr(HTTOP);
                     }
                     break;
 
                 case GripperHitCode.GripperR:
-                    if ((_sizingAction & SizingAction.SizeR) != 0)
+                    if ((SizingActions & SizingAction.SizeR) != 0)
                     {
                         m.Result = new IntPtr(HTRIGHT);
                     }
                     break;
 
                 case GripperHitCode.GripperB:
-                    if ((_sizingAction & SizingAction.SizeB) != 0)
+                    if ((SizingActions & SizingAction.SizeB) != 0)
                     {
                         m.Result = new IntPtr(HTBOTTOM);
                     }
                     break;
 
                 case GripperHitCode.GripperTL:
-                    if ((_sizingAction & SizingAction.SizeTL) != 0)
+                    if ((SizingActions & SizingAction.SizeTL) != 0)
                     {
                         m.Result = new IntPtr(HTTOPLEFT);
                     }
                     break;
 
                 case GripperHitCode.GripperTR:
-                    if ((_sizingAction & SizingAction.SizeTR) != 0)
+                    if ((SizingActions & SizingAction.SizeTR) != 0)
                     {
                         m.Result = new IntPtr(HTTOPRIGHT);
                     }
                     break;
 
                 case GripperHitCode.GripperBL:
-                    if ((_sizingAction & SizingAction.SizeBL) != 0)
+                    if ((SizingActions & SizingAction.SizeBL) != 0)
                     {
                         m.Result = new IntPtr(HTBOTTOMLEFT);
                     }
                     break;
 
                 case GripperHitCode.GripperBR:
-                    if ((_sizingAction & SizingAction.SizeBR) != 0)
+                    if ((SizingActions & SizingAction.SizeBR) != 0)
                         m.Result = new IntPtr(HTBOTTOMRIGHT);
                     break;
             }
