@@ -82,6 +82,11 @@ namespace DRATEREX.Controls
                         return;
                     }
                 }
+                else
+                {
+                    MessageBox.Show("The scaler points provided are invalid. The tool will not launch.");
+                    return;
+                }
             }
             catch
             {
