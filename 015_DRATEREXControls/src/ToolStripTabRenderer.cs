@@ -140,7 +140,7 @@ namespace DRATEREX.Controls
                     g.DrawLine(_tabBorderPen, rect.Left, rect.Bottom - _tabDividerWidth - 3, rect.Right, rect.Bottom - _tabDividerWidth - 3);
                 } else {
                     // top border of the tab control
-                    g.FillRectangle(b, Rectangle.FromLTRB(rect.Left, rect.Top, rect.Right, rect.Top + _tabDividerWidth + 2));
+                    g.FillRectangle(b, Rectangle.FromLTRB(rect.Left, rect.Top, rect.Right, rect.Top + _tabDividerWidth + 3));
                     g.DrawLine(_tabBorderPen, rect.Left, rect.Top + _tabDividerWidth + 3, rect.Right, rect.Top + _tabDividerWidth + 3);
                 }
             }
@@ -342,6 +342,8 @@ namespace DRATEREX.Controls
                 if (value != _tabStripBackColor) {
                     _tabStripBackColor = value;
                     UpdateGradientColors(_tabStripBackColor);
+                    if (_tabBorderPen != null && _tabBorderColor.IsEmpty)
+                        _tabBorderPen.Color = ControlPaint.Dark(_tabStripBackColor);
                 }
             }
         }
