@@ -249,6 +249,11 @@ namespace DRATEREX.Controls
 
 		protected override void WndProc(ref Message m)
 		{
+			if (m.Msg == (int)WM_MOUSEACTIVATE)
+			{
+				this.WmMouseActivate(ref m);
+				return;
+			}
 			base.WndProc(ref m);
 		}
 
@@ -326,6 +331,10 @@ namespace DRATEREX.Controls
 			this.btnClose.TabIndex = 0;
 			this.btnClose.TabStop = false;
 			this.btnClose.UseVisualStyleBackColor = false;
+			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+			this.btnClose.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnClose_MouseDown);
+			this.btnClose.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnClose_MouseUp);
+			this.btnClose.MouseLeave += new System.EventHandler(this.btnClose_MouseLeave);
 			// 
 			// lblCaption
 			// 
@@ -484,7 +493,7 @@ namespace DRATEREX.Controls
 		internal void DrawRectangle(IntPtr hDC, Rectangle bounds, Color color)
 		{
 			IntPtr hgdiobj = NativeMethods.SelectObject(hDC, NativeMethods.GetStockObject(19));
-			NativeMethods.SetDCPenColor(hDC, color.ToArgb());
+			NativeMethods.SetDCPenColor(hDC, ColorTranslator.ToWin32(color));
 			NativeMethods.MoveToEx(hDC, bounds.Left, bounds.Top, IntPtr.Zero);
 			// Shrinking by one makes Right and Bottom the last pixels inside bounds: 10×10 bounds
 			// give corners at 0 and 9.
