@@ -216,8 +216,8 @@ namespace DRATEREX.Controls.HighLiteLaser
 
         /// <summary>
         /// Runs the dependency rule for a category, using values already in the controls.
-        /// Categories with no case do nothing. Only Laser2, not Laser, triggers the laser rule, so
-        /// after displaying the Laser category the power control's enabled state is left as it was.
+        /// Categories with no case do nothing. Laser and Laser2 both trigger the laser rule, so
+        /// after displaying either category the power control's enabled state is recomputed.
         /// </summary>
         internal void UpdateTaskPaneUI(ProjectorParameterCategory category)
         {
@@ -232,6 +232,7 @@ namespace DRATEREX.Controls.HighLiteLaser
                 case ProjectorParameterCategory.EdgeBlend:
                     UpdateEdgeBlendTaskPaneUI();
                     break;
+                case ProjectorParameterCategory.Laser:
                 case ProjectorParameterCategory.Laser2:
                     UpdateLaserTaskPaneUI();
                     break;
