@@ -71,8 +71,8 @@ namespace DRATEREX.Controls.HighLiteLaser
 
         /// <summary>
         /// Returns the edge-blend status, alignment pattern, the four blend widths and the
-        /// black-level (BLU) offsets to their defaults on the projector model, copies the width and
-        /// BLU defaults onto their controls, then sends EdgeBlendReset. Unlike the warp reset,
+        /// black-level (BLU) offsets to their defaults on the projector model, copies the same
+        /// defaults onto their controls, then sends EdgeBlendReset. Unlike the warp reset,
         /// _internalChanging is not raised around the control updates.
         /// </summary>
         internal void ResetEdgeBlendSettings()
@@ -96,6 +96,8 @@ namespace DRATEREX.Controls.HighLiteLaser
 
             // The controls take the same ParameterInfo.Default values directly, not values read
             // back from the model, so both sides end up equal.
+            paramEBStatus.Value = paramEBStatus.ParameterInfo.Default;
+            paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
             paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
             paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
             paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
@@ -242,7 +244,8 @@ namespace DRATEREX.Controls.HighLiteLaser
 
         /// <summary>
         /// Same pattern as the single-argument overload, but goes through SendCommandTimeOut and
-        /// passes timeOut through unchanged.
+        /// passes timeOut through unchanged. A failure, a timeout included, is shown in a message
+        /// box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
         {
@@ -251,8 +254,9 @@ namespace DRATEREX.Controls.HighLiteLaser
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.SendCommandTimeOut(command, timeOut);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Command", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
