@@ -859,12 +859,20 @@ namespace DRATEREX.Controls.HighLiteLaser
 				this._selectedView.TimeStamp = DateTime.Now;
 
 				// FactoryResetAll is sent in its begin form. LanStandby is then set to true, and
-				// after the calling thread pauses for 3000 ms it is written. The standby write
+				// a one-shot 3000 ms UI timer writes it. The standby write
 				// therefore goes out about three seconds after the reset command.
 				this._selectedProjector.BeginSendCommand(ProjectorCommand.FactoryResetAll);
 				this._selectedProjector.LanStandby = true;
-				Thread.Sleep(3000);
-				this._selectedProjector.BeginWriteParameter(ProjectorParameter.LanStandby);
+				DRATEREX.Projector.HighLiteLaser.Projector standbyProjector = this._selectedProjector;
+				System.Windows.Forms.Timer standbyTimer = new System.Windows.Forms.Timer();
+				standbyTimer.Interval = 3000;
+				standbyTimer.Tick += delegate
+				{
+					standbyTimer.Stop();
+					standbyTimer.Dispose();
+					standbyProjector.BeginWriteParameter(ProjectorParameter.LanStandby);
+				};
+				standbyTimer.Start();
 			}
 		}
 
