@@ -1565,7 +1565,7 @@ namespace DRATEREX.Projector.HighLiteLaser
             _colorTemp = (ColorTemp)ProjectorParameters.Parameters
                 [ProjectorParameter.ColorTemperature].Default;
             _colorGamut = (ColorGamut)ProjectorParameters.Parameters
-                [ProjectorParameter.ColorTemperature].Default;
+                [ProjectorParameter.ColorGamut].Default;
             _aspectRatio = (AspectRatio)ProjectorParameters.Parameters
                 [ProjectorParameter.AspectRatio].Default;
             _orientation = (Orientation)ProjectorParameters.Parameters
