@@ -223,6 +223,7 @@ namespace DRATEREX.Controls.QuadTitan2D
                     // Re-reads the page that was already open, so it shows the newly selected
                     // projector's settings.
                     DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
+                    return;
                 }
             }
             this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
@@ -279,6 +280,11 @@ namespace DRATEREX.Controls.QuadTitan2D
             // The home page (category None) needs no read, and its enabled state is left as it is.
             if (taskCategory != ProjectorParameterCategory.None)
             {
+                if (_selectedProjector == null)
+                {
+                    taskPane.Enabled = false;
+                    return;
+                }
                 AsyncStateData stateData = new AsyncStateData(taskCategory, _selectedView, taskPane);
                 // False means the settings are not yet available. The page is disabled and busy
                 // text is shown until the callback, which receives stateData, gets the read. True
