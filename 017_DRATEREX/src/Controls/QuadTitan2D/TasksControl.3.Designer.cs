@@ -859,7 +859,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             tableLayoutTCGD1.RowStyles.Add(new RowStyle());
-            tableLayoutTCGD1.RowStyles.Add(new RowStyle(SizeType.Absolute, 80F));
+            tableLayoutTCGD1.RowStyles.Add(new RowStyle());
             tableLayoutTCGD1.Size = new Size(217, 122);
             tableLayoutTCGD1.TabIndex = 6;
             tableLayoutTCGD1.Tag = "XC";
