@@ -575,7 +575,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 #if DEBUG
                     Debug.WriteLine(ex.Message);
 #endif  // DEBUG
-                    ;
+                    MessageBox.Show("The value could not be applied to the projector: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
