@@ -8,6 +8,7 @@
  * reach the base class through UpdateProjectorStatus, from commands and properties alike.
  */
 using System;
+using System.Globalization;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using DRATEREX.Projector;
@@ -1837,10 +1838,10 @@ namespace DRATEREX.Projector.QuadTitan2D
 				break;
 
 			// Formats all 8 MCGD values with three decimals, separated by commas; 1.5 becomes
-			// '1.500'. string.Format here uses the current culture's decimal separator.
+			// '1.500'. string.Format here uses the invariant culture's decimal separator.
 			case ProjectorCommand.McgdData:
 			{
-				string s = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[]
+				string s = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[]
 				{
 					this._mcgdData[0],
 					this._mcgdData[1],
@@ -1860,7 +1861,7 @@ namespace DRATEREX.Projector.QuadTitan2D
 			// entries.
 			case ProjectorCommand.Table1CgdData:
 			{
-				string s2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", new object[]
+				string s2 = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", new object[]
 				{
 					this._tcgd1Data[0],
 					this._tcgd1Data[1],
@@ -1884,7 +1885,7 @@ namespace DRATEREX.Projector.QuadTitan2D
 			case ProjectorCommand.Table2CgdData:
 			{
 				// Same slot order as Table1CgdData, applied to the second table.
-				string s3 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", new object[]
+				string s3 = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}", new object[]
 				{
 					this._tcgd2Data[0],
 					this._tcgd2Data[1],
@@ -1923,8 +1924,7 @@ namespace DRATEREX.Projector.QuadTitan2D
 
 		/// <summary>
 		/// Connects through the base class and, only when IsConnected is true, rebuilds the
-		/// simulated state for the given projector. It returns true on every path, whatever
-		/// IsConnected reports.
+		/// simulated state for the given projector. It returns what IsConnected reports.
 		/// </summary>
 		public override bool Connect(ProjectorInformation projectorInfo)
 		{
@@ -1995,7 +1995,7 @@ namespace DRATEREX.Projector.QuadTitan2D
 					this._boardID3d = "20 3D";
 				}
 			}
-			return true;
+			return isConnected;
 		}
 
 		/// <summary>
