@@ -936,7 +936,7 @@ namespace DRATEREX.Controls.MVision930
 			
 
 			// Now perform update for the category if one is supplied
-			if(category != ProjectorParameterCategory.None)
+			if(category != ProjectorParameterCategory.None && _selectedProjector != null)
 			{
 				// The state object carries the category, the view and the panel, so
 				// Projector_ReadCategoryAsyncCallback knows which page the read belongs to.
@@ -1017,7 +1017,8 @@ namespace DRATEREX.Controls.MVision930
 			this.groupLamp2.Visible = false;
 
 			// Show group lamp 2
-			this.groupLamp2.Visible = true;
+			if(lampCount > 1)
+				this.groupLamp2.Visible = true;
 
 			this.groupLamps.ResumeLayout(true);
 		}
