@@ -526,12 +526,12 @@ namespace DRATEREX.Controls.MVision930
             _selectedProjector.EdgeBlendBluRed = paramEBBLURed.ParameterInfo.Default;
             _selectedProjector.EdgeBlendBluGreen = paramEBBLUGreen.ParameterInfo.Default;
             _selectedProjector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
-            // The width controls receive the raw defaults, so a default of 0 shows as 0 here and
-            // not as EB_WIDTH_OFF, as DisplayTaskPaneParameters would show it.
-            paramEBWidthT.Value = (int)paramEBWidthT.ParameterInfo.Default;
-            paramEBWidthB.Value = (int)paramEBWidthB.ParameterInfo.Default;
-            paramEBWidthL.Value = (int)paramEBWidthL.ParameterInfo.Default;
-            paramEBWidthR.Value = (int)paramEBWidthR.ParameterInfo.Default;
+            // The width controls receive the defaults now held by the model, and a width of 0
+            // shows as EB_WIDTH_OFF, as DisplayTaskPaneParameters would show it.
+            paramEBWidthT.Value = (_selectedProjector.EdgeBlendTop == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendTop;
+            paramEBWidthB.Value = (_selectedProjector.EdgeBlendBottom == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendBottom;
+            paramEBWidthL.Value = (_selectedProjector.EdgeBlendLeft == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendLeft;
+            paramEBWidthR.Value = (_selectedProjector.EdgeBlendRight == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendRight;
             paramEBBLUT.Value = (int)paramEBBLUT.ParameterInfo.Default;
             paramEBBLUB.Value = (int)paramEBBLUB.ParameterInfo.Default;
             paramEBBLUL.Value = (int)paramEBBLUL.ParameterInfo.Default;
