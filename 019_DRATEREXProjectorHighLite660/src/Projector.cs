@@ -10,6 +10,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Sockets;
 using System.Drawing;
 using DRATEREX.Shared;
@@ -1755,14 +1756,15 @@ namespace DRATEREX.Projector.HighLite660
                     }
                 case ProjectorParameterCategory.Status_Misc:
                     {
-                        // Entries are removed according to lamp count: with 3 lamps both
-                        // Lamp3_Starts and Lamp4_Starts go, and with 1 lamp Lamp2_Starts goes as
-                        // well. List.Remove simply returns false when an entry is absent.
+                        // Entries are removed according to lamp count: with 3 lamps
+                        // Lamp4_Starts goes, with 2 lamps Lamp3_Starts goes too, and with 1 lamp
+                        // Lamp2_Starts goes as well. List.Remove simply returns false when an
+                        // entry is absent.
                         parameters = ProjectorParameters.GetParameters(category);
                         if (Information.LampCount < 4)
                         {
                             parameters.Remove(ProjectorParameter.Lamp4_Starts);
-                            parameters.Remove(ProjectorParameter.Lamp3_Starts);
+                            if (Information.LampCount < 3) parameters.Remove(ProjectorParameter.Lamp3_Starts);
                         }
                         if (Information.LampCount < 2)
                         {
@@ -2025,7 +2027,7 @@ namespace DRATEREX.Projector.HighLite660
                             // All eight MCGD entries are sent as one comma-separated string with
                             // three decimals each, so 0.5 and 1 become "0.500,1.000" at the start
                             // of the text.
-                            string value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string value = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                                 _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                             packet = new DataPacket(info.Command, value, _mac);
@@ -2035,7 +2037,7 @@ namespace DRATEREX.Projector.HighLite660
                         {
                             // Entries 0 to 7 of the 14-value table are formatted as for MCGD,
                             // reading the array in the order OnCommandSent stored it.
-                            string value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string value = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                                 _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                             packet = new DataPacket(info.Command, value, _mac);
@@ -2044,7 +2046,7 @@ namespace DRATEREX.Projector.HighLite660
                     case ProjectorParameter.TCGD2:
                         {
                             // Set 2 is formatted exactly like set 1, from its own array.
-                            string value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            string value = string.Format(CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                 _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                                 _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                             packet = new DataPacket(info.Command, value, _mac);
