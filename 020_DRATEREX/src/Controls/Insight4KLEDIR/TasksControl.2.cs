@@ -45,10 +45,10 @@ namespace DRATEREX.Controls.Insight4KLEDIR
                 // gates the write after the switch, so a false value means nothing is sent.
                 bool isparaminvalid = true;
                 // When the sender is not a ParameterControl, param is null and the first use of
-                // param.Parameter throws; the catch below swallows it, so the edit is silently
-                // dropped.
+                // param.Parameter throws; the catch below reports it to the operator, and the edit
+                // is dropped.
                 var param = sender as ParameterControl;
-                // Any exception in the switch or the write is caught and ignored. This includes an
+                // Any exception in the switch or the write is caught and shown. This includes an
                 // InvalidCastException from unboxing param.Value to the wrong type, or a failing
                 // property setter, and in each case the edit has no effect.
                 try
@@ -475,7 +475,8 @@ namespace DRATEREX.Controls.Insight4KLEDIR
                         }
                     }
                 }
-                catch {
+                catch (Exception ex) {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
