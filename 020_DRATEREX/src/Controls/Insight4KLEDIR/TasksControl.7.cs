@@ -1185,8 +1185,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.tableLayoutTCGD1.RowStyles.Add(
 				new RowStyle() );
 			this.tableLayoutTCGD1.RowStyles.Add(
-				new RowStyle(
-				SizeType.Absolute, 80f ) );
+				new RowStyle() );
 			this.tableLayoutTCGD1.Size = new Size(217, 122);
 			this.tableLayoutTCGD1.TabIndex = 6;
 			this.tableLayoutTCGD1.Tag = "XC";
