@@ -122,7 +122,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
                         control.Name == "paramEBBLURTLX1" ||
                         control.Name == "paramEBBLURTLY1" ||
                         control.Name == "paramEBBLURTRY2" ||
-                        control.Name == "paramEBBLURBLY3"
+                        control.Name == "paramEBBLURBLX3"
                         ) { enable = true; }
                     break;
                 case 10:
@@ -135,7 +135,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
                         control.Name == "paramEBBLUMR" ||
                         control.Name == "paramEBBLUB" ||
                         control.Name == "paramEBBLUBR" ||
-                        control.Name == "paramEBBLURTLX1" ||
+                        control.Name == "paramEBBLURTLY1" ||
                         control.Name == "paramEBBLURTRX2" ||
                         control.Name == "paramEBBLURTRY2" ||
                         control.Name == "paramEBBLURBLY3" ||
@@ -218,7 +218,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
                         control.Name == "paramEBBLURTRX2" ||
                         control.Name == "paramEBBLURTRY2" ||
                         control.Name == "paramEBBLURBLX3" ||
-                        control.Name == "paramEBBLURBRY4"
+                        control.Name == "paramEBBLURBRX4"
                         ) { enable = true; }
                     break;
                 case 15:
