@@ -68,6 +68,8 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
 				return;
 			} else {
 				_selectedView = viewElement;
+				if ( _selectedProjector != null )
+					_selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
 				_selectedProjector = viewElement.Projector as DRATEREX.Projector.Insight4KLEDIR.Projector;
 				_selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
 			}
