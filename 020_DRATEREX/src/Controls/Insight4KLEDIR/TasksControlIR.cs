@@ -810,7 +810,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 		}
 		private void linkImageVGASetup_Clicked(object sender, EventArgs e)
 		{
-			_previousTaskPane = taskPaneVGASetup;
+			_previousTaskPane = taskPaneImage;
 			this.DisplayTaskPane(taskPaneVGASetup);
 		}
 
