@@ -2453,7 +2453,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
                 }
             }
 
-            return true;
+            return IsConnected;
         }
 
         #endregion
