@@ -2,8 +2,8 @@
  * Keeps one lazily built table that maps every ProjectorParameter to a ParameterInfo with its
  * category, device command, value type, label, optional numeric range and flag bits, and answers
  * queries against that table. The Parameters property builds the table on first read and caches it
- * in a static field. Every query method reads that field directly, so the property must be read
- * once before any query runs. The projector-aware queries apply three gates in turn: a flag-mask
+ * in a static field. Every query method reads the table through that property, so no query
+ * depends on an earlier read. The projector-aware queries apply three gates in turn: a flag-mask
  * test, then a 3D gate and a lamp-count gate built from the switch helpers at the end. Two
  * parallel switches return the accepted text tokens, one keyed by parameter and one by command.
  */
@@ -21,10 +21,10 @@ namespace DRATEREX.Projector.Insight4KLEDIR
    public sealed class ProjectorParameters
     {
         /// <summary>
-        /// Null until the Parameters getter first runs. The query methods read this field directly
-        /// rather than the property, so if they run before that first read, their foreach over null
-        /// throws NullReferenceException. The only assignment is guarded by a null check, so once
-        /// set it is never replaced, and every caller gets the same dictionary instance.
+        /// Null until the Parameters getter first runs. The query methods read the table through
+        /// the property, so it is built before their first use. The only assignment is guarded by
+        /// a null check, so once set it is never replaced, and every caller gets the same
+        /// dictionary instance.
         /// </summary>
         private static Dictionary<ProjectorParameter, ParameterInfo> _parameters;
 
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
                            {
                                ProjectorParameter.TestPattern,
                                new ParameterInfo(ProjectorParameterCategory.Source, ProjectorCommand.TestPattern,
-                                                 typeof (TestPattern), "Test pattern", 0, 9,
+                                                 typeof (TestPattern), "Test pattern", 0, 13,
                                                  ParameterFlags.ReadOnly | ParameterFlags.WriteOnly | ParameterFlags.Control)
                                },
                            {
@@ -1127,10 +1127,10 @@ namespace DRATEREX.Projector.Insight4KLEDIR
 
         /// <summary>
         /// Lazy accessor for the shared table. The first read builds it with CreateParameterTable
-        /// and stores it in _parameters, and later reads return that same instance. Reading this
-        /// property is what makes the query methods usable, because they read the field and not the
-        /// property. The dictionary is handed out as is, so a caller that adds, removes or replaces
-        /// entries changes what every later query returns.
+        /// and stores it in _parameters, and later reads return that same instance. The query
+        /// methods also read the table through this property. The dictionary is handed out as is,
+        /// so a caller that adds, removes or replaces entries changes what every later query
+        /// returns.
         /// </summary>
         public static Dictionary<ProjectorParameter, ParameterInfo> Parameters
         {
@@ -1226,7 +1226,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
             var parameters = new List<ProjectorParameter>();
             // Enumerating the shared dictionary while another caller adds or removes entries
             // through Parameters makes the enumerator throw InvalidOperationException.
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 // Plain equality on the category value, so categories with similar names stay
                 // separate. Blanking, BlankingOnOff and Masking each return only their own
@@ -1254,7 +1254,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
         {
             // A new list on each call; an empty result is an empty list, not null.
             var parameters = new List<ProjectorParameter>();
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 // Every requested bit must be present. For an entry with
                 // ReadOnly|WriteOnly|Control, a query of ReadOnly|Control gives (entry & query) ==
@@ -1287,7 +1287,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
             // The projector is first used only after an entry passes the flag test. A null
             // projector therefore throws NullReferenceException at the first match, but gives an
             // empty list without throwing when no entry matches the flags.
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 // The key, not the entry's category or command, is what the 3D and lamp helpers
                 // test; they are switches over ProjectorParameter.
@@ -1354,7 +1354,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
         public static List<ParameterInfo> GetParameterInfo(Projector projector, ParameterFlags flags)
         {
             var parameters = new List<ParameterInfo>();
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 var parameter = pair.Key;
                 // Same all-bits-present test: an entry is kept only if its flags contain every bit
@@ -1410,7 +1410,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
         public static ParameterInfo[] GetParameterInfo(ProjectorParameterCategory category)
         {
             var parameters = new List<ParameterInfo>();
-            foreach (var pair in _parameters)
+            foreach (var pair in Parameters)
             {
                 // Equality on category only. For example, Blanking yields four entries, with
                 // ranges 0..720 for top and bottom and 0..1280 for left and right. Masking yields
@@ -1625,7 +1625,8 @@ namespace DRATEREX.Projector.Insight4KLEDIR
                 case ProjectorParameter.SerialNumber:
                 case ProjectorParameter.SoftwareVersion:
                 case ProjectorParameter.VSCVersion:
-                    // All twenty-nine listed keys fall through to this single return.
+                case ProjectorParameter.VideoSoftwareVersion:
+                    // All thirty listed keys fall through to this single return.
                     return true;
             }
             // Any key not listed returns false.
