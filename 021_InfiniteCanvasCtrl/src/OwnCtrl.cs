@@ -607,7 +607,7 @@ namespace InfiniteCanvasCtrl
             Size retSz = base.ArrangeOverride(finalSz);
             // When only the content size changed, UpdateViewSz returns false, so the translation
             // is refreshed here to recentre infinite offsets for the new size.
-            if (_CntSz_Org != _Cnt.DesiredSize)
+            if (_Cnt is object && _CntSz_Org != _Cnt.DesiredSize)
             {
                 tBSzChg = true;
                 _CntSz_Org = _Cnt.DesiredSize;
@@ -913,7 +913,6 @@ namespace InfiniteCanvasCtrl
         {
             if (sb is null)
                 return;
-            sb.Stop(this);
             // アニメーションで変更したエレメントプロパティのレイアウトがうまくいかないので
             // 現在値にローカル値をセットし、アニメーション割当を解除することで回避
             object orgValue;
@@ -937,6 +936,7 @@ namespace InfiniteCanvasCtrl
                 }
             }
             //アニメを停止
+            sb.Stop(this);
             sb.Remove(this);
             //参照切れば無効に
             sb = null;
