@@ -194,7 +194,7 @@ namespace NodeInspectorCtrl
                 else
                 {
                     ObservableCollection<string>  ic_Items = (this.ItemsSource      as ObservableCollection<string>);
-                    IList<string>                 il_Old   = (args.OldItems as IList<string>);
+                    IList<string>                 il_Old   = args.OldItems?.Cast<string>().ToList();
 		            IList<string>                 il_New;
 
                     if (il_Old != null)
@@ -203,7 +203,7 @@ namespace NodeInspectorCtrl
                             ic_Items.Remove(value_Old);    // Remove old item
                     }
 
-                    if (((il_New = (args.NewItems as IList<string>)) != null))
+                    if (((il_New = args.NewItems?.Cast<string>().ToList()) != null))
                     {
                         if (0 <= _iIndividualValue)
                         {
