@@ -100,13 +100,14 @@ namespace NodeInspectorCtrl
             FrameworkElement.DefaultStyleKeyProperty.OverrideMetadata(typeof(InspectorCtrl_CameraParam), new FrameworkPropertyMetadata(typeof(InspectorCtrl_CameraParam)));
         }
         /// <summary>
-        /// Entries are added on every template application, so applying the template again adds the
-        /// two view types a second time.
+        /// Entries are rebuilt on every template application, so applying the template again keeps
+        /// the two view types once.
         /// </summary>
         public override void OnApplyTemplate()
         {
             // Keys 1 and 2 match the entries of _lCameraViewCtrls; the loop covers exactly those
             // two.
+            CameraViewTypes.Clear();
             for (int iCameraViewTypKey = 1; iCameraViewTypKey < 3; ++iCameraViewTypKey)
             {
                 CameraViewTypes.Add(new SimpleComboBoxElement(iCameraViewTypKey, CameraHlp.clCameraViewTypDesc[iCameraViewTypKey]));
@@ -131,10 +132,11 @@ namespace NodeInspectorCtrl
                     if(oParam != null)
                     {
                         Param_CameraViewTyp = oParam;
-                        // The stored value is parsed as an integer; a non-numeric or empty value
-                        // makes int.Parse throw here, while a number other than 1 or 2 leaves no
-                        // special editor.
-                        SpecialParamCtrl = _lCameraViewCtrls.TryGetValue(int.Parse(oParam.Value, CommonHlp.cDefaultNumberFormat), out Control oSpecialParamCtrl) ? oSpecialParamCtrl : null;
+                        // The stored value is parsed as an integer; a non-numeric value makes
+                        // int.Parse throw here, while an empty value or a number other than 1 or 2
+                        // leaves no special editor.
+                        SpecialParamCtrl = (!string.IsNullOrEmpty(oParam.Value) &&
+                            _lCameraViewCtrls.TryGetValue(int.Parse(oParam.Value, CommonHlp.cDefaultNumberFormat), out Control oSpecialParamCtrl)) ? oSpecialParamCtrl : null;
                     }
                     else
                     {
