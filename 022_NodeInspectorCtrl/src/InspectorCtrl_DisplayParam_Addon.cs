@@ -89,9 +89,9 @@ namespace NodeInspectorCtrl
             {
                 ViewModel_NodeElement_Area nea_interface = nd_this.GetArea_ByTyp((int)PDProxy.ItemAreaTyp.Signal_Image_Input);
 
-                // Only the first sub-node of the interface area is checked; a null area skips the
-                // binding, but an area with no sub-nodes makes ElementAt throw.
-                if ((nea_interface?.SubNodes.ElementAt(0) is ViewModel_InterfaceNode  nd_Interface))
+                // Only the first sub-node of the interface area is checked; a null area or an area
+                // with no sub-nodes skips the binding.
+                if ((nea_interface?.SubNodes.FirstOrDefault() is ViewModel_InterfaceNode  nd_Interface))
                 {
                     Binding bind_Interface_ConnectedTransferNode = new Binding("ConnectedTransferNode") { Source = nd_Interface, Mode = BindingMode.OneWay, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged };
                     SetBinding(ConnectedTransferNodeProperty, bind_Interface_ConnectedTransferNode);
