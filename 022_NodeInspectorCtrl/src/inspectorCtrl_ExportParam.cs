@@ -360,10 +360,12 @@ namespace NodeInspectorCtrl
             if (!ParamGroupList.TryGetValue((PDProxy.ParamGroupTyp)pG.SemanticTyp, out var pgI))
                 return false;
 
-            // On clear, the handler is removed from whichever group is attached to this category.
-            // Afterwards no further changes from that group reach the lookup.
+            // On clear, nothing changes unless the group being cleared is the one attached to this
+            // category. Afterwards no further changes from that group reach the lookup.
             if (bClear)
             {
+                if (pgI.Object1 != pG)
+                    return true;
                 if (pgI.Object1 != null)
                 {
                     pgI.Object1.NodeElements.CollectionChanged -= pgI.Object2;
@@ -443,11 +445,10 @@ namespace NodeInspectorCtrl
                     return;
 
                 // A Reset carries no item lists, so the only consistent result is an empty lookup.
-                // It also detaches the group, so later changes to that group are no longer tracked
-                // until it is set again.
+                // The group stays attached, so later changes to that group are still tracked.
                 if (args.Action == NotifyCollectionChangedAction.Reset)
                 {
-                    ClearParamList(pgI);
+                    ((Dictionary<PDProxy.ParamTyp, ViewModel_NodeElement_Param>)GetValue(pgI.Object3)).Clear();
                     return;
                 }
 
