@@ -16,7 +16,8 @@ namespace PDProxy
 
         public CBRegInfo(long ownerID, GCHandle handle, IntPtr cbPtr, IntPtr _argsPtr)
         {
-            Set(ownerID, ref handle, ref cbPtr, ref _argsPtr);
+            if (!Set(ownerID, ref handle, ref cbPtr, ref _argsPtr) && handle.IsAllocated)
+                handle.Free();
         }
 
         ~CBRegInfo()
