@@ -91,7 +91,13 @@ namespace PDProxy
     { get { return AsList<PD_NetClient_Info>(ElementTyp.Info_NetClient); } }
 
     public char[] AsCharList
-    { get { return AsList<char>(ElementTyp.Char_List); } }
+    {
+      get
+      {
+        UInt16[] lChr = AsList<UInt16>(ElementTyp.Char_List);
+        return null == lChr ? null : Array.ConvertAll(lChr, c => (char)c);
+      }
+    }
 
     public UInt64[] AsUInt64List
     { get { return AsList<UInt64>(ElementTyp.UInt64_List); } }
