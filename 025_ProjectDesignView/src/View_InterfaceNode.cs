@@ -437,14 +437,12 @@ namespace ProjectDesignView
                             if ((InterfaceVM.SignalDirectionFlag & (Int64)eSignalDirectionFlag.Out) != 0)
                             {
                                 InterfaceVM = ConnectedTransferVM.InterfaceIn;
-                                ConnectedTransferVM.ClearInterfaceParam();
                                 bValue = DragTransferVM.Connect(InterfaceVM, Position);
                                 _bMousePosToDragNodeStart = false;
                             }
                             else
                             {
                                 InterfaceVM = ConnectedTransferVM.InterfaceOut;
-                                ConnectedTransferVM.ClearInterfaceParam();
                                 bValue = DragTransferVM.Connect(Position, InterfaceVM);
                                 _bMousePosToDragNodeStart = true;
                             }
@@ -452,6 +450,10 @@ namespace ProjectDesignView
                             {
                                 ViewModel   MainVM = MainViewCtrl?.DataContext as ViewModel;
 
+                                ConnectedTransferVM.ClearInterfaceParam();
+                                // Clearing the old link also unlinked its anchored end, which the
+                                // preview has taken over, so that end is linked to the preview again.
+                                InterfaceVM.ConnectTransferNode(DragTransferVM);
                                 // The old link is destroyed only after the preview has taken over
                                 // its anchored end; if Connect fails the existing link is left
                                 // untouched.
