@@ -262,7 +262,7 @@ namespace ProjectDesignView
                 // under it. The area menu wins, and the node menu is used only when that area
                 // cannot take sub-nodes.
                 VisualTreeHelper.HitTest(oViewMain, null, new HitTestResultCallback(this.HitTestCB_Area), new PointHitTestParameters(args.GetPosition(oViewMain)));
-                if (!this.IsOnAreaContextMenu(this._HitTest_Area_Desc))
+                if (!this.IsOnAreaContextMenu(this._HitTest_Area_Desc) && this._NodeMenu != null)
                 {
                     string strName;
                     int iLoop = 0;
