@@ -38,6 +38,8 @@ namespace ProjectDesignView
         {
             this.LightOutList = new ObservableCollection<object>();
             this.LightInList = new ObservableCollection<object>();
+            this.Loaded += (s, e) => InterfaceSrc_PropertyChanged(this, new DependencyPropertyChangedEventArgs(InterfaceSrcProperty, this.InterfaceSrc, this.InterfaceSrc));
+            this.Unloaded += (s, e) => { if (this.InterfaceSrc is INotifyCollectionChanged coll) coll.CollectionChanged -= this.InterfaceSrc_CollectionChanged; };
         }
 
         static View_NodeArea_Canvas()
