@@ -1693,7 +1693,7 @@ namespace ProjectDesignViewModel
 
             // The device list is replaced only when the query did not fail. On Error the previous
             // names remain.
-            _ImgInDeviceNames.Clear();
+            _ImgInDeviceNames.Clear_Locked();
 
             qItemList = lData.ListSz;
             aParamValueList = lData.AsParamValueStrList;
@@ -1726,7 +1726,7 @@ namespace ProjectDesignViewModel
 
             // The list is rebuilt wholesale. Each node's online flag is then recomputed, so nodes
             // without a client are set offline.
-            _NetClientsInfo.Clear();
+            _NetClientsInfo.Clear_Locked();
 
             qItemList = lData.ListSz;
             aInfoList = lData.AsNetClientInfoList;
