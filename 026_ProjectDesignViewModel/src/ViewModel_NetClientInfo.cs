@@ -41,6 +41,7 @@ namespace ProjectDesignViewModel
                     // Raised after the lock is released, so handlers never run while the shared
                     // lock is held.
                     OnPropertyChanged(nameof(AssignedNodeGUID));
+                    OnPropertyChanged(nameof(IsAssigned));
                 }
             }
         }
