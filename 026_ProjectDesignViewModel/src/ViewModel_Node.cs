@@ -224,7 +224,7 @@ namespace ProjectDesignViewModel
 
       /// <summary>
       /// The collection is created lazily through the setter, so the first read raises a change for
-      /// "Areas", not for "NodeElements". It uses the UI dispatcher of the owning ViewModel.
+      /// "NodeElements". It uses the UI dispatcher of the owning ViewModel.
       /// </summary>
       public LockableObservableCollection<ViewModel_NodeElement_Area> NodeElements
       {
@@ -241,7 +241,7 @@ namespace ProjectDesignViewModel
                {
                   _Areas = value;
                }
-               OnPropertyChanged("Areas");
+               OnPropertyChanged("NodeElements");
             }
          }
       }
