@@ -239,10 +239,11 @@ namespace ProjectDesignViewModel
                 return false;
 
             // If the in side refuses, the out side is already linked to this node;
-            // ClearInterfaceParam cannot undo that yet, since InterfaceOut is still unset.
+            // ClearInterfaceParam cannot undo that yet, since InterfaceOut is still unset,
+            // so the out side is unlinked directly.
             if (!INIn.ConnectTransferNode(this))
             {
-                ClearInterfaceParam();
+                INOut.ConnectTransferNode(null);
                 return false;
             }
 
