@@ -316,14 +316,15 @@ namespace DRATEREX.Application.Forms
             InitializeVirtualProjectorMenu();
 
             LogManager.ArchiveLogs();
-            // A failure while loading plug-ins is caught and discarded, so the projectors below
+            // A failure while loading plug-ins is caught and logged, so the projectors below
             // still load even when no plug-in could be loaded.
             try
             {
                 DRATEREX.Projector.PlugIn.PlugInManager.LoadPlugIns();
             }
-            catch
+            catch (Exception exception)
             {
+                log.Warn("LoadPlugIns: " + exception);
             }
             // Projectors load here, but the ProjectorManager events are attached only in OnShown.
             // ProjectorManager.Start is also called there.
