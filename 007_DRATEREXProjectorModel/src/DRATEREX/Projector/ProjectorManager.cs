@@ -171,14 +171,14 @@ namespace DRATEREX.Projector
 
         internal static void OnProjectorConnectionError(object sender, ProjectorErrorEventArgs e)
         {
-            if (_isRunning && _connectionErrorEventHandler != null)
-                _connectionErrorEventHandler(sender, e);
+            if (_isRunning)
+                _connectionErrorEventHandler?.Invoke(sender, e);
         }
 
         internal static void OnProjectorCommandSent(object sender, ProjectorDataEventArgs e)
         {
-            if (_isRunning && _commandSentEventHandler != null)
-                _commandSentEventHandler(sender, e);
+            if (_isRunning)
+                _commandSentEventHandler?.Invoke(sender, e);
         }
 
         /// <summary>
@@ -251,8 +251,8 @@ namespace DRATEREX.Projector
 
         internal static void OnLongRunningTask(object sender, LongRunningTaskEventArgs e)
         {
-            if (_isRunning && _longRunningTaskEventHandler != null)
-                _longRunningTaskEventHandler(sender, e);
+            if (_isRunning)
+                _longRunningTaskEventHandler?.Invoke(sender, e);
         }
 
         internal static void OnLaunchMask(object sender, LaunchMaskEventArgs e)
