@@ -807,6 +807,8 @@ namespace DRATEREX.Controls.EVision8500
         public void Reset()
         {
             _selectedView = null;
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= _selectedProjector_StatusChanged;
             _selectedProjector = null;
             _selectedcategory = ProjectorParameterCategory.None;
             // The home pane is selected first, so the Enabled change on the next line applies to
