@@ -626,8 +626,8 @@ namespace DRATEREX.Controls.EVision68003D
       {
           bool updateProjector = true;
           // The sender is cast with as. Any exception raised inside the try, from a null control,
-          // a Value of the wrong type or the write itself, is caught and ignored, so the projector
-          // property is left unchanged.
+          // a Value of the wrong type or the write itself, is caught and shown to the user, and
+          // no write is started.
           ParameterControl control = sender as ParameterControl;
           try
           {   
@@ -813,8 +813,10 @@ namespace DRATEREX.Controls.EVision68003D
                 _selectedProjector.BeginWriteParameter(control.Parameter);
             }
         }
-        catch
-        {     }
+        catch (Exception ex)
+        {
+          MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
       }
     }
     //*********************************************************************
