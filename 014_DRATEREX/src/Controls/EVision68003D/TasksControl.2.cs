@@ -394,7 +394,7 @@ namespace DRATEREX.Controls.EVision68003D
 
         /// <summary>
         /// Shows a wait cursor only while the send is started. Any exception from starting the send
-        /// is caught and not passed on, and finally restores the default cursor either way.
+        /// is shown to the user, and finally restores the default cursor either way.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -403,8 +403,9 @@ namespace DRATEREX.Controls.EVision68003D
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
             finally
             {
@@ -422,17 +423,23 @@ namespace DRATEREX.Controls.EVision68003D
             // Mouse capture keeps mouse messages directed to this control while the button is
             // held, even if the pointer leaves it.
             Capture = true;
-            while ((MouseButtons & MouseButtons.Left) != MouseButtons.None)
+            try
             {
-                // Each pass blocks on the send and then sleeps 100 ms, so holding the button for
-                // one second sends at most about ten commands.
-                _selectedProjector.SendCommand(command);
-                // Lets the message loop run so the form keeps painting and responding while the
-                // loop is running on the UI thread.
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(100);
+                while ((MouseButtons & MouseButtons.Left) != MouseButtons.None)
+                {
+                    // Each pass blocks on the send and then sleeps 100 ms, so holding the button for
+                    // one second sends at most about ten commands.
+                    _selectedProjector.SendCommand(command);
+                    // Lets the message loop run so the form keeps painting and responding while the
+                    // loop is running on the UI thread.
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         /// <summary>
