@@ -478,16 +478,21 @@ namespace DRATEREX.Projector.Model.EVision8500
 			// The command repeats about every 100 ms while the left button is held.
 			this.Capture = true;
 
-			while ((Control.MouseButtons & MouseButtons.Left) != 0)
+			try
 			{
-				_projector.SendCommand(command);
-				// DoEvents keeps the UI responsive during the loop and lets the button release be
-				// seen.
-				Application.DoEvents();
-				Thread.Sleep(100);
+				while ((Control.MouseButtons & MouseButtons.Left) != 0)
+				{
+					_projector.SendCommand(command);
+					// DoEvents keeps the UI responsive during the loop and lets the button release be
+					// seen.
+					Application.DoEvents();
+					Thread.Sleep(100);
+				}
 			}
-
-			this.Capture = false;
+			finally
+			{
+				this.Capture = false;
+			}
 		}
 
         internal void ThreadSafeCallback(Delegate callBack, params object[] args)
