@@ -1175,13 +1175,19 @@ namespace DRATEREX.Projector.Model.EVision68003D
             // run through DoEvents and waits 100 ms. Holding for one second therefore sends about
             // ten commands. A press with another button finds the left button up and sends
             // nothing.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _selectedProjector.SendCommand(command);
-                Application.DoEvents();
-                Thread.Sleep(100);
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _selectedProjector.SendCommand(command);
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         internal void ThreadSafeCallback(Delegate callBack, object[] args)
