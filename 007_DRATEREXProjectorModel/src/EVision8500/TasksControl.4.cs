@@ -239,11 +239,9 @@ namespace DRATEREX.Projector.Model.EVision8500
 					break;
 				case CommandCategory.Geometry:
 					// NOTE: Force the parameter bounds and set the final result.
-					// NOTE 2: Need to invert the scan bounds because boundsHigh is actually negative.
 					int dzpanVal = Math.Max(Math.Min(_projector.DigitalZoomPan, _projector.DigitalZoomPanBoundsHigh), _projector.DigitalZoomPanBoundsLow);
-					// The scan value is clamped the same way as pan, but the lower limit is the
-					// negated low bound, as the note above explains. Keep the sign handling in
-					// step with what SetUnboundLimits receives on the next lines.
+					// The scan value is clamped the same way as pan, between the low and high
+					// bounds that SetUnboundLimits receives on the next lines.
 					int dzscanVal = Math.Max(Math.Min(_projector.DigitalZoomScan, _projector.DigitalZoomScanBoundsHigh), _projector.DigitalZoomScanBoundsLow);
 					// The limits go in before the Value assignments below, so the controls already
 					// hold the projector's range when the raw values arrive.
