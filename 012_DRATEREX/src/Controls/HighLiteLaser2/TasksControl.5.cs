@@ -646,8 +646,9 @@ namespace DRATEREX.Controls.HighLiteLaser2
             _selectedProjector.EdgeBlendBluGreen = paramEBBLUGreen.ParameterInfo.Default;
             _selectedProjector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
 
-            // Only width and BLU controls are refilled here; the status and align pattern controls
-            // keep their current values.
+            // The status, align pattern, width and BLU controls are refilled with the same defaults.
+            paramEBStatus.Value = paramEBStatus.ParameterInfo.Default;
+            paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
             paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
             paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
             paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
@@ -811,8 +812,8 @@ namespace DRATEREX.Controls.HighLiteLaser2
         }
         /// <summary>
         /// Sends a command through SendCommandTimeOut, passing timeOut along unchanged. It uses the
-        /// same wait-cursor handling and the same caught-and-dropped exceptions as the other
-        /// overload.
+        /// same wait-cursor handling as the other overload; a failure, a timeout included, is shown
+        /// in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command, int timeOut)
         {
@@ -821,8 +822,10 @@ namespace DRATEREX.Controls.HighLiteLaser2
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.SendCommandTimeOut(command,timeOut);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Command", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 Cursor.Current = Cursors.Default;
