@@ -560,6 +560,8 @@ namespace DRATEREX.Controls.HighLiteLaser2
         {
             switch (category)
             {
+                case ProjectorParameterCategory.Laser:
+                case ProjectorParameterCategory.LaserMode:
                 case ProjectorParameterCategory.LaserPower: UpdateLaserTaskPaneUI(); break;
                 case ProjectorParameterCategory.Input: UpdateInputTaskPaneUI(); break;
                 case ProjectorParameterCategory.ExpertColor: UpdateColorTaskPaneUI();  break;
