@@ -227,9 +227,8 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                 // 16 is the value EnableEdgeBlendControl treats as off, which disables every
                 // control. It is replaced by the computed mask whenever the group is on.
                 int blendUnitEdgeMask = 16;    // Off
-                // The per-edge controls are updated only when the group is on. When the mode is
-                // Off they are not touched here and keep whatever Enabled state the previous call
-                // gave them.
+                // The mask is computed only when the group is on. When the mode is Off the
+                // per-edge controls get mask 16 and are disabled.
                 if (ebGrpOn)
                 {
                     // The arguments go width, height, then vertical position before horizontal
@@ -238,6 +237,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                     // 8 (top-right), which enables the top and right widths, paramEBBLUTR and
                     // paramEBBLUMR, among others.
                     blendUnitEdgeMask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
                     // Width group
                     EnableEdgeBlendControl(paramEBWidthL, blendUnitEdgeMask);
                     EnableEdgeBlendControl(paramEBWidthT, blendUnitEdgeMask);
@@ -264,7 +264,6 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                     EnableEdgeBlendControl(paramEBBLURBLY3, blendUnitEdgeMask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, blendUnitEdgeMask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, blendUnitEdgeMask);
-                }
             }
         }
 
