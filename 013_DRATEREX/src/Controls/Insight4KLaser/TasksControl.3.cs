@@ -916,7 +916,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
             panelGroupContainer.SelectedPanel = taskPane;
 
             // The home pane is tagged None and has no settings to read.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _selectedProjector != null)
             {
                 // The state data carries the category, the view and the pane, so the completion
                 // callback receives what was requested.
