@@ -2300,11 +2300,10 @@ namespace DRATEREX.Projector.Insight4KLEDIR
                     break;
 
                 case ProjectorCommand.CscGamutTable:
-                    // string.Format without a format provider uses the current culture, so the
-                    // decimal separator in this list follows the thread's culture. Each value has
-                    // four decimals; for example, 1 prints as "1.0000" under a culture that uses a
-                    // dot.
-                    string cscTable = string.Format("{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
+                    // string.Format with the invariant culture, so the decimal separator is always
+                    // a dot and never mixes with the list's commas. Each value has four decimals;
+                    // for example, 1 prints as "1.0000".
+                    string cscTable = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4},{1:F4},{2:F4},{3:F4},{4:F4},{5:F4},{6:F4},{7:F4},{8:F4},{9:F4},{10:F4},{11:F4}",
                         _cscMatrix[0], _cscMatrix[1], _cscMatrix[2], _cscMatrix[3], _cscMatrix[4], _cscMatrix[5], _cscMatrix[6], _cscMatrix[7],
                         _cscMatrix[8], _cscMatrix[9], _cscMatrix[10], _cscMatrix[11]);
                     e.Response = new DataPacket(e.Command.Command, cscTable, _mac);
@@ -2312,8 +2311,8 @@ namespace DRATEREX.Projector.Insight4KLEDIR
 
                 case ProjectorCommand.MCGDTable:
                     // The MCGD reply prints all eight values with three decimals; for example, 0.5
-                    // prints as "0.500" under a culture that uses a dot.
-                    string mcgdTable = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    // prints as "0.500".
+                    string mcgdTable = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
                     e.Response = new DataPacket(e.Command.Command, mcgdTable, _mac);
                     break;
@@ -2322,7 +2321,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
                     // Only the first eight stored values are printed. After a full fourteen-value
                     // upload with the swap, the reply therefore reads v0 to v5, followed by v12
                     // and v13.
-                    string tcgdTable1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgdTable1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
                     e.Response = new DataPacket(e.Command.Command, tcgdTable1, _mac);
                     break;
@@ -2330,7 +2329,7 @@ namespace DRATEREX.Projector.Insight4KLEDIR
                 case ProjectorCommand.TCGDTable2:
                     // Table 2 is answered the same way, with the first eight stored values at
                     // three decimals.
-                    string tcgdTable2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                    string tcgdTable2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                         _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
                     e.Response = new DataPacket(e.Command.Command, tcgdTable2, _mac);
                     break;
