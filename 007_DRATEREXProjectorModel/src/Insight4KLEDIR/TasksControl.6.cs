@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR {
         }
         break;
         // Cases 10, 12, 13 and 14 each list 15 of the 21 slider names. Case 10, for example,
-        // leaves out paramEBWidthL, paramEBBLUTL, paramEBBLUBL, paramEBBLUML, paramEBBLURTLY1 and
+        // leaves out paramEBWidthL, paramEBBLUTL, paramEBBLUBL, paramEBBLUML, paramEBBLURTLX1 and
         // paramEBBLURBLX3.
         case 10:
         switch (control.Name) {
