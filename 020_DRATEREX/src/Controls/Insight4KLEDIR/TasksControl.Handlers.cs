@@ -71,7 +71,8 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
 				if ( _selectedProjector != null )
 					_selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
 				_selectedProjector = viewElement.Projector as DRATEREX.Projector.Insight4KLEDIR.Projector;
-				_selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
+				if ( _selectedProjector != null )
+					_selectedProjector.VideoSoftwareVersionChanged += _selectedProjector_VideoSoftwareVersionChanged;
 			}
 
 			if ( viewElement.IsConnected && !viewElement.Locked ) {
@@ -85,6 +86,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
 				// new view.
 				if ( panelGroupContainer.SelectedPanel != taskPaneHome ) {
 					DisplayTaskPane( panelGroupContainer.SelectedPanel );
+					return;
 				}
 			}
 
@@ -130,7 +132,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
 		}
 
 		/// <summary>
-		/// Expects _selectedView and _selectedProjector to be set, as they are not checked here.
+		/// Without a selected projector the page is shown disabled and nothing is read.
 		/// </summary>
 		internal void DisplayTaskPane( Panel taskPane ) {
 			ProjectorParameterCategory category = (ProjectorParameterCategory)taskPane.Tag;
@@ -138,6 +140,10 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
 			panelGroupContainer.SelectedPanel = taskPane;
 
 			if ( category != ProjectorParameterCategory.Unknown ) {
+				if ( _selectedProjector == null ) {
+					taskPane.Enabled = false;
+					return;
+				}
 				AsyncStateData asyncStateData = new AsyncStateData( category, _selectedView, taskPane );
 				// A true result fills and enables the page at once; a false one shows busy text
 				// and leaves the page disabled, with nothing in this method enabling it again.
