@@ -43,7 +43,7 @@ namespace DRATEREX.Controls
 
 		protected override void OnLayout(LayoutEventArgs e)
 		{
-			// The list's width is Right minus Indent2 minus 8, and the label ends two pixels
+			// The list's width is Width minus Indent2 minus 8, and the label ends two pixels
 			// before the list; for example, a control at Left 0 and Width 237 with Indent2 109
 			// gives a list 120 wide.
 			base.OnLayout(e);
