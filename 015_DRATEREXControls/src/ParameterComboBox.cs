@@ -92,7 +92,7 @@ namespace DRATEREX.Controls
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            // Right is in the parent's coordinates. Example with the control at x = 0 and its
+            // Width is in the control's own coordinates. Example with the control's
             // default width 253: the list spans 84 to 245 (width 161), and the label is given 84 -
             // 12 - 2 = 70 pixels, ending 2 pixels before the list.
             cboValues.SetBounds(Indent2, cboValues.Top, Width - Indent2 - 8 , cboValues.Height);
