@@ -145,11 +145,12 @@ namespace DRATEREX.Controls
             else if (parameter.IsEnumerated)
                 cboValues.Items.AddRange(parameter.EnumNames);
 
-            if (_initDefaultValue)
+            if (_initDefaultValue && parameter.Default < cboValues.Items.Count)
             {
                 EventsEnabled = false;
-                // Default is used as a list index, so it must lie within the items just added.
-                // With events off, the handler still stores base Value but no ValueChanged fires.
+                // Default is used as a list index, so it is selected only when it lies within the
+                // items just added. With events off, the handler still stores base Value but no
+                // ValueChanged fires.
                 cboValues.SelectedIndex = parameter.Default;
                 EventsEnabled = true;
             }
