@@ -43,8 +43,8 @@ namespace DRATEREX.Controls
         /// <param name="e">The event args for the event.</param>
         protected override void OnLayout(LayoutEventArgs e)
         {
-            // The line is 1 pixel high at top 2; with Indent1 6 and Right at 229 its width is 229
-            // - 6 - 4 = 219. Right is in parent coordinates, so this holds when Left is 0.
+            // The line is 1 pixel high at top 2; with Indent1 6 and Width at 229 its width is 229
+            // - 6 - 4 = 219. Width is the control's own size, so this holds at any Left.
             base.OnLayout(e);
             // Create new rect
             this.lblSeperator.SetBounds(this.Indent1, this.lblSeperator.Top, this.Width - this.Indent1 - 4, this.lblSeperator.Height);
