@@ -57,9 +57,8 @@ namespace DRATEREX.Controls
 		/// <param name="e">The event args for the event.</param>
 		protected override void OnLayout(LayoutEventArgs e)
 		{
-			// Right is the control's right edge in its parent, so it equals the width only when
-			// Left is 0; for a 251-wide control at Left 0 the picker gets 251 - 84 - 8 = 159
-			// pixels.
+			// Width is the control's own width, wherever it sits in its parent; for a 251-wide
+			// control the picker gets 251 - 84 - 8 = 159 pixels.
 			base.OnLayout (e);
 			// Create new rect
 			timePicker.SetBounds(Indent2,timePicker.Top,this.Width - Indent2 - 8 ,timePicker.Height);	
@@ -150,22 +149,24 @@ namespace DRATEREX.Controls
 				// "14:05" and the result is always 5 characters.
 				return this.timePicker.Value.ToString("HH:mm");
 			}
-			// Only a new 5-character string is applied: "09:30" is parsed by DateTime.Parse to
-			// today's date at 09:30, while "9:30" is ignored with no change and no error.
+			// Only a new 5-character time is applied: "09:30" is parsed by DateTime.TryParse to
+			// today's date at 09:30, while "9:30", "25:00" or null is ignored with no change and
+			// no error.
 			// base.Value is saved first, then the picker is set with events off so the handler
 			// does not raise OnValueChanged for a change made in code.
 			set
 			{
 				// Value changed and valid?
-				if (value != this.timePicker.Value.ToString("HH:mm")
-					&& value.Length == 5)
+				DateTime time;
+				if (value != null && value != this.timePicker.Value.ToString("HH:mm")
+					&& value.Length == 5 && DateTime.TryParse(value, out time))
 				{
 					// Save it
 					base.Value = value;
 					// Disable any update notifications
 					this.EventsEnabled = false;
 					// Set The value
-					this.timePicker.Value = DateTime.Parse(value);
+					this.timePicker.Value = time;
 					// Re enable the update notifications
 					this.EventsEnabled = true;
 				}
