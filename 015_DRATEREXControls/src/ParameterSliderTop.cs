@@ -483,13 +483,13 @@ namespace DRATEREX.Controls
 			set
 			{
 				// Out-of-range requests are clamped, not rejected, so with limits 0..100, setting
-				// 150 stores 100.
+				// 150 stores 100. Until a parameter is shown, the trackbar's limits are used.
 				if (value != trackBarValue.Value)
 				{
 					int val;
 
 					// constrain the value
-					if (_unBound==false)
+					if (_unBound==false && ParameterInfo != null)
 						val = Math.Min(Math.Max(value, ParameterInfo.Minimum), ParameterInfo.Maximum);
 					else
 						val = Math.Min(Math.Max(value, trackBarValue.Minimum), trackBarValue.Maximum);
