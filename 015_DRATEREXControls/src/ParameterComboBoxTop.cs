@@ -180,8 +180,11 @@ namespace DRATEREX.Controls
                 if (value != cboValues.SelectedIndex)
                 {
                     // Example with Minimum 1 and Maximum 4: assigning 0 selects index 1, and
-                    // assigning 9 selects 4.
-                    int newValue = Math.Min(Math.Max(value, ParameterInfo.Minimum), ParameterInfo.Maximum);
+                    // assigning 9 selects 4. Until a parameter is shown, the list's own items are
+                    // the limits.
+                    int newValue = ParameterInfo != null
+                        ? Math.Min(Math.Max(value, ParameterInfo.Minimum), ParameterInfo.Maximum)
+                        : Math.Min(Math.Max(value, -1), cboValues.Items.Count - 1);
                     base.Value = newValue;
                     // Fires the selection handler, which stores base Value again and raises
                     // ValueChanged when events are enabled.
