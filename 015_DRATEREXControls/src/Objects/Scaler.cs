@@ -118,10 +118,13 @@ namespace DRATEREX.Controls.Objects
 
 			// Fill the region with one brush
 			e.Graphics.FillRegion(System.Drawing.Brushes.Black, region);
+			gp.Dispose();
+			region.Dispose();
 
 			// Fill the display region
 			HatchBrush b2 = new HatchBrush(HatchStyle.DiagonalCross, System.Drawing.Color.DarkGray, System.Drawing.Color.Black);
 			e.Graphics.FillRectangle(b2, transformX, transformY, transformWidth, transformHeight);
+			b2.Dispose();
 
 			// Draw black border
 			using (var pen = new Pen(System.Drawing.Color.Black)) e.Graphics.DrawRectangle(pen, transformX, transformY, transformWidth, transformHeight);
