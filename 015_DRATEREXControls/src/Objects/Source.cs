@@ -68,8 +68,7 @@ namespace DRATEREX.Controls.Objects
             float num3 = (float)((double)(this.bottomRightPoint.X - this.topLeftPoint.X) * scaler.transformRatioX);
             float num4 = (float)((double)(this.bottomRightPoint.Y - this.topLeftPoint.Y) * scaler.transformRatioY);
             // An alpha of 200 leaves the grey screen faintly visible through the fill.
-            SolidBrush brush = new SolidBrush(Color.FromArgb(200, 64, 93, 222));
-            e.Graphics.FillRectangle(brush, x, y, num3, num4);
+            using (var brush = new SolidBrush(Color.FromArgb(200, 64, 93, 222))) e.Graphics.FillRectangle(brush, x, y, num3, num4);
             using (var pen = new Pen(Color.Blue, 1f)) e.Graphics.DrawRectangle(pen, x, y, num3, num4);
             this.UpdateTransfromCornerPoints(x, y, num3, num4);
         }
