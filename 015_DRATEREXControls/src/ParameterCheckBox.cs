@@ -39,9 +39,8 @@ namespace DRATEREX.Controls
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            // The width runs from the indent to 4 pixels short of Right, which is in the parent's
-            // coordinates. For example, with the control at x = 0 and its default width 75, the
-            // checkbox gets 75 - 16 - 4 = 55 pixels.
+            // The width runs from the indent to 4 pixels short of the control's own Width. For
+            // example, with its default width 75, the checkbox gets 75 - 16 - 4 = 55 pixels.
             checkBox.SetBounds(Indent1, checkBox.Top, Width - Indent1 - 4, checkBox.Height);
         }
 
