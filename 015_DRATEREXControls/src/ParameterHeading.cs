@@ -61,7 +61,7 @@ namespace DRATEREX.Controls
             else
             {
                 // With an image the caption starts past it: Indent1 3 plus the 16-pixel picture
-                // gives 19, and with Right at 229 the width is 229 - 4 - 19 = 206. Without an
+                // gives 19, and with Width at 229 the width is 229 - 4 - 19 = 206. Without an
                 // image the caption starts at 3, over where the hidden picture sits.
                 int Right1 = this.Indent1 + this.picImage.Width;
                 int Right2 = this.Width - 4;
