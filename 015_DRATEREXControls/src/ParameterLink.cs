@@ -77,7 +77,7 @@ namespace DRATEREX.Controls
 				// AutoSize mode keeps it the size of the image.
 				this.picImage.SetBounds(this.Indent1,this.picImage.Top,0,0,BoundsSpecified.Location);
 				// The link starts 4 pixels past the image: with Indent1 3 and a 16-pixel image
-				// that is 23, and with Right at 251 the width is 251 - 4 - 23 = 224.
+				// that is 23, and with Width at 251 the width is 251 - 4 - 23 = 224.
 				int Right1 = this.Indent1 + this.picImage.Width + 4;
 				int Right2 = this.Width - 4;
 				this.linkLabel.SetBounds(Right1,this.linkLabel.Top,Right2 - Right1,this.linkLabel.Height);	
