@@ -27,6 +27,7 @@ namespace JobTests
                 var check = (PaneComboCheck)domain.CreateInstanceAndUnwrap(typeof(PaneComboCheck).Assembly.FullName, typeof(PaneComboCheck).FullName);
                 Assert.Equal("", check.Run());
                 Assert.Equal("", check.CoordsAndDate());
+                Assert.Equal("", check.Slider());
             }
             finally
             {
@@ -58,6 +59,23 @@ namespace JobTests
                 if (bound.Value != bound.ParameterInfo.Maximum)
                     failures += "ColorSpace 99 selected " + bound.Value + ", its maximum is " + bound.ParameterInfo.Maximum + "; ";
                 return failures;
+            }
+        }
+
+        /// <summary>
+        /// The HIGHliteLaser 4K's RTC pane sets its time-zone slider (paramClockTimeZone, whose parameter its table lacks)
+        /// from the projector's TimeZone: a time zone of 3 is shown instead of throwing.
+        /// </summary>
+        public string Slider()
+        {
+            PlugInManager.LoadPlugIns();
+            using (var pane = (Control)PlugInManager.CreateUIPlugIn((int)ModelType.HIGHliteLaser4K))
+            {
+                var zone = pane.Controls.Find("paramClockTimeZone", true).Cast<ParameterSlider>().Single();
+                if (zone.ParameterInfo != null)
+                    return "expected ClockTimeZone outside the table";
+                zone.Value = 3;
+                return zone.Value == 3 ? "" : "time zone 3 shows " + zone.Value;
             }
         }
 
