@@ -2,9 +2,9 @@
  * Paints a control's background as a filled and outlined rectangle, rounded rectangle or ellipse,
  * and caches the GDI+ objects it draws with. Each property setter stores its value, rebuilds
  * whichever of the border pen, fill brush or rounded border path depends on it, and invalidates;
- * OnPaintBackground only reads those cached objects. The rounded path is also rebuilt on every
- * resize so it follows ClientRectangle. The control owns the pen, brush and path: each rebuild
- * disposes the object it replaces, and Dispose releases the rest.
+ * OnPaintBackground only reads those cached objects. The rounded path and the fill brush are also
+ * rebuilt on every resize so they follow ClientRectangle. The control owns the pen, brush and
+ * path: each rebuild disposes the object it replaces, and Dispose releases the rest.
  */
 using System;
 using System.ComponentModel;
@@ -162,11 +162,12 @@ namespace DRATEREX.Controls
 		/// </summary>
 		protected override void OnResize(EventArgs e)
 		{
-			// Re-create the path to the new size.
+			// Re-create the path and the fill brush to the new size.
 			UpdateBorderPath();
-			// The path is rebuilt before base.OnResize, which raises Resize and, because
+			UpdateFillBrush();
+			// Both are rebuilt before base.OnResize, which raises Resize and, because
 			// ResizeRedraw is set, invalidates; any Resize handler and the next paint therefore
-			// see a path sized for the new bounds.
+			// see a path and brush sized for the new bounds.
 			base.OnResize(e);
 		}
 
@@ -226,9 +227,10 @@ namespace DRATEREX.Controls
 				else
 				{
 					e.Graphics.SmoothingMode = _smoothingMode;
-					// Unlike the other two styles, the ellipse border uses ClientRectangle without
-					// an inset.
-					e.Graphics.DrawEllipse(_borderPen, ClientRectangle);
+					// Like the rectangle border, the ellipse border is inset by its width.
+					Rectangle R = ClientRectangle;
+					R.Inflate(-_borderWidth, -_borderWidth);
+					e.Graphics.DrawEllipse(_borderPen, R);
 				}
 			}
 		}
@@ -287,9 +289,11 @@ namespace DRATEREX.Controls
 				if (_fillBrush != null) _fillBrush.Dispose();
 				Color startColor = GetDesignTimeColor(_startColor);
 				Color endColor = GetDesignTimeColor(_endColor);
-				// The gradient spans ClientRectangle as it is at this call and runs from the start
-				// colour to the end colour in the direction given by _gradientStyle.
-				_fillBrush = new LinearGradientBrush(ClientRectangle, startColor, endColor, _gradientStyle);
+				// The gradient spans ClientRectangle as it is at this call (at least one pixel each
+				// way) and runs from the start colour to the end colour in the direction given by
+				// _gradientStyle.
+				Rectangle gradientBounds = new Rectangle(ClientRectangle.Location, new Size(Math.Max(1, ClientRectangle.Width), Math.Max(1, ClientRectangle.Height)));
+				_fillBrush = new LinearGradientBrush(gradientBounds, startColor, endColor, _gradientStyle);
 			}
 		}
 
@@ -346,11 +350,18 @@ namespace DRATEREX.Controls
 			GraphicsPath path = new GraphicsPath();
 			// With bounds (0, 0, 100, 50), border width 1 and radius 4, the inset bounds are (1,
 			// 1, 98, 48), and the 4-pixel arc squares sit at (1, 1), (95, 1), (95, 45) and (1,
-			// 45).
-			path.AddArc(bounds.X, bounds.Y, cornerRadius, cornerRadius, 180, 90);
-			path.AddArc(bounds.X + bounds.Width - cornerRadius, bounds.Y, cornerRadius, cornerRadius, 270, 90);
-			path.AddArc(bounds.X + bounds.Width - cornerRadius, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 0, 90);
-			path.AddArc(bounds.X, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 90, 90);
+			// 45). A radius of zero gives plain square corners.
+			if (cornerRadius > 0)
+			{
+				path.AddArc(bounds.X, bounds.Y, cornerRadius, cornerRadius, 180, 90);
+				path.AddArc(bounds.X + bounds.Width - cornerRadius, bounds.Y, cornerRadius, cornerRadius, 270, 90);
+				path.AddArc(bounds.X + bounds.Width - cornerRadius, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 0, 90);
+				path.AddArc(bounds.X, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 90, 90);
+			}
+			else
+			{
+				path.AddRectangle(bounds);
+			}
 			path.CloseAllFigures();
 
 			// The caller owns the returned path; UpdateBorderPath keeps it in _borderPath and
