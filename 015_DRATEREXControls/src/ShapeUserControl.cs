@@ -435,8 +435,8 @@ namespace DRATEREX.Controls
 			set
 			{
 				// Besides dropping the cached pen and path, a width change resets Padding to the
-				// width plus two, so width 3 gives padding 5 and docked child controls move
-				// inward.
+				// width plus one, as the constructor does, so width 3 gives padding 4 and docked
+				// child controls move inward.
 				if (value != _borderWidth)
 				{
 					_borderWidth = value;
@@ -444,7 +444,7 @@ namespace DRATEREX.Controls
 					if (_borderPath != null) _borderPath.Dispose();
 					_borderPen = null;
 					_borderPath = null;
-					Padding = new Padding(_borderWidth + 2);
+					Padding = new Padding(_borderWidth + 1);
 					Invalidate();
 				}
 			}
