@@ -57,7 +57,7 @@ namespace DRATEREX.Controls
             _borderStyle = ShapeBorderStyle.Rectangle;
             _smoothingMode = SmoothingMode.AntiAlias;
             // Padding keeps child controls clear of the border; the BorderWidth setter later uses
-            // width plus two, so the gap differs from this initial value by one pixel.
+            // the same width plus one.
             Padding = new Padding(_borderWidth + 1);
             // Handle the system colors changing
             SystemEvents.UserPreferenceChanged += new UserPreferenceChangedEventHandler(
@@ -175,9 +175,11 @@ namespace DRATEREX.Controls
                 else
                 {
                     e.Graphics.SmoothingMode = _smoothingMode;
-                    // The ellipse is drawn on the full client rectangle with no inset, unlike the
-                    // rectangle and rounded outlines.
-                    e.Graphics.DrawEllipse(_borderPen, this.ClientRectangle);
+                    // Like the rectangle and rounded outlines, the ellipse is inset by the border
+                    // width.
+                    Rectangle rect = this.ClientRectangle;
+                    rect.Inflate(-_borderWidth, -_borderWidth);
+                    e.Graphics.DrawEllipse(_borderPen, rect);
                 }
             }
         }
@@ -259,11 +261,17 @@ namespace DRATEREX.Controls
             bounds = Rectangle.Inflate(bounds, -borderWidth, -borderWidth);
             GraphicsPath graphicsPath = new GraphicsPath();
             // Each corner arc uses cornerRadius as its full width and height, so the visible curve
-            // radius is half of CornerRadius: the default 4 yields 2-pixel rounded corners.
-            graphicsPath.AddArc(bounds.X, bounds.Y, cornerRadius, cornerRadius, 180, 90);
-            graphicsPath.AddArc(bounds.X + bounds.Width - cornerRadius, bounds.Y, cornerRadius, cornerRadius, 270, 90);
-            graphicsPath.AddArc(bounds.X + bounds.Width - cornerRadius, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 0, 90);
-            graphicsPath.AddArc(bounds.X, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 90, 90);
+            // radius is half of CornerRadius: the default 4 yields 2-pixel rounded corners. A
+            // radius of zero gives plain square corners.
+            if (cornerRadius > 0)
+            {
+                graphicsPath.AddArc(bounds.X, bounds.Y, cornerRadius, cornerRadius, 180, 90);
+                graphicsPath.AddArc(bounds.X + bounds.Width - cornerRadius, bounds.Y, cornerRadius, cornerRadius, 270, 90);
+                graphicsPath.AddArc(bounds.X + bounds.Width - cornerRadius, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 0, 90);
+                graphicsPath.AddArc(bounds.X, bounds.Y + bounds.Height - cornerRadius, cornerRadius, cornerRadius, 90, 90);
+            }
+            else
+                graphicsPath.AddRectangle(bounds);
             graphicsPath.CloseAllFigures();
             return graphicsPath;
         }
@@ -304,7 +312,7 @@ namespace DRATEREX.Controls
                     if (_borderPath != null) _borderPath.Dispose();
                     _borderPen = null;
                     _borderPath = null;
-                    Padding = new Padding(_borderWidth + 2);
+                    Padding = new Padding(_borderWidth + 1);
                     Invalidate();}}}
         [Category("Appearance"), DefaultValue(DEFAULT_CORNER_RADIUS)]
         public int CornerRadius {
