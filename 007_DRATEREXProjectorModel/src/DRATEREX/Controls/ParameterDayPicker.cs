@@ -93,9 +93,9 @@ namespace DRATEREX.Controls
             {
                 // Setting the same string again does nothing and raises no event.
                 if (value == Value) return;
-                // Any string that is not exactly eight characters is ignored silently, with no
-                // exception.
-                if (value.Length != 8) return;
+                // Null or any string that is not exactly eight characters is ignored silently,
+                // with no exception.
+                if (value == null || value.Length != 8) return;
 
                 base.Value = value;
 
