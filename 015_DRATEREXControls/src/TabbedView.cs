@@ -3,9 +3,10 @@
  * to the TabButtonCollection gets a ToolStripTabButton on the strip, and the TabButton setters
  * forward later changes to it. Clicking a tab or setting SelectedView goes through SelectView,
  * which hides the old view, marks the new button, brings its view to the front and sets the close
- * button. The close button and CloseView hide a view and fall back to the first tab. A custom
- * layout engine makes the strip 31 pixels high and fills the area below it with each ViewBase
- * child, while the appearance setters push values into the shared renderer and repaint the strip.
+ * button. The close button and CloseView hide a view and fall back to the first other tab. A
+ * custom layout engine makes the strip 31 pixels high and fills the rest of the area with each
+ * ViewBase child, while the appearance setters push values into the shared renderer and repaint
+ * the strip.
  */
 using System;
 using System.Drawing;
@@ -64,8 +65,8 @@ namespace DRATEREX.Controls
         int                                 _tabBorderWidth;
         /// <summary>
         /// Strip height plus this divider gives the 31 pixels the layout engine reserves at the top
-        /// of the control; UpdateTabOrientation adds the divider as padding on the side facing the
-        /// views.
+        /// or bottom of the control; UpdateTabOrientation adds the divider as padding on the side
+        /// facing the views.
         /// </summary>
         private const int                   TABSTRIP_DIVIDER_HEIGHT = 3;
         private const int                   TABSTRIP_HEIGHT = 28;
@@ -84,7 +85,7 @@ namespace DRATEREX.Controls
             // Default colours
             _tabBorderColor = SystemColors.ControlDark;
             _tabStripBackColor = SystemColors.Control;
-            _tabStripBackColor = SystemColors.Highlight;
+            _tabBackColor = SystemColors.Highlight;
             _tabBorderWidth = 1;
             _cornerSize = TabCornerSize.Medium;
             _paletteMode = TabbedView.PaletteMode.Global;
@@ -95,7 +96,8 @@ namespace DRATEREX.Controls
             // Seeds the renderer with the defaults just set; the property setters keep it in step
             // later.
             _tabRenderer.TabBorderColor = _tabBorderColor;
-            _tabRenderer.TabBackColor = _tabStripBackColor;
+            _tabRenderer.TabBackColor = _tabBackColor;
+            _tabRenderer.TabStripBackColor = _tabStripBackColor;
             _tabRenderer.TabBorderWidth = _tabBorderWidth;
             // Assigning a custom renderer replaces the System render mode set in
             // InitializeComponent.
@@ -249,8 +251,8 @@ namespace DRATEREX.Controls
         public void CloseView(ViewBase view)
         {
             // Only the first matching entry that has a tool button is hidden, and then the first
-            // tab in the collection is selected. Unlike the close button, this does not call the
-            // view's Close().
+            // other tab in the collection is selected. Unlike the close button, this does not call
+            // the view's Close().
             TabButton tabButton;
 
             // Loop through all button pages
@@ -271,8 +273,14 @@ namespace DRATEREX.Controls
                         tabButton.Visible = false;
 
                         // Cannot select another view if we have not get one
-                        if (_tabButtons.Count > 0)
-                            SelectView(_tabButtons[0].TabView);
+                        for (int other = 0; other < _tabButtons.Count; other++)
+                        {
+                            if (other != item)
+                            {
+                                SelectView(_tabButtons[other].TabView);
+                                break;
+                            }
+                        }
 
                         break;
                     }
@@ -337,7 +345,7 @@ namespace DRATEREX.Controls
             /// decides which one is seen. At the designer size 333x345 with zero padding, each view
             /// becomes (0,31)-(333,345), that is 333x314, and the strip becomes 333x31. Left, right
             /// and bottom padding shrink the view, while the top stays at 31 because Padding.Top is
-            /// not applied. Only the strip's size is set, not its location.
+            /// not applied. The strip is sized and placed at the top or bottom to match Alignment.
             /// </summary>
             public override bool Layout(object container, LayoutEventArgs layoutEventArgs) 
             {
@@ -351,7 +359,9 @@ namespace DRATEREX.Controls
                         if (child is ViewBase)
                         {
                             // Use entire display area as start point
-                            Rectangle displayRect = Rectangle.FromLTRB(0, TABSTRIP_HEIGHT + TABSTRIP_DIVIDER_HEIGHT, tabView.Width, tabView.Height);
+                            Rectangle displayRect = (tabView.Alignment == TabAlignment.Bottom) ?
+                                Rectangle.FromLTRB(0, 0, tabView.Width, tabView.Height - TABSTRIP_HEIGHT - TABSTRIP_DIVIDER_HEIGHT) :
+                                Rectangle.FromLTRB(0, TABSTRIP_HEIGHT + TABSTRIP_DIVIDER_HEIGHT, tabView.Width, tabView.Height);
 
                             // Reduce display area by child padding values
                             child.Bounds = Rectangle.FromLTRB(displayRect.Left + child.Padding.Left, 
@@ -363,6 +373,7 @@ namespace DRATEREX.Controls
                         {
                             child.Width = tabView.Width;
                             child.Height = TABSTRIP_HEIGHT + TABSTRIP_DIVIDER_HEIGHT;
+                            child.Top = (tabView.Alignment == TabAlignment.Bottom) ? tabView.Height - child.Height : 0;
                         }
                     }
                 
@@ -503,7 +514,7 @@ namespace DRATEREX.Controls
                 }
             }
 
-            [DefaultValue(TextImageRelation.ImageBeforeText)]
+            [DefaultValue(TextImageRelation.Overlay)]
             public TextImageRelation TextImageRelation
             {
                 get { return _textImageAlign; }
