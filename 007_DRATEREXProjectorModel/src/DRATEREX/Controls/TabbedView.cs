@@ -200,9 +200,15 @@ namespace DRATEREX.Controls
 					// Hiding goes through TabButton.Visible so the stored flag and the ToolStrip
 					// button stay in step.
 					tb.Visible = false;
-					// Select the first tab
-					if( _tabButtons.Count > 0 )
-						SelectView( _tabButtons[0].TabView );
+					// Select the first other tab
+					for( int other = 0; other < _tabButtons.Count; other++ )
+					{
+						if( other != i )
+						{
+							SelectView( _tabButtons[other].TabView );
+							break;
+						}
+					}
 					break;
 				}
 			}
@@ -265,10 +271,10 @@ namespace DRATEREX.Controls
 			}
 
 			/// <summary>
-			/// Every view gets the same area below the strip, starting at TABSTRIP_HEIGHT +
-			/// TABSTRIP_DIVIDER_HEIGHT = 31 pixels, so stacked views are told apart only by
-			/// visibility and z-order. The top is fixed even when the strip is docked at the
-			/// bottom. View padding trims the left, right and bottom edges but not the top.
+			/// Every view gets the same area beside the strip, which takes TABSTRIP_HEIGHT +
+			/// TABSTRIP_DIVIDER_HEIGHT = 31 pixels at the top, or at the bottom when Alignment is
+			/// Bottom, so stacked views are told apart only by visibility and z-order. View padding
+			/// trims the left, right and bottom edges but not the top.
 			/// </summary>
 			public override bool Layout( object container, LayoutEventArgs layoutEventArgs )
 			{
@@ -280,7 +286,11 @@ namespace DRATEREX.Controls
 					{
 						if( view is ViewBase )
 						{
-							Rectangle layout = System.Drawing.Rectangle.FromLTRB(
+							Rectangle layout = ( parent.Alignment == TabAlignment.Bottom ) ?
+								System.Drawing.Rectangle.FromLTRB(
+								0, 0,
+								parent.Width, parent.Height - TABSTRIP_HEIGHT - TABSTRIP_DIVIDER_HEIGHT ) :
+								System.Drawing.Rectangle.FromLTRB(
 								0, TABSTRIP_HEIGHT + TABSTRIP_DIVIDER_HEIGHT,
 								parent.Width, parent.Height );
 
@@ -292,10 +302,11 @@ namespace DRATEREX.Controls
 						}
 						else if( view is ToolStrip )
 						{
-							// The strip gets the full width and a height of 28 + 3 = 31 pixels;
-							// its position is left to its Dock setting.
+							// The strip gets the full width and a height of 28 + 3 = 31 pixels,
+							// at the top or bottom to match Alignment.
 							view.Width = parent.Width;
 							view.Height = TABSTRIP_HEIGHT + TABSTRIP_DIVIDER_HEIGHT;
+							view.Top = ( parent.Alignment == TabAlignment.Bottom ) ? parent.Height - view.Height : 0;
 						}
 					}
 					// Done
