@@ -76,12 +76,13 @@ namespace NodeInspectorCtrl
 
             base.OnApplyTemplate();
 
+            DisplayProtocolTypes.Clear();
             // Starting at int.MaxValue when the description list is empty skips the loop without
             // indexing it.
             for(i = PDProxy.DisplayHlp.clDisplayProtocolTypDesc.Any() ? 0 : int.MaxValue; i < PDProxy.DisplayHlp.clDisplayProtocolTypDesc.Count(); i++)
 			{
-				// Runs on every template application, so a re-applied template appends the
-				// protocol entries again.
+				// Runs on every template application; the list is cleared first, so a re-applied
+				// template keeps the protocol entries once.
 				DisplayProtocolTypes.Add(new SimpleComboBoxElement(i, PDProxy.DisplayHlp.clDisplayProtocolTypDesc[i]));
 			}
 
