@@ -69,8 +69,9 @@ namespace NodeInspectorCtrl
 
         public override void OnApplyTemplate()
         {
-            // Fills plug types 1 and 2. Type 0 is never offered. If the template is applied more
-            // than once, the list gets these entries added again.
+            // Fills plug types 1 and 2. Type 0 is never offered. The list is cleared first, so a
+            // template applied more than once keeps these entries once.
+            ImagePlugTypes.Clear();
             for (int typ=1; typ < 3; ++typ)
             {
                 ImagePlugTypes.Add(new SimpleComboBoxElement(typ, PDProxy.SignalHlp.clSignalImagePlugTypDesc[typ]));
