@@ -82,7 +82,9 @@ namespace NodeInspectorCtrl
         public override void OnApplyTemplate()
         {
             // Surface types 1 to 5 match the keys of _lSurfaceCtrls. Cull modes start at 0.
-            // Applying the template again adds the entries a second time.
+            // Both lists are cleared first, so applying the template again keeps the entries once.
+            SurfaceTypes.Clear();
+            CullModeTypes.Clear();
             for (int typ = 1; typ < 6; ++typ)
             {
                 SurfaceTypes.Add(new SimpleComboBoxElement(typ, PDProxy.SurfaceHlp.clSurfaceTypDesc[typ]));
@@ -108,9 +110,9 @@ namespace NodeInspectorCtrl
                 {
                     Param_SurfaceTyp = param;
                     // The value is parsed with the shared number format. A value that is not a
-                    // number throws, and a number with no registered editor leaves
-                    // SpecialParamCtrl null.
-                    SpecialParamCtrl = _lSurfaceCtrls.TryGetValue(int.Parse(param.Value, CommonHlp.cDefaultNumberFormat), out Control ctrl) ? ctrl : null;
+                    // number throws, and an empty value or a number with no registered editor
+                    // leaves SpecialParamCtrl null.
+                    SpecialParamCtrl = !string.IsNullOrEmpty(param.Value) && _lSurfaceCtrls.TryGetValue(int.Parse(param.Value, CommonHlp.cDefaultNumberFormat), out Control ctrl) ? ctrl : null;
                 }
                 else
                 {
