@@ -66,6 +66,7 @@ namespace NodeInspectorCtrl
             if (PDProxy.DllProxy.Instance.GetDisplayWarpTypList(ref srcData, ref iFilterID) == CommonState.Sucess)
 			{
                 scblst_Tmp = ApplyWarpTypes;
+                scblst_Tmp.Clear();
                 pplst_Tmp = srcData.AsParamValueStrList;
                 if (pplst_Tmp != null)
                 {
@@ -83,6 +84,7 @@ namespace NodeInspectorCtrl
             if (PDProxy.DllProxy.Instance.GetDisplayBlendTypList(ref srcData, ref iFilterID) == CommonState.Sucess)
 			{
                 scblst_Tmp = ApplyBlendTypes;
+                scblst_Tmp.Clear();
                 pplst_Tmp = srcData.AsParamValueStrList;
                 if (pplst_Tmp != null)
                 {
@@ -96,6 +98,7 @@ namespace NodeInspectorCtrl
             if (PDProxy.DllProxy.Instance.GetDisplayBlacklevelTypList(ref srcData, ref iFilterID) == CommonState.Sucess)
 			{
                 scblst_Tmp = ApplyBlacklevelTypes;
+                scblst_Tmp.Clear();
                 pplst_Tmp = srcData.AsParamValueStrList;
                 if (pplst_Tmp != null)
                 {
