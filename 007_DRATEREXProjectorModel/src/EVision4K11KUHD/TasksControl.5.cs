@@ -702,13 +702,19 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
         internal void ExecuteMouseCommand(ProjectorCommand command)
         {
             Capture = true;
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                Application.DoEvents();
-                Thread.Sleep(100);
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
 
