@@ -1155,21 +1155,26 @@ namespace DRATEREX.Projector.Model.EVision6900
             Capture = true;
 
             // loop while the left key is pressed
-            while ((System.Windows.Forms.Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                // send the command
-                _selectedProjector.SendCommand(command);
+                while ((System.Windows.Forms.Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    // send the command
+                    _selectedProjector.SendCommand(command);
 
-                // allow the app to process things which would look like a pseudo thread
-                // has to be looped
-                System.Windows.Forms.Application.DoEvents();
+                    // allow the app to process things which would look like a pseudo thread
+                    // has to be looped
+                    System.Windows.Forms.Application.DoEvents();
 
-                // sleep for #ms
-                System.Threading.Thread.Sleep(100);
+                    // sleep for #ms
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-
-            // release the mouse to resume normal processing
-            Capture = false;
+            finally
+            {
+                // release the mouse to resume normal processing
+                Capture = false;
+            }
         }
 
         // callback function for providing a callback on using control.invoke. Makes returning data across threads possible.
