@@ -779,13 +779,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.Capture = true;
             // The button state is read from Control.MouseButtons, so the loop ends on release even
             // if no mouse-up event reaches this control.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(100);
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         /// <summary>
