@@ -749,12 +749,15 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120 {
 		/// </summary>
 		internal void ExecuteMouseCommand(ProjectorCommand command) {
 			Capture = true;
-			while ((Control.MouseButtons & MouseButtons.Left) != 0) {
-				_selectedProjector.SendCommand(command);
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(100);
+			try {
+				while ((Control.MouseButtons & MouseButtons.Left) != 0) {
+					_selectedProjector.SendCommand(command);
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(100);
+				}
+			} finally {
+				Capture = false;
 			}
-			Capture = false;
 		}
 
 		/// <summary>
