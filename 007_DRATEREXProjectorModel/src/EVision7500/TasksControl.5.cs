@@ -673,13 +673,13 @@ namespace DRATEREX.Projector.Model.EVision7500
 
 			paramEBAlignPattern.Value	= Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 
-			paramEBWidthT.Value		= paramEBWidthT.ParameterInfo.Default;
+			paramEBWidthT.Value		= this._projector.EdgeBlendTop == 0 ? EB_WIDTH_OFF : this._projector.EdgeBlendTop;
 
-			paramEBWidthB.Value		= paramEBWidthB.ParameterInfo.Default;
+			paramEBWidthB.Value		= this._projector.EdgeBlendBottom == 0 ? EB_WIDTH_OFF : this._projector.EdgeBlendBottom;
 
-			paramEBWidthL.Value		= paramEBWidthL.ParameterInfo.Default;
+			paramEBWidthL.Value		= this._projector.EdgeBlendLeft == 0 ? EB_WIDTH_OFF : this._projector.EdgeBlendLeft;
 
-			paramEBWidthR.Value		= paramEBWidthR.ParameterInfo.Default;
+			paramEBWidthR.Value		= this._projector.EdgeBlendRight == 0 ? EB_WIDTH_OFF : this._projector.EdgeBlendRight;
 
 			paramEBBLUT.Value		= paramEBBLUT.ParameterInfo.Default;
 
@@ -1037,21 +1037,26 @@ namespace DRATEREX.Projector.Model.EVision7500
 			// held down.
 			this.Capture = true;
 
-			while ((MouseButtons & MouseButtons.Left) != 0)
-
+			try
 			{
+				while ((MouseButtons & MouseButtons.Left) != 0)
 
-				this._projector.SendCommand(command);
+				{
 
-				// Pumps messages so the UI stays responsive and the button state is refreshed
-				// while the loop blocks the UI thread.
-				Application.DoEvents();
+					this._projector.SendCommand(command);
 
-				System.Threading.Thread.Sleep(100);
+					// Pumps messages so the UI stays responsive and the button state is refreshed
+					// while the loop blocks the UI thread.
+					Application.DoEvents();
 
+					System.Threading.Thread.Sleep(100);
+
+				}
 			}
-
-			this.Capture = false;
+			finally
+			{
+				this.Capture = false;
+			}
 
 		}
 
