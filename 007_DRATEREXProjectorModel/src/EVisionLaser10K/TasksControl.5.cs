@@ -655,10 +655,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       // Update controls
       paramEBStatus.Value = Convert.ToBoolean(paramEBStatus.ParameterInfo.Default);
       paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
-      paramEBWidthT.Value = (Int32)paramEBWidthT.ParameterInfo.Default;
-      paramEBWidthB.Value = (Int32)paramEBWidthB.ParameterInfo.Default;
-      paramEBWidthL.Value = (Int32)paramEBWidthL.ParameterInfo.Default;
-      paramEBWidthR.Value = (Int32)paramEBWidthR.ParameterInfo.Default;
+      paramEBWidthT.Value = _selectedProjector.EdgeBlendTop == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendTop;
+      paramEBWidthB.Value = _selectedProjector.EdgeBlendBottom == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendBottom;
+      paramEBWidthL.Value = _selectedProjector.EdgeBlendLeft == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendLeft;
+      paramEBWidthR.Value = _selectedProjector.EdgeBlendRight == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendRight;
       paramEBBLUT.Value = (Int32)paramEBBLUT.ParameterInfo.Default;
       paramEBBLUB.Value = (Int32)paramEBBLUB.ParameterInfo.Default;
       paramEBBLUL.Value = (Int32)paramEBBLUL.ParameterInfo.Default;
@@ -819,13 +819,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
       // command about every 100 ms. Holding for 1 second therefore sends it about 10 times.
       // DoEvents keeps the form painting during the loop, and Capture keeps mouse input on this
       // control while the button is down.
-      while ((Control.MouseButtons & MouseButtons.Left) != 0)
+      try
       {
-        _selectedProjector.SendCommand(command);
-        Application.DoEvents();
-        System.Threading.Thread.Sleep(100);
+        while ((Control.MouseButtons & MouseButtons.Left) != 0)
+        {
+          _selectedProjector.SendCommand(command);
+          Application.DoEvents();
+          System.Threading.Thread.Sleep(100);
+        }
       }
-      this.Capture = false;
+      finally
+      {
+        this.Capture = false;
+      }
     }
 
     // Invoke an action on the main thread.
