@@ -415,10 +415,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
 			paramEBStatus.Value = _projector.EdgeBlendStatus;
 			paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
-			paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
-			paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
-			paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
-			paramEBWidthR.Value = paramEBWidthR.ParameterInfo.Default;
+			paramEBWidthT.Value = _projector.EdgeBlendTop == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendTop;
+			paramEBWidthB.Value = _projector.EdgeBlendBottom == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendBottom;
+			paramEBWidthL.Value = _projector.EdgeBlendLeft == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendLeft;
+			paramEBWidthR.Value = _projector.EdgeBlendRight == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendRight;
 
 			paramEBBLUT.Value = paramEBBLUT.ParameterInfo.Default;
 			paramEBBLUB.Value = paramEBBLUB.ParameterInfo.Default;
@@ -570,14 +570,19 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 			// The command repeats about every 100 ms for as long as the left button is held.
 			// DoEvents keeps the UI responsive during the loop, and mouse capture keeps
 			// button-release tracking on this control even if the pointer leaves it.
-			while ((MouseButtons & MouseButtons.Left) != 0 )
+			try
 			{
-                _projector.SendCommand(command);
-                Application.DoEvents();
-				System.Threading.Thread.Sleep(100);
+				while ((MouseButtons & MouseButtons.Left) != 0 )
+				{
+                    _projector.SendCommand(command);
+                    Application.DoEvents();
+					System.Threading.Thread.Sleep(100);
+				}
 			}
-	
-			this.Capture = false;
+			finally
+			{
+				this.Capture = false;
+			}
 		}
 
 		internal void ThreadSafeCallback(Delegate callBack, object[] args)
