@@ -454,10 +454,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 
             paramEBStatus.Value = _projector.EdgeBlendStatus;
             paramEBAlignPattern.Value = _projector.EdgeBlendAlignPattern;
-            paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
-            paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
-            paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
-            paramEBWidthR.Value = paramEBWidthR.ParameterInfo.Default;
+            paramEBWidthT.Value = _projector.EdgeBlendTop == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendTop;
+            paramEBWidthB.Value = _projector.EdgeBlendBottom == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendBottom;
+            paramEBWidthL.Value = _projector.EdgeBlendLeft == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendLeft;
+            paramEBWidthR.Value = _projector.EdgeBlendRight == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendRight;
 
             paramEBBLUT.Value = paramEBBLUT.ParameterInfo.Default;
             paramEBBLUB.Value = paramEBBLUB.ParameterInfo.Default;
@@ -638,17 +638,23 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             // Capture keeps mouse input routed to this control while the button is held, even if
             // the pointer leaves it.
             Capture = true;
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                // The command repeats about every 100 ms while the button is down. Holding it for
-                // one second sends roughly ten commands.
-                _projector.SendCommand(command);
-                // DoEvents keeps messages flowing, so the UI stays responsive and the button
-                // release ends the loop.
-                Application.DoEvents();
-                Thread.Sleep(100);
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    // The command repeats about every 100 ms while the button is down. Holding it for
+                    // one second sends roughly ten commands.
+                    _projector.SendCommand(command);
+                    // DoEvents keeps messages flowing, so the UI stays responsive and the button
+                    // release ends the loop.
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         internal void ThreadSafeCallback(Delegate callBack, params Object[] args)
