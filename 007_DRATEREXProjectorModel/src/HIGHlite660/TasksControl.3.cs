@@ -302,13 +302,17 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                 this.InitializeTaskPanes(viewElement);
 
                 // A category page that was already showing is read again so it reflects the newly
-                // selected projector rather than the previous one.
-                if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome)
+                // selected projector rather than the previous one. DisplayTaskPane sets the page's
+                // enabled state itself, and a page waiting for its read stays disabled.
+                if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome && _selectedProjector != null)
+                {
                     this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
+                    return;
+                }
             }
 
-            // Runs on every path that has a projector, so a disconnected or locked view ends with
-            // the current page disabled.
+            // Runs for the home page, for a disconnected or locked view and for a view without
+            // this model's projector; the last two end with the current page disabled.
             this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(_selectedcategory);            
 		}
 
