@@ -419,6 +419,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 		{
 			switch (category)
 			{
+				case CommandCategory.Laser:
 				case CommandCategory.LaserSettings:
 				case CommandCategory.ImageLaser:
 					UpdateLaserTaskPaneUI();
