@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             CommandCategory category = (CommandCategory)taskPane.Tag;
             this.panelGroupContainer.SelectedPanel = taskPane;
 
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && this._projector != null)
             {
                 AsyncStateData state = new AsyncStateData(category, this._selectedView, taskPane);
 
@@ -536,6 +536,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
         {
             switch (category)
             {
+                case CommandCategory.Laser:
                 case CommandCategory.LaserSetup:
                     this.UpdateLaserTaskPaneUI();
                     break;
