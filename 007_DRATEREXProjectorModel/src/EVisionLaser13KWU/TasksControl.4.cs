@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
 
             panelGroupContainer.SelectedPanel = taskPane;
             // Main has no settings group to read, so selecting it only switches the visible panel.
-            if (category != CommandCategory.Main)
+            if (category != CommandCategory.Main && _projector != null)
             {
                 AsyncStateData data = new AsyncStateData(category, _selectedView, taskPane);
                 // A false return means the data is not ready yet. The pane stays disabled with a
