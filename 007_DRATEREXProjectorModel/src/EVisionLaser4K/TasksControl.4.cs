@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             panelGroupContainer.SelectedPanel = taskPane;
 
             // Panes tagged NONE have no settings group to read, so they are only shown.
-            if (category != CommandCategory.NONE)
+            if (category != CommandCategory.NONE && _projector != null)
             {
                 // The category, view and pane travel with the request so the callback can update
                 // the pane that asked, even if the selection has changed since.
