@@ -130,22 +130,27 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             //Add Control Call Back
             Capture = true;
 
-            //Add a loop when mouse down.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                // Each repeat is sent synchronously, unlike the single-shot overload that begins a
-                // non-blocking send.
-                _selectedProjector.SendCommand(command);
+                //Add a loop when mouse down.
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    // Each repeat is sent synchronously, unlike the single-shot overload that begins a
+                    // non-blocking send.
+                    _selectedProjector.SendCommand(command);
 
-                //Process UI Events.
-                Application.DoEvents();
+                    //Process UI Events.
+                    Application.DoEvents();
 
-                //Thread.Sleep.
-                System.Threading.Thread.Sleep(100);
+                    //Thread.Sleep.
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-
-            //Remove Control Call Back.
-            Capture = false;
+            finally
+            {
+                //Remove Control Call Back.
+                Capture = false;
+            }
         }
 
         /// <summary>
