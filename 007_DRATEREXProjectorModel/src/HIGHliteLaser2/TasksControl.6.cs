@@ -517,11 +517,12 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             _selectedProjector.EdgeBlendGammaAdjust = paramEBGammaAdjust.ParameterInfo.Default;
             _selectedProjector.EdgeBlendBluGammaAdjust = paramEBBLUGammaAdjust.ParameterInfo.Default;
 
-            // Only the width and black-level controls are updated here.
-            paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
-            paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
-            paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
-            paramEBWidthR.Value = paramEBWidthR.ParameterInfo.Default;
+            // The controls take the reset values; a width of 0 shows as EB_WIDTH_OFF, as
+            // DisplayTaskPaneParameters shows it.
+            paramEBWidthT.Value = _selectedProjector.EdgeBlendTop == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendTop;
+            paramEBWidthB.Value = _selectedProjector.EdgeBlendBottom == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendBottom;
+            paramEBWidthL.Value = _selectedProjector.EdgeBlendLeft == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendLeft;
+            paramEBWidthR.Value = _selectedProjector.EdgeBlendRight == 0 ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendRight;
             paramEBBLUT.Value = paramEBBLUT.ParameterInfo.Default;
             paramEBBLUB.Value = paramEBBLUB.ParameterInfo.Default;
             paramEBBLUL.Value = paramEBBLUL.ParameterInfo.Default;
@@ -683,18 +684,24 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         {
             // Mouse capture.
             this.Capture = true;
-            // Control.MouseButtons reads the live button state, so the loop ends as soon as the
-            // button is released.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _selectedProjector.SendCommand(command);
-                // DoEvents keeps the message loop running inside this loop. Without it the window
-                // would freeze and the button release would not be processed. Because of it, other
-                // UI events can also run in the middle of this method.
-                Application.DoEvents();
-                Thread.Sleep(100);
+                // Control.MouseButtons reads the live button state, so the loop ends as soon as the
+                // button is released.
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _selectedProjector.SendCommand(command);
+                    // DoEvents keeps the message loop running inside this loop. Without it the window
+                    // would freeze and the button release would not be processed. Because of it, other
+                    // UI events can also run in the middle of this method.
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         
