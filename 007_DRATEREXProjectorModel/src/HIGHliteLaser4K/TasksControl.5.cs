@@ -344,10 +344,10 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             _projector.EdgeBlendBluRed = paramEBBLURed.ParameterInfo.Default;
             _projector.EdgeBlendBluGreen = paramEBBLUGreen.ParameterInfo.Default;
             _projector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
-            paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
-            paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
-            paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
-            paramEBWidthR.Value = paramEBWidthR.ParameterInfo.Default;
+            paramEBWidthT.Value = (_projector.EdgeBlendTop == 0) ? EB_WIDTH_OFF : _projector.EdgeBlendTop;
+            paramEBWidthB.Value = (_projector.EdgeBlendBottom == 0) ? EB_WIDTH_OFF : _projector.EdgeBlendBottom;
+            paramEBWidthL.Value = (_projector.EdgeBlendLeft == 0) ? EB_WIDTH_OFF : _projector.EdgeBlendLeft;
+            paramEBWidthR.Value = (_projector.EdgeBlendRight == 0) ? EB_WIDTH_OFF : _projector.EdgeBlendRight;
             paramEBBLUT.Value = paramEBBLUT.ParameterInfo.Default;
             paramEBBLUB.Value = paramEBBLUB.ParameterInfo.Default;
             paramEBBLUL.Value = paramEBBLUL.ParameterInfo.Default;
@@ -458,15 +458,21 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
         internal void ExecuteMouseCommand(ProjectorCommand command)
         {
             Capture = true;
-            // Control.MouseButtons reads the live button state rather than a queued event, which
-            // is why the loop can see the release.
-            while ((MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                Application.DoEvents();
-                Thread.Sleep(100);
+                // Control.MouseButtons reads the live button state rather than a queued event, which
+                // is why the loop can see the release.
+                while ((MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
         /// <summary>
         /// Marshals the callback onto the UI thread. It is dropped silently if the handle does not
