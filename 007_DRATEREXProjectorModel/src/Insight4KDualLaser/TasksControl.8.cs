@@ -1360,7 +1360,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
 		this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
 		this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
-		this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 80f));
+		this.tableLayoutTCGD1.RowStyles.Add(new System.Windows.Forms.RowStyle());
 		this.tableLayoutTCGD1.Size = new System.Drawing.Size(217, 122);
 		this.tableLayoutTCGD1.TabIndex = 6;
 		this.tableLayoutTCGD1.Tag = "XC";
