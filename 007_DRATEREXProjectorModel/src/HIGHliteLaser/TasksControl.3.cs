@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
 
         /// <summary>
         /// Re-evaluates which controls are enabled for a category from the values currently shown.
-        /// Plain Laser is not routed here; only ProLaser updates the laser-power control.
+        /// Laser and ProLaser both update the laser-power control.
         /// </summary>
         internal void UpdateTaskPaneUI(CommandCategory category)
         {
@@ -780,9 +780,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             _selectedProjector.EdgeBlendBluGreen = paramEBBLUGreen.ParameterInfo.Default;
             _selectedProjector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
 
-            // The status and align-pattern controls are not reset here, only the model is. The
-            // _internalChanging flag is also not set, so these assignments can fire change
-            // handlers.
+            // The status and align-pattern controls take the model's reset values last. The
+            // _internalChanging flag is not set, so these assignments can fire change handlers.
             paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
             paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
             paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
