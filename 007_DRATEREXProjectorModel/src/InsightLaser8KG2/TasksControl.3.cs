@@ -721,15 +721,21 @@ namespace DRATEREX.Projector.Model.InsightLaser8KG2
             // is released; holding for one second sends about 10 commands. DoEvents lets messages
             // be processed on the UI thread so MouseButtons can change and the loop can end.
             Capture = true;  //获得鼠标的捕获
-            while (MouseButtons.HasFlag(MouseButtons.Left))
+            try
             {
-                _projector.SendCommand(command);  //发送鼠标指令
-                Application.DoEvents();
-                Thread.Sleep(100);
+                while (MouseButtons.HasFlag(MouseButtons.Left))
+                {
+                    _projector.SendCommand(command);  //发送鼠标指令
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            // Capture must be released once the button is up, otherwise the control keeps
-            // receiving all mouse input.
-            Capture = false;
+            finally
+            {
+                // Capture must be released once the button is up, otherwise the control keeps
+                // receiving all mouse input.
+                Capture = false;
+            }
         }
 
         /// <summary>
