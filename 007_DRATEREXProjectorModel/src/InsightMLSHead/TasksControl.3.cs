@@ -271,13 +271,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         {
             // (may issue several commands in a row)
             this.Capture = true;
-            while (MouseButtons.HasFlag(MouseButtons.Left))
+            try
             {
-                _selectedProjector.SendCommand(command);
-                Application.DoEvents();
-                Thread.Sleep(100);
+                while (MouseButtons.HasFlag(MouseButtons.Left))
+                {
+                    _selectedProjector.SendCommand(command);
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         /// <summary>
