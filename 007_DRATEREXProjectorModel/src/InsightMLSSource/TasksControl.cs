@@ -1149,15 +1149,21 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
             // it works as a press-and-hold repeat. Holding for about one second sends roughly ten
             // commands.
             this.Capture = true;
-            while ((Control.MouseButtons & MouseButtons.Left) == MouseButtons.Left)
+            try
             {
-                this._selectedProjector.SendCommand(command);
-                // Pumping messages lets the window keep painting and processing input while the
-                // loop runs on the UI thread.
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(100);
+                while ((Control.MouseButtons & MouseButtons.Left) == MouseButtons.Left)
+                {
+                    this._selectedProjector.SendCommand(command);
+                    // Pumping messages lets the window keep painting and processing input while the
+                    // loop runs on the UI thread.
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         /// <summary>
