@@ -600,17 +600,23 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		{
 			// Intercept the mouse controls till we let go of the left button
 			this.Capture = true;
-			// The command repeats about every 100 ms for as long as the left button is held. A
-			// quick click still sends it once if the button is down on entry.
-			while ((Control.MouseButtons & MouseButtons.Left) != 0)
+			try
 			{
-				_selectedProjector.SendCommand(command);
-				// DoEvents keeps the UI painting and lets the button state update. Without it the
-				// loop would spin on a frozen form.
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(100);
+				// The command repeats about every 100 ms for as long as the left button is held. A
+				// quick click still sends it once if the button is down on entry.
+				while ((Control.MouseButtons & MouseButtons.Left) != 0)
+				{
+					_selectedProjector.SendCommand(command);
+					// DoEvents keeps the UI painting and lets the button state update. Without it the
+					// loop would spin on a frozen form.
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(100);
+				}
 			}
-			this.Capture = false;
+			finally
+			{
+				this.Capture = false;
+			}
 		}
 
 		/// <summary>
