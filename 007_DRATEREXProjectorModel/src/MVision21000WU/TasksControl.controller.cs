@@ -593,14 +593,20 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 			// Mouse capture keeps mouse input on this control even if the pointer leaves it while
 			// held.
 			Capture = true;
-			while ((Control.MouseButtons & MouseButtons.Left)!=0)
+			try
 			{
-				_selectedProjector.SendCommand(command);
-				// Pumps messages so the UI stays responsive while the loop runs on the UI thread.
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(100);
+				while ((Control.MouseButtons & MouseButtons.Left)!=0)
+				{
+					_selectedProjector.SendCommand(command);
+					// Pumps messages so the UI stays responsive while the loop runs on the UI thread.
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(100);
+				}
 			}
-			Capture = false;
+			finally
+			{
+				Capture = false;
+			}
 		}
 		#endregion
 		
