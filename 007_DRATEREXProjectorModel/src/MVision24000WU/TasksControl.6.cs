@@ -667,13 +667,19 @@ namespace DRATEREX.Projector.Model.MVision24000WU
 		internal void ExecuteMouseCommand(ProjectorCommand command)
 		{
 			Capture = true;
-			while ((Control.MouseButtons & MouseButtons.Left) != 0)
+			try
 			{
-				_selectedProjector.SendCommand(command);
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(100);
+				while ((Control.MouseButtons & MouseButtons.Left) != 0)
+				{
+					_selectedProjector.SendCommand(command);
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(100);
+				}
 			}
-			Capture = false;
+			finally
+			{
+				Capture = false;
+			}
 		}
 
 		/// <summary>
