@@ -117,18 +117,24 @@ public partial class TasksControl : System.Windows.Forms.UserControl, ITasksCont
     internal void ExecuteMouseCommand(DRATEREX.Tools.ProjectorCommand command)
     {
         Capture = true;
-        while ((System.Windows.Forms.Control.MouseButtons & System.Windows.Forms.MouseButtons.Left) != 0)
+        try
         {
-            // One send roughly every 100 ms, so a one-second hold sends about ten commands.
-            // Exceptions from SendCommand are not caught here, and if one is thrown Capture stays
-            // true.
-            _selectedProjector.SendCommand(command);
-            // Pumps messages so the UI stays responsive and the mouse button state keeps updating
-            // during the loop. Reentrant events can run inside this call.
-            System.Windows.Forms.Application.DoEvents();
-            System.Threading.Thread.Sleep(100);
+            while ((System.Windows.Forms.Control.MouseButtons & System.Windows.Forms.MouseButtons.Left) != 0)
+            {
+                // One send roughly every 100 ms, so a one-second hold sends about ten commands.
+                // Exceptions from SendCommand are not caught here; the finally below still releases
+                // Capture.
+                _selectedProjector.SendCommand(command);
+                // Pumps messages so the UI stays responsive and the mouse button state keeps updating
+                // during the loop. Reentrant events can run inside this call.
+                System.Windows.Forms.Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+            }
         }
-        Capture = false;
+        finally
+        {
+            Capture = false;
+        }
     }
 
 
