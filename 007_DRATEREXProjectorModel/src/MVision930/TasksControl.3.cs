@@ -351,9 +351,9 @@ namespace DRATEREX.Projector.Model.MVision930
             _selectedProjector.EdgeBlendBluGreen = paramEBBLUGreen.ParameterInfo.Default;
             _selectedProjector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
 
-            // Only the width and black-level controls are written back here, using the defaults
-            // directly rather than reading them back from the model. Unlike the warp reset, no
-            // message pumping happens before the command.
+            // The width, black-level, status and align-pattern controls are written back here,
+            // using the defaults directly rather than reading them back from the model. Unlike the
+            // warp reset, no message pumping happens before the command.
             paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
             paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
             paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
@@ -537,21 +537,26 @@ namespace DRATEREX.Projector.Model.MVision930
             // even if the pointer leaves it.
             Capture = true;
 
-            // Control.MouseButtons reads the live button state, so the loop repeats the command
-            // until the left button is released. If the button is already up on entry, nothing is
-            // sent.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                // Each send is synchronous. Holding for about one second gives at most about ten
-                // sends, because each pass also spends the send time and a 100 ms sleep.
-                _selectedProjector.SendCommand(command);
-                // Pumping messages keeps the UI responsive and lets the release be seen. Other
-                // event handlers can run inside this loop.
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(100);
+                // Control.MouseButtons reads the live button state, so the loop repeats the command
+                // until the left button is released. If the button is already up on entry, nothing is
+                // sent.
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    // Each send is synchronous. Holding for about one second gives at most about ten
+                    // sends, because each pass also spends the send time and a 100 ms sleep.
+                    _selectedProjector.SendCommand(command);
+                    // Pumping messages keeps the UI responsive and lets the release be seen. Other
+                    // event handlers can run inside this loop.
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         //#ThreadSafe Methods#
