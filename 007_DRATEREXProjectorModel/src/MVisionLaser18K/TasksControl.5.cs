@@ -603,13 +603,19 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
         internal void ExecuteMouseCommand(ProjectorCommand command)
         {
             this.Capture = true;
-            while ((System.Windows.Forms.Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                this._projector.SendCommand(command);
-                System.Windows.Forms.Application.DoEvents();
-                System.Threading.Thread.Sleep(100);
+                while ((System.Windows.Forms.Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    this._projector.SendCommand(command);
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         /// <summary>
