@@ -779,18 +779,24 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
             // Capturing the mouse keeps the button state tracked even if the pointer leaves the
             // control while held, so the repeat loop still ends on release.
             Capture = true;
-            while ((MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _selectedProjector.SendCommand(command);
-                // Pumping messages inside the loop is what lets MouseButtons change; without it
-                // the loop never sees the button released and the UI stops repainting.
-                Application.DoEvents(); // -> needed, otherwise this hangs!
-                // Sleep-wait gap between repeated sends while the left button is held; the
-                // existing note says sending faster than every 100 ms freezes the command queue,
-                // so do not shorten it.
-                System.Threading.Thread.Sleep(100); // -> faster then 100ms freezes the command queue!
+                while ((MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _selectedProjector.SendCommand(command);
+                    // Pumping messages inside the loop is what lets MouseButtons change; without it
+                    // the loop never sees the button released and the UI stops repainting.
+                    Application.DoEvents(); // -> needed, otherwise this hangs!
+                    // Sleep-wait gap between repeated sends while the left button is held; the
+                    // existing note says sending faster than every 100 ms freezes the command queue,
+                    // so do not shorten it.
+                    System.Threading.Thread.Sleep(100); // -> faster then 100ms freezes the command queue!
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         #endregion  // Execute Commands
