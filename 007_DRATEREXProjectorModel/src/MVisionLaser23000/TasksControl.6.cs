@@ -557,20 +557,26 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
 			// mouse button in mosaic warp calibration mode.
 			this.Capture = true;
 
-			// Blocks the UI thread while the left button is held, resending the command every 100
-			// ms; Application.DoEvents keeps messages pumping so the release and other input can
-			// still be seen. Re-entrancy is possible here because DoEvents can dispatch other
-			// handlers mid-loop.
-			while ((Control.MouseButtons & MouseButtons.Left) != 0)
+			try
 			{
-				// keep doing mouse-button hold-action, until the button is released
-				_selectedProjector.SendCommand(command);
-				// Without this pump the window would stop repainting and the loop would only be
-				// left when the button state itself changes.
-				Application.DoEvents();
-				Thread.Sleep(100);
+				// Blocks the UI thread while the left button is held, resending the command every 100
+				// ms; Application.DoEvents keeps messages pumping so the release and other input can
+				// still be seen. Re-entrancy is possible here because DoEvents can dispatch other
+				// handlers mid-loop.
+				while ((Control.MouseButtons & MouseButtons.Left) != 0)
+				{
+					// keep doing mouse-button hold-action, until the button is released
+					_selectedProjector.SendCommand(command);
+					// Without this pump the window would stop repainting and the loop would only be
+					// left when the button state itself changes.
+					Application.DoEvents();
+					Thread.Sleep(100);
+				}
 			}
-			this.Capture = false;
+			finally
+			{
+				this.Capture = false;
+			}
 		}
         #endregion
 
