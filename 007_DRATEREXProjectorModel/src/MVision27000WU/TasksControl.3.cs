@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                 // Cleared by the default case and by read-only LanMac, so neither is written.
                 bool known = true;
                 // Any exception from here on, including a null sender or a failed cast of Value,
-                // is swallowed by the empty catch below, so the change is silently dropped.
+                // is shown to the user by the catch below, and the change is not written.
                 ParameterControl control = sender as ParameterControl;
                 try
                 {
@@ -567,8 +567,9 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         _selectedProjector.BeginWriteParameter(control.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(this, ex.Message);
                 }
             }
         }
