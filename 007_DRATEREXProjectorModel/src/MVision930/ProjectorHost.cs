@@ -847,8 +847,7 @@ namespace DRATEREX.Projector.Model.MVision930
 		public override Boolean Connect(ProjectorInformation projectorInfo)
 		{
 			// The base class makes the connection first; IsConnected then decides whether the
-			// simulated state is set up. Both branches return true, so callers must check
-			// IsConnected to learn the outcome.
+			// simulated state is set up, and it is also what is returned.
 			base.Connect(projectorInfo);
 
 			if (IsConnected)
@@ -871,7 +870,7 @@ namespace DRATEREX.Projector.Model.MVision930
 				// the values left from before on a reconnect.
 				UpdateProjectorStatus(_power, _pictureMute);
 			}
-			return true;
+			return IsConnected;
 		}
 
 		/// <summary>
