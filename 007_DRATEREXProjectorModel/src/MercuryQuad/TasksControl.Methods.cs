@@ -707,10 +707,10 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 			_selectedProjector.EdgeBlendBluGreen = paramEBBLUGreen.ParameterInfo.Default;
 			_selectedProjector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
 
-			paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
-			paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
-			paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
-			paramEBWidthR.Value = paramEBWidthR.ParameterInfo.Default;
+			paramEBWidthT.Value = (_selectedProjector.EdgeBlendTop == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendTop;
+			paramEBWidthB.Value = (_selectedProjector.EdgeBlendBottom == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendBottom;
+			paramEBWidthL.Value = (_selectedProjector.EdgeBlendLeft == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendLeft;
+			paramEBWidthR.Value = (_selectedProjector.EdgeBlendRight == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendRight;
 			paramEBBLUT.Value = paramEBBLUT.ParameterInfo.Default;
 			paramEBBLUB.Value = paramEBBLUB.ParameterInfo.Default;
 			paramEBBLUL.Value = paramEBBLUL.ParameterInfo.Default;
@@ -863,14 +863,19 @@ namespace DRATEREX.Projector.Model.MercuryQuad
 		internal void ExecuteMouseCommand(ProjectorCommand command)
 		{
 			this.Capture = true;
-			while ((Control.MouseButtons & MouseButtons.Left) != 0)
+			try
 			{
-				_selectedProjector.SendCommand(command);
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(100);
+				while ((Control.MouseButtons & MouseButtons.Left) != 0)
+				{
+					_selectedProjector.SendCommand(command);
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(100);
+				}
 			}
-
-			this.Capture = false;
+			finally
+			{
+				this.Capture = false;
+			}
 		}
 
 		/// <summary>
