@@ -543,14 +543,19 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
         {
             this.Capture = true;
 
-            while ((MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                Application.DoEvents();
-                Thread.Sleep(100);
+                while ((MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         public void SelectHomeTaskPane()
