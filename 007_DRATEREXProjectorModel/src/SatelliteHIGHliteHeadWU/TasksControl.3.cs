@@ -550,16 +550,22 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             Capture = true;
             // Control.MouseButtons reads the live button state, so the loop ends as soon as the
             // left button is released.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                // DoEvents keeps the UI painting and processing input during the loop.
-                Application.DoEvents();
-                // With a 100 ms pause the command repeats about ten times per second while the
-                // button is held.
-                Thread.Sleep(100);
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    // DoEvents keeps the UI painting and processing input during the loop.
+                    Application.DoEvents();
+                    // With a 100 ms pause the command repeats about ten times per second while the
+                    // button is held.
+                    Thread.Sleep(100);
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         /// <summary>
@@ -804,7 +810,7 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
             CommandCategory category = (CommandCategory)taskPane.Tag;
             panelGroupContainer.SelectedPanel = taskPane;
             // Home (None) has nothing to read from the device, so it is only shown.
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _projector != null)
             {
                 AsyncStateData state = new AsyncStateData(category, _selectedView, taskPane);
                 // A false result means the settings are being read asynchronously. The pane stays
