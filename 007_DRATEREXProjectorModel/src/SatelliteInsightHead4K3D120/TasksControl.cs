@@ -394,7 +394,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D120 {
                     UpdateTaskPaneUI(state.Category);
 
                     // Update task pane state.
-                    this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+                    if(state.Category == _selectedcategory)
+                        this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
             }
             else {
