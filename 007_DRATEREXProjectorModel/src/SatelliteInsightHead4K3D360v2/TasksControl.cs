@@ -356,7 +356,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
                     // The enabled state is recomputed only after the fresh values are displayed
                     // and the UI updated, so the pane does not become editable while it still
                     // shows old data.
-                    this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
+                    if (state.Category == _selectedcategory)
+                        this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
                 }
             }
             else if (state.ViewElement == _selectedView)
