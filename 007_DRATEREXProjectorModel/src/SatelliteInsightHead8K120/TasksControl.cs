@@ -406,7 +406,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead8K120
 
                 // The visible panel is enabled or disabled only after its values are shown, so the
                 // user cannot edit controls that still hold stale values.
-                this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);                
+                if (asyncState.Category == _selectedcategory)
+                    this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);                
             }
         }
         
