@@ -409,9 +409,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4K
 					
 					// Update UI
 					this.UpdateTaskPaneUI(state.Category);
-					// Only non-Status reads set the panel's Enabled state. A Status read refreshes
-					// values but leaves Enabled as it was.
-					panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
+					// Only non-Status reads of the panel's own category set its Enabled state. A
+					// Status read refreshes values but leaves Enabled as it was.
+					if (state.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(state.Category);
 				}
 			}
 			else
