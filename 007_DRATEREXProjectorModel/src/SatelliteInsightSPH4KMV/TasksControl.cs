@@ -359,7 +359,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
                     UpdateTaskPaneUI(asyncStateData.Category);
                     // Enabled is set after the parameters are displayed, so the pane is not
                     // enabled before its values are shown.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
+                    if (asyncStateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncStateData.Category);
                 }
             }
             else if (asyncStateData.ViewElement == _selectedView)
