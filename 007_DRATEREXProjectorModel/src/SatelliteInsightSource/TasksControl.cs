@@ -251,8 +251,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSource
                     UpdateTaskPaneUI(asyncData.Category);
                     // This re-enables a pane that DisplayTaskPane or RefreshTaskPane disabled
                     // while the read was pending, as long as the view is still connected and
-                    // unlocked.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
+                    // unlocked and the read is the one of the pane shown now.
+                    if (asyncData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncData.Category);
                 }
             }
         }
