@@ -251,7 +251,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSourceV2
                 {
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+                    if (state.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
                 
             }
