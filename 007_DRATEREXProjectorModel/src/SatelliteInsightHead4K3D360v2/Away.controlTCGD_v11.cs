@@ -495,7 +495,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360v2
       this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
       this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
       this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
-      this.tableLayoutTCGD1.RowStyles.Add(new RowStyle(SizeType.Absolute, 80f));
+      this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
       this.tableLayoutTCGD1.Size = new Size(217, 122);
       this.tableLayoutTCGD1.TabIndex = 6;
       this.tableLayoutTCGD1.Tag = (object) "XC";
