@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightSPH4KMV
 			this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
 			this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
 			this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
-			this.tableLayoutTCGD1.RowStyles.Add(new RowStyle(SizeType.Absolute, 80.0f));
+			this.tableLayoutTCGD1.RowStyles.Add(new RowStyle());
 			this.tableLayoutTCGD1.Size = new Size(217, 122);
 			this.tableLayoutTCGD1.TabIndex = 6;
 			this.tableLayoutTCGD1.Tag = "XC";
