@@ -448,17 +448,21 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
             // Capture mouse events.
             Capture = true;
             // Loop until a mouse button is release
-            while (((MouseButtons & MouseButtons.Left) != 0)) {
-                // Each send is synchronous, so the loop pace is the send time plus the 100 ms
-                // delay.
-                _projector.SendCommand(command);
-                // Pumps messages so the UI stays live while the loop runs on the UI thread.
-                Application.DoEvents();
-                // Delay between commands
-                Thread.Sleep(100);
+            try {
+                while (((MouseButtons & MouseButtons.Left) != 0)) {
+                    // Each send is synchronous, so the loop pace is the send time plus the 100 ms
+                    // delay.
+                    _projector.SendCommand(command);
+                    // Pumps messages so the UI stays live while the loop runs on the UI thread.
+                    Application.DoEvents();
+                    // Delay between commands
+                    Thread.Sleep(100);
+                }
             }
-            // Release the mouse
-            Capture = false;
+            finally {
+                // Release the mouse
+                Capture = false;
+            }
         }
         public void SelectHomeTaskPane() {
             panelGroupContainer.SelectedPanel = taskPaneHome;
@@ -560,6 +564,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                 // yields null.
                 _projector = viewElement.Projector as Projector;
                 _projector.StatusChanged += new EventHandler(_selectedProjector_StatusChanged);
+                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
                 // Pages are initialised and read only while the projector is connected and
                 // unlocked.
                 if (viewElement.IsProjectorConnected && !viewElement.Locked) {
@@ -569,7 +574,6 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
                     if (panelGroupContainer.SelectedPanel != taskPaneHome)
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
                 }
-                panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
         /// <summary>
@@ -603,7 +607,7 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU {
             // The page's Tag must hold a CommandCategory; unboxing any other value throws.
             CommandCategory taskCategory = (CommandCategory)taskPane.Tag;
             panelGroupContainer.SelectedPanel = taskPane;
-            if (taskCategory != CommandCategory.Unknown) {
+            if (taskCategory != CommandCategory.Unknown && _projector != null) {
                 AsyncStateData asyncStateData = new AsyncStateData(taskCategory, _selectedView, taskPane);
                 // A false return means the settings are still being read. The page is disabled
                 // with busy text until the callback finishes.
