@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             CommandCategory category            = (CommandCategory)taskPane.Tag;
             panelGroupContainer.SelectedPanel   = taskPane;
 
-            if (category != CommandCategory.None)
+            if (category != CommandCategory.None && _projector != null)
             {
                 AsyncStateData asyncState = new AsyncStateData(category, _selectedView, taskPane);
 
