@@ -75,6 +75,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             {
                 case CommandCategory.Laser:
                 case CommandCategory.InputLaser:
+                case CommandCategory.POWER_LASER:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
@@ -642,10 +643,10 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             _projector.EdgeBlendRightStart = paramEBStartR.ParameterInfo.Default;
             _projector.EdgeBlendTopStart = paramEBStartT.ParameterInfo.Default;
             _projector.EdgeBlendBottomStart = paramEBStartB.ParameterInfo.Default;
-            paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
-            paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
-            paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
-            paramEBWidthR.Value = paramEBWidthR.ParameterInfo.Default;
+            paramEBWidthT.Value = (_projector.EdgeBlendTop == 0) ? EB_WIDTH_OFF : _projector.EdgeBlendTop;
+            paramEBWidthB.Value = (_projector.EdgeBlendBottom == 0) ? EB_WIDTH_OFF : _projector.EdgeBlendBottom;
+            paramEBWidthL.Value = (_projector.EdgeBlendLeft == 0) ? EB_WIDTH_OFF : _projector.EdgeBlendLeft;
+            paramEBWidthR.Value = (_projector.EdgeBlendRight == 0) ? EB_WIDTH_OFF : _projector.EdgeBlendRight;
             paramEBBLUT.Value = paramEBBLUT.ParameterInfo.Default;
             paramEBBLUB.Value = paramEBBLUB.ParameterInfo.Default;
             paramEBBLUL.Value = paramEBBLUL.ParameterInfo.Default;
@@ -761,16 +762,21 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             // Capturing the mouse keeps the button state tracked even if the pointer leaves the
             // control while held.
             this.Capture = true;
-            while ((MouseButtons & System.Windows.Forms.MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                // DoEvents keeps the UI painting and lets the button release be seen. It also
-                // means other queued events can run inside this loop.
-                Application.DoEvents();
-                Thread.Sleep(100);
+                while ((MouseButtons & System.Windows.Forms.MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    // DoEvents keeps the UI painting and lets the button release be seen. It also
+                    // means other queued events can run inside this loop.
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         /// <summary>
