@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
       panelGroupContainer.SelectedPanel = taskPane;
 
       // A pane tagged None is only shown, with no read and no change to its enabled state.
-      if (category != CommandCategory.None)
+      if (category != CommandCategory.None && _projector != null)
       {
         AsyncStateData userState = new AsyncStateData(category, _selectedView, taskPane);
         // A false return means the read runs asynchronously: the pane stays disabled with a busy
