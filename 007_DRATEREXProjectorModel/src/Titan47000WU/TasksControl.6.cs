@@ -69,6 +69,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             {
                 case CommandCategory.Laser:
                 case CommandCategory.LaserLamp:
+                case CommandCategory.Installation:
                     UpdateLaserTaskPaneUI();
                     break;
                 case CommandCategory.Input:
@@ -620,10 +621,10 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             _projector.EdgeBlendTopStart = paramEBStartT.ParameterInfo.Default;
             _projector.EdgeBlendBottomStart = paramEBStartB.ParameterInfo.Default;
 
-            paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
-            paramEBWidthB.Value = paramEBWidthB.ParameterInfo.Default;
-            paramEBWidthL.Value = paramEBWidthL.ParameterInfo.Default;
-            paramEBWidthR.Value = paramEBWidthR.ParameterInfo.Default;
+            paramEBWidthT.Value = _projector.EdgeBlendTop == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendTop;
+            paramEBWidthB.Value = _projector.EdgeBlendBottom == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendBottom;
+            paramEBWidthL.Value = _projector.EdgeBlendLeft == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendLeft;
+            paramEBWidthR.Value = _projector.EdgeBlendRight == 0 ? EB_WIDTH_OFF : _projector.EdgeBlendRight;
             paramEBBLUT.Value = paramEBBLUT.ParameterInfo.Default;
             paramEBBLUB.Value = paramEBBLUB.ParameterInfo.Default;
             paramEBBLUL.Value = paramEBBLUL.ParameterInfo.Default;
@@ -733,13 +734,19 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             // The command is sent again every 100 ms for as long as the left button is held.
             // DoEvents keeps messages flowing so the button state can change and the UI stays
             // responsive.
-            while ((MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                Application.DoEvents();
-                Thread.Sleep(100);
+                while ((MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         internal void ThreadSafeCallback(Delegate callBack, object[] args)
