@@ -620,13 +620,19 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
         internal void ExecuteMouseCommand(ProjectorCommand command)
         {
             this.Capture = true;
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(100);
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         /// <summary>
