@@ -1083,18 +1083,24 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             // The mouse is captured so that a button release outside the control still ends the
             // loop below.
             Capture = true;
-            // The command repeats while the left button is held, about every 100 ms or roughly ten
-            // times a second. A quick click still sends it at least once only if the button is
-            // down when the loop starts.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                // DoEvents keeps the UI responsive and lets the mouse button state refresh between
-                // sends. It also allows other event handlers to run inside this loop.
-                Application.DoEvents ();
-                Thread.Sleep(100);
+                // The command repeats while the left button is held, about every 100 ms or roughly ten
+                // times a second. A quick click still sends it at least once only if the button is
+                // down when the loop starts.
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    // DoEvents keeps the UI responsive and lets the mouse button state refresh between
+                    // sends. It also allows other event handlers to run inside this loop.
+                    Application.DoEvents ();
+                    Thread.Sleep(100);
+                }
             }
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         #endregion
