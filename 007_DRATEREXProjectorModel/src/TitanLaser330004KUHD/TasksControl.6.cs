@@ -775,13 +775,19 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
       internal void ExecuteMouseCommand(ProjectorCommand command)
       {
          Capture = true;
-         while ((System.Windows.Forms.Control.MouseButtons & MouseButtons.Left) != 0)
+         try
          {
-            _projector.SendCommand(command);
-            Application.DoEvents();
-            System.Threading.Thread.Sleep(100);
+            while ((System.Windows.Forms.Control.MouseButtons & MouseButtons.Left) != 0)
+            {
+               _projector.SendCommand(command);
+               Application.DoEvents();
+               System.Threading.Thread.Sleep(100);
+            }
          }
-         Capture = false;
+         finally
+         {
+            Capture = false;
+         }
       }
 
       /// <summary>
