@@ -769,17 +769,23 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         {
             // Capturing the mouse keeps its input on this control while the button is held.
             Capture = true;
-            // The command repeats every 100 ms while the left button is held. DoEvents keeps
-            // messages flowing so the UI stays live during the loop, which runs on the UI thread.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _projector.SendCommand(command);
-                Application.DoEvents();
-                Thread.Sleep(100);
+                // The command repeats every 100 ms while the left button is held. DoEvents keeps
+                // messages flowing so the UI stays live during the loop, which runs on the UI thread.
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _projector.SendCommand(command);
+                    Application.DoEvents();
+                    Thread.Sleep(100);
 
+                }
             }
-            // Capture is released here, when the left button is no longer down.
-            Capture = false;
+            finally
+            {
+                // Capture is released here, when the left button is no longer down.
+                Capture = false;
+            }
         }
 
         internal void ThreadSafeCallback(Delegate callBack, object[] args)
