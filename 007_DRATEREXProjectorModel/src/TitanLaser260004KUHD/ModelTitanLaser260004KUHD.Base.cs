@@ -1490,7 +1490,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             _waterPumpSpeed = ProjectorParameters.Parameters[ProjectorCommand.WaterPumpSpeed].Default;
 
             _mubcGroup = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightnessOnOff].Default;
-            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.ConstantBrightnessOnOff].Default;
+            _mubcRefreshTime = ProjectorParameters.Parameters[ProjectorCommand.MubcRefreshTime].Default;
             
             // These strings start as null, and the null checks here make them empty. That keeps
             // the getters and SetValue from handing out null, and leaves any value already
