@@ -793,8 +793,8 @@ namespace DRATEREX.Controls.HighLiteLaser2
         }
         /// <summary>
         /// Starts a projector command with BeginSendCommand, showing the wait cursor only while
-        /// that call runs. An exception from the call is caught and dropped, so callers get no
-        /// failure signal, and the cursor is restored in every case.
+        /// that call runs. An exception from the call is shown in a message box, and the cursor is
+        /// restored in every case.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -803,8 +803,10 @@ namespace DRATEREX.Controls.HighLiteLaser2
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Command", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 Cursor.Current = Cursors.Default;
@@ -841,13 +843,19 @@ namespace DRATEREX.Controls.HighLiteLaser2
         internal void ExecuteMouseCommand(ProjectorCommand command)
         {
             this.Capture = true;
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _selectedProjector.SendCommand(command);
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(100);
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _selectedProjector.SendCommand(command);
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
     }
