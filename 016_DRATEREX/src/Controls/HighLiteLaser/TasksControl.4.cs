@@ -223,8 +223,8 @@ namespace DRATEREX.Controls.HighLiteLaser
 
         /// <summary>
         /// Sends a command through BeginSendCommand with a wait cursor shown for the duration of
-        /// the call. An exception thrown by the call is caught and dropped, so the caller gets no
-        /// sign of failure; the finally block restores the default cursor in every case.
+        /// the call. An exception thrown by the call is shown in a message box; the finally block
+        /// restores the default cursor in every case.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -233,8 +233,9 @@ namespace DRATEREX.Controls.HighLiteLaser
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Command", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -274,20 +275,25 @@ namespace DRATEREX.Controls.HighLiteLaser
             // it while the button is down.
             Capture = true;
 
-            // Control.MouseButtons reads the live button state, so the loop ends as soon as the
-            // left button is released; if it is already up on entry, no command is sent.
-            while ((Control.MouseButtons & MouseButtons.Left) > 0)
+            try
             {
-                _selectedProjector.SendCommand(command);
-                // DoEvents pumps pending window messages so the UI keeps painting and responding
-                // between sends.
-                System.Windows.Forms.Application.DoEvents();
-                // The 100 ms pause limits the repeat to about ten commands a second, plus however
-                // long each send takes.
-                System.Threading.Thread.Sleep(100);
+                // Control.MouseButtons reads the live button state, so the loop ends as soon as the
+                // left button is released; if it is already up on entry, no command is sent.
+                while ((Control.MouseButtons & MouseButtons.Left) > 0)
+                {
+                    _selectedProjector.SendCommand(command);
+                    // DoEvents pumps pending window messages so the UI keeps painting and responding
+                    // between sends.
+                    System.Windows.Forms.Application.DoEvents();
+                    // The 100 ms pause limits the repeat to about ten commands a second, plus however
+                    // long each send takes.
+                    System.Threading.Thread.Sleep(100);
+                }
             }
-
-            Capture = false;
+            finally
+            {
+                Capture = false;
+            }
         }
 
         /// <summary>
