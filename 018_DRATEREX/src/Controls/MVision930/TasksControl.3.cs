@@ -507,8 +507,7 @@ namespace DRATEREX.Controls.MVision930
 
         /// <summary>
         /// Resets edge-blend status, alignment pattern, widths and black levels in the model, then
-        /// resets the width and black-level controls, and finally sends SetEdgeBlend. The status
-        /// and alignment controls are not rewritten here.
+        /// resets the same controls, and finally sends SetEdgeBlend.
         /// </summary>
         internal void ResetEdgeBlendSettings()
         {
@@ -526,6 +525,8 @@ namespace DRATEREX.Controls.MVision930
             _selectedProjector.EdgeBlendBluRed = paramEBBLURed.ParameterInfo.Default;
             _selectedProjector.EdgeBlendBluGreen = paramEBBLUGreen.ParameterInfo.Default;
             _selectedProjector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
+            paramEBStatus.Value = paramEBStatus.ParameterInfo.Default;
+            paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
             // The width controls receive the defaults now held by the model, and a width of 0
             // shows as EB_WIDTH_OFF, as DisplayTaskPaneParameters would show it.
             paramEBWidthT.Value = (_selectedProjector.EdgeBlendTop == 0) ? EB_WIDTH_OFF : _selectedProjector.EdgeBlendTop;
@@ -687,7 +688,7 @@ namespace DRATEREX.Controls.MVision930
         /// <summary>
         /// Sends a command to _selectedProjector through BeginSendCommand with a wait cursor shown
         /// for the length of the call. Any exception, including one from a null projector, is
-        /// caught and dropped.
+        /// shown in a message box.
         /// </summary>
         internal void ExecuteCommand(ProjectorCommand command)
         {
@@ -698,8 +699,9 @@ namespace DRATEREX.Controls.MVision930
                 Cursor.Current = Cursors.WaitCursor;
                 _selectedProjector.BeginSendCommand(command);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Command", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -716,18 +718,24 @@ namespace DRATEREX.Controls.MVision930
         internal void ExecuteMouseCommand(ProjectorCommand command)
         {
             this.Capture = true;
-            // Control.MouseButtons reads the live button state. The loop therefore ends on release
-            // even though it runs on the UI thread.
-            while ((Control.MouseButtons & MouseButtons.Left) != 0)
+            try
             {
-                _selectedProjector.SendCommand(command);
-                // DoEvents keeps the form painting between sends, and the 100 ms sleep sets the
-                // repeat rate. A one-second hold sends about ten commands, fewer if each
-                // SendCommand call takes time.
-                Application.DoEvents();
-                Thread.Sleep(100);
+                // Control.MouseButtons reads the live button state. The loop therefore ends on release
+                // even though it runs on the UI thread.
+                while ((Control.MouseButtons & MouseButtons.Left) != 0)
+                {
+                    _selectedProjector.SendCommand(command);
+                    // DoEvents keeps the form painting between sends, and the 100 ms sleep sets the
+                    // repeat rate. A one-second hold sends about ten commands, fewer if each
+                    // SendCommand call takes time.
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
             }
-            this.Capture = false;
+            finally
+            {
+                this.Capture = false;
+            }
         }
 
         /// <summary>
