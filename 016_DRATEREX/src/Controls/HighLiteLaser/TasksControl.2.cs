@@ -38,10 +38,10 @@ namespace DRATEREX.Controls.HighLiteLaser
                 // reach BeginWriteParameter.
                 bool flag = true;
                 // If the sender is not a ParameterControl, control is null and the switch throws;
-                // the empty catch below absorbs that, and nothing is written.
+                // the catch below reports that, and nothing is written.
                 ParameterControl control = sender as ParameterControl;
                 // Any exception from a cast, a property setter or BeginWriteParameter is
-                // discarded, and the handler returns without changing anything else.
+                // shown to the user, and the handler returns without changing anything else.
                 try
                 {
                     // Each case unboxes control.Value straight to the target type, so the control
@@ -423,8 +423,9 @@ namespace DRATEREX.Controls.HighLiteLaser
                         this._selectedProjector.BeginWriteParameter(control.Parameter);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
@@ -762,13 +763,14 @@ namespace DRATEREX.Controls.HighLiteLaser
                     this.InitializeTaskPanes(viewElement);
                     // A pane other than home that stays open is displayed again, so its values are
                     // read from the newly selected projector.
-                    if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome)
+                    if (this.panelGroupContainer.SelectedPanel != this.taskPaneHome && this._selectedProjector != null)
                     {
                         this.DisplayTaskPane(this.panelGroupContainer.SelectedPanel);
+                        return;
                     }
                 }
-                // This runs on both branches above, so the final enabled state always comes from
-                // IsTaskPaneEnabled.
+                // This runs unless the pane was displayed again above, where DisplayTaskPane set
+                // its enabled state.
                 this.panelGroupContainer.SelectedPanel.Enabled = this.IsTaskPaneEnabled(this._selectedcategory);
             }
         }
@@ -799,7 +801,7 @@ namespace DRATEREX.Controls.HighLiteLaser
             // Selecting the pane first raises SelectedPanelChanged, which updates
             // _selectedcategory before the read starts.
             this.panelGroupContainer.SelectedPanel = taskPane;
-            if (tag != ProjectorParameterCategory.None)
+            if (tag != ProjectorParameterCategory.None && this._selectedProjector != null)
             {
                 AsyncStateData state = new AsyncStateData(tag, this._selectedView, taskPane);
                 // _selectedProjector and _selectedView are used without null checks, so a
