@@ -29,7 +29,7 @@ namespace DRATEREX.Controls.HighLiteLaser2
         /// assigns it, and only then calls BeginWriteParameter with the same id. The unboxing casts
         /// need the exact boxed type, so a control whose Value is, say, a long for an int property
         /// throws InvalidCastException. That exception, or any other from a cast or a setter, ends
-        /// in the empty catch: no write is started and nothing is reported.
+        /// in the catch: no write is started and the user is told.
         /// </summary>
         private void Parameter_ValueChanged( object sender, EventArgs e )
 		{
@@ -41,7 +41,7 @@ namespace DRATEREX.Controls.HighLiteLaser2
 			if ( _selectedProjector != null )
 			{
                 // The as-cast yields null for a sender that is not a ParameterControl. Reading its
-                // Parameter then throws and the catch below swallows it, so only ParameterControl
+                // Parameter then throws and the catch below reports it, so only ParameterControl
                 // senders can reach a write.
                 ParameterControl control = sender as ParameterControl;
 				// Starts true and only the default branch clears it. Every matched case therefore
@@ -179,7 +179,7 @@ namespace DRATEREX.Controls.HighLiteLaser2
 							_selectedProjector.Saturation = (int)control.Value;
 							break;
                         // Toggle settings such as Freeze unbox to bool, so their controls must
-                        // supply a boxed bool; an int 0 or 1 would throw and be swallowed by the
+                        // supply a boxed bool; an int 0 or 1 would throw and be reported by the
                         // catch.
                         case ProjectorParameter.Freeze:
 							_selectedProjector.Freeze = (bool)control.Value;
@@ -533,8 +533,9 @@ namespace DRATEREX.Controls.HighLiteLaser2
 						_selectedProjector.BeginWriteParameter(control.Parameter);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 		}
@@ -719,6 +720,8 @@ namespace DRATEREX.Controls.HighLiteLaser2
         public void Reset()
         {
             _selectedView = null;
+            if (_selectedProjector != null)
+                _selectedProjector.StatusChanged -= new EventHandler(_selectedProjector_StatusChanged);
             _selectedProjector = null;
             _selectedcategory = ProjectorParameterCategory.Home;
             panelGroupContainer.SelectedPanel = taskPaneHome;
