@@ -45,7 +45,7 @@ namespace DRATEREX.Controls.MVision930
 				{
 					// Value is an object, so each cast below has to match the type the control
 					// produces for that parameter. If a cast or a setter throws, the catch below
-					// swallows it, BeginWriteParameter is never reached, and nothing is sent for
+					// reports it, BeginWriteParameter is never reached, and nothing is sent for
 					// that change.
 					switch(paraControl.Parameter)
 					{
@@ -563,8 +563,10 @@ namespace DRATEREX.Controls.MVision930
 					if(bMatchedKnownParameter)
 						_selectedProjector.BeginWriteParameter(paraControl.Parameter);
 				}
-				catch
-				{}
+				catch(Exception ex)
+				{
+					MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
 			}
 
 		}
@@ -897,8 +899,11 @@ namespace DRATEREX.Controls.MVision930
 
 					// Re-displaying the current non-home page issues a fresh category read for the
 					// newly selected projector.
-					if(panelGroupContainer.SelectedPanel != taskPaneHome)
+					if(panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
+					{
 						DisplayTaskPane(panelGroupContainer.SelectedPanel);
+						return;
+					}
 				}
 
 				// Update status tests for enabled
