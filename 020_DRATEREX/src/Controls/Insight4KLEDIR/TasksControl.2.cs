@@ -830,6 +830,8 @@ namespace DRATEREX.Controls.Insight4KLEDIR
         {
             // With these null, later edits in Paramater_ValueChanged are ignored.
             _selectedView = null;
+            if (_selectedProjector != null)
+                _selectedProjector.VideoSoftwareVersionChanged -= _selectedProjector_VideoSoftwareVersionChanged;
             _selectedProjector = null;
             // A category of 0 is the no-selection state; Refresh checks for it and then skips the
             // pane refresh.
