@@ -247,8 +247,7 @@ namespace DRATEREX.Projector.QuadTitan2D
 		internal void ReadSettings(XmlTextReader reader, Projector projector)
 		{
 			// Settings are applied only when the Mac attribute equals projector.MAC. Otherwise the
-			// reader stays on the Projector start tag, the ReadEndElement below finds no end tag
-			// and throws XmlException, and no property has been set.
+			// whole Projector element is skipped, end tag included, and no property is set.
 			if (reader.IsStartElement(ELEMENT_PROJECTOR) && (reader.GetAttribute(ATTRIBUTE_PROJ_MAC) == projector.MAC))
 			{
 				// Moves from the Projector start tag onto the first Parameter; Parameter elements
@@ -359,6 +358,12 @@ namespace DRATEREX.Projector.QuadTitan2D
 				ReadArrayParameter(reader, ProjectorParameter.Tcgd3DWhite, projector.Tcgd1Data);
 				ReadArrayParameter(reader, ProjectorParameter.Tcgd3DColors, projector.Tcgd2Data);
 				ReadArrayParameter(reader, ProjectorParameter.McgdColors, projector.McgdData);
+			}
+			else if (reader.IsStartElement(ELEMENT_PROJECTOR))
+			{
+				// Settings for a different projector: pass over the whole element, end tag included
+				reader.Skip();
+				return;
 			}
 			// Consumes </Projector> after the last Parameter. If the file has too few Parameter
 			// elements a helper throws XmlException; if it has too many, this call throws because
