@@ -102,8 +102,8 @@ namespace DRATEREX.Controls.QuadTitan2D
             if (systemConfig == SystemConfig.EdgeBlend)
             {
                 // Blend mode 0 disables the array settings and the region links. In that mode the
-                // method returns without reaching the mask step below, so the individual width and
-                // region controls keep the enabled state they had before.
+                // individual width and region controls get mask 16 below and are disabled too.
+                int edgeBlendMask = 16;    // Off
                 if (this.paramEBMode.Value == 0)
                 {
                     this.paramEBSCurveLevel.Enabled = false;
@@ -142,11 +142,12 @@ namespace DRATEREX.Controls.QuadTitan2D
                 // enabled, and it is computed again on every call. A change to any of the four
                 // array parameters therefore needs this method to run again for the per-edge
                 // controls to follow.
-                int edgeBlendMask = GetEdgeBlendMask(
+                edgeBlendMask = GetEdgeBlendMask(
                         this.paramEBArrayWidth.Value,
                         this.paramEBArrayHeight.Value,
                         this.paramEBVPosition.Value,
                         this.paramEBHPosition.Value);
+                }
 
                 // Each detail control is passed separately with the same mask, and
                 // EnableEdgeBlendControl sets its Enabled property. The bool returned for each
@@ -173,7 +174,6 @@ namespace DRATEREX.Controls.QuadTitan2D
                 this.EnableEdgeBlendControl(this.paramEBBLURBLY3, edgeBlendMask);
                 this.EnableEdgeBlendControl(this.paramEBBLURBRX4, edgeBlendMask);
                 this.EnableEdgeBlendControl(this.paramEBBLURBRY4, edgeBlendMask);
-                }
             }
         }
 
