@@ -193,14 +193,15 @@ namespace DRATEREX.Controls.Insight4KLEDIR
                 linkEBWidthRegion.Enabled = enabled;
 
                 var mask = 16;
-                // The per-edge width and black level controls are re-evaluated only while blending
-                // is on; with mode 0 they keep whatever enabled state they had before.
+                // The mask is computed only while blending is on; with mode 0 the per-edge width
+                // and black level controls get mask 16 and are disabled.
                 if (enabled)
                 {
                     // The mask is built from the array width and height and this projector's
                     // vertical and horizontal position within the array. Each width and black
                     // level control then sets its own enabled state from that same mask.
                     mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+                }
 
                     EnableEdgeBlendControl(paramEBWidthL, mask);
                     EnableEdgeBlendControl(paramEBWidthT, mask);
@@ -224,7 +225,6 @@ namespace DRATEREX.Controls.Insight4KLEDIR
                     EnableEdgeBlendControl(paramEBBLURBLY3, mask);
                     EnableEdgeBlendControl(paramEBBLURBRX4, mask);
                     EnableEdgeBlendControl(paramEBBLURBRY4, mask);
-                }
             }
         }
 
