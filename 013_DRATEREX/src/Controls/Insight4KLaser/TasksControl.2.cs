@@ -88,8 +88,9 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 					DisplayTaskPaneParameters(state.Category);
 					UpdateTaskPaneUI(state.Category);
 					// The enabled state is taken again from IsTaskPaneEnabled for the category
-					// just read, after its values and UI are shown.
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+					// just read, after its values and UI are shown, if that is the page shown now.
+					if (state.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
 				}
 			} else {
 				// For All, the refresh happens only for the selected view, and Busy and the
