@@ -864,10 +864,14 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
                     ReadProjectorConfiguration();
                     InitializeTaskPanes(viewElement);
                     if ((panelGroupContainer.SelectedPanel != taskPaneHome) && (_selectedProjector != null))
+                    {
                         DisplayTaskPane(panelGroupContainer.SelectedPanel);
+                        return;
+                    }
                 }
-                // This runs for every non-null view, so a disconnected or locked view still gets
-                // its pane's enabled state from IsTaskPaneEnabled.
+                // This runs for every non-null view whose pane is not read again above, so a
+                // disconnected or locked view still gets its pane's enabled state from
+                // IsTaskPaneEnabled.
                 panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
             }
         }
