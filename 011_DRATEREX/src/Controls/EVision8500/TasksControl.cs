@@ -587,14 +587,14 @@ namespace DRATEREX.Controls.EVision8500
                     // Reset the parameter states and update the controls.
                     DisplayTaskPaneParameters(data.Category);
                     // UpdateTaskPaneUI runs only after the values are displayed. The Enabled
-                    // assignment that follows applies to whichever panel is selected now,
-                    // evaluated for data.Category; it does not look up the panel from the
-                    // category.
+                    // assignment that follows applies to the panel selected now, and only when
+                    // data.Category is still its category.
                     UpdateTaskPaneUI(data.Category);
 
                     // Now that the busy state is for sure (less than 1s) we set the 
                     // panel enabled state.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
+                    if (data.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(data.Category);
                 }
             }
             else
