@@ -646,8 +646,9 @@ namespace DRATEREX.Controls.HighLiteLaser2
                     DisplayTaskPaneParameters(state.Category);
                     UpdateTaskPaneUI(state.Category);
                     // Applies to the panel shown at this moment, using IsTaskPaneEnabled's result
-                    // for the category just read.
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
+                    // for the category just read, when that is the panel's category.
+                    if (state.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(state.Category);
                 }
             }
             else
