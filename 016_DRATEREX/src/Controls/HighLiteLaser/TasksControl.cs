@@ -407,12 +407,14 @@ namespace DRATEREX.Controls.HighLiteLaser
 				{
 					// For the selected view, the parameters for this category are displayed first
 					// and then the pane UI is updated for the same category. After that, the
-					// selected panel's Enabled state is set from IsTaskPaneEnabled.
+					// selected panel's Enabled state is set from IsTaskPaneEnabled if this is its
+					// category.
 					DisplayTaskPaneParameters(stateData.Category);
 					UpdateTaskPaneUI(stateData.Category);
 
 					// Update enabled state, but not for groups views, as read category could be in background
-					panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+					if (stateData.Category == _selectedcategory)
+						panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
 				}
 			}
 			else if (stateData.ViewElement == _selectedView)
