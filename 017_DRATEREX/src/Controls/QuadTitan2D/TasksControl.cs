@@ -555,8 +555,9 @@ namespace DRATEREX.Controls.QuadTitan2D
                     // stays visible but disabled.
                     UpdateTaskPaneUI(asyncState.Category);
 
-                    // only enable the taskpane if the current view is selected
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);
+                    // only enable the taskpane if the current view and its category are selected
+                    if (asyncState.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(asyncState.Category);
                 }
             }
             else if (asyncState.ViewElement == _selectedView)
