@@ -386,9 +386,11 @@ namespace DRATEREX.Controls.MVision930
                     DisplayTaskPaneParameters(stateData.Category);
                     // The order matters: values are pushed into the controls first, then
                     // UpdateTaskPaneUI runs on those values, and finally Enabled is set from
-                    // IsTaskPaneEnabled. Redrawing before displaying would act on stale values.
+                    // IsTaskPaneEnabled if this is the shown page's category. Redrawing before
+                    // displaying would act on stale values.
                     UpdateTaskPaneUI(stateData.Category);
-                    panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
+                    if(stateData.Category == _selectedcategory)
+                        panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
                 }
             } 
             else if(stateData.ViewElement == _selectedView)
@@ -663,17 +665,24 @@ namespace DRATEREX.Controls.MVision930
 			    _selectedView.Locked = true;
 			    _selectedView.LockInterval = 12;
 				_selectedView.TimeStamp = DateTime.Now;
-                // The reset is started asynchronously, but the Sleep that follows blocks the UI
-                // thread for 3000 ms, and no input or repaint is processed during that time.
+                // The reset is started asynchronously, and a one-shot 3000 ms UI timer then
+                // writes LanStandby, so input and repaint go on during the wait.
                 _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset);
                 
                 // wait for command to complete
-                System.Threading.Thread.Sleep(3000);
-                
-                _selectedProjector.LanStandby = true; // All LAN Shutdowns need to be turned on to store
-                // Only the parameter identifier is passed, so LanStandby has to be set to true on
-                // the projector first for the write to carry that value.
-                _selectedProjector.BeginWriteParameter(ProjectorParameter.LanStandby);
+                DRATEREX.Projector.MVision930.Projector projector = _selectedProjector;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 3000;
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    projector.LanStandby = true; // All LAN Shutdowns need to be turned on to store
+                    // Only the parameter identifier is passed, so LanStandby has to be set to true on
+                    // the projector first for the write to carry that value.
+                    projector.BeginWriteParameter(ProjectorParameter.LanStandby);
+                };
+                timer.Start();
 
                 
             }
