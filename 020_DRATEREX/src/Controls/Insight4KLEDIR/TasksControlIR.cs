@@ -606,9 +606,9 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 				this.DisplayTaskPaneParameters(stateData.Category);
 				UpdateTaskPaneUI(stateData.Category);
 
-				// For Information the page's Enabled state is left untouched. For any other
-				// category, IsTaskPaneEnabled decides whether the page is usable.
-				if (stateData.Category != ProjectorParameterCategory.Information)
+				// For Information, or a category other than the shown page's, the page's Enabled
+				// state is left untouched. Otherwise IsTaskPaneEnabled decides whether it is usable.
+				if (stateData.Category != ProjectorParameterCategory.Information && stateData.Category == _selectedcategory)
 					this.panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(stateData.Category);
 			}
 		}
