@@ -592,13 +592,20 @@ namespace DRATEREX.Controls.EVision68003D
             _selectedView.LockInterval = 12;            // delay 12 secs to allow reset to complete.
             _selectedView.TimeStamp = DateTime.Now;
             _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryPreset);
-            // Waits three seconds on the calling thread between starting the reset and writing
-            // LanStandby, so the write follows the reset command. The form processes no input
-            // during the wait.
-            Thread.Sleep(3000);
-            // After the reset, LanStandby is set to true and written on its own.
-            _selectedProjector.LanStandby = true;
-            _selectedProjector.BeginWriteParameter(ProjectorParameter.LanStandby);
+            // A one-shot 3000 ms UI timer writes LanStandby after the reset command, so the
+            // form keeps processing input during the wait.
+            Projector.EVision68003D.Projector projector = _selectedProjector;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 3000;
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                timer.Dispose();
+                // After the reset, LanStandby is set to true and written on its own.
+                projector.LanStandby = true;
+                projector.BeginWriteParameter(ProjectorParameter.LanStandby);
+            };
+            timer.Start();
         }
     }
     //*********************************************************************
@@ -1015,13 +1022,14 @@ namespace DRATEREX.Controls.EVision68003D
         if (viewElement.IsConnected && !viewElement.Locked)
         {
             InitializeTaskPanes(viewElement);
-            if (panelGroupContainer.SelectedPanel != taskPaneHome)
+            if (panelGroupContainer.SelectedPanel != taskPaneHome && _selectedProjector != null)
             {
                 DisplayTaskPane(panelGroupContainer.SelectedPanel);
+                return;
             }
         }
-        // Runs whether or not the pages were re-read, so switching to a disconnected or locked
-        // view still updates the Enabled state.
+        // Runs unless the page was re-read above, so switching to a disconnected or locked view
+        // still updates the Enabled state.
         panelGroupContainer.SelectedPanel.Enabled = IsTaskPaneEnabled(_selectedcategory);
     }
     //*********************************************************************
@@ -1044,7 +1052,7 @@ namespace DRATEREX.Controls.EVision68003D
        panelGroupContainer.SelectedPanel = taskPane;
 
         // Pages tagged None, such as the home page, are shown without a read.
-        if (category != ProjectorParameterCategory.None)
+        if (category != ProjectorParameterCategory.None && _selectedProjector != null)
         {
             AsyncStateData state = new AsyncStateData(category, _selectedView, taskPane);
             // A false return is treated as a read still in progress: the page is disabled with a
