@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Generic
 
                         case ProjectorCommand.MCGDData:
                             generic = McgdDataParameterFormat != string.Empty ? McgdDataParameterFormat : "*mcgd.data";
-                            value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            value = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         GenericMcgdData[0],
                                                         GenericMcgdData[1],
                                                         GenericMcgdData[2],
@@ -556,7 +556,7 @@ namespace DRATEREX.Projector.Generic
                             break;
                         case ProjectorCommand.TCGD1Data:
                             generic = Tcgd1DataParameterFormat != string.Empty ? Tcgd1DataParameterFormat : "*tcgd1.data";
-                            value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            value = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         GenericTcgd1Data[0],
                                                         GenericTcgd1Data[1],
                                                         GenericTcgd1Data[2],
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Generic
                             break;
                         case ProjectorCommand.TCGD2Data:
                             generic = Tcgd2DataParameterFormat != string.Empty ? Tcgd2DataParameterFormat : "*tcgd2.data";
-                            value = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                            value = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                                                         GenericTcgd2Data[0],
                                                         GenericTcgd2Data[1],
                                                         GenericTcgd2Data[2],
