@@ -2649,7 +2649,7 @@ namespace DRATEREX.Projector.QuadTitan2D
                         // Formats the entries as fixed three-decimal numbers joined by commas, the
                         // separator the read side splits on. For example, 1 and 0.5 become
                         // "1.000,0.500".
-                        string mcgd = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        string mcgd = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3],
                             _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7]);
 
@@ -2659,7 +2659,7 @@ namespace DRATEREX.Projector.QuadTitan2D
                     case ProjectorParameter.TcgdH1Data:
                         // Same text form as the MCGD table, built from entries 0 to 7 of the first
                         // TCGD table as currently stored.
-                        string tcgd1 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        string tcgd1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                             _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3],
                             _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[6], _tcgd1Data[7]);
 
@@ -2668,7 +2668,7 @@ namespace DRATEREX.Projector.QuadTitan2D
 
                     case ProjectorParameter.TcgdH2Data:
                         // Same text form, built from entries 0 to 7 of the second TCGD table.
-                        string tcgd2 = string.Format("{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        string tcgd2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                             _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3],
                             _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[6], _tcgd2Data[7]);
 
