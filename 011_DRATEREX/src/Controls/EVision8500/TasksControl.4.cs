@@ -86,7 +86,7 @@ namespace DRATEREX.Controls.EVision8500
             panelGroupContainer.SelectedPanel = taskPane;
 
             //update panel
-            if (category != ProjectorParameterCategory.Home) //bypass this for projector home view
+            if (category != ProjectorParameterCategory.Home && _selectedProjector != null) //bypass this for projector home view
             {
                 // The state object carries the category, view and pane to the callback, so the
                 // callback knows which page the finished read belongs to.
@@ -568,6 +568,7 @@ namespace DRATEREX.Controls.EVision8500
                 case (ProjectorParameterCategory.Settings3D):
                     this.UpdateSettings3DTaskPaneUI();
                     break;
+                case (ProjectorParameterCategory.Laser):
                 case (ProjectorParameterCategory.LaserSettings):
                     this.UpdateLaserTaskPaneUI();
                     break;
