@@ -766,6 +766,8 @@ namespace DRATEREX.Controls.EVision8500
 			_selectedProjector.EdgeBlendBluBlue = paramEBBLUBlue.ParameterInfo.Default;
 
 			// reset task pane param values 
+			paramEBStatus.Value = paramEBStatus.ParameterInfo.Default;
+			paramEBAlignPattern.Value = Convert.ToBoolean(paramEBAlignPattern.ParameterInfo.Default);
 			paramEBWidthT.Value = paramEBWidthT.ParameterInfo.Default;
 			// The controls are set only after the projector properties, so the panel and the
 			// projector object agree before ResetEdgeBlend goes out.
