@@ -101,7 +101,7 @@ namespace DRATEREX.Controls.HighLiteLaser2
 
             panelGroupContainer.SelectedPanel = taskPane;
 
-            if (category != 0)
+            if (category != 0 && _selectedProjector != null)
             {
                 // The state object carries the category, the view and the pane, so the callback
                 // can tell which page a completed read belongs to.
