@@ -98,13 +98,20 @@ namespace DRATEREX.Controls
                 try
                 {
                     // Only a 10-character string that differs from the shown date is applied.
-                    // Parse failures are swallowed and leave the picker unchanged.
+                    // Parse failures, and dates the picker cannot show, are swallowed and leave
+                    // the picker unchanged with its events on.
                     if (value != dateTimePicker.Value.ToString("dd:MM:yyyy", CultureInfo.InvariantCulture) && value.Length == 10)
                     {
                         DateTime date = DateTime.ParseExact(value, "dd:MM:yyyy", CultureInfo.InvariantCulture);
                         EventsEnabled = false;
-                        dateTimePicker.Value = date;
-                        EventsEnabled = true;
+                        try
+                        {
+                            dateTimePicker.Value = date;
+                        }
+                        finally
+                        {
+                            EventsEnabled = true;
+                        }
                         base.Value = value;
                     }
                 }
