@@ -131,8 +131,9 @@ namespace DRATEREX.Controls
 			get {return dateTimePicker.Value.ToString("dd:MM:yyyy", CultureInfo.InvariantCulture);}
 			set
 			{
-				// Any exception, including a null value reaching value.Length or a string
-				// DateTime.ParseExact rejects, is swallowed, and the picker keeps its date.
+				// Any exception, including a null value reaching value.Length, a string
+				// DateTime.ParseExact rejects or a date the picker cannot show, is swallowed, and
+				// the picker keeps its date with its events on.
 				try
 				{
 					// update the control if value not currently equal to text
@@ -145,8 +146,14 @@ namespace DRATEREX.Controls
 
 							// update the control
 							EventsEnabled = false;
-							dateTimePicker.Value = date;
-							EventsEnabled = true;
+							try
+							{
+								dateTimePicker.Value = date;
+							}
+							finally
+							{
+								EventsEnabled = true;
+							}
 
 							// update the instance variables
 							base.Value = value;
