@@ -144,11 +144,18 @@ namespace JobTests
         }
 
         /// <summary>Waits until the tile agrees with the emulator and takes clicks: a lost answer closes the connection for a
-        /// while (the tile then ignores clicks, as it does for a user) and drops what was queued.</summary>
+        /// while (the tile then ignores clicks, as it does for a user) and drops what was queued. A status answer sent just
+        /// before a click can still set the old value back, so the agreement must hold after the pause too.</summary>
         void Settle()
         {
-            SpinWait.SpinUntil(() => Ui(() => View.IsProjectorConnected && !View.IsProjectorBusy && View.Power == Host.Power && View.Shutter == Host.Shutter), 20000);
-            Thread.Sleep(500);
+            Func<bool> agrees = () => Ui(() => View.IsProjectorConnected && !View.IsProjectorBusy && View.Power == Host.Power && View.Shutter == Host.Shutter);
+            for (int tries = 0; tries < 3; tries++)
+            {
+                SpinWait.SpinUntil(agrees, 20000);
+                Thread.Sleep(500);
+                if (agrees())
+                    return;
+            }
         }
 
         protected override string Job()
