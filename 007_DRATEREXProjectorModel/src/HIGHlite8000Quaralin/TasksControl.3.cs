@@ -404,14 +404,14 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // A system-config value of 0 enables the PIP link and page and disables every
             // edge-blend page and link; any other value does the reverse. The value comes from the
             // control filled by ReadProjectorConfiguration, not from the projector object.
-            bool flag2 = paramSystemConfig.Value == 0;
-            linkPIPMode.Enabled = flag2;
-            taskPanePIP.Enabled = flag2;
-            linkEdgeBlend.Enabled = !flag2;
-            taskPaneEB.Enabled = !flag2;
-            taskPaneEBBLU.Enabled = !flag2;
-            taskPaneEBBLUR.Enabled = !flag2;
-            taskPaneEBWidth.Enabled = !flag2;
+            bool isPipMode = paramSystemConfig.Value == 0;
+            linkPIPMode.Enabled = isPipMode;
+            taskPanePIP.Enabled = isPipMode;
+            linkEdgeBlend.Enabled = !isPipMode;
+            taskPaneEB.Enabled = !isPipMode;
+            taskPaneEBBLU.Enabled = !isPipMode;
+            taskPaneEBBLUR.Enabled = !isPipMode;
+            taskPaneEBWidth.Enabled = !isPipMode;
             linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;
             // Lamp conditioning is only enabled on the SuperQuad model, and only considered when
             // the advanced lamp group is visible. When the group is hidden, the control keeps its

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
         {
             // Starts false, so any name that is not listed disables the control without an
             // exception, and so does any mask outside 0 to 16, whether negative or larger.
-            bool flag = false;
+            bool isEnabled = false;
             string name;
             // Each mask value has its own hand-written list. Several lists repeat the names of
             // smaller ones, so editing one case does not update the others.
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     // no case label.
                     if ((name == "paramEBWidthR") || (name == "paramEBBLUMR") || (name == "paramEBBLUUnBlended") || (name == "paramEBBLURTRX2") || (name == "paramEBBLURBRX4"))
                     {
-                        flag = true;
+                        isEnabled = true;
                     }
                     break;
 
@@ -48,7 +48,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     name = control.Name;
                     if ((name == "paramEBWidthL") || (name == "paramEBBLUML") || (name == "paramEBBLUUnBlended") || (name == "paramEBBLURTLX1") || (name == "paramEBBLURBLX3"))
                     {
-                        flag = true;
+                        isEnabled = true;
                     }
                     break;
 
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURBLX3":
                         case "paramEBBLURBRX4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     name = control.Name;
                     if ((name == "paramEBWidthB") || (name == "paramEBBLUB") || (name == "paramEBBLUUnBlended") || (name == "paramEBBLURBLY3") || (name == "paramEBBLURBRY4"))
                     {
-                        flag = true;
+                        isEnabled = true;
                     }
                     break;
 
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     name = control.Name;
                     if ((name == "paramEBWidthT") || (name == "paramEBBLUT") || (name == "paramEBBLUUnBlended") || (name == "paramEBBLURTLY1") || (name == "paramEBBLURTRY2"))
                     {
-                        flag = true;
+                        isEnabled = true;
                     }
                     break;
 
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLY3":
                         case "paramEBBLURBRY4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURBLY3":
                         case "paramEBBLURBRX4":
                         case "paramEBBLURBRY4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURBLX3":
                         case "paramEBBLURBLY3":
                         case "paramEBBLURBRY4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURTRX2":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBRX4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURTLY1":
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURBLY3":
                         case "paramEBBLURBRX4":
                         case "paramEBBLURBRY4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURBLY3":
                         case "paramEBBLURBRX4":
                         case "paramEBBLURBRY4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURBLX3":
                         case "paramEBBLURBLY3":
                         case "paramEBBLURBRY4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURBLY3":
                         case "paramEBBLURBRX4":
                         case "paramEBBLURBRY4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                         case "paramEBBLURTRY2":
                         case "paramEBBLURBLX3":
                         case "paramEBBLURBRX4":
-                            flag = true;
+                            isEnabled = true;
                             break;
                     }
                     break;
@@ -326,19 +326,19 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                 // Enables whatever control is passed in without reading its Name, so it also
                 // covers names absent from every list.
                 case 15:
-                    flag = true;
+                    isEnabled = true;
                     break;
 
                 // Disables every control regardless of name, which is the same result as a mask
                 // outside the handled range.
                 case 16:
-                    flag = false;
+                    isEnabled = false;
                     break;
             }
             // Written on every path, so the control's previous Enabled state never survives a
             // call, and the returned value always equals what was just applied.
-            control.Enabled = flag;
-            return flag;
+            control.Enabled = isEnabled;
+            return isEnabled;
         }
     }
 }

@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             {
                 // Cleared by the default case and by an empty gamut selection, so a value that was
                 // not applied to the projector model is never written to the device.
-                bool flag = true;
+                bool writeParameter = true;
                 // The cast yields null for a sender that is not a ParameterControl; the resulting
                 // exception inside the try is swallowed, so such a sender is ignored.
                 ParameterControl control = sender as ParameterControl;
@@ -277,7 +277,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             // stored nor written.
                             if ((Gamut)control.Value == Gamut.Empty)
                             {
-                                flag = false;
+                                writeParameter = false;
                             }
                             else
                             {
@@ -507,12 +507,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                             this._selectedProjector.Conditioning = (bool)control.Value;
                             break;
                         default:
-                            flag = false;
+                            writeParameter = false;
                             break;
                     }
                     // The write is started only after the model property is set, because
                     // BeginWriteParameter sends the value held by the model.
-                    if (flag)
+                    if (writeParameter)
                     {
                         this._selectedProjector.BeginWriteParameter(control.Parameter);
                         // After a gamut table is written, the table contents are read back into
@@ -539,9 +539,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         {
             // The IP and subnet fields are read-only only when DHCP is both enabled and switched
             // on; otherwise they stay editable.
-            bool flag = (!this.paramLanDHCP.Enabled || !this.paramLanDHCP.Value) ? false : true;
-            this.paramLanIP.ReadOnly = flag;
-            this.paramLanSubnet.ReadOnly = flag;
+            bool dhcpActive = (!this.paramLanDHCP.Enabled || !this.paramLanDHCP.Value) ? false : true;
+            this.paramLanIP.ReadOnly = dhcpActive;
+            this.paramLanSubnet.ReadOnly = dhcpActive;
         }
 
         /// <summary>

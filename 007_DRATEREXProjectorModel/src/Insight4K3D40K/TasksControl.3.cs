@@ -537,9 +537,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 		{
 			// The IP and subnet fields are read-only only while the DHCP control is both enabled
 			// and checked. A disabled DHCP control leaves them editable.
-			bool flag = (paramLanDHCP.Enabled && paramLanDHCP.Value) ? true : false;
-			paramLanIP.ReadOnly = flag;
-			paramLanSubnet.ReadOnly = flag;
+			bool dhcpActive = (paramLanDHCP.Enabled && paramLanDHCP.Value) ? true : false;
+			paramLanIP.ReadOnly = dhcpActive;
+			paramLanSubnet.ReadOnly = dhcpActive;
 		}
 
 		private void paramFormatterPattern_ValueChanged(object sender, EventArgs e)

@@ -1484,12 +1484,12 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						// without the swap.
 						if (floatValues4.Length == 14)
 						{
-							float num3 = floatValues4[6];
-							float num4 = floatValues4[7];
+							float savedValue6 = floatValues4[6];
+							float savedValue7 = floatValues4[7];
 							floatValues4[6] = floatValues4[12];
 							floatValues4[7] = floatValues4[13];
-							floatValues4[12] = num3;
-							floatValues4[13] = num4;
+							floatValues4[12] = savedValue6;
+							floatValues4[13] = savedValue7;
 						}
 						// Only as many values as arrived are copied, capped at 14. A shorter
 						// payload leaves the remaining elements at their previous values, and
@@ -1504,12 +1504,12 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						// values arrive.
 						if (floatValues.Length == 14)
 						{
-							float num = floatValues[6];
-							float num2 = floatValues[7];
+							float savedValue6 = floatValues[6];
+							float savedValue7 = floatValues[7];
 							floatValues[6] = floatValues[12];
 							floatValues[7] = floatValues[13];
-							floatValues[12] = num;
-							floatValues[13] = num2;
+							floatValues[12] = savedValue6;
+							floatValues[13] = savedValue7;
 						}
 						// Copy is capped at 14. Elements past a short payload keep their old
 						// values.
@@ -1533,12 +1533,12 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						string stringValue2 = dat.GetStringValue();
 						// Only the text before the first '?' is parsed. For example, "41?x" gives
 						// 41, and "41" with no '?' also gives 41.
-						int num6 = stringValue2.IndexOf('?');
+						int markIndex = stringValue2.IndexOf('?');
 						// If the text does not parse, the exception is swallowed and the previous
 						// temperature is kept.
 						try
 						{
-							_inletTemp = ((num6 >= 0) ? int.Parse(stringValue2.Substring(0, num6)) : int.Parse(stringValue2));
+							_inletTemp = ((markIndex >= 0) ? int.Parse(stringValue2.Substring(0, markIndex)) : int.Parse(stringValue2));
 						}
 						catch
 						{
@@ -1550,10 +1550,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 						string stringValue = dat.GetStringValue();
 						// Same rule as the inlet temperature: digits before any '?' are parsed,
 						// and a parse failure keeps the old value.
-						int num5 = stringValue.IndexOf('?');
+						int markIndex = stringValue.IndexOf('?');
 						try
 						{
-							_dmdTemp = ((num5 >= 0) ? int.Parse(stringValue.Substring(0, num5)) : int.Parse(stringValue));
+							_dmdTemp = ((markIndex >= 0) ? int.Parse(stringValue.Substring(0, markIndex)) : int.Parse(stringValue));
 						}
 						catch
 						{

@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
     {
         /// <summary>
         /// Shared handler for the parameter controls: control.Parameter selects which property of
-        /// _selectedProjector receives control.Value, and flag decides whether that command is then
+        /// _selectedProjector receives control.Value, and writeParameter decides whether that command is then
         /// written. Every step runs inside a try whose catch shows the error. A sender that is not a
         /// ParameterControl, a cast that does not match what Value holds, or a property setter that
         /// throws all end the same way: the edit is dropped with no write and a message.
@@ -40,9 +40,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
             // nothing is stored or sent.
             if (_selectedProjector != null)
             {
-                // flag starts true and is cleared only by the default case and by an empty gamut,
+                // writeParameter starts true and is cleared only by the default case and by an empty gamut,
                 // the two paths where nothing should be written.
-                bool flag = true;
+                bool writeParameter = true;
                 // The as-cast gives null for any other sender; the next line then throws and the
                 // catch below ends the handler with a message.
                 ParameterControl control = sender as ParameterControl;
@@ -357,27 +357,27 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                                 break;
                             }
                         // Shutter is assigned only when it differs from what the projector object
-                        // already holds, but flag stays true, so the write below is sent in both
+                        // already holds, but writeParameter stays true, so the write below is sent in both
                         // cases. Power follows the same pattern.
                         case ProjectorCommand.Shutter:
                             {
-                                bool flag2 = (bool)control.Value;
-                                if (flag2 != _selectedProjector.Shutter)
+                                bool shutter = (bool)control.Value;
+                                if (shutter != _selectedProjector.Shutter)
                                 {
-                                    _selectedProjector.Shutter = flag2;
+                                    _selectedProjector.Shutter = shutter;
                                 }
                                 break;
                             }
                         case ProjectorCommand.Power:
                             {
-                                bool flag3 = (bool)control.Value;
-                                if (flag3 != _selectedProjector.Power)
+                                bool power = (bool)control.Value;
+                                if (power != _selectedProjector.Power)
                                 {
-                                    _selectedProjector.Power = flag3;
+                                    _selectedProjector.Power = power;
                                 }
                                 break;
                             }
-                        // An Empty gamut counts as no selection: nothing is stored, flag is
+                        // An Empty gamut counts as no selection: nothing is stored, writeParameter is
                         // cleared, and neither the write nor the follow-up table read below takes
                         // place.
                         case ProjectorCommand.Gamut:
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                                 }
                                 else
                                 {
-                                    flag = false;
+                                    writeParameter = false;
                                 }
                                 break;
                             }
@@ -674,17 +674,17 @@ namespace DRATEREX.Projector.Model.Insight4KLED
                                 break;
                             }
                         // Commands without a case here, TODSetting among them, store nothing and
-                        // clear flag so no write is attempted.
+                        // clear writeParameter so no write is attempted.
                         default:
                             {
-                                flag = false;
+                                writeParameter = false;
                                 break;
                             }
                     }
                     // The write is started with only the command, after the property was set
                     // above, so the value it sends has to be on the projector object already. The
                     // two steps cannot change order.
-                    if (flag)
+                    if (writeParameter)
                     {
                         _selectedProjector.BeginWriteParameter(control.Parameter);
                         // After a gamut table is chosen, a read of TCGD1Data is started. The state
@@ -713,9 +713,9 @@ namespace DRATEREX.Projector.Model.Insight4KLED
         {
             // The conditional is equal to paramLanDHCP.Enabled && paramLanDHCP.Value. Example:
             // true and true gives true; any other pair gives false.
-            bool b = (!paramLanDHCP.Enabled || !paramLanDHCP.Value) ? false : true;
-            paramLanIP.ReadOnly = b;
-            paramLanSubnet.ReadOnly = b;
+            bool dhcpActive = (!paramLanDHCP.Enabled || !paramLanDHCP.Value) ? false : true;
+            paramLanIP.ReadOnly = dhcpActive;
+            paramLanSubnet.ReadOnly = dhcpActive;
         }
 
         /// <summary>

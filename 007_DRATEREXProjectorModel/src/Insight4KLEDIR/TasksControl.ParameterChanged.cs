@@ -242,9 +242,9 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         // still called either way.
                         case DRATEREX.Tools.ProjectorCommand.Shutter:
                             {
-                                bool b = ((bool)param.Value);
-                                if (b != _selectedProjector.Shutter)
-                                    _selectedProjector.Shutter = (b);
+                                bool shutter = ((bool)param.Value);
+                                if (shutter != _selectedProjector.Shutter)
+                                    _selectedProjector.Shutter = (shutter);
                             }
                             break;
                         // Power uses the same compare-then-assign pattern as the shutter. The
@@ -252,9 +252,9 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
                         // already matches.
                         case DRATEREX.Tools.ProjectorCommand.PowerControl:
                             {
-                                bool b = ((bool)param.Value);
-                                if (b != _selectedProjector.Power)
-                                    _selectedProjector.Power = (b);
+                                bool power = ((bool)param.Value);
+                                if (power != _selectedProjector.Power)
+                                    _selectedProjector.Power = (power);
                             }
                             break;
                         // An empty gamut is treated as no selection. The property is left alone,
