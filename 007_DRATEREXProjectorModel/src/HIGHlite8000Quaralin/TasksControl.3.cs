@@ -603,30 +603,30 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
                     // through 1 before the decimal conversion; for example, 1.2 shows as 1 and
                     // -0.05 shows as 0. The projector's stored data itself is left unchanged.
                     case CommandCategory.ColorMax:
-                        nudTCGDGX1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[0], (float)1f), (float)0f));
-                        nudTCGDGY1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[1], (float)1f), (float)0f));
-                        nudTCGDRX1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[2], (float)1f), (float)0f));
-                        nudTCGDRY1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[3], (float)1f), (float)0f));
-                        nudTCGDBX1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[4], (float)1f), (float)0f));
-                        nudTCGDBY1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[5], (float)1f), (float)0f));
-                        nudTCGDWX1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[6], (float)1f), (float)0f));
-                        nudTCGDWY1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[7], (float)1f), (float)0f));
-                        nudTCGDGX2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[0], (float)1f), (float)0f));
-                        nudTCGDGY2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[1], (float)1f), (float)0f));
-                        nudTCGDRX2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[2], (float)1f), (float)0f));
-                        nudTCGDRY2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[3], (float)1f), (float)0f));
-                        nudTCGDBX2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[4], (float)1f), (float)0f));
-                        nudTCGDBY2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[5], (float)1f), (float)0f));
-                        nudTCGDWX2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[6], (float)1f), (float)0f));
-                        nudTCGDWY2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[7], (float)1f), (float)0f));
-                        nudMCGDGX.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[0], (float)1f), (float)0f));
-                        nudMCGDGY.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[1], (float)1f), (float)0f));
-                        nudMCGDRX.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[2], (float)1f), (float)0f));
-                        nudMCGDRY.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[3], (float)1f), (float)0f));
-                        nudMCGDBX.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[4], (float)1f), (float)0f));
-                        nudMCGDBY.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[5], (float)1f), (float)0f));
-                        nudMCGDWX.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[6], (float)1f), (float)0f));
-                        nudMCGDWY.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[7], (float)1f), (float)0f));
+                        nudTCGDGX1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[0], 1f), 0f));
+                        nudTCGDGY1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[1], 1f), 0f));
+                        nudTCGDRX1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[2], 1f), 0f));
+                        nudTCGDRY1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[3], 1f), 0f));
+                        nudTCGDBX1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[4], 1f), 0f));
+                        nudTCGDBY1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[5], 1f), 0f));
+                        nudTCGDWX1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[6], 1f), 0f));
+                        nudTCGDWY1.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[7], 1f), 0f));
+                        nudTCGDGX2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[0], 1f), 0f));
+                        nudTCGDGY2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[1], 1f), 0f));
+                        nudTCGDRX2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[2], 1f), 0f));
+                        nudTCGDRY2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[3], 1f), 0f));
+                        nudTCGDBX2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[4], 1f), 0f));
+                        nudTCGDBY2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[5], 1f), 0f));
+                        nudTCGDWX2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[6], 1f), 0f));
+                        nudTCGDWY2.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[7], 1f), 0f));
+                        nudMCGDGX.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[0], 1f), 0f));
+                        nudMCGDGY.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[1], 1f), 0f));
+                        nudMCGDRX.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[2], 1f), 0f));
+                        nudMCGDRY.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[3], 1f), 0f));
+                        nudMCGDBX.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[4], 1f), 0f));
+                        nudMCGDBY.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[5], 1f), 0f));
+                        nudMCGDWX.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[6], 1f), 0f));
+                        nudMCGDWY.Value = Convert.ToDecimal(Math.Max(Math.Min(this._selectedProjector.McgdData[7], 1f), 0f));
                         break;
 
                     case CommandCategory.Geometry:

@@ -830,11 +830,11 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
                     // while 90 appears as 90 on both.
                     if (_selectedProjector.Information.ModelID == ModelType.Lightning2D || _selectedProjector.Information.ModelID == ModelType.Lightning3D)
                     {
-                        paramLampPower.Value = Math.Max(_selectedProjector.LampPower, (int)60);
+                        paramLampPower.Value = Math.Max(_selectedProjector.LampPower, 60);
                     }
                     else
                     {
-                        paramLampPower.Value = Math.Max(_selectedProjector.LampPower, (int)85);
+                        paramLampPower.Value = Math.Max(_selectedProjector.LampPower, 85);
                     }
                     break;
 
