@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 				typeof(string), "Scaler Coords", ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.Detail, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.Detail,
-				typeof(int), "Detail Enhancement", (int)0, (int)100, ParameterFlags.Save));
+				typeof(int), "Detail Enhancement", 0, 100, ParameterFlags.Save));
 
 			parameters.Add(ProjectorCommand.SharpnessLevel, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.SharpnessLevel,
 				typeof(int), "Sharpness", -50, 50, ParameterFlags.Save));
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 
 			// A bool setting that is still given an int range of 0 to 1.
 			parameters.Add(ProjectorCommand.CCSEnabled, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.CCSEnabled,
-				typeof(bool), "Cross Colour Suppression", (int)0, (int)1, ParameterFlags.Save));
+				typeof(bool), "Cross Colour Suppression", 0, 1, ParameterFlags.Save));
 
 			parameters.Add(ProjectorCommand.RecursiveNR, new ParameterInfo(CommandCategory.VideoFilters, ProjectorCommand.RecursiveNR,
 				typeof(RecursiveNR), "TRNR Filter Level", (int)RecursiveNR.Off, (int)RecursiveNR.High, ParameterFlags.Save));
@@ -274,7 +274,7 @@ typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.Save | Par
 
 			// Lamp power cannot go below 30. Its default of 100 is also its maximum.
 			parameters.Add(ProjectorCommand.LampPower, new ParameterInfo(CommandCategory.Lamp, ProjectorCommand.LampPower,
-				typeof(int), "Lamp power", (int)30, (int)100, (int)100, ParameterFlags.Save | ParameterFlags.Web));
+				typeof(int), "Lamp power", 30, 100, 100, ParameterFlags.Save | ParameterFlags.Web));
 
 			// Lamp 1 status is in the Lamp category. The filters only keep Lamp entries for which
 			// IsSingleLampParameter returns true, and LampStatus is one of them.
@@ -298,7 +298,7 @@ typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.Save | Par
 				typeof(GeometryEngine), "Warp selection", 0, 4, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.Rotation, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.Rotation,
-				typeof(int), "Rotation angle", (int)-180, (int)180, ParameterFlags.Save | ParameterFlags.Web));
+				typeof(int), "Rotation angle", -180, 180, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.WarpSlot, new ParameterInfo(CommandCategory.Geometry, ProjectorCommand.WarpSlot,
 				typeof(DRATEREX.Projector.Warp.WarpSlot), "Warp slot", 0, 8, ParameterFlags.Save | ParameterFlags.Web));
@@ -424,16 +424,16 @@ typeof(SynchPolarity3D), "3D Sync Out Polarity", 0, 1, ParameterFlags.Save | Par
 
 			// Top and bottom blanking are limited to 720, left and right to 1280.
 			parameters.Add(ProjectorCommand.BlankingTop, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingTop,
-				typeof(int), "Top blanking", (int)0, (int)720, ParameterFlags.Save | ParameterFlags.Web));
+				typeof(int), "Top blanking", 0, 720, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.BlankingBottom, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingBottom,
-				typeof(int), "Bottom blanking", (int)0, (int)720, ParameterFlags.Save | ParameterFlags.Web));
+				typeof(int), "Bottom blanking", 0, 720, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.BlankingLeft, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingLeft,
-				typeof(int), "Left blanking", (int)0, (int)1280, ParameterFlags.Save | ParameterFlags.Web));
+				typeof(int), "Left blanking", 0, 1280, ParameterFlags.Save | ParameterFlags.Web));
 
 			parameters.Add(ProjectorCommand.BlankingRight, new ParameterInfo(CommandCategory.Blanking, ProjectorCommand.BlankingRight,
-				typeof(int), "Right blanking", (int)0, (int)1280, ParameterFlags.Save | ParameterFlags.Web));
+				typeof(int), "Right blanking", 0, 1280, ParameterFlags.Save | ParameterFlags.Web));
 
 			#region Special
 
@@ -646,7 +646,7 @@ typeof(Orientation), "Orientation", ParameterFlags.Save | ParameterFlags.Web));
 				case ProjectorCommand.FormatterSeqSyncSource:
 					return new[] { "auto", "manual" };
 
-				case ProjectorCommand.VerticalMode:  // CA-230
+				case ProjectorCommand.VerticalMode:
 					return new[] { "vertical", "normal" };
 
 				case ProjectorCommand.WarpInput:
@@ -854,7 +854,7 @@ typeof(Orientation), "Orientation", ParameterFlags.Save | ParameterFlags.Web));
 				case ProjectorCommand.FormatterSeqSyncSource:
 					return new[] { "auto", "manual" };
 
-				case ProjectorCommand.VerticalMode: // CA-230
+				case ProjectorCommand.VerticalMode:
 					return new[] { "vertical", "normal" };
 
 				case ProjectorCommand.WarpInput:
