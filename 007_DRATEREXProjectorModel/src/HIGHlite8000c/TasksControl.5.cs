@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUBR.Caption = "Lower-Right";
 			this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUBR.Indent1 = EBMASK_M;
+			this.paramEBBLUBR.Indent1 = 12;
 			this.paramEBBLUBR.Indent2 = 17;
 			this.paramEBBLUBR.Indent3 = 220;
 			this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUBL.Caption = "Lower-Left";
 			this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUBL.Indent1 = EBMASK_M;
+			this.paramEBBLUBL.Indent1 = 12;
 			this.paramEBBLUBL.Indent2 = 17;
 			this.paramEBBLUBL.Indent3 = 220;
 			this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUB.Caption = "Lower-Middle";
 			this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUB.Indent1 = EBMASK_M;
+			this.paramEBBLUB.Indent1 = 12;
 			this.paramEBBLUB.Indent2 = 17;
 			this.paramEBBLUB.Indent3 = 220;
 			this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -628,10 +628,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.headingEBBLUB.Indent2 = 0;
 			this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
 			this.headingEBBLUB.Name = "headingEBBLUB";
-			this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-			this.headingEBBLUB.TabIndex = EBMASK_L;
+			this.headingEBBLUB.TabIndex = 11;
 			this.headingEBBLUB.TabStop = false;
 			// 
 			// paramEBBLUMR
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUMR.Caption = "Middle-Right";
 			this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUMR.Indent1 = EBMASK_M;
+			this.paramEBBLUMR.Indent1 = 12;
 			this.paramEBBLUMR.Indent2 = 17;
 			this.paramEBBLUMR.Indent3 = 220;
 			this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUML.Caption = "Middle-Left";
 			this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUML.Indent1 = EBMASK_M;
+			this.paramEBBLUML.Indent1 = 12;
 			this.paramEBBLUML.Indent2 = 17;
 			this.paramEBBLUML.Indent3 = 220;
 			this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUUnBlended.Caption = "Unblended Region";
 			this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+			this.paramEBBLUUnBlended.Indent1 = 12;
 			this.paramEBBLUUnBlended.Indent2 = 17;
 			this.paramEBBLUUnBlended.Indent3 = 220;
 			this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -702,10 +702,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.headingEBBLUM.Indent2 = 0;
 			this.headingEBBLUM.Location = new System.Drawing.Point(2, 172);
 			this.headingEBBLUM.Name = "headingEBBLUM";
-			this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUM.Size = new System.Drawing.Size(275, 37);
-			this.headingEBBLUM.TabIndex = EBMASK_M;
+			this.headingEBBLUM.TabIndex = 12;
 			this.headingEBBLUM.TabStop = false;
 			// 
 			// paramEBBLUTR
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUTR.Caption = "Upper-Right";
 			this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUTR.Indent1 = EBMASK_M;
+			this.paramEBBLUTR.Indent1 = 12;
 			this.paramEBBLUTR.Indent2 = 17;
 			this.paramEBBLUTR.Indent3 = 220;
 			this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -732,7 +732,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUTL.Caption = "Upper-Left";
 			this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUTL.Indent1 = EBMASK_M;
+			this.paramEBBLUTL.Indent1 = 12;
 			this.paramEBBLUTL.Indent2 = 17;
 			this.paramEBBLUTL.Indent3 = 220;
 			this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUT.Caption = "Upper-Middle";
 			this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUT.Indent1 = EBMASK_M;
+			this.paramEBBLUT.Indent1 = 12;
 			this.paramEBBLUT.Indent2 = 17;
 			this.paramEBBLUT.Indent3 = 220;
 			this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.headingEBBLUT.Indent2 = 0;
 			this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
 			this.headingEBBLUT.Name = "headingEBBLUT";
-			this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUT.Size = new System.Drawing.Size(275, 37);
 			this.headingEBBLUT.TabIndex = 0;
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.headingEBRegions.Indent2 = 0;
 			this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
 			this.headingEBRegions.Name = "headingEBRegions";
-			this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBRegions.Size = new System.Drawing.Size(275, 35);
 			this.headingEBRegions.TabIndex = 8;
@@ -886,7 +886,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
 			this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
 			this.buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
-			this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+			this.buttonEBApplyDimensions.TabIndex = 10;
 			this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
 			// 
 			// paramEBVPosition
@@ -894,7 +894,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBVPosition.Caption = "V-Position";
 			this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBVPosition.Indent1 = EBMASK_M;
+			this.paramEBVPosition.Indent1 = 12;
 			this.paramEBVPosition.Indent2 = 17;
 			this.paramEBVPosition.Indent3 = 228;
 			this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBHPosition.Caption = "H-Position";
 			this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBHPosition.Indent1 = EBMASK_M;
+			this.paramEBHPosition.Indent1 = 12;
 			this.paramEBHPosition.Indent2 = 17;
 			this.paramEBHPosition.Indent3 = 228;
 			this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBArrayHeight.Caption = "Height";
 			this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBArrayHeight.Indent1 = EBMASK_M;
+			this.paramEBArrayHeight.Indent1 = 12;
 			this.paramEBArrayHeight.Indent2 = 17;
 			this.paramEBArrayHeight.Indent3 = 228;
 			this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBArrayWidth.Caption = "Width";
 			this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBArrayWidth.Indent1 = EBMASK_M;
+			this.paramEBArrayWidth.Indent1 = 12;
 			this.paramEBArrayWidth.Indent2 = 17;
 			this.paramEBArrayWidth.Indent3 = 228;
 			this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.headingEBArrayDim.Indent2 = 0;
 			this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
 			this.headingEBArrayDim.Name = "headingEBArrayDim";
-			this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
 			this.headingEBArrayDim.TabIndex = 3;
@@ -998,7 +998,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			// 
 			this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+			this.paramEBSCurveLevel.Indent1 = 12;
 			this.paramEBSCurveLevel.Indent2 = 17;
 			this.paramEBSCurveLevel.Indent3 = 228;
 			this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -1017,7 +1017,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBMode.Caption = "Blend mode";
 			this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBMode.Indent1 = EBMASK_M;
+			this.paramEBMode.Indent1 = 12;
 			this.paramEBMode.Indent2 = 86;
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -1037,7 +1037,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.headingEBSettings.Indent2 = 0;
 			this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
 			this.headingEBSettings.Name = "headingEBSettings";
-			this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBSettings.Size = new System.Drawing.Size(275, 37);
 			this.headingEBSettings.TabIndex = 0;
@@ -1070,13 +1070,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
 			this.paramDMDTemp.Caption = "DMD";
 			this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDMDTemp.Indent1 = EBMASK_M;
+			this.paramDMDTemp.Indent1 = 12;
 			this.paramDMDTemp.Indent2 = 118;
 			this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
 			this.paramDMDTemp.Name = "paramDMDTemp";
 			this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
 			this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
-			this.paramDMDTemp.TabIndex = EBMASK_O;
+			this.paramDMDTemp.TabIndex = 14;
 			this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// paramInletTemp
@@ -1084,13 +1084,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
 			this.paramInletTemp.Caption = "Inlet ";
 			this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramInletTemp.Indent1 = EBMASK_M;
+			this.paramInletTemp.Indent1 = 12;
 			this.paramInletTemp.Indent2 = 118;
 			this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
 			this.paramInletTemp.Name = "paramInletTemp";
 			this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
 			this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
-			this.paramInletTemp.TabIndex = EBMASK_N;
+			this.paramInletTemp.TabIndex = 13;
 			this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// headingDiagnostics
@@ -1104,10 +1104,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c {
 			this.headingDiagnostics.Indent2 = 0;
 			this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
 			this.headingDiagnostics.Name = "headingDiagnostics";
-			this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingDiagnostics.Size = new System.Drawing.Size(275, 38);
-			this.headingDiagnostics.TabIndex = EBMASK_M;
+			this.headingDiagnostics.TabIndex = 12;
 			// 
 			// taskPaneColorMax
 			// 

@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -62,7 +62,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURTL.TabIndex = 0;

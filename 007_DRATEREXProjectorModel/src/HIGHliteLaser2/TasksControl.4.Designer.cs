@@ -458,7 +458,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             0,
             0,
             131072});
-            this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX2.Name = "nudTCGDMX2";
             this.nudTCGDMX2.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX2.TabIndex = 6;
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             0,
             0,
             131072});
-            this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY2.Name = "nudTCGDMY2";
             this.nudTCGDMY2.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY2.TabIndex = 7;
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             0,
             0,
             131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Name = "nudTCGDMX1";
             this.nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX1.TabIndex = 6;
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
             0,
             0,
             131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Name = "nudTCGDMY1";
             this.nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY1.TabIndex = 7;
