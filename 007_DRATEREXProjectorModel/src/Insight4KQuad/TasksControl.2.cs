@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 				// The view is locked with a LockInterval of 300 and stamped with the current time.
 				// This happens before the reset command is sent.
 				_selectedView.Locked = true;
-				_selectedView.LockInterval = (int)(300);
+				_selectedView.LockInterval = 300;
 				_selectedView.TimeStamp = DateTime.Now;
 
 				// The selected panel is disabled only while the Setup category is active; in other

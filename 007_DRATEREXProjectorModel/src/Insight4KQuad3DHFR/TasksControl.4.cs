@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         /// </summary>
         internal void UpdateImageTaskPaneUI()
         {
-            // Update Brightness controls based on Auto Level Source Selections (Bug 2147).
+            // Update Brightness controls based on Auto Level Source Selections.
             if (_selectedProjector.IsBrightnessEnabled)
             {
                 _internalChanging = true;
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                 _internalChanging = false;
             }
 
-            // Update Contrast controls based on Auto Level Source Selections (Bug 2147).
+            // Update Contrast controls based on Auto Level Source Selections.
             if (_selectedProjector.IsContrastEnabled)
             {
                 _internalChanging = true;
@@ -902,7 +902,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             if (_selectedProjector.SystemConfig == SystemConfig.PIP)
             {
                 bool isPipEnabled = paramPIPMode.Value != 0;
-                paramPIPInput.Enabled = isPipEnabled; // 7/29/15 - bug 2556
+                paramPIPInput.Enabled = isPipEnabled;
                 paramPIPSize.Enabled = isPipEnabled;
                 paramPIPPosition.Enabled = isPipEnabled;
                 paramPIPCustomHPosition.Enabled = isPipEnabled && paramPIPPosition.Value == 4;

@@ -1114,12 +1114,12 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     // swap.
                     if (tcgd1.Length == TCGD_TABLE_SIZE)
                     {
-                        float temp67 = tcgd1[6];
-                        float temp81 = tcgd1[7];
+                        float saved6 = tcgd1[6];
+                        float saved7 = tcgd1[7];
                         tcgd1[6] = tcgd1[12];
                         tcgd1[7] = tcgd1[13];
-                        tcgd1[12] = temp67;
-                        tcgd1[13] = temp81;
+                        tcgd1[12] = saved6;
+                        tcgd1[13] = saved7;
                     }
                     Array.Copy(tcgd1, this.Tcgd1Data,
                         Math.Min(tcgd1.Length, TCGD_TABLE_SIZE));
@@ -1129,14 +1129,14 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                     // Same treatment as the first table: a fourteen-value reply has its 6 and 7
                     // pair swapped with its 12 and 13 pair, and the copy length is capped at the
                     // table size.
-                    if (tcgd2.Length == 14)
+                    if (tcgd2.Length == TCGD_TABLE_SIZE)
                     {
-                        float temp67 = tcgd2[6];
-                        float temp81 = tcgd2[7];
+                        float saved6 = tcgd2[6];
+                        float saved7 = tcgd2[7];
                         tcgd2[6] = tcgd2[12];
                         tcgd2[7] = tcgd2[13];
-                        tcgd2[12] = temp67;
-                        tcgd2[13] = temp81;
+                        tcgd2[12] = saved6;
+                        tcgd2[13] = saved7;
                     }
                     Array.Copy(tcgd2, this.Tcgd2Data, Math.Min(tcgd2.Length, TCGD_TABLE_SIZE));
                     break;

@@ -232,9 +232,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
     /// </summary>
     private void ParamLanDHCP_ValueChanged(object sender, EventArgs e)
     {
-      bool flag = paramLanDHCP.Enabled && paramLanDHCP.Value;
-      paramLanIP.ReadOnly = flag;
-      paramLanSubnet.ReadOnly = flag;
+      bool dhcpOn = paramLanDHCP.Enabled && paramLanDHCP.Value;
+      paramLanIP.ReadOnly = dhcpOn;
+      paramLanSubnet.ReadOnly = dhcpOn;
     }
 
     /// <summary>
@@ -680,8 +680,8 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
         case CommandCategory.ColorMaxMCGD:
           // The bounds here come from the Minimum and Maximum of nudMCGDGX and are applied to all
           // eight MCGD controls, so those controls need to share one range.
-          float max = (float)(float)nudMCGDGX.Maximum;
-          float min = (float)(float)nudMCGDGX.Minimum;
+          float max = (float)nudMCGDGX.Maximum;
+          float min = (float)nudMCGDGX.Minimum;
           nudMCGDGX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[0], max), min);
           nudMCGDGY.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[1], max), min); ;
           nudMCGDRX.Value = (decimal)Math.Max(Math.Min(_selectedProjector.McgdData[2], max), min); ;

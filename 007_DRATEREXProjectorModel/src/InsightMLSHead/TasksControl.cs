@@ -644,19 +644,19 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead {
         /// clear below uses BeginSendCommand.
         /// </summary>
         private void buttonLensSave_Click(object sender, EventArgs e) {
-            var flag = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.LensSave, flag);
+            var memorySlot = (int)nudLensMemory.Value;
+            _selectedProjector.SendCommand(ProjectorCommand.LensSave, memorySlot);
         }
 
         private void buttonLensRecall_Click(object sender, EventArgs e) {
-            var flag = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.LensRecall, flag);
+            var memorySlot = (int)nudLensMemory.Value;
+            _selectedProjector.SendCommand(ProjectorCommand.LensRecall, memorySlot);
         }
 
         private void buttonLensClear_Click(object sender, EventArgs e) {
-            var flag = (int)nudLensMemory.Value;
+            var memorySlot = (int)nudLensMemory.Value;
             // Clear sends the same slot number as save and recall, but through BeginSendCommand.
-            _selectedProjector.BeginSendCommand(ProjectorCommand.LensClear, flag);
+            _selectedProjector.BeginSendCommand(ProjectorCommand.LensClear, memorySlot);
         }
 
         #endregion

@@ -857,7 +857,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					ParameterInfo[] parameterInfoArray = parameters;
 					// Only the edge-blend commands named in the switch are kept; anything else in
 					// the EdgeBlend category is skipped.
-					for (int i = 0; i < (int)parameterInfoArray.Length; i++)
+					for (int i = 0; i < parameterInfoArray.Length; i++)
 					{
 						ParameterInfo commandInfo = parameterInfoArray[i];
 						command = commandInfo.Command;
@@ -3443,50 +3443,50 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 					// A null result means the reply could not be read as a day set. The current
 					// value is then kept rather than cleared. The other schedule, date and time
 					// cases below follow the same rule.
-					string str = dat.GetDaysValue();
-					this.Schedule1OnDay = (str != null ? str : this.Schedule1OnDay);
+					string onDays = dat.GetDaysValue();
+					this.Schedule1OnDay = (onDays != null ? onDays : this.Schedule1OnDay);
 					break;
 				}
 				case ProjectorCommand.Schedule1OnTime:
 				{
-					string str1 = dat.GetTimeValue();
-					this.Schedule1OnTime = (str1 != null ? str1 : this.Schedule1OnTime);
+					string onTime = dat.GetTimeValue();
+					this.Schedule1OnTime = (onTime != null ? onTime : this.Schedule1OnTime);
 					break;
 				}
 				case ProjectorCommand.Schedule1OffDay:
 				{
-					string str2 = dat.GetDaysValue();
-					this.Schedule1OffDay = (str2 != null ? str2 : this.Schedule1OffDay);
+					string offDays = dat.GetDaysValue();
+					this.Schedule1OffDay = (offDays != null ? offDays : this.Schedule1OffDay);
 					break;
 				}
 				case ProjectorCommand.Schedule1OffTime:
 				{
-					string str3 = dat.GetTimeValue();
-					this.Schedule1OffTime = (str3 != null ? str3 : this.Schedule1OffTime);
+					string offTime = dat.GetTimeValue();
+					this.Schedule1OffTime = (offTime != null ? offTime : this.Schedule1OffTime);
 					break;
 				}
 				case ProjectorCommand.Schedule2OnDay:
 				{
-					string str4 = dat.GetDaysValue();
-					this.Schedule2OnDay = (str4 != null ? str4 : this.Schedule2OnDay);
+					string onDays = dat.GetDaysValue();
+					this.Schedule2OnDay = (onDays != null ? onDays : this.Schedule2OnDay);
 					break;
 				}
 				case ProjectorCommand.Schedule2OnTime:
 				{
-					string str5 = dat.GetTimeValue();
-					this.Schedule2OnTime = (str5 != null ? str5 : this.Schedule2OnTime);
+					string onTime = dat.GetTimeValue();
+					this.Schedule2OnTime = (onTime != null ? onTime : this.Schedule2OnTime);
 					break;
 				}
 				case ProjectorCommand.Schedule2OffDay:
 				{
-					string str6 = dat.GetDaysValue();
-					this.Schedule2OffDay = (str6 != null ? str6 : this.Schedule2OffDay);
+					string offDays = dat.GetDaysValue();
+					this.Schedule2OffDay = (offDays != null ? offDays : this.Schedule2OffDay);
 					break;
 				}
 				case ProjectorCommand.Schedule2OffTime:
 				{
-					string str7 = dat.GetTimeValue();
-					this.Schedule2OffTime = (str7 != null ? str7 : this.Schedule2OffTime);
+					string offTime = dat.GetTimeValue();
+					this.Schedule2OffTime = (offTime != null ? offTime : this.Schedule2OffTime);
 					break;
 				}
 				case ProjectorCommand.ClockDate:
@@ -3653,7 +3653,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		protected override DataPacket[] CreateReadPackets(ProjectorCommand[] parameters)
 		{
 			List<DataPacket> packets = new List<DataPacket>();
-			for (int i = 0; i < (int)parameters.Length; i++)
+			for (int i = 0; i < parameters.Length; i++)
 			{
 				// The dictionary indexer throws KeyNotFoundException when a requested command is
 				// not in the parameter table, and that aborts the whole batch. Every command
@@ -3672,7 +3672,7 @@ namespace DRATEREX.Projector.Model.MVision18000WU
 		protected override DataPacket[] CreateWritePackets(ProjectorCommand[] parameters)
 		{
 			List<DataPacket> packets = new List<DataPacket>();
-			for (int i = 0; i < (int)parameters.Length; i++)
+			for (int i = 0; i < parameters.Length; i++)
 			{
 				ParameterInfo paramInfo = ProjectorParameters.Parameters[parameters[i]];
 				// Read-only parameters are never written back, even when they hold a cached value.
