@@ -263,10 +263,10 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         private void InitializeTaskPanes(ProjectorViewElement viewElement)
         {
             //	Enable/disable 3D task pane 
-            bool b = viewElement.Projector.Is3DProjector;
+            bool is3D = viewElement.Projector.Is3DProjector;
 
-            taskPane3D.Enabled = b;
-            link3DSettings.Enabled = b;
+            taskPane3D.Enabled = is3D;
+            link3DSettings.Enabled = is3D;
         }
 
         internal bool IsTaskPaneEnabled(Panel taskPane)

@@ -432,12 +432,12 @@ namespace DRATEREX.Projector.Model.MVision21000WU
 							changed = false;
 							break;
 						case ProjectorCommand.Shutter:
-							bool s = (bool)item.Value;
-							if (s != this._selectedProjector.Shutter) this._selectedProjector.Shutter = s;
+							bool shutter = (bool)item.Value;
+							if (shutter != this._selectedProjector.Shutter) this._selectedProjector.Shutter = shutter;
 							break;
 						case ProjectorCommand.POWER_STATUS:
-							bool p = (bool)item.Value;
-							if (p != this._selectedProjector.Power) this._selectedProjector.Power = p;
+							bool power = (bool)item.Value;
+							if (power != this._selectedProjector.Power) this._selectedProjector.Power = power;
 							break;
 						case ProjectorCommand.IREnable:
 							this._selectedProjector.IREnable = (bool)item.Value;

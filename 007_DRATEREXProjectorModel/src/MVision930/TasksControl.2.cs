@@ -384,15 +384,15 @@ namespace DRATEREX.Projector.Model.MVision930
 						// projector's current one. BeginWriteParameter is still called afterwards
 						// because handled stays true.
 						case ProjectorCommand.Shutter:
-							bool nv = (bool) param.Value;
-							if (nv != this._selectedProjector.Shutter)
-								this._selectedProjector.Shutter = nv;
+							bool shutter = (bool) param.Value;
+							if (shutter != this._selectedProjector.Shutter)
+								this._selectedProjector.Shutter = shutter;
 							break;
 
 						case ProjectorCommand.Power:
-							bool nv1 = (bool) param.Value;
-							if (nv1 != this._selectedProjector.Power)
-								this._selectedProjector.Power = nv1;
+							bool power = (bool) param.Value;
+							if (power != this._selectedProjector.Power)
+								this._selectedProjector.Power = power;
 							break;
 
 						default:

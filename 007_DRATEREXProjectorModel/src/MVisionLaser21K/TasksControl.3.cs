@@ -582,15 +582,15 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
                         case ProjectorCommand.Shutter:
                             // The shutter is only assigned when the requested state differs, so
                             // re-selecting the current state does not reassign the property.
-                            bool v = (bool)ctrl.Value;
-                            if (v != _selectedProjector.Shutter) _selectedProjector.Shutter = v;
+                            bool shutter = (bool)ctrl.Value;
+                            if (shutter != _selectedProjector.Shutter) _selectedProjector.Shutter = shutter;
                             break;
 
                         case ProjectorCommand.Power:
                             // Power follows the same rule as the shutter: the property is only
                             // assigned when the requested state differs from the stored one.
-                            bool p = (bool)ctrl.Value;
-                            if (p != _selectedProjector.Power) _selectedProjector.Power = p;
+                            bool power = (bool)ctrl.Value;
+                            if (power != _selectedProjector.Power) _selectedProjector.Power = power;
                             break;
 
                         case ProjectorCommand.IREnable:
