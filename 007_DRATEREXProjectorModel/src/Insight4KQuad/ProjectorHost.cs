@@ -509,9 +509,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
         private string _mac;
 
         /// <summary>
-        /// Table sizes. The constructor and ResetDefaults allocate 12, 8, 14 and 14 floats and a 10
-        /// by 5 grid, matching these values. A size change therefore also has to be made in those
-        /// literals and in the copy limits and reply formats of OnCommandReceived.
+        /// Table sizes. The constructor and ResetDefaults allocate the tables with these values, and
+        /// OnCommandReceived uses them as copy limits. A size change therefore also has to be made
+        /// in the reply formats of OnCommandReceived.
         /// </summary>
         private const int CSC_TABLE_SIZE = 12;
 
@@ -560,11 +560,11 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
             this._power = false;
             // The tables are allocated here so that replies to CSCMatrix, MCGDData and TCGD
             // commands can format their entries before anything has been stored.
-            this._cscMatrix = new float[12];
-            this._mcgdData = new float[8];
-            this._tcgd1Data = new float[14];
-            this._tcgd2Data = new float[14];
-            this._todData = new int[10, 5];
+            this._cscMatrix = new float[CSC_TABLE_SIZE];
+            this._mcgdData = new float[MCGD_TABLE_SIZE];
+            this._tcgd1Data = new float[TCGD_TABLE_SIZE];
+            this._tcgd2Data = new float[TCGD_TABLE_SIZE];
+            this._todData = new int[TOD_PRESETS, TOD_TABLE_SIZE];
         }
 
         /// <summary>
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                         // Always copies exactly 12 values, so a packet carrying fewer than 12
                         // floats makes Array.Copy throw ArgumentException and leaves the matrix
                         // unchanged.
-                        System.Array.Copy(e.Command.GetFloatValues(','), this._cscMatrix, 12);
+                        System.Array.Copy(e.Command.GetFloatValues(','), this._cscMatrix, CSC_TABLE_SIZE);
                         break;
                     case ProjectorCommand.TODSetting:
                         // TOD values arrive as one comma list of at least five integers, in the
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     // and leave entries 5 to 7 as they were, while a tenth value would be dropped.
                     case ProjectorCommand.MCGDData: {
                             float[] fdata = e.Command.GetFloatValues(',');
-                            System.Array.Copy(fdata, this._mcgdData, System.Math.Min(fdata.Length, 8));
+                            System.Array.Copy(fdata, this._mcgdData, System.Math.Min(fdata.Length, MCGD_TABLE_SIZE));
                         };
                         break;
                     case ProjectorCommand.TCGD1Data: {
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                             // 13 are swapped before storing. For example, an input of 0 to 13 is
                             // stored as 0,1,2,3,4,5,12,13,8,9,10,11,6,7. Any other length is
                             // stored in arrival order.
-                            if ((fdata.Length == 14)) {
+                            if ((fdata.Length == TCGD_TABLE_SIZE)) {
                                 float temp = fdata[12];
                                 float temp2 = fdata[13];
                                 fdata[12] = fdata[6];
@@ -897,7 +897,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                             }
                             // Copies up to 14 values. A short list updates only its leading
                             // entries, and extra values are dropped.
-                            System.Array.Copy(fdata, this._tcgd1Data, System.Math.Min(fdata.Length, 14));
+                            System.Array.Copy(fdata, this._tcgd1Data, System.Math.Min(fdata.Length, TCGD_TABLE_SIZE));
                         };
                         break;
                     case ProjectorCommand.TCGD2Data: {
@@ -905,7 +905,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                             // Same swap as the TCGD1 case, applied to the second table. After it,
                             // the eight-value reply ends with the two values that arrived at
                             // positions 12 and 13.
-                            if ((fdata.Length == 14)) {
+                            if ((fdata.Length == TCGD_TABLE_SIZE)) {
                                 float temp = fdata[12];
                                 float temp2 = fdata[13];
                                 fdata[12] = fdata[6];
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                                 fdata[6] = temp;
                                 fdata[7] = temp2;
                             }
-                            System.Array.Copy(fdata, this._tcgd2Data, System.Math.Min(fdata.Length, 14));
+                            System.Array.Copy(fdata, this._tcgd2Data, System.Math.Min(fdata.Length, TCGD_TABLE_SIZE));
                         };
                         break;
                     case ProjectorCommand.Gamut:
@@ -2198,16 +2198,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
             // The tables are allocated only when missing, so CSC, MCGD and TCGD values stored
             // before a reconnect survive the reset.
             if ((this._cscMatrix == null)) {
-                this._cscMatrix = new float[12];
+                this._cscMatrix = new float[CSC_TABLE_SIZE];
             }
             if ((this._mcgdData == null)) {
-                this._mcgdData = new float[8];
+                this._mcgdData = new float[MCGD_TABLE_SIZE];
             }
             if ((this._tcgd1Data == null)) {
-                this._tcgd1Data = new float[14];
+                this._tcgd1Data = new float[TCGD_TABLE_SIZE];
             }
             if ((this._tcgd2Data == null)) {
-                this._tcgd2Data = new float[14];
+                this._tcgd2Data = new float[TCGD_TABLE_SIZE];
             }
         }
 

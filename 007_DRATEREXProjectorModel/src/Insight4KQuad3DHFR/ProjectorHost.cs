@@ -446,16 +446,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             _freeze = e.Command.GetBoolValue();
             break;
           case ProjectorCommand.InLetTemp:
-            string value1 = e.Command.GetStringValue();
+            string inletText = e.Command.GetStringValue();
             // The text before the first '?' is parsed, so "25?" stores 25. If the text has no '?',
             // it is parsed whole, and text that is not a number makes
             // int.Parse throw, leaving the temperature unchanged.
-            _inletTemp = int.Parse(value1.Split('?')[0]);
+            _inletTemp = int.Parse(inletText.Split('?')[0]);
             break;
           case ProjectorCommand.DMDTemp:
-            string value2 = e.Command.GetStringValue();
+            string dmdText = e.Command.GetStringValue();
             // Parsed the same way as the inlet temperature: the digits before the first '?'.
-            _dmdTemp = int.Parse(value2.Split('?')[0]);
+            _dmdTemp = int.Parse(dmdText.Split('?')[0]);
             break;
           case ProjectorCommand.EdgeBlendLeft:
             // Edge blend widths are stored without checks and reset to 0 by ResetDefaults.

@@ -447,9 +447,7 @@ namespace DRATEREX.Projector.Model.InsightMLSSource
 
 		public override List<ProjectorCommand> GetCategoryParameters(CommandCategory category)
 		{
-			List<ProjectorCommand> result = null;
-			result = ProjectorParameters.GetParameters(category);
-			return result;
+			return ProjectorParameters.GetParameters(category);
 		}
 
 		public override List<ProjectorCommand> GetParameters(ParameterFlags flags)

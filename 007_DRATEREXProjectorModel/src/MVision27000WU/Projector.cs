@@ -2581,7 +2581,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
         {
             // Null comes back only for ActiveInputSource with power off. None gives an empty list,
             // and every other category gives the list from ProjectorParameters.
-            var result = (List<ProjectorCommand>)null;
+            List<ProjectorCommand> result = null;
 
             switch (category)
             {

@@ -601,79 +601,79 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
                         // kept as about 0.313, and the reply path multiplies by 1000 again. Index
                         // 0 is green x; the eight MCGD cases fill indices 0 to 7 in green, red,
                         // blue, white order.
-                        this._mcgdData[0] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._mcgdData[0] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserMCGDGY:
                         // Green y lands at index 1; each coordinate command writes exactly one
                         // slot, so a partial set leaves the other slots as they were.
-                        this._mcgdData[1] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._mcgdData[1] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserMCGDRX:
-                        this._mcgdData[2] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._mcgdData[2] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserMCGDRY:
-                        this._mcgdData[3] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._mcgdData[3] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserMCGDBX:
-                        this._mcgdData[4] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._mcgdData[4] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserMCGDBY:
-                        this._mcgdData[5] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._mcgdData[5] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserMCGDWX:
                         // White point x and y occupy the last two slots, 6 and 7, of the
                         // eight-entry table.
-                        this._mcgdData[6] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._mcgdData[6] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserMCGDWY:
-                        this._mcgdData[7] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._mcgdData[7] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDGX:
                         // TCGD cases fill _tcgd1Data only; indices 0 to 7 follow the MCGD order
                         // and use the same divide-by-1000 scaling.
-                        this._tcgd1Data[0] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[0] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDGY:
-                        this._tcgd1Data[1] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[1] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDRX:
-                        this._tcgd1Data[2] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[2] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDRY:
-                        this._tcgd1Data[3] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[3] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDBX:
-                        this._tcgd1Data[4] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[4] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDBY:
-                        this._tcgd1Data[5] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[5] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDWX:
-                        this._tcgd1Data[6] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[6] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDWY:
-                        this._tcgd1Data[7] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[7] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDMX:
                         // Magenta x and y take indices 8 and 9, yellow 10 and 11, cyan 12 and 13,
                         // so the command order here differs from the colour order in the summaries
                         // on the properties.
-                        this._tcgd1Data[8] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[8] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDMY:
-                        this._tcgd1Data[9] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[9] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDYX:
-                        this._tcgd1Data[10] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[10] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDYY:
-                        this._tcgd1Data[11] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[11] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDCX:
-                        this._tcgd1Data[12] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[12] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
 					case ProjectorCommand.UserTCGDCY:
-                        this._tcgd1Data[13] = (float)e.Command.GetFloatValue() / P7_SCALE_FACTOR;
+                        this._tcgd1Data[13] = e.Command.GetFloatValue() / P7_SCALE_FACTOR;
 						break;
                     case ProjectorCommand.HSGHueRed:
                         // HSG values are stored raw; HSGReset in the reply switch restores all
