@@ -479,14 +479,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // Single-display mode enables PIP and disables every edge-blend page. Any other
             // configuration does the opposite, so exactly one of the two groups is enabled. This
             // must run after the system configuration has been read.
-            Boolean flag = (paramSystemConfig.Value == (Int32)SystemConfig.PIP);
-            linkPIPMode.Enabled = flag;
-            taskPanePIP.Enabled = flag;
-            linkEdgeBlend.Enabled = !flag;
-            taskPaneEB.Enabled = !flag;
-            taskPaneEBBLU.Enabled = !flag;
-            taskPaneEBBLUR.Enabled = !flag;
-            taskPaneEBWidth.Enabled = !flag;
+            Boolean pipConfig = (paramSystemConfig.Value == (Int32)SystemConfig.PIP);
+            linkPIPMode.Enabled = pipConfig;
+            taskPanePIP.Enabled = pipConfig;
+            linkEdgeBlend.Enabled = !pipConfig;
+            taskPaneEB.Enabled = !pipConfig;
+            taskPaneEBBLU.Enabled = !pipConfig;
+            taskPaneEBBLUR.Enabled = !pipConfig;
+            taskPaneEBWidth.Enabled = !pipConfig;
             #endregion
             // The blanking link and the advanced lamp group follow the model's support flags. Lamp
             // conditioning is only enabled on the SuperQuad model.

@@ -411,14 +411,14 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             // paramSystemConfig is filled by ReadProjectorConfiguration or by the Setup read. A
             // value of 0 enables the PIP link and pane and disables every edge-blend link and
             // pane; any other value does the reverse.
-            bool flag2 = paramSystemConfig.Value == 0;
-            this.linkPIPMode.Enabled = flag2;
-            this.taskPanePIP.Enabled = flag2;
-            this.linkEdgeBlend.Enabled = !flag2;
-            this.taskPaneEB.Enabled = !flag2;
-            this.taskPaneEBBLU.Enabled = !flag2;
-            this.taskPaneEBBLUR.Enabled = !flag2;
-            this.taskPaneEBWidth.Enabled = !flag2;
+            bool pipConfig = paramSystemConfig.Value == (int)SystemConfig.PIP;
+            this.linkPIPMode.Enabled = pipConfig;
+            this.taskPanePIP.Enabled = pipConfig;
+            this.linkEdgeBlend.Enabled = !pipConfig;
+            this.taskPaneEB.Enabled = !pipConfig;
+            this.taskPaneEBBLU.Enabled = !pipConfig;
+            this.taskPaneEBBLUR.Enabled = !pipConfig;
+            this.taskPaneEBWidth.Enabled = !pipConfig;
             // For blanking, only the link is set here; the pane itself is gated by
             // IsTaskPaneEnabled.
             this.linkGeometryBlanking.Enabled = viewElement.Projector.SupportsBlanking;

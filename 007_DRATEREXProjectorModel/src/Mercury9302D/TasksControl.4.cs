@@ -79,14 +79,14 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             {
                 // A PIP mode of 0 disables all of the PIP settings. Any nonzero mode enables
                 // input, size and position.
-                bool b = (paramPIPMode.Value != 0);
-                paramPIPInput.Enabled = b;
-                paramPIPSize.Enabled = b;
-                paramPIPPosition.Enabled = b;
+                bool pipOn = (paramPIPMode.Value != (int)PipMode.Off);
+                paramPIPInput.Enabled = pipOn;
+                paramPIPSize.Enabled = pipOn;
+                paramPIPPosition.Enabled = pipOn;
                 // The custom horizontal and vertical offsets need both PIP on and position value
                 // 4. For example, mode 1 with position 2 leaves them disabled.
-                paramPIPCustomHPosition.Enabled = (b && paramPIPPosition.Value == 4);
-                paramPIPCustomVPosition.Enabled = (b && paramPIPPosition.Value == 4);
+                paramPIPCustomHPosition.Enabled = (pipOn && paramPIPPosition.Value == (int)PipPosition.FreeHV);
+                paramPIPCustomVPosition.Enabled = (pipOn && paramPIPPosition.Value == (int)PipPosition.FreeHV);
             }
         }
 
@@ -215,26 +215,26 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         internal void UpdateBlankingTaskPaneUI()
         {
             // All four blanking edges follow the single enable flag together.
-            bool b = paramBlankingEnable.Value;
-            paramBlankingL.Enabled = b;
-            paramBlankingT.Enabled = b;
-            paramBlankingR.Enabled = b;
-            paramBlankingB.Enabled = b;
+            bool blankingEnabled = paramBlankingEnable.Value;
+            paramBlankingL.Enabled = blankingEnabled;
+            paramBlankingT.Enabled = blankingEnabled;
+            paramBlankingR.Enabled = blankingEnabled;
+            paramBlankingB.Enabled = blankingEnabled;
         }
 
         internal void UpdateSizePositionTaskPaneUI()
         {
             // With size and position off, every control here is disabled, whatever the aspect lock
             // holds.
-            bool b = paramSizePosEnable.Value;
-            paramSizePosScope.Enabled = b;
-            paramHPos.Enabled = b;
-            paramVPos.Enabled = b;
-            paramHSize.Enabled = b;
-            paramAspectLock.Enabled = b;
+            bool sizePosEnabled = paramSizePosEnable.Value;
+            paramSizePosScope.Enabled = sizePosEnabled;
+            paramHPos.Enabled = sizePosEnabled;
+            paramVPos.Enabled = sizePosEnabled;
+            paramHSize.Enabled = sizePosEnabled;
+            paramAspectLock.Enabled = sizePosEnabled;
             // Vertical size is editable only when size and position is on and aspect lock is off.
             // The lock's value is read even while the lock control itself is disabled.
-            paramVSize.Enabled = (b && !paramAspectLock.Value);
+            paramVSize.Enabled = (sizePosEnabled && !paramAspectLock.Value);
         }
 
         internal void UpdateSystemConfigTaskPaneUI()
@@ -242,14 +242,14 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             // A system configuration value of 0 makes PIP available. Any other value makes the
             // edge-blend link and its four panes available instead, so the two groups are never
             // enabled at the same time.
-            bool b = (paramSystemConfig.Value == 0);
-            linkPIPMode.Enabled = b;
-            taskPanePIP.Enabled = b;
-            linkEdgeBlend.Enabled = !b;
-            taskPaneEB.Enabled = !b;
-            taskPaneEBBLU.Enabled = !b;
-            taskPaneEBBLUR.Enabled = !b;
-            taskPaneEBWidth.Enabled = !b;
+            bool pipConfig = (paramSystemConfig.Value == (int)SystemConfig.PIP);
+            linkPIPMode.Enabled = pipConfig;
+            taskPanePIP.Enabled = pipConfig;
+            linkEdgeBlend.Enabled = !pipConfig;
+            taskPaneEB.Enabled = !pipConfig;
+            taskPaneEBBLU.Enabled = !pipConfig;
+            taskPaneEBBLUR.Enabled = !pipConfig;
+            taskPaneEBWidth.Enabled = !pipConfig;
         }
 
         internal void UpdateEdgeBlendTaskPaneUI()
@@ -261,21 +261,21 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                 // Any nonzero edge-blend mode enables the array layout and region links. The
                 // S-curve level is enabled only for mode 1, so mode 2 enables the layout but not
                 // the S-curve level.
-                bool b = (paramEBMode.Value != 0);
+                bool edgeBlendOn = (paramEBMode.Value != 0);
                 paramEBSCurveLevel.Enabled = paramEBMode.Value == 1;
-                paramEBSegmentation.Enabled = b;
-                paramEBArrayWidth.Enabled = b;
-                paramEBArrayHeight.Enabled = b;
-                paramEBVPosition.Enabled = b;
-                paramEBHPosition.Enabled = b;
-                linkEBBLURegion.Enabled = b;
-                linkEBBLURRegion.Enabled = b;
-                linkEBWidthRegion.Enabled = b;
+                paramEBSegmentation.Enabled = edgeBlendOn;
+                paramEBArrayWidth.Enabled = edgeBlendOn;
+                paramEBArrayHeight.Enabled = edgeBlendOn;
+                paramEBVPosition.Enabled = edgeBlendOn;
+                paramEBHPosition.Enabled = edgeBlendOn;
+                linkEBBLURegion.Enabled = edgeBlendOn;
+                linkEBBLURRegion.Enabled = edgeBlendOn;
+                linkEBWidthRegion.Enabled = edgeBlendOn;
 
                 // The mask starts at 16 and is only recomputed when a blend mode is active. With
                 // mode 0, mask 16 disables the per-edge width and black-level controls below.
                 int EdgeBlendMask = 16;
-                if (b)
+                if (edgeBlendOn)
                 {
                     // The mask is computed once from array width, array height, vertical position
                     // and horizontal position, in that argument order. The same mask is then
