@@ -1229,12 +1229,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
                         // Shorter or longer replies are copied in device order.
                         if (tcgd1Data.Length == TCGD_TABLE_SIZE) {
                             //Swap values 7&8 with 13&14
-                            float s7 = tcgd1Data[6];
-                            float s8 = tcgd1Data[7];
+                            float value6 = tcgd1Data[6];
+                            float value7 = tcgd1Data[7];
                             tcgd1Data[6] = tcgd1Data[12];
                             tcgd1Data[7] = tcgd1Data[13];
-                            tcgd1Data[12] = s7;
-                            tcgd1Data[13] = s8;
+                            tcgd1Data[12] = value6;
+                            tcgd1Data[13] = value7;
                         }
                         // As with MCGD, at most TCGD_TABLE_SIZE values are copied, and any entries
                         // the reply does not reach keep their old contents.
@@ -1246,12 +1246,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT {
                         // when the reply has exactly fourteen values.
                         if (tcgd2Data.Length == TCGD_TABLE_SIZE) {
                             //Swap values 7&8 with 13&14
-                            float s7 = tcgd2Data[6];
-                            float s8 = tcgd2Data[7];
+                            float value6 = tcgd2Data[6];
+                            float value7 = tcgd2Data[7];
                             tcgd2Data[6] = tcgd2Data[12];
                             tcgd2Data[7] = tcgd2Data[13];
-                            tcgd2Data[12] = s7;
-                            tcgd2Data[13] = s8;
+                            tcgd2Data[12] = value6;
+                            tcgd2Data[13] = value7;
                         }
                         Array.Copy(tcgd2Data, _tcgd2Data, Math.Min(tcgd2Data.Length, TCGD_TABLE_SIZE));
                         break;

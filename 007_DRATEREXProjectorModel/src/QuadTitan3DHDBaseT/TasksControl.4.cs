@@ -72,8 +72,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 			// 5, disables all four controls.
 			if (this.paramInput.Parameter == ProjectorCommand.Input2D)
 			{
-				int num = this.paramInput.Value;
-				if (num == 8)
+				int input = this.paramInput.Value;
+				if (input == 8)
 				{
 					this.paramTestPattern.Enabled = true;
 				}
@@ -81,7 +81,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 				{
 					this.paramTestPattern.Enabled = false;
 				}
-				if (num == 4)
+				if (input == 4)
 				{
 					this.linkVGASetup.Enabled = true;
 					this.linkInputVGASetup.Enabled = true;
@@ -96,8 +96,8 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 			}
 			else
 			{
-				int num2 = this.paramInput.Value;
-				if (num2 == 8)
+				int input = this.paramInput.Value;
+				if (input == 8)
 				{
 					this.paramTestPattern.Enabled = true;
 				}
@@ -105,7 +105,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 				{
 					this.paramTestPattern.Enabled = false;
 				}
-				if (num2 == 4)
+				if (input == 4)
 				{
 					this.linkVGASetup.Enabled = true;
 					this.linkInputVGASetup.Enabled = true;
@@ -142,12 +142,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 			{
 				// Mode 0 disables input, size and position. The custom H and V offsets also need
 				// position 4, so mode 2 with position 3 leaves both offsets disabled.
-				bool flag = this.paramPIPMode.Value != 0;
-				this.paramPIPInput.Enabled = flag;
-				this.paramPIPSize.Enabled = flag;
-				this.paramPIPPosition.Enabled = flag;
-				this.paramPIPCustomHPosition.Enabled = (flag && this.paramPIPPosition.Value == 4);
-				this.paramPIPCustomVPosition.Enabled = (flag && this.paramPIPPosition.Value == 4);
+				bool pipOn = this.paramPIPMode.Value != (int)PipMode.Off;
+				this.paramPIPInput.Enabled = pipOn;
+				this.paramPIPSize.Enabled = pipOn;
+				this.paramPIPPosition.Enabled = pipOn;
+				this.paramPIPCustomHPosition.Enabled = (pipOn && this.paramPIPPosition.Value == (int)PipPosition.FreeHV);
+				this.paramPIPCustomVPosition.Enabled = (pipOn && this.paramPIPPosition.Value == (int)PipPosition.FreeHV);
 			}
 		}
 
@@ -309,14 +309,14 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 			// A config value of 0 enables the PIP link and pane and disables the edge-blend link
 			// and its four panes. Any other value does the reverse, so this routine never leaves
 			// both groups enabled.
-			bool flag = this.paramSystemConfig.Value == 0;
-			this.linkPIPMode.Enabled = flag;
-			this.taskPanePIP.Enabled = flag;
-			this.linkEdgeBlend.Enabled = !flag;
-			this.taskPaneEB.Enabled = !flag;
-			this.taskPaneEBBLU.Enabled = !flag;
-			this.taskPaneEBBLUR.Enabled = !flag;
-			this.taskPaneEBWidth.Enabled = !flag;
+			bool pipConfig = this.paramSystemConfig.Value == (int)SystemConfig.PIP;
+			this.linkPIPMode.Enabled = pipConfig;
+			this.taskPanePIP.Enabled = pipConfig;
+			this.linkEdgeBlend.Enabled = !pipConfig;
+			this.taskPaneEB.Enabled = !pipConfig;
+			this.taskPaneEBBLU.Enabled = !pipConfig;
+			this.taskPaneEBBLUR.Enabled = !pipConfig;
+			this.taskPaneEBWidth.Enabled = !pipConfig;
 		}
 
 		internal void UpdateEdgeBlendTaskPaneUI()
@@ -328,20 +328,20 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
 				// Any nonzero mode enables the array layout, position and region links. Only mode
 				// 1 enables the S-curve level, so mode 2, for instance, enables the layout but not
 				// the S-curve.
-				bool flag = this.paramEBMode.Value != 0;
+				bool edgeBlendOn = this.paramEBMode.Value != 0;
 				this.paramEBSCurveLevel.Enabled = (this.paramEBMode.Value == 1);
-				this.paramEBSegmentation.Enabled = flag;
-				this.paramEBArrayWidth.Enabled = flag;
-				this.paramEBArrayHeight.Enabled = flag;
-				this.paramEBVPosition.Enabled = flag;
-				this.paramEBHPosition.Enabled = flag;
-				this.linkEBBLURegion.Enabled = flag;
-				this.linkEBBLURRegion.Enabled = flag;
-				this.linkEBWidthRegion.Enabled = flag;
+				this.paramEBSegmentation.Enabled = edgeBlendOn;
+				this.paramEBArrayWidth.Enabled = edgeBlendOn;
+				this.paramEBArrayHeight.Enabled = edgeBlendOn;
+				this.paramEBVPosition.Enabled = edgeBlendOn;
+				this.paramEBHPosition.Enabled = edgeBlendOn;
+				this.linkEBBLURegion.Enabled = edgeBlendOn;
+				this.linkEBBLURRegion.Enabled = edgeBlendOn;
+				this.linkEBWidthRegion.Enabled = edgeBlendOn;
 				// When the mode is 0, the mask stays 16 and the per-region width and BLU controls
 				// below are disabled.
 				int value = 16;
-				if (flag)
+				if (edgeBlendOn)
 				{
 					// The mask is built from the array width and height and this unit's vertical
 					// and horizontal position. Those controls were enabled just above, and their
