@@ -1721,11 +1721,11 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             d = new DataPacket(v.Command, (int)_3dFrameMultiplier, MAC);
                             break;
                         case ProjectorCommand.Format3D:
-                            string[] s1 = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
+                            string[] formatValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
                             // Sends the text at position (int)_3dFormat in the Format3D value
                             // list. A value outside the list throws IndexOutOfRangeException and
                             // ends the whole call with no packets returned.
-                            d = new DataPacket(v.Command, s1[(int)_3dFormat], MAC);
+                            d = new DataPacket(v.Command, formatValues[(int)_3dFormat], MAC);
                             break;
                         case ProjectorCommand.DarkTime3D:
                             d = new DataPacket(v.Command, (int)_3dDarkTime, MAC);
@@ -1734,14 +1734,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             d = new DataPacket(v.Command, _3dSynchOffset, MAC);
                             break;
                         case ProjectorCommand.SynchPolarity3D:
-                            string[] s2 = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
+                            string[] polarityValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
                             // Same text lookup as Format3D, using the polarity ordinal as the
                             // index.
-                            d = new DataPacket(v.Command, s2[(int)_3dSynchPolarity], MAC);
+                            d = new DataPacket(v.Command, polarityValues[(int)_3dSynchPolarity], MAC);
                             break;
                         case ProjectorCommand.Dominance3D:
-                            string[] s3 = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
-                            d = new DataPacket(v.Command, s3[(int)_3dDominance], MAC);
+                            string[] dominanceValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
+                            d = new DataPacket(v.Command, dominanceValues[(int)_3dDominance], MAC);
                             break;
                         case ProjectorCommand.Lamp2Mode:
                         case ProjectorCommand.Lamp4Mode:
@@ -1848,10 +1848,10 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             d = new DataPacket(v.Command, (int)_gamutTable, MAC);
                             break;
                         case ProjectorCommand.FormatterPattern:
-                            string[] s4 = ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern);
+                            string[] patternValues = ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern);
                             // Sends the text for the formatter pattern, indexed by its enum
                             // ordinal.
-                            d = new DataPacket(v.Command, s4[(int)_formatterPattern], MAC);
+                            d = new DataPacket(v.Command, patternValues[(int)_formatterPattern], MAC);
                             break;
                         case ProjectorCommand.Indentify:
                             d = new DataPacket(v.Command, _identify, MAC);
@@ -2000,10 +2000,10 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             d = new DataPacket(v.Command, _sizeposEnable, MAC);
                             break;
                         case ProjectorCommand.SizePosScope:
-                            string[] s5 = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
+                            string[] scopeValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
                             // The scope is sent as text from the SizePosScope list, and replies are
                             // read back through the same list.
-                            d = new DataPacket(v.Command, s5[(int)_sizePosScope], MAC);
+                            d = new DataPacket(v.Command, scopeValues[(int)_sizePosScope], MAC);
                             break;
                         case ProjectorCommand.SizePosAspectLock:
                             d = new DataPacket(v.Command, _sizePosAspectLock, MAC);
@@ -2033,10 +2033,10 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             d = new DataPacket(v.Command, _irAddress, MAC);
                             break;
                         case ProjectorCommand.CompensationMode:
-                            string[] s6 = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
+                            string[] compensationModeValues = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
                             // Sends the compensation mode as text, using its ordinal as the index
                             // into the CompensationMode value list.
-                            d = new DataPacket(v.Command, s6[(int)_compensationMode], MAC);
+                            d = new DataPacket(v.Command, compensationModeValues[(int)_compensationMode], MAC);
                             break;
                         case ProjectorCommand.Compensation:
                             d = new DataPacket(v.Command, _compensation, MAC);
@@ -2045,10 +2045,10 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             d = new DataPacket(v.Command, _conditioning, MAC);
                             break;
                         case ProjectorCommand.VerticalMode:
-                            string[] s7 = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
+                            string[] verticalModeValues = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
                             // Vertical mode is sent as text from the VerticalMode value list,
                             // matching how replies are read.
-                            d = new DataPacket(v.Command, s7[(int)_verticalMode], MAC);
+                            d = new DataPacket(v.Command, verticalModeValues[(int)_verticalMode], MAC);
                             break;
                         case ProjectorCommand.ControlIP:
                             d = new DataPacket(v.Command, _controlIP, MAC);
@@ -2069,9 +2069,9 @@ namespace DRATEREX.Projector.Model.Mercury8002D
                             d = new DataPacket(v.Command, _lanDHCP, MAC);
                             break;
                         case ProjectorCommand.WarpInput:
-                            string[] s8 = ProjectorParameters.GetParameterValues(ProjectorCommand.WarpInput);
+                            string[] warpInputValues = ProjectorParameters.GetParameterValues(ProjectorCommand.WarpInput);
                             // Sends the warp input as text from the WarpInput value list.
-                            d = new DataPacket(v.Command, s8[(int)_warpInput], MAC);
+                            d = new DataPacket(v.Command, warpInputValues[(int)_warpInput], MAC);
                             break;
                         case ProjectorCommand.WarpFreeze:
                             d = new DataPacket(v.Command, _warpFreeze, MAC);

@@ -1111,8 +1111,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           // Text for each 3D format, indexed by the enum's integer, so the reply depends on the
           // Format3D values lining up with these positions. Index 2 gives "fpack", and an integer
           // outside 0 to 4 throws IndexOutOfRangeException.
-          string[] f1 = { "auto", "seq", "fpack", "tab", "sbs" };
-          e.Response = new DataPacket(e.Command.Command, f1[(int)_3dFormat], _mac);
+          string[] formatNames = { "auto", "seq", "fpack", "tab", "sbs" };
+          e.Response = new DataPacket(e.Command.Command, formatNames[(int)_3dFormat], _mac);
           break;
         case ProjectorCommand.DarkTime3D:
           e.Response = new DataPacket(e.Command.Command, (int)_3dDarkTime, _mac);
@@ -1123,12 +1123,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         case ProjectorCommand.SynchPolarity3D:
           // Looks the text up in GetParameterValues, whereas the set path converts through
           // GetCommandValues; both tables are indexed by the same stored integer.
-          string[] v13 = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
-          e.Response = new DataPacket(e.Command.Command, v13[(int)_3dSynchPolarity], _mac);
+          string[] polarityValues = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
+          e.Response = new DataPacket(e.Command.Command, polarityValues[(int)_3dSynchPolarity], _mac);
           break;
         case ProjectorCommand.Dominance3D:
-          string[] v14 = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
-          e.Response = new DataPacket(e.Command.Command, v14[(int)_3dDominance], _mac);
+          string[] dominanceValues = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
+          e.Response = new DataPacket(e.Command.Command, dominanceValues[(int)_3dDominance], _mac);
           break;
         // A lamp-mode query also re-sends the status trio to UpdateProjectorStatus; no other query
         // does this.
@@ -1406,8 +1406,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           break;
         case ProjectorCommand.SizePosScope:
           // Size and position scope is set and answered as text from GetCommandValues.
-          string[] v7 = ProjectorParameters.GetCommandValues(e.Command.Command);
-          e.Response = new DataPacket(e.Command.Command, v7[(int)_sizePosScope], _mac);
+          string[] scopeValues = ProjectorParameters.GetCommandValues(e.Command.Command);
+          e.Response = new DataPacket(e.Command.Command, scopeValues[(int)_sizePosScope], _mac);
           break;
         case ProjectorCommand.SizePosAspectLock:
           e.Response = new DataPacket(e.Command.Command, _sizePosAspectLock, _mac);
@@ -1438,8 +1438,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           break;
         case ProjectorCommand.CompensationMode:
           // Compensation mode follows the same pattern: table text comes in and goes out.
-          string[] v8 = ProjectorParameters.GetCommandValues(e.Command.Command);
-          e.Response = new DataPacket(e.Command.Command, v8[(int)_compensationMode], _mac);
+          string[] compensationModeValues = ProjectorParameters.GetCommandValues(e.Command.Command);
+          e.Response = new DataPacket(e.Command.Command, compensationModeValues[(int)_compensationMode], _mac);
           break;
         case ProjectorCommand.Compensation:
           e.Response = new DataPacket(e.Command.Command, _compensation, _mac);
@@ -1449,8 +1449,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           break;
         case ProjectorCommand.VerticalMode:
           // Vertical mode reads its reply text from the table that converted it when it was set.
-          string[] v9 = ProjectorParameters.GetCommandValues(e.Command.Command);
-          e.Response = new DataPacket(e.Command.Command, v9[(int)_verticalMode], _mac);
+          string[] verticalModeValues = ProjectorParameters.GetCommandValues(e.Command.Command);
+          e.Response = new DataPacket(e.Command.Command, verticalModeValues[(int)_verticalMode], _mac);
           break;
         case ProjectorCommand.Lamp1Status:
           e.Response = new DataPacket(e.Command.Command, (int)_lamp1Stage, _mac);
@@ -1484,8 +1484,8 @@ namespace DRATEREX.Projector.Model.Mercury8002D
           break;
         case ProjectorCommand.WarpInput:
           // Warp input is answered as the value-table text at the stored index.
-          string[] v5 = ProjectorParameters.GetCommandValues(e.Command.Command);
-          e.Response = new DataPacket(e.Command.Command, v5[(int)_warpInput], _mac);
+          string[] warpInputValues = ProjectorParameters.GetCommandValues(e.Command.Command);
+          e.Response = new DataPacket(e.Command.Command, warpInputValues[(int)_warpInput], _mac);
           break;
         case ProjectorCommand.WarpFreeze:
           e.Response = new DataPacket(e.Command.Command, _warpFreeze, _mac);
