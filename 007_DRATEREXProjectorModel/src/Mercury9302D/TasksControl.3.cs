@@ -609,30 +609,30 @@ namespace DRATEREX.Projector.Model.Mercury9302D
                     // Examples: 1.2 becomes 1, -0.05 becomes 0, and 0.3127 is kept. Indexes 0 to 7
                     // of each array go to the G, R, B and W X/Y pairs in that order, so every
                     // array needs at least eight entries.
-                    this.nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[0], (float)1f), (float)0f);
-                    this.nudTCGDGY1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[1], (float)1f), (float)0f);
-                    this.nudTCGDRX1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[2], (float)1f), (float)0f);
-                    this.nudTCGDRY1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[3], (float)1f), (float)0f);
-                    this.nudTCGDBX1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[4], (float)1f), (float)0f);
-                    this.nudTCGDBY1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[5], (float)1f), (float)0f);
-                    this.nudTCGDWX1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[6], (float)1f), (float)0f);
-                    this.nudTCGDWY1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[7], (float)1f), (float)0f);
-                    this.nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[0], (float)1f), (float)0f);
-                    this.nudTCGDGY2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[1], (float)1f), (float)0f);
-                    this.nudTCGDRX2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[2], (float)1f), (float)0f);
-                    this.nudTCGDRY2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[3], (float)1f), (float)0f);
-                    this.nudTCGDBX2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[4], (float)1f), (float)0f);
-                    this.nudTCGDBY2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[5], (float)1f), (float)0f);
-                    this.nudTCGDWX2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[6], (float)1f), (float)0f);
-                    this.nudTCGDWY2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[7], (float)1f), (float)0f);
-                    this.nudMCGDGX.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[0], (float)1f), (float)0f);
-                    this.nudMCGDGY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[1], (float)1f), (float)0f);
-                    this.nudMCGDRX.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[2], (float)1f), (float)0f);
-                    this.nudMCGDRY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[3], (float)1f), (float)0f);
-                    this.nudMCGDBX.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[4], (float)1f), (float)0f);
-                    this.nudMCGDBY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[5], (float)1f), (float)0f);
-                    this.nudMCGDWX.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[6], (float)1f), (float)0f);
-                    this.nudMCGDWY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[7], (float)1f), (float)0f);
+                    this.nudTCGDGX1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[0], 1f), 0f);
+                    this.nudTCGDGY1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[1], 1f), 0f);
+                    this.nudTCGDRX1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[2], 1f), 0f);
+                    this.nudTCGDRY1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[3], 1f), 0f);
+                    this.nudTCGDBX1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[4], 1f), 0f);
+                    this.nudTCGDBY1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[5], 1f), 0f);
+                    this.nudTCGDWX1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[6], 1f), 0f);
+                    this.nudTCGDWY1.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd1Data[7], 1f), 0f);
+                    this.nudTCGDGX2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[0], 1f), 0f);
+                    this.nudTCGDGY2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[1], 1f), 0f);
+                    this.nudTCGDRX2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[2], 1f), 0f);
+                    this.nudTCGDRY2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[3], 1f), 0f);
+                    this.nudTCGDBX2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[4], 1f), 0f);
+                    this.nudTCGDBY2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[5], 1f), 0f);
+                    this.nudTCGDWX2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[6], 1f), 0f);
+                    this.nudTCGDWY2.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.Tcgd2Data[7], 1f), 0f);
+                    this.nudMCGDGX.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[0], 1f), 0f);
+                    this.nudMCGDGY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[1], 1f), 0f);
+                    this.nudMCGDRX.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[2], 1f), 0f);
+                    this.nudMCGDRY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[3], 1f), 0f);
+                    this.nudMCGDBX.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[4], 1f), 0f);
+                    this.nudMCGDBY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[5], 1f), 0f);
+                    this.nudMCGDWX.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[6], 1f), 0f);
+                    this.nudMCGDWY.Value = (decimal)Math.Max(Math.Min(this._selectedProjector.McgdData[7], 1f), 0f);
                     break;
                 case CommandCategory.Geometry:
                     this.paramAspectRatio.Value = (int)this._selectedProjector.AspectRatio;
