@@ -432,9 +432,9 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			}
 			if (this._selectedProjector != null)
 			{
-				// flag stays true for every handled parameter; the default branch clears it so an
+				// handled stays true for every mapped parameter; the default branch clears it so an
 				// unmapped Parameter sets nothing and writes nothing.
-				bool flag = true;
+				bool handled = true;
 				ParameterControl parameterControl = sender as ParameterControl;
 				try
 				{
@@ -622,14 +622,14 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 						this._selectedProjector.Stream3GSDI = (Stream3GSDI)parameterControl.Value;
 						break;
 					// The property is only assigned when the value differs from the stored one,
-					// but flag stays true, so the Shutter parameter is still written when the
+					// but handled stays true, so the Shutter parameter is still written when the
 					// values are equal.
 					case ProjectorCommand.Shutter:
 					{
-						bool flag2 = (bool)parameterControl.Value;
-						if (flag2 != this._selectedProjector.Shutter)
+						bool shutter = (bool)parameterControl.Value;
+						if (shutter != this._selectedProjector.Shutter)
 						{
-							this._selectedProjector.Shutter = flag2;
+							this._selectedProjector.Shutter = shutter;
 						}
 						break;
 					}
@@ -637,10 +637,10 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 					// below still runs either way.
 					case ProjectorCommand.Power:
 					{
-						bool flag3 = (bool)parameterControl.Value;
-						if (flag3 != this._selectedProjector.Power)
+						bool power = (bool)parameterControl.Value;
+						if (power != this._selectedProjector.Power)
 						{
-							this._selectedProjector.Power = flag3;
+							this._selectedProjector.Power = power;
 						}
 						break;
 					}
@@ -821,12 +821,12 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 						this._selectedProjector.Conditioning = (bool)parameterControl.Value;
 						break;
 					default:
-						flag = false;
+						handled = false;
 						break;
 					}
 					// Writes only the one Parameter that changed; grouped settings such as array
 					// size and network addresses use their Apply buttons instead.
-					if (flag)
+					if (handled)
 					{
 						this._selectedProjector.BeginWriteParameter(parameterControl.Parameter);
 					}
@@ -845,18 +845,17 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 		/// </summary>
 		private void ParamLanDHCP_ValueChanged(object sender, EventArgs e)
 		{
-			bool flag;
+			bool readOnly;
 			if (!this.paramLanDHCP.Enabled || !this.paramLanDHCP.Value)
 			{
-				flag = false;
+				readOnly = false;
 			}
 			else
 			{
-				flag = true;
+				readOnly = true;
 			}
-			bool flag2 = flag;
-			this.paramLanIP.ReadOnly = flag2;
-			this.paramLanSubnet.ReadOnly = flag2;
+			this.paramLanIP.ReadOnly = readOnly;
+			this.paramLanSubnet.ReadOnly = readOnly;
 		}
 
 		/// <summary>
@@ -864,18 +863,17 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 		/// </summary>
 		private void ParamControlLanDHCP_ValueChanged(object sender, EventArgs e)
 		{
-			bool flag;
+			bool readOnly;
 			if (!this.paramControlDHCP.Enabled || !this.paramControlDHCP.Value)
 			{
-				flag = false;
+				readOnly = false;
 			}
 			else
 			{
-				flag = true;
+				readOnly = true;
 			}
-			bool flag2 = flag;
-			this.paramControlIP.ReadOnly = flag2;
-			this.paramControlSubnet.ReadOnly = flag2;
+			this.paramControlIP.ReadOnly = readOnly;
+			this.paramControlSubnet.ReadOnly = readOnly;
 		}
 
 		/// <summary>

@@ -1141,17 +1141,17 @@ namespace DRATEREX.Projector.Model.Titan6602D
                case ProjectorCommand.DMDTemp:
                {
                   // Same parsing as the inlet temperature, stored into the DMD temperature.
-                  string str2 = e.Response.GetStringValue();
-                  int num2 = str2.IndexOf('?');
+                  string str = e.Response.GetStringValue();
+                  int p = str.IndexOf('?');
                   try
                   {
-                     if (num2 >= 0)
+                     if (p >= 0)
                      {
-                        this._dmdTemp = int.Parse(str2.Substring(0, num2));
+                        this._dmdTemp = int.Parse(str.Substring(0, p));
                      }
                      else
                      {
-                        this._dmdTemp = int.Parse(str2);
+                        this._dmdTemp = int.Parse(str);
                      }                    
                   }
                   catch
@@ -1887,11 +1887,11 @@ namespace DRATEREX.Projector.Model.Titan6602D
                      break;
                   case ProjectorCommand.Format3D:
                   {
-                     string[] stringArray = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
+                     string[] valueNames = ProjectorParameters.GetParameterValues(ProjectorCommand.Format3D);
                      // Text-valued commands send the entry of the shared value table at the enum's
                      // position. For example, a Format3D value of 2 sends the third string. An
                      // enum value at or beyond the table length throws IndexOutOfRangeException.
-                     packet = new DataPacket(info.Command, stringArray[(int) this._3dFormat], MAC);
+                     packet = new DataPacket(info.Command, valueNames[(int) this._3dFormat], MAC);
                      break;
                   }
                   case ProjectorCommand.DarkTime3D:
@@ -1902,14 +1902,14 @@ namespace DRATEREX.Projector.Model.Titan6602D
                      break;
                   case ProjectorCommand.SynchPolarity3D:
                   {
-                     string[] textArray2 = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
-                     packet = new DataPacket(info.Command, textArray2[(int) this._3dSynchPolarity], MAC);
+                     string[] valueNames = ProjectorParameters.GetParameterValues(ProjectorCommand.SynchPolarity3D);
+                     packet = new DataPacket(info.Command, valueNames[(int) this._3dSynchPolarity], MAC);
                      break;
                   }
                   case ProjectorCommand.Dominance3D:
                   {
-                     string[] textArray3 = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
-                     packet = new DataPacket(info.Command, textArray3[(int) this._3dDominance], MAC);
+                     string[] valueNames = ProjectorParameters.GetParameterValues(ProjectorCommand.Dominance3D);
+                     packet = new DataPacket(info.Command, valueNames[(int) this._3dDominance], MAC);
                      break;
                   }
                   case ProjectorCommand.Lamp4Mode:
@@ -1966,23 +1966,23 @@ namespace DRATEREX.Projector.Model.Titan6602D
                   {
                      // Formats the eight MCGD values with three decimals and joins them with
                      // commas. For example, 1.23456 becomes 1.235 and 0 becomes 0.000.
-                     string str2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], this._mcgdData[4], this._mcgdData[5], this._mcgdData[6], this._mcgdData[7] });
-                     packet = new DataPacket(info.Command, str2, MAC);
+                     string mcgdText = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { this._mcgdData[0], this._mcgdData[1], this._mcgdData[2], this._mcgdData[3], this._mcgdData[4], this._mcgdData[5], this._mcgdData[6], this._mcgdData[7] });
+                     packet = new DataPacket(info.Command, mcgdText, MAC);
                      break;
                   }
                   case ProjectorCommand.TCGD1Data:
                   {
                      // Formats indices 0 to 7 of the first TCGD table with the same three-decimal
                      // comma pattern.
-                     string str3 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { this._tcgd1Data[0], this._tcgd1Data[1], this._tcgd1Data[2], this._tcgd1Data[3], this._tcgd1Data[4], this._tcgd1Data[5], this._tcgd1Data[6], this._tcgd1Data[7] });
-                     packet = new DataPacket(info.Command, str3, MAC);
+                     string tcgd1Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { this._tcgd1Data[0], this._tcgd1Data[1], this._tcgd1Data[2], this._tcgd1Data[3], this._tcgd1Data[4], this._tcgd1Data[5], this._tcgd1Data[6], this._tcgd1Data[7] });
+                     packet = new DataPacket(info.Command, tcgd1Text, MAC);
                      break;
                   }
                   case ProjectorCommand.TCGD2Data:
                   {
                      // Same eight-value pattern, taken from the second TCGD table.
-                     string str4 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { this._tcgd2Data[0], this._tcgd2Data[1], this._tcgd2Data[2], this._tcgd2Data[3], this._tcgd2Data[4], this._tcgd2Data[5], this._tcgd2Data[6], this._tcgd2Data[7] });
-                     packet = new DataPacket(info.Command, str4, MAC);
+                     string tcgd2Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}", new object[] { this._tcgd2Data[0], this._tcgd2Data[1], this._tcgd2Data[2], this._tcgd2Data[3], this._tcgd2Data[4], this._tcgd2Data[5], this._tcgd2Data[6], this._tcgd2Data[7] });
+                     packet = new DataPacket(info.Command, tcgd2Text, MAC);
                      break;
                   }
                   case ProjectorCommand.Gamut:
@@ -1990,8 +1990,8 @@ namespace DRATEREX.Projector.Model.Titan6602D
                      break;
                   case ProjectorCommand.FormatterPattern:
                   {
-                     string[] textArray4 = ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern);
-                     packet = new DataPacket(info.Command, textArray4[(int) this._formatterPattern], MAC);
+                     string[] valueNames = ProjectorParameters.GetParameterValues(ProjectorCommand.FormatterPattern);
+                     packet = new DataPacket(info.Command, valueNames[(int) this._formatterPattern], MAC);
                      break;
                   }
                   case ProjectorCommand.Freeze:
@@ -2139,8 +2139,8 @@ namespace DRATEREX.Projector.Model.Titan6602D
                      break;
                   case ProjectorCommand.SizePosScope:
                   {
-                     string[] textArray5 = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
-                     packet = new DataPacket(info.Command, textArray5[(int) this._sizePosScope], MAC);
+                     string[] valueNames = ProjectorParameters.GetParameterValues(ProjectorCommand.SizePosScope);
+                     packet = new DataPacket(info.Command, valueNames[(int) this._sizePosScope], MAC);
                      break;
                   }
                   case ProjectorCommand.SizePosAspectLock:
@@ -2172,10 +2172,10 @@ namespace DRATEREX.Projector.Model.Titan6602D
                      break;
                   case ProjectorCommand.CompensationMode:
                   {
-                     string[] textArray6 = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
+                     string[] valueNames = ProjectorParameters.GetParameterValues(ProjectorCommand.CompensationMode);
                      // Compensation mode is written as text from its value table, while
                      // _compensation goes out as a plain number.
-                     packet = new DataPacket(info.Command, textArray6[(int) this._compensationMode], MAC);
+                     packet = new DataPacket(info.Command, valueNames[(int) this._compensationMode], MAC);
                      break;
                   }
                   case ProjectorCommand.Compensation:
@@ -2186,8 +2186,8 @@ namespace DRATEREX.Projector.Model.Titan6602D
                      break;
                   case ProjectorCommand.VerticalMode:
                   {
-                     string[] textArray7 = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
-                     packet = new DataPacket(info.Command, textArray7[(int) this._verticalMode], MAC);
+                     string[] valueNames = ProjectorParameters.GetParameterValues(ProjectorCommand.VerticalMode);
+                     packet = new DataPacket(info.Command, valueNames[(int) this._verticalMode], MAC);
                      break;
                   }
                   case ProjectorCommand.ControlIP:
@@ -2212,8 +2212,8 @@ namespace DRATEREX.Projector.Model.Titan6602D
                      break;
                   case ProjectorCommand.WarpInput:
                   {
-                     string[] textArray8 = ProjectorParameters.GetParameterValues(ProjectorCommand.WarpInput);
-                     packet = new DataPacket(info.Command, textArray8[(int) this._warpInput], MAC);
+                     string[] valueNames = ProjectorParameters.GetParameterValues(ProjectorCommand.WarpInput);
+                     packet = new DataPacket(info.Command, valueNames[(int) this._warpInput], MAC);
                      break;
                   }
                   case ProjectorCommand.WarpFreeze:
