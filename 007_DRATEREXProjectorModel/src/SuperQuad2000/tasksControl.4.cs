@@ -301,14 +301,14 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
     {
       // A config value of 0 enables the PIP link and pane and disables all four edge-blend panes;
       // any nonzero value does the reverse, so the two groups are never enabled together.
-      bool val = paramSystemConfig.Value == 0;
-      linkPIPMode.Enabled = val;
-      taskPanePIP.Enabled = val;
-      linkEdgeBlend.Enabled = !val;
-      taskPaneEB.Enabled = !val;
-      taskPaneEBBLU.Enabled = !val;
-      taskPaneEBBLUR.Enabled = !val;
-      taskPaneEBWidth.Enabled = !val;
+      bool pipConfig = paramSystemConfig.Value == 0;
+      linkPIPMode.Enabled = pipConfig;
+      taskPanePIP.Enabled = pipConfig;
+      linkEdgeBlend.Enabled = !pipConfig;
+      taskPaneEB.Enabled = !pipConfig;
+      taskPaneEBBLU.Enabled = !pipConfig;
+      taskPaneEBBLUR.Enabled = !pipConfig;
+      taskPaneEBWidth.Enabled = !pipConfig;
     }
 
     #endregion
@@ -323,20 +323,20 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
       {
         // Mode 0 counts as blending off, and the S-curve level is enabled only for mode 1, so for
         // example mode 2 enables the layout controls but not the curve level.
-        bool val = paramEBMode.Value != 0;
+        bool blending = paramEBMode.Value != 0;
         paramEBSCurveLevel.Enabled = (paramEBMode.Value == 1);
-        paramEBSegmentation.Enabled = val;
-        paramEBArrayWidth.Enabled = val;
-        paramEBArrayHeight.Enabled = val;
-        paramEBVPosition.Enabled = val;
-        paramEBHPosition.Enabled = val;
-        linkEBBLURegion.Enabled = val;
-        linkEBBLURRegion.Enabled = val;
-        linkEBWidthRegion.Enabled = val;
+        paramEBSegmentation.Enabled = blending;
+        paramEBArrayWidth.Enabled = blending;
+        paramEBArrayHeight.Enabled = blending;
+        paramEBVPosition.Enabled = blending;
+        paramEBHPosition.Enabled = blending;
+        linkEBBLURegion.Enabled = blending;
+        linkEBBLURRegion.Enabled = blending;
+        linkEBWidthRegion.Enabled = blending;
         // NoControls is the starting value, so when the mode is 0 the per-side controls below
         // are disabled.
         int mask = (int)EdgeBlendValues.NoControls;
-        if (val)
+        if (blending)
         {
           // Builds the mask from the array's width and height and this projector's vertical and
           // horizontal place in it; the argument order here must match GetEdgeBlendMask.

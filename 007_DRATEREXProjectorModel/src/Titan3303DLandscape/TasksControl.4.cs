@@ -260,15 +260,15 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 		/// </summary>
 		internal void UpdateSystemConfigTaskPaneUI()
 		{
-			bool itemExists = paramSystemConfig.Value == 0;
-			linkPIPMode.Enabled = itemExists;
-			taskPanePIP.Enabled = itemExists;
+			bool pipConfig = paramSystemConfig.Value == 0;
+			linkPIPMode.Enabled = pipConfig;
+			taskPanePIP.Enabled = pipConfig;
 
-			linkEdgeBlend.Enabled = !itemExists;
-			taskPaneEB.Enabled = !itemExists;
-			taskPaneEBBLU.Enabled = !itemExists;
-			taskPaneEBBLUR.Enabled = !itemExists;
-			taskPaneEBWidth.Enabled = !itemExists;
+			linkEdgeBlend.Enabled = !pipConfig;
+			taskPaneEB.Enabled = !pipConfig;
+			taskPaneEBBLU.Enabled = !pipConfig;
+			taskPaneEBBLUR.Enabled = !pipConfig;
+			taskPaneEBWidth.Enabled = !pipConfig;
 		}
 
 		internal void UpdateEdgeBlendTaskPaneUI()

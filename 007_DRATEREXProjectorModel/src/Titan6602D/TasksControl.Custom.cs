@@ -293,17 +293,17 @@ namespace DRATEREX.Projector.Model.Titan6602D
 
         internal void UpdateSystemConfigTaskPaneUI()
         {
-            // A system configuration value of 0 is treated as normal mode. In that mode PIP is
+            // A system configuration value of 0 is the PIP configuration. In it PIP is
             // reachable and every edge-blend pane and link is disabled, and any other value gives
             // the opposite. So PIP and edge blend are never both enabled here.
-            bool normalMode = paramSystemConfig.Value == 0;
-            this.linkPIPMode.Enabled = normalMode;
-            this.taskPanePIP.Enabled = normalMode;
-            this.linkEdgeBlend.Enabled = !normalMode;
-            this.taskPaneEB.Enabled = !normalMode;
-            this.taskPaneEBBLU.Enabled = !normalMode;
-            this.taskPaneEBBLUR.Enabled = !normalMode;
-            this.taskPaneEBWidth.Enabled = !normalMode;
+            bool pipConfig = paramSystemConfig.Value == 0;
+            this.linkPIPMode.Enabled = pipConfig;
+            this.taskPanePIP.Enabled = pipConfig;
+            this.linkEdgeBlend.Enabled = !pipConfig;
+            this.taskPaneEB.Enabled = !pipConfig;
+            this.taskPaneEBBLU.Enabled = !pipConfig;
+            this.taskPaneEBBLUR.Enabled = !pipConfig;
+            this.taskPaneEBWidth.Enabled = !pipConfig;
         }
 
         internal void UpdateEdgeBlendTaskPaneUI()

@@ -107,14 +107,14 @@ namespace DRATEREX.Projector.Model.Titan6603D
 			{
                 // A PIP mode of 0 turns off every PIP setting; any nonzero mode turns on input,
                 // size and position.
-                bool flag = paramPIPMode.Value != 0;
-                paramPIPInput.Enabled = flag;
-                paramPIPSize.Enabled = flag;
-                paramPIPPosition.Enabled = flag;
+                bool pipEnabled = paramPIPMode.Value != 0;
+                paramPIPInput.Enabled = pipEnabled;
+                paramPIPSize.Enabled = pipEnabled;
+                paramPIPPosition.Enabled = pipEnabled;
                 // Custom offsets need both an active PIP mode and position value 4: with mode 1
                 // and position 4 both are enabled, with mode 1 and position 2 both are disabled.
-                paramPIPCustomHPosition.Enabled = flag && paramPIPPosition.Value == 4;
-                paramPIPCustomVPosition.Enabled = flag && paramPIPPosition.Value == 4;
+                paramPIPCustomHPosition.Enabled = pipEnabled && paramPIPPosition.Value == 4;
+                paramPIPCustomVPosition.Enabled = pipEnabled && paramPIPPosition.Value == 4;
             }
 		}
 
@@ -271,14 +271,14 @@ namespace DRATEREX.Projector.Model.Titan6603D
 		{
 			// Configuration 0 makes PIP available and blocks edge blending; any other value does
 			// the reverse, so exactly one of the two groups is enabled at any time.
-			bool flag = paramSystemConfig.Value == 0;
-			linkPIPMode.Enabled = flag;
-			taskPanePIP.Enabled = flag;
-			linkEdgeBlend.Enabled = !flag;
-			taskPaneEB.Enabled = !flag;
-			taskPaneEBBLU.Enabled = !flag;
-			taskPaneEBBLUR.Enabled = !flag;
-			taskPaneEBWidth.Enabled = !flag;
+			bool pipConfig = paramSystemConfig.Value == 0;
+			linkPIPMode.Enabled = pipConfig;
+			taskPanePIP.Enabled = pipConfig;
+			linkEdgeBlend.Enabled = !pipConfig;
+			taskPaneEB.Enabled = !pipConfig;
+			taskPaneEBBLU.Enabled = !pipConfig;
+			taskPaneEBBLUR.Enabled = !pipConfig;
+			taskPaneEBWidth.Enabled = !pipConfig;
 		}
 
 		internal void UpdateEdgeBlendTaskPaneUI()
@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
 			{
 				// A blend mode of 0 disables the layout and region controls, and any nonzero mode
 				// enables them.
-				bool flag = paramEBMode.Value != 0;
+				bool blending = paramEBMode.Value != 0;
                 // The S-curve level is editable only in blend mode 1, and stays disabled in every
                 // other mode, including the other active ones.
                 if (paramEBMode.Value == 1)
@@ -300,48 +300,48 @@ namespace DRATEREX.Projector.Model.Titan6603D
 				{
 					paramEBSCurveLevel.Enabled = false;
 				}
-				paramEBSegmentation.Enabled = flag;
-				paramEBArrayWidth.Enabled = flag;
-				paramEBArrayHeight.Enabled = flag;
-				paramEBVPosition.Enabled = flag;
-				paramEBHPosition.Enabled = flag;
-				linkEBBLURegion.Enabled = flag;
-				linkEBBLURRegion.Enabled = flag;
-				linkEBWidthRegion.Enabled = flag;
+				paramEBSegmentation.Enabled = blending;
+				paramEBArrayWidth.Enabled = blending;
+				paramEBArrayHeight.Enabled = blending;
+				paramEBVPosition.Enabled = blending;
+				paramEBHPosition.Enabled = blending;
+				linkEBBLURegion.Enabled = blending;
+				linkEBBLURRegion.Enabled = blending;
+				linkEBWidthRegion.Enabled = blending;
 				// The initial 16 is kept when blending is off, and disables every width and
 				// black-level control below.
-				int num = 16;
-				if (flag)
+				int mask = 16;
+				if (blending)
 				{
 					// The mask comes from the array's width and height and this projector's
 					// vertical and horizontal position in it, and the same mask goes to every
 					// width and black-level control. Each control's Enabled state is left to
 					// EnableEdgeBlendControl.
-					num = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
+					mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value, paramEBHPosition.Value);
 				}
 
 				{
-					EnableEdgeBlendControl(paramEBWidthL, num);
-					EnableEdgeBlendControl(paramEBWidthT, num);
-					EnableEdgeBlendControl(paramEBWidthR, num);
-					EnableEdgeBlendControl(paramEBWidthB, num);
-					EnableEdgeBlendControl(paramEBBLUT, num);
-					EnableEdgeBlendControl(paramEBBLUTL, num);
-					EnableEdgeBlendControl(paramEBBLUTR, num);
-					EnableEdgeBlendControl(paramEBBLUB, num);
-					EnableEdgeBlendControl(paramEBBLUBL, num);
-					EnableEdgeBlendControl(paramEBBLUBR, num);
-					EnableEdgeBlendControl(paramEBBLUML, num);
-					EnableEdgeBlendControl(paramEBBLUMR, num);
-					EnableEdgeBlendControl(paramEBBLUUnBlended, num);
-					EnableEdgeBlendControl(paramEBBLURTLX1, num);
-					EnableEdgeBlendControl(paramEBBLURTLY1, num);
-					EnableEdgeBlendControl(paramEBBLURTRX2, num);
-					EnableEdgeBlendControl(paramEBBLURTRY2, num);
-					EnableEdgeBlendControl(paramEBBLURBLX3, num);
-					EnableEdgeBlendControl(paramEBBLURBLY3, num);
-					EnableEdgeBlendControl(paramEBBLURBRX4, num);
-					EnableEdgeBlendControl(paramEBBLURBRY4, num);
+					EnableEdgeBlendControl(paramEBWidthL, mask);
+					EnableEdgeBlendControl(paramEBWidthT, mask);
+					EnableEdgeBlendControl(paramEBWidthR, mask);
+					EnableEdgeBlendControl(paramEBWidthB, mask);
+					EnableEdgeBlendControl(paramEBBLUT, mask);
+					EnableEdgeBlendControl(paramEBBLUTL, mask);
+					EnableEdgeBlendControl(paramEBBLUTR, mask);
+					EnableEdgeBlendControl(paramEBBLUB, mask);
+					EnableEdgeBlendControl(paramEBBLUBL, mask);
+					EnableEdgeBlendControl(paramEBBLUBR, mask);
+					EnableEdgeBlendControl(paramEBBLUML, mask);
+					EnableEdgeBlendControl(paramEBBLUMR, mask);
+					EnableEdgeBlendControl(paramEBBLUUnBlended, mask);
+					EnableEdgeBlendControl(paramEBBLURTLX1, mask);
+					EnableEdgeBlendControl(paramEBBLURTLY1, mask);
+					EnableEdgeBlendControl(paramEBBLURTRX2, mask);
+					EnableEdgeBlendControl(paramEBBLURTRY2, mask);
+					EnableEdgeBlendControl(paramEBBLURBLX3, mask);
+					EnableEdgeBlendControl(paramEBBLURBLY3, mask);
+					EnableEdgeBlendControl(paramEBBLURBRX4, mask);
+					EnableEdgeBlendControl(paramEBBLURBRY4, mask);
 				}
 			}
 		}
