@@ -159,67 +159,55 @@ namespace DRATEREX.Projector.Model.SatelliteMLS30000
 
         void IGroupProjector.SetGroupParameter(GroupTestPattern parameter)
         {
-            GroupTestPattern flag = parameter;
         }
 
         int IGroupProjector.GetGroupParameter(GroupTestPattern parameter)
         {
-            GroupTestPattern flag = parameter;
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupInput parameter)
         {
-            GroupInput flag = parameter;
         }
 
         int IGroupProjector.GetGroupParameter(GroupInput parameter)
         {
-            GroupInput flag = parameter;
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupOrientation parameter)
         {
-            GroupOrientation flag = parameter;
         }
 
         int IGroupProjector.GetGroupParameter(GroupOrientation parameter)
         {
-            GroupOrientation flag = parameter;
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupGamma parameter)
         {
-            GroupGamma flag = parameter;
         }
 
         int IGroupProjector.GetGroupParameter(GroupGamma parameter)
         {
-            GroupGamma flag = parameter;
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupColorTemp parameter)
         {
-            GroupColorTemp flag = parameter;
         }
 
         int IGroupProjector.GetGroupParameter(GroupColorTemp parameter)
         {
-            GroupColorTemp flag = parameter;
             return -1;
         }
 
         void IGroupProjector.SetGroupParameter(GroupGamut parameter)
         {
-            GroupGamut flag = parameter;
         }
 
         int IGroupProjector.GetGroupParameter(GroupGamut parameter)
         {
-            GroupGamut flag = parameter;
             return -1;
         }
 
