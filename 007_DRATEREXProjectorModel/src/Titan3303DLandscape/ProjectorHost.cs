@@ -1840,9 +1840,9 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                     {
                         // All eight entries are formatted with three decimals and joined by
                         // commas, so 0.5 becomes 0.500. Entries never set are zero.
-                        string value1 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
+                        string mcgdText = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3}",
                             _mcgdData[0], _mcgdData[1], _mcgdData[2], _mcgdData[3], _mcgdData[4], _mcgdData[5], _mcgdData[6], _mcgdData[7] );
-                        e.Response = new DataPacket( e.Command.Command, value1, _mac );
+                        e.Response = new DataPacket( e.Command.Command, mcgdText, _mac );
                         break;
                     }
   
@@ -1851,18 +1851,18 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
                         // Positions 6 and 7 of the reply come from stored entries 12 and 13, and
                         // positions 12 and 13 from stored 6 and 7. This undoes the swap made when
                         // a full table was set.
-                        string value2 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        string tcgd1Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                             _tcgd1Data[0], _tcgd1Data[1], _tcgd1Data[2], _tcgd1Data[3], _tcgd1Data[4], _tcgd1Data[5], _tcgd1Data[12], _tcgd1Data[13], _tcgd1Data[8], _tcgd1Data[9], _tcgd1Data[10], _tcgd1Data[11], _tcgd1Data[6], _tcgd1Data[7] );
-                        e.Response = new DataPacket( e.Command.Command, value2, _mac );
+                        e.Response = new DataPacket( e.Command.Command, tcgd1Text, _mac );
                         break;
                     }
   
 				case ProjectorCommand.TCGD2Data:
                     {
                         // Same output order as TCGD1Data, read from the second table.
-                        string value3 = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
+                        string tcgd2Text = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3},{1:F3},{2:F3},{3:F3},{4:F3},{5:F3},{6:F3},{7:F3},{8:F3},{9:F3},{10:F3},{11:F3},{12:F3},{13:F3}",
                             _tcgd2Data[0], _tcgd2Data[1], _tcgd2Data[2], _tcgd2Data[3], _tcgd2Data[4], _tcgd2Data[5], _tcgd2Data[12], _tcgd2Data[13], _tcgd2Data[8], _tcgd2Data[9], _tcgd2Data[10], _tcgd2Data[11], _tcgd2Data[6], _tcgd2Data[7] );
-                        e.Response = new DataPacket( e.Command.Command, value3, _mac );
+                        e.Response = new DataPacket( e.Command.Command, tcgd2Text, _mac );
                         break;
                     }
   
