@@ -203,8 +203,8 @@ namespace DRATEREX.Projector.Model.Titan8002D {
         private void buttonLensSave_Click(object sender, EventArgs e) {
             // The decimal from the up-down control is cast to int, which drops any fraction; for
             // example, 3.0 becomes slot 3.
-            int num = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.LensSave, num);
+            int slot = (int)nudLensMemory.Value;
+            _selectedProjector.SendCommand(ProjectorCommand.LensSave, slot);
         }
 
         /// <summary>
@@ -212,8 +212,8 @@ namespace DRATEREX.Projector.Model.Titan8002D {
         /// the number the operator sees.
         /// </summary>
         private void buttonLensRecall_Click(object sender, EventArgs e) {
-            int num = (int)nudLensMemory.Value;
-            _selectedProjector.SendCommand(ProjectorCommand.LensRecall, num);
+            int slot = (int)nudLensMemory.Value;
+            _selectedProjector.SendCommand(ProjectorCommand.LensRecall, slot);
         }
         #endregion Lens
 

@@ -78,12 +78,12 @@ public partial class TasksControl : UserControl, ITasksControl
       // A PIP mode of 0 disables input, size and position. The custom offsets need a non-zero mode
       // and a position value of exactly 4, so mode 2 with position 3 enables three controls and
       // leaves both custom offsets disabled.
-      bool flag = paramPIPMode.Value != 0;
-      paramPIPInput.Enabled = flag;
-      paramPIPSize.Enabled = flag;
-      paramPIPPosition.Enabled = flag;
-      paramPIPCustomHPosition.Enabled = (flag && paramPIPPosition.Value == 4);
-      paramPIPCustomVPosition.Enabled = (flag && paramPIPPosition.Value == 4);
+      bool pipOn = paramPIPMode.Value != 0;
+      paramPIPInput.Enabled = pipOn;
+      paramPIPSize.Enabled = pipOn;
+      paramPIPPosition.Enabled = pipOn;
+      paramPIPCustomHPosition.Enabled = (pipOn && paramPIPPosition.Value == 4);
+      paramPIPCustomVPosition.Enabled = (pipOn && paramPIPPosition.Value == 4);
     }
   }
 
@@ -239,29 +239,29 @@ public partial class TasksControl : UserControl, ITasksControl
   internal void UpdateSizePositionTaskPaneUI()
   {
     // When size and position is off, every control here is disabled, aspect lock included.
-    bool flag = paramSizePosEnable.Value;
-    paramSizePosScope.Enabled = flag;
-    paramHPos.Enabled = flag;
-    paramVPos.Enabled = flag;
-    paramHSize.Enabled = flag;
-    paramAspectLock.Enabled = flag;
+    bool sizePosOn = paramSizePosEnable.Value;
+    paramSizePosScope.Enabled = sizePosOn;
+    paramHPos.Enabled = sizePosOn;
+    paramVPos.Enabled = sizePosOn;
+    paramHSize.Enabled = sizePosOn;
+    paramAspectLock.Enabled = sizePosOn;
     // Vertical size is editable only when the feature is on and aspect lock is off; with the lock
     // set, it stays disabled while horizontal size remains enabled.
-    paramVSize.Enabled = (flag && !paramAspectLock.Value);
+    paramVSize.Enabled = (sizePosOn && !paramAspectLock.Value);
   }
 
   internal void UpdateSystemConfigTaskPaneUI()
   {
     // A system configuration value of 0 enables the picture-in-picture link and pane and disables
     // the edge-blend link and its four panes; any other value reverses both.
-    bool flag = paramSystemConfig.Value == 0;
-    linkPIPMode.Enabled = flag;
-    taskPanePIP.Enabled = flag;
-    linkEdgeBlend.Enabled = !flag;
-    taskPaneEB.Enabled = !flag;
-    taskPaneEBBLU.Enabled = !flag;
-    taskPaneEBBLUR.Enabled = !flag;
-    taskPaneEBWidth.Enabled = !flag;
+    bool pipConfig = paramSystemConfig.Value == 0;
+    linkPIPMode.Enabled = pipConfig;
+    taskPanePIP.Enabled = pipConfig;
+    linkEdgeBlend.Enabled = !pipConfig;
+    taskPaneEB.Enabled = !pipConfig;
+    taskPaneEBBLU.Enabled = !pipConfig;
+    taskPaneEBBLUR.Enabled = !pipConfig;
+    taskPaneEBWidth.Enabled = !pipConfig;
   }
 
   internal void UpdateEdgeBlendTaskPaneUI()
@@ -269,22 +269,22 @@ public partial class TasksControl : UserControl, ITasksControl
     // Runs only in the EdgeBlend configuration; otherwise no edge-blend control is touched.
     if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
     {
-      bool flag = paramEBMode.Value != 0;
+      bool edgeBlendOn = paramEBMode.Value != 0;
       // The S-curve level depends on mode 1 alone, while the remaining controls need any non-zero
       // mode. Mode 2, for instance, enables segmentation and the array settings but disables the
       // S-curve level.
       paramEBSCurveLevel.Enabled = paramEBMode.Value == 1;
-      paramEBSegmentation.Enabled = flag;
-      paramEBArrayWidth.Enabled = flag;
-      paramEBArrayHeight.Enabled = flag;
-      paramEBVPosition.Enabled = flag;
-      paramEBHPosition.Enabled = flag;
-      linkEBBLURegion.Enabled = flag;
-      linkEBBLURRegion.Enabled = flag;
-      linkEBWidthRegion.Enabled = flag;
+      paramEBSegmentation.Enabled = edgeBlendOn;
+      paramEBArrayWidth.Enabled = edgeBlendOn;
+      paramEBArrayHeight.Enabled = edgeBlendOn;
+      paramEBVPosition.Enabled = edgeBlendOn;
+      paramEBHPosition.Enabled = edgeBlendOn;
+      linkEBBLURegion.Enabled = edgeBlendOn;
+      linkEBBLURRegion.Enabled = edgeBlendOn;
+      linkEBWidthRegion.Enabled = edgeBlendOn;
       int mask = 16;
       // When the mode is 0, mask 16 disables the per-region controls below.
-      if (flag)
+      if (edgeBlendOn)
       {
         // The mask is computed from the array width, height and the vertical and horizontal
         // positions. Each width and BLU control is then passed to EnableEdgeBlendControl with that

@@ -1440,17 +1440,17 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // Only the text before the first '?' is kept. A reply of "41?x" stores 41 and "41"
             // also stores 41. Text that int.Parse rejects, such as "--", throws inside the try and
             // leaves the previous reading in place.
-            string str = e.Response.GetStringValue();
-            int pos = str.IndexOf('?');
+            string inletText = e.Response.GetStringValue();
+            int pos = inletText.IndexOf('?');
             try
             {
               if (pos >= 0)
               {
-                _inletTemp = int.Parse(str.Substring(0, pos));
+                _inletTemp = int.Parse(inletText.Substring(0, pos));
               }
               else
               {
-                _inletTemp = int.Parse(str);
+                _inletTemp = int.Parse(inletText);
               }
             }
             catch
@@ -1460,17 +1460,17 @@ namespace DRATEREX.Projector.Model.Titan9303D
           case ProjectorCommand.DMDTemp:
             // The DMD temperature follows the same '?' truncation and silent parse-failure rule as
             // the inlet temperature.
-            string str2 = e.Response.GetStringValue();
-            int pos2 = str2.IndexOf('?');
+            string dmdText = e.Response.GetStringValue();
+            int dmdPos = dmdText.IndexOf('?');
             try
             {
-              if (pos2 >= 0)
+              if (dmdPos >= 0)
               {
-                _dmdTemp = int.Parse(str2.Substring(0, pos2));
+                _dmdTemp = int.Parse(dmdText.Substring(0, dmdPos));
               }
               else
               {
-                _dmdTemp = int.Parse(str2);
+                _dmdTemp = int.Parse(dmdText);
               }
             }
             catch

@@ -1022,11 +1022,11 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
 						// Same parsing as the inlet temperature: the text is cut at the first '?',
 						// and a failed parse keeps the old DMD temperature.
 						string dmdTempStr = e.Response.GetStringValue();
-						int d = dmdTempStr.IndexOf('?');
+						int markPos = dmdTempStr.IndexOf('?');
 						try
 						{
-							if (d >= 0)
-								_dmdTemp = int.Parse(dmdTempStr.Substring(0, d));
+							if (markPos >= 0)
+								_dmdTemp = int.Parse(dmdTempStr.Substring(0, markPos));
 							else
 								_dmdTemp = int.Parse(dmdTempStr);
 						}

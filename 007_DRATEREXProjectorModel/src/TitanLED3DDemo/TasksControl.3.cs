@@ -367,12 +367,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         /// </summary>
         private void InitializeTaskPanes(ProjectorViewElement viewElement)
         {
-            bool flag = viewElement.Projector.Is3DProjector;
+            bool is3D = viewElement.Projector.Is3DProjector;
 
-            this.taskPane3D.Enabled = flag;
-            this.link3DSettings.Enabled = flag;
+            this.taskPane3D.Enabled = is3D;
+            this.link3DSettings.Enabled = is3D;
 
-            if (flag)
+            if (is3D)
             {
                 // 3D units bind the input control to the 3D input command and other units to the
                 // 2D one; entry 5 of the item list is set to the same text in both cases.
@@ -404,14 +404,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 
             // The advanced lamp group appears only on units that support lamp compensation, and
             // only then is the conditioning control checked.
-            bool flag1 = viewElement.Projector.SupportsLampCompensation;
-            this.groupLampAdvanced.Visible = flag1;
+            bool supportsLampCompensation = viewElement.Projector.SupportsLampCompensation;
+            this.groupLampAdvanced.Visible = supportsLampCompensation;
 
-            if (flag1)
+            if (supportsLampCompensation)
             {
                 // Among compensating units, conditioning is editable only on the SuperQuad model.
-                bool flag2 = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
-                this.paramLampConditioning.Enabled = flag2;
+                bool isSuperQuad = (viewElement.Projector.Information.ModelID == ModelType.SuperQuad);
+                this.paramLampConditioning.Enabled = isSuperQuad;
             }
 
             int lampCount = viewElement.Projector.LampCount;

@@ -497,9 +497,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             // With no projector selected, the change is dropped without a message.
             if (_selectedProjector != null)
             {
-                // flag stays true for every handled case. The default case clears it so that
+                // writeParameter stays true for every handled case. The default case clears it so that
                 // unmapped parameters are never written.
-                bool flag = true;
+                bool writeParameter = true;
                 // sender is cast with as. A sender that is not a ParameterControl yields null, so
                 // reading Parameter throws, the catch shows it, and nothing is written.
                 var param = sender as ParameterControl;
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                             {
                                 bool shutter = (bool)param.Value;
 
-                                // The property is assigned only when the value differs. flag stays
+                                // The property is assigned only when the value differs. writeParameter stays
                                 // true, though, so the Shutter write after the switch runs either
                                 // way.
                                 if (shutter != _selectedProjector.Shutter)
@@ -906,14 +906,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
                         // includes the array and network settings, which have their own apply
                         // buttons.
                         default:
-                            flag = false;
+                            writeParameter = false;
                             break;
                     }
 
                     // Exactly one parameter is written per change, named by the control. This
                     // holds even where the property set is built from two controls, as with the
                     // corner points.
-                    if (flag)
+                    if (writeParameter)
                     {
                         _selectedProjector.BeginWriteParameter(param.Parameter);
                     }

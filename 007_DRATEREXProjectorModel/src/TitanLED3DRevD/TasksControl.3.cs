@@ -198,11 +198,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             if (_selectedProjector == null)
             { return; }
             AsyncStateData state = new AsyncStateData(CommandCategory.SystemConfig, _selectedView, null);
-            bool b = _selectedProjector.BeginReadCategorySettings(
+            bool readStarted = _selectedProjector.BeginReadCategorySettings(
                 CommandCategory.SystemConfig,
                 new AsyncCallback(Projector_ReadCategoryAsyncCallback),
                 state);
-            if (b)
+            if (readStarted)
             {
                 DisplayTaskPaneParameters(CommandCategory.SystemConfig);
                 UpdateTaskPaneUI(CommandCategory.SystemConfig);
@@ -217,7 +217,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             _selectedView.BusyText = "Reading " + category.ToString() + "...";
             taskPane.Enabled = false;
             AsyncStateData state = new AsyncStateData(category, _selectedView, taskPane);
-            bool b = _selectedProjector.RefreshCategorySettings(
+            _selectedProjector.RefreshCategorySettings(
                 category,
                 new AsyncCallback(Projector_ReadCategoryAsyncCallback),
                 state);

@@ -383,12 +383,12 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 (() =>
                 {
                     // Enabled only if the tab is enabled in the configurator 
-                    var b = IsTaskPaneEnabled(_selectedcategory);
+                    var paneEnabled = IsTaskPaneEnabled(_selectedcategory);
 
                     // Both the selected panel and the container are set to the same flag. Enabling
                     // only one of them would leave the page either greyed out or still editable.
-                    panelGroupContainer.SelectedPanel.Enabled = b;
-                    panelGroupContainer.Enabled = b;
+                    panelGroupContainer.SelectedPanel.Enabled = paneEnabled;
+                    panelGroupContainer.Enabled = paneEnabled;
                 }));
             }
             else

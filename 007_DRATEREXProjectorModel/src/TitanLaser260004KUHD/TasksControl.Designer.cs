@@ -688,12 +688,12 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 
         private void ParamLanDHCP_ValueChanged(object sender, EventArgs e)
         {
-            bool b = (paramLanDHCP.Enabled == true && paramLanDHCP.Value == true);
-            paramLanIP.ReadOnly = b;
-            paramLanSubnet.ReadOnly = b;
-            paramLanGateway.ReadOnly = b;
-            paramLanDNS.ReadOnly = b;
-            paramLanMac.ReadOnly = b;
+            bool dhcpOn = (paramLanDHCP.Enabled == true && paramLanDHCP.Value == true);
+            paramLanIP.ReadOnly = dhcpOn;
+            paramLanSubnet.ReadOnly = dhcpOn;
+            paramLanGateway.ReadOnly = dhcpOn;
+            paramLanDNS.ReadOnly = dhcpOn;
+            paramLanMac.ReadOnly = dhcpOn;
 
             if (_internalChanging)
                 return;
