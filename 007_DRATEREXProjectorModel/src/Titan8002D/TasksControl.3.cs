@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
                 linkEBBLURegion.Enabled = enabled;
                 linkEBBLURRegion.Enabled = enabled;
                 linkEBWidthRegion.Enabled = enabled;
-                int edgeBlendMask = 16;
+                int edgeBlendMask = EBMASK_NONE;
                 // The mask is computed only while blending is on; with mode 0, mask 16 disables
                 // the width and brightness controls below.
                 if (enabled)

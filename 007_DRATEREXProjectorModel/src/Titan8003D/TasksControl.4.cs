@@ -282,7 +282,7 @@ public partial class TasksControl : UserControl, ITasksControl
       linkEBBLURegion.Enabled = edgeBlendOn;
       linkEBBLURRegion.Enabled = edgeBlendOn;
       linkEBWidthRegion.Enabled = edgeBlendOn;
-      int mask = 16;
+      int mask = EBMASK_NONE;
       // When the mode is 0, mask 16 disables the per-region controls below.
       if (edgeBlendOn)
       {

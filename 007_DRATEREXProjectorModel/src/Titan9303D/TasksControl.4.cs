@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
                     // The branch below replaces the mask with a value computed from the array size
                     // and the position. When the mode is 0, the mask stays 16, which disables the
                     // width and region controls.
-                    var mask = 16;
+                    var mask = EBMASK_NONE;
                     if (value)
                     {
                         // Computes the mask once from the array width, array height and vertical

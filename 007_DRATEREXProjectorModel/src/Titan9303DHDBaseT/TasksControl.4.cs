@@ -454,43 +454,43 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
                 linkEBBLURRegion.Enabled = enabled;
                 linkEBWidthRegion.Enabled = enabled;
 
-                int rect = 16;
+                int mask = EBMASK_NONE;
                 // When the mode is 0, the mask stays 16, which disables the per-region sliders.
                 if (enabled)
                 {
                     // The mask is built from array width, array height, vertical position and
                     // horizontal position, in that order. The same value is then passed to every
                     // region control below, so all of them are judged against one mask.
-                    rect = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
+                    mask = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
                         paramEBHPosition.Value);
                 }
 
                     // The four blend-width sliders are the first group judged against the mask.
-                    EnableEdgeBlendControl(paramEBWidthL, rect);
-                    EnableEdgeBlendControl(paramEBWidthT, rect);
-                    EnableEdgeBlendControl(paramEBWidthR, rect);
-                    EnableEdgeBlendControl(paramEBWidthB, rect);
+                    EnableEdgeBlendControl(paramEBWidthL, mask);
+                    EnableEdgeBlendControl(paramEBWidthT, mask);
+                    EnableEdgeBlendControl(paramEBWidthR, mask);
+                    EnableEdgeBlendControl(paramEBWidthB, mask);
 
                     // The nine BLU level sliders, including the unblended one, take the same mask.
-                    EnableEdgeBlendControl(paramEBBLUT, rect);
-                    EnableEdgeBlendControl(paramEBBLUTL, rect);
-                    EnableEdgeBlendControl(paramEBBLUTR, rect);
-                    EnableEdgeBlendControl(paramEBBLUB, rect);
-                    EnableEdgeBlendControl(paramEBBLUBL, rect);
-                    EnableEdgeBlendControl(paramEBBLUBR, rect);
-                    EnableEdgeBlendControl(paramEBBLUML, rect);
-                    EnableEdgeBlendControl(paramEBBLUMR, rect);
-                    EnableEdgeBlendControl(paramEBBLUUnBlended, rect);
+                    EnableEdgeBlendControl(paramEBBLUT, mask);
+                    EnableEdgeBlendControl(paramEBBLUTL, mask);
+                    EnableEdgeBlendControl(paramEBBLUTR, mask);
+                    EnableEdgeBlendControl(paramEBBLUB, mask);
+                    EnableEdgeBlendControl(paramEBBLUBL, mask);
+                    EnableEdgeBlendControl(paramEBBLUBR, mask);
+                    EnableEdgeBlendControl(paramEBBLUML, mask);
+                    EnableEdgeBlendControl(paramEBBLUMR, mask);
+                    EnableEdgeBlendControl(paramEBBLUUnBlended, mask);
 
                     // The eight BLUR corner sliders are the last group given the same mask.
-                    EnableEdgeBlendControl(paramEBBLURTLX1, rect);
-                    EnableEdgeBlendControl(paramEBBLURTLY1, rect);
-                    EnableEdgeBlendControl(paramEBBLURTRX2, rect);
-                    EnableEdgeBlendControl(paramEBBLURTRY2, rect);
-                    EnableEdgeBlendControl(paramEBBLURBLX3, rect);
-                    EnableEdgeBlendControl(paramEBBLURBLY3, rect);
-                    EnableEdgeBlendControl(paramEBBLURBRX4, rect);
-                    EnableEdgeBlendControl(paramEBBLURBRY4, rect);
+                    EnableEdgeBlendControl(paramEBBLURTLX1, mask);
+                    EnableEdgeBlendControl(paramEBBLURTLY1, mask);
+                    EnableEdgeBlendControl(paramEBBLURTRX2, mask);
+                    EnableEdgeBlendControl(paramEBBLURTRY2, mask);
+                    EnableEdgeBlendControl(paramEBBLURBLX3, mask);
+                    EnableEdgeBlendControl(paramEBBLURBLY3, mask);
+                    EnableEdgeBlendControl(paramEBBLURBRX4, mask);
+                    EnableEdgeBlendControl(paramEBBLURBRY4, mask);
             }
         }
     }

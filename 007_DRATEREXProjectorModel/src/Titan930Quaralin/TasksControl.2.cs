@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                 linkEBBLURRegion.Enabled = edgeBlendIsOn;
                 linkEBWidthRegion.Enabled = edgeBlendIsOn;
 
-                int mask = 0x0010;
+                int mask = EBMASK_NONE;
                 // When blending is off, the mask stays 16, which disables the width and
                 // black-level controls below.
                 if (edgeBlendIsOn)

@@ -350,7 +350,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
 
                     // The mask starts at the off mask 16 and is replaced with a computed value only
                     // while blending is active.
-                    int edgeBlendMask = 16;
+                    int edgeBlendMask = EBMASK_NONE;
                     if (isEnabled)
                     {
                         // The arguments go in the order array width, array height, vertical

@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.TitanLED3D {
                 linkEBBLURegion.Enabled = mode_bool;
                 linkEBBLURRegion.Enabled = mode_bool;
                 linkEBWidthRegion.Enabled = mode_bool;
-                int bitmask = 0x10;
+                int bitmask = EBMASK_NONE;
                 
                 // When the mode is Off, the off mask 0x10 disables the width, BLU and BLUR
                 // parameters below, as the three region links above.

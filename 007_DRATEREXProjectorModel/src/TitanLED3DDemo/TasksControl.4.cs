@@ -345,7 +345,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
                 this.linkEBBLURRegion.Enabled = isEnable;
                 this.linkEBWidthRegion.Enabled = isEnable;
 
-                var edgeBlendMask = 16;
+                var edgeBlendMask = EBMASK_NONE;
 
                 // When the mode is 0, the off mask 16 disables the width and BLU controls below.
                 if (isEnable)

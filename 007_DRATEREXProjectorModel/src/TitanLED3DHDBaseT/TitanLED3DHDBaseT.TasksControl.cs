@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
 
                 // With mode 0 the off mask 16 disables the per-side and per-region controls, as
                 // their links are.
-                int mask = 16;
+                int mask = EBMASK_NONE;
                 
                 if(mode)
                 {

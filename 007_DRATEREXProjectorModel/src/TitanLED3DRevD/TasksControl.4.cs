@@ -361,7 +361,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 				linkEBWidthRegion.Enabled = enable;
 				// When blending is disabled, the off mask 16 turns the per-edge width, BLU and BLUR
 				// controls off, as the links to their panes.
-				int mask = 16;
+				int mask = EBMASK_NONE;
 				if (enable)
 				{
 					

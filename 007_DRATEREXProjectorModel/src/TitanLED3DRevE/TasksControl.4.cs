@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
                 linkEBBLURRegion.Enabled = edgeon;
                 linkEBWidthRegion.Enabled = edgeon;
                 // The mask starts at 16 and is replaced only when edge blending is on.
-                int mask = 16;
+                int mask = EBMASK_NONE;
 
                 // When edge blending is off, the off mask 16 disables the per-region controls
                 // below as well as the array, position and region link controls above.
