@@ -293,24 +293,24 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
             // held on the projector object. The queue order is height, width, horizontal position,
             // vertical position. For example, if only the width changes from 1 to 2, the list
             // holds just `ArrayWidth`.
-            if (_selectedProjector.ArrayHeight != (int)paramEBArrayHeight.Value)
+            if (_selectedProjector.ArrayHeight != paramEBArrayHeight.Value)
             {
-                _selectedProjector.ArrayHeight = (int)paramEBArrayHeight.Value;
+                _selectedProjector.ArrayHeight = paramEBArrayHeight.Value;
                 commands.Add(ProjectorCommand.ArrayHeight);
             }
-            if (_selectedProjector.ArrayWidth != (int)paramEBArrayWidth.Value)
+            if (_selectedProjector.ArrayWidth != paramEBArrayWidth.Value)
             {
-                _selectedProjector.ArrayWidth = (int)paramEBArrayWidth.Value;
+                _selectedProjector.ArrayWidth = paramEBArrayWidth.Value;
                 commands.Add(ProjectorCommand.ArrayWidth);
             }
-            if (_selectedProjector.ArrayHSet != (int)paramEBHPosition.Value)
+            if (_selectedProjector.ArrayHSet != paramEBHPosition.Value)
             {
-                _selectedProjector.ArrayHSet = (int)paramEBHPosition.Value;
+                _selectedProjector.ArrayHSet = paramEBHPosition.Value;
                 commands.Add(ProjectorCommand.ArrayHSet);
             }
-            if (_selectedProjector.ArrayVSet != (int)paramEBVPosition.Value)
+            if (_selectedProjector.ArrayVSet != paramEBVPosition.Value)
             {
-                _selectedProjector.ArrayVSet = (int)paramEBVPosition.Value;
+                _selectedProjector.ArrayVSet = paramEBVPosition.Value;
                 commands.Add(ProjectorCommand.ArrayVSet);
             }
             // When no value has changed, nothing is sent, not even the blank lock commands.

@@ -996,7 +996,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             if (_projector == null)
                 return;
 
-            /* Step 1: Read Category Settings API: */
+            /* Read Category Settings API: */
             /* Current Task Pane State Object */
 
             AsyncStateData state = new AsyncStateData(CommandCategory.System, _selectedView, null);

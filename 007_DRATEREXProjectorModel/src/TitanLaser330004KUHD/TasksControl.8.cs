@@ -182,8 +182,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             // This is the slope of the line through two points. If both x values are equal the
             // decimal division throws DivideByZeroException. Example: (0.64,0.33) and (0.30,0.60)
             // give -0.27/0.34, about -0.794.
-            var value = (aY - bY) / (aX - bX);
-            return value;
+            return (aY - bY) / (aX - bX);
         }
 
         /// <summary>

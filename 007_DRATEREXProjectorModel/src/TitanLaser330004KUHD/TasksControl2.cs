@@ -138,9 +138,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 		private int NextInput(InputTitan curr, List<KeyValuePair<int, string>> slist)
 		{
 
-			int i = slist.FindIndex(y => y.Key == (int)curr);
-
-			return i;
+			return slist.FindIndex(y => y.Key == (int)curr);
 		}
 	}
 }
