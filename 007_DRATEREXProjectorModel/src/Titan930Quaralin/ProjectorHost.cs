@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                         // stored[6],stored[7] in positions 12,13. So a client that sends a0..a13
                         // reads back a0..a13 in the same order, while Tcgd1Data holds the swapped
                         // layout.
-                        if (tcgd1.Length == 14)
+                        if (tcgd1.Length == TCGD_TABLE_SIZE)
                         {
                             float tmp = tcgd1[12];
                             float tmp1 = tcgd1[13];
@@ -719,7 +719,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                         float[] tcgd2 = e.Command.GetFloatValues(',');
                         // Same pair swap as TCGD1, so that a 14-value round trip returns the
                         // values in the order they were sent.
-                        if (tcgd2.Length == 14)
+                        if (tcgd2.Length == TCGD_TABLE_SIZE)
                         {
                             float tmp = tcgd2[12];
                             float tmp1 = tcgd2[13];

@@ -20,9 +20,9 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
         /// in SetCommandValue and GetCommandValue. A shorter array throws IndexOutOfRangeException
         /// on the higher commands.
         /// </summary>
-        public float[] McgdData { get; protected set; } = new float[8];
-        public float[] Tcgd1Data { get; protected set; } = new float[14];
-        public float[] Tcgd2Data { get; protected set; } = new float[14];
+        public float[] McgdData { get; protected set; } = new float[MCGD_TABLE_SIZE];
+        public float[] Tcgd1Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
+        public float[] Tcgd2Data { get; protected set; } = new float[TCGD_TABLE_SIZE];
 
         #endregion
 
