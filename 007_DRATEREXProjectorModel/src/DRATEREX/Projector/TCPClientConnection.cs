@@ -563,7 +563,7 @@ namespace DRATEREX.Projector
                                     // set cancel event; a fire-and-forget packet is always sent
                                     // just once.
                                     int retryCount = 0;
-                                    // Run retry MECBE-1009, try to send the command until specified retry count
+                                    // Retry: try to send the command until specified retry count
                                     do
                                     {
                                         // Send a command
@@ -787,7 +787,7 @@ namespace DRATEREX.Projector
                 DebugMessage(String.Format("Received Response Size={0} Message=[{1}]", responseSize, response.Message));
 
                 // Check for an ACK response
-                // [PP-55][QA] Fix response for "Read Source" on DC500
+                // Fix response for "Read Source" on DC500
                 if (response.Command == ProjectorCommand.Invalid)
                 {
                     // A reply that DataPacket cannot parse comes back as CommandEnum.Invalid. If
