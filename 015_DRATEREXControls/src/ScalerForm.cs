@@ -61,17 +61,17 @@ namespace DRATEREX.Controls
         public void SetPoints(string points)
         {
             // Validate the parameters
-            string[] array = points.Split(new char[] { ',' });
+            string[] parts = points.Split(new char[] { ',' });
             // A non-numeric or out-of-range part makes Convert.ToInt32 throw; the catch shows the
             // message and returns, so the text box and the scaler keep their old points.
             try
             {
-                if (array.Length == 4)
+                if (parts.Length == 4)
                 {
-                    int leftX = Convert.ToInt32(array[0]);
-                    int topY = Convert.ToInt32(array[1]);
-                    int rightX = Convert.ToInt32(array[2]);
-                    int bottomY = Convert.ToInt32(array[3]);
+                    int leftX = Convert.ToInt32(parts[0]);
+                    int topY = Convert.ToInt32(parts[1]);
+                    int rightX = Convert.ToInt32(parts[2]);
+                    int bottomY = Convert.ToInt32(parts[3]);
 
                     if (leftX < 0 || leftX > scaler.width || leftX > rightX ||
                         topY < 0 || topY > scaler.height || topY > bottomY ||

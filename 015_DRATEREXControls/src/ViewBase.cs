@@ -514,22 +514,21 @@ namespace DRATEREX.Controls
 		/// </summary>
 		internal Color GetAlphaBlendedColorHighRes(Color src, Color dest, int alpha)
 		{
-			int num;
-			int num2;
-			int num3 = alpha;
-			if (num3 < 100)
+			int divisor;
+			int multiplier;
+			if (alpha < 100)
 			{
-				num2 = 100 - num3;
-				num = 100;
+				multiplier = 100 - alpha;
+				divisor = 100;
 			}
 			else
 			{
-				num2 = 0x3e8 - num3;
-				num = 0x3e8;
+				multiplier = 0x3e8 - alpha;
+				divisor = 0x3e8;
 			}
-			int red = (((num3 * src.R) + (num2 * dest.R)) + (num / 2)) / num;
-			int green = (((num3 * src.G) + (num2 * dest.G)) + (num / 2)) / num;
-			int blue = (((num3 * src.B) + (num2 * dest.B)) + (num / 2)) / num;
+			int red = (((alpha * src.R) + (multiplier * dest.R)) + (divisor / 2)) / divisor;
+			int green = (((alpha * src.G) + (multiplier * dest.G)) + (divisor / 2)) / divisor;
+			int blue = (((alpha * src.B) + (multiplier * dest.B)) + (divisor / 2)) / divisor;
 			return Color.FromArgb(red, green, blue);
 		}
 	}

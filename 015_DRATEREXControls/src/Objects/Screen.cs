@@ -171,28 +171,28 @@ namespace DRATEREX.Controls.Objects
         /// </summary>
         public void Update(Scaler s)
         {
-            float num; float num2;
+            float width; float height;
 
             switch (this.ratio)
             {
-                case ScreenRatio.Ratio_Native: num = s.width; num2 = s.height; break;
-                case ScreenRatio.Ratio_16_9: num = (int)((double)s.height * 1.7777777777777777); num2 = s.height; break;
-                case ScreenRatio.Ratio_16_10: num = (int)((double)s.height * 1.6); num2 = s.height; break;
-                case ScreenRatio.Ratio_5_4: num = (int)((double)s.height * 1.25); num2 = s.height; break;
-                case ScreenRatio.Ratio_4_3: num = (int)((double)s.height * 1.3333333333333333); num2 = s.height; break;
+                case ScreenRatio.Ratio_Native: width = s.width; height = s.height; break;
+                case ScreenRatio.Ratio_16_9: width = (int)((double)s.height * 1.7777777777777777); height = s.height; break;
+                case ScreenRatio.Ratio_16_10: width = (int)((double)s.height * 1.6); height = s.height; break;
+                case ScreenRatio.Ratio_5_4: width = (int)((double)s.height * 1.25); height = s.height; break;
+                case ScreenRatio.Ratio_4_3: width = (int)((double)s.height * 1.3333333333333333); height = s.height; break;
                 // Example: a width of 1920 gives a height of (int)(1920 / 2.35) = 817, with the
                 // top at 191.5 and the bottom at 1008.5.
-                case ScreenRatio.Ratio_235: num = s.width; num2 = (int)((double)s.width / 2.35); break;
-                case ScreenRatio.Ratio_User: num = (this.bottomRightPoint.X - this.topLeftPoint.X); num2 = (this.bottomRightPoint.Y - this.topLeftPoint.Y); break;
-                default: num = s.width; num2 = s.height; break;
+                case ScreenRatio.Ratio_235: width = s.width; height = (int)((double)s.width / 2.35); break;
+                case ScreenRatio.Ratio_User: width = (this.bottomRightPoint.X - this.topLeftPoint.X); height = (this.bottomRightPoint.Y - this.topLeftPoint.Y); break;
+                default: width = s.width; height = s.height; break;
             }
 
             // Centring applies to Ratio_User too, so any earlier offset of a free screen is
             // dropped here.
-            this.topLeftPoint.X = (s.width - num) / 2f;
-            this.topLeftPoint.Y = (s.height - num2) / 2f;
-            this.bottomRightPoint.X = this.topLeftPoint.X + num;
-            this.bottomRightPoint.Y = this.topLeftPoint.Y + num2;
+            this.topLeftPoint.X = (s.width - width) / 2f;
+            this.topLeftPoint.Y = (s.height - height) / 2f;
+            this.bottomRightPoint.X = this.topLeftPoint.X + width;
+            this.bottomRightPoint.Y = this.topLeftPoint.Y + height;
 
             // Records the fitted corners as the accepted state for the next drag.
             this.prevTlx = topLeftPoint.X;
@@ -265,7 +265,7 @@ namespace DRATEREX.Controls.Objects
             }
             if (this.ratio == ScreenRatio.Ratio_User && this.transformCornerPoints != null)
             {
-                int num = 0;
+                int cornerIndex = 0;
                 PointF[] array = this.transformCornerPoints;
                 for (int i = 0; i < array.Length; i++)
                 {
@@ -274,11 +274,11 @@ namespace DRATEREX.Controls.Objects
                     {
                         // Indices 0 and 3 are top-left and bottom-right, which share the NW-SE
                         // diagonal; indices 1 and 2 take the other diagonal.
-                        Cursor current = ((num == 0 || num == 3) ? Cursors.SizeNWSE : Cursors.SizeNESW);
+                        Cursor current = ((cornerIndex == 0 || cornerIndex == 3) ? Cursors.SizeNWSE : Cursors.SizeNESW);
                         Cursor.Current = current;
                         return;
                     }
-                    num++;
+                    cornerIndex++;
                 }
                 // Corners are tested first, so where a corner box overlaps the end of a side band
                 // the corner wins.
@@ -345,12 +345,12 @@ namespace DRATEREX.Controls.Objects
                         Point location = e.Location;
                         if (this.previousPosition != Point.Empty)
                         {
-                            double num = (double)this.previousPosition.X - (double)e.X;
-                            double num2 = (double)this.previousPosition.Y - (double)e.Y;
-                            this.topLeftPoint.X -= (float)((int)(num / s.transformRatioX));
-                            this.topLeftPoint.Y -= (float)((int)(num2 / s.transformRatioY));
-                            this.bottomRightPoint.X -= (float)((int)(num / s.transformRatioX));
-                            this.bottomRightPoint.Y -= (float)((int)(num2 / s.transformRatioY));
+                            double deltaX = (double)this.previousPosition.X - (double)e.X;
+                            double deltaY = (double)this.previousPosition.Y - (double)e.Y;
+                            this.topLeftPoint.X -= (float)((int)(deltaX / s.transformRatioX));
+                            this.topLeftPoint.Y -= (float)((int)(deltaY / s.transformRatioY));
+                            this.bottomRightPoint.X -= (float)((int)(deltaX / s.transformRatioX));
+                            this.bottomRightPoint.Y -= (float)((int)(deltaY / s.transformRatioY));
                         }
                         this.previousPosition = location;
                         break;
@@ -468,7 +468,7 @@ namespace DRATEREX.Controls.Objects
         /// </summary>
         private void GetMouseResizeTarget(MouseEventArgs e)
         {
-            int num = 1;
+            int cornerTarget = 1;
             PointF[] array = this.transformCornerPoints;
             for (int i = 0; i < array.Length; i++)
             {
@@ -478,10 +478,10 @@ namespace DRATEREX.Controls.Objects
                     this.isManipulating = true;
                     // The cast relies on ManipulationTarget values 1 to 4 following the corner
                     // array order: top-left, top-right, bottom-left, bottom-right.
-                    this.manipulatingTarget = (ManipulationTarget)num;
+                    this.manipulatingTarget = (ManipulationTarget)cornerTarget;
                     break;
                 }
-                num++;
+                cornerTarget++;
             }
             if (this.isHandle(e, ManipulationTarget.Top) && !this.isManipulating && this.ratio == ScreenRatio.Ratio_User)
             {

@@ -65,12 +65,12 @@ namespace DRATEREX.Controls.Objects
         {
             float x = (float)((double)this.topLeftPoint.X * scaler.transformRatioX) + screen.transformX - (float)((int)((double)screen.topLeftPoint.X * scaler.transformRatioX));
             float y = (float)((double)this.topLeftPoint.Y * scaler.transformRatioY) + screen.transformY - (float)((int)((double)screen.topLeftPoint.Y * scaler.transformRatioY));
-            float num3 = (float)((double)(this.bottomRightPoint.X - this.topLeftPoint.X) * scaler.transformRatioX);
-            float num4 = (float)((double)(this.bottomRightPoint.Y - this.topLeftPoint.Y) * scaler.transformRatioY);
+            float width = (float)((double)(this.bottomRightPoint.X - this.topLeftPoint.X) * scaler.transformRatioX);
+            float height = (float)((double)(this.bottomRightPoint.Y - this.topLeftPoint.Y) * scaler.transformRatioY);
             // An alpha of 200 leaves the grey screen faintly visible through the fill.
-            using (var brush = new SolidBrush(Color.FromArgb(200, 64, 93, 222))) e.Graphics.FillRectangle(brush, x, y, num3, num4);
-            using (var pen = new Pen(Color.Blue, 1f)) e.Graphics.DrawRectangle(pen, x, y, num3, num4);
-            this.UpdateTransfromCornerPoints(x, y, num3, num4);
+            using (var brush = new SolidBrush(Color.FromArgb(200, 64, 93, 222))) e.Graphics.FillRectangle(brush, x, y, width, height);
+            using (var pen = new Pen(Color.Blue, 1f)) e.Graphics.DrawRectangle(pen, x, y, width, height);
+            this.UpdateTransfromCornerPoints(x, y, width, height);
         }
 
         public void SetSourceRatio(SourceRatio ratio)
@@ -85,71 +85,71 @@ namespace DRATEREX.Controls.Objects
         /// </summary>
         public void Update(Screen s, Scaler scaler)
         {
-            float num = s.bottomRightPoint.X - s.topLeftPoint.X;
-            float num2 = s.bottomRightPoint.Y - s.topLeftPoint.Y;
-            if (num2 == 0f)
+            float screenWidth = s.bottomRightPoint.X - s.topLeftPoint.X;
+            float screenHeight = s.bottomRightPoint.Y - s.topLeftPoint.Y;
+            if (screenHeight == 0f)
             {
                 return;
             }
-            float num4;
-            float num5;
+            float width;
+            float height;
             switch (this.ratio)
             {
                 // Unscaled and unknown ratios fill the whole screen.
                 case SourceRatio.Ratio_Unscaled:
                     {
-                        num4 = num;
-                        num5 = num2;
+                        width = screenWidth;
+                        height = screenHeight;
                         break;
                     }
                 case SourceRatio.Ratio_16_10:
                     {
-                        this.GetWidthAndHeight(num, num2, 1.6, out num4, out num5);
+                        this.GetWidthAndHeight(screenWidth, screenHeight, 1.6, out width, out height);
                         break;
                     }
                 case SourceRatio.Ratio_16_9:
                     {
-                        this.GetWidthAndHeight(num, num2, 1.7777777777777777, out num4, out num5);
+                        this.GetWidthAndHeight(screenWidth, screenHeight, 1.7777777777777777, out width, out height);
                         break;
                     }
                 case SourceRatio.Ratio_1_88:
                     {
-                        this.GetWidthAndHeight(num, num2, 1.88, out num4, out num5);
+                        this.GetWidthAndHeight(screenWidth, screenHeight, 1.88, out width, out height);
                         break;
                     }
                 case SourceRatio.Ratio_2_35:
                     {
-                        this.GetWidthAndHeight(num, num2, 2.35, out num4, out num5);
+                        this.GetWidthAndHeight(screenWidth, screenHeight, 2.35, out width, out height);
                         break;
                     }
                 case SourceRatio.Ratio_4_3:
                     {
-                        this.GetWidthAndHeight(num, num2, 1.3333333333333333, out num4, out num5);
+                        this.GetWidthAndHeight(screenWidth, screenHeight, 1.3333333333333333, out width, out height);
                         break;
                     }
                 case SourceRatio.Ratio_5_4:
                     {
-                        this.GetWidthAndHeight(num, num2, 1.25, out num4, out num5);
+                        this.GetWidthAndHeight(screenWidth, screenHeight, 1.25, out width, out height);
                         break;
                     }
                 case SourceRatio.Ratio_TheatreScope:
                     {
-                        this.GetWidthAndHeight(num, num2, 2.33, out num4, out num5);
+                        this.GetWidthAndHeight(screenWidth, screenHeight, 2.33, out width, out height);
                         break;
                     }
                 default:
                     {
-                        num4 = num;
-                        num5 = num2;
+                        width = screenWidth;
+                        height = screenHeight;
                         break;
                     }
             }
             // Example: a 1920 by 1200 screen at (0, 0) with Ratio_5_4 gives a 1500 by 1200 source
             // at (210, 0).
-            this.topLeftPoint.X = (num - num4) / 2f + s.topLeftPoint.X;
-            this.topLeftPoint.Y = (num2 - num5) / 2f + s.topLeftPoint.Y;
-            this.bottomRightPoint.X = this.topLeftPoint.X + num4;
-            this.bottomRightPoint.Y = this.topLeftPoint.Y + num5;
+            this.topLeftPoint.X = (screenWidth - width) / 2f + s.topLeftPoint.X;
+            this.topLeftPoint.Y = (screenHeight - height) / 2f + s.topLeftPoint.Y;
+            this.bottomRightPoint.X = this.topLeftPoint.X + width;
+            this.bottomRightPoint.Y = this.topLeftPoint.Y + height;
             this.BoundsCheck(s);
             SourceChanged?.Invoke(this.GetPoints());
         }
@@ -159,30 +159,30 @@ namespace DRATEREX.Controls.Objects
         /// </summary>
         public void BoundsCheck(Screen screen)
         {
-            float num = screen.bottomRightPoint.X - screen.topLeftPoint.X;
-            float num2 = screen.bottomRightPoint.Y - screen.topLeftPoint.Y;
-            float num3 = this.bottomRightPoint.X - this.topLeftPoint.X;
-            float num4 = this.bottomRightPoint.Y - this.topLeftPoint.Y;
+            float screenWidth = screen.bottomRightPoint.X - screen.topLeftPoint.X;
+            float screenHeight = screen.bottomRightPoint.Y - screen.topLeftPoint.Y;
+            float width = this.bottomRightPoint.X - this.topLeftPoint.X;
+            float height = this.bottomRightPoint.Y - this.topLeftPoint.Y;
             if (this.topLeftPoint.X < screen.topLeftPoint.X)
             {
                 this.topLeftPoint.X = screen.topLeftPoint.X;
-                this.bottomRightPoint.X = screen.topLeftPoint.X + num3;
+                this.bottomRightPoint.X = screen.topLeftPoint.X + width;
             }
-            else if (this.bottomRightPoint.X > num + screen.topLeftPoint.X)
+            else if (this.bottomRightPoint.X > screenWidth + screen.topLeftPoint.X)
             {
-                this.bottomRightPoint.X = screen.topLeftPoint.X + num;
-                this.topLeftPoint.X = this.bottomRightPoint.X - num3;
+                this.bottomRightPoint.X = screen.topLeftPoint.X + screenWidth;
+                this.topLeftPoint.X = this.bottomRightPoint.X - width;
             }
             if (this.topLeftPoint.Y < screen.topLeftPoint.Y)
             {
                 this.topLeftPoint.Y = screen.topLeftPoint.Y;
-                this.bottomRightPoint.Y = screen.topLeftPoint.Y + num4;
+                this.bottomRightPoint.Y = screen.topLeftPoint.Y + height;
                 return;
             }
-            if (this.bottomRightPoint.Y > num2 + screen.topLeftPoint.Y)
+            if (this.bottomRightPoint.Y > screenHeight + screen.topLeftPoint.Y)
             {
-                this.bottomRightPoint.Y = screen.topLeftPoint.Y + num2;
-                this.topLeftPoint.Y = this.bottomRightPoint.Y - num4;
+                this.bottomRightPoint.Y = screen.topLeftPoint.Y + screenHeight;
+                this.topLeftPoint.Y = this.bottomRightPoint.Y - height;
             }
         }
 
