@@ -185,7 +185,7 @@ namespace DRATEREX.Controls
         [Category("Appearance")]
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        [DefaultValue((ProjectorParameter)0)]
+        [DefaultValue(ProjectorParameter.Invalid)]
         public virtual ProjectorParameter Parameter
         {
             set 

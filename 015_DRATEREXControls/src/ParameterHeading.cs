@@ -97,7 +97,7 @@ namespace DRATEREX.Controls
             // Headings carry no parameter, so the getter returns the enum value 0 and sets are
             // discarded; the attributes keep the property off the property grid and out of
             // designer-written code.
-            get { return (ProjectorParameter)0; }
+            get { return ProjectorParameter.Invalid; }
             set { }
         }
         /// <summary>

@@ -109,7 +109,7 @@ namespace DRATEREX.Controls
 		public override ProjectorCommand Parameter
 		{
 			// A link holds no parameter: the getter returns 0 and sets are ignored.
-			get { return (ProjectorCommand)0; }
+			get { return ProjectorCommand.None; }
 			set { }
 		}
 		/// <summary>

@@ -61,7 +61,7 @@ namespace DRATEREX.Controls
         {
             // No parameter is held: 0 is returned and sets are ignored, and the property is hidden
             // from the grid and from generated code.
-            get { return (ProjectorCommand)0; }
+            get { return ProjectorCommand.None; }
             set { }
         }
         /// <summary>
