@@ -103,9 +103,9 @@ namespace DRATEREX.Controls
                 // itself never raises OnValueChanged.
                 EventsEnabled = false;
 
-                int num;
+                int dayDigits;
 
-                if (Int32.TryParse(value, out num))
+                if (Int32.TryParse(value, out dayDigits))
                 {
                     // All boxes are cleared first, so a day absent from the string ends up
                     // unchecked.
@@ -119,45 +119,45 @@ namespace DRATEREX.Controls
 
                     // The first character is a leading flag that is not shown. A leading 1 is
                     // dropped here before the day digits are read.
-                    if (num >= 10000000) num -= 10000000;
+                    if (dayDigits >= 10000000) dayDigits -= 10000000;
 
                     // Each decimal place maps to one day, from the highest place (Saturday) down
                     // to the lowest (Sunday). Example: "01000001" parses to 1000001, which checks
                     // Saturday and Sunday.
-                    if (num >= 1000000)
+                    if (dayDigits >= 1000000)
                     {
                         checkBoxSaturday.Checked = true;
-                        num -= 1000000;
+                        dayDigits -= 1000000;
                     }
-                    if (num >= 100000)
+                    if (dayDigits >= 100000)
                     {
                         checkBoxFriday.Checked = true;
-                        num -= 100000;
+                        dayDigits -= 100000;
                     }
-                    if (num >= 10000)
+                    if (dayDigits >= 10000)
                     {
                         checkBoxThursday.Checked = true;
-                        num -= 10000;
+                        dayDigits -= 10000;
                     }
-                    if (num >= 1000)
+                    if (dayDigits >= 1000)
                     {
                         checkBoxWednesday.Checked = true;
-                        num -= 1000;
+                        dayDigits -= 1000;
                     }
-                    if (num >= 100)
+                    if (dayDigits >= 100)
                     {
                         checkBoxTuesday.Checked = true;
-                        num -= 100;
+                        dayDigits -= 100;
                     }
-                    if (num >= 10)
+                    if (dayDigits >= 10)
                     {
                         checkBoxMonday.Checked = true;
-                        num -= 10;
+                        dayDigits -= 10;
                     }
-                    if (num >= 1)
+                    if (dayDigits >= 1)
                     {
                         checkBoxSunday.Checked = true;
-                        num -= 1;
+                        dayDigits -= 1;
                     }
                 }
 

@@ -315,7 +315,6 @@ namespace DRATEREX.Projector
         private void ProjectorInformation_StatusChanged(object sender, EventArgs e)
         {
             StatusCount++;
-            ProjectorInformation temp = (sender as ProjectorInformation);
             GetStatusSettings(Information.Status);
             UpdateStatus();
         }
@@ -480,17 +479,17 @@ namespace DRATEREX.Projector
                 log.Debug("SetIPAddress - is generic projector && set IP by UDP");
                 var packet = DataPacket.FormatIPMessage(ProjectorCommand.STATUS_CHANGE_IP_GENERIC, ipAddress, MAC, subnetMask);
 
-                var b = new DataPacket[1]
+                var packets = new DataPacket[1]
                 { new DataPacket(ProjectorCommand.STATUS_CHANGE_IP_GENERIC, ipAddress, MAC)
                     { Message = packet}};
 
                 if (ConnectionType == ConnectionType.UDP)
                 {
-                    Connection.Send(b);
+                    Connection.Send(packets);
                     Information.SetIpAddress(ipAddress);
                 }
                 else
-                    BroadcastUDPCommand(b[0]);
+                    BroadcastUDPCommand(packets[0]);
             }
             else if (this.IsGenericProjector && !this.CanSetIPByUDP)
             {
