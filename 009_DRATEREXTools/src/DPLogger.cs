@@ -46,13 +46,13 @@ namespace DRATEREX.Tools
         public void View(LogEventArgs.LogLevel lvl, object msg)
         {
             // "hh" is the 12-hour hour with no AM/PM marker, so 1 pm and 1 am both show as 01.
-            string t = DateTime.Now.ToString("hh:mm:ss.fff");
+            string timestamp = DateTime.Now.ToString("hh:mm:ss.fff");
 
-            string[] aa = this.log4.Logger.Name.Split(new char[] { '.' });
-            string na = aa[aa.Length - 1];
+            string[] nameParts = this.log4.Logger.Name.Split(new char[] { '.' });
+            string loggerName = nameParts[nameParts.Length - 1];
 
-            int ti = System.Threading.Thread.CurrentThread.ManagedThreadId;
-            LogEvent?.Invoke(null, new LogEventArgs() { timestamp = t, logname = na, threadID = ti + "", loglevel = lvl, logmsg = msg });
+            int threadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            LogEvent?.Invoke(null, new LogEventArgs() { timestamp = timestamp, logname = loggerName, threadID = threadId + "", loglevel = lvl, logmsg = msg });
         }
         public void Debug(string msg)
         {

@@ -382,9 +382,9 @@ namespace DRATEREX.Tools.Comms
             if (projectorMac == null || udpRespMsg == null) return false;
             string findMac = DataPacket.RESPONSE_UDP.ToString() + projectorMac;
             // The match is a case-insensitive prefix, so a MAC given in either case still matches.
-            bool bok = udpRespMsg.StartsWith(findMac, true, null);
-            if (!bok) log.Warn("DataPacket mismatched MAC: " + findMac + " resp=" + udpRespMsg);
-            return bok;
+            bool isMatch = udpRespMsg.StartsWith(findMac, true, null);
+            if (!isMatch) log.Warn("DataPacket mismatched MAC: " + findMac + " resp=" + udpRespMsg);
+            return isMatch;
         }
 
         /// <summary>
