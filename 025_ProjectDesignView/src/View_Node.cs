@@ -321,7 +321,7 @@ namespace ProjectDesignView
             }
 
             // Always true, so cleanup runs after every handled action.
-            const bool WHEREAMI = true;
+            const bool ALWAYS_CLEAN_UP = true;
             if (this._MouseI.Action == MouseAction.Select)
             {
                 // Toggles selection only when the button is released where it went down, so a
@@ -345,7 +345,7 @@ namespace ProjectDesignView
                 this.RaiseEvent(new RoutedEventArgs_Stored_DragEnd(RoutedEvent_Node_DragEnd, this));
             }
 
-            if (WHEREAMI)
+            if (ALWAYS_CLEAN_UP)
             {
                 // Resets the action state and releases capture, so the next mouse down can start
                 // fresh.

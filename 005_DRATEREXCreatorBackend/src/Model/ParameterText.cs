@@ -131,9 +131,9 @@ namespace DRATEREX.Creator.Backend.Model
 
         public bool IsValid()
         {
-            bool flag1 = !string.IsNullOrEmpty(description);
-            bool flag2 = !string.IsNullOrEmpty(textSource);
-            return flag1 && flag2;
+            bool descriptionNotNull = !string.IsNullOrEmpty(description);
+            bool sourceNotNull = !string.IsNullOrEmpty(textSource);
+            return descriptionNotNull && sourceNotNull;
         }
 
         public void CreateGuid()

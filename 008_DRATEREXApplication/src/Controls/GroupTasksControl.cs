@@ -279,9 +279,9 @@ namespace DRATEREX.Application.Controls
 
                                 // INPUT SELECT
                                 case ProjectorCommand.INPUT_SOURCE:
-                                    if (p is IGroupProjector p2)
+                                    if (p is IGroupProjector inputTarget)
                                     {
-                                        p2.SetGroupParameter((GroupInput)val);
+                                        inputTarget.SetGroupParameter((GroupInput)val);
                                         ve.Busy = true;
                                         // The delta check comes first, so a projector that is both
                                         // delta and 3D gets INPUT_SOURCE rather than
@@ -313,9 +313,9 @@ namespace DRATEREX.Application.Controls
 
                                 // GAMMA
                                 case ProjectorCommand.GAMMA:
-                                    if (p is IGroupProjector p2x)
+                                    if (p is IGroupProjector gammaTarget)
                                     {
-                                        p2x.SetGroupParameter((GroupGamma)val);
+                                        gammaTarget.SetGroupParameter((GroupGamma)val);
                                         ve.Busy = true;
                                         p.BeginWriteParameter(parameter);
                                     }
@@ -323,9 +323,9 @@ namespace DRATEREX.Application.Controls
 
                                 // GAMUT
                                 case ProjectorCommand.COLOR_GAMUT:
-                                    if (p is IGroupProjector p2xx)
+                                    if (p is IGroupProjector gamutTarget)
                                     {
-                                        p2xx.SetGroupParameter((GroupGamut)val);
+                                        gamutTarget.SetGroupParameter((GroupGamut)val);
                                         ve.Busy = true;
                                         // The model list is checked before the generic flag. A
                                         // listed model gets four writes in this order: management
@@ -372,9 +372,9 @@ namespace DRATEREX.Application.Controls
 
                                 // COLOR TEMP
                                 case ProjectorCommand.COLOR_TEMPERATURE_SELECT:
-                                    if (p is IGroupProjector p2xxx)
+                                    if (p is IGroupProjector colorTempTarget)
                                     {
-                                        p2xxx.SetGroupParameter((GroupColorTemp)val);
+                                        colorTempTarget.SetGroupParameter((GroupColorTemp)val);
                                         ve.Busy = true;
                                         // Listed models get a reset before the temperature select,
                                         // and delta projectors take the parameter directly. All
@@ -398,9 +398,9 @@ namespace DRATEREX.Application.Controls
 
                                 // IMAGE ORIENTATION
                                 case ProjectorCommand.IMAGE_ORIENTATION:
-                                    if (p is IGroupProjector p2xxxx)
+                                    if (p is IGroupProjector orientationTarget)
                                     {
-                                        p2xxxx.SetGroupParameter((GroupOrientation)val);
+                                        orientationTarget.SetGroupParameter((GroupOrientation)val);
                                         ve.Busy = true;
                                         p.BeginWriteParameter(parameter);
                                     }
@@ -412,9 +412,9 @@ namespace DRATEREX.Application.Controls
                                     // 3D settings reach only projectors with Is3DProjector set. 2D
                                     // projectors in the same group are left untouched and are not
                                     // marked busy.
-                                    if (p.Is3DProjector && p is IGroupProjector p2xxxxx)
+                                    if (p.Is3DProjector && p is IGroupProjector enable3DTarget)
                                     {
-                                        p2xxxxx.SetGroup3DEnable(val == 1);
+                                        enable3DTarget.SetGroup3DEnable(val == 1);
                                         ve.Busy = true;
                                         p.BeginWriteParameter(parameter);
                                     }
@@ -422,9 +422,9 @@ namespace DRATEREX.Application.Controls
 
                                 // 3D FRAME RATE
                                 case ProjectorCommand.FRAME_RATE_3D:
-                                    if (p.Is3DProjector && p is IGroupProjector p2xxxxxx)
+                                    if (p.Is3DProjector && p is IGroupProjector frameRate3DTarget)
                                     {
-                                        p2xxxxxx.SetGroupParameter((GroupFrameRate3D)val);
+                                        frameRate3DTarget.SetGroupParameter((GroupFrameRate3D)val);
                                         ve.Busy = true;
                                         p.BeginWriteParameter(parameter);
                                     }
@@ -432,9 +432,9 @@ namespace DRATEREX.Application.Controls
 
                                 // 3D FORMAT
                                 case ProjectorCommand.FORMAT_3D:
-                                    if (p.Is3DProjector && p is IGroupProjector p2xxxxxxx)
+                                    if (p.Is3DProjector && p is IGroupProjector format3DTarget)
                                     {
-                                        p2xxxxxxx.SetGroupParameter((GroupFormat3D)val);
+                                        format3DTarget.SetGroupParameter((GroupFormat3D)val);
                                         ve.Busy = true;
                                         p.BeginWriteParameter(parameter);
                                     }
@@ -442,9 +442,9 @@ namespace DRATEREX.Application.Controls
 
                                 // 3D DARK TIME
                                 case ProjectorCommand.DARK_TIME_3D:
-                                    if (p.Is3DProjector && p is IGroupProjector p2xxxxxxxx)
+                                    if (p.Is3DProjector && p is IGroupProjector darkTime3DTarget)
                                     {
-                                        p2xxxxxxxx.SetGroupParameter((GroupDarkTime3D)val);
+                                        darkTime3DTarget.SetGroupParameter((GroupDarkTime3D)val);
                                         ve.Busy = true;
                                         p.BeginWriteParameter(parameter);
                                     }
@@ -452,9 +452,9 @@ namespace DRATEREX.Application.Controls
 
                                 // 3D DOMINANCE
                                 case ProjectorCommand.DOMINANCE_3D:
-                                    if (p.Is3DProjector && p is IGroupProjector p2xxxxxxxxx)
+                                    if (p.Is3DProjector && p is IGroupProjector dominance3DTarget)
                                     {
-                                        p2xxxxxxxxx.SetGroupParameter((GroupDominance3D)val);
+                                        dominance3DTarget.SetGroupParameter((GroupDominance3D)val);
                                         ve.Busy = true;
                                         p.BeginWriteParameter(parameter);
                                     }
