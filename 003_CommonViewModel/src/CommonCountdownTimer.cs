@@ -163,7 +163,7 @@ namespace CommonViewModel
                 int msTime = tmRemaining;
 
                 // _IntervalMS must be nonzero; zero throws a divide-by-zero here.
-                int msIntervals = (int)(msTime / _IntervalMS);
+                int msIntervals = msTime / _IntervalMS;
                 // Rounds the time left up to whole intervals, so the display never shows less than
                 // is left. With a 1000 ms interval, 3400 ms left gives 3 intervals plus a
                 // remainder, so 4000 ms is shown.

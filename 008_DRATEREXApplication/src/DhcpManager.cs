@@ -197,7 +197,7 @@ namespace DRATEREX.Application
                         _initialMonitor = false;
                     }
                 }
-                while ((!_monitorCancelEvent.WaitOne((int)MONITOR_INTERVAL, false)));
+                while ((!_monitorCancelEvent.WaitOne(MONITOR_INTERVAL, false)));
             }
             catch (Exception e)
             {

@@ -27,8 +27,7 @@ namespace DRATEREX.Creator.Backend.Model
 
         public Boolean IsValid()
         {
-            Boolean isValid = parameter != null;
-            return isValid;
+            return parameter != null;
         }
     }
 

@@ -1031,8 +1031,8 @@ namespace DRATEREX.Application.Controls
         /// </summary>
         internal double GetChartZoomPositionBounds(float pos, ZoomBoundsType type)
         {
-            double min = Math.Max(0.0, (float)pos - 0.15);
-            double max = Math.Min(1.0, (float)pos + 0.15);
+            double min = Math.Max(0.0, pos - 0.15);
+            double max = Math.Min(1.0, pos + 0.15);
 
             // Exactly 0.0 or 1.0 only when the Max or Min clamp took effect, i.e. pos within 0.15
             // of an edge.

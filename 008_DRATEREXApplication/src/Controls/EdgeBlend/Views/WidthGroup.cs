@@ -531,8 +531,7 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views {
                     break;
             }
 
-            int dist = Convert.ToInt32(Math.Round(val));
-            return dist;
+            return Convert.ToInt32(Math.Round(val));
         }
 
         /// <summary>
