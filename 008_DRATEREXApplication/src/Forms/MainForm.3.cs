@@ -163,7 +163,7 @@ namespace DRATEREX.Application.Forms
                     this.btnProjCPUInfo.Enabled = enableTasks && (!selectedView.IsVirtualProjector && selectedView.IsNetworkedProjector);
                     // For model type 0x9999 the Input button is gated by the Data pane rather than
                     // being left as set by the bulk update above.
-                    if ((selectedView.Projector != null) && ((int)selectedView.ModelType == 0x9999))
+                    if ((selectedView.Projector != null) && (selectedView.ModelType == DRATEREX.Tools.ModelType.Generic))
                     {
                         this.btnTasksInput.Enabled = enableTasks && this.projectorTaskView.IsTaskPaneEnabled(CommandCategory.Data);
                     }
@@ -502,7 +502,7 @@ namespace DRATEREX.Application.Forms
                 List<ProjectorViewElement> selectedViews = this.projectorDiscoveryView.GetSelectedViews();
                 for (int i = 0; i < selectedViews.Count; i++)
                 {
-                    if ((int)selectedViews[i].ModelType != 0x9999)
+                    if (selectedViews[i].ModelType != DRATEREX.Tools.ModelType.Generic)
                     {
                         selectedViews[i].CanCut = true;
                         this.projectorGroupView.SelectedTab.GroupView.CreateView(selectedViews[i], false);
@@ -528,7 +528,7 @@ namespace DRATEREX.Application.Forms
                 List<ProjectorViewElement> selectedViews = this.projectorDiscoveryView.GetSelectedViews();
                 for (int i = 0; i < selectedViews.Count; i++)
                 {
-                    if ((int)selectedViews[i].ModelType != 0x9999)
+                    if (selectedViews[i].ModelType != DRATEREX.Tools.ModelType.Generic)
                     {
                         selectedViews[i].CanCut = true;
                         this.projectorMLSGroupView.SelectedTab.GroupView.CreateView(selectedViews[i], true);
@@ -549,7 +549,7 @@ namespace DRATEREX.Application.Forms
             List<ProjectorViewElement> selectedViews = this.projectorDiscoveryView.GetSelectedViews();
             for (int i = 0; i < selectedViews.Count; i++)
             {
-                if ((selectedViews[i].Projector is DRATEREX.Projector.Warp.IWarpProjector) || (((int)selectedViews[i].Projector.ModelType == 0x9999) && (selectedViews[i].Projector.GenericWarpId != 0)))
+                if ((selectedViews[i].Projector is DRATEREX.Projector.Warp.IWarpProjector) || ((selectedViews[i].Projector.ModelType == DRATEREX.Tools.ModelType.Generic) && (selectedViews[i].Projector.GenericWarpId != 0)))
                 {
                     selectedViews[i].CanCut = true;
                     this.projectorWarpView.CreateView(selectedViews[i]);

@@ -124,10 +124,10 @@ namespace DRATEREX.Application.Forms
                 Settings.Default.SmtpPassword = string.Empty;
                 Settings.Default.SmtpServer = string.Empty;
                 Settings.Default.RecipientEmail = string.Empty;
-                Settings.Default.DefaultTheme = (AppThemeStyle)3;
+                Settings.Default.DefaultTheme = AppThemeStyle.Office2007Silver;
                 Settings.Default.ShowLogView = true;
                 Settings.Default.StartMaximized = false;
-                Settings.Default.DefaultTheme = (AppThemeStyle)3;
+                Settings.Default.DefaultTheme = AppThemeStyle.Office2007Silver;
                 // The second Save persists the overrides, including UpgradeOnce = false, so later
                 // starts skip this block.
                 Settings.Default.Save();

@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Generic
                     return Array.ConvertAll(Values[McgdDataParameterFormat].Split(','), float.Parse);
                 }
 
-                return new float[8];
+                return new float[MCGD_TABLE_SIZE];
             }
         }
 
