@@ -54,8 +54,8 @@ namespace NodeInspectorCtrl
             {
                 // Only the first inline is bound, so the template must start "_OwnText" with a Run
                 // or the description never appears.
-                Run oa = _OwnText?.Inlines?.FirstInline as Run;
-                if (oa != null)
+                Run descriptionRun = _OwnText?.Inlines?.FirstInline as Run;
+                if (descriptionRun != null)
                 {
                     Binding binding;
                     ViewModel_NodeElement_Param param = node.GetParam_ByTyp((int)PDProxy.ParamTyp._Description);
@@ -64,12 +64,12 @@ namespace NodeInspectorCtrl
                         binding = new Binding("Value");
                         binding.Mode = BindingMode.OneWay;
                         binding.Source = param;
-                        BindingOperations.SetBinding(oa, Run.TextProperty, binding);
+                        BindingOperations.SetBinding(descriptionRun, Run.TextProperty, binding);
                     }
                     else
                     {
-                        BindingOperations.ClearBinding(oa, Run.TextProperty);
-                        oa.Text = "";
+                        BindingOperations.ClearBinding(descriptionRun, Run.TextProperty);
+                        descriptionRun.Text = "";
                     }
                 }
 
@@ -84,8 +84,8 @@ namespace NodeInspectorCtrl
                         binding.Source = param;
                         BindingOperations.SetBinding(_OwnLink, Hyperlink.NavigateUriProperty, binding);
 
-                        TextBlock ob = _OwnLink.Parent as TextBlock;
-                        if(ob != null)
+                        TextBlock linkTextBlock = _OwnLink.Parent as TextBlock;
+                        if(linkTextBlock != null)
                         {
                             binding = new Binding("Value");
                             binding.Mode = BindingMode.OneWay;
@@ -94,7 +94,7 @@ namespace NodeInspectorCtrl
                             // length of the resource value, with "0" as the converter parameter.
                             binding.Converter = Converter_StringLengthToVisibility.Instance;
                             binding.ConverterParameter = "0";
-                            BindingOperations.SetBinding(ob, TextBlock.VisibilityProperty, binding);
+                            BindingOperations.SetBinding(linkTextBlock, TextBlock.VisibilityProperty, binding);
                         }
                     }
                     else
@@ -102,31 +102,31 @@ namespace NodeInspectorCtrl
                         // The binding is cleared before local values are set, so this empty,
                         // collapsed state is not tied to an earlier group's parameter.
                         BindingOperations.ClearBinding(_OwnLink, Hyperlink.NavigateUriProperty);
-                        TextBlock ob = _OwnLink.Parent as TextBlock;
-                        if (ob != null)
+                        TextBlock linkTextBlock = _OwnLink.Parent as TextBlock;
+                        if (linkTextBlock != null)
                         {
-                            BindingOperations.ClearBinding(ob, TextBlock.VisibilityProperty);
-                            ob.Visibility = Visibility.Collapsed;
+                            BindingOperations.ClearBinding(linkTextBlock, TextBlock.VisibilityProperty);
+                            linkTextBlock.Visibility = Visibility.Collapsed;
                         }
                     }
 
                     // The name parameter is looked up separately from the resource; a link can
                     // carry a resource without a name, and then it falls back to "more...".
-                    Run ob2 = _OwnLink.Inlines?.FirstInline as Run;
+                    Run linkNameRun = _OwnLink.Inlines?.FirstInline as Run;
                     param = node.GetParam_ByTyp((int)PDProxy.ParamTyp._UsedRessources_First_Name);
-                    if (ob2 != null)
+                    if (linkNameRun != null)
                     {
                         if (param != null)
                         {
                             binding = new Binding("Value");
                             binding.Mode = BindingMode.OneWay;
                             binding.Source = param;
-                            BindingOperations.SetBinding(ob2, Run.TextProperty, binding);
+                            BindingOperations.SetBinding(linkNameRun, Run.TextProperty, binding);
                         }
                         else
                         {
-                            BindingOperations.ClearBinding(ob2, Run.TextProperty);
-                            ob2.Text = "more...";
+                            BindingOperations.ClearBinding(linkNameRun, Run.TextProperty);
+                            linkNameRun.Text = "more...";
                         }
                     }
                 }
@@ -135,26 +135,26 @@ namespace NodeInspectorCtrl
             {
                 // Without a parameter group, every part returns to the same empty state as when
                 // its parameters are missing, so values from the previous node do not remain.
-                Run oa = _OwnText?.Inlines?.FirstInline as Run;
-                if (oa != null)
+                Run descriptionRun = _OwnText?.Inlines?.FirstInline as Run;
+                if (descriptionRun != null)
                 {
-                    BindingOperations.ClearBinding(oa, Run.TextProperty);
-                    oa.Text = "";
+                    BindingOperations.ClearBinding(descriptionRun, Run.TextProperty);
+                    descriptionRun.Text = "";
                 }
                 if (_OwnLink != null)
                 {
                     BindingOperations.ClearBinding(_OwnLink, Hyperlink.NavigateUriProperty);
-                    TextBlock ob = _OwnLink.Parent as TextBlock;
-                    if (ob != null)
+                    TextBlock linkTextBlock = _OwnLink.Parent as TextBlock;
+                    if (linkTextBlock != null)
                     {
-                        BindingOperations.ClearBinding(ob, TextBlock.VisibilityProperty);
-                        ob.Visibility = Visibility.Collapsed;
+                        BindingOperations.ClearBinding(linkTextBlock, TextBlock.VisibilityProperty);
+                        linkTextBlock.Visibility = Visibility.Collapsed;
                     }
-                    Run ob2 = _OwnLink.Inlines?.FirstInline as Run;
-                    if (ob2 != null)
+                    Run linkNameRun = _OwnLink.Inlines?.FirstInline as Run;
+                    if (linkNameRun != null)
                     {
-                        BindingOperations.ClearBinding(ob2, Run.TextProperty);
-                        ob2.Text = "more...";
+                        BindingOperations.ClearBinding(linkNameRun, Run.TextProperty);
+                        linkNameRun.Text = "more...";
                     }
                 }
             }
