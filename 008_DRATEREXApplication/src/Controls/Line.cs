@@ -226,7 +226,7 @@ namespace DRATEREX.Application.Controls
                         // Screen pixels are divided by the width ratio to get projector pixels,
                         // e.g. a 10 px drag left at ratio 0.5 moves x by -20. Subtracting deltaX
                         // (previous minus current) moves the line with the mouse.
-                        x = x - (float)(deltaX / EdgeBlendContainerState.ScreenWidthRatio);
+                        x = x - deltaX / EdgeBlendContainerState.ScreenWidthRatio;
                     }
                     float deltaY;
                     if (restriction == Restriction.Vertical)
@@ -236,7 +236,7 @@ namespace DRATEREX.Application.Controls
                     else
                     {
                         deltaY = previousPosition.Y - e.Y;
-                        y = y - (float)(deltaY / EdgeBlendContainerState.ScreenHeightRatio);
+                        y = y - deltaY / EdgeBlendContainerState.ScreenHeightRatio;
                         
                     }
 

@@ -304,13 +304,13 @@ namespace DRATEREX.Application.Controls.EdgeBlend.Views {
 
             // screen start point
             //
-            float x = (float)(leftEBMidPoint * EdgeBlendContainerState.ScreenWidthRatio) + EdgeBlendContainerState.ScreenX;
-            float y = (float)(topBottom * EdgeBlendContainerState.ScreenHeightRatio) + EdgeBlendContainerState.ScreenY;
+            float x = leftEBMidPoint * EdgeBlendContainerState.ScreenWidthRatio + EdgeBlendContainerState.ScreenX;
+            float y = topBottom * EdgeBlendContainerState.ScreenHeightRatio + EdgeBlendContainerState.ScreenY;
 
             // screen width/height
             //
-            float width = (float)(widthVisible * EdgeBlendContainerState.ScreenWidthRatio);
-            float height = (float)(heightVisible * EdgeBlendContainerState.ScreenHeightRatio);
+            float width = widthVisible * EdgeBlendContainerState.ScreenWidthRatio;
+            float height = heightVisible * EdgeBlendContainerState.ScreenHeightRatio;
             Rectangle visibleArea = new Rectangle((int)x, (int)y, (int)width, (int)height);
             // Clipping to the visible area lets the next fill paint white only inside the blend
             // lines; the blend bands keep the black from PaintBlankingArea.
