@@ -34,7 +34,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 {
                     // The test pattern settings can be edited only when input value 8 is selected.
                     // Any other input value disables them.
-                    case 8: //Test Pattern
+                    case (int)Input2D.TestPattern:
                         this.paramTestPattern.Enabled = true;
                         break;
                     default:
@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 {
                     // Input value 4 enables the three VGA setup links as a group. Every other
                     // value disables all three, so they are never in different states.
-                    case 4: // Computer 1
+                    case (int)Input2D.VGA:
                         this.linkVGASetup.Enabled = true;
                         this.linkInputVGASetup.Enabled = true;
                         this.linkSetupVGA.Enabled = true;
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
             switch (paramInput.Value)
             {
-                case 8: //Test Pattern
+                case (int)Input3D.TestPattern:
                     this.paramTestPattern.Enabled = true;
                     break;
                 default:
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
 
             switch (paramInput.Value)
             {
-                case 4: // Computer 1
+                case (int)Input3D.VGA:
                     this.linkVGASetup.Enabled = true;
                     this.linkInputVGASetup.Enabled = true;
                      this.linkSetupVGA.Enabled = true;
@@ -93,10 +93,10 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             // disables it.
             switch (paramGamutTable.Value)
             {
-                case 8: // Top Color
+                case (int)Gamut.User1:
                     this.linkColorColorMax.Enabled = true;
                     break;
-                case 9: // Blue Color
+                case (int)Gamut.User2:
                     this.linkColorColorMax.Enabled = true;
                     break;
                 default:
@@ -114,16 +114,16 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             {
                 // A PIP mode of 0 turns picture-in-picture off, which disables every PIP control
                 // below.
-                bool v = paramPIPMode.Value != 0;
-                this.paramPIPInput.Enabled = v;
-                this.paramPIPSize.Enabled = v;
-                this.paramPIPPosition.Enabled = v;
+                bool enabled = paramPIPMode.Value != (int)PipMode.Off;
+                this.paramPIPInput.Enabled = enabled;
+                this.paramPIPSize.Enabled = enabled;
+                this.paramPIPPosition.Enabled = enabled;
                 // Custom H/V positions need PIP switched on and position value 4 at the same time.
                 // For example, mode 1 with position 4 enables them, while mode 0 with position 4
                 // or mode 1 with position 2 disables them. The non-short-circuit & gives the same
                 // result as && for these bools.
-                this.paramPIPCustomHPosition.Enabled = v & this.paramPIPPosition.Value == 4;
-                this.paramPIPCustomVPosition.Enabled = v & this.paramPIPPosition.Value == 4;
+                this.paramPIPCustomHPosition.Enabled = enabled & this.paramPIPPosition.Value == (int)PipPosition.FreeHV;
+                this.paramPIPCustomVPosition.Enabled = enabled & this.paramPIPPosition.Value == (int)PipPosition.FreeHV;
             }
 
 
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         {
             // The compensation level can be edited only in compensation mode 1. Values 0, 2 or any
             // other disable it.
-            if(paramLampCompMode.Value==1)
+            if(paramLampCompMode.Value==(int)CompensationMode.Manual)
                 this.paramLampCompLevel.Enabled = true;
             else
                 this.paramLampCompLevel.Enabled = false;
@@ -147,10 +147,10 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         //Warp
         internal void UpdateWarpTaskPaneUI()
         {
-            // The warp mode value is cast to int and then to GeometryEngine. Any value that
+            // The warp mode value is cast to GeometryEngine. Any value that
             // matches none of the four cases falls to default, which disables every geometry
             // control.
-            switch ((GeometryEngine)(int)paramWarpMode.Value)
+            switch ((GeometryEngine)paramWarpMode.Value)
             {               
                 // Rotation mode enables the rotation heading, the rotation value and pincushion.
                 // The keystone, corner and warp map controls are disabled.
@@ -260,11 +260,11 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         internal void UpdateBlankingTaskPaneUI()
         {
             // The four blanking edges (L, T, R, B) follow the blanking enable flag together.
-            bool v = this.paramBlankingEnable.Value;
-            this.paramBlankingL.Enabled = v;
-            this.paramBlankingT.Enabled = v;
-            this.paramBlankingR.Enabled = v;
-            this.paramBlankingB.Enabled = v;
+            bool enabled = this.paramBlankingEnable.Value;
+            this.paramBlankingL.Enabled = enabled;
+            this.paramBlankingT.Enabled = enabled;
+            this.paramBlankingR.Enabled = enabled;
+            this.paramBlankingB.Enabled = enabled;
         }
 
         //Size Position
@@ -272,15 +272,15 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         {
             // Every size and position control follows the enable flag. paramAspectLock itself
             // stays editable whenever size/position is enabled, so it can be switched back off.
-            bool v = this.paramSizePosEnable.Value;
-            this.paramSizePosScope.Enabled = v;
-            this.paramHPos.Enabled = v;
-            this.paramVPos.Enabled = v;
-            this.paramHSize.Enabled = v;
-            this.paramAspectLock.Enabled = v;
+            bool enabled = this.paramSizePosEnable.Value;
+            this.paramSizePosScope.Enabled = enabled;
+            this.paramHPos.Enabled = enabled;
+            this.paramVPos.Enabled = enabled;
+            this.paramHSize.Enabled = enabled;
+            this.paramAspectLock.Enabled = enabled;
             // With aspect lock on, the vertical size cannot be edited even when size/position is
             // enabled. For example, enable true with lock true gives false.
-            this.paramVSize.Enabled = v & !this.paramAspectLock.Value;
+            this.paramVSize.Enabled = enabled & !this.paramAspectLock.Value;
         }
 
         //SystemConfig
@@ -288,7 +288,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
         {            
             // System config value 0 selects the PIP group. Any other value selects the edge-blend
             // group, and the two groups are always set to opposite states.
-            bool v=(paramSystemConfig.Value == 0);
+            bool v=(paramSystemConfig.Value == (int)SystemConfig.PIP);
             this.linkPIPMode.Enabled = v;
             this.taskPanePIP.Enabled = v;
             this.linkEdgeBlend.Enabled = !v;             
@@ -305,11 +305,11 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
             // configuration. Otherwise they keep their state.
             if (_selectedProjector.SystemConfig == SystemConfig.EdgeBlend)
             {
-                bool v = paramEBMode.Value != 0;
+                bool v = paramEBMode.Value != (int)EdgeBlendBlending.Off;
                 // The S-curve level needs mode exactly 1, while the other controls accept any
                 // nonzero mode. For example, mode 2 enables segmentation and the array settings
                 // but disables the S-curve level.
-                paramEBSCurveLevel.Enabled = paramEBMode.Value==1;                
+                paramEBSCurveLevel.Enabled = paramEBMode.Value==(int)EdgeBlendBlending.SCurve;                
                 paramEBSegmentation.Enabled = v;
                 paramEBArrayWidth.Enabled = v;
                 paramEBArrayHeight.Enabled = v;
