@@ -812,12 +812,12 @@ namespace DRATEREX.Projector.Model.EVision13000WU
             // The address fields become read-only only when DHCP is both selectable and checked.
             // If DHCP is disabled by Advanced mode, the fields stay editable even if the box was
             // left checked.
-            bool chk = (paramLanDHCP.Enabled && (bool)paramLanDHCP.Value);
-            paramLanIP.ReadOnly = chk;
-            paramLanSubnet.ReadOnly = chk;
-            paramLanGateway.ReadOnly = chk;
-            paramLanDNS.ReadOnly = chk;
-            paramLanMac.ReadOnly = chk;
+            bool readOnly = (paramLanDHCP.Enabled && paramLanDHCP.Value);
+            paramLanIP.ReadOnly = readOnly;
+            paramLanSubnet.ReadOnly = readOnly;
+            paramLanGateway.ReadOnly = readOnly;
+            paramLanDNS.ReadOnly = readOnly;
+            paramLanMac.ReadOnly = readOnly;
         }
 
         #endregion

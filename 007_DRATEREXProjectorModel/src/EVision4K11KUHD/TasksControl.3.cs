@@ -334,12 +334,12 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD {
 		private void ParamLanDHCP_ValueChanged(object sender, EventArgs e) {
 			// True only when the DHCP box is both enabled and checked; a disabled box counts as
 			// off.
-			bool on = (paramLanDHCP.Enabled && paramLanDHCP.Value ? true : false) || false;
-			paramLanIP.ReadOnly = on;
-			paramLanSubnet.ReadOnly = on;
-			paramLanGateway.ReadOnly = on;
-			paramLanDNS.ReadOnly = on;
-			paramLanMac.ReadOnly = on;
+			bool readOnly = paramLanDHCP.Enabled && paramLanDHCP.Value;
+			paramLanIP.ReadOnly = readOnly;
+			paramLanSubnet.ReadOnly = readOnly;
+			paramLanGateway.ReadOnly = readOnly;
+			paramLanDNS.ReadOnly = readOnly;
+			paramLanMac.ReadOnly = readOnly;
 			// A value that the pane's update sets came from the projector and is not written back.
 			if (_internalChanging) return;
 			_projector.LanDHCP = paramLanDHCP.Value;

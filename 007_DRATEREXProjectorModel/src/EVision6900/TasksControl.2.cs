@@ -416,11 +416,11 @@ namespace DRATEREX.Projector.Model.EVision6900
         /// </summary>
         void ParamLanDHCP_ValueChanged(object sender, EventArgs e)
         {
-            bool b = paramLanDHCP.Enabled && paramLanDHCP.Value == true;
-            paramLanIP.ReadOnly = b;
-            paramLanSubnet.ReadOnly = b;
-            paramLanGateway.ReadOnly = b;
-            paramLanDNS.ReadOnly = b;
+            bool readOnly = paramLanDHCP.Enabled && paramLanDHCP.Value;
+            paramLanIP.ReadOnly = readOnly;
+            paramLanSubnet.ReadOnly = readOnly;
+            paramLanGateway.ReadOnly = readOnly;
+            paramLanDNS.ReadOnly = readOnly;
         }
 
         // handles when the param input value changes

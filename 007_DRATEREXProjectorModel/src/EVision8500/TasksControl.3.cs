@@ -727,12 +727,12 @@ namespace DRATEREX.Projector.Model.EVision8500
         /// </summary>
         private void ParamLanDHCP_ValueChanged(object sender, System.EventArgs e)
         {
-            bool en = paramLanDHCP.Enabled && paramLanDHCP.Value;
-            paramLanIP.ReadOnly = en;
-            paramLanSubnet.ReadOnly = en;
-            paramLanGateway.ReadOnly = en;
-            paramLanDNS.ReadOnly = en;
-            paramLanMac.ReadOnly = en;
+            bool readOnly = paramLanDHCP.Enabled && paramLanDHCP.Value;
+            paramLanIP.ReadOnly = readOnly;
+            paramLanSubnet.ReadOnly = readOnly;
+            paramLanGateway.ReadOnly = readOnly;
+            paramLanDNS.ReadOnly = readOnly;
+            paramLanMac.ReadOnly = readOnly;
         }
         private void paramPIPMode_ValueChanged(object sender, System.EventArgs e)
         {

@@ -710,12 +710,12 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
         /// </summary>
         private void ParamLanDHCP_ValueChanged(object sender, EventArgs e)
         {
-            bool a = paramLanDHCP.Enabled && paramLanDHCP.Value;
-            paramLanIP.ReadOnly = a;
-            paramLanSubnet.ReadOnly = a;
-            paramLanGateway.ReadOnly = a;
-            paramLanDNS.ReadOnly = a;
-            paramLanMac.ReadOnly = a;
+            bool readOnly = paramLanDHCP.Enabled && paramLanDHCP.Value;
+            paramLanIP.ReadOnly = readOnly;
+            paramLanSubnet.ReadOnly = readOnly;
+            paramLanGateway.ReadOnly = readOnly;
+            paramLanDNS.ReadOnly = readOnly;
+            paramLanMac.ReadOnly = readOnly;
         }
 
         /// <summary>

@@ -630,7 +630,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         {
             // Address fields are read-only only when DHCP is both enabled and on; with DHCP greyed
             // out the fields stay editable even if its value is true.
-            bool bReadOnly = paramLanDHCP.Enabled == true && paramLanDHCP.Value == true ? true : false;
+            bool bReadOnly = paramLanDHCP.Enabled && paramLanDHCP.Value;
             paramLanIP.ReadOnly = bReadOnly;
             paramLanSubnet.ReadOnly = bReadOnly;
             paramLanGateway.ReadOnly = bReadOnly;
