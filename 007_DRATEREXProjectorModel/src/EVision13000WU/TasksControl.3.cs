@@ -582,18 +582,18 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                             // The property is only assigned when the requested state differs from
                             // the current one. Re-selecting the state the shutter is already in
                             // therefore does not toggle it again.
-                            bool newValueP = (bool)control.Value;
-                            if (newValueP != _projector.Shutter)
-                                _projector.Shutter = newValueP;
+                            bool shutter = (bool)control.Value;
+                            if (shutter != _projector.Shutter)
+                                _projector.Shutter = shutter;
                             break;
 
                         case ProjectorCommand.PowerOnOff:
                             // As with the shutter, power is only assigned when the state actually
                             // changes. Repeated or echoed events do not issue another power
                             // command.
-                            bool newValue = (bool)control.Value;
-                            if (newValue != _projector.Power)
-                                _projector.Power = newValue;
+                            bool power = (bool)control.Value;
+                            if (power != _projector.Power)
+                                _projector.Power = power;
                             break;
 
                         case ProjectorCommand.IREnable:

@@ -492,16 +492,16 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                             // The property is assigned only when the requested state differs from
                             // the cached one. parameterChanged stays true either way, so
                             // BeginWriteParameter still runs below.
-                            bool value = (bool)(control.Value);
-                            if (value != _selectedProjector.Shutter)
-                                _selectedProjector.Shutter = value;
+                            bool shutter = (bool)(control.Value);
+                            if (shutter != _selectedProjector.Shutter)
+                                _selectedProjector.Shutter = shutter;
                             break;
                         case ProjectorCommand.PowerOnOff:
                             // Same compare-before-assign rule as the shutter. A write is still
                             // started when the value already matches.
-                            bool value1 = (bool)(control.Value);
-                            if (value1 != _selectedProjector.Power)
-                                _selectedProjector.Power = value1;
+                            bool power = (bool)(control.Value);
+                            if (power != _selectedProjector.Power)
+                                _selectedProjector.Power = power;
                             break;
                         #endregion
 

@@ -448,14 +448,14 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
 							// The shutter property is assigned only when the value differs from
 							// the projector's current state. The write is still queued through
 							// flag either way.
-							bool v = (bool)param.Value;
-							if (v != _projector.Shutter) _projector.Shutter = v;
+							bool shutter = (bool)param.Value;
+							if (shutter != _projector.Shutter) _projector.Shutter = shutter;
 							break;
 						case ProjectorCommand.Power:
 							// Same rule as the shutter: the power property is assigned only on a
 							// real change.
-							bool vv = (bool)param.Value;
-							if (vv != _projector.Power) _projector.Power = vv;
+							bool power = (bool)param.Value;
+							if (power != _projector.Power) _projector.Power = power;
 							break;
 						case ProjectorCommand.IREnable:
 							_projector.IREnable = (bool)param.Value;

@@ -589,12 +589,12 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                             // Sets a lower bound on the value sent, depending on the model. On the
                             // two Lightning models, a value of 50 is raised to 60 and 70 stays 70.
                             // On other models, 70 is raised to 85.
-                            int val2 = (int)pc.Value;
+                            int lampPower = (int)pc.Value;
                             if (this._selectedProjector.Information.ModelID == ModelType.Lightning2D ||
                                 this._selectedProjector.Information.ModelID == ModelType.Lightning3D)
-                                _selectedProjector.LampPower = Math.Max(val2, 60);
+                                _selectedProjector.LampPower = Math.Max(lampPower, 60);
                             else
-                                _selectedProjector.LampPower = Math.Max(val2, 85);
+                                _selectedProjector.LampPower = Math.Max(lampPower, 85);
                             break;
                         case (ProjectorCommand.Orientation):
                             this._selectedProjector.Orientation = (Orientation)pc.Value;
@@ -624,19 +624,19 @@ namespace DRATEREX.Projector.Model.HIGHlite660
                             // The property is assigned only when the new value differs from the
                             // cached one. Since perform stays true, BeginWriteParameter still runs
                             // even when the value matches.
-                            bool val3 = (bool)pc.Value;
-                            if (val3 != this._selectedProjector.Shutter)
+                            bool shutter = (bool)pc.Value;
+                            if (shutter != this._selectedProjector.Shutter)
                             {
-                                this._selectedProjector.Shutter = val3;
+                                this._selectedProjector.Shutter = shutter;
                             }
                             break;
                         case (ProjectorCommand.Power):
                             // Same compare-then-set pattern as Shutter: an unchanged power value
                             // is not reassigned, but the write is still queued after the switch.
-                            bool val4 = (bool)pc.Value;
-                            if (val4 != this._selectedProjector.Power)
+                            bool power = (bool)pc.Value;
+                            if (power != this._selectedProjector.Power)
                             {
-                                this._selectedProjector.Power = val4;
+                                this._selectedProjector.Power = power;
                             }
                             break;
                         case (ProjectorCommand.Gamut):
