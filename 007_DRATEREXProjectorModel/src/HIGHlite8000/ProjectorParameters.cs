@@ -539,16 +539,15 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 				0,
 				2,
 				ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
-			// Uses the form with a default: 50 sits at the midpoint of 0 to 100. The (int) casts
-			// do not change the values, since the literals are already int.
+			// Uses the form with a default: 50 sits at the midpoint of 0 to 100.
 			table[ProjectorCommand.PipVPosition] = new ParameterInfo(
 				CommandCategory.PIP,
 				ProjectorCommand.PipVPosition,
 				typeof(Int32),
 				"PIP V-position",
-				(int)0,
-				(int)100,
-				(int)50,	// default
+				0,
+				100,
+				50,	// default
 				ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 			// Same 0 to 100 range with the midpoint default of 50 as the vertical position.
 			table[ProjectorCommand.PipHPosition] = new ParameterInfo(
@@ -556,9 +555,9 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 				ProjectorCommand.PipHPosition,
 				typeof(Int32),
 				"PIP H-position",
-				(int)0,
-				(int)100,
-				(int)50,	// default
+				0,
+				100,
+				50,	// default
 				ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
 			// VGASetup
@@ -637,8 +636,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 				ProjectorCommand.Compensation,
 				typeof(Int32),
 				"Compensation",
-				(int)0,
-				(int)200,
+				0,
+				200,
 				100,
 				ParameterFlags.ReadWrite);
 			// A Boolean given an explicit 0 to 1 range and a default of 1.
@@ -647,8 +646,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 				ProjectorCommand.Conditioning,
 				typeof(Boolean),
 				"Conditioning",
-				(int)0,
-				(int)1,
+				0,
+				1,
 				1,
 				ParameterFlags.ReadWrite);
 			// A read-only counter with no range. All three lamp-count lists name it, so every unit
@@ -740,8 +739,8 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 				ProjectorCommand.LampPower,
 				typeof(Int32),
 				"Lamp power",
-				(int)60,
-				(int)100,
+				60,
+				100,
 				100,
 				ParameterFlags.Read | ParameterFlags.Write | ParameterFlags.GlobalSetting);
 
