@@ -331,9 +331,9 @@ namespace DRATEREX.Projector.Model.EVision8500
           {
             // The check runs inside the delegate, so it uses the category that is selected when
             // the UI thread runs it, not when this method was called.
-            var b = IsTaskPaneEnabled(_selectedcategory);
-            panelGroupContainer.SelectedPanel.Enabled = b;
-            panelGroupContainer.Enabled = b;
+            var enabled = IsTaskPaneEnabled(_selectedcategory);
+            panelGroupContainer.SelectedPanel.Enabled = enabled;
+            panelGroupContainer.Enabled = enabled;
           });
       }
       else

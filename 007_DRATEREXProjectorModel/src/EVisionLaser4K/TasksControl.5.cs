@@ -154,9 +154,9 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
         /// </summary>
         internal void UpdateGeometryPanelUI()
         {
-            bool flag = _projector.DigitalZoom != DigitalZoomMode.OFF;
-            paramDigitalPan.Enabled = flag;
-            paramDigitalScan.Enabled = flag;
+            bool enabled = _projector.DigitalZoom != DigitalZoomMode.OFF;
+            paramDigitalPan.Enabled = enabled;
+            paramDigitalScan.Enabled = enabled;
         }
 
         internal void UpdateSchedulePowerDayTime()
