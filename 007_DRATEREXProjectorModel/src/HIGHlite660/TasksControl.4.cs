@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.HIGHlite660
 
                 // The mask starts at 16 and is replaced only when blending is on. When the mode is
                 // Off, mask 16 disables the width and BLU controls.
-                int mask = 16;
+                int mask = EBMASK_NONE;
                 {
                     // GetEdgeBlendMask computes the mask from the array width and height and this
                     // projector's vertical and horizontal position in the array. Each width and

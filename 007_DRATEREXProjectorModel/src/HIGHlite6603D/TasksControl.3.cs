@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.HIGHlite6603D
                     linkEBWidthRegion         .Enabled = enabled;
 
                     int
-                    maskValue = 0x10;
+                    maskValue = EBMASK_NONE;
                     // When the mode is Off, mask 0x10 disables the per-region width and blend-level
                     // controls, as the links to their regions were already disabled above.
                     {

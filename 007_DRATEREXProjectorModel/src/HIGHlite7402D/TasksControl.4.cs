@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
                 linkEBWidthRegion.Enabled = ebEnabled;
 
                 // Starts from 0x10 and is replaced by the computed mask only while blending is on.
-                var ebAblendMask = 0x10;
+                var ebAblendMask = EBMASK_NONE;
                 {
                     // Builds the mask from the array width and height and this projector's
                     // vertical and horizontal position in the array, and the same mask is then

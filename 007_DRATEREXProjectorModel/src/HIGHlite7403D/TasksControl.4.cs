@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7403D
                 linkEBWidthRegion.Enabled = v;
 
                 //Calculate Edge Blending Control Mask with the correct paramters
-                int tempEBControlMask = 16;
+                int tempEBControlMask = EBMASK_NONE;
                 // When the mode is 0, mask 16 disables the width and black-level controls too,
                 // as the links and array settings above are disabled.
                 {

@@ -265,7 +265,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
 		this.linkEBBLURRegion.Enabled             = enabled;
 		this.linkEBWidthRegion.Enabled            = enabled;
 
-		int i = 16;
+		int i = EBMASK_NONE;
 			{
 				if (enabled)
 					i = GetEdgeBlendMask(paramEBArrayWidth.Value, paramEBArrayHeight.Value, paramEBVPosition.Value,
