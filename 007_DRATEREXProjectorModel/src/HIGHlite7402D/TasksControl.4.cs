@@ -23,14 +23,14 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
                 var ixInput = paramInput.Value;
                 // Only index 8 enables the test-pattern control; for example index 4 disables it
                 // here but enables the VGA links below.
-                if (ixInput == 8)
+                if (ixInput == (int)Input2D.TestPattern)
                     paramTestPattern.Enabled = true;
                 else
                     paramTestPattern.Enabled = false;
 
                 // The three VGA links always share one state, and index 4 is the only value that
                 // turns them on.
-                if (ixInput == 4) {
+                if (ixInput == (int)Input2D.VGA) {
                     linkVGASetup.Enabled = true;
                     linkInputVGASetup.Enabled = true;
                     linkSetupVGA.Enabled = true;
@@ -41,12 +41,12 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
                 }
             } else {
                 var ixInput = paramInput.Value;
-                if (ixInput == 8)
+                if (ixInput == (int)Input3D.TestPattern)
                     paramTestPattern.Enabled = true;
                 else
                     paramTestPattern.Enabled = false;
 
-                if (ixInput == 4) {
+                if (ixInput == (int)Input3D.VGA) {
                     linkVGASetup.Enabled = true;
                     linkInputVGASetup.Enabled = true;
                     linkSetupVGA.Enabled = true;
@@ -62,7 +62,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
         /// Only gamut table values 8 and 9 enable the ColorMax link; any other table disables it.
         /// </summary>
         internal void UpdateColorTaskPaneUI() {
-            if (paramGamutTable.Value == 8 || paramGamutTable.Value == 9)
+            if (paramGamutTable.Value == (int)Gamut.User1 || paramGamutTable.Value == (int)Gamut.User2)
                 linkColorColorMax.Enabled = true;
             else
                 linkColorColorMax.Enabled = false;
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
                 var ixPIPMode = paramPIPMode.Value;
                 // Mode 0 means PIP is off; any non-zero mode enables input, size and position
                 // together.
-                var pipEnabled = ixPIPMode != 0;
+                var pipEnabled = ixPIPMode != (int)PipMode.Off;
                 paramPIPInput.Enabled = pipEnabled;
                 paramPIPSize.Enabled = pipEnabled;
                 paramPIPPosition.Enabled = pipEnabled;
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
                 // The custom H and V offsets need both PIP on and position index 4; for example
                 // mode 2 with position 1 enables the first three controls but disables the custom
                 // offsets.
-                if (pipEnabled && ixPIPPosition == 4) {
+                if (pipEnabled && ixPIPPosition == (int)PipPosition.FreeHV) {
                     paramPIPCustomHPosition.Enabled = true;
                     paramPIPCustomVPosition.Enabled = true;
                 } else {
@@ -101,8 +101,8 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
         /// The lamp compensation level is editable only when the compensation mode index is 1.
         /// </summary>
         internal void UpdateLampTaskPaneUI() {
-            var ixLCM = paramLampCompMode.Value;
-            if (ixLCM == 1)
+            var compensationMode = paramLampCompMode.Value;
+            if (compensationMode == (int)CompensationMode.Manual)
                 paramLampCompLevel.Enabled = true;
             else
                 paramLampCompLevel.Enabled = false;
@@ -264,16 +264,16 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
         internal void UpdateSystemConfigTaskPaneUI() {
             // Index 0 enables PIP and disables all edge-blend panes; any non-zero index does the
             // reverse, so the two groups are never enabled together.
-            var is2D = paramSystemConfig.Value == 0;
+            var isPip = paramSystemConfig.Value == (int)SystemConfig.PIP;
 
-            linkPIPMode.Enabled = is2D;
-            taskPanePIP.Enabled = is2D;
+            linkPIPMode.Enabled = isPip;
+            taskPanePIP.Enabled = isPip;
 
-            linkEdgeBlend.Enabled = !is2D;
-            taskPaneEB.Enabled = !is2D;
-            taskPaneEBBLU.Enabled = !is2D;
-            taskPaneEBBLUR.Enabled = !is2D;
-            taskPaneEBWidth.Enabled = !is2D;
+            linkEdgeBlend.Enabled = !isPip;
+            taskPaneEB.Enabled = !isPip;
+            taskPaneEBBLU.Enabled = !isPip;
+            taskPaneEBBLUR.Enabled = !isPip;
+            taskPaneEBWidth.Enabled = !isPip;
         }
 
         /// <summary>
@@ -285,8 +285,8 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
                 var ixEBMode = paramEBMode.Value;
                 // The S-curve level applies only in blend mode 1, while any non-zero mode enables
                 // the layout controls and region links below.
-                paramEBSCurveLevel.Enabled = ixEBMode == 1;
-                var ebEnabled = ixEBMode != 0;
+                paramEBSCurveLevel.Enabled = ixEBMode == (int)EdgeBlendBlending.SCurve;
+                var ebEnabled = ixEBMode != (int)EdgeBlendBlending.Off;
 
                 paramEBSegmentation.Enabled = ebEnabled;
                 paramEBArrayWidth.Enabled = ebEnabled;
